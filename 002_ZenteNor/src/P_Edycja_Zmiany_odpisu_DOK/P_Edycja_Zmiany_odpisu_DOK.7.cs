@@ -1,0 +1,779 @@
+using System.Windows.Forms;
+using ZenteNor.AllPrograms;
+
+namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
+{
+    public partial class P_Edycja_Zmiany_odpisu_DOK : Form, IP_Edycja_Zmiany_odpisu_DOK
+    {
+        /// <summary>
+        /// Wires every change notification this form reacts to. Each += appends one more delegate,
+        /// so this must run once per form instance. A second call would make every handler run
+        /// twice for each notification.
+        /// </summary>
+        private void RegisterUpdateHandlers()
+        {
+            // PAR_Rok_S, the form's group number event, PAR_Nr, PAR_SyDok, PAR_Rok_Wpr and
+            // PAR_M_c_Wpr each go to their own handler. PAR_Rok_Dot, PAR_M_c_Dot and the form's
+            // RokWyst events only re-bind the controls.
+            PAR_Rok_S.eventUpdate_Rok += Update_PAR_Rok_S;
+            eventUpdate_PAR_GrpNum += Update_PAR_GrNum;
+            PAR_Nr.eventUpdate_NR_dokumentu += Update_PAR_Nr;
+            PAR_SyDok.eventUpdate_SY_dokumentu_Z += Update_PAR_SyDok;
+            // BindControls is attached to events of many different sources. Its signature has to
+            // stay compatible with the delegate type of every event it is attached to, or this
+            // method stops compiling.
+            eventUpdate_RokWyst += BindControls;
+            eventUpdate_RokWyst_Dok += BindControls;
+            PAR_Rok_Wpr.eventUpdate_Rok += Update_PAR_Rok_Wpr;
+            PAR_M_c_Wpr.eventUpdate_Miesiac += Update_PAR_M_c_Wpr;
+            PAR_Rok_Dot.eventUpdate_Rok += BindControls;
+            PAR_M_c_Dot.eventUpdate_Miesiac += BindControls;
+            eventUpdate_AMParAmor += BindControls;
+            eventUpdate_AMParAmor_Okres += BindControls;
+            // No tableAMParAmorLink12 field has a dedicated handler; a change of any of them only
+            // re-binds.
+            tableAMParAmorLink12.eventUpdate_Okres_obrot += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_ROK += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_MIES += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_WzorNrInw += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_KRSTwNrInw += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_Sezon += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_NrInwUniq += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_WprowBO += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_MetodaDeg += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_MetodaInd += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_WspPodwSpec += BindControls;
+
+            tableAMParAmorLink12.eventUpdate_Data_BO += BindControls;
+            // Apart from KRST and SyRodzWNP, the key and descriptive fields of tableDokOper_KOP
+            // between here and the dedicated group only re-bind the controls. This includes Rok,
+            // Mies, SyDok, the document number, the dates and the amounts.
+            tableDokOper_KOP.Rok.eventUpdate_Rok += BindControls;
+
+
+            tableDokOper_KOP.Mies.eventUpdate_Miesiac += BindControls;
+
+
+            tableDokOper_KOP.SyDok.eventUpdate_SY_dokumentu_Z += BindControls;
+
+
+            tableDokOper_KOP.RokS.eventUpdate_Rok += BindControls;
+
+            tableDokOper_KOP.eventUpdate_GrpNum += BindControls;
+
+
+            tableDokOper_KOP.NrDumentu.eventUpdate_NR_dokumentu += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DzWyst += BindControls;
+
+            // On tableDokOper_KOP, only KRST, SyRodzWNP and the group from LiczUmAm through
+            // BlokadaPod go to dedicated handlers; every other field only re-binds. Moving a field
+            // from one group to the other changes what an edit of that field sets off.
+            tableDokOper_KOP.eventUpdate_KRST += Update_KRSTTableDokOper_KOP;
+            eventUpdate_RokWyst_KRST += BindControls;
+
+            // The tableAMSKRSTLink45 fields only re-bind, even KRST, whose counterpart on
+            // tableDokOper_KOP has its own handler.
+            tableAMSKRSTLink45.eventUpdate_Rok += BindControls;
+            tableAMSKRSTLink45.eventUpdate_KRST += BindControls;
+            tableAMSKRSTLink45.eventUpdate_WDSP += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DSP += BindControls;
+
+            tableDokOper_KOP.eventUpdate_NrInw += BindControls;
+            // The v_WZOR_*_old values and the WZOR None events only re-bind; none of them reaches
+            // a dedicated handler from here.
+            v_WZOR_Rok_old.eventUpdate_Rok += BindControls;
+
+            v_WZOR_M_c_old.eventUpdate_Miesiac += BindControls;
+
+            v_WZOR_KRST_old.eventUpdate_KRST += BindControls;
+
+            v_WZOR_NrInw_old.eventUpdate_S_Indeks += BindControls;
+
+            eventUpdate_WZOR_ROK_None += BindControls;
+
+            eventUpdate_WZOR_M_c_None += BindControls;
+
+            v_data_rozchodu.eventUpdate_Data += BindControls;
+
+            eventUpdate_WZOR_NrInw_None += BindControls;
+            tableDokOper_KOP.eventUpdate_Tresc1 += BindControls;
+
+            tableDokOper_KOP.eventUpdate_Tresc2 += BindControls;
+
+
+            tableDokOper_KOP.Nazwa.eventUpdate_NZ_asortymentu += BindControls;
+
+            tableDokOper_KOP.SyDostaw.eventUpdate_Konto_anal_ += BindControls;
+
+            tableDokOper_KOP.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
+
+            tableDokOper_KOP.SyStan.eventUpdate_Konto_anal_ += BindControls;
+
+            tableDokOper_KOP.SyMod.eventUpdate_Konto_anal_ += BindControls;
+
+            // Unlike the SyRodzWNP field on tableINFODOKLink116, which only re-binds, a change of
+            // this table's SyRodzWNP goes to its own handler.
+            tableDokOper_KOP.eventUpdate_SyRodzWNP += Update_SyRodzWNPTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_SyDotac += BindControls;
+            tableDokOper_KOP.RokProd.eventUpdate_Rok += BindControls;
+
+            tableDokOper_KOP.MiesProd.eventUpdate_Miesiac += BindControls;
+
+            tableDokOper_KOP.eventUpdate_NrFabr += BindControls;
+
+            tableDokOper_KOP.eventUpdate_IloCzSklad += BindControls;
+
+            tableDokOper_KOP.WskUzywania.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DzReal += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DzEksl += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DzZakup += BindControls;
+
+            tableDokOper_KOP.eventUpdate_WPBrutto += BindControls;
+
+            tableDokOper_KOP.eventUpdate_UmNarast += BindControls;
+
+            tableDokOper_KOP.eventUpdate_UmPrzych += BindControls;
+
+            tableDokOper_KOP.eventUpdate_DotacjaNKUP += BindControls;
+
+            tableDokOper_KOP.eventUpdate_UlgaInw += BindControls;
+
+            tableDokOper_KOP.eventUpdate_WarUlepsz += BindControls;
+
+            // From LiczUmAm to BlokadaPod, each field of tableDokOper_KOP has its own handler. The
+            // same field names on tableINFODOKLink116 have a parallel set of dedicated handlers
+            // further down. Only the form-level MetodaDeg event placed among them re-binds.
+            tableDokOper_KOP.eventUpdate_LiczUmAm += Update_LiczUmAmTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_RachBilPod += Update_RachBilPodTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_WspSkupNkup += Update_WspSkupNkupTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_MetodaBil += Update_MetodaBilTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_MetodaPod += Update_MetodaPodTableDokOper_KOP;
+
+            // StopaUstBil, StopaUstPod, Sezon, BlokadaBil and BlokadaPod are sub-objects whose
+            // Tak_Nie_P event is used, while the other fields in this group raise table-level
+            // events. Each sub-object has to be created before this runs.
+            tableDokOper_KOP.StopaUstBil.eventUpdate_Tak_Nie_P += Update_StopaUstBilTableDokOper_KOP;
+
+            tableDokOper_KOP.StopaUstPod.eventUpdate_Tak_Nie_P += Update_StopaUstPodTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_StopaBil += Update_StopaBilTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_StopaPod += Update_StopaPodTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_WspPodwBil += Update_WspPodwBilTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_WspPodwPod += Update_WspPodwPodTableDokOper_KOP;
+
+            tableDokOper_KOP.Sezon.eventUpdate_Tak_Nie_P += Update_SezonTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_MiesSezon += Update_MiesSezonTableDokOper_KOP;
+            eventUpdate_MetodaDeg += BindControls;
+
+            tableDokOper_KOP.eventUpdate_OdpisBil += Update_OdpisBilTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_OdpisPod += Update_OdpisPodTableDokOper_KOP;
+
+            tableDokOper_KOP.BlokadaBil.eventUpdate_Tak_Nie_P += Update_BlokadaBilTableDokOper_KOP;
+
+            tableDokOper_KOP.BlokadaPod.eventUpdate_Tak_Nie_P += Update_BlokadaPodTableDokOper_KOP;
+
+            tableDokOper_KOP.eventUpdate_AmBilKor += BindControls;
+
+            tableDokOper_KOP.eventUpdate_AmPodKor += BindControls;
+
+            tableDokOper_KOP.WskWNP.eventUpdate_Tak_Nie_P += BindControls;
+            tableINFODOKLink116.Rok.eventUpdate_Rok += BindControls;
+
+            tableINFODOKLink116.Mies.eventUpdate_Miesiac += BindControls;
+
+            tableINFODOKLink116.SyDok.eventUpdate_SY_dokumentu_Z += BindControls;
+
+            tableINFODOKLink116.RokS.eventUpdate_Rok += BindControls;
+
+            tableINFODOKLink116.eventUpdate_GrpNum += BindControls;
+
+            tableINFODOKLink116.NrDokumentu.eventUpdate_NR_dokumentu += BindControls;
+
+            // For tableINFODOKLink116, KRST, DSP and NrInw get their own handlers. On
+            // tableDokOper_KOP, only KRST has one, and DSP and NrInw just re-bind.
+            tableINFODOKLink116.eventUpdate_KRST += Update_KRSTTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_DSP += Update_DSPTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_NrInw += Update_NrInwTableINFODOKLink116;
+            eventUpdate_RokWyst_INFODOK += BindControls;
+
+            eventUpdate_RokWyst_Rozch += BindControls;
+
+            // The v_rozch and v_wzor values and the related form-level events only re-bind.
+            v_rozch_w_KASTRA.eventUpdate_Data += BindControls;
+
+            v_wzor_ROK.eventUpdate_Rok += BindControls;
+
+            v_wzor_M_c.eventUpdate_Miesiac += BindControls;
+
+            eventUpdate_RoOper_KASTRA += BindControls;
+
+            v_wzor_NrInw.eventUpdate_S_Indeks += BindControls;
+
+            eventUpdate_SyOper_KASTRA += BindControls;
+
+            v_rozch_w_DOKOPER.eventUpdate_Data += BindControls;
+
+            eventUpdate_SY_ZAKLADF_DO += BindControls;
+
+            eventUpdate_SY_DOKf_WZORA += BindControls;
+
+            eventUpdate_SY_wzor_Dok += BindControls;
+
+            v_wzor_NrDok.eventUpdate_NR_dokumentu += BindControls;
+
+            // This is the tableINFODOKLink116 counterpart of the dedicated LiczUmAm through
+            // BlokadaPod handlers on tableDokOper_KOP. The form-level MetodaInd and WspPodwSpec
+            // events placed among them only re-bind.
+            tableINFODOKLink116.eventUpdate_LiczUmAm += Update_LiczUmAmTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_RachBilPod += Update_RachBilPodTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_WspSkupNkup += Update_WspSkupNkupTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_MetodaBil += Update_MetodaBilTableINFODOKLink116;
+
+            eventUpdate_MetodaInd += BindControls;
+
+            tableINFODOKLink116.eventUpdate_MetodaPod += Update_MetodaPodTableINFODOKLink116;
+
+            eventUpdate_WspPodwSpec += BindControls;
+
+            tableINFODOKLink116.StopaUstBil.eventUpdate_Tak_Nie_P += Update_StopaUstBilTableINFODOKLink116;
+
+            tableINFODOKLink116.StopaUstPod.eventUpdate_Tak_Nie_P += Update_StopaUstPodTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_StopaBil += Update_StopaBilTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_StopaPod += Update_StopaPodTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_WspPodwBil += Update_WspPodwBilTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_WspPodwPod += Update_WspPodwPodTableINFODOKLink116;
+
+            tableINFODOKLink116.Sezon.eventUpdate_Tak_Nie_P += Update_SezonTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_MiesSezon += Update_MiesSezonTableINFODOKLink116;
+            eventUpdate_KRSTwNrInw += BindControls;
+
+            eventUpdate_MetodaDeg_Odpis += BindControls;
+
+            eventUpdate_Data_BO += BindControls;
+            eventUpdate_WprowBO += BindControls;
+
+            eventUpdate_MetodaDeg_Bil += BindControls;
+
+            eventUpdate_MetodaInd_Bil += BindControls;
+
+            eventUpdate_WspPodwSpec_Bil += BindControls;
+
+            eventUpdate_Okres_obrot += BindControls;
+
+            eventUpdate_MetodaDeg_Pod += BindControls;
+
+            eventUpdate_MetodaInd_Pod += BindControls;
+
+            eventUpdate_WspPodwSpec_Pod += BindControls;
+
+            eventUpdate_OdpisBil_Par += BindControls;
+
+            eventUpdate_OdpisPod_Par += BindControls;
+
+            tableINFODOKLink116.eventUpdate_OdpisBil += Update_OdpisBilTableINFODOKLink116;
+
+            tableINFODOKLink116.eventUpdate_OdpisPod += Update_OdpisPodTableINFODOKLink116;
+
+            tableINFODOKLink116.BlokadaBil.eventUpdate_Tak_Nie_P += Update_BlokadaBilTableINFODOKLink116;
+
+            tableINFODOKLink116.BlokadaPod.eventUpdate_Tak_Nie_P += Update_BlokadaPodTableINFODOKLink116;
+
+            // OdpisBmcBil and OdpisBpcPod only re-bind, unlike OdpisBil and OdpisPod above, which
+            // have dedicated handlers.
+            tableINFODOKLink116.OdpisBmcBil.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.OdpisBpcPod.eventUpdate_Tak_Nie_P += BindControls;
+
+            // v_pomocnik_1 and v_pomocnik_2 notify through their S_Kwota event. Each notification
+            // re-binds the whole form.
+            v_pomocnik_1.eventUpdate_S_Kwota += BindControls;
+
+            v_pomocnik_2.eventUpdate_S_Kwota += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilKor += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodKor += BindControls;
+
+
+            // From here on, every tableINFODOKLink116 field only re-binds the controls, including
+            // the amounts with suffixes 1 and 2 and the Wsk flags.
+            tableINFODOKLink116.eventUpdate_GrDok += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyOper += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DzSyst += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DzWyst += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DzReal += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DzEksl += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DzZakup += BindControls;
+
+            tableINFODOKLink116.Nazwa.eventUpdate_NZ_asortymentu += BindControls;
+
+            tableINFODOKLink116.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
+
+            tableINFODOKLink116.SyStan.eventUpdate_Konto_anal_ += BindControls;
+
+            tableINFODOKLink116.SyMod.eventUpdate_Konto_anal_ += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBrutto += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmNarast += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilNarast += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodNarast += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmNkup += BindControls;
+
+            tableINFODOKLink116.eventUpdate_Dotacja_NKUP += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInw += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WarUlepsz += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBORR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBORR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBrutto1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WpBrutto2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBORR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBORR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBiezRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBiezRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmKorRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmKorRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmNarast1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmNarast2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBOMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WPBOMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBOMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBOMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBiezMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmBiezMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmKorMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UmKorMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBORR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBORR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBiezRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBiezRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilKorRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilKorRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBORR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBORR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBiezRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBiezRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodKorRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodKorRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBOMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBOMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBiezMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilBiezMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilKorMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilKorMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBOMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBOMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBiezMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodBiezMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodKorMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodKorMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmNKUPRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmNKUPRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmNKUPMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmNKUPMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPNar1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPNar2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_DotacjaNKUPMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwNar1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwNar2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwRR1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwRR2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwMM1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_UlgaInwMM2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WarUlepsz1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_WarUlepsz2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyRoMaj += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyGrRoMaj += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyGoWy += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyDotac += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyRodzDz += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyRodzWNP += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyGrWNP += BindControls;
+
+            tableINFODOKLink116.eventUpdate_SyTyp += BindControls;
+
+            tableINFODOKLink116.SyDostaw.eventUpdate_Konto_anal_ += BindControls;
+
+            tableINFODOKLink116.WskPrzychCa.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskPrzychCz.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskRozchCa.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskRozchCz.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskPrzerzutu.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskLaczenia.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskPodzialu.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskZmianKRST.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskUzywania.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskUlepszania.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskWNP.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.WskModOdpisu.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.RokProd.eventUpdate_Rok += BindControls;
+
+            tableINFODOKLink116.MiesProd.eventUpdate_Miesiac += BindControls;
+
+            tableINFODOKLink116.eventUpdate_NrFabr += BindControls;
+            tableINFODOKLink116.eventUpdate_Tresc1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_Tresc2 += BindControls;
+
+            tableINFODOKLink116.LpDz.eventUpdate_Nr_kolejny += BindControls;
+
+            tableINFODOKLink116.eventUpdate_PartKRST += BindControls;
+
+            tableINFODOKLink116.eventUpdate_PartDSP += BindControls;
+
+            tableINFODOKLink116.eventUpdate_PartNrInw += BindControls;
+
+            tableINFODOKLink116.PartSyZak.eventUpdate_SY_zakladu_Z += BindControls;
+
+            tableINFODOKLink116.PartSyStan.eventUpdate_Konto_anal_ += BindControls;
+
+            tableINFODOKLink116.PartSyMod.eventUpdate_Konto_anal_ += BindControls;
+
+            tableINFODOKLink116.eventUpdate_IloCzSklad += BindControls;
+
+            tableINFODOKLink116.PrzeTran.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.Koment.eventUpdate_Tresc += BindControls;
+
+            tableINFODOKLink116.eventUpdate_P1Ok += BindControls;
+
+            tableINFODOKLink116.eventUpdate_P2Ok += BindControls;
+
+            tableINFODOKLink116.RokDot.eventUpdate_Rok += BindControls;
+
+            tableINFODOKLink116.M_cDot.eventUpdate_Miesiac += BindControls;
+
+            tableINFODOKLink116.Operator.eventUpdate_Operator += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodNarast1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmPodNarast2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilNarast1 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_AmBilNarast2 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_Puste157 += BindControls;
+
+            tableINFODOKLink116.eventUpdate_Puste158 += BindControls;
+
+            tableINFODOKLink116.Puste159.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.Puste160.eventUpdate_Tak_Nie_P += BindControls;
+
+            tableINFODOKLink116.eventUpdate_Puste161 += BindControls;
+
+            v_McPref.eventUpdate_Miesiac += BindControls;
+
+            v_RokPref.eventUpdate_Rok += BindControls;
+
+            v_StopaBil_Pref.eventUpdate_S_Procent += BindControls;
+
+            v_StopaPod_Pref.eventUpdate_S_Procent += BindControls;
+
+            tableDokOper_KOP.eventUpdate_P1Ok += BindControls;
+            // From here to the end, the only dedicated handlers are RoOper and SyOper of
+            // tableAMSlDokLink568. Every other table, helper value and form-level event only
+            // re-binds.
+            eventUpdate_IstnJZ += BindControls;
+            tableAMSKRSTLink523.eventUpdate_Rok += BindControls;
+
+            tableAMSKRSTLink523.eventUpdate_KRST += BindControls;
+
+            tableAMSKRSTLink523.eventUpdate_WDSP += BindControls;
+
+            eventUpdate_IstnBP += BindControls;
+            tableAMSDSPLink529.eventUpdate_Rok += BindControls;
+
+            tableAMSDSPLink529.eventUpdate_KRST += BindControls;
+
+            tableAMSDSPLink529.eventUpdate_DSP += BindControls;
+
+            eventUpdate_IstnBT += BindControls;
+            tableAMNKaSTraLink535.eventUpdate_Rok += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_Miesiac += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_KRST += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_NrInw += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_DSP += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_DzPrzych += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_AmPodNarast += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_AmBilNarast += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_UmNarast += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_AmPodBiezMM += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_AmPodKorMM += BindControls;
+
+            tableAMNKaSTraLink535.eventUpdate_DotacNKUPNarast += BindControls;
+
+            eventUpdate_Licznik_KASTRA_WPk += BindControls;
+            tableAMNKaSTraLink551.eventUpdate_Rok += BindControls;
+
+            tableAMNKaSTraLink551.eventUpdate_Miesiac += BindControls;
+
+            tableAMNKaSTraLink551.eventUpdate_NrInw += BindControls;
+
+            tableAMNKaSTraLink551.eventUpdate_DSP += BindControls;
+
+            tableAMNKaSTraLink551.eventUpdate_DzPrzych += BindControls;
+
+            tableAMNKaSTraLink551.eventUpdate_KRST += BindControls;
+            eventUpdate_Licznik_KASTRA_WRk += BindControls;
+            tableAMDokOperLink560.eventUpdate_Rok += BindControls;
+
+            tableAMDokOperLink560.eventUpdate_Mies += BindControls;
+
+            tableAMDokOperLink560.eventUpdate_KRST += BindControls;
+
+            tableAMDokOperLink560.eventUpdate_NrInw += BindControls;
+
+            tableAMDokOperLink560.eventUpdate_SyDok += BindControls;
+
+            tableAMDokOperLink560.eventUpdate_NR_dokumentu += BindControls;
+
+            tableAMSlDokLink568.eventUpdate_Rok += BindControls;
+
+            tableAMSlDokLink568.eventUpdate_SyDok += BindControls;
+
+            tableAMSlDokLink568.eventUpdate_NaDok += BindControls;
+
+            tableAMSlDokLink568.eventUpdate_GrDok += BindControls;
+
+            // RoOper and SyOper are the only tableAMSlDokLink568 fields with their own handlers.
+            // Rok, SyDok, NaDok and GrDok only re-bind.
+            tableAMSlDokLink568.eventUpdate_RoOper += Update_RoOperTableAMSlDokLink568;
+
+            tableAMSlDokLink568.eventUpdate_SyOper += Update_SyOperTableAMSlDokLink568;
+
+            // The tableSOperacjiLink576 and tableStAmorLink582 fields are reached through
+            // sub-objects such as Rok, KRST, StopaOdd and WspPodwLin. Those sub-objects must exist
+            // when this runs.
+            tableSOperacjiLink576.Rok.eventUpdate_Rok += BindControls;
+
+
+            tableSOperacjiLink576.eventUpdate_RodzOper += BindControls;
+
+
+            tableSOperacjiLink576.SyOper.eventUpdate_SySlownik += BindControls;
+
+
+            tableSOperacjiLink576.NaOper.eventUpdate_nazwa_1 += BindControls;
+
+            tableStAmorLink582.Rok.eventUpdate_Rok += BindControls;
+
+            tableStAmorLink582.KRST.eventUpdate_KRST += BindControls;
+
+            tableStAmorLink582.DSP.eventUpdate_DSP += BindControls;
+
+            tableStAmorLink582.StopaOdd.eventUpdate__Odsetek += BindControls;
+
+            tableStAmorLink582.StopaDoo.eventUpdate__Odsetek += BindControls;
+
+            tableStAmorLink582.WspPodwLin.eventUpdate_S_Wspolczynnik_podw_ += BindControls;
+
+            tableStAmorLink582.WspPodwDeg.eventUpdate_S_Wspolczynnik_podw_ += BindControls;
+            tableAMRodzWNPLink591.eventUpdate_Rok += BindControls;
+
+            tableAMRodzWNPLink591.eventUpdate_SyRodzWNP += BindControls;
+
+            tableAMRodzWNPLink591.eventUpdate_IloMies += BindControls;
+            eventUpdate_ZmianaGrupyDok_ += BindControls;
+            eventUpdate_ZmianaGrupyDok += BindControls;
+            eventUpdate_PozostaloDOSP_Deg += BindControls;
+            eventUpdate_PozostaloDOSP_Lin += BindControls;
+            eventUpdate_ZlikwidowaKRST += BindControls;
+            eventUpdate_WZORmlOdpOK_ += BindControls;
+            eventUpdate_WZORmlOdpOK += BindControls;
+            eventUpdate_IloMiesWNP += BindControls;
+            // The sums and helper amounts below re-bind once per notification. Setting several of
+            // them in a row re-binds once for each one that notifies.
+            v_SUMA_WPBrutto.eventUpdate_Cena += BindControls;
+            v_SUMA_UmPrzych.eventUpdate_Cena += BindControls;
+            eventUpdate_SUMA_UmBieg_RR += BindControls;
+            eventUpdate_SUMA_UmBieg_MM += BindControls;
+            eventUpdate_pomoc_pozost_deg += BindControls;
+            eventUpdate_pomoc_pozost_lin += BindControls;
+            eventUpdate_pomoc_pozost += BindControls;
+            v_nazwa_mca.eventUpdate_Nazwa_miesiaca += BindControls;
+            eventUpdate_pomprefWPBrutto += BindControls;
+            eventUpdate_pomprefUMBMM += BindControls;
+            v_pomkor_WPBrutto.eventUpdate_S_Kwota += BindControls;
+            v_pomkor_UmNarast.eventUpdate_S_Kwota += BindControls;
+            v_pomkor_UmBOMM.eventUpdate_S_Kwota += BindControls;
+            v_pomkorAmPodBOMM.eventUpdate_S_Kwota += BindControls;
+            v_pom_OdpisBOMM.eventUpdate_S_Kwota += BindControls;
+            v_pomkorUmBiezRRPlusK.eventUpdate_S_Kwota += BindControls;
+            v_pomkorAmPodRRPlusK.eventUpdate_S_Kwota += BindControls;
+            v_pomprefWPBORR.eventUpdate_S_Kwota += BindControls;
+            v_pomprefUMPrzych.eventUpdate_S_Kwota += BindControls;
+            eventUpdate_pomkorWPBBORR += BindControls;
+            eventUpdate_pomkorUMBORR += BindControls;
+            v_AmBilKorRR_pom.eventUpdate_S_Kwota += BindControls;
+            v_AmPodKorRR_pom.eventUpdate_S_Kwota += BindControls;
+            v_AmBilBiezRR_pom.eventUpdate_S_Kwota += BindControls;
+            v_AmPodBiezRR_pom.eventUpdate_S_Kwota += BindControls;
+            eventUpdate_UmBiezRR_PomocniczyLiczony += BindControls;
+            eventUpdate_UmKor_Bilansowy += BindControls;
+            eventUpdate_AmPoPromRR += BindControls;
+            eventUpdate_OdpisRoczny += BindControls;
+            v_stopapref.eventUpdate_S_Procent += BindControls;
+            eventUpdate_OdpisZalory += BindControls;
+            eventUpdate_OdpisLimit += BindControls;
+            // The tableKaPrefLink636 fields are sub-objects whose own typed events are used. A
+            // change of any of them only re-binds.
+            tableKaPrefLink636.Rok.eventUpdate_Rok += BindControls;
+
+            tableKaPrefLink636.KRST.eventUpdate_KRST += BindControls;
+
+            tableKaPrefLink636.NrInw.eventUpdate_S_Indeks += BindControls;
+
+            tableKaPrefLink636.RokPref.eventUpdate_Rok += BindControls;
+
+            tableKaPrefLink636.McPref.eventUpdate_Miesiac += BindControls;
+            eventUpdate_RokWyst_Pref += BindControls;
+            eventUpdate_SyMod += BindControls;
+            eventUpdate_Operator += BindControls;
+            eventUpdate_SySlowDok += BindControls;
+            // vOK is subscribed last. A change of its Tak_Nie_P value only re-binds the controls.
+            vOK.eventUpdate_Tak_Nie_P += BindControls;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace BribeVan_KASTRA
+{
+	public class Report_Ogolem_Grupa : TextOutputForm
+	{
+		private Ogolem parent;
+
+		public Report_Ogolem_Grupa()
+		{
+		}
+
+		public Report_Ogolem_Grupa(Ogolem parent)
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize()
+		{
+			int[] array = new int[2];
+			// 600 by 2 layout; Generate casts Data to object[] and reads indexes 0 and 1, so a
+			// shorter array throws.
+			array[0] = 600;
+			array[1] = 2;
+			return array;
+		}
+
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
+		}
+
+		public override void Read()
+		{
+			parent.parent.v_podsumowanie = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.parent.Formatv_podsumowanie);
+		}
+	}
+}

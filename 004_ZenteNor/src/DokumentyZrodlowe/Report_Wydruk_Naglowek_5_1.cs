@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using Model;
+
+namespace ZenteNor.DokumentyZrodlowe
+{
+    /// <summary>
+    /// Naglowek 5
+    /// </summary>
+    public class Report_Wydruk_Naglowek_5_1 : TextOutputForm
+    {
+		private Wydruk parent;
+        public Report_Wydruk_Naglowek_5_1()
+        {
+		}
+        public Report_Wydruk_Naglowek_5_1(Wydruk parent)
+        {
+			this.parent = parent;
+		}
+        
+        /// <summary>
+        /// Naglowek_5 is one row, 272 columns wide. Generate reads only item 0 of the data array.
+        /// </summary>
+        protected override int[] GetSize()
+        {
+			int[] size = new int[2];
+			size[0] = 272;
+			size[1] = 1;
+			return size;
+		}
+        
+        protected override void Generate(OutputRecord record)
+        {
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+        
+        public override void Read()
+        {
+			// The single printed row goes back into v_N5 using v_N5's own line format.
+			parent.parent.v_N5.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.parent.v_N5.FormatLinia_wydruku);
+		}
+	}
+}

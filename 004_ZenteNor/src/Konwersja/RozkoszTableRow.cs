@@ -1,0 +1,208 @@
+namespace ZenteNor.Konwersja
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Runtime;
+    using System.Windows.Forms;
+    
+    using KMPRuntime.Flow;
+    using KMPRuntime.Lang;
+    using KMPRuntime.DB;
+    using KMPRuntime.UI;
+    
+    using ZenteNor.Model;
+    
+    public partial class RozKoszTableRow : System.Windows.Forms.UserControl
+    {
+        public int RowNumber;
+        
+        private RozKoszTable parentTable;
+        
+        /// <summary>
+        /// Resolved through Table on every access, so Table must be set before any handler or
+        /// InitializeData runs; until then every use of parentTask throws NullReferenceException.
+        /// </summary>
+        RozKosz parentTask { get { return Table.parentTask; } }
+        
+        public RozKoszTableRow()
+        {	
+            //
+            // The InitializeComponent() call is required for Windows Forms designer support.
+            //
+            InitializeComponent();
+        }
+        
+        public virtual RozKoszTable Table
+        {	get { return parentTable; }
+            set { parentTable = value; }
+        }
+
+        void RozKoszTableRow_Enter(object sender, EventArgs e)
+        {	
+            // The task record is initialised from this row only while the database state is not
+            // yet initialised and focus is inside the task, so a row entered from outside the task
+            // leaves the record untouched.
+            if (!Table.dbInit && ( parentTask.ContainsFocus )) Table.TaskRecordInitialize(RowNumber); 
+        }
+
+        void borderLabel_Click(object sender, EventArgs e)
+        {	Runtime.Focus(this); }
+        
+        /// <summary>
+        /// When Table.DataInitialize fails for this row number, the row is hidden instead of being
+        /// left showing stale values; otherwise every field is refreshed from the current record.
+        /// </summary>
+        public virtual void InitializeData(int RowNumber)
+        {	if ( Table.DataInitialize(RowNumber))
+            {	EditvJest1_Tak_Nie_P.ReadOnly = parentTask.executionControl.IsSelectMode;
+                String vJest1_Tak_Nie_P_Value = Table.vJest1.Tak_Nie_P_String;
+                // Writing only when the text differs avoids raising change notifications for
+                // values that are already shown.
+                EditvJest1_Tak_Nie_P.SetTextIfDifferent(vJest1_Tak_Nie_P_Value);
+            
+                EditvJest2_Tak_Nie_P.ReadOnly = parentTask.executionControl.IsSelectMode;
+                String vJest2_Tak_Nie_P_Value = Table.vJest2.Tak_Nie_P_String;
+                EditvJest2_Tak_Nie_P.SetTextIfDifferent(vJest2_Tak_Nie_P_Value);
+            
+                EdittableAMRozKosz_Rok_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+                // The year is held as an integer on the record but shown in a decimal editor
+                // limited to 0 to 9999, so the value widens here and is cast back to int on write.
+                decimal tableAMRozKosz_Rok_Rok_Value = Table.tableAMRozKosz.Rok.Rok;
+                EdittableAMRozKosz_Rok_Rok.SetValueIfDifferent(tableAMRozKosz_Rok_Rok_Value);
+            
+                EdittableAMRozKosz_MPKSKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
+                String tableAMRozKosz_MPKSKUP_Value = Table.tableAMRozKosz.MPKSKUP;
+                EdittableAMRozKosz_MPKSKUP.SetTextIfDifferent(tableAMRozKosz_MPKSKUP_Value);
+            
+                EdittableAMRozKosz_MPKNSKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
+                String tableAMRozKosz_MPKNSKUP_Value = Table.tableAMRozKosz.MPKNSKUP;
+                EdittableAMRozKosz_MPKNSKUP.SetTextIfDifferent(tableAMRozKosz_MPKNSKUP_Value);
+            
+                this.Visible = true;
+            }
+            else
+            {	this.Visible = false; }
+        }
+        
+        /// <summary>
+        /// Selection is shown by switching the top, bottom and column-divider labels to a single
+        /// line; deselected rows go back to the 3D style they are created with. Focus is taken only
+        /// while the task already holds focus, so selecting a row never pulls focus from another
+        /// window.
+        /// </summary>
+        public virtual void SelectRow(bool selected)
+        {	if (selected )
+            {	if ( parentTask.ContainsFocus )
+                {   this.Visible = true;
+                    Runtime.Focus(this); 
+                }
+                borderLabelTop.BorderStyle = BorderStyle.FixedSingle;
+                borderLabelBottom.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel11.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel12.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel13.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel14.BorderStyle = BorderStyle.FixedSingle;
+                borderLabel15.BorderStyle = BorderStyle.FixedSingle;
+            }
+            else
+            {	borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+                borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel11.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel12.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel13.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel14.BorderStyle = BorderStyle.Fixed3D;
+                borderLabel15.BorderStyle = BorderStyle.Fixed3D;
+            }
+        }
+
+        void EditvJest1_Tak_Nie_P_Enter(object sender, EventArgs e)
+        {	parentTask.executionControl.CurrentControl = (Control)sender;
+            // The status message is cleared only when the focused control has really changed, so
+            // re-entering the same field keeps its message.
+            if ( parentTask.executionControl.HasControlChanged() )
+            {	FormStack.Stack.MainHandlers.SetStatusMessage(""); }
+        }
+
+        /// <summary>
+        /// The value is written back only for a user edit of an enabled, writable field while
+        /// controls are bound; the flow still runs afterwards even when nothing was written.
+        /// </summary>
+        void EditvJest1_Tak_Nie_P_Validated(object sender, EventArgs e)
+        {	if ( this.parentTask.executionControl.BindControls 
+              && EditvJest1_Tak_Nie_P.Enabled && ! EditvJest1_Tak_Nie_P.ReadOnly && EditvJest1_Tak_Nie_P.IsUserModified )
+            {	String vJest1_Tak_Nie_P_New = Common.FindRangedText(EditvJest1_Tak_Nie_P.Text, parentTask.vJest1.Tak_Nie_P_String, parentTask.vJest1.range_Tak_Nie_P);
+                parentTask.vJest1.Tak_Nie_P_String = vJest1_Tak_Nie_P_New;
+                EditvJest1_Tak_Nie_P.Text = vJest1_Tak_Nie_P_New;
+            }
+            // PreviousControl and CurrentControl must be updated before ExecuteFlow, because the
+            // flow receives both the control being left and the one now active.
+            parentTask.executionControl.PreviousControl = EditvJest1_Tak_Nie_P;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl); 
+        }
+
+        void EditvJest2_Tak_Nie_P_Enter(object sender, EventArgs e)
+        {	parentTask.executionControl.CurrentControl = (Control)sender;
+            if ( parentTask.executionControl.HasControlChanged() )
+            {	FormStack.Stack.MainHandlers.SetStatusMessage(""); }
+        }
+
+        void EditvJest2_Tak_Nie_P_Validated(object sender, EventArgs e)
+        {	if ( this.parentTask.executionControl.BindControls 
+              && EditvJest2_Tak_Nie_P.Enabled && ! EditvJest2_Tak_Nie_P.ReadOnly && EditvJest2_Tak_Nie_P.IsUserModified )
+            {	String vJest2_Tak_Nie_P_New = Common.FindRangedText(EditvJest2_Tak_Nie_P.Text, parentTask.vJest2.Tak_Nie_P_String, parentTask.vJest2.range_Tak_Nie_P);
+                parentTask.vJest2.Tak_Nie_P_String = vJest2_Tak_Nie_P_New;
+                EditvJest2_Tak_Nie_P.Text = vJest2_Tak_Nie_P_New;
+            }
+            parentTask.executionControl.PreviousControl = EditvJest2_Tak_Nie_P;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl); 
+        }
+
+        void EdittableAMRozKosz_Rok_Rok_Enter(object sender, EventArgs e)
+        {	parentTask.executionControl.CurrentControl = (Control)sender;
+            if ( parentTask.executionControl.HasControlChanged() )
+            {	FormStack.Stack.MainHandlers.SetStatusMessage(""); }
+        }
+
+        void EdittableAMRozKosz_Rok_Rok_Validated(object sender, EventArgs e)
+        {	if ( this.parentTask.executionControl.BindControls 
+              && EdittableAMRozKosz_Rok_Rok.Enabled && ! EdittableAMRozKosz_Rok_Rok.ReadOnly && EdittableAMRozKosz_Rok_Rok.IsUserModified )
+            {	parentTask.tableAMRozKosz.Rok.Rok = (int)EdittableAMRozKosz_Rok_Rok.Value; }
+            parentTask.executionControl.PreviousControl = EdittableAMRozKosz_Rok_Rok;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl); 
+        }
+
+        void EdittableAMRozKosz_MPKSKUP_Enter(object sender, EventArgs e)
+        {	parentTask.executionControl.CurrentControl = (Control)sender;
+            if ( parentTask.executionControl.HasControlChanged() )
+            {	FormStack.Stack.MainHandlers.SetStatusMessage(""); }
+        }
+
+        void EdittableAMRozKosz_MPKSKUP_Validated(object sender, EventArgs e)
+        {	if ( this.parentTask.executionControl.BindControls 
+              && EdittableAMRozKosz_MPKSKUP.Enabled && ! EdittableAMRozKosz_MPKSKUP.ReadOnly && EdittableAMRozKosz_MPKSKUP.IsUserModified )
+            {	parentTask.tableAMRozKosz.MPKSKUP = EdittableAMRozKosz_MPKSKUP.Text; }
+            parentTask.executionControl.PreviousControl = EdittableAMRozKosz_MPKSKUP;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl); 
+        }
+
+        void EdittableAMRozKosz_MPKNSKUP_Enter(object sender, EventArgs e)
+        {	parentTask.executionControl.CurrentControl = (Control)sender;
+            if ( parentTask.executionControl.HasControlChanged() )
+            {	FormStack.Stack.MainHandlers.SetStatusMessage(""); }
+        }
+
+        void EdittableAMRozKosz_MPKNSKUP_Validated(object sender, EventArgs e)
+        {	if ( this.parentTask.executionControl.BindControls 
+              && EdittableAMRozKosz_MPKNSKUP.Enabled && ! EdittableAMRozKosz_MPKNSKUP.ReadOnly && EdittableAMRozKosz_MPKNSKUP.IsUserModified )
+            {	parentTask.tableAMRozKosz.MPKNSKUP = EdittableAMRozKosz_MPKNSKUP.Text; }
+            parentTask.executionControl.PreviousControl = EdittableAMRozKosz_MPKNSKUP;
+            parentTask.executionControl.CurrentControl = this.ActiveControl;
+            parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl); 
+        }
+    }
+}

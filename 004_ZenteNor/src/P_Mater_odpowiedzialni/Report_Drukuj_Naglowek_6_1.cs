@@ -1,0 +1,50 @@
+using System.Windows.Forms;
+using KMPRuntime;
+using KMPRuntime.Flow;
+using KMPRuntime.Sql;
+using KMPRuntime.Attribute;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using ZenteNor.AllPrograms;
+
+namespace ZenteNor.P_Mater_odpowiedzialni
+{
+	/// <summary>
+	/// Single full-width line band, same layout as the fifth header band.
+	/// </summary>
+	public class Report_Drukuj_Naglowek_6_1 : TextOutputForm
+	{
+		Drukuj parent;
+
+		public Report_Drukuj_Naglowek_6_1()
+		{
+		}
+
+		public Report_Drukuj_Naglowek_6_1(Drukuj parent)
+		{
+		this.parent = parent;	
+		}
+
+		protected override int[] GetSize()
+		{
+			int[] size = new int[2];
+			size[0] = 132;
+			size[1] = 1;
+			return size;
+		}
+
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0,0,132,1,(string)((object[])record.Data)[0]); //({Linia_wydruku})
+		}
+
+		/// <summary>
+		/// Row 0 is read back into v_N6, the same field the continuation and closing bands fill.
+		/// </summary>
+		public override void Read()
+		{
+			parent.parent.v_N6.Linia_wydruku=Language.ValStr(TextRead(0,0,132,1),parent.parent.v_N6.FormatLinia_wydruku);
+		}
+
+	}
+}

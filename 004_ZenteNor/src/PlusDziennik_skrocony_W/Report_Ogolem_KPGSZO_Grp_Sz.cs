@@ -1,0 +1,48 @@
+namespace ZenteNor.PlusDziennik_skrocony_W
+{
+/// <summary>
+/// Single-line wide layout for the group total.
+/// </summary>
+public class Report_Ogolem_KPGSZO_Grp_Sz : KMPRuntime.Report.TextOutputForm
+{
+	private Ogolem_KPGSZO parent;
+
+	public Report_Ogolem_KPGSZO_Grp_Sz() { }
+	public Report_Ogolem_KPGSZO_Grp_Sz(Ogolem_KPGSZO parent) { this.parent = parent; }
+
+	protected override int[] GetSize()
+	{ int[] result = new int[2]; result[0] = 273; result[1] = 1; return result; }
+
+	protected override void Generate(KMPRuntime.Report.OutputRecord record)
+	{
+		TextField(1, 0, 11, 1, "Razem grupa");
+		
+		// Code field is a single character wide.
+		TextField(16, 0, 1, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		
+		TextField(24, 0, 30, 1, (string)((object[])record.Data)[1]);
+		
+		TextField(153, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		
+		TextField(168, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		
+		TextField(183, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		
+		TextField(198, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+	}
+	
+	/// <summary>
+	/// Only the amounts are read back; positions must track Generate.
+	/// </summary>
+	public override void Read()
+	{
+		parent.parent.v_S_Grp_Wart_Przych.S_Kwota_String = TextRead(153, 0, 15, 1);
+		
+		parent.parent.v_S_Grp_Umrz_Przych.S_Kwota_String = TextRead(168, 0, 15, 1);
+		
+		parent.parent.v_S_Grp_Wart_R.S_Kwota_String = TextRead(183, 0, 15, 1);
+		
+		parent.parent.v_S_Grp_Umrz_R.S_Kwota_String = TextRead(198, 0, 15, 1);
+	}
+}
+}

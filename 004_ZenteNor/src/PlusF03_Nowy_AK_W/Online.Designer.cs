@@ -1,0 +1,965 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using KMPRuntime.UI;
+namespace ZenteNor.PlusF03_Nowy_AK_W
+{
+	public partial class Online : Form
+	{
+		private void InitializeComponent()
+		{
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego = new KMPRuntime.UI.WideLabel();
+			this.EditVE_M_c_obr_Miesiac = new KMPRuntime.UI.NumberEditor();
+			this.LabelEmpty_Name = new KMPRuntime.UI.WideLabel();
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca = new KMPRuntime.UI.TextEditor();
+			this.LabelEmpty_Name_1 = new KMPRuntime.UI.WideLabel();
+			this.EditVE_Rok_Rok = new KMPRuntime.UI.NumberEditor();
+			this.Labelr_ = new KMPRuntime.UI.WideLabel();
+			this.LabelDrukowac_wartosci_w_tysiacach = new KMPRuntime.UI.WideLabel();
+			this.LabelDrukowac_wartosci_zerowe = new KMPRuntime.UI.WideLabel();
+			this.PanelEmpty_Name = new KMPRuntime.UI.ExtendedPanel();
+			this.LineEmpty_Name = new KMPRuntime.UI.ExtendedPanel();
+			this.LineEmpty_Name_1 = new KMPRuntime.UI.ExtendedPanel();
+			this.LabelZakres = new KMPRuntime.UI.WideLabel();
+			this.LabelOd = new KMPRuntime.UI.WideLabel();
+			this.LabelDo = new KMPRuntime.UI.WideLabel();
+			this.LabelZaklad = new KMPRuntime.UI.WideLabel();
+			this.EditqZakOD_SY_zakladu_Z = new KMPRuntime.UI.NumberEditor();
+			this.EditqZakDO_SY_zakladu_Z = new KMPRuntime.UI.NumberEditor();
+			this.LabelSymbol_KRST = new KMPRuntime.UI.WideLabel();
+			this.EditqKRSTOD_KRST = new KMPRuntime.UI.NumberEditor();
+			this.EditqKRSTDO_KRST = new KMPRuntime.UI.NumberEditor();
+			this.LabelGrupa_majatku = new KMPRuntime.UI.WideLabel();
+			this.EditqGrMajOD_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.EditqGrmajDO_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.LabelRodzaj_majatku = new KMPRuntime.UI.WideLabel();
+			this.EditqRomajOD_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.EditqRomajDO_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.LabelSposob_gosp_wykorz_ = new KMPRuntime.UI.WideLabel();
+			this.EditqSGWOD_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.EditqSGWDO_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.LabelRodzaj_dzialalnosci = new KMPRuntime.UI.WideLabel();
+			this.EditqRodzDzOD_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.EditqRodzDzDO_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.LabelTyp_obiektu = new KMPRuntime.UI.WideLabel();
+			this.EditqTypOD_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.EditqTypDO_SySlownik = new KMPRuntime.UI.TextEditor();
+			this.LabelPrzyjete_do_ekspl_ = new KMPRuntime.UI.WideLabel();
+			this.EditqDzOD_Data = new KMPRuntime.UI.DateEditor();
+			this.EditqDzDO_Data = new KMPRuntime.UI.DateEditor();
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P = new KMPRuntime.UI.ExtendedCheckBox();
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P = new KMPRuntime.UI.ExtendedCheckBox();
+			this.Button_ = new KMPRuntime.UI.WideButton();
+			this.Button__1 = new KMPRuntime.UI.WideButton();
+			this.Button__2 = new KMPRuntime.UI.WideButton();
+			this.Button__3 = new KMPRuntime.UI.WideButton();
+			this.Button__4 = new KMPRuntime.UI.WideButton();
+			this.Button__5 = new KMPRuntime.UI.WideButton();
+			this.Button__6 = new KMPRuntime.UI.WideButton();
+			this.Button__7 = new KMPRuntime.UI.WideButton();
+			this.Button__8 = new KMPRuntime.UI.WideButton();
+			this.Button__9 = new KMPRuntime.UI.WideButton();
+			this.Button__10 = new KMPRuntime.UI.WideButton();
+			this.Button__11 = new KMPRuntime.UI.WideButton();
+			this.ButtonF7_Opcje = new KMPRuntime.UI.WideButton();
+			this.Button__12 = new KMPRuntime.UI.WideButton();
+			this.Button__13 = new KMPRuntime.UI.WideButton();
+			this.ButtonO_K_ = new KMPRuntime.UI.WideButton();
+			this.ButtonAnuluj = new KMPRuntime.UI.WideButton();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.SuspendLayout();
+			// 
+			// LabelWg_stanu_na_koniec_miesiaca_obrotowego
+			// 
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.AllowBreak = true;
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Location = new System.Drawing.Point(25, 16);
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Name = "LabelWg_stanu_na_koniec_miesiaca_obrotowego";
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Size = new System.Drawing.Size(258, 16);
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.TabIndex = 0;
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.TabStop = false;
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Text = "Wg stanu na koniec miesiąca obrotowego";
+			// 
+			// EditVE_M_c_obr_Miesiac
+			// 
+			this.EditVE_M_c_obr_Miesiac.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditVE_M_c_obr_Miesiac.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditVE_M_c_obr_Miesiac.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditVE_M_c_obr_Miesiac.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditVE_M_c_obr_Miesiac.Location = new System.Drawing.Point(285, 16);
+			this.EditVE_M_c_obr_Miesiac.Maximum = new decimal(new int[] {99, 0, 0, 0});
+			this.EditVE_M_c_obr_Miesiac.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditVE_M_c_obr_Miesiac.Name = "EditVE_M_c_obr_Miesiac";
+			this.EditVE_M_c_obr_Miesiac.Size = new System.Drawing.Size(25, 18);
+			this.EditVE_M_c_obr_Miesiac.TabIndex = 1;
+			this.EditVE_M_c_obr_Miesiac.TabStop = true;
+			this.EditVE_M_c_obr_Miesiac.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditVE_M_c_obr_Miesiac.Enter += new System.EventHandler(this.EditVE_M_c_obr_Miesiac_Enter);
+			this.EditVE_M_c_obr_Miesiac.Validated += new System.EventHandler(this.EditVE_M_c_obr_Miesiac_Validated);
+			// 
+			// LabelEmpty_Name
+			// 
+			this.LabelEmpty_Name.AllowBreak = true;
+			this.LabelEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelEmpty_Name.Location = new System.Drawing.Point(310, 16);
+			this.LabelEmpty_Name.Name = "LabelEmpty_Name";
+			this.LabelEmpty_Name.Size = new System.Drawing.Size(11, 16);
+			this.LabelEmpty_Name.TabIndex = 0;
+			this.LabelEmpty_Name.TabStop = false;
+			this.LabelEmpty_Name.Text = "(";
+			// 
+			// EditVE_Naz_m_ca_Nazwa_miesiaca
+			// 
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Enabled = false;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Location = new System.Drawing.Point(320, 16);
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Mask = "XXXXXXXXXXX";
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Name = "EditVE_Naz_m_ca_Nazwa_miesiaca";
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Size = new System.Drawing.Size(98, 18);
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.TabIndex = 3;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.TabStop = false;
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Enter += new System.EventHandler(this.EditVE_Naz_m_ca_Nazwa_miesiaca_Enter);
+			this.EditVE_Naz_m_ca_Nazwa_miesiaca.Validated += new System.EventHandler(this.EditVE_Naz_m_ca_Nazwa_miesiaca_Validated);
+			// 
+			// LabelEmpty_Name_1
+			// 
+			this.LabelEmpty_Name_1.AllowBreak = true;
+			this.LabelEmpty_Name_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelEmpty_Name_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelEmpty_Name_1.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelEmpty_Name_1.Location = new System.Drawing.Point(415, 16);
+			this.LabelEmpty_Name_1.Name = "LabelEmpty_Name_1";
+			this.LabelEmpty_Name_1.Size = new System.Drawing.Size(11, 16);
+			this.LabelEmpty_Name_1.TabIndex = 0;
+			this.LabelEmpty_Name_1.TabStop = false;
+			this.LabelEmpty_Name_1.Text = ")";
+			// 
+			// EditVE_Rok_Rok
+			// 
+			this.EditVE_Rok_Rok.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditVE_Rok_Rok.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditVE_Rok_Rok.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditVE_Rok_Rok.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditVE_Rok_Rok.Location = new System.Drawing.Point(430, 16);
+			this.EditVE_Rok_Rok.Maximum = new decimal(new int[] {9999, 0, 0, 0});
+			this.EditVE_Rok_Rok.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditVE_Rok_Rok.Name = "EditVE_Rok_Rok";
+			this.EditVE_Rok_Rok.Size = new System.Drawing.Size(41, 18);
+			this.EditVE_Rok_Rok.TabIndex = 4;
+			this.EditVE_Rok_Rok.TabStop = true;
+			this.EditVE_Rok_Rok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditVE_Rok_Rok.Enter += new System.EventHandler(this.EditVE_Rok_Rok_Enter);
+			this.EditVE_Rok_Rok.Validated += new System.EventHandler(this.EditVE_Rok_Rok_Validated);
+			// 
+			// Labelr_
+			// 
+			this.Labelr_.AllowBreak = true;
+			this.Labelr_.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Labelr_.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.Labelr_.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Labelr_.Location = new System.Drawing.Point(472, 16);
+			this.Labelr_.Name = "Labelr_";
+			this.Labelr_.Size = new System.Drawing.Size(14, 16);
+			this.Labelr_.TabIndex = 0;
+			this.Labelr_.TabStop = false;
+			this.Labelr_.Text = "r.";
+			// 
+			// LabelDrukowac_wartosci_w_tysiacach
+			// 
+			this.LabelDrukowac_wartosci_w_tysiacach.AllowBreak = true;
+			this.LabelDrukowac_wartosci_w_tysiacach.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDrukowac_wartosci_w_tysiacach.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelDrukowac_wartosci_w_tysiacach.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDrukowac_wartosci_w_tysiacach.Location = new System.Drawing.Point(50, 42);
+			this.LabelDrukowac_wartosci_w_tysiacach.Name = "LabelDrukowac_wartosci_w_tysiacach";
+			this.LabelDrukowac_wartosci_w_tysiacach.Size = new System.Drawing.Size(191, 16);
+			this.LabelDrukowac_wartosci_w_tysiacach.TabIndex = 0;
+			this.LabelDrukowac_wartosci_w_tysiacach.TabStop = false;
+			this.LabelDrukowac_wartosci_w_tysiacach.Text = "Drukować wartości w tysiącach";
+			// 
+			// LabelDrukowac_wartosci_zerowe
+			// 
+			this.LabelDrukowac_wartosci_zerowe.AllowBreak = true;
+			this.LabelDrukowac_wartosci_zerowe.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDrukowac_wartosci_zerowe.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelDrukowac_wartosci_zerowe.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDrukowac_wartosci_zerowe.Location = new System.Drawing.Point(50, 62);
+			this.LabelDrukowac_wartosci_zerowe.Name = "LabelDrukowac_wartosci_zerowe";
+			this.LabelDrukowac_wartosci_zerowe.Size = new System.Drawing.Size(165, 16);
+			this.LabelDrukowac_wartosci_zerowe.TabIndex = 0;
+			this.LabelDrukowac_wartosci_zerowe.TabStop = false;
+			this.LabelDrukowac_wartosci_zerowe.Text = "Drukować wartości zerowe";
+			// 
+			// PanelEmpty_Name
+			// 
+			this.PanelEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.PanelEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.PanelEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.PanelEmpty_Name.Location = new System.Drawing.Point(18, 89);
+			this.PanelEmpty_Name.Name = "PanelEmpty_Name";
+			this.PanelEmpty_Name.Size = new System.Drawing.Size(372, 42);
+			this.PanelEmpty_Name.TabIndex = 0;
+			this.PanelEmpty_Name.TabStop = false;
+			// 
+			// LineEmpty_Name
+			// 
+			this.LineEmpty_Name.Location = new System.Drawing.Point(155, 89);
+			this.LineEmpty_Name.Name = "LineEmpty_Name";
+			this.LineEmpty_Name.Size = new System.Drawing.Size(2, 30);
+			this.LineEmpty_Name.TabIndex = 0;
+			// 
+			// LineEmpty_Name_1
+			// 
+			this.LineEmpty_Name_1.Location = new System.Drawing.Point(265, 89);
+			this.LineEmpty_Name_1.Name = "LineEmpty_Name_1";
+			this.LineEmpty_Name_1.Size = new System.Drawing.Size(2, 30);
+			this.LineEmpty_Name_1.TabIndex = 0;
+			// 
+			// LabelZakres
+			// 
+			this.LabelZakres.AllowBreak = true;
+			this.LabelZakres.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelZakres.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelZakres.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelZakres.Location = new System.Drawing.Point(38, 102);
+			this.LabelZakres.Name = "LabelZakres";
+			this.LabelZakres.Size = new System.Drawing.Size(49, 16);
+			this.LabelZakres.TabIndex = 0;
+			this.LabelZakres.TabStop = false;
+			this.LabelZakres.Text = "Zakres";
+			// 
+			// LabelOd
+			// 
+			this.LabelOd.AllowBreak = true;
+			this.LabelOd.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelOd.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelOd.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelOd.Location = new System.Drawing.Point(178, 102);
+			this.LabelOd.Name = "LabelOd";
+			this.LabelOd.Size = new System.Drawing.Size(28, 16);
+			this.LabelOd.TabIndex = 0;
+			this.LabelOd.TabStop = false;
+			this.LabelOd.Text = "Od:";
+			// 
+			// LabelDo
+			// 
+			this.LabelDo.AllowBreak = true;
+			this.LabelDo.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelDo.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDo.Location = new System.Drawing.Point(285, 102);
+			this.LabelDo.Name = "LabelDo";
+			this.LabelDo.Size = new System.Drawing.Size(28, 16);
+			this.LabelDo.TabIndex = 0;
+			this.LabelDo.TabStop = false;
+			this.LabelDo.Text = "Do:";
+			// 
+			// LabelZaklad
+			// 
+			this.LabelZaklad.AllowBreak = true;
+			this.LabelZaklad.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelZaklad.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelZaklad.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelZaklad.Location = new System.Drawing.Point(28, 141);
+			this.LabelZaklad.Name = "LabelZaklad";
+			this.LabelZaklad.Size = new System.Drawing.Size(49, 16);
+			this.LabelZaklad.TabIndex = 0;
+			this.LabelZaklad.TabStop = false;
+			this.LabelZaklad.Text = "Zakład";
+			// 
+			// EditqZakOD_SY_zakladu_Z
+			// 
+			this.EditqZakOD_SY_zakladu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqZakOD_SY_zakladu_Z.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqZakOD_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqZakOD_SY_zakladu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqZakOD_SY_zakladu_Z.HasPadding = true;
+			this.EditqZakOD_SY_zakladu_Z.Location = new System.Drawing.Point(165, 141);
+			this.EditqZakOD_SY_zakladu_Z.Maximum = new decimal(new int[] {999, 0, 0, 0});
+			this.EditqZakOD_SY_zakladu_Z.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditqZakOD_SY_zakladu_Z.Name = "EditqZakOD_SY_zakladu_Z";
+			this.EditqZakOD_SY_zakladu_Z.Size = new System.Drawing.Size(35, 20);
+			this.EditqZakOD_SY_zakladu_Z.TabIndex = 13;
+			this.EditqZakOD_SY_zakladu_Z.TabStop = true;
+			this.EditqZakOD_SY_zakladu_Z.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditqZakOD_SY_zakladu_Z.Enter += new System.EventHandler(this.EditqZakOD_SY_zakladu_Z_Enter);
+			this.EditqZakOD_SY_zakladu_Z.Validated += new System.EventHandler(this.EditqZakOD_SY_zakladu_Z_Validated);
+			// 
+			// EditqZakDO_SY_zakladu_Z
+			// 
+			this.EditqZakDO_SY_zakladu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqZakDO_SY_zakladu_Z.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqZakDO_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqZakDO_SY_zakladu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqZakDO_SY_zakladu_Z.HasPadding = true;
+			this.EditqZakDO_SY_zakladu_Z.Location = new System.Drawing.Point(280, 141);
+			this.EditqZakDO_SY_zakladu_Z.Maximum = new decimal(new int[] {999, 0, 0, 0});
+			this.EditqZakDO_SY_zakladu_Z.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditqZakDO_SY_zakladu_Z.Name = "EditqZakDO_SY_zakladu_Z";
+			this.EditqZakDO_SY_zakladu_Z.Size = new System.Drawing.Size(35, 20);
+			this.EditqZakDO_SY_zakladu_Z.TabIndex = 15;
+			this.EditqZakDO_SY_zakladu_Z.TabStop = true;
+			this.EditqZakDO_SY_zakladu_Z.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditqZakDO_SY_zakladu_Z.Enter += new System.EventHandler(this.EditqZakDO_SY_zakladu_Z_Enter);
+			this.EditqZakDO_SY_zakladu_Z.Validated += new System.EventHandler(this.EditqZakDO_SY_zakladu_Z_Validated);
+			// 
+			// LabelSymbol_KRST
+			// 
+			this.LabelSymbol_KRST.AllowBreak = true;
+			this.LabelSymbol_KRST.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelSymbol_KRST.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelSymbol_KRST.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelSymbol_KRST.Location = new System.Drawing.Point(28, 167);
+			this.LabelSymbol_KRST.Name = "LabelSymbol_KRST";
+			this.LabelSymbol_KRST.Size = new System.Drawing.Size(92, 16);
+			this.LabelSymbol_KRST.TabIndex = 0;
+			this.LabelSymbol_KRST.TabStop = false;
+			this.LabelSymbol_KRST.Text = "Symbol KRŚT";
+			// 
+			// EditqKRSTOD_KRST
+			// 
+			this.EditqKRSTOD_KRST.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqKRSTOD_KRST.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqKRSTOD_KRST.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqKRSTOD_KRST.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqKRSTOD_KRST.Location = new System.Drawing.Point(165, 167);
+			this.EditqKRSTOD_KRST.Maximum = new decimal(new int[] {999, 0, 0, 0});
+			this.EditqKRSTOD_KRST.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditqKRSTOD_KRST.Name = "EditqKRSTOD_KRST";
+			this.EditqKRSTOD_KRST.Size = new System.Drawing.Size(35, 20);
+			this.EditqKRSTOD_KRST.TabIndex = 17;
+			this.EditqKRSTOD_KRST.TabStop = true;
+			this.EditqKRSTOD_KRST.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditqKRSTOD_KRST.Enter += new System.EventHandler(this.EditqKRSTOD_KRST_Enter);
+			this.EditqKRSTOD_KRST.Validated += new System.EventHandler(this.EditqKRSTOD_KRST_Validated);
+			// 
+			// EditqKRSTDO_KRST
+			// 
+			this.EditqKRSTDO_KRST.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqKRSTDO_KRST.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqKRSTDO_KRST.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqKRSTDO_KRST.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqKRSTDO_KRST.Location = new System.Drawing.Point(280, 167);
+			this.EditqKRSTDO_KRST.Maximum = new decimal(new int[] {999, 0, 0, 0});
+			this.EditqKRSTDO_KRST.Minimum = new decimal(new int[] {0, 0, 0, 0});
+			this.EditqKRSTDO_KRST.Name = "EditqKRSTDO_KRST";
+			this.EditqKRSTDO_KRST.Size = new System.Drawing.Size(35, 20);
+			this.EditqKRSTDO_KRST.TabIndex = 19;
+			this.EditqKRSTDO_KRST.TabStop = true;
+			this.EditqKRSTDO_KRST.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.EditqKRSTDO_KRST.Enter += new System.EventHandler(this.EditqKRSTDO_KRST_Enter);
+			this.EditqKRSTDO_KRST.Validated += new System.EventHandler(this.EditqKRSTDO_KRST_Validated);
+			// 
+			// LabelGrupa_majatku
+			// 
+			this.LabelGrupa_majatku.AllowBreak = true;
+			this.LabelGrupa_majatku.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelGrupa_majatku.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelGrupa_majatku.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelGrupa_majatku.Location = new System.Drawing.Point(28, 193);
+			this.LabelGrupa_majatku.Name = "LabelGrupa_majatku";
+			this.LabelGrupa_majatku.Size = new System.Drawing.Size(94, 16);
+			this.LabelGrupa_majatku.TabIndex = 0;
+			this.LabelGrupa_majatku.TabStop = false;
+			this.LabelGrupa_majatku.Text = "Grupa majątku";
+			// 
+			// EditqGrMajOD_SySlownik
+			// 
+			this.EditqGrMajOD_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqGrMajOD_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqGrMajOD_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqGrMajOD_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqGrMajOD_SySlownik.Location = new System.Drawing.Point(165, 193);
+			this.EditqGrMajOD_SySlownik.Mask = "UUUUUU";
+			this.EditqGrMajOD_SySlownik.Name = "EditqGrMajOD_SySlownik";
+			this.EditqGrMajOD_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqGrMajOD_SySlownik.TabIndex = 21;
+			this.EditqGrMajOD_SySlownik.TabStop = true;
+			this.EditqGrMajOD_SySlownik.Enter += new System.EventHandler(this.EditqGrMajOD_SySlownik_Enter);
+			this.EditqGrMajOD_SySlownik.Validated += new System.EventHandler(this.EditqGrMajOD_SySlownik_Validated);
+			// 
+			// EditqGrmajDO_SySlownik
+			// 
+			this.EditqGrmajDO_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqGrmajDO_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqGrmajDO_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqGrmajDO_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqGrmajDO_SySlownik.Location = new System.Drawing.Point(280, 193);
+			this.EditqGrmajDO_SySlownik.Mask = "UUUUUU";
+			this.EditqGrmajDO_SySlownik.Name = "EditqGrmajDO_SySlownik";
+			this.EditqGrmajDO_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqGrmajDO_SySlownik.TabIndex = 23;
+			this.EditqGrmajDO_SySlownik.TabStop = true;
+			this.EditqGrmajDO_SySlownik.Enter += new System.EventHandler(this.EditqGrmajDO_SySlownik_Enter);
+			this.EditqGrmajDO_SySlownik.Validated += new System.EventHandler(this.EditqGrmajDO_SySlownik_Validated);
+			// 
+			// LabelRodzaj_majatku
+			// 
+			this.LabelRodzaj_majatku.AllowBreak = true;
+			this.LabelRodzaj_majatku.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelRodzaj_majatku.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelRodzaj_majatku.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelRodzaj_majatku.Location = new System.Drawing.Point(28, 219);
+			this.LabelRodzaj_majatku.Name = "LabelRodzaj_majatku";
+			this.LabelRodzaj_majatku.Size = new System.Drawing.Size(100, 16);
+			this.LabelRodzaj_majatku.TabIndex = 0;
+			this.LabelRodzaj_majatku.TabStop = false;
+			this.LabelRodzaj_majatku.Text = "Rodzaj majątku";
+			// 
+			// EditqRomajOD_SySlownik
+			// 
+			this.EditqRomajOD_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqRomajOD_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqRomajOD_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqRomajOD_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqRomajOD_SySlownik.Location = new System.Drawing.Point(165, 219);
+			this.EditqRomajOD_SySlownik.Mask = "UUUUUU";
+			this.EditqRomajOD_SySlownik.Name = "EditqRomajOD_SySlownik";
+			this.EditqRomajOD_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqRomajOD_SySlownik.TabIndex = 25;
+			this.EditqRomajOD_SySlownik.TabStop = true;
+			this.EditqRomajOD_SySlownik.Enter += new System.EventHandler(this.EditqRomajOD_SySlownik_Enter);
+			this.EditqRomajOD_SySlownik.Validated += new System.EventHandler(this.EditqRomajOD_SySlownik_Validated);
+			// 
+			// EditqRomajDO_SySlownik
+			// 
+			this.EditqRomajDO_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqRomajDO_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqRomajDO_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqRomajDO_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqRomajDO_SySlownik.Location = new System.Drawing.Point(280, 219);
+			this.EditqRomajDO_SySlownik.Mask = "UUUUUU";
+			this.EditqRomajDO_SySlownik.Name = "EditqRomajDO_SySlownik";
+			this.EditqRomajDO_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqRomajDO_SySlownik.TabIndex = 27;
+			this.EditqRomajDO_SySlownik.TabStop = true;
+			this.EditqRomajDO_SySlownik.Enter += new System.EventHandler(this.EditqRomajDO_SySlownik_Enter);
+			this.EditqRomajDO_SySlownik.Validated += new System.EventHandler(this.EditqRomajDO_SySlownik_Validated);
+			// 
+			// LabelSposob_gosp_wykorz_
+			// 
+			this.LabelSposob_gosp_wykorz_.AllowBreak = true;
+			this.LabelSposob_gosp_wykorz_.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelSposob_gosp_wykorz_.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelSposob_gosp_wykorz_.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelSposob_gosp_wykorz_.Location = new System.Drawing.Point(28, 245);
+			this.LabelSposob_gosp_wykorz_.Name = "LabelSposob_gosp_wykorz_";
+			this.LabelSposob_gosp_wykorz_.Size = new System.Drawing.Size(136, 16);
+			this.LabelSposob_gosp_wykorz_.TabIndex = 0;
+			this.LabelSposob_gosp_wykorz_.TabStop = false;
+			this.LabelSposob_gosp_wykorz_.Text = "Sposób gosp.wykorz.";
+			// 
+			// EditqSGWOD_SySlownik
+			// 
+			this.EditqSGWOD_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqSGWOD_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqSGWOD_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqSGWOD_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqSGWOD_SySlownik.Location = new System.Drawing.Point(165, 245);
+			this.EditqSGWOD_SySlownik.Mask = "UUUUUU";
+			this.EditqSGWOD_SySlownik.Name = "EditqSGWOD_SySlownik";
+			this.EditqSGWOD_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqSGWOD_SySlownik.TabIndex = 29;
+			this.EditqSGWOD_SySlownik.TabStop = true;
+			this.EditqSGWOD_SySlownik.Enter += new System.EventHandler(this.EditqSGWOD_SySlownik_Enter);
+			this.EditqSGWOD_SySlownik.Validated += new System.EventHandler(this.EditqSGWOD_SySlownik_Validated);
+			// 
+			// EditqSGWDO_SySlownik
+			// 
+			this.EditqSGWDO_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqSGWDO_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqSGWDO_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqSGWDO_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqSGWDO_SySlownik.Location = new System.Drawing.Point(280, 245);
+			this.EditqSGWDO_SySlownik.Mask = "UUUUUU";
+			this.EditqSGWDO_SySlownik.Name = "EditqSGWDO_SySlownik";
+			this.EditqSGWDO_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqSGWDO_SySlownik.TabIndex = 31;
+			this.EditqSGWDO_SySlownik.TabStop = true;
+			this.EditqSGWDO_SySlownik.Enter += new System.EventHandler(this.EditqSGWDO_SySlownik_Enter);
+			this.EditqSGWDO_SySlownik.Validated += new System.EventHandler(this.EditqSGWDO_SySlownik_Validated);
+			// 
+			// LabelRodzaj_dzialalnosci
+			// 
+			this.LabelRodzaj_dzialalnosci.AllowBreak = true;
+			this.LabelRodzaj_dzialalnosci.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelRodzaj_dzialalnosci.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelRodzaj_dzialalnosci.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelRodzaj_dzialalnosci.Location = new System.Drawing.Point(28, 271);
+			this.LabelRodzaj_dzialalnosci.Name = "LabelRodzaj_dzialalnosci";
+			this.LabelRodzaj_dzialalnosci.Size = new System.Drawing.Size(124, 16);
+			this.LabelRodzaj_dzialalnosci.TabIndex = 0;
+			this.LabelRodzaj_dzialalnosci.TabStop = false;
+			this.LabelRodzaj_dzialalnosci.Text = "Rodzaj działalności";
+			// 
+			// EditqRodzDzOD_SySlownik
+			// 
+			this.EditqRodzDzOD_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqRodzDzOD_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqRodzDzOD_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqRodzDzOD_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqRodzDzOD_SySlownik.Location = new System.Drawing.Point(165, 271);
+			this.EditqRodzDzOD_SySlownik.Mask = "UUUUUU";
+			this.EditqRodzDzOD_SySlownik.Name = "EditqRodzDzOD_SySlownik";
+			this.EditqRodzDzOD_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqRodzDzOD_SySlownik.TabIndex = 33;
+			this.EditqRodzDzOD_SySlownik.TabStop = true;
+			this.EditqRodzDzOD_SySlownik.Enter += new System.EventHandler(this.EditqRodzDzOD_SySlownik_Enter);
+			this.EditqRodzDzOD_SySlownik.Validated += new System.EventHandler(this.EditqRodzDzOD_SySlownik_Validated);
+			// 
+			// EditqRodzDzDO_SySlownik
+			// 
+			this.EditqRodzDzDO_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqRodzDzDO_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqRodzDzDO_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqRodzDzDO_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqRodzDzDO_SySlownik.Location = new System.Drawing.Point(280, 271);
+			this.EditqRodzDzDO_SySlownik.Mask = "UUUUUU";
+			this.EditqRodzDzDO_SySlownik.Name = "EditqRodzDzDO_SySlownik";
+			this.EditqRodzDzDO_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqRodzDzDO_SySlownik.TabIndex = 35;
+			this.EditqRodzDzDO_SySlownik.TabStop = true;
+			this.EditqRodzDzDO_SySlownik.Enter += new System.EventHandler(this.EditqRodzDzDO_SySlownik_Enter);
+			this.EditqRodzDzDO_SySlownik.Validated += new System.EventHandler(this.EditqRodzDzDO_SySlownik_Validated);
+			// 
+			// LabelTyp_obiektu
+			// 
+			this.LabelTyp_obiektu.AllowBreak = true;
+			this.LabelTyp_obiektu.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelTyp_obiektu.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelTyp_obiektu.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelTyp_obiektu.Location = new System.Drawing.Point(28, 297);
+			this.LabelTyp_obiektu.Name = "LabelTyp_obiektu";
+			this.LabelTyp_obiektu.Size = new System.Drawing.Size(78, 16);
+			this.LabelTyp_obiektu.TabIndex = 0;
+			this.LabelTyp_obiektu.TabStop = false;
+			this.LabelTyp_obiektu.Text = "Typ obiektu";
+			// 
+			// EditqTypOD_SySlownik
+			// 
+			this.EditqTypOD_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqTypOD_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqTypOD_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqTypOD_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqTypOD_SySlownik.Location = new System.Drawing.Point(165, 297);
+			this.EditqTypOD_SySlownik.Mask = "UUUUUU";
+			this.EditqTypOD_SySlownik.Name = "EditqTypOD_SySlownik";
+			this.EditqTypOD_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqTypOD_SySlownik.TabIndex = 37;
+			this.EditqTypOD_SySlownik.TabStop = true;
+			this.EditqTypOD_SySlownik.Enter += new System.EventHandler(this.EditqTypOD_SySlownik_Enter);
+			this.EditqTypOD_SySlownik.Validated += new System.EventHandler(this.EditqTypOD_SySlownik_Validated);
+			// 
+			// EditqTypDO_SySlownik
+			// 
+			this.EditqTypDO_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqTypDO_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqTypDO_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqTypDO_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqTypDO_SySlownik.Location = new System.Drawing.Point(280, 297);
+			this.EditqTypDO_SySlownik.Mask = "UUUUUU";
+			this.EditqTypDO_SySlownik.Name = "EditqTypDO_SySlownik";
+			this.EditqTypDO_SySlownik.Size = new System.Drawing.Size(59, 20);
+			this.EditqTypDO_SySlownik.TabIndex = 39;
+			this.EditqTypDO_SySlownik.TabStop = true;
+			this.EditqTypDO_SySlownik.Enter += new System.EventHandler(this.EditqTypDO_SySlownik_Enter);
+			this.EditqTypDO_SySlownik.Validated += new System.EventHandler(this.EditqTypDO_SySlownik_Validated);
+			// 
+			// LabelPrzyjete_do_ekspl_
+			// 
+			this.LabelPrzyjete_do_ekspl_.AllowBreak = true;
+			this.LabelPrzyjete_do_ekspl_.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelPrzyjete_do_ekspl_.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.LabelPrzyjete_do_ekspl_.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelPrzyjete_do_ekspl_.Location = new System.Drawing.Point(28, 323);
+			this.LabelPrzyjete_do_ekspl_.Name = "LabelPrzyjete_do_ekspl_";
+			this.LabelPrzyjete_do_ekspl_.Size = new System.Drawing.Size(112, 16);
+			this.LabelPrzyjete_do_ekspl_.TabIndex = 0;
+			this.LabelPrzyjete_do_ekspl_.TabStop = false;
+			this.LabelPrzyjete_do_ekspl_.Text = "Przyjęte do ekspl.";
+			// 
+			// EditqDzOD_Data
+			// 
+			this.EditqDzOD_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqDzOD_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqDzOD_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqDzOD_Data.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqDzOD_Data.Location = new System.Drawing.Point(165, 323);
+			this.EditqDzOD_Data.Name = "EditqDzOD_Data";
+			this.EditqDzOD_Data.Size = new System.Drawing.Size(91, 20);
+			this.EditqDzOD_Data.TabIndex = 40;
+			this.EditqDzOD_Data.TabStop = true;
+			this.EditqDzOD_Data.Enter += new System.EventHandler(this.EditqDzOD_Data_Enter);
+			this.EditqDzOD_Data.Validated += new System.EventHandler(this.EditqDzOD_Data_Validated);
+			// 
+			// EditqDzDO_Data
+			// 
+			this.EditqDzDO_Data.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditqDzDO_Data.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
+			this.EditqDzDO_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.EditqDzDO_Data.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditqDzDO_Data.Location = new System.Drawing.Point(280, 323);
+			this.EditqDzDO_Data.Name = "EditqDzDO_Data";
+			this.EditqDzDO_Data.Size = new System.Drawing.Size(91, 20);
+			this.EditqDzDO_Data.TabIndex = 41;
+			this.EditqDzDO_Data.TabStop = true;
+			this.EditqDzDO_Data.Enter += new System.EventHandler(this.EditqDzDO_Data_Enter);
+			this.EditqDzDO_Data.Validated += new System.EventHandler(this.EditqDzDO_Data_Validated);
+			// 
+			// CheckBoxVE_W_Tysiacach_Tak_Nie_P
+			// 
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Location = new System.Drawing.Point(25, 42);
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Name = "CheckBoxVE_W_Tysiacach_Tak_Nie_P";
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Size = new System.Drawing.Size(22, 15);
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.TabIndex = 7;
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Text = null;
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.CheckedChanged += new System.EventHandler(this.CheckBoxVE_W_Tysiacach_Tak_Nie_P_CheckedChanged);
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Enter += new System.EventHandler(this.CheckBoxVE_W_Tysiacach_Tak_Nie_P_Enter);
+			this.CheckBoxVE_W_Tysiacach_Tak_Nie_P.Validated += new System.EventHandler(this.CheckBoxVE_W_Tysiacach_Tak_Nie_P_Validated);
+			// 
+			// CheckBoxVE_Wartosci_zerowe_Tak_Nie_P
+			// 
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Location = new System.Drawing.Point(25, 62);
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Name = "CheckBoxVE_Wartosci_zerowe_Tak_Nie_P";
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Size = new System.Drawing.Size(22, 15);
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.TabIndex = 9;
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Text = null;
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.CheckedChanged += new System.EventHandler(this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P_CheckedChanged);
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Enter += new System.EventHandler(this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P_Enter);
+			this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P.Validated += new System.EventHandler(this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P_Validated);
+			// 
+			// Button_
+			// 
+			this.Button_.BackColor = System.Drawing.SystemColors.Control;
+			this.Button_.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button_.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button_.Location = new System.Drawing.Point(202, 141);
+			this.Button_.Name = "Button_";
+			this.Button_.Size = new System.Drawing.Size(18, 18);
+			this.Button_.TabIndex = 0;
+			this.Button_.TabStop = false;
+			this.Button_.Text = "...";
+			this.Button_.Click += new System.EventHandler(this.Button__Click);
+			// 
+			// Button__1
+			// 
+			this.Button__1.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__1.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__1.Location = new System.Drawing.Point(318, 141);
+			this.Button__1.Name = "Button__1";
+			this.Button__1.Size = new System.Drawing.Size(18, 18);
+			this.Button__1.TabIndex = 0;
+			this.Button__1.TabStop = false;
+			this.Button__1.Text = "...";
+			this.Button__1.Click += new System.EventHandler(this.Button__1_Click);
+			// 
+			// Button__2
+			// 
+			this.Button__2.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__2.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__2.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__2.Location = new System.Drawing.Point(202, 167);
+			this.Button__2.Name = "Button__2";
+			this.Button__2.Size = new System.Drawing.Size(18, 18);
+			this.Button__2.TabIndex = 0;
+			this.Button__2.TabStop = false;
+			this.Button__2.Text = "...";
+			this.Button__2.Click += new System.EventHandler(this.Button__2_Click);
+			// 
+			// Button__3
+			// 
+			this.Button__3.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__3.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__3.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__3.Location = new System.Drawing.Point(318, 167);
+			this.Button__3.Name = "Button__3";
+			this.Button__3.Size = new System.Drawing.Size(18, 18);
+			this.Button__3.TabIndex = 0;
+			this.Button__3.TabStop = false;
+			this.Button__3.Text = "...";
+			this.Button__3.Click += new System.EventHandler(this.Button__3_Click);
+			// 
+			// Button__4
+			// 
+			this.Button__4.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__4.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__4.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__4.Location = new System.Drawing.Point(225, 193);
+			this.Button__4.Name = "Button__4";
+			this.Button__4.Size = new System.Drawing.Size(18, 18);
+			this.Button__4.TabIndex = 0;
+			this.Button__4.TabStop = false;
+			this.Button__4.Text = "...";
+			this.Button__4.Click += new System.EventHandler(this.Button__4_Click);
+			// 
+			// Button__5
+			// 
+			this.Button__5.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__5.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__5.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__5.Location = new System.Drawing.Point(340, 193);
+			this.Button__5.Name = "Button__5";
+			this.Button__5.Size = new System.Drawing.Size(18, 18);
+			this.Button__5.TabIndex = 0;
+			this.Button__5.TabStop = false;
+			this.Button__5.Text = "...";
+			this.Button__5.Click += new System.EventHandler(this.Button__5_Click);
+			// 
+			// Button__6
+			// 
+			this.Button__6.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__6.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__6.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__6.Location = new System.Drawing.Point(225, 219);
+			this.Button__6.Name = "Button__6";
+			this.Button__6.Size = new System.Drawing.Size(18, 18);
+			this.Button__6.TabIndex = 0;
+			this.Button__6.TabStop = false;
+			this.Button__6.Text = "...";
+			this.Button__6.Click += new System.EventHandler(this.Button__6_Click);
+			// 
+			// Button__7
+			// 
+			this.Button__7.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__7.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__7.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__7.Location = new System.Drawing.Point(340, 219);
+			this.Button__7.Name = "Button__7";
+			this.Button__7.Size = new System.Drawing.Size(18, 18);
+			this.Button__7.TabIndex = 0;
+			this.Button__7.TabStop = false;
+			this.Button__7.Text = "...";
+			this.Button__7.Click += new System.EventHandler(this.Button__7_Click);
+			// 
+			// Button__8
+			// 
+			this.Button__8.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__8.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__8.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__8.Location = new System.Drawing.Point(225, 245);
+			this.Button__8.Name = "Button__8";
+			this.Button__8.Size = new System.Drawing.Size(18, 18);
+			this.Button__8.TabIndex = 0;
+			this.Button__8.TabStop = false;
+			this.Button__8.Text = "...";
+			this.Button__8.Click += new System.EventHandler(this.Button__8_Click);
+			// 
+			// Button__9
+			// 
+			this.Button__9.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__9.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__9.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__9.Location = new System.Drawing.Point(340, 245);
+			this.Button__9.Name = "Button__9";
+			this.Button__9.Size = new System.Drawing.Size(18, 18);
+			this.Button__9.TabIndex = 0;
+			this.Button__9.TabStop = false;
+			this.Button__9.Text = "...";
+			this.Button__9.Click += new System.EventHandler(this.Button__9_Click);
+			// 
+			// Button__10
+			// 
+			this.Button__10.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__10.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__10.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__10.Location = new System.Drawing.Point(225, 271);
+			this.Button__10.Name = "Button__10";
+			this.Button__10.Size = new System.Drawing.Size(18, 18);
+			this.Button__10.TabIndex = 0;
+			this.Button__10.TabStop = false;
+			this.Button__10.Text = "...";
+			this.Button__10.Click += new System.EventHandler(this.Button__10_Click);
+			// 
+			// Button__11
+			// 
+			this.Button__11.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__11.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__11.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__11.Location = new System.Drawing.Point(340, 271);
+			this.Button__11.Name = "Button__11";
+			this.Button__11.Size = new System.Drawing.Size(18, 18);
+			this.Button__11.TabIndex = 0;
+			this.Button__11.TabStop = false;
+			this.Button__11.Text = "...";
+			this.Button__11.Click += new System.EventHandler(this.Button__11_Click);
+			// 
+			// ButtonF7_Opcje
+			// 
+			this.ButtonF7_Opcje.BackColor = System.Drawing.SystemColors.Control;
+			this.ButtonF7_Opcje.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 177);
+			this.ButtonF7_Opcje.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.ButtonF7_Opcje.Location = new System.Drawing.Point(395, 280);
+			this.ButtonF7_Opcje.Name = "ButtonF7_Opcje";
+			this.ButtonF7_Opcje.Size = new System.Drawing.Size(75, 23);
+			this.ButtonF7_Opcje.TabIndex = 0;
+			this.ButtonF7_Opcje.TabStop = false;
+			this.ButtonF7_Opcje.Text = "F7 Opcje";
+			this.ButtonF7_Opcje.Visible = false;
+			this.ButtonF7_Opcje.Click += new System.EventHandler(this.ButtonF7_Opcje_Click);
+			// 
+			// Button__12
+			// 
+			this.Button__12.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__12.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__12.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__12.Location = new System.Drawing.Point(225, 297);
+			this.Button__12.Name = "Button__12";
+			this.Button__12.Size = new System.Drawing.Size(18, 18);
+			this.Button__12.TabIndex = 0;
+			this.Button__12.TabStop = false;
+			this.Button__12.Text = "...";
+			this.Button__12.Click += new System.EventHandler(this.Button__12_Click);
+			// 
+			// Button__13
+			// 
+			this.Button__13.BackColor = System.Drawing.SystemColors.Control;
+			this.Button__13.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte) 238);
+			this.Button__13.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Button__13.Location = new System.Drawing.Point(340, 297);
+			this.Button__13.Name = "Button__13";
+			this.Button__13.Size = new System.Drawing.Size(18, 18);
+			this.Button__13.TabIndex = 0;
+			this.Button__13.TabStop = false;
+			this.Button__13.Text = "...";
+			this.Button__13.Click += new System.EventHandler(this.Button__13_Click);
+			// 
+			// ButtonO_K_
+			// 
+			this.ButtonO_K_.BackColor = System.Drawing.SystemColors.Control;
+			this.ButtonO_K_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 177);
+			this.ButtonO_K_.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.ButtonO_K_.Location = new System.Drawing.Point(395, 322);
+			this.ButtonO_K_.Name = "ButtonO_K_";
+			this.ButtonO_K_.Size = new System.Drawing.Size(75, 23);
+			this.ButtonO_K_.TabIndex = 44;
+			this.ButtonO_K_.Text = "&O.K.";
+			this.ButtonO_K_.Click += new System.EventHandler(this.ButtonO_K__Click);
+			this.ButtonO_K_.Enter += new System.EventHandler(this.ButtonO_K__Enter);
+			this.ButtonO_K_.Validated += new System.EventHandler(this.ButtonO_K__Validated);
+			// 
+			// ButtonAnuluj
+			// 
+			this.ButtonAnuluj.BackColor = System.Drawing.SystemColors.Control;
+			this.ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 177);
+			this.ButtonAnuluj.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.ButtonAnuluj.Location = new System.Drawing.Point(478, 322);
+			this.ButtonAnuluj.Name = "ButtonAnuluj";
+			this.ButtonAnuluj.Size = new System.Drawing.Size(75, 23);
+			this.ButtonAnuluj.TabIndex = 0;
+			this.ButtonAnuluj.TabStop = false;
+			this.ButtonAnuluj.Text = "&Anuluj";
+			this.ButtonAnuluj.Click += new System.EventHandler(this.ButtonAnuluj_Click);
+			// 
+			// recordFinalizeControl
+			// 
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 47;
+			this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+			// 
+			// recordInitControl
+			// 
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			// 
+			// Online
+			// 
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(572, 369);
+			this.Controls.Add(this.ButtonAnuluj);
+			this.Controls.Add(this.ButtonO_K_);
+			this.Controls.Add(this.Button__13);
+			this.Controls.Add(this.Button__12);
+			this.Controls.Add(this.ButtonF7_Opcje);
+			this.Controls.Add(this.Button__11);
+			this.Controls.Add(this.Button__10);
+			this.Controls.Add(this.Button__9);
+			this.Controls.Add(this.Button__8);
+			this.Controls.Add(this.Button__7);
+			this.Controls.Add(this.Button__6);
+			this.Controls.Add(this.Button__5);
+			this.Controls.Add(this.Button__4);
+			this.Controls.Add(this.Button__3);
+			this.Controls.Add(this.Button__2);
+			this.Controls.Add(this.Button__1);
+			this.Controls.Add(this.Button_);
+			this.Controls.Add(this.CheckBoxVE_Wartosci_zerowe_Tak_Nie_P);
+			this.Controls.Add(this.CheckBoxVE_W_Tysiacach_Tak_Nie_P);
+			this.Controls.Add(this.EditqDzDO_Data);
+			this.Controls.Add(this.EditqDzOD_Data);
+			this.Controls.Add(this.LabelPrzyjete_do_ekspl_);
+			this.Controls.Add(this.EditqTypDO_SySlownik);
+			this.Controls.Add(this.EditqTypOD_SySlownik);
+			this.Controls.Add(this.LabelTyp_obiektu);
+			this.Controls.Add(this.EditqRodzDzDO_SySlownik);
+			this.Controls.Add(this.EditqRodzDzOD_SySlownik);
+			this.Controls.Add(this.LabelRodzaj_dzialalnosci);
+			this.Controls.Add(this.EditqSGWDO_SySlownik);
+			this.Controls.Add(this.EditqSGWOD_SySlownik);
+			this.Controls.Add(this.LabelSposob_gosp_wykorz_);
+			this.Controls.Add(this.EditqRomajDO_SySlownik);
+			this.Controls.Add(this.EditqRomajOD_SySlownik);
+			this.Controls.Add(this.LabelRodzaj_majatku);
+			this.Controls.Add(this.EditqGrmajDO_SySlownik);
+			this.Controls.Add(this.EditqGrMajOD_SySlownik);
+			this.Controls.Add(this.LabelGrupa_majatku);
+			this.Controls.Add(this.EditqKRSTDO_KRST);
+			this.Controls.Add(this.EditqKRSTOD_KRST);
+			this.Controls.Add(this.LabelSymbol_KRST);
+			this.Controls.Add(this.EditqZakDO_SY_zakladu_Z);
+			this.Controls.Add(this.EditqZakOD_SY_zakladu_Z);
+			this.Controls.Add(this.LabelZaklad);
+			this.Controls.Add(this.LabelDo);
+			this.Controls.Add(this.LabelOd);
+			this.Controls.Add(this.LabelZakres);
+			this.Controls.Add(this.LineEmpty_Name_1);
+			this.Controls.Add(this.LineEmpty_Name);
+			this.Controls.Add(this.PanelEmpty_Name);
+			this.Controls.Add(this.LabelDrukowac_wartosci_zerowe);
+			this.Controls.Add(this.LabelDrukowac_wartosci_w_tysiacach);
+			this.Controls.Add(this.Labelr_);
+			this.Controls.Add(this.EditVE_Rok_Rok);
+			this.Controls.Add(this.LabelEmpty_Name_1);
+			this.Controls.Add(this.EditVE_Naz_m_ca_Nazwa_miesiaca);
+			this.Controls.Add(this.LabelEmpty_Name);
+			this.Controls.Add(this.EditVE_M_c_obr_Miesiac);
+			this.Controls.Add(this.LabelWg_stanu_na_koniec_miesiaca_obrotowego);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+			this.KeyPreview = true;
+			this.Location = new System.Drawing.Point(0, 0);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			this.Name = "Online";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Text = "S P R A W O Z D A N I E   F-03";
+			this.Click += new System.EventHandler(this.Online_Click);
+			this.Shown += new System.EventHandler(this.Online_Shown);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

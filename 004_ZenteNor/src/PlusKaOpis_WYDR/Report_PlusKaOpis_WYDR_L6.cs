@@ -1,0 +1,36 @@
+namespace ZenteNor.PlusKaOpis_WYDR
+{
+
+/// <summary>
+/// Same one-line layout as L1, but Read writes the parsed text into L6 instead.
+/// </summary>
+public class Report_PlusKaOpis_WYDR_L6 : KMPRuntime.Report.TextOutputForm
+{
+	PlusKaOpis_WYDR parent;
+
+	public Report_PlusKaOpis_WYDR_L6() {}
+	public Report_PlusKaOpis_WYDR_L6(PlusKaOpis_WYDR parent)
+	{
+		this.parent = parent;
+	}
+
+	protected override int[] GetSize()
+	{
+		return new int[] {
+			600,
+			1
+		};
+	}
+
+	protected override void Generate(KMPRuntime.Report.OutputRecord record)
+	{
+		// Data must be an object array whose element 0 is a string, or the casts throw.
+		TextField(0, 0, 599, 1, ((string)((object[])record.Data)[0]));
+	}
+
+	public override void Read()
+	{
+		parent.L6.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.L6.FormatLinia_wydruku);
+	}
+}
+}

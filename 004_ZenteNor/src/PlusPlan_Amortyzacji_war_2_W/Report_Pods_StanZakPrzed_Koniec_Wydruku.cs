@@ -1,0 +1,38 @@
+namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
+  /// <summary>
+  /// Row carrying the end-of-print notice across the full width.
+  /// </summary>
+  public class Report_Pods_StanZakPrzed_Koniec_Wydruku: KMPRuntime.Report.TextOutputForm {
+    private Pods_StanZakPrzed parent;
+    
+    public Report_Pods_StanZakPrzed_Koniec_Wydruku() {
+      
+    }
+    
+    public Report_Pods_StanZakPrzed_Koniec_Wydruku(Pods_StanZakPrzed parent) {
+      this.parent = parent;
+    }
+    
+    protected override int[] GetSize() {
+      int[] _FA_size = new int[2];
+      _FA_size[0] = 272;
+      _FA_size[1] = 1;
+      return _FA_size;
+    }
+    
+    /// <summary>
+    /// The whole 272-column line comes from element 0 of the record data.
+    /// </summary>
+    protected override void Generate(KMPRuntime.Report.OutputRecord record) {
+      base.TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+    }
+    
+    /// <summary>
+    /// The text read back is stored in v_Linia_6, three parent levels up, and converted by that
+    /// field's own format.
+    /// </summary>
+    public override void Read() {
+      parent.parent.parent.v_Linia_6.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(base.TextRead(0, 0, 272, 1), parent.parent.parent.v_Linia_6.FormatLinia_wydruku);
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+using KMPRuntime.Sql;
+
+namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
+/// <summary>
+/// Single-line grand total for intangibles (WNP) across all plants.
+/// </summary>
+public class Report_Ogolem_Ogolem_WNP_szeroki: TextOutputForm {
+private Ogolem parent;
+
+public Report_Ogolem_Ogolem_WNP_szeroki() {
+}
+
+public Report_Ogolem_Ogolem_WNP_szeroki(Ogolem parent) {
+    this.parent = parent;
+}
+
+protected override int[] GetSize() {
+    return new int[] { 273, 1 };
+}
+
+/// <summary>
+/// Expects 8 strings: seven amounts, then free text; the labels are fixed, so there is no code or
+/// name.
+/// </summary>
+protected override void Generate(OutputRecord record) {
+    // Spaced capitals take 11 characters, matching the field width exactly.
+    TextField(8, 0, 11, 1, "O G Ó Ł E M");
+    TextField(22, 0, 5, 1, "W N P");
+    TextField(49, 0, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+    TextField(113, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+    TextField(129, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+    TextField(145, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
+    TextField(161, 0, 100, 1, (string)((object[])record.Data)[7]);
+}
+
+/// <summary>
+/// Fills the OG_WNP totals; the free text shares v_linijka_2 with the WNP line of the plant
+/// layouts.
+/// </summary>
+public override void Read() {
+    parent.parent.v_OG_WNP_Brutto.S_Kwota_String = TextRead(49, 0, 15, 1);
+    parent.parent.v_OG_WNP_Netto.S_Kwota_String = TextRead(65, 0, 15, 1);
+    parent.parent.v_OG_WNP_Umorzenie.S_Kwota_String = TextRead(81, 0, 15, 1);
+    parent.parent.v_OG_WNP_UmBiez_M.S_Kwota_String = TextRead(97, 0, 15, 1);
+    parent.parent.v_OG_WNP_UmBiez_R.S_Kwota_String = TextRead(113, 0, 15, 1);
+    parent.parent.v_OG_WNP_AmBil_M.S_Kwota_String = TextRead(129, 0, 15, 1);
+    parent.parent.v_OG_WNP_AmBil_R.S_Kwota_String = TextRead(145, 0, 15, 1);
+    parent.parent.v_linijka_2 = Language.ValStr(TextRead(161, 0, 100, 1), parent.parent.Formatv_linijka_2);
+}
+}
+}

@@ -1,0 +1,70 @@
+using System;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+
+namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W {
+    /// <summary>
+    /// Two-row layout for the entity total. It uses the same columns as the sheet layout but has a
+    /// 14-character label.
+    /// </summary>
+    public class Report_Ogolem_Ogolem_podmiot : TextOutputForm {
+        private Ogolem parent;
+        public Report_Ogolem_Ogolem_podmiot() {}
+        public Report_Ogolem_Ogolem_podmiot(Ogolem parent) {
+            this.parent = parent;
+        }
+    
+        protected override int[] GetSize() {
+            // The layout is 273 columns by 2 rows. Its column positions must stay in line with the
+            // sheet and printout layouts so that the totals stack under each other.
+            return new int[] {273, 2};
+        }
+    
+        /// <summary>
+        /// The record.Data indices 0–7 follow the array built in Ogolem.RowInitialize for "P", with
+        /// index 7 being the dash rule on row 1.
+        /// </summary>
+        protected override void Generate(OutputRecord record) {
+            // text [45]; "Ogółem podmiot"; 14 size "Ogółem podmiot"
+            TextField(45, 0, 14, 1, "Ogółem podmiot");
+            // text [86]; _Ilo_ks_PODM; 5 size "#####"
+            TextField(86, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Right );
+            // text [92]; _Ilo_spis_PODM; 5 size "#####"
+            TextField(92, 0, 5, 1, (String)((object[])record.Data)[1], HorizontalAlign.Right );
+            // text [97]; _War_ks_PODM; 15 size "N#########.##C"
+            TextField(97, 0, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.Right );
+            // text [112]; _Nie_ilo_PODM; 6 size "N#####"
+            TextField(112, 0, 6, 1, (String)((object[])record.Data)[3], HorizontalAlign.Right );
+            // text [118]; _Nie_war_PODM; 15 size "N#########.##C"
+            TextField(118, 0, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.Right );
+            // text [134]; _Nad_ilo_PODM; 5 size "#####"
+            TextField(134, 0, 5, 1, (String)((object[])record.Data)[5], HorizontalAlign.Right );
+            // text [139]; _Nad_war_PODM; 15 size "N#########.##C"
+            TextField(139, 0, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.Right );
+            // text [0]; ; 272 size
+            TextField(0, 1, 272, 1, (String)((object[])record.Data)[7]);
+        }
+    
+        /// <summary>
+        /// Reads back the values at the positions Generate writes. If a field moves in one method,
+        /// it must move in the other as well.
+        /// </summary>
+        public override void Read() {
+            // text [86]; _Ilo_ks_PODM; 5 size "#####"
+            parent.parent.v_Ilo_ks_PODM_String = TextRead(86, 0, 5, 1);
+            // text [92]; _Ilo_spis_PODM; 5 size "#####"
+            parent.parent.v_Ilo_spis_PODM_String = TextRead(92, 0, 5, 1);
+            // text [97]; _War_ks_PODM; 15 size "N#########.##C"
+            parent.parent.v_War_ks_PODM.S_Kwota_String = TextRead(97, 0, 15, 1);
+            // text [112]; _Nie_ilo_PODM; 6 size "N#####"
+            parent.parent.v_Nie_ilo_PODM_String = TextRead(112, 0, 6, 1);
+            // text [118]; _Nie_war_PODM; 15 size "N#########.##C"
+            parent.parent.v_Nie_war_PODM.S_Kwota_String = TextRead(118, 0, 15, 1);
+            // text [134]; _Nad_ilo_PODM; 5 size "#####"
+            parent.parent.v_Nad_ilo_PODM_String = TextRead(134, 0, 5, 1);
+            // text [139]; _Nad_war_PODM; 15 size "N#########.##C"
+            parent.parent.v_Nad_war_PODM.S_Kwota_String = TextRead(139, 0, 15, 1);
+        }
+    }
+}

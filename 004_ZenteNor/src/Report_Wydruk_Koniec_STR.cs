@@ -1,0 +1,6 @@
+using System;using System.IO;using System.ComponentModel;using System.Drawing;using System.Windows.Forms;using System.Data;using System.Collections;using System.Diagnostics;using System.Threading;using System.Drawing.Drawing2D;using System.Text.RegularExpressions;using KMPRuntime.Flow;using KMPRuntime.Launcher;using KMPRuntime.Print;using KMPRuntime.Report;using RalsaDex;using KMPRuntime.Registry;namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS{public class Report_Wydruk_Koniec_STR_24 : TextOutputForm{private Wydruk parent;public Report_Wydruk_Koniec_STR_24()
+{}public Report_Wydruk_Koniec_STR_24(Wydruk parent)
+{this.parent=parent;}protected override int[] GetSize()
+{int[] size=new int[2];size[0]=273;size[1]=1;return size;}protected override void Generate(OutputRecord record)
+{TextField(3,0,8,1,@"... c.d.");TextField(12,0,4,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);TextField(17,0,1,1,(String)((Object[])record.Data)[1]);}public override void Read()
+{parent.parent.parent.v_NR_Strony_wydruku_String=TextRead(12,0,4,1);}}}

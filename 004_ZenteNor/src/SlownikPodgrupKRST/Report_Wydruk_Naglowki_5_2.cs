@@ -1,0 +1,56 @@
+using KMPRuntime.Report;
+using KMPRuntime.DataBase;
+using KMPRuntime.DataBase.Table;
+using KMPRuntime.DB;
+using KMPRuntime.SlownikJednostekAdm;
+using KMPRuntime.SlownikSlownikClient;
+using KMPRuntime.SlownikSlownikModel;
+using KMPRuntime.SlownikKRODZ;
+using KMPRuntime.SlownikPodgrupKRST;
+using KMPRuntime.SlownikKLW;
+using KMPRuntime.SlownikKST;
+using KMPRuntime.Service;
+using KMPRuntime.StandardPowt;
+using KMPRuntime.SlownikTextClient;
+using KMPRuntime.SlownikTextModel;
+using KMPRuntime.Lang;
+namespace ZenteNor.SlownikPodgrupKRST
+{
+    /// <summary>
+    /// One 80-column line taken from the first record slot; it reads back into v_N5 only.
+    /// </summary>
+    public class Report_Wydruk_Naglowki_5_2 : TextOutputForm
+    {
+        public Report_Wydruk_Naglowki_5_2()
+        {
+        }
+        
+        
+        public Report_Wydruk_Naglowki_5_2(Wydruk parent)
+        {
+            this.parent = parent;
+        }
+        
+        protected override int[] GetSize()
+        {
+            return new int[] {
+                    80,
+                    1};
+        }
+        
+        private Wydruk parent;
+        
+        protected override void Generate(KMPRuntime.Report.OutputRecord record)
+        {
+            // Record.Data must be an object array whose first element is a string, or the cast
+            // fails.
+            this.TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
+        }
+        
+        public override void Read()
+        {
+            // The read width of 80 must equal the printed width, or the value is cut short.
+            this.parent.parent.v_N5.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N5.FormatLinia_wydruku)));
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.DataAccess;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.UI;
+using System.Windows.Forms;
+
+namespace ZenteNor.Wydruk_EVRAZO
+{
+	public class Report_Wydruk_EVRAZO_L3 : TextOutputForm
+	{
+		private Wydruk_EVRAZO parent;
+
+		public Report_Wydruk_EVRAZO_L3() 
+		{
+		}
+
+		public Report_Wydruk_EVRAZO_L3( Wydruk_EVRAZO parent ) 
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() 
+		{
+			return new int[] { 600, 1 };
+		}
+
+		protected override void Generate( OutputRecord record )
+		{
+			TextField( 0, 0, 599, 1, ( string )( ( object[] )record.Data )[0] );
+		}
+
+		public override void Read()
+		{
+			parent.L3.Linia_wydruku = Language.ValStr( base.TextRead( 0, 0, 599, 1 ), parent.L3.FormatLinia_wydruku );
+		}
+	}
+}

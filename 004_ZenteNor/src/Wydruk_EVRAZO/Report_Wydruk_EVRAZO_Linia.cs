@@ -1,0 +1,42 @@
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.DataAccess;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.UI;
+using System.Windows.Forms;
+
+namespace ZenteNor.Wydruk_EVRAZO
+{
+	/// <summary>
+	/// Reserves a 600-by-1 area but writes and reads nothing, so any output through it is a blank
+	/// row.
+	/// </summary>
+	public class Report_Wydruk_EVRAZO_Linia : TextOutputForm
+	{
+		private Wydruk_EVRAZO parent;
+
+		public Report_Wydruk_EVRAZO_Linia() 
+		{
+		}
+
+		public Report_Wydruk_EVRAZO_Linia( Wydruk_EVRAZO parent ) 
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() 
+		{
+			return new int[] { 600, 1 };
+		}
+
+		protected override void Generate( OutputRecord record )
+		{
+		}
+
+		public override void Read()
+		{
+		}
+	}
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ZenteNor.iBrows_150_211
+{
+    public partial class Browse_Kastra_NOWATableRow
+    {
+        /// <summary>
+        /// Row width 9132 must extend past the last separator at 9024.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+
+
+            this.Controls.Add(this.borderLabel272);
+            this.borderLabel273 = new Label {Name = "borderLabel273", AutoSize = false, Text = "", Location = new System.Drawing.Point(6812, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel273);
+            this.borderLabel274 = new Label {Name = "borderLabel274", AutoSize=false, Text = "", Location = new System.Drawing.Point(6916, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel274);
+            this.borderLabel275 = new Label {Name = "borderLabel275", AutoSize=false, Text = "", Location = new System.Drawing.Point(7020, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel275);
+            this.borderLabel276 = new Label {Name = "borderLabel276", AutoSize=false, Text = "", Location = new System.Drawing.Point(7124, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel276);
+            this.borderLabel277 = new Label {Name = "borderLabel277", AutoSize = false, Text = "", Location = new System.Drawing.Point(7228, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel277);
+            this.borderLabel278 = new Label {Name = "borderLabel278", AutoSize = false, Text = "", Location = new System.Drawing.Point(7331, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel278);
+            this.borderLabel279 = new Label {Name = "borderLabel279", AutoSize = false, Text = "", Location = new System.Drawing.Point(7435, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel279);
+            this.borderLabel280 = new Label {Name = "borderLabel280", AutoSize = false, Text = "", Location = new System.Drawing.Point(7498, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel280);
+            this.borderLabel281 = new Label {Name = "borderLabel281", AutoSize = false, Text = "", Location = new System.Drawing.Point(7566, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel281);
+            this.borderLabel282 = new Label {Name = "borderLabel282", AutoSize = false, Text = "", Location = new System.Drawing.Point(7629, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel282);
+            this.borderLabel283 = new Label {Name = "borderLabel283", AutoSize = false, Text = "", Location = new System.Drawing.Point(7694, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel283);
+            this.borderLabel284 = new Label {Name = "borderLabel284", AutoSize = false, Text = "", Location = new System.Drawing.Point(7774, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel284);
+            this.borderLabel285 = new Label {Name = "borderLabel285", AutoSize = false, Text = "", Location = new System.Drawing.Point(7838, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel285);
+            this.borderLabel286 = new Label {Name = "borderLabel286", AutoSize = false, Text = "", Location = new System.Drawing.Point(7901, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel286);
+            this.borderLabel287 = new Label {Name = "borderLabel287", AutoSize = false, Text = "", Location = new System.Drawing.Point(7964, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel287);
+            this.borderLabel288 = new Label {Name = "borderLabel288", AutoSize = false, Text = "", Location = new System.Drawing.Point(8045, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel288);
+            this.borderLabel289 = new Label {Name = "borderLabel289", AutoSize = false, Text = "", Location = new System.Drawing.Point(8126, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel289);
+            this.borderLabel290 = new Label {Name = "borderLabel290", AutoSize = false, Text = "", Location = new System.Drawing.Point(8206, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel290);
+            this.borderLabel291 = new Label {Name = "borderLabel291", AutoSize = false, Text = "", Location = new System.Drawing.Point(8284, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel291);
+            this.borderLabel292 = new Label {Name = "borderLabel292", AutoSize = false, Text = "", Location = new System.Drawing.Point(8365, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel292);
+            this.borderLabel293 = new Label {Name = "borderLabel293", AutoSize = false, Text = "", Location = new System.Drawing.Point(8460, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel293);
+            this.borderLabel294 = new Label {Name = "borderLabel294", AutoSize = false, Text = "", Location = new System.Drawing.Point(8540, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel294);
+            this.borderLabel295 = new Label {Name = "borderLabel295", AutoSize = false, Text = "", Location = new System.Drawing.Point(8620, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel295);
+            this.borderLabel296 = new Label {Name = "borderLabel296", AutoSize = false, Text = "", Location = new System.Drawing.Point(8682, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel296);
+            this.borderLabel297 = new Label {Name = "borderLabel297", AutoSize = false, Text = "", Location = new System.Drawing.Point(8761, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel297);
+            this.borderLabel298 = new Label {Name = "borderLabel298", AutoSize = false, Text = "", Location = new System.Drawing.Point(8849, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel298);
+            this.borderLabel299 = new Label {Name = "borderLabel299", AutoSize = false, Text = "", Location = new System.Drawing.Point(8936, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel299);
+            this.borderLabel300 = new Label {Name = "borderLabel300", AutoSize = false, Text = "", Location = new System.Drawing.Point(9024, 0), Size = new System.Drawing.Size(2, 20), BorderStyle = BorderStyle.Fixed3D};
+            this.Controls.Add(this.borderLabel300);
+
+            this.Controls.Add(this.EdittableAMNKaSTra_Rok);
+            this.Controls.Add(this.EdittableAMNKaSTra_Miesiac);
+            this.Controls.Add(this.EdittableAMNKaSTra_KRST);
+            this.Controls.Add(this.EdittableAMNKaSTra_DSP);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyRodzWNP);
+            this.Controls.Add(this.EdittableAMNKaSTra_NrInw);
+            this.Controls.Add(this.EdittableAMNKaSTra_Nazwa);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyZak);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyStan);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyMod);
+            this.Controls.Add(this.EdittableAMNKaSTra_LiczUmAm);
+            this.Controls.Add(this.EdittableAMNKaSTra_RachBilPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_MetodaBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_MetodaPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_StopaUstBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_StopaUstPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_StopaBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_StopaPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_WspPodwBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_WspPodwPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_WspSkupNskup);
+            this.Controls.Add(this.EdittableAMNKaSTra_BlokadaBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_BlokadaPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_Sezon);
+            this.Controls.Add(this.EdittableAMNKaSTra_OdpisBil);
+            this.Controls.Add(this.EdittableAMNKaSTra_OdpisPod);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPBORR);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPPrzychRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPRozOgRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPBrutto);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmBORR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmPrzychRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmRozOgRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmBiezRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmKorRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmNarast);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPBOMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPPrzychMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPRozOgMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_WPRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmBOMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmPrzychMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmRozOgMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmBiezMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UmKorMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilBORR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilBiezRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilKorRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodBORR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodBiezRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodKorRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilBOMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilBiezMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilKorMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodBOMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodBiezMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodKorMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmNKUPRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmNKUPMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmBilNarast);
+            this.Controls.Add(this.EdittableAMNKaSTra_AmPodNarast);
+            this.Controls.Add(this.EdittableAMNKaSTra_DotacNKUPNarast);
+            this.Controls.Add(this.EdittableAMNKaSTra_DotacNKUPRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_DotacNKUPMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_DotacNRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_DotacNRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UlgaInwNarast);
+            this.Controls.Add(this.EdittableAMNKaSTra_UlgaInwRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UlgaInwMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_UlgaInwRozCzRR);
+            this.Controls.Add(this.EdittableAMNKaSTra_UlgaInwRozCzMM);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyRoMaj);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyGrRoMaj);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyGoWy);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyRodzDz);
+            this.Controls.Add(this.EdittableAMNKaSTra_SumaIloCzSkl);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyGrWNP);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyDost);
+            this.Controls.Add(this.EdittableAMNKaSTra_SyDotacji);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskRozchCa);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskPrzerzutu);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskLaczenia);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskPodzialu);
+            this.Controls.Add(this.EdittableAMNKaSTra_WspPrzeceny);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskZmianKRST);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskModerniz);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskDokOper);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskWNP);
+            this.Controls.Add(this.EdittableAMNKaSTra_WskModOpis);
+            this.Controls.Add(this.EdittableAMNKaSTra_DzZakup);
+            this.Controls.Add(this.EdittableAMNKaSTra_DzPrzych);
+            this.Controls.Add(this.EdittableAMNKaSTra_DzRozch); 
+            this.Controls.Add(this.EdittableAMNKaSTra_DzEkspl);
+
+            this.Size = new System.Drawing.Size(9132, 20);
+            this.Enter += new System.EventHandler(Browse_Kastra_NOWATableRow_Enter);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace ZenteNor.iBrows_150_211 {
+	using System.Windows.Forms;
+}

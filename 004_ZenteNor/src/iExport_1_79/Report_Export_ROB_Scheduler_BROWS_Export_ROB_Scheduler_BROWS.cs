@@ -1,0 +1,84 @@
+using KMPRuntime ;
+using KMPRuntime.Lang ;
+using KMPRuntime.Dictionary.Database ;
+using KMPRuntime.Dictionary.Joins ;
+using AMor.Dictionary.Kategoria_Towaru_I_Uslugi ;
+using AMor.Dictionary.Szablony_Plandeku_BDM ;
+using AMor.Dictionary.Plandeki ;
+using AMor.Dictionary.Plandeki_Dostepne_I_BDM ;
+using System.Windows.Forms ;
+using AMor.Dictionary.Systemowe_I_Konfiguracja ;
+using AMor.Dictionary.BDM_Agenda_Logistyczna ;
+using AMor.Dictionary.Sesje ;
+using AMor.Dictionary.Indeksowanie_i_Obiegi_Dokumentow ;
+using AMor.iOperationEntities.iXMLs ;
+using AMor.iOperationEntities.CIT ;
+using KMPRuntime.ErrorHandlingClient ;
+using KMPClientServer.Client.UnknownUser ;
+using AMor.Dictionary.iStatusy ;
+using AMor.Dictionary.Helpers ;
+using AMor.Dictionary.Operacje ;
+using AMor.Dictionary.ROB ;
+using KMPRuntime.SystemProcesses ;
+using KMPClientServer.Server ;
+using AMor.iOperationEntities.iHTMLs ;
+using KMPRuntime.IO.File ;
+using AMor.iOperationEntities.SqlEntity ;
+using AMor.iOperationEntities.DismLogin ;
+
+namespace ZenteNor.iExport_1_79
+{
+    /// <summary>
+    /// klasa a utomatycznie wygenerowana na bazie: ROB_Scheduler_BROWS, modelu: Export_Default_Sets, modułu: iExport_1_79.
+    /// </summary> 
+    public class Report_Export_ROB_Scheduler_BROWS_Export_ROB_Scheduler_BROWS : KMPRuntime.Report.TextOutputForm
+    {
+        Export_ROB_Scheduler_BROWS parent ;
+        
+        
+        public Report_Export_ROB_Scheduler_BROWS_Export_ROB_Scheduler_BROWS()
+        {
+            
+        }
+        
+        public Report_Export_ROB_Scheduler_BROWS_Export_ROB_Scheduler_BROWS( Export_ROB_Scheduler_BROWS parent)
+        {
+            this.parent = parent ;
+        }
+        
+
+        /// <summary>
+        /// Generuje wymiary szkieletu tekstowego.
+        /// </summary>
+        protected override int[] GetSize()
+        {
+            // One line 73 characters wide: code in columns 0-19, a blank column 20, description in
+            // 21-70, a blank column 71 and the flag in column 72 (20+1+50+1+1 = 73). Widening any
+            // field means changing this width and every offset below.
+            return new int[]{73, 1} ;
+        }
+        
+        /// <summary>
+        /// Generuje szkielet tekstowy.
+        /// </summary>
+        protected override void Generate( KMPRuntime.Report.OutputRecord record)
+        {
+            // record.Data must be an object array of at least three strings (code, description,
+            // flag). Any other element type throws on the cast.
+            base.TextField(0, 0, 20, 1, (string) ((object[]) record.Data)[0]) ;
+            base.TextField(21, 0, 50, 1, (string) ((object[]) record.Data)[1]) ;
+            base.TextField(72, 0, 1, 1, (string) ((object[]) record.Data)[2]) ;
+        }
+        
+        /// <summary>
+        /// Odczyt z formularza tekstowego.
+        /// </summary>
+        public override void Read()
+        {
+            parent.tableROB_Scheduler_BROWS.Symbol = (string) KMPRuntime.Lang.Language.ValStr(base.TextRead(0, 0, 20, 1), parent.tableROB_Scheduler_BROWS.FormatSymbol) ;
+            parent.tableROB_Scheduler_BROWS.Opis = (string) KMPRuntime.Lang.Language.ValStr(base.TextRead(21, 0, 50, 1), parent.tableROB_Scheduler_BROWS.FormatOpis) ;
+            // The flag is taken as read, without ValStr formatting.
+            parent.tableROB_Scheduler_BROWS.Czy_wymaga_par__String = (string) base.TextRead(72, 0, 1, 1) ;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Security;
+using KMPRuntime.Tables;
+
+using ZenteNor.iCommon_70;
+using ZenteNor.iDictionary_41;
+using ZenteNor.iDictionary_42;
+using ZenteNor.iDictionary_43;
+
+namespace ZenteNor.iImport_80_136
+{
+  public partial class Import_Zestawy_zdarzen : Import_2Table
+  {
+    /// <summary>
+    /// Parameterless form passes a null parent and component number 0.
+    /// </summary>
+    public Import_Zestawy_zdarzen()
+      : this(null, 0)
+    {
+    }
+
+    public Import_Zestawy_zdarzen(BaseForm parent, int componentNo)
+      :base(parent, componentNo)
+    {
+    }
+
+    public void test()
+    {
+
+    }
+  }
+}

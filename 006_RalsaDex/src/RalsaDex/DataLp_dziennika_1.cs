@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using KMPRuntime.Lang;
+
+namespace RalsaDex {
+// The next function encapsulates a single variable
+// Symbol : Lp_dziennika_1
+// Label  : Lp w dzienniku ->Lp<-
+public class DataLp_dziennika_1
+{
+  /// <summary>
+  /// Used only when converting to and from text; the int itself is stored without it.
+  /// </summary>
+  private const string format_Lp_dziennika_1 = "#######";
+  public int field_Lp_dziennika_1 = 0;
+  public bool isDirty_Lp_dziennika_1 = false;
+  
+  public virtual string FormatLp_dziennika_1 {
+    get { return format_Lp_dziennika_1; }
+  }
+  
+  public virtual int Lp_dziennika_1 {
+    get { return field_Lp_dziennika_1; }
+    set { // set with event
+      // Assigning the current value again raises no event and leaves the dirty flag unchanged.
+      if (field_Lp_dziennika_1 != value) {
+        field_Lp_dziennika_1 = value;
+        isDirty_Lp_dziennika_1 = true;
+        if (eventUpdate_Lp_dziennika_1!=null) eventUpdate_Lp_dziennika_1(this,null);
+      }
+    }
+  } // end of [Lp_dziennika_1 int]
+  
+  /// <summary>
+  /// Text view of the number; the setter goes through the int property, so a parsed change still
+  /// marks dirty and raises the event.
+  /// </summary>
+  public virtual string Lp_dziennika_1_String {
+    // All variables are stored as value types (int, double, string, and char)
+    get { return Language.Str(Lp_dziennika_1, format_Lp_dziennika_1); }
+    // here string conversion to value type
+    set { Lp_dziennika_1 = Language.ValInt(value, format_Lp_dziennika_1); }
+  }
+  //Event
+  public event EventHandler eventUpdate_Lp_dziennika_1;
+  
+  /// <summary>
+  /// Leaves the dirty flag as it is and raises no event.
+  /// </summary>
+  public virtual void Reset() {
+    field_Lp_dziennika_1=0;
+  }
+  
+  /// <summary>
+  /// The third delegate writes the field directly, skipping the dirty flag and the event.
+  /// </summary>
+  public virtual void Register(FieldStack reflect, string name) {
+    reflect.Register(name, null, typeof(int),
+      ()=>{ return Lp_dziennika_1; },
+      delegate(object val) { Lp_dziennika_1=(int)val; },
+      delegate(object val) { field_Lp_dziennika_1=(int)val; },
+      ()=>{ return isDirty_Lp_dziennika_1; }
+    );
+  }
+} // end of [class DataLp_dziennika_1]
+}

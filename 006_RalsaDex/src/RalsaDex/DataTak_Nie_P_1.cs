@@ -1,0 +1,59 @@
+using KMPRuntime.Lang;
+using System;
+
+namespace RalsaDex
+{
+    /// <summary>
+    /// Holds a yes/no flag that is shown as "Tak" or "Nie".
+    /// </summary>
+    public class DataTak_Nie_P_1
+    {
+        private const string format_Tak_Nie_P_1 = "X";
+        public bool field_Tak_Nie_P_1 = false;
+        public bool isDirty_Tak_Nie_P_1 = false;
+        public virtual string FormatTak_Nie_P_1 => "X";
+        public virtual bool Tak_Nie_P_1
+        {
+            get { return field_Tak_Nie_P_1; }
+            // The update event fires only on a real change between true and false.
+            set { if (field_Tak_Nie_P_1 != value) { field_Tak_Nie_P_1 = value; isDirty_Tak_Nie_P_1 = true; eventUpdate_Tak_Nie_P_1?.Invoke(this, null); };}
+        }
+        public virtual string Tak_Nie_P_1_String
+        {
+            get
+            {
+                if (Tak_Nie_P_1)
+                    return "Tak";
+                // One of the two checks above always succeeds, so the empty-string return is never
+                // reached.
+                if (!Tak_Nie_P_1)
+                    return "Nie";
+                return "";
+            }
+            set
+            {
+                // Converting text goes through ValBool with the range list and a default of false,
+                // then through the property setter, so the dirty flag and event follow the normal
+                // change rule.
+                Tak_Nie_P_1 = Language.ValBool(value, "X", range_Tak_Nie_P_1, false);
+            }
+        }
+        public string[] range_Tak_Nie_P_1 = { "Tak", "Nie" };
+        public virtual void Reset()
+        {
+            // Sets false directly, so the dirty flag is left as it is and no event is raised.
+            field_Tak_Nie_P_1 = false;
+        }
+        public virtual void Register(FieldStack reflect, string name)
+        {
+            // The value is registered as bool, not string, so generic editors must pass a bool.
+            reflect.Register(name, null, typeof(bool),
+                () => { return Tak_Nie_P_1; },
+                (val) => { Tak_Nie_P_1 = (bool)val; },
+                (val) => { field_Tak_Nie_P_1 = (bool)val; },
+                () => { return isDirty_Tak_Nie_P_1; }
+            );
+        }
+    public event EventHandler eventUpdate_Tak_Nie_P_1;
+    }
+}
