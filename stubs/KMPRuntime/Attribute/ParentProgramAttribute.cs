@@ -1,0 +1,30 @@
+// KMPRuntime stand-in (the converted platform's runtime is not served): written from ZenteNor's callers.
+// [ParentProgram(a, b)] marks the field of a procedure or task that holds the object which started it.
+namespace KMPRuntime.Attribute
+{
+	/// <summary>
+	/// Marks the parent field of a procedure, task or table view. The converter writes (true, true)
+	/// on the untyped parent of a procedure started through the repository, (false, true) on the
+	/// typed parent of a task of the same procedure and (false, false) on the parent task of a
+	/// table view.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Field | System.AttributeTargets.Property)]
+	public class ParentProgramAttribute : System.Attribute
+	{
+		public ParentProgramAttribute()
+		{
+		}
+
+		public ParentProgramAttribute(bool fromRepository, bool isTask)
+		{
+			FromRepository = fromRepository;
+			IsTask = isTask;
+		}
+
+		/// <summary>The parent is any caller that asked the repository for the procedure.</summary>
+		public bool FromRepository { get; }
+
+		/// <summary>The parent is a task (procedure or form), not a table view's owner.</summary>
+		public bool IsTask { get; }
+	}
+}

@@ -1,0 +1,288 @@
+// KMPRuntime stand-in (the converted platform's runtime is not served): written from ZenteNor's callers.
+// Every procedure and task creates one ExecutionControl: it holds the task's mode, its row and
+// focus state, runs the form's PerformGUI as the focus moves, and shows the task's form.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace KMPRuntime.Flow
+{
+	public class ExecutionControl
+	{
+		/// <summary>A form's InitializeForm or Terminate.</summary>
+		public delegate void NonparametricMethod();
+
+		/// <summary>Reads one searchable value of the table row that is loaded.</summary>
+		public delegate string SearchValue();
+
+		private readonly char startMode;
+		private char mode;
+		private bool temporaryInsert;
+		private bool inFlow;
+		private Control lastCheckedControl;
+
+		/// <summary>
+		/// mode is the task's starting mode: 'Q' query (select), 'M' modify (update), 'C' create,
+		/// 'D' delete. The converter writes four flags after it that no caller reads back; this
+		/// runtime does not act on them.
+		/// </summary>
+		public ExecutionControl(char mode = 'M', bool allowCreate = true, bool allowUpdate = true, bool allowDelete = true, bool allowQuery = true)
+		{
+			startMode = char.ToUpperInvariant(mode);
+			this.mode = startMode;
+		}
+
+		#region Task state
+
+		/// <summary>The form's PerformGUI, run by ExecuteFlow.</summary>
+		public GUIFlowControl Flow;
+		/// <summary>Run once the form is on screen (InitializeForm).</summary>
+		public NonparametricMethod FormInitMethod;
+		/// <summary>The task's Terminate, run when the main window closes all windows.</summary>
+		public NonparametricMethod TerminateMethod;
+
+		/// <summary>The form the task shows, once ShowDialog or ShowControl ran.</summary>
+		public Form Form { get; private set; }
+
+		/// <summary>The task runs; Terminate and TaskFinalize clear it.</summary>
+		public bool IsActive = true;
+		public bool IsTerminating;
+		public bool IsOnClosed;
+		/// <summary>The current row was finalised (saved) already.</summary>
+		public bool FinalizeRecord;
+		/// <summary>Keys are not taken while a row loads.</summary>
+		public bool DisableKeys;
+		/// <summary>Controls are refreshed from the fields only while this is set.</summary>
+		public bool BindControls = true;
+		/// <summary>Set while a mouse wheel turn moves a table view.</summary>
+		public bool TableWheelLock;
+		/// <summary>The data row loaded into the task, -1 for none.</summary>
+		public int CurrentDataRow = -1;
+		public Control CurrentControl;
+		public Control PreviousControl;
+
+		public bool ControlsBound
+		{
+			get { return BindControls; }
+		}
+
+		#endregion
+
+		#region Modes
+
+		public bool IsSelectMode
+		{
+			get { return mode == 'Q'; }
+		}
+
+		public bool IsUpdateMode
+		{
+			get { return mode == 'M'; }
+		}
+
+		public bool IsCreateMode
+		{
+			get { return mode == 'C'; }
+		}
+
+		public bool IsDeleteMode
+		{
+			get { return mode == 'D'; }
+		}
+
+		/// <summary>A row loaded in update or create mode is saved when the task leaves it.</summary>
+		public bool IsEditing
+		{
+			get { return IsUpdateMode || IsCreateMode; }
+		}
+
+		public void SwitchToUpdate()
+		{
+			temporaryInsert = false;
+			mode = 'M';
+		}
+
+		public void SwitchToSelect()
+		{
+			temporaryInsert = false;
+			mode = 'Q';
+		}
+
+		/// <summary>Creates one row in create mode; RestoreCurrentMode goes back afterwards.</summary>
+		public void SwitchToTemporaryInsert()
+		{
+			if (!temporaryInsert)
+			{
+				temporaryInsert = true;
+				mode = 'C';
+			}
+		}
+
+		/// <summary>
+		/// Ends a temporary insert and returns to the task's own mode. True when the mode changed,
+		/// so the caller rebuilds its query to show the new row.
+		/// </summary>
+		public bool RestoreCurrentMode()
+		{
+			if (!temporaryInsert)
+				return false;
+			temporaryInsert = false;
+			mode = startMode;
+			return true;
+		}
+
+		#endregion
+
+		#region Focus flow
+
+		/// <summary>
+		/// Runs the form's Flow for each tab position between the control left and the control
+		/// entered: forward it passes each position after the one left up to the one entered,
+		/// backward each position from the one left down to just after the one entered. With no
+		/// control left the flow starts from the first position. It stops when Flow returns false
+		/// (Flow then has put the focus where it belongs). Calls made while a flow runs are ignored.
+		/// </summary>
+		public void ExecuteFlow(Control form, object left, Control entered)
+		{
+			if (Flow == null || entered == null || inFlow || !IsActive || IsTerminating)
+				return;
+			Control leftControl = left as Control;
+			if (leftControl == entered)
+				return;
+			int from = leftControl == null ? -1 : leftControl.TabIndex;
+			int to = entered.TabIndex;
+			bool keyboard = Control.MouseButtons == MouseButtons.None;
+			inFlow = true;
+			try
+			{
+				if (to > from)
+				{
+					for (int position = from + 1; position <= to; position++)
+					{
+						if (!Flow(position, true, keyboard))
+							break;
+					}
+				}
+				else
+				{
+					for (int position = from; position > to; position--)
+					{
+						if (!Flow(position, false, keyboard))
+							break;
+					}
+				}
+			}
+			finally
+			{
+				inFlow = false;
+			}
+		}
+
+		/// <summary>True when CurrentControl is another control than at the last call.</summary>
+		public bool HasControlChanged()
+		{
+			if (CurrentControl == lastCheckedControl)
+				return false;
+			lastCheckedControl = CurrentControl;
+			return true;
+		}
+
+		/// <summary>
+		/// The control left before is entered again (a button sent the focus back), so it counts as
+		/// the current control and entering it is no change.
+		/// </summary>
+		public void SetReentryToPreviousControl()
+		{
+			if (PreviousControl == null)
+				return;
+			CurrentControl = PreviousControl;
+			lastCheckedControl = PreviousControl;
+		}
+
+		public void FocusCurrent()
+		{
+			if (CurrentControl != null && CurrentControl.CanFocus && !CurrentControl.Focused)
+				CurrentControl.Focus();
+		}
+
+		/// <summary>
+		/// A form takes keys while its task runs and is not loading a row, and it is not parked on
+		/// its record-init control between two rows.
+		/// </summary>
+		public bool CanAcceptKeys(Control form, Control recordInitControl)
+		{
+			if (!IsActive || IsTerminating || DisableKeys)
+				return false;
+			if (form == null || form.IsDisposed)
+				return false;
+			return recordInitControl == null || !recordInitControl.Visible;
+		}
+
+		/// <summary>Lets the window system handle what is pending, so the screen follows the data.</summary>
+		public void ApplicationEvents()
+		{
+			Application.DoEvents();
+		}
+
+		#endregion
+
+		#region Showing the form
+
+		/// <summary>Shows the task's form modally over the window on top; returns when it closed.</summary>
+		public void ShowDialog(Form form)
+		{
+			Show(form, null);
+		}
+
+		/// <summary>Shows the task's form over its parent's window; returns when it closed.</summary>
+		public void ShowControl(Form form, object parent)
+		{
+			Show(form, parent as Form);
+		}
+
+		/// <summary>The form was activated again after its task ended: the task starts over on it.</summary>
+		public void ReinitDialog(Form form)
+		{
+			Form = form;
+			IsActive = true;
+			IsTerminating = false;
+			IsOnClosed = false;
+			FinalizeRecord = false;
+			CurrentDataRow = -1;
+			if (FormInitMethod != null)
+				FormInitMethod();
+		}
+
+		private void Show(Form form, Form owner)
+		{
+			Form = form;
+			IsActive = true;
+			IsTerminating = false;
+			IsOnClosed = false;
+			if (owner == null || owner.IsDisposed || !owner.Visible)
+				owner = FormStack.Stack.TopForm();
+			form.Shown += OnShown;
+			FormStack.Stack.Add(this);
+			try
+			{
+				if (owner != null && owner != form)
+					form.ShowDialog(owner);
+				else
+					form.ShowDialog();
+			}
+			finally
+			{
+				form.Shown -= OnShown;
+				FormStack.Stack.Remove(this);
+			}
+		}
+
+		private void OnShown(object sender, EventArgs e)
+		{
+			if (FormInitMethod != null)
+				FormInitMethod();
+		}
+
+		#endregion
+	}
+}
