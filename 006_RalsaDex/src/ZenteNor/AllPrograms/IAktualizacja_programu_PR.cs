@@ -2,7 +2,6 @@ using System;
 using RalsaDex;
 using ZenteNor.Const;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collection;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 namespace ZenteNor.AllPrograms

@@ -1,6 +1,5 @@
 namespace ZenteNor.AllPrograms
 {
-    using KMP;
     using System.Data.SqlTypes;
 
     /// <summary>

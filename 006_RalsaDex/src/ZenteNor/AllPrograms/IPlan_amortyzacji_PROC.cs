@@ -1,7 +1,6 @@
 using System;
 
 using RalsaDex;
-using KMP.KmpQ;
 
 namespace ZenteNor.AllPrograms
 {

@@ -1,5 +1,4 @@
 using RalsaDex;
-using KMP.KmpQ;
 
 namespace ZenteNor.AllPrograms
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using KMP;
 using RalsaDex;
 
 namespace ZenteNor.AllPrograms {

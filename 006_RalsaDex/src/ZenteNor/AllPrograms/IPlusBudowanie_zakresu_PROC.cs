@@ -1,5 +1,4 @@
 using System;
-using KmpRuntime;
 using RalsaDex;
 
 namespace ZenteNor.AllPrograms

@@ -1,4 +1,3 @@
-using KmpRuntime;
 using RalsaDex;
 
 namespace ZenteNor.AllPrograms

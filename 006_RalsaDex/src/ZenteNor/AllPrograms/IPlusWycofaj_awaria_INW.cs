@@ -1,8 +1,5 @@
-using KMP;
 using RalsaDex;
 using ZenteNor;
-using AMor.Utils;
-using EXA;
 
 
 namespace ZenteNor.AllPrograms

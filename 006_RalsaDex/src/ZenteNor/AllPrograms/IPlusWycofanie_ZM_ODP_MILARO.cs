@@ -1,9 +1,6 @@
 using System;
-using KMP;
 using RalsaDex;
 using ZenteNor;
-using AMor.Utils;
-using EXA;
 
 
 namespace ZenteNor.AllPrograms
