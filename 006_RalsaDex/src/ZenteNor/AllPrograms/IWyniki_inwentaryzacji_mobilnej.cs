@@ -6,7 +6,7 @@ namespace ZenteNor.AllPrograms
    /// <summary>
    /// Заместитель (интерфейс) для типа 'SelnoDorg::Z544_Wyniki_inwentaryzacji_mobilnej'.
    /// </summary>
-   public interface IWyniki_inwentaryzacji_mobilnej
+   public partial interface IWyniki_inwentaryzacji_mobilnej
    {
       // [COBOLLINKAGE SECTION]
 
@@ -15,50 +15,8 @@ namespace ZenteNor.AllPrograms
       /// </summary>
       DataTak_Nie_P vKoniec { get; }
 
-      /// <summary>
-      ///    01 vFiltrEdycja PIC X(512).
-      /// </summary>
-      string vFiltrEdycja { get; set; }
-
-      /// <summary>
-      ///    01 vKod PIC X(15).
-      /// </summary>
-      string vKod { get; set; }
-
-      /// <summary>
-      ///    01 vZakOld PIC 9(5).
-      /// </summary>
-      int vZakOld { get; set; }
-      
-      /// <summary>
-      ///    [Режимы доступа для vZakOld: RetInStackMode;RetInStackMode]
-      /// </summary>
-      string vZakOld_String { get; set; }
-
-      /// <summary>
-      ///    01 vZakNew PIC 9(5).
-      /// </summary>
-      int vZakNew { get; set; }
-      
-      /// <summary>
-      ///    [Режимы доступа для vZakNew: RetInStackMode;RetInStackMode]
-      /// </summary>
-      string vZakNew_String { get; set; }
-
-      /// <summary>
-      ///    01 vRoznice PIC X(512).
-      /// </summary>
-      string vRoznice { get; set; }
-
-      /// <summary>
-      ///    01 vSort PIC 9(1).
-      /// </summary>
-      int vSort { get; set; }
-      
-      /// <summary>
-      ///    [Режимы доступа для vSort: RetInStackMode;RetInStackMode]
-      /// </summary>
-      string vSort_String { get; set; }
+      // vFiltrEdycja, vKod, vZakOld, vZakNew, vRoznice and vSort, with their string forms, formats
+      // and change events, are declared in the other part (004_ZenteNor/src/AllPrograms).
       // [/COBOLLINKAGE SECTION]
 
       // [PROGRAM]
