@@ -1,7 +1,8 @@
 // SQL Server stand-in (System.Data.SqlClient over PostgreSQL through Npgsql), written from its callers:
 // maps SQL Server connection strings to Npgsql's, creates a missing database, and keeps in each database the
 // schema "sqlserver" that serves sysobjects, object_id, OBJECTPROPERTY, the INFORMATION_SCHEMA views
-// (names compared without regard to case, as SQL Server does) and + on strings.
+// (names compared without regard to case, as SQL Server does), + on strings, and int to bit wherever the
+// two meet (SQL Server converts 1/0 to bit; here the database's int-to-boolean cast is made implicit).
 using System.Collections.Generic;
 using System.Data.Common;
 using Npgsql;
@@ -10,7 +11,7 @@ namespace System.Data.SqlClient
 {
     internal static class SqlServerCatalog
     {
-        private const string Version = "SQL Server stand-in 1";
+        private const string Version = "SQL Server stand-in 2";
         private static readonly HashSet<string> ready = new HashSet<string>();
 
         private const string Helpers = @"
@@ -23,6 +24,7 @@ DO $$ BEGIN
     CREATE OPERATOR sqlserver.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
   END IF;
 END $$;
+UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 CREATE OR REPLACE VIEW sqlserver.sysobjects AS
   SELECT c.oid::int AS id, c.relname::text COLLATE sqlserver.ci AS name,
          CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END::varchar(2) AS xtype
