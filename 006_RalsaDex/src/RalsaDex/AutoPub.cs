@@ -3,7 +3,6 @@ namespace RalsaDex
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using KMPRuntime.Attributes;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
 

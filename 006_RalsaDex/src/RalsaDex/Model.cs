@@ -1,7 +1,6 @@
 namespace RalsaDex
 {
     using System;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
 
 public class DataS_Nazwa_1

@@ -5,8 +5,6 @@ namespace RalsaDex
 	using System.Data.SqlClient;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using RalsaDex.Collections;
-	using RalsaDex.Views;
 
 	public partial class TableROB_DokOper_Dzienik : KMPRuntime.Database.ISqlTable
 	{

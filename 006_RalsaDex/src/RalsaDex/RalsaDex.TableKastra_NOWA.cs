@@ -62,8 +62,8 @@ namespace RalsaDex
 					isDirty_UmRozOgRR = true;
 					// The event passes null as its arguments, so handlers must not read them. It
 					// fires only after the stored value has actually changed.
-					if (UmRozOgRRChanged != null)
-						UmRozOgRRChanged(this, null);
+					if (handler_UmRozOgRR != null)
+						handler_UmRozOgRR(this, null);
 				}
 			}
 		}//--------------------
@@ -135,8 +135,8 @@ namespace RalsaDex
 					// The dirty flag is raised before UmRozCzRRChanged fires, so handlers observe
 					// the modified state.
 					isDirty_UmRozCzRR = true;
-					if (UmRozCzRRChanged != null)
-						UmRozCzRRChanged(this, null);
+					if (eventUpdate_UmRozCzRR != null)
+						eventUpdate_UmRozCzRR(this, null);
 				}
 			}
 		}//--------------------
@@ -205,8 +205,8 @@ namespace RalsaDex
 					isDirty_UmBiezRR = true;
 					// The event carries null arguments and fires only after the field and dirty
 					// flag are updated.
-					if (UmBiezRRChanged != null)
-						UmBiezRRChanged(this, null);
+					if (eventUpdate_UmBiezRR != null)
+						eventUpdate_UmBiezRR(this, null);
 				}
 			}
 		}//--------------------
@@ -273,8 +273,8 @@ namespace RalsaDex
 				{
 					field_UmKorRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmKorRR = true;
-					if (UmKorRRChanged != null)
-						UmKorRRChanged(this, null);
+					if (eventUpdate_UmKorRR != null)
+						eventUpdate_UmKorRR(this, null);
 				}
 			}
 		}//--------------------
@@ -341,8 +341,8 @@ namespace RalsaDex
 					field_UmNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmNarast = true;
 					// Handlers receive this as sender and null as arguments.
-					if (UmNarastChanged != null)
-						UmNarastChanged(this, null);
+					if (eventUpdate_UmNarast != null)
+						eventUpdate_UmNarast(this, null);
 				}
 			}
 		}//--------------------
@@ -408,8 +408,8 @@ namespace RalsaDex
 				{
 					field_WPBOMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_WPBOMM = true;
-					if (WPBOMMChanged != null)
-						WPBOMMChanged(this, null);
+					if (eventUpdate_WPBOMM != null)
+						eventUpdate_WPBOMM(this, null);
 				}
 			}
 		}//--------------------
@@ -475,8 +475,8 @@ namespace RalsaDex
 				{
 					field_WPPrzychMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_WPPrzychMM = true;
-					if (WPPrzychMMChanged != null)
-						WPPrzychMMChanged(this, null);
+					if (eventUpdate_WPPrzychMM != null)
+						eventUpdate_WPPrzychMM(this, null);
 				}
 			}
 		}//--------------------
@@ -543,8 +543,8 @@ namespace RalsaDex
 				{
 					field_WPRozOgMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_WPRozOgMM = true;
-					if (WPRozOgMMChanged != null)
-						WPRozOgMMChanged(this, null);
+					if (eventUpdate_WPRozOgMM != null)
+						eventUpdate_WPRozOgMM(this, null);
 				}
 			}
 		}//--------------------
@@ -609,8 +609,8 @@ namespace RalsaDex
 				{
 					field_WPRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_WPRozCzMM = true;
-					if (WPRozCzMMChanged != null)
-						WPRozCzMMChanged(this, null);
+					if (eventUpdate_WPRozCzMM != null)
+						eventUpdate_WPRozCzMM(this, null);
 				}
 			}
 		}//--------------------
@@ -676,8 +676,8 @@ namespace RalsaDex
 				{
 					field_UmBOMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmBOMM = true;
-					if (UmBOMMChanged != null)
-						UmBOMMChanged(this, null);
+					if (eventUpdate_UmBOMM != null)
+						eventUpdate_UmBOMM(this, null);
 				}
 			}
 		}//--------------------
@@ -743,8 +743,8 @@ namespace RalsaDex
 				{
 					field_UmPrzychMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmPrzychMM = true;
-					if (UmPrzychMMChanged != null)
-						UmPrzychMMChanged(this, null);
+					if (eventUpdate_UmPrzychMM != null)
+						eventUpdate_UmPrzychMM(this, null);
 				}
 			}
 		}//--------------------
@@ -810,8 +810,8 @@ namespace RalsaDex
 				{
 					field_UmRozOgMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmRozOgMM = true;
-					if (UmRozOgMMChanged != null)
-						UmRozOgMMChanged(this, null);
+					if (eventUpdate_UmRozOgMM != null)
+						eventUpdate_UmRozOgMM(this, null);
 				}
 			}
 		}//--------------------
@@ -876,8 +876,8 @@ namespace RalsaDex
 				{
 					field_UmRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmRozCzMM = true;
-					if (UmRozCzMMChanged != null)
-						UmRozCzMMChanged(this, null);
+					if (eventUpdate_UmRozCzMM != null)
+						eventUpdate_UmRozCzMM(this, null);
 				}
 			}
 		}//--------------------
@@ -943,8 +943,8 @@ namespace RalsaDex
 				{
 					field_UmBiezMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmBiezMM = true;
-					if (UmBiezMMChanged != null)
-						UmBiezMMChanged(this, null);
+					if (eventUpdate_UmBiezMM != null)
+						eventUpdate_UmBiezMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1009,8 +1009,8 @@ namespace RalsaDex
 				{
 					field_UmKorMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_UmKorMM = true;
-					if (UmKorMMChanged != null)
-						UmKorMMChanged(this, null);
+					if (eventUpdate_UmKorMM != null)
+						eventUpdate_UmKorMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1076,8 +1076,8 @@ namespace RalsaDex
 				{
 					field_AmBilBORR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilBORR = true;
-					if (AmBilBORRChanged != null)
-						AmBilBORRChanged(this, null);
+					if (eventUpdate_AmBilBORR != null)
+						eventUpdate_AmBilBORR(this, null);
 				}
 			}
 		}//--------------------
@@ -1142,8 +1142,8 @@ namespace RalsaDex
 				{
 					field_AmBilBiezRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilBiezRR = true;
-					if (AmBilBiezRRChanged != null)
-						AmBilBiezRRChanged(this, null);
+					if (eventUpdate_AmBilBiezRR != null)
+						eventUpdate_AmBilBiezRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1208,8 +1208,8 @@ namespace RalsaDex
 				{
 					field_AmBilKorRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilKorRR = true;
-					if (AmBilKorRRChanged != null)
-						AmBilKorRRChanged(this, null);
+					if (eventUpdate_AmBilKorRR != null)
+						eventUpdate_AmBilKorRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1274,8 +1274,8 @@ namespace RalsaDex
 				{
 					field_AmBilRozCzRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilRozCzRR = true;
-					if (AmBilRozCzRRChanged != null)
-						AmBilRozCzRRChanged(this, null);
+					if (eventUpdate_AmBilRozCzRR != null)
+						eventUpdate_AmBilRozCzRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1340,8 +1340,8 @@ namespace RalsaDex
 				{
 					field_AmPodBORR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodBORR = true;
-					if (AmPodBORRChanged != null)
-						AmPodBORRChanged(this, null);
+					if (eventUpdate_AmPodBORR != null)
+						eventUpdate_AmPodBORR(this, null);
 				}
 			}
 		}//--------------------
@@ -1406,8 +1406,8 @@ namespace RalsaDex
 				{
 					field_AmPodBiezRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodBiezRR = true;
-					if (AmPodBiezRRChanged != null)
-						AmPodBiezRRChanged(this, null);
+					if (eventUpdate_AmPodBiezRR != null)
+						eventUpdate_AmPodBiezRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1472,8 +1472,8 @@ namespace RalsaDex
 				{
 					field_AmPodKorRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodKorRR = true;
-					if (AmPodKorRRChanged != null)
-						AmPodKorRRChanged(this, null);
+					if (eventUpdate_AmPodKorRR != null)
+						eventUpdate_AmPodKorRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1538,8 +1538,8 @@ namespace RalsaDex
 				{
 					field_AmPodRozCzRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodRozCzRR = true;
-					if (AmPodRozCzRRChanged != null)
-						AmPodRozCzRRChanged(this, null);
+					if (eventUpdate_AmPodRozCzRR != null)
+						eventUpdate_AmPodRozCzRR(this, null);
 				}
 			}
 		}//--------------------
@@ -1604,8 +1604,8 @@ namespace RalsaDex
 				{
 					field_AmBilBOMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilBOMM = true;
-					if (AmBilBOMMChanged != null)
-						AmBilBOMMChanged(this, null);
+					if (eventUpdate_AmBilBOMM != null)
+						eventUpdate_AmBilBOMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1670,8 +1670,8 @@ namespace RalsaDex
 				{
 					field_AmBilBiezMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilBiezMM = true;
-					if (AmBilBiezMMChanged != null)
-						AmBilBiezMMChanged(this, null);
+					if (eventUpdate_AmBilBiezMM != null)
+						eventUpdate_AmBilBiezMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1736,8 +1736,8 @@ namespace RalsaDex
 				{
 					field_AmBilKorMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilKorMM = true;
-					if (AmBilKorMMChanged != null)
-						AmBilKorMMChanged(this, null);
+					if (eventUpdate_AmBilKorMM != null)
+						eventUpdate_AmBilKorMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1802,8 +1802,8 @@ namespace RalsaDex
 				{
 					field_AmBilRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilRozCzMM = true;
-					if (AmBilRozCzMMChanged != null)
-						AmBilRozCzMMChanged(this, null);
+					if (eventUpdate_AmBilRozCzMM != null)
+						eventUpdate_AmBilRozCzMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1868,8 +1868,8 @@ namespace RalsaDex
 				{
 					field_AmPodBOMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodBOMM = true;
-					if (AmPodBOMMChanged != null)
-						AmPodBOMMChanged(this, null);
+					if (eventUpdate_AmPodBOMM != null)
+						eventUpdate_AmPodBOMM(this, null);
 				}
 			}
 		}//--------------------
@@ -1934,8 +1934,8 @@ namespace RalsaDex
 				{
 					field_AmPodBiezMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodBiezMM = true;
-					if (AmPodBiezMMChanged != null)
-						AmPodBiezMMChanged(this, null);
+					if (eventUpdate_AmPodBiezMM != null)
+						eventUpdate_AmPodBiezMM(this, null);
 				}
 			}
 		}//--------------------
@@ -2000,8 +2000,8 @@ namespace RalsaDex
 				{
 					field_AmPodKorMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodKorMM = true;
-					if (AmPodKorMMChanged != null)
-						AmPodKorMMChanged(this, null);
+					if (eventUpdate_AmPodKorMM != null)
+						eventUpdate_AmPodKorMM(this, null);
 				}
 			}
 		}//--------------------
@@ -2066,8 +2066,8 @@ namespace RalsaDex
 				{
 					field_AmPodRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodRozCzMM = true;
-					if (AmPodRozCzMMChanged != null)
-						AmPodRozCzMMChanged(this, null);
+					if (eventUpdate_AmPodRozCzMM != null)
+						eventUpdate_AmPodRozCzMM(this, null);
 				}
 			}
 		}//--------------------
@@ -2132,8 +2132,8 @@ namespace RalsaDex
 				{
 					field_AmNKUPRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmNKUPRR = true;
-					if (AmNKUPRRChanged != null)
-						AmNKUPRRChanged(this, null);
+					if (eventUpdate_AmNKUPRR != null)
+						eventUpdate_AmNKUPRR(this, null);
 				}
 			}
 		}//--------------------
@@ -2198,8 +2198,8 @@ namespace RalsaDex
 				{
 					field_AmNKUPMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmNKUPMM = true;
-					if (AmNKUPMMChanged != null)
-						AmNKUPMMChanged(this, null);
+					if (eventUpdate_AmNKUPMM != null)
+						eventUpdate_AmNKUPMM(this, null);
 				}
 			}
 		}//--------------------
@@ -2265,8 +2265,8 @@ namespace RalsaDex
 				{
 					field_AmBilNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmBilNarast = true;
-					if (AmBilNarastChanged != null)
-						AmBilNarastChanged(this, null);
+					if (eventUpdate_AmBilNarast != null)
+						eventUpdate_AmBilNarast(this, null);
 				}
 			}
 		}//--------------------
@@ -2332,8 +2332,8 @@ namespace RalsaDex
 				{
 					field_AmPodNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_AmPodNarast = true;
-					if (AmPodNarastChanged != null)
-						AmPodNarastChanged(this, null);
+					if (eventUpdate_AmPodNarast != null)
+						eventUpdate_AmPodNarast(this, null);
 				}
 			}
 		}//--------------------
@@ -2398,8 +2398,8 @@ namespace RalsaDex
 				{
 					field_DotacNKUPNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_DotacNKUPNarast = true;
-					if (DotacNKUPNarastChanged != null)
-						DotacNKUPNarastChanged(this, null);
+					if (eventUpdate_DotacNKUPNarast != null)
+						eventUpdate_DotacNKUPNarast(this, null);
 				}
 			}
 		}//--------------------
@@ -2465,8 +2465,8 @@ namespace RalsaDex
 				{
 					field_DotacNKUPRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					isDirty_DotacNKUPRR = true;
-					if (DotacNKUPRRChanged != null)
-						DotacNKUPRRChanged(this, null);
+					if (eventUpdate_DotacNKUPRR != null)
+						eventUpdate_DotacNKUPRR(this, null);
 				}
 			}
 		}//--------------------

@@ -552,7 +552,7 @@ namespace RalsaDex
             // A new DataEngine is created on each call, using the field list, filter and order as
             // they are at this moment. Later setter calls do not change an engine already
             // returned.
-            DataEngine engine = new DataEngine(this.databaseName, this.fields, this.SQLSafeSourceName,
+            DataEngine engine = new DataEngine(databaseName, this.fields, this.SQLSafeSourceName,
                 this.whereFilter, this.order);
             return engine;
         }

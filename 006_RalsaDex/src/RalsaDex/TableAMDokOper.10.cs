@@ -1,5 +1,3 @@
-using KMPRuntime.Session;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Database;
 
 namespace RalsaDex

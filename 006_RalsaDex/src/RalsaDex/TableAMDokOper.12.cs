@@ -123,9 +123,9 @@ namespace RalsaDex
 
     public string[] range_SyDostaw = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_RokProd = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_RokProd = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_MiesProd = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_MiesProd = new string[] { "-2147483648" + "-" + "2147483647" };
 
     public string field_NrFabr = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
 
@@ -133,27 +133,27 @@ namespace RalsaDex
 
     public string field_Tresc2 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
 
-    public string[] range_LpDz = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_LpDz = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_PartKRST = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_PartKRST = new string[] { "-2147483648" + "-" + "2147483647" };
 
     public string field_PartDSP = Language.ZeroStr("", "XXXX");
 
     public string field_PartNrInw = Language.ZeroStr("", "XXXXXXXXXX");
 
-    public string[] range_PartSyZak = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_PartSyZak = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_PartSyStan = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_PartSyStan = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_PartSyMod = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_PartSyMod = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_IloCzSklad = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_IloCzSklad = new string[] { "-2147483648" + "-" + "2147483647" };
 
     public string field_Koment = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 
-    public string[] range_RokDot = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_RokDot = new string[] { "-2147483648" + "-" + "2147483647" };
 
-    public string[] range_McDot = new string[] { "-2147483648" + "-" + "2147483647" };
+    public static string[] range_McDot = new string[] { "-2147483648" + "-" + "2147483647" };
 
     public string field_Puste100 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 

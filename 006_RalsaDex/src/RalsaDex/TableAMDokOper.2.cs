@@ -27,8 +27,8 @@ public partial class TableAMDokOper : ISqlTable {
         // The event is raised after the field and dirty flag are updated, so a handler reading the
         // property sees the new value. A null check guards the case with no subscribers, and the
         // event arguments are always null.
-        if ( StopaBilModified != null ) {
-          StopaBilModified(this, null);
+        if ( eventUpdate_StopaBil != null ) {
+          eventUpdate_StopaBil(this, null);
         }
       }
     }
@@ -55,8 +55,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_StopaPod != Numbers.Round(value, 2) ) {
         field_StopaPod = Numbers.Round(value, 2);
         isDirty_StopaPod = true;
-        if ( StopaPodModified != null ) {
-          StopaPodModified(this, null);
+        if ( eventUpdate_StopaPod != null ) {
+          eventUpdate_StopaPod(this, null);
         }
       }
     }
@@ -77,8 +77,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WspPodwBil != Numbers.Round(value, 2) ) {
         field_WspPodwBil = Numbers.Round(value, 2);
         isDirty_WspPodwBil = true;
-        if ( WspPodwBilModified != null ) {
-          WspPodwBilModified(this, null);
+        if ( eventUpdate_WspPodwBil != null ) {
+          eventUpdate_WspPodwBil(this, null);
         }
       }
     }
@@ -99,8 +99,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WspPodwPod != Numbers.Round(value, 2) ) {
         field_WspPodwPod = Numbers.Round(value, 2);
         isDirty_WspPodwPod = true;
-        if ( WspPodwPodModified != null ) {
-          WspPodwPodModified(this, null);
+        if ( eventUpdate_WspPodwPod != null ) {
+          eventUpdate_WspPodwPod(this, null);
         }
       }
     }
@@ -129,8 +129,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WspSkupNkup != Numbers.Round(value, 4) ) {
         field_WspSkupNkup = Numbers.Round(value, 4);
         isDirty_WspSkupNkup = true;
-        if ( WspSkupNkupModified != null ) {
-          WspSkupNkupModified(this, null);
+        if ( eventUpdate_WspSkupNkup != null ) {
+          eventUpdate_WspSkupNkup(this, null);
         }
       }
     }
@@ -156,8 +156,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_OdpisBmcBil != value ) {
         field_OdpisBmcBil = value;
         isDirty_OdpisBmcBil = true;
-        if ( OdpisBmcBilModified != null ) {
-          OdpisBmcBilModified(this, null);
+        if ( eventUpdate_OdpisBmcBil != null ) {
+          eventUpdate_OdpisBmcBil(this, null);
         }
       }
     }
@@ -180,8 +180,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_OdpisBpcPod != value ) {
         field_OdpisBpcPod = value;
         isDirty_OdpisBpcPod = true;
-        if ( OdpisBpcPodModified != null ) {
-          OdpisBpcPodModified(this, null);
+        if ( eventUpdate_OdpisBpcPod != null ) {
+          eventUpdate_OdpisBpcPod(this, null);
         }
       }
     }
@@ -202,8 +202,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_BlokadaBil != value ) {
         field_BlokadaBil = value;
         isDirty_BlokadaBil = true;
-        if ( BlokadaBilModified != null ) {
-          BlokadaBilModified(this, null);
+        if ( eventUpdate_BlokadaBil != null ) {
+          eventUpdate_BlokadaBil(this, null);
         }
       }
     }
@@ -224,8 +224,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_BlokadaPod != value ) {
         field_BlokadaPod = value;
         isDirty_BlokadaPod = true;
-        if ( BlokadaPodModified != null ) {
-          BlokadaPodModified(this, null);
+        if ( eventUpdate_BlokadaPod != null ) {
+          eventUpdate_BlokadaPod(this, null);
         }
       }
     }
@@ -250,8 +250,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_Sezon != value ) {
         field_Sezon = value;
         isDirty_Sezon = true;
-        if ( SezonModified != null ) {
-          SezonModified(this, null);
+        if ( eventUpdate_Sezon != null ) {
+          eventUpdate_Sezon(this, null);
         }
       }
     }
@@ -280,8 +280,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_MiesSezon != Language.ZeroStr(value, format_MiesSezon) ) {
         field_MiesSezon = Language.ZeroStr(value, format_MiesSezon);
         isDirty_MiesSezon = true;
-        if ( MiesSezonModified != null ) {
-          MiesSezonModified(this, null);
+        if ( eventUpdate_MiesSezon != null ) {
+          eventUpdate_MiesSezon(this, null);
         }
       }
     }
@@ -302,8 +302,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_OdpisBil != Numbers.Round(value, 2) ) {
         field_OdpisBil = Numbers.Round(value, 2);
         isDirty_OdpisBil = true;
-        if ( OdpisBilModified != null ) {
-          OdpisBilModified(this, null);
+        if ( eventUpdate_OdpisBil != null ) {
+          eventUpdate_OdpisBil(this, null);
         }
       }
     }
@@ -324,8 +324,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_OdpisPod != Numbers.Round(value, 2) ) {
         field_OdpisPod = Numbers.Round(value, 2);
         isDirty_OdpisPod = true;
-        if ( OdpisPodModified != null ) {
-          OdpisPodModified(this, null);
+        if ( eventUpdate_OdpisPod != null ) {
+          eventUpdate_OdpisPod(this, null);
         }
       }
     }
@@ -346,8 +346,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WPBrutto != Numbers.Round(value, 2) ) {
         field_WPBrutto = Numbers.Round(value, 2);
         isDirty_WPBrutto = true;
-        if ( WPBruttoModified != null ) {
-          WPBruttoModified(this, null);
+        if ( eventUpdate_WPBrutto != null ) {
+          eventUpdate_WPBrutto(this, null);
         }
       }
     }
@@ -368,8 +368,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UmPrzych != Numbers.Round(value, 2) ) {
         field_UmPrzych = Numbers.Round(value, 2);
         isDirty_UmPrzych = true;
-        if ( UmPrzychModified != null ) {
-          UmPrzychModified(this, null);
+        if ( eventUpdate_UmPrzych != null ) {
+          eventUpdate_UmPrzych(this, null);
         }
       }
     }
@@ -390,8 +390,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UmRozch != Numbers.Round(value, 2) ) {
         field_UmRozch = Numbers.Round(value, 2);
         isDirty_UmRozch = true;
-        if ( UmRozchModified != null ) {
-          UmRozchModified(this, null);
+        if ( eventUpdate_UmRozch != null ) {
+          eventUpdate_UmRozch(this, null);
         }
       }
     }
@@ -412,8 +412,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UmBiez != Numbers.Round(value, 2) ) {
         field_UmBiez = Numbers.Round(value, 2);
         isDirty_UmBiez = true;
-        if ( UmBiezModified != null ) {
-          UmBiezModified(this, null);
+        if ( eventUpdate_UmBiez != null ) {
+          eventUpdate_UmBiez(this, null);
         }
       }
     }
@@ -434,8 +434,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UmKor != Numbers.Round(value, 2) ) {
         field_UmKor = Numbers.Round(value, 2);
         isDirty_UmKor = true;
-        if ( UmKorModified != null ) {
-          UmKorModified(this, null);
+        if ( eventUpdate_UmKor != null ) {
+          eventUpdate_UmKor(this, null);
         }
       }
     }
@@ -456,8 +456,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UmNarast != Numbers.Round(value, 2) ) {
         field_UmNarast = Numbers.Round(value, 2);
         isDirty_UmNarast = true;
-        if ( UmNarastModified != null ) {
-          UmNarastModified(this, null);
+        if ( eventUpdate_UmNarast != null ) {
+          eventUpdate_UmNarast(this, null);
         }
       }
     }
@@ -478,8 +478,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_AmBilBiez != Numbers.Round(value, 2) ) {
         field_AmBilBiez = Numbers.Round(value, 2);
         isDirty_AmBilBiez = true;
-        if ( AmBilBiezModified != null ) {
-          AmBilBiezModified(this, null);
+        if ( eventUpdate_AmBilBiez != null ) {
+          eventUpdate_AmBilBiez(this, null);
         }
       }
     }
@@ -500,8 +500,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_AmBilKor != Numbers.Round(value, 2) ) {
         field_AmBilKor = Numbers.Round(value, 2);
         isDirty_AmBilKor = true;
-        if ( AmBilKorModified != null ) {
-          AmBilKorModified(this, null);
+        if ( eventUpdate_AmBilKor != null ) {
+          eventUpdate_AmBilKor(this, null);
         }
       }
     }
@@ -522,8 +522,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_AmPodBiez != Numbers.Round(value, 2) ) {
         field_AmPodBiez = Numbers.Round(value, 2);
         isDirty_AmPodBiez = true;
-        if ( AmPodBiezModified != null ) {
-          AmPodBiezModified(this, null);
+        if ( eventUpdate_AmPodBiez != null ) {
+          eventUpdate_AmPodBiez(this, null);
         }
       }
     }
@@ -544,8 +544,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_AmPodKor != Numbers.Round(value, 2) ) {
         field_AmPodKor = Numbers.Round(value, 2);
         isDirty_AmPodKor = true;
-        if ( AmPodKorModified != null ) {
-          AmPodKorModified(this, null);
+        if ( eventUpdate_AmPodKor != null ) {
+          eventUpdate_AmPodKor(this, null);
         }
       }
     }
@@ -566,8 +566,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_AmNKUP != Numbers.Round(value, 2) ) {
         field_AmNKUP = Numbers.Round(value, 2);
         isDirty_AmNKUP = true;
-        if ( AmNKUPModified != null ) {
-          AmNKUPModified(this, null);
+        if ( eventUpdate_AmNKUP != null ) {
+          eventUpdate_AmNKUP(this, null);
         }
       }
     }
@@ -588,8 +588,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_DotacjaNKUP != Numbers.Round(value, 2) ) {
         field_DotacjaNKUP = Numbers.Round(value, 2);
         isDirty_DotacjaNKUP = true;
-        if ( DotacjaNKUPModified != null ) {
-          DotacjaNKUPModified(this, null);
+        if ( eventUpdate_DotacjaNKUP != null ) {
+          eventUpdate_DotacjaNKUP(this, null);
         }
       }
     }
@@ -610,8 +610,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_UlgaInw != Numbers.Round(value, 2) ) {
         field_UlgaInw = Numbers.Round(value, 2);
         isDirty_UlgaInw = true;
-        if ( UlgaInwModified != null ) {
-          UlgaInwModified(this, null);
+        if ( eventUpdate_UlgaInw != null ) {
+          eventUpdate_UlgaInw(this, null);
         }
       }
     }
@@ -632,8 +632,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WarUlepsz != Numbers.Round(value, 2) ) {
         field_WarUlepsz = Numbers.Round(value, 2);
         isDirty_WarUlepsz = true;
-        if ( WarUlepszModified != null ) {
-          WarUlepszModified(this, null);
+        if ( eventUpdate_WarUlepsz != null ) {
+          eventUpdate_WarUlepsz(this, null);
         }
       }
     }
@@ -659,8 +659,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyRoMaj != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyRoMaj = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyRoMaj = true;
-        if ( SyRoMajModified != null ) {
-          SyRoMajModified(this, null);
+        if ( eventUpdate_SyRoMaj != null ) {
+          eventUpdate_SyRoMaj(this, null);
         }
       }
     }
@@ -676,8 +676,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyGrRoMaj != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyGrRoMaj = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyGrRoMaj = true;
-        if ( SyGrRoMajModified != null ) {
-          SyGrRoMajModified(this, null);
+        if ( eventUpdate_SyGrRoMaj != null ) {
+          eventUpdate_SyGrRoMaj(this, null);
         }
       }
     }
@@ -693,8 +693,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyGoWy != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyGoWy = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyGoWy = true;
-        if ( SyGoWyModified != null ) {
-          SyGoWyModified(this, null);
+        if ( eventUpdate_SyGoWy != null ) {
+          eventUpdate_SyGoWy(this, null);
         }
       }
     }
@@ -710,8 +710,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyDotac != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyDotac = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyDotac = true;
-        if ( SyDotacModified != null ) {
-          SyDotacModified(this, null);
+        if ( eventUpdate_SyDotac != null ) {
+          eventUpdate_SyDotac(this, null);
         }
       }
     }
@@ -727,8 +727,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyRodzDz != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyRodzDz = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyRodzDz = true;
-        if ( SyRodzDzModified != null ) {
-          SyRodzDzModified(this, null);
+        if ( eventUpdate_SyRodzDz != null ) {
+          eventUpdate_SyRodzDz(this, null);
         }
       }
     }
@@ -744,8 +744,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyRodzWNP != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyRodzWNP = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyRodzWNP = true;
-        if ( SyRodzWNPModified != null ) {
-          SyRodzWNPModified(this, null);
+        if ( eventUpdate_SyRodzWNP != null ) {
+          eventUpdate_SyRodzWNP(this, null);
         }
       }
     }
@@ -761,8 +761,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyGrWNP != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyGrWNP = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyGrWNP = true;
-        if ( SyGrWNPModified != null ) {
-          SyGrWNPModified(this, null);
+        if ( eventUpdate_SyGrWNP != null ) {
+          eventUpdate_SyGrWNP(this, null);
         }
       }
     }
@@ -778,8 +778,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyTyp != Language.ZeroStr(value, "XXXXXX") ) {
         field_SyTyp = Language.ZeroStr(value, "XXXXXX");
         isDirty_SyTyp = true;
-        if ( SyTypModified != null ) {
-          SyTypModified(this, null);
+        if ( eventUpdate_SyTyp != null ) {
+          eventUpdate_SyTyp(this, null);
         }
       }
     }
@@ -800,8 +800,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_SyDostaw != value ) {
         field_SyDostaw = value;
         isDirty_SyDostaw = true;
-        if ( SyDostawModified != null ) {
-          SyDostawModified(this, null);
+        if ( eventUpdate_SyDostaw != null ) {
+          eventUpdate_SyDostaw(this, null);
         }
       }
     }
@@ -824,8 +824,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskPrzychCa != value ) {
         field_WskPrzychCa = value;
         isDirty_WskPrzychCa = true;
-        if ( WskPrzychCaModified != null ) {
-          WskPrzychCaModified(this, null);
+        if ( eventUpdate_WskPrzychCa != null ) {
+          eventUpdate_WskPrzychCa(this, null);
         }
       }
     }
@@ -846,8 +846,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskPrzychCz != value ) {
         field_WskPrzychCz = value;
         isDirty_WskPrzychCz = true;
-        if ( WskPrzychCzModified != null ) {
-          WskPrzychCzModified(this, null);
+        if ( eventUpdate_WskPrzychCz != null ) {
+          eventUpdate_WskPrzychCz(this, null);
         }
       }
     }
@@ -868,8 +868,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskRozchCa != value ) {
         field_WskRozchCa = value;
         isDirty_WskRozchCa = true;
-        if ( WskRozchCaModified != null ) {
-          WskRozchCaModified(this, null);
+        if ( eventUpdate_WskRozchCa != null ) {
+          eventUpdate_WskRozchCa(this, null);
         }
       }
     }
@@ -890,8 +890,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskRozchCz != value ) {
         field_WskRozchCz = value;
         isDirty_WskRozchCz = true;
-        if ( WskRozchCzModified != null ) {
-          WskRozchCzModified(this, null);
+        if ( eventUpdate_WskRozchCz != null ) {
+          eventUpdate_WskRozchCz(this, null);
         }
       }
     }
@@ -912,8 +912,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskPrzerzutu != value ) {
         field_WskPrzerzutu = value;
         isDirty_WskPrzerzutu = true;
-        if ( WskPrzerzutuModified != null ) {
-          WskPrzerzutuModified(this, null);
+        if ( eventUpdate_WskPrzerzutu != null ) {
+          eventUpdate_WskPrzerzutu(this, null);
         }
       }
     }
@@ -934,8 +934,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskLaczenia != value ) {
         field_WskLaczenia = value;
         isDirty_WskLaczenia = true;
-        if ( WskLaczeniaModified != null ) {
-          WskLaczeniaModified(this, null);
+        if ( eventUpdate_WskLaczenia != null ) {
+          eventUpdate_WskLaczenia(this, null);
         }
       }
     }
@@ -956,8 +956,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskPodzialu != value ) {
         field_WskPodzialu = value;
         isDirty_WskPodzialu = true;
-        if ( WskPodzialuModified != null ) {
-          WskPodzialuModified(this, null);
+        if ( eventUpdate_WskPodzialu != null ) {
+          eventUpdate_WskPodzialu(this, null);
         }
       }
     }
@@ -982,8 +982,8 @@ public partial class TableAMDokOper : ISqlTable {
       if ( field_WskZmianKRST != value ) {
         field_WskZmianKRST = value;
         isDirty_WskZmianKRST = true;
-        if ( WskZmianKRSTModified != null ) {
-          WskZmianKRSTModified(this, null);
+        if ( eventUpdate_WskZmianKRST != null ) {
+          eventUpdate_WskZmianKRST(this, null);
         }
       }
     }

@@ -2,8 +2,6 @@ using System;
 using System.Data.OleDb;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Persistence;
-using KMPRuntime.Persistence.Exceptions;
 
 namespace RalsaDex
 {

@@ -1,7 +1,6 @@
 namespace RalsaDex { 
 using System;
 using System.Data.SqlClient;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Extensions;
 
 namespace RalsaDex {
 	using KMPRuntime.Database;

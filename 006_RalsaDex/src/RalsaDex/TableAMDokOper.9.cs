@@ -2,7 +2,6 @@ namespace RalsaDex
 {
     using System;
     using System.Collections.Generic;
-    using KMPRuntime.Environment;
     using KMPRuntime.Database;
     
     public partial class TableAMDokOper : KMPRuntime.Database.ISqlTable
@@ -468,7 +467,7 @@ namespace RalsaDex
 
         public virtual void CreateTable()
         {
-            String sqlBase = this.databaseName;
+            String sqlBase = databaseName;
             KMPRuntime.Database.DataEngine sqlCommand;
             // The existence check compares TABLE_NAME with SourceName, while CREATE TABLE uses
             // SQLSafeSourceName. Both must name the same table, or the check will never see the

@@ -418,7 +418,7 @@ namespace RalsaDex
 					// both updated, so a handler that reads Rok back sees the new value. The
 					// sender is this record and the event args are always null, so handlers must
 					// not dereference the second argument.
-					if (Rok_OnChangedEvent != null) Rok_OnChangedEvent(this, null);
+					if (eventUpdate_Rok != null) eventUpdate_Rok(this, null);
 				}
 			}
 		}
@@ -459,7 +459,7 @@ namespace RalsaDex
 				{
 					field_Mies = value;
 					isDirty_Mies = true;
-					if (Mies_OnChangedEvent != null) Mies_OnChangedEvent(this, null);
+					if (eventUpdate_Mies != null) eventUpdate_Mies(this, null);
 				}
 			}
 		}
@@ -503,7 +503,7 @@ namespace RalsaDex
 					// could disagree.
 					field_SyDok = Language.ZeroStr(value,format_SyDok);
 					isDirty_SyDok = true;
-					if (SyDok_OnChangedEvent != null) SyDok_OnChangedEvent(this, null);
+					if (eventUpdate_SyDok != null) eventUpdate_SyDok(this, null);
 				}
 			}
 		}
@@ -526,7 +526,7 @@ namespace RalsaDex
 				{
 					field_GrDok = Language.ZeroStr(value,format_GrDok);
 					isDirty_GrDok = true;
-					if (GrDok_OnChangedEvent != null) GrDok_OnChangedEvent(this, null);
+					if (eventUpdate_GrDok != null) eventUpdate_GrDok(this, null);
 				}
 			}
 		}
@@ -549,7 +549,7 @@ namespace RalsaDex
 				{
 					field_SyOper = Language.ZeroStr(value,format_SyOper);
 					isDirty_SyOper = true;
-					if (SyOper_OnChangedEvent != null) SyOper_OnChangedEvent(this, null);
+					if (eventUpdate_SyOper != null) eventUpdate_SyOper(this, null);
 				}
 			}
 		}
@@ -574,7 +574,7 @@ namespace RalsaDex
 				{
 					field_NR_dokumentu = value;
 					isDirty_NR_dokumentu = true;
-					if (NR_dokumentu_OnChangedEvent != null) NR_dokumentu_OnChangedEvent(this, null);
+					if (eventUpdate_NR_dokumentu != null) eventUpdate_NR_dokumentu(this, null);
 				}
 			}
 		}
@@ -611,7 +611,7 @@ namespace RalsaDex
 				{
 					field_GrpNum = Language.ZeroStr(value,format_GrpNum);
 					isDirty_GrpNum = true;
-					if (GrpNum_OnChangedEvent != null) GrpNum_OnChangedEvent(this, null);
+					if (eventUpdate_GrpNum != null) eventUpdate_GrpNum(this, null);
 				}
 			}
 		}
@@ -634,7 +634,7 @@ namespace RalsaDex
 				{
 					field_RokS = value;
 					isDirty_RokS = true;
-					if (RokS_OnChangedEvent != null) RokS_OnChangedEvent(this, null);
+					if (eventUpdate_RokS != null) eventUpdate_RokS(this, null);
 				}
 			}
 		}
@@ -671,7 +671,7 @@ namespace RalsaDex
 				{
 					field_DzSyst = value;
 					isDirty_DzSyst = true;
-					if (DzSyst_OnChangedEvent != null) DzSyst_OnChangedEvent(this, null);
+					if (eventUpdate_DzSyst != null) eventUpdate_DzSyst(this, null);
 				}
 			}
 		}
@@ -709,7 +709,7 @@ namespace RalsaDex
 				{
 					field_DzWyst = value;
 					isDirty_DzWyst = true;
-					if (DzWyst_OnChangedEvent != null) DzWyst_OnChangedEvent(this, null);
+					if (eventUpdate_DzWyst != null) eventUpdate_DzWyst(this, null);
 				}
 			}
 		}
@@ -744,7 +744,7 @@ namespace RalsaDex
 				{
 					field_DzReal = value;
 					isDirty_DzReal = true;
-					if (DzReal_OnChangedEvent != null) DzReal_OnChangedEvent(this, null);
+					if (eventUpdate_DzReal != null) eventUpdate_DzReal(this, null);
 				}
 			}
 		}
@@ -779,7 +779,7 @@ namespace RalsaDex
 				{
 					field_DzEksl = value;
 					isDirty_DzEksl = true;
-					if (DzEksl_OnChangedEvent != null) DzEksl_OnChangedEvent(this, null);
+					if (eventUpdate_DzEksl != null) eventUpdate_DzEksl(this, null);
 				}
 			}
 		}
@@ -814,7 +814,7 @@ namespace RalsaDex
 				{
 					field_DzZakup = value;
 					isDirty_DzZakup = true;
-					if (DzZakup_OnChangedEvent != null) DzZakup_OnChangedEvent(this, null);
+					if (eventUpdate_DzZakup != null) eventUpdate_DzZakup(this, null);
 				}
 			}
 		}
@@ -851,7 +851,7 @@ namespace RalsaDex
 				{
 					field_KRST = value;
 					isDirty_KRST = true;
-					if (KRST_OnChangedEvent != null) KRST_OnChangedEvent(this, null);
+					if (eventUpdate_KRST != null) eventUpdate_KRST(this, null);
 				}
 			}
 		}
@@ -888,7 +888,7 @@ namespace RalsaDex
 				{
 					field_DSP = Language.ZeroStr(value,format_DSP);
 					isDirty_DSP = true;
-					if (DSP_OnChangedEvent != null) DSP_OnChangedEvent(this, null);
+					if (eventUpdate_DSP != null) eventUpdate_DSP(this, null);
 				}
 			}
 		}
@@ -913,7 +913,7 @@ namespace RalsaDex
 				{
 					field_NrInw = Language.ZeroStr(value,format_NrInw);
 					isDirty_NrInw = true;
-					if (NrInw_OnChangedEvent != null) NrInw_OnChangedEvent(this, null);
+					if (eventUpdate_NrInw != null) eventUpdate_NrInw(this, null);
 				}
 			}
 		}
@@ -936,7 +936,7 @@ namespace RalsaDex
 				{
 					field_Nazwa = Language.ZeroStr(value,format_Nazwa);
 					isDirty_Nazwa = true;
-					if (Nazwa_OnChangedEvent != null) Nazwa_OnChangedEvent(this, null);
+					if (eventUpdate_Nazwa != null) eventUpdate_Nazwa(this, null);
 				}
 			}
 		}
@@ -959,7 +959,7 @@ namespace RalsaDex
 				{
 					field_SyZak = value;
 					isDirty_SyZak = true;
-					if (SyZak_OnChangedEvent != null) SyZak_OnChangedEvent(this, null);
+					if (eventUpdate_SyZak != null) eventUpdate_SyZak(this, null);
 				}
 			}
 		}
@@ -994,7 +994,7 @@ namespace RalsaDex
 				{
 					field_SyStan = value;
 					isDirty_SyStan = true;
-					if (SyStan_OnChangedEvent != null) SyStan_OnChangedEvent(this, null);
+					if (eventUpdate_SyStan != null) eventUpdate_SyStan(this, null);
 				}
 			}
 		}
@@ -1029,7 +1029,7 @@ namespace RalsaDex
 				{
 					field_SyMod = value;
 					isDirty_SyMod = true;
-					if (SyMod_OnChangedEvent != null) SyMod_OnChangedEvent(this, null);
+					if (eventUpdate_SyMod != null) eventUpdate_SyMod(this, null);
 				}
 			}
 		}
@@ -1064,7 +1064,7 @@ namespace RalsaDex
 				{
 					field_LiczUmAm = Language.ZeroStr(value,format_LiczUmAm);
 					isDirty_LiczUmAm = true;
-					if (LiczUmAm_OnChangedEvent != null) LiczUmAm_OnChangedEvent(this, null);
+					if (eventUpdate_LiczUmAm != null) eventUpdate_LiczUmAm(this, null);
 				}
 			}
 		}
@@ -1090,7 +1090,7 @@ namespace RalsaDex
 				{
 					field_RachBilPod = Language.ZeroStr(value,format_RachBilPod);
 					isDirty_RachBilPod = true;
-					if (RachBilPod_OnChangedEvent != null) RachBilPod_OnChangedEvent(this, null);
+					if (eventUpdate_RachBilPod != null) eventUpdate_RachBilPod(this, null);
 				}
 			}
 		}
@@ -1113,7 +1113,7 @@ namespace RalsaDex
 				{
 					field_MetodaBil = Language.ZeroStr(value,format_MetodaBil);
 					isDirty_MetodaBil = true;
-					if (MetodaBil_OnChangedEvent != null) MetodaBil_OnChangedEvent(this, null);
+					if (eventUpdate_MetodaBil != null) eventUpdate_MetodaBil(this, null);
 				}
 			}
 		}
@@ -1136,7 +1136,7 @@ namespace RalsaDex
 				{
 					field_MetodaPod = Language.ZeroStr(value,format_MetodaPod);
 					isDirty_MetodaPod = true;
-					if (MetodaPod_OnChangedEvent != null) MetodaPod_OnChangedEvent(this, null);
+					if (eventUpdate_MetodaPod != null) eventUpdate_MetodaPod(this, null);
 				}
 			}
 		}
@@ -1161,7 +1161,7 @@ namespace RalsaDex
 				{
 					field_StopaUstBil = value;
 					isDirty_StopaUstBil = true;
-					if (StopaUstBil_OnChangedEvent != null) StopaUstBil_OnChangedEvent(this, null);
+					if (eventUpdate_StopaUstBil != null) eventUpdate_StopaUstBil(this, null);
 				}
 			}
 		}
@@ -1198,7 +1198,7 @@ namespace RalsaDex
 				{
 					field_StopaUstPod = value;
 					isDirty_StopaUstPod = true;
-					if (StopaUstPod_OnChangedEvent != null) StopaUstPod_OnChangedEvent(this, null);
+					if (eventUpdate_StopaUstPod != null) eventUpdate_StopaUstPod(this, null);
 				}
 			}
 		}

@@ -1,10 +1,7 @@
 using System;
 using System.Text;
 
-using KMPRuntime.Objects;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Providers;
 
 
 namespace RalsaDex
@@ -22,7 +19,7 @@ namespace RalsaDex
 		{
 			// The engine is created before the key check, so it is also built on the early return
 			// path; the parameters collected on it are sent only by the Execute call at the end.
-			KMPRuntime.Database.DataEngine de = new KMPRuntime.Database.DataEngine(this.databaseName);
+			KMPRuntime.Database.DataEngine de = new KMPRuntime.Database.DataEngine(databaseName);
 						
 			// All four identity parts must be set, because the WHERE clause needs every one of
 			// them. If any is null the method returns quietly without writing anything and without

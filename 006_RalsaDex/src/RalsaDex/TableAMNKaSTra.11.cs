@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using KMPRuntime.CLIDCommandControl;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

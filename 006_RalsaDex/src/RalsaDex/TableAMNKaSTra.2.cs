@@ -2,10 +2,7 @@ using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using AMor.Units;
 
-using RalsaDex.EnumHelpers;
 
 
 
@@ -45,11 +42,11 @@ namespace RalsaDex
 					// The null check keeps a write from throwing NullReferenceException when
 					// nothing is attached. The dirty flag is set first, so it is already true when
 					// the call below runs.
-					if (li!=null)
+					if (handler_WspSkupNskup!=null)
 					{
 						// The sender is this record and the second argument is always null. Code
 						// reached from here must not read anything from that argument.
-						li(this, null);
+						handler_WspSkupNskup(this, null);
 					}
 				 }
 			}
@@ -100,9 +97,9 @@ namespace RalsaDex
 				{
 					field_BlokadaBil = value;
 					isDirty_BlokadaBil = true;
-					if (lj!=null)
+					if (handler_BlokadaBil!=null)
 					{
-						lj(this, null);
+						handler_BlokadaBil(this, null);
 					}
 				 }
 			}
@@ -143,9 +140,9 @@ namespace RalsaDex
 				{
 					field_BlokadaPod = value;
 					isDirty_BlokadaPod = true;
-					if (lk!=null)
+					if (handler_BlokadaPod!=null)
 					{
-						lk(this, null);
+						handler_BlokadaPod(this, null);
 					}
 				 }
 			}
@@ -180,9 +177,9 @@ namespace RalsaDex
 				{
 					field_Sezon = value;
 					isDirty_Sezon = true;
-					if (ll!=null)
+					if (handler_Sezon!=null)
 					{
-						ll(this, null);
+						handler_Sezon(this, null);
 					}
 				 }
 			}
@@ -230,9 +227,9 @@ namespace RalsaDex
 					isDirty_OdpisBil = true;
 					// Each amount has its own call target, so a handler attached for one amount is
 					// not reached by writes to another.
-					if (lm!=null)
+					if (handler_OdpisBil!=null)
 					{
-						lm(this, null);
+						handler_OdpisBil(this, null);
 					}
 				 }
 			}
@@ -270,9 +267,9 @@ namespace RalsaDex
 				{
 					field_OdpisPod = Numbers.Round(value, 2);
 					isDirty_OdpisPod = true;
-					if (ln!=null)
+					if (handler_OdpisPod!=null)
 					{
-						ln(this, null);
+						handler_OdpisPod(this, null);
 					}
 				 }
 			}
@@ -308,9 +305,9 @@ namespace RalsaDex
 				{
 					field_WPBORR = Numbers.Round(value, 2);
 					isDirty_WPBORR = true;
-					if (lo!=null)
+					if (handler_WPBORR!=null)
 					{
-						lo(this, null);
+						handler_WPBORR(this, null);
 					}
 				 }
 			}
@@ -342,9 +339,9 @@ namespace RalsaDex
 				{
 					field_WPPrzychRR = Numbers.Round(value, 2);
 					isDirty_WPPrzychRR = true;
-					if (lp!=null)
+					if (handler_WPPrzychRR!=null)
 					{
-						lp(this, null);
+						handler_WPPrzychRR(this, null);
 					}
 				 }
 			}
@@ -376,9 +373,9 @@ namespace RalsaDex
 				{
 					field_WPRozOgRR = Numbers.Round(value, 2);
 					isDirty_WPRozOgRR = true;
-					if (lq!=null)
+					if (handler_WPRozOgRR!=null)
 					{
-						lq(this, null);
+						handler_WPRozOgRR(this, null);
 					}
 				 }
 			}
@@ -410,9 +407,9 @@ namespace RalsaDex
 				{
 					field_WPRozCzRR = Numbers.Round(value, 2);
 					isDirty_WPRozCzRR = true;
-					if (lr!=null)
+					if (handler_WPRozCzRR!=null)
 					{
-						lr(this, null);
+						handler_WPRozCzRR(this, null);
 					}
 				 }
 			}
@@ -444,9 +441,9 @@ namespace RalsaDex
 				{
 					field_WPBrutto = Numbers.Round(value, 2);
 					isDirty_WPBrutto = true;
-					if (ls!=null)
+					if (handler_WPBrutto!=null)
 					{
-						ls(this, null);
+						handler_WPBrutto(this, null);
 					}
 				 }
 			}
@@ -478,9 +475,9 @@ namespace RalsaDex
 				{
 					field_UmBORR = Numbers.Round(value, 2);
 					isDirty_UmBORR = true;
-					if (lt!=null)
+					if (handler_UmBORR!=null)
 					{
-						lt(this, null);
+						handler_UmBORR(this, null);
 					}
 				 }
 			}
@@ -512,9 +509,9 @@ namespace RalsaDex
 				{
 					field_UmPrzychRR = Numbers.Round(value, 2);
 					isDirty_UmPrzychRR = true;
-					if (lu!=null)
+					if (handler_UmPrzychRR!=null)
 					{
-						lu(this, null);
+						handler_UmPrzychRR(this, null);
 					}
 				 }
 			}
@@ -546,9 +543,9 @@ namespace RalsaDex
 				{
 					field_UmRozOgRR = Numbers.Round(value, 2);
 					isDirty_UmRozOgRR = true;
-					if (lv!=null)
+					if (handler_UmRozOgRR!=null)
 					{
-						lv(this, null);
+						handler_UmRozOgRR(this, null);
 					}
 				 }
 			}
@@ -580,9 +577,9 @@ namespace RalsaDex
 				{
 					field_UmRozCzRR = Numbers.Round(value, 2);
 					isDirty_UmRozCzRR = true;
-					if (lw!=null)
+					if (handler_UmRozCzRR!=null)
 					{
-						lw(this, null);
+						handler_UmRozCzRR(this, null);
 					}
 				 }
 			}
@@ -614,9 +611,9 @@ namespace RalsaDex
 				{
 					field_UmBiezRR = Numbers.Round(value, 2);
 					isDirty_UmBiezRR = true;
-					if (lx!=null)
+					if (handler_UmBiezRR!=null)
 					{
-						lx(this, null);
+						handler_UmBiezRR(this, null);
 					}
 				 }
 			}
@@ -648,9 +645,9 @@ namespace RalsaDex
 				{
 					field_UmKorRR = Numbers.Round(value, 2);
 					isDirty_UmKorRR = true;
-					if (ly!=null)
+					if (handler_UmKorRR!=null)
 					{
-						ly(this, null);
+						handler_UmKorRR(this, null);
 					}
 				 }
 			}
@@ -682,9 +679,9 @@ namespace RalsaDex
 				{
 					field_UmNarast = Numbers.Round(value, 2);
 					isDirty_UmNarast = true;
-					if (lz!=null)
+					if (handler_UmNarast!=null)
 					{
-						lz(this, null);
+						handler_UmNarast(this, null);
 					}
 				 }
 			}
@@ -720,9 +717,9 @@ namespace RalsaDex
 				{
 					field_WPBOMM = Numbers.Round(value, 2);
 					isDirty_WPBOMM = true;
-					if (ma!=null)
+					if (handler_WPBOMM!=null)
 					{
-						ma(this, null);
+						handler_WPBOMM(this, null);
 					}
 				 }
 			}
@@ -754,9 +751,9 @@ namespace RalsaDex
 				{
 					field_WPPrzychMM = Numbers.Round(value, 2);
 					isDirty_WPPrzychMM = true;
-					if (mb!=null)
+					if (handler_WPPrzychMM!=null)
 					{
-						mb(this, null);
+						handler_WPPrzychMM(this, null);
 					}
 				 }
 			}
@@ -788,9 +785,9 @@ namespace RalsaDex
 				{
 					field_WPRozOgMM = Numbers.Round(value, 2);
 					isDirty_WPRozOgMM = true;
-					if (mc!=null)
+					if (handler_WPRozOgMM!=null)
 					{
-						mc(this, null);
+						handler_WPRozOgMM(this, null);
 					}
 				 }
 			}
@@ -822,9 +819,9 @@ namespace RalsaDex
 				{
 					field_WPRozCzMM = Numbers.Round(value, 2);
 					isDirty_WPRozCzMM = true;
-					if (md!=null)
+					if (handler_WPRozCzMM!=null)
 					{
-						md(this, null);
+						handler_WPRozCzMM(this, null);
 					}
 				 }
 			}
@@ -856,9 +853,9 @@ namespace RalsaDex
 				{
 					field_UmBOMM = Numbers.Round(value, 2);
 					isDirty_UmBOMM = true;
-					if (me!=null)
+					if (handler_UmBOMM!=null)
 					{
-						me(this, null);
+						handler_UmBOMM(this, null);
 					}
 				 }
 			}
@@ -890,9 +887,9 @@ namespace RalsaDex
 				{
 					field_UmPrzychMM = Numbers.Round(value, 2);
 					isDirty_UmPrzychMM = true;
-					if (mf!=null)
+					if (handler_UmPrzychMM!=null)
 					{
-						mf(this, null);
+						handler_UmPrzychMM(this, null);
 					}
 				 }
 			}
@@ -924,9 +921,9 @@ namespace RalsaDex
 				{
 					field_UmRozOgMM = Numbers.Round(value, 2);
 					isDirty_UmRozOgMM = true;
-					if (mg!=null)
+					if (handler_UmRozOgMM!=null)
 					{
-						mg(this, null);
+						handler_UmRozOgMM(this, null);
 					}
 				 }
 			}
@@ -958,9 +955,9 @@ namespace RalsaDex
 				{
 					field_UmRozCzMM = Numbers.Round(value, 2);
 					isDirty_UmRozCzMM = true;
-					if (mh!=null)
+					if (handler_UmRozCzMM!=null)
 					{
-						mh(this, null);
+						handler_UmRozCzMM(this, null);
 					}
 				 }
 			}
@@ -992,9 +989,9 @@ namespace RalsaDex
 				{
 					field_UmBiezMM = Numbers.Round(value, 2);
 					isDirty_UmBiezMM = true;
-					if (mi!=null)
+					if (handler_UmBiezMM!=null)
 					{
-						mi(this, null);
+						handler_UmBiezMM(this, null);
 					}
 				 }
 			}
@@ -1026,9 +1023,9 @@ namespace RalsaDex
 				{
 					field_UmKorMM = Numbers.Round(value, 2);
 					isDirty_UmKorMM = true;
-					if (mj!=null)
+					if (handler_UmKorMM!=null)
 					{
-						mj(this, null);
+						handler_UmKorMM(this, null);
 					}
 				 }
 			}
@@ -1064,9 +1061,9 @@ namespace RalsaDex
 				{
 					field_AmBilBORR = Numbers.Round(value, 2);
 					isDirty_AmBilBORR = true;
-					if (mk!=null)
+					if (handler_AmBilBORR!=null)
 					{
-						mk(this, null);
+						handler_AmBilBORR(this, null);
 					}
 				 }
 			}
@@ -1098,9 +1095,9 @@ namespace RalsaDex
 				{
 					field_AmBilBiezRR = Numbers.Round(value, 2);
 					isDirty_AmBilBiezRR = true;
-					if (ml!=null)
+					if (handler_AmBilBiezRR!=null)
 					{
-						ml(this, null);
+						handler_AmBilBiezRR(this, null);
 					}
 				 }
 			}
@@ -1132,9 +1129,9 @@ namespace RalsaDex
 				{
 					field_AmBilKorRR = Numbers.Round(value, 2);
 					isDirty_AmBilKorRR = true;
-					if (mm!=null)
+					if (handler_AmBilKorRR!=null)
 					{
-						mm(this, null);
+						handler_AmBilKorRR(this, null);
 					}
 				 }
 			}
@@ -1166,9 +1163,9 @@ namespace RalsaDex
 				{
 					field_AmBilRozCzRR = Numbers.Round(value, 2);
 					isDirty_AmBilRozCzRR = true;
-					if (mn!=null)
+					if (handler_AmBilRozCzRR!=null)
 					{
-						mn(this, null);
+						handler_AmBilRozCzRR(this, null);
 					}
 				 }
 			}
@@ -1200,9 +1197,9 @@ namespace RalsaDex
 				{
 					field_AmPodBORR = Numbers.Round(value, 2);
 					isDirty_AmPodBORR = true;
-					if (mo!=null)
+					if (handler_AmPodBORR!=null)
 					{
-						mo(this, null);
+						handler_AmPodBORR(this, null);
 					}
 				 }
 			}
@@ -1234,9 +1231,9 @@ namespace RalsaDex
 				{
 					field_AmPodBiezRR = Numbers.Round(value, 2);
 					isDirty_AmPodBiezRR = true;
-					if (mp!=null)
+					if (eventUpdate_AmPodBiezRR!=null)
 					{
-						mp(this, null);
+						eventUpdate_AmPodBiezRR(this, null);
 					}
 				 }
 			}
@@ -1268,9 +1265,9 @@ namespace RalsaDex
 				{
 					field_AmPodKorRR = Numbers.Round(value, 2);
 					isDirty_AmPodKorRR = true;
-					if (mq!=null)
+					if (eventUpdate_AmPodKorRR!=null)
 					{
-						mq(this, null);
+						eventUpdate_AmPodKorRR(this, null);
 					}
 				 }
 			}
@@ -1302,9 +1299,9 @@ namespace RalsaDex
 				{
 					field_AmPodRozCzRR = Numbers.Round(value, 2);
 					isDirty_AmPodRozCzRR = true;
-					if (mr!=null)
+					if (eventUpdate_AmPodRozCzRR!=null)
 					{
-						mr(this, null);
+						eventUpdate_AmPodRozCzRR(this, null);
 					}
 				 }
 			}
@@ -1336,9 +1333,9 @@ namespace RalsaDex
 				{
 					field_AmBilBOMM = Numbers.Round(value, 2);
 					isDirty_AmBilBOMM = true;
-					if (ms!=null)
+					if (eventUpdate_AmBilBOMM!=null)
 					{
-						ms(this, null);
+						eventUpdate_AmBilBOMM(this, null);
 					}
 				 }
 			}
@@ -1370,9 +1367,9 @@ namespace RalsaDex
 				{
 					field_AmBilBiezMM = Numbers.Round(value, 2);
 					isDirty_AmBilBiezMM = true;
-					if (mt!=null)
+					if (eventUpdate_AmBilBiezMM!=null)
 					{
-						mt(this, null);
+						eventUpdate_AmBilBiezMM(this, null);
 					}
 				 }
 			}
@@ -1408,9 +1405,9 @@ namespace RalsaDex
 				{
 					field_AmBilKorMM = Numbers.Round(value, 2);
 					isDirty_AmBilKorMM = true;
-					if (mu!=null)
+					if (eventUpdate_AmBilKorMM!=null)
 					{
-						mu(this, null);
+						eventUpdate_AmBilKorMM(this, null);
 					}
 				 }
 			}

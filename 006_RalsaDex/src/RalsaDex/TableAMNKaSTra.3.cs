@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Trigger;
 
 namespace RalsaDex
 {
@@ -34,7 +33,6 @@ namespace RalsaDex
 				return "N##########";
 			}
 		}
-		private long field_MiesProd;
 		/// <summary>
 		/// Miesiąc produkcji
 		/// </summary>
@@ -52,7 +50,7 @@ namespace RalsaDex
 					isDirty_MiesProd = true;
 					// Handlers receive null as the event argument, so subscribers must not
 					// dereference it.
-					if (handler_MiesProd!=null) handler_MiesProd.Invoke(this,null);
+					if (eventUpdate_MiesProd!=null) eventUpdate_MiesProd.Invoke(this,null);
 				}
 			}
 		}
@@ -78,7 +76,6 @@ namespace RalsaDex
 				return format_NrFabr;
 			}
 		}
-		private string field_NrFabr;
 		/// <summary>
 		/// Nr fabr.
 		/// </summary>
@@ -94,7 +91,7 @@ namespace RalsaDex
 					// after ZeroStr, not the raw text that was assigned.
 					field_NrFabr = Language.ZeroStr(value,format_NrFabr);
 					isDirty_NrFabr = true;
-					if (handler_NrFabr!=null) handler_NrFabr.Invoke(this,null);
+					if (eventUpdate_NrFabr!=null) eventUpdate_NrFabr.Invoke(this,null);
 				}
 			}
 		}
@@ -106,7 +103,6 @@ namespace RalsaDex
 				return "N##########";
 			}
 		}
-		private long field_IloCzSkl;
 		/// <summary>
 		/// ilość czas skl.
 		/// </summary>
@@ -120,7 +116,7 @@ namespace RalsaDex
 				if (field_IloCzSkl!=value) {
 					field_IloCzSkl = value;
 					isDirty_IloCzSkl = true;
-					if (handler_IloCzSkl!=null) handler_IloCzSkl.Invoke(this,null);
+					if (eventUpdate_IloCzSkl!=null) eventUpdate_IloCzSkl.Invoke(this,null);
 				}
 			}
 		}
@@ -145,7 +141,6 @@ namespace RalsaDex
 				return "XXXXXX";
 			}
 		}
-		private string field_SyTyp;
 		/// <summary>
 		/// Sy Typ
 		/// </summary>
@@ -159,7 +154,7 @@ namespace RalsaDex
 				if (field_SyTyp!=Language.ZeroStr(value,"XXXXXX")) {
 					field_SyTyp = Language.ZeroStr(value,"XXXXXX");
 					isDirty_SyTyp = true;
-					if (handler_SyTyp!=null) handler_SyTyp.Invoke(this,null);
+					if (eventUpdate_SyTyp!=null) eventUpdate_SyTyp.Invoke(this,null);
 				}
 			}
 		}
@@ -171,7 +166,6 @@ namespace RalsaDex
 				return "N##########";
 			}
 		}
-		private long field_IloKontMPK;
 		/// <summary>
 		/// ilość kont mpk
 		/// </summary>
@@ -185,7 +179,7 @@ namespace RalsaDex
 				if (field_IloKontMPK!=value) {
 					field_IloKontMPK = value;
 					isDirty_IloKontMPK = true;
-					if (handler_IloKontMPK!=null) handler_IloKontMPK.Invoke(this,null);
+					if (eventUpdate_IloKontMPK!=null) eventUpdate_IloKontMPK.Invoke(this,null);
 				}
 			}
 		}
@@ -210,7 +204,6 @@ namespace RalsaDex
 				return format_Komentarz;
 			}
 		}
-		private string field_Komentarz;
 		/// <summary>
 		/// Komentarz
 		/// </summary>
@@ -224,7 +217,7 @@ namespace RalsaDex
 				if (field_Komentarz!=Language.ZeroStr(value,format_Komentarz)) {
 					field_Komentarz = Language.ZeroStr(value,format_Komentarz);
 					isDirty_Komentarz = true;
-					if (handler_Komentarz!=null) handler_Komentarz.Invoke(this,null);
+					if (eventUpdate_Komentarz!=null) eventUpdate_Komentarz.Invoke(this,null);
 				}
 			}
 		}
@@ -233,7 +226,6 @@ namespace RalsaDex
 				return "N#########.##";
 			}
 		}
-		private decimal field_AmPodRozOgRR;
 		public virtual decimal AmPodRozOgRR {
 			get {
 				return field_AmPodRozOgRR;
@@ -247,7 +239,7 @@ namespace RalsaDex
 					// two-decimal mask "N#########.##".
 					field_AmPodRozOgRR = Numbers.Round(value,2);
 					isDirty_AmPodRozOgRR = true;
-					if (handler_AmPodRozOgRR!=null) handler_AmPodRozOgRR.Invoke(this,null);
+					if (eventUpdate_AmPodRozOgRR!=null) eventUpdate_AmPodRozOgRR.Invoke(this,null);
 				}
 			}
 		}
@@ -266,7 +258,6 @@ namespace RalsaDex
 				return "N#########.##";
 			}
 		}
-		private decimal field_AmPodRozOgMM;
 		public virtual decimal AmPodRozOgMM {
 			get {
 				return field_AmPodRozOgMM;
@@ -278,7 +269,7 @@ namespace RalsaDex
 				if (field_AmPodRozOgMM!=Numbers.Round(value,2)) {
 					field_AmPodRozOgMM = Numbers.Round(value,2);
 					isDirty_AmPodRozOgMM = true;
-					if (handler_AmPodRozOgMM!=null) handler_AmPodRozOgMM.Invoke(this,null);
+					if (eventUpdate_AmPodRozOgMM!=null) eventUpdate_AmPodRozOgMM.Invoke(this,null);
 				}
 			}
 		}
@@ -297,7 +288,6 @@ namespace RalsaDex
 				return "N#########.##";
 			}
 		}
-		private decimal field_NrProgNapr;
 		public virtual decimal NrProgNapr {
 			get {
 				return field_NrProgNapr;
@@ -308,7 +298,7 @@ namespace RalsaDex
 				if (field_NrProgNapr!=Numbers.Round(value,2)) {
 					field_NrProgNapr = Numbers.Round(value,2);
 					isDirty_NrProgNapr = true;
-					if (handler_NrProgNapr!=null) handler_NrProgNapr.Invoke(this,null);
+					if (eventUpdate_NrProgNapr!=null) eventUpdate_NrProgNapr.Invoke(this,null);
 				}
 			}
 		}
@@ -330,7 +320,6 @@ namespace RalsaDex
 				return "N#########.##";
 			}
 		}
-		private decimal field_Puste111;
 		/// <summary>
 		/// Puste
 		/// </summary>
@@ -343,7 +332,7 @@ namespace RalsaDex
 				if (field_Puste111!=Numbers.Round(value,2)) {
 					field_Puste111 = Numbers.Round(value,2);
 					isDirty_Puste111 = true;
-					if (handler_Puste111!=null) handler_Puste111.Invoke(this,null);
+					if (eventUpdate_Puste111!=null) eventUpdate_Puste111.Invoke(this,null);
 				}
 			}
 		}
@@ -368,7 +357,6 @@ namespace RalsaDex
 				return "XXXXX";
 			}
 		}
-		private bool field_ZmianaZLpNa_D;
 		/// <summary>
 		/// Zmiana z Lp na D
 		/// </summary>
@@ -382,7 +370,7 @@ namespace RalsaDex
 				if (field_ZmianaZLpNa_D!=value) {
 					field_ZmianaZLpNa_D = value;
 					isDirty_ZmianaZLpNa_D = true;
-					if (handler_ZmianaZLpNa_D!=null) handler_ZmianaZLpNa_D.Invoke(this,null);
+					if (eventUpdate_ZmianaZLpNa_D!=null) eventUpdate_ZmianaZLpNa_D.Invoke(this,null);
 				}
 			}
 		}
@@ -407,7 +395,6 @@ namespace RalsaDex
 				return "XXXXX";
 			}
 		}
-		private bool field_Puste113;
 		/// <summary>
 		/// Puste
 		/// </summary>
@@ -421,7 +408,7 @@ namespace RalsaDex
 				if (field_Puste113!=value) {
 					field_Puste113 = value;
 					isDirty_Puste113 = true;
-					if (handler_Puste113!=null) handler_Puste113.Invoke(this,null);
+					if (eventUpdate_Puste113!=null) eventUpdate_Puste113.Invoke(this,null);
 				}
 			}
 		}
@@ -446,7 +433,6 @@ namespace RalsaDex
 				return format_Pusste114;
 			}
 		}
-		private string field_Pusste114;
 		/// <summary>
 		/// Puste
 		/// </summary>
@@ -460,7 +446,7 @@ namespace RalsaDex
 				if (field_Pusste114!=Language.ZeroStr(value,format_Pusste114)) {
 					field_Pusste114 = Language.ZeroStr(value,format_Pusste114);
 					isDirty_Pusste114 = true;
-					if (handler_Pusste114!=null) handler_Pusste114.Invoke(this,null);
+					if (eventUpdate_Pusste114!=null) eventUpdate_Pusste114.Invoke(this,null);
 				}
 			}
 		}
@@ -472,7 +458,6 @@ namespace RalsaDex
 				return "XXXXXXXXXX";
 			}
 		}
-		private string field_Oper;
 		/// <summary>
 		/// Operator
 		/// </summary>
@@ -485,7 +470,7 @@ namespace RalsaDex
 				if (field_Oper!=Language.ZeroStr(value,"XXXXXXXXXX")) {
 					field_Oper = Language.ZeroStr(value,"XXXXXXXXXX");
 					isDirty_Oper = true;
-					if (handler_Oper!=null) handler_Oper.Invoke(this,null);
+					if (eventUpdate_Oper!=null) eventUpdate_Oper.Invoke(this,null);
 				}
 			}
 		}
@@ -497,7 +482,6 @@ namespace RalsaDex
 				return format_DataCzas;
 			}
 		}
-		private DateTime field_DataCzas;
 		/// <summary>
 		/// Data,czas utworzenia
 		/// </summary>
@@ -511,7 +495,7 @@ namespace RalsaDex
 				if (field_DataCzas!=value) {
 					field_DataCzas = value;
 					isDirty_DataCzas = true;
-					if (handler_DataCzas!=null) handler_DataCzas.Invoke(this,null);
+					if (eventUpdate_DataCzas!=null) eventUpdate_DataCzas.Invoke(this,null);
 				}
 			}
 		}
@@ -536,34 +520,34 @@ namespace RalsaDex
             // unsubscribe calls on the same row are serialised; code that also locks this row can
             // contend with them.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_Rok += value; }
+            add { Rok_Change += value; }
             // Removing a handler that was never added leaves the delegate unchanged.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_Rok -= value; }
+            remove { Rok_Change -= value; }
         }
 
         public event EventHandler eventUpdate_Miesiac
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_Miesiac += value; }
+            add { Miesiac_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_Miesiac -= value; }
+            remove { Miesiac_Change -= value; }
         }
 
         public event EventHandler eventUpdate_KRST
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_KRST += value; }
+            add { KRST_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_KRST -= value; }
+            remove { KRST_Change -= value; }
         }
 
         public event EventHandler eventUpdate_DSP
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_DSP += value; }
+            add { DSP_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_DSP -= value; }
+            remove { DSP_Change -= value; }
         }
 
         /// <summary>
@@ -573,49 +557,49 @@ namespace RalsaDex
         public event EventHandler eventUpdate_SyRodzWNP
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_SyRodzWNP += value; }
+            add { SyRodzWNP_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_SyRodzWNP -= value; }
+            remove { SyRodzWNP_Change -= value; }
         }
 
         public event EventHandler eventUpdate_NrInw
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_NrInw += value; }
+            add { NrInw_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_NrInw -= value; }
+            remove { NrInw_Change -= value; }
         }
 
         public event EventHandler eventUpdate_Nazwa
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_Nazwa += value; }
+            add { Nazwa_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_Nazwa -= value; }
+            remove { Nazwa_Change -= value; }
         }
 
         public event EventHandler eventUpdate_SyZak
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_SyZak += value; }
+            add { SyZak_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_SyZak -= value; }
+            remove { SyZak_Change -= value; }
         }
 
         public event EventHandler eventUpdate_SyStan
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_SyStan += value; }
+            add { SyStan_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_SyStan -= value; }
+            remove { SyStan_Change -= value; }
         }
 
         public event EventHandler eventUpdate_SyMod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_SyMod += value; }
+            add { SyMod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_SyMod -= value; }
+            remove { SyMod_Change -= value; }
         }
 
         /// <summary>
@@ -624,83 +608,84 @@ namespace RalsaDex
         public event EventHandler eventUpdate_LiczUmAm
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_LiczUmAm += value; }
+            add { LiczUmAm_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_LiczUmAm -= value; }
+            remove { LiczUmAm_Change -= value; }
         }
 
         public event EventHandler eventUpdate_RachBilPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_RachBilPod += value; }
+            add { RachBilPod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_RachBilPod -= value; }
+            remove { RachBilPod_Change -= value; }
         }
 
         public event EventHandler eventUpdate_MetodaBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_MetodaBil += value; }
+            add { MetodaBil_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_MetodaBil -= value; }
+            remove { MetodaBil_Change -= value; }
         }
 
         public event EventHandler eventUpdate_MetodaPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_MetodaPod += value; }
+            add { MetodaPod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_MetodaPod -= value; }
+            remove { MetodaPod_Change -= value; }
         }
 
         public event EventHandler eventUpdate_StopaUstBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_StopaUstBil += value; }
+            add { StopaUstBil_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_StopaUstBil -= value; }
+            remove { StopaUstBil_Change -= value; }
         }
 
         public event EventHandler eventUpdate_StopaUstPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_StopaUstPod += value; }
+            add { StopaUstPod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_StopaUstPod -= value; }
+            remove { StopaUstPod_Change -= value; }
         }
 
         public event EventHandler eventUpdate_StopaBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_StopaBil += value; }
+            add { StopaBil_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_StopaBil -= value; }
+            remove { StopaBil_Change -= value; }
         }
 
         public event EventHandler eventUpdate_StopaPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_StopaPod += value; }
+            add { StopaPod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_StopaPod -= value; }
+            remove { StopaPod_Change -= value; }
         }
 
         public event EventHandler eventUpdate_WspPodwBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_WspPodwBil += value; }
+            add { WspPodwBil_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_WspPodwBil -= value; }
+            remove { WspPodwBil_Change -= value; }
         }
 
         public event EventHandler eventUpdate_WspPodwPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { handler_WspPodwPod += value; }
+            add { WspPodwPod_Change += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { handler_WspPodwPod -= value; }
+            remove { WspPodwPod_Change -= value; }
         }
 
+        private EventHandler handler_WspSkupNskup;
         public event EventHandler eventUpdate_WspSkupNskup
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -709,6 +694,7 @@ namespace RalsaDex
             remove { handler_WspSkupNskup -= value; }
         }
 
+        private EventHandler handler_BlokadaBil;
         public event EventHandler eventUpdate_BlokadaBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -717,6 +703,7 @@ namespace RalsaDex
             remove { handler_BlokadaBil -= value; }
         }
 
+        private EventHandler handler_BlokadaPod;
         public event EventHandler eventUpdate_BlokadaPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -725,6 +712,7 @@ namespace RalsaDex
             remove { handler_BlokadaPod -= value; }
         }
 
+        private EventHandler handler_Sezon;
         public event EventHandler eventUpdate_Sezon
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -737,6 +725,7 @@ namespace RalsaDex
         /// An exception thrown by a subscriber propagates out of the property setter after the new
         /// value and dirty flag are already set.
         /// </summary>
+        private EventHandler handler_OdpisBil;
         public event EventHandler eventUpdate_OdpisBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -745,6 +734,7 @@ namespace RalsaDex
             remove { handler_OdpisBil -= value; }
         }
 
+        private EventHandler handler_OdpisPod;
         public event EventHandler eventUpdate_OdpisPod
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -753,6 +743,7 @@ namespace RalsaDex
             remove { handler_OdpisPod -= value; }
         }
 
+        private EventHandler handler_WPBORR;
         public event EventHandler eventUpdate_WPBORR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -761,6 +752,7 @@ namespace RalsaDex
             remove { handler_WPBORR -= value; }
         }
 
+        private EventHandler handler_WPPrzychRR;
         public event EventHandler eventUpdate_WPPrzychRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -769,6 +761,7 @@ namespace RalsaDex
             remove { handler_WPPrzychRR -= value; }
         }
 
+        private EventHandler handler_WPRozOgRR;
         public event EventHandler eventUpdate_WPRozOgRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -777,6 +770,7 @@ namespace RalsaDex
             remove { handler_WPRozOgRR -= value; }
         }
 
+        private EventHandler handler_WPRozCzRR;
         public event EventHandler eventUpdate_WPRozCzRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -785,6 +779,7 @@ namespace RalsaDex
             remove { handler_WPRozCzRR -= value; }
         }
 
+        private EventHandler handler_WPBrutto;
         public event EventHandler eventUpdate_WPBrutto
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -793,6 +788,7 @@ namespace RalsaDex
             remove { handler_WPBrutto -= value; }
         }
 
+        private EventHandler handler_UmBORR;
         public event EventHandler eventUpdate_UmBORR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -801,6 +797,7 @@ namespace RalsaDex
             remove { handler_UmBORR -= value; }
         }
 
+        private EventHandler handler_UmPrzychRR;
         public event EventHandler eventUpdate_UmPrzychRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -809,6 +806,7 @@ namespace RalsaDex
             remove { handler_UmPrzychRR -= value; }
         }
 
+        private EventHandler handler_UmRozOgRR;
         public event EventHandler eventUpdate_UmRozOgRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -817,6 +815,7 @@ namespace RalsaDex
             remove { handler_UmRozOgRR -= value; }
         }
 
+        private EventHandler handler_UmRozCzRR;
         public event EventHandler eventUpdate_UmRozCzRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -825,6 +824,7 @@ namespace RalsaDex
             remove { handler_UmRozCzRR -= value; }
         }
 
+        private EventHandler handler_UmBiezRR;
         public event EventHandler eventUpdate_UmBiezRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -833,6 +833,7 @@ namespace RalsaDex
             remove { handler_UmBiezRR -= value; }
         }
 
+        private EventHandler handler_UmKorRR;
         public event EventHandler eventUpdate_UmKorRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -841,6 +842,7 @@ namespace RalsaDex
             remove { handler_UmKorRR -= value; }
         }
 
+        private EventHandler handler_UmNarast;
         public event EventHandler eventUpdate_UmNarast
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -849,6 +851,7 @@ namespace RalsaDex
             remove { handler_UmNarast -= value; }
         }
 
+        private EventHandler handler_WPBOMM;
         public event EventHandler eventUpdate_WPBOMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -857,6 +860,7 @@ namespace RalsaDex
             remove { handler_WPBOMM -= value; }
         }
 
+        private EventHandler handler_WPPrzychMM;
         public event EventHandler eventUpdate_WPPrzychMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -865,6 +869,7 @@ namespace RalsaDex
             remove { handler_WPPrzychMM -= value; }
         }
 
+        private EventHandler handler_WPRozOgMM;
         public event EventHandler eventUpdate_WPRozOgMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -873,6 +878,7 @@ namespace RalsaDex
             remove { handler_WPRozOgMM -= value; }
         }
 
+        private EventHandler handler_WPRozCzMM;
         public event EventHandler eventUpdate_WPRozCzMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -881,6 +887,7 @@ namespace RalsaDex
             remove { handler_WPRozCzMM -= value; }
         }
 
+        private EventHandler handler_UmBOMM;
         public event EventHandler eventUpdate_UmBOMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -889,6 +896,7 @@ namespace RalsaDex
             remove { handler_UmBOMM -= value; }
         }
 
+        private EventHandler handler_UmPrzychMM;
         public event EventHandler eventUpdate_UmPrzychMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -897,6 +905,7 @@ namespace RalsaDex
             remove { handler_UmPrzychMM -= value; }
         }
 
+        private EventHandler handler_UmRozOgMM;
         public event EventHandler eventUpdate_UmRozOgMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -905,6 +914,7 @@ namespace RalsaDex
             remove { handler_UmRozOgMM -= value; }
         }
 
+        private EventHandler handler_UmRozCzMM;
         public event EventHandler eventUpdate_UmRozCzMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -913,6 +923,7 @@ namespace RalsaDex
             remove { handler_UmRozCzMM -= value; }
         }
 
+        private EventHandler handler_UmBiezMM;
         public event EventHandler eventUpdate_UmBiezMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -921,6 +932,7 @@ namespace RalsaDex
             remove { handler_UmBiezMM -= value; }
         }
 
+        private EventHandler handler_UmKorMM;
         public event EventHandler eventUpdate_UmKorMM
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -933,6 +945,7 @@ namespace RalsaDex
         /// Subscribers to these events are invoked only when the corresponding value actually
         /// changes, never when an equal value is assigned.
         /// </summary>
+        private EventHandler handler_AmBilBORR;
         public event EventHandler eventUpdate_AmBilBORR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -941,6 +954,7 @@ namespace RalsaDex
             remove { handler_AmBilBORR -= value; }
         }
 
+        private EventHandler handler_AmBilBiezRR;
         public event EventHandler eventUpdate_AmBilBiezRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -949,6 +963,7 @@ namespace RalsaDex
             remove { handler_AmBilBiezRR -= value; }
         }
 
+        private EventHandler handler_AmBilKorRR;
         public event EventHandler eventUpdate_AmBilKorRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -957,6 +972,7 @@ namespace RalsaDex
             remove { handler_AmBilKorRR -= value; }
         }
 
+        private EventHandler handler_AmBilRozCzRR;
         public event EventHandler eventUpdate_AmBilRozCzRR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -965,6 +981,7 @@ namespace RalsaDex
             remove { handler_AmBilRozCzRR -= value; }
         }
 
+        private EventHandler handler_AmPodBORR;
         public event EventHandler eventUpdate_AmPodBORR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]

@@ -1,9 +1,6 @@
 using System;
-using KMPRuntime.Net;
-using KMPRuntime.Tools;
 using KMPRuntime;
 using KMPRuntime.Database;
-using AMor.Controller;
 using KMPRuntime.Lang;
 
 namespace RalsaDex

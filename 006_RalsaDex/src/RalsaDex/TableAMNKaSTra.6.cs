@@ -2,9 +2,6 @@ using System;
 using System.Data.OleDb;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.DbLinq;
-using KMPRuntime.Database.Linq;
-using KMPRuntime.Database.Customize;
 
 namespace RalsaDex
 {

@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_AmBilNarast != Lang.Numbers.Round(value,2)) {
 				field_AmBilNarast = Lang.Numbers.Round(value,2);
 				isDirty_AmBilNarast = true;
-				if(amBilNarast_Changed != null) amBilNarast_Changed(this, null);
+				if(eventUpdate_AmBilNarast != null) eventUpdate_AmBilNarast(this, null);
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace RalsaDex {
 			if(field_AmBilRozCzMM != Lang.Numbers.Round(value,2)) {
 				field_AmBilRozCzMM = Lang.Numbers.Round(value,2);
 				isDirty_AmBilRozCzMM = true;
-				if(amBilRozCzMM_Changed != null) amBilRozCzMM_Changed(this, null);
+				if(eventUpdate_AmBilRozCzMM != null) eventUpdate_AmBilRozCzMM(this, null);
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_AmNKUPMM != Lang.Numbers.Round(value,2)) {
 				field_AmNKUPMM = Lang.Numbers.Round(value,2);
 				isDirty_AmNKUPMM = true;
-				if(amNKUPMM_Changed != null) amNKUPMM_Changed(this, null);
+				if(eventUpdate_AmNKUPMM != null) eventUpdate_AmNKUPMM(this, null);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace RalsaDex {
 			if(field_AmNKUPRR != Lang.Numbers.Round(value,2)) {
 				field_AmNKUPRR = Lang.Numbers.Round(value,2);
 				isDirty_AmNKUPRR = true;
-				if(amNKUPRR_Changed != null) amNKUPRR_Changed(this, null);
+				if(eventUpdate_AmNKUPRR != null) eventUpdate_AmNKUPRR(this, null);
 			}
 		}
 	}

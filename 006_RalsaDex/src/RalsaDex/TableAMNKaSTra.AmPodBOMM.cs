@@ -17,7 +17,7 @@ namespace RalsaDex {
 			if(field_AmPodBOMM != Lang.Numbers.Round(value,2)) {
 				field_AmPodBOMM = Lang.Numbers.Round(value,2);
 				isDirty_AmPodBOMM = true;
-				if(amPodBOMM_Changed != null) amPodBOMM_Changed(this, null);
+				if(eventUpdate_AmPodBOMM != null) eventUpdate_AmPodBOMM(this, null);
 			}
 		}
 	}

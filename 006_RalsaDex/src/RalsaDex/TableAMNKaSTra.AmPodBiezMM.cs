@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_AmPodBiezMM != Lang.Numbers.Round(value,2)) {
 				field_AmPodBiezMM = Lang.Numbers.Round(value,2);
 				isDirty_AmPodBiezMM = true;
-				if(amPodBiezMM_Changed != null) amPodBiezMM_Changed(this, null);
+				if(eventUpdate_AmPodBiezMM != null) eventUpdate_AmPodBiezMM(this, null);
 			}
 		}
 	}

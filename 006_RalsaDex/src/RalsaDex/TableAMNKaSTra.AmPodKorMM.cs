@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_AmPodKorMM != Lang.Numbers.Round(value,2)) {
 				field_AmPodKorMM = Lang.Numbers.Round(value,2);
 				isDirty_AmPodKorMM = true;
-				if(amPodKorMM_Changed != null) amPodKorMM_Changed(this, null);
+				if(eventUpdate_AmPodKorMM != null) eventUpdate_AmPodKorMM(this, null);
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_AmPodNarast != Lang.Numbers.Round(value,2)) {
 				field_AmPodNarast = Lang.Numbers.Round(value,2);
 				isDirty_AmPodNarast = true;
-				if(amPodNarast_Changed != null) amPodNarast_Changed(this, null);
+				if(eventUpdate_AmPodNarast != null) eventUpdate_AmPodNarast(this, null);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace RalsaDex {
 			if(field_AmPodRozCzMM != Lang.Numbers.Round(value,2)) {
 				field_AmPodRozCzMM = Lang.Numbers.Round(value,2);
 				isDirty_AmPodRozCzMM = true;
-				if(amPodRozCzMM_Changed != null) amPodRozCzMM_Changed(this, null);
+				if(eventUpdate_AmPodRozCzMM != null) eventUpdate_AmPodRozCzMM(this, null);
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_DotacNKUPMM != Lang.Numbers.Round(value,2)) {
 				field_DotacNKUPMM = Lang.Numbers.Round(value,2);
 				isDirty_DotacNKUPMM = true;
-				if(dotacNKUPMM_Changed != null) dotacNKUPMM_Changed(this, null);
+				if(eventUpdate_DotacNKUPMM != null) eventUpdate_DotacNKUPMM(this, null);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace RalsaDex {
 			if(field_DotacNKUPNarast != Lang.Numbers.Round(value,2)) {
 				field_DotacNKUPNarast = Lang.Numbers.Round(value,2);
 				isDirty_DotacNKUPNarast = true;
-				if(dotacNKUPNarast_Changed != null) dotacNKUPNarast_Changed(this, null);
+				if(eventUpdate_DotacNKUPNarast != null) eventUpdate_DotacNKUPNarast(this, null);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace RalsaDex {
 			if(field_DotacNKUPRR != Lang.Numbers.Round(value,2)) {
 				field_DotacNKUPRR = Lang.Numbers.Round(value,2);
 				isDirty_DotacNKUPRR = true;
-				if(dotacNKUPRR_Changed != null) dotacNKUPRR_Changed(this, null);
+				if(eventUpdate_DotacNKUPRR != null) eventUpdate_DotacNKUPRR(this, null);
 			}
 		}
 	}

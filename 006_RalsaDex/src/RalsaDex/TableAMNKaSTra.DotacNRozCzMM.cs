@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_DotacNRozCzMM != Lang.Numbers.Round(value,2)) {
 				field_DotacNRozCzMM = Lang.Numbers.Round(value,2);
 				isDirty_DotacNRozCzMM = true;
-				if(dotacNRozCzMM_Changed != null) dotacNRozCzMM_Changed(this, null);
+				if(eventUpdate_DotacNRozCzMM != null) eventUpdate_DotacNRozCzMM(this, null);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace RalsaDex {
 			if(field_DotacNRozCzRR != Lang.Numbers.Round(value,2)) {
 				field_DotacNRozCzRR = Lang.Numbers.Round(value,2);
 				isDirty_DotacNRozCzRR = true;
-				if(dotacNRozCzRR_Changed != null) dotacNRozCzRR_Changed(this, null);
+				if(eventUpdate_DotacNRozCzRR != null) eventUpdate_DotacNRozCzRR(this, null);
 			}
 		}
 	}

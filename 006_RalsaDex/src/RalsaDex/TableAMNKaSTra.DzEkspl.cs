@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_DzEkspl != value) {
 				field_DzEkspl = value;
 				isDirty_DzEkspl = true;
-				if(dzEkspl_Changed != null) dzEkspl_Changed(this, null);
+				if(eventUpdate_DzEkspl != null) eventUpdate_DzEkspl(this, null);
 			}
 		}
 	}

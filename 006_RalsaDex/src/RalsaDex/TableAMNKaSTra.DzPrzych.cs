@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_DzPrzych != value) {
 				field_DzPrzych = value;
 				isDirty_DzPrzych = true;
-				if(dzPrzych_Changed != null) dzPrzych_Changed(this, null);
+				if(eventUpdate_DzPrzych != null) eventUpdate_DzPrzych(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_DzRozch != value) {
 				field_DzRozch = value;
 				isDirty_DzRozch = true;
-				if(dzRozch_Changed != null) dzRozch_Changed(this, null);
+				if(eventUpdate_DzRozch != null) eventUpdate_DzRozch(this, null);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_DzZakup != value) {
 				field_DzZakup = value;
 				isDirty_DzZakup = true;
-				if(dzZakup_Changed != null) dzZakup_Changed(this, null);
+				if(eventUpdate_DzZakup != null) eventUpdate_DzZakup(this, null);
 			}
 		}
 	}

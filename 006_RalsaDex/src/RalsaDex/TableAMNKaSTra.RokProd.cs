@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_RokProd != value) {
 				field_RokProd = value;
 				isDirty_RokProd = true;
-				if(rokProd_Changed != null) rokProd_Changed(this, null);
+				if(eventUpdate_RokProd != null) eventUpdate_RokProd(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_SumaIloCzSkl != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SumaIloCzSkl = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SumaIloCzSkl = true;
-				if(sumaIloCzSkl_Changed != null) sumaIloCzSkl_Changed(this, null);
+				if(eventUpdate_SumaIloCzSkl != null) eventUpdate_SumaIloCzSkl(this, null);
 			}
 		}
 	}

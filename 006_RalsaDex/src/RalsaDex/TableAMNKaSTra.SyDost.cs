@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyDost != value) {
 				field_SyDost = value;
 				isDirty_SyDost = true;
-				if(syDost_Changed != null) syDost_Changed(this, null);
+				if(eventUpdate_SyDost != null) eventUpdate_SyDost(this, null);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyDotacji != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyDotacji = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyDotacji = true;
-				if(syDotacji_Changed != null) syDotacji_Changed(this, null);
+				if(eventUpdate_SyDotacji != null) eventUpdate_SyDotacji(this, null);
 			}
 		}
 	}

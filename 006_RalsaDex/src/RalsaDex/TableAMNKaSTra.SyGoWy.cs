@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyGoWy != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyGoWy = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyGoWy = true;
-				if(syGoWy_Changed != null) syGoWy_Changed(this, null);
+				if(eventUpdate_SyGoWy != null) eventUpdate_SyGoWy(this, null);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyGrRoMaj != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyGrRoMaj = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyGrRoMaj = true;
-				if(syGrRoMaj_Changed != null) syGrRoMaj_Changed(this, null);
+				if(eventUpdate_SyGrRoMaj != null) eventUpdate_SyGrRoMaj(this, null);
 			}
 		}
 	}

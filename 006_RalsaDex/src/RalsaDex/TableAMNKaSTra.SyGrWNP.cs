@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyGrWNP != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyGrWNP = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyGrWNP = true;
-				if(syGrWNP_Changed != null) syGrWNP_Changed(this, null);
+				if(eventUpdate_SyGrWNP != null) eventUpdate_SyGrWNP(this, null);
 			}
 		}
 	}

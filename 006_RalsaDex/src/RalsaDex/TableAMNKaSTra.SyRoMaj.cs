@@ -13,7 +13,7 @@ namespace RalsaDex {
 			if(field_SyRoMaj != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyRoMaj = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyRoMaj = true;
-				if(syRoMaj_Changed != null) syRoMaj_Changed(this, null);
+				if(eventUpdate_SyRoMaj != null) eventUpdate_SyRoMaj(this, null);
 			}
 		}
 	}

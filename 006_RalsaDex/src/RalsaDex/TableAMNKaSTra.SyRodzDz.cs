@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_SyRodzDz != Lang.Language.ZeroStr(value,"XXXXXX")) {
 				field_SyRodzDz = Lang.Language.ZeroStr(value,"XXXXXX");
 				isDirty_SyRodzDz = true;
-				if(syRodzDz_Changed != null) syRodzDz_Changed(this, null);
+				if(eventUpdate_SyRodzDz != null) eventUpdate_SyRodzDz(this, null);
 			}
 		}
 	}

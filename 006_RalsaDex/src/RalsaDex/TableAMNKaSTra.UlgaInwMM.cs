@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_UlgaInwMM != Lang.Numbers.Round(value,2)) {
 				field_UlgaInwMM = Lang.Numbers.Round(value,2);
 				isDirty_UlgaInwMM = true;
-				if(ulgaInwMM_Changed != null) ulgaInwMM_Changed(this, null);
+				if(eventUpdate_UlgaInwMM != null) eventUpdate_UlgaInwMM(this, null);
 			}
 		}
 	}

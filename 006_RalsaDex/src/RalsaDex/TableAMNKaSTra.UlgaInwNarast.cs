@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_UlgaInwNarast != Lang.Numbers.Round(value,2)) {
 				field_UlgaInwNarast = Lang.Numbers.Round(value,2);
 				isDirty_UlgaInwNarast = true;
-				if(ulgaInwNarast_Changed != null) ulgaInwNarast_Changed(this, null);
+				if(eventUpdate_UlgaInwNarast != null) eventUpdate_UlgaInwNarast(this, null);
 			}
 		}
 	}

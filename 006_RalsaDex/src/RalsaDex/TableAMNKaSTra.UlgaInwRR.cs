@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_UlgaInwRR != Lang.Numbers.Round(value,2)) {
 				field_UlgaInwRR = Lang.Numbers.Round(value,2);
 				isDirty_UlgaInwRR = true;
-				if(ulgaInwRR_Changed != null) ulgaInwRR_Changed(this, null);
+				if(eventUpdate_UlgaInwRR != null) eventUpdate_UlgaInwRR(this, null);
 			}
 		}
 	}

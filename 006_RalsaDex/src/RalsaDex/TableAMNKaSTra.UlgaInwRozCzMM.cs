@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_UlgaInwRozCzMM != Lang.Numbers.Round(value,2)) {
 				field_UlgaInwRozCzMM = Lang.Numbers.Round(value,2);
 				isDirty_UlgaInwRozCzMM = true;
-				if(ulgaInwRozCzMM_Changed != null) ulgaInwRozCzMM_Changed(this, null);
+				if(eventUpdate_UlgaInwRozCzMM != null) eventUpdate_UlgaInwRozCzMM(this, null);
 			}
 		}
 	}

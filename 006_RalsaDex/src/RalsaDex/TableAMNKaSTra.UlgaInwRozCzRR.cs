@@ -14,7 +14,7 @@ namespace RalsaDex {
 			if(field_UlgaInwRozCzRR != Lang.Numbers.Round(value,2)) {
 				field_UlgaInwRozCzRR = Lang.Numbers.Round(value,2);
 				isDirty_UlgaInwRozCzRR = true;
-				if(ulgaInwRozCzRR_Changed != null) ulgaInwRozCzRR_Changed(this, null);
+				if(eventUpdate_UlgaInwRozCzRR != null) eventUpdate_UlgaInwRozCzRR(this, null);
 			}
 		}
 	}

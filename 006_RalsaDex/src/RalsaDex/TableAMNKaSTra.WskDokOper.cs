@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskDokOper != value) {
 				field_WskDokOper = value;
 				isDirty_WskDokOper = true;
-				if(wskDokOper_Changed != null) wskDokOper_Changed(this, null);
+				if(eventUpdate_WskDokOper != null) eventUpdate_WskDokOper(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskLaczenia != value) {
 				field_WskLaczenia = value;
 				isDirty_WskLaczenia = true;
-				if(wskLaczenia_Changed != null) wskLaczenia_Changed(this, null);
+				if(eventUpdate_WskLaczenia != null) eventUpdate_WskLaczenia(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskModOpis != value) {
 				field_WskModOpis = value;
 				isDirty_WskModOpis = true;
-				if(wskModOpis_Changed != null) wskModOpis_Changed(this, null);
+				if(eventUpdate_WskModOpis != null) eventUpdate_WskModOpis(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskModerniz != value) {
 				field_WskModerniz = value;
 				isDirty_WskModerniz = true;
-				if(wskModerniz_Changed != null) wskModerniz_Changed(this, null);
+				if(eventUpdate_WskModerniz != null) eventUpdate_WskModerniz(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskPodzialu != value) {
 				field_WskPodzialu = value;
 				isDirty_WskPodzialu = true;
-				if(wskPodzialu_Changed != null) wskPodzialu_Changed(this, null);
+				if(eventUpdate_WskPodzialu != null) eventUpdate_WskPodzialu(this, null);
 			}
 		}
 	}

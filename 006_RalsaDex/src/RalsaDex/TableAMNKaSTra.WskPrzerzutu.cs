@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskPrzerzutu != value) {
 				field_WskPrzerzutu = value;
 				isDirty_WskPrzerzutu = true;
-				if(wskPrzerzutu_Changed != null) wskPrzerzutu_Changed(this, null);
+				if(eventUpdate_WskPrzerzutu != null) eventUpdate_WskPrzerzutu(this, null);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskRozchCa != value) {
 				field_WskRozchCa = value;
 				isDirty_WskRozchCa = true;
-				if(wskRozchCa_Changed != null) wskRozchCa_Changed(this, null);
+				if(eventUpdate_WskRozchCa != null) eventUpdate_WskRozchCa(this, null);
 			}
 		}
 	}

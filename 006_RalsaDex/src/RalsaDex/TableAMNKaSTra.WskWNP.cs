@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskWNP != value) {
 				field_WskWNP = value;
 				isDirty_WskWNP = true;
-				if(wskWNP_Changed != null) wskWNP_Changed(this, null);
+				if(eventUpdate_WskWNP != null) eventUpdate_WskWNP(this, null);
 			}
 		}
 	}

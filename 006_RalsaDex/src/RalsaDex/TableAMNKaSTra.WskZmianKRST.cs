@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WskZmianKRST != value) {
 				field_WskZmianKRST = value;
 				isDirty_WskZmianKRST = true;
-				if(wskZmianKRST_Changed != null) wskZmianKRST_Changed(this, null);
+				if(eventUpdate_WskZmianKRST != null) eventUpdate_WskZmianKRST(this, null);
 			}
 		}
 	}

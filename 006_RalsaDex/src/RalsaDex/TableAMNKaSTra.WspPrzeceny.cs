@@ -12,7 +12,7 @@ namespace RalsaDex {
 			if(field_WspPrzeceny != value) {
 				field_WspPrzeceny = value;
 				isDirty_WspPrzeceny = true;
-				if(wspPrzeceny_Changed != null) wspPrzeceny_Changed(this, null);
+				if(eventUpdate_WspPrzeceny != null) eventUpdate_WspPrzeceny(this, null);
 			}
 		}
 	}

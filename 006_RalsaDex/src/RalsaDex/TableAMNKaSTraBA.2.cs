@@ -22,8 +22,8 @@ namespace RalsaDex {
 					// The handler is raised only after both the field and the dirty flag are
 					// updated, so a listener that reads the property sees the new rounded amount.
 					// The sender is this record and the event arguments are always null.
-					if ((this.E0_AmBilBiezMM != null)) {
-						this.E0_AmBilBiezMM(this, null);
+					if ((this.eventUpdate_AmBilBiezMM != null)) {
+						this.eventUpdate_AmBilBiezMM(this, null);
 					}
 				}
 			}
@@ -66,8 +66,8 @@ namespace RalsaDex {
 				if ((this.field_AmBilKorMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmBilKorMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmBilKorMM = true;
-					if ((this.E0_AmBilKorMM != null)) {
-						this.E0_AmBilKorMM(this, null);
+					if ((this.eventUpdate_AmBilKorMM != null)) {
+						this.eventUpdate_AmBilKorMM(this, null);
 					}
 				}
 			}
@@ -96,8 +96,8 @@ namespace RalsaDex {
 				if ((this.field_AmBilRozCzMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmBilRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmBilRozCzMM = true;
-					if ((this.E0_AmBilRozCzMM != null)) {
-						this.E0_AmBilRozCzMM(this, null);
+					if ((this.eventUpdate_AmBilRozCzMM != null)) {
+						this.eventUpdate_AmBilRozCzMM(this, null);
 					}
 				}
 			}
@@ -126,8 +126,8 @@ namespace RalsaDex {
 				if ((this.field_AmPodBOMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmPodBOMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmPodBOMM = true;
-					if ((this.E0_AmPodBOMM != null)) {
-						this.E0_AmPodBOMM(this, null);
+					if ((this.eventUpdate_AmPodBOMM != null)) {
+						this.eventUpdate_AmPodBOMM(this, null);
 					}
 				}
 			}
@@ -156,8 +156,8 @@ namespace RalsaDex {
 				if ((this.field_AmPodBiezMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmPodBiezMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmPodBiezMM = true;
-					if ((this.E0_AmPodBiezMM != null)) {
-						this.E0_AmPodBiezMM(this, null);
+					if ((this.eventUpdate_AmPodBiezMM != null)) {
+						this.eventUpdate_AmPodBiezMM(this, null);
 					}
 				}
 			}
@@ -186,8 +186,8 @@ namespace RalsaDex {
 				if ((this.field_AmPodKorMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmPodKorMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmPodKorMM = true;
-					if ((this.E0_AmPodKorMM != null)) {
-						this.E0_AmPodKorMM(this, null);
+					if ((this.eventUpdate_AmPodKorMM != null)) {
+						this.eventUpdate_AmPodKorMM(this, null);
 					}
 				}
 			}
@@ -216,8 +216,8 @@ namespace RalsaDex {
 				if ((this.field_AmPodRozCzMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmPodRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmPodRozCzMM = true;
-					if ((this.E0_AmPodRozCzMM != null)) {
-						this.E0_AmPodRozCzMM(this, null);
+					if ((this.eventUpdate_AmPodRozCzMM != null)) {
+						this.eventUpdate_AmPodRozCzMM(this, null);
 					}
 				}
 			}
@@ -246,8 +246,8 @@ namespace RalsaDex {
 				if ((this.field_AmNKUPRR != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmNKUPRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmNKUPRR = true;
-					if ((this.E0_AmNKUPRR != null)) {
-						this.E0_AmNKUPRR(this, null);
+					if ((this.eventUpdate_AmNKUPRR != null)) {
+						this.eventUpdate_AmNKUPRR(this, null);
 					}
 				}
 			}
@@ -276,8 +276,8 @@ namespace RalsaDex {
 				if ((this.field_AmNKUPMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmNKUPMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmNKUPMM = true;
-					if ((this.E0_AmNKUPMM != null)) {
-						this.E0_AmNKUPMM(this, null);
+					if ((this.eventUpdate_AmNKUPMM != null)) {
+						this.eventUpdate_AmNKUPMM(this, null);
 					}
 				}
 			}
@@ -306,8 +306,8 @@ namespace RalsaDex {
 				if ((this.field_AmBilNarast != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmBilNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmBilNarast = true;
-					if ((this.E0_AmBilNarast != null)) {
-						this.E0_AmBilNarast(this, null);
+					if ((this.eventUpdate_AmBilNarast != null)) {
+						this.eventUpdate_AmBilNarast(this, null);
 					}
 				}
 			}
@@ -336,8 +336,8 @@ namespace RalsaDex {
 				if ((this.field_AmPodNarast != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_AmPodNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmPodNarast = true;
-					if ((this.E0_AmPodNarast != null)) {
-						this.E0_AmPodNarast(this, null);
+					if ((this.eventUpdate_AmPodNarast != null)) {
+						this.eventUpdate_AmPodNarast(this, null);
 					}
 				}
 			}
@@ -366,8 +366,8 @@ namespace RalsaDex {
 				if ((this.field_DotacNKUPNarast != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_DotacNKUPNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_DotacNKUPNarast = true;
-					if ((this.E0_DotacNKUPNarast != null)) {
-						this.E0_DotacNKUPNarast(this, null);
+					if ((this.eventUpdate_DotacNKUPNarast != null)) {
+						this.eventUpdate_DotacNKUPNarast(this, null);
 					}
 				}
 			}
@@ -396,8 +396,8 @@ namespace RalsaDex {
 				if ((this.field_DotacNKUPRR != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_DotacNKUPRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_DotacNKUPRR = true;
-					if ((this.E0_DotacNKUPRR != null)) {
-						this.E0_DotacNKUPRR(this, null);
+					if ((this.eventUpdate_DotacNKUPRR != null)) {
+						this.eventUpdate_DotacNKUPRR(this, null);
 					}
 				}
 			}
@@ -426,8 +426,8 @@ namespace RalsaDex {
 				if ((this.field_DotacNKUPMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_DotacNKUPMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_DotacNKUPMM = true;
-					if ((this.E0_DotacNKUPMM != null)) {
-						this.E0_DotacNKUPMM(this, null);
+					if ((this.eventUpdate_DotacNKUPMM != null)) {
+						this.eventUpdate_DotacNKUPMM(this, null);
 					}
 				}
 			}
@@ -456,8 +456,8 @@ namespace RalsaDex {
 				if ((this.field_DotacNRozCzRR != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_DotacNRozCzRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_DotacNRozCzRR = true;
-					if ((this.E0_DotacNRozCzRR != null)) {
-						this.E0_DotacNRozCzRR(this, null);
+					if ((this.eventUpdate_DotacNRozCzRR != null)) {
+						this.eventUpdate_DotacNRozCzRR(this, null);
 					}
 				}
 			}
@@ -486,8 +486,8 @@ namespace RalsaDex {
 				if ((this.field_DotacNRozCzMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_DotacNRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_DotacNRozCzMM = true;
-					if ((this.E0_DotacNRozCzMM != null)) {
-						this.E0_DotacNRozCzMM(this, null);
+					if ((this.eventUpdate_DotacNRozCzMM != null)) {
+						this.eventUpdate_DotacNRozCzMM(this, null);
 					}
 				}
 			}
@@ -516,8 +516,8 @@ namespace RalsaDex {
 				if ((this.field_UlgaInwNarast != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_UlgaInwNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UlgaInwNarast = true;
-					if ((this.E0_UlgaInwNarast != null)) {
-						this.E0_UlgaInwNarast(this, null);
+					if ((this.eventUpdate_UlgaInwNarast != null)) {
+						this.eventUpdate_UlgaInwNarast(this, null);
 					}
 				}
 			}
@@ -546,8 +546,8 @@ namespace RalsaDex {
 				if ((this.field_UlgaInwRR != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_UlgaInwRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UlgaInwRR = true;
-					if ((this.E0_UlgaInwRR != null)) {
-						this.E0_UlgaInwRR(this, null);
+					if ((this.eventUpdate_UlgaInwRR != null)) {
+						this.eventUpdate_UlgaInwRR(this, null);
 					}
 				}
 			}
@@ -576,8 +576,8 @@ namespace RalsaDex {
 				if ((this.field_UlgaInwMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_UlgaInwMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UlgaInwMM = true;
-					if ((this.E0_UlgaInwMM != null)) {
-						this.E0_UlgaInwMM(this, null);
+					if ((this.eventUpdate_UlgaInwMM != null)) {
+						this.eventUpdate_UlgaInwMM(this, null);
 					}
 				}
 			}
@@ -606,8 +606,8 @@ namespace RalsaDex {
 				if ((this.field_UlgaInwRozCzRR != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_UlgaInwRozCzRR = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UlgaInwRozCzRR = true;
-					if ((this.E0_UlgaInwRozCzRR != null)) {
-						this.E0_UlgaInwRozCzRR(this, null);
+					if ((this.eventUpdate_UlgaInwRozCzRR != null)) {
+						this.eventUpdate_UlgaInwRozCzRR(this, null);
 					}
 				}
 			}
@@ -636,8 +636,8 @@ namespace RalsaDex {
 				if ((this.field_UlgaInwRozCzMM != KMPRuntime.Lang.Numbers.Round(value, 2))) {
 					this.field_UlgaInwRozCzMM = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UlgaInwRozCzMM = true;
-					if ((this.E0_UlgaInwRozCzMM != null)) {
-						this.E0_UlgaInwRozCzMM(this, null);
+					if ((this.eventUpdate_UlgaInwRozCzMM != null)) {
+						this.eventUpdate_UlgaInwRozCzMM(this, null);
 					}
 				}
 			}
@@ -677,8 +677,8 @@ namespace RalsaDex {
 					// As with the amounts, the dirty flag is set only when the normalised text
 					// differs from what is stored.
 					this.isDirty_SyRoMaj = true;
-					if ((this.E0_SyRoMaj != null)) {
-						this.E0_SyRoMaj(this, null);
+					if ((this.eventUpdate_SyRoMaj != null)) {
+						this.eventUpdate_SyRoMaj(this, null);
 					}
 				}
 			}
@@ -698,8 +698,8 @@ namespace RalsaDex {
 				if ((this.field_SyGrRoMaj != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SyGrRoMaj = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SyGrRoMaj = true;
-					if ((this.E0_SyGrRoMaj != null)) {
-						this.E0_SyGrRoMaj(this, null);
+					if ((this.eventUpdate_SyGrRoMaj != null)) {
+						this.eventUpdate_SyGrRoMaj(this, null);
 					}
 				}
 			}
@@ -719,8 +719,8 @@ namespace RalsaDex {
 				if ((this.field_SyGoWy != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SyGoWy = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SyGoWy = true;
-					if ((this.E0_SyGoWy != null)) {
-						this.E0_SyGoWy(this, null);
+					if ((this.eventUpdate_SyGoWy != null)) {
+						this.eventUpdate_SyGoWy(this, null);
 					}
 				}
 			}
@@ -740,8 +740,8 @@ namespace RalsaDex {
 				if ((this.field_SyRodzDz != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SyRodzDz = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SyRodzDz = true;
-					if ((this.E0_SyRodzDz != null)) {
-						this.E0_SyRodzDz(this, null);
+					if ((this.eventUpdate_SyRodzDz != null)) {
+						this.eventUpdate_SyRodzDz(this, null);
 					}
 				}
 			}
@@ -761,8 +761,8 @@ namespace RalsaDex {
 				if ((this.field_SumaIloCzSkl != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SumaIloCzSkl = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SumaIloCzSkl = true;
-					if ((this.E0_SumaIloCzSkl != null)) {
-						this.E0_SumaIloCzSkl(this, null);
+					if ((this.eventUpdate_SumaIloCzSkl != null)) {
+						this.eventUpdate_SumaIloCzSkl(this, null);
 					}
 				}
 			}
@@ -782,8 +782,8 @@ namespace RalsaDex {
 				if ((this.field_SyGrWNP != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SyGrWNP = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SyGrWNP = true;
-					if ((this.E0_SyGrWNP != null)) {
-						this.E0_SyGrWNP(this, null);
+					if ((this.eventUpdate_SyGrWNP != null)) {
+						this.eventUpdate_SyGrWNP(this, null);
 					}
 				}
 			}
@@ -808,8 +808,8 @@ namespace RalsaDex {
 				if ((this.field_SyDost != value)) {
 					this.field_SyDost = value;
 					this.isDirty_SyDost = true;
-					if ((this.E0_SyDost != null)) {
-						this.E0_SyDost(this, null);
+					if ((this.eventUpdate_SyDost != null)) {
+						this.eventUpdate_SyDost(this, null);
 					}
 				}
 			}
@@ -842,8 +842,8 @@ namespace RalsaDex {
 				if ((this.field_SyDotacji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX"))) {
 					this.field_SyDotacji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
 					this.isDirty_SyDotacji = true;
-					if ((this.E0_SyDotacji != null)) {
-						this.E0_SyDotacji(this, null);
+					if ((this.eventUpdate_SyDotacji != null)) {
+						this.eventUpdate_SyDotacji(this, null);
 					}
 				}
 			}
@@ -867,8 +867,8 @@ namespace RalsaDex {
 				if ((this.field_WskRozchCa != value)) {
 					this.field_WskRozchCa = value;
 					this.isDirty_WskRozchCa = true;
-					if ((this.E0_WskRozchCa != null)) {
-						this.E0_WskRozchCa(this, null);
+					if ((this.eventUpdate_WskRozchCa != null)) {
+						this.eventUpdate_WskRozchCa(this, null);
 					}
 				}
 			}
@@ -902,8 +902,8 @@ namespace RalsaDex {
 				if ((this.field_WskPrzerzutu != value)) {
 					this.field_WskPrzerzutu = value;
 					this.isDirty_WskPrzerzutu = true;
-					if ((this.E0_WskPrzerzutu != null)) {
-						this.E0_WskPrzerzutu(this, null);
+					if ((this.eventUpdate_WskPrzerzutu != null)) {
+						this.eventUpdate_WskPrzerzutu(this, null);
 					}
 				}
 			}
@@ -932,8 +932,8 @@ namespace RalsaDex {
 				if ((this.field_WskLaczenia != value)) {
 					this.field_WskLaczenia = value;
 					this.isDirty_WskLaczenia = true;
-					if ((this.E0_WskLaczenia != null)) {
-						this.E0_WskLaczenia(this, null);
+					if ((this.eventUpdate_WskLaczenia != null)) {
+						this.eventUpdate_WskLaczenia(this, null);
 					}
 				}
 			}
@@ -962,8 +962,8 @@ namespace RalsaDex {
 				if ((this.field_WskPodzialu != value)) {
 					this.field_WskPodzialu = value;
 					this.isDirty_WskPodzialu = true;
-					if ((this.E0_WskPodzialu != null)) {
-						this.E0_WskPodzialu(this, null);
+					if ((this.eventUpdate_WskPodzialu != null)) {
+						this.eventUpdate_WskPodzialu(this, null);
 					}
 				}
 			}
@@ -996,8 +996,8 @@ namespace RalsaDex {
 				if ((this.field_WspPrzeceny != value)) {
 					this.field_WspPrzeceny = value;
 					this.isDirty_WspPrzeceny = true;
-					if ((this.E0_WspPrzeceny != null)) {
-						this.E0_WspPrzeceny(this, null);
+					if ((this.eventUpdate_WspPrzeceny != null)) {
+						this.eventUpdate_WspPrzeceny(this, null);
 					}
 				}
 			}
@@ -1026,8 +1026,8 @@ namespace RalsaDex {
 				if ((this.field_WskZmianKRST != value)) {
 					this.field_WskZmianKRST = value;
 					this.isDirty_WskZmianKRST = true;
-					if ((this.E0_WskZmianKRST != null)) {
-						this.E0_WskZmianKRST(this, null);
+					if ((this.eventUpdate_WskZmianKRST != null)) {
+						this.eventUpdate_WskZmianKRST(this, null);
 					}
 				}
 			}
@@ -1056,8 +1056,8 @@ namespace RalsaDex {
 				if ((this.field_WskModerniz != value)) {
 					this.field_WskModerniz = value;
 					this.isDirty_WskModerniz = true;
-					if ((this.E0_WskModerniz != null)) {
-						this.E0_WskModerniz(this, null);
+					if ((this.eventUpdate_WskModerniz != null)) {
+						this.eventUpdate_WskModerniz(this, null);
 					}
 				}
 			}
@@ -1086,8 +1086,8 @@ namespace RalsaDex {
 				if ((this.field_WskDokOper != value)) {
 					this.field_WskDokOper = value;
 					this.isDirty_WskDokOper = true;
-					if ((this.E0_WskDokOper != null)) {
-						this.E0_WskDokOper(this, null);
+					if ((this.eventUpdate_WskDokOper != null)) {
+						this.eventUpdate_WskDokOper(this, null);
 					}
 				}
 			}
@@ -1116,8 +1116,8 @@ namespace RalsaDex {
 				if ((this.field_WskWNP != value)) {
 					this.field_WskWNP = value;
 					this.isDirty_WskWNP = true;
-					if ((this.E0_WskWNP != null)) {
-						this.E0_WskWNP(this, null);
+					if ((this.eventUpdate_WskWNP != null)) {
+						this.eventUpdate_WskWNP(this, null);
 					}
 				}
 			}
@@ -1146,8 +1146,8 @@ namespace RalsaDex {
 				if ((this.field_WskModOpis != value)) {
 					this.field_WskModOpis = value;
 					this.isDirty_WskModOpis = true;
-					if ((this.E0_WskModOpis != null)) {
-						this.E0_WskModOpis(this, null);
+					if ((this.eventUpdate_WskModOpis != null)) {
+						this.eventUpdate_WskModOpis(this, null);
 					}
 				}
 			}
@@ -1183,8 +1183,8 @@ namespace RalsaDex {
 				if ((this.field_DzZakup != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX"))) {
 					this.field_DzZakup = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX");
 					this.isDirty_DzZakup = true;
-					if ((this.E0_DzZakup != null)) {
-						this.E0_DzZakup(this, null);
+					if ((this.eventUpdate_DzZakup != null)) {
+						this.eventUpdate_DzZakup(this, null);
 					}
 				}
 			}
@@ -1204,8 +1204,8 @@ namespace RalsaDex {
 				if ((this.field_DzPrzych != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX"))) {
 					this.field_DzPrzych = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX");
 					this.isDirty_DzPrzych = true;
-					if ((this.E0_DzPrzych != null)) {
-						this.E0_DzPrzych(this, null);
+					if ((this.eventUpdate_DzPrzych != null)) {
+						this.eventUpdate_DzPrzych(this, null);
 					}
 				}
 			}
@@ -1225,8 +1225,8 @@ namespace RalsaDex {
 				if ((this.field_DzRozch != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX"))) {
 					this.field_DzRozch = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXX");
 					this.isDirty_DzRozch = true;
-					if ((this.E0_DzRozch != null)) {
-						this.E0_DzRozch(this, null);
+					if ((this.eventUpdate_DzRozch != null)) {
+						this.eventUpdate_DzRozch(this, null);
 					}
 				}
 			}

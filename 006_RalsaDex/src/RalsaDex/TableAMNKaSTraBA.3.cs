@@ -31,7 +31,7 @@ namespace RalsaDex
                     // The notification is raised only after the field and its dirty flag are
                     // updated, so a handler reading the property sees the new value. It passes
                     // null as the event arguments, so handlers must not rely on them.
-                    if (aaze != null) { aaze(this, null); }
+                    if (eventUpdate_DzEkspl != null) { eventUpdate_DzEkspl(this, null); }
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace RalsaDex
                 {
                     field_RokProd = value;
                     isDirty_RokProd = true;
-                    if (aazf != null) { aazf(this, null); }
+                    if (eventUpdate_RokProd != null) { eventUpdate_RokProd(this, null); }
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace RalsaDex
                 {
                     field_MiesProd = value;
                     isDirty_MiesProd = true;
-                    if (aazg != null) { aazg(this, null); }
+                    if (eventUpdate_MiesProd != null) { eventUpdate_MiesProd(this, null); }
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace RalsaDex
                 {
                     field_NrFabr = KMPRuntime.Lang.Language.ZeroStr(value, format_NrFabr);
                     isDirty_NrFabr = true;
-                    if (aazh != null) { aazh(this, null); }
+                    if (eventUpdate_NrFabr != null) { eventUpdate_NrFabr(this, null); }
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace RalsaDex
                 {
                     field_IloCzSkl = value;
                     isDirty_IloCzSkl = true;
-                    if (aazi != null) { aazi(this, null); }
+                    if (eventUpdate_IloCzSkl != null) { eventUpdate_IloCzSkl(this, null); }
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace RalsaDex
                 {
                     field_SyTyp = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXX");
                     isDirty_SyTyp = true;
-                    if (aazj != null) { aazj(this, null); }
+                    if (eventUpdate_SyTyp != null) { eventUpdate_SyTyp(this, null); }
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace RalsaDex
                 {
                     field_IloKontMPK = value;
                     isDirty_IloKontMPK = true;
-                    if (aazk != null) { aazk(this, null); }
+                    if (eventUpdate_IloKontMPK != null) { eventUpdate_IloKontMPK(this, null); }
                 }
             }
         }
@@ -229,7 +229,7 @@ namespace RalsaDex
                 {
                     field_Komentarz = KMPRuntime.Lang.Language.ZeroStr(value, format_Komentarz);
                     isDirty_Komentarz = true;
-                    if (aazl != null) { aazl(this, null); }
+                    if (eventUpdate_Komentarz != null) { eventUpdate_Komentarz(this, null); }
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace RalsaDex
                     // more than two decimal places.
                     field_AmPodRozOgRR = KMPRuntime.Lang.Numbers.Round(value, 2);
                     isDirty_AmPodRozOgRR = true;
-                    if (aazm != null) { aazm(this, null); }
+                    if (eventUpdate_AmPodRozOgRR != null) { eventUpdate_AmPodRozOgRR(this, null); }
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace RalsaDex
                 {
                     field_AmPodRozOgMM = KMPRuntime.Lang.Numbers.Round(value, 2);
                     isDirty_AmPodRozOgMM = true;
-                    if (aazn != null) { aazn(this, null); }
+                    if (eventUpdate_AmPodRozOgMM != null) { eventUpdate_AmPodRozOgMM(this, null); }
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace RalsaDex
                 {
                     field_NrProgNapr = KMPRuntime.Lang.Numbers.Round(value, 2);
                     isDirty_NrProgNapr = true;
-                    if (aazo != null) { aazo(this, null); }
+                    if (eventUpdate_NrProgNapr != null) { eventUpdate_NrProgNapr(this, null); }
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace RalsaDex
                 {
                     field_Puste111 = KMPRuntime.Lang.Numbers.Round(value, 2);
                     isDirty_Puste111 = true;
-                    if (aazp != null) { aazp(this, null); }
+                    if (eventUpdate_Puste111 != null) { eventUpdate_Puste111(this, null); }
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace RalsaDex
                 {
                     field_ZmianaZLpNa_D = value;
                     isDirty_ZmianaZLpNa_D = true;
-                    if (aazq != null) { aazq(this, null); }
+                    if (eventUpdate_ZmianaZLpNa_D != null) { eventUpdate_ZmianaZLpNa_D(this, null); }
                 }
             }
         }
@@ -404,7 +404,7 @@ namespace RalsaDex
                 {
                     field_Puste113 = value;
                     isDirty_Puste113 = true;
-                    if (aazr != null) { aazr(this, null); }
+                    if (eventUpdate_Puste113 != null) { eventUpdate_Puste113(this, null); }
                 }
             }
         }
@@ -434,7 +434,7 @@ namespace RalsaDex
                 {
                     field_Pusste114 = KMPRuntime.Lang.Language.ZeroStr(value, format_Pusste114);
                     isDirty_Pusste114 = true;
-                    if (aazs != null) { aazs(this, null); }
+                    if (eventUpdate_Pusste114 != null) { eventUpdate_Pusste114(this, null); }
                 }
             }
         }
@@ -459,7 +459,7 @@ namespace RalsaDex
                 {
                     field_Oper = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXX");
                     isDirty_Oper = true;
-                    if (aazt != null) { aazt(this, null); }
+                    if (eventUpdate_Oper != null) { eventUpdate_Oper(this, null); }
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace RalsaDex
                 {
                     field_DataCzas = value;
                     isDirty_DataCzas = true;
-                    if (aazu != null) { aazu(this, null); }
+                    if (eventUpdate_DataCzas != null) { eventUpdate_DataCzas(this, null); }
                 }
             }
         }
@@ -500,246 +500,295 @@ namespace RalsaDex
         /// These events keep their handlers in separately declared delegates. The accessors only
         /// combine and remove handlers, and nothing in this part raises them.
         /// </summary>
+        private System.EventHandler aavj;
         public event System.EventHandler eventUpdate_Rok
         {
             add { aavj += value; }
             remove { aavj -= value; }
         }
+        private System.EventHandler aavk;
         public event System.EventHandler eventUpdate_Miesiac
         {
             add { aavk += value; }
             remove { aavk -= value; }
         }
+        private System.EventHandler aavl;
         public event System.EventHandler eventUpdate_KRST
         {
             add { aavl += value; }
             remove { aavl -= value; }
         }
+        private System.EventHandler aavm;
         public event System.EventHandler eventUpdate_DSP
         {
             add { aavm += value; }
             remove { aavm -= value; }
         }
+        private System.EventHandler aavn;
         public event System.EventHandler eventUpdate_SyRodzWNP
         {
             add { aavn += value; }
             remove { aavn -= value; }
         }
+        private System.EventHandler aavo;
         public event System.EventHandler eventUpdate_NrInw
         {
             add { aavo += value; }
             remove { aavo -= value; }
         }
+        private System.EventHandler aavp;
         public event System.EventHandler eventUpdate_Nazwa
         {
             add { aavp += value; }
             remove { aavp -= value; }
         }
+        private System.EventHandler aavq;
         public event System.EventHandler eventUpdate_SyZak
         {
             add { aavq += value; }
             remove { aavq -= value; }
         }
+        private System.EventHandler aavr;
         public event System.EventHandler eventUpdate_SyStan
         {
             add { aavr += value; }
             remove { aavr -= value; }
         }
+        private System.EventHandler aavs;
         public event System.EventHandler eventUpdate_SyMod
         {
             add { aavs += value; }
             remove { aavs -= value; }
         }
+        private System.EventHandler aavt;
         public event System.EventHandler eventUpdate_LiczUmAm
         {
             add { aavt += value; }
             remove { aavt -= value; }
         }
+        private System.EventHandler aavu;
         public event System.EventHandler eventUpdate_RachBilPod
         {
             add { aavu += value; }
             remove { aavu -= value; }
         }
+        private System.EventHandler aavv;
         public event System.EventHandler eventUpdate_MetodaBil
         {
             add { aavv += value; }
             remove { aavv -= value; }
         }
+        private System.EventHandler aavw;
         public event System.EventHandler eventUpdate_MetodaPod
         {
             add { aavw += value; }
             remove { aavw -= value; }
         }
+        private System.EventHandler aavx;
         public event System.EventHandler eventUpdate_StopaUstBil
         {
             add { aavx += value; }
             remove { aavx -= value; }
         }
+        private System.EventHandler aavy;
         public event System.EventHandler eventUpdate_StopaUstPod
         {
             add { aavy += value; }
             remove { aavy -= value; }
         }
+        private System.EventHandler aavz;
         public event System.EventHandler eventUpdate_StopaBil
         {
             add { aavz += value; }
             remove { aavz -= value; }
         }
+        private System.EventHandler aawa;
         public event System.EventHandler eventUpdate_StopaPod
         {
             add { aawa += value; }
             remove { aawa -= value; }
         }
+        private System.EventHandler aawb;
         public event System.EventHandler eventUpdate_WspPodwBil
         {
             add { aawb += value; }
             remove { aawb -= value; }
         }
+        private System.EventHandler aawc;
         public event System.EventHandler eventUpdate_WspPodwPod
         {
             add { aawc += value; }
             remove { aawc -= value; }
         }
+        private System.EventHandler aawd;
         public event System.EventHandler eventUpdate_WspSkupNskup
         {
             add { aawd += value; }
             remove { aawd -= value; }
         }
+        private System.EventHandler aawe;
         public event System.EventHandler eventUpdate_BlokadaBil
         {
             add { aawe += value; }
             remove { aawe -= value; }
         }
+        private System.EventHandler aawf;
         public event System.EventHandler eventUpdate_BlokadaPod
         {
             add { aawf += value; }
             remove { aawf -= value; }
         }
+        private System.EventHandler aawg;
         public event System.EventHandler eventUpdate_Sezon
         {
             add { aawg += value; }
             remove { aawg -= value; }
         }
+        private System.EventHandler aawh;
         public event System.EventHandler eventUpdate_OdpisBil
         {
             add { aawh += value; }
             remove { aawh -= value; }
         }
+        private System.EventHandler aawi;
         public event System.EventHandler eventUpdate_OdpisPod
         {
             add { aawi += value; }
             remove { aawi -= value; }
         }
+        private System.EventHandler aawj;
         public event System.EventHandler eventUpdate_WPBORR
         {
             add { aawj += value; }
             remove { aawj -= value; }
         }
+        private System.EventHandler aawk;
         public event System.EventHandler eventUpdate_WPPrzychRR
         {
             add { aawk += value; }
             remove { aawk -= value; }
         }
+        private System.EventHandler aawl;
         public event System.EventHandler eventUpdate_WPRozOgRR
         {
             add { aawl += value; }
             remove { aawl -= value; }
         }
+        private System.EventHandler aawm;
         public event System.EventHandler eventUpdate_WPRozCzRR
         {
             add { aawm += value; }
             remove { aawm -= value; }
         }
+        private System.EventHandler aawn;
         public event System.EventHandler eventUpdate_WPBrutto
         {
             add { aawn += value; }
             remove { aawn -= value; }
         }
+        private System.EventHandler aawo;
         public event System.EventHandler eventUpdate_UmBORR
         {
             add { aawo += value; }
             remove { aawo -= value; }
         }
+        private System.EventHandler aawp;
         public event System.EventHandler eventUpdate_UmPrzychRR
         {
             add { aawp += value; }
             remove { aawp -= value; }
         }
+        private System.EventHandler aawq;
         public event System.EventHandler eventUpdate_UmRozOgRR
         {
             add { aawq += value; }
             remove { aawq -= value; }
         }
+        private System.EventHandler aawr;
         public event System.EventHandler eventUpdate_UmRozCzRR
         {
             add { aawr += value; }
             remove { aawr -= value; }
         }
+        private System.EventHandler aaws;
         public event System.EventHandler eventUpdate_UmBiezRR
         {
             add { aaws += value; }
             remove { aaws -= value; }
         }
+        private System.EventHandler aawt;
         public event System.EventHandler eventUpdate_UmKorRR
         {
             add { aawt += value; }
             remove { aawt -= value; }
         }
+        private System.EventHandler aawu;
         public event System.EventHandler eventUpdate_UmNarast
         {
             add { aawu += value; }
             remove { aawu -= value; }
         }
+        private System.EventHandler aawv;
         public event System.EventHandler eventUpdate_WPBOMM
         {
             add { aawv += value; }
             remove { aawv -= value; }
         }
+        private System.EventHandler aaww;
         public event System.EventHandler eventUpdate_WPPrzychMM
         {
             add { aaww += value; }
             remove { aaww -= value; }
         }
+        private System.EventHandler aawx;
         public event System.EventHandler eventUpdate_WPRozOgMM
         {
             add { aawx += value; }
             remove { aawx -= value; }
         }
+        private System.EventHandler aawy;
         public event System.EventHandler eventUpdate_WPRozCzMM
         {
             add { aawy += value; }
             remove { aawy -= value; }
         }
+        private System.EventHandler aawz;
         public event System.EventHandler eventUpdate_UmBOMM
         {
             add { aawz += value; }
             remove { aawz -= value; }
         }
+        private System.EventHandler aaxa;
         public event System.EventHandler eventUpdate_UmPrzychMM
         {
             add { aaxa += value; }
             remove { aaxa -= value; }
         }
+        private System.EventHandler aaxb;
         public event System.EventHandler eventUpdate_UmRozOgMM
         {
             add { aaxb += value; }
             remove { aaxb -= value; }
         }
+        private System.EventHandler aaxc;
         public event System.EventHandler eventUpdate_UmRozCzMM
         {
             add { aaxc += value; }
             remove { aaxc -= value; }
         }
+        private System.EventHandler aaxd;
         public event System.EventHandler eventUpdate_UmBiezMM
         {
             add { aaxd += value; }
             remove { aaxd -= value; }
         }
+        private System.EventHandler aaxe;
         public event System.EventHandler eventUpdate_UmKorMM
         {
             add { aaxe += value; }
             remove { aaxe -= value; }
         }
+        private System.EventHandler aaxf;
         public event System.EventHandler eventUpdate_AmBilBORR
         {
             add { aaxf += value; }

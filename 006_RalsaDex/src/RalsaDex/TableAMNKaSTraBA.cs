@@ -1265,7 +1265,7 @@ namespace RalsaDex
 					// Handlers run after the field and dirty flag are updated, so a handler
 					// reading Rok sees the new value. Handlers receive null event args, so they
 					// must not dereference them.
-					if (Changed_Rok != null) { Changed_Rok(this, null); }
+					if (aavj != null) { aavj(this, null); }
 				}
 			}
 		}
@@ -1301,7 +1301,7 @@ namespace RalsaDex
 				if( field_Miesiac != value ) {
 					field_Miesiac = value;
 					isDirty_Miesiac = true;
-					if (Changed_Miesiac != null) { Changed_Miesiac(this, null); }
+					if (aavk != null) { aavk(this, null); }
 				}
 			}
 		}
@@ -1334,7 +1334,7 @@ namespace RalsaDex
 				if( field_KRST != value ) {
 					field_KRST = value;
 					isDirty_KRST = true;
-					if (Changed_KRST != null) { Changed_KRST(this, null); }
+					if (aavl != null) { aavl(this, null); }
 				}
 			}
 		}
@@ -1371,7 +1371,7 @@ namespace RalsaDex
 				if( field_DSP != Language.ZeroStr(value, format_DSP) ) {
 					field_DSP = Language.ZeroStr(value, format_DSP);
 					isDirty_DSP = true;
-					if (Changed_DSP != null) { Changed_DSP(this, null); }
+					if (aavm != null) { aavm(this, null); }
 				}
 			}
 		}
@@ -1395,7 +1395,7 @@ namespace RalsaDex
 				if( field_SyRodzWNP != Language.ZeroStr(value, format_SyRodzWNP) ) {
 					field_SyRodzWNP = Language.ZeroStr(value, format_SyRodzWNP);
 					isDirty_SyRodzWNP = true;
-					if (Changed_SyRodzWNP != null) { Changed_SyRodzWNP(this, null); }
+					if (aavn != null) { aavn(this, null); }
 				}
 			}
 		}
@@ -1420,7 +1420,7 @@ namespace RalsaDex
 				if( field_NrInw != Language.ZeroStr(value, format_NrInw) ) {
 					field_NrInw = Language.ZeroStr(value, format_NrInw);
 					isDirty_NrInw = true;
-					if (Changed_NrInw != null) { Changed_NrInw(this, null); }
+					if (aavo != null) { aavo(this, null); }
 				}
 			}
 		}
@@ -1444,7 +1444,7 @@ namespace RalsaDex
 				if( field_Nazwa != Language.ZeroStr(value, format_Nazwa) ) {
 					field_Nazwa = Language.ZeroStr(value, format_Nazwa);
 					isDirty_Nazwa = true;
-					if (Changed_Nazwa != null) { Changed_Nazwa(this, null); }
+					if (aavp != null) { aavp(this, null); }
 				}
 			}
 		}
@@ -1466,7 +1466,7 @@ namespace RalsaDex
 				if( field_SyZak != value ) {
 					field_SyZak = value;
 					isDirty_SyZak = true;
-					if (Changed_SyZak != null) { Changed_SyZak(this, null); }
+					if (aavq != null) { aavq(this, null); }
 				}
 			}
 		}
@@ -1499,7 +1499,7 @@ namespace RalsaDex
 				if( field_SyStan != value ) {
 					field_SyStan = value;
 					isDirty_SyStan = true;
-					if (Changed_SyStan != null) { Changed_SyStan(this, null); }
+					if (aavr != null) { aavr(this, null); }
 				}
 			}
 		}
@@ -1530,7 +1530,7 @@ namespace RalsaDex
 				if( field_SyMod != value ) {
 					field_SyMod = value;
 					isDirty_SyMod = true;
-					if (Changed_SyMod != null) { Changed_SyMod(this, null); }
+					if (aavs != null) { aavs(this, null); }
 				}
 			}
 		}
@@ -1565,7 +1565,7 @@ namespace RalsaDex
 				if( field_LiczUmAm != Language.ZeroStr(value, format_LiczUmAm) ) {
 					field_LiczUmAm = Language.ZeroStr(value, format_LiczUmAm);
 					isDirty_LiczUmAm = true;
-					if (Changed_LiczUmAm != null) { Changed_LiczUmAm(this, null); }
+					if (aavt != null) { aavt(this, null); }
 				}
 			}
 		}
@@ -1589,7 +1589,7 @@ namespace RalsaDex
 				if( field_RachBilPod != Language.ZeroStr(value, format_RachBilPod) ) {
 					field_RachBilPod = Language.ZeroStr(value, format_RachBilPod);
 					isDirty_RachBilPod = true;
-					if (Changed_RachBilPod != null) { Changed_RachBilPod(this, null); }
+					if (aavu != null) { aavu(this, null); }
 				}
 			}
 		}
@@ -1612,7 +1612,7 @@ namespace RalsaDex
 				if( field_MetodaBil != Language.ZeroStr(value, format_MetodaBil) ) {
 					field_MetodaBil = Language.ZeroStr(value, format_MetodaBil);
 					isDirty_MetodaBil = true;
-					if (Changed_MetodaBil != null) { Changed_MetodaBil(this, null); }
+					if (aavv != null) { aavv(this, null); }
 				}
 			}
 		}
@@ -1635,7 +1635,7 @@ namespace RalsaDex
 				if( field_MetodaPod != Language.ZeroStr(value, format_MetodaPod) ) {
 					field_MetodaPod = Language.ZeroStr(value, format_MetodaPod);
 					isDirty_MetodaPod = true;
-					if (Changed_MetodaPod != null) { Changed_MetodaPod(this, null); }
+					if (aavw != null) { aavw(this, null); }
 				}
 			}
 		}
@@ -1659,7 +1659,7 @@ namespace RalsaDex
 				if( field_StopaUstBil != value ) {
 					field_StopaUstBil = value;
 					isDirty_StopaUstBil = true;
-					if (Changed_StopaUstBil != null) { Changed_StopaUstBil(this, null); }
+					if (aavx != null) { aavx(this, null); }
 				}
 			}
 		}
@@ -1694,7 +1694,7 @@ namespace RalsaDex
 				if( field_StopaUstPod != value ) {
 					field_StopaUstPod = value;
 					isDirty_StopaUstPod = true;
-					if (Changed_StopaUstPod != null) { Changed_StopaUstPod(this, null); }
+					if (aavy != null) { aavy(this, null); }
 				}
 			}
 		}
@@ -1729,7 +1729,7 @@ namespace RalsaDex
 				if( field_StopaBil != Numbers.Round(value, 2) ) {
 					field_StopaBil = Numbers.Round(value, 2);
 					isDirty_StopaBil = true;
-					if (Changed_StopaBil != null) { Changed_StopaBil(this, null); }
+					if (aavz != null) { aavz(this, null); }
 				}
 			}
 		}
@@ -1763,7 +1763,7 @@ namespace RalsaDex
 				if( field_StopaPod != Numbers.Round(value, 2) ) {
 					field_StopaPod = Numbers.Round(value, 2);
 					isDirty_StopaPod = true;
-					if (Changed_StopaPod != null) { Changed_StopaPod(this, null); }
+					if (aawa != null) { aawa(this, null); }
 				}
 			}
 		}
@@ -1798,7 +1798,7 @@ namespace RalsaDex
 				if( field_WspPodwBil != Numbers.Round(value, 2) ) {
 					field_WspPodwBil = Numbers.Round(value, 2);
 					isDirty_WspPodwBil = true;
-					if (Changed_WspPodwBil != null) { Changed_WspPodwBil(this, null); }
+					if (aawb != null) { aawb(this, null); }
 				}
 			}
 		}

@@ -1,7 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.Database.OleDb;
-using KMPRuntime.Database.Sql;
-using KMPRuntime.Misc;
 using KMPRuntime.Lang;
 using System;
 using System.Data;

@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Collections.Generic;
 using System.Reflection;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Job;
 
 namespace RalsaDex
 {

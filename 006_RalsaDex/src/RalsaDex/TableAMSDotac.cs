@@ -3,8 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Debugging;
-using KMPRuntime.Gui;
 using System.Data;
 
 namespace RalsaDex

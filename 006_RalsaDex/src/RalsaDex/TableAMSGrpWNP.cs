@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
-using KMPRuntime.Dsg;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 namespace RalsaDex {

@@ -8,15 +8,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Remoting.Lifetime;
 
 using KMPRuntime;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
-using KMPRuntime.Remoting;
-using KMPRuntime.Resources;
-using KMPRuntime.Security;
-using KMPRuntime.Structs;
-using KMPRuntime.Lang.Math;
 
 
 
@@ -59,7 +52,7 @@ using KMPRuntime.Lang.Math;
             // flag and the notification untouched. The handler runs only after the field and flag
             // are set, so it sees the new value. It receives this as sender and null as the event
             // arguments, so handlers must not read e.
-            set{ if (this.field_WBORRUB != Numbers.Round(value,2)) { this.field_WBORRUB = Numbers.Round(value,2); this.isDirty_WBORRUB = true; if (this.cef != null) this.cef(this, null); } }
+            set{ if (this.field_WBORRUB != Numbers.Round(value,2)) { this.field_WBORRUB = Numbers.Round(value,2); this.isDirty_WBORRUB = true; if (this.eventUpdate_WBORRUB != null) this.eventUpdate_WBORRUB(this, null); } }
         }
 
         public virtual string WBORRUB_String
@@ -83,7 +76,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WBORR; }
 
-            set{ if (this.field_WBORR != Numbers.Round(value,2)) { this.field_WBORR = Numbers.Round(value,2); this.isDirty_WBORR = true; if (this.ceg != null) this.ceg(this, null); } }
+            set{ if (this.field_WBORR != Numbers.Round(value,2)) { this.field_WBORR = Numbers.Round(value,2); this.isDirty_WBORR = true; if (this.eventUpdate_WBORR != null) this.eventUpdate_WBORR(this, null); } }
         }
 
         public virtual string WBORR_String
@@ -104,7 +97,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WBZOO; }
 
-            set{ if (this.field_WBZOO != Numbers.Round(value,2)) { this.field_WBZOO = Numbers.Round(value,2); this.isDirty_WBZOO = true; if (this.ceh != null) this.ceh(this, null); } }
+            set{ if (this.field_WBZOO != Numbers.Round(value,2)) { this.field_WBZOO = Numbers.Round(value,2); this.isDirty_WBZOO = true; if (this.eventUpdate_WBZOO != null) this.eventUpdate_WBZOO(this, null); } }
         }
 
         public virtual string WBZOO_String
@@ -130,7 +123,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS01; }
 
-            set{ if (this.field_WSprS01 != Numbers.Round(value,2)) { this.field_WSprS01 = Numbers.Round(value,2); this.isDirty_WSprS01 = true; if (this.cei != null) this.cei(this, null); } }
+            set{ if (this.field_WSprS01 != Numbers.Round(value,2)) { this.field_WSprS01 = Numbers.Round(value,2); this.isDirty_WSprS01 = true; if (this.eventUpdate_WSprS01 != null) this.eventUpdate_WSprS01(this, null); } }
         }
 
         public virtual string WSprS01_String
@@ -151,7 +144,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS02; }
 
-            set{ if (this.field_WSprS02 != Numbers.Round(value,2)) { this.field_WSprS02 = Numbers.Round(value,2); this.isDirty_WSprS02 = true; if (this.cej != null) this.cej(this, null); } }
+            set{ if (this.field_WSprS02 != Numbers.Round(value,2)) { this.field_WSprS02 = Numbers.Round(value,2); this.isDirty_WSprS02 = true; if (this.eventUpdate_WSprS02 != null) this.eventUpdate_WSprS02(this, null); } }
         }
 
         public virtual string WSprS02_String
@@ -172,7 +165,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS03; }
 
-            set{ if (this.field_WSprS03 != Numbers.Round(value,2)) { this.field_WSprS03 = Numbers.Round(value,2); this.isDirty_WSprS03 = true; if (this.cek != null) this.cek(this, null); } }
+            set{ if (this.field_WSprS03 != Numbers.Round(value,2)) { this.field_WSprS03 = Numbers.Round(value,2); this.isDirty_WSprS03 = true; if (this.eventUpdate_WSprS03 != null) this.eventUpdate_WSprS03(this, null); } }
         }
 
         public virtual string WSprS03_String
@@ -193,7 +186,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS04; }
 
-            set{ if (this.field_WSprS04 != Numbers.Round(value,2)) { this.field_WSprS04 = Numbers.Round(value,2); this.isDirty_WSprS04 = true; if (this.cel != null) this.cel(this, null); } }
+            set{ if (this.field_WSprS04 != Numbers.Round(value,2)) { this.field_WSprS04 = Numbers.Round(value,2); this.isDirty_WSprS04 = true; if (this.eventUpdate_WSprS04 != null) this.eventUpdate_WSprS04(this, null); } }
         }
 
         public virtual string WSprS04_String
@@ -214,7 +207,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS05; }
 
-            set{ if (this.field_WSprS05 != Numbers.Round(value,2)) { this.field_WSprS05 = Numbers.Round(value,2); this.isDirty_WSprS05 = true; if (this.cem != null) this.cem(this, null); } }
+            set{ if (this.field_WSprS05 != Numbers.Round(value,2)) { this.field_WSprS05 = Numbers.Round(value,2); this.isDirty_WSprS05 = true; if (this.eventUpdate_WSprS05 != null) this.eventUpdate_WSprS05(this, null); } }
         }
 
         public virtual string WSprS05_String
@@ -235,7 +228,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS06; }
 
-            set{ if (this.field_WSprS06 != Numbers.Round(value,2)) { this.field_WSprS06 = Numbers.Round(value,2); this.isDirty_WSprS06 = true; if (this.cen != null) this.cen(this, null); } }
+            set{ if (this.field_WSprS06 != Numbers.Round(value,2)) { this.field_WSprS06 = Numbers.Round(value,2); this.isDirty_WSprS06 = true; if (this.eventUpdate_WSprS06 != null) this.eventUpdate_WSprS06(this, null); } }
         }
 
         public virtual string WSprS06_String
@@ -256,7 +249,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS07; }
 
-            set{ if (this.field_WSprS07 != Numbers.Round(value,2)) { this.field_WSprS07 = Numbers.Round(value,2); this.isDirty_WSprS07 = true; if (this.ceo != null) this.ceo(this, null); } }
+            set{ if (this.field_WSprS07 != Numbers.Round(value,2)) { this.field_WSprS07 = Numbers.Round(value,2); this.isDirty_WSprS07 = true; if (this.eventUpdate_WSprS07 != null) this.eventUpdate_WSprS07(this, null); } }
         }
 
         public virtual string WSprS07_String
@@ -277,7 +270,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS08; }
 
-            set{ if (this.field_WSprS08 != Numbers.Round(value,2)) { this.field_WSprS08 = Numbers.Round(value,2); this.isDirty_WSprS08 = true; if (this.cep != null) this.cep(this, null); } }
+            set{ if (this.field_WSprS08 != Numbers.Round(value,2)) { this.field_WSprS08 = Numbers.Round(value,2); this.isDirty_WSprS08 = true; if (this.eventUpdate_WSprS08 != null) this.eventUpdate_WSprS08(this, null); } }
         }
 
         public virtual string WSprS08_String
@@ -298,7 +291,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS09; }
 
-            set{ if (this.field_WSprS09 != Numbers.Round(value,2)) { this.field_WSprS09 = Numbers.Round(value,2); this.isDirty_WSprS09 = true; if (this.ceq != null) this.ceq(this, null); } }
+            set{ if (this.field_WSprS09 != Numbers.Round(value,2)) { this.field_WSprS09 = Numbers.Round(value,2); this.isDirty_WSprS09 = true; if (this.eventUpdate_WSprS09 != null) this.eventUpdate_WSprS09(this, null); } }
         }
 
         public virtual string WSprS09_String
@@ -319,7 +312,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS10; }
 
-            set{ if (this.field_WSprS10 != Numbers.Round(value,2)) { this.field_WSprS10 = Numbers.Round(value,2); this.isDirty_WSprS10 = true; if (this.cer != null) this.cer(this, null); } }
+            set{ if (this.field_WSprS10 != Numbers.Round(value,2)) { this.field_WSprS10 = Numbers.Round(value,2); this.isDirty_WSprS10 = true; if (this.eventUpdate_WSprS10 != null) this.eventUpdate_WSprS10(this, null); } }
         }
 
         public virtual string WSprS10_String
@@ -340,7 +333,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS11; }
 
-            set{ if (this.field_WSprS11 != Numbers.Round(value,2)) { this.field_WSprS11 = Numbers.Round(value,2); this.isDirty_WSprS11 = true; if (this.ces != null) this.ces(this, null); } }
+            set{ if (this.field_WSprS11 != Numbers.Round(value,2)) { this.field_WSprS11 = Numbers.Round(value,2); this.isDirty_WSprS11 = true; if (this.eventUpdate_WSprS11 != null) this.eventUpdate_WSprS11(this, null); } }
         }
 
         public virtual string WSprS11_String
@@ -361,7 +354,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_WSprS12; }
 
-            set{ if (this.field_WSprS12 != Numbers.Round(value,2)) { this.field_WSprS12 = Numbers.Round(value,2); this.isDirty_WSprS12 = true; if (this.cet != null) this.cet(this, null); } }
+            set{ if (this.field_WSprS12 != Numbers.Round(value,2)) { this.field_WSprS12 = Numbers.Round(value,2); this.isDirty_WSprS12 = true; if (this.eventUpdate_WSprS12 != null) this.eventUpdate_WSprS12(this, null); } }
         }
 
         public virtual string WSprS12_String
@@ -385,7 +378,7 @@ using KMPRuntime.Lang.Math;
             // The value is normalised with ZeroStr against the six-character pattern before both
             // the comparison and the store. Assigning text that normalises to what is already held
             // does not mark the field dirty or notify.
-            set{ if (this.field_GrZak != Language.ZeroStr(value, "XXXXXX")) { this.field_GrZak = Language.ZeroStr(value, "XXXXXX"); this.isDirty_GrZak = true; if (this.ceu != null) this.ceu(this, null); } }
+            set{ if (this.field_GrZak != Language.ZeroStr(value, "XXXXXX")) { this.field_GrZak = Language.ZeroStr(value, "XXXXXX"); this.isDirty_GrZak = true; if (this.eventUpdate_GrZak != null) this.eventUpdate_GrZak(this, null); } }
         }
 
         public virtual string FormatKodPoczt { get{ return @"XXXXXX"; }}
@@ -393,7 +386,7 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_KodPoczt; }
 
-            set{ if (this.field_KodPoczt != Language.ZeroStr(value, "XXXXXX")) { this.field_KodPoczt = Language.ZeroStr(value, "XXXXXX"); this.isDirty_KodPoczt = true; if (this.cev != null) this.cev(this, null); } }
+            set{ if (this.field_KodPoczt != Language.ZeroStr(value, "XXXXXX")) { this.field_KodPoczt = Language.ZeroStr(value, "XXXXXX"); this.isDirty_KodPoczt = true; if (this.eventUpdate_KodPoczt != null) this.eventUpdate_KodPoczt(this, null); } }
         }
 
         public virtual string FormatPoczta { get{ return @"XXXXXXXXXXXXXXXXXXXX"; }}
@@ -403,7 +396,7 @@ using KMPRuntime.Lang.Math;
 
             // This follows the same normalise-then-compare rule as GrZak, against a
             // twenty-character pattern. Miasto uses the identical pattern.
-            set{ if (this.field_Poczta != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) { this.field_Poczta = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); this.isDirty_Poczta = true; if (this.cew != null) this.cew(this, null); } }
+            set{ if (this.field_Poczta != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) { this.field_Poczta = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); this.isDirty_Poczta = true; if (this.eventUpdate_Poczta != null) this.eventUpdate_Poczta(this, null); } }
         }
 
         public virtual string FormatMiasto { get{ return @"XXXXXXXXXXXXXXXXXXXX"; }}
@@ -411,10 +404,10 @@ using KMPRuntime.Lang.Math;
         {
             get{ return this.field_Miasto; }
 
-            set{ if (this.field_Miasto != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) { this.field_Miasto = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); this.isDirty_Miasto = true; if (this.cex != null) this.cex(this, null); } }
+            set{ if (this.field_Miasto != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) { this.field_Miasto = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); this.isDirty_Miasto = true; if (this.eventUpdate_Miasto != null) this.eventUpdate_Miasto(this, null); } }
         }
 
-        public virtual string FormatOper { get{ return this.format_Oper; }}
+        public virtual string FormatOper { get{ return format_Oper; }}
         public virtual string Oper
         {
             get{ return this.field_Oper; }
@@ -422,10 +415,10 @@ using KMPRuntime.Lang.Math;
             // Unlike the other text fields, the pattern comes from the per-instance format_Oper
             // rather than a literal. Two records can therefore normalise the same input
             // differently, and FormatOper reports that same per-instance pattern.
-            set{ if (this.field_Oper != Language.ZeroStr(value, this.format_Oper)) { this.field_Oper = Language.ZeroStr(value, this.format_Oper); this.isDirty_Oper = true; if (this.cey != null) this.cey(this, null); } }
+            set{ if (this.field_Oper != Language.ZeroStr(value, format_Oper)) { this.field_Oper = Language.ZeroStr(value, format_Oper); this.isDirty_Oper = true; if (this.eventUpdate_Oper != null) this.eventUpdate_Oper(this, null); } }
         }
 
-        public virtual string FormatDataCzas { get{ return this.format_DataCzas; }}
+        public virtual string FormatDataCzas { get{ return format_DataCzas; }}
         public virtual DateTime DataCzas
         {
             get{ return this.field_DataCzas; }
@@ -433,14 +426,14 @@ using KMPRuntime.Lang.Math;
             // There is no rounding or normalising here. DateTime values are compared exactly, down
             // to the tick, so a value that differs only in milliseconds still marks the field
             // dirty and notifies.
-            set{ if (this.field_DataCzas != value) { this.field_DataCzas = value; this.isDirty_DataCzas = true; if (this.cez != null) this.cez(this, null); } }
+            set{ if (this.field_DataCzas != value) { this.field_DataCzas = value; this.isDirty_DataCzas = true; if (this.eventUpdate_DataCzas != null) this.eventUpdate_DataCzas(this, null); } }
         }
 
         public virtual string DataCzas_String
         {
             get
             {
-                return Language.Str(this.DataCzas, this.format_DataCzas);
+                return Language.Str(this.DataCzas, format_DataCzas);
             }
 
             set
@@ -448,7 +441,7 @@ using KMPRuntime.Lang.Math;
                 // Parsing uses the same format_DataCzas as the getter, so only what that format
                 // carries survives a text round trip. If the format leaves out part of the time,
                 // writing the displayed text back can change the stored value and mark it dirty.
-                this.DataCzas = Language.DVal(value, this.format_DataCzas);
+                this.DataCzas = Language.DVal(value, format_DataCzas);
             }
         }
    
@@ -457,45 +450,61 @@ using KMPRuntime.Lang.Math;
 		/// combination applies. A handler subscribed twice runs twice per raise, and each remove
 		/// takes away one subscription.
 		/// </summary>
-		public event EventHandler eventUpdate_Rok { add {cbs += value;} remove {cbs -= value;}}
-		public event EventHandler eventUpdate_SyZak { add {cbt += value;} remove {cbt -= value;}}
-		public event EventHandler eventUpdate_NaZak { add {cbu += value;} remove {cbu -= value;}}
-		public event EventHandler eventUpdate_AdZakUlica { add {cbv += value;} remove {cbv -= value;}}
-		public event EventHandler eventUpdate_IlMag { add {cbw += value;} remove {cbw -= value;}}
-		public event EventHandler eventUpdate_WMilaro01 { add {cbx += value;} remove {cbx -= value;}}
-		public event EventHandler eventUpdate_WMilaro02 { add {cby += value;} remove {cby -= value;}}
-		public event EventHandler eventUpdate_WMilaro03 { add {cbz += value;} remove {cbz -= value;}}
-		public event EventHandler eventUpdate_WMilaro04 { add {cca += value;} remove {cca -= value;}}
-		public event EventHandler eventUpdate_WMilaro05 { add {ccb += value;} remove {ccb -= value;}}
-		public event EventHandler eventUpdate_WMilaro06 { add {ccc += value;} remove {ccc -= value;}}
-		public event EventHandler eventUpdate_WMilaro07 { add {ccd += value;} remove {ccd -= value;}}
-		public event EventHandler eventUpdate_WMilaro08 { add {cce += value;} remove {cce -= value;}}
-		public event EventHandler eventUpdate_WMilaro09 { add {ccf += value;} remove {ccf -= value;}}
-		public event EventHandler eventUpdate_WMilaro10 { add {ccg += value;} remove {ccg -= value;}}
-		public event EventHandler eventUpdate_WMilaro11 { add {cch += value;} remove {cch -= value;}}
-		public event EventHandler eventUpdate_WMilaro12 { add {cci += value;} remove {cci -= value;}}
-		public event EventHandler eventUpdate_WRoz01 { add {ccj += value;} remove {ccj -= value;}}
-		public event EventHandler eventUpdate_WRoz02 { add {cck += value;} remove {cck -= value;}}
-		public event EventHandler eventUpdate_WRoz03 { add {ccl += value;} remove {ccl -= value;}}
-		public event EventHandler eventUpdate_WRoz04 { add {ccm += value;} remove {ccm -= value;}}
-		public event EventHandler eventUpdate_WRoz05 { add {ccn += value;} remove {ccn -= value;}}
-		public event EventHandler eventUpdate_WRoz06 { add {cco += value;} remove {cco -= value;}}
-		public event EventHandler eventUpdate_WRoz07 { add {ccp += value;} remove {ccp -= value;}}
+		public event EventHandler eventUpdate_Rok { add {onRokChanged += value;} remove {onRokChanged -= value;}}
+		public event EventHandler eventUpdate_SyZak { add {onSyZakChanged += value;} remove {onSyZakChanged -= value;}}
+		public event EventHandler eventUpdate_NaZak { add {onNaZakChanged += value;} remove {onNaZakChanged -= value;}}
+		public event EventHandler eventUpdate_AdZakUlica { add {onAdZakUlicaChanged += value;} remove {onAdZakUlicaChanged -= value;}}
+		public event EventHandler eventUpdate_IlMag { add {onIlMagChanged += value;} remove {onIlMagChanged -= value;}}
+		public event EventHandler eventUpdate_WMilaro01 { add {onWMilaro01Changed += value;} remove {onWMilaro01Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro02 { add {onWMilaro02Changed += value;} remove {onWMilaro02Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro03 { add {onWMilaro03Changed += value;} remove {onWMilaro03Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro04 { add {onWMilaro04Changed += value;} remove {onWMilaro04Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro05 { add {onWMilaro05Changed += value;} remove {onWMilaro05Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro06 { add {onWMilaro06Changed += value;} remove {onWMilaro06Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro07 { add {onWMilaro07Changed += value;} remove {onWMilaro07Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro08 { add {onWMilaro08Changed += value;} remove {onWMilaro08Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro09 { add {onWMilaro09Changed += value;} remove {onWMilaro09Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro10 { add {onWMilaro10Changed += value;} remove {onWMilaro10Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro11 { add {onWMilaro11Changed += value;} remove {onWMilaro11Changed -= value;}}
+		public event EventHandler eventUpdate_WMilaro12 { add {onWMilaro12Changed += value;} remove {onWMilaro12Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz01 { add {onWRoz01Changed += value;} remove {onWRoz01Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz02 { add {onWRoz02Changed += value;} remove {onWRoz02Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz03 { add {onWRoz03Changed += value;} remove {onWRoz03Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz04 { add {onWRoz04Changed += value;} remove {onWRoz04Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz05 { add {onWRoz05Changed += value;} remove {onWRoz05Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz06 { add {onWRoz06Changed += value;} remove {onWRoz06Changed -= value;}}
+		public event EventHandler eventUpdate_WRoz07 { add {onWRoz07Changed += value;} remove {onWRoz07Changed -= value;}}
+		private EventHandler ccq;
 		public event EventHandler eventUpdate_WRoz08 { add {ccq += value;} remove {ccq -= value;}}
+		private EventHandler ccr;
 		public event EventHandler eventUpdate_WRoz09 { add {ccr += value;} remove {ccr -= value;}}
+		private EventHandler ccs;
 		public event EventHandler eventUpdate_WRoz10 { add {ccs += value;} remove {ccs -= value;}}
+		private EventHandler cct;
 		public event EventHandler eventUpdate_WRoz11 { add {cct += value;} remove {cct -= value;}}
+		private EventHandler ccu;
 		public event EventHandler eventUpdate_WRoz12 { add {ccu += value;} remove {ccu -= value;}}
+		private EventHandler ccv;
 		public event EventHandler eventUpdate_WZak01 { add {ccv += value;} remove {ccv -= value;}}
+		private EventHandler ccw;
 		public event EventHandler eventUpdate_WZak02 { add {ccw += value;} remove {ccw -= value;}}
+		private EventHandler ccx;
 		public event EventHandler eventUpdate_WZak03 { add {ccx += value;} remove {ccx -= value;}}
+		private EventHandler ccy;
 		public event EventHandler eventUpdate_WZak04 { add {ccy += value;} remove {ccy -= value;}}
+		private EventHandler ccz;
 		public event EventHandler eventUpdate_WZak05 { add {ccz += value;} remove {ccz -= value;}}
+		private EventHandler cda;
 		public event EventHandler eventUpdate_WZak06 { add {cda += value;} remove {cda -= value;}}
+		private EventHandler cdb;
 		public event EventHandler eventUpdate_WZak07 { add {cdb += value;} remove {cdb -= value;}}
+		private EventHandler cdc;
 		public event EventHandler eventUpdate_WZak08 { add {cdc += value;} remove {cdc -= value;}}
+		private EventHandler cdd;
 		public event EventHandler eventUpdate_WZak09 { add {cdd += value;} remove {cdd -= value;}}
+		private EventHandler cde;
 		public event EventHandler eventUpdate_WZak10 { add {cde += value;} remove {cde -= value;}}
+		private EventHandler cdf;
 		public event EventHandler eventUpdate_WZak11 { add {cdf += value;} remove {cdf -= value;}}
     }
 }

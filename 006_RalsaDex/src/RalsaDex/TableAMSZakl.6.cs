@@ -159,13 +159,13 @@ namespace RalsaDex
         {
             // This returns origSourceName rather than the literal "AMSZakl" used in the Register
             // calls. The two can differ if origSourceName is set to another value.
-            return this.origSourceName;
+            return origSourceName;
         }
         public virtual string GetDatabase()
         {
             // The database name comes from a field. This method does no lookup and no check, so
             // whatever the field holds, including null, is returned as is.
-            return this.databaseName;
+            return databaseName;
         }
         public virtual List<SqlColumn> GetStructure()
         {

@@ -2,14 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Methods;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Forms;
 using System.Drawing.Printing;
-using KMPRuntime.Drawing;
 
 namespace RalsaDex
 {

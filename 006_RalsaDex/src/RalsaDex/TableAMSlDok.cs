@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using KMPRuntime.Collections;
-using KMPRuntime.DataSorting;
 using KMPRuntime;
 using System;
 

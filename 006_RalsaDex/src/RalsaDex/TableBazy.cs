@@ -1,7 +1,5 @@
 namespace RalsaDex {
 
-    using Data.ExDe;
-    using Data.Base;
     using System;
 
     //#AutoCode

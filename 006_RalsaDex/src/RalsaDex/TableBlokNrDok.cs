@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
-using KMPRuntime.Conversion;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

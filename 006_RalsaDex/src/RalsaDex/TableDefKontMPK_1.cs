@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 using KMPRuntime.Lang;
 
 namespace RalsaDex

@@ -2,8 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
-using KMPRuntime.Compare;
-using KMPRuntime.SQLExceptions;
 namespace RalsaDex
 {
   public partial class TableDefinicja_skladni : ISqlTable

@@ -48,8 +48,8 @@ namespace RalsaDex {
                     // The handler is raised only after a real change and with null event data.
                     // Listeners must read the property itself, because no old or new value is
                     // passed along.
-                    if (rlk!= null) {
-                        rlk(this, null);
+                    if (eventUpdate__2_Znak_rozdzielajacy!= null) {
+                        eventUpdate__2_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -73,8 +73,8 @@ namespace RalsaDex {
                 if (field__2_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field__2_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__2_Nazwa_czlonu = true;
-                    if (rll!= null) {
-                        rll(this, null);
+                    if (eventUpdate__2_Nazwa_czlonu!= null) {
+                        eventUpdate__2_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -97,8 +97,8 @@ namespace RalsaDex {
                 if (field__2_Picture != Language.ZeroStr(value, "U")) {
                     field__2_Picture = Language.ZeroStr(value, "U");
                     isDirty__2_Picture = true;
-                    if (rlm!= null) {
-                        rlm(this, null);
+                    if (eventUpdate__2_Picture!= null) {
+                        eventUpdate__2_Picture(this, null);
                     }
                 }
             }
@@ -132,8 +132,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_5 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_5 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_5 = true;
-                    if (rln!= null) {
-                        rln(this, null);
+                    if (eventUpdate_Empty_Name_5!= null) {
+                        eventUpdate_Empty_Name_5(this, null);
                     }
                 }
             }
@@ -154,8 +154,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_6 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_6 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_6 = true;
-                    if (rlo!= null) {
-                        rlo(this, null);
+                    if (eventUpdate_Empty_Name_6!= null) {
+                        eventUpdate_Empty_Name_6(this, null);
                     }
                 }
             }
@@ -176,8 +176,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_7 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_7 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_7 = true;
-                    if (rlp!= null) {
-                        rlp(this, null);
+                    if (eventUpdate_Empty_Name_7!= null) {
+                        eventUpdate_Empty_Name_7(this, null);
                     }
                 }
             }
@@ -198,8 +198,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_8 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_8 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_8 = true;
-                    if (rlq!= null) {
-                        rlq(this, null);
+                    if (eventUpdate_Empty_Name_8!= null) {
+                        eventUpdate_Empty_Name_8(this, null);
                     }
                 }
             }
@@ -220,8 +220,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_9 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_9 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_9 = true;
-                    if (rlr!= null) {
-                        rlr(this, null);
+                    if (eventUpdate_Empty_Name_9!= null) {
+                        eventUpdate_Empty_Name_9(this, null);
                     }
                 }
             }
@@ -249,8 +249,8 @@ namespace RalsaDex {
                 if (field__3_Dlugosc != value) {
                     field__3_Dlugosc = value;
                     isDirty__3_Dlugosc = true;
-                    if (rls!= null) {
-                        rls(this, null);
+                    if (eventUpdate__3_Dlugosc!= null) {
+                        eventUpdate__3_Dlugosc(this, null);
                     }
                 }
             }
@@ -288,8 +288,8 @@ namespace RalsaDex {
                 if (field__3_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
                     field__3_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__3_Funkcja_wypelniaj_ = true;
-                    if (rlt!= null) {
-                        rlt(this, null);
+                    if (eventUpdate__3_Funkcja_wypelniaj_!= null) {
+                        eventUpdate__3_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -312,8 +312,8 @@ namespace RalsaDex {
                 if (field__3_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
                     field__3_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__3_Klucz_funkcji = true;
-                    if (rlu!= null) {
-                        rlu(this, null);
+                    if (eventUpdate__3_Klucz_funkcji!= null) {
+                        eventUpdate__3_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -336,8 +336,8 @@ namespace RalsaDex {
                 if (field__3_Od_znaku != value) {
                     field__3_Od_znaku = value;
                     isDirty__3_Od_znaku = true;
-                    if (rlv!= null) {
-                        rlv(this, null);
+                    if (eventUpdate__3_Od_znaku!= null) {
+                        eventUpdate__3_Od_znaku(this, null);
                     }
                 }
             }
@@ -372,8 +372,8 @@ namespace RalsaDex {
                 if (field__3_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
                     field__3_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__3_Znak_rozdzielajacy = true;
-                    if (rlw!= null) {
-                        rlw(this, null);
+                    if (eventUpdate__3_Znak_rozdzielajacy!= null) {
+                        eventUpdate__3_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -394,8 +394,8 @@ namespace RalsaDex {
                 if (field__3_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field__3_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__3_Nazwa_czlonu = true;
-                    if (rlx!= null) {
-                        rlx(this, null);
+                    if (eventUpdate__3_Nazwa_czlonu!= null) {
+                        eventUpdate__3_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -416,8 +416,8 @@ namespace RalsaDex {
                 if (field__3_Picture != Language.ZeroStr(value, "U")) {
                     field__3_Picture = Language.ZeroStr(value, "U");
                     isDirty__3_Picture = true;
-                    if (rly!= null) {
-                        rly(this, null);
+                    if (eventUpdate__3_Picture!= null) {
+                        eventUpdate__3_Picture(this, null);
                     }
                 }
             }
@@ -450,8 +450,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_10 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_10 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_10 = true;
-                    if (rlz!= null) {
-                        rlz(this, null);
+                    if (eventUpdate_Empty_Name_10!= null) {
+                        eventUpdate_Empty_Name_10(this, null);
                     }
                 }
             }
@@ -472,8 +472,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_11 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_11 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_11 = true;
-                    if (rma!= null) {
-                        rma(this, null);
+                    if (eventUpdate_Empty_Name_11!= null) {
+                        eventUpdate_Empty_Name_11(this, null);
                     }
                 }
             }
@@ -494,8 +494,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_12 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_12 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_12 = true;
-                    if (rmb!= null) {
-                        rmb(this, null);
+                    if (eventUpdate_Empty_Name_12!= null) {
+                        eventUpdate_Empty_Name_12(this, null);
                     }
                 }
             }
@@ -516,8 +516,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_13 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_13 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_13 = true;
-                    if (rmc!= null) {
-                        rmc(this, null);
+                    if (eventUpdate_Empty_Name_13!= null) {
+                        eventUpdate_Empty_Name_13(this, null);
                     }
                 }
             }
@@ -538,8 +538,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_14 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_14 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_14 = true;
-                    if (rmd!= null) {
-                        rmd(this, null);
+                    if (eventUpdate_Empty_Name_14!= null) {
+                        eventUpdate_Empty_Name_14(this, null);
                     }
                 }
             }
@@ -562,8 +562,8 @@ namespace RalsaDex {
                 if (field__4_Dlugosc != value) {
                     field__4_Dlugosc = value;
                     isDirty__4_Dlugosc = true;
-                    if (rme!= null) {
-                        rme(this, null);
+                    if (eventUpdate__4_Dlugosc!= null) {
+                        eventUpdate__4_Dlugosc(this, null);
                     }
                 }
             }
@@ -598,8 +598,8 @@ namespace RalsaDex {
                 if (field__4_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
                     field__4_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__4_Funkcja_wypelniaj_ = true;
-                    if (rmf!= null) {
-                        rmf(this, null);
+                    if (eventUpdate__4_Funkcja_wypelniaj_!= null) {
+                        eventUpdate__4_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -622,8 +622,8 @@ namespace RalsaDex {
                 if (field__4_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
                     field__4_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__4_Klucz_funkcji = true;
-                    if (rmg!= null) {
-                        rmg(this, null);
+                    if (eventUpdate__4_Klucz_funkcji!= null) {
+                        eventUpdate__4_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -646,8 +646,8 @@ namespace RalsaDex {
                 if (field__4_Od_znaku != value) {
                     field__4_Od_znaku = value;
                     isDirty__4_Od_znaku = true;
-                    if (rmh!= null) {
-                        rmh(this, null);
+                    if (eventUpdate__4_Od_znaku!= null) {
+                        eventUpdate__4_Od_znaku(this, null);
                     }
                 }
             }
@@ -680,8 +680,8 @@ namespace RalsaDex {
                 if (field__4_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
                     field__4_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__4_Znak_rozdzielajacy = true;
-                    if (rmi!= null) {
-                        rmi(this, null);
+                    if (eventUpdate__4_Znak_rozdzielajacy!= null) {
+                        eventUpdate__4_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -704,8 +704,8 @@ namespace RalsaDex {
                 if (field__4_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field__4_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__4_Nazwa_czlonu = true;
-                    if (rmj!= null) {
-                        rmj(this, null);
+                    if (eventUpdate__4_Nazwa_czlonu!= null) {
+                        eventUpdate__4_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -728,8 +728,8 @@ namespace RalsaDex {
                 if (field__4_Picture != Language.ZeroStr(value, "U")) {
                     field__4_Picture = Language.ZeroStr(value, "U");
                     isDirty__4_Picture = true;
-                    if (rmk!= null) {
-                        rmk(this, null);
+                    if (eventUpdate__4_Picture!= null) {
+                        eventUpdate__4_Picture(this, null);
                     }
                 }
             }
@@ -759,8 +759,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_15 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_15 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_15 = true;
-                    if (rml!= null) {
-                        rml(this, null);
+                    if (eventUpdate_Empty_Name_15!= null) {
+                        eventUpdate_Empty_Name_15(this, null);
                     }
                 }
             }
@@ -781,8 +781,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_16 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_16 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_16 = true;
-                    if (rmm!= null) {
-                        rmm(this, null);
+                    if (eventUpdate_Empty_Name_16!= null) {
+                        eventUpdate_Empty_Name_16(this, null);
                     }
                 }
             }
@@ -803,8 +803,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_17 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_17 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_17 = true;
-                    if (rmn!= null) {
-                        rmn(this, null);
+                    if (eventUpdate_Empty_Name_17!= null) {
+                        eventUpdate_Empty_Name_17(this, null);
                     }
                 }
             }
@@ -825,8 +825,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_18 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_18 = true;
-                    if (rmo!= null) {
-                        rmo(this, null);
+                    if (eventUpdate_Empty_Name_18!= null) {
+                        eventUpdate_Empty_Name_18(this, null);
                     }
                 }
             }
@@ -847,8 +847,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_19 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_19 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_19 = true;
-                    if (rmp!= null) {
-                        rmp(this, null);
+                    if (eventUpdate_Empty_Name_19!= null) {
+                        eventUpdate_Empty_Name_19(this, null);
                     }
                 }
             }
@@ -871,8 +871,8 @@ namespace RalsaDex {
                 if (field__5_Dlugosc != value) {
                     field__5_Dlugosc = value;
                     isDirty__5_Dlugosc = true;
-                    if (rmq!= null) {
-                        rmq(this, null);
+                    if (eventUpdate__5_Dlugosc!= null) {
+                        eventUpdate__5_Dlugosc(this, null);
                     }
                 }
             }
@@ -905,8 +905,8 @@ namespace RalsaDex {
                 if (field__5_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
                     field__5_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__5_Funkcja_wypelniaj_ = true;
-                    if (rmr!= null) {
-                        rmr(this, null);
+                    if (eventUpdate__5_Funkcja_wypelniaj_!= null) {
+                        eventUpdate__5_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -927,8 +927,8 @@ namespace RalsaDex {
                 if (field__5_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
                     field__5_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__5_Klucz_funkcji = true;
-                    if (rms!= null) {
-                        rms(this, null);
+                    if (eventUpdate__5_Klucz_funkcji!= null) {
+                        eventUpdate__5_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -950,8 +950,8 @@ namespace RalsaDex {
                 if (field__5_Od_znaku != value) {
                     field__5_Od_znaku = value;
                     isDirty__5_Od_znaku = true;
-                    if (rmt!= null) {
-                        rmt(this, null);
+                    if (eventUpdate__5_Od_znaku!= null) {
+                        eventUpdate__5_Od_znaku(this, null);
                     }
                 }
             }
@@ -985,8 +985,8 @@ namespace RalsaDex {
                 if (field__5_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
                     field__5_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__5_Znak_rozdzielajacy = true;
-                    if (rmu!= null) {
-                        rmu(this, null);
+                    if (eventUpdate__5_Znak_rozdzielajacy!= null) {
+                        eventUpdate__5_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -1009,8 +1009,8 @@ namespace RalsaDex {
                 if (field__5_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field__5_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__5_Nazwa_czlonu = true;
-                    if (rmv!= null) {
-                        rmv(this, null);
+                    if (eventUpdate__5_Nazwa_czlonu!= null) {
+                        eventUpdate__5_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -1031,8 +1031,8 @@ namespace RalsaDex {
                 if (field__5_Picture != Language.ZeroStr(value, "U")) {
                     field__5_Picture = Language.ZeroStr(value, "U");
                     isDirty__5_Picture = true;
-                    if (rmw!= null) {
-                        rmw(this, null);
+                    if (eventUpdate__5_Picture!= null) {
+                        eventUpdate__5_Picture(this, null);
                     }
                 }
             }
@@ -1062,8 +1062,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_20 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_20 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_20 = true;
-                    if (rmx!= null) {
-                        rmx(this, null);
+                    if (eventUpdate_Empty_Name_20!= null) {
+                        eventUpdate_Empty_Name_20(this, null);
                     }
                 }
             }
@@ -1084,8 +1084,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_21 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_21 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_21 = true;
-                    if (rmy!= null) {
-                        rmy(this, null);
+                    if (eventUpdate_Empty_Name_21!= null) {
+                        eventUpdate_Empty_Name_21(this, null);
                     }
                 }
             }
@@ -1106,8 +1106,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_22 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_22 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_22 = true;
-                    if (rmz!= null) {
-                        rmz(this, null);
+                    if (eventUpdate_Empty_Name_22!= null) {
+                        eventUpdate_Empty_Name_22(this, null);
                     }
                 }
             }
@@ -1128,8 +1128,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_23 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_23 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_23 = true;
-                    if (rna!= null) {
-                        rna(this, null);
+                    if (eventUpdate_Empty_Name_23!= null) {
+                        eventUpdate_Empty_Name_23(this, null);
                     }
                 }
             }
@@ -1150,8 +1150,8 @@ namespace RalsaDex {
                 if (field_Empty_Name_24 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_24 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_24 = true;
-                    if (rnb!= null) {
-                        rnb(this, null);
+                    if (eventUpdate_Empty_Name_24!= null) {
+                        eventUpdate_Empty_Name_24(this, null);
                     }
                 }
             }
@@ -1174,8 +1174,8 @@ namespace RalsaDex {
                 if (field__6_Dlugosc != value) {
                     field__6_Dlugosc = value;
                     isDirty__6_Dlugosc = true;
-                    if (rnc!= null) {
-                        rnc(this, null);
+                    if (eventUpdate__6_Dlugosc!= null) {
+                        eventUpdate__6_Dlugosc(this, null);
                     }
                 }
             }
@@ -1199,6 +1199,1112 @@ namespace RalsaDex {
         public virtual string Format_6_Funkcja_wypelniaj_ {
             get {
                 return "XXX";
+            }
+        }
+
+        public virtual string _6_Funkcja_wypelniaj_ {
+            get {
+                return field__6_Funkcja_wypelniaj_;
+            }
+
+            set {
+                if (field__6_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
+                    field__6_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
+                    isDirty__6_Funkcja_wypelniaj_ = true;
+                    if (eventUpdate__6_Funkcja_wypelniaj_!= null) {
+                        eventUpdate__6_Funkcja_wypelniaj_(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_6_Klucz_funkcji {
+            get {
+                return "XXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _6_Klucz_funkcji {
+            get {
+                return field__6_Klucz_funkcji;
+            }
+
+            set {
+                if (field__6_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
+                    field__6_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+                    isDirty__6_Klucz_funkcji = true;
+                    if (eventUpdate__6_Klucz_funkcji!= null) {
+                        eventUpdate__6_Klucz_funkcji(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_6_Od_znaku {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _6_Od_znaku {
+            get {
+                return field__6_Od_znaku;
+            }
+
+            set {
+                if (field__6_Od_znaku != value) {
+                    field__6_Od_znaku = value;
+                    isDirty__6_Od_znaku = true;
+                    if (eventUpdate__6_Od_znaku!= null) {
+                        eventUpdate__6_Od_znaku(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _6_Od_znaku_String {
+            get {
+                return Language.Str(_6_Od_znaku, "##");
+            }
+
+            set {
+                _6_Od_znaku = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_6_Znak_rozdzielajacy {
+            get {
+                return "X";
+            }
+        }
+
+        public virtual string _6_Znak_rozdzielajacy {
+            get {
+                return field__6_Znak_rozdzielajacy;
+            }
+
+            set {
+                if (field__6_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
+                    field__6_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
+                    isDirty__6_Znak_rozdzielajacy = true;
+                    if (eventUpdate__6_Znak_rozdzielajacy!= null) {
+                        eventUpdate__6_Znak_rozdzielajacy(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_6_Nazwa_czlonu {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _6_Nazwa_czlonu {
+            get {
+                return field__6_Nazwa_czlonu;
+            }
+
+            set {
+                if (field__6_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field__6_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                    isDirty__6_Nazwa_czlonu = true;
+                    if (eventUpdate__6_Nazwa_czlonu!= null) {
+                        eventUpdate__6_Nazwa_czlonu(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_6_Picture {
+            get {
+                return "U";
+            }
+        }
+
+        public virtual string _6_Picture {
+            get {
+                return field__6_Picture;
+            }
+
+            set {
+                if (field__6_Picture != Language.ZeroStr(value, "U")) {
+                    field__6_Picture = Language.ZeroStr(value, "U");
+                    isDirty__6_Picture = true;
+                    if (eventUpdate__6_Picture!= null) {
+                        eventUpdate__6_Picture(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_25 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_25 {
+            get {
+                return field_Empty_Name_25;
+            }
+
+            set {
+                if (field_Empty_Name_25 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_25 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_25 = true;
+                    if (eventUpdate_Empty_Name_25!= null) {
+                        eventUpdate_Empty_Name_25(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_26 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_26 {
+            get {
+                return field_Empty_Name_26;
+            }
+
+            set {
+                if (field_Empty_Name_26 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_26 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_26 = true;
+                    if (eventUpdate_Empty_Name_26!= null) {
+                        eventUpdate_Empty_Name_26(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_27 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_27 {
+            get {
+                return field_Empty_Name_27;
+            }
+
+            set {
+                if (field_Empty_Name_27 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_27 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_27 = true;
+                    if (eventUpdate_Empty_Name_27!= null) {
+                        eventUpdate_Empty_Name_27(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_28 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_28 {
+            get {
+                return field_Empty_Name_28;
+            }
+
+            set {
+                if (field_Empty_Name_28 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_28 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_28 = true;
+                    if (eventUpdate_Empty_Name_28!= null) {
+                        eventUpdate_Empty_Name_28(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_29 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_29 {
+            get {
+                return field_Empty_Name_29;
+            }
+
+            set {
+                if (field_Empty_Name_29 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_29 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_29 = true;
+                    if (eventUpdateEmpty_Name_29!= null) {
+                        eventUpdateEmpty_Name_29(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_7_Dlugosc {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _7_Dlugosc {
+            get {
+                return field__7_Dlugosc;
+            }
+
+            set {
+                if (field__7_Dlugosc != value) {
+                    field__7_Dlugosc = value;
+                    isDirty__7_Dlugosc = true;
+                    if (eventUpdate_7_Dlugosc!= null) {
+                        eventUpdate_7_Dlugosc(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _7_Dlugosc_String {
+            get {
+                return Language.Str(_7_Dlugosc, "##");
+            }
+
+            set {
+                _7_Dlugosc = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_7_Funkcja_wypelniaj_ {
+            get {
+                return "XXX";
+            }
+        }
+
+        public virtual string _7_Funkcja_wypelniaj_ {
+            get {
+                return field__7_Funkcja_wypelniaj_;
+            }
+
+            set {
+                if (field__7_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
+                    field__7_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
+                    isDirty__7_Funkcja_wypelniaj_ = true;
+                    if (eventUpdate_7_Funkcja_wypelniaj_!= null) {
+                        eventUpdate_7_Funkcja_wypelniaj_(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_7_Klucz_funkcji {
+            get {
+                return "XXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _7_Klucz_funkcji {
+            get {
+                return field__7_Klucz_funkcji;
+            }
+
+            set {
+                if (field__7_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
+                    field__7_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+                    isDirty__7_Klucz_funkcji = true;
+                    if (eventUpdate_7_Klucz_funkcji!= null) {
+                        eventUpdate_7_Klucz_funkcji(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_7_Od_znaku {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _7_Od_znaku {
+            get {
+                return field__7_Od_znaku;
+            }
+
+            set {
+                if (field__7_Od_znaku != value) {
+                    field__7_Od_znaku = value;
+                    isDirty__7_Od_znaku = true;
+                    if (eventUpdate_7_Od_znaku!= null) {
+                        eventUpdate_7_Od_znaku(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _7_Od_znaku_String {
+            get {
+                return Language.Str(_7_Od_znaku, "##");
+            }
+
+            set {
+                _7_Od_znaku = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_7_Znak_rozdzielajacy {
+            get {
+                return "X";
+            }
+        }
+
+        public virtual string _7_Znak_rozdzielajacy {
+            get {
+                return field__7_Znak_rozdzielajacy;
+            }
+
+            set {
+                if (field__7_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
+                    field__7_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
+                    isDirty__7_Znak_rozdzielajacy = true;
+                    if (eventUpdate_7_Znak_rozdzielajacy!= null) {
+                        eventUpdate_7_Znak_rozdzielajacy(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_7_Nazwa_czlonu {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _7_Nazwa_czlonu {
+            get {
+                return field__7_Nazwa_czlonu;
+            }
+
+            set {
+                if (field__7_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field__7_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                    isDirty__7_Nazwa_czlonu = true;
+                    if (eventUpdate_7_Nazwa_czlonu!= null) {
+                        eventUpdate_7_Nazwa_czlonu(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_7_Picture {
+            get {
+                return "U";
+            }
+        }
+
+        public virtual string _7_Picture {
+            get {
+                return field__7_Picture;
+            }
+
+            set {
+                if (field__7_Picture != Language.ZeroStr(value, "U")) {
+                    field__7_Picture = Language.ZeroStr(value, "U");
+                    isDirty__7_Picture = true;
+                    if (eventUpdate_7_Picture!= null) {
+                        eventUpdate_7_Picture(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_30 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_30 {
+            get {
+                return field_Empty_Name_30;
+            }
+
+            set {
+                if (field_Empty_Name_30 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_30 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_30 = true;
+                    if (eventUpdateEmpty_Name_30!= null) {
+                        eventUpdateEmpty_Name_30(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_31 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_31 {
+            get {
+                return field_Empty_Name_31;
+            }
+
+            set {
+                if (field_Empty_Name_31 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_31 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_31 = true;
+                    if (eventUpdateEmpty_Name_31!= null) {
+                        eventUpdateEmpty_Name_31(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_32 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_32 {
+            get {
+                return field_Empty_Name_32;
+            }
+
+            set {
+                if (field_Empty_Name_32 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_32 = true;
+                    if (eventUpdateEmpty_Name_32!= null) {
+                        eventUpdateEmpty_Name_32(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_33 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_33 {
+            get {
+                return field_Empty_Name_33;
+            }
+
+            set {
+                if (field_Empty_Name_33 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_33 = true;
+                    if (eventUpdateEmpty_Name_33!= null) {
+                        eventUpdateEmpty_Name_33(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_34 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_34 {
+            get {
+                return field_Empty_Name_34;
+            }
+
+            set {
+                if (field_Empty_Name_34 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_34 = true;
+                    if (eventUpdateEmpty_Name_34!= null) {
+                        eventUpdateEmpty_Name_34(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_8_Dlugosc {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _8_Dlugosc {
+            get {
+                return field__8_Dlugosc;
+            }
+
+            set {
+                if (field__8_Dlugosc != value) {
+                    field__8_Dlugosc = value;
+                    isDirty__8_Dlugosc = true;
+                    if (eventUpdate_8_Dlugosc!= null) {
+                        eventUpdate_8_Dlugosc(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _8_Dlugosc_String {
+            get {
+                return Language.Str(_8_Dlugosc, "##");
+            }
+
+            set {
+                _8_Dlugosc = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_8_Funkcja_wypelniaj_ {
+            get {
+                return "XXX";
+            }
+        }
+
+        public virtual string _8_Funkcja_wypelniaj_ {
+            get {
+                return field__8_Funkcja_wypelniaj_;
+            }
+
+            set {
+                if (field__8_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
+                    field__8_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
+                    isDirty__8_Funkcja_wypelniaj_ = true;
+                    if (eventUpdate_8_Funkcja_wypelniaj_!= null) {
+                        eventUpdate_8_Funkcja_wypelniaj_(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_8_Klucz_funkcji {
+            get {
+                return "XXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _8_Klucz_funkcji {
+            get {
+                return field__8_Klucz_funkcji;
+            }
+
+            set {
+                if (field__8_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
+                    field__8_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+                    isDirty__8_Klucz_funkcji = true;
+                    if (eventUpdate_8_Klucz_funkcji!= null) {
+                        eventUpdate_8_Klucz_funkcji(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_8_Od_znaku {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _8_Od_znaku {
+            get {
+                return field__8_Od_znaku;
+            }
+
+            set {
+                if (field__8_Od_znaku != value) {
+                    field__8_Od_znaku = value;
+                    isDirty__8_Od_znaku = true;
+                    if (eventUpdate_8_Od_znaku!= null) {
+                        eventUpdate_8_Od_znaku(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _8_Od_znaku_String {
+            get {
+                return Language.Str(_8_Od_znaku, "##");
+            }
+
+            set {
+                _8_Od_znaku = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_8_Znak_rozdzielajacy {
+            get {
+                return "X";
+            }
+        }
+
+        public virtual string _8_Znak_rozdzielajacy {
+            get {
+                return field__8_Znak_rozdzielajacy;
+            }
+
+            set {
+                if (field__8_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
+                    field__8_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
+                    isDirty__8_Znak_rozdzielajacy = true;
+                    if (eventUpdate_8_Znak_rozdzielajacy!= null) {
+                        eventUpdate_8_Znak_rozdzielajacy(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_8_Nazwa_czlonu {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _8_Nazwa_czlonu {
+            get {
+                return field__8_Nazwa_czlonu;
+            }
+
+            set {
+                if (field__8_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field__8_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                    isDirty__8_Nazwa_czlonu = true;
+                    if (eventUpdate_8_Nazwa_czlonu!= null) {
+                        eventUpdate_8_Nazwa_czlonu(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_8_Picture {
+            get {
+                return "U";
+            }
+        }
+
+        public virtual string _8_Picture {
+            get {
+                return field__8_Picture;
+            }
+
+            set {
+                if (field__8_Picture != Language.ZeroStr(value, "U")) {
+                    field__8_Picture = Language.ZeroStr(value, "U");
+                    isDirty__8_Picture = true;
+                    if (eventUpdate_8_Picture!= null) {
+                        eventUpdate_8_Picture(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_35 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_35 {
+            get {
+                return field_Empty_Name_35;
+            }
+
+            set {
+                if (field_Empty_Name_35 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_35 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_35 = true;
+                    if (eventUpdateEmpty_Name_35!= null) {
+                        eventUpdateEmpty_Name_35(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_36 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_36 {
+            get {
+                return field_Empty_Name_36;
+            }
+
+            set {
+                if (field_Empty_Name_36 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_36 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_36 = true;
+                    if (eventUpdateEmpty_Name_36!= null) {
+                        eventUpdateEmpty_Name_36(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_37 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_37 {
+            get {
+                return field_Empty_Name_37;
+            }
+
+            set {
+                if (field_Empty_Name_37 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_37 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_37 = true;
+                    if (eventUpdateEmpty_Name_37!= null) {
+                        eventUpdateEmpty_Name_37(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_38 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_38 {
+            get {
+                return field_Empty_Name_38;
+            }
+
+            set {
+                if (field_Empty_Name_38 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_38 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_38 = true;
+                    if (eventUpdateEmpty_Name_38!= null) {
+                        eventUpdateEmpty_Name_38(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_39 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_39 {
+            get {
+                return field_Empty_Name_39;
+            }
+
+            set {
+                if (field_Empty_Name_39 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_39 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_39 = true;
+                    if (eventUpdateEmpty_Name_39!= null) {
+                        eventUpdateEmpty_Name_39(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_9_Dlugosc {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _9_Dlugosc {
+            get {
+                return field__9_Dlugosc;
+            }
+
+            set {
+                if (field__9_Dlugosc != value) {
+                    field__9_Dlugosc = value;
+                    isDirty__9_Dlugosc = true;
+                    if (eventUpdate_9_Dlugosc!= null) {
+                        eventUpdate_9_Dlugosc(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _9_Dlugosc_String {
+            get {
+                return Language.Str(_9_Dlugosc, "##");
+            }
+
+            set {
+                _9_Dlugosc = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_9_Funkcja_wypelniaj_ {
+            get {
+                return "XXX";
+            }
+        }
+
+        public virtual string _9_Funkcja_wypelniaj_ {
+            get {
+                return field__9_Funkcja_wypelniaj_;
+            }
+
+            set {
+                if (field__9_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX")) {
+                    field__9_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
+                    isDirty__9_Funkcja_wypelniaj_ = true;
+                    if (eventUpdate_9_Funkcja_wypelniaj_!= null) {
+                        eventUpdate_9_Funkcja_wypelniaj_(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_9_Klucz_funkcji {
+            get {
+                return "XXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _9_Klucz_funkcji {
+            get {
+                return field__9_Klucz_funkcji;
+            }
+
+            set {
+                if (field__9_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX")) {
+                    field__9_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+                    isDirty__9_Klucz_funkcji = true;
+                    if (eventUpdate_9_Klucz_funkcji!= null) {
+                        eventUpdate_9_Klucz_funkcji(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_9_Od_znaku {
+            get {
+                return "##";
+            }
+        }
+
+        public virtual int _9_Od_znaku {
+            get {
+                return field__9_Od_znaku;
+            }
+
+            set {
+                if (field__9_Od_znaku != value) {
+                    field__9_Od_znaku = value;
+                    isDirty__9_Od_znaku = true;
+                    if (eventUpdate_9_Od_znaku!= null) {
+                        eventUpdate_9_Od_znaku(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string _9_Od_znaku_String {
+            get {
+                return Language.Str(_9_Od_znaku, "##");
+            }
+
+            set {
+                _9_Od_znaku = Language.ValInt(value, "##", null, 0);
+            }
+        }
+
+        public virtual string Format_9_Znak_rozdzielajacy {
+            get {
+                return "X";
+            }
+        }
+
+        public virtual string _9_Znak_rozdzielajacy {
+            get {
+                return field__9_Znak_rozdzielajacy;
+            }
+
+            set {
+                if (field__9_Znak_rozdzielajacy != Language.ZeroStr(value, "X")) {
+                    field__9_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
+                    isDirty__9_Znak_rozdzielajacy = true;
+                    if (eventUpdate_9_Znak_rozdzielajacy!= null) {
+                        eventUpdate_9_Znak_rozdzielajacy(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_9_Nazwa_czlonu {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string _9_Nazwa_czlonu {
+            get {
+                return field__9_Nazwa_czlonu;
+            }
+
+            set {
+                if (field__9_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field__9_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+                    isDirty__9_Nazwa_czlonu = true;
+                    if (eventUpdate_9_Nazwa_czlonu!= null) {
+                        eventUpdate_9_Nazwa_czlonu(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string Format_9_Picture {
+            get {
+                return "U";
+            }
+        }
+
+        public virtual string _9_Picture {
+            get {
+                return field__9_Picture;
+            }
+
+            set {
+                if (field__9_Picture != Language.ZeroStr(value, "U")) {
+                    field__9_Picture = Language.ZeroStr(value, "U");
+                    isDirty__9_Picture = true;
+                    if (eventUpdate_9_Picture!= null) {
+                        eventUpdate_9_Picture(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_40 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_40 {
+            get {
+                return field_Empty_Name_40;
+            }
+
+            set {
+                if (field_Empty_Name_40 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_40 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_40 = true;
+                    if (eventUpdateEmpty_Name_40!= null) {
+                        eventUpdateEmpty_Name_40(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_41 {
+            get {
+                return "XXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_41 {
+            get {
+                return field_Empty_Name_41;
+            }
+
+            set {
+                if (field_Empty_Name_41 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_41 = Language.ZeroStr(value, "XXXXX");
+                    isDirty_Empty_Name_41 = true;
+                    if (eventUpdateEmpty_Name_41!= null) {
+                        eventUpdateEmpty_Name_41(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_42 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_42 {
+            get {
+                return field_Empty_Name_42;
+            }
+
+            set {
+                if (field_Empty_Name_42 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_42 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_42 = true;
+                    if (eventUpdateEmpty_Name_42!= null) {
+                        eventUpdateEmpty_Name_42(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_43 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual string Empty_Name_43 {
+            get {
+                return field_Empty_Name_43;
+            }
+
+            set {
+                if (field_Empty_Name_43 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_43 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+                    isDirty_Empty_Name_43 = true;
+                    if (eventUpdateEmpty_Name_43!= null) {
+                        eventUpdateEmpty_Name_43(this, null);
+                    }
+                }
+            }
+        }
+
+        public virtual string FormatEmpty_Name_44 {
+            get {
+                return "XXXXXXXXXXXXXXXXXXXX";
+            }
+        }
+
+        public virtual DataTak_Nie_P Tak_Nie_P_4 {
+            get {
+                return data_Tak_Nie_P_4;
+            }
+        }
+
+        public virtual DataTak_Nie_P Tak_Nie_P_5 {
+            get {
+                return data_Tak_Nie_P_5;
+            }
+        }
+
+        public virtual DataTak_Nie_P Tak_Nie_P_6 {
+            get {
+                return data_Tak_Nie_P_6;
+            }
+        }
+
+        public virtual DataTak_Nie_P Tak_Nie_P_7 {
+            get {
+                return data_Tak_Nie_P_7;
             }
         }
     }

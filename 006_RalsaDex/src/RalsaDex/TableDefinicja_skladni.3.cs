@@ -20,7 +20,7 @@ namespace RalsaDex
 		   // unset and raises no event. The field and isDirty_Empty_Name_44 are both set before
 		   // the event fires, so handlers read the new value. The handler gets null as its
 		   // EventArgs, so handlers must not read members of that argument.
-		   set { if(field_Empty_Name_44 != Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX")) { field_Empty_Name_44=Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_44=true; if(eventUpdate_Empty_Name_44!=null) eventUpdate_Empty_Name_44(this,null); } }
+		   set { if(field_Empty_Name_44 != Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX")) { field_Empty_Name_44=Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_44=true; if(eventUpdateEmpty_Name_44!=null) eventUpdateEmpty_Name_44(this,null); } }
 		}
 		/// <summary>
 		/// One change event per column. The segment groups _1 to _6 each have Dlugosc,

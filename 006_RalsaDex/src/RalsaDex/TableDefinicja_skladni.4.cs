@@ -15,6 +15,7 @@ namespace RalsaDex
         /// event has to invoke the backing field, because an event with custom accessors can only
         /// be used with += and -=.
         /// </summary>
+        private EventHandler eventUpdateEmpty_Name_29;
         public event EventHandler eventUpdate_Empty_Name_29
         {
             add { eventUpdateEmpty_Name_29 += value; }
@@ -26,11 +27,14 @@ namespace RalsaDex
         /// Dlugosc, Funkcja_wypelniaj_, Klucz_funkcji, Od_znaku, Znak_rozdzielajacy, Nazwa_czlonu,
         /// Picture.
         /// </summary>
+        private EventHandler eventUpdate_7_Dlugosc;
         public event EventHandler eventUpdate__7_Dlugosc
         {
             add { eventUpdate_7_Dlugosc += value; }
             remove { eventUpdate_7_Dlugosc -= value; }
         }
+
+        private EventHandler eventUpdate_7_Funkcja_wypelniaj_;
 
         public event EventHandler eventUpdate__7_Funkcja_wypelniaj_
         {
@@ -38,11 +42,15 @@ namespace RalsaDex
             remove { eventUpdate_7_Funkcja_wypelniaj_ -= value; }
         }
 
+        private EventHandler eventUpdate_7_Klucz_funkcji;
+
         public event EventHandler eventUpdate__7_Klucz_funkcji
         {
             add { eventUpdate_7_Klucz_funkcji += value; }
             remove { eventUpdate_7_Klucz_funkcji -= value; }
         }
+
+        private EventHandler eventUpdate_7_Od_znaku;
 
         public event EventHandler eventUpdate__7_Od_znaku
         {
@@ -50,17 +58,23 @@ namespace RalsaDex
             remove { eventUpdate_7_Od_znaku -= value; }
         }
 
+        private EventHandler eventUpdate_7_Znak_rozdzielajacy;
+
         public event EventHandler eventUpdate__7_Znak_rozdzielajacy
         {
             add { eventUpdate_7_Znak_rozdzielajacy += value; }
             remove { eventUpdate_7_Znak_rozdzielajacy -= value; }
         }
 
+        private EventHandler eventUpdate_7_Nazwa_czlonu;
+
         public event EventHandler eventUpdate__7_Nazwa_czlonu
         {
             add { eventUpdate_7_Nazwa_czlonu += value; }
             remove { eventUpdate_7_Nazwa_czlonu -= value; }
         }
+
+        private EventHandler eventUpdate_7_Picture;
 
         public event EventHandler eventUpdate__7_Picture
         {
@@ -73,11 +87,14 @@ namespace RalsaDex
         /// readers. After segment n the run is Empty_Name_{5(n-1)} to Empty_Name_{5(n-1)+4}, so
         /// segment 7 is followed by 30 to 34, and 29 ends the run that follows segment 6.
         /// </summary>
+        private EventHandler eventUpdateEmpty_Name_30;
         public event EventHandler eventUpdate_Empty_Name_30
         {
             add { eventUpdateEmpty_Name_30 += value; }
             remove { eventUpdateEmpty_Name_30 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_31;
 
         public event EventHandler eventUpdate_Empty_Name_31
         {
@@ -85,11 +102,15 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_31 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_32;
+
         public event EventHandler eventUpdate_Empty_Name_32
         {
             add { eventUpdateEmpty_Name_32 += value; }
             remove { eventUpdateEmpty_Name_32 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_33;
 
         public event EventHandler eventUpdate_Empty_Name_33
         {
@@ -97,11 +118,15 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_33 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_34;
+
         public event EventHandler eventUpdate_Empty_Name_34
         {
             add { eventUpdateEmpty_Name_34 += value; }
             remove { eventUpdateEmpty_Name_34 -= value; }
         }
+
+        private EventHandler eventUpdate_8_Dlugosc;
 
         public event EventHandler eventUpdate__8_Dlugosc
         {
@@ -109,11 +134,15 @@ namespace RalsaDex
             remove { eventUpdate_8_Dlugosc -= value; }
         }
 
+        private EventHandler eventUpdate_8_Funkcja_wypelniaj_;
+
         public event EventHandler eventUpdate__8_Funkcja_wypelniaj_
         {
             add { eventUpdate_8_Funkcja_wypelniaj_ += value; }
             remove { eventUpdate_8_Funkcja_wypelniaj_ -= value; }
         }
+
+        private EventHandler eventUpdate_8_Klucz_funkcji;
 
         public event EventHandler eventUpdate__8_Klucz_funkcji
         {
@@ -121,11 +150,15 @@ namespace RalsaDex
             remove { eventUpdate_8_Klucz_funkcji -= value; }
         }
 
+        private EventHandler eventUpdate_8_Od_znaku;
+
         public event EventHandler eventUpdate__8_Od_znaku
         {
             add { eventUpdate_8_Od_znaku += value; }
             remove { eventUpdate_8_Od_znaku -= value; }
         }
+
+        private EventHandler eventUpdate_8_Znak_rozdzielajacy;
 
         public event EventHandler eventUpdate__8_Znak_rozdzielajacy
         {
@@ -133,11 +166,15 @@ namespace RalsaDex
             remove { eventUpdate_8_Znak_rozdzielajacy -= value; }
         }
 
+        private EventHandler eventUpdate_8_Nazwa_czlonu;
+
         public event EventHandler eventUpdate__8_Nazwa_czlonu
         {
             add { eventUpdate_8_Nazwa_czlonu += value; }
             remove { eventUpdate_8_Nazwa_czlonu -= value; }
         }
+
+        private EventHandler eventUpdate_8_Picture;
 
         public event EventHandler eventUpdate__8_Picture
         {
@@ -145,11 +182,15 @@ namespace RalsaDex
             remove { eventUpdate_8_Picture -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_35;
+
         public event EventHandler eventUpdate_Empty_Name_35
         {
             add { eventUpdateEmpty_Name_35 += value; }
             remove { eventUpdateEmpty_Name_35 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_36;
 
         public event EventHandler eventUpdate_Empty_Name_36
         {
@@ -157,11 +198,15 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_36 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_37;
+
         public event EventHandler eventUpdate_Empty_Name_37
         {
             add { eventUpdateEmpty_Name_37 += value; }
             remove { eventUpdateEmpty_Name_37 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_38;
 
         public event EventHandler eventUpdate_Empty_Name_38
         {
@@ -169,11 +214,15 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_38 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_39;
+
         public event EventHandler eventUpdate_Empty_Name_39
         {
             add { eventUpdateEmpty_Name_39 += value; }
             remove { eventUpdateEmpty_Name_39 -= value; }
         }
+
+        private EventHandler eventUpdate_9_Dlugosc;
 
         public event EventHandler eventUpdate__9_Dlugosc
         {
@@ -181,11 +230,15 @@ namespace RalsaDex
             remove { eventUpdate_9_Dlugosc -= value; }
         }
 
+        private EventHandler eventUpdate_9_Funkcja_wypelniaj_;
+
         public event EventHandler eventUpdate__9_Funkcja_wypelniaj_
         {
             add { eventUpdate_9_Funkcja_wypelniaj_ += value; }
             remove { eventUpdate_9_Funkcja_wypelniaj_ -= value; }
         }
+
+        private EventHandler eventUpdate_9_Klucz_funkcji;
 
         public event EventHandler eventUpdate__9_Klucz_funkcji
         {
@@ -193,11 +246,15 @@ namespace RalsaDex
             remove { eventUpdate_9_Klucz_funkcji -= value; }
         }
 
+        private EventHandler eventUpdate_9_Od_znaku;
+
         public event EventHandler eventUpdate__9_Od_znaku
         {
             add { eventUpdate_9_Od_znaku += value; }
             remove { eventUpdate_9_Od_znaku -= value; }
         }
+
+        private EventHandler eventUpdate_9_Znak_rozdzielajacy;
 
         public event EventHandler eventUpdate__9_Znak_rozdzielajacy
         {
@@ -205,11 +262,15 @@ namespace RalsaDex
             remove { eventUpdate_9_Znak_rozdzielajacy -= value; }
         }
 
+        private EventHandler eventUpdate_9_Nazwa_czlonu;
+
         public event EventHandler eventUpdate__9_Nazwa_czlonu
         {
             add { eventUpdate_9_Nazwa_czlonu += value; }
             remove { eventUpdate_9_Nazwa_czlonu -= value; }
         }
+
+        private EventHandler eventUpdate_9_Picture;
 
         public event EventHandler eventUpdate__9_Picture
         {
@@ -217,11 +278,15 @@ namespace RalsaDex
             remove { eventUpdate_9_Picture -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_40;
+
         public event EventHandler eventUpdate_Empty_Name_40
         {
             add { eventUpdateEmpty_Name_40 += value; }
             remove { eventUpdateEmpty_Name_40 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_41;
 
         public event EventHandler eventUpdate_Empty_Name_41
         {
@@ -229,11 +294,15 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_41 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_42;
+
         public event EventHandler eventUpdate_Empty_Name_42
         {
             add { eventUpdateEmpty_Name_42 += value; }
             remove { eventUpdateEmpty_Name_42 -= value; }
         }
+
+        private EventHandler eventUpdateEmpty_Name_43;
 
         public event EventHandler eventUpdate_Empty_Name_43
         {
@@ -241,6 +310,7 @@ namespace RalsaDex
             remove { eventUpdateEmpty_Name_43 -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_44;
         public event EventHandler eventUpdate_Empty_Name_44
         {
             add { eventUpdateEmpty_Name_44 += value; }

@@ -5,7 +5,6 @@ namespace RalsaDex
     using System;
     using System.Data.SqlClient;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.Expressions;
     using KMPRuntime.Lang;
 
 

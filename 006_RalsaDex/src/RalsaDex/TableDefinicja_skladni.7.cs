@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 
 namespace RalsaDex
 {

@@ -419,7 +419,7 @@ namespace RalsaDex
                   isDirty_BazaPole = true;
                   // Handlers receive null event arguments, so a listener must read the new value
                   // from the sender rather than from the arguments.
-                  if (this.changed_BazaPole != null) changed_BazaPole(this, null);
+                  if (this.eventUpdate_BazaPole != null) eventUpdate_BazaPole(this, null);
               }
             }
         }
@@ -435,7 +435,7 @@ namespace RalsaDex
               {
                   field_Klucz_obszaru=Language.ZeroStr(value, format_Klucz_obszaru);
                   isDirty_Klucz_obszaru = true;
-                  if (this.changed_Klucz_obszaru != null) changed_Klucz_obszaru(this, null);
+                  if (this.eventUpdate_Klucz_obszaru != null) eventUpdate_Klucz_obszaru(this, null);
               }
             }
         }
@@ -453,7 +453,7 @@ namespace RalsaDex
               {
                   field_Max_dl_pola=value;
                   isDirty_Max_dl_pola = true;
-                  if (this.changed_Max_dl_pola != null) changed_Max_dl_pola(this, null);
+                  if (this.eventUpdate_Max_dl_pola != null) eventUpdate_Max_dl_pola(this, null);
               }
             }
         }
@@ -481,7 +481,7 @@ namespace RalsaDex
               {
                   field_Ilosc_czlonow=value;
                   isDirty_Ilosc_czlonow = true;
-                  if (this.changed_Ilosc_czlonow != null) changed_Ilosc_czlonow(this, null);
+                  if (this.eventUpdate_Ilosc_czlonow != null) eventUpdate_Ilosc_czlonow(this, null);
               }
             }
         }
@@ -511,7 +511,7 @@ namespace RalsaDex
               {
                   field__1_Dlugosc=value;
                   isDirty__1_Dlugosc = true;
-                  if (this.changed__1_Dlugosc != null) changed__1_Dlugosc(this, null);
+                  if (this.eventUpdate__1_Dlugosc != null) eventUpdate__1_Dlugosc(this, null);
               }
             }
         }
@@ -538,7 +538,7 @@ namespace RalsaDex
               {
                   field__1_Funkcja_wypelniaj_=Language.ZeroStr(value, format__1_Funkcja_wypelniaj_);
                   isDirty__1_Funkcja_wypelniaj_ = true;
-                  if (this.changed__1_Funkcja_wypelniaj_ != null) changed__1_Funkcja_wypelniaj_(this, null);
+                  if (this.eventUpdate__1_Funkcja_wypelniaj_ != null) eventUpdate__1_Funkcja_wypelniaj_(this, null);
               }
             }
         }
@@ -556,7 +556,7 @@ namespace RalsaDex
               {
                   field__1_Klucz_funkcji=Language.ZeroStr(value, format__1_Klucz_funkcji);
                   isDirty__1_Klucz_funkcji = true;
-                  if (this.changed__1_Klucz_funkcji != null) changed__1_Klucz_funkcji(this, null);
+                  if (this.eventUpdate__1_Klucz_funkcji != null) eventUpdate__1_Klucz_funkcji(this, null);
               }
             }
         }
@@ -572,7 +572,7 @@ namespace RalsaDex
               {
                   field__1_Od_znaku=value;
                   isDirty__1_Od_znaku = true;
-                  if (this.changed__1_Od_znaku != null) changed__1_Od_znaku(this, null);
+                  if (this.eventUpdate__1_Od_znaku != null) eventUpdate__1_Od_znaku(this, null);
               }
             }
         }
@@ -599,7 +599,7 @@ namespace RalsaDex
               {
                   field__1_Znak_rozdzielajacy=Language.ZeroStr(value, format__1_Znak_rozdzielajacy);
                   isDirty__1_Znak_rozdzielajacy = true;
-                  if (this.changed__1_Znak_rozdzielajacy != null) changed__1_Znak_rozdzielajacy(this, null);
+                  if (this.eventUpdate__1_Znak_rozdzielajacy != null) eventUpdate__1_Znak_rozdzielajacy(this, null);
               }
             }
         }
@@ -617,7 +617,7 @@ namespace RalsaDex
               {
                   field__1_Nazwa_czlonu=Language.ZeroStr(value, format__1_Nazwa_czlonu);
                   isDirty__1_Nazwa_czlonu = true;
-                  if (this.changed__1_Nazwa_czlonu != null) changed__1_Nazwa_czlonu(this, null);
+                  if (this.eventUpdate__1_Nazwa_czlonu != null) eventUpdate__1_Nazwa_czlonu(this, null);
               }
             }
         }
@@ -635,7 +635,7 @@ namespace RalsaDex
               {
                   field__1_Picture=Language.ZeroStr(value, format__1_Picture);
                   isDirty__1_Picture = true;
-                  if (this.changed__1_Picture != null) changed__1_Picture(this, null);
+                  if (this.eventUpdate__1_Picture != null) eventUpdate__1_Picture(this, null);
               }
             }
         }
@@ -658,7 +658,7 @@ namespace RalsaDex
               {
                   field_Empty_Name=Language.ZeroStr(value, format_Empty_Name);
                   isDirty_Empty_Name = true;
-                  if (this.changed_Empty_Name != null) changed_Empty_Name(this, null);
+                  if (this.eventUpdate_Empty_Name != null) eventUpdate_Empty_Name(this, null);
               }
             }
         }
@@ -674,7 +674,7 @@ namespace RalsaDex
               {
                   field_Empty_Name_1=Language.ZeroStr(value, format_Empty_Name_1);
                   isDirty_Empty_Name_1 = true;
-                  if (this.changed_Empty_Name_1 != null) changed_Empty_Name_1(this, null);
+                  if (this.eventUpdate_Empty_Name_1 != null) eventUpdate_Empty_Name_1(this, null);
               }
             }
         }
@@ -692,7 +692,7 @@ namespace RalsaDex
               {
                   field_Empty_Name_2=Language.ZeroStr(value, format_Empty_Name_2);
                   isDirty_Empty_Name_2 = true;
-                  if (this.changed_Empty_Name_2 != null) changed_Empty_Name_2(this, null);
+                  if (this.eventUpdate_Empty_Name_2 != null) eventUpdate_Empty_Name_2(this, null);
               }
             }
         }
@@ -708,7 +708,7 @@ namespace RalsaDex
               {
                   field_Empty_Name_3=Language.ZeroStr(value, format_Empty_Name_3);
                   isDirty_Empty_Name_3 = true;
-                  if (this.changed_Empty_Name_3 != null) changed_Empty_Name_3(this, null);
+                  if (this.eventUpdate_Empty_Name_3 != null) eventUpdate_Empty_Name_3(this, null);
               }
             }
         }
@@ -724,7 +724,7 @@ namespace RalsaDex
               {
                   field_Empty_Name_4=Language.ZeroStr(value, format_Empty_Name_4);
                   isDirty_Empty_Name_4 = true;
-                  if (this.changed_Empty_Name_4 != null) changed_Empty_Name_4(this, null);
+                  if (this.eventUpdate_Empty_Name_4 != null) eventUpdate_Empty_Name_4(this, null);
               }
             }
         }
@@ -742,7 +742,7 @@ namespace RalsaDex
               {
                   field__2_Dlugosc=value;
                   isDirty__2_Dlugosc = true;
-                  if (this.changed__2_Dlugosc != null) changed__2_Dlugosc(this, null);
+                  if (this.eventUpdate__2_Dlugosc != null) eventUpdate__2_Dlugosc(this, null);
               }
             }
         }
@@ -767,7 +767,7 @@ namespace RalsaDex
               {
                   field__2_Funkcja_wypelniaj_=Language.ZeroStr(value, format__2_Funkcja_wypelniaj_);
                   isDirty__2_Funkcja_wypelniaj_ = true;
-                  if (this.changed__2_Funkcja_wypelniaj_ != null) changed__2_Funkcja_wypelniaj_(this, null);
+                  if (this.eventUpdate__2_Funkcja_wypelniaj_ != null) eventUpdate__2_Funkcja_wypelniaj_(this, null);
               }
             }
         }
@@ -783,7 +783,7 @@ namespace RalsaDex
               {
                   field__2_Klucz_funkcji=Language.ZeroStr(value, format__2_Klucz_funkcji);
                   isDirty__2_Klucz_funkcji = true;
-                  if (this.changed__2_Klucz_funkcji != null) changed__2_Klucz_funkcji(this, null);
+                  if (this.eventUpdate__2_Klucz_funkcji != null) eventUpdate__2_Klucz_funkcji(this, null);
               }
             }
         }
@@ -801,7 +801,7 @@ namespace RalsaDex
               {
                   field__2_Od_znaku=value;
                   isDirty__2_Od_znaku = true;
-                  if (this.changed__2_Od_znaku != null) changed__2_Od_znaku(this, null);
+                  if (this.eventUpdate__2_Od_znaku != null) eventUpdate__2_Od_znaku(this, null);
               }
             }
         }

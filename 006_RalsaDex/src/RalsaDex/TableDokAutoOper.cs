@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Interface;
 
 namespace RalsaDex
 {

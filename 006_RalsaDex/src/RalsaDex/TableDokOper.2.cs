@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
-using KMPRuntime.DesignComponents;
-using KMPRuntime.KMPD_Model;
 using KMPRuntime.Lang;
 using RalsaDex;
 namespace RalsaDex
@@ -35,7 +33,7 @@ namespace RalsaDex
                     // Listeners run after the field and the dirty flag are updated, so a handler
                     // reading the property sees the new value. The handler gets null instead of
                     // EventArgs, so it must not read anything from the args.
-                    if (_eventUpdate_AmBilKor != null) _eventUpdate_AmBilKor(this, null);
+                    if (eventUpdate_AmBilKor != null) eventUpdate_AmBilKor(this, null);
                 }
             }
         }
@@ -59,7 +57,7 @@ namespace RalsaDex
                 {
                     field_AmPodBiez = Numbers.Round(value, 2);
                     isDirty_AmPodBiez = true;
-                    if (_eventUpdate_AmPodBiez != null) _eventUpdate_AmPodBiez(this, null);
+                    if (eventUpdate_AmPodBiez != null) eventUpdate_AmPodBiez(this, null);
                 }
             }
         }
@@ -80,7 +78,7 @@ namespace RalsaDex
                 {
                     field_AmPodKor = Numbers.Round(value, 2);
                     isDirty_AmPodKor = true;
-                    if (_eventUpdate_AmPodKor != null) _eventUpdate_AmPodKor(this, null);
+                    if (eventUpdate_AmPodKor != null) eventUpdate_AmPodKor(this, null);
                 }
             }
         }
@@ -96,7 +94,7 @@ namespace RalsaDex
                 {
                     field_AmNKUP = Numbers.Round(value, 2);
                     isDirty_AmNKUP = true;
-                    if (_eventUpdate_AmNKUP != null) _eventUpdate_AmNKUP(this, null);
+                    if (eventUpdate_AmNKUP != null) eventUpdate_AmNKUP(this, null);
                 }
             }
         }
@@ -112,7 +110,7 @@ namespace RalsaDex
                 {
                     field_DotacjaNKUP = Numbers.Round(value, 2);
                     isDirty_DotacjaNKUP = true;
-                    if (_eventUpdate_DotacjaNKUP != null) _eventUpdate_DotacjaNKUP(this, null);
+                    if (eventUpdate_DotacjaNKUP != null) eventUpdate_DotacjaNKUP(this, null);
                 }
             }
         }
@@ -128,7 +126,7 @@ namespace RalsaDex
                 {
                     field_UlgaInw = Numbers.Round(value, 2);
                     isDirty_UlgaInw = true;
-                    if (_eventUpdate_UlgaInw != null) _eventUpdate_UlgaInw(this, null);
+                    if (eventUpdate_UlgaInw != null) eventUpdate_UlgaInw(this, null);
                 }
             }
         }
@@ -144,7 +142,7 @@ namespace RalsaDex
                 {
                     field_WarUlepsz = Numbers.Round(value, 2);
                     isDirty_WarUlepsz = true;
-                    if (_eventUpdate_WarUlepsz != null) _eventUpdate_WarUlepsz(this, null);
+                    if (eventUpdate_WarUlepsz != null) eventUpdate_WarUlepsz(this, null);
                 }
             }
         }
@@ -171,7 +169,7 @@ namespace RalsaDex
                     // text could differ from the text that was compared.
                     field_SyRoMaj = Language.ZeroStr(value, FormatSyRoMaj);
                     isDirty_SyRoMaj = true;
-                    if (_eventUpdate_SyRoMaj != null) _eventUpdate_SyRoMaj(this, null);
+                    if (eventUpdate_SyRoMaj != null) eventUpdate_SyRoMaj(this, null);
                 }
             }
         }
@@ -186,7 +184,7 @@ namespace RalsaDex
                 {
                     field_SyGrRoMaj = Language.ZeroStr(value, FormatSyGrRoMaj);
                     isDirty_SyGrRoMaj = true;
-                    if (_eventUpdate_SyGrRoMaj != null) _eventUpdate_SyGrRoMaj(this, null);
+                    if (eventUpdate_SyGrRoMaj != null) eventUpdate_SyGrRoMaj(this, null);
                 }
             }
         }
@@ -201,7 +199,7 @@ namespace RalsaDex
                 {
                     field_SyGoWy = Language.ZeroStr(value, FormatSyGoWy);
                     isDirty_SyGoWy = true;
-                    if (_eventUpdate_SyGoWy != null) _eventUpdate_SyGoWy(this, null);
+                    if (eventUpdate_SyGoWy != null) eventUpdate_SyGoWy(this, null);
                 }
             }
         }
@@ -216,7 +214,7 @@ namespace RalsaDex
                 {
                     field_SyDotac = Language.ZeroStr(value, FormatSyDotac);
                     isDirty_SyDotac = true;
-                    if (_eventUpdate_SyDotac != null) _eventUpdate_SyDotac(this, null);
+                    if (eventUpdate_SyDotac != null) eventUpdate_SyDotac(this, null);
                 }
             }
         }
@@ -231,7 +229,7 @@ namespace RalsaDex
                 {
                     field_SyRodzDz = Language.ZeroStr(value, FormatSyRodzDz);
                     isDirty_SyRodzDz = true;
-                    if (_eventUpdate_SyRodzDz != null) _eventUpdate_SyRodzDz(this, null);
+                    if (eventUpdate_SyRodzDz != null) eventUpdate_SyRodzDz(this, null);
                 }
             }
         }
@@ -246,7 +244,7 @@ namespace RalsaDex
                 {
                     field_SyRodzWNP = Language.ZeroStr(value, FormatSyRodzWNP);
                     isDirty_SyRodzWNP = true;
-                    if (_eventUpdate_SyRodzWNP != null) _eventUpdate_SyRodzWNP(this, null);
+                    if (eventUpdate_SyRodzWNP != null) eventUpdate_SyRodzWNP(this, null);
                 }
             }
         }
@@ -261,7 +259,7 @@ namespace RalsaDex
                 {
                     field_SyGrWNP = Language.ZeroStr(value, FormatSyGrWNP);
                     isDirty_SyGrWNP = true;
-                    if (_eventUpdate_SyGrWNP != null) _eventUpdate_SyGrWNP(this, null);
+                    if (eventUpdate_SyGrWNP != null) eventUpdate_SyGrWNP(this, null);
                 }
             }
         }
@@ -276,7 +274,7 @@ namespace RalsaDex
                 {
                     field_SyTyp = Language.ZeroStr(value, FormatSyTyp);
                     isDirty_SyTyp = true;
-                    if (_eventUpdate_SyTyp != null) _eventUpdate_SyTyp(this, null);
+                    if (eventUpdate_SyTyp != null) eventUpdate_SyTyp(this, null);
                 }
             }
         }
@@ -315,7 +313,7 @@ namespace RalsaDex
                 {
                     field_NrFabr = Language.ZeroStr(value, FormatNrFabr);
                     isDirty_NrFabr = true;
-                    if (_eventUpdate_NrFabr != null) _eventUpdate_NrFabr(this, null);
+                    if (eventUpdate_NrFabr != null) eventUpdate_NrFabr(this, null);
                 }
             }
         }
@@ -330,7 +328,7 @@ namespace RalsaDex
                 {
                     field_Tresc1 = Language.ZeroStr(value, FormatTresc1);
                     isDirty_Tresc1 = true;
-                    if (_eventUpdate_Tresc1 != null) _eventUpdate_Tresc1(this, null);
+                    if (eventUpdate_Tresc1 != null) eventUpdate_Tresc1(this, null);
                 }
             }
         }
@@ -345,7 +343,7 @@ namespace RalsaDex
                 {
                     field_Tresc2 = Language.ZeroStr(value, FormatTresc2);
                     isDirty_Tresc2 = true;
-                    if (_eventUpdate_Tresc2 != null) _eventUpdate_Tresc2(this, null);
+                    if (eventUpdate_Tresc2 != null) eventUpdate_Tresc2(this, null);
                 }
             }
         }
@@ -365,7 +363,7 @@ namespace RalsaDex
                 {
                     field_PartKRST = value;
                     isDirty_PartKRST = true;
-                    if (_eventUpdate_PartKRST != null) _eventUpdate_PartKRST(this, null);
+                    if (eventUpdate_PartKRST != null) eventUpdate_PartKRST(this, null);
                 }
             }
         }
@@ -385,7 +383,7 @@ namespace RalsaDex
                 {
                     field_PartDSP = Language.ZeroStr(value, FormatPartDSP);
                     isDirty_PartDSP = true;
-                    if (_eventUpdate_PartDSP != null) _eventUpdate_PartDSP(this, null);
+                    if (eventUpdate_PartDSP != null) eventUpdate_PartDSP(this, null);
                 }
             }
         }
@@ -400,7 +398,7 @@ namespace RalsaDex
                 {
                     field_PartNrInw = Language.ZeroStr(value, FormatPartNrInw);
                     isDirty_PartNrInw = true;
-                    if (_eventUpdate_PartNrInw != null) _eventUpdate_PartNrInw(this, null);
+                    if (eventUpdate_PartNrInw != null) eventUpdate_PartNrInw(this, null);
                 }
             }
         }
@@ -418,7 +416,7 @@ namespace RalsaDex
                 {
                     field_IloCzSklad = value;
                     isDirty_IloCzSklad = true;
-                    if (_eventUpdate_IloCzSklad != null) _eventUpdate_IloCzSklad(this, null);
+                    if (eventUpdate_IloCzSklad != null) eventUpdate_IloCzSklad(this, null);
                 }
             }
         }
@@ -449,7 +447,7 @@ namespace RalsaDex
                 {
                     field_P1Ok = value;
                     isDirty_P1Ok = true;
-                    if (_eventUpdate_P1Ok != null) _eventUpdate_P1Ok(this, null);
+                    if (eventUpdate_P1Ok != null) eventUpdate_P1Ok(this, null);
                 }
             }
         }
@@ -469,7 +467,7 @@ namespace RalsaDex
                 {
                     field_P2Ok = value;
                     isDirty_P2Ok = true;
-                    if (_eventUpdate_P2Ok != null) _eventUpdate_P2Ok(this, null);
+                    if (eventUpdate_P2Ok != null) eventUpdate_P2Ok(this, null);
                 }
             }
         }
@@ -491,7 +489,7 @@ namespace RalsaDex
                 {
                     field_AmPodRozch = Numbers.Round(value, 2);
                     isDirty_AmPodRozch = true;
-                    if (_eventUpdate_AmPodRozch != null) _eventUpdate_AmPodRozch(this, null);
+                    if (eventUpdate_AmPodRozch != null) eventUpdate_AmPodRozch(this, null);
                 }
             }
         }
@@ -507,7 +505,7 @@ namespace RalsaDex
                 {
                     field_AmPodNarast = Numbers.Round(value, 2);
                     isDirty_AmPodNarast = true;
-                    if (_eventUpdate_AmPodNarast != null) _eventUpdate_AmPodNarast(this, null);
+                    if (eventUpdate_AmPodNarast != null) eventUpdate_AmPodNarast(this, null);
                 }
             }
         }
@@ -527,7 +525,7 @@ namespace RalsaDex
                 {
                     field_Puste96 = Numbers.Round(value, 2);
                     isDirty_Puste96 = true;
-                    if (_eventUpdate_Puste96 != null) _eventUpdate_Puste96(this, null);
+                    if (eventUpdate_Puste96 != null) eventUpdate_Puste96(this, null);
                 }
             }
         }
@@ -543,7 +541,7 @@ namespace RalsaDex
                 {
                     field_Puste97 = Numbers.Round(value, 2);
                     isDirty_Puste97 = true;
-                    if (_eventUpdate_Puste97 != null) _eventUpdate_Puste97(this, null);
+                    if (eventUpdate_Puste97 != null) eventUpdate_Puste97(this, null);
                 }
             }
         }
@@ -566,7 +564,7 @@ namespace RalsaDex
                 {
                     field_Puste100 = Language.ZeroStr(value, FormatPuste100);
                     isDirty_Puste100 = true;
-                    if (_eventUpdate_Puste100 != null) _eventUpdate_Puste100(this, null);
+                    if (eventUpdate_Puste100 != null) eventUpdate_Puste100(this, null);
                 }
             }
         }
@@ -590,14 +588,14 @@ namespace RalsaDex
             {
                 // Delegate combination creates a new invocation list. Code that has already copied
                 // the old list keeps calling the old set of handlers.
-                _eventUpdate_GrDok += value;
+                GrDokOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
                 // Removing a handler that was never added leaves the list unchanged and does not
                 // throw.
-                _eventUpdate_GrDok -= value;
+                GrDokOnChange -= value;
             }
         }
         /// <summary>
@@ -609,12 +607,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_SyOper += value;
+                SyOperOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_SyOper -= value;
+                SyOperOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_GrpNum
@@ -622,12 +620,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_GrpNum += value;
+                GrpNumOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_GrpNum -= value;
+                GrpNumOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DzSyst
@@ -635,12 +633,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DzSyst += value;
+                DzSystOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DzSyst -= value;
+                DzSystOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DzWyst
@@ -648,12 +646,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DzWyst += value;
+                DzWystOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DzWyst -= value;
+                DzWystOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DzReal
@@ -661,12 +659,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DzReal += value;
+                DzRealOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DzReal -= value;
+                DzRealOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DzEksl
@@ -674,12 +672,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DzEksl += value;
+                DzEkslOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DzEksl -= value;
+                DzEkslOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DzZakup
@@ -687,12 +685,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DzZakup += value;
+                DzZakupOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DzZakup -= value;
+                DzZakupOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_KRST
@@ -700,12 +698,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_KRST += value;
+                KRSTOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_KRST -= value;
+                KRSTOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_DSP
@@ -713,12 +711,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_DSP += value;
+                DSPOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_DSP -= value;
+                DSPOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_NrInw
@@ -726,12 +724,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_NrInw += value;
+                NrInwOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_NrInw -= value;
+                NrInwOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_LiczUmAm
@@ -739,12 +737,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_LiczUmAm += value;
+                LiczUmAmOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_LiczUmAm -= value;
+                LiczUmAmOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_RachBilPod
@@ -752,12 +750,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_RachBilPod += value;
+                RachBilPodOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_RachBilPod -= value;
+                RachBilPodOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_MetodaBil
@@ -765,12 +763,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_MetodaBil += value;
+                MetodaBilOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_MetodaBil -= value;
+                MetodaBilOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_MetodaPod
@@ -778,12 +776,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_MetodaPod += value;
+                MetodaPodOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_MetodaPod -= value;
+                MetodaPodOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_StopaBil
@@ -791,12 +789,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_StopaBil += value;
+                StopaBilOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_StopaBil -= value;
+                StopaBilOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_StopaPod
@@ -804,12 +802,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_StopaPod += value;
+                StopaPodOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_StopaPod -= value;
+                StopaPodOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_WspPodwBil
@@ -817,12 +815,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_WspPodwBil += value;
+                WspPodwBilOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_WspPodwBil -= value;
+                WspPodwBilOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_WspPodwPod
@@ -830,12 +828,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_WspPodwPod += value;
+                WspPodwPodOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_WspPodwPod -= value;
+                WspPodwPodOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_WspSkupNkup
@@ -843,12 +841,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_WspSkupNkup += value;
+                WspSkupNkupOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_WspSkupNkup -= value;
+                WspSkupNkupOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_MiesSezon
@@ -856,12 +854,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_MiesSezon += value;
+                MiesSezonOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_MiesSezon -= value;
+                MiesSezonOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_OdpisBil
@@ -869,12 +867,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_OdpisBil += value;
+                OdpisBilOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_OdpisBil -= value;
+                OdpisBilOnChange -= value;
             }
         }
         public event EventHandler eventUpdate_OdpisPod
@@ -882,12 +880,12 @@ namespace RalsaDex
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                _eventUpdate_OdpisPod += value;
+                OdpisPodOnChange += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                _eventUpdate_OdpisPod -= value;
+                OdpisPodOnChange -= value;
             }
         }
     }

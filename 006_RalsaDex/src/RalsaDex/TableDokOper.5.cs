@@ -1,9 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using KMPRuntime.Finance;
 
 namespace RalsaDex
 {

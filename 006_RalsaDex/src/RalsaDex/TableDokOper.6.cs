@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using TableDictionary;
 
 namespace RalsaDex
 {

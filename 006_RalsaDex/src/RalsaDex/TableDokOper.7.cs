@@ -2,7 +2,6 @@ using KMPRuntime.Database;
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Exceptions;
 
 namespace RalsaDex
 {

@@ -15,7 +15,7 @@ namespace RalsaDex
     /// already marked for saving.
     /// </summary>
     public virtual decimal AmBilKor { get{return field_AmBilKor;}
-			set{if (field_AmBilKor != Numbers.Round(value, 2)){field_AmBilKor=Numbers.Round(value, 2);isDirty_AmBilKor=true;if (onUpdate_AmBilKor!=null)onUpdate_AmBilKor(this, null);}}
+			set{if (field_AmBilKor != Numbers.Round(value, 2)){field_AmBilKor=Numbers.Round(value, 2);isDirty_AmBilKor=true;if (eventUpdate_AmBilKor!=null)eventUpdate_AmBilKor(this, null);}}
 		}
      
     /// <summary>
@@ -33,7 +33,7 @@ namespace RalsaDex
     /// </summary>
     public virtual string FormatAmPodBiez { get {return "N#########.##C";}}
     public virtual decimal AmPodBiez { get{return field_AmPodBiez;}
-			set{if (field_AmPodBiez != Numbers.Round(value, 2)){field_AmPodBiez=Numbers.Round(value, 2);isDirty_AmPodBiez=true;if (onUpdate_AmPodBiez!=null)onUpdate_AmPodBiez(this, null);}}
+			set{if (field_AmPodBiez != Numbers.Round(value, 2)){field_AmPodBiez=Numbers.Round(value, 2);isDirty_AmPodBiez=true;if (eventUpdate_AmPodBiez!=null)eventUpdate_AmPodBiez(this, null);}}
 		}
      
     public virtual string AmPodBiez_String { get{return Language.Str(AmPodBiez, "N#########.##C");}
@@ -42,7 +42,7 @@ namespace RalsaDex
 
     public virtual string FormatAmPodKor { get {return "N#########.##C";}}
     public virtual decimal AmPodKor { get{return field_AmPodKor;}
-			set{if (field_AmPodKor != Numbers.Round(value, 2)){field_AmPodKor=Numbers.Round(value, 2);isDirty_AmPodKor=true;if (onUpdate_AmPodKor!=null)onUpdate_AmPodKor(this, null);}}
+			set{if (field_AmPodKor != Numbers.Round(value, 2)){field_AmPodKor=Numbers.Round(value, 2);isDirty_AmPodKor=true;if (eventUpdate_AmPodKor!=null)eventUpdate_AmPodKor(this, null);}}
 		}
      
     public virtual string AmPodKor_String { get{return Language.Str(AmPodKor, "N#########.##C");}
@@ -51,7 +51,7 @@ namespace RalsaDex
 
     public virtual string FormatAmNKUP { get {return "N#########.##C";}}
     public virtual decimal AmNKUP { get{return field_AmNKUP;}
-			set{if (field_AmNKUP != Numbers.Round(value, 2)){field_AmNKUP=Numbers.Round(value, 2);isDirty_AmNKUP=true;if (onUpdate_AmNKUP!=null)onUpdate_AmNKUP(this, null);}}
+			set{if (field_AmNKUP != Numbers.Round(value, 2)){field_AmNKUP=Numbers.Round(value, 2);isDirty_AmNKUP=true;if (eventUpdate_AmNKUP!=null)eventUpdate_AmNKUP(this, null);}}
 		}
      
     public virtual string AmNKUP_String { get{return Language.Str(AmNKUP, "N#########.##C");}
@@ -60,7 +60,7 @@ namespace RalsaDex
 
     public virtual string FormatDotacjaNKUP { get {return "N#########.##C";}}
     public virtual decimal DotacjaNKUP { get{return field_DotacjaNKUP;}
-			set{if (field_DotacjaNKUP != Numbers.Round(value, 2)){field_DotacjaNKUP=Numbers.Round(value, 2);isDirty_DotacjaNKUP=true;if (onUpdate_DotacjaNKUP!=null)onUpdate_DotacjaNKUP(this, null);}}
+			set{if (field_DotacjaNKUP != Numbers.Round(value, 2)){field_DotacjaNKUP=Numbers.Round(value, 2);isDirty_DotacjaNKUP=true;if (eventUpdate_DotacjaNKUP!=null)eventUpdate_DotacjaNKUP(this, null);}}
 		}
      
     public virtual string DotacjaNKUP_String { get{return Language.Str(DotacjaNKUP, "N#########.##C");}
@@ -69,7 +69,7 @@ namespace RalsaDex
 
     public virtual string FormatUlgaInw { get {return "N#########.##C";}}
     public virtual decimal UlgaInw { get{return field_UlgaInw;}
-			set{if (field_UlgaInw != Numbers.Round(value, 2)){field_UlgaInw=Numbers.Round(value, 2);isDirty_UlgaInw=true;if (onUpdate_UlgaInw!=null)onUpdate_UlgaInw(this, null);}}
+			set{if (field_UlgaInw != Numbers.Round(value, 2)){field_UlgaInw=Numbers.Round(value, 2);isDirty_UlgaInw=true;if (eventUpdate_UlgaInw!=null)eventUpdate_UlgaInw(this, null);}}
 		}
      
     public virtual string UlgaInw_String { get{return Language.Str(UlgaInw, "N#########.##C");}
@@ -78,7 +78,7 @@ namespace RalsaDex
 
     public virtual string FormatWarUlepsz { get {return "N#########.##C";}}
     public virtual decimal WarUlepsz { get{return field_WarUlepsz;}
-			set{if (field_WarUlepsz != Numbers.Round(value, 2)){field_WarUlepsz=Numbers.Round(value, 2);isDirty_WarUlepsz=true;if (onUpdate_WarUlepsz!=null)onUpdate_WarUlepsz(this, null);}}
+			set{if (field_WarUlepsz != Numbers.Round(value, 2)){field_WarUlepsz=Numbers.Round(value, 2);isDirty_WarUlepsz=true;if (eventUpdate_WarUlepsz!=null)eventUpdate_WarUlepsz(this, null);}}
 		}
      
     public virtual string WarUlepsz_String { get{return Language.Str(WarUlepsz, "N#########.##C");}
@@ -92,42 +92,42 @@ namespace RalsaDex
     /// normalizes to the current one is a no-op with no dirty flag and no event.
     /// </summary>
     public virtual string SyRoMaj { get{return field_SyRoMaj;}
-			set{if (field_SyRoMaj != Language.ZeroStr(value, "UUUUUU")){field_SyRoMaj=Language.ZeroStr(value, "UUUUUU");isDirty_SyRoMaj=true;if (onUpdate_SyRoMaj!=null)onUpdate_SyRoMaj(this, null);}}
+			set{if (field_SyRoMaj != Language.ZeroStr(value, "UUUUUU")){field_SyRoMaj=Language.ZeroStr(value, "UUUUUU");isDirty_SyRoMaj=true;if (eventUpdate_SyRoMaj!=null)eventUpdate_SyRoMaj(this, null);}}
 		}
 
     public virtual string FormatSyGrRoMaj { get {return "UUUUUU";}}
     public virtual string SyGrRoMaj { get{return field_SyGrRoMaj;}
-			set{if (field_SyGrRoMaj != Language.ZeroStr(value, "UUUUUU")){field_SyGrRoMaj=Language.ZeroStr(value, "UUUUUU");isDirty_SyGrRoMaj=true;if (onUpdate_SyGrRoMaj!=null)onUpdate_SyGrRoMaj(this, null);}}
+			set{if (field_SyGrRoMaj != Language.ZeroStr(value, "UUUUUU")){field_SyGrRoMaj=Language.ZeroStr(value, "UUUUUU");isDirty_SyGrRoMaj=true;if (eventUpdate_SyGrRoMaj!=null)eventUpdate_SyGrRoMaj(this, null);}}
 		}
 
     public virtual string FormatSyGoWy { get {return "UUUUUU";}}
     public virtual string SyGoWy { get{return field_SyGoWy;}
-			set{if (field_SyGoWy != Language.ZeroStr(value, "UUUUUU")){field_SyGoWy=Language.ZeroStr(value, "UUUUUU");isDirty_SyGoWy=true;if (onUpdate_SyGoWy!=null)onUpdate_SyGoWy(this, null);}}
+			set{if (field_SyGoWy != Language.ZeroStr(value, "UUUUUU")){field_SyGoWy=Language.ZeroStr(value, "UUUUUU");isDirty_SyGoWy=true;if (eventUpdate_SyGoWy!=null)eventUpdate_SyGoWy(this, null);}}
 		}
 
     public virtual string FormatSyDotac { get {return "UUUUUU";}}
     public virtual string SyDotac { get{return field_SyDotac;}
-			set{if (field_SyDotac != Language.ZeroStr(value, "UUUUUU")){field_SyDotac=Language.ZeroStr(value, "UUUUUU");isDirty_SyDotac=true;if (onUpdate_SyDotac!=null)onUpdate_SyDotac(this, null);}}
+			set{if (field_SyDotac != Language.ZeroStr(value, "UUUUUU")){field_SyDotac=Language.ZeroStr(value, "UUUUUU");isDirty_SyDotac=true;if (eventUpdate_SyDotac!=null)eventUpdate_SyDotac(this, null);}}
 		}
 
     public virtual string FormatSyRodzDz { get {return "UUUUUU";}}
     public virtual string SyRodzDz { get{return field_SyRodzDz;}
-			set{if (field_SyRodzDz != Language.ZeroStr(value, "UUUUUU")){field_SyRodzDz=Language.ZeroStr(value, "UUUUUU");isDirty_SyRodzDz=true;if (onUpdate_SyRodzDz!=null)onUpdate_SyRodzDz(this, null);}}
+			set{if (field_SyRodzDz != Language.ZeroStr(value, "UUUUUU")){field_SyRodzDz=Language.ZeroStr(value, "UUUUUU");isDirty_SyRodzDz=true;if (eventUpdate_SyRodzDz!=null)eventUpdate_SyRodzDz(this, null);}}
 		}
 
     public virtual string FormatSyRodzWNP { get {return "UUUUUU";}}
     public virtual string SyRodzWNP { get{return field_SyRodzWNP;}
-			set{if (field_SyRodzWNP != Language.ZeroStr(value, "UUUUUU")){field_SyRodzWNP=Language.ZeroStr(value, "UUUUUU");isDirty_SyRodzWNP=true;if (onUpdate_SyRodzWNP!=null)onUpdate_SyRodzWNP(this, null);}}
+			set{if (field_SyRodzWNP != Language.ZeroStr(value, "UUUUUU")){field_SyRodzWNP=Language.ZeroStr(value, "UUUUUU");isDirty_SyRodzWNP=true;if (eventUpdate_SyRodzWNP!=null)eventUpdate_SyRodzWNP(this, null);}}
 		}
 
     public virtual string FormatSyGrWNP { get {return "UUUUUU";}}
     public virtual string SyGrWNP { get{return field_SyGrWNP;}
-			set{if (field_SyGrWNP != Language.ZeroStr(value, "UUUUUU")){field_SyGrWNP=Language.ZeroStr(value, "UUUUUU");isDirty_SyGrWNP=true;if (onUpdate_SyGrWNP!=null)onUpdate_SyGrWNP(this, null);}}
+			set{if (field_SyGrWNP != Language.ZeroStr(value, "UUUUUU")){field_SyGrWNP=Language.ZeroStr(value, "UUUUUU");isDirty_SyGrWNP=true;if (eventUpdate_SyGrWNP!=null)eventUpdate_SyGrWNP(this, null);}}
 		}
 
     public virtual string FormatSyTyp { get {return "UUUUUU";}}
     public virtual string SyTyp { get{return field_SyTyp;}
-			set{if (field_SyTyp != Language.ZeroStr(value, "UUUUUU")){field_SyTyp=Language.ZeroStr(value, "UUUUUU");isDirty_SyTyp=true;if (onUpdate_SyTyp!=null)onUpdate_SyTyp(this, null);}}
+			set{if (field_SyTyp != Language.ZeroStr(value, "UUUUUU")){field_SyTyp=Language.ZeroStr(value, "UUUUUU");isDirty_SyTyp=true;if (eventUpdate_SyTyp!=null)eventUpdate_SyTyp(this, null);}}
 		}
  
     /// <summary>
@@ -178,17 +178,17 @@ namespace RalsaDex
     /// the comparison and the assignment of each setter, which repeat the literal.
     /// </summary>
     public virtual string NrFabr { get{return field_NrFabr;}
-			set{if (field_NrFabr != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_NrFabr=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_NrFabr=true;if (onUpdate_NrFabr!=null)onUpdate_NrFabr(this, null);}}
+			set{if (field_NrFabr != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_NrFabr=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_NrFabr=true;if (eventUpdate_NrFabr!=null)eventUpdate_NrFabr(this, null);}}
 		}
 
     public virtual string FormatTresc1 { get {return "XXXXXXXXXXXXXXXXXXXX";}}
     public virtual string Tresc1 { get{return field_Tresc1;}
-			set{if (field_Tresc1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_Tresc1=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_Tresc1=true;if (onUpdate_Tresc1!=null)onUpdate_Tresc1(this, null);}}
+			set{if (field_Tresc1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_Tresc1=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_Tresc1=true;if (eventUpdate_Tresc1!=null)eventUpdate_Tresc1(this, null);}}
 		}
 
     public virtual string FormatTresc2 { get {return "XXXXXXXXXXXXXXXXXXXX";}}
     public virtual string Tresc2 { get{return field_Tresc2;}
-			set{if (field_Tresc2 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_Tresc2=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_Tresc2=true;if (onUpdate_Tresc2!=null)onUpdate_Tresc2(this, null);}}
+			set{if (field_Tresc2 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")){field_Tresc2=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");isDirty_Tresc2=true;if (eventUpdate_Tresc2!=null)eventUpdate_Tresc2(this, null);}}
 		}
  
     public virtual DataNr_kolejny LpDz{ get{return data_LpDz;} }
@@ -199,7 +199,7 @@ namespace RalsaDex
     /// a negative one, is stored as given, and only a real change marks the field dirty.
     /// </summary>
     public virtual int PartKRST { get{return field_PartKRST;}
-			set{if (field_PartKRST != value){field_PartKRST=value;isDirty_PartKRST=true;if (onUpdate_PartKRST!=null)onUpdate_PartKRST(this, null);}}
+			set{if (field_PartKRST != value){field_PartKRST=value;isDirty_PartKRST=true;if (eventUpdate_PartKRST!=null)eventUpdate_PartKRST(this, null);}}
 		}
      
     public virtual string PartKRST_String { get{return Language.Str(PartKRST, "###Z0");}
@@ -210,12 +210,12 @@ namespace RalsaDex
 
     public virtual string FormatPartDSP { get {return "UUUU";}}
     public virtual string PartDSP { get{return field_PartDSP;}
-			set{if (field_PartDSP != Language.ZeroStr(value, "UUUU")){field_PartDSP=Language.ZeroStr(value, "UUUU");isDirty_PartDSP=true;if (onUpdate_PartDSP!=null)onUpdate_PartDSP(this, null);}}
+			set{if (field_PartDSP != Language.ZeroStr(value, "UUUU")){field_PartDSP=Language.ZeroStr(value, "UUUU");isDirty_PartDSP=true;if (eventUpdate_PartDSP!=null)eventUpdate_PartDSP(this, null);}}
 		}
 
     public virtual string FormatPartNrInw { get {return "UUUUUUUUUU";}}
     public virtual string PartNrInw { get{return field_PartNrInw;}
-			set{if (field_PartNrInw != Language.ZeroStr(value, "UUUUUUUUUU")){field_PartNrInw=Language.ZeroStr(value, "UUUUUUUUUU");isDirty_PartNrInw=true;if (onUpdate_PartNrInw!=null)onUpdate_PartNrInw(this, null);}}
+			set{if (field_PartNrInw != Language.ZeroStr(value, "UUUUUUUUUU")){field_PartNrInw=Language.ZeroStr(value, "UUUUUUUUUU");isDirty_PartNrInw=true;if (eventUpdate_PartNrInw!=null)eventUpdate_PartNrInw(this, null);}}
 		}
  
     public virtual DataSY_zakladu_Z PartSyZak{ get{return data_PartSyZak;} }
@@ -231,7 +231,7 @@ namespace RalsaDex
     /// </summary>
     public virtual string FormatIloCzSklad { get {return format_IloCzSklad;}}
     public virtual int IloCzSklad { get{return field_IloCzSklad;}
-			set{if (field_IloCzSklad != value){field_IloCzSklad=value;isDirty_IloCzSklad=true;if (onUpdate_IloCzSklad!=null)onUpdate_IloCzSklad(this, null);}}
+			set{if (field_IloCzSklad != value){field_IloCzSklad=value;isDirty_IloCzSklad=true;if (eventUpdate_IloCzSklad!=null)eventUpdate_IloCzSklad(this, null);}}
 		}
      
     /// <summary>
@@ -252,7 +252,7 @@ namespace RalsaDex
     /// ignored, so handlers only see real flips.
     /// </summary>
     public virtual bool P1Ok { get{return field_P1Ok;}
-			set{if (field_P1Ok != value){field_P1Ok=value;isDirty_P1Ok=true;if (onUpdate_P1Ok!=null)onUpdate_P1Ok(this, null);}}
+			set{if (field_P1Ok != value){field_P1Ok=value;isDirty_P1Ok=true;if (eventUpdate_P1Ok!=null)eventUpdate_P1Ok(this, null);}}
 		}
      
     public virtual string P1Ok_String { get{return Language.Str((object)P1Ok, "X");}
@@ -263,7 +263,7 @@ namespace RalsaDex
 
     public virtual string FormatP2Ok { get {return "X";}}
     public virtual bool P2Ok { get{return field_P2Ok;}
-			set{if (field_P2Ok != value){field_P2Ok=value;isDirty_P2Ok=true;if (onUpdate_P2Ok!=null)onUpdate_P2Ok(this, null);}}
+			set{if (field_P2Ok != value){field_P2Ok=value;isDirty_P2Ok=true;if (eventUpdate_P2Ok!=null)eventUpdate_P2Ok(this, null);}}
 		}
      
     public virtual string P2Ok_String { get{return Language.Str((object)P2Ok, "X");}
@@ -280,7 +280,7 @@ namespace RalsaDex
 
     public virtual string FormatAmPodRozch { get {return "N#########.##C";}}
     public virtual decimal AmPodRozch { get{return field_AmPodRozch;}
-			set{if (field_AmPodRozch != Numbers.Round(value, 2)){field_AmPodRozch=Numbers.Round(value, 2);isDirty_AmPodRozch=true;if (onUpdate_AmPodRozch!=null)onUpdate_AmPodRozch(this, null);}}
+			set{if (field_AmPodRozch != Numbers.Round(value, 2)){field_AmPodRozch=Numbers.Round(value, 2);isDirty_AmPodRozch=true;if (eventUpdate_AmPodRozch!=null)eventUpdate_AmPodRozch(this, null);}}
 		}
      
     public virtual string AmPodRozch_String { get{return Language.Str(AmPodRozch, "N#########.##C");}
@@ -289,7 +289,7 @@ namespace RalsaDex
 
     public virtual string FormatAmPodNarast { get {return "N#########.##C";}}
     public virtual decimal AmPodNarast { get{return field_AmPodNarast;}
-			set{if (field_AmPodNarast != Numbers.Round(value, 2)){field_AmPodNarast=Numbers.Round(value, 2);isDirty_AmPodNarast=true;if (onUpdate_AmPodNarast!=null)onUpdate_AmPodNarast(this, null);}}
+			set{if (field_AmPodNarast != Numbers.Round(value, 2)){field_AmPodNarast=Numbers.Round(value, 2);isDirty_AmPodNarast=true;if (eventUpdate_AmPodNarast!=null)eventUpdate_AmPodNarast(this, null);}}
 		}
      
     public virtual string AmPodNarast_String { get{return Language.Str(AmPodNarast, "N#########.##C");}
@@ -298,7 +298,7 @@ namespace RalsaDex
 
     public virtual string FormatPuste96 { get {return "N#########.##C";}}
     public virtual decimal Puste96 { get{return field_Puste96;}
-			set{if (field_Puste96 != Numbers.Round(value, 2)){field_Puste96=Numbers.Round(value, 2);isDirty_Puste96=true;if (onUpdate_Puste96!=null)onUpdate_Puste96(this, null);}}
+			set{if (field_Puste96 != Numbers.Round(value, 2)){field_Puste96=Numbers.Round(value, 2);isDirty_Puste96=true;if (eventUpdate_Puste96!=null)eventUpdate_Puste96(this, null);}}
 		}
      
     public virtual string Puste96_String { get{return Language.Str(Puste96, "N#########.##C");}
@@ -307,7 +307,7 @@ namespace RalsaDex
 
     public virtual string FormatPuste97 { get {return "N#########.##C";}}
     public virtual decimal Puste97 { get{return field_Puste97;}
-			set{if (field_Puste97 != Numbers.Round(value, 2)){field_Puste97=Numbers.Round(value, 2);isDirty_Puste97=true;if (onUpdate_Puste97!=null)onUpdate_Puste97(this, null);}}
+			set{if (field_Puste97 != Numbers.Round(value, 2)){field_Puste97=Numbers.Round(value, 2);isDirty_Puste97=true;if (eventUpdate_Puste97!=null)eventUpdate_Puste97(this, null);}}
 		}
      
     public virtual string Puste97_String { get{return Language.Str(Puste97, "N#########.##C");}
@@ -324,7 +324,7 @@ namespace RalsaDex
     /// the same input may normalize differently and be seen as a change.
     /// </summary>
     public virtual string Puste100 { get{return field_Puste100;}
-			set{if (field_Puste100 != Language.ZeroStr(value, format_Puste100)){field_Puste100=Language.ZeroStr(value, format_Puste100);isDirty_Puste100=true;if (onUpdate_Puste100!=null)onUpdate_Puste100(this, null);}}
+			set{if (field_Puste100 != Language.ZeroStr(value, format_Puste100)){field_Puste100=Language.ZeroStr(value, format_Puste100);isDirty_Puste100=true;if (eventUpdate_Puste100!=null)eventUpdate_Puste100(this, null);}}
 		}
 
 	/// <summary>

@@ -1196,9 +1196,9 @@ namespace RalsaDex
 				{
 					field_WPBrutto = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_WPBrutto = true;
-					if (WPBruttoOnChange != null)
+					if (eventUpdate_WPBrutto != null)
 					{
-						WPBruttoOnChange(this, null);
+						eventUpdate_WPBrutto(this, null);
 					}
 				}
 			}
@@ -1226,9 +1226,9 @@ namespace RalsaDex
 				{
 					field_UmPrzych = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UmPrzych = true;
-					if (UmPrzychOnChange != null)
+					if (eventUpdate_UmPrzych != null)
 					{
-						UmPrzychOnChange(this, null);
+						eventUpdate_UmPrzych(this, null);
 					}
 				}
 			}
@@ -1256,9 +1256,9 @@ namespace RalsaDex
 				{
 					field_UmRozch = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UmRozch = true;
-					if (UmRozchOnChange != null)
+					if (eventUpdate_UmRozch != null)
 					{
-						UmRozchOnChange(this, null);
+						eventUpdate_UmRozch(this, null);
 					}
 				}
 			}
@@ -1286,9 +1286,9 @@ namespace RalsaDex
 				{
 					field_UmBiez = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UmBiez = true;
-					if (UmBiezOnChange != null)
+					if (eventUpdate_UmBiez != null)
 					{
-						UmBiezOnChange(this, null);
+						eventUpdate_UmBiez(this, null);
 					}
 				}
 			}
@@ -1316,9 +1316,9 @@ namespace RalsaDex
 				{
 					field_UmKor = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UmKor = true;
-					if (UmKorOnChange != null)
+					if (eventUpdate_UmKor != null)
 					{
-						UmKorOnChange(this, null);
+						eventUpdate_UmKor(this, null);
 					}
 				}
 			}
@@ -1346,9 +1346,9 @@ namespace RalsaDex
 				{
 					field_UmNarast = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_UmNarast = true;
-					if (UmNarastOnChange != null)
+					if (eventUpdate_UmNarast != null)
 					{
-						UmNarastOnChange(this, null);
+						eventUpdate_UmNarast(this, null);
 					}
 				}
 			}
@@ -1376,9 +1376,9 @@ namespace RalsaDex
 				{
 					field_AmBilBiez = KMPRuntime.Lang.Numbers.Round(value, 2);
 					this.isDirty_AmBilBiez = true;
-					if (AmBilBiezOnChange != null)
+					if (eventUpdate_AmBilBiez != null)
 					{
-						AmBilBiezOnChange(this, null);
+						eventUpdate_AmBilBiez(this, null);
 					}
 				}
 			}

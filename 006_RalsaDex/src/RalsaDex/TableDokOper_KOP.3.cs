@@ -1,6 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.Date;
-using KMPRuntime.Logic;
 using System;
 using System.Data;
 

@@ -1,9 +1,6 @@
 using System;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Toolkit;
-using KMPRuntime.Xml;
 using KMPRuntime.Database;
 
 

@@ -1,6 +1,5 @@
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Drawing;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
 
 namespace RalsaDex
 {

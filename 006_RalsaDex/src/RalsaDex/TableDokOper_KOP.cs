@@ -415,8 +415,8 @@ public partial class TableDokOper_KOP
 					this.isDirty_GrDok = true;
 					// The event is read and invoked in two steps. If a handler is removed between
 					// the null test and the call, the invoke can use a null delegate.
-					if (GrDokChanged != null) {
-						 GrDokChanged(this, null);
+					if (onUpdate_GrDok != null) {
+						 onUpdate_GrDok(this, null);
 					}
 				}
 			}
@@ -445,8 +445,8 @@ public partial class TableDokOper_KOP
 				if (this.field_SyOper != KMPRuntime.Lang.Language.ZeroStr(value, format_SyOper)) {
 					this.field_SyOper = KMPRuntime.Lang.Language.ZeroStr(value, format_SyOper);
 					this.isDirty_SyOper = true;
-					if (SyOperChanged != null) {
-						 SyOperChanged(this, null);
+					if (onUpdate_SyOper != null) {
+						 onUpdate_SyOper(this, null);
 					}
 				}
 			}
@@ -482,8 +482,8 @@ public partial class TableDokOper_KOP
 				if (this.field_GrpNum != KMPRuntime.Lang.Language.ZeroStr(value, format_GrpNum)) {
 					this.field_GrpNum = KMPRuntime.Lang.Language.ZeroStr(value, format_GrpNum);
 					this.isDirty_GrpNum = true;
-					if (GrpNumChanged != null) {
-						 GrpNumChanged(this, null);
+					if (onUpdate_GrpNum != null) {
+						 onUpdate_GrpNum(this, null);
 					}
 				}
 			}
@@ -522,8 +522,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DzSyst != value) {
 					this.field_DzSyst = value;
 					this.isDirty_DzSyst = true;
-					if (DzSystChanged != null) {
-						 DzSystChanged(this, null);
+					if (onUpdate_DzSyst != null) {
+						 onUpdate_DzSyst(this, null);
 					}
 				}
 			}
@@ -566,8 +566,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DzWyst != value) {
 					this.field_DzWyst = value;
 					this.isDirty_DzWyst = true;
-					if (DzWystChanged != null) {
-						 DzWystChanged(this, null);
+					if (onUpdate_DzWyst != null) {
+						 onUpdate_DzWyst(this, null);
 					}
 				}
 			}
@@ -605,8 +605,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DzReal != value) {
 					this.field_DzReal = value;
 					this.isDirty_DzReal = true;
-					if (DzRealChanged != null) {
-						 DzRealChanged(this, null);
+					if (onUpdate_DzReal != null) {
+						 onUpdate_DzReal(this, null);
 					}
 				}
 			}
@@ -644,8 +644,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DzEksl != value) {
 					this.field_DzEksl = value;
 					this.isDirty_DzEksl = true;
-					if (DzEkslChanged != null) {
-						 DzEkslChanged(this, null);
+					if (onUpdate_DzEksl != null) {
+						 onUpdate_DzEksl(this, null);
 					}
 				}
 			}
@@ -683,8 +683,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DzZakup != value) {
 					this.field_DzZakup = value;
 					this.isDirty_DzZakup = true;
-					if (DzZakupChanged != null) {
-						 DzZakupChanged(this, null);
+					if (onUpdate_DzZakup != null) {
+						 onUpdate_DzZakup(this, null);
 					}
 				}
 			}
@@ -724,8 +724,8 @@ public partial class TableDokOper_KOP
 				if (this.field_KRST != value) {
 					this.field_KRST = value;
 					this.isDirty_KRST = true;
-					if (KRSTChanged != null) {
-						 KRSTChanged(this, null);
+					if (onUpdate_KRST != null) {
+						 onUpdate_KRST(this, null);
 					}
 				}
 			}
@@ -769,8 +769,8 @@ public partial class TableDokOper_KOP
 				if (this.field_DSP != KMPRuntime.Lang.Language.ZeroStr(value, format_DSP)) {
 					this.field_DSP = KMPRuntime.Lang.Language.ZeroStr(value, format_DSP);
 					this.isDirty_DSP = true;
-					if (DSPChanged != null) {
-						 DSPChanged(this, null);
+					if (onUpdate_DSP != null) {
+						 onUpdate_DSP(this, null);
 					}
 				}
 			}
@@ -802,8 +802,8 @@ public partial class TableDokOper_KOP
 				if (this.field_NrInw != KMPRuntime.Lang.Language.ZeroStr(value, format_NrInw)) {
 					this.field_NrInw = KMPRuntime.Lang.Language.ZeroStr(value, format_NrInw);
 					this.isDirty_NrInw = true;
-					if (NrInwChanged != null) {
-						 NrInwChanged(this, null);
+					if (onUpdate_NrInw != null) {
+						 onUpdate_NrInw(this, null);
 					}
 				}
 			}
@@ -857,8 +857,8 @@ public partial class TableDokOper_KOP
 				if (this.field_LiczUmAm != KMPRuntime.Lang.Language.ZeroStr(value, format_LiczUmAm)) {
 					this.field_LiczUmAm = KMPRuntime.Lang.Language.ZeroStr(value, format_LiczUmAm);
 					this.isDirty_LiczUmAm = true;
-					if (LiczUmAmChanged != null) {
-						 LiczUmAmChanged(this, null);
+					if (onUpdate_LiczUmAm != null) {
+						 onUpdate_LiczUmAm(this, null);
 					}
 				}
 			}
@@ -887,8 +887,8 @@ public partial class TableDokOper_KOP
 				if (this.field_RachBilPod != KMPRuntime.Lang.Language.ZeroStr(value, format_RachBilPod)) {
 					this.field_RachBilPod = KMPRuntime.Lang.Language.ZeroStr(value, format_RachBilPod);
 					this.isDirty_RachBilPod = true;
-					if (RachBilPodChanged != null) {
-						 RachBilPodChanged(this, null);
+					if (onUpdate_RachBilPod != null) {
+						 onUpdate_RachBilPod(this, null);
 					}
 				}
 			}
@@ -917,8 +917,8 @@ public partial class TableDokOper_KOP
 				if (this.field_MetodaBil != KMPRuntime.Lang.Language.ZeroStr(value, format_MetodaBil)) {
 					this.field_MetodaBil = KMPRuntime.Lang.Language.ZeroStr(value, format_MetodaBil);
 					this.isDirty_MetodaBil = true;
-					if (MetodaBilChanged != null) {
-						 MetodaBilChanged(this, null);
+					if (onUpdate_MetodaBil != null) {
+						 onUpdate_MetodaBil(this, null);
 					}
 				}
 			}
@@ -947,8 +947,8 @@ public partial class TableDokOper_KOP
 				if (this.field_MetodaPod != KMPRuntime.Lang.Language.ZeroStr(value, format_MetodaPod)) {
 					this.field_MetodaPod = KMPRuntime.Lang.Language.ZeroStr(value, format_MetodaPod);
 					this.isDirty_MetodaPod = true;
-					if (MetodaPodChanged != null) {
-						 MetodaPodChanged(this, null);
+					if (onUpdate_MetodaPod != null) {
+						 onUpdate_MetodaPod(this, null);
 					}
 				}
 			}
@@ -993,8 +993,8 @@ public partial class TableDokOper_KOP
 				if (this.field_StopaBil != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_StopaBil = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_StopaBil = true;
-					if (StopaBilChanged != null) {
-						 StopaBilChanged(this, null);
+					if (onUpdate_StopaBil != null) {
+						 onUpdate_StopaBil(this, null);
 					}
 				}
 			}
@@ -1034,8 +1034,8 @@ public partial class TableDokOper_KOP
 				if (this.field_StopaPod != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_StopaPod = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_StopaPod = true;
-					if (StopaPodChanged != null) {
-						 StopaPodChanged(this, null);
+					if (onUpdate_StopaPod != null) {
+						 onUpdate_StopaPod(this, null);
 					}
 				}
 			}
@@ -1073,8 +1073,8 @@ public partial class TableDokOper_KOP
 				if (this.field_WspPodwBil != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_WspPodwBil = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_WspPodwBil = true;
-					if (WspPodwBilChanged != null) {
-						 WspPodwBilChanged(this, null);
+					if (onUpdate_WspPodwBil != null) {
+						 onUpdate_WspPodwBil(this, null);
 					}
 				}
 			}
@@ -1112,8 +1112,8 @@ public partial class TableDokOper_KOP
 				if (this.field_WspPodwPod != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_WspPodwPod = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_WspPodwPod = true;
-					if (WspPodwPodChanged != null) {
-						 WspPodwPodChanged(this, null);
+					if (onUpdate_WspPodwPod != null) {
+						 onUpdate_WspPodwPod(this, null);
 					}
 				}
 			}
@@ -1154,8 +1154,8 @@ public partial class TableDokOper_KOP
 				if (this.field_WspSkupNkup != KMPRuntime.Lang.Numbers.Round(value,4)) {
 					this.field_WspSkupNkup = KMPRuntime.Lang.Numbers.Round(value,4);
 					this.isDirty_WspSkupNkup = true;
-					if (WspSkupNkupChanged != null) {
-						 WspSkupNkupChanged(this, null);
+					if (onUpdate_WspSkupNkup != null) {
+						 onUpdate_WspSkupNkup(this, null);
 					}
 				}
 			}
@@ -1225,8 +1225,8 @@ public partial class TableDokOper_KOP
 				if (this.field_MiesSezon != KMPRuntime.Lang.Language.ZeroStr(value, format_MiesSezon)) {
 					this.field_MiesSezon = KMPRuntime.Lang.Language.ZeroStr(value, format_MiesSezon);
 					this.isDirty_MiesSezon = true;
-					if (MiesSezonChanged != null) {
-						 MiesSezonChanged(this, null);
+					if (onUpdate_MiesSezon != null) {
+						 onUpdate_MiesSezon(this, null);
 					}
 				}
 			}
@@ -1257,8 +1257,8 @@ public partial class TableDokOper_KOP
 				if (this.field_OdpisBil != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_OdpisBil = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_OdpisBil = true;
-					if (OdpisBilChanged != null) {
-						 OdpisBilChanged(this, null);
+					if (onUpdate_OdpisBil != null) {
+						 onUpdate_OdpisBil(this, null);
 					}
 				}
 			}
@@ -1300,8 +1300,8 @@ public partial class TableDokOper_KOP
 				if (this.field_OdpisPod != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_OdpisPod = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_OdpisPod = true;
-					if (OdpisPodChanged != null) {
-						 OdpisPodChanged(this, null);
+					if (onUpdate_OdpisPod != null) {
+						 onUpdate_OdpisPod(this, null);
 					}
 				}
 			}
@@ -1340,8 +1340,8 @@ public partial class TableDokOper_KOP
 				if (this.field_WPBrutto != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_WPBrutto = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_WPBrutto = true;
-					if (WPBruttoChanged != null) {
-						 WPBruttoChanged(this, null);
+					if (eventUpdate_WPBrutto != null) {
+						 eventUpdate_WPBrutto(this, null);
 					}
 				}
 			}
@@ -1379,8 +1379,8 @@ public partial class TableDokOper_KOP
 				if (this.field_UmPrzych != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_UmPrzych = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_UmPrzych = true;
-					if (UmPrzychChanged != null) {
-						 UmPrzychChanged(this, null);
+					if (eventUpdate_UmPrzych != null) {
+						 eventUpdate_UmPrzych(this, null);
 					}
 				}
 			}
@@ -1418,8 +1418,8 @@ public partial class TableDokOper_KOP
 				if (this.field_UmRozch != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_UmRozch = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_UmRozch = true;
-					if (UmRozchChanged != null) {
-						 UmRozchChanged(this, null);
+					if (eventUpdate_UmRozch != null) {
+						 eventUpdate_UmRozch(this, null);
 					}
 				}
 			}
@@ -1457,8 +1457,8 @@ public partial class TableDokOper_KOP
 				if (this.field_UmBiez != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_UmBiez = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_UmBiez = true;
-					if (UmBiezChanged != null) {
-						 UmBiezChanged(this, null);
+					if (eventUpdate_UmBiez != null) {
+						 eventUpdate_UmBiez(this, null);
 					}
 				}
 			}
@@ -1496,8 +1496,8 @@ public partial class TableDokOper_KOP
 				if (this.field_UmKor != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_UmKor = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_UmKor = true;
-					if (UmKorChanged != null) {
-						 UmKorChanged(this, null);
+					if (eventUpdate_UmKor != null) {
+						 eventUpdate_UmKor(this, null);
 					}
 				}
 			}
@@ -1535,8 +1535,8 @@ public partial class TableDokOper_KOP
 				if (this.field_UmNarast != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_UmNarast = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_UmNarast = true;
-					if (UmNarastChanged != null) {
-						 UmNarastChanged(this, null);
+					if (eventUpdate_UmNarast != null) {
+						 eventUpdate_UmNarast(this, null);
 					}
 				}
 			}
@@ -1574,8 +1574,8 @@ public partial class TableDokOper_KOP
 				if (this.field_AmBilBiez != KMPRuntime.Lang.Numbers.Round(value,2)) {
 					this.field_AmBilBiez = KMPRuntime.Lang.Numbers.Round(value,2);
 					this.isDirty_AmBilBiez = true;
-					if (AmBilBiezChanged != null) {
-						 AmBilBiezChanged(this, null);
+					if (eventUpdate_AmBilBiez != null) {
+						 eventUpdate_AmBilBiez(this, null);
 					}
 				}
 			}

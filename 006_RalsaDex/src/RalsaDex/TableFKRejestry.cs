@@ -5,8 +5,6 @@ using System.Text;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Drawing;
 using RalsaDex;
 namespace RalsaDex {
 	/// <summary>

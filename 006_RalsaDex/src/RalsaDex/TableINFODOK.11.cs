@@ -1,11 +1,6 @@
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.Oper;
-using KMPRuntime.BackgroundTask;
-using KMPRuntime.Gui;
 using KMPRuntime.Database;
-using KMPRuntime.Xml;
-using KMPRuntime.ComUtils;
 using KMPRuntime.Report;
 
 namespace RalsaDex

@@ -12,7 +12,7 @@ namespace RalsaDex
         /// </summary>
         public virtual void Update()
         {
-            DataEngine database_1 = new DataEngine(this.databaseName);
+            DataEngine database_1 = new DataEngine(databaseName);
             // All six identity parts must be present. If any is missing, the method returns
             // without touching the database or the bound row and without raising an error, so a
             // record without a full key cannot be saved this way.

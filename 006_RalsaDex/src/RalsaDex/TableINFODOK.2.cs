@@ -51,9 +51,9 @@ isDirty_WspPodwBil = true;
 // The field and the dirty flag are updated before handlers run, so a handler that reads WspPodwBil
 // or the flag sees the new state. The event args are always null, so handlers must read the
 // property itself rather than the args.
-if (changed_WspPodwBil != null)
+if (eventUpdate_WspPodwBil != null)
 {
-changed_WspPodwBil(this, null);
+eventUpdate_WspPodwBil(this, null);
 }
 }
 }
@@ -95,9 +95,9 @@ if (field_WspPodwPod != Numbers.Round(value, 2))
 {
 field_WspPodwPod = Numbers.Round(value, 2);
 isDirty_WspPodwPod = true;
-if (changed_WspPodwPod != null)
+if (eventUpdate_WspPodwPod != null)
 {
-changed_WspPodwPod(this, null);
+eventUpdate_WspPodwPod(this, null);
 }
 }
 }
@@ -137,9 +137,9 @@ if (field_WspSkupNkup != Numbers.Round(value, 4))
 {
 field_WspSkupNkup = Numbers.Round(value, 4);
 isDirty_WspSkupNkup = true;
-if (changed_WspSkupNkup != null)
+if (eventUpdate_WspSkupNkup != null)
 {
-changed_WspSkupNkup(this, null);
+eventUpdate_WspSkupNkup(this, null);
 }
 }
 }
@@ -226,9 +226,9 @@ if (field_MiesSezon != Language.ZeroStr(value, format_MiesSezon))
 // than what was assigned.
 field_MiesSezon = Language.ZeroStr(value, format_MiesSezon);
 isDirty_MiesSezon = true;
-if (changed_MiesSezon != null)
+if (eventUpdate_MiesSezon != null)
 {
-changed_MiesSezon(this, null);
+eventUpdate_MiesSezon(this, null);
 }
 }
 }
@@ -258,9 +258,9 @@ if (field_OdpisBil != Numbers.Round(value, 2))
 {
 field_OdpisBil = Numbers.Round(value, 2);
 isDirty_OdpisBil = true;
-if (changed_OdpisBil != null)
+if (eventUpdate_OdpisBil != null)
 {
-changed_OdpisBil(this, null);
+eventUpdate_OdpisBil(this, null);
 }
 }
 }
@@ -300,9 +300,9 @@ if (field_OdpisPod != Numbers.Round(value, 2))
 {
 field_OdpisPod = Numbers.Round(value, 2);
 isDirty_OdpisPod = true;
-if (changed_OdpisPod != null)
+if (eventUpdate_OdpisPod != null)
 {
-changed_OdpisPod(this, null);
+eventUpdate_OdpisPod(this, null);
 }
 }
 }
@@ -340,9 +340,9 @@ if (field_AmBilKor != Numbers.Round(value, 2))
 {
 field_AmBilKor = Numbers.Round(value, 2);
 isDirty_AmBilKor = true;
-if (changed_AmBilKor != null)
+if (eventUpdate_AmBilKor != null)
 {
-changed_AmBilKor(this, null);
+eventUpdate_AmBilKor(this, null);
 }
 }
 }
@@ -380,9 +380,9 @@ if (field_AmPodKor != Numbers.Round(value, 2))
 {
 field_AmPodKor = Numbers.Round(value, 2);
 isDirty_AmPodKor = true;
-if (changed_AmPodKor != null)
+if (eventUpdate_AmPodKor != null)
 {
-changed_AmPodKor(this, null);
+eventUpdate_AmPodKor(this, null);
 }
 }
 }
@@ -423,9 +423,9 @@ if (field_WPBrutto != Numbers.Round(value, 2))
 {
 field_WPBrutto = Numbers.Round(value, 2);
 isDirty_WPBrutto = true;
-if (changed_WPBrutto != null)
+if (eventUpdate_WPBrutto != null)
 {
-changed_WPBrutto(this, null);
+eventUpdate_WPBrutto(this, null);
 }
 }
 }
@@ -463,9 +463,9 @@ if (field_UmNarast != Numbers.Round(value, 2))
 {
 field_UmNarast = Numbers.Round(value, 2);
 isDirty_UmNarast = true;
-if (changed_UmNarast != null)
+if (eventUpdate_UmNarast != null)
 {
-changed_UmNarast(this, null);
+eventUpdate_UmNarast(this, null);
 }
 }
 }
@@ -503,9 +503,9 @@ if (field_AmBilNarast != Numbers.Round(value, 2))
 {
 field_AmBilNarast = Numbers.Round(value, 2);
 isDirty_AmBilNarast = true;
-if (changed_AmBilNarast != null)
+if (eventUpdate_AmBilNarast != null)
 {
-changed_AmBilNarast(this, null);
+eventUpdate_AmBilNarast(this, null);
 }
 }
 }
@@ -543,9 +543,9 @@ if (field_AmPodNarast != Numbers.Round(value, 2))
 {
 field_AmPodNarast = Numbers.Round(value, 2);
 isDirty_AmPodNarast = true;
-if (changed_AmPodNarast != null)
+if (eventUpdate_AmPodNarast != null)
 {
-changed_AmPodNarast(this, null);
+eventUpdate_AmPodNarast(this, null);
 }
 }
 }
@@ -583,9 +583,9 @@ if (field_AmNkup != Numbers.Round(value, 2))
 {
 field_AmNkup = Numbers.Round(value, 2);
 isDirty_AmNkup = true;
-if (changed_AmNkup != null)
+if (eventUpdate_AmNkup != null)
 {
-changed_AmNkup(this, null);
+eventUpdate_AmNkup(this, null);
 }
 }
 }
@@ -623,9 +623,9 @@ if (field_Dotacja_NKUP != Numbers.Round(value, 2))
 {
 field_Dotacja_NKUP = Numbers.Round(value, 2);
 isDirty_Dotacja_NKUP = true;
-if (changed_Dotacja_NKUP != null)
+if (eventUpdate_Dotacja_NKUP != null)
 {
-changed_Dotacja_NKUP(this, null);
+eventUpdate_Dotacja_NKUP(this, null);
 }
 }
 }
@@ -663,9 +663,9 @@ if (field_UlgaInw != Numbers.Round(value, 2))
 {
 field_UlgaInw = Numbers.Round(value, 2);
 isDirty_UlgaInw = true;
-if (changed_UlgaInw != null)
+if (eventUpdate_UlgaInw != null)
 {
-changed_UlgaInw(this, null);
+eventUpdate_UlgaInw(this, null);
 }
 }
 }
@@ -703,9 +703,9 @@ if (field_WarUlepsz != Numbers.Round(value, 2))
 {
 field_WarUlepsz = Numbers.Round(value, 2);
 isDirty_WarUlepsz = true;
-if (changed_WarUlepsz != null)
+if (eventUpdate_WarUlepsz != null)
 {
-changed_WarUlepsz(this, null);
+eventUpdate_WarUlepsz(this, null);
 }
 }
 }
@@ -743,9 +743,9 @@ if (field_WPBORR1 != Numbers.Round(value, 2))
 {
 field_WPBORR1 = Numbers.Round(value, 2);
 isDirty_WPBORR1 = true;
-if (changed_WPBORR1 != null)
+if (eventUpdate_WPBORR1 != null)
 {
-changed_WPBORR1(this, null);
+eventUpdate_WPBORR1(this, null);
 }
 }
 }
@@ -783,9 +783,9 @@ if (field_WPBORR2 != Numbers.Round(value, 2))
 {
 field_WPBORR2 = Numbers.Round(value, 2);
 isDirty_WPBORR2 = true;
-if (changed_WPBORR2 != null)
+if (eventUpdate_WPBORR2 != null)
 {
-changed_WPBORR2(this, null);
+eventUpdate_WPBORR2(this, null);
 }
 }
 }
@@ -823,9 +823,9 @@ if (field_WPBrutto1 != Numbers.Round(value, 2))
 {
 field_WPBrutto1 = Numbers.Round(value, 2);
 isDirty_WPBrutto1 = true;
-if (changed_WPBrutto1 != null)
+if (eventUpdate_WPBrutto1 != null)
 {
-changed_WPBrutto1(this, null);
+eventUpdate_WPBrutto1(this, null);
 }
 }
 }
@@ -863,9 +863,9 @@ if (field_WpBrutto2 != Numbers.Round(value, 2))
 {
 field_WpBrutto2 = Numbers.Round(value, 2);
 isDirty_WpBrutto2 = true;
-if (changed_WpBrutto2 != null)
+if (eventUpdate_WpBrutto2 != null)
 {
-changed_WpBrutto2(this, null);
+eventUpdate_WpBrutto2(this, null);
 }
 }
 }
@@ -903,9 +903,9 @@ if (field_UmBORR1 != Numbers.Round(value, 2))
 {
 field_UmBORR1 = Numbers.Round(value, 2);
 isDirty_UmBORR1 = true;
-if (changed_UmBORR1 != null)
+if (eventUpdate_UmBORR1 != null)
 {
-changed_UmBORR1(this, null);
+eventUpdate_UmBORR1(this, null);
 }
 }
 }
@@ -943,9 +943,9 @@ if (field_UmBORR2 != Numbers.Round(value, 2))
 {
 field_UmBORR2 = Numbers.Round(value, 2);
 isDirty_UmBORR2 = true;
-if (changed_UmBORR2 != null)
+if (eventUpdate_UmBORR2 != null)
 {
-changed_UmBORR2(this, null);
+eventUpdate_UmBORR2(this, null);
 }
 }
 }
@@ -983,9 +983,9 @@ if (field_UmBiezRR1 != Numbers.Round(value, 2))
 {
 field_UmBiezRR1 = Numbers.Round(value, 2);
 isDirty_UmBiezRR1 = true;
-if (changed_UmBiezRR1 != null)
+if (eventUpdate_UmBiezRR1 != null)
 {
-changed_UmBiezRR1(this, null);
+eventUpdate_UmBiezRR1(this, null);
 }
 }
 }
@@ -1023,9 +1023,9 @@ if (field_UmBiezRR2 != Numbers.Round(value, 2))
 {
 field_UmBiezRR2 = Numbers.Round(value, 2);
 isDirty_UmBiezRR2 = true;
-if (changed_UmBiezRR2 != null)
+if (eventUpdate_UmBiezRR2 != null)
 {
-changed_UmBiezRR2(this, null);
+eventUpdate_UmBiezRR2(this, null);
 }
 }
 }
@@ -1063,9 +1063,9 @@ if (field_UmKorRR1 != Numbers.Round(value, 2))
 {
 field_UmKorRR1 = Numbers.Round(value, 2);
 isDirty_UmKorRR1 = true;
-if (changed_UmKorRR1 != null)
+if (eventUpdate_UmKorRR1 != null)
 {
-changed_UmKorRR1(this, null);
+eventUpdate_UmKorRR1(this, null);
 }
 }
 }
@@ -1103,9 +1103,9 @@ if (field_UmKorRR2 != Numbers.Round(value, 2))
 {
 field_UmKorRR2 = Numbers.Round(value, 2);
 isDirty_UmKorRR2 = true;
-if (changed_UmKorRR2 != null)
+if (eventUpdate_UmKorRR2 != null)
 {
-changed_UmKorRR2(this, null);
+eventUpdate_UmKorRR2(this, null);
 }
 }
 }
@@ -1143,9 +1143,9 @@ if (field_UmNarast1 != Numbers.Round(value, 2))
 {
 field_UmNarast1 = Numbers.Round(value, 2);
 isDirty_UmNarast1 = true;
-if (changed_UmNarast1 != null)
+if (eventUpdate_UmNarast1 != null)
 {
-changed_UmNarast1(this, null);
+eventUpdate_UmNarast1(this, null);
 }
 }
 }
@@ -1183,9 +1183,9 @@ if (field_UmNarast2 != Numbers.Round(value, 2))
 {
 field_UmNarast2 = Numbers.Round(value, 2);
 isDirty_UmNarast2 = true;
-if (changed_UmNarast2 != null)
+if (eventUpdate_UmNarast2 != null)
 {
-changed_UmNarast2(this, null);
+eventUpdate_UmNarast2(this, null);
 }
 }
 }
@@ -1223,9 +1223,9 @@ if (field_WPBOMM1 != Numbers.Round(value, 2))
 {
 field_WPBOMM1 = Numbers.Round(value, 2);
 isDirty_WPBOMM1 = true;
-if (changed_WPBOMM1 != null)
+if (eventUpdate_WPBOMM1 != null)
 {
-changed_WPBOMM1(this, null);
+eventUpdate_WPBOMM1(this, null);
 }
 }
 }
@@ -1263,9 +1263,9 @@ if (field_WPBOMM2 != Numbers.Round(value, 2))
 {
 field_WPBOMM2 = Numbers.Round(value, 2);
 isDirty_WPBOMM2 = true;
-if (changed_WPBOMM2 != null)
+if (eventUpdate_WPBOMM2 != null)
 {
-changed_WPBOMM2(this, null);
+eventUpdate_WPBOMM2(this, null);
 }
 }
 }
@@ -1303,9 +1303,9 @@ if (field_UmBOMM1 != Numbers.Round(value, 2))
 {
 field_UmBOMM1 = Numbers.Round(value, 2);
 isDirty_UmBOMM1 = true;
-if (changed_UmBOMM1 != null)
+if (eventUpdate_UmBOMM1 != null)
 {
-changed_UmBOMM1(this, null);
+eventUpdate_UmBOMM1(this, null);
 }
 }
 }
@@ -1343,9 +1343,9 @@ if (field_UmBOMM2 != Numbers.Round(value, 2))
 {
 field_UmBOMM2 = Numbers.Round(value, 2);
 isDirty_UmBOMM2 = true;
-if (changed_UmBOMM2 != null)
+if (eventUpdate_UmBOMM2 != null)
 {
-changed_UmBOMM2(this, null);
+eventUpdate_UmBOMM2(this, null);
 }
 }
 }
@@ -1383,9 +1383,9 @@ if (field_UmBiezMM1 != Numbers.Round(value, 2))
 {
 field_UmBiezMM1 = Numbers.Round(value, 2);
 isDirty_UmBiezMM1 = true;
-if (changed_UmBiezMM1 != null)
+if (eventUpdate_UmBiezMM1 != null)
 {
-changed_UmBiezMM1(this, null);
+eventUpdate_UmBiezMM1(this, null);
 }
 }
 }
@@ -1423,9 +1423,9 @@ if (field_UmBiezMM2 != Numbers.Round(value, 2))
 {
 field_UmBiezMM2 = Numbers.Round(value, 2);
 isDirty_UmBiezMM2 = true;
-if (changed_UmBiezMM2 != null)
+if (eventUpdate_UmBiezMM2 != null)
 {
-changed_UmBiezMM2(this, null);
+eventUpdate_UmBiezMM2(this, null);
 }
 }
 }
@@ -1463,9 +1463,9 @@ if (field_UmKorMM1 != Numbers.Round(value, 2))
 {
 field_UmKorMM1 = Numbers.Round(value, 2);
 isDirty_UmKorMM1 = true;
-if (changed_UmKorMM1 != null)
+if (eventUpdate_UmKorMM1 != null)
 {
-changed_UmKorMM1(this, null);
+eventUpdate_UmKorMM1(this, null);
 }
 }
 }
@@ -1503,9 +1503,9 @@ if (field_UmKorMM2 != Numbers.Round(value, 2))
 {
 field_UmKorMM2 = Numbers.Round(value, 2);
 isDirty_UmKorMM2 = true;
-if (changed_UmKorMM2 != null)
+if (eventUpdate_UmKorMM2 != null)
 {
-changed_UmKorMM2(this, null);
+eventUpdate_UmKorMM2(this, null);
 }
 }
 }
@@ -1543,9 +1543,9 @@ if (field_AmBilBORR1 != Numbers.Round(value, 2))
 {
 field_AmBilBORR1 = Numbers.Round(value, 2);
 isDirty_AmBilBORR1 = true;
-if (changed_AmBilBORR1 != null)
+if (eventUpdate_AmBilBORR1 != null)
 {
-changed_AmBilBORR1(this, null);
+eventUpdate_AmBilBORR1(this, null);
 }
 }
 }

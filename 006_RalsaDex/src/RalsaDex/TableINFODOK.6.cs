@@ -1,6 +1,3 @@
-using KMPRuntime.System;
-using KMPRuntime.SystemObjects;
-using KMPRuntime.DatabaseObjects;
 using System;
 using System.Data;
 using KMPRuntime.Database;

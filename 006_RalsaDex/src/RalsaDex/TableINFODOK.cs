@@ -601,9 +601,9 @@ namespace RalsaDex
                     // listener that reads GrDok or isDirty_GrDok sees the new state. The null
                     // check lets rows without subscribers skip the call. The event arguments are
                     // always null, so listeners must not dereference them.
-                    if (changed_GrDok != null)
+                    if (eventUpdate_GrDok != null)
                     {
-                        changed_GrDok(this, null);
+                        eventUpdate_GrDok(this, null);
                     }
                 }
             }
@@ -631,9 +631,9 @@ namespace RalsaDex
                 {
                     field_SyOper = Language.ZeroStr(value, format_SyOper);
                     isDirty_SyOper = true;
-                    if (changed_SyOper != null)
+                    if (eventUpdate_SyOper != null)
                     {
-                        changed_SyOper(this, null);
+                        eventUpdate_SyOper(this, null);
                     }
                 }
             }
@@ -667,9 +667,9 @@ namespace RalsaDex
                 {
                     field_GrpNum = Language.ZeroStr(value, format_GrpNum);
                     isDirty_GrpNum = true;
-                    if (changed_GrpNum != null)
+                    if (eventUpdate_GrpNum != null)
                     {
-                        changed_GrpNum(this, null);
+                        eventUpdate_GrpNum(this, null);
                     }
                 }
             }
@@ -703,9 +703,9 @@ namespace RalsaDex
                 {
                     field_DzSyst = value;
                     isDirty_DzSyst = true;
-                    if (changed_DzSyst != null)
+                    if (eventUpdate_DzSyst != null)
                     {
-                        changed_DzSyst(this, null);
+                        eventUpdate_DzSyst(this, null);
                     }
                 }
             }
@@ -745,9 +745,9 @@ namespace RalsaDex
                 {
                     field_DzWyst = value;
                     isDirty_DzWyst = true;
-                    if (changed_DzWyst != null)
+                    if (eventUpdate_DzWyst != null)
                     {
-                        changed_DzWyst(this, null);
+                        eventUpdate_DzWyst(this, null);
                     }
                 }
             }
@@ -784,9 +784,9 @@ namespace RalsaDex
                 {
                     field_DzReal = value;
                     isDirty_DzReal = true;
-                    if (changed_DzReal != null)
+                    if (eventUpdate_DzReal != null)
                     {
-                        changed_DzReal(this, null);
+                        eventUpdate_DzReal(this, null);
                     }
                 }
             }
@@ -823,9 +823,9 @@ namespace RalsaDex
                 {
                     field_DzEksl = value;
                     isDirty_DzEksl = true;
-                    if (changed_DzEksl != null)
+                    if (eventUpdate_DzEksl != null)
                     {
-                        changed_DzEksl(this, null);
+                        eventUpdate_DzEksl(this, null);
                     }
                 }
             }
@@ -862,9 +862,9 @@ namespace RalsaDex
                 {
                     field_DzZakup = value;
                     isDirty_DzZakup = true;
-                    if (changed_DzZakup != null)
+                    if (eventUpdate_DzZakup != null)
                     {
-                        changed_DzZakup(this, null);
+                        eventUpdate_DzZakup(this, null);
                     }
                 }
             }
@@ -903,9 +903,9 @@ namespace RalsaDex
                 {
                     field_KRST = value;
                     isDirty_KRST = true;
-                    if (changed_KRST != null)
+                    if (eventUpdate_KRST != null)
                     {
-                        changed_KRST(this, null);
+                        eventUpdate_KRST(this, null);
                     }
                 }
             }
@@ -946,9 +946,9 @@ namespace RalsaDex
                 {
                     field_DSP = Language.ZeroStr(value, format_DSP);
                     isDirty_DSP = true;
-                    if (changed_DSP != null)
+                    if (eventUpdate_DSP != null)
                     {
-                        changed_DSP(this, null);
+                        eventUpdate_DSP(this, null);
                     }
                 }
             }
@@ -973,9 +973,9 @@ namespace RalsaDex
                 {
                     field_NrInw = Language.ZeroStr(value, format_NrInw);
                     isDirty_NrInw = true;
-                    if (changed_NrInw != null)
+                    if (eventUpdate_NrInw != null)
                     {
-                        changed_NrInw(this, null);
+                        eventUpdate_NrInw(this, null);
                     }
                 }
             }
@@ -1028,9 +1028,9 @@ namespace RalsaDex
                 {
                     field_LiczUmAm = Language.ZeroStr(value, format_LiczUmAm);
                     isDirty_LiczUmAm = true;
-                    if (changed_LiczUmAm != null)
+                    if (eventUpdate_LiczUmAm != null)
                     {
-                        changed_LiczUmAm(this, null);
+                        eventUpdate_LiczUmAm(this, null);
                     }
                 }
             }
@@ -1055,9 +1055,9 @@ namespace RalsaDex
                 {
                     field_RachBilPod = Language.ZeroStr(value, format_RachBilPod);
                     isDirty_RachBilPod = true;
-                    if (changed_RachBilPod != null)
+                    if (eventUpdate_RachBilPod != null)
                     {
-                        changed_RachBilPod(this, null);
+                        eventUpdate_RachBilPod(this, null);
                     }
                 }
             }
@@ -1082,9 +1082,9 @@ namespace RalsaDex
                 {
                     field_MetodaBil = Language.ZeroStr(value, format_MetodaBil);
                     isDirty_MetodaBil = true;
-                    if (changed_MetodaBil != null)
+                    if (eventUpdate_MetodaBil != null)
                     {
-                        changed_MetodaBil(this, null);
+                        eventUpdate_MetodaBil(this, null);
                     }
                 }
             }
@@ -1109,9 +1109,9 @@ namespace RalsaDex
                 {
                     field_MetodaPod = Language.ZeroStr(value, format_MetodaPod);
                     isDirty_MetodaPod = true;
-                    if (changed_MetodaPod != null)
+                    if (eventUpdate_MetodaPod != null)
                     {
-                        changed_MetodaPod(this, null);
+                        eventUpdate_MetodaPod(this, null);
                     }
                 }
             }
@@ -1156,9 +1156,9 @@ namespace RalsaDex
                     // directly (it is public) bypasses both the rounding and the dirty flag.
                     field_StopaBil = Numbers.Round(value, 2);
                     isDirty_StopaBil = true;
-                    if (changed_StopaBil != null)
+                    if (eventUpdate_StopaBil != null)
                     {
-                        changed_StopaBil(this, null);
+                        eventUpdate_StopaBil(this, null);
                     }
                 }
             }
@@ -1199,9 +1199,9 @@ namespace RalsaDex
                 {
                     field_StopaPod = Numbers.Round(value, 2);
                     isDirty_StopaPod = true;
-                    if (changed_StopaPod != null)
+                    if (eventUpdate_StopaPod != null)
                     {
-                        changed_StopaPod(this, null);
+                        eventUpdate_StopaPod(this, null);
                     }
                 }
             }

@@ -5,7 +5,6 @@ namespace RalsaDex
     using System;
     using System.Collections.Generic;
 
-    using KMPRuntime.Collections;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
 

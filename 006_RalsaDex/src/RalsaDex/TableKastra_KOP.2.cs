@@ -36,7 +36,7 @@ namespace RalsaDex
 					// The event fires after the field is assigned, so handlers reading UmRozOgRR
 					// get the new rounded amount. The event arguments are always null, so handlers
 					// must not rely on them.
-					if (this.UmRozOgRRChanged != null) this.UmRozOgRRChanged(this, null);
+					if (this.handlerUpdate_UmRozOgRR != null) this.handlerUpdate_UmRozOgRR(this, null);
 				}
 			}
 		}
@@ -81,7 +81,7 @@ namespace RalsaDex
 					this.isDirty_UmRozCzRR = true;
 					// Raised once per effective change, after the store; a handler that writes the
 					// same value back will not cause a second notification.
-					if (this.UmRozCzRRChanged != null) this.UmRozCzRRChanged(this, null);
+					if (this.handlerUpdate_UmRozCzRR != null) this.handlerUpdate_UmRozCzRR(this, null);
 				}
 			}
 		}
@@ -131,7 +131,7 @@ namespace RalsaDex
 				{
 					this.field_UmBiezRR = Numbers.Round(value, 2);
 					this.isDirty_UmBiezRR = true;
-					if (this.UmBiezRRChanged != null) this.UmBiezRRChanged(this, null);
+					if (this.umBiezRR != null) this.umBiezRR(this, null);
 				}
 			}
 		}
@@ -172,7 +172,7 @@ namespace RalsaDex
 				{
 					this.field_UmKorRR = Numbers.Round(value, 2);
 					this.isDirty_UmKorRR = true;
-					if (this.UmKorRRChanged != null) this.UmKorRRChanged(this, null);
+					if (this.umKorRR != null) this.umKorRR(this, null);
 				}
 			}
 		}
@@ -213,7 +213,7 @@ namespace RalsaDex
 				{
 					this.field_UmNarast = Numbers.Round(value, 2);
 					this.isDirty_UmNarast = true;
-					if (this.UmNarastChanged != null) this.UmNarastChanged(this, null);
+					if (this.umNarast != null) this.umNarast(this, null);
 				}
 			}
 		}
@@ -257,7 +257,7 @@ namespace RalsaDex
 				{
 					this.field_WPBOMM = Numbers.Round(value, 2);
 					this.isDirty_WPBOMM = true;
-					if (this.WPBOMMChanged != null) this.WPBOMMChanged(this, null);
+					if (this.wPBOMM != null) this.wPBOMM(this, null);
 				}
 			}
 		}
@@ -297,7 +297,7 @@ namespace RalsaDex
 				{
 					this.field_WPPrzychMM = Numbers.Round(value, 2);
 					this.isDirty_WPPrzychMM = true;
-					if (this.WPPrzychMMChanged != null) this.WPPrzychMMChanged(this, null);
+					if (this.wPPrzychMM != null) this.wPPrzychMM(this, null);
 				}
 			}
 		}
@@ -334,7 +334,7 @@ namespace RalsaDex
 				{
 					this.field_WPRozOgMM = Numbers.Round(value, 2);
 					this.isDirty_WPRozOgMM = true;
-					if (this.WPRozOgMMChanged != null) this.WPRozOgMMChanged(this, null);
+					if (this.wPRozOgMM != null) this.wPRozOgMM(this, null);
 				}
 			}
 		}
@@ -371,7 +371,7 @@ namespace RalsaDex
 				{
 					this.field_WPRozCzMM = Numbers.Round(value, 2);
 					this.isDirty_WPRozCzMM = true;
-					if (this.WPRozCzMMChanged != null) this.WPRozCzMMChanged(this, null);
+					if (this.wPRozCzMM != null) this.wPRozCzMM(this, null);
 				}
 			}
 		}
@@ -411,7 +411,7 @@ namespace RalsaDex
 				{
 					this.field_UmBOMM = Numbers.Round(value, 2);
 					this.isDirty_UmBOMM = true;
-					if (this.UmBOMMChanged != null) this.UmBOMMChanged(this, null);
+					if (this.umBOMM != null) this.umBOMM(this, null);
 				}
 			}
 		}
@@ -448,7 +448,7 @@ namespace RalsaDex
 				{
 					this.field_UmPrzychMM = Numbers.Round(value, 2);
 					this.isDirty_UmPrzychMM = true;
-					if (this.UmPrzychMMChanged != null) this.UmPrzychMMChanged(this, null);
+					if (this.umPrzychMM != null) this.umPrzychMM(this, null);
 				}
 			}
 		}
@@ -485,7 +485,7 @@ namespace RalsaDex
 				{
 					this.field_UmRozOgMM = Numbers.Round(value, 2);
 					this.isDirty_UmRozOgMM = true;
-					if (this.UmRozOgMMChanged != null) this.UmRozOgMMChanged(this, null);
+					if (this.umRozOgMM != null) this.umRozOgMM(this, null);
 				}
 			}
 		}
@@ -522,7 +522,7 @@ namespace RalsaDex
 				{
 					this.field_UmRozCzMM = Numbers.Round(value, 2);
 					this.isDirty_UmRozCzMM = true;
-					if (this.UmRozCzMMChanged != null) this.UmRozCzMMChanged(this, null);
+					if (this.umRozCzMM != null) this.umRozCzMM(this, null);
 				}
 			}
 		}
@@ -559,7 +559,7 @@ namespace RalsaDex
 				{
 					this.field_UmBiezMM = Numbers.Round(value, 2);
 					this.isDirty_UmBiezMM = true;
-					if (this.UmBiezMMChanged != null) this.UmBiezMMChanged(this, null);
+					if (this.umBiezMM != null) this.umBiezMM(this, null);
 				}
 			}
 		}
@@ -596,7 +596,7 @@ namespace RalsaDex
 				{
 					this.field_UmKorMM = Numbers.Round(value, 2);
 					this.isDirty_UmKorMM = true;
-					if (this.UmKorMMChanged != null) this.UmKorMMChanged(this, null);
+					if (this.umKorMM != null) this.umKorMM(this, null);
 				}
 			}
 		}
@@ -640,7 +640,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilBORR = Numbers.Round(value, 2);
 					this.isDirty_AmBilBORR = true;
-					if (this.AmBilBORRChanged != null) this.AmBilBORRChanged(this, null);
+					if (this.amBilBORR != null) this.amBilBORR(this, null);
 				}
 			}
 		}
@@ -677,7 +677,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilBiezRR = Numbers.Round(value, 2);
 					this.isDirty_AmBilBiezRR = true;
-					if (this.AmBilBiezRRChanged != null) this.AmBilBiezRRChanged(this, null);
+					if (this.amBilBiezRR != null) this.amBilBiezRR(this, null);
 				}
 			}
 		}
@@ -714,7 +714,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilKorRR = Numbers.Round(value, 2);
 					this.isDirty_AmBilKorRR = true;
-					if (this.AmBilKorRRChanged != null) this.AmBilKorRRChanged(this, null);
+					if (this.amBilKorRR != null) this.amBilKorRR(this, null);
 				}
 			}
 		}
@@ -751,7 +751,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilRozCzRR = Numbers.Round(value, 2);
 					this.isDirty_AmBilRozCzRR = true;
-					if (this.AmBilRozCzRRChanged != null) this.AmBilRozCzRRChanged(this, null);
+					if (this.amBilRozCzRR != null) this.amBilRozCzRR(this, null);
 				}
 			}
 		}
@@ -792,7 +792,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodBORR = Numbers.Round(value, 2);
 					this.isDirty_AmPodBORR = true;
-					if (this.AmPodBORRChanged != null) this.AmPodBORRChanged(this, null);
+					if (this.amPodBORR != null) this.amPodBORR(this, null);
 				}
 			}
 		}
@@ -829,7 +829,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodBiezRR = Numbers.Round(value, 2);
 					this.isDirty_AmPodBiezRR = true;
-					if (this.AmPodBiezRRChanged != null) this.AmPodBiezRRChanged(this, null);
+					if (this.amPodBiezRR != null) this.amPodBiezRR(this, null);
 				}
 			}
 		}
@@ -866,7 +866,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodKorRR = Numbers.Round(value, 2);
 					this.isDirty_AmPodKorRR = true;
-					if (this.AmPodKorRRChanged != null) this.AmPodKorRRChanged(this, null);
+					if (this.amPodKorRR != null) this.amPodKorRR(this, null);
 				}
 			}
 		}
@@ -903,7 +903,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodRozCzRR = Numbers.Round(value, 2);
 					this.isDirty_AmPodRozCzRR = true;
-					if (this.AmPodRozCzRRChanged != null) this.AmPodRozCzRRChanged(this, null);
+					if (this.amPodRozCzRR != null) this.amPodRozCzRR(this, null);
 				}
 			}
 		}
@@ -944,7 +944,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilBOMM = Numbers.Round(value, 2);
 					this.isDirty_AmBilBOMM = true;
-					if (this.AmBilBOMMChanged != null) this.AmBilBOMMChanged(this, null);
+					if (this.amBilBOMM != null) this.amBilBOMM(this, null);
 				}
 			}
 		}
@@ -981,7 +981,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilBiezMM = Numbers.Round(value, 2);
 					this.isDirty_AmBilBiezMM = true;
-					if (this.AmBilBiezMMChanged != null) this.AmBilBiezMMChanged(this, null);
+					if (this.amBilBiezMM != null) this.amBilBiezMM(this, null);
 				}
 			}
 		}
@@ -1018,7 +1018,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilKorMM = Numbers.Round(value, 2);
 					this.isDirty_AmBilKorMM = true;
-					if (this.AmBilKorMMChanged != null) this.AmBilKorMMChanged(this, null);
+					if (this.amBilKorMM != null) this.amBilKorMM(this, null);
 				}
 			}
 		}
@@ -1055,7 +1055,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilRozCzMM = Numbers.Round(value, 2);
 					this.isDirty_AmBilRozCzMM = true;
-					if (this.AmBilRozCzMMChanged != null) this.AmBilRozCzMMChanged(this, null);
+					if (this.amBilRozCzMM != null) this.amBilRozCzMM(this, null);
 				}
 			}
 		}
@@ -1095,7 +1095,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodBOMM = Numbers.Round(value, 2);
 					this.isDirty_AmPodBOMM = true;
-					if (this.AmPodBOMMChanged != null) this.AmPodBOMMChanged(this, null);
+					if (this.amPodBOMM != null) this.amPodBOMM(this, null);
 				}
 			}
 		}
@@ -1132,7 +1132,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodBiezMM = Numbers.Round(value, 2);
 					this.isDirty_AmPodBiezMM = true;
-					if (this.AmPodBiezMMChanged != null) this.AmPodBiezMMChanged(this, null);
+					if (this.amPodBiezMM != null) this.amPodBiezMM(this, null);
 				}
 			}
 		}
@@ -1169,7 +1169,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodKorMM = Numbers.Round(value, 2);
 					this.isDirty_AmPodKorMM = true;
-					if (this.AmPodKorMMChanged != null) this.AmPodKorMMChanged(this, null);
+					if (this.amPodKorMM != null) this.amPodKorMM(this, null);
 				}
 			}
 		}
@@ -1206,7 +1206,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodRozCzMM = Numbers.Round(value, 2);
 					this.isDirty_AmPodRozCzMM = true;
-					if (this.AmPodRozCzMMChanged != null) this.AmPodRozCzMMChanged(this, null);
+					if (this.amPodRozCzMM != null) this.amPodRozCzMM(this, null);
 				}
 			}
 		}
@@ -1246,7 +1246,7 @@ namespace RalsaDex
 				{
 					this.field_AmNKUPRR = Numbers.Round(value, 2);
 					this.isDirty_AmNKUPRR = true;
-					if (this.AmNKUPRRChanged != null) this.AmNKUPRRChanged(this, null);
+					if (this.amNKUPRR != null) this.amNKUPRR(this, null);
 				}
 			}
 		}
@@ -1287,7 +1287,7 @@ namespace RalsaDex
 				{
 					this.field_AmNKUPMM = Numbers.Round(value, 2);
 					this.isDirty_AmNKUPMM = true;
-					if (this.AmNKUPMMChanged != null) this.AmNKUPMMChanged(this, null);
+					if (this.amNKUPMM != null) this.amNKUPMM(this, null);
 				}
 			}
 		}
@@ -1327,7 +1327,7 @@ namespace RalsaDex
 				{
 					this.field_AmBilNarast = Numbers.Round(value, 2);
 					this.isDirty_AmBilNarast = true;
-					if (this.AmBilNarastChanged != null) this.AmBilNarastChanged(this, null);
+					if (this.amBilNarast != null) this.amBilNarast(this, null);
 				}
 			}
 		}
@@ -1367,7 +1367,7 @@ namespace RalsaDex
 				{
 					this.field_AmPodNarast = Numbers.Round(value, 2);
 					this.isDirty_AmPodNarast = true;
-					if (this.AmPodNarastChanged != null) this.AmPodNarastChanged(this, null);
+					if (this.amPodNarast != null) this.amPodNarast(this, null);
 				}
 			}
 		}
@@ -1407,7 +1407,7 @@ namespace RalsaDex
 				{
 					this.field_DotacNKUPNarast = Numbers.Round(value, 2);
 					this.isDirty_DotacNKUPNarast = true;
-					if (this.DotacNKUPNarastChanged != null) this.DotacNKUPNarastChanged(this, null);
+					if (this.dotacNKUPNarast != null) this.dotacNKUPNarast(this, null);
 				}
 			}
 		}
@@ -1447,7 +1447,7 @@ namespace RalsaDex
 				{
 					this.field_DotacNKUPRR = Numbers.Round(value, 2);
 					this.isDirty_DotacNKUPRR = true;
-					if (this.DotacNKUPRRChanged != null) this.DotacNKUPRRChanged(this, null);
+					if (this.dotacNKUPRR != null) this.dotacNKUPRR(this, null);
 				}
 			}
 		}

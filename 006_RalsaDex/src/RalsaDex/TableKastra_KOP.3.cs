@@ -26,7 +26,7 @@ namespace RalsaDex {
           // already stored and the dirty flag already set. A listener that writes back to this
           // property re-enters the setter; it stops recursing only because an equal rounded value
           // skips the body.
-          if (handlerUpdate_DotacNKUPMM != null) handlerUpdate_DotacNKUPMM(this, null);
+          if (dotacNKUPMM != null) dotacNKUPMM(this, null);
         }
       }
     }
@@ -66,7 +66,7 @@ namespace RalsaDex {
         if (field_DotacNRozCzRR != Numbers.Round(value, 2)) {
           field_DotacNRozCzRR = Numbers.Round(value, 2);
           isDirty_DotacNRozCzRR = true;
-          if (handlerUpdate_DotacNRozCzRR != null) handlerUpdate_DotacNRozCzRR(this, null);
+          if (dotacNRozCzRR != null) dotacNRozCzRR(this, null);
         }
       }
     }
@@ -96,7 +96,7 @@ namespace RalsaDex {
         if (field_DotacNRozCzMM != Numbers.Round(value, 2)) {
           field_DotacNRozCzMM = Numbers.Round(value, 2);
           isDirty_DotacNRozCzMM = true;
-          if (handlerUpdate_DotacNRozCzMM != null) handlerUpdate_DotacNRozCzMM(this, null);
+          if (dotacNRozCzMM != null) dotacNRozCzMM(this, null);
         }
       }
     }
@@ -126,7 +126,7 @@ namespace RalsaDex {
         if (field_UlgaInwNarast != Numbers.Round(value, 2)) {
           field_UlgaInwNarast = Numbers.Round(value, 2);
           isDirty_UlgaInwNarast = true;
-          if (handlerUpdate_UlgaInwNarast != null) handlerUpdate_UlgaInwNarast(this, null);
+          if (ulgaInwNarast != null) ulgaInwNarast(this, null);
         }
       }
     }
@@ -156,7 +156,7 @@ namespace RalsaDex {
         if (field_UlgaInwRR != Numbers.Round(value, 2)) {
           field_UlgaInwRR = Numbers.Round(value, 2);
           isDirty_UlgaInwRR = true;
-          if (handlerUpdate_UlgaInwRR != null) handlerUpdate_UlgaInwRR(this, null);
+          if (ulgaInwRR != null) ulgaInwRR(this, null);
         }
       }
     }
@@ -186,7 +186,7 @@ namespace RalsaDex {
         if (field_UlgaInwMM != Numbers.Round(value, 2)) {
           field_UlgaInwMM = Numbers.Round(value, 2);
           isDirty_UlgaInwMM = true;
-          if (handlerUpdate_UlgaInwMM != null) handlerUpdate_UlgaInwMM(this, null);
+          if (ulgaInwMM != null) ulgaInwMM(this, null);
         }
       }
     }
@@ -216,7 +216,7 @@ namespace RalsaDex {
         if (field_UlgaInwRozCzRR != Numbers.Round(value, 2)) {
           field_UlgaInwRozCzRR = Numbers.Round(value, 2);
           isDirty_UlgaInwRozCzRR = true;
-          if (handlerUpdate_UlgaInwRozCzRR != null) handlerUpdate_UlgaInwRozCzRR(this, null);
+          if (ulgaInwRozCzRR != null) ulgaInwRozCzRR(this, null);
         }
       }
     }
@@ -246,7 +246,7 @@ namespace RalsaDex {
         if (field_UlgaInwRozCzMM != Numbers.Round(value, 2)) {
           field_UlgaInwRozCzMM = Numbers.Round(value, 2);
           isDirty_UlgaInwRozCzMM = true;
-          if (handlerUpdate_UlgaInwRozCzMM != null) handlerUpdate_UlgaInwRozCzMM(this, null);
+          if (ulgaInwRozCzMM != null) ulgaInwRozCzMM(this, null);
         }
       }
     }
@@ -279,7 +279,7 @@ namespace RalsaDex {
         if (field_SyRoMaj != Language.ZeroStr(value, "UUUUUU")) {
           field_SyRoMaj = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyRoMaj = true;
-          if (handlerUpdate_SyRoMaj != null) handlerUpdate_SyRoMaj(this, null);
+          if (syRoMaj != null) syRoMaj(this, null);
         }
       }
     }
@@ -300,7 +300,7 @@ namespace RalsaDex {
         if (field_SyGrRoMaj != Language.ZeroStr(value, "UUUUUU")) {
           field_SyGrRoMaj = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyGrRoMaj = true;
-          if (handlerUpdate_SyGrRoMaj != null) handlerUpdate_SyGrRoMaj(this, null);
+          if (syGrRoMaj != null) syGrRoMaj(this, null);
         }
       }
     }
@@ -321,7 +321,7 @@ namespace RalsaDex {
         if (field_SyGoWy != Language.ZeroStr(value, "UUUUUU")) {
           field_SyGoWy = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyGoWy = true;
-          if (handlerUpdate_SyGoWy != null) handlerUpdate_SyGoWy(this, null);
+          if (syGoWy != null) syGoWy(this, null);
         }
       }
     }
@@ -342,7 +342,7 @@ namespace RalsaDex {
         if (field_SyRodzDz != Language.ZeroStr(value, "UUUUUU")) {
           field_SyRodzDz = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyRodzDz = true;
-          if (handlerUpdate_SyRodzDz != null) handlerUpdate_SyRodzDz(this, null);
+          if (syRodzDz != null) syRodzDz(this, null);
         }
       }
     }
@@ -363,7 +363,7 @@ namespace RalsaDex {
         if (field_SumaIloCzSkl != Language.ZeroStr(value, "UUUUUU")) {
           field_SumaIloCzSkl = Language.ZeroStr(value, "UUUUUU");
           isDirty_SumaIloCzSkl = true;
-          if (handlerUpdate_SumaIloCzSkl != null) handlerUpdate_SumaIloCzSkl(this, null);
+          if (sumaIloCzSkl != null) sumaIloCzSkl(this, null);
         }
       }
     }
@@ -384,7 +384,7 @@ namespace RalsaDex {
         if (field_SyGrWNP != Language.ZeroStr(value, "UUUUUU")) {
           field_SyGrWNP = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyGrWNP = true;
-          if (handlerUpdate_SyGrWNP != null) handlerUpdate_SyGrWNP(this, null);
+          if (syGrWNP != null) syGrWNP(this, null);
         }
       }
     }
@@ -418,7 +418,7 @@ namespace RalsaDex {
         if (field_SyDotacji != Language.ZeroStr(value, "UUUUUU")) {
           field_SyDotacji = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyDotacji = true;
-          if (handlerUpdate_SyDotacji != null) handlerUpdate_SyDotacji(this, null);
+          if (syDotacji != null) syDotacji(this, null);
         }
       }
     }
@@ -525,7 +525,7 @@ namespace RalsaDex {
         if (field_DzZakup != value) {
           field_DzZakup = value;
           isDirty_DzZakup = true;
-          if (handlerUpdate_DzZakup != null) handlerUpdate_DzZakup(this, null);
+          if (dzZakup != null) dzZakup(this, null);
         }
       }
     }
@@ -561,7 +561,7 @@ namespace RalsaDex {
         if (field_DzPrzych != value) {
           field_DzPrzych = value;
           isDirty_DzPrzych = true;
-          if (handlerUpdate_DzPrzych != null) handlerUpdate_DzPrzych(this, null);
+          if (dzPrzych != null) dzPrzych(this, null);
         }
       }
     }
@@ -591,7 +591,7 @@ namespace RalsaDex {
         if (field_DzRozch != value) {
           field_DzRozch = value;
           isDirty_DzRozch = true;
-          if (handlerUpdate_DzRozch != null) handlerUpdate_DzRozch(this, null);
+          if (dzRozch != null) dzRozch(this, null);
         }
       }
     }
@@ -621,7 +621,7 @@ namespace RalsaDex {
         if (field_DzEkspl != value) {
           field_DzEkspl = value;
           isDirty_DzEkspl = true;
-          if (handlerUpdate_DzEkspl != null) handlerUpdate_DzEkspl(this, null);
+          if (dzEkspl != null) dzEkspl(this, null);
         }
       }
     }
@@ -679,7 +679,7 @@ namespace RalsaDex {
         if (field_NrFabr != Language.ZeroStr(value, format_NrFabr)) {
           field_NrFabr = Language.ZeroStr(value, format_NrFabr);
           isDirty_NrFabr = true;
-          if (handlerUpdate_NrFabr != null) handlerUpdate_NrFabr(this, null);
+          if (nrFabr != null) nrFabr(this, null);
         }
       }
     }
@@ -702,7 +702,7 @@ namespace RalsaDex {
         if (field_IloCzSkl != value) {
           field_IloCzSkl = value;
           isDirty_IloCzSkl = true;
-          if (handlerUpdate_IloCzSkl != null) handlerUpdate_IloCzSkl(this, null);
+          if (iloCzSkl != null) iloCzSkl(this, null);
         }
       }
     }
@@ -733,7 +733,7 @@ namespace RalsaDex {
         if (field_SyTyp != Language.ZeroStr(value, "UUUUUU")) {
           field_SyTyp = Language.ZeroStr(value, "UUUUUU");
           isDirty_SyTyp = true;
-          if (handlerUpdate_SyTyp != null) handlerUpdate_SyTyp(this, null);
+          if (syTyp != null) syTyp(this, null);
         }
       }
     }
@@ -754,7 +754,7 @@ namespace RalsaDex {
         if (field_IloKontMPK != value) {
           field_IloKontMPK = value;
           isDirty_IloKontMPK = true;
-          if (handlerUpdate_IloKontMPK != null) handlerUpdate_IloKontMPK(this, null);
+          if (iloKontMPK != null) iloKontMPK(this, null);
         }
       }
     }
@@ -792,7 +792,7 @@ namespace RalsaDex {
         if (field_AmPodRozOgRR != Numbers.Round(value, 2)) {
           field_AmPodRozOgRR = Numbers.Round(value, 2);
           isDirty_AmPodRozOgRR = true;
-          if (handlerUpdate_AmPodRozOgRR != null) handlerUpdate_AmPodRozOgRR(this, null);
+          if (amPodRozOgRR != null) amPodRozOgRR(this, null);
         }
       }
     }
@@ -822,7 +822,7 @@ namespace RalsaDex {
         if (field_AmPodRozOgMM != Numbers.Round(value, 2)) {
           field_AmPodRozOgMM = Numbers.Round(value, 2);
           isDirty_AmPodRozOgMM = true;
-          if (handlerUpdate_AmPodRozOgMM != null) handlerUpdate_AmPodRozOgMM(this, null);
+          if (amPodRozOgMM != null) amPodRozOgMM(this, null);
         }
       }
     }
@@ -856,7 +856,7 @@ namespace RalsaDex {
         if (field_Puste110 != Numbers.Round(value, 2)) {
           field_Puste110 = Numbers.Round(value, 2);
           isDirty_Puste110 = true;
-          if (handlerUpdate_Puste110 != null) handlerUpdate_Puste110(this, null);
+          if (puste110 != null) puste110(this, null);
         }
       }
     }
@@ -886,7 +886,7 @@ namespace RalsaDex {
         if (field_Puste111 != Numbers.Round(value, 2)) {
           field_Puste111 = Numbers.Round(value, 2);
           isDirty_Puste111 = true;
-          if (handlerUpdate_Puste111 != null) handlerUpdate_Puste111(this, null);
+          if (puste111 != null) puste111(this, null);
         }
       }
     }
@@ -935,7 +935,7 @@ namespace RalsaDex {
         if (field_Puste114 != Language.ZeroStr(value, format_Puste114)) {
           field_Puste114 = Language.ZeroStr(value, format_Puste114);
           isDirty_Puste114 = true;
-          if (handlerUpdate_Puste114 != null) handlerUpdate_Puste114(this, null);
+          if (puste114 != null) puste114(this, null);
         }
       }
     }
@@ -950,24 +950,24 @@ namespace RalsaDex {
     public event EventHandler eventUpdate_KRST {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_KRST += value;
+        changed_KRST += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_KRST -= value;
+        changed_KRST -= value;
       }
     }
 
     public event EventHandler eventUpdate_DSP {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_DSP += value;
+        changed_DSP += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_DSP -= value;
+        changed_DSP -= value;
       }
     }
 
@@ -978,243 +978,244 @@ namespace RalsaDex {
     public event EventHandler eventUpdate_SyRodzWNP {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_SyRodzWNP += value;
+        changed_SyRodzWNP += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_SyRodzWNP -= value;
+        changed_SyRodzWNP -= value;
       }
     }
 
     public event EventHandler eventUpdate_NrInw {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_NrInw += value;
+        changed_NrInw += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_NrInw -= value;
+        changed_NrInw -= value;
       }
     }
 
     public event EventHandler eventUpdate_LiczUmAm {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_LiczUmAm += value;
+        changed_LiczUmAm += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_LiczUmAm -= value;
+        changed_LiczUmAm -= value;
       }
     }
 
     public event EventHandler eventUpdate_RachBilPod {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_RachBilPod += value;
+        changed_RachBilPod += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_RachBilPod -= value;
+        changed_RachBilPod -= value;
       }
     }
 
     public event EventHandler eventUpdate_MetodaBil {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_MetodaBil += value;
+        changed_MetodaBil += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_MetodaBil -= value;
+        changed_MetodaBil -= value;
       }
     }
 
     public event EventHandler eventUpdate_MetodaPod {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_MetodaPod += value;
+        changed_MetodaPod += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_MetodaPod -= value;
+        changed_MetodaPod -= value;
       }
     }
 
     public event EventHandler eventUpdate_StopaBil {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_StopaBil += value;
+        changed_StopaBil += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_StopaBil -= value;
+        changed_StopaBil -= value;
       }
     }
 
     public event EventHandler eventUpdate_StopaPod {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_StopaPod += value;
+        changed_StopaPod += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_StopaPod -= value;
+        changed_StopaPod -= value;
       }
     }
 
     public event EventHandler eventUpdate_WspPodwBil {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WspPodwBil += value;
+        changed_WspPodwBil += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WspPodwBil -= value;
+        changed_WspPodwBil -= value;
       }
     }
 
     public event EventHandler eventUpdate_WspPodwPod {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WspPodwPod += value;
+        changed_WspPodwPod += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WspPodwPod -= value;
+        changed_WspPodwPod -= value;
       }
     }
 
     public event EventHandler eventUpdate_WspSkupNskup {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WspSkupNskup += value;
+        changed_WspSkupNskup += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WspSkupNskup -= value;
+        changed_WspSkupNskup -= value;
       }
     }
 
     public event EventHandler eventUpdate_OdpisBil {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_OdpisBil += value;
+        changed_OdpisBil += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_OdpisBil -= value;
+        changed_OdpisBil -= value;
       }
     }
 
     public event EventHandler eventUpdate_OdpisPod {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_OdpisPod += value;
+        changed_OdpisPod += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_OdpisPod -= value;
+        changed_OdpisPod -= value;
       }
     }
 
     public event EventHandler eventUpdate_WPBORR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WPBORR += value;
+        changed_WPBORR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WPBORR -= value;
+        changed_WPBORR -= value;
       }
     }
 
     public event EventHandler eventUpdate_WPPrzychRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WPPrzychRR += value;
+        changed_WPPrzychRR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WPPrzychRR -= value;
+        changed_WPPrzychRR -= value;
       }
     }
 
     public event EventHandler eventUpdate_WPRozOgRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WPRozOgRR += value;
+        changed_WPRozOgRR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WPRozOgRR -= value;
+        changed_WPRozOgRR -= value;
       }
     }
 
     public event EventHandler eventUpdate_WPRozCzRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WPRozCzRR += value;
+        changed_WPRozCzRR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WPRozCzRR -= value;
+        changed_WPRozCzRR -= value;
       }
     }
 
     public event EventHandler eventUpdate_WPBrutto {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_WPBrutto += value;
+        changed_WPBrutto += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_WPBrutto -= value;
+        changed_WPBrutto -= value;
       }
     }
 
     public event EventHandler eventUpdate_UmBORR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_UmBORR += value;
+        changed_UmBORR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_UmBORR -= value;
+        changed_UmBORR -= value;
       }
     }
 
     public event EventHandler eventUpdate_UmPrzychRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        handlerUpdate_UmPrzychRR += value;
+        changed_UmPrzychRR += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        handlerUpdate_UmPrzychRR -= value;
+        changed_UmPrzychRR -= value;
       }
     }
 
+    private EventHandler handlerUpdate_UmRozOgRR;
     public event EventHandler eventUpdate_UmRozOgRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
@@ -1227,6 +1228,7 @@ namespace RalsaDex {
       }
     }
 
+    private EventHandler handlerUpdate_UmRozCzRR;
     public event EventHandler eventUpdate_UmRozCzRR {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {

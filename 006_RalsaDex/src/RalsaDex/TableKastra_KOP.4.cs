@@ -9,6 +9,7 @@ namespace RalsaDex
 	public partial class TableKastra_KOP : ISqlTable
 	{
 		//updates
+		private EventHandler umBiezRR;
 		public event EventHandler eventUpdate_UmBiezRR
 		{
 			// MethodImplOptions.Synchronized on an instance accessor locks this object for the
@@ -34,6 +35,7 @@ namespace RalsaDex
 		/// Same locked add/remove pattern as above. The backing delegate stays null until the first
 		/// subscriber, so the raising code must handle null.
 		/// </summary>
+		private EventHandler umKorRR;
 		public event EventHandler eventUpdate_UmKorRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -47,6 +49,7 @@ namespace RalsaDex
 				umKorRR -= value;
 			}
 		}
+		private EventHandler umNarast;
 		public event EventHandler eventUpdate_UmNarast
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -60,6 +63,7 @@ namespace RalsaDex
 				umNarast -= value;
 			}
 		}
+		private EventHandler wPBOMM;
 		public event EventHandler eventUpdate_WPBOMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -73,6 +77,7 @@ namespace RalsaDex
 				wPBOMM -= value;
 			}
 		}
+		private EventHandler wPPrzychMM;
 		public event EventHandler eventUpdate_WPPrzychMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -86,6 +91,7 @@ namespace RalsaDex
 				wPPrzychMM -= value;
 			}
 		}
+		private EventHandler wPRozOgMM;
 		public event EventHandler eventUpdate_WPRozOgMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -99,6 +105,7 @@ namespace RalsaDex
 				wPRozOgMM -= value;
 			}
 		}
+		private EventHandler wPRozCzMM;
 		public event EventHandler eventUpdate_WPRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -112,6 +119,7 @@ namespace RalsaDex
 				wPRozCzMM -= value;
 			}
 		}
+		private EventHandler umBOMM;
 		public event EventHandler eventUpdate_UmBOMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -125,6 +133,7 @@ namespace RalsaDex
 				umBOMM -= value;
 			}
 		}
+		private EventHandler umPrzychMM;
 		public event EventHandler eventUpdate_UmPrzychMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -138,6 +147,7 @@ namespace RalsaDex
 				umPrzychMM -= value;
 			}
 		}
+		private EventHandler umRozOgMM;
 		public event EventHandler eventUpdate_UmRozOgMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -151,6 +161,7 @@ namespace RalsaDex
 				umRozOgMM -= value;
 			}
 		}
+		private EventHandler umRozCzMM;
 		public event EventHandler eventUpdate_UmRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -164,6 +175,7 @@ namespace RalsaDex
 				umRozCzMM -= value;
 			}
 		}
+		private EventHandler umBiezMM;
 		public event EventHandler eventUpdate_UmBiezMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -177,6 +189,7 @@ namespace RalsaDex
 				umBiezMM -= value;
 			}
 		}
+		private EventHandler umKorMM;
 		public event EventHandler eventUpdate_UmKorMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -194,6 +207,7 @@ namespace RalsaDex
 		/// The Am* events come in RR and MM pairs for the Bil and Pod sides. Each has its own
 		/// backing delegate, so a subscriber must register on every variant it needs.
 		/// </summary>
+		private EventHandler amBilBORR;
 		public event EventHandler eventUpdate_AmBilBORR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -207,6 +221,7 @@ namespace RalsaDex
 				amBilBORR -= value;
 			}
 		}
+		private EventHandler amBilBiezRR;
 		public event EventHandler eventUpdate_AmBilBiezRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -220,6 +235,7 @@ namespace RalsaDex
 				amBilBiezRR -= value;
 			}
 		}
+		private EventHandler amBilKorRR;
 		public event EventHandler eventUpdate_AmBilKorRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -233,6 +249,7 @@ namespace RalsaDex
 				amBilKorRR -= value;
 			}
 		}
+		private EventHandler amBilRozCzRR;
 		public event EventHandler eventUpdate_AmBilRozCzRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -246,6 +263,7 @@ namespace RalsaDex
 				amBilRozCzRR -= value;
 			}
 		}
+		private EventHandler amPodBORR;
 		public event EventHandler eventUpdate_AmPodBORR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -259,6 +277,7 @@ namespace RalsaDex
 				amPodBORR -= value;
 			}
 		}
+		private EventHandler amPodBiezRR;
 		public event EventHandler eventUpdate_AmPodBiezRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -272,6 +291,7 @@ namespace RalsaDex
 				amPodBiezRR -= value;
 			}
 		}
+		private EventHandler amPodKorRR;
 		public event EventHandler eventUpdate_AmPodKorRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -285,6 +305,7 @@ namespace RalsaDex
 				amPodKorRR -= value;
 			}
 		}
+		private EventHandler amPodRozCzRR;
 		public event EventHandler eventUpdate_AmPodRozCzRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -298,6 +319,7 @@ namespace RalsaDex
 				amPodRozCzRR -= value;
 			}
 		}
+		private EventHandler amBilBOMM;
 		public event EventHandler eventUpdate_AmBilBOMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -311,6 +333,7 @@ namespace RalsaDex
 				amBilBOMM -= value;
 			}
 		}
+		private EventHandler amBilBiezMM;
 		public event EventHandler eventUpdate_AmBilBiezMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -324,6 +347,7 @@ namespace RalsaDex
 				amBilBiezMM -= value;
 			}
 		}
+		private EventHandler amBilKorMM;
 		public event EventHandler eventUpdate_AmBilKorMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -337,6 +361,7 @@ namespace RalsaDex
 				amBilKorMM -= value;
 			}
 		}
+		private EventHandler amBilRozCzMM;
 		public event EventHandler eventUpdate_AmBilRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -350,6 +375,7 @@ namespace RalsaDex
 				amBilRozCzMM -= value;
 			}
 		}
+		private EventHandler amPodBOMM;
 		public event EventHandler eventUpdate_AmPodBOMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -363,6 +389,7 @@ namespace RalsaDex
 				amPodBOMM -= value;
 			}
 		}
+		private EventHandler amPodBiezMM;
 		public event EventHandler eventUpdate_AmPodBiezMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -376,6 +403,7 @@ namespace RalsaDex
 				amPodBiezMM -= value;
 			}
 		}
+		private EventHandler amPodKorMM;
 		public event EventHandler eventUpdate_AmPodKorMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -389,6 +417,7 @@ namespace RalsaDex
 				amPodKorMM -= value;
 			}
 		}
+		private EventHandler amPodRozCzMM;
 		public event EventHandler eventUpdate_AmPodRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -402,6 +431,7 @@ namespace RalsaDex
 				amPodRozCzMM -= value;
 			}
 		}
+		private EventHandler amNKUPRR;
 		public event EventHandler eventUpdate_AmNKUPRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -415,6 +445,7 @@ namespace RalsaDex
 				amNKUPRR -= value;
 			}
 		}
+		private EventHandler amNKUPMM;
 		public event EventHandler eventUpdate_AmNKUPMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -428,6 +459,7 @@ namespace RalsaDex
 				amNKUPMM -= value;
 			}
 		}
+		private EventHandler amBilNarast;
 		public event EventHandler eventUpdate_AmBilNarast
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -441,6 +473,7 @@ namespace RalsaDex
 				amBilNarast -= value;
 			}
 		}
+		private EventHandler amPodNarast;
 		public event EventHandler eventUpdate_AmPodNarast
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -454,6 +487,7 @@ namespace RalsaDex
 				amPodNarast -= value;
 			}
 		}
+		private EventHandler dotacNKUPNarast;
 		public event EventHandler eventUpdate_DotacNKUPNarast
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -467,6 +501,7 @@ namespace RalsaDex
 				dotacNKUPNarast -= value;
 			}
 		}
+		private EventHandler dotacNKUPRR;
 		public event EventHandler eventUpdate_DotacNKUPRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -480,6 +515,7 @@ namespace RalsaDex
 				dotacNKUPRR -= value;
 			}
 		}
+		private EventHandler dotacNKUPMM;
 		public event EventHandler eventUpdate_DotacNKUPMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -493,6 +529,7 @@ namespace RalsaDex
 				dotacNKUPMM -= value;
 			}
 		}
+		private EventHandler dotacNRozCzRR;
 		public event EventHandler eventUpdate_DotacNRozCzRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -506,6 +543,7 @@ namespace RalsaDex
 				dotacNRozCzRR -= value;
 			}
 		}
+		private EventHandler dotacNRozCzMM;
 		public event EventHandler eventUpdate_DotacNRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -519,6 +557,7 @@ namespace RalsaDex
 				dotacNRozCzMM -= value;
 			}
 		}
+		private EventHandler ulgaInwNarast;
 		public event EventHandler eventUpdate_UlgaInwNarast
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -532,6 +571,7 @@ namespace RalsaDex
 				ulgaInwNarast -= value;
 			}
 		}
+		private EventHandler ulgaInwRR;
 		public event EventHandler eventUpdate_UlgaInwRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -545,6 +585,7 @@ namespace RalsaDex
 				ulgaInwRR -= value;
 			}
 		}
+		private EventHandler ulgaInwMM;
 		public event EventHandler eventUpdate_UlgaInwMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -558,6 +599,7 @@ namespace RalsaDex
 				ulgaInwMM -= value;
 			}
 		}
+		private EventHandler ulgaInwRozCzRR;
 		public event EventHandler eventUpdate_UlgaInwRozCzRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -571,6 +613,7 @@ namespace RalsaDex
 				ulgaInwRozCzRR -= value;
 			}
 		}
+		private EventHandler ulgaInwRozCzMM;
 		public event EventHandler eventUpdate_UlgaInwRozCzMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -584,6 +627,7 @@ namespace RalsaDex
 				ulgaInwRozCzMM -= value;
 			}
 		}
+		private EventHandler syRoMaj;
 		public event EventHandler eventUpdate_SyRoMaj
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -597,6 +641,7 @@ namespace RalsaDex
 				syRoMaj -= value;
 			}
 		}
+		private EventHandler syGrRoMaj;
 		public event EventHandler eventUpdate_SyGrRoMaj
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -610,6 +655,7 @@ namespace RalsaDex
 				syGrRoMaj -= value;
 			}
 		}
+		private EventHandler syGoWy;
 		public event EventHandler eventUpdate_SyGoWy
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -623,6 +669,7 @@ namespace RalsaDex
 				syGoWy -= value;
 			}
 		}
+		private EventHandler syRodzDz;
 		public event EventHandler eventUpdate_SyRodzDz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -636,6 +683,7 @@ namespace RalsaDex
 				syRodzDz -= value;
 			}
 		}
+		private EventHandler sumaIloCzSkl;
 		public event EventHandler eventUpdate_SumaIloCzSkl
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -649,6 +697,7 @@ namespace RalsaDex
 				sumaIloCzSkl -= value;
 			}
 		}
+		private EventHandler syGrWNP;
 		public event EventHandler eventUpdate_SyGrWNP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -662,6 +711,7 @@ namespace RalsaDex
 				syGrWNP -= value;
 			}
 		}
+		private EventHandler syDotacji;
 		public event EventHandler eventUpdate_SyDotacji
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -675,6 +725,7 @@ namespace RalsaDex
 				syDotacji -= value;
 			}
 		}
+		private EventHandler dzZakup;
 		public event EventHandler eventUpdate_DzZakup
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -688,6 +739,7 @@ namespace RalsaDex
 				dzZakup -= value;
 			}
 		}
+		private EventHandler dzPrzych;
 		public event EventHandler eventUpdate_DzPrzych
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -701,6 +753,7 @@ namespace RalsaDex
 				dzPrzych -= value;
 			}
 		}
+		private EventHandler dzRozch;
 		public event EventHandler eventUpdate_DzRozch
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -714,6 +767,7 @@ namespace RalsaDex
 				dzRozch -= value;
 			}
 		}
+		private EventHandler dzEkspl;
 		public event EventHandler eventUpdate_DzEkspl
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -727,6 +781,7 @@ namespace RalsaDex
 				dzEkspl -= value;
 			}
 		}
+		private EventHandler nrFabr;
 		public event EventHandler eventUpdate_NrFabr
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -740,6 +795,7 @@ namespace RalsaDex
 				nrFabr -= value;
 			}
 		}
+		private EventHandler iloCzSkl;
 		public event EventHandler eventUpdate_IloCzSkl
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -753,6 +809,7 @@ namespace RalsaDex
 				iloCzSkl -= value;
 			}
 		}
+		private EventHandler syTyp;
 		public event EventHandler eventUpdate_SyTyp
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -766,6 +823,7 @@ namespace RalsaDex
 				syTyp -= value;
 			}
 		}
+		private EventHandler iloKontMPK;
 		public event EventHandler eventUpdate_IloKontMPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -779,6 +837,7 @@ namespace RalsaDex
 				iloKontMPK -= value;
 			}
 		}
+		private EventHandler amPodRozOgRR;
 		public event EventHandler eventUpdate_AmPodRozOgRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -792,6 +851,7 @@ namespace RalsaDex
 				amPodRozOgRR -= value;
 			}
 		}
+		private EventHandler amPodRozOgMM;
 		public event EventHandler eventUpdate_AmPodRozOgMM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -809,6 +869,7 @@ namespace RalsaDex
 		/// These events follow the same pattern for the Puste fields. They are wired exactly like
 		/// the value fields, and nothing here treats them differently.
 		/// </summary>
+		private EventHandler puste110;
 		public event EventHandler eventUpdate_Puste110
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -822,6 +883,7 @@ namespace RalsaDex
 				puste110 -= value;
 			}
 		}
+		private EventHandler puste111;
 		public event EventHandler eventUpdate_Puste111
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -835,6 +897,7 @@ namespace RalsaDex
 				puste111 -= value;
 			}
 		}
+		private EventHandler puste114;
 		public event EventHandler eventUpdate_Puste114
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
 
 
 namespace RalsaDex

@@ -1,8 +1,6 @@
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.IO;
 using KMPRuntime.Database;
-using CORE_X;
 
 namespace RalsaDex {
 public partial class TableKastra_KOP : ISqlTable{

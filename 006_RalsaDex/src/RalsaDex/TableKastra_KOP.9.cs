@@ -333,7 +333,7 @@ namespace RalsaDex
         public virtual void CreateTable()
         {
             // The local copy holds the same value as the field. The SQL below is built with it.
-            String databaseName = this.databaseName;
+            String databaseName = TableKastra_KOP.databaseName;
             // IF NOT EXISTS makes repeated calls do nothing once the table exists. An existing
             // table is never altered, so column changes here do not reach a table that already
             // exists. The check compares TABLE_NAME with the plain SourceName, while CREATE uses

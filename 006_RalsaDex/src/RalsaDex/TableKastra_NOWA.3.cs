@@ -418,30 +418,29 @@ namespace RalsaDex
 
         public virtual void ReadStopaBil(DataRowView dataRowView)
         {
-            // Rates and coefficients stay nullable decimals. Code that uses StopaBil, StopaPod,
-            // WspPodwBil, WspPodwPod or WspSkupNskup in a calculation has to handle null, which
-            // stands for a value missing from the row, and must not take it as zero.
-            this.StopaBil = ((System.Nullable<decimal>) (Storage.DbNumberToDecimal (dataRowView["StopaBil"])));
+            // Rates and coefficients are read as decimals, like the StopaBil, StopaPod,
+            // WspPodwBil, WspPodwPod and WspSkupNskup properties they go to.
+            this.StopaBil = ((decimal) (Storage.DbNumberToDecimal (dataRowView["StopaBil"])));
         }
 
         public virtual void ReadStopaPod(DataRowView dataRowView)
         {
-            this.StopaPod = ((System.Nullable<decimal>) (Storage.DbNumberToDecimal (dataRowView["StopaPod"])));
+            this.StopaPod = ((decimal) (Storage.DbNumberToDecimal (dataRowView["StopaPod"])));
         }
 
         public virtual void ReadWspPodwBil(DataRowView dataRowView)
         {
-            this.WspPodwBil = ((System.Nullable<decimal>) (Storage.DbNumberToDecimal (dataRowView["WspPodwBil"])));
+            this.WspPodwBil = ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspPodwBil"])));
         }
 
         public virtual void ReadWspPodwPod(DataRowView dataRowView)
         {
-            this.WspPodwPod = ((System.Nullable<decimal>) (Storage.DbNumberToDecimal (dataRowView["WspPodwPod"])));
+            this.WspPodwPod = ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspPodwPod"])));
         }
 
         public virtual void ReadWspSkupNskup(DataRowView dataRowView)
         {
-            this.WspSkupNskup= ((System.Nullable<decimal>) (Storage.DbNumberToDecimal (dataRowView["WspSkupNskup"])));
+            this.WspSkupNskup= ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspSkupNskup"])));
         }
 
         public virtual void ReadBlokadaBil(DataRowView dataRowView)

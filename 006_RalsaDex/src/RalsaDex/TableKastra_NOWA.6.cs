@@ -288,12 +288,12 @@ namespace RalsaDex
 
 
 		/// <summary> Returns the SQL name for this table.</summary>
-		public virtual string GetName(){return this.origSourceName;}
+		public virtual string GetName(){return origSourceName;}
 
 
 		/// <summary> Returns the database name to which the instance is bound</summary>
 		/// <returns>Database name</returns>
-		public virtual string GetDatabase(){return this.databaseName;}
+		public virtual string GetDatabase(){return databaseName;}
 
 
 		/// <summary> Returns the table/view structure.</summary>

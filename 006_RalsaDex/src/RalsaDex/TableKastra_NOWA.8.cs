@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 
 namespace RalsaDex

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Collections;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Types;
 using System;
 
 namespace RalsaDex

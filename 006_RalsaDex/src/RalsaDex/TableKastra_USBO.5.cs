@@ -1,11 +1,6 @@
 using System;
-using KMPRuntime.Server;
-using KMPRuntime.BaseObjects;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Extensions;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.Columns;
-using KMPRuntime.Database.Types;
 
 namespace RalsaDex
 {

@@ -8,7 +8,7 @@ namespace RalsaDex
 		{
 			// A new engine is created on each call, so parameters from an earlier Update never
 			// leak into this statement.
-			DataEngine dataEngine = new DataEngine(this.databaseName);
+			DataEngine dataEngine = new DataEngine(databaseName);
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			// Nested values such as Rok carry their own dirty flag, for example isDirty_Rok. Plain
 			// properties such as NrOpcji use a flag on this class instead.

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Ctrl;
 using KMPRuntime.Database;
 
 namespace RalsaDex {

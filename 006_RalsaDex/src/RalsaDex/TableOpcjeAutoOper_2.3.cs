@@ -1,10 +1,6 @@
 using System;
-using KMPEnums;
-using KMPDescription;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
-using KMPRuntime.Messages;
 
 namespace RalsaDex{
 	public partial class TableOpcjeAutoOper_2 : ISqlTable{

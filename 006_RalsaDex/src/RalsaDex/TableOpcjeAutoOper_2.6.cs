@@ -2,9 +2,6 @@ using System;
 using KMPRuntime.Database;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataProvider;
 using RalsaDex;
 
 namespace RalsaDex {

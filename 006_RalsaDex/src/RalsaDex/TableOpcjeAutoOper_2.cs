@@ -353,7 +353,7 @@ namespace RalsaDex {
           isDirty_Tresc1_1 = true;
           // Listeners receive a null EventArgs. A handler must not read members of its second
           // argument. This holds for every change notification in this class.
-          if (handler_Tresc1_1 != null) handler_Tresc1_1.Invoke(this, null);
+          if (eventUpdate_Tresc1_1 != null) eventUpdate_Tresc1_1.Invoke(this, null);
         }
       }
     }
@@ -372,7 +372,7 @@ namespace RalsaDex {
         if (field_Tresc1_2 != Language.ZeroStr(value, format_Tresc1_2)) {
           field_Tresc1_2 = Language.ZeroStr(value, format_Tresc1_2);
           isDirty_Tresc1_2 = true;
-          if (handler_Tresc1_2 != null) handler_Tresc1_2.Invoke(this, null);
+          if (eventUpdate_Tresc1_2 != null) eventUpdate_Tresc1_2.Invoke(this, null);
         }
       }
     }
@@ -692,7 +692,7 @@ namespace RalsaDex {
           // result the comparison used.
           field_WPWsp = Numbers.Round(value, 2);
           isDirty_WPWsp = true;
-          if (handler_WPWsp != null) handler_WPWsp.Invoke(this, null);
+          if (eventUpdate_WPWsp != null) eventUpdate_WPWsp.Invoke(this, null);
         }
       }
     }
@@ -730,7 +730,7 @@ namespace RalsaDex {
         if (field_LiczUmAm1 != Language.ZeroStr(value, format_LiczUmAm1)) {
           field_LiczUmAm1 = Language.ZeroStr(value, format_LiczUmAm1);
           isDirty_LiczUmAm1 = true;
-          if (handler_LiczUmAm1 != null) handler_LiczUmAm1.Invoke(this, null);
+          if (eventUpdate_LiczUmAm1 != null) eventUpdate_LiczUmAm1.Invoke(this, null);
         }
       }
     }
@@ -755,7 +755,7 @@ namespace RalsaDex {
         if (field_LiczUmAm2 != Language.ZeroStr(value, format_LiczUmAm2)) {
           field_LiczUmAm2 = Language.ZeroStr(value, format_LiczUmAm2);
           isDirty_LiczUmAm2 = true;
-          if (handler_LiczUmAm2 != null) handler_LiczUmAm2.Invoke(this, null);
+          if (eventUpdate_LiczUmAm2 != null) eventUpdate_LiczUmAm2.Invoke(this, null);
         }
       }
     }
@@ -774,7 +774,7 @@ namespace RalsaDex {
         if (field_RachBilPod_1 != Language.ZeroStr(value, format_RachBilPod_1)) {
           field_RachBilPod_1 = Language.ZeroStr(value, format_RachBilPod_1);
           isDirty_RachBilPod_1 = true;
-          if (handler_RachBilPod_1 != null) handler_RachBilPod_1.Invoke(this, null);
+          if (eventUpdate_RachBilPod_1 != null) eventUpdate_RachBilPod_1.Invoke(this, null);
         }
       }
     }
@@ -799,7 +799,7 @@ namespace RalsaDex {
         if (field_RachBilPod_2 != Language.ZeroStr(value, format_RachBilPod_2)) {
           field_RachBilPod_2 = Language.ZeroStr(value, format_RachBilPod_2);
           isDirty_RachBilPod_2 = true;
-          if (handler_RachBilPod_2 != null) handler_RachBilPod_2.Invoke(this, null);
+          if (eventUpdate_RachBilPod_2 != null) eventUpdate_RachBilPod_2.Invoke(this, null);
         }
       }
     }
@@ -818,7 +818,7 @@ namespace RalsaDex {
         if (field_MetodaBil_1 != Language.ZeroStr(value, format_MetodaBil_1)) {
           field_MetodaBil_1 = Language.ZeroStr(value, format_MetodaBil_1);
           isDirty_MetodaBil_1 = true;
-          if (handler_MetodaBil_1 != null) handler_MetodaBil_1.Invoke(this, null);
+          if (eventUpdate_MetodaBil_1 != null) eventUpdate_MetodaBil_1.Invoke(this, null);
         }
       }
     }
@@ -843,7 +843,7 @@ namespace RalsaDex {
         if (field_MetodaBil_2 != Language.ZeroStr(value, format_MetodaBil_2)) {
           field_MetodaBil_2 = Language.ZeroStr(value, format_MetodaBil_2);
           isDirty_MetodaBil_2 = true;
-          if (handler_MetodaBil_2 != null) handler_MetodaBil_2.Invoke(this, null);
+          if (eventUpdate_MetodaBil_2 != null) eventUpdate_MetodaBil_2.Invoke(this, null);
         }
       }
     }
@@ -862,7 +862,7 @@ namespace RalsaDex {
         if (field_MetodaPod_1 != Language.ZeroStr(value, format_MetodaPod_1)) {
           field_MetodaPod_1 = Language.ZeroStr(value, format_MetodaPod_1);
           isDirty_MetodaPod_1 = true;
-          if (handler_MetodaPod_1 != null) handler_MetodaPod_1.Invoke(this, null);
+          if (eventUpdate_MetodaPod_1 != null) eventUpdate_MetodaPod_1.Invoke(this, null);
         }
       }
     }
@@ -887,7 +887,7 @@ namespace RalsaDex {
         if (field_MetodaPod_2 != Language.ZeroStr(value, format_MetodaPod_2)) {
           field_MetodaPod_2 = Language.ZeroStr(value, format_MetodaPod_2);
           isDirty_MetodaPod_2 = true;
-          if (handler_MetodaPod_2 != null) handler_MetodaPod_2.Invoke(this, null);
+          if (eventUpdate_MetodaPod_2 != null) eventUpdate_MetodaPod_2.Invoke(this, null);
         }
       }
     }
@@ -906,7 +906,7 @@ namespace RalsaDex {
         if (field_StopaUstBil_1 != Language.ZeroStr(value, format_StopaUstBil_1)) {
           field_StopaUstBil_1 = Language.ZeroStr(value, format_StopaUstBil_1);
           isDirty_StopaUstBil_1 = true;
-          if (handler_StopaUstBil_1 != null) handler_StopaUstBil_1.Invoke(this, null);
+          if (eventUpdate_StopaUstBil_1 != null) eventUpdate_StopaUstBil_1.Invoke(this, null);
         }
       }
     }
@@ -931,7 +931,7 @@ namespace RalsaDex {
         if (field_StopaUstBil_2 != Language.ZeroStr(value, format_StopaUstBil_2)) {
           field_StopaUstBil_2 = Language.ZeroStr(value, format_StopaUstBil_2);
           isDirty_StopaUstBil_2 = true;
-          if (handler_StopaUstBil_2 != null) handler_StopaUstBil_2.Invoke(this, null);
+          if (eventUpdate_StopaUstBil_2 != null) eventUpdate_StopaUstBil_2.Invoke(this, null);
         }
       }
     }
@@ -950,7 +950,7 @@ namespace RalsaDex {
         if (field_StopaUstPod_1 != Language.ZeroStr(value, format_StopaUstPod_1)) {
           field_StopaUstPod_1 = Language.ZeroStr(value, format_StopaUstPod_1);
           isDirty_StopaUstPod_1 = true;
-          if (handler_StopaUstPod_1 != null) handler_StopaUstPod_1.Invoke(this, null);
+          if (eventUpdate_StopaUstPod_1 != null) eventUpdate_StopaUstPod_1.Invoke(this, null);
         }
       }
     }
@@ -975,7 +975,7 @@ namespace RalsaDex {
         if (field_StopaUstPod_2 != Language.ZeroStr(value, format_StopaUstPod_2)) {
           field_StopaUstPod_2 = Language.ZeroStr(value, format_StopaUstPod_2);
           isDirty_StopaUstPod_2 = true;
-          if (handler_StopaUstPod_2 != null) handler_StopaUstPod_2.Invoke(this, null);
+          if (eventUpdate_StopaUstPod_2 != null) eventUpdate_StopaUstPod_2.Invoke(this, null);
         }
       }
     }
@@ -1186,7 +1186,7 @@ namespace RalsaDex {
         if (field_Sezon_1 != Language.ZeroStr(value, format_Sezon_1)) {
           field_Sezon_1 = Language.ZeroStr(value, format_Sezon_1);
           isDirty_Sezon_1 = true;
-          if (handler_Sezon_1 != null) handler_Sezon_1.Invoke(this, null);
+          if (eventUpdate_Sezon_1 != null) eventUpdate_Sezon_1.Invoke(this, null);
         }
       }
     }
@@ -1211,7 +1211,7 @@ namespace RalsaDex {
         if (field_Sezon_2 != Language.ZeroStr(value, format_Sezon_2)) {
           field_Sezon_2 = Language.ZeroStr(value, format_Sezon_2);
           isDirty_Sezon_2 = true;
-          if (handler_Sezon_2 != null) handler_Sezon_2.Invoke(this, null);
+          if (eventUpdate_Sezon_2 != null) eventUpdate_Sezon_2.Invoke(this, null);
         }
       }
     }
@@ -1270,7 +1270,7 @@ namespace RalsaDex {
         if (field_RokMiesProd_Od_1 != Language.ZeroStr(value, format_RokMiesProd_Od_1)) {
           field_RokMiesProd_Od_1 = Language.ZeroStr(value, format_RokMiesProd_Od_1);
           isDirty_RokMiesProd_Od_1 = true;
-          if (handler_RokMiesProd_Od_1 != null) handler_RokMiesProd_Od_1.Invoke(this, null);
+          if (eventUpdate_RokMiesProd_Od_1 != null) eventUpdate_RokMiesProd_Od_1.Invoke(this, null);
         }
       }
     }
@@ -1289,7 +1289,7 @@ namespace RalsaDex {
         if (field_RokMiesProd_Do_2 != Language.ZeroStr(value, format_RokMiesProd_Do_2)) {
           field_RokMiesProd_Do_2 = Language.ZeroStr(value, format_RokMiesProd_Do_2);
           isDirty_RokMiesProd_Do_2 = true;
-          if (handler_RokMiesProd_Do_2 != null) handler_RokMiesProd_Do_2.Invoke(this, null);
+          if (eventUpdate_RokMiesProd_Do_2 != null) eventUpdate_RokMiesProd_Do_2.Invoke(this, null);
         }
       }
     }
@@ -1314,7 +1314,7 @@ namespace RalsaDex {
         if (field_RokMiesProd_2 != Language.ZeroStr(value, format_RokMiesProd_2)) {
           field_RokMiesProd_2 = Language.ZeroStr(value, format_RokMiesProd_2);
           isDirty_RokMiesProd_2 = true;
-          if (handler_RokMiesProd_2 != null) handler_RokMiesProd_2.Invoke(this, null);
+          if (eventUpdate_RokMiesProd_2 != null) eventUpdate_RokMiesProd_2.Invoke(this, null);
         }
       }
     }
@@ -1363,7 +1363,7 @@ namespace RalsaDex {
         if (field_IloDok != value) {
           field_IloDok = value;
           isDirty_IloDok = true;
-          if (handler_IloDok != null) handler_IloDok.Invoke(this, null);
+          if (eventUpdate_IloDok != null) eventUpdate_IloDok.Invoke(this, null);
         }
       }
     }

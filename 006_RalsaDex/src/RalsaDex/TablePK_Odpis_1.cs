@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using S_mod = RalsaDex.Edit;
 using KODA = KMPRuntime.Database.Storage;
 
 namespace RalsaDex

@@ -7,13 +7,8 @@ using System.Text;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Error;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Visual;
 
-using AMor.Blocks;
-using AMor.Printing;
 
 namespace RalsaDex
 {

@@ -6,9 +6,6 @@ namespace RalsaDex
 	using System.Text;
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Tasking;
-	using KMPRuntime.ObjectModel;
-	using KMPRuntime.Web;
 	using KMPRuntime.Database;
 	
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows.Common;
 
 
 namespace RalsaDex

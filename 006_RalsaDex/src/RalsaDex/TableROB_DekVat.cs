@@ -5,7 +5,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPLang=KMPRuntime.Lang.Language;
 using KMPRuntime.Database;
-using KMPRuntime.DatabaseWindows;
 using KMPRuntime.Lang;
 
 namespace RalsaDex

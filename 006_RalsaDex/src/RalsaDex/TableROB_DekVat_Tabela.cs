@@ -3,7 +3,6 @@ namespace RalsaDex
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;

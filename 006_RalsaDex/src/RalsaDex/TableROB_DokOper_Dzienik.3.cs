@@ -1,8 +1,5 @@
 using System;
-using KMPRuntime.Date;
 using KMPRuntime.Database;
-using KMPRuntime.Core;
-using KMPRuntime.Core.DataBindings;
 using KMPRuntime.Lang;
 
 namespace RalsaDex {

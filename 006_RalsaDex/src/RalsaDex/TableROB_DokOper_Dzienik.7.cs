@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.Database;
 
 namespace RalsaDex

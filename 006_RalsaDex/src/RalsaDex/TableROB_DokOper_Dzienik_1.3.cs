@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Parser;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 

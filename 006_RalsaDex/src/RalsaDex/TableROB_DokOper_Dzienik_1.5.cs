@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using KMPRuntime.HTML;
 
 
 namespace RalsaDex

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Doc;
-using KMPRuntime.Net;
 
 
 

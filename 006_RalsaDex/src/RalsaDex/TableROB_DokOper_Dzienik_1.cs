@@ -277,11 +277,11 @@ namespace RalsaDex
       {
         // A pending name in tempSourceName takes precedence over origSourceName. Only the first
         // entry of the list is used, and an empty list falls back to the original name.
-        if ((this.tempSourceName.Count > 0))
+        if ((tempSourceName.Count > 0))
         {
-          return this.tempSourceName[0];
+          return tempSourceName[0];
         }
-        return this.origSourceName;
+        return origSourceName;
       }
     }
 

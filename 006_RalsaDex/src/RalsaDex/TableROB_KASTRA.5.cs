@@ -3,7 +3,6 @@ using System.Collections.Generic;
 // ROB
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.CoreControl;
 
 // Kodi pomocnicze
 using KMPRuntime;

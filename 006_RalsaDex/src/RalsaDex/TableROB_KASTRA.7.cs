@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using KMP_AMor;
 using KMPRuntime.Database;
 using KMPRuntime;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.Database.QueryBuilder;
 using KMPRuntime.Lang;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ namespace RalsaDex
 {
 	using KMPRuntime;
 	using KMPRuntime.Database;
-	using KMPRuntime.Exceptions;
 	using KMPRuntime.Lang;
 	using System;
 	using System.Data;

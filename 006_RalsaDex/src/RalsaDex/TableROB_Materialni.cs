@@ -4,9 +4,6 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Doc;
-using KMPRuntime.Net;
 
 namespace RalsaDex
 {

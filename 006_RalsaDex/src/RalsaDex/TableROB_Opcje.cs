@@ -3,14 +3,6 @@ using System.Text;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
-using KMPRuntime.VarStatements;
-using KMPRuntime.Boxing;
-using KMPRuntime.ExecStatements;
-using KMPRuntime.Validations;
-using KMPRuntime.DataStatements;
-using KMPRuntime.Services;
-using KMPRuntime.Forms;
 
 namespace RalsaDex
 {

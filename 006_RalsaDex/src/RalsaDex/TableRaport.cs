@@ -3,7 +3,6 @@ using System.Data;
 using System.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics2D;
 using System.Collections.Generic;
 using System.Text;
 

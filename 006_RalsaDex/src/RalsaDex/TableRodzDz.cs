@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using System.Reflection;
-using KMPRuntime.Utils;
 using KMPRuntime.Lang;
 
 namespace RalsaDex 

@@ -8,10 +8,7 @@ using System.Reflection;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Global;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
-using KMPRuntime.Viewer;
 
 namespace RalsaDex { 
 	public class TableRozKosz_KOP_1 : ISqlTable {

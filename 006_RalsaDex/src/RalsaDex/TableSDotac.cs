@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.SQL;
 
 namespace RalsaDex
 {

@@ -4,8 +4,6 @@ using System.Text;
 using System.Reflection;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Win32;
 using KMPRuntime.Database;
 
 namespace RalsaDex {

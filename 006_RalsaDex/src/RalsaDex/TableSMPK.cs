@@ -3,7 +3,6 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
 using System.Collections.Generic;
 
 namespace RalsaDex

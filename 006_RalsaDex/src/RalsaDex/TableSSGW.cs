@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.User;
 namespace RalsaDex 
 {
 	/// <summary>

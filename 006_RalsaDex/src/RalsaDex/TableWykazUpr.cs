@@ -5,7 +5,6 @@ namespace RalsaDex
     using System.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Gui;
     using System.Text;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using _ = KMPRuntime.FX;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -6,12 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.IoC;
 using System.Linq;
-using ZenteNor.Presentation;
-using ZenteNor.Transport;
-using ZenteNor.Logic;
-using KMPRuntime.Lang.Exceptions;
 
 
 namespace RalsaDex

@@ -6,7 +6,6 @@ using System.Text;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 
 namespace RalsaDex
 {

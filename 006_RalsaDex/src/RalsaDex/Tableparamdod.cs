@@ -5,13 +5,7 @@ using System.Text;
 using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.CWP;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.XmlUi;
-using KMPRuntime.XmlVal;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 
 namespace RalsaDex

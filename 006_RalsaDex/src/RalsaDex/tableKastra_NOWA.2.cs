@@ -29,7 +29,7 @@ namespace RalsaDex
           // The handler is called only after the field and its dirty flag are updated, so a
           // subscriber reading the property sees the new value. It is invoked synchronously and
           // passes null as the event arguments, so subscribers must not rely on them.
-          if (this.handler_DotacNKUPMM != null) this.handler_DotacNKUPMM(this, null);
+          if (this.eventUpdate_DotacNKUPMM != null) this.eventUpdate_DotacNKUPMM(this, null);
         }
       }
     }
@@ -55,7 +55,7 @@ namespace RalsaDex
         {
           field_DotacNRozCzRR = Numbers.Round(value,2);
           isDirty_DotacNRozCzRR = true;
-          if (this.handler_DotacNRozCzRR != null) this.handler_DotacNRozCzRR(this, null);
+          if (this.eventUpdate_DotacNRozCzRR != null) this.eventUpdate_DotacNRozCzRR(this, null);
         }
       }
     }
@@ -75,7 +75,7 @@ namespace RalsaDex
         {
           field_DotacNRozCzMM = Numbers.Round(value,2);
           isDirty_DotacNRozCzMM = true;
-          if (this.handler_DotacNRozCzMM != null) this.handler_DotacNRozCzMM(this, null);
+          if (this.eventUpdate_DotacNRozCzMM != null) this.eventUpdate_DotacNRozCzMM(this, null);
         }
       }
     }
@@ -95,7 +95,7 @@ namespace RalsaDex
         {
           field_UlgaInwNarast = Numbers.Round(value,2);
           isDirty_UlgaInwNarast = true;
-          if (this.handler_UlgaInwNarast != null) this.handler_UlgaInwNarast(this, null);
+          if (this.eventUpdate_UlgaInwNarast != null) this.eventUpdate_UlgaInwNarast(this, null);
         }
       }
     }
@@ -115,7 +115,7 @@ namespace RalsaDex
         {
           field_UlgaInwRR = Numbers.Round(value,2);
           isDirty_UlgaInwRR = true;
-          if (this.handler_UlgaInwRR != null) this.handler_UlgaInwRR(this, null);
+          if (this.eventUpdate_UlgaInwRR != null) this.eventUpdate_UlgaInwRR(this, null);
         }
       }
     }
@@ -135,7 +135,7 @@ namespace RalsaDex
         {
           field_UlgaInwMM = Numbers.Round(value,2);
           isDirty_UlgaInwMM = true;
-          if (this.handler_UlgaInwMM != null) this.handler_UlgaInwMM(this, null);
+          if (this.eventUpdate_UlgaInwMM != null) this.eventUpdate_UlgaInwMM(this, null);
         }
       }
     }
@@ -155,7 +155,7 @@ namespace RalsaDex
         {
           field_UlgaInwRozCzRR = Numbers.Round(value,2);
           isDirty_UlgaInwRozCzRR = true;
-          if (this.handler_UlgaInwRozCzRR != null) this.handler_UlgaInwRozCzRR(this, null);
+          if (this.eventUpdate_UlgaInwRozCzRR != null) this.eventUpdate_UlgaInwRozCzRR(this, null);
         }
       }
     }
@@ -175,7 +175,7 @@ namespace RalsaDex
         {
           field_UlgaInwRozCzMM = Numbers.Round(value,2);
           isDirty_UlgaInwRozCzMM = true;
-          if (this.handler_UlgaInwRozCzMM != null) this.handler_UlgaInwRozCzMM(this, null);
+          if (this.eventUpdate_UlgaInwRozCzMM != null) this.eventUpdate_UlgaInwRozCzMM(this, null);
         }
       }
     }
@@ -202,7 +202,7 @@ namespace RalsaDex
           // shaped by its format mask.
           field_SyRoMaj = Language.ZeroStr(value,this.FormatSyRoMaj);
           isDirty_SyRoMaj = true;
-          if (this.handler_SyRoMaj != null) this.handler_SyRoMaj(this, null);
+          if (this.eventUpdate_SyRoMaj != null) this.eventUpdate_SyRoMaj(this, null);
         }
       }
     }
@@ -218,7 +218,7 @@ namespace RalsaDex
         {
           field_SyGrRoMaj = Language.ZeroStr(value,this.FormatSyGrRoMaj);
           isDirty_SyGrRoMaj = true;
-          if (this.handler_SyGrRoMaj != null) this.handler_SyGrRoMaj(this, null);
+          if (this.eventUpdate_SyGrRoMaj != null) this.eventUpdate_SyGrRoMaj(this, null);
         }
       }
     }
@@ -234,7 +234,7 @@ namespace RalsaDex
         {
           field_SyGoWy = Language.ZeroStr(value,this.FormatSyGoWy);
           isDirty_SyGoWy = true;
-          if (this.handler_SyGoWy != null) this.handler_SyGoWy(this, null);
+          if (this.eventUpdate_SyGoWy != null) this.eventUpdate_SyGoWy(this, null);
         }
       }
     }
@@ -250,7 +250,7 @@ namespace RalsaDex
         {
           field_SyRodzDz = Language.ZeroStr(value,this.FormatSyRodzDz);
           isDirty_SyRodzDz = true;
-          if (this.handler_SyRodzDz != null) this.handler_SyRodzDz(this, null);
+          if (this.eventUpdate_SyRodzDz != null) this.eventUpdate_SyRodzDz(this, null);
         }
       }
     }
@@ -266,7 +266,7 @@ namespace RalsaDex
         {
           field_SumaIloCzSkl = Language.ZeroStr(value,this.FormatSumaIloCzSkl);
           isDirty_SumaIloCzSkl = true;
-          if (this.handler_SumaIloCzSkl != null) this.handler_SumaIloCzSkl(this, null);
+          if (this.eventUpdate_SumaIloCzSkl != null) this.eventUpdate_SumaIloCzSkl(this, null);
         }
       }
     }
@@ -282,7 +282,7 @@ namespace RalsaDex
         {
           field_SyGrWNP = Language.ZeroStr(value,this.FormatSyGrWNP);
           isDirty_SyGrWNP = true;
-          if (this.handler_SyGrWNP != null) this.handler_SyGrWNP(this, null);
+          if (this.eventUpdate_SyGrWNP != null) this.eventUpdate_SyGrWNP(this, null);
         }
       }
     }
@@ -303,7 +303,7 @@ namespace RalsaDex
         {
           field_SyDotacji = Language.ZeroStr(value,this.FormatSyDotacji);
           isDirty_SyDotacji = true;
-          if (this.handler_SyDotacji != null) this.handler_SyDotacji(this, null);
+          if (this.eventUpdate_SyDotacji != null) this.eventUpdate_SyDotacji(this, null);
         }
       }
     }
@@ -354,7 +354,7 @@ namespace RalsaDex
         {
           field_DzZakup = value;
           isDirty_DzZakup = true;
-          if (this.handler_DzZakup != null) this.handler_DzZakup(this, null);
+          if (this.eventUpdate_DzZakup != null) this.eventUpdate_DzZakup(this, null);
         }
       }
     }
@@ -376,7 +376,7 @@ namespace RalsaDex
         {
           field_DzPrzych = value;
           isDirty_DzPrzych = true;
-          if (this.handler_DzPrzych != null) this.handler_DzPrzych(this, null);
+          if (this.eventUpdate_DzPrzych != null) this.eventUpdate_DzPrzych(this, null);
         }
       }
     }
@@ -396,7 +396,7 @@ namespace RalsaDex
         {
           field_DzRozch = value;
           isDirty_DzRozch = true;
-          if (this.handler_DzRozch != null) this.handler_DzRozch(this, null);
+          if (this.eventUpdate_DzRozch != null) this.eventUpdate_DzRozch(this, null);
         }
       }
     }
@@ -416,7 +416,7 @@ namespace RalsaDex
         {
           field_DzEkspl = value;
           isDirty_DzEkspl = true;
-          if (this.handler_DzEkspl != null) this.handler_DzEkspl(this, null);
+          if (this.eventUpdate_DzEkspl != null) this.eventUpdate_DzEkspl(this, null);
         }
       }
     }
@@ -434,7 +434,7 @@ namespace RalsaDex
       // Unlike the literal formats above, this format comes from an instance field. The
       // normalisation applied by ZeroStr in the setter therefore depends on how format_NrFabr was
       // initialised for this record.
-      get { return this.format_NrFabr; }
+      get { return format_NrFabr; }
     }
     // Numer fabryczny wyposazenia
     //
@@ -445,12 +445,12 @@ namespace RalsaDex
         {
           field_NrFabr = Language.ZeroStr(value,this.FormatNrFabr);
           isDirty_NrFabr = true;
-          if (this.handler_NrFabr != null) this.handler_NrFabr(this, null);
+          if (this.eventUpdate_NrFabr != null) this.eventUpdate_NrFabr(this, null);
         }
       }
     }
     public virtual string FormatIloCzSkl {
-      get { return this.format_IloCzSkl; }
+      get { return format_IloCzSkl; }
     }
     // Ilosc czesci skladowej
     //
@@ -463,7 +463,7 @@ namespace RalsaDex
         {
           field_IloCzSkl = value;
           isDirty_IloCzSkl = true;
-          if (this.handler_IloCzSkl != null) this.handler_IloCzSkl(this, null);
+          if (this.eventUpdate_IloCzSkl != null) this.eventUpdate_IloCzSkl(this, null);
         }
       }
     }
@@ -485,12 +485,12 @@ namespace RalsaDex
         {
           field_SyTyp = Language.ZeroStr(value,this.FormatSyTyp);
           isDirty_SyTyp = true;
-          if (this.handler_SyTyp != null) this.handler_SyTyp(this, null);
+          if (this.eventUpdate_SyTyp != null) this.eventUpdate_SyTyp(this, null);
         }
       }
     }
     public virtual string FormatIloKontMPK {
-      get { return this.format_IloKontMPK; }
+      get { return format_IloKontMPK; }
     }
     // Ilosc kontrolna MPK ?
     //
@@ -501,7 +501,7 @@ namespace RalsaDex
         {
           field_IloKontMPK = value;
           isDirty_IloKontMPK = true;
-          if (this.handler_IloKontMPK != null) this.handler_IloKontMPK(this, null);
+          if (this.eventUpdate_IloKontMPK != null) this.eventUpdate_IloKontMPK(this, null);
         }
       }
     }
@@ -522,7 +522,7 @@ namespace RalsaDex
         {
           field_AmPodRozOgRR = Numbers.Round(value,2);
           isDirty_AmPodRozOgRR = true;
-          if (this.handler_AmPodRozOgRR != null) this.handler_AmPodRozOgRR(this, null);
+          if (this.eventUpdate_AmPodRozOgRR != null) this.eventUpdate_AmPodRozOgRR(this, null);
         }
       }
     }
@@ -540,7 +540,7 @@ namespace RalsaDex
         {
           field_AmPodRozOgMM = Numbers.Round(value,2);
           isDirty_AmPodRozOgMM = true;
-          if (this.handler_AmPodRozOgMM != null) this.handler_AmPodRozOgMM(this, null);
+          if (this.eventUpdate_AmPodRozOgMM != null) this.eventUpdate_AmPodRozOgMM(this, null);
         }
       }
     }
@@ -562,7 +562,7 @@ namespace RalsaDex
         {
           field_NrProgNapr = Numbers.Round(value,2);
           isDirty_NrProgNapr = true;
-          if (this.handler_NrProgNapr != null) this.handler_NrProgNapr(this, null);
+          if (this.eventUpdate_NrProgNapr != null) this.eventUpdate_NrProgNapr(this, null);
         }
       }
     }
@@ -582,7 +582,7 @@ namespace RalsaDex
         {
           field_Puste111 = Numbers.Round(value,2);
           isDirty_Puste111 = true;
-          if (this.handler_Puste111 != null) this.handler_Puste111(this, null);
+          if (this.eventUpdate_Puste111 != null) this.eventUpdate_Puste111(this, null);
         }
       }
     }
@@ -599,7 +599,7 @@ namespace RalsaDex
     public virtual string FormatPusste114 {
       // The format is taken from an instance field, so the normalisation in the setter below
       // follows whatever format_Pusste114 holds.
-      get { return this.format_Pusste114; }
+      get { return format_Pusste114; }
     }
     // Pusta114 - puste
     //
@@ -610,7 +610,7 @@ namespace RalsaDex
         {
           field_Pusste114 = Language.ZeroStr(value,this.FormatPusste114);
           isDirty_Pusste114 = true;
-          if (this.handler_Pusste114 != null) this.handler_Pusste114(this, null);
+          if (this.eventUpdate_Pusste114 != null) this.eventUpdate_Pusste114(this, null);
         }
       }
     }
@@ -621,99 +621,100 @@ namespace RalsaDex
     public event EventHandler eventUpdate_KRST {
       // Adding a subscriber is marked Synchronized, so it is serialised with removal on the same
       // instance. The property setters read the handler without that lock.
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_KRST += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_KRST += value; }
       // Removal takes the same lock as adding, so a concurrent add and remove on one event cannot
       // lose a subscriber. Removing a handler that was never added leaves the delegate unchanged.
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_KRST -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_KRST -= value; }
     }
     public event EventHandler eventUpdate_DSP {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_DSP += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_DSP -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_DSP += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_DSP -= value; }
     }
     public event EventHandler eventUpdate_SyRodzWNP {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_SyRodzWNP += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_SyRodzWNP -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_SyRodzWNP += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_SyRodzWNP -= value; }
     }
     public event EventHandler eventUpdate_NrInw {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_NrInw += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_NrInw -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_NrInw += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_NrInw -= value; }
     }
     public event EventHandler eventUpdate_LiczUmAm {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_LiczUmAm += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_LiczUmAm -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_LiczUmAm += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_LiczUmAm -= value; }
     }
     public event EventHandler eventUpdate_RachBilPod {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_RachBilPod += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_RachBilPod -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_RachBilPod += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_RachBilPod -= value; }
     }
     public event EventHandler eventUpdate_MetodaBil {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_MetodaBil += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_MetodaBil -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_MetodaBil += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_MetodaBil -= value; }
     }
     public event EventHandler eventUpdate_MetodaPod {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_MetodaPod += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_MetodaPod -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_MetodaPod += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_MetodaPod -= value; }
     }
     public event EventHandler eventUpdate_StopaBil {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_StopaBil += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_StopaBil -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_StopaBil += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_StopaBil -= value; }
     }
     public event EventHandler eventUpdate_StopaPod {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_StopaPod += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_StopaPod -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_StopaPod += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_StopaPod -= value; }
     }
     public event EventHandler eventUpdate_WspPodwBil {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WspPodwBil += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WspPodwBil -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WspPodwBil += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WspPodwBil -= value; }
     }
     public event EventHandler eventUpdate_WspPodwPod {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WspPodwPod += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WspPodwPod -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WspPodwPod += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WspPodwPod -= value; }
     }
     public event EventHandler eventUpdate_WspSkupNskup {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WspSkupNskup += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WspSkupNskup -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WspSkupNskup += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WspSkupNskup -= value; }
     }
     public event EventHandler eventUpdate_OdpisBil {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_OdpisBil += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_OdpisBil -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_OdpisBil += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_OdpisBil -= value; }
     }
     public event EventHandler eventUpdate_OdpisPod {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_OdpisPod += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_OdpisPod -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_OdpisPod += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_OdpisPod -= value; }
     }
     /// <summary>
     /// The RR and MM update events follow the same pattern, one event per column. Each wraps its
     /// own handler field, so subscribing to one never delivers notifications for another.
     /// </summary>
     public event EventHandler eventUpdate_WPBORR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WPBORR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WPBORR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WPBORR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WPBORR -= value; }
     }
     public event EventHandler eventUpdate_WPPrzychRR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WPPrzychRR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WPPrzychRR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WPPrzychRR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WPPrzychRR -= value; }
     }
     public event EventHandler eventUpdate_WPRozOgRR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WPRozOgRR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WPRozOgRR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WPRozOgRR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WPRozOgRR -= value; }
     }
     public event EventHandler eventUpdate_WPRozCzRR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WPRozCzRR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WPRozCzRR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WPRozCzRR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WPRozCzRR -= value; }
     }
     public event EventHandler eventUpdate_WPBrutto {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_WPBrutto += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_WPBrutto -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_WPBrutto += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_WPBrutto -= value; }
     }
     public event EventHandler eventUpdate_UmBORR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_UmBORR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_UmBORR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_UmBORR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_UmBORR -= value; }
     }
     public event EventHandler eventUpdate_UmPrzychRR {
-      [MethodImpl(MethodImplOptions.Synchronized)] add { handler_UmPrzychRR += value; }
-      [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_UmPrzychRR -= value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] add { changed_UmPrzychRR += value; }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove { changed_UmPrzychRR -= value; }
     }
+    private EventHandler handler_UmRozOgRR;
     public event EventHandler eventUpdate_UmRozOgRR {
       [MethodImpl(MethodImplOptions.Synchronized)] add { handler_UmRozOgRR += value; }
       [MethodImpl(MethodImplOptions.Synchronized)] remove { handler_UmRozOgRR -= value; }

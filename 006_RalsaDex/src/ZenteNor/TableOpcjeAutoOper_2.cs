@@ -1,9 +1,7 @@
 using KMPRuntime.Database;
 
-namespace ZenteNor
+namespace RalsaDex
 {
-	namespace Model
-	{
 		/// <summary>
 		/// Opcje automatu [tabela z opcjami do generacji dokument¢w z wpisow o
 		/// brzmieniu 'AUTO:...']
@@ -223,5 +221,4 @@ identity=QE.ReadIdentity();
 			}
 
 		}
-	}
 }
