@@ -104,7 +104,7 @@ namespace ZenteNor.Tests.LoginM
             Assert.NotEqual("7", tb.Rows[0]["P2"].ToString());
             Assert.Equal(7, Call("OdkodujLiczbe", tb.Rows[0]["P2"].ToString()));
             Assert.Equal(new DateTime(2001, 3, 15), Call("OdkodujDate", tb.Rows[0]["P1"].ToString()));
-            Assert.Equal(0, Seats("LMINFRA"));
+            Assert.Equal(0, ((DataTable)Sql("KomendaWynikDataTable", "select * from Sec2 where Modul=@Modul", "LMINFRA")).Rows.Count);
         }
 
         [Fact]
