@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 
@@ -9,12 +10,15 @@ namespace ZenteNor.Tests.LoginM
 {
     /// <summary>
     /// LoginM's commands, each run as the README starts it (`mono LoginM.exe ...` in a directory holding
-    /// MODUL.exe.config), on the database "LoginMTests" of the local PostgreSQL. Licences written here
-    /// all ended in the past.
+    /// MODUL.exe.config), on a database "LoginMTests..." of the local PostgreSQL, one for each checkout
+    /// (so that runs from several checkouts at once keep apart). Licences written here all ended in the
+    /// past.
     /// </summary>
     public class LoginMTests
     {
-        private const string ConnStr = "Data Source=localhost;Initial Catalog=LoginMTests;User ID=postgres;Password=postgres";
+        private static readonly string ConnStr = "Data Source=localhost;Initial Catalog=LoginMTests"
+            + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF)
+            + ";User ID=postgres;Password=postgres";
         private static readonly string dir = Path.Combine(Path.GetTempPath(), "LoginMTests-" + Process.GetCurrentProcess().Id);
         private static readonly Assembly loginM = Assembly.Load("LoginM");
         private static readonly Type cntrl = loginM.GetType("LoginM.Cntrl");
