@@ -97,16 +97,22 @@ namespace KMPRuntime.UI
             get { return enabledLook; }
             set
             {
-                if (value == enabledLook)
-                    return;
                 enabledLook = value;
-                if (!value)
-                {
-                    lookForeColor = ForeColor;
-                    ForeColor = SystemColors.GrayText;
-                }
-                else
-                    ForeColor = lookForeColor;
+                base.ForeColor = value ? lookForeColor : SystemColors.GrayText;
+            }
+        }
+
+        /// <summary>
+        /// The colour of the text; while EnabledLook is false it is kept for when it is true again.
+        /// </summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor; }
+            set
+            {
+                lookForeColor = value;
+                if (enabledLook)
+                    base.ForeColor = value;
             }
         }
 
