@@ -10,67 +10,67 @@ namespace RalsaDex
     /// One field of the counterparty record: a string kept in the twelve-character "X" format, with
     /// change tracking and an update event.
     /// </summary>
-    public class DataKrotki_plik_2
+    public class DataKrotki_plik
     {
-        public string field_Krotki_plik_2 = Language.ZeroStr("", format_Krotki_plik_2);
-        private const string format_Krotki_plik_2 = "XXXXXXXXXXXX";
-        public bool isDirty_Krotki_plik_2;
-        private EventHandler handlerUpdate_Krotki_plik_2;
+        public string field_Krotki_plik = Language.ZeroStr("", format_Krotki_plik);
+        private const string format_Krotki_plik = "XXXXXXXXXXXX";
+        public bool isDirty_Krotki_plik;
+        private EventHandler handlerUpdate_Krotki_plik;
 
-        public virtual string FormatKrotki_plik_2
+        public virtual string FormatKrotki_plik
         {
             get
             {
-                return format_Krotki_plik_2;
+                return format_Krotki_plik;
             }
         }
 
-        public virtual string Krotki_plik_2
+        public virtual string Krotki_plik
         {
             get
             {
-                return field_Krotki_plik_2;
+                return field_Krotki_plik;
             }
             set
             {
                 // The candidate is normalised to the field's format before comparing, so input
                 // that differs only in ways the format erases counts as no change: no dirty flag
                 // and no event.
-                if (field_Krotki_plik_2 != Language.ZeroStr(value, format_Krotki_plik_2))
+                if (field_Krotki_plik != Language.ZeroStr(value, format_Krotki_plik))
                 {
                     // The stored value is always the normalised form, which keeps the comparison
                     // above meaningful on the next assignment.
-                    field_Krotki_plik_2 = Language.ZeroStr(value, format_Krotki_plik_2);
+                    field_Krotki_plik = Language.ZeroStr(value, format_Krotki_plik);
                     // The dirty flag is only ever set here; nothing in this class clears it, not
                     // even Reset, so clearing is up to the caller.
-                    isDirty_Krotki_plik_2 = true;
+                    isDirty_Krotki_plik = true;
                     // The handler is read from the field twice, so an unsubscribe on another
                     // thread between the check and the call can leave it null; the add and remove
                     // accessors lock only against each other.
-                    if (handlerUpdate_Krotki_plik_2 != null)
+                    if (handlerUpdate_Krotki_plik != null)
                     {
                         // Listeners get this field object as sender and null event args, so they
                         // have to read the new value from the property.
-                        handlerUpdate_Krotki_plik_2(this, null);
+                        handlerUpdate_Krotki_plik(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Krotki_plik_2
+        public event EventHandler eventUpdate_Krotki_plik
         {
             // Synchronized locks on the instance, so concurrent subscriptions do not lose each
             // other's delegates during the read-combine-write.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Krotki_plik_2 = (EventHandler)Delegate.Combine(handlerUpdate_Krotki_plik_2, value);
+                handlerUpdate_Krotki_plik = (EventHandler)Delegate.Combine(handlerUpdate_Krotki_plik, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Krotki_plik_2 = (EventHandler)Delegate.Remove(handlerUpdate_Krotki_plik_2, value);
+                handlerUpdate_Krotki_plik = (EventHandler)Delegate.Remove(handlerUpdate_Krotki_plik, value);
             }
         }
 
@@ -80,7 +80,7 @@ namespace RalsaDex
         /// </summary>
         public virtual void Reset()
         {
-            field_Krotki_plik_2 = Language.ZeroStr("", format_Krotki_plik_2);
+            field_Krotki_plik = Language.ZeroStr("", format_Krotki_plik);
         }
 
         /// <summary>
@@ -92,97 +92,97 @@ namespace RalsaDex
         {
             // The casts throw InvalidCastException if the stack passes a value of any type other
             // than string.
-            reflect.Register(name, null, typeof(string), delegate { return Krotki_plik_2; }, delegate(object val) { Krotki_plik_2 = (string)val; }, delegate(object val) { field_Krotki_plik_2 = (string)val; }, delegate { return isDirty_Krotki_plik_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Krotki_plik; }, delegate(object val) { Krotki_plik = (string)val; }, delegate(object val) { field_Krotki_plik = (string)val; }, delegate { return isDirty_Krotki_plik; });
         }
     }
 
     /// <summary>
     /// Full-name field. Same pattern as the short-name field, but with a much longer "X" format.
     /// </summary>
-    public class DataPelny_plik_2
+    public class DataPelny_plik
     {
-        public string field_Pelny_plik_2 = Language.ZeroStr("", format_Pelny_plik_2);
-        private const string format_Pelny_plik_2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public bool isDirty_Pelny_plik_2;
-        private EventHandler handlerUpdate_Pelny_plik_2;
+        public string field_Pelny_plik = Language.ZeroStr("", format_Pelny_plik);
+        private const string format_Pelny_plik = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public bool isDirty_Pelny_plik;
+        private EventHandler handlerUpdate_Pelny_plik;
 
-        public virtual string FormatPelny_plik_2
+        public virtual string FormatPelny_plik
         {
             get
             {
-                return format_Pelny_plik_2;
+                return format_Pelny_plik;
             }
         }
 
-        public virtual string Pelny_plik_2
+        public virtual string Pelny_plik
         {
             get
             {
-                return field_Pelny_plik_2;
+                return field_Pelny_plik;
             }
             set
             {
                 // Normalising both sides first means that writing back a value read from this
                 // property is a no-op.
-                if (field_Pelny_plik_2 != Language.ZeroStr(value, format_Pelny_plik_2))
+                if (field_Pelny_plik != Language.ZeroStr(value, format_Pelny_plik))
                 {
-                    field_Pelny_plik_2 = Language.ZeroStr(value, format_Pelny_plik_2);
-                    isDirty_Pelny_plik_2 = true;
-                    if (handlerUpdate_Pelny_plik_2 != null)
+                    field_Pelny_plik = Language.ZeroStr(value, format_Pelny_plik);
+                    isDirty_Pelny_plik = true;
+                    if (handlerUpdate_Pelny_plik != null)
                     {
-                        handlerUpdate_Pelny_plik_2(this, null);
+                        handlerUpdate_Pelny_plik(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Pelny_plik_2
+        public event EventHandler eventUpdate_Pelny_plik
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Pelny_plik_2 = (EventHandler)Delegate.Combine(handlerUpdate_Pelny_plik_2, value);
+                handlerUpdate_Pelny_plik = (EventHandler)Delegate.Combine(handlerUpdate_Pelny_plik, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Pelny_plik_2 = (EventHandler)Delegate.Remove(handlerUpdate_Pelny_plik_2, value);
+                handlerUpdate_Pelny_plik = (EventHandler)Delegate.Remove(handlerUpdate_Pelny_plik, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Pelny_plik_2 = Language.ZeroStr("", format_Pelny_plik_2);
+            field_Pelny_plik = Language.ZeroStr("", format_Pelny_plik);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Pelny_plik_2; }, delegate(object val) { Pelny_plik_2 = (string)val; }, delegate(object val) { field_Pelny_plik_2 = (string)val; }, delegate { return isDirty_Pelny_plik_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Pelny_plik; }, delegate(object val) { Pelny_plik = (string)val; }, delegate(object val) { field_Pelny_plik = (string)val; }, delegate { return isDirty_Pelny_plik; });
         }
     }
 
     /// <summary>
-    /// Yes/no field held as a bool; range_Tak_Nie_P_2 lists the two display texts that
-    /// Tak_Nie_P_2_String maps to and from.
+    /// Yes/no field held as a bool; range_Tak_Nie_P lists the two display texts that
+    /// Tak_Nie_P_String maps to and from.
     /// </summary>
-    public class DataTak_Nie_P_2
+    public class DataTak_Nie_P
     {
         /// <summary>
         /// The order matters: it is passed to ValBool as the value range, with "Tak" first and
         /// "Nie" second.
         /// </summary>
-        public string[] range_Tak_Nie_P_2 = new string[]{"Tak", "Nie"};
-        public bool field_Tak_Nie_P_2;
-        private const string format_Tak_Nie_P_2 = "X";
-        public bool isDirty_Tak_Nie_P_2;
-        private EventHandler handlerUpdate_Tak_Nie_P_2;
+        public string[] range_Tak_Nie_P = new string[]{"Tak", "Nie"};
+        public bool field_Tak_Nie_P;
+        private const string format_Tak_Nie_P = "X";
+        public bool isDirty_Tak_Nie_P;
+        private EventHandler handlerUpdate_Tak_Nie_P;
 
         /// <summary>
-        /// This returns the literal rather than the constant, so a change to format_Tak_Nie_P_2
+        /// This returns the literal rather than the constant, so a change to format_Tak_Nie_P
         /// would not show here.
         /// </summary>
-        public virtual string FormatTak_Nie_P_2
+        public virtual string FormatTak_Nie_P
         {
             get
             {
@@ -190,67 +190,67 @@ namespace RalsaDex
             }
         }
 
-        public virtual bool Tak_Nie_P_2
+        public virtual bool Tak_Nie_P
         {
             get
             {
-                return field_Tak_Nie_P_2;
+                return field_Tak_Nie_P;
             }
             set
             {
                 // A bool needs no normalisation, so only a real flip marks the field dirty and
                 // notifies.
-                if (field_Tak_Nie_P_2 != value)
+                if (field_Tak_Nie_P != value)
                 {
-                    field_Tak_Nie_P_2 = value;
-                    isDirty_Tak_Nie_P_2 = true;
-                    if (handlerUpdate_Tak_Nie_P_2 != null)
+                    field_Tak_Nie_P = value;
+                    isDirty_Tak_Nie_P = true;
+                    if (handlerUpdate_Tak_Nie_P != null)
                     {
-                        handlerUpdate_Tak_Nie_P_2(this, null);
+                        handlerUpdate_Tak_Nie_P(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Tak_Nie_P_2
+        public event EventHandler eventUpdate_Tak_Nie_P
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Tak_Nie_P_2 = (EventHandler)Delegate.Combine(handlerUpdate_Tak_Nie_P_2, value);
+                handlerUpdate_Tak_Nie_P = (EventHandler)Delegate.Combine(handlerUpdate_Tak_Nie_P, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Tak_Nie_P_2 = (EventHandler)Delegate.Remove(handlerUpdate_Tak_Nie_P_2, value);
+                handlerUpdate_Tak_Nie_P = (EventHandler)Delegate.Remove(handlerUpdate_Tak_Nie_P, value);
             }
         }
 
         public virtual void Reset()
         {
             // Reset returns the flag to false ("Nie") without raising the event.
-            field_Tak_Nie_P_2 = false;
+            field_Tak_Nie_P = false;
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(bool), delegate { return Tak_Nie_P_2; }, delegate(object val) { Tak_Nie_P_2 = (bool)val; }, delegate(object val) { field_Tak_Nie_P_2 = (bool)val; }, delegate { return isDirty_Tak_Nie_P_2; });
+            reflect.Register(name, null, typeof(bool), delegate { return Tak_Nie_P; }, delegate(object val) { Tak_Nie_P = (bool)val; }, delegate(object val) { field_Tak_Nie_P = (bool)val; }, delegate { return isDirty_Tak_Nie_P; });
         }
 
         /// <summary>
         /// Text view of the flag: true reads "Tak" and false reads "Nie". The final empty return
         /// can never be reached for a bool.
         /// </summary>
-        public virtual string Tak_Nie_P_2_String
+        public virtual string Tak_Nie_P_String
         {
             get
             {
-                if (Tak_Nie_P_2)
+                if (Tak_Nie_P)
                 {
                     return "Tak";
                 }
-                else if (!Tak_Nie_P_2)
+                else if (!Tak_Nie_P)
                 {
                     return "Nie";
                 }
@@ -261,7 +261,7 @@ namespace RalsaDex
                 // The text is parsed against the two-entry range with false as the last argument.
                 // It is then assigned through the property, so a parsed change marks the field
                 // dirty and raises the event.
-                Tak_Nie_P_2 = Language.ValBool(value, "X", range_Tak_Nie_P_2, false);
+                Tak_Nie_P = Language.ValBool(value, "X", range_Tak_Nie_P, false);
             }
         }
     }
@@ -339,64 +339,64 @@ namespace RalsaDex
     /// <summary>
     /// Group-symbol field, held in the three-character "UUU" format.
     /// </summary>
-    public class DataSymb_GRZ_2
+    public class DataSymb_GRZ
     {
-        public string field_Symb_GRZ_2 = Language.ZeroStr("", format_Symb_GRZ_2);
-        private const string format_Symb_GRZ_2 = "UUU";
-        public bool isDirty_Symb_GRZ_2;
-        private EventHandler handlerUpdate_Symb_GRZ_2;
+        public string field_Symb_GRZ = Language.ZeroStr("", format_Symb_GRZ);
+        private const string format_Symb_GRZ = "UUU";
+        public bool isDirty_Symb_GRZ;
+        private EventHandler handlerUpdate_Symb_GRZ;
 
-        public virtual string FormatSymb_GRZ_2
+        public virtual string FormatSymb_GRZ
         {
             get
             {
-                return format_Symb_GRZ_2;
+                return format_Symb_GRZ;
             }
         }
 
-        public virtual string Symb_GRZ_2
+        public virtual string Symb_GRZ
         {
             get
             {
-                return field_Symb_GRZ_2;
+                return field_Symb_GRZ;
             }
             set
             {
-                if (field_Symb_GRZ_2 != Language.ZeroStr(value, format_Symb_GRZ_2))
+                if (field_Symb_GRZ != Language.ZeroStr(value, format_Symb_GRZ))
                 {
-                    field_Symb_GRZ_2 = Language.ZeroStr(value, format_Symb_GRZ_2);
-                    isDirty_Symb_GRZ_2 = true;
-                    if (handlerUpdate_Symb_GRZ_2 != null)
+                    field_Symb_GRZ = Language.ZeroStr(value, format_Symb_GRZ);
+                    isDirty_Symb_GRZ = true;
+                    if (handlerUpdate_Symb_GRZ != null)
                     {
-                        handlerUpdate_Symb_GRZ_2(this, null);
+                        handlerUpdate_Symb_GRZ(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Symb_GRZ_2
+        public event EventHandler eventUpdate_Symb_GRZ
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Symb_GRZ_2 = (EventHandler)Delegate.Combine(handlerUpdate_Symb_GRZ_2, value);
+                handlerUpdate_Symb_GRZ = (EventHandler)Delegate.Combine(handlerUpdate_Symb_GRZ, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Symb_GRZ_2 = (EventHandler)Delegate.Remove(handlerUpdate_Symb_GRZ_2, value);
+                handlerUpdate_Symb_GRZ = (EventHandler)Delegate.Remove(handlerUpdate_Symb_GRZ, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Symb_GRZ_2 = Language.ZeroStr("", format_Symb_GRZ_2);
+            field_Symb_GRZ = Language.ZeroStr("", format_Symb_GRZ);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Symb_GRZ_2; }, delegate(object val) { Symb_GRZ_2 = (string)val; }, delegate(object val) { field_Symb_GRZ_2 = (string)val; }, delegate { return isDirty_Symb_GRZ_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Symb_GRZ; }, delegate(object val) { Symb_GRZ = (string)val; }, delegate(object val) { field_Symb_GRZ = (string)val; }, delegate { return isDirty_Symb_GRZ; });
         }
     }
 
@@ -404,64 +404,64 @@ namespace RalsaDex
     /// City field in a twenty-character "U" format. The same pattern is used for the post office
     /// field (twenty) and the street field (thirty).
     /// </summary>
-    public class DataMiasto_2
+    public class DataMiasto
     {
-        public string field_Miasto_2 = Language.ZeroStr("", format_Miasto_2);
-        private const string format_Miasto_2 = "UUUUUUUUUUUUUUUUUUUU";
-        public bool isDirty_Miasto_2;
-        private EventHandler handlerUpdate_Miasto_2;
+        public string field_Miasto = Language.ZeroStr("", format_Miasto);
+        private const string format_Miasto = "UUUUUUUUUUUUUUUUUUUU";
+        public bool isDirty_Miasto;
+        private EventHandler handlerUpdate_Miasto;
 
-        public virtual string FormatMiasto_2
+        public virtual string FormatMiasto
         {
             get
             {
-                return format_Miasto_2;
+                return format_Miasto;
             }
         }
 
-        public virtual string Miasto_2
+        public virtual string Miasto
         {
             get
             {
-                return field_Miasto_2;
+                return field_Miasto;
             }
             set
             {
-                if (field_Miasto_2 != Language.ZeroStr(value, format_Miasto_2))
+                if (field_Miasto != Language.ZeroStr(value, format_Miasto))
                 {
-                    field_Miasto_2 = Language.ZeroStr(value, format_Miasto_2);
-                    isDirty_Miasto_2 = true;
-                    if (handlerUpdate_Miasto_2 != null)
+                    field_Miasto = Language.ZeroStr(value, format_Miasto);
+                    isDirty_Miasto = true;
+                    if (handlerUpdate_Miasto != null)
                     {
-                        handlerUpdate_Miasto_2(this, null);
+                        handlerUpdate_Miasto(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Miasto_2
+        public event EventHandler eventUpdate_Miasto
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Miasto_2 = (EventHandler)Delegate.Combine(handlerUpdate_Miasto_2, value);
+                handlerUpdate_Miasto = (EventHandler)Delegate.Combine(handlerUpdate_Miasto, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Miasto_2 = (EventHandler)Delegate.Remove(handlerUpdate_Miasto_2, value);
+                handlerUpdate_Miasto = (EventHandler)Delegate.Remove(handlerUpdate_Miasto, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Miasto_2 = Language.ZeroStr("", format_Miasto_2);
+            field_Miasto = Language.ZeroStr("", format_Miasto);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Miasto_2; }, delegate(object val) { Miasto_2 = (string)val; }, delegate(object val) { field_Miasto_2 = (string)val; }, delegate { return isDirty_Miasto_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Miasto; }, delegate(object val) { Miasto = (string)val; }, delegate(object val) { field_Miasto = (string)val; }, delegate { return isDirty_Miasto; });
         }
     }
 
@@ -469,188 +469,188 @@ namespace RalsaDex
     /// Postal-code field. Its format "##-###" has a fixed dash at the third position, so ZeroStr
     /// shapes input to two characters, a dash, then three.
     /// </summary>
-    public class DataKod_pocztowy_2
+    public class DataKod_pocztowy
     {
-        public string field_Kod_pocztowy_2 = Language.ZeroStr("", format_Kod_pocztowy_2);
-        private const string format_Kod_pocztowy_2 = "##-###";
-        public bool isDirty_Kod_pocztowy_2;
-        private EventHandler handlerUpdate_Kod_pocztowy_2;
+        public string field_Kod_pocztowy = Language.ZeroStr("", format_Kod_pocztowy);
+        private const string format_Kod_pocztowy = "##-###";
+        public bool isDirty_Kod_pocztowy;
+        private EventHandler handlerUpdate_Kod_pocztowy;
 
-        public virtual string FormatKod_pocztowy_2
+        public virtual string FormatKod_pocztowy
         {
             get
             {
-                return format_Kod_pocztowy_2;
+                return format_Kod_pocztowy;
             }
         }
 
-        public virtual string Kod_pocztowy_2
+        public virtual string Kod_pocztowy
         {
             get
             {
-                return field_Kod_pocztowy_2;
+                return field_Kod_pocztowy;
             }
             set
             {
                 // Because of the format, input written with or without the dash can normalise to
                 // the same stored text; when it does, no change is recorded.
-                if (field_Kod_pocztowy_2 != Language.ZeroStr(value, format_Kod_pocztowy_2))
+                if (field_Kod_pocztowy != Language.ZeroStr(value, format_Kod_pocztowy))
                 {
-                    field_Kod_pocztowy_2 = Language.ZeroStr(value, format_Kod_pocztowy_2);
-                    isDirty_Kod_pocztowy_2 = true;
-                    if (handlerUpdate_Kod_pocztowy_2 != null)
+                    field_Kod_pocztowy = Language.ZeroStr(value, format_Kod_pocztowy);
+                    isDirty_Kod_pocztowy = true;
+                    if (handlerUpdate_Kod_pocztowy != null)
                     {
-                        handlerUpdate_Kod_pocztowy_2(this, null);
+                        handlerUpdate_Kod_pocztowy(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Kod_pocztowy_2
+        public event EventHandler eventUpdate_Kod_pocztowy
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Kod_pocztowy_2 = (EventHandler)Delegate.Combine(handlerUpdate_Kod_pocztowy_2, value);
+                handlerUpdate_Kod_pocztowy = (EventHandler)Delegate.Combine(handlerUpdate_Kod_pocztowy, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Kod_pocztowy_2 = (EventHandler)Delegate.Remove(handlerUpdate_Kod_pocztowy_2, value);
+                handlerUpdate_Kod_pocztowy = (EventHandler)Delegate.Remove(handlerUpdate_Kod_pocztowy, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Kod_pocztowy_2 = Language.ZeroStr("", format_Kod_pocztowy_2);
+            field_Kod_pocztowy = Language.ZeroStr("", format_Kod_pocztowy);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Kod_pocztowy_2; }, delegate(object val) { Kod_pocztowy_2 = (string)val; }, delegate(object val) { field_Kod_pocztowy_2 = (string)val; }, delegate { return isDirty_Kod_pocztowy_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Kod_pocztowy; }, delegate(object val) { Kod_pocztowy = (string)val; }, delegate(object val) { field_Kod_pocztowy = (string)val; }, delegate { return isDirty_Kod_pocztowy; });
         }
     }
 
-    public class DataPoczta_2
+    public class DataPoczta
     {
-        public string field_Poczta_2 = Language.ZeroStr("", format_Poczta_2);
-        private const string format_Poczta_2 = "UUUUUUUUUUUUUUUUUUUU";
-        public bool isDirty_Poczta_2;
-        private EventHandler handlerUpdate_Poczta_2;
+        public string field_Poczta = Language.ZeroStr("", format_Poczta);
+        private const string format_Poczta = "UUUUUUUUUUUUUUUUUUUU";
+        public bool isDirty_Poczta;
+        private EventHandler handlerUpdate_Poczta;
 
-        public virtual string FormatPoczta_2
+        public virtual string FormatPoczta
         {
             get
             {
-                return format_Poczta_2;
+                return format_Poczta;
             }
         }
 
-        public virtual string Poczta_2
+        public virtual string Poczta
         {
             get
             {
-                return field_Poczta_2;
+                return field_Poczta;
             }
             set
             {
-                if (field_Poczta_2 != Language.ZeroStr(value, format_Poczta_2))
+                if (field_Poczta != Language.ZeroStr(value, format_Poczta))
                 {
-                    field_Poczta_2 = Language.ZeroStr(value, format_Poczta_2);
-                    isDirty_Poczta_2 = true;
-                    if (handlerUpdate_Poczta_2 != null)
+                    field_Poczta = Language.ZeroStr(value, format_Poczta);
+                    isDirty_Poczta = true;
+                    if (handlerUpdate_Poczta != null)
                     {
-                        handlerUpdate_Poczta_2(this, null);
+                        handlerUpdate_Poczta(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Poczta_2
+        public event EventHandler eventUpdate_Poczta
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Poczta_2 = (EventHandler)Delegate.Combine(handlerUpdate_Poczta_2, value);
+                handlerUpdate_Poczta = (EventHandler)Delegate.Combine(handlerUpdate_Poczta, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Poczta_2 = (EventHandler)Delegate.Remove(handlerUpdate_Poczta_2, value);
+                handlerUpdate_Poczta = (EventHandler)Delegate.Remove(handlerUpdate_Poczta, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Poczta_2 = Language.ZeroStr("", format_Poczta_2);
+            field_Poczta = Language.ZeroStr("", format_Poczta);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Poczta_2; }, delegate(object val) { Poczta_2 = (string)val; }, delegate(object val) { field_Poczta_2 = (string)val; }, delegate { return isDirty_Poczta_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Poczta; }, delegate(object val) { Poczta = (string)val; }, delegate(object val) { field_Poczta = (string)val; }, delegate { return isDirty_Poczta; });
         }
     }
 
-    public class DataUlica_2
+    public class DataUlica
     {
-        public string field_Ulica_2 = Language.ZeroStr("", format_Ulica_2);
-        private const string format_Ulica_2 = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
-        public bool isDirty_Ulica_2;
-        private EventHandler handlerUpdate_Ulica_2;
+        public string field_Ulica = Language.ZeroStr("", format_Ulica);
+        private const string format_Ulica = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
+        public bool isDirty_Ulica;
+        private EventHandler handlerUpdate_Ulica;
 
-        public virtual string FormatUlica_2
+        public virtual string FormatUlica
         {
             get
             {
-                return format_Ulica_2;
+                return format_Ulica;
             }
         }
 
-        public virtual string Ulica_2
+        public virtual string Ulica
         {
             get
             {
-                return field_Ulica_2;
+                return field_Ulica;
             }
             set
             {
-                if (field_Ulica_2 != Language.ZeroStr(value, format_Ulica_2))
+                if (field_Ulica != Language.ZeroStr(value, format_Ulica))
                 {
-                    field_Ulica_2 = Language.ZeroStr(value, format_Ulica_2);
-                    isDirty_Ulica_2 = true;
-                    if (handlerUpdate_Ulica_2 != null)
+                    field_Ulica = Language.ZeroStr(value, format_Ulica);
+                    isDirty_Ulica = true;
+                    if (handlerUpdate_Ulica != null)
                     {
-                        handlerUpdate_Ulica_2(this, null);
+                        handlerUpdate_Ulica(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Ulica_2
+        public event EventHandler eventUpdate_Ulica
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Ulica_2 = (EventHandler)Delegate.Combine(handlerUpdate_Ulica_2, value);
+                handlerUpdate_Ulica = (EventHandler)Delegate.Combine(handlerUpdate_Ulica, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Ulica_2 = (EventHandler)Delegate.Remove(handlerUpdate_Ulica_2, value);
+                handlerUpdate_Ulica = (EventHandler)Delegate.Remove(handlerUpdate_Ulica, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Ulica_2 = Language.ZeroStr("", format_Ulica_2);
+            field_Ulica = Language.ZeroStr("", format_Ulica);
         }
 
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Ulica_2; }, delegate(object val) { Ulica_2 = (string)val; }, delegate(object val) { field_Ulica_2 = (string)val; }, delegate { return isDirty_Ulica_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Ulica; }, delegate(object val) { Ulica = (string)val; }, delegate(object val) { field_Ulica = (string)val; }, delegate { return isDirty_Ulica; });
         }
     }
 
@@ -913,59 +913,59 @@ namespace RalsaDex
     /// <summary>
     /// Tax-number field in a thirteen-character "X" format.
     /// </summary>
-    public class DataNip_2
+    public class DataNip
     {
-        public string field_Nip_2 = Language.ZeroStr("", format_Nip_2);
-        private const string format_Nip_2 = "XXXXXXXXXXXXX";
-        public bool isDirty_Nip_2;
-        private EventHandler handlerUpdate_Nip_2;
+        public string field_Nip = Language.ZeroStr("", format_Nip);
+        private const string format_Nip = "XXXXXXXXXXXXX";
+        public bool isDirty_Nip;
+        private EventHandler handlerUpdate_Nip;
 
-        public virtual string FormatNip_2
+        public virtual string FormatNip
         {
             get
             {
-                return format_Nip_2;
+                return format_Nip;
             }
         }
 
-        public virtual string Nip_2
+        public virtual string Nip
         {
             get
             {
-                return field_Nip_2;
+                return field_Nip;
             }
             set
             {
-                if (field_Nip_2 != Language.ZeroStr(value, format_Nip_2))
+                if (field_Nip != Language.ZeroStr(value, format_Nip))
                 {
-                    field_Nip_2 = Language.ZeroStr(value, format_Nip_2);
-                    isDirty_Nip_2 = true;
-                    if (handlerUpdate_Nip_2 != null)
+                    field_Nip = Language.ZeroStr(value, format_Nip);
+                    isDirty_Nip = true;
+                    if (handlerUpdate_Nip != null)
                     {
-                        handlerUpdate_Nip_2(this, null);
+                        handlerUpdate_Nip(this, null);
                     }
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Nip_2
+        public event EventHandler eventUpdate_Nip
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                handlerUpdate_Nip_2 = (EventHandler)Delegate.Combine(handlerUpdate_Nip_2, value);
+                handlerUpdate_Nip = (EventHandler)Delegate.Combine(handlerUpdate_Nip, value);
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                handlerUpdate_Nip_2 = (EventHandler)Delegate.Remove(handlerUpdate_Nip_2, value);
+                handlerUpdate_Nip = (EventHandler)Delegate.Remove(handlerUpdate_Nip, value);
             }
         }
 
         public virtual void Reset()
         {
-            field_Nip_2 = Language.ZeroStr("", format_Nip_2);
+            field_Nip = Language.ZeroStr("", format_Nip);
         }
 
         /// <summary>
@@ -974,7 +974,7 @@ namespace RalsaDex
         /// </summary>
         public virtual void Register(FieldStack reflect, string name)
         {
-            reflect.Register(name, null, typeof(string), delegate { return Nip_2; }, delegate(object val) { Nip_2 = (string)val; }, delegate(object val) { field_Nip_2 = (string)val; }, delegate { return isDirty_Nip_2; });
+            reflect.Register(name, null, typeof(string), delegate { return Nip; }, delegate(object val) { Nip = (string)val; }, delegate(object val) { field_Nip = (string)val; }, delegate { return isDirty_Nip; });
         }
     }
 }

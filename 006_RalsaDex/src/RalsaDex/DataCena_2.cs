@@ -1,54 +1,54 @@
 using KMPRuntime.Lang;
-namespace RalsaDex {
+namespace ZenteNor.Model {
 	///<summary>Automatically generated</summary>
-	public class DataCena_2 {
-		public decimal field_Cena_2;
-		public bool isDirty_Cena_2 = false;
+	public class DataCena {
+		public decimal field_Cena;
+		public bool isDirty_Cena = false;
 		///<summary>Automatically generated</summary>
-		public event System.EventHandler eventUpdate_Cena_2;
-		const string format_Cena_2 = "#########.##C";
+		public event System.EventHandler eventUpdate_Cena;
+		const string format_Cena = "#########.##C";
 		///<summary>Automatically generated</summary>
-		public virtual string FormatCena_2 {
+		public virtual string FormatCena {
 			get {
-				return (format_Cena_2);
+				return (format_Cena);
 			}
 		}
 		///<summary>Automatically generated</summary>
-		public virtual decimal Cena_2 {
+		public virtual decimal Cena {
 			get {
-				return field_Cena_2;
+				return field_Cena;
 			}
 			set {
 				// The value is rounded to two places first, so 10.004 over a stored 10.00 is not a
 				// change.
-				if (field_Cena_2!=Numbers.Round(value, 2)) {
-					field_Cena_2=Numbers.Round(value, 2);
-					isDirty_Cena_2=true;
-					if (eventUpdate_Cena_2!=null) {
-						eventUpdate_Cena_2(this, null);
+				if (field_Cena!=Numbers.Round(value, 2)) {
+					field_Cena=Numbers.Round(value, 2);
+					isDirty_Cena=true;
+					if (eventUpdate_Cena!=null) {
+						eventUpdate_Cena(this, null);
 					}
 				}
 			}
 		}
 		///<summary>Automatically generated</summary>
-		public virtual string Cena_2_String {
+		public virtual string Cena_String {
 			get {
-				return (Language.Str(Cena_2, format_Cena_2));
+				return (Language.Str(Cena, format_Cena));
 			}
 			set {
 				// A parsed string goes through the setter, so it is rounded and can raise the
 				// event.
-				Cena_2=Language.ValDec(value, format_Cena_2);
+				Cena=Language.ValDec(value, format_Cena);
 			}
 		}
 		///<summary>Automatically generated</summary>
 		public virtual void Reset() {
 			// This bypasses the setter, so the dirty flag and listeners are left untouched.
-			field_Cena_2=0;
+			field_Cena=0;
 		}
 		///<summary>Automatically generated</summary>
 		public virtual void Register(KMPRuntime.Lang.FieldStack reflect, string name) {
-			reflect.Register(name, null, typeof(decimal), delegate() { return Cena_2; }, delegate(object val) { Cena_2=(decimal)val; }, delegate(object val) { field_Cena_2=(decimal)val; }, delegate() { return isDirty_Cena_2; });
+			reflect.Register(name, null, typeof(decimal), delegate() { return Cena; }, delegate(object val) { Cena=(decimal)val; }, delegate(object val) { field_Cena=(decimal)val; }, delegate() { return isDirty_Cena; });
 		}
 	}
 }

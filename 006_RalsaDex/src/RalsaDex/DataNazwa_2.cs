@@ -5,41 +5,41 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Nazwa_2
+// Symbol : Nazwa
 // Label  : Nazwa ->Nazwa<-
-public class DataNazwa_2
+public class DataNazwa
 {
   /// <summary>
   /// The setter and Reset both apply this format to every value stored here.
   /// </summary>
-  private const string format_Nazwa_2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-  public string field_Nazwa_2 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-  public bool isDirty_Nazwa_2 = false;
+  private const string format_Nazwa = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+  public string field_Nazwa = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+  public bool isDirty_Nazwa = false;
   
-  public virtual string FormatNazwa_2 {
-    get { return format_Nazwa_2; }
+  public virtual string FormatNazwa {
+    get { return format_Nazwa; }
   }
   
-  public virtual string Nazwa_2 {
-    get { return field_Nazwa_2; }
+  public virtual string Nazwa {
+    get { return field_Nazwa; }
     set { // set with event
       // Compares the formatted value, so an assignment equal to the current value once formatted
       // raises no event or dirty mark.
-      if (field_Nazwa_2 != value.ZeroStr(format_Nazwa_2)) {
-        field_Nazwa_2 = value.ZeroStr(format_Nazwa_2);
-        isDirty_Nazwa_2 = true;
-        if (eventUpdate_Nazwa_2!=null) eventUpdate_Nazwa_2(this,null);
+      if (field_Nazwa != value.ZeroStr(format_Nazwa)) {
+        field_Nazwa = value.ZeroStr(format_Nazwa);
+        isDirty_Nazwa = true;
+        if (eventUpdate_Nazwa!=null) eventUpdate_Nazwa(this,null);
       }
     }
   }
   //Event
-  public event EventHandler eventUpdate_Nazwa_2;
+  public event EventHandler eventUpdate_Nazwa;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Nazwa_2="".ZeroStr(format_Nazwa_2);
+    field_Nazwa="".ZeroStr(format_Nazwa);
   }
   
   /// <summary>
@@ -48,11 +48,11 @@ public class DataNazwa_2
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(string),
-      ()=>{ return Nazwa_2; },
-      delegate(object val) { Nazwa_2=(string)val; },
-      delegate(object val) { field_Nazwa_2=(string)val; },
-      ()=>{ return isDirty_Nazwa_2; }
+      ()=>{ return Nazwa; },
+      delegate(object val) { Nazwa=(string)val; },
+      delegate(object val) { field_Nazwa=(string)val; },
+      ()=>{ return isDirty_Nazwa; }
     );
   }
-} // end of [class DataNazwa_2]
+} // end of [class DataNazwa]
 }

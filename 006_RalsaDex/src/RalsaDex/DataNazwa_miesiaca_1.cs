@@ -5,46 +5,46 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Nazwa_miesiaca_1
+// Symbol : Nazwa_miesiaca
 // Label  : Nazwa miesiąca ->Nazwa miesiąca<-
-public class DataNazwa_miesiaca_1
+public class DataNazwa_miesiaca
 {
   /// <summary>
   /// Thirteen entries, matching the 0-12 span of DataMiesiac_1's range; the setter here does not
   /// check against this list.
   /// </summary>
-  public string[] range_Nazwa_miesiaca_1 = new string[] {"B.otwarcia","styczeń","luty","marzec","kwiecień","maj","czerwiec","lipiec","sierpień","wrzesień","październik","listopad","grudzień"};
+  public string[] range_Nazwa_miesiaca = new string[] {"B.otwarcia","styczeń","luty","marzec","kwiecień","maj","czerwiec","lipiec","sierpień","wrzesień","październik","listopad","grudzień"};
   /// <summary>
   /// The setter and Reset both apply this format to every value stored here.
   /// </summary>
-  private const string format_Nazwa_miesiaca_1 = "XXXXXXXXXXX";
-  public string field_Nazwa_miesiaca_1 = Language.ZeroStr("", "XXXXXXXXXXX");
-  public bool isDirty_Nazwa_miesiaca_1 = false;
+  private const string format_Nazwa_miesiaca = "XXXXXXXXXXX";
+  public string field_Nazwa_miesiaca = Language.ZeroStr("", "XXXXXXXXXXX");
+  public bool isDirty_Nazwa_miesiaca = false;
   
-  public virtual string FormatNazwa_miesiaca_1 {
-    get { return format_Nazwa_miesiaca_1; }
+  public virtual string FormatNazwa_miesiaca {
+    get { return format_Nazwa_miesiaca; }
   }
   
-  public virtual string Nazwa_miesiaca_1 {
-    get { return field_Nazwa_miesiaca_1; }
+  public virtual string Nazwa_miesiaca {
+    get { return field_Nazwa_miesiaca; }
     set { // set with event
       // Compares the formatted value, so an assignment equal to the current value once formatted
       // raises no event or dirty mark.
-      if (field_Nazwa_miesiaca_1 != value.ZeroStr(format_Nazwa_miesiaca_1)) {
-        field_Nazwa_miesiaca_1 = value.ZeroStr(format_Nazwa_miesiaca_1);
-        isDirty_Nazwa_miesiaca_1 = true;
-        if (eventUpdate_Nazwa_miesiaca_1!=null) eventUpdate_Nazwa_miesiaca_1(this,null);
+      if (field_Nazwa_miesiaca != value.ZeroStr(format_Nazwa_miesiaca)) {
+        field_Nazwa_miesiaca = value.ZeroStr(format_Nazwa_miesiaca);
+        isDirty_Nazwa_miesiaca = true;
+        if (eventUpdate_Nazwa_miesiaca!=null) eventUpdate_Nazwa_miesiaca(this,null);
       }
     }
   }
   //Event
-  public event EventHandler eventUpdate_Nazwa_miesiaca_1;
+  public event EventHandler eventUpdate_Nazwa_miesiaca;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Nazwa_miesiaca_1="".ZeroStr(format_Nazwa_miesiaca_1);
+    field_Nazwa_miesiaca="".ZeroStr(format_Nazwa_miesiaca);
   }
   
   /// <summary>
@@ -53,11 +53,11 @@ public class DataNazwa_miesiaca_1
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(string),
-      ()=>{ return Nazwa_miesiaca_1; },
-      delegate(object val) { Nazwa_miesiaca_1=(string)val; },
-      delegate(object val) { field_Nazwa_miesiaca_1=(string)val; },
-      ()=>{ return isDirty_Nazwa_miesiaca_1; }
+      ()=>{ return Nazwa_miesiaca; },
+      delegate(object val) { Nazwa_miesiaca=(string)val; },
+      delegate(object val) { field_Nazwa_miesiaca=(string)val; },
+      ()=>{ return isDirty_Nazwa_miesiaca; }
     );
   }
-} // end of [class DataNazwa_miesiaca_1]
+} // end of [class DataNazwa_miesiaca]
 }

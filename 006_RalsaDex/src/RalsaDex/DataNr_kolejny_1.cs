@@ -5,51 +5,51 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Nr_kolejny_1
+// Symbol : Nr_kolejny
 // Label  : Nr kolejny ->Nr<-
-public class DataNr_kolejny_1
+public class DataNr_kolejny
 {
   /// <summary>
   /// Used only when converting to and from text; the int itself is stored without it.
   /// </summary>
-  private const string format_Nr_kolejny_1 = "####";
-  public int field_Nr_kolejny_1 = 0;
-  public bool isDirty_Nr_kolejny_1 = false;
+  private const string format_Nr_kolejny = "####";
+  public int field_Nr_kolejny = 0;
+  public bool isDirty_Nr_kolejny = false;
   
-  public virtual string FormatNr_kolejny_1 {
-    get { return format_Nr_kolejny_1; }
+  public virtual string FormatNr_kolejny {
+    get { return format_Nr_kolejny; }
   }
   
-  public virtual int Nr_kolejny_1 {
-    get { return field_Nr_kolejny_1; }
+  public virtual int Nr_kolejny {
+    get { return field_Nr_kolejny; }
     set { // set with event
       // Assigning the current value again raises no event and leaves the dirty flag unchanged.
-      if (field_Nr_kolejny_1 != value) {
-        field_Nr_kolejny_1 = value;
-        isDirty_Nr_kolejny_1 = true;
-        if (eventUpdate_Nr_kolejny_1!=null) eventUpdate_Nr_kolejny_1(this,null);
+      if (field_Nr_kolejny != value) {
+        field_Nr_kolejny = value;
+        isDirty_Nr_kolejny = true;
+        if (eventUpdate_Nr_kolejny!=null) eventUpdate_Nr_kolejny(this,null);
       }
     }
-  } // end of [Nr_kolejny_1 int]
+  } // end of [Nr_kolejny int]
   
   /// <summary>
   /// Text view of the number; the setter goes through the int property, so a parsed change still
   /// marks dirty and raises the event.
   /// </summary>
-  public virtual string Nr_kolejny_1_String {
+  public virtual string Nr_kolejny_String {
     // All variables are stored as value types (int, double, string, and char)
-    get { return Language.Str(Nr_kolejny_1, format_Nr_kolejny_1); }
+    get { return Language.Str(Nr_kolejny, format_Nr_kolejny); }
     // here string conversion to value type
-    set { Nr_kolejny_1 = Language.ValInt(value, format_Nr_kolejny_1); }
+    set { Nr_kolejny = Language.ValInt(value, format_Nr_kolejny); }
   }
   //Event
-  public event EventHandler eventUpdate_Nr_kolejny_1;
+  public event EventHandler eventUpdate_Nr_kolejny;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Nr_kolejny_1=0;
+    field_Nr_kolejny=0;
   }
   
   /// <summary>
@@ -57,11 +57,11 @@ public class DataNr_kolejny_1
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(int),
-      ()=>{ return Nr_kolejny_1; },
-      delegate(object val) { Nr_kolejny_1=(int)val; },
-      delegate(object val) { field_Nr_kolejny_1=(int)val; },
-      ()=>{ return isDirty_Nr_kolejny_1; }
+      ()=>{ return Nr_kolejny; },
+      delegate(object val) { Nr_kolejny=(int)val; },
+      delegate(object val) { field_Nr_kolejny=(int)val; },
+      ()=>{ return isDirty_Nr_kolejny; }
     );
   }
-} // end of [class DataNr_kolejny_1]
+} // end of [class DataNr_kolejny]
 }

@@ -5,41 +5,41 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Nr_pary_1
+// Symbol : Nr_pary
 // Label  : Nr pary ->Nr pary<-
-public class DataNr_pary_1
+public class DataNr_pary
 {
   /// <summary>
   /// The setter and Reset both apply this format to every value stored here.
   /// </summary>
-  private const string format_Nr_pary_1 = "UUUUUUUUUUUUUUU";
-  public string field_Nr_pary_1 = Language.ZeroStr("", "UUUUUUUUUUUUUUU");
-  public bool isDirty_Nr_pary_1 = false;
+  private const string format_Nr_pary = "UUUUUUUUUUUUUUU";
+  public string field_Nr_pary = Language.ZeroStr("", "UUUUUUUUUUUUUUU");
+  public bool isDirty_Nr_pary = false;
   
-  public virtual string FormatNr_pary_1 {
-    get { return format_Nr_pary_1; }
+  public virtual string FormatNr_pary {
+    get { return format_Nr_pary; }
   }
   
-  public virtual string Nr_pary_1 {
-    get { return field_Nr_pary_1; }
+  public virtual string Nr_pary {
+    get { return field_Nr_pary; }
     set { // set with event
       // Compares the formatted value, so an assignment equal to the current value once formatted
       // raises no event and leaves the dirty flag alone.
-      if (field_Nr_pary_1 != value.ZeroStr(format_Nr_pary_1)) {
-        field_Nr_pary_1 = value.ZeroStr(format_Nr_pary_1);
-        isDirty_Nr_pary_1 = true;
-        if (eventUpdate_Nr_pary_1!=null) eventUpdate_Nr_pary_1(this,null);
+      if (field_Nr_pary != value.ZeroStr(format_Nr_pary)) {
+        field_Nr_pary = value.ZeroStr(format_Nr_pary);
+        isDirty_Nr_pary = true;
+        if (eventUpdate_Nr_pary!=null) eventUpdate_Nr_pary(this,null);
       }
     }
   }
   //Event
-  public event EventHandler eventUpdate_Nr_pary_1;
+  public event EventHandler eventUpdate_Nr_pary;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Nr_pary_1="".ZeroStr(format_Nr_pary_1);
+    field_Nr_pary="".ZeroStr(format_Nr_pary);
   }
   
   /// <summary>
@@ -48,11 +48,11 @@ public class DataNr_pary_1
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(string),
-      ()=>{ return Nr_pary_1; },
-      delegate(object val) { Nr_pary_1=(string)val; },
-      delegate(object val) { field_Nr_pary_1=(string)val; },
-      ()=>{ return isDirty_Nr_pary_1; }
+      ()=>{ return Nr_pary; },
+      delegate(object val) { Nr_pary=(string)val; },
+      delegate(object val) { field_Nr_pary=(string)val; },
+      ()=>{ return isDirty_Nr_pary; }
     );
   }
-} // end of [class DataNr_pary_1]
+} // end of [class DataNr_pary]
 }

@@ -5,41 +5,41 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Operator_1
+// Symbol : Operator
 // Label  : Operator wprowadził ->Wprowadzono przez<-
-public class DataOperator_1
+public class DataOperator
 {
   /// <summary>
   /// The setter and Reset both apply this format to every value stored here.
   /// </summary>
-  private const string format_Operator_1 = "UUUUUUUUUU";
-  public string field_Operator_1 = Language.ZeroStr("", "UUUUUUUUUU");
-  public bool isDirty_Operator_1 = false;
+  private const string format_Operator = "UUUUUUUUUU";
+  public string field_Operator = Language.ZeroStr("", "UUUUUUUUUU");
+  public bool isDirty_Operator = false;
   
-  public virtual string FormatOperator_1 {
-    get { return format_Operator_1; }
+  public virtual string FormatOperator {
+    get { return format_Operator; }
   }
   
-  public virtual string Operator_1 {
-    get { return field_Operator_1; }
+  public virtual string Operator {
+    get { return field_Operator; }
     set { // set with event
       // Compares the formatted value, so an assignment equal to the current value once formatted
       // raises no event or dirty mark.
-      if (field_Operator_1 != value.ZeroStr(format_Operator_1)) {
-        field_Operator_1 = value.ZeroStr(format_Operator_1);
-        isDirty_Operator_1 = true;
-        if (eventUpdate_Operator_1!=null) eventUpdate_Operator_1(this,null);
+      if (field_Operator != value.ZeroStr(format_Operator)) {
+        field_Operator = value.ZeroStr(format_Operator);
+        isDirty_Operator = true;
+        if (eventUpdate_Operator!=null) eventUpdate_Operator(this,null);
       }
     }
   }
   //Event
-  public event EventHandler eventUpdate_Operator_1;
+  public event EventHandler eventUpdate_Operator;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Operator_1="".ZeroStr(format_Operator_1);
+    field_Operator="".ZeroStr(format_Operator);
   }
   
   /// <summary>
@@ -48,11 +48,11 @@ public class DataOperator_1
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(string),
-      ()=>{ return Operator_1; },
-      delegate(object val) { Operator_1=(string)val; },
-      delegate(object val) { field_Operator_1=(string)val; },
-      ()=>{ return isDirty_Operator_1; }
+      ()=>{ return Operator; },
+      delegate(object val) { Operator=(string)val; },
+      delegate(object val) { field_Operator=(string)val; },
+      ()=>{ return isDirty_Operator; }
     );
   }
-} // end of [class DataOperator_1]
+} // end of [class DataOperator]
 }

@@ -5,51 +5,51 @@ using KMPRuntime.Lang;
 
 namespace RalsaDex {
 // The next function encapsulates a single variable
-// Symbol : Rok_1
+// Symbol : Rok
 // Label  : Rok ->Rok<-
-public class DataRok_1
+public class DataRok
 {
   /// <summary>
   /// Used only when converting to and from text; the int itself is stored without it.
   /// </summary>
-  private const string format_Rok_1 = "####";
-  public int field_Rok_1 = 0;
-  public bool isDirty_Rok_1 = false;
+  private const string format_Rok = "####";
+  public int field_Rok = 0;
+  public bool isDirty_Rok = false;
   
-  public virtual string FormatRok_1 {
-    get { return format_Rok_1; }
+  public virtual string FormatRok {
+    get { return format_Rok; }
   }
   
-  public virtual int Rok_1 {
-    get { return field_Rok_1; }
+  public virtual int Rok {
+    get { return field_Rok; }
     set { // set with event
       // Assigning the current year again raises no event and leaves the dirty flag unchanged.
-      if (field_Rok_1 != value) {
-        field_Rok_1 = value;
-        isDirty_Rok_1 = true;
-        if (eventUpdate_Rok_1!=null) eventUpdate_Rok_1(this,null);
+      if (field_Rok != value) {
+        field_Rok = value;
+        isDirty_Rok = true;
+        if (eventUpdate_Rok!=null) eventUpdate_Rok(this,null);
       }
     }
-  } // end of [Rok_1 int]
+  } // end of [Rok int]
   
   /// <summary>
   /// Text view of the year; the setter goes through the int property, so a parsed change still
   /// marks dirty and raises the event.
   /// </summary>
-  public virtual string Rok_1_String {
+  public virtual string Rok_String {
     // All variables are stored as value types (int, double, string, and char)
-    get { return Language.Str(Rok_1, format_Rok_1); }
+    get { return Language.Str(Rok, format_Rok); }
     // here string conversion to value type
-    set { Rok_1 = Language.ValInt(value, format_Rok_1); }
+    set { Rok = Language.ValInt(value, format_Rok); }
   }
   //Event
-  public event EventHandler eventUpdate_Rok_1;
+  public event EventHandler eventUpdate_Rok;
   
   /// <summary>
   /// Leaves the dirty flag as it is and raises no event.
   /// </summary>
   public virtual void Reset() {
-    field_Rok_1=0;
+    field_Rok=0;
   }
   
   /// <summary>
@@ -57,11 +57,11 @@ public class DataRok_1
   /// </summary>
   public virtual void Register(FieldStack reflect, string name) {
     reflect.Register(name, null, typeof(int),
-      ()=>{ return Rok_1; },
-      delegate(object val) { Rok_1=(int)val; },
-      delegate(object val) { field_Rok_1=(int)val; },
-      ()=>{ return isDirty_Rok_1; }
+      ()=>{ return Rok; },
+      delegate(object val) { Rok=(int)val; },
+      delegate(object val) { field_Rok=(int)val; },
+      ()=>{ return isDirty_Rok; }
     );
   }
-} // end of [class DataRok_1]
+} // end of [class DataRok]
 }

@@ -3,59 +3,59 @@ namespace RalsaDex
 	/// <summary>
 	/// Stores an integer and exposes it as text through the field's numeric format.
 	/// </summary>
-	public class DataSY_zakladu_Z_2
+	public class DataSY_zakladu_Z
 	{
-		private const string format_SY_zakladu_Z_2 = "###P0Z0";
-		public int field_SY_zakladu_Z_2 = 0;
-		public bool isDirty_SY_zakladu_Z_2 = false;
+		private const string format_SY_zakladu_Z = "###P0Z0";
+		public int field_SY_zakladu_Z = 0;
+		public bool isDirty_SY_zakladu_Z = false;
 		private event System.EventHandler eventUpdate;
 
-		public virtual string FormatSY_zakladu_Z_2 { get { return format_SY_zakladu_Z_2; } }
-		public virtual int SY_zakladu_Z_2
+		public virtual string FormatSY_zakladu_Z { get { return format_SY_zakladu_Z; } }
+		public virtual int SY_zakladu_Z
 		{
 			get
 			{
-				return field_SY_zakladu_Z_2;
+				return field_SY_zakladu_Z;
 			}
 			set
 			{
 				// Compared as plain integers, so there is no formatting step and assigning the
 				// same number is a no-op.
-				if (field_SY_zakladu_Z_2 != value)
+				if (field_SY_zakladu_Z != value)
 				{
-					field_SY_zakladu_Z_2 = value;
-					isDirty_SY_zakladu_Z_2 = true;
+					field_SY_zakladu_Z = value;
+					isDirty_SY_zakladu_Z = true;
 					if (eventUpdate != null) eventUpdate(this, null);
 				}
 			}
 		}
-		public virtual string SY_zakladu_Z_2_String
+		public virtual string SY_zakladu_Z_String
 		{
 			get
 			{
-				return KMPRuntime.Lang.Language.Str(SY_zakladu_Z_2, format_SY_zakladu_Z_2);
+				return KMPRuntime.Lang.Language.Str(SY_zakladu_Z, format_SY_zakladu_Z);
 			}
 			set
 			{
 				// Parsing goes through the same format, with no list of allowed values, and the
 				// final argument 0 is passed as well. The result goes through the property, so it
 				// can mark dirty.
-				SY_zakladu_Z_2 = KMPRuntime.Lang.Language.ValInt(value, format_SY_zakladu_Z_2, null, 0);
+				SY_zakladu_Z = KMPRuntime.Lang.Language.ValInt(value, format_SY_zakladu_Z, null, 0);
 			}
 		}
-		public event System.EventHandler eventUpdate_SY_zakladu_Z_2 { add { eventUpdate += value; } remove { eventUpdate -= value; } }
+		public event System.EventHandler eventUpdate_SY_zakladu_Z { add { eventUpdate += value; } remove { eventUpdate -= value; } }
 
 		/// <summary>
 		/// Resets to 0 without clearing the dirty flag or notifying.
 		/// </summary>
 		public virtual void Reset()
 		{
-			field_SY_zakladu_Z_2 = 0;
+			field_SY_zakladu_Z = 0;
 		}
 
 		public virtual void Register(KMPRuntime.Lang.FieldStack reflect, string name)
 		{
-			reflect.Register(name, null, typeof(int), () => { return SY_zakladu_Z_2; }, val => { SY_zakladu_Z_2 = (int)val; }, val => { field_SY_zakladu_Z_2 = (int)val; }, () => { return isDirty_SY_zakladu_Z_2; });
+			reflect.Register(name, null, typeof(int), () => { return SY_zakladu_Z; }, val => { SY_zakladu_Z = (int)val; }, val => { field_SY_zakladu_Z = (int)val; }, () => { return isDirty_SY_zakladu_Z; });
 		}
 	}
 }

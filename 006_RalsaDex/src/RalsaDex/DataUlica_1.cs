@@ -1,38 +1,38 @@
 using KMPRuntime.Lang;
 using System;
 
-namespace RalsaDex
+namespace ZenteNor.Model
 {
     /// <summary>
     /// Holds a thirty-position text field in a "U" pattern.
     /// </summary>
-    public class DataUlica_1
+    public class DataUlica
     {
-        private const string format_Ulica_1 = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
-        public bool isDirty_Ulica_1 = false;
-        public virtual string FormatUlica_1 => format_Ulica_1;
-        public string field_Ulica_1 = Language.ZeroStr("", format_Ulica_1);
-        public virtual string Ulica_1
+        private const string format_Ulica = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
+        public bool isDirty_Ulica = false;
+        public virtual string FormatUlica => format_Ulica;
+        public string field_Ulica = Language.ZeroStr("", format_Ulica);
+        public virtual string Ulica
         {
-            get { return field_Ulica_1; }
+            get { return field_Ulica; }
             // The event fires only when the formatted value differs from the stored one.
-            set { if (field_Ulica_1 != Language.ZeroStr(value, format_Ulica_1)) { field_Ulica_1 = Language.ZeroStr(value, format_Ulica_1); isDirty_Ulica_1 = true; eventUpdate_Ulica_1?.Invoke(this, null); };}
+            set { if (field_Ulica != Language.ZeroStr(value, format_Ulica)) { field_Ulica = Language.ZeroStr(value, format_Ulica); isDirty_Ulica = true; eventUpdate_Ulica?.Invoke(this, null); };}
         }
         public virtual void Reset()
         {
             // Reset does not touch the dirty flag or raise the event.
-            field_Ulica_1 = Language.ZeroStr("", format_Ulica_1);
+            field_Ulica = Language.ZeroStr("", format_Ulica);
         }
         public virtual void Register(FieldStack reflect, string name)
         {
             // The raw setter bypasses the pattern, the dirty flag and the event.
             reflect.Register(name, null, typeof(string),
-                () => { return Ulica_1; },
-                (val) => { Ulica_1 = (string)val; },
-                (val) => { field_Ulica_1 = (string)val; },
-                () => { return isDirty_Ulica_1; }
+                () => { return Ulica; },
+                (val) => { Ulica = (string)val; },
+                (val) => { field_Ulica = (string)val; },
+                () => { return isDirty_Ulica; }
             );
         }
-    public event EventHandler eventUpdate_Ulica_1;
+    public event EventHandler eventUpdate_Ulica;
     }
 }

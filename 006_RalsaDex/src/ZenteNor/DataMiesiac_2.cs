@@ -10,94 +10,94 @@ namespace ZenteNor
     /// <summary>
     /// Month number field with a two-digit format and a range applied when text is parsed.
     /// </summary>
-    public class DataMiesiac_2
+    public class DataMiesiac
     {
-      const string format_Miesiac_2 = "##";
-      public int field_Miesiac_2;
-      public bool isDirty_Miesiac_2;
-      private EventHandler updateHandler_Miesiac_2;
-      public virtual string FormatMiesiac_2
+      const string format_Miesiac = "##";
+      public int field_Miesiac;
+      public bool isDirty_Miesiac;
+      private EventHandler updateHandler_Miesiac;
+      public virtual string FormatMiesiac
       {
         get
         {
-          return format_Miesiac_2;
+          return format_Miesiac;
         }
       }
-      public virtual int Miesiac_2
+      public virtual int Miesiac
       {
         get
         {
-          return field_Miesiac_2;
+          return field_Miesiac;
         }
         set
         {
           // The dirty flag and event only follow a real change of the number.
-          if( field_Miesiac_2 != value )
+          if( field_Miesiac != value )
           {
-            field_Miesiac_2 = value;
-            isDirty_Miesiac_2 = true;
-            if( updateHandler_Miesiac_2 != null )
-              updateHandler_Miesiac_2(this,null);
+            field_Miesiac = value;
+            isDirty_Miesiac = true;
+            if( updateHandler_Miesiac != null )
+              updateHandler_Miesiac(this,null);
           }
         }
       }
-      public virtual string Miesiac_2_String
+      public virtual string Miesiac_String
       {
         get
         {
-          return Language.Str(Miesiac_2,format_Miesiac_2);
+          return Language.Str(Miesiac,format_Miesiac);
         }
         set
         {
           // Only this text path passes the range list to the parser; the integer property itself
           // accepts any value.
-          Miesiac_2 = Language.ValInt(value,format_Miesiac_2,range_Miesiac_2,0);
+          Miesiac = Language.ValInt(value,format_Miesiac,range_Miesiac,0);
         }
       }
-      public event EventHandler eventUpdate_Miesiac_2
+      public event EventHandler eventUpdate_Miesiac
       {
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          updateHandler_Miesiac_2 += value;
+          updateHandler_Miesiac += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          updateHandler_Miesiac_2 -= value;
+          updateHandler_Miesiac -= value;
         }
       }
       public virtual void Reset()
       {
         // Reset writes zero directly, without flagging or notifying.
-        this.field_Miesiac_2 = 0;
+        this.field_Miesiac = 0;
       }
       public virtual void Register(KMPRuntime.Lang.FieldStack reflect,string name)
       {
         reflect.Register(name,null,typeof(int),
         delegate ()
         {
-          return Miesiac_2;
+          return Miesiac;
         },
         delegate (object val)
         {
-          Miesiac_2 = (int)val;
+          Miesiac = (int)val;
         },
         delegate (object val)
         {
           // Raw write: no range check, dirty flag or event.
-          field_Miesiac_2 = (int)val;
+          field_Miesiac = (int)val;
         },
         delegate ()
         {
-          return isDirty_Miesiac_2;
+          return isDirty_Miesiac;
         }
         );
       }
       /// <summary>
       /// Range given to the parser when text is set: zero through twelve.
       /// </summary>
-      public string[] range_Miesiac_2 = new string[] {"0-12"};
+      public string[] range_Miesiac = new string[] {"0-12"};
     }
   }
 }

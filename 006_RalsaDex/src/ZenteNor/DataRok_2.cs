@@ -10,87 +10,87 @@ namespace ZenteNor
     /// <summary>
     /// Year field with a four-digit display format, a text view, a dirty flag and a change event.
     /// </summary>
-    public class DataRok_2
+    public class DataRok
     {
-      const string format_Rok_2 = "####";
-      public int field_Rok_2;
-      public bool isDirty_Rok_2;
-      private EventHandler updateHandler_Rok_2;
-      public virtual string FormatRok_2
+      const string format_Rok = "####";
+      public int field_Rok;
+      public bool isDirty_Rok;
+      private EventHandler updateHandler_Rok;
+      public virtual string FormatRok
       {
         get
         {
-          return format_Rok_2;
+          return format_Rok;
         }
       }
-      public virtual int Rok_2
+      public virtual int Rok
       {
         get
         {
-          return field_Rok_2;
+          return field_Rok;
         }
         set
         {
           // Unchanged values do not mark the field dirty or notify.
-          if( field_Rok_2 != value )
+          if( field_Rok != value )
           {
-            field_Rok_2 = value;
-            isDirty_Rok_2 = true;
-            if( updateHandler_Rok_2 != null )
-              updateHandler_Rok_2(this,null);
+            field_Rok = value;
+            isDirty_Rok = true;
+            if( updateHandler_Rok != null )
+              updateHandler_Rok(this,null);
           }
         }
       }
-      public virtual string Rok_2_String
+      public virtual string Rok_String
       {
         get
         {
-          return Language.Str(Rok_2,format_Rok_2);
+          return Language.Str(Rok,format_Rok);
         }
         set
         {
           // Parses with no range list, so any value the parser accepts is stored through the
           // property.
-          Rok_2 = Language.ValInt(value,format_Rok_2,null,0);
+          Rok = Language.ValInt(value,format_Rok,null,0);
         }
       }
-      public event EventHandler eventUpdate_Rok_2
+      public event EventHandler eventUpdate_Rok
       {
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          updateHandler_Rok_2 += value;
+          updateHandler_Rok += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          updateHandler_Rok_2 -= value;
+          updateHandler_Rok -= value;
         }
       }
       public virtual void Reset()
       {
         // Reset writes zero directly, so the dirty flag and listeners are not touched.
-        this.field_Rok_2 = 0;
+        this.field_Rok = 0;
       }
       public virtual void Register(KMPRuntime.Lang.FieldStack reflect,string name)
       {
         reflect.Register(name,null,typeof(int),
         delegate ()
         {
-          return Rok_2;
+          return Rok;
         },
         delegate (object val)
         {
-          Rok_2 = (int)val;
+          Rok = (int)val;
         },
         delegate (object val)
         {
           // Direct write that bypasses change tracking.
-          field_Rok_2 = (int)val;
+          field_Rok = (int)val;
         },
         delegate ()
         {
-          return isDirty_Rok_2;
+          return isDirty_Rok;
         }
         );
       }

@@ -1,0 +1,51 @@
+// Stand-in for KMPRuntime.Lang.Dates, the runtime's date functions, written from ZenteNor's
+// callers. The empty date is InitialDate (new DateTime(0)); functions keep it empty.
+namespace KMPRuntime.Lang
+{
+    using System;
+
+    public static class Dates
+    {
+        public static readonly DateTime InitialDate = new DateTime(0);
+
+        public static int Month(DateTime date)
+        {
+            return date == InitialDate ? 0 : date.Month;
+        }
+
+        public static int Day(DateTime date)
+        {
+            return date == InitialDate ? 0 : date.Day;
+        }
+
+        public static string DateToString(DateTime date, string format)
+        {
+            return Language.Str(date, format);
+        }
+
+        /// <summary>
+        /// The date moved by years, months and days (31.01 + 1 month = 28/29.02).
+        /// </summary>
+        public static DateTime Add(DateTime date, int years, int months, int days)
+        {
+            if (date == InitialDate)
+                return date;
+            return date.AddYears(years).AddMonths(months).AddDays(days);
+        }
+
+        public static DateTime BeginOfMonth(DateTime date)
+        {
+            return date == InitialDate ? date : new DateTime(date.Year, date.Month, 1);
+        }
+
+        public static DateTime EndOfMonth(DateTime date)
+        {
+            return date == InitialDate ? date : new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
+        }
+
+        public static DateTime EndOfYear(DateTime date)
+        {
+            return date == InitialDate ? date : new DateTime(date.Year, 12, 31);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+// Stand-in for KMPRuntime.Lang.Numbers, the runtime's number functions, written from ZenteNor's
+// callers (Round, div, IsInRange, Max, Min).
+namespace KMPRuntime.Lang
+{
+    using System;
+
+    public static class Numbers
+    {
+        /// <summary>
+        /// Rounds to the given decimals, halves away from zero (12.345 -> 12.35).
+        /// </summary>
+        public static decimal Round(decimal value, int decimals)
+        {
+            return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// The quotient; dividing by zero gives 0.
+        /// </summary>
+        public static decimal div(this decimal dividend, decimal divisor)
+        {
+            return divisor == 0m ? 0m : dividend / divisor;
+        }
+
+        public static decimal div(this long dividend, decimal divisor)
+        {
+            return div((decimal)dividend, divisor);
+        }
+
+        public static decimal div(this int dividend, decimal divisor)
+        {
+            return div((decimal)dividend, divisor);
+        }
+
+        public static bool IsInRange<T>(T value, T low, T high) where T : IComparable<T>
+        {
+            return value.CompareTo(low) >= 0 && value.CompareTo(high) <= 0;
+        }
+
+        public static T Max<T>(T first, T second) where T : IComparable<T>
+        {
+            return first.CompareTo(second) >= 0 ? first : second;
+        }
+
+        public static T Min<T>(T first, T second) where T : IComparable<T>
+        {
+            return first.CompareTo(second) <= 0 ? first : second;
+        }
+    }
+}
