@@ -1,10 +1,6 @@
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Db.DbAccess;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
 using KMPRuntime.Lang;
 using System.Collections;
 using System.Collections.Generic;
