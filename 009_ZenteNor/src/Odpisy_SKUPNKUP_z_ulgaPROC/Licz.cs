@@ -1,8 +1,5 @@
 namespace ZenteNor.Odpisy_SKUPNKUP_z_ulgaPROC {
-    using KMPRuntime.DataModel;
     using KMPRuntime.Lang;
-    using KMPRuntime.Form;
-    using KMPRuntime.Module;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
 	

@@ -1,9 +1,6 @@
 namespace ZenteNor.Odpisy_SKUPNKUP_z_ulgaPROC {
     using System;
-    using KMPRuntime.DataModel;
     using KMPRuntime.Lang;
-    using KMPRuntime.Form;
-    using KMPRuntime.Module;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
 	

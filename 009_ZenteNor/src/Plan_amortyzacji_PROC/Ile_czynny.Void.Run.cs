@@ -4,9 +4,7 @@ namespace ZenteNor.Plan_amortyzacji_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using AMor.Flow;
 	using RalsaDex;
-	using AMor.Flow.Routine;
 	using ZenteNor.AllPrograms;
 	
 	/// <summary>

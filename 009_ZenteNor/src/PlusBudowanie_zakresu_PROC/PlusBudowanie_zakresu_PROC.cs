@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Flow.ControlSet;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

@@ -4,12 +4,9 @@ namespace ZenteNor.PlusCentruj_tekst_PROC
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using ZenteNor.AllPrograms;
-    using KMPRuntime.DataStoring;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.ReportHelper;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Attribute;
 
     /// <summary>

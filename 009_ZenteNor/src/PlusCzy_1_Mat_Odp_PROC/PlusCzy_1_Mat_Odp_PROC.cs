@@ -4,13 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using Microsoft.Win32;
-using KMPRuntime.Global;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using RalsaDex;
-using AMor.ListaTabel;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
    {

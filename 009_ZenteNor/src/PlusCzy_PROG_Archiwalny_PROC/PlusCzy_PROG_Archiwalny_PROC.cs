@@ -4,7 +4,6 @@ namespace ZenteNor.PlusCzy_PROG_Archiwalny_PROC
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Menu;
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Model;
 

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.Forms;
 using ZenteNor.AllPrograms;
 using IPlusDaj_RPlusM_AMOR_dla_RokS_PROC = ZenteNor.AllPrograms.IPlusDaj_RPlusM_AMOR_dla_RokS_PROC;
 

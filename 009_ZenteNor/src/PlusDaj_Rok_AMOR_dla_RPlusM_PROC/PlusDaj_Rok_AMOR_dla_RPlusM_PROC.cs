@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.Forms;
 using ZenteNor.AllPrograms;
 using IPlusDaj_Rok_AMOR_dla_RPlusM_PROC = ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC;
 

@@ -5,15 +5,11 @@ namespace ZenteNor.PlusDaj_Rok_ZENREREX
     using System.Data;
     using System.Windows.Forms;
     using ZenteNor.AllPrograms;
-    using KMPRuntime.DataStoring;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.ReportHelper;
-    using KMPRuntime.Graphics;
     using ZenteNor;
     using RalsaDex;
-    using RalsaDex.Record;
     using KMPRuntime.Attribute;
 
     /// <summary>

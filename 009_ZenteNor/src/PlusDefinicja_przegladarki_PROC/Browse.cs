@@ -7,13 +7,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Attribute.Internal;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Internal;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Internal;
 
 namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
     public class Browse : Form {

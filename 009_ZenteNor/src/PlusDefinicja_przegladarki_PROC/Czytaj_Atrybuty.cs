@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 

@@ -9,7 +9,6 @@ using ZenteNor.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.PlusDefinicja_przegladarki_PROC

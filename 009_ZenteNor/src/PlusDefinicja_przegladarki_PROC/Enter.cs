@@ -6,11 +6,8 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
-	using KMPRuntime.Application;
-	using KMPRuntime.Collections;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Log;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	

@@ -1,16 +1,12 @@
 using System;
-using KMPRuntime.Base;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Data;
 
-using KMPRuntime.Screen;
 
 using RalsaDex;
 
 using KMPRuntime.Lang;
-using AMor.ConstUnitCoef;
-using AMor.VisualElements;
 
 namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
 	{

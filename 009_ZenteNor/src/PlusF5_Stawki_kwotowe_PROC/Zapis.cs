@@ -3,18 +3,12 @@ namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
     using System;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Collections;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Grid;
     using KMPRuntime.Lang;
-    using KMPRuntime.Ctl.Text;
-    using KMPRuntime.Ctl.Label;
-    using KMPRuntime.Ctl.TextStatic;
     using Dialog = KMPRuntime.Ctl.Button.Dialog;
     using Exclusive = KMPRuntime.Ctl.Button.Exclusive;
     using GridButton = KMPRuntime.Grid.GridButton;
-    using KMPRuntime.Ctl;
     using ControlFactory = KMPRuntime.Ctl.ControlFactory;
     using Env = KMPRuntime.Lang.Numbers.Env;
     using RalsaDex;

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
-using AMor.Forms;
 using ZenteNor.AllPrograms;
 using IPlusFiltr_na_nazwe_PROC = ZenteNor.AllPrograms.IPlusFiltr_na_nazwe_PROC;
 

@@ -4,7 +4,6 @@ namespace ZenteNor.PlusIle_Czynny_STR_RET_PROC
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Menu;
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Model;
 

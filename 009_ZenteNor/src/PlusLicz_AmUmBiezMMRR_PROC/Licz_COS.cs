@@ -1,9 +1,7 @@
 using System;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.PlusLock;
 
 namespace ZenteNor.PlusOstatni_dokument_PROC
 {

@@ -6,9 +6,7 @@ using ZenteNor.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Hierarchy;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
 
 namespace ZenteNor.PlusPodpowiedz_slownik_PROC {
 	#region Tasks

@@ -6,15 +6,10 @@ namespace ZenteNor.PlusPrzenum_konta_PROC
     using System.Runtime.CompilerServices;
     using RalsaDex;
     using ZenteNor.AllPrograms;
-    using AMor.Enums;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Button;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Function;
-    using KMPRuntime.IO;
     using KMPRuntime.Lang;
-    using KMPRuntime.Program;
     
     /// <summary>
     /// Batch entry that renumbers cost-centre account assignments. It runs one Numeruj task for its

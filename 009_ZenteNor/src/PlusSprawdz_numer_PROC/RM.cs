@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.PlusLock;
 
 namespace ZenteNor.PlusSprawdz_numer_PROC
 {

@@ -1,10 +1,8 @@
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataStructures;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using ZenteNor;
 using ZenteNor.Model;
 

@@ -8,14 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Constants;
 using KMPRuntime.Attribute;
-using KMPRuntime.Lang.SubQuery;
-using KMPRuntime.Lang.Filter;
-using KMPRuntime.Lang.Report;
-using KMPRuntime.FileUtils.CSV;
-using KMPRuntime.FileUtils.Excel;
-using KMPRuntime.Forms;
 
 using ZenteNor.Model;
 

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.EntityBase;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserConsole;
 using ZenteNor.Model;
 
 namespace ZenteNor.PlusUstaw_domyslna_PROC_1

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Program;
-using KMPRuntime.Security;
-using KMPRuntime.Language;
 
 
 namespace ZenteNor.PlusZakres_na_wydruk_8_PROC

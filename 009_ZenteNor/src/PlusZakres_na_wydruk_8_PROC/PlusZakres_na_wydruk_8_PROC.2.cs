@@ -1,9 +1,7 @@
-using KMPRuntime.Console;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Database.Structures;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor;

@@ -1,11 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
-using KMP.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Objects.Data;
-using KMPRuntime.Reports;
-using KMPRuntime.Utils;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

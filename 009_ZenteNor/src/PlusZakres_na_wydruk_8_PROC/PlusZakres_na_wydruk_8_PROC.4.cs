@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.BusinessHandler;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Data;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.DateTimeViews;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.BootstrapForms;
 
 namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 {

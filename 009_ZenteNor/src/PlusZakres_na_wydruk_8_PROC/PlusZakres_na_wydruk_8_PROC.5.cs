@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Model;
 using RalsaDex;
 using KMPRuntime.Lang;
-using AMor.Forms;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusZakres_na_wydruk_8_PROC

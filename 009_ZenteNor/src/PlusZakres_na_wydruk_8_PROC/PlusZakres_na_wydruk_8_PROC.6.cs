@@ -1,14 +1,11 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using System.Data.Common;
 using KMPRuntime.UI;
 using System.Data.SqlTypes;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using AMor.GeneratedDataModel;
-using AMor.GeneratedControllers;
 
 namespace ZenteNor.PlusZakres_na_wydruk_8_PROC {
 	public partial class PlusZakres_na_wydruk_8_PROC : System.Windows.Forms.Form, ZenteNor.AllPrograms.IPlusZakres_na_wydruk_8_PROC {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Framework;
 
 using ZenteNor.AllPrograms;
 

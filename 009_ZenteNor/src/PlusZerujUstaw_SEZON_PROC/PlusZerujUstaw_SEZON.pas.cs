@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.ComponentModelCore.ComponentModel;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Var;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.DB;
 namespace ZenteNor.PlusiAnaliza_edycji_linii_PROC
 {
 	/// <summary>

@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using System.ComponentModel;
-using KMPRuntime.Databases;
-using KMPRuntime.Databases.Dbf;
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 {
     public partial class F5_Wpis_LICENCJI : System.Windows.Forms.Form

@@ -5,16 +5,8 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using ZenteNor.AppModel;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ControlManager;
-using KMPRuntime.Flow.Framework;
-using KMPRuntime.Flow.Framework.Forms;
-using KMPRuntime.Flow.Accessors;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Flow.Attributes;
-using KMPRuntime.Flow.DB;
-using KMPRuntime.Flow.ControlManager.EventGenerator;
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR {	/// <summary>
 	/// class F5_Wpis_LICENCJI.
 	/// </summary>

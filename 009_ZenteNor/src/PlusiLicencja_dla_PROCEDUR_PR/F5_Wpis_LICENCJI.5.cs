@@ -6,9 +6,6 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 	using System.Windows.Forms;
 	using System.Drawing;
 	using KMPRuntime;
-	using KMPRuntime.Core;
-	using KMPRuntime.Core.System;
-	using KMPRuntime.Core.System.Data;
 	
 	public partial class F5_Wpis_LICENCJI : System.Windows.Forms.Form
 	{

@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Application;
-using KMPRuntime.Interface;
 using KMPRuntime.Attribute;
 
 using ACT = KMPRuntime.Data;

@@ -6,20 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using ZenteNor.AllPrograms;
 using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.Labels_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.Buttons_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.Panels_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.Components_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.GroupBoxes_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.ListBoxes_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.TimePickers_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.RadioButtons_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.ComboBoxes_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.CheckBoxes_;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.TableFreeCtrl;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.TableFreeCtrl.Rows;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.TableFreeCtrl.Columns;
-using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.DateTimePickers_;
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 {
 	public partial class F8_Czas : Form

@@ -1,7 +1,6 @@
 using System;
 using ZenteNor.Model;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenteNor.PlusiLicencja_dla_PROCEDUR_PR;

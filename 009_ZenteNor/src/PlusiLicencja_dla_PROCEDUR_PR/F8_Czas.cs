@@ -1,7 +1,4 @@
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR {
-    using ZenteNorBasic;
-    using ZenteNorBasic.Recordsets;
-    using ZenteNorBasic.Forms;
     using RalsaDex;
     using System;
     using System.ComponentModel;
@@ -9,7 +6,6 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR {
     using System.Runtime.CompilerServices;
     using KMPRuntime.Lang;
     using KMPRuntime;
-    using KMPRuntime.Runtime.Crystal;
     
     
     public partial class F8_Czas : System.Windows.Forms.Form {

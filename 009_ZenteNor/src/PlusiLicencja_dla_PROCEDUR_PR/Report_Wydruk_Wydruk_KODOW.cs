@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Compare;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sort;
-using KMPRuntime.WinAPI;
 
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 {

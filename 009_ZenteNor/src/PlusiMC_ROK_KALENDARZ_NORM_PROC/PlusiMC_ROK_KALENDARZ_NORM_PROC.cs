@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Designer;
 using KMPRuntime.Report;
 using ZenteNor.Model;
 namespace ZenteNor.PlusiMC_ROK_KALENDARZ_NORM_PROC

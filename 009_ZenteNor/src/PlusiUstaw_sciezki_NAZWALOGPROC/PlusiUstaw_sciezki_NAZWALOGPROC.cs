@@ -4,7 +4,6 @@ namespace ZenteNor.PlusiUstaw_sciezki_NAZWALOGPROC
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Menu;
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Model;
 

@@ -8,7 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using dbZenteNor;
 
 namespace ZenteNor.PriritraLicencja_dla_PROCEDUR_PR
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
