@@ -1,5 +1,5 @@
 // Stand-in for KMPRuntime.Lang.Numbers, the runtime's number functions, written from ZenteNor's
-// callers (Round, div, IsInRange, Max, Min).
+// callers (Round, div, IsInRange, Max, Min). Round and div are called on the number too (value.Round(2)).
 namespace KMPRuntime.Lang
 {
     using System;
@@ -9,7 +9,7 @@ namespace KMPRuntime.Lang
         /// <summary>
         /// Rounds to the given decimals, halves away from zero (12.345 -> 12.35).
         /// </summary>
-        public static decimal Round(decimal value, int decimals)
+        public static decimal Round(this decimal value, int decimals)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }
