@@ -5,7 +5,8 @@ namespace KMPRuntime.Database
 {
     public class DataFilter
     {
-        private readonly int size;
+        private int size;
+        private System.Collections.Generic.List<int> rows;
 
         public DataFilter(int size)
         {
@@ -15,12 +16,21 @@ namespace KMPRuntime.Database
         /// <summary>The data row shown at position, or -1 when there is none.</summary>
         public int Index(int position)
         {
-            return position >= 0 && position < size ? position : -1;
+            if (position < 0 || position >= size)
+                return -1;
+            return rows == null ? position : rows[position];
         }
 
         public int IndexSize()
         {
             return size;
+        }
+
+        /// <summary>Shows only these data rows, in this order (TableHandler applies the view's Range).</summary>
+        internal void Keep(System.Collections.Generic.List<int> dataRows)
+        {
+            rows = new System.Collections.Generic.List<int>(dataRows);
+            size = rows.Count;
         }
     }
 }

@@ -4,5 +4,7 @@ namespace KMPRuntime.Database
 {
     public interface ISqlTable
     {
+        int KeyCount();
+        string GetKey(int key, bool normalOrder);
     }
 }

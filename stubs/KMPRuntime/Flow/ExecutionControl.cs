@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using KMPRuntime.Database;
 
 namespace KMPRuntime.Flow
 {
@@ -222,6 +223,145 @@ namespace KMPRuntime.Flow
 		public void ApplicationEvents()
 		{
 			Application.DoEvents();
+		}
+
+		#endregion
+
+		#region Searching and sorting a table view
+
+		private readonly List<SearchValue> searchValues = new List<SearchValue>();
+		private readonly List<SqlColumn> sortColumns = new List<SqlColumn>();
+		private string searchText;
+
+		/// <summary>The table view of the task, set by its TableHandler.</summary>
+		internal TableHandler Table;
+
+		/// <summary>The ORDER BY the user chose (F9 / sort), used while IsCustomSort is set.</summary>
+		public string CustomSort;
+		public bool IsCustomSort;
+
+		public void ClearSearchableValues()
+		{
+			searchValues.Clear();
+		}
+
+		/// <summary>A value of the loaded row that Ctrl+F searches in.</summary>
+		public void AddSearchableValue(SearchValue value)
+		{
+			searchValues.Add(value);
+		}
+
+		/// <summary>
+		/// Asks for a text and selects the next row of the table view showing it in one of its
+		/// searchable values. False when the user cancels or no row after the selected one holds it.
+		/// </summary>
+		public bool SearchRecord()
+		{
+			string text = Ask.Text("Szukaj", searchText ?? "");
+			if (string.IsNullOrEmpty(text) || text.Trim().Length == 0)
+				return false;
+			searchText = text;
+			return SearchNextRecord();
+		}
+
+		/// <summary>Looks for the text of the last search again, from the row after the selected one.</summary>
+		public bool SearchNextRecord()
+		{
+			if (searchText == null)
+				return SearchRecord();
+			return Table != null && Table.Find(searchText, searchValues);
+		}
+
+		public void ResetSortColumns()
+		{
+			sortColumns.Clear();
+		}
+
+		/// <summary>Offers a column of the table for sorting by SortByCols.</summary>
+		public void AddSortColumn(SqlColumn column)
+		{
+			sortColumns.Add(column);
+		}
+
+		/// <summary>Lets the user pick one of the offered columns; the view is then sorted by it.</summary>
+		public void SortByCols(ISqlTable table)
+		{
+			List<string> captions = sortColumns.ConvertAll(column => column.Caption);
+			int chosen = Ask.Choice("Sortowanie", captions);
+			if (chosen < 0)
+				return;
+			CustomSort = DataEngine.MakeSafeName(sortColumns[chosen].Name);
+			IsCustomSort = true;
+		}
+
+		/// <summary>Lets the user pick one of the table's keys; the view is then sorted by it.</summary>
+		public void SortByIndex(ISqlTable table)
+		{
+			List<string> keys = new List<string>();
+			for (int key = 1; key <= table.KeyCount(); key++)
+				keys.Add(table.GetKey(key, true));
+			int chosen = Ask.Choice("Klucz", keys);
+			if (chosen < 0)
+				return;
+			CustomSort = keys[chosen];
+			IsCustomSort = true;
+		}
+
+		/// <summary>The two small windows that searching and sorting ask the user with.</summary>
+		private static class Ask
+		{
+			public static string Text(string caption, string text)
+			{
+				using (Form form = Window(caption))
+				{
+					TextBox box = new TextBox { Text = text };
+					box.SetBounds(12, 12, 276, 20);
+					form.Controls.Add(box);
+					return form.ShowDialog(FormStack.Stack.TopForm()) == DialogResult.OK ? box.Text : null;
+				}
+			}
+
+			public static int Choice(string caption, IList<string> items)
+			{
+				if (items.Count == 0)
+					return -1;
+				using (Form form = Window(caption))
+				{
+					ListBox list = new ListBox();
+					list.SetBounds(12, 12, 276, 20);
+					foreach (string item in items)
+						list.Items.Add(item);
+					list.SelectedIndex = 0;
+					list.DoubleClick += (sender, e) => form.DialogResult = DialogResult.OK;
+					form.Controls.Add(list);
+					form.ClientSize = new System.Drawing.Size(300, 60 + 16 * Math.Min(items.Count, 12));
+					list.Height = form.ClientSize.Height - 56;
+					return form.ShowDialog(FormStack.Stack.TopForm()) == DialogResult.OK ? list.SelectedIndex : -1;
+				}
+			}
+
+			private static Form Window(string caption)
+			{
+				Form form = new Form
+				{
+					Text = caption,
+					FormBorderStyle = FormBorderStyle.FixedDialog,
+					StartPosition = FormStartPosition.CenterParent,
+					MaximizeBox = false,
+					MinimizeBox = false,
+					ShowInTaskbar = false,
+					ClientSize = new System.Drawing.Size(300, 76)
+				};
+				Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+				Button cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+				ok.SetBounds(132, 44, 75, 24);
+				cancel.SetBounds(213, 44, 75, 24);
+				form.Controls.Add(ok);
+				form.Controls.Add(cancel);
+				form.AcceptButton = ok;
+				form.CancelButton = cancel;
+				return form;
+			}
 		}
 
 		#endregion
