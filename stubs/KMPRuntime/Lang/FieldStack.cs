@@ -231,7 +231,7 @@ namespace KMPRuntime.Lang
             return Parent.Locate(position);
         }
 
-        private static object ParentTask(object task)
+        internal static object ParentTask(object task)
         {
             FieldInfo named = null;
             foreach (FieldInfo field in task.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
