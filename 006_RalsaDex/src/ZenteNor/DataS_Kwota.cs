@@ -1,50 +1,91 @@
-using System;
+namespace ZenteNor.Model
+{
+    using System;
+    using KMPRuntime.Lang;
 
-using KMPRuntime.Lang;
-
-namespace ZenteNor.Model {
-// The next function encapsulates a single variable
-// Symbol : S_Kwota
-// Label  : S_Kwota ->S_Kwota<-
 public class DataS_Kwota
 {
-  private const string format_S_Kwota = "N#########.##C";
-  public decimal field_S_Kwota = 0M;
-  public bool isDirty_S_Kwota = false;
-  
-  public virtual string FormatS_Kwota {
-    get { return format_S_Kwota; }
-  }
-  
-  public virtual decimal S_Kwota {
-    get { return field_S_Kwota; }
-    set { // set with event
-      if (field_S_Kwota != Numbers.Round(value, 2)) {
-        field_S_Kwota = Numbers.Round(value, 2);
-        isDirty_S_Kwota = true;
-        if (eventUpdate_S_Kwota!=null) eventUpdate_S_Kwota(this,null);
-      }
+     #region Constructor - Destructor
+
+     public  DataS_Kwota() 
+     {
+     }
+
+     #endregion
+     #region Support routim
+     public virtual string FormatS_Kwota
+     {
+          get { return  "N#########.##C";}
+     }
+
+     public virtual decimal S_Kwota
+     {
+          get { return  field_S_Kwota; }
+          set 
+          {
+               // The amount is rounded to 2 decimals before comparing. Setting 100.004 over a
+               // stored 100.00 counts as no change if Round returns 100.00.
+               if (field_S_Kwota!=KMPRuntime.Lang.Numbers.Round(value,2)) 
+               { 
+                    field_S_Kwota=KMPRuntime.Lang.Numbers.Round(value,2);
+                    isDirty_S_Kwota=true; 
+                    if(eventUpdate_S_Kwota!=null)
+                    {
+                         eventUpdate_S_Kwota(this, null);
+                    }
+               } 
+          }
+     }
+
+     public virtual string S_Kwota_String
+     {
+          get { return  KMPRuntime.Lang.Language.Str(S_Kwota,format_S_Kwota);}
+          // Parses with ValDec using format_S_Kwota and then goes through the property, so the
+          // parsed amount is rounded to 2 decimals.
+          set { S_Kwota= KMPRuntime.Lang.Language.ValDec(value,format_S_Kwota); }
+     }
+     public event  System.EventHandler eventUpdate_S_Kwota;
+
+     #endregion
+     #region Data format constant
+    private const string format_S_Kwota= "N#########.##C";
+     #endregion
+     #region Data varrable
+     public decimal field_S_Kwota=0;
+    public bool isDirty_S_Kwota= false;
+
+    #endregion
+    #region Support routim
+
+     public virtual void Reset()
+     {
+          // Writes the backing field directly, so no event fires and the dirty flag is left
+          // unchanged.
+          field_S_Kwota=0;
     }
-  } // end of [S_Kwota decimal]
-  
-  public virtual string S_Kwota_String {
-    get { return Language.Str(S_Kwota, format_S_Kwota); }
-    set { S_Kwota = Language.ValDec(value, format_S_Kwota, 0M); }
-  }
-  //Event
-  public event EventHandler eventUpdate_S_Kwota;
-  
-  public virtual void Reset() {
-    field_S_Kwota=0M;
-  }
-  
-  public virtual void Register(FieldStack reflect, string name) {
-    reflect.Register(name, null, typeof(decimal),
-      ()=>{ return S_Kwota; },
-      delegate(object val) { S_Kwota=(decimal)val; },
-      delegate(object val) { field_S_Kwota=(decimal)val; },
-      ()=>{ return isDirty_S_Kwota; }
-    );
-  }
-} // end of [class DataS_Kwota]
+
+     public virtual void Register(KMPRuntime.Lang.FieldStack reflect, string name)
+     {
+          reflect.Register(name, null, typeof(Decimal), 
+             delegate
+             {
+                  return S_Kwota;
+             }, 
+             delegate(object val)
+             {
+                  S_Kwota = (Decimal)val;
+             }, 
+             delegate(object val)
+             {
+                  // A raw write stores the amount unrounded, without marking dirty or raising the
+                  // event.
+                  field_S_Kwota = (Decimal)val;
+             }, 
+             delegate()
+             {
+                     return isDirty_S_Kwota;
+             });
+    }
+      #endregion
+}
 }

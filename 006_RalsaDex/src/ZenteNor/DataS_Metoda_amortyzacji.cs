@@ -1,47 +1,91 @@
-using System;
+namespace ZenteNor.Model
+{
+    using System;
+    using KMPRuntime.Lang;
 
-using KMPRuntime.Lang;
-
-namespace ZenteNor.Model {
-// The next function encapsulates a single variable
-// Symbol : S_Metoda_amortyzacji
-// Label  : S_Metoda_amortyzacji ->S_Metoda_amortyzacji<-
 public class DataS_Metoda_amortyzacji
 {
-  private const string format_S_Metoda_amortyzacji = "XX";
-  public string field_S_Metoda_amortyzacji = Language.ZeroStr("", "XX");
-  public string[] range_S_Metoda_amortyzacji = { "L liniowa", "D degresywna", "LD degresywna w fazie liniowej", "S 100% umorzenia", "K", "P preferencyjna" };
-  public bool isDirty_S_Metoda_amortyzacji = false;
-  
-  public virtual string FormatS_Metoda_amortyzacji {
-    get { return format_S_Metoda_amortyzacji; }
-  }
-  
-  public virtual string S_Metoda_amortyzacji {
-    get { return field_S_Metoda_amortyzacji; }
-    set { // set with event
-      if (field_S_Metoda_amortyzacji != value.ZeroStr(format_S_Metoda_amortyzacji)) {
-        field_S_Metoda_amortyzacji = value.ZeroStr(format_S_Metoda_amortyzacji);
-        isDirty_S_Metoda_amortyzacji = true;
-        if (eventUpdate_S_Metoda_amortyzacji!=null) eventUpdate_S_Metoda_amortyzacji(this,null);
-      }
+     #region Constructor - Destructor
+
+     public  DataS_Metoda_amortyzacji() 
+     {
+     }
+
+     #endregion
+     #region Support routim
+     public virtual string FormatS_Metoda_amortyzacji
+     {
+          get { return  "XX";}
+     }
+
+     public virtual string S_Metoda_amortyzacji
+     {
+          get { return  field_S_Metoda_amortyzacji; }
+          set 
+          {
+               // The value is normalised with the two-character format before comparing and
+               // storing. The setter does not consult range_S_Metoda_amortyzacji, so any string
+               // is accepted.
+               if (field_S_Metoda_amortyzacji!=KMPRuntime.Lang.Language.ZeroStr(value,format_S_Metoda_amortyzacji)) 
+               { 
+                    field_S_Metoda_amortyzacji=KMPRuntime.Lang.Language.ZeroStr(value,format_S_Metoda_amortyzacji);
+                    isDirty_S_Metoda_amortyzacji=true; 
+                    if(eventUpdate_S_Metoda_amortyzacji!=null)
+                    {
+                         eventUpdate_S_Metoda_amortyzacji(this, null);
+                    }
+               } 
+          }
+     }
+     public event  System.EventHandler eventUpdate_S_Metoda_amortyzacji;
+
+     #endregion
+     #region Data format constant
+    private const string format_S_Metoda_amortyzacji= "XX";
+     #endregion
+     #region Data varrable
+     public string field_S_Metoda_amortyzacji=KMPRuntime.Lang.Language.ZeroStr("",format_S_Metoda_amortyzacji);
+    public bool isDirty_S_Metoda_amortyzacji= false;
+
+    /// <summary>
+    /// A list of choices for this field. The shown code never reads it, so adding or removing an
+    /// entry does not change what the setter accepts.
+    /// </summary>
+    public String[] range_S_Metoda_amortyzacji= new String[] {"L liniowa",
+"D degresywna",
+"LD degresywna w fazie liniowej",
+"S 100% umorzenia",
+"K"};
+    #endregion
+    #region Support routim
+
+     public virtual void Reset()
+     {
+          // Writes the backing field directly, so no event fires and the dirty flag is left
+          // unchanged.
+          field_S_Metoda_amortyzacji=KMPRuntime.Lang.Language.ZeroStr("",format_S_Metoda_amortyzacji);
     }
-  } // end of [S_Metoda_amortyzacji string]
-  
-  //Event
-  public event EventHandler eventUpdate_S_Metoda_amortyzacji;
-  
-  public virtual void Reset() {
-    field_S_Metoda_amortyzacji="".ZeroStr(format_S_Metoda_amortyzacji);
-  }
-  
-  public virtual void Register(FieldStack reflect, string name) {
-    reflect.Register(name, null, typeof(string),
-      ()=>{ return S_Metoda_amortyzacji; },
-      delegate(object val) { S_Metoda_amortyzacji=(string)val; },
-      delegate(object val) { field_S_Metoda_amortyzacji=(string)val; },
-      ()=>{ return isDirty_S_Metoda_amortyzacji; }
-    );
-  }
-} // end of [class DataS_Metoda_amortyzacji]
+
+     public virtual void Register(KMPRuntime.Lang.FieldStack reflect, string name)
+     {
+          reflect.Register(name, null, typeof(String), 
+             delegate
+             {
+                  return S_Metoda_amortyzacji;
+             }, 
+             delegate(object val)
+             {
+                  S_Metoda_amortyzacji = (String)val;
+             }, 
+             delegate(object val)
+             {
+                  field_S_Metoda_amortyzacji = (String)val;
+             }, 
+             delegate()
+             {
+                  return isDirty_S_Metoda_amortyzacji;
+             });
+    }
+      #endregion
+}
 }

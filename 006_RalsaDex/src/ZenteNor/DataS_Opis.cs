@@ -1,46 +1,83 @@
-using System;
+namespace ZenteNor.Model
+{
+    using System;
+    using KMPRuntime.Lang;
 
-using KMPRuntime.Lang;
-
-namespace ZenteNor.Model {
-// The next function encapsulates a single variable
-// Symbol : S_Opis
-// Label  : S_Opis ->S_Opis<-
 public class DataS_Opis
 {
-  private const string format_S_Opis = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-  public string field_S_Opis = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-  public bool isDirty_S_Opis = false;
-  
-  public virtual string FormatS_Opis {
-    get { return format_S_Opis; }
-  }
-  
-  public virtual string S_Opis {
-    get { return field_S_Opis; }
-    set { // set with event
-      if (field_S_Opis != value.ZeroStr(format_S_Opis)) {
-        field_S_Opis = value.ZeroStr(format_S_Opis);
-        isDirty_S_Opis = true;
-        if (eventUpdate_S_Opis!=null) eventUpdate_S_Opis(this,null);
-      }
+     #region Constructor - Destructor
+
+     public  DataS_Opis() 
+     {
+     }
+
+     #endregion
+     #region Support routim
+     public virtual string FormatS_Opis
+     {
+          get { return  "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";}
+     }
+
+     public virtual string S_Opis
+     {
+          get { return  field_S_Opis; }
+          set 
+          {
+               // The value is normalised through ZeroStr with the field format before comparing,
+               // so only a change in the normalised value counts as an update.
+               if (field_S_Opis!=KMPRuntime.Lang.Language.ZeroStr(value,format_S_Opis)) 
+               { 
+                    field_S_Opis=KMPRuntime.Lang.Language.ZeroStr(value,format_S_Opis);
+                    isDirty_S_Opis=true; 
+                    if(eventUpdate_S_Opis!=null)
+                    {
+                         eventUpdate_S_Opis(this, null);
+                    }
+               } 
+          }
+     }
+     public event  System.EventHandler eventUpdate_S_Opis;
+
+     #endregion
+     #region Data format constant
+    private const string format_S_Opis= "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+     #endregion
+     #region Data varrable
+     public string field_S_Opis=KMPRuntime.Lang.Language.ZeroStr("",format_S_Opis);
+    public bool isDirty_S_Opis= false;
+
+    #endregion
+    #region Support routim
+
+     public virtual void Reset()
+     {
+          // Writes the backing field directly, so no event fires and the dirty flag is left
+          // unchanged.
+          field_S_Opis=KMPRuntime.Lang.Language.ZeroStr("",format_S_Opis);
     }
-  } // end of [S_Opis string]
-  
-  //Event
-  public event EventHandler eventUpdate_S_Opis;
-  
-  public virtual void Reset() {
-    field_S_Opis="".ZeroStr(format_S_Opis);
-  }
-  
-  public virtual void Register(FieldStack reflect, string name) {
-    reflect.Register(name, null, typeof(string),
-      ()=>{ return S_Opis; },
-      delegate(object val) { S_Opis=(string)val; },
-      delegate(object val) { field_S_Opis=(string)val; },
-      ()=>{ return isDirty_S_Opis; }
-    );
-  }
-} // end of [class DataS_Opis]
+
+     public virtual void Register(KMPRuntime.Lang.FieldStack reflect, string name)
+     {
+          reflect.Register(name, null, typeof(String), 
+             delegate
+             {
+                  return S_Opis;
+             }, 
+             delegate(object val)
+             {
+                  S_Opis = (String)val;
+             }, 
+             delegate(object val)
+             {
+                  // Stores the value without normalisation, without marking dirty and without
+                  // raising the event.
+                  field_S_Opis = (String)val;
+             }, 
+             delegate()
+             {
+                  return isDirty_S_Opis;
+             });
+    }
+      #endregion
+}
 }
