@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 using ZenteNor.Model;
 using System.Xml.Linq;
-using System.Data.Linq;
 //#support{modules, Expr, Action, Prog}
 namespace ZenteNor.PlusPola_Spisowe_F5_SL
 {     //>Drukuj

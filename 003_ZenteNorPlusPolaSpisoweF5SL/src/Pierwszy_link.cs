@@ -6,11 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Navigator;
-using KMPRuntime.Graphic;
-using KMPRuntime.DataProvider;
-using KMPRuntime.DataConnector;
-using KMPRuntime.FileSystem;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

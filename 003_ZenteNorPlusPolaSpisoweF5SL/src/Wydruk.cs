@@ -1,28 +1,12 @@
 using System.Data;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Console;
-using KMPRuntime.Database.Data;
-using KMPRuntime.Database.Field;
-using KMPRuntime.Database.SQL;
-using KMPRuntime.Database.Table;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Validation.Predefined;
-using KMPRuntime.ViewElement;
-using KMPRuntime.ViewElement.Grid;
 
 using ZenteNor.AllPrograms;
-using AMor.Database.Field;
-using AMor.Database.Table;
-using AMor.Extended.Controls;
-using AMor.Extended.Data;
-using AMor.Extended.Wydruki;
 using RalsaDex;
-using AMor.Program;
-using AMor.User;
-using AMor.View;
 
 namespace ZenteNor.PlusPola_Spisowe_F5_SL
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.Query;
-using DBConst = KMPRuntime.Database.Const.QueryBuilder;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using RalsaDex;

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using static ZenteNor.Model.Structures;
 namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 {
 	/// <summary>

@@ -8,13 +8,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQLController;
-using KMPRuntime.Types;
-using KMPRuntime.Types.Collections;
-using KMPRuntime.Widgets;
-using KMPRuntime.Widgets.Objects;
 using Model = RalsaDex;
-using KMPRuntime.Widgets.Primitives;
 
 namespace ZenteNor.Pozycja_ze_slownika_F5_ODP  {
   /// <summary>

@@ -4,10 +4,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 using RalsaDex;
 namespace ZenteNor.SolraNix_PK_Odpis_ODP
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using KMPRuntime.Error;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using System.Windows.Forms;

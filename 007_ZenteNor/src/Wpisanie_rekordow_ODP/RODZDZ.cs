@@ -3,23 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using RalsaDex;
-using RalsaDex.Home;
-using RalsaDex.BasicTables;
-using RalsaDex.BasicMethods;
-using RalsaDex.СontractorsManagement;
-using KMPRuntime.MessageBox;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQLBatchGeneration;
 using KMPRuntime.Lang;
-using KMPRuntime.Rich;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Enum;
-using KMPRuntime.Program;
-using KMPRuntime.Program.Reports;
-using KMPRuntime.Application;
-using KMPRuntime.System;
-using KMPRuntime.Excel;
 
 namespace ZenteNor.Wpisanie_rekordow_ODP
 {

@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Standard;
-using KMPRuntime.Data;
 using ZenteNor.Model;
 namespace ZenteNor.Wpisanie_rekordow_ODP {
 	/// <summary>

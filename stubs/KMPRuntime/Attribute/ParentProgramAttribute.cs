@@ -15,10 +15,14 @@ namespace KMPRuntime.Attribute
 		{
 		}
 
-		public ParentProgramAttribute(bool fromRepository, bool isTask)
+		/// <remarks>
+		/// The converter names the two flags differently from file to file; a constructor holds one
+		/// pair of names, and (input, output) is the pair the procedures' files name.
+		/// </remarks>
+		public ParentProgramAttribute(bool input, bool output)
 		{
-			FromRepository = fromRepository;
-			IsTask = isTask;
+			FromRepository = input;
+			IsTask = output;
 		}
 
 		/// <summary>The parent is any caller that asked the repository for the procedure.</summary>

@@ -1,0 +1,20 @@
+namespace ZenteNor.AllPrograms
+{
+	/// <summary>
+	/// Contract for the footer line of a printout: given the print width, RET_Linia_1 returns the line.
+	/// </summary>
+	public interface IPlusiStopka_wydruku_WYDRUK
+	{
+		int P_szer_wydruku { get; }
+
+		string RET_Linia_1 { get; }
+
+		void Run(int? ParamP_szer_wydruku, string ParamRET_Linia_1);
+
+		void Terminate();
+
+		void CloseForm();
+
+		bool ProcessKeys(bool sendKeyBack);
+	}
+}
