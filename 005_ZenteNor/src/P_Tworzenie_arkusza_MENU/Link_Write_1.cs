@@ -2,16 +2,13 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
 {
 	using System.Data;
 	using System.Windows.Forms;
-	using KMPRuntime.Properties;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using Tcalc;
 	using KMPRuntime;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Model;
-	using ZenteNor.AllPrograms.Impl;
 	
 	/** Metoda zapisuje pozycję środka trwałego w arkuszu inwentaryzacji. */
 	public class Link_Write_1

@@ -1,21 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Core;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Scripting;
-using KMPRuntime.Tools;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Compact;
 using ZenteNor.Main_Program;
 using RalsaDex;
-using RalsaDex.Financial_Accounting;
-using RalsaDex.Human_Resources_Management;
-using RalsaDex.Trade;
-using AMor.Plus_Menu;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Tworzenie_arkusza_MENU

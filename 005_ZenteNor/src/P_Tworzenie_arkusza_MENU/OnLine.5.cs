@@ -7,9 +7,6 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU {
 	using System.Xml.Serialization;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.WinForms;
-	using KMPRuntime.Data;
-	using KMPRuntime.Resources;
 	using ZenteNor;
 	
 	public partial class OnLine : System.Windows.Forms.Form {

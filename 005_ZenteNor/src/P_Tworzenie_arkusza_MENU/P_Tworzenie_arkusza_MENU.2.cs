@@ -1,15 +1,10 @@
 using ZenteNor.AllPrograms;
-using ZenteNor.AllPrograms.PrintProperties;
 using ZenteNor.Model;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Desktop;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using System;
 namespace ZenteNor.P_Tworzenie_arkusza_MENU
 {

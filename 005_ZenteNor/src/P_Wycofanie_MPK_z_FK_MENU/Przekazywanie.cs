@@ -1,16 +1,10 @@
 using System.Collections;
 using System.Windows.Forms;
 
-using Clarion;
-using Clarion.Windows.Forms;
-using Clarion.Application.RegExp;
 
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Ctrl;
 using KMPRuntime.Flow;
-using KMPRuntime.MultiBinding;
 using KMPRuntime.Attribute;
 
 using RalsaDex;

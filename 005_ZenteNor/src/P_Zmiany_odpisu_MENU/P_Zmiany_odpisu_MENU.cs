@@ -5,9 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.System;
-using KMPRuntime.Collections;
 
 namespace ZenteNor.P_Zmiany_odpisu_MENU
 {

@@ -4,22 +4,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.BrowseUI.v2;
 using ZenteNor.Main_Program;
-using ZenteNor.TEryt;
-using ZenteNor.TNag_inw;
-using ZenteNor.TDalrafen_inw;
-using ZenteNor.TPoleSpis;
-using ZenteNor.TNazwa;
-using ZenteNor.TCzSklKs;
-using ZenteNor.TKRSCo;
-using ZenteNor.TSyZak;
-using ZenteNor.TSyStan;
-using ZenteNor.TSyMod;
 using System.Collections.Generic;
 
 

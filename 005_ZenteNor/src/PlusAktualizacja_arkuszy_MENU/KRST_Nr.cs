@@ -1,13 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
-using KMPRuntime.Media;
-using KMPRuntime.Publishing;
-using KMPRuntime.Scripting;
 using System;
 using ZenteNor.Model;
 

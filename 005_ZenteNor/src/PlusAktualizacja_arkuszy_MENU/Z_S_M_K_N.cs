@@ -1,7 +1,6 @@
 namespace ZenteNor.PlusAktualizacja_arkuszy_MENU {
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using System.Collections;

@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
 using KMPRuntime.Lang;
 using ZenteNor.Model;
  

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Common;
 
 namespace ZenteNor.PlusNaglowek_arkusza_MENU
 {

@@ -5,12 +5,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 	using System.Windows.Forms;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
-	using KMPRuntime.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Flow.ClassRepository;
-	using KMPRuntime.Flow.Database;
-	using KMPRuntime.Flow.Database.Association;
 	using ZenteNor.AllPrograms;
 
 // Form Naglowek_arkusza_MENU

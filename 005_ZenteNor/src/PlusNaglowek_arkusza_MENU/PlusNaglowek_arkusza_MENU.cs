@@ -2,16 +2,13 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 {
 	using System;
 	using System.Windows.Forms;
-	using KMPRuntime.Properties;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using Tcalc;
 	using KMPRuntime;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Model;
-	using ZenteNor.AllPrograms.Impl;
 	
 	/// <summary>
 	/// Menu step for the sheet header. It logs the start, asks for the count details, opens header

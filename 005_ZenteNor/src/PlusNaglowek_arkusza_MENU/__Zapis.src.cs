@@ -1,12 +1,5 @@
-using KMPRuntime.Editors;
-using KMPRuntime.Initialize;
-using KMPRuntime.Border;
-using KMPRuntime.Messages;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.SySlownik;
-using KMPRuntime.Param;
-using KMPRuntime.Files;
 using System;
 using System.Collections;
 using System.Collections.Generic;

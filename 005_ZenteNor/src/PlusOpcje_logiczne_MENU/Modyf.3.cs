@@ -4,7 +4,6 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU {
 	using KMPRuntime.Lang;
 	using KMPRuntime;
 	using KMPRuntime.Database;
-	using KMPRuntime.RDB;
 	using KMPRuntime.Flow;
 	using System.Collections;
 	using Model = RalsaDex;

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Printer;
 using KMPRuntime.UI;
 
 namespace ZenteNor.PlusOpcje_logiczne_MENU

@@ -6,7 +6,6 @@ using KMPRuntime.Report;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Global;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using RalsaDex;

@@ -7,7 +7,6 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     using System.Drawing;
     using System.Data;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logic;
     using KMPRuntime;
     using RalsaDex;
     using KMPRuntime.Database;

@@ -10,7 +10,6 @@ using ZenteNor.Const;
 using KPR_ = KMPRuntime.Lang.Events;
 using static KMPRuntime.Lang.Dates;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Numbers;
 using static KMPRuntime.Lang.Bits;
 using static KMPRuntime.Lang.Win32.Context;
 using static KMPRuntime.Lang.Events;

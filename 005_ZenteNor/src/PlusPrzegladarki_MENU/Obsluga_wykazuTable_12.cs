@@ -1,6 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
-using KMPRuntime.Detached;
 using KMPRuntime.UI;
 using ZenteNor.Model;
 using System.ComponentModel;

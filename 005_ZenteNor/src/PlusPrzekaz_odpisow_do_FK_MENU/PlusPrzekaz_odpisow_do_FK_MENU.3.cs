@@ -6,16 +6,11 @@ using CCTL = System.ComponentModel.TypeConverter;
 using THIS_FORM = ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Data;
-using KMPRuntime.Debugging;
 using KMPRuntime.Flow;
-using KMPRuntime.FormTemplates;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;
-using AMor.Tables;
 namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU {
 	public partial class PlusPrzekaz_odpisow_do_FK_MENU : System.Windows.Forms.Form, IPlusPrzekaz_odpisow_do_FK_MENU {
 		

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 

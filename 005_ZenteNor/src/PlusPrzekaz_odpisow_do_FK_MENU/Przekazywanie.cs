@@ -1,15 +1,12 @@
 namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU ;
 using KMPRuntime ;
 using KMPRuntime.Attribute ;
-using KMPRuntime.Data ;
 using KMPRuntime.Flow ;
-using KMPRuntime.Form ;
 using KMPRuntime.Lang ;
 using System ;
 using ZenteNor ;
 using ZenteNor.AllPrograms ;
 using RalsaDex ;
-using AMor.Lib ;
 using Input = KMPRuntime.Form.Form.Input ;
 using Error = KMPRuntime.Form.Form.Error ;
 using Warning = KMPRuntime.Form.Form.Warning ;

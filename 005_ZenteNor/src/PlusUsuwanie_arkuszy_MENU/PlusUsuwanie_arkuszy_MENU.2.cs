@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using RalsaDex;

@@ -1,8 +1,5 @@
-using KMPRuntime.Mem;
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using AMor.Layout.allforms;
-using KMPRuntime.SYS;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

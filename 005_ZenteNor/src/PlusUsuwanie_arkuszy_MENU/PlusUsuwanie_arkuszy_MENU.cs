@@ -1,5 +1,4 @@
 namespace ZenteNor.PlusUsuwanie_arkuszy_MENU {
-  using KMPRuntime.Shell;
   using System.Data;
   using KMPRuntime.Database;
   using ZenteNor.AllPrograms;
@@ -15,7 +14,6 @@ namespace ZenteNor.PlusUsuwanie_arkuszy_MENU {
   using System.Windows.Forms;
   using System.Windows.Forms.Layout;
   using System.Runtime.CompilerServices;
-  using KMPRuntime.Mobile;
 
   public partial class PlusUsuwanie_arkuszy_MENU : Form, IPlusUsuwanie_arkuszy_MENU {
     public ExecutionControl executionControl;

@@ -4,12 +4,8 @@ using System.ComponentModel;
 using ZenteNor.AllPrograms;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Persistence;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.Runtime;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Designer;
-using KMPRuntime.Threading;
 
 namespace ZenteNor.PlusUsuwanie_arkuszy_MENU
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Ui;
 
 namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 {

@@ -1,22 +1,13 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using static KMPRuntime.Flow.ClassRepository;
-using static KMPRuntime.Flow.ControlMethods;
-using static KMPRuntime.KMPReportSupportLib;
-using static KMPRuntime.KMPSupportLib;
-using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Numbers;
-using static KMPRuntime.Lang.Conversions;
-using static ZenteNor.ExternalFunctions.ExternalFunctions;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1
 {

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU

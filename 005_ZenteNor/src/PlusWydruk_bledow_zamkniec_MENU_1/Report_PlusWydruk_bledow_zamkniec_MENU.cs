@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZenteNor.AllPrograms;
-using ZenteNor.Library;
-using ZalbeVan;
 using ZenteNor.Model;
 
 namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1

@@ -4,18 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.File;
 using static KMPRuntime.Lang.Dialogs;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.Numbers;
 using static KMPRuntime.Lang.StringConverter;
 using static KMPRuntime.Lang.Similar;
 
 namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
-	using KMPRuntime.Input;
 	using ZenteNor.AllPrograms;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;

@@ -10,7 +10,6 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using KMPRuntime.LiveViewDefs;
     using KMPRuntime.Attribute;
 
     /// <summary>

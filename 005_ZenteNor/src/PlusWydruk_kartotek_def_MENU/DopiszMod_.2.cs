@@ -5,11 +5,8 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
     using System;
     using System.Runtime;
     using System.Windows.Forms;
-    using Dba;
     using KMPRuntime.Auth;
     using ZenteNor.AllPrograms;
-    using ProgWeryfikacja_klawiszy;
-    using ZenteNor.HelpPrograms;
 
     public partial class DopiszMod_ : Form
     {

@@ -5,8 +5,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using ZenteNor.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Debug;
-using KMPRuntime.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
 
