@@ -1,0 +1,14 @@
+namespace ZenteNor.AllPrograms
+{
+	/// <summary>
+	/// Contract for building the inventory-number stack of a settlement year.
+	/// </summary>
+	public interface IPlusStos_NrInw_buduj_PROC
+	{
+		void Run();
+		void Run(int? ParamPAR_Rok_S, int? ParamPAR_KRST, string ParamRET_NrInw);
+		void Terminate();
+		void CloseForm();
+		bool ProcessKeys(bool sendKeyBack);
+	}
+}
