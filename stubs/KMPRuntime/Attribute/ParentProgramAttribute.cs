@@ -25,6 +25,15 @@ namespace KMPRuntime.Attribute
 			IsTask = output;
 		}
 
+		/// <summary>
+		/// The named forms that some procedures write ([ParentProgram(subRun: true, subInit: true)],
+		/// [ParentProgram(nullChecking: false)], ...); they mark the parent field the same way.
+		/// </summary>
+		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
+			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false)
+		{
+		}
+
 		/// <summary>The parent is any caller that asked the repository for the procedure.</summary>
 		public bool FromRepository { get; }
 
