@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.Flow
 {
@@ -206,15 +207,35 @@ namespace KMPRuntime.Flow
 				CurrentControl.Focus();
 		}
 
+		/// <summary>Keys a task that has ended kept away from its caller's KeyClear; see CanAcceptKeys.</summary>
+		private static readonly List<string> parkedKeys = new List<string>();
+
 		/// <summary>
 		/// A form takes keys while its task runs and is not loading a row, and it is not parked on
-		/// its record-init control between two rows.
+		/// its record-init control between two rows; otherwise its ProcessKeys drops the buffer.
+		/// Every ProcessKeys asks its child tasks first, also those whose form has closed: such a
+		/// task answers false after setting the buffer aside, so that the keys typed in the window
+		/// still running reach it there (the next running task to ask gets them back).
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			if (!IsActive || IsTerminating || DisableKeys)
+			if (!IsActive || IsOnClosed || form == null || form.IsDisposed)
+			{
+				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
+					parkedKeys.Add(key);
 				return false;
-			if (form == null || form.IsDisposed)
+			}
+			if (parkedKeys.Count > 0)
+			{
+				List<string> waiting = new List<string>();
+				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
+					waiting.Add(key);
+				parkedKeys.AddRange(waiting);
+				foreach (string key in parkedKeys)
+					Keyboard.KeyPut(key);
+				parkedKeys.Clear();
+			}
+			if (IsTerminating || DisableKeys)
 				return false;
 			return recordInitControl == null || !recordInitControl.Visible;
 		}
