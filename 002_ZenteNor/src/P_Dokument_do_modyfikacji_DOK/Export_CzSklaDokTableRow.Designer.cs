@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using ZenteNor;
-using ZenteNor.Serwis;
-using ZenteNor.Dokumenty_do_modyfikacji;
 namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 {
 	public partial class Export_CzSklaDokTableRow

@@ -5,12 +5,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using ZenteNor;
-using ZenteNor.Serwis;
-using ZenteNor.Dokumenty_do_modyfikacji;
 namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 {
 	/// <summary>

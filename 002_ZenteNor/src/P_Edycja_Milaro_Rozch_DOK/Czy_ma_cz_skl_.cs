@@ -5,9 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Query;
 using KMPRuntime.Report;
-using KMPRuntime.Control;
 using RalsaDex;
 
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK

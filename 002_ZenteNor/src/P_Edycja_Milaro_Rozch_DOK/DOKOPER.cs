@@ -1,16 +1,9 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Action;
-using KMPRuntime.Areas;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Menu;
-using KMPRuntime.System;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using RalsaDex;
 
 

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using KMPRuntime.Lang;
-using KIS_Manager;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Procedures;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK

@@ -3,7 +3,6 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
     using ZenteNor.AllPrograms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Text;
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;

@@ -1,7 +1,6 @@
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK {
     using System;
     using System.Windows.Forms;
-    using KMPShared;
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

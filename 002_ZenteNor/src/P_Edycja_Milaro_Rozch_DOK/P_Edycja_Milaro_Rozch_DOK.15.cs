@@ -2,17 +2,9 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK {
     using System;
     using System.Collections;
     using KMPRuntime.Lang;
-    using KMPRuntime.Db;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Doc;
-    using KMPRuntime.DB;
-    using KMPRuntime.LiveDB;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Ctx;
-    using KMPRuntime.IO;
-    using KMPRuntime.Xml;
     using ZenteNor.AllPrograms;
     using System.Windows.Forms;
     

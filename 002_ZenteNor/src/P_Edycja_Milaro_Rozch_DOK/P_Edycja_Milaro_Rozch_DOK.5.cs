@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Obj;
-using KMPRuntime.Forms;
-using KMPRuntime.Application;
-using KMPRuntime.Application.Actions;
 using KMPRuntime.Database;
 using RalsaDex;
 using ZenteNor.AllPrograms;

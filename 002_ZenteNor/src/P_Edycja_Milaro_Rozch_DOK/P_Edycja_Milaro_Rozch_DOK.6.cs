@@ -2,8 +2,6 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK {
 	#region auto generated code - do not modify
 	using System;
 	using System.Windows.Forms;
-	using KMP;
-	using KMP.KmpControls;
     using RalsaDex;
 
 	#pragma warning disable 1591

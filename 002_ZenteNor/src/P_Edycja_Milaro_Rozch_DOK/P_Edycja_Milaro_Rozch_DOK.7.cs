@@ -2,12 +2,8 @@
 using System;
 using System.Dynamic;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Persistence;
-using KMPRuntime.Security;
 using ZenteNor.AllPrograms;
-using AMor.DataModel;
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 {
 public partial class P_Edycja_Milaro_Rozch_DOK: System.Windows.Forms.Form, IP_Edycja_Milaro_Rozch_DOK

@@ -4,7 +4,6 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 {
     using System; 
     using KMPRuntime;
-    using KMPRuntime.ControlsExtended;
     using KMPRuntime.Lang;
 
 	#region public partial class P_Edycja_Milaro_Rozch_DOK : System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Milaro_Rozch_DOK

@@ -6,9 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Set;
 using KMPRuntime.UI;
-using KMPRuntime.Operacje;
 
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 {

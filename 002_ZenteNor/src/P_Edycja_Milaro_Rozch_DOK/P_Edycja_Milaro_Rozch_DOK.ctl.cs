@@ -4,12 +4,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
   using System.Collections.Generic;
   using System.Windows.Forms;
   using KMPRuntime.UI;
-  using KMPRuntime.UI.Data;
-  using KMPRuntime.UI.Exceptions;
-  using KMPRuntime.UI.Logging;
   using ZenteNor.AllPrograms;
-  using AMor.Common.Formularze;
-  using RalsaDex.Programy_Rozch_DOK;
   using RalsaDex;
 
   public partial class P_Edycja_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Edycja_Milaro_Rozch_DOK

@@ -4,7 +4,6 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK {
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using Application;
     using RalsaDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK {
 public partial class P_Edycja_Zmiany_odpisu_DOK: System.Windows.Forms.Form, AllPrograms.IP_Edycja_Zmiany_odpisu_DOK {

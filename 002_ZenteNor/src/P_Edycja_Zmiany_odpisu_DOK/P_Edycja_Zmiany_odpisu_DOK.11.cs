@@ -5,10 +5,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
     using System.Windows.Forms;
     using ZenteNor.AllPrograms;
     using ZenteNor.Main_Program;
-    using KMPRuntime.Data;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Interfaces;
-    using KMPRuntime.SourceExtensions;
 
 	public partial class P_Edycja_Zmiany_odpisu_DOK: global::System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Zmiany_odpisu_DOK
 	{

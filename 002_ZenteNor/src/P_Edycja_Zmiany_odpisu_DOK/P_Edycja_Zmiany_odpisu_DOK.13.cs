@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using RalsaDex;
 using Void = System.Void;
-using Resources;
 using KMPRuntime.Flow.ClassRepository;
 using ZenteNor.AllPrograms;
 

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Lang.Debugger;
 using System.Data.SqlClient;
-using KMPRuntime.Base;
 using ZenteNor;
-using ZenteNor.AllPrograms.Dokumenty;
-using ZenteNor.AllPrograms.Mat_Opa;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {

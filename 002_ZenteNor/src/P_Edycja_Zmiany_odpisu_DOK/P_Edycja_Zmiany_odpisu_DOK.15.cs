@@ -2,11 +2,6 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     using System;
     using System.ComponentModel;
-    using KMPRuntime.Data;
-    using KMPRuntime.Data.TypedDataSet;
-    using AMor.Raporty.Fiszka_srodka_Trwalego;
-    using AMor.Raporty.Ksiegowanie_MO;
-    using AMor.Shared;
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Lang;

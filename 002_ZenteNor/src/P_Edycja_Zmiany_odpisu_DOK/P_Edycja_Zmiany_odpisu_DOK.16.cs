@@ -1,8 +1,6 @@
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
-using KMPRuntime.Languages;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
@@ -10,7 +8,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using KMPRuntime.Model;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {

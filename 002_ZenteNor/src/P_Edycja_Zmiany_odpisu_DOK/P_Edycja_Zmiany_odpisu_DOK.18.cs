@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DokLib;
-using DokLib.Contexts;
-using KMPRuntime.Db;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
@@ -14,7 +10,6 @@ using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
-	using _SchemaInstanceVar = P_Edycja_Zmiany_odpisu_DOKTo4119708710;
 	
 	/// <summary>P_Edycja_Zmiany_odpisu_DOK</summary>
 	public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form, IP_Edycja_Zmiany_odpisu_DOK

@@ -1,10 +1,7 @@
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using KMP.FlowHandler;
-using KMPRuntime.Detachable;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menus;
 using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;

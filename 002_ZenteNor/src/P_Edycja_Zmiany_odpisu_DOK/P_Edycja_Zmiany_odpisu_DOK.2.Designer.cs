@@ -3,7 +3,6 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using AMor.Utils;
     using KMPRuntime.UI;
 
     public partial class P_Edycja_Zmiany_odpisu_DOK : Form, ZenteNor.AllPrograms.IP_Edycja_Zmiany_odpisu_DOK

@@ -1,16 +1,9 @@
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
   using KMPRuntime.Lang;
-  using AMor.KMP;
-  using KMPRuntime.Rtl_Ext;
-  using AMor.UtilityFunctions;
   using ZenteNor.AllPrograms;
   using System.Windows.Forms;
   using RalsaDex;
-  using KMPRuntime.Rtl_Ext.DataR;
-  using ZenteNor.AllPrograms.P_InfoOpen;
-  using ZenteNor.AllPrograms.P_ImportWzor;
-  using AMor.Dal_dbo_SlownikAnalitykF;
   public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Zmiany_odpisu_DOK
   {
     /// <summary>

@@ -2,17 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataProvider;
-using KMPRuntime.Logic;
 using KMPRuntime.UI;
-using DateTool = KMPRuntime.UI.DateTool;
-using KMPRuntime.DataProvider.DbQuery;
-using KMPRuntime.DataProvider.MData;
-using KMP.DataProvider;
-using KMP.DataProvider.Proc;
 using ZenteNor.AllPrograms;
-using ZenteNor.AllPrograms.Dok;
-using ZenteNor.AllPrograms.Model;
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
 	public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form , IP_Edycja_Zmiany_odpisu_DOK 

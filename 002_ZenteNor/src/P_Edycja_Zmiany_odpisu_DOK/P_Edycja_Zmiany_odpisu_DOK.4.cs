@@ -8,14 +8,9 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Forms;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.Resources;
-using KMPRuntime.AppsToDB;
 using KMPRuntime.Lang;
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Crp;
 	#region KDKView_P_Edycja_Zmiany_odpisu_DOK
 	namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK {
 		public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form, IP_Edycja_Zmiany_odpisu_DOK {

@@ -3,10 +3,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
     using ZenteNor.AllPrograms;
     using RalsaDex;
     using KMPRuntime;
-    using KMPRuntime.Controls;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Closures;
     using System.Data;
     using System.Windows.Forms;
 

@@ -2,12 +2,9 @@
 
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using AMor.ProgramsAccess;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Utilities;
-using KMPRuntime.Versions;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 using ZenteNor.AllPrograms;
-using Kadry;
 using System.Windows.Forms;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK

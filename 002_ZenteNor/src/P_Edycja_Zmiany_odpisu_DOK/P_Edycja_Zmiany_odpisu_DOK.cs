@@ -6,10 +6,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 	using System.ComponentModel.Design;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Type;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
-	using KMPRuntime.Utility;
 	using KMPRuntime.Database;
 	using ZenteNor.AllPrograms;
 

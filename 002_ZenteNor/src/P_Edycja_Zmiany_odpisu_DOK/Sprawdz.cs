@@ -2,19 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Record;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
 using KMPRuntime.Lang;
-using KMPRuntime.Parse;
-using KMPRuntime.Variant;
-using KMPRuntime.View;
 
 using RalsaDex;
 using KMPRuntime.Report;
-using KMPRuntime.Dialog;
-using KMPRuntime.Drawing;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {

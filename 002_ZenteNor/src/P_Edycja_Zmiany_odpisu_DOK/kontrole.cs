@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Gui;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -2,14 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Presisters;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Framework;
-using KMPRuntime.Events;
 using KMPRuntime.Auth;
 using RalsaDex;
 

@@ -14,17 +14,13 @@ using StreamReader = System.IO.StreamReader;
 using StreamWriter = System.IO.StreamWriter;
 using System.Web;
 using System.Configuration;
-using KMPRuntime.Exceptions;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.Classes;
 using ZenteNor;
-using am_AMOR;
-using am_amor;
 using ZenteNor.AllPrograms;
 
 
@@ -285,10 +281,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.Classes;
 using ZenteNor;
-using am_AMOR;
-using am_amor;
 using ZenteNor.AllPrograms;
 
 

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
-using AMor.AMLib;
 using ZenteNor.Const;
-using ZenteNor.P_Start_Specjalne_DOK.My;
 using RalsaDex;
-using AMor.Module;
-using AMor.Subprogram;
 using ZenteNor.Main_Program;
 using ZenteNor.AllPrograms;
 

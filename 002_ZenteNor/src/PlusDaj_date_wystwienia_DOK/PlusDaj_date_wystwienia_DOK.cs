@@ -2,16 +2,8 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Visual;
-using KMPRuntime.Printing;
-using KMPRuntime.Controls;
-using KMPRuntime.MSSystem;
-using KMPRuntime.WindowsPort;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Chart.Recorder;
-using KMPRuntime.Internal;
 using KMPRuntime.Attribute;
 using ZenteNor;
 using RalsaDex;

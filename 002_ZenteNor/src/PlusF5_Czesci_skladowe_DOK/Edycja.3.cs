@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Shared;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

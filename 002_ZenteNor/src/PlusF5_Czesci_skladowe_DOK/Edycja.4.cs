@@ -5,13 +5,10 @@ namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
     using System.Data;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Diagnostics;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using Tasks = KMPRuntime.Flow.Tasks;
     using ZenteNor.AllPrograms;
     using RalsaDex;
 

@@ -3,12 +3,10 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using KMPRuntime.IO;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Printer;
 
 namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
 {   

@@ -5,18 +5,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Biuro;
-using KMPRuntime.Handel;
-using KMPRuntime.Logistyka;
-using KMPRuntime.Księgowość;
-using KMPRuntime.Podatki;
 using KMPRuntime.UI;
-using KMPRuntime.Pakiety;
-using KMPRuntime.UI_Kontrol;
 using ZenteNor.Model;
-using ZenteNor.Init;
-using ZenteNor.Model.Components;
-using ZenteNor.Model.Constants;
 
 
 #endregion

@@ -5,12 +5,9 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Projections;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using AMor.Support;
 namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
 {
 	public partial class Edycja: Form

@@ -3,8 +3,6 @@ namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.GraphicsI;
-	using KMPRuntime.Reports;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
 	using RalsaDex;

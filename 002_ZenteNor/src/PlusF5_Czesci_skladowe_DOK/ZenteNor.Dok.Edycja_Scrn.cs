@@ -2,21 +2,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Management;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Parameters;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
-using KMPRuntime.Services;
-using KMPRuntime.Graphics.Reports;
-using KMPRuntime.UI.Reports;
-using OleDocument=KMPRuntime.UI.OleDocument;
 
-using MPR=KMPRuntime.Resources.Parameters;
-using BPR=KMPRuntime.Resources.BoxParameters;
-using KMPRuntime.Constants;
 
 namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
 {

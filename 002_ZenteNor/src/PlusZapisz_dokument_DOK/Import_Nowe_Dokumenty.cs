@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.Database.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
-using KMPRuntime.Ui;
 using KMPRuntime.Attribute;
-using KMPRuntime.Ui.Native;
-using KMPRuntime.Ui.Native.Text;
 using KMPRuntime.Auth;
 
 namespace ZenteNor.PlusZapisz_dokument_DOK

@@ -4,7 +4,6 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Std;
     
     /// <summary>
     /// Computes the current-month write-off, book and tax depreciation for a taken-in asset on the

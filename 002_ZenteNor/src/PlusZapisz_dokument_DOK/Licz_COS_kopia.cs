@@ -4,10 +4,8 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 	using System.Collections;
 	using System.Windows.Forms;
 	using RalsaDex;
-	using KMPRuntime.Globals;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Form;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
 	/// <summary>

@@ -1,14 +1,8 @@
 namespace ZenteNor.PlusZapisz_dokument_DOK
 {
     using System.Windows.Forms;
-    using KMPRuntime.Assemblies;
-    using KMPRuntime.Collection;
     using KMPRuntime.Database;
-    using KMPRuntime.IO;
-    using KMPRuntime.Log;
     using KMPRuntime.Lang;
-    using KMPRuntime.WinForms;
-    using KMPRuntime.Xml.Schema;
     using KMPRuntime;
     
     /// Klasa Report_Import_Nowe_Dokumenty_Import_Nowe_Dokumenty_ROB.
