@@ -52,7 +52,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
  public bool field_v_odpbranz;
  public bool isDirty_v_odpbranz;
  public bool isDirty_vButtonOK;
- [ParentProgram(topDisplay:true, allowInvoke:true)]
+ [ParentProgram(true, true)]
  public object parent;
  
  public TableAMParAmor tableAMParAmorLink4 = new TableAMParAmor();

@@ -381,7 +381,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
         /// <summary>
         /// invoke callback of parent window
         /// </summary>
-        [ParentProgram(master:true,isForm:true)]
+        [ParentProgram(true, true)]
         public object parent;
         public ExecutionControl executionControl;
         public FieldStack reflect;
