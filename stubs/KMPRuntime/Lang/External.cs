@@ -1,0 +1,95 @@
+// Stand-in for KMPRuntime.Lang.External, the runtime's calls out of the program, written from
+// ZenteNor's callers: a program run with a command line ("zebra.exe file", true = wait until it
+// ends), and a function of another .NET module called by name ("Module.Function" with its
+// arguments, or the assembly, the class and the method). Modules are looked up among the loaded
+// assemblies, then as Module.dll/.exe beside the program; a module that is not there is an error.
+namespace KMPRuntime.Lang
+{
+    using System;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+
+    public static class External
+    {
+        /// <summary>Starts the program of the command line; with wait, returns its exit code.</summary>
+        public static int ExternalProgramCall(string commandLine, bool wait = false)
+        {
+            string line = (commandLine ?? "").Trim();
+            string file, arguments;
+            if (line.StartsWith("\""))
+            {
+                int close = line.IndexOf('"', 1);
+                file = close < 0 ? line.Substring(1) : line.Substring(1, close - 1);
+                arguments = close < 0 ? "" : line.Substring(close + 1).Trim();
+            }
+            else
+            {
+                int space = line.IndexOf(' ');
+                file = space < 0 ? line : line.Substring(0, space);
+                arguments = space < 0 ? "" : line.Substring(space + 1).Trim();
+            }
+            using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
+            {
+                if (!wait || process == null)
+                    return 0;
+                process.WaitForExit();
+                return process.ExitCode;
+            }
+        }
+
+        /// <summary>"Module.Function" called with the arguments.</summary>
+        public static object ExecuteUserFunction(string function, params object[] arguments)
+        {
+            int dot = (function ?? "").LastIndexOf('.');
+            if (dot <= 0)
+                throw new ArgumentException("No module in the function name " + function);
+            string module = function.Substring(0, dot);
+            string name = function.Substring(dot + 1);
+            Assembly assembly = Module(module);
+            foreach (Type type in assembly.GetExportedTypes())
+            {
+                MethodInfo method = type.GetMethod(name, BindingFlags.Public | BindingFlags.Static);
+                if (method != null)
+                    return method.Invoke(null, Fit(method, arguments));
+            }
+            throw new MissingMethodException(module, name);
+        }
+
+        /// <summary>The method of the class in the assembly called with the arguments.</summary>
+        public static object ExecuteUserFunction(string assemblyName, string className, string methodName, params object[] arguments)
+        {
+            Type type = Module(assemblyName).GetType(className, true);
+            MethodInfo method = type.GetMethod(methodName, BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
+            if (method == null)
+                throw new MissingMethodException(className, methodName);
+            object target = method.IsStatic ? null : Activator.CreateInstance(type);
+            return method.Invoke(target, Fit(method, arguments));
+        }
+
+        private static Assembly Module(string name)
+        {
+            Assembly loaded = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(
+                a => string.Equals(a.GetName().Name, name, StringComparison.OrdinalIgnoreCase));
+            if (loaded != null)
+                return loaded;
+            foreach (string extension in new[] { ".dll", ".exe" })
+            {
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + extension);
+                if (File.Exists(path))
+                    return Assembly.LoadFrom(path);
+            }
+            throw new FileNotFoundException("The module " + name + " is not beside the program", name + ".dll");
+        }
+
+        /// <summary>The arguments as the method takes them: one array argument may hold them all.</summary>
+        private static object[] Fit(MethodInfo method, object[] arguments)
+        {
+            arguments = arguments ?? new object[0];
+            if (arguments.Length == 1 && arguments[0] is object[] && method.GetParameters().Length != 1)
+                arguments = (object[])arguments[0];
+            return arguments;
+        }
+    }
+}
