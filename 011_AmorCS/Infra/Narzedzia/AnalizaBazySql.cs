@@ -130,9 +130,8 @@ namespace Infra.Narzedzia
         /// </summary>
         public void ZmienNazweKolumny(string tabela, string staraNazwa, string nowaNazwa)
         {
-            baza.PolBezW("exec sp_rename @0, @1, 'COLUMN'",
-                tabela + "." + staraNazwa, DbType.String, 256,
-                nowaNazwa, DbType.String, 128);
+            baza.PolBezW("exec sp_rename '" + (tabela + "." + staraNazwa).Replace("'", "''") + "', '" +
+                nowaNazwa.Replace("'", "''") + "', 'COLUMN'");
         }
 
         public bool CzyTabelaMaKolumne(string tabela, string kolumna)
