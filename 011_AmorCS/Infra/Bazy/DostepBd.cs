@@ -101,7 +101,7 @@ namespace Infra.Bazy
             {
                 if (parametry[i * 3 + 1] == null)
                     continue;
-                SqlParameter par = cmd.CreateParameter();
+                SqlParameter par = new SqlParameter();
                 par.ParameterName = "@" + i.ToString();
                 par.DbType = (DbType)parametry[i * 3 + 1];
                 if (i * 3 + 2 < parametry.Length && parametry[i * 3 + 2] != null)
