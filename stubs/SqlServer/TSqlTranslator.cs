@@ -49,6 +49,7 @@ namespace System.Data.SqlClient
                 Definition(t);
             Top(t);
             Functions(t);
+            Aliases(t);
             if (returning != null && returning.Count > 0)
             {
                 t.Add(new TSqlToken('w', "RETURNING"));
@@ -275,6 +276,19 @@ namespace System.Data.SqlClient
                     if (t[i].IsOp("(")) depth++;
                     else if (t[i].IsOp(")")) depth--;
                     else if (depth == 0 && t[i].IsOp(",")) t.Insert(++i, new TSqlToken('w', "ADD"));
+                }
+            }
+        }
+
+        /// <summary>AS 'name': a column alias written as a string is a quoted name, its case kept.</summary>
+        private static void Aliases(List<TSqlToken> t)
+        {
+            for (int i = 1; i < t.Count; i++)
+            {
+                if (t[i].Kind == 's' && t[i - 1].Is("AS"))
+                {
+                    string name = Unquote(t[i].Text);
+                    t[i] = new TSqlToken('i', Quote(name), name);
                 }
             }
         }
