@@ -229,6 +229,10 @@ namespace System.Data.SqlClient
             if (i < 0)
                 throw new InvalidOperationException("Must declare the scalar variable \"@" + name + "\".");
             object value = command.Parameters[i].Value ?? DBNull.Value;
+            // A string longer than the parameter's Size is cut to it, as SqlClient sends it.
+            int size = command.Parameters[i].Size;
+            if (value is string && size > 0 && ((string)value).Length > size)
+                value = ((string)value).Substring(0, size);
             if (value is string || value is char || value == DBNull.Value)
                 return new NpgsqlParameter("p_" + name, NpgsqlDbType.Unknown) { Value = value is char ? value.ToString() : value };
             return new NpgsqlParameter("p_" + name, value);
