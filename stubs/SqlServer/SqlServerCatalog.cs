@@ -1,8 +1,9 @@
 // SQL Server stand-in (System.Data.SqlClient over PostgreSQL through Npgsql), written from its callers:
 // maps SQL Server connection strings to Npgsql's, creates a missing database, and keeps in each database the
-// schema "sqlserver" that serves sysobjects, object_id, OBJECTPROPERTY, the INFORMATION_SCHEMA views
-// (names compared without regard to case, as SQL Server does), + on strings, and int to bit wherever the
-// two meet (SQL Server converts 1/0 to bit; here the database's int-to-boolean cast is made implicit).
+// schema "sqlserver" that serves sysobjects, object_id, OBJECTPROPERTY, COLUMNPROPERTY (IsIdentity), the
+// INFORMATION_SCHEMA views (names compared without regard to case, as SQL Server does), + on strings, and
+// int to bit wherever the two meet (SQL Server converts 1/0 to bit; here the database's int-to-boolean cast
+// is made implicit).
 using System.Collections.Generic;
 using System.Data.Common;
 using Npgsql;
@@ -11,7 +12,7 @@ namespace System.Data.SqlClient
 {
     internal static class SqlServerCatalog
     {
-        private const string Version = "SQL Server stand-in 2";
+        private const string Version = "SQL Server stand-in 3";
         private static readonly HashSet<string> ready = new HashSet<string>();
 
         private const string Helpers = @"
@@ -31,9 +32,13 @@ CREATE OR REPLACE VIEW sqlserver.sysobjects AS
   FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
   WHERE n.nspname = 'public' AND c.relkind IN ('r', 'p', 'v');
 CREATE OR REPLACE FUNCTION sqlserver.object_id(text) RETURNS int LANGUAGE sql STABLE AS
-  $f$ SELECT id FROM sqlserver.sysobjects WHERE name = translate(regexp_replace($1, '^\[?dbo\]?\.', '', 'i'), '[]', '') $f$;
+  $f$ SELECT id FROM sqlserver.sysobjects WHERE name = translate(regexp_replace($1 COLLATE ""C"", '^\[?dbo\]?\.', '', 'i'), '[]', '') $f$;
 CREATE OR REPLACE FUNCTION sqlserver.objectproperty(int, text) RETURNS int LANGUAGE sql STABLE AS
   $f$ SELECT CASE WHEN lower($2) = 'isusertable' THEN (SELECT count(*)::int FROM sqlserver.sysobjects WHERE id = $1 AND xtype = 'U') END $f$;
+CREATE OR REPLACE FUNCTION sqlserver.columnproperty(int, text, text) RETURNS int LANGUAGE sql STABLE AS
+  $f$ SELECT CASE WHEN lower($3) = 'isidentity' THEN (SELECT CASE WHEN a.attidentity <> '' OR coalesce(pg_get_expr(d.adbin, d.adrelid), '') LIKE 'nextval(%' THEN 1 ELSE 0 END
+    FROM pg_attribute a LEFT JOIN pg_attrdef d ON d.adrelid = a.attrelid AND d.adnum = a.attnum
+    WHERE a.attrelid = $1 AND a.attname::text = lower($2) COLLATE ""C"" AND NOT a.attisdropped) END $f$;
 CREATE OR REPLACE VIEW sqlserver.is_tables AS
   SELECT current_database()::text AS table_catalog, 'dbo'::text AS table_schema,
          table_name::text COLLATE sqlserver.ci AS table_name, table_type::text AS table_type
