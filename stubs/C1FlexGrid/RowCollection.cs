@@ -46,11 +46,14 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>Height of a row in pixels.</summary>
+        /// <summary>
+        /// Height of a row in pixels; never lower than the grid's text needs, since DataGridView
+        /// draws no text in a cell lower than its font and padding.
+        /// </summary>
         public int DefaultSize
         {
             get { return grid.RowTemplate.Height; }
-            set { grid.RowTemplate.Height = value; }
+            set { grid.RowTemplate.Height = System.Math.Max(value, grid.Font.Height + 5); }
         }
 
         public Row this[int index]
