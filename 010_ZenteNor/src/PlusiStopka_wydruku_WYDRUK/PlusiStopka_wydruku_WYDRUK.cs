@@ -17,7 +17,7 @@ namespace ZenteNor.PlusiStopka_wydruku_WYDRUK {
 /// Builds the closing line of a printout: an end-of-report marker, then the installation name,
 /// module name and version, right-aligned to the page width given in P_szer_wydruku.
 /// </summary>
-public class PlusiStopka_wydruku_WYDRUK : ZenteNor.AllPrograms.IPlusiStopka_wydruku_WYDRUK {
+public class PlusiStopka_wydruku_WYDRUK : ZenteNor.AllPrograms.IPlusiStopka_wydruku_WYDRUK, ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX {
 
 private const string format_P_szer_wydruku = "###";
 private const string format_RET_Linia_1 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
