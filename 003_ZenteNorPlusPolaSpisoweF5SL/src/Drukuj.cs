@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Xml.Linq;
 //#support{modules, Expr, Action, Prog}
 namespace ZenteNor.PlusPola_Spisowe_F5_SL

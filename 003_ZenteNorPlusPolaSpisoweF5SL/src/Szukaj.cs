@@ -58,9 +58,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
             RegisterFields();
         }
 
-        private ZenteNor.Model.DataSySlownik data_v_SyTyp = (ZenteNor.Model.DataSySlownik) new ZenteNor.Model.DataSySlownik();
+        private RalsaDex.DataSySlownik data_v_SyTyp = (RalsaDex.DataSySlownik) new RalsaDex.DataSySlownik();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataSySlownik v_SyTyp
+        public virtual RalsaDex.DataSySlownik v_SyTyp
         {
             get { return data_v_SyTyp; }
         }
@@ -102,9 +102,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
                 v_czytane_syTyp = Language.ValBool(value, format_v_czytane_syTyp);
             }
         }
-        private ZenteNor.Model.Datanazwa_1 data_v_nazwa = (ZenteNor.Model.Datanazwa_1) new ZenteNor.Model.Datanazwa_1();
+        private RalsaDex.Datanazwa_1 data_v_nazwa = (RalsaDex.Datanazwa_1) new RalsaDex.Datanazwa_1();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.Datanazwa_1 v_nazwa
+        public virtual RalsaDex.Datanazwa_1 v_nazwa
         {
             get { return data_v_nazwa; }
         }
@@ -207,9 +207,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
                 }
             }
         }
-        private ZenteNor.Model.DataTak_Nie_P data_vOK = (ZenteNor.Model.DataTak_Nie_P) new ZenteNor.Model.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_vOK = (RalsaDex.DataTak_Nie_P) new RalsaDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataTak_Nie_P vOK
+        public virtual RalsaDex.DataTak_Nie_P vOK
         {
             get { return data_vOK; }
         }

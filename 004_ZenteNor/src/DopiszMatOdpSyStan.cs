@@ -36,8 +36,8 @@ namespace ZenteNor
 			private DataEngine							DataSource12tableAMSMOd;
 
 			//**** MODULES
-			private ZenteNor.Model.DataKonto_anal_ 			data_PARSyStan = new ZenteNor.Model.DataKonto_anal_();
-			private ZenteNor.Model.DataKonto_anal_ 			data_PARSyMOd = new ZenteNor.Model.DataKonto_anal_();
+			private RalsaDex.DataKonto_anal_ 			data_PARSyStan = new RalsaDex.DataKonto_anal_();
+			private RalsaDex.DataKonto_anal_ 			data_PARSyMOd = new RalsaDex.DataKonto_anal_();
 			
 			//*** MEMBERS
 			[ParentProgram(true, true)]
@@ -111,8 +111,8 @@ namespace ZenteNor
 			}
 
 			//*** MODULE HANDLERS
-			public virtual ZenteNor.Model.DataKonto_anal_	PARSyStan { get { return data_PARSyStan; }}
-			public virtual ZenteNor.Model.DataKonto_anal_	PARSyMOd { get { return data_PARSyMOd; }}
+			public virtual RalsaDex.DataKonto_anal_	PARSyStan { get { return data_PARSyStan; }}
+			public virtual RalsaDex.DataKonto_anal_	PARSyMOd { get { return data_PARSyMOd; }}
 
 			//*** EVENT HANDLERS
 			private void Update_PAR_Rok(object sender, EventArgs e)

@@ -47,7 +47,7 @@ namespace ZenteNor
 			public string field_PAR_Co = KMPRuntime.Lang.Language.ZeroStr("", "X");
 	
 			// Data Link Containers accessible from other modules and programs.
-			private ZenteNor.Model.DataLinia_wydruku data_v_Linia_kreska = new ZenteNor.Model.DataLinia_wydruku();
+			private RalsaDex.DataLinia_wydruku data_v_Linia_kreska = new RalsaDex.DataLinia_wydruku();
 	
 			public Ogolem_KPGSZO()
 			{
@@ -93,7 +93,7 @@ namespace ZenteNor
 			}
 	
 	
-			public virtual ZenteNor.Model.DataLinia_wydruku v_Linia_kreska
+			public virtual RalsaDex.DataLinia_wydruku v_Linia_kreska
 			{
 				get
 				{

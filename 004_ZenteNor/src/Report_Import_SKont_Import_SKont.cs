@@ -9,7 +9,7 @@ namespace ZenteNor
     using KMPRuntime.Lang;
     using KMPRuntime.DB;
     using KMPRuntime.DB.SQLGenerator;
-    using ZenteNor.Model;
+    using RalsaDex;
     using ZenteNor.View;
     using ZenteNor.Controller;
 

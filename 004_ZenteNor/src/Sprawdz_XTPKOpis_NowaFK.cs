@@ -16,9 +16,9 @@ namespace ZenteNor {
 			public ExecutionControl executionControl;
 			public FieldStack reflect;
 			public ZenteNor.Model.TableMPK_do_FK tableMPK_do_FK = new ZenteNor.Model.TableMPK_do_FK();
-			ZenteNor.Model.DataRok data_PAR_RokS = new ZenteNor.Model.DataRok();
+			RalsaDex.DataRok data_PAR_RokS = new RalsaDex.DataRok();
 			public int field_PAR_OkresO;
-			ZenteNor.Model.DataTak_Nie_P data_RET_OK = new ZenteNor.Model.DataTak_Nie_P();
+			RalsaDex.DataTak_Nie_P data_RET_OK = new RalsaDex.DataTak_Nie_P();
 			public bool isDirty_PAR_OkresO;
 			[ParentProgram( true, true)]
 			public object parent;
@@ -31,7 +31,7 @@ namespace ZenteNor {
 			public CursorParkControl recordFinalizeControl;
 			#region Properties
 			[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden)]
-			public virtual ZenteNor.Model.DataRok PAR_RokS {
+			public virtual RalsaDex.DataRok PAR_RokS {
 				get {
 					return data_PAR_RokS;
 				}
@@ -70,7 +70,7 @@ namespace ZenteNor {
 				}
 			}
 			[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden)]
-			public virtual ZenteNor.Model.DataTak_Nie_P RET_OK {
+			public virtual RalsaDex.DataTak_Nie_P RET_OK {
 				get {
 					return data_RET_OK;
 				}

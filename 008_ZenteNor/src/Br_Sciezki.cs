@@ -2,7 +2,7 @@
 using System;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using StSystem = KMPRuntime.Lang.System;
 using StLang = KMPRuntime.Lang.Language;
 using View = KMPRuntime.Database.DataEngine;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.CommonClasses;
 using System.Windows.Forms;
 using ZenteNor;

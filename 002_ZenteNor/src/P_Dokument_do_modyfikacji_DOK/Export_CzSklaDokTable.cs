@@ -3,7 +3,7 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 {
 #region Table object
 	
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	using System;
 	using System.ComponentModel;

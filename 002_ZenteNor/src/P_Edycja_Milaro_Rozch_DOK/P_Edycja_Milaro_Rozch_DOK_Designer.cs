@@ -5,7 +5,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Lang;
 
     public partial class P_Edycja_Milaro_Rozch_DOK : System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Milaro_Rozch_DOK

@@ -21,11 +21,11 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 		public P_Edycja_Zmiany_odpisu_DOK parent;
 		public Model.TableStawkiWar tableStawkiWarLink4 = new Model.TableStawkiWar();
 		private KMPRuntime.Database.DataEngine DataSource4tableStawkiWar;
-		private Model.DataData data_v_data_start = new Model.DataData();
-		private Model.DataData data_v_data_stop = new Model.DataData();
-		private Model.DataData data_v_data_akt = new Model.DataData();
-		private Model.DataS_Kwota data_v_AmBilKor_pom = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_AmPodKor_pom = new Model.DataS_Kwota();
+		private RalsaDex.DataData data_v_data_start = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_stop = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_akt = new RalsaDex.DataData();
+		private RalsaDex.DataS_Kwota data_v_AmBilKor_pom = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_AmPodKor_pom = new RalsaDex.DataS_Kwota();
 		private EventHandler updateHandler_PAR_Oblicz_korekte;
 
 		public Korekta()
@@ -65,27 +65,27 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 			set { PAR_Oblicz_korekte = KMPRuntime.Lang.Language.ValBool(value, format_PAR_Oblicz_korekte); }
 		}
 
-		public virtual Model.DataData v_data_start
+		public virtual RalsaDex.DataData v_data_start
 		{
 			get { return data_v_data_start; }
 		}
 
-		public virtual Model.DataData v_data_stop
+		public virtual RalsaDex.DataData v_data_stop
 		{
 			get { return data_v_data_stop; }
 		}
 
-		public virtual Model.DataData v_data_akt
+		public virtual RalsaDex.DataData v_data_akt
 		{
 			get { return data_v_data_akt; }
 		}
 
-		public virtual Model.DataS_Kwota v_AmBilKor_pom
+		public virtual RalsaDex.DataS_Kwota v_AmBilKor_pom
 		{
 			get { return data_v_AmBilKor_pom; }
 		}
 
-		public virtual Model.DataS_Kwota v_AmPodKor_pom
+		public virtual RalsaDex.DataS_Kwota v_AmPodKor_pom
 		{
 			get { return data_v_AmPodKor_pom; }
 		}
@@ -393,9 +393,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 		public Model.TableAMParAmor tableAMParAmorLink4 = new Model.TableAMParAmor();
 		private KMPRuntime.Database.DataEngine DataSource4tableAMParAmor;
 		public Sprawdz TaskSprawdz;
-		private Model.DataData data_v_data_start = new Model.DataData();
-		private Model.DataData data_v_data_stop = new Model.DataData();
-		private Model.DataData data_v_data_akt = new Model.DataData();
+		private RalsaDex.DataData data_v_data_start = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_stop = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_akt = new RalsaDex.DataData();
 		private EventHandler updateHandler_PAR_Sa;
 
 		public Czy_sa_dok_nowe()
@@ -435,17 +435,17 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 			set { PAR_Sa = KMPRuntime.Lang.Language.ValBool(value, format_PAR_Sa); }
 		}
 
-		public virtual Model.DataData v_data_start
+		public virtual RalsaDex.DataData v_data_start
 		{
 			get { return data_v_data_start; }
 		}
 
-		public virtual Model.DataData v_data_stop
+		public virtual RalsaDex.DataData v_data_stop
 		{
 			get { return data_v_data_stop; }
 		}
 
-		public virtual Model.DataData v_data_akt
+		public virtual RalsaDex.DataData v_data_akt
 		{
 			get { return data_v_data_akt; }
 		}

@@ -19,22 +19,22 @@ namespace ZenteNor.P_Start_Milaro_Rozch_DOK {
 
 		public ZenteNor.AllPrograms.IP_Edycja_Milaro_Rozch_DOK ProgP_Edycja_Milaro_Rozch_DOK;
 
-		private ZenteNor.Model.DataTak_Nie_P data_REK_OK;
+		private RalsaDex.DataTak_Nie_P data_REK_OK;
 
 		public OK()
 		{
-			data_REK_OK = new ZenteNor.Model.DataTak_Nie_P();
+			data_REK_OK = new RalsaDex.DataTak_Nie_P();
 			RegisterFields();
 		}
 
 		public OK(ZenteNor.P_Start_Milaro_Rozch_DOK.P_Start_Milaro_Rozch_DOK parentControl)
 		{
-			data_REK_OK = new ZenteNor.Model.DataTak_Nie_P();
+			data_REK_OK = new RalsaDex.DataTak_Nie_P();
 			parent=parentControl;
 			RegisterFields();
 		}
 
-		public virtual ZenteNor.Model.DataTak_Nie_P REK_OK
+		public virtual RalsaDex.DataTak_Nie_P REK_OK
 		{
 			get
 			{

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 #endregion

@@ -4,7 +4,7 @@ using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ZenteNor;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -16,8 +16,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF {
         [ParentProgram(false, true)]
         public Wydruk parent;
 
-        Model.DataNazwa_miesiaca data_v_nazwa_mies_od = new Model.DataNazwa_miesiaca();
-        Model.DataNazwa_miesiaca data_v_nazwa_mies_do = new Model.DataNazwa_miesiaca();
+        RalsaDex.DataNazwa_miesiaca data_v_nazwa_mies_od = new RalsaDex.DataNazwa_miesiaca();
+        RalsaDex.DataNazwa_miesiaca data_v_nazwa_mies_do = new RalsaDex.DataNazwa_miesiaca();
 
 
         public Opcje_wydruku() {
@@ -30,13 +30,13 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF {
             RegisterFields();
         }
 
-        public virtual Model.DataNazwa_miesiaca v_nazwa_mies_od {
+        public virtual RalsaDex.DataNazwa_miesiaca v_nazwa_mies_od {
             get {
                 return data_v_nazwa_mies_od;
             }
         }
 
-        public virtual Model.DataNazwa_miesiaca v_nazwa_mies_do {
+        public virtual RalsaDex.DataNazwa_miesiaca v_nazwa_mies_do {
             get {
                 return data_v_nazwa_mies_do;
             }

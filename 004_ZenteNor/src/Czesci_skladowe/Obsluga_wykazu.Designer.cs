@@ -24,7 +24,7 @@ namespace ZenteNor.Czesci_skladowe
         public string field_KL_modyfikuj = Language.ZeroStr("", format_KL_modyfikuj);
         public string field_KL_TAB = Language.ZeroStr("", format_KL_TAB);
         public Model.TableAMCzSkl tableAMCzSkl = new Model.TableAMCzSkl();
-        private Model.DataTak_Nie_P data_V_Sa_rekordy = new Model.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_V_Sa_rekordy = new RalsaDex.DataTak_Nie_P();
         public string field_v_KL_OK = Language.ZeroStr("", format_v_KL_OK);
         public ExecutionControl executionControl;
         public FieldStack reflect;
@@ -323,7 +323,7 @@ namespace ZenteNor.Czesci_skladowe
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataTak_Nie_P V_Sa_rekordy
+        public virtual RalsaDex.DataTak_Nie_P V_Sa_rekordy
         {
             get
             {

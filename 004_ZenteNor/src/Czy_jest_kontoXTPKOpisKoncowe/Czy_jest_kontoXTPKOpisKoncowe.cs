@@ -86,7 +86,7 @@ namespace ZenteNor.Czy_jest_kontoXTPKOpisKoncowe
             set { if (field_PAR_Konto != Language.ZeroStr(value, format_PAR_Konto)) { field_PAR_Konto = Language.ZeroStr(value, format_PAR_Konto); isDirty_PAR_Konto = true; if (eventUpdate_PAR_Konto != null) { eventUpdate_PAR_Konto(this, null); } } }
         }
 
-        public virtual Model.DataTak_Nie_P RET_JestKonto { get { return data_RET_JestKonto; } }
+        public virtual RalsaDex.DataTak_Nie_P RET_JestKonto { get { return data_RET_JestKonto; } }
         public virtual string FormatvWynik { get { return format_vWynik; } }
         public virtual string vWynik
         {
@@ -95,7 +95,7 @@ namespace ZenteNor.Czy_jest_kontoXTPKOpisKoncowe
             set { if (field_vWynik != Language.ZeroStr(value, format_vWynik)) { field_vWynik = Language.ZeroStr(value, format_vWynik); isDirty_vWynik = true; if (eventUpdate_vWynik != null) { eventUpdate_vWynik(this, null); } } }
         }
 
-        public virtual Model.DataPelny_plik vInfraEXE { get { return data_vInfraEXE; } }
+        public virtual RalsaDex.DataPelny_plik vInfraEXE { get { return data_vInfraEXE; } }
         public virtual string FormatvInfraUser { get { return format_vInfraUser; } }
         public virtual string vInfraUser
         {

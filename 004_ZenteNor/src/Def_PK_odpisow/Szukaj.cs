@@ -7,7 +7,7 @@ namespace ZenteNor.Def_PK_odpisow {
 	using System;
 	using System.Collections;
 	using System.Windows.Forms;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	/// <summary>
 	/// This class runs five lookups that narrow step by step, from year only down to year, month,

@@ -19,11 +19,11 @@ namespace ZenteNor.Definicja_konwersji {
    IDefinicja_konwersji
   {
     // Class Data
-     ZenteNor.Model.DataKonto_synt_ data_vStartSynt = new ZenteNor.Model.DataKonto_synt_();
-     ZenteNor.Model.DataKonto_subs_ data_vStartSubs = new ZenteNor.Model.DataKonto_subs_();
-     ZenteNor.Model.DataKonto_anal_ data_vStartAnal = new ZenteNor.Model.DataKonto_anal_();
-     ZenteNor.Model.DataSymb_GRZ data_vStartGrZd = new ZenteNor.Model.DataSymb_GRZ();
-     ZenteNor.Model.DataSYMB_Zdarzenia data_vStartZdarz = new ZenteNor.Model.DataSYMB_Zdarzenia();
+     RalsaDex.DataKonto_synt_ data_vStartSynt = new RalsaDex.DataKonto_synt_();
+     RalsaDex.DataKonto_subs_ data_vStartSubs = new RalsaDex.DataKonto_subs_();
+     RalsaDex.DataKonto_anal_ data_vStartAnal = new RalsaDex.DataKonto_anal_();
+     RalsaDex.DataSymb_GRZ data_vStartGrZd = new RalsaDex.DataSymb_GRZ();
+     RalsaDex.DataSYMB_Zdarzenia data_vStartZdarz = new RalsaDex.DataSYMB_Zdarzenia();
      public KMPRuntime.Flow.ExecutionControl executionControl; // Execution control
      public KMPRuntime.Lang.FieldStack reflect; // Reflection stack
      private const string format_v_Modyfikacja="X";
@@ -41,11 +41,11 @@ namespace ZenteNor.Definicja_konwersji {
         parent=parentControl;
         RegisterFields();
     }
-    public virtual ZenteNor.Model.DataKonto_synt_ vStartSynt {get {return data_vStartSynt;}}
-    public virtual ZenteNor.Model.DataKonto_subs_ vStartSubs {get {return data_vStartSubs;}}
-    public virtual ZenteNor.Model.DataKonto_anal_ vStartAnal {get {return data_vStartAnal;}}
-    public virtual ZenteNor.Model.DataSymb_GRZ vStartGrZd {get {return data_vStartGrZd;}}
-    public virtual ZenteNor.Model.DataSYMB_Zdarzenia vStartZdarz {get {return data_vStartZdarz;}}
+    public virtual RalsaDex.DataKonto_synt_ vStartSynt {get {return data_vStartSynt;}}
+    public virtual RalsaDex.DataKonto_subs_ vStartSubs {get {return data_vStartSubs;}}
+    public virtual RalsaDex.DataKonto_anal_ vStartAnal {get {return data_vStartAnal;}}
+    public virtual RalsaDex.DataSymb_GRZ vStartGrZd {get {return data_vStartGrZd;}}
+    public virtual RalsaDex.DataSYMB_Zdarzenia vStartZdarz {get {return data_vStartZdarz;}}
     public string[] range_v_Modyfikacja={"Tak","Nie"};
     /// <summary>
     /// Gets the default format of v-Modyfikacja

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
 

@@ -6,7 +6,7 @@ using System.Collections;
 
 using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -247,26 +247,26 @@ namespace ZenteNor.DrukujDokument
         public event EventHandler eventUpdate_v_operator;
         public event EventHandler eventUpdate_vTekstOpisu;
 
-        private RalsaDex.DataRok data_PAR_Rok_S = new Model.DataRok();
+        private RalsaDex.DataRok data_PAR_Rok_S = new RalsaDex.DataRok();
 
-        private RalsaDex.DataSY_dokumentu_Z data_PAR_GrNum = new Model.DataSY_dokumentu_Z();
+        private RalsaDex.DataSY_dokumentu_Z data_PAR_GrNum = new RalsaDex.DataSY_dokumentu_Z();
 
-        private RalsaDex.DataNR_dokumentu data_PAR_NrDok = new Model.DataNR_dokumentu();
+        private RalsaDex.DataNR_dokumentu data_PAR_NrDok = new RalsaDex.DataNR_dokumentu();
         #region "Fields"
         public string field_v_SyWydr = Language.ZeroStr("", format_v_SyWydr);
-        private RalsaDex.DataLinia_wydruku data_v_N1 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N1 = new RalsaDex.DataLinia_wydruku();
 
-        private RalsaDex.DataLinia_wydruku data_v_N2 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N2 = new RalsaDex.DataLinia_wydruku();
 
-        private RalsaDex.DataLinia_wydruku data_v_N3 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N3 = new RalsaDex.DataLinia_wydruku();
 
-        private RalsaDex.DataLinia_wydruku data_v_N4 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N4 = new RalsaDex.DataLinia_wydruku();
 
-        private RalsaDex.DataLinia_wydruku data_v_N5 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N5 = new RalsaDex.DataLinia_wydruku();
 
-        private RalsaDex.DataLinia_wydruku data_v_N6 = new Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_N6 = new RalsaDex.DataLinia_wydruku();
         public string field_v_operator = Language.ZeroStr("", format_v_operator);
-        private RalsaDex.DataTak_Nie_P data_v_DrukMPK = new Model.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_v_DrukMPK = new RalsaDex.DataTak_Nie_P();
         public string field_vTekstOpisu = Language.ZeroStr("", format_vTekstOpisu);
         #endregion "Fields"
         public KMPRuntime.Lang.FieldStack reflect;

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Sql;
 using System.Linq;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.Auth;

@@ -7,7 +7,7 @@ using KMPRuntime.Account;
 using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.EdytorNotatek {
 /// <summary>

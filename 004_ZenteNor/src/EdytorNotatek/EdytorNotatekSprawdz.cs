@@ -8,7 +8,7 @@ using KMPRuntime.Account;
 using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.EdytorNotatek {
 

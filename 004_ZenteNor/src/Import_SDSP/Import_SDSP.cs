@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Import_SDSP
 {

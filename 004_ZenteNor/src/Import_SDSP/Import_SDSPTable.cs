@@ -1,5 +1,5 @@
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 using System;
 using System.Data;
 using System.Data.SqlClient;

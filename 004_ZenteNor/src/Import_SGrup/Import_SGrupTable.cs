@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 using k=KMPRuntime.Lang.Language;
 using Decimal=System.Decimal;
 

@@ -9,7 +9,7 @@ using KMPRuntime.SQL;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Grid;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.KartotekaEdycja
 {

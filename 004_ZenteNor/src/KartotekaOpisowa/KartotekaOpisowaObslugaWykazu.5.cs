@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using Syscon.DataLink;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.KartotekaOpisowa
 {
 	public partial class KartotekaOpisowaObslugaWykazu: System.Windows.Forms.Form

@@ -4,7 +4,7 @@ namespace ZenteNor.KartotekaOpisowa
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using System.Data;
 	using System.Windows.Forms;
 	using System.Collections;

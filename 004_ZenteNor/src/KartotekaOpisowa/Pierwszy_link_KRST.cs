@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 using KMPRuntime.Forms;
 using KMPRuntime.Flow;

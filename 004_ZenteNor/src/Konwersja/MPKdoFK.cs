@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 namespace ZenteNor.Konwersja 
  { 
@@ -41,10 +41,10 @@ public class MPKdoFK : System.Windows.Forms.Form {
   /// <summary>
   /// This holds true when a conversion row was found for the current MPK.
   /// </summary>
-  private   ZenteNor.Model.DataTak_Nie_P data_vJest1 = new ZenteNor.Model.DataTak_Nie_P();
+  private   RalsaDex.DataTak_Nie_P data_vJest1 = new RalsaDex.DataTak_Nie_P();
   #region Variable vJest1
   [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataTak_Nie_P vJest1 {
+    public virtual RalsaDex.DataTak_Nie_P vJest1 {
       get { return data_vJest1; }
     }
   #endregion

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

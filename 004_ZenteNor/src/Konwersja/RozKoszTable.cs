@@ -10,7 +10,7 @@ namespace ZenteNor.Konwersja
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	/// <summary>
 	/// <p>Tabela w zadaniu 'TAMRozKoszP'.</p>

@@ -11,7 +11,7 @@ namespace ZenteNor.Konwersja
     using KMPRuntime.DB;
     using KMPRuntime.UI;
     
-    using ZenteNor.Model;
+    using RalsaDex;
     
     public partial class RozKoszTableRow : System.Windows.Forms.UserControl
     {

@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Konwersja
 {

@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.LandeRix
 {

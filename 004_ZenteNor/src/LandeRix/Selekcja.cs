@@ -13,7 +13,7 @@ using DataBaseDriver;
 using Precompiler;
 using ZenteNor.AllPrograms;
 using ZenteNor.LandeRix;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.LandeRix
 {
 	public class Selekcja

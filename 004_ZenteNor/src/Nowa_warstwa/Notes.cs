@@ -5,7 +5,7 @@ namespace ZenteNor.Nowa_warstwa
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using ZenteNor.Model;
+    using RalsaDex;
 
     public class Notes {
         public ExecutionControl executionControl;

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using System.Drawing;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Nowa_warstwa
 {

@@ -7,7 +7,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -9,9 +9,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 		public Tworz_rob TaskTworz_rob;
 		public Kasuj_zerowe TaskKasuj_zerowe;
 		public Browse TaskBrowse;
-		private ZenteNor.Model.DataData data_v_data_od = new ZenteNor.Model.DataData();
-		private ZenteNor.Model.DataData data_v_data_do = new ZenteNor.Model.DataData();
-		private ZenteNor.Model.DataData data_v_data_akt = new ZenteNor.Model.DataData();
+		private RalsaDex.DataData data_v_data_od = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_do = new RalsaDex.DataData();
+		private RalsaDex.DataData data_v_data_akt = new RalsaDex.DataData();
 		public R_i_M()
 		{
 			this.RegisterFields();
@@ -21,17 +21,17 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			this.parent = parentControl;
 			this.RegisterFields();
 		}
-		public virtual ZenteNor.Model.DataData v_data_od
+		public virtual RalsaDex.DataData v_data_od
 		{
 			get { return data_v_data_od; }
 		}
 
-		public virtual ZenteNor.Model.DataData v_data_do
+		public virtual RalsaDex.DataData v_data_do
 		{
 			get { return data_v_data_do; }
 		}
 
-		public virtual ZenteNor.Model.DataData v_data_akt
+		public virtual RalsaDex.DataData v_data_akt
 		{
 			get { return data_v_data_akt; }
 		}

@@ -36,44 +36,44 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
         private DataEngine DataSource43tableAMParAmor;
 
         public bool isDirty_P_Wart_WszMilaroNMilaro = false;
-        public virtual Model.DataRok v0_rok {
+        public virtual RalsaDex.DataRok v0_rok {
             get { return data_v0_rok; }
         }
-        public virtual Model.DataMiesiac P_mc {
+        public virtual RalsaDex.DataMiesiac P_mc {
             get { return data_P_mc; }
         }
-        public virtual Model.DataRok P_rok {
+        public virtual RalsaDex.DataRok P_rok {
             get { return data_P_rok; }
         }
-        public virtual Model.DataTak_Nie_P P_ST {
+        public virtual RalsaDex.DataTak_Nie_P P_ST {
             get { return data_P_ST; }
         }
-        public virtual Model.DataTak_Nie_P P_WNP {
+        public virtual RalsaDex.DataTak_Nie_P P_WNP {
             get { return data_P_WNP; }
         }
-        public virtual Model.DataTak_Nie_P P_Sum_sytetet {
+        public virtual RalsaDex.DataTak_Nie_P P_Sum_sytetet {
             get { return data_P_Sum_sytetet; }
         }
-        public virtual Model.DataTak_Nie_P P_Sum_subsynt {
+        public virtual RalsaDex.DataTak_Nie_P P_Sum_subsynt {
             get { return data_P_Sum_subsynt; }
         }
-        public virtual Model.DataMiesiac P_Mc_od {
+        public virtual RalsaDex.DataMiesiac P_Mc_od {
             get { return data_P_Mc_od; }
         }
-        public virtual Model.DataRok P_Rok_od {
+        public virtual RalsaDex.DataRok P_Rok_od {
             get { return data_P_Rok_od; }
         }
-        public virtual Model.DataMiesiac P_Mc_do {
+        public virtual RalsaDex.DataMiesiac P_Mc_do {
             get { return data_P_Mc_do; }
         }
-        public virtual Model.DataRok P_Rok_do {
+        public virtual RalsaDex.DataRok P_Rok_do {
             get { return data_P_Rok_do; }
         }
-        public virtual Model.DataTak_Nie_P P_Nagl_na_stron_ {
+        public virtual RalsaDex.DataTak_Nie_P P_Nagl_na_stron_ {
             get { return data_P_Nagl_na_stron_; }
         }
 
-        public virtual Model.DataTak_Nie_P P_Druk_nazwy {
+        public virtual RalsaDex.DataTak_Nie_P P_Druk_nazwy {
             get { return data_P_Druk_nazwy; }
         }
         public virtual string FormatP_Wart_WszMilaroNMilaro { get { return "X"; } }
@@ -122,20 +122,20 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { P_szerokosc_wydruku = KMPRuntime.Lang.Language.ValInt(value, "###", null, 0); }
         }
 
-        public virtual Model.DataKody_ster_drukarki P_kody_dla_drukarki {
+        public virtual RalsaDex.DataKody_ster_drukarki P_kody_dla_drukarki {
             get { return data_P_kody_dla_drukarki; }
         }
-        public virtual Model.DataDL_strony_wydruku P_DL_strony {
+        public virtual RalsaDex.DataDL_strony_wydruku P_DL_strony {
             get { return data_P_DL_strony; }
         }
 
-        public virtual Model.DataGestosc_wydruku v_gestosc_wydruku {
+        public virtual RalsaDex.DataGestosc_wydruku v_gestosc_wydruku {
             get { return data_v_gestosc_wydruku; }
         }
-        public virtual Model.DataLinia_wydruku v_TYTUL_WYDRUKU {
+        public virtual RalsaDex.DataLinia_wydruku v_TYTUL_WYDRUKU {
             get { return data_v_TYTUL_WYDRUKU; }
         }
-        public virtual Model.DataLinia_wydruku v_Linia_nagl_strony {
+        public virtual RalsaDex.DataLinia_wydruku v_Linia_nagl_strony {
             get { return data_v_Linia_nagl_strony; }
         }
         public int field_v_dl_nagl_PELNEGO;
@@ -198,7 +198,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { v_NR_Strony_wydruku = KMPRuntime.Lang.Language.ValInt(value, "####", null, 0); }
         }
 
-        public virtual Model.DataSymbol_wydawnictwa v_Symbol_WYDRUKU {
+        public virtual RalsaDex.DataSymbol_wydawnictwa v_Symbol_WYDRUKU {
             get { return data_v_Symbol_WYDRUKU; }
         }
         public bool field_Czy_byl_NAGL_wydruku;
@@ -223,7 +223,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { Czy_byl_NAGL_wydruku = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
         }
 
-        public virtual Model.DataLinia_wydruku v_Linia_OPER {
+        public virtual RalsaDex.DataLinia_wydruku v_Linia_OPER {
             get { return data_v_Linia_OPER; }
         }
         public bool field_KONIEC_PARAMETR;
@@ -246,7 +246,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { KONIEC_PARAMETR = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
         }
 
-        public virtual Model.DataPelny_plik P_plik_LOS {
+        public virtual RalsaDex.DataPelny_plik P_plik_LOS {
             get { return data_P_plik_LOS; }
         }
         public long field_v_NR_Lini;
@@ -291,28 +291,28 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { v_Czy_nacis_ESC = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
         }
 
-        public virtual Model.DataEkrPrnPlikView v_EkrPrnPlik {
+        public virtual RalsaDex.DataEkrPrnPlikView v_EkrPrnPlik {
             get { return data_v_EkrPrnPlik; }
         }
-        public virtual Model.DataCzasData_wydruk v_CzasData {
+        public virtual RalsaDex.DataCzasData_wydruk v_CzasData {
             get { return data_v_CzasData; }
         }
-        public virtual Model.DataLinia_wydruku L1 {
+        public virtual RalsaDex.DataLinia_wydruku L1 {
             get { return data_L1; }
         }
-        public virtual Model.DataLinia_wydruku L2 {
+        public virtual RalsaDex.DataLinia_wydruku L2 {
             get { return data_L2; }
         }
-        public virtual Model.DataLinia_wydruku L3 {
+        public virtual RalsaDex.DataLinia_wydruku L3 {
             get { return data_L3; }
         }
-        public virtual Model.DataLinia_wydruku L4 {
+        public virtual RalsaDex.DataLinia_wydruku L4 {
             get { return data_L4; }
         }
-        public virtual Model.DataLinia_wydruku L5 {
+        public virtual RalsaDex.DataLinia_wydruku L5 {
             get { return data_L5; }
         }
-        public virtual Model.DataLinia_wydruku L6 {
+        public virtual RalsaDex.DataLinia_wydruku L6 {
             get { return data_L6; }
         }
 
@@ -336,16 +336,16 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
             set { v_1_raz = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
         }
 
-        public virtual Model.DataLinia_wydruku v_linia {
+        public virtual RalsaDex.DataLinia_wydruku v_linia {
             get { return data_v_linia; }
         }
-        public virtual Model.DataPelny_plik v_plik_ROB {
+        public virtual RalsaDex.DataPelny_plik v_plik_ROB {
             get { return data_v_plik_ROB; }
         }
-        public virtual Model.DataPelny_plik vRobPKOdpis {
+        public virtual RalsaDex.DataPelny_plik vRobPKOdpis {
             get { return data_vRobPKOdpis; }
         }
-        public virtual Model.DataTak_Nie_P vOK {
+        public virtual RalsaDex.DataTak_Nie_P vOK {
             get { return data_vOK; }
         }
         public int field_vOkresO;
@@ -501,39 +501,39 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
         public IPlusiNazwa_ROB_losowy ProgPlusiNazwa_ROB_losowy;
         public IPlusiKasuj_ROB ProgPlusiKasuj_ROB;
         public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
-        private Model.DataRok data_v0_rok = new Model.DataRok();
-        private Model.DataMiesiac data_P_mc = new Model.DataMiesiac();
-        private Model.DataRok data_P_rok = new Model.DataRok();
-        private Model.DataTak_Nie_P data_P_ST = new Model.DataTak_Nie_P();
-        private Model.DataTak_Nie_P data_P_WNP = new Model.DataTak_Nie_P();
-        private Model.DataTak_Nie_P data_P_Sum_sytetet = new Model.DataTak_Nie_P();
-        private Model.DataTak_Nie_P data_P_Sum_subsynt = new Model.DataTak_Nie_P();
-        private Model.DataMiesiac data_P_Mc_od = new Model.DataMiesiac();
-        private Model.DataRok data_P_Rok_od = new Model.DataRok();
-        private Model.DataMiesiac data_P_Mc_do = new Model.DataMiesiac();
-        private Model.DataRok data_P_Rok_do = new Model.DataRok();
-        private Model.DataTak_Nie_P data_P_Nagl_na_stron_ = new Model.DataTak_Nie_P();
-        private Model.DataTak_Nie_P data_P_Druk_nazwy = new Model.DataTak_Nie_P();
-        private Model.DataKody_ster_drukarki data_P_kody_dla_drukarki = new Model.DataKody_ster_drukarki();
-        private Model.DataDL_strony_wydruku data_P_DL_strony = new Model.DataDL_strony_wydruku();
-        private Model.DataGestosc_wydruku data_v_gestosc_wydruku = new Model.DataGestosc_wydruku();
-        private Model.DataLinia_wydruku data_v_TYTUL_WYDRUKU = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Linia_nagl_strony = new Model.DataLinia_wydruku();
-        private Model.DataSymbol_wydawnictwa data_v_Symbol_WYDRUKU = new Model.DataSymbol_wydawnictwa();
-        private Model.DataLinia_wydruku data_v_Linia_OPER = new Model.DataLinia_wydruku();
-        private Model.DataPelny_plik data_P_plik_LOS = new Model.DataPelny_plik();
-        private Model.DataEkrPrnPlikView data_v_EkrPrnPlik = new Model.DataEkrPrnPlikView();
-        private Model.DataCzasData_wydruk data_v_CzasData = new Model.DataCzasData_wydruk();
-        private Model.DataLinia_wydruku data_L1 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_L2 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_L3 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_L4 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_L5 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_L6 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_linia = new Model.DataLinia_wydruku();
-        private Model.DataPelny_plik data_v_plik_ROB = new Model.DataPelny_plik();
-        private Model.DataPelny_plik data_vRobPKOdpis = new Model.DataPelny_plik();
-        private Model.DataTak_Nie_P data_vOK = new Model.DataTak_Nie_P();
+        private RalsaDex.DataRok data_v0_rok = new RalsaDex.DataRok();
+        private RalsaDex.DataMiesiac data_P_mc = new RalsaDex.DataMiesiac();
+        private RalsaDex.DataRok data_P_rok = new RalsaDex.DataRok();
+        private RalsaDex.DataTak_Nie_P data_P_ST = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_P_WNP = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_P_Sum_sytetet = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_P_Sum_subsynt = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataMiesiac data_P_Mc_od = new RalsaDex.DataMiesiac();
+        private RalsaDex.DataRok data_P_Rok_od = new RalsaDex.DataRok();
+        private RalsaDex.DataMiesiac data_P_Mc_do = new RalsaDex.DataMiesiac();
+        private RalsaDex.DataRok data_P_Rok_do = new RalsaDex.DataRok();
+        private RalsaDex.DataTak_Nie_P data_P_Nagl_na_stron_ = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_P_Druk_nazwy = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataKody_ster_drukarki data_P_kody_dla_drukarki = new RalsaDex.DataKody_ster_drukarki();
+        private RalsaDex.DataDL_strony_wydruku data_P_DL_strony = new RalsaDex.DataDL_strony_wydruku();
+        private RalsaDex.DataGestosc_wydruku data_v_gestosc_wydruku = new RalsaDex.DataGestosc_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_TYTUL_WYDRUKU = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_Linia_nagl_strony = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataSymbol_wydawnictwa data_v_Symbol_WYDRUKU = new RalsaDex.DataSymbol_wydawnictwa();
+        private RalsaDex.DataLinia_wydruku data_v_Linia_OPER = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataPelny_plik data_P_plik_LOS = new RalsaDex.DataPelny_plik();
+        private RalsaDex.DataEkrPrnPlikView data_v_EkrPrnPlik = new RalsaDex.DataEkrPrnPlikView();
+        private RalsaDex.DataCzasData_wydruk data_v_CzasData = new RalsaDex.DataCzasData_wydruk();
+        private RalsaDex.DataLinia_wydruku data_L1 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_L2 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_L3 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_L4 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_L5 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_L6 = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_linia = new RalsaDex.DataLinia_wydruku();
+        private RalsaDex.DataPelny_plik data_v_plik_ROB = new RalsaDex.DataPelny_plik();
+        private RalsaDex.DataPelny_plik data_vRobPKOdpis = new RalsaDex.DataPelny_plik();
+        private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 
         /// <summary>
         /// Both constructors register the fields, so the name-based field stack exists before any

@@ -17,7 +17,7 @@ using KMPRuntime.Gui.Designer.Fonts;
 using KMPRuntime.Gui.Designer.Colors;
 using KMPRuntime.Gui.Designer.Cursors;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using LanvaRia;
 using Record = KMPRuntime.Database.Record;
 

@@ -8,7 +8,7 @@ namespace ZenteNor.P_Dostawcy {
   using KMPRuntime.Lang;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using ZenteNor.Model;
+  using RalsaDex;
 
   public class Kopiuj_kontrahenta {
     public ExecutionControl executionControl;

@@ -49,9 +49,9 @@ namespace ZenteNor.P_Dostawcy
 
         private DataEngine DataSource14tableAMSlDost;
 
-        private ZenteNor.Model.Datanazwa_1 data_v1_miasto = new ZenteNor.Model.Datanazwa_1();
+        private RalsaDex.Datanazwa_1 data_v1_miasto = new RalsaDex.Datanazwa_1();
 
-        private ZenteNor.Model.DataUlica data_v1_ulica = new ZenteNor.Model.DataUlica();
+        private RalsaDex.DataUlica data_v1_ulica = new RalsaDex.DataUlica();
 
         #region UI Controls UI
         public KMPRuntime.UI.TextEditor Editv1_miasto_nazwa_1;
@@ -93,7 +93,7 @@ namespace ZenteNor.P_Dostawcy
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.Datanazwa_1 v1_miasto
+        public virtual RalsaDex.Datanazwa_1 v1_miasto
         {
             get
             {
@@ -103,7 +103,7 @@ namespace ZenteNor.P_Dostawcy
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataUlica v1_ulica
+        public virtual RalsaDex.DataUlica v1_ulica
         {
             get
             {

@@ -9,7 +9,7 @@ using KMPRuntime.Util;
 using System.Windows.Forms;
 using System.Drawing;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using Attr_ = KMPRuntime.Attribute;
 using System.Resources;
 

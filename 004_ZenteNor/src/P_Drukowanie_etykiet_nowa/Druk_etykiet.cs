@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 
 namespace ZenteNor.P_Drukowanie_etykiet_nowa {

@@ -2,7 +2,7 @@
 
 using ZenteNor.AllPrograms;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 using System;
 
 namespace ZenteNor.P_Drukowanie_etykiet_nowa
@@ -125,7 +125,7 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
         [
             DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
         ]
-        public virtual ZenteNor.Model.DataTak_Nie_P vZaznacz
+        public virtual RalsaDex.DataTak_Nie_P vZaznacz
         {
             get { return data_vZaznacz; }
         }
@@ -133,7 +133,7 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
         [
             DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)
         ]
-        public virtual ZenteNor.Model.DataPelny_plik v_Sciezka_TEMP
+        public virtual RalsaDex.DataPelny_plik v_Sciezka_TEMP
         {
             get { return data_v_Sciezka_TEMP; }
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Edycja_Przesuniecie
 {

@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
 using ZenteNor.ThisApp;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Edycja_Przesuniecie
 {

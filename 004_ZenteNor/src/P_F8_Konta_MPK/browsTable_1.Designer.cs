@@ -1,5 +1,5 @@
 using System.Data;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;

@@ -12,7 +12,7 @@ using KMPRuntime.Process;
 using KMPRuntime.DataAccess.Connection;
 using ZenteNor.Model.QueriesDescription;
 using KMPRuntime;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Model.Platform;
 
 

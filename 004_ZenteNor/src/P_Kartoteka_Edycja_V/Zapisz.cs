@@ -5,7 +5,7 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Kartoteka_Edycja_V
 {

@@ -6,7 +6,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Mater_odpowiedzialni
 {

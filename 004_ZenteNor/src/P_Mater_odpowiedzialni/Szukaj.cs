@@ -13,7 +13,7 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Runtime = KMPRuntime.Lang.Runtime;
 using ZenteNor.P_Mater_odpowiedzialni_Logic;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 

@@ -6,7 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Mater_odpowiedzialni
 {

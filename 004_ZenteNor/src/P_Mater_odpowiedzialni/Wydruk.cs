@@ -10,7 +10,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni {
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.AllPrograms;
 	
 	#line 1 "Wydruk.kmu"

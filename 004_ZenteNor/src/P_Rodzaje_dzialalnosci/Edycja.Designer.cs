@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;

@@ -10,7 +10,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Drawing;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 
 public partial class Obsluga_wykazuTable_5: UserControl {
 	//* * * START user code Declarations

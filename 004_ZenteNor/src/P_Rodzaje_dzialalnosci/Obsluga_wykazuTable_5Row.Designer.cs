@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 public partial class Obsluga_wykazuTable_5Row {

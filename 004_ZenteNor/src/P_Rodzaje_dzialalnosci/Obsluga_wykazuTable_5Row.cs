@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 public partial class Obsluga_wykazuTable_5Row : UserControl {

@@ -70,9 +70,9 @@ public class Szukaj : System.Windows.Forms.Form
 
    // Data fields
 
-   private Model.Datanazwa_1 data_v_nazwa = new Model.Datanazwa_1();
-   private Model.DataSySlownik data_v_SyRodzMaj = new Model.DataSySlownik();
-   private Model.DataSySlownik data_v_SyGrpRoMaj = new Model.DataSySlownik();
+   private RalsaDex.Datanazwa_1 data_v_nazwa = new RalsaDex.Datanazwa_1();
+   private RalsaDex.DataSySlownik data_v_SyRodzMaj = new RalsaDex.DataSySlownik();
+   private RalsaDex.DataSySlownik data_v_SyGrpRoMaj = new RalsaDex.DataSySlownik();
 
    // Program fields
    public IP_SGrup ProgP_SGrup;
@@ -105,7 +105,7 @@ public class Szukaj : System.Windows.Forms.Form
    }
 
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.Datanazwa_1 v_nazwa
+   public virtual RalsaDex.Datanazwa_1 v_nazwa
    {
       get
       {
@@ -155,7 +155,7 @@ public class Szukaj : System.Windows.Forms.Form
    }
 
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.DataSySlownik v_SyRodzMaj
+   public virtual RalsaDex.DataSySlownik v_SyRodzMaj
    {
       get
       {
@@ -164,7 +164,7 @@ public class Szukaj : System.Windows.Forms.Form
    }
 
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.DataSySlownik v_SyGrpRoMaj
+   public virtual RalsaDex.DataSySlownik v_SyGrpRoMaj
    {
       get
       {
@@ -570,13 +570,13 @@ public class Szukaj : System.Windows.Forms.Form
    private void RegisterFields()
    {
       reflect = new FieldStack(this, false);
-      ((Model.Datanazwa_1)v_nazwa).Register(reflect, "v-nazwa");
+      ((RalsaDex.Datanazwa_1)v_nazwa).Register(reflect, "v-nazwa");
       // The third delegate writes the backing field directly. It sets no dirty flag and raises no
       // event.
       reflect.Register("v-czytana nazwa", null, typeof(System.Boolean), delegate() { return v_czytana_nazwa; }, delegate(Object val) { v_czytana_nazwa = (System.Boolean)val; }, delegate(Object val) { field_v_czytana_nazwa = (System.Boolean)val; }, delegate() { return isDirty_v_czytana_nazwa; });
 
-      ((Model.DataSySlownik)v_SyRodzMaj).Register(reflect, "v-SyRodzMaj");
-      ((Model.DataSySlownik)v_SyGrpRoMaj).Register(reflect, "v-SyGrpRoMaj");
+      ((RalsaDex.DataSySlownik)v_SyRodzMaj).Register(reflect, "v-SyRodzMaj");
+      ((RalsaDex.DataSySlownik)v_SyGrpRoMaj).Register(reflect, "v-SyGrpRoMaj");
       tableAMRoMajLink7.RegisterRok(reflect);
       tableAMRoMajLink7.RegisterSyRoMaj(reflect);
       tableAMRoMajLink7.RegisterNaRoMaj(reflect);

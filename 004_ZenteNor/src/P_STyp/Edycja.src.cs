@@ -61,11 +61,11 @@ namespace ZenteNor.P_STyp
 		public bool field_P_Modyfikacja;
 		public bool isDirty_P_Modyfikacja;
 		
-		ZenteNor.Model.DataSySlownik data_v_Kod = new ZenteNor.Model.DataSySlownik();
+		RalsaDex.DataSySlownik data_v_Kod = new RalsaDex.DataSySlownik();
 		
-		ZenteNor.Model.Datanazwa_1 data_v_NaTyp = new ZenteNor.Model.Datanazwa_1();
+		RalsaDex.Datanazwa_1 data_v_NaTyp = new RalsaDex.Datanazwa_1();
 		
-		ZenteNor.Model.DataS_Opis data_v_Opis = new ZenteNor.Model.DataS_Opis();
+		RalsaDex.DataS_Opis data_v_Opis = new RalsaDex.DataS_Opis();
 		
 		private const string format_v_juz_jest = "X";
 		
@@ -123,7 +123,7 @@ namespace ZenteNor.P_STyp
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataSySlownik v_Kod
+		public virtual RalsaDex.DataSySlownik v_Kod
 		{
 			get
 			{
@@ -132,7 +132,7 @@ namespace ZenteNor.P_STyp
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.Datanazwa_1 v_NaTyp
+		public virtual RalsaDex.Datanazwa_1 v_NaTyp
 		{
 			get
 			{
@@ -141,7 +141,7 @@ namespace ZenteNor.P_STyp
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataS_Opis v_Opis
+		public virtual RalsaDex.DataS_Opis v_Opis
 		{
 			get
 			{

@@ -6,7 +6,7 @@ namespace ZenteNor.P_Slownik_dotacji
     using System.Windows.Forms;
     using KMPRuntime.UI;
 
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;

@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -34,32 +34,32 @@ namespace ZenteNor.P_Stanowiska_kosztow
     /// Range bounds. The two plant fields are pinned to one plant when
     /// parent.parent.v0_jeden_zaklad is set. The cost-centre fields are always editable.
     /// </summary>
-    private ZenteNor.Model.DataSY_zakladu_Z data_v_SyZak_od = new ZenteNor.Model.DataSY_zakladu_Z();
-    private ZenteNor.Model.DataSY_zakladu_Z data_v_SyZak_do = new ZenteNor.Model.DataSY_zakladu_Z();
-    private ZenteNor.Model.DataKonto_anal_ data_v_SyStan_od = new ZenteNor.Model.DataKonto_anal_();
-    private ZenteNor.Model.DataKonto_anal_ data_v_SyStan_do = new ZenteNor.Model.DataKonto_anal_();
+    private RalsaDex.DataSY_zakladu_Z data_v_SyZak_od = new RalsaDex.DataSY_zakladu_Z();
+    private RalsaDex.DataSY_zakladu_Z data_v_SyZak_do = new RalsaDex.DataSY_zakladu_Z();
+    private RalsaDex.DataKonto_anal_ data_v_SyStan_od = new RalsaDex.DataKonto_anal_();
+    private RalsaDex.DataKonto_anal_ data_v_SyStan_do = new RalsaDex.DataKonto_anal_();
     public string field_v_Sumbol_wydr = Language.ZeroStr("", v_Sumbol_wydr_format);
-    private ZenteNor.Model.DataPelny_plik data_v_plik = new ZenteNor.Model.DataPelny_plik();
-    private ZenteNor.Model.DataGestosc_wydruku data_v_gest_wydr_ = new ZenteNor.Model.DataGestosc_wydruku();
-    private ZenteNor.Model.DataDL_strony_wydruku data_v_dl_strony = new ZenteNor.Model.DataDL_strony_wydruku();
-    private ZenteNor.Model.DataEkrPrnPlikView data_v_EkrPrnPlikView = new ZenteNor.Model.DataEkrPrnPlikView();
-    private ZenteNor.Model.DataKody_ster_drukarki data_v_kody_druk_ = new ZenteNor.Model.DataKody_ster_drukarki();
-    private ZenteNor.Model.DataTak_Nie_P data_v_esc = new ZenteNor.Model.DataTak_Nie_P();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N1 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N2 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N3 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N4 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N5 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_N6 = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataCzasData_wydruk data_v_czasdata = new ZenteNor.Model.DataCzasData_wydruk();
+    private RalsaDex.DataPelny_plik data_v_plik = new RalsaDex.DataPelny_plik();
+    private RalsaDex.DataGestosc_wydruku data_v_gest_wydr_ = new RalsaDex.DataGestosc_wydruku();
+    private RalsaDex.DataDL_strony_wydruku data_v_dl_strony = new RalsaDex.DataDL_strony_wydruku();
+    private RalsaDex.DataEkrPrnPlikView data_v_EkrPrnPlikView = new RalsaDex.DataEkrPrnPlikView();
+    private RalsaDex.DataKody_ster_drukarki data_v_kody_druk_ = new RalsaDex.DataKody_ster_drukarki();
+    private RalsaDex.DataTak_Nie_P data_v_esc = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataLinia_wydruku data_v_N1 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_N2 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_N3 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_N4 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_N5 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_N6 = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataCzasData_wydruk data_v_czasdata = new RalsaDex.DataCzasData_wydruk();
     public string field_v_operator = Language.ZeroStr("", v_operator_format);
-    private ZenteNor.Model.DataLinia_wydruku data_v_tytul = new ZenteNor.Model.DataLinia_wydruku();
-    private ZenteNor.Model.DataLinia_wydruku data_v_tytul_2 = new ZenteNor.Model.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_tytul = new RalsaDex.DataLinia_wydruku();
+    private RalsaDex.DataLinia_wydruku data_v_tytul_2 = new RalsaDex.DataLinia_wydruku();
     public string field_vOK = Language.ZeroStr("", vOK_format);
     /// <summary>
     /// Set only through the OK button program. RowFinalize prints only while this is true.
     /// </summary>
-    private ZenteNor.Model.DataTak_Nie_P data_vBylOK = new ZenteNor.Model.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_vBylOK = new RalsaDex.DataTak_Nie_P();
     public string field_vKlawiszOK = Language.ZeroStr("", vKlawiszOK_format);
 
     public KMPRuntime.Flow.ExecutionControl executionControl;
@@ -148,7 +148,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     public ZenteNor.AllPrograms.INacisnietoButtonOK ProgNacisnietoButtonOK;
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataSY_zakladu_Z v_SyZak_od
+    public virtual RalsaDex.DataSY_zakladu_Z v_SyZak_od
     {
       get
       {
@@ -157,7 +157,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataSY_zakladu_Z v_SyZak_do
+    public virtual RalsaDex.DataSY_zakladu_Z v_SyZak_do
     {
       get
       {
@@ -166,7 +166,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataKonto_anal_ v_SyStan_od
+    public virtual RalsaDex.DataKonto_anal_ v_SyStan_od
     {
       get
       {
@@ -175,7 +175,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataKonto_anal_ v_SyStan_do
+    public virtual RalsaDex.DataKonto_anal_ v_SyStan_do
     {
       get
       {
@@ -213,7 +213,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataPelny_plik v_plik
+    public virtual RalsaDex.DataPelny_plik v_plik
     {
       get
       {
@@ -222,7 +222,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataGestosc_wydruku v_gest_wydr_
+    public virtual RalsaDex.DataGestosc_wydruku v_gest_wydr_
     {
       get
       {
@@ -231,7 +231,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataDL_strony_wydruku v_dl_strony
+    public virtual RalsaDex.DataDL_strony_wydruku v_dl_strony
     {
       get
       {
@@ -240,7 +240,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataEkrPrnPlikView v_EkrPrnPlikView
+    public virtual RalsaDex.DataEkrPrnPlikView v_EkrPrnPlikView
     {
       get
       {
@@ -249,7 +249,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataKody_ster_drukarki v_kody_druk_
+    public virtual RalsaDex.DataKody_ster_drukarki v_kody_druk_
     {
       get
       {
@@ -302,7 +302,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataTak_Nie_P v_esc
+    public virtual RalsaDex.DataTak_Nie_P v_esc
     {
       get
       {
@@ -311,7 +311,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N1
+    public virtual RalsaDex.DataLinia_wydruku v_N1
     {
       get
       {
@@ -320,7 +320,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N2
+    public virtual RalsaDex.DataLinia_wydruku v_N2
     {
       get
       {
@@ -329,7 +329,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N3
+    public virtual RalsaDex.DataLinia_wydruku v_N3
     {
       get
       {
@@ -338,7 +338,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N4
+    public virtual RalsaDex.DataLinia_wydruku v_N4
     {
       get
       {
@@ -347,7 +347,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N5
+    public virtual RalsaDex.DataLinia_wydruku v_N5
     {
       get
       {
@@ -356,7 +356,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_N6
+    public virtual RalsaDex.DataLinia_wydruku v_N6
     {
       get
       {
@@ -405,7 +405,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataCzasData_wydruk v_czasdata
+    public virtual RalsaDex.DataCzasData_wydruk v_czasdata
     {
       get
       {
@@ -521,7 +521,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_tytul
+    public virtual RalsaDex.DataLinia_wydruku v_tytul
     {
       get
       {
@@ -530,7 +530,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataLinia_wydruku v_tytul_2
+    public virtual RalsaDex.DataLinia_wydruku v_tytul_2
     {
       get
       {
@@ -566,7 +566,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual ZenteNor.Model.DataTak_Nie_P vBylOK
+    public virtual RalsaDex.DataTak_Nie_P vBylOK
     {
       get
       {

@@ -38,31 +38,31 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		public Model.TableROBZbiorowka tableROBZbiorowka = new Model.TableROBZbiorowka();
 		public Model.TableAMRodzWNP tableAMRodzWNPLink19 = new Model.TableAMRodzWNP();
 		public Model.TableSGrup tableSGrupLink25 = new Model.TableSGrup();
-		private Model.DataSY_zakladu_Z data_P_SyZak = new Model.DataSY_zakladu_Z();
-		private Model.DataKonto_anal_ data_P_SyStan = new Model.DataKonto_anal_();
-		private Model.DataS_Kwota data_v_WP_Brutto = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_Narast = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_Netto = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_BO_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_BO_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_Milaro_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_Milaro_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_Roz_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_Roz_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_UmBPlusK_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WBrutto_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_UmNar_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WNetto_WNPST = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_BO_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_BO_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_Milaro_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_Milaro_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WP_Roz_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Um_Roz_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_UmBPlusK_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WBrutto_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_UmNar_Og = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_WNetto_Og = new Model.DataS_Kwota();
+		private RalsaDex.DataSY_zakladu_Z data_P_SyZak = new RalsaDex.DataSY_zakladu_Z();
+		private RalsaDex.DataKonto_anal_ data_P_SyStan = new RalsaDex.DataKonto_anal_();
+		private RalsaDex.DataS_Kwota data_v_WP_Brutto = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_Narast = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_Netto = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_BO_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_BO_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_Milaro_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_Milaro_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_Roz_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_Roz_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_UmBPlusK_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WBrutto_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_UmNar_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WNetto_WNPST = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_BO_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_BO_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_Milaro_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_Milaro_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WP_Roz_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Um_Roz_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_UmBPlusK_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WBrutto_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_UmNar_Og = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_WNetto_Og = new RalsaDex.DataS_Kwota();
 		
 		public Sumuj TaskSumuj;
 		public Pocz_STRONY_1 TaskPocz_STRONY_1;
@@ -78,32 +78,32 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			RegisterFields();
 		}
 
-		// Model.DataSY_zakladu_Z data_P_SyZak
-		public virtual Model.DataSY_zakladu_Z P_SyZak
+		// RalsaDex.DataSY_zakladu_Z data_P_SyZak
+		public virtual RalsaDex.DataSY_zakladu_Z P_SyZak
 		{
 			get { return data_P_SyZak; }
 		}
 
-		// Model.DataKonto_anal_ data_P_SyStan
-		public virtual Model.DataKonto_anal_ P_SyStan
+		// RalsaDex.DataKonto_anal_ data_P_SyStan
+		public virtual RalsaDex.DataKonto_anal_ P_SyStan
 		{
 			get { return data_P_SyStan; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Brutto
-		public virtual Model.DataS_Kwota v_WP_Brutto
+		// RalsaDex.DataS_Kwota data_v_WP_Brutto
+		public virtual RalsaDex.DataS_Kwota v_WP_Brutto
 		{
 			get { return data_v_WP_Brutto; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_Narast
-		public virtual Model.DataS_Kwota v_Um_Narast
+		// RalsaDex.DataS_Kwota data_v_Um_Narast
+		public virtual RalsaDex.DataS_Kwota v_Um_Narast
 		{
 			get { return data_v_Um_Narast; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Netto
-		public virtual Model.DataS_Kwota v_WP_Netto
+		// RalsaDex.DataS_Kwota data_v_WP_Netto
+		public virtual RalsaDex.DataS_Kwota v_WP_Netto
 		{
 			get { return data_v_WP_Netto; }
 		}
@@ -164,122 +164,122 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			get { return Language.Str(v_bylu_WNP, format_v_bylu_WNP); }
 		}
 
-		// Model.DataS_Kwota data_v_WP_BO_WNPST
-		public virtual Model.DataS_Kwota v_WP_BO_WNPST
+		// RalsaDex.DataS_Kwota data_v_WP_BO_WNPST
+		public virtual RalsaDex.DataS_Kwota v_WP_BO_WNPST
 		{
 			get { return data_v_WP_BO_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_BO_WNPST
-		public virtual Model.DataS_Kwota v_Um_BO_WNPST
+		// RalsaDex.DataS_Kwota data_v_Um_BO_WNPST
+		public virtual RalsaDex.DataS_Kwota v_Um_BO_WNPST
 		{
 			get { return data_v_Um_BO_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Milaro_WNPST
-		public virtual Model.DataS_Kwota v_WP_Milaro_WNPST
+		// RalsaDex.DataS_Kwota data_v_WP_Milaro_WNPST
+		public virtual RalsaDex.DataS_Kwota v_WP_Milaro_WNPST
 		{
 			get { return data_v_WP_Milaro_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_Milaro_WNPST
-		public virtual Model.DataS_Kwota v_Um_Milaro_WNPST
+		// RalsaDex.DataS_Kwota data_v_Um_Milaro_WNPST
+		public virtual RalsaDex.DataS_Kwota v_Um_Milaro_WNPST
 		{
 			get { return data_v_Um_Milaro_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Roz_WNPST
-		public virtual Model.DataS_Kwota v_WP_Roz_WNPST
+		// RalsaDex.DataS_Kwota data_v_WP_Roz_WNPST
+		public virtual RalsaDex.DataS_Kwota v_WP_Roz_WNPST
 		{
 			get { return data_v_WP_Roz_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_Roz_WNPST
-		public virtual Model.DataS_Kwota v_Um_Roz_WNPST
+		// RalsaDex.DataS_Kwota data_v_Um_Roz_WNPST
+		public virtual RalsaDex.DataS_Kwota v_Um_Roz_WNPST
 		{
 			get { return data_v_Um_Roz_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_UmBPlusK_WNPST
-		public virtual Model.DataS_Kwota v_UmBPlusK_WNPST
+		// RalsaDex.DataS_Kwota data_v_UmBPlusK_WNPST
+		public virtual RalsaDex.DataS_Kwota v_UmBPlusK_WNPST
 		{
 			get { return data_v_UmBPlusK_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_WBrutto_WNPST
-		public virtual Model.DataS_Kwota v_WBrutto_WNPST
+		// RalsaDex.DataS_Kwota data_v_WBrutto_WNPST
+		public virtual RalsaDex.DataS_Kwota v_WBrutto_WNPST
 		{
 			get { return data_v_WBrutto_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_UmNar_WNPST
-		public virtual Model.DataS_Kwota v_UmNar_WNPST
+		// RalsaDex.DataS_Kwota data_v_UmNar_WNPST
+		public virtual RalsaDex.DataS_Kwota v_UmNar_WNPST
 		{
 			get { return data_v_UmNar_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_WNetto_WNPST
-		public virtual Model.DataS_Kwota v_WNetto_WNPST
+		// RalsaDex.DataS_Kwota data_v_WNetto_WNPST
+		public virtual RalsaDex.DataS_Kwota v_WNetto_WNPST
 		{
 			get { return data_v_WNetto_WNPST; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_BO_Og
-		public virtual Model.DataS_Kwota v_WP_BO_Og
+		// RalsaDex.DataS_Kwota data_v_WP_BO_Og
+		public virtual RalsaDex.DataS_Kwota v_WP_BO_Og
 		{
 			get { return data_v_WP_BO_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_BO_Og
-		public virtual Model.DataS_Kwota v_Um_BO_Og
+		// RalsaDex.DataS_Kwota data_v_Um_BO_Og
+		public virtual RalsaDex.DataS_Kwota v_Um_BO_Og
 		{
 			get { return data_v_Um_BO_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Milaro_Og
-		public virtual Model.DataS_Kwota v_WP_Milaro_Og
+		// RalsaDex.DataS_Kwota data_v_WP_Milaro_Og
+		public virtual RalsaDex.DataS_Kwota v_WP_Milaro_Og
 		{
 			get { return data_v_WP_Milaro_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_Milaro_Og
-		public virtual Model.DataS_Kwota v_Um_Milaro_Og
+		// RalsaDex.DataS_Kwota data_v_Um_Milaro_Og
+		public virtual RalsaDex.DataS_Kwota v_Um_Milaro_Og
 		{
 			get { return data_v_Um_Milaro_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_WP_Roz_Og
-		public virtual Model.DataS_Kwota v_WP_Roz_Og
+		// RalsaDex.DataS_Kwota data_v_WP_Roz_Og
+		public virtual RalsaDex.DataS_Kwota v_WP_Roz_Og
 		{
 			get { return data_v_WP_Roz_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_Um_Roz_Og
-		public virtual Model.DataS_Kwota v_Um_Roz_Og
+		// RalsaDex.DataS_Kwota data_v_Um_Roz_Og
+		public virtual RalsaDex.DataS_Kwota v_Um_Roz_Og
 		{
 			get { return data_v_Um_Roz_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_UmBPlusK_Og
-		public virtual Model.DataS_Kwota v_UmBPlusK_Og
+		// RalsaDex.DataS_Kwota data_v_UmBPlusK_Og
+		public virtual RalsaDex.DataS_Kwota v_UmBPlusK_Og
 		{
 			get { return data_v_UmBPlusK_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_WBrutto_Og
-		public virtual Model.DataS_Kwota v_WBrutto_Og
+		// RalsaDex.DataS_Kwota data_v_WBrutto_Og
+		public virtual RalsaDex.DataS_Kwota v_WBrutto_Og
 		{
 			get { return data_v_WBrutto_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_UmNar_Og
-		public virtual Model.DataS_Kwota v_UmNar_Og
+		// RalsaDex.DataS_Kwota data_v_UmNar_Og
+		public virtual RalsaDex.DataS_Kwota v_UmNar_Og
 		{
 			get { return data_v_UmNar_Og; }
 		}
 
-		// Model.DataS_Kwota data_v_WNetto_Og
-		public virtual Model.DataS_Kwota v_WNetto_Og
+		// RalsaDex.DataS_Kwota data_v_WNetto_Og
+		public virtual RalsaDex.DataS_Kwota v_WNetto_Og
 		{
 			get { return data_v_WNetto_Og; }
 		}
@@ -378,10 +378,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		{	// RegisterFields
 			reflect = new FieldStack(this, false);
 	
-			// Model.DataSY_zakladu_Z data_P_SyZak
+			// RalsaDex.DataSY_zakladu_Z data_P_SyZak
 			data_P_SyZak.Register(reflect, "P SyZak");
 
-			// Model.DataKonto_anal_ data_P_SyStan
+			// RalsaDex.DataKonto_anal_ data_P_SyStan
 			data_P_SyStan.Register(reflect, "P SyStan");
 
 			// Model.TableROBZbiorowka tableROBZbiorowka
@@ -397,13 +397,13 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			tableROBZbiorowka.RegisterUmRozch(reflect);
 			tableROBZbiorowka.RegisterUmBiezUmKor(reflect);
 
-			// Model.DataS_Kwota data_v_WP_Brutto
+			// RalsaDex.DataS_Kwota data_v_WP_Brutto
 			data_v_WP_Brutto.Register(reflect, "v-WP Brutto");
 
-			// Model.DataS_Kwota data_v_Um_Narast
+			// RalsaDex.DataS_Kwota data_v_Um_Narast
 			data_v_Um_Narast.Register(reflect, "v-Um Narast");
 
-			// Model.DataS_Kwota data_v_WP_Netto
+			// RalsaDex.DataS_Kwota data_v_WP_Netto
 			data_v_WP_Netto.Register(reflect, "v-WP Netto");
 
 			// Model.TableAMRodzWNP tableAMRodzWNPLink19
@@ -430,64 +430,64 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 				delegate(object val) { field_v_bylu_WNP = (bool) val; }, 
 				delegate() { return isDirty_v_bylu_WNP; } );
 
-			// Model.DataS_Kwota data_v_WP_BO_WNPST
+			// RalsaDex.DataS_Kwota data_v_WP_BO_WNPST
 			data_v_WP_BO_WNPST.Register(reflect, "v-WP BO    WNP/ST");
 
-			// Model.DataS_Kwota data_v_Um_BO_WNPST
+			// RalsaDex.DataS_Kwota data_v_Um_BO_WNPST
 			data_v_Um_BO_WNPST.Register(reflect, "v-Um BO    WNP/ST");
 
-			// Model.DataS_Kwota data_v_WP_Milaro_WNPST
+			// RalsaDex.DataS_Kwota data_v_WP_Milaro_WNPST
 			data_v_WP_Milaro_WNPST.Register(reflect, "v-WP Milaro   WNP/ST");
 
-			// Model.DataS_Kwota data_v_Um_Milaro_WNPST
+			// RalsaDex.DataS_Kwota data_v_Um_Milaro_WNPST
 			data_v_Um_Milaro_WNPST.Register(reflect, "v-Um Milaro   WNP/ST");
 
-			// Model.DataS_Kwota data_v_WP_Roz_WNPST
+			// RalsaDex.DataS_Kwota data_v_WP_Roz_WNPST
 			data_v_WP_Roz_WNPST.Register(reflect, "v-WP Roz   WNP/ST");
 
-			// Model.DataS_Kwota data_v_Um_Roz_WNPST
+			// RalsaDex.DataS_Kwota data_v_Um_Roz_WNPST
 			data_v_Um_Roz_WNPST.Register(reflect, "v-Um Roz   WNP/ST");
 
-			// Model.DataS_Kwota data_v_UmBPlusK_WNPST
+			// RalsaDex.DataS_Kwota data_v_UmBPlusK_WNPST
 			data_v_UmBPlusK_WNPST.Register(reflect, "v-UmB+K    WNP/ST");
 
-			// Model.DataS_Kwota data_v_WBrutto_WNPST
+			// RalsaDex.DataS_Kwota data_v_WBrutto_WNPST
 			data_v_WBrutto_WNPST.Register(reflect, "v-WBrutto  WNP/ST");
 
-			// Model.DataS_Kwota data_v_UmNar_WNPST
+			// RalsaDex.DataS_Kwota data_v_UmNar_WNPST
 			data_v_UmNar_WNPST.Register(reflect, "v-UmNar    WNP/ST");
 
-			// Model.DataS_Kwota data_v_WNetto_WNPST
+			// RalsaDex.DataS_Kwota data_v_WNetto_WNPST
 			data_v_WNetto_WNPST.Register(reflect, "v-WNetto   WNP/ST");
 
-			// Model.DataS_Kwota data_v_WP_BO_Og
+			// RalsaDex.DataS_Kwota data_v_WP_BO_Og
 			data_v_WP_BO_Og.Register(reflect, "v-WP BO    Og");
 
-			// Model.DataS_Kwota data_v_Um_BO_Og
+			// RalsaDex.DataS_Kwota data_v_Um_BO_Og
 			data_v_Um_BO_Og.Register(reflect, "v-Um BO    Og");
 
-			// Model.DataS_Kwota data_v_WP_Milaro_Og
+			// RalsaDex.DataS_Kwota data_v_WP_Milaro_Og
 			data_v_WP_Milaro_Og.Register(reflect, "v-WP Milaro   Og");
 
-			// Model.DataS_Kwota data_v_Um_Milaro_Og
+			// RalsaDex.DataS_Kwota data_v_Um_Milaro_Og
 			data_v_Um_Milaro_Og.Register(reflect, "v-Um Milaro   Og");
 
-			// Model.DataS_Kwota data_v_WP_Roz_Og
+			// RalsaDex.DataS_Kwota data_v_WP_Roz_Og
 			data_v_WP_Roz_Og.Register(reflect, "v-WP Roz   Og");
 
-			// Model.DataS_Kwota data_v_Um_Roz_Og
+			// RalsaDex.DataS_Kwota data_v_Um_Roz_Og
 			data_v_Um_Roz_Og.Register(reflect, "v-Um Roz   Og");
 
-			// Model.DataS_Kwota data_v_UmBPlusK_Og
+			// RalsaDex.DataS_Kwota data_v_UmBPlusK_Og
 			data_v_UmBPlusK_Og.Register(reflect, "v-UmB+K    Og");
 
-			// Model.DataS_Kwota data_v_WBrutto_Og
+			// RalsaDex.DataS_Kwota data_v_WBrutto_Og
 			data_v_WBrutto_Og.Register(reflect, "v-WBrutto  Og");
 
-			// Model.DataS_Kwota data_v_UmNar_Og
+			// RalsaDex.DataS_Kwota data_v_UmNar_Og
 			data_v_UmNar_Og.Register(reflect, "v-UmNar    Og");
 
-			// Model.DataS_Kwota data_v_WNetto_Og
+			// RalsaDex.DataS_Kwota data_v_WNetto_Og
 			data_v_WNetto_Og.Register(reflect, "v-WNetto   Og");
 
 		}

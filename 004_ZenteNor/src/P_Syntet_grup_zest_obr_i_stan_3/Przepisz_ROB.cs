@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 {

@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using ZenteNor.P_Wykaz_obiekt_do_analiz_rob_;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor.Main_Program;
 

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable
@@ -53,7 +53,7 @@ namespace ZenteNor.P_Zaklady
 
 		public string field_kl_F9_klucz = Language.ZeroStr("", "XXXXXXXXX");
 
-		private ZenteNor.Model.DataTak_Nie_P data_v_sa_rekordy = new ZenteNor.Model.DataTak_Nie_P();
+		private RalsaDex.DataTak_Nie_P data_v_sa_rekordy = new RalsaDex.DataTak_Nie_P();
 
 		public FieldStack reflect;
 
@@ -287,7 +287,7 @@ namespace ZenteNor.P_Zaklady
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataTak_Nie_P v_sa_rekordy
+		public virtual RalsaDex.DataTak_Nie_P v_sa_rekordy
 		{
 			get
 			{

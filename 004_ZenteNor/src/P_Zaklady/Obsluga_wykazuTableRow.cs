@@ -13,7 +13,7 @@ using KMPRuntime.Resources;
 using KMPRuntime.Print;
 using KMPRuntime.Validations;
 using KMPRuntime;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Zaklady
 {

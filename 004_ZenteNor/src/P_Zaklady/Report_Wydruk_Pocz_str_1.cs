@@ -1,4 +1,4 @@
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.DBWrapper;
 using KMPRuntime.Report;
 

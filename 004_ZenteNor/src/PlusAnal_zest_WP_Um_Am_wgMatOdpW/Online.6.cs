@@ -6,7 +6,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     using KMPRuntime.UI;
     using KMPRuntime.Service;
     using KMPRuntime.Config;
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;

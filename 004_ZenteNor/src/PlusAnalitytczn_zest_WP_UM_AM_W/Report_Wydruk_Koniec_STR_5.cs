@@ -2,7 +2,7 @@ using KMPServerVariable;
 using KMPRuntime.Lang;
 using KMPRuntime.KSQLWrapper;
 using KMPRuntime.Report;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Windows.Forms;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W

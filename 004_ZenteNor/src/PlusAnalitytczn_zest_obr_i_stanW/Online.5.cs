@@ -1,6 +1,6 @@
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 {
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.SqlClient;
 using System;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor.Model.Validators;
 

@@ -10,7 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusBlokada_FK
 {

@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusBlokada_FK
 {

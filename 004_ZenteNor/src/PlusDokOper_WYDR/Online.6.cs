@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using ZenteNor.PlusDokOper_WYDR;

@@ -9,7 +9,7 @@ using KMPRuntime.Lang.Controls;
 using KMPRuntime.Container;
 using KMPRuntime.Attribute;
 using ZenteNor.Setup;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusDokOper_WYDR
 {

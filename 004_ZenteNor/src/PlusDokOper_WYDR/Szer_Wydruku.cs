@@ -25,7 +25,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
         
         public IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
         
-        private ZenteNor.Model.DataLinia_wydruku data_v_text = new ZenteNor.Model.DataLinia_wydruku();
+        private RalsaDex.DataLinia_wydruku data_v_text = new RalsaDex.DataLinia_wydruku();
         
         public Szer_Wydruku() {
             this.RegisterFields();
@@ -36,7 +36,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
             this.RegisterFields();
         }
         
-        public virtual ZenteNor.Model.DataLinia_wydruku v_text {
+        public virtual RalsaDex.DataLinia_wydruku v_text {
             get {
                 return this.data_v_text;
             }

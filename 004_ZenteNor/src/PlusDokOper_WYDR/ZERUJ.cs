@@ -6,7 +6,7 @@ using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusDokOper_WYDR
 {

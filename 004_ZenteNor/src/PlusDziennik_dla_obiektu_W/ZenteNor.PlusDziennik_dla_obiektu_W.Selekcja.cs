@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Report.Layout;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusDziennik_dla_obiektu_W
 {
 	/// <summary>

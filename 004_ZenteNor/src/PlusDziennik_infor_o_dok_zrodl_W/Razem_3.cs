@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Device;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Library;
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {

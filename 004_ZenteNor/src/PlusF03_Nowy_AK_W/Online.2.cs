@@ -4,7 +4,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 {
 	using System;
 	using System.Windows.Forms;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.AllPrograms;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.DAL;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W
 {

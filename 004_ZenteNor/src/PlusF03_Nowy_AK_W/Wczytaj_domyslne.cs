@@ -1,6 +1,6 @@
 namespace ZenteNor.PlusF03_Nowy_AK_W {
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

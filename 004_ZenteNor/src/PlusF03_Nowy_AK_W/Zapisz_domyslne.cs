@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Module;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W
 {

@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Struct;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W

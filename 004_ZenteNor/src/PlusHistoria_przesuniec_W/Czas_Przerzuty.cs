@@ -8,7 +8,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Print;
 using KMPRuntime.WindowsApplication;
 using KMPRuntime.WebApplication;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusHistoria_przesuniec_W

@@ -19,7 +19,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
         
         #region Classes
 
-        private ZenteNor.Model.DataData data_v_data = new ZenteNor.Model.DataData();
+        private RalsaDex.DataData data_v_data = new RalsaDex.DataData();
 
         #endregion
         
@@ -52,7 +52,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
         
         #region Queries
 
-        public virtual ZenteNor.Model.DataData v_data => data_v_data;
+        public virtual RalsaDex.DataData v_data => data_v_data;
 
         #endregion
 

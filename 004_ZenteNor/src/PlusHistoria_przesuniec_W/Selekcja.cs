@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -6,7 +6,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 	using System.Windows.Forms;
 	using System.Collections;
 	using AP_model.Uprawnienia;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	public partial class Online: System.Windows.Forms.Form
 	{

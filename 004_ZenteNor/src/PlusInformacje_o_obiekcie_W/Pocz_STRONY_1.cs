@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

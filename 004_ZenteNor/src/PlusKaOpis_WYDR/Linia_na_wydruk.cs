@@ -8,7 +8,7 @@ using KMPRuntime.Base;
 using KMPRuntime.Params;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusKaOpis_WYDR
 {

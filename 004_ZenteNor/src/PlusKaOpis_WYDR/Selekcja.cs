@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.RecordSource;
 using KMPRuntime.Attribute;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusKaOpis_WYDR

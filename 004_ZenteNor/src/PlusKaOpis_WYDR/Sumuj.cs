@@ -14,7 +14,7 @@ using KMPRuntime.Operators;
 using KMPRuntime.RPC;
 using KMPRuntime.Streaming;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusKaOpis_WYDR
 {

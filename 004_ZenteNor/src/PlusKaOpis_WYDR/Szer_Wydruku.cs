@@ -10,7 +10,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		public KMPRuntime.Database.DataEngine DataSourcetableDefPrzegl;
 		public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
-		private ZenteNor.Model.DataLinia_wydruku data_v_text = new ZenteNor.Model.DataLinia_wydruku();
+		private RalsaDex.DataLinia_wydruku data_v_text = new RalsaDex.DataLinia_wydruku();
 		public Szer_Wydruku()
 		{
 			RegisterFields();
@@ -22,7 +22,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			RegisterFields();
 		}
 
-		public virtual ZenteNor.Model.DataLinia_wydruku v_text
+		public virtual RalsaDex.DataLinia_wydruku v_text
 		{
 			get
 			{

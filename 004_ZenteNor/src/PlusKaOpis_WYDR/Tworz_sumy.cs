@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Validation;
 using KMPRuntime.Database;
 using KMPRuntime.Flash;
-using ZenteNor.Model;
+using RalsaDex;
 using DColour=System.Drawing.Color;
 using APoint=System.Drawing.Point;
 

@@ -5,7 +5,7 @@ using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusKawalek_startowego_TRANS {
     /// <summary>
     /// Restores the document from its backup copy, logs step "BL2", deletes the copy, unlocks the

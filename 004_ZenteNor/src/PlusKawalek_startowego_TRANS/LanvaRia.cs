@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusKsieguj_INW
 {

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Util;
 using KMPRuntime.Plugin;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusKsieguj_INW
 {
 	public class PlusKsieguj_INW : IPlusKsieguj_INW

@@ -7,7 +7,7 @@ using KMPRuntime.Control;
 using System.Collections;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusKsieguj_INW {
 	/// <summary>

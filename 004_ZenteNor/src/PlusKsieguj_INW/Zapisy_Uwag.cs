@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusKsieguj_INW
 {

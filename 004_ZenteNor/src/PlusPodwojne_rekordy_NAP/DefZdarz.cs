@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusPodwojne_rekordy_NAP {
 	/**

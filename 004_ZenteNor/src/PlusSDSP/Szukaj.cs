@@ -55,8 +55,8 @@ namespace ZenteNor.PlusSDSP {
         private KMPRuntime.Database.DataEngine DataSource17tableAMSDSP;
 
 
-        private Model.DataDSP data_v_SDSP = new Model.DataDSP();
-        private Model.DataS_Opis data_v_nazwa = new Model.DataS_Opis();
+        private RalsaDex.DataDSP data_v_SDSP = new RalsaDex.DataDSP();
+        private RalsaDex.DataS_Opis data_v_nazwa = new RalsaDex.DataS_Opis();
         public Szukaj_po_nazwie TaskSzukaj_po_nazwie = null;
         public ZenteNor.AllPrograms.IPlusiCentr ProgPlusiCentr = null;
         public ZenteNor.AllPrograms.IPlusSKRST ProgPlusSKRST = null;
@@ -160,7 +160,7 @@ namespace ZenteNor.PlusSDSP {
         public event EventHandler eventUpdate_vs_bylo_czytane_KRST;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataDSP v_SDSP {
+        public virtual RalsaDex.DataDSP v_SDSP {
             get {
                 return data_v_SDSP;
             }
@@ -201,7 +201,7 @@ namespace ZenteNor.PlusSDSP {
         public event EventHandler eventUpdate_vs_bylo_czytane_DSP;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataS_Opis v_nazwa {
+        public virtual RalsaDex.DataS_Opis v_nazwa {
             get {
                 return data_v_nazwa;
             }

@@ -13,9 +13,9 @@ namespace ZenteNor.PlusSGrupWNP {
     using KMPRuntime.Auth;
     using StrUtils = KMPRuntime.Lang.Strings;
     using Main_Program = ZenteNor.Main_Program.Main_Program;
-    using DataSySlownik = ZenteNor.Model.DataSySlownik;
-    using Datanazwa_1 = ZenteNor.Model.Datanazwa_1;
-    using DataS_Opis = ZenteNor.Model.DataS_Opis;
+    using DataSySlownik = RalsaDex.DataSySlownik;
+    using Datanazwa_1 = RalsaDex.Datanazwa_1;
+    using DataS_Opis = RalsaDex.DataS_Opis;
     using AccessRights = ZenteNor.Const.AccessRights;
 
     /// <summary>

@@ -11,7 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusSKRST
 {
 	public class BrowseTable_2 : UserControl 

@@ -1,7 +1,7 @@
 namespace ZenteNor.PlusSKRST
 {
   using ZenteNor.AllPrograms;
-  using ZenteNor.Model;
+  using RalsaDex;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;

@@ -31,7 +31,7 @@ namespace ZenteNor.PlusSKRST {
     using System.Runtime.CompilerServices;
     using ZenteNor.Main_Program;
     using ZenteNor.AllPrograms;
-    using ZenteNor.Model;
+    using RalsaDex;
     using ZenteNor.PlusSKRST;
 
     /// <summary>

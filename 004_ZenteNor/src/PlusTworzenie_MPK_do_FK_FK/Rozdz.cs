@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Workgroup;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK
 {

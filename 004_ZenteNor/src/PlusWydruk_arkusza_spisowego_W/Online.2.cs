@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using ZenteNor.Main_Program;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

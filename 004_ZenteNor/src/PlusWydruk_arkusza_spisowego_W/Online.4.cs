@@ -22,7 +22,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
     using FunctionsCO = ZenteNor.Model.Functions;
     using VarsCO = ZenteNor.Model.Vars;
     using DBSchemaCO = ZenteNor.Model.CDN;
-    using ZenteNor.Model;
+    using RalsaDex;
 
     public partial class Online : Form
     {

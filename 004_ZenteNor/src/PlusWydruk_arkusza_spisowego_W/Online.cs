@@ -7,7 +7,7 @@ using KMPRuntime.Reports;
 using KMPRuntime.SQL;
 
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

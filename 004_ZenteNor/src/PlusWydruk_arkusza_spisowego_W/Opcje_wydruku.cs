@@ -2,7 +2,7 @@ using System;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W

@@ -6,7 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

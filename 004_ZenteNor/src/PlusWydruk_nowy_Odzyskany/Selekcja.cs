@@ -13,7 +13,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {

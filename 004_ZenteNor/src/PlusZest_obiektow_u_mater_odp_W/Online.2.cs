@@ -13,7 +13,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 
     using ZenteNor.AllPrograms;
 
-    using ZenteNor.Model;
+    using RalsaDex;
 
     /// <summary>
     /// Implements an interactive form based on the underlying WinForms runtime.

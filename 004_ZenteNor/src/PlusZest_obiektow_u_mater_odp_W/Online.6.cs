@@ -5,7 +5,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W {
 	
 	using KMPRuntime.Library;
 	
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	public partial class Online : Form {
 		

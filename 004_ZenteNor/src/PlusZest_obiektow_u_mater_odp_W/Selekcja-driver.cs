@@ -16,7 +16,7 @@ using KMPRuntime.Security;
 using KMPRuntime.Wrapper;
 using KMPRuntime.Validator;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 

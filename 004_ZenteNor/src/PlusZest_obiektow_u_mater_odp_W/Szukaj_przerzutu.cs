@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 {

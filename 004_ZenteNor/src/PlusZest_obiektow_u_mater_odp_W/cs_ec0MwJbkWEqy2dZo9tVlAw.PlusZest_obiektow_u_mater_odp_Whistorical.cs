@@ -3,7 +3,7 @@ using System.Data.SqlTypes;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using ZenteNor.Eventy;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

@@ -4,7 +4,7 @@ using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusiNazwa_ROB_losowy {
     /// <summary>
     /// Builds a temporary working-file name in the system temp path and calls itself again while a

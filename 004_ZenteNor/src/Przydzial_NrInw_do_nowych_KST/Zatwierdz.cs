@@ -2,7 +2,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.Przydzial_NrInw_do_nowych_KST

@@ -79,24 +79,24 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		/// Created once, together with the form. The event handlers are wired to this exact
 		/// instance.
 		/// </summary>
-		Model.DataMiesiac data_VE_M_c_obr = new Model.DataMiesiac();
+		RalsaDex.DataMiesiac data_VE_M_c_obr = new RalsaDex.DataMiesiac();
 
 		/// <summary>
 		/// Hidden from designer serialisation, so the designer never writes this property into
 		/// InitializeComponent. The value holder is created by the field initializer instead.
 		/// </summary>
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiesiac VE_M_c_obr { get { return this.data_VE_M_c_obr; } }
+		public virtual RalsaDex.DataMiesiac VE_M_c_obr { get { return this.data_VE_M_c_obr; } }
 
-		Model.DataNazwa_miesiaca data_VE_Naz_m_ca = new Model.DataNazwa_miesiaca();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNazwa_miesiaca VE_Naz_m_ca { get { return this.data_VE_Naz_m_ca; } }
-
-		Model.DataRok data_VE_Rok = new Model.DataRok();
+		RalsaDex.DataNazwa_miesiaca data_VE_Naz_m_ca = new RalsaDex.DataNazwa_miesiaca();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataRok VE_Rok { get { return this.data_VE_Rok; } }
+		public virtual RalsaDex.DataNazwa_miesiaca VE_Naz_m_ca { get { return this.data_VE_Naz_m_ca; } }
+
+		RalsaDex.DataRok data_VE_Rok = new RalsaDex.DataRok();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataRok VE_Rok { get { return this.data_VE_Rok; } }
 
 		/// <summary>
 		/// The initial value goes through the same ZeroStr call as the setter, so the first real
@@ -167,120 +167,120 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 			get { return field_VE_Wartosci; }
 		}
 
-		Model.DataTak_Nie_P data_VE_ST = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_ST = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_ST { get { return this.data_VE_ST; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_ST { get { return this.data_VE_ST; } }
 
-		Model.DataTak_Nie_P data_VE_WNP = new Model.DataTak_Nie_P();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_WNP { get { return this.data_VE_WNP; } }
-
-		Model.DataTak_Nie_P data_VE_S_Subsyntet_ = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_WNP = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_S_Subsyntet_ { get { return this.data_VE_S_Subsyntet_; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_WNP { get { return this.data_VE_WNP; } }
 
-		Model.DataTak_Nie_P data_VE_S_Syntetyka = new Model.DataTak_Nie_P();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_S_Syntetyka { get { return this.data_VE_S_Syntetyka; } }
-
-		Model.DataTak_Nie_P data_VE_Nagl_Zaklad = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_S_Subsyntet_ = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_Nagl_Zaklad { get { return this.data_VE_Nagl_Zaklad; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_S_Subsyntet_ { get { return this.data_VE_S_Subsyntet_; } }
 
-		Model.DataTak_Nie_P data_VE_Nagl_Stanowisko = new Model.DataTak_Nie_P();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_Nagl_Stanowisko { get { return this.data_VE_Nagl_Stanowisko; } }
-
-		Model.DataTak_Nie_P data_VE_Naglowki = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_S_Syntetyka = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_Naglowki { get { return this.data_VE_Naglowki; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_S_Syntetyka { get { return this.data_VE_S_Syntetyka; } }
 
-		Model.DataTak_Nie_P data_VE_PB_u_m = new Model.DataTak_Nie_P();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_PB_u_m { get { return this.data_VE_PB_u_m; } }
-
-		Model.DataTak_Nie_P data_VE_PB_b_m = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_Nagl_Zaklad = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_PB_b_m { get { return this.data_VE_PB_b_m; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_Nagl_Zaklad { get { return this.data_VE_Nagl_Zaklad; } }
 
-		Model.DataTak_Nie_P data_VE_PB = new Model.DataTak_Nie_P();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_PB { get { return this.data_VE_PB; } }
-
-		Model.DataTak_Nie_P data_VE_PB_1 = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_VE_Nagl_Stanowisko = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P VE_PB_1 { get { return this.data_VE_PB_1; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_Nagl_Stanowisko { get { return this.data_VE_Nagl_Stanowisko; } }
 
-		Model.DataMiesiac data_qMcOD = new Model.DataMiesiac();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiesiac qMcOD { get { return this.data_qMcOD; } }
-
-		Model.DataRok data_qRokOD = new Model.DataRok();
+		RalsaDex.DataTak_Nie_P data_VE_Naglowki = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataRok qRokOD { get { return this.data_qRokOD; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_Naglowki { get { return this.data_VE_Naglowki; } }
 
-		Model.DataMiesiac data_qMcDO = new Model.DataMiesiac();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiesiac qMcDO { get { return this.data_qMcDO; } }
-
-		Model.DataRok data_qRokDO = new Model.DataRok();
+		RalsaDex.DataTak_Nie_P data_VE_PB_u_m = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataRok qRokDO { get { return this.data_qRokDO; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_PB_u_m { get { return this.data_VE_PB_u_m; } }
 
-		Model.DataSY_zakladu_Z data_qZakOD = new Model.DataSY_zakladu_Z();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z qZakOD { get { return this.data_qZakOD; } }
-
-		Model.DataSY_zakladu_Z data_qZakDO = new Model.DataSY_zakladu_Z();
+		RalsaDex.DataTak_Nie_P data_VE_PB_b_m = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z qZakDO { get { return this.data_qZakDO; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_PB_b_m { get { return this.data_VE_PB_b_m; } }
 
-		Model.DataKonto_anal_ data_qStanKoszOD = new Model.DataKonto_anal_();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataKonto_anal_ qStanKoszOD { get { return this.data_qStanKoszOD; } }
-
-		Model.DataKonto_anal_ data_qStanKoszDO = new Model.DataKonto_anal_();
+		RalsaDex.DataTak_Nie_P data_VE_PB = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataKonto_anal_ qStanKoszDO { get { return this.data_qStanKoszDO; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_PB { get { return this.data_VE_PB; } }
 
-		Model.DataKRST data_qKRSTOD = new Model.DataKRST();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataKRST qKRSTOD { get { return this.data_qKRSTOD; } }
-
-		Model.DataKRST data_qKRSTDO = new Model.DataKRST();
+		RalsaDex.DataTak_Nie_P data_VE_PB_1 = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataKRST qKRSTDO { get { return this.data_qKRSTDO; } }
+		public virtual RalsaDex.DataTak_Nie_P VE_PB_1 { get { return this.data_VE_PB_1; } }
 
-		Model.DataSySlownik data_qRoMajOD = new Model.DataSySlownik();
-
-		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSySlownik qRoMajOD { get { return this.data_qRoMajOD; } }
-
-		Model.DataSySlownik data_qRoMajDO = new Model.DataSySlownik();
+		RalsaDex.DataMiesiac data_qMcOD = new RalsaDex.DataMiesiac();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSySlownik qRoMajDO { get { return this.data_qRoMajDO; } }
+		public virtual RalsaDex.DataMiesiac qMcOD { get { return this.data_qMcOD; } }
+
+		RalsaDex.DataRok data_qRokOD = new RalsaDex.DataRok();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataRok qRokOD { get { return this.data_qRokOD; } }
+
+		RalsaDex.DataMiesiac data_qMcDO = new RalsaDex.DataMiesiac();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataMiesiac qMcDO { get { return this.data_qMcDO; } }
+
+		RalsaDex.DataRok data_qRokDO = new RalsaDex.DataRok();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataRok qRokDO { get { return this.data_qRokDO; } }
+
+		RalsaDex.DataSY_zakladu_Z data_qZakOD = new RalsaDex.DataSY_zakladu_Z();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataSY_zakladu_Z qZakOD { get { return this.data_qZakOD; } }
+
+		RalsaDex.DataSY_zakladu_Z data_qZakDO = new RalsaDex.DataSY_zakladu_Z();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataSY_zakladu_Z qZakDO { get { return this.data_qZakDO; } }
+
+		RalsaDex.DataKonto_anal_ data_qStanKoszOD = new RalsaDex.DataKonto_anal_();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataKonto_anal_ qStanKoszOD { get { return this.data_qStanKoszOD; } }
+
+		RalsaDex.DataKonto_anal_ data_qStanKoszDO = new RalsaDex.DataKonto_anal_();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataKonto_anal_ qStanKoszDO { get { return this.data_qStanKoszDO; } }
+
+		RalsaDex.DataKRST data_qKRSTOD = new RalsaDex.DataKRST();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataKRST qKRSTOD { get { return this.data_qKRSTOD; } }
+
+		RalsaDex.DataKRST data_qKRSTDO = new RalsaDex.DataKRST();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataKRST qKRSTDO { get { return this.data_qKRSTDO; } }
+
+		RalsaDex.DataSySlownik data_qRoMajOD = new RalsaDex.DataSySlownik();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataSySlownik qRoMajOD { get { return this.data_qRoMajOD; } }
+
+		RalsaDex.DataSySlownik data_qRoMajDO = new RalsaDex.DataSySlownik();
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual RalsaDex.DataSySlownik qRoMajDO { get { return this.data_qRoMajDO; } }
 
 		public String field_v_F7_Opcje = Language.ZeroStr("",format_v_F7_Opcje);
 
@@ -328,10 +328,10 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 			get { return field_vButtonOK; }
 		}
 
-		Model.DataTak_Nie_P data_vOK = new Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTak_Nie_P vOK { get { return this.data_vOK; } }
+		public virtual RalsaDex.DataTak_Nie_P vOK { get { return this.data_vOK; } }
 
 		public KMPRuntime.UI.WideLabel LabelAktualny_miesiac_obrotowy;
 

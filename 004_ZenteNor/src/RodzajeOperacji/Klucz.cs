@@ -16,7 +16,7 @@ namespace ZenteNor.RodzajeOperacji
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
 
-    using ZenteNor.Model;
+    using RalsaDex;
     
     #endregion
     

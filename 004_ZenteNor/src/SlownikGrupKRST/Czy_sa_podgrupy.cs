@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.SlownikGrupKRST;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,6 +1,6 @@
 namespace ZenteNor.SlownikGrupKRST {
   using System;
-  using ZenteNor.Model;
+  using RalsaDex;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;

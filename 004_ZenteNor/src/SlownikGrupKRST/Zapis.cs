@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.SlownikGrupKRST;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 using KMPRuntime.Checking;
 using KMPRuntime.Database;

@@ -57,9 +57,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 		public Model.TableStAmor tableStAmorLink53 = new Model.TableStAmor();
 		private DataEngine DataSource64tableDefKontMPK;
 		public Model.TableDefKontMPK tableDefKontMPKLink64 = new Model.TableDefKontMPK();
-		private Model.DataS_Kwota data_v_Suma_AmBil = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Suma_AmPod = new Model.DataS_Kwota();
-		private Model.DataS_Kwota data_v_Suma_NKUP = new Model.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Suma_AmBil = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Suma_AmPod = new RalsaDex.DataS_Kwota();
+		private RalsaDex.DataS_Kwota data_v_Suma_NKUP = new RalsaDex.DataS_Kwota();
 		public Dokumenty_1 TaskDokumenty_1;
 		public Link_Create_2 TaskLink_Create_2;
 		public ZenteNor.AllPrograms.ICzy_jest_kontoXTPKOpisKoncowe ProgCzy_jest_kontoXTPKOpisKoncowe;
@@ -376,17 +376,17 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 		/// Local CObject v-Suma AmBil
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataS_Kwota v_Suma_AmBil => this.data_v_Suma_AmBil;
+		public virtual RalsaDex.DataS_Kwota v_Suma_AmBil => this.data_v_Suma_AmBil;
 		/// <summary>
 		/// Local CObject v-Suma AmPod
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataS_Kwota v_Suma_AmPod => this.data_v_Suma_AmPod;
+		public virtual RalsaDex.DataS_Kwota v_Suma_AmPod => this.data_v_Suma_AmPod;
 		/// <summary>
 		/// Local CObject v-Suma NKUP
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataS_Kwota v_Suma_NKUP => this.data_v_Suma_NKUP;
+		public virtual RalsaDex.DataS_Kwota v_Suma_NKUP => this.data_v_Suma_NKUP;
 		private EventHandler spb;
 		public event EventHandler eventUpdate_v_K_A_S_T_R_A
 		{

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.MagicUI;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime;
 using System.Data;
@@ -30,7 +30,7 @@ public class DefDodZd
     public Stare_konta_na_noweMagic_C parent = null;
     public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_ = null;
     public KMPRuntime.Database.DataEngine DataSourcetableDefDodZdarzMPK = null;
-    private DataTak_Nie_P data_vJestRekordWNowym = new ZenteNor.Model.DataTak_Nie_P();
+    private DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
     public TableDefDodZdarzMPK tableDefDodZdarzMPK = new ZenteNor.Model.TableDefDodZdarzMPK();
 
     public DefDodZd()

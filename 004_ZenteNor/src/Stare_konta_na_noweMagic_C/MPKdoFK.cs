@@ -38,7 +38,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
       public Przepisanie_MPKdoFK TaskPrzepisanie_MPKdoFK;
       public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
       public ZenteNor.Model.TableMPK_do_FK tableMPK_do_FK = new ZenteNor.Model.TableMPK_do_FK();
-      private ZenteNor.Model.DataTak_Nie_P data_vJestRekordWNowym = new ZenteNor.Model.DataTak_Nie_P();
+      private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 
       public MPKdoFK() {
          RegisterFields();
@@ -49,7 +49,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
          RegisterFields();
       }
 
-      public virtual ZenteNor.Model.DataTak_Nie_P vJestRekordWNowym {
+      public virtual RalsaDex.DataTak_Nie_P vJestRekordWNowym {
          get { return data_vJestRekordWNowym; }
       }
 

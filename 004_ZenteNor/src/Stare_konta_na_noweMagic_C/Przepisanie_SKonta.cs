@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.Stare_konta_na_noweMagic_C

@@ -15,7 +15,7 @@ public class RozKDod
   public KMPRuntime.Database.DataEngine DataSourcetableRozKoszDodZd;
   public Przepisanie_1 TaskPrzepisanie_1;
   public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-  private ZenteNor.Model.DataTak_Nie_P data_vJestRekordWNowym = new ZenteNor.Model.DataTak_Nie_P();
+  private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 
   public ZenteNor.Model.TableRozKoszDodZd tableRozKoszDodZd = new ZenteNor.Model.TableRozKoszDodZd();
 
@@ -31,7 +31,7 @@ public class RozKDod
   }
 
 
-  public virtual ZenteNor.Model.DataTak_Nie_P vJestRekordWNowym
+  public virtual RalsaDex.DataTak_Nie_P vJestRekordWNowym
   { get { return data_vJestRekordWNowym; } }
 
   private void RegisterFields()

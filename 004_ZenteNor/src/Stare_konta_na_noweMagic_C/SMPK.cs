@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.Stare_konta_na_noweMagic_C
@@ -24,7 +24,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public ZenteNor.Stare_konta_na_noweMagic_C.Przepisanie_SMPK TaskPrzepisanie_SMPK;
 		public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		
-		private ZenteNor.Model.DataTak_Nie_P data_vJestRekordWNowym = new ZenteNor.Model.DataTak_Nie_P();
+		private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 		public ZenteNor.Model.TableSMPK tableSMPK = new ZenteNor.Model.TableSMPK();
 		public SMPK()
 		{
@@ -37,7 +37,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			RegisterFields();
 		}
 		
-		public virtual ZenteNor.Model.DataTak_Nie_P vJestRekordWNowym
+		public virtual RalsaDex.DataTak_Nie_P vJestRekordWNowym
 		{
 			get { return this.data_vJestRekordWNowym; }
 		}

@@ -5,10 +5,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
         public ZenteNor.Model.TableAMStanKosz tableAMStanKosz = new ZenteNor.Model.TableAMStanKosz();
 
         // Control declarations - data
-        private ZenteNor.Model.DataTak_Nie_P data_vJestRekordWNowym = new ZenteNor.Model.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 
         // Control/Data declarations
-        public virtual ZenteNor.Model.DataTak_Nie_P vJestRekordWNowym {
+        public virtual RalsaDex.DataTak_Nie_P vJestRekordWNowym {
             get { return data_vJestRekordWNowym; }
         }
 

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Log;
 using KMPRuntime.Data;
 
-using ZenteNor.Model;
+using RalsaDex;
 using System.Windows.Forms;
 using ZenteNor.Stare_konta_na_noweMagic_C;
 

@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor.Stare_konta_na_noweMagic_C;
 

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 public class ZakPlusStan {

@@ -10,7 +10,7 @@ using KMPRuntime.Report;
 using KMPRuntime.IO;
 using KMPRuntime.Session;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 {

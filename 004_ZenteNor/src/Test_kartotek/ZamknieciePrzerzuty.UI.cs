@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Test_kartotek
 {

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Test_kartotek
 {

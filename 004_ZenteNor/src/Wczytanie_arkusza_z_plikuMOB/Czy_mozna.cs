@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using ZenteNor.Utils;
 using ZenteNor.Controls;
 using System.Collections;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 {
 	/// <summary>
@@ -28,7 +28,7 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 		public ZenteNor.Wczytanie_arkusza_z_plikuMOB.Online parent;
 		public DataEngine DataSourcetableDalrafenInwWspolny; 
 		public  ZenteNor.Model.TableDalrafenInwWspolny tableDalrafenInwWspolny = new ZenteNor.Model.TableDalrafenInwWspolny();
-		private ZenteNor.Model.DataTak_Nie_P data_RET_Jest_stary_arkusz = new ZenteNor.Model.DataTak_Nie_P();
+		private RalsaDex.DataTak_Nie_P data_RET_Jest_stary_arkusz = new RalsaDex.DataTak_Nie_P();
 
 		public Czy_mozna()
 			: base()
@@ -43,7 +43,7 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 			RegisterFields();
 		}
 
-		public virtual ZenteNor.Model.DataTak_Nie_P RET_Jest_stary_arkusz
+		public virtual RalsaDex.DataTak_Nie_P RET_Jest_stary_arkusz
 		{
 			get
 			{

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using System;
 using System.Collections;
 using System.Windows.Forms;

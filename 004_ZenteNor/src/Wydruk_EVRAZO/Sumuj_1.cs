@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using KMPRuntime;
 using KMPRuntime.Ext;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Wydruk_EVRAZO
 {

@@ -5,7 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Wydruk_EVRAZO
 {

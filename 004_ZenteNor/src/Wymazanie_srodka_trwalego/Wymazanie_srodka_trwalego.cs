@@ -11,7 +11,7 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using ZenteNor.AllPrograms;
-    using ZenteNor.Model;
+    using RalsaDex;
     
     
     /// <summary>

@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.Const;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
 {

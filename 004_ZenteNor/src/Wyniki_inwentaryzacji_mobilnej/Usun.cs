@@ -1,5 +1,5 @@
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -31,23 +31,23 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
         private System.ComponentModel.IContainer components = null;
         
         // Field VE_M_c_obr/Miesiac
-        private ZenteNor.Model.DataMiesiac data_VE_M_c_obr = new ZenteNor.Model.DataMiesiac();
+        private RalsaDex.DataMiesiac data_VE_M_c_obr = new RalsaDex.DataMiesiac();
         
         // Field VE_Naz_m_ca/Nazwa_miesiaca
-        private ZenteNor.Model.DataNazwa_miesiaca data_VE_Naz_m_ca = new ZenteNor.Model.DataNazwa_miesiaca();
+        private RalsaDex.DataNazwa_miesiaca data_VE_Naz_m_ca = new RalsaDex.DataNazwa_miesiaca();
         
         // Field VE_Rok/Rok
-        private ZenteNor.Model.DataRok data_VE_Rok = new ZenteNor.Model.DataRok();
+        private RalsaDex.DataRok data_VE_Rok = new RalsaDex.DataRok();
         public int field_VE_NrDalrafenOd = 0;
         public bool   isDirty_VE_NrDalrafenOd;
         public int field_VE_NrDalrafenDo = 0;
         public bool   isDirty_VE_NrDalrafenDo;
         
         // Field VE_FolderExportu/Pelny_plik
-        private ZenteNor.Model.DataPelny_plik data_VE_FolderExportu = new ZenteNor.Model.DataPelny_plik();
+        private RalsaDex.DataPelny_plik data_VE_FolderExportu = new RalsaDex.DataPelny_plik();
         
         // Field VE_UsunPoprzednie/Tak_Nie_P
-        private ZenteNor.Model.DataTak_Nie_P data_VE_UsunPoprzednie = new ZenteNor.Model.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_VE_UsunPoprzednie = new RalsaDex.DataTak_Nie_P();
         public string field_vButtonOK = Language.ZeroStr("", format_vButtonOK);
         public   bool   isDirty_vButtonOK;
         public virtual string FormatVE_NrDalrafenOd
@@ -131,7 +131,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataMiesiac VE_M_c_obr
+        public virtual RalsaDex.DataMiesiac VE_M_c_obr
         {
             get
             {
@@ -139,7 +139,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataNazwa_miesiaca VE_Naz_m_ca
+        public virtual RalsaDex.DataNazwa_miesiaca VE_Naz_m_ca
         {
             get
             {
@@ -147,7 +147,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataRok VE_Rok
+        public virtual RalsaDex.DataRok VE_Rok
         {
             get
             {
@@ -155,7 +155,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataPelny_plik VE_FolderExportu
+        public virtual RalsaDex.DataPelny_plik VE_FolderExportu
         {
             get
             {
@@ -163,7 +163,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataTak_Nie_P VE_UsunPoprzednie
+        public virtual RalsaDex.DataTak_Nie_P VE_UsunPoprzednie
         {
             get
             {

@@ -48,8 +48,8 @@ if (eventUpdate_RET_Konto != null){
 eventUpdate_RET_Konto(this, null);
 }
 }}}
-private ZenteNor.Model.DataPelny_plik data_vInfraEXE = new ZenteNor.Model.DataPelny_plik();
-public virtual ZenteNor.Model.DataPelny_plik vInfraEXE { get { return data_vInfraEXE; } }const string format_vInfraUser = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";public string field_vInfraUser = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+private RalsaDex.DataPelny_plik data_vInfraEXE = new RalsaDex.DataPelny_plik();
+public virtual RalsaDex.DataPelny_plik vInfraEXE { get { return data_vInfraEXE; } }const string format_vInfraUser = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";public string field_vInfraUser = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 public virtual string FormatvInfraUser { get { return format_vInfraUser; } }public bool isDirty_vInfraUser = false;
 public virtual string vInfraUser { 
 get { return field_vInfraUser; }

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using AMSSGW_ = ZenteNor.Z_wersji_0_na_1.AMSSGW;
 
 namespace ZenteNor.Z_wersji_0_na_1

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 using System.Drawing;
 

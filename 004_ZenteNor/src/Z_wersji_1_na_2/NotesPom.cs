@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Modal;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Z_wersji_1_na_2
 {

@@ -7,7 +7,7 @@ using KMPRuntime.Mask;
 using System.Data;
 using KMPRuntime.Database;
 using System.Data.SqlTypes;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.ZamkniecieMiesiaca
 {

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Mask;
 using KMPRuntime.Database;
 using System.Data.SqlTypes;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.ZamkniecieMiesiaca
 {

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Database.Windows;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.ZamkniecieRoku
 {

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.ZmianaKRSTw2018
 {

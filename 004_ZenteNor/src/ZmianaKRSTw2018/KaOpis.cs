@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Kernel;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.ZmianaKRSTw2018;
 namespace ZenteNor.ZmianaKRSTw2018
 {

@@ -14,7 +14,7 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-using ZenteNor.Model;
+using RalsaDex;
 #endregion
 
 #pragma warning disable 219

@@ -15,7 +15,7 @@ namespace ZenteNor.ZmianaKRSTw2018
     using KMPRuntime.Attribute;
     using KMPRuntime.Reflection;
 
-    using ZenteNor.Model;
+    using RalsaDex;
 
     /// <summary>
     /// Steps through all rows of year 2018. For each one it looks up the conversion table by old

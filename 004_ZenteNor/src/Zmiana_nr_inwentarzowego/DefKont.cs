@@ -1,5 +1,5 @@
 using System;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

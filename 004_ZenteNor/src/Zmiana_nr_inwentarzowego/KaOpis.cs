@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.View;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 
 #endregion

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;

@@ -1,4 +1,4 @@
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.Zmiana_nr_inwentarzowego
 {

@@ -1,6 +1,6 @@
 using KMPRuntime.UI;
 using System;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.Zmiana_nr_inwentarzowego
 {
   partial class Sezon

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.Zmiana_nr_inwentarzowego
 {
   public partial class Sezon : Form

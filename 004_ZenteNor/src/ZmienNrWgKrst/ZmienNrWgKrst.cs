@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using KMPRuntime.Forms;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.DataResources;
 
 namespace ZenteNor.ZmienNrWgKrst

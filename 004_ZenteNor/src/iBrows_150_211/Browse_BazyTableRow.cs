@@ -6,7 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211 {
 	public class Browse_BazyTableRow : UserControl {

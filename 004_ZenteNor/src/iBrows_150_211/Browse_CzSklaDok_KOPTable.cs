@@ -1,7 +1,7 @@
 namespace ZenteNor.iBrows_150_211
 {
     using ZenteNor;
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 namespace ZenteNor.iBrows_150_211

@@ -13,7 +13,7 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Portability;
     using KMPRuntime.UI;
 
-    using ZenteNor.Model;
+    using RalsaDex;
     using ZenteNor.Model.Enums;
     using ZenteNor.Model.Interfaces;
     using ZenteNor.Model.Entities;

@@ -12,7 +12,7 @@ using ZenteNor.iShared;
 using ZenteNor.iShared.MT1;
 using ZenteNor.iShared.MT2;
 using KMPStandardBusinessDialogs;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211 {
 	/// <summary>

@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211
 {    

@@ -6,7 +6,7 @@ using ZenteNor.Dictionary;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

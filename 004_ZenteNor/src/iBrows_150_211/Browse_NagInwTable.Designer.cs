@@ -7,7 +7,7 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
 
-    using ZenteNor.Model;
+    using RalsaDex;
 
 	partial class Browse_NagInwTable 
 	{

@@ -8,7 +8,7 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
 
-    using ZenteNor.Model;
+    using RalsaDex;
 
     public partial class Browse_NagInwTable : UserControl
     {

@@ -6,7 +6,7 @@ namespace ZenteNor.iBrows_150_211 {
 	using System.Data;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;

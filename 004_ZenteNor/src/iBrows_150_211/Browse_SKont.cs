@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using SqlColumn = KMPRuntime.Database.SqlColumn;
 
 namespace ZenteNor.iBrows_150_211

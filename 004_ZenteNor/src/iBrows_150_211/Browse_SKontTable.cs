@@ -12,7 +12,7 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.System;
-    using ZenteNor.Model;
+    using RalsaDex;
 
     public class Browse_SKontTable : System.Windows.Forms.UserControl
     {

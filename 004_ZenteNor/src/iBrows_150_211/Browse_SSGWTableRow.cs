@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -13,7 +13,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Kernel;
 using KMPRuntime.Local;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211
 {       

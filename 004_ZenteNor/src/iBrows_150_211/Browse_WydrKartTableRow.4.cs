@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using ZenteNor.App;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211
 {

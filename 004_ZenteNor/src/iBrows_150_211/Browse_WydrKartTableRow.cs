@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ZenteNor.Common;
 using ZenteNor.DAO;
 using ZenteNor.DAO.FastObjects;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Data;
 using KMPRuntime.DB;
 using KMPRuntime.DB.XBase;

@@ -8,7 +8,7 @@ namespace ZenteNor.iBrows_150_211 {
     using System.ComponentModel;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using ZenteNor.Model;
+    using RalsaDex;
     
     /// <summary>
     /// A user control that shows spare-part stock records as a fixed set of 14 row controls.

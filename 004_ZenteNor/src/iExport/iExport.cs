@@ -46,7 +46,7 @@ namespace ZenteNor.iExport
     /// Flag field DisplayedField PAR_Nr indicating whether the value has ever been changed
     /// </summary>
     public bool isDirty_PAR_Nr;
-    private ZenteNor.Model.DataPelny_plik data_PAR_Nazwa = new ZenteNor.Model.DataPelny_plik();
+    private RalsaDex.DataPelny_plik data_PAR_Nazwa = new RalsaDex.DataPelny_plik();
 
     /// <summary>
     /// Constructor
@@ -120,7 +120,7 @@ namespace ZenteNor.iExport
     /// <summary>
     /// PARAMETER PAR_Nazwa
     /// </summary>
-    public virtual ZenteNor.Model.DataPelny_plik PAR_Nazwa
+    public virtual RalsaDex.DataPelny_plik PAR_Nazwa
     {
       get
       {

@@ -15,7 +15,7 @@ namespace ZenteNor.iExport_150_211
 	using KMPRuntime.Attribute;
 
 	using ZenteNor.Main_Program;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 
 	public class Export_Notes : System.Windows.Forms.Form

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 
 namespace ZenteNor.iExport_150_211

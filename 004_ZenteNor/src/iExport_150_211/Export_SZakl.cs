@@ -1,5 +1,5 @@
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

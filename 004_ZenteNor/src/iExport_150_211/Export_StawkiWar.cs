@@ -6,7 +6,7 @@ namespace ZenteNor.iExport_150_211
     using System.Drawing;
     using System.Windows.Forms;
     using ZenteNor.Main_Program;
-    using ZenteNor.Model;
+    using RalsaDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

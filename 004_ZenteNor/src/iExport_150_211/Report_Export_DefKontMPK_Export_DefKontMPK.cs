@@ -1,6 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.iExport_150_211
 {
 	/// <summary>

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 namespace ZenteNor.iExport_80_136 {
  /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

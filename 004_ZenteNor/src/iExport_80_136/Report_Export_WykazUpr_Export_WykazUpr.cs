@@ -10,7 +10,7 @@ using KMPRuntime.Dialog;
 using KMPRuntime.Common;
 using KMPRuntime.Vars;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iExport_80_136 {
 	public class Report_Export_WykazUpr_Export_WykazUpr : TextOutputForm {

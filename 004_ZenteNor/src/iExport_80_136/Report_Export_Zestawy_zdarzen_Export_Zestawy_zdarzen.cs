@@ -11,7 +11,7 @@ using KMPRuntime.Graph;
 using KMPRuntime.TextBox;
 using KMPRuntime.Report;
 using KMPRuntime.Print;
-using ZenteNor.Model;
+using RalsaDex;
 
 // Plik generowany automatycznie. Prosze nie modyfikowac.
 namespace ZenteNor.iExport_80_136

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using ZenteNor.Main_Program;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Runtime.CompilerServices;
 
 namespace ZenteNor.iImport_150_211

@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.iImport_1_79 {
 	public partial class Browse_Definicja_skladniTable : System.Windows.Forms.UserControl {
 		/// <summary>

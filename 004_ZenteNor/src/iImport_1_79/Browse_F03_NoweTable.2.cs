@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Data;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Windows.Forms;
 
 

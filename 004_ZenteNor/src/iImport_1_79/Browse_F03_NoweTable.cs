@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79 {
     public partial class Browse_F03_NoweTable : UserControl{

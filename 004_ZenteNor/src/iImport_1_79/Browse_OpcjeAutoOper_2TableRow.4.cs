@@ -8,7 +8,7 @@ namespace ZenteNor.iImport_1_79
     using System.ComponentModel;
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
-    using ZenteNor.Model;
+    using RalsaDex;
     
     public partial class Browse_OpcjeAutoOper_2TableRow : System.Windows.Forms.UserControl
     {

@@ -15,7 +15,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Logic;
 using KMPRuntime.Classes;
 using KMPRuntime.Rights;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Lang.Action;
 
 #pragma warning restore 1591

@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.IO;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.iImport_1_79
 {
 	public class Browse_ROB_DefinicjaTable : System.Windows.Forms.UserControl

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79
 {

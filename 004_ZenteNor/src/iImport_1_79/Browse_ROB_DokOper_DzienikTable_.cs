@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79
 {

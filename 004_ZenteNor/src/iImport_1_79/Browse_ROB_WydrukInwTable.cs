@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79 {
 public class Browse_ROB_WydrukInwTable : System.Windows.Forms.UserControl

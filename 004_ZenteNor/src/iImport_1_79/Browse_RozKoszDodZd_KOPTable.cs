@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Help;

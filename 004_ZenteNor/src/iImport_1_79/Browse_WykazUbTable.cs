@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.UI;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.IO;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.iImport_1_79_1
 {

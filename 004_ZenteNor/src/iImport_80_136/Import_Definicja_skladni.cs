@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.Main_Program;
 
 namespace ZenteNor.iImport_80_136

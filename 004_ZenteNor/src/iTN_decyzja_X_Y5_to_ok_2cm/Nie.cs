@@ -7,7 +7,7 @@ using kmpconvert;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.DataResources;
 
 namespace ZenteNor.iTN_decyzja_X_Y5_to_ok_2cm

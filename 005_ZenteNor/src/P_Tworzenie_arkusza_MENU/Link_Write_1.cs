@@ -8,7 +8,7 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	/** Metoda zapisuje pozycję środka trwałego w arkuszu inwentaryzacji. */
 	public class Link_Write_1

@@ -1,5 +1,5 @@
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

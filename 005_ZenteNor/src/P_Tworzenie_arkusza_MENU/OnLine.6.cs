@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

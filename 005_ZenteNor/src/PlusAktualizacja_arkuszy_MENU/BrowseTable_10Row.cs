@@ -5,7 +5,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;

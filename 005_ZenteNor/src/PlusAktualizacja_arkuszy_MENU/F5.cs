@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZenteNor.PlusAktualizacja_arkuszy_MENU;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;
 namespace ZenteNor.PlusAktualizacja_arkuszy_MENU

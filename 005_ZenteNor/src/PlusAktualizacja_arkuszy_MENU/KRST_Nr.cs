@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 {

@@ -148,22 +148,22 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		public ZenteNor.Model.TableNagInw tableNagInwLink10 = new ZenteNor.Model.TableNagInw();
 
 		/// <summary>Data store for control object VE_Miesiac</summary>
-		ZenteNor.Model.DataMiesiac data_VE_Miesiac = new ZenteNor.Model.DataMiesiac();
+		RalsaDex.DataMiesiac data_VE_Miesiac = new RalsaDex.DataMiesiac();
 
 		/// <summary>Data store for control object VE_Nazwa_MC</summary>
-		ZenteNor.Model.DataNazwa_miesiaca data_VE_Nazwa_MC = new ZenteNor.Model.DataNazwa_miesiaca();
+		RalsaDex.DataNazwa_miesiaca data_VE_Nazwa_MC = new RalsaDex.DataNazwa_miesiaca();
 
 		/// <summary>Data store for control object VE_ROK</summary>
-		ZenteNor.Model.DataRok data_VE_ROK = new ZenteNor.Model.DataRok();
+		RalsaDex.DataRok data_VE_ROK = new RalsaDex.DataRok();
 
 		/// <summary>Data store for control object ve_PoleSpis</summary>
-		ZenteNor.Model.DataSySlownik data_ve_PoleSpis = new ZenteNor.Model.DataSySlownik();
+		RalsaDex.DataSySlownik data_ve_PoleSpis = new RalsaDex.DataSySlownik();
 
 		/// <summary>Default display format initialization for vButtonOK String</summary>
 		public string field_vButtonOK = Language.ZeroStr("", format_vButtonOK);
 
 		/// <summary>Data store for control object vOK</summary>
-		ZenteNor.Model.DataTak_Nie_P data_vOK = new ZenteNor.Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 
 		/// <summary>
 		/// Constructor with no parent object
@@ -197,7 +197,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		/// Access to the data field VE_Miesiac (Miesiac)
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataMiesiac VE_Miesiac
+		public virtual RalsaDex.DataMiesiac VE_Miesiac
 		{
 			get { return data_VE_Miesiac; }
 		}
@@ -206,7 +206,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		/// Access to the data field VE_Nazwa_MC (Nazwa_miesiaca)
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataNazwa_miesiaca VE_Nazwa_MC
+		public virtual RalsaDex.DataNazwa_miesiaca VE_Nazwa_MC
 		{
 			get { return data_VE_Nazwa_MC; }
 		}
@@ -215,7 +215,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		/// Access to the data field VE_ROK (Rok)
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataRok VE_ROK
+		public virtual RalsaDex.DataRok VE_ROK
 		{
 			get { return data_VE_ROK; }
 		}
@@ -224,7 +224,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		/// Access to the data field ve_PoleSpis (SySlownik)
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataSySlownik ve_PoleSpis
+		public virtual RalsaDex.DataSySlownik ve_PoleSpis
 		{
 			get { return data_ve_PoleSpis; }
 		}
@@ -294,7 +294,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		/// Access to the data field vOK (Tak_Nie_P)
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataTak_Nie_P vOK
+		public virtual RalsaDex.DataTak_Nie_P vOK
 		{
 			get { return data_vOK; }
 		}

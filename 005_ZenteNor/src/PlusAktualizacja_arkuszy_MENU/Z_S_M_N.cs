@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
  
 namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 {

@@ -1,6 +1,6 @@
 using System;
 using ZenteNor;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;

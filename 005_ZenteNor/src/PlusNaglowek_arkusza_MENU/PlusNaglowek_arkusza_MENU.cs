@@ -8,7 +8,7 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	/// <summary>
 	/// Menu step for the sheet header. It logs the start, asks for the count details, opens header

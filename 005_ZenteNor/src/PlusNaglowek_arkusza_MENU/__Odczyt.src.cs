@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Runtime;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusNaglowek_arkusza_MENU {
 /// <summary>
 /// Reads one count-sheet header, keyed by year, month and count type from the grandparent screen,

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Runtime;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusNaglowek_arkusza_MENU {
 /// <summary>
 /// Writes the count-sheet header from the parent screen's fields back to the table, keyed by year,

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

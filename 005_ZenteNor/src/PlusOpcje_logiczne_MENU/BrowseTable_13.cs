@@ -8,7 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.UI;
 
 namespace ZenteNor.PlusOpcje_logiczne_MENU {

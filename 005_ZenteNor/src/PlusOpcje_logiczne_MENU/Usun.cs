@@ -8,7 +8,7 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using ZenteNor.AllPrograms;
-    using ZenteNor.Model;
+    using RalsaDex;
     
     /**
      * Opcje logiczne - Menu

@@ -12,7 +12,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using ZenteNor.Model;
+using RalsaDex;
 using EE = KMPRuntime.Lang.EventDefs;
 using ZenteNor.AllPrograms;
 

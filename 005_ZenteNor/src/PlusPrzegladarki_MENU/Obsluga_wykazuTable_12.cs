@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using ZenteNor.Model;
+using RalsaDex;
 using System.ComponentModel;
 using KMPRuntime.Flow;
 using System;
@@ -35,7 +35,7 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 		const string format_KL_TAB = "XXXXXXXXXXXXX";
 		public string field_KL_TAB = KMPRuntime.Lang.Language.ZeroStr("", format_KL_TAB);
 		public bool isDirty_KL_TAB;
-		ZenteNor.Model.DataTak_Nie_P data_V_Sa_rekordy = new ZenteNor.Model.DataTak_Nie_P();
+		RalsaDex.DataTak_Nie_P data_V_Sa_rekordy = new RalsaDex.DataTak_Nie_P();
 		#endregion
 	
 		#region data fields
@@ -187,7 +187,7 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 		
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual ZenteNor.Model.DataTak_Nie_P V_Sa_rekordy 
+		public virtual RalsaDex.DataTak_Nie_P V_Sa_rekordy 
 		{
 			get { return data_V_Sa_rekordy; }
 		}

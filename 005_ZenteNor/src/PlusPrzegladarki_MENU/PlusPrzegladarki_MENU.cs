@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Windows.Forms;
 namespace ZenteNor.PlusPrzegladarki_MENU
 {

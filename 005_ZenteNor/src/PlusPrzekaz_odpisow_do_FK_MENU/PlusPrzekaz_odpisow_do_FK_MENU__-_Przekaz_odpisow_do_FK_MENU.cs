@@ -102,20 +102,20 @@ public Model.TableFKRejestry tableFKRejestryLink56 = new Model.TableFKRejestry()
 /// Each Data* object is created once per window and exposed only through a get-only property. The
 /// reference never changes, so callers change the object's contents rather than replacing it.
 /// </summary>
-private Model.DataRok data_v_Rok_S = new Model.DataRok();
-private Model.DataNazwa_miesiaca data_v_nazwa_mc_AMOR = new Model.DataNazwa_miesiaca();
-private Model.DataMiesiac data_v_m_c_koszty = new Model.DataMiesiac();
-private Model.DataNazwa_miesiaca data_v_nazwa_mc_koszty = new Model.DataNazwa_miesiaca();
-private Model.DataRok data_v_rok_koszty = new Model.DataRok();
-private Model.DataS_Kod data_v_zaklad_od = new Model.DataS_Kod();
-private Model.DataS_Kod data_v_zaklad_do = new Model.DataS_Kod();
-private Model.DataMiesiac data_v_m_c_FK_do = new Model.DataMiesiac();
-private Model.DataNazwa_miesiaca data_v_naz_FK_do = new Model.DataNazwa_miesiaca();
-private Model.DataRok data_v_rok_FK_do = new Model.DataRok();
-private Model.DataDowod data_v_dowod = new Model.DataDowod();
-private Model.DataRejestr data_v_rejest = new Model.DataRejestr();
-private Model.DataData data_v_data_dok_fk = new Model.DataData();
-private Model.DataTresc data_v_tresc = new Model.DataTresc();
+private RalsaDex.DataRok data_v_Rok_S = new RalsaDex.DataRok();
+private RalsaDex.DataNazwa_miesiaca data_v_nazwa_mc_AMOR = new RalsaDex.DataNazwa_miesiaca();
+private RalsaDex.DataMiesiac data_v_m_c_koszty = new RalsaDex.DataMiesiac();
+private RalsaDex.DataNazwa_miesiaca data_v_nazwa_mc_koszty = new RalsaDex.DataNazwa_miesiaca();
+private RalsaDex.DataRok data_v_rok_koszty = new RalsaDex.DataRok();
+private RalsaDex.DataS_Kod data_v_zaklad_od = new RalsaDex.DataS_Kod();
+private RalsaDex.DataS_Kod data_v_zaklad_do = new RalsaDex.DataS_Kod();
+private RalsaDex.DataMiesiac data_v_m_c_FK_do = new RalsaDex.DataMiesiac();
+private RalsaDex.DataNazwa_miesiaca data_v_naz_FK_do = new RalsaDex.DataNazwa_miesiaca();
+private RalsaDex.DataRok data_v_rok_FK_do = new RalsaDex.DataRok();
+private RalsaDex.DataDowod data_v_dowod = new RalsaDex.DataDowod();
+private RalsaDex.DataRejestr data_v_rejest = new RalsaDex.DataRejestr();
+private RalsaDex.DataData data_v_data_dok_fk = new RalsaDex.DataData();
+private RalsaDex.DataTresc data_v_tresc = new RalsaDex.DataTresc();
 /// <summary>
 /// The initializer uses format_v_amort, which is declared later. This is legal because it is a
 /// const. The field starts in the same normalized form the setter stores, so the setter's first
@@ -127,8 +127,8 @@ public string field_v_amort = Language.ZeroStr("", format_v_amort);
 /// format_v_amort.
 /// </summary>
 public string[] range_v_amort = new string[]{ "Bilansową","Podatkową"};
-private Model.DataPelny_plik data_v_plik_wydr = new Model.DataPelny_plik();
-private Model.DataNr_kolejny data_v_nr_kol = new Model.DataNr_kolejny();
+private RalsaDex.DataPelny_plik data_v_plik_wydr = new RalsaDex.DataPelny_plik();
+private RalsaDex.DataNr_kolejny data_v_nr_kol = new RalsaDex.DataNr_kolejny();
 /// <summary>
 /// The "###" format is shared by vOkresO and v_IlePrzekazan. The bool fields all use "X", and
 /// vButtonOK uses seven characters.
@@ -149,7 +149,7 @@ const string format_vButtonOK = "XXXXXXX";
 /// like-for-like from the first assignment.
 /// </summary>
 public string field_vButtonOK = Language.ZeroStr("", format_vButtonOK);
-private Model.DataTak_Nie_P data_vOK = new Model.DataTak_Nie_P();
+private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 const string format_vKontrole = "X";
 /// <summary>
 /// One handler per change-raising property, in the same order as the properties below: pq for
@@ -243,14 +243,14 @@ parent = parentControl;
 RegisterFields();
 }
 
-#region Properties Model.DataRok v_Rok_S
+#region Properties RalsaDex.DataRok v_Rok_S
 
 /// <summary>
 /// Hidden keeps the Windows Forms designer from writing this property into generated initialization
 /// code. The value is owned by the window's field initializer.
 /// </summary>
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataRok v_Rok_S
+public virtual RalsaDex.DataRok v_Rok_S
 {
 get {
 return data_v_Rok_S;
@@ -309,10 +309,10 @@ vOkresO = Language.ValInt( value, format_vOkresO);
 }
 #endregion
 
-#region Properties Model.DataNazwa_miesiaca v_nazwa_mc_AMOR
+#region Properties RalsaDex.DataNazwa_miesiaca v_nazwa_mc_AMOR
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataNazwa_miesiaca v_nazwa_mc_AMOR
+public virtual RalsaDex.DataNazwa_miesiaca v_nazwa_mc_AMOR
 {
 get {
 return data_v_nazwa_mc_AMOR;
@@ -320,10 +320,10 @@ return data_v_nazwa_mc_AMOR;
 }
 #endregion
 
-#region Properties Model.DataMiesiac v_m_c_koszty
+#region Properties RalsaDex.DataMiesiac v_m_c_koszty
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataMiesiac v_m_c_koszty
+public virtual RalsaDex.DataMiesiac v_m_c_koszty
 {
 get {
 return data_v_m_c_koszty;
@@ -331,10 +331,10 @@ return data_v_m_c_koszty;
 }
 #endregion
 
-#region Properties Model.DataNazwa_miesiaca v_nazwa_mc_koszty
+#region Properties RalsaDex.DataNazwa_miesiaca v_nazwa_mc_koszty
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataNazwa_miesiaca v_nazwa_mc_koszty
+public virtual RalsaDex.DataNazwa_miesiaca v_nazwa_mc_koszty
 {
 get {
 return data_v_nazwa_mc_koszty;
@@ -342,10 +342,10 @@ return data_v_nazwa_mc_koszty;
 }
 #endregion
 
-#region Properties Model.DataRok v_rok_koszty
+#region Properties RalsaDex.DataRok v_rok_koszty
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataRok v_rok_koszty
+public virtual RalsaDex.DataRok v_rok_koszty
 {
 get {
 return data_v_rok_koszty;
@@ -353,10 +353,10 @@ return data_v_rok_koszty;
 }
 #endregion
 
-#region Properties Model.DataS_Kod v_zaklad_od
+#region Properties RalsaDex.DataS_Kod v_zaklad_od
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataS_Kod v_zaklad_od
+public virtual RalsaDex.DataS_Kod v_zaklad_od
 {
 get {
 return data_v_zaklad_od;
@@ -364,10 +364,10 @@ return data_v_zaklad_od;
 }
 #endregion
 
-#region Properties Model.DataS_Kod v_zaklad_do
+#region Properties RalsaDex.DataS_Kod v_zaklad_do
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataS_Kod v_zaklad_do
+public virtual RalsaDex.DataS_Kod v_zaklad_do
 {
 get {
 return data_v_zaklad_do;
@@ -422,10 +422,10 @@ v_jest_zaklad = Language.ValBool( value, format_v_jest_zaklad);
 }
 #endregion
 
-#region Properties Model.DataMiesiac v_m_c_FK_do
+#region Properties RalsaDex.DataMiesiac v_m_c_FK_do
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataMiesiac v_m_c_FK_do
+public virtual RalsaDex.DataMiesiac v_m_c_FK_do
 {
 get {
 return data_v_m_c_FK_do;
@@ -433,10 +433,10 @@ return data_v_m_c_FK_do;
 }
 #endregion
 
-#region Properties Model.DataNazwa_miesiaca v_naz_FK_do
+#region Properties RalsaDex.DataNazwa_miesiaca v_naz_FK_do
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataNazwa_miesiaca v_naz_FK_do
+public virtual RalsaDex.DataNazwa_miesiaca v_naz_FK_do
 {
 get {
 return data_v_naz_FK_do;
@@ -444,10 +444,10 @@ return data_v_naz_FK_do;
 }
 #endregion
 
-#region Properties Model.DataRok v_rok_FK_do
+#region Properties RalsaDex.DataRok v_rok_FK_do
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataRok v_rok_FK_do
+public virtual RalsaDex.DataRok v_rok_FK_do
 {
 get {
 return data_v_rok_FK_do;
@@ -455,10 +455,10 @@ return data_v_rok_FK_do;
 }
 #endregion
 
-#region Properties Model.DataDowod v_dowod
+#region Properties RalsaDex.DataDowod v_dowod
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataDowod v_dowod
+public virtual RalsaDex.DataDowod v_dowod
 {
 get {
 return data_v_dowod;
@@ -506,10 +506,10 @@ v_jest_dekret = Language.ValBool( value, format_v_jest_dekret);
 }
 #endregion
 
-#region Properties Model.DataRejestr v_rejest
+#region Properties RalsaDex.DataRejestr v_rejest
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataRejestr v_rejest
+public virtual RalsaDex.DataRejestr v_rejest
 {
 get {
 return data_v_rejest;
@@ -557,10 +557,10 @@ v_jest_rejestr = Language.ValBool( value, format_v_jest_rejestr);
 }
 #endregion
 
-#region Properties Model.DataData v_data_dok_fk
+#region Properties RalsaDex.DataData v_data_dok_fk
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataData v_data_dok_fk
+public virtual RalsaDex.DataData v_data_dok_fk
 {
 get {
 return data_v_data_dok_fk;
@@ -568,10 +568,10 @@ return data_v_data_dok_fk;
 }
 #endregion
 
-#region Properties Model.DataTresc v_tresc
+#region Properties RalsaDex.DataTresc v_tresc
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataTresc v_tresc
+public virtual RalsaDex.DataTresc v_tresc
 {
 get {
 return data_v_tresc;
@@ -615,10 +615,10 @@ if ( pu != null) pu( this, null);
 }
 #endregion
 
-#region Properties Model.DataPelny_plik v_plik_wydr
+#region Properties RalsaDex.DataPelny_plik v_plik_wydr
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataPelny_plik v_plik_wydr
+public virtual RalsaDex.DataPelny_plik v_plik_wydr
 {
 get {
 return data_v_plik_wydr;
@@ -626,10 +626,10 @@ return data_v_plik_wydr;
 }
 #endregion
 
-#region Properties Model.DataNr_kolejny v_nr_kol
+#region Properties RalsaDex.DataNr_kolejny v_nr_kol
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataNr_kolejny v_nr_kol
+public virtual RalsaDex.DataNr_kolejny v_nr_kol
 {
 get {
 return data_v_nr_kol;
@@ -1034,10 +1034,10 @@ if ( qe != null) qe( this, null);
 }
 #endregion
 
-#region Properties Model.DataTak_Nie_P vOK
+#region Properties RalsaDex.DataTak_Nie_P vOK
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataTak_Nie_P vOK
+public virtual RalsaDex.DataTak_Nie_P vOK
 {
 get {
 return data_vOK;

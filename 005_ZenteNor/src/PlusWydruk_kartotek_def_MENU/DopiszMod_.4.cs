@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Lang;

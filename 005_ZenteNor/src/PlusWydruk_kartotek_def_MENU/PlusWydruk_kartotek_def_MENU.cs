@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusWydruk_kartotek_def_MENU
@@ -33,10 +33,10 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         public ZenteNor.AllPrograms.IPlusWpisz_domyslna_PROC ProgPlusWpisz_domyslna_PROC;
         public ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR ProgPlusiZapisz_STOP_pozycja_menu_PR;
         
-        private ZenteNor.Model.DataOperator data_PAR_Operator = new ZenteNor.Model.DataOperator();
-        private ZenteNor.Model.DataOperator data_PAR_Nazwa_wydr_ = new ZenteNor.Model.DataOperator();
-        private ZenteNor.Model.DataOperator data_v_operator = new ZenteNor.Model.DataOperator();
-        private ZenteNor.Model.DataOperator data_v_nazwa = new ZenteNor.Model.DataOperator();
+        private RalsaDex.DataOperator data_PAR_Operator = new RalsaDex.DataOperator();
+        private RalsaDex.DataOperator data_PAR_Nazwa_wydr_ = new RalsaDex.DataOperator();
+        private RalsaDex.DataOperator data_v_operator = new RalsaDex.DataOperator();
+        private RalsaDex.DataOperator data_v_nazwa = new RalsaDex.DataOperator();
         
         public PlusWydruk_kartotek_def_MENU()
         {
@@ -51,9 +51,9 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         }
     
     
-        public virtual ZenteNor.Model.DataOperator PAR_Operator {get{ return data_PAR_Operator;}}
+        public virtual RalsaDex.DataOperator PAR_Operator {get{ return data_PAR_Operator;}}
         
-        public virtual ZenteNor.Model.DataOperator PAR_Nazwa_wydr_ {get{ return data_PAR_Nazwa_wydr_;}}
+        public virtual RalsaDex.DataOperator PAR_Nazwa_wydr_ {get{ return data_PAR_Nazwa_wydr_;}}
         
         public virtual string FormatPAR_Slownik {get{ return "X";} }
         public virtual bool PAR_Slownik
@@ -80,9 +80,9 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
             set{ PAR_Slownik = Language.ValBool(value, FormatPAR_Slownik, null, false);}
         }
         
-        public virtual ZenteNor.Model.DataOperator v_operator {get{ return data_v_operator;}}
+        public virtual RalsaDex.DataOperator v_operator {get{ return data_v_operator;}}
         
-        public virtual ZenteNor.Model.DataOperator v_nazwa {get{ return data_v_nazwa;}}
+        public virtual RalsaDex.DataOperator v_nazwa {get{ return data_v_nazwa;}}
         
         public virtual string Formatv_Modyfikacja {get{ return "X";} }
         public virtual bool v_Modyfikacja

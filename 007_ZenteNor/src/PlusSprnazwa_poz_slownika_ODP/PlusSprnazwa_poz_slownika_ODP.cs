@@ -1,5 +1,5 @@
 using ZenteNor.PlusSprnazwa_poz_slownika_ODP;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -34,7 +34,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 		
 		public KMPRuntime.Lang.FieldStack reflect;
 		
-		private ZenteNor.Model.DataRok data_PAR_Rok_S = new ZenteNor.Model.DataRok
+		private RalsaDex.DataRok data_PAR_Rok_S = new RalsaDex.DataRok
 		();
 		
 		/// <summary>
@@ -46,7 +46,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 		
 		public bool isDirty_PAR_Slownik;
 		
-		private ZenteNor.Model.DataSySlownik data_PAR_Symbol = new ZenteNor.Model.DataSySlownik
+		private RalsaDex.DataSySlownik data_PAR_Symbol = new RalsaDex.DataSySlownik
 		();
 		
 		public bool field_RET_jest;
@@ -95,7 +95,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 			this.RegisterFields();
 		}
 		
-		public virtual ZenteNor.Model.DataRok PAR_Rok_S
+		public virtual RalsaDex.DataRok PAR_Rok_S
 		{
 			
 			get
@@ -147,7 +147,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 			}
 		}
 		
-		public virtual ZenteNor.Model.DataSySlownik PAR_Symbol
+		public virtual RalsaDex.DataSySlownik PAR_Symbol
 		{
 			
 			get

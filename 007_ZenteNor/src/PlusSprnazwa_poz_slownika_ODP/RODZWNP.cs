@@ -1,5 +1,5 @@
 using ZenteNor.PlusSprnazwa_poz_slownika_ODP;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.Wpisanie_rekordow_ODP {
 	/// <summary>
 	/// Reads the group rows for the year in PAR_Rok_S. For each row it sets the shared

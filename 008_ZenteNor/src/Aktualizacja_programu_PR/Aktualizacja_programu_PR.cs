@@ -9,7 +9,7 @@ using KMPRuntime.Menus;
 using KMPRuntime.Attribute;
 using KMPRuntime.Sql;
 
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.Aktualizacja_programu_PR {
     
     /// <summary>

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.DordeTo_z_kopii_MILARO {
   /// <summary>
   /// Goes through every saved asset component row, with no filter. CzSkl_Pisz runs for each row,

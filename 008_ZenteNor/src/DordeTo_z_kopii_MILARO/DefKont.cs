@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO
 {

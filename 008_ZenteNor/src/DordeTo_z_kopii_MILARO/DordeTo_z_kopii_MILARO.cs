@@ -37,7 +37,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         public FieldStack reflect;
 
         // Parameters
-        private Model.DataRok data_PAR_Rok_S = new Model.DataRok();
+        private RalsaDex.DataRok data_PAR_Rok_S = new RalsaDex.DataRok();
         /// <summary>
         /// The group starts normalised from an empty string with its own format. The setter applies
         /// the same normalisation.
@@ -46,7 +46,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         public bool isDirty_PAR_GrNum;
         // End of parameters
 
-        private Model.DataNR_dokumentu data_PAR_NrDok = new Model.DataNR_dokumentu();
+        private RalsaDex.DataNR_dokumentu data_PAR_NrDok = new RalsaDex.DataNR_dokumentu();
         // Parameters
         public string field_PAR_Partner = Language.ZeroStr("", format_PAR_Partner);
         public bool isDirty_PAR_Partner;
@@ -57,7 +57,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         // Locals
         public bool field_v_jest_przekaz;
         public bool isDirty_v_jest_przekaz;
-        private Model.DataPelny_plik data_v_plik_rob = new Model.DataPelny_plik();
+        private RalsaDex.DataPelny_plik data_v_plik_rob = new RalsaDex.DataPelny_plik();
         public bool field_v_ok_kastra;
         public bool isDirty_v_ok_kastra;
         public bool field_v_ok_rozkosz;
@@ -70,8 +70,8 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         public bool isDirty_v_ok_dokoper;
         public bool field_v_ok_infodok;
         public bool isDirty_v_ok_infodok;
-        private Model.DataKRST data_v_KRST = new Model.DataKRST();
-        private Model.DataS_Indeks data_v_NrInw = new Model.DataS_Indeks();
+        private RalsaDex.DataKRST data_v_KRST = new RalsaDex.DataKRST();
+        private RalsaDex.DataS_Indeks data_v_NrInw = new RalsaDex.DataS_Indeks();
         public bool field_v_obsluga_mpk;
         public bool isDirty_v_obsluga_mpk;
         public bool field_v_wiele_zdarzen;

@@ -1,7 +1,7 @@
 namespace ZenteNor.DordeTo_z_kopii_MILARO
 {
 	#region REFERENCE DIRECTIVES
-	using ZenteNor.Model;
+	using RalsaDex;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;

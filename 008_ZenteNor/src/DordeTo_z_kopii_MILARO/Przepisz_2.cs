@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.DordeTo_z_kopii_MILARO {
   /// <summary>
   /// Copies field by field, by position, from the parent's FieldStack: position 48+n-1 goes to

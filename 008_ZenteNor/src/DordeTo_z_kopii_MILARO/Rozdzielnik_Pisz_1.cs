@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.DordeTo_z_kopii_MILARO {
   /// <summary>
   /// Rewrites one extra cost-allocation row, chosen by year, month, KRST, NrInw and NrKol, from the

@@ -8,7 +8,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 	using System.Data;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.Attribute;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	/// <summary>
 	/// Form logic for one extra cost-centre event definition row: it walks the rows of the current

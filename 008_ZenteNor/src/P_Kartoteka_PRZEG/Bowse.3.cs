@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using ZenteNor;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.P_Kartoteka_PRZEG
   {

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.GUI;
 using KMPRuntime.Database;
 
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Kartoteka_PRZEG {

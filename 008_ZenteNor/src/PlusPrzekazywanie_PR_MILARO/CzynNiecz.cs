@@ -13,7 +13,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.Model.Screen;
 
 	/// <summary>
@@ -234,7 +234,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.Model.Screen;
 
 	/// <summary>
@@ -525,7 +525,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.Model.Screen;
 
 	/// <summary>
@@ -764,7 +764,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
-	using ZenteNor.Model;
+	using RalsaDex;
 	using ZenteNor.Model.Screen;
 
 	/// <summary>

@@ -10,7 +10,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
     using System.Drawing;
     using System.Windows.Forms;
     using ZenteNor;
-    using ZenteNor.Model;
+    using RalsaDex;
     using ZenteNor.AllPrograms;
     using KMPRuntime.Database;
     
@@ -21,11 +21,11 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
     /// </summary>
     public class Przekazywanie : System.Windows.Forms.UserControl
     {
-        private ZenteNor.Model.DataS_Kwota data_v_AmBil = new ZenteNor.Model.DataS_Kwota();
+        private RalsaDex.DataS_Kwota data_v_AmBil = new RalsaDex.DataS_Kwota();
         
-        private ZenteNor.Model.DataS_Kwota data_v_AmPod = new ZenteNor.Model.DataS_Kwota();
+        private RalsaDex.DataS_Kwota data_v_AmPod = new RalsaDex.DataS_Kwota();
         
-        private ZenteNor.Model.DataS_Kwota data_v_AmNKUP = new ZenteNor.Model.DataS_Kwota();
+        private RalsaDex.DataS_Kwota data_v_AmNKUP = new RalsaDex.DataS_Kwota();
         
         public ExecutionControl executionControl;
         
@@ -89,7 +89,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
         /// v-AmBil
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataS_Kwota v_AmBil
+        public virtual RalsaDex.DataS_Kwota v_AmBil
         {
             get
             {
@@ -101,7 +101,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
         /// v-AmPod
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataS_Kwota v_AmPod
+        public virtual RalsaDex.DataS_Kwota v_AmPod
         {
             get
             {
@@ -113,7 +113,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
         /// v-AmNKUP
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual ZenteNor.Model.DataS_Kwota v_AmNKUP
+        public virtual RalsaDex.DataS_Kwota v_AmNKUP
         {
             get
             {

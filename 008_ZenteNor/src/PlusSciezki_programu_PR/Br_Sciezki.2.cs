@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using ZenteNor.Model;
+using RalsaDex;
 using kmpModel = KMP.Model;
 using RuleEngine = KMP.Model.RuleEngine;
 using KMPRuntime.Flow;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Runtime;
 using System.Windows.Forms;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

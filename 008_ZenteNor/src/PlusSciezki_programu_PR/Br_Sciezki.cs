@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model;
+using RalsaDex;
 using System.Windows.Forms;
 
 namespace ZenteNor.PlusSciezki_programu_PR

@@ -43,31 +43,31 @@ namespace ZenteNor.PlusBudowanie_zakresu_PROC {
 
         public IPlusSKRST ProgPlusSKRST;
 
-        private Model.DataPelny_plik data_P_Plik = new Model.DataPelny_plik();
-        private Model.DataRok data_v0_rok = new Model.DataRok();
-        private Model.DataMiesiac data_P_mc = new Model.DataMiesiac();
-        private Model.DataRok data_P_rok = new Model.DataRok();
-        private Model.DataTak_Nie_P data_P_ST = new Model.DataTak_Nie_P();
-        private Model.DataTak_Nie_P data_P_WNP = new Model.DataTak_Nie_P();
-        private Model.DataSY_zakladu_Z data_P_zakl_od = new Model.DataSY_zakladu_Z();
-        private Model.DataSY_zakladu_Z data_P_zakl_do = new Model.DataSY_zakladu_Z();
-        private Model.DataKonto_anal_ data_P_StanKosz_od = new Model.DataKonto_anal_();
-        private Model.DataKonto_anal_ data_P_StanKosz_do = new Model.DataKonto_anal_();
-        private Model.DataS_Indeks data_P_NrInw_od = new Model.DataS_Indeks();
-        private Model.DataS_Indeks data_P_NrInw_do = new Model.DataS_Indeks();
-        private Model.DataSySlownik data_P_GrMaj_od = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_GrMaj_do = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_RoMaj_od = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_RoMaj_do = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_SSGW_od = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_SSGW_do = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_RodzDz_od = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_RodzDz_do = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_Typ_od = new Model.DataSySlownik();
-        private Model.DataSySlownik data_P_Typ_do = new Model.DataSySlownik();
-        private Model.DataData data_P_DzEkspl_od = new Model.DataData();
-        private Model.DataData data_P_DzEkspl_do = new Model.DataData();
-        private Model.DataOperator data_PAR_Operator = new Model.DataOperator();
+        private RalsaDex.DataPelny_plik data_P_Plik = new RalsaDex.DataPelny_plik();
+        private RalsaDex.DataRok data_v0_rok = new RalsaDex.DataRok();
+        private RalsaDex.DataMiesiac data_P_mc = new RalsaDex.DataMiesiac();
+        private RalsaDex.DataRok data_P_rok = new RalsaDex.DataRok();
+        private RalsaDex.DataTak_Nie_P data_P_ST = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_P_WNP = new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataSY_zakladu_Z data_P_zakl_od = new RalsaDex.DataSY_zakladu_Z();
+        private RalsaDex.DataSY_zakladu_Z data_P_zakl_do = new RalsaDex.DataSY_zakladu_Z();
+        private RalsaDex.DataKonto_anal_ data_P_StanKosz_od = new RalsaDex.DataKonto_anal_();
+        private RalsaDex.DataKonto_anal_ data_P_StanKosz_do = new RalsaDex.DataKonto_anal_();
+        private RalsaDex.DataS_Indeks data_P_NrInw_od = new RalsaDex.DataS_Indeks();
+        private RalsaDex.DataS_Indeks data_P_NrInw_do = new RalsaDex.DataS_Indeks();
+        private RalsaDex.DataSySlownik data_P_GrMaj_od = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_GrMaj_do = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_RoMaj_od = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_RoMaj_do = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_SSGW_od = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_SSGW_do = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_RodzDz_od = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_RodzDz_do = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_Typ_od = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_P_Typ_do = new RalsaDex.DataSySlownik();
+        private RalsaDex.DataData data_P_DzEkspl_od = new RalsaDex.DataData();
+        private RalsaDex.DataData data_P_DzEkspl_do = new RalsaDex.DataData();
+        private RalsaDex.DataOperator data_PAR_Operator = new RalsaDex.DataOperator();
 
         /// <summary>
         /// Fields are registered in both constructors, so reflect is ready before Run or any
@@ -84,16 +84,16 @@ namespace ZenteNor.PlusBudowanie_zakresu_PROC {
             RegisterFields();
         }
 
-        public virtual Model.DataPelny_plik P_Plik { get { return this.data_P_Plik; } }
-        public virtual Model.DataRok v0_rok { get { return this.data_v0_rok; } }
-        public virtual Model.DataMiesiac P_mc { get { return this.data_P_mc; } }
-        public virtual Model.DataRok P_rok { get { return this.data_P_rok; } }
-        public virtual Model.DataTak_Nie_P P_ST { get { return this.data_P_ST; } }
-        public virtual Model.DataTak_Nie_P P_WNP { get { return this.data_P_WNP; } }
-        public virtual Model.DataSY_zakladu_Z P_zakl_od { get { return this.data_P_zakl_od; } }
-        public virtual Model.DataSY_zakladu_Z P_zakl_do { get { return this.data_P_zakl_do; } }
-        public virtual Model.DataKonto_anal_ P_StanKosz_od { get { return this.data_P_StanKosz_od; } }
-        public virtual Model.DataKonto_anal_ P_StanKosz_do { get { return this.data_P_StanKosz_do; } }
+        public virtual RalsaDex.DataPelny_plik P_Plik { get { return this.data_P_Plik; } }
+        public virtual RalsaDex.DataRok v0_rok { get { return this.data_v0_rok; } }
+        public virtual RalsaDex.DataMiesiac P_mc { get { return this.data_P_mc; } }
+        public virtual RalsaDex.DataRok P_rok { get { return this.data_P_rok; } }
+        public virtual RalsaDex.DataTak_Nie_P P_ST { get { return this.data_P_ST; } }
+        public virtual RalsaDex.DataTak_Nie_P P_WNP { get { return this.data_P_WNP; } }
+        public virtual RalsaDex.DataSY_zakladu_Z P_zakl_od { get { return this.data_P_zakl_od; } }
+        public virtual RalsaDex.DataSY_zakladu_Z P_zakl_do { get { return this.data_P_zakl_do; } }
+        public virtual RalsaDex.DataKonto_anal_ P_StanKosz_od { get { return this.data_P_StanKosz_od; } }
+        public virtual RalsaDex.DataKonto_anal_ P_StanKosz_do { get { return this.data_P_StanKosz_do; } }
         public virtual string FormatP_KRST_od { get { return format_P_KRST_od; } }
 
         public virtual int P_KRST_od
@@ -140,21 +140,21 @@ namespace ZenteNor.PlusBudowanie_zakresu_PROC {
             set { P_KRST_do = Language.ValInt(value, format_P_KRST_do); }
         }
 
-        public virtual Model.DataS_Indeks P_NrInw_od { get { return this.data_P_NrInw_od; } }
-        public virtual Model.DataS_Indeks P_NrInw_do { get { return this.data_P_NrInw_do; } }
-        public virtual Model.DataSySlownik P_GrMaj_od { get { return this.data_P_GrMaj_od; } }
-        public virtual Model.DataSySlownik P_GrMaj_do { get { return this.data_P_GrMaj_do; } }
-        public virtual Model.DataSySlownik P_RoMaj_od { get { return this.data_P_RoMaj_od; } }
-        public virtual Model.DataSySlownik P_RoMaj_do { get { return this.data_P_RoMaj_do; } }
-        public virtual Model.DataSySlownik P_SSGW_od { get { return this.data_P_SSGW_od; } }
-        public virtual Model.DataSySlownik P_SSGW_do { get { return this.data_P_SSGW_do; } }
-        public virtual Model.DataSySlownik P_RodzDz_od { get { return this.data_P_RodzDz_od; } }
-        public virtual Model.DataSySlownik P_RodzDz_do { get { return this.data_P_RodzDz_do; } }
-        public virtual Model.DataSySlownik P_Typ_od { get { return this.data_P_Typ_od; } }
-        public virtual Model.DataSySlownik P_Typ_do { get { return this.data_P_Typ_do; } }
-        public virtual Model.DataData P_DzEkspl_od { get { return this.data_P_DzEkspl_od; } }
-        public virtual Model.DataData P_DzEkspl_do { get { return this.data_P_DzEkspl_do; } }
-        public virtual Model.DataOperator PAR_Operator { get { return this.data_PAR_Operator; } }
+        public virtual RalsaDex.DataS_Indeks P_NrInw_od { get { return this.data_P_NrInw_od; } }
+        public virtual RalsaDex.DataS_Indeks P_NrInw_do { get { return this.data_P_NrInw_do; } }
+        public virtual RalsaDex.DataSySlownik P_GrMaj_od { get { return this.data_P_GrMaj_od; } }
+        public virtual RalsaDex.DataSySlownik P_GrMaj_do { get { return this.data_P_GrMaj_do; } }
+        public virtual RalsaDex.DataSySlownik P_RoMaj_od { get { return this.data_P_RoMaj_od; } }
+        public virtual RalsaDex.DataSySlownik P_RoMaj_do { get { return this.data_P_RoMaj_do; } }
+        public virtual RalsaDex.DataSySlownik P_SSGW_od { get { return this.data_P_SSGW_od; } }
+        public virtual RalsaDex.DataSySlownik P_SSGW_do { get { return this.data_P_SSGW_do; } }
+        public virtual RalsaDex.DataSySlownik P_RodzDz_od { get { return this.data_P_RodzDz_od; } }
+        public virtual RalsaDex.DataSySlownik P_RodzDz_do { get { return this.data_P_RodzDz_do; } }
+        public virtual RalsaDex.DataSySlownik P_Typ_od { get { return this.data_P_Typ_od; } }
+        public virtual RalsaDex.DataSySlownik P_Typ_do { get { return this.data_P_Typ_do; } }
+        public virtual RalsaDex.DataData P_DzEkspl_od { get { return this.data_P_DzEkspl_od; } }
+        public virtual RalsaDex.DataData P_DzEkspl_do { get { return this.data_P_DzEkspl_do; } }
+        public virtual RalsaDex.DataOperator PAR_Operator { get { return this.data_PAR_Operator; } }
 
         public virtual string FormatPAR_Opcja { get { return format_PAR_Opcja; } }
 

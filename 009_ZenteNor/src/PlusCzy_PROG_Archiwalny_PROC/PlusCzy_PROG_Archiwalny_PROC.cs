@@ -5,7 +5,7 @@ namespace ZenteNor.PlusCzy_PROG_Archiwalny_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using ZenteNor.AllPrograms;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	/// <summary>
 	/// Sets RET_Czy_FK_archiwaln when the running application's name contains "ARCH", compared

@@ -1,6 +1,6 @@
 using System;
 using ZenteNor.PlusDefinicja_przegladarki_PROC;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 
 namespace ZenteNor.PlusDefinicja_przegladarki_PROC

@@ -11,7 +11,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	
-	using ZenteNor.Model;
+	using RalsaDex;
 	
 	/// <summary>
 	/// Modal edit form for one column of a list-view definition. It is opened through Run, loads

@@ -1,5 +1,5 @@
 using ZenteNor.PlusDefinicja_przegladarki_PROC;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -729,8 +729,8 @@ public class Sciesniaj {
   /// The counter starts at 0 for each new Sciesniaj, because Zapis provides a fresh instance on
   /// every save. The first kept column therefore gets 1.
   /// </summary>
-  private ZenteNor.Model.DataNr_kolejny data_v_licznik = new ZenteNor.Model.DataNr_kolejny();
-  public virtual ZenteNor.Model.DataNr_kolejny v_licznik { get { return data_v_licznik; } }
+  private RalsaDex.DataNr_kolejny data_v_licznik = new RalsaDex.DataNr_kolejny();
+  public virtual RalsaDex.DataNr_kolejny v_licznik { get { return data_v_licznik; } }
 
   public Sciesniaj() : base() {
     RegisterFields();

@@ -1,7 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 {

@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
 {

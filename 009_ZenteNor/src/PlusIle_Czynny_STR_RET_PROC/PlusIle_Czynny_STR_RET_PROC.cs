@@ -5,7 +5,7 @@ namespace ZenteNor.PlusIle_Czynny_STR_RET_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using ZenteNor.AllPrograms;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	/// <summary>
 	/// Counts the slots of P_String_12_CN that hold "C" and returns the count in RET_Ile. Runs as a

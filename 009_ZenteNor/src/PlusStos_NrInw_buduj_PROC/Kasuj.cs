@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusStos_NrInw_buduj_PROC
 {

@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusStos_NrInw_buduj_PROC {
 /// <summary>

@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusStos_NrInw_buduj_PROC {
 /// <summary>

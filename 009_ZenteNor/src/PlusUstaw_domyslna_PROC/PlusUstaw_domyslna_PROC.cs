@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
-using ZenteNor.Model;
+using RalsaDex;
 
 namespace ZenteNor.PlusUstaw_domyslna_PROC {
 	#region Db-Id.Plus-Ustaw-Domyslna/PROC @3-5BE05CFD

@@ -21,7 +21,7 @@ namespace ZenteNor.PlusZerujUstaw_SEZON_PROC
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		
-		private Model.DataRok data_Rok_S = new Model.DataRok();
+		private RalsaDex.DataRok data_Rok_S = new RalsaDex.DataRok();
 		public string field_PAR_ZerUstSzabl = "".ZeroStr(format_PAR_ZerUstSzabl);
 		public bool isDirty_PAR_ZerUstSzabl;
 		public string field_RET_Wzor = "".ZeroStr(format_RET_Wzor);
@@ -41,7 +41,7 @@ namespace ZenteNor.PlusZerujUstaw_SEZON_PROC
 			RegisterFields();
 		}
 		
-		public virtual Model.DataRok Rok_S
+		public virtual RalsaDex.DataRok Rok_S
 		{ get { return data_Rok_S; } }
 		
 		public virtual string FormatPAR_ZerUstSzabl { get {return format_PAR_ZerUstSzabl;} }

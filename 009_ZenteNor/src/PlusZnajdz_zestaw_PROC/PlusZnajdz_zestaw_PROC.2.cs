@@ -7,7 +7,7 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC {
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using ZenteNor;
-    using ZenteNor.Model;
+    using RalsaDex;
 
     public class Ustal_zestaw {
 

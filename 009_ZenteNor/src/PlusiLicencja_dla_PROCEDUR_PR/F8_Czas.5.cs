@@ -1,5 +1,5 @@
 using System;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.UI;
 using System.Drawing;
 using System.Windows.Forms;

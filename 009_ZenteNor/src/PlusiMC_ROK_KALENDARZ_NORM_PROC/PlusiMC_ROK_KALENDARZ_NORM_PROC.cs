@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using ZenteNor.Model;
+using RalsaDex;
 namespace ZenteNor.PlusiMC_ROK_KALENDARZ_NORM_PROC
 {
     public class PlusiMC_ROK_KALENDARZ_NORM_PROC : ZenteNor.AllPrograms.IPlusiMC_ROK_KALENDARZ_NORM_PROC

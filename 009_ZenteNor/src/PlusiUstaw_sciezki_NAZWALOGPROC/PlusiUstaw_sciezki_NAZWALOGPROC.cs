@@ -5,7 +5,7 @@ namespace ZenteNor.PlusiUstaw_sciezki_NAZWALOGPROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using ZenteNor.AllPrograms;
-	using ZenteNor.Model;
+	using RalsaDex;
 
 	/// <summary>
 	/// Looks up the Sciezki row for P_Nazwa_Logiczna and picks one of its path columns by the

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LengthInt = System.Int32;
-using ZenteNor.Model;
+using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
 

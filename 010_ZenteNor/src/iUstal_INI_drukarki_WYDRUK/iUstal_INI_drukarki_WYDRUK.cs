@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using LengthInt = System.Int32;
-using ZenteNor.Model;
+using RalsaDex;
 using KMPRuntime.Attribute;
 
 namespace ZenteNor.iUstal_INI_drukarki_WYDRUK {

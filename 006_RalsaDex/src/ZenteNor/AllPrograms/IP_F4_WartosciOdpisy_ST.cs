@@ -9,12 +9,12 @@ namespace ZenteNor.AllPrograms
     /// </summary>
     public interface IP_F4_WartosciOdpisy_ST
     {
-        Model.DataRok PAR_Rok_S { get; }
-        Model.DataRok PAR_Rok_Wpr { get; }
-        Model.DataMiesiac PAR_M_c_Wpr { get; }
+        RalsaDex.DataRok PAR_Rok_S { get; }
+        RalsaDex.DataRok PAR_Rok_Wpr { get; }
+        RalsaDex.DataMiesiac PAR_M_c_Wpr { get; }
         string PAR_GrNum { get; set; }
-        Model.DataNR_dokumentu PAR_NrDok { get; }
-        Model.DataSY_dokumentu_Z PAR_SyDok { get; }
+        RalsaDex.DataNR_dokumentu PAR_NrDok { get; }
+        RalsaDex.DataSY_dokumentu_Z PAR_SyDok { get; }
         /// <summary>
         /// Each bool flag is paired with a _String property that carries the same flag as text, so
         /// a change through either one should be read back through both.
@@ -25,43 +25,43 @@ namespace ZenteNor.AllPrograms
         string PAR_Calkowity_String { get; set; }
         bool PAR_Przychod { get; set; }
         string PAR_Przychod_String { get; set; }
-        Model.DataNrCzSkl PAR_IloCzSkl { get; }
-        Model.DataTak_Nie_P PAR_WskUzywania { get; }
-        Model.DataSySlownik PAR_SyDotac { get; }
+        RalsaDex.DataNrCzSkl PAR_IloCzSkl { get; }
+        RalsaDex.DataTak_Nie_P PAR_WskUzywania { get; }
+        RalsaDex.DataSySlownik PAR_SyDotac { get; }
         /// <summary>
         /// PAR_KRST is a plain int with a text twin, unlike the model-typed KRST members on other
         /// forms.
         /// </summary>
         int PAR_KRST { get; set; }
         string PAR_KRST_String { get; set; }
-        Model.DataDSP PAR_DSP { get; }
-        Model.DataS_Indeks PAR_NrInw { get; }
-        Model.DataSySlownik PAR_SyRodzWNP { get; }
+        RalsaDex.DataDSP PAR_DSP { get; }
+        RalsaDex.DataS_Indeks PAR_NrInw { get; }
+        RalsaDex.DataSySlownik PAR_SyRodzWNP { get; }
         string PAR_MiesSezon { get; set; }
-        Model.DataRok PAR_Rok_dot_ { get; }
-        Model.DataMiesiac PAR_M_c_dot_ { get; }
+        RalsaDex.DataRok PAR_Rok_dot_ { get; }
+        RalsaDex.DataMiesiac PAR_M_c_dot_ { get; }
         bool PAR_WNP { get; set; }
         string PAR_WNP_String { get; set; }
         bool PAR_OdpisWMcPrzych { get; set; }
         string PAR_OdpisWMcPrzych_String { get; set; }
-        Model.DataRok PAR_RokProd { get; }
-        Model.DataMiesiac PAR_M_cProd { get; }
-        Model.DataNZ_asortymentu PAR_Nazwa { get; }
-        Model.DataNrFabr PAR_NrFabr { get; }
-        Model.DataData PAR_DzReal { get; }
-        Model.DataData PAR_DzEkspl { get; }
-        Model.DataData PAR_DzZakup { get; }
+        RalsaDex.DataRok PAR_RokProd { get; }
+        RalsaDex.DataMiesiac PAR_M_cProd { get; }
+        RalsaDex.DataNZ_asortymentu PAR_Nazwa { get; }
+        RalsaDex.DataNrFabr PAR_NrFabr { get; }
+        RalsaDex.DataData PAR_DzReal { get; }
+        RalsaDex.DataData PAR_DzEkspl { get; }
+        RalsaDex.DataData PAR_DzZakup { get; }
         bool PAR_Wzor_KASTRA { get; set; }
         string PAR_Wzor_KASTRA_String { get; set; }
         bool PAR_Wzor_DOKOPER { get; set; }
         string PAR_Wzor_DOKOPER_String { get; set; }
-        Model.DataRok PAR_Wzor_ROK { get; }
-        Model.DataMiesiac PAR_Wzor_M_c { get; }
+        RalsaDex.DataRok PAR_Wzor_ROK { get; }
+        RalsaDex.DataMiesiac PAR_Wzor_M_c { get; }
         string PAR_Wzor_GrNum { get; set; }
-        Model.DataNR_dokumentu PAR_Wzor_NrDok { get; }
-        Model.DataS_Kwota PAR_SUMA_Brutto { get; }
-        Model.DataS_Kwota PAR_SUMA_Umorz { get; }
-        Model.DataKonto_anal_ PAR_Dostawca { get; }
+        RalsaDex.DataNR_dokumentu PAR_Wzor_NrDok { get; }
+        RalsaDex.DataS_Kwota PAR_SUMA_Brutto { get; }
+        RalsaDex.DataS_Kwota PAR_SUMA_Umorz { get; }
+        RalsaDex.DataKonto_anal_ PAR_Dostawca { get; }
         string PAR_Inny_dokument { get; set; }
         /// <summary>
         /// Members from here down are the form's working variables, not inputs passed to Run.
@@ -69,22 +69,22 @@ namespace ZenteNor.AllPrograms
         string vParking { get; set; }
         bool v_POM_ZLE_2b { get; set; }
         string v_POM_ZLE_2b_String { get; set; }
-        Model.DataS_Procent v_StopaBilPref { get; }
-        Model.DataS_Procent v_StopaPodPref { get; }
+        RalsaDex.DataS_Procent v_StopaBilPref { get; }
+        RalsaDex.DataS_Procent v_StopaPodPref { get; }
         bool v_jest_STAWKA_AMORT { get; set; }
         string v_jest_STAWKA_AMORT_String { get; set; }
         bool v_jest_RODZAJ_WNP { get; set; }
         string v_jest_RODZAJ_WNP_String { get; set; }
-        Model.DataMiesiac v_McPref { get; }
-        Model.DataRok v_RokPref { get; }
+        RalsaDex.DataMiesiac v_McPref { get; }
+        RalsaDex.DataRok v_RokPref { get; }
         bool v_KASTRA_M_C_WPR_ { get; set; }
         string v_KASTRA_M_C_WPR__String { get; set; }
         bool v_KASTRA_M_C_DOT_ { get; set; }
         string v_KASTRA_M_C_DOT__String { get; set; }
-        Model.DataCena v_S_Wart_brutt_czskl { get; }
+        RalsaDex.DataCena v_S_Wart_brutt_czskl { get; }
         int v_S_Ile_cz_skl_ { get; set; }
         string v_S_Ile_cz_skl__String { get; set; }
-        Model.DataCena v_S_Umorz_dot_czskl { get; }
+        RalsaDex.DataCena v_S_Umorz_dot_czskl { get; }
         bool vs_czytac_UlgeInw { get; set; }
         string vs_czytac_UlgeInw_String { get; set; }
         bool vs_czytac_ulepszenie { get; set; }
@@ -95,16 +95,16 @@ namespace ZenteNor.AllPrograms
         string vs_Brutto0_String { get; set; }
         int v_Ile_czynny { get; set; }
         string v_Ile_czynny_String { get; set; }
-        Model.DataS_Kwota v_pomocnik_1 { get; }
-        Model.DataS_Kwota v_pomocnik_2 { get; }
+        RalsaDex.DataS_Kwota v_pomocnik_1 { get; }
+        RalsaDex.DataS_Kwota v_pomocnik_2 { get; }
         string v_stacz { get; set; }
         bool v_met_pref_ { get; set; }
         string v_met_pref__String { get; set; }
-        Model.DataS_Procent v_dom_stopa_pref_ { get; }
+        RalsaDex.DataS_Procent v_dom_stopa_pref_ { get; }
         bool v_PnB { get; set; }
         string v_PnB_String { get; set; }
         string vButtonOK { get; set; }
-        Model.DataTak_Nie_P vOK { get; }
+        RalsaDex.DataTak_Nie_P vOK { get; }
 
         /// <summary>
         /// The parameterless overload runs the form with its parameters as they currently stand.

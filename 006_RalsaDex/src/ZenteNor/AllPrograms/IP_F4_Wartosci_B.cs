@@ -9,58 +9,58 @@ namespace ZenteNor.AllPrograms
     /// </summary>
     public interface IP_F4_Wartosci_B
     {
-        Model.DataRok PAR_Rok_S { get; }
-        Model.DataRok PAR_Rok_Wpr { get; }
-        Model.DataMiesiac PAR_M_c_Wpr { get; }
+        RalsaDex.DataRok PAR_Rok_S { get; }
+        RalsaDex.DataRok PAR_Rok_Wpr { get; }
+        RalsaDex.DataMiesiac PAR_M_c_Wpr { get; }
         bool PAR_MODYFIKACJA { get; set; }
         string PAR_MODYFIKACJA_String { get; set; }
-        Model.DataNrCzSkl PAR_IloCzSkl { get; }
-        Model.DataTak_Nie_P PAR_WskUzywania { get; }
-        Model.DataSySlownik PAR_SyDotac { get; }
+        RalsaDex.DataNrCzSkl PAR_IloCzSkl { get; }
+        RalsaDex.DataTak_Nie_P PAR_WskUzywania { get; }
+        RalsaDex.DataSySlownik PAR_SyDotac { get; }
         int PAR_KRST { get; set; }
         string PAR_KRST_String { get; set; }
-        Model.DataDSP PAR_DSP { get; }
-        Model.DataS_Indeks PAR_NrInw { get; }
-        Model.DataSySlownik PAR_SyRodzWNP { get; }
+        RalsaDex.DataDSP PAR_DSP { get; }
+        RalsaDex.DataS_Indeks PAR_NrInw { get; }
+        RalsaDex.DataSySlownik PAR_SyRodzWNP { get; }
         string PAR_MiesSezon { get; set; }
         bool PAR_WNP { get; set; }
         string PAR_WNP_String { get; set; }
-        Model.DataRok PAR_RokProd { get; }
-        Model.DataMiesiac PAR_M_cProd { get; }
-        Model.DataNZ_asortymentu PAR_Nazwa { get; }
-        Model.DataNrFabr PAR_NrFabr { get; }
-        Model.DataData PAR_DzReal { get; }
-        Model.DataData PAR_DzEkspl { get; }
-        Model.DataData PAR_DzZakup { get; }
-        Model.DataS_Kwota PAR_SUMA_Brutto { get; }
-        Model.DataS_Kwota PAR_SUMA_Umorz { get; }
-        Model.DataKonto_anal_ PAR_Dostawca { get; }
+        RalsaDex.DataRok PAR_RokProd { get; }
+        RalsaDex.DataMiesiac PAR_M_cProd { get; }
+        RalsaDex.DataNZ_asortymentu PAR_Nazwa { get; }
+        RalsaDex.DataNrFabr PAR_NrFabr { get; }
+        RalsaDex.DataData PAR_DzReal { get; }
+        RalsaDex.DataData PAR_DzEkspl { get; }
+        RalsaDex.DataData PAR_DzZakup { get; }
+        RalsaDex.DataS_Kwota PAR_SUMA_Brutto { get; }
+        RalsaDex.DataS_Kwota PAR_SUMA_Umorz { get; }
+        RalsaDex.DataKonto_anal_ PAR_Dostawca { get; }
         /// <summary>
         /// PAR_Tryb is a free string that selects the form's mode. Its accepted values are not
         /// fixed by this contract.
         /// </summary>
         string PAR_Tryb { get; set; }
-        Model.DataS_Kwota PAR_WarUlepsz { get; }
-        Model.DataTak_Nie_P PAR_Odpis_BMC_Bil { get; }
-        Model.DataTak_Nie_P PAR_Odpis_BMC_Pod { get; }
-        Model.DataS_Wsk_nalicz_amort_ PAR_LiczUmAm { get; }
-        Model.DataS_Amort_podat_bilan_ PAR_RachBilPod { get; }
+        RalsaDex.DataS_Kwota PAR_WarUlepsz { get; }
+        RalsaDex.DataTak_Nie_P PAR_Odpis_BMC_Bil { get; }
+        RalsaDex.DataTak_Nie_P PAR_Odpis_BMC_Pod { get; }
+        RalsaDex.DataS_Wsk_nalicz_amort_ PAR_LiczUmAm { get; }
+        RalsaDex.DataS_Amort_podat_bilan_ PAR_RachBilPod { get; }
         /// <summary>
         /// VE_ members are entry variables that sit beside the PAR_ values of the same meaning,
         /// such as VE_WAR_ULEPSZ beside PAR_WarUlepsz.
         /// </summary>
-        Model.DataS_Kwota VE_WAR_ULEPSZ { get; }
+        RalsaDex.DataS_Kwota VE_WAR_ULEPSZ { get; }
         bool v_jest_STAWKA_AMORT { get; set; }
         string v_jest_STAWKA_AMORT_String { get; set; }
         bool v_jest_RODZAJ_WNP { get; set; }
         string v_jest_RODZAJ_WNP_String { get; set; }
-        Model.DataTak_Nie_P VE_ODPIS_BIL_BMC { get; }
-        Model.DataTak_Nie_P VE_ODPIS_POD_BMC { get; }
-        Model.DataTak_Nie_P VE_P2_OK { get; }
-        Model.DataCena v_S_Wart_brutt_czskl { get; }
+        RalsaDex.DataTak_Nie_P VE_ODPIS_BIL_BMC { get; }
+        RalsaDex.DataTak_Nie_P VE_ODPIS_POD_BMC { get; }
+        RalsaDex.DataTak_Nie_P VE_P2_OK { get; }
+        RalsaDex.DataCena v_S_Wart_brutt_czskl { get; }
         int v_S_Ile_cz_skl_ { get; set; }
         string v_S_Ile_cz_skl__String { get; set; }
-        Model.DataCena v_S_Umorz_dot_czskl { get; }
+        RalsaDex.DataCena v_S_Umorz_dot_czskl { get; }
         bool vs_czytac_UlgeInw { get; set; }
         string vs_czytac_UlgeInw_String { get; set; }
         bool vs_czytac_ulepszenie { get; set; }
@@ -69,8 +69,8 @@ namespace ZenteNor.AllPrograms
         string vs_czytac_odpisBMC_String { get; set; }
         int v_Ile_czynny { get; set; }
         string v_Ile_czynny_String { get; set; }
-        Model.DataS_Kwota v_pomocnik_1 { get; }
-        Model.DataS_Kwota v_pomocnik_2 { get; }
+        RalsaDex.DataS_Kwota v_pomocnik_1 { get; }
+        RalsaDex.DataS_Kwota v_pomocnik_2 { get; }
         string v_stacz { get; set; }
         /// <summary>
         /// The spelling here is vs_brutto0, not the vs_Brutto0 used on the write-off form, so code
@@ -81,7 +81,7 @@ namespace ZenteNor.AllPrograms
         bool v_PnB { get; set; }
         string v_PnB_String { get; set; }
         /// <summary>
-        /// Here vOK is a string, whereas the write-off form exposes vOK as Model.DataTak_Nie_P.
+        /// Here vOK is a string, whereas the write-off form exposes vOK as RalsaDex.DataTak_Nie_P.
         /// </summary>
         string vOK { get; set; }
 

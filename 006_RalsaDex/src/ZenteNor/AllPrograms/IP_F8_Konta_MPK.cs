@@ -7,10 +7,10 @@ namespace ZenteNor.AllPrograms
     /// </summary>
     public interface IP_F8_Konta_MPK
     {
-        Model.DataRok PAR_Rok_S { get; }
+        RalsaDex.DataRok PAR_Rok_S { get; }
         string PAR_GrNum { get; set; }
-        Model.DataNR_dokumentu PAR_NrDok { get; }
-        Model.DataSY_dokumentu_Z PAR_SyDok { get; }
+        RalsaDex.DataNR_dokumentu PAR_NrDok { get; }
+        RalsaDex.DataSY_dokumentu_Z PAR_SyDok { get; }
         /// <summary>
         /// PAR_MilaroCalk is the flag for a complete transfer. It is paired with a text twin like the
         /// other flags.
@@ -19,24 +19,24 @@ namespace ZenteNor.AllPrograms
         string PAR_MilaroCalk_String { get; set; }
         int PAR_KRST { get; set; }
         string PAR_KRST_String { get; set; }
-        Model.DataS_Indeks PAR_NrInw { get; }
-        Model.DataNZ_asortymentu PAR_Nazwa { get; }
-        Model.DataS_Wsk_nalicz_amort_ PAR_Licz_UmAm { get; }
-        Model.DataS_Amort_podat_bilan_ PAR_Rach_BilPod { get; }
+        RalsaDex.DataS_Indeks PAR_NrInw { get; }
+        RalsaDex.DataNZ_asortymentu PAR_Nazwa { get; }
+        RalsaDex.DataS_Wsk_nalicz_amort_ PAR_Licz_UmAm { get; }
+        RalsaDex.DataS_Amort_podat_bilan_ PAR_Rach_BilPod { get; }
         bool v0_modyfikacja { get; set; }
         string v0_modyfikacja_String { get; set; }
-        Model.DataRok v0_Rok { get; }
-        Model.DataRok vp_Rok { get; }
-        Model.DataMiesiac vp_Mies { get; }
-        Model.DataNumer vp_NrKol { get; }
+        RalsaDex.DataRok v0_Rok { get; }
+        RalsaDex.DataRok vp_Rok { get; }
+        RalsaDex.DataMiesiac vp_Mies { get; }
+        RalsaDex.DataNumer vp_NrKol { get; }
         /// <summary>
         /// This form declares the key twice, as v0_klucz (an int with text) and as v_klucz (a
         /// string), so they are separate members.
         /// </summary>
         int v0_klucz { get; set; }
         string v0_klucz_String { get; set; }
-        Model.DataS_Wsk_nalicz_amort_ v_Licz_UmAm { get; }
-        Model.DataS_Amort_podat_bilan_ v_Rach_BilPod { get; }
+        RalsaDex.DataS_Wsk_nalicz_amort_ v_Licz_UmAm { get; }
+        RalsaDex.DataS_Amort_podat_bilan_ v_Rach_BilPod { get; }
         bool v_Obsluga_MPK { get; set; }
         string v_Obsluga_MPK_String { get; set; }
         bool v_wieleZdarzen { get; set; }

@@ -8,34 +8,34 @@ namespace ZenteNor.AllPrograms
     /// </summary>
     public interface IP_KaOpis_PRZEG
     {
-        Model.DataSySlownik P_Baza { get; }
-        Model.DataOperator P_Ident { get; }
-        Model.DataRok P_Rok { get; }
-        Model.DataMiesiac P_Mc { get; }
+        RalsaDex.DataSySlownik P_Baza { get; }
+        RalsaDex.DataOperator P_Ident { get; }
+        RalsaDex.DataRok P_Rok { get; }
+        RalsaDex.DataMiesiac P_Mc { get; }
         /// <summary>
         /// RET_KRST and RET_NrInw are outputs, but they can also be passed in through Run.
         /// </summary>
-        Model.DataKRST RET_KRST { get; }
-        Model.DataS_Indeks RET_NrInw { get; }
+        RalsaDex.DataKRST RET_KRST { get; }
+        RalsaDex.DataS_Indeks RET_NrInw { get; }
         /// <summary>
         /// P_Czy_slownik switches the form into dictionary mode. It can only be set by the longest
         /// Run overload.
         /// </summary>
         bool P_Czy_slownik { get; set; }
         string P_Czy_slownik_String { get; set; }
-        Model.DataRok v0_Rok { get; }
+        RalsaDex.DataRok v0_Rok { get; }
         string v_naglowek { get; set; }
-        Model.DataNr_kolejny v_kol_od { get; }
+        RalsaDex.DataNr_kolejny v_kol_od { get; }
         int v_klucz { get; set; }
         string v_klucz_String { get; set; }
         bool v_modyfikacja { get; set; }
         string v_modyfikacja_String { get; set; }
-        Model.DataRok v_Rok { get; }
-        Model.DataMiesiac v_Mc { get; }
-        Model.DataKRST v_KRST { get; }
-        Model.DataS_Indeks v_NrInw { get; }
-        Model.DataSY_zakladu_Z v_Zakl { get; }
-        Model.DataKonto_anal_ v_Stan { get; }
+        RalsaDex.DataRok v_Rok { get; }
+        RalsaDex.DataMiesiac v_Mc { get; }
+        RalsaDex.DataKRST v_KRST { get; }
+        RalsaDex.DataS_Indeks v_NrInw { get; }
+        RalsaDex.DataSY_zakladu_Z v_Zakl { get; }
+        RalsaDex.DataKonto_anal_ v_Stan { get; }
         /// <summary>
         /// v_1_ to v_6_ are six separate flags, each with its own text twin.
         /// </summary>
@@ -58,7 +58,7 @@ namespace ZenteNor.AllPrograms
         string v_kreska_Mid { get; set; }
         string v_kreska_Bottom { get; set; }
         string v_kreski_I { get; set; }
-        Model.DataNZ_asortymentu v_Filtr { get; }
+        RalsaDex.DataNZ_asortymentu v_Filtr { get; }
         bool v_WielePrzerz { get; set; }
         string v_WielePrzerz_String { get; set; }
 

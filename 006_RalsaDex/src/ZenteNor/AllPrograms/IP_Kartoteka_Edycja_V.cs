@@ -8,11 +8,11 @@ namespace ZenteNor.AllPrograms
     public interface IP_Kartoteka_Edycja_V
     {
         string PAR_Tryb { get; set; }
-        Model.DataRok PAR_Rok_S { get; }
-        Model.DataRok PAR_Rok { get; }
-        Model.DataMiesiac PAR_Mc { get; }
-        Model.DataKRST PAR_KRST { get; }
-        Model.DataS_Indeks PAR_NrInw { get; }
+        RalsaDex.DataRok PAR_Rok_S { get; }
+        RalsaDex.DataRok PAR_Rok { get; }
+        RalsaDex.DataMiesiac PAR_Mc { get; }
+        RalsaDex.DataKRST PAR_KRST { get; }
+        RalsaDex.DataS_Indeks PAR_NrInw { get; }
         bool v_modyfikacja { get; set; }
         string v_modyfikacja_String { get; set; }
         bool v_1_zaklad { get; set; }
@@ -31,13 +31,13 @@ namespace ZenteNor.AllPrograms
         /// <summary>
         /// V0_ members hold the card's values as loaded, which the form can compare against edits.
         /// </summary>
-        Model.DataTak_Nie_P V0_WskUzywania { get; }
+        RalsaDex.DataTak_Nie_P V0_WskUzywania { get; }
         string v_mies_sez_12 { get; set; }
-        Model.DataS_Kwota V0_WarUlepsz { get; }
-        Model.DataTak_Nie_P V0_OdpisBil_BMC { get; }
-        Model.DataTak_Nie_P V0_OdpisPod_BMC { get; }
-        Model.DataS_Wsk_nalicz_amort_ V0_POM_LiczUmaAm { get; }
-        Model.DataS_Amort_podat_bilan_ V0_POM_RachBilPod { get; }
+        RalsaDex.DataS_Kwota V0_WarUlepsz { get; }
+        RalsaDex.DataTak_Nie_P V0_OdpisBil_BMC { get; }
+        RalsaDex.DataTak_Nie_P V0_OdpisPod_BMC { get; }
+        RalsaDex.DataS_Wsk_nalicz_amort_ V0_POM_LiczUmaAm { get; }
+        RalsaDex.DataS_Amort_podat_bilan_ V0_POM_RachBilPod { get; }
         bool v_PnB { get; set; }
         string v_PnB_String { get; set; }
 

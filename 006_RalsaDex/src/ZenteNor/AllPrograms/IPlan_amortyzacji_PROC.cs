@@ -15,78 +15,78 @@ namespace ZenteNor.AllPrograms
         /// The date-range and year parameters are read-only wrappers, so they are filled through
         /// Run and not assigned one by one.
         /// </summary>
-        Model.DataData PAR_Data_Od                      { get; }
-        Model.DataData PAR_Data_Do                      { get; }
-        Model.DataData PAR_Data_RM_Otw_                 { get; }
-        Model.DataRok PAR_Rok_Obr                       { get; }
-        Model.DataKRST PAR_KRST                         { get; }
-        Model.DataS_Indeks PAR_NrInw                    { get; }
+        RalsaDex.DataData PAR_Data_Od                      { get; }
+        RalsaDex.DataData PAR_Data_Do                      { get; }
+        RalsaDex.DataData PAR_Data_RM_Otw_                 { get; }
+        RalsaDex.DataRok PAR_Rok_Obr                       { get; }
+        RalsaDex.DataKRST PAR_KRST                         { get; }
+        RalsaDex.DataS_Indeks PAR_NrInw                    { get; }
         /// <summary>
         /// Twelve book amounts, suffixes 01 to 12, one per month of PAR_Rok_Obr. Callers index them
         /// by the two-digit month, so the numbering must stay contiguous.
         /// </summary>
-        Model.DataS_Kwota RET_AmBil_01                  { get; }
-        Model.DataS_Kwota RET_AmBil_02                  { get; }
-        Model.DataS_Kwota RET_AmBil_03                  { get; }
-        Model.DataS_Kwota RET_AmBil_04                  { get; }
-        Model.DataS_Kwota RET_AmBil_05                  { get; }
-        Model.DataS_Kwota RET_AmBil_06                  { get; }
-        Model.DataS_Kwota RET_AmBil_07                  { get; }
-        Model.DataS_Kwota RET_AmBil_08                  { get; }
-        Model.DataS_Kwota RET_AmBil_09                  { get; }
-        Model.DataS_Kwota RET_AmBil_10                  { get; }
-        Model.DataS_Kwota RET_AmBil_11                  { get; }
-        Model.DataS_Kwota RET_AmBil_12                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_01                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_02                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_03                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_04                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_05                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_06                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_07                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_08                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_09                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_10                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_11                  { get; }
+        RalsaDex.DataS_Kwota RET_AmBil_12                  { get; }
         /// <summary>
         /// Twelve tax amounts, numbered the same way as the book amounts.
         /// </summary>
-        Model.DataS_Kwota RET_AmPod_01                  { get; }
-        Model.DataS_Kwota RET_AmPod_02                  { get; }
-        Model.DataS_Kwota RET_AmPod_03                  { get; }
-        Model.DataS_Kwota RET_AmPod_04                  { get; }
-        Model.DataS_Kwota RET_AmPod_05                  { get; }
-        Model.DataS_Kwota RET_AmPod_06                  { get; }
-        Model.DataS_Kwota RET_AmPod_07                  { get; }
-        Model.DataS_Kwota RET_AmPod_08                  { get; }
-        Model.DataS_Kwota RET_AmPod_09                  { get; }
-        Model.DataS_Kwota RET_AmPod_10                  { get; }
-        Model.DataS_Kwota RET_AmPod_11                  { get; }
-        Model.DataS_Kwota RET_AmPod_12                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_01                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_02                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_03                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_04                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_05                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_06                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_07                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_08                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_09                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_10                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_11                  { get; }
+        RalsaDex.DataS_Kwota RET_AmPod_12                  { get; }
         /// <summary>
         /// Twelve non-deductible amounts, numbered the same way as the book amounts.
         /// </summary>
-        Model.DataS_Kwota RET_AmNKUP_01                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_02                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_03                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_04                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_05                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_06                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_07                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_08                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_01                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_02                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_03                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_04                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_05                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_06                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_07                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_08                 { get; }
         /// <summary>
         /// The month 09 member is spelled RET_AMNKUP_09, unlike its neighbours. Lookups by name
         /// have to use this exact casing.
         /// </summary>
-        Model.DataS_Kwota RET_AMNKUP_09                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_10                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_11                 { get; }
-        Model.DataS_Kwota RET_AmNKUP_12                 { get; }
+        RalsaDex.DataS_Kwota RET_AMNKUP_09                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_10                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_11                 { get; }
+        RalsaDex.DataS_Kwota RET_AmNKUP_12                 { get; }
         /// <summary>
         /// Each bool flag has a paired string form. Both expose the same value, one as a bool and
         /// one as text for the form layer.
         /// </summary>
         bool PAR_PNB                                    { get; set; }
         string PAR_PNB_String                           { get; set; }
-        Model.DataS_Metoda_amortyzacji RET_MetBil       { get; }
-        Model.DataS_Metoda_amortyzacji RET_MetPod       { get; }
+        RalsaDex.DataS_Metoda_amortyzacji RET_MetBil       { get; }
+        RalsaDex.DataS_Metoda_amortyzacji RET_MetPod       { get; }
         /// <summary>
         /// The v_ members are working values of the calculation exposed through the contract. They
         /// are read-only here.
         /// </summary>
-        Model.DataS_Kwota v_SumAmBilBiez                { get; }
-        Model.DataS_Kwota v_SumAmPodBiez                { get; }
-        Model.DataS_Kwota v_UDBORR                      { get; }
-        Model.DataS_Kwota v_AmPodBORR                   { get; }
+        RalsaDex.DataS_Kwota v_SumAmBilBiez                { get; }
+        RalsaDex.DataS_Kwota v_SumAmPodBiez                { get; }
+        RalsaDex.DataS_Kwota v_UDBORR                      { get; }
+        RalsaDex.DataS_Kwota v_AmPodBORR                   { get; }
         #endregion Parameters
 
         /// <summary>

@@ -14,10 +14,10 @@ namespace ZenteNor.AllPrograms
         /// </summary>
         bool v_modyfikacja                              { get; set; }
         string v_modyfikacja_String                     { get; set; }
-        Model.DataRok v0_rok                            { get; }
-        Model.DataRok v_rok                             { get; }
-        Model.DataMiesiac v_mies                        { get; }
-        Model.DataSySlownik v_PoleSpis                  { get; }
+        RalsaDex.DataRok v0_rok                            { get; }
+        RalsaDex.DataRok v_rok                             { get; }
+        RalsaDex.DataMiesiac v_mies                        { get; }
+        RalsaDex.DataSySlownik v_PoleSpis                  { get; }
         /// <summary>
         /// v_Dalrafen and v_LP together identify a sheet and a line on it.
         /// </summary>
@@ -25,15 +25,15 @@ namespace ZenteNor.AllPrograms
         string v_Dalrafen_String                             { get; set; }
         int v_LP                                        { get; set; }
         string v_LP_String                              { get; set; }
-        Model.DataSY_zakladu_Z v_Zak                    { get; }
-        Model.DataKonto_anal_ v_StanKosz                { get; }
-        Model.DataKonto_anal_ v_MatOdp                  { get; }
-        Model.DataKRST v_KRST                           { get; }
-        Model.DataS_Indeks v_NrInw                      { get; }
+        RalsaDex.DataSY_zakladu_Z v_Zak                    { get; }
+        RalsaDex.DataKonto_anal_ v_StanKosz                { get; }
+        RalsaDex.DataKonto_anal_ v_MatOdp                  { get; }
+        RalsaDex.DataKRST v_KRST                           { get; }
+        RalsaDex.DataS_Indeks v_NrInw                      { get; }
         int v_klucz                                     { get; set; }
         string v_klucz_String                           { get; set; }
-        Model.DataNazwa_miesiaca v_nazwa_mies           { get; }
-        Model.DataTak_Nie_P v_esc                       { get; }
+        RalsaDex.DataNazwa_miesiaca v_nazwa_mies           { get; }
+        RalsaDex.DataTak_Nie_P v_esc                       { get; }
         /// <summary>
         /// The v_Suma_ counters are whole numbers. Only the value of the differences is held as an
         /// amount.
@@ -46,7 +46,7 @@ namespace ZenteNor.AllPrograms
         string v_Suma_StanSp_String                     { get; set; }
         int v_Suma_Roznice                              { get; set; }
         string v_Suma_Roznice_String                    { get; set; }
-        Model.DataS_Kwota v_Suma_WartRoznicy            { get; }
+        RalsaDex.DataS_Kwota v_Suma_WartRoznicy            { get; }
         /// <summary>
         /// Each int and bool member has a matching _String property.
         /// </summary>

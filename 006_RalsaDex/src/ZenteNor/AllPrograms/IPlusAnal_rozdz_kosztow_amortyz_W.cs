@@ -21,35 +21,35 @@ namespace ZenteNor.AllPrograms
         /// </summary>
         int RET_NrBledu                                 { get; set; }
         string RET_NrBledu_String                       { get; set; }
-        Model.DataNazwaTresc_operacji RET_Blad          { get; }
+        RalsaDex.DataNazwaTresc_operacji RET_Blad          { get; }
         /// <summary>
         /// START_PARAMETR and KONIEC_PARAMETR are the start and end flags of the run. The members
         /// between them are the report's parameters.
         /// </summary>
         bool START_PARAMETR                             { get; set; }
         string START_PARAMETR_String                    { get; set; }
-        Model.DataRok v0_rok                            { get; }
-        Model.DataMiesiac P_mc                          { get; }
-        Model.DataRok P_rok                             { get; }
+        RalsaDex.DataRok v0_rok                            { get; }
+        RalsaDex.DataMiesiac P_mc                          { get; }
+        RalsaDex.DataRok P_rok                             { get; }
         string P_Amortyzacja                            { get; set; }
-        Model.DataTak_Nie_P P_ST                        { get; }
-        Model.DataTak_Nie_P P_WNP                       { get; }
+        RalsaDex.DataTak_Nie_P P_ST                        { get; }
+        RalsaDex.DataTak_Nie_P P_WNP                       { get; }
         string P_Klucz                                  { get; set; }
-        Model.DataTak_Nie_P P_Sum_sytetet               { get; }
-        Model.DataTak_Nie_P P_Sum_subsynt               { get; }
-        Model.DataTak_Nie_P P_Sum_zdarzenia             { get; }
+        RalsaDex.DataTak_Nie_P P_Sum_sytetet               { get; }
+        RalsaDex.DataTak_Nie_P P_Sum_subsynt               { get; }
+        RalsaDex.DataTak_Nie_P P_Sum_zdarzenia             { get; }
         /// <summary>
         /// Each filter comes as an _od and _do pair, giving the lower and upper bound of a range.
         /// The period is given as month and year pairs.
         /// </summary>
-        Model.DataMiesiac P_Mc_od                       { get; }
-        Model.DataRok P_Rok_od                          { get; }
-        Model.DataMiesiac P_Mc_do                       { get; }
-        Model.DataRok P_Rok_do                          { get; }
-        Model.DataSY_zakladu_Z P_zakl_od                { get; }
-        Model.DataSY_zakladu_Z P_zakl_do                { get; }
-        Model.DataKonto_anal_ P_StanKosz_od             { get; }
-        Model.DataKonto_anal_ P_StanKosz_do             { get; }
+        RalsaDex.DataMiesiac P_Mc_od                       { get; }
+        RalsaDex.DataRok P_Rok_od                          { get; }
+        RalsaDex.DataMiesiac P_Mc_do                       { get; }
+        RalsaDex.DataRok P_Rok_do                          { get; }
+        RalsaDex.DataSY_zakladu_Z P_zakl_od                { get; }
+        RalsaDex.DataSY_zakladu_Z P_zakl_do                { get; }
+        RalsaDex.DataKonto_anal_ P_StanKosz_od             { get; }
+        RalsaDex.DataKonto_anal_ P_StanKosz_do             { get; }
         /// <summary>
         /// The KRST bounds are plain ints here, unlike the typed DataKRST used elsewhere.
         /// </summary>
@@ -57,10 +57,10 @@ namespace ZenteNor.AllPrograms
         string P_KRST_od_String                         { get; set; }
         int P_KRST_do                                   { get; set; }
         string P_KRST_do_String                         { get; set; }
-        Model.DataSySlownik P_RoMaj_Od                  { get; }
-        Model.DataSySlownik P_RoMaj_Do                  { get; }
-        Model.DataTak_Nie_P P_Szeroki                   { get; }
-        Model.DataTak_Nie_P P_Nagl_na_stron_            { get; }
+        RalsaDex.DataSySlownik P_RoMaj_Od                  { get; }
+        RalsaDex.DataSySlownik P_RoMaj_Do                  { get; }
+        RalsaDex.DataTak_Nie_P P_Szeroki                   { get; }
+        RalsaDex.DataTak_Nie_P P_Nagl_na_stron_            { get; }
         bool P_Nazwa                                    { get; set; }
         string P_Nazwa_String                           { get; set; }
         bool P_Druk_pozycji                             { get; set; }
@@ -72,11 +72,11 @@ namespace ZenteNor.AllPrograms
         /// </summary>
         int P_szerokosc_wydruku                         { get; set; }
         string P_szerokosc_wydruku_String               { get; set; }
-        Model.DataKody_ster_drukarki P_kody_dla_drukarki  { get; }
-        Model.DataDL_strony_wydruku P_DL_strony         { get; }
-        Model.DataGestosc_wydruku v_gestosc_wydruku     { get; }
-        Model.DataLinia_wydruku v_TYTUL_WYDRUKU         { get; }
-        Model.DataLinia_wydruku v_Linia_nagl_strony     { get; }
+        RalsaDex.DataKody_ster_drukarki P_kody_dla_drukarki  { get; }
+        RalsaDex.DataDL_strony_wydruku P_DL_strony         { get; }
+        RalsaDex.DataGestosc_wydruku v_gestosc_wydruku     { get; }
+        RalsaDex.DataLinia_wydruku v_TYTUL_WYDRUKU         { get; }
+        RalsaDex.DataLinia_wydruku v_Linia_nagl_strony     { get; }
         int v_dl_nagl_PELNEGO                           { get; set; }
         string v_dl_nagl_PELNEGO_String                 { get; set; }
         int v_dl_nagl_KROTK_                            { get; set; }
@@ -87,7 +87,7 @@ namespace ZenteNor.AllPrograms
         /// </summary>
         int v_NR_Strony_wydruku                         { get; set; }
         string v_NR_Strony_wydruku_String               { get; set; }
-        Model.DataSymbol_wydawnictwa v_Symbol_WYDRUKU   { get; }
+        RalsaDex.DataSymbol_wydawnictwa v_Symbol_WYDRUKU   { get; }
         long v_LP                                       { get; set; }
         string v_LP_String                              { get; set; }
         /// <summary>
@@ -95,25 +95,25 @@ namespace ZenteNor.AllPrograms
         /// </summary>
         bool Czy_byl_NAGL_wydruku                       { get; set; }
         string Czy_byl_NAGL_wydruku_String              { get; set; }
-        Model.DataLinia_wydruku v_Linia_OPER            { get; }
+        RalsaDex.DataLinia_wydruku v_Linia_OPER            { get; }
         bool KONIEC_PARAMETR                            { get; set; }
         string KONIEC_PARAMETR_String                   { get; set; }
-        Model.DataPelny_plik P_plik_LOS                 { get; }
+        RalsaDex.DataPelny_plik P_plik_LOS                 { get; }
         long v_NR_Lini                                  { get; set; }
         string v_NR_Lini_String                         { get; set; }
         bool v_Czy_nacis_ESC                            { get; set; }
         string v_Czy_nacis_ESC_String                   { get; set; }
-        Model.DataEkrPrnPlikView v_EkrPrnPlik           { get; }
-        Model.DataCzasData_wydruk v_CzasData            { get; }
+        RalsaDex.DataEkrPrnPlikView v_EkrPrnPlik           { get; }
+        RalsaDex.DataCzasData_wydruk v_CzasData            { get; }
         /// <summary>
         /// L1 to L6 are separate print lines, exposed as read-only line objects.
         /// </summary>
-        Model.DataLinia_wydruku L1                      { get; }
-        Model.DataLinia_wydruku L2                      { get; }
-        Model.DataLinia_wydruku L3                      { get; }
-        Model.DataLinia_wydruku L4                      { get; }
-        Model.DataLinia_wydruku L5                      { get; }
-        Model.DataLinia_wydruku L6                      { get; }
+        RalsaDex.DataLinia_wydruku L1                      { get; }
+        RalsaDex.DataLinia_wydruku L2                      { get; }
+        RalsaDex.DataLinia_wydruku L3                      { get; }
+        RalsaDex.DataLinia_wydruku L4                      { get; }
+        RalsaDex.DataLinia_wydruku L5                      { get; }
+        RalsaDex.DataLinia_wydruku L6                      { get; }
         /// <summary>
         /// The v_1_ flags mark the first pass, the first plant and the first cost centre.
         /// </summary>
@@ -123,15 +123,15 @@ namespace ZenteNor.AllPrograms
         string v_1_zaklad_String                        { get; set; }
         bool v_1_stan_                                  { get; set; }
         string v_1_stan__String                         { get; set; }
-        Model.DataLinia_wydruku v_linia                 { get; }
-        Model.DataPelny_plik v_plik_ROB                 { get; }
+        RalsaDex.DataLinia_wydruku v_linia                 { get; }
+        RalsaDex.DataPelny_plik v_plik_ROB                 { get; }
         /// <summary>
         /// These values hold the state of an option file: whether an option is active, which file
         /// it uses, and which option was chosen.
         /// </summary>
         bool v_Opcja_Aktywna                            { get; set; }
         string v_Opcja_Aktywna_String                   { get; set; }
-        Model.DataPelny_plik v_Plik_Opcja               { get; }
+        RalsaDex.DataPelny_plik v_Plik_Opcja               { get; }
         bool v_Czy_Opcja                                { get; set; }
         string v_Czy_Opcja_String                       { get; set; }
         string v_wybr_Opcja                             { get; set; }

@@ -5,7 +5,7 @@ namespace ZenteNor.AllPrograms
 	/// </summary>
 	public interface IPlusiNazwa_ROB_losowy
 	{
-		ZenteNor.Model.DataPelny_plik RET_Plik_roboczy { get; }
+		RalsaDex.DataPelny_plik RET_Plik_roboczy { get; }
 
 		void Run();
 
