@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusBudowanie_zakresu_PROC {

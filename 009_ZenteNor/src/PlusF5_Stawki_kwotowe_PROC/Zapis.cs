@@ -6,11 +6,6 @@ namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using Dialog = KMPRuntime.Ctl.Button.Dialog;
-    using Exclusive = KMPRuntime.Ctl.Button.Exclusive;
-    using GridButton = KMPRuntime.Grid.GridButton;
-    using ControlFactory = KMPRuntime.Ctl.ControlFactory;
-    using Env = KMPRuntime.Lang.Numbers.Env;
     using RalsaDex;
     /// <summary>
     /// Writes one depreciation-rate row in the rates table, keyed by year, group number and

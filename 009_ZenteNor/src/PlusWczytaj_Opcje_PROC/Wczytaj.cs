@@ -7,9 +7,7 @@ namespace ZenteNor.PlusWczytaj_Opcje_PROC {
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using KMP = KMPRuntime.KMPGlobal;
 	using KMPAttr = KMPRuntime.Attribute;
-	using KMPData = KMPRuntime.Data;
 	using KMPDB = KMPRuntime.Database;
 	using KMPFlow = KMPRuntime.Flow;
 	using KMPLang = KMPRuntime.Lang;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
 namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR {	/// <summary>
 	/// class F5_Wpis_LICENCJI.
 	/// </summary>

@@ -7,12 +7,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using ACT = KMPRuntime.Data;
-using TUL = KMPRuntime.Util;
 using PRG = KMPRuntime.Flow;
 using LNG = KMPRuntime.Lang;
-using KRnt = KMPRuntime.Sys;
-using APP = KMPRuntime.Application;
 
 using ZenteNor.AllPrograms;
 
