@@ -39,9 +39,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
 
         [ParentProgram(AddFields = false, AddRecords = true)]
         public Obsluga_wykazu parent;
-        public ZenteNor.Model.TableAMSTyp tableAMSTypLink5 = new ZenteNor.Model.TableAMSTyp();
+        public RalsaDex.TableAMSTyp tableAMSTypLink5 = new RalsaDex.TableAMSTyp();
         private KMPRuntime.Database.DataEngine DataSource5tableAMSTyp = null;
-        public ZenteNor.Model.TableAMSTyp tableAMSTypLink11 = new ZenteNor.Model.TableAMSTyp();
+        public RalsaDex.TableAMSTyp tableAMSTypLink11 = new RalsaDex.TableAMSTyp();
         private KMPRuntime.Database.DataEngine DataSource11tableAMSTyp = null;
         public ZenteNor.AllPrograms.INacisnietoButtonOK ProgNacisnietoButtonOK;
         public ZenteNor.AllPrograms.IPlusiNacisnij_klawisz ProgPlusiNacisnij_klawisz;

@@ -25,7 +25,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 		
 		private KMPRuntime.Database.DataEngine DataSource0tableAMRodzWNP;
 		
-		public ZenteNor.Model.TableAMRodzWNP tableAMRodzWNPLink0 = new ZenteNor.Model.TableAMRodzWNP
+		public RalsaDex.TableAMRodzWNP tableAMRodzWNPLink0 = new RalsaDex.TableAMRodzWNP
 		();
 		
 		public RODZWNP()

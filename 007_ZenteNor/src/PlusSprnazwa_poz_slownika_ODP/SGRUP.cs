@@ -25,7 +25,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 		
 		private KMPRuntime.Database.DataEngine DataSource0tableSGrup;
 		
-		public ZenteNor.Model.TableSGrup tableSGrupLink0 = new ZenteNor.Model.TableSGrup
+		public RalsaDex.TableSGrup tableSGrupLink0 = new RalsaDex.TableSGrup
 		();
 		
 		public SGRUP()

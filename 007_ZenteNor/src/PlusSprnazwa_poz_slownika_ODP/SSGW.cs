@@ -25,7 +25,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 		
 		private KMPRuntime.Database.DataEngine DataSource0tableAMSSGW;
 		
-		public ZenteNor.Model.TableAMSSGW tableAMSSGWLink0 = new ZenteNor.Model.TableAMSSGW
+		public RalsaDex.TableAMSSGW tableAMSSGWLink0 = new RalsaDex.TableAMSSGW
 		();
 		
 		public SSGW()
