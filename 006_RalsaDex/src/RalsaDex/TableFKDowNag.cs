@@ -6,7 +6,7 @@ using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime;
+using Database = KMPRuntime.Database;
 
 /// <summary>
 /// Maps one row of the FKDowNag table in database FKSQL to typed properties. Each column has a

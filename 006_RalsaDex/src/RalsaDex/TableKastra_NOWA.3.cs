@@ -406,14 +406,13 @@ namespace RalsaDex
 
         public virtual void ReadStopaUstBil(DataRowView dataRowView)
         {
-            // The rate-lock flags pass through DbBoolToBoolean and stay nullable, so an unset
-            // database value is kept as null instead of being turned into false.
-            this.StopaUstBil.Tak_Nie_P = ((System.Nullable<bool>) (Storage.DbBoolToBoolean (dataRowView["StopaUstBil"])));
+            // The rate-lock flags pass through DbBoolToBoolean into the Tak_Nie_P flag.
+            this.StopaUstBil.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["StopaUstBil"])));
         }
 
         public virtual void ReadStopaUstPod(DataRowView dataRowView)
         {
-            this.StopaUstPod.Tak_Nie_P = ((System.Nullable<bool>) (Storage.DbBoolToBoolean (dataRowView["StopaUstPod"])));
+            this.StopaUstPod.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["StopaUstPod"])));
         }
 
         public virtual void ReadStopaBil(DataRowView dataRowView)
@@ -445,9 +444,9 @@ namespace RalsaDex
 
         public virtual void ReadBlokadaBil(DataRowView dataRowView)
         {
-            // Only the balance-sheet lock is loaded here. It is stored in the same three-state
-            // Tak_Nie_P form used by the rate-lock flags.
-            this.BlokadaBil.Tak_Nie_P = ((System.Nullable<bool>) (Storage.DbBoolToBoolean (dataRowView["BlokadaBil"])));
+            // Only the balance-sheet lock is loaded here. It is stored in the same Tak_Nie_P
+            // form used by the rate-lock flags.
+            this.BlokadaBil.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["BlokadaBil"])));
         }
         #endregion //DaneKatalogowe
     }

@@ -80,9 +80,23 @@ namespace KMPRuntime.Lang
                 }
         }
 
-        public void Register(string name, string source, Type type, GetValue get, SetValue set, SetValue setRaw, IsDirty dirty)
+        /// <summary>
+        /// Registers a field: its name, its table (source), its type, a getter, a setter, a raw setter
+        /// (no dirty flag, no event) and a dirty probe. The parameter names are those the callers
+        /// name (fieldName: ..., GetValue: ..., SetHiddenValue: ...).
+        /// </summary>
+        public void Register(string fieldName, string tableName, Type tableType, GetValue GetValue, SetValue SetValue, SetValue SetHiddenValue, IsDirty IsDirty)
         {
-            fields.Add(new Field { Name = name, Source = source, Type = type, Get = get, Set = set, SetRaw = setRaw, Dirty = dirty });
+            fields.Add(new Field { Name = fieldName, Source = tableName, Type = tableType, Get = GetValue, Set = SetValue, SetRaw = SetHiddenValue, Dirty = IsDirty });
+        }
+
+        /// <summary>
+        /// The same registration as other callers name it (getter: ..., setter: ..., originalSetter:
+        /// ..., dirty: ...). The type is taken as object so that unnamed calls keep to the overload above.
+        /// </summary>
+        public void Register(string fieldName, string tableName, object tableType, GetValue getter, SetValue setter, SetValue originalSetter, IsDirty dirty)
+        {
+            Register(fieldName, tableName, (Type)tableType, getter, setter, originalSetter, dirty);
         }
 
         /// <summary>
