@@ -751,7 +751,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
  /// </summary>
  private void RegisterFields()
  {
-  reflect = new FieldStack(this, regist:true);
+  reflect = new FieldStack(this, true);
   // Each registration supplies four delegates. The first reads the value. The second sets it
   // through the property, which raises the update event and marks it dirty. The third writes only
   // the backing field. The fourth reports the dirty flag.
@@ -899,23 +899,23 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   ProcessKeys(sendKeyBack:true);
   ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
   // The year is resolved first because every later call takes ve_RokWprow.Rok.
-  ProgPlusDaj_Rok_ZENREREX.Run(P_Rok:(int?) (ve_RokWprow.Rok));
+  ProgPlusDaj_Rok_ZENREREX.Run((int?) (ve_RokWprow.Rok));
   ve_RokWprow.Rok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
   ProcessKeys(sendKeyBack:true);
   ProgPlusPodpowiedz_slownik_PROC = ClassRepository.Repository.Provide<IPlusPodpowiedz_slownik_PROC>(this);
   // The symbol prompt is filtered by direction, "P" for income and "R" for disposal. This matches
   // the RoOper check in PerformGUI.
-  ProgPlusPodpowiedz_slownik_PROC.Run(P_SDomowy:"SDOK", P_Rok:(int?) (ve_RokWprow.Rok), P_RoOper:((PAR_Przychod  ? "P" : "R")), P_SyOper:"", P_SyDok:v0_SyDok.SY_dokumentu_Z);
+  ProgPlusPodpowiedz_slownik_PROC.Run("SDOK", (int?) (ve_RokWprow.Rok), ((PAR_Przychod  ? "P" : "R")), "", v0_SyDok.SY_dokumentu_Z);
   v0_SyDok.SY_dokumentu_Z = ProgPlusPodpowiedz_slownik_PROC.RET_SySlownikowy.SySlownik;
   ProcessKeys(sendKeyBack:true);
   ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-  ProgDaj_parametry_Wpisz_domyslne.Run(P_TypParametru:"AMOR", P_Rok:(int?) (ve_RokWprow.Rok), P_TypKodulogu:"PARKNRDOK", P_ENTER_po_nr_dok:(bool?) (v_ENTER_po_nr_dok));
+  ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", (int?) (ve_RokWprow.Rok), "PARKNRDOK", (bool?) (v_ENTER_po_nr_dok));
   v_ENTER_po_nr_dok = ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P;
   ProcessKeys(sendKeyBack:true);
   ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
   // The same defaults program is called again with the ODPBRANZ key. The current v_odpbranz is
   // passed in, and the result replaces it.
-  ProgDaj_parametry_Wpisz_domyslne.Run(P_TypParametru:"AMOR", P_Rok:(int?) (ve_RokWprow.Rok), P_TypKodulogu:"ODPBRANZ", P_ENTER_po_nr_dok:(bool?) (v_odpbranz));
+  ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", (int?) (ve_RokWprow.Rok), "ODPBRANZ", (bool?) (v_odpbranz));
   v_odpbranz = ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P;
   ProcessKeys(sendKeyBack:true);
   executionControl.BindControls = true;
@@ -943,14 +943,14 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   ve_MiesWprow.Miesiac = (int) (tableAMParAmorLink4.MIES);
   ve_RokWprow.Rok = (int) (tableAMParAmorLink4.ROK);
   ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
-  ProgPlusiDaj_nazwe_miesiaca_nr.Run(P_nr_miesiaca:(int?) (ve_MiesWprow.Miesiac), P_nazwa_miesiaca:v_nazwa_MiesWpow.Nazwa_miesiaca, P_domyslna:(bool?) (true));
+  ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?) (ve_MiesWprow.Miesiac), v_nazwa_MiesWpow.Nazwa_miesiaca, (bool?) (true));
   v_nazwa_MiesWpow.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
   ProcessKeys(sendKeyBack:true);
   // The concerns period starts equal to the posting period.
   ve_MiesDot.Miesiac = ve_MiesWprow.Miesiac;
   ve_RokDot.Rok = ve_RokWprow.Rok;
   ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
-  ProgPlusiDaj_nazwe_miesiaca_nr.Run(P_nr_miesiaca:(int?) (ve_MiesDot.Miesiac), P_nazwa_miesiaca:v_nazwa_MiesDot.Nazwa_miesiaca, P_domyslna:(bool?) (true));
+  ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?) (ve_MiesDot.Miesiac), v_nazwa_MiesDot.Nazwa_miesiaca, (bool?) (true));
   // Both the month number and its name are taken back from the called program.
   ve_MiesDot.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
   v_nazwa_MiesDot.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -960,7 +960,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   // the user had pressed it.
   if(!Users.HasRight(AccessRights.ST_MODDOKU)) {
    ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
-   ProgPlusiKomunikat_Plus_zabezp_.Run(P_Komunikat:"Do uruchomienia funkcji potrzebne jest& uprawnienie do modyfikacji dokumentów");
+   ProgPlusiKomunikat_Plus_zabezp_.Run("Do uruchomienia funkcji potrzebne jest& uprawnienie do modyfikacji dokumentów");
    ProcessKeys(sendKeyBack:true);
    Keyboard.KeyPut(EventDefs.KeyEsc);
   }
@@ -1006,7 +1006,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   // For a document already passed on, the refusal is shown and the key is swallowed.
   if(tableAMDokOperLink76.PrzeTran) {
    ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
-   ProgPlusiKomunikat_Plus_zabezp_.Run(P_Komunikat:"Dokument przekazany na kartoteki - edycja niemożliwa");
+   ProgPlusiKomunikat_Plus_zabezp_.Run("Dokument przekazany na kartoteki - edycja niemożliwa");
    ProcessKeys(sendKeyBack:true);
    ProcessKeys(sendKeyBack:true);
    // Discard the original button press.
@@ -1025,7 +1025,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   // only for documents not yet passed on.
   if(!tableAMDokOperLink76.PrzeTran) {
    TaskOK = OK.Provide(this);
-   TaskOK.Run(P_DialogResult:(bool?) (vOk.Tak_Nie_P));
+   TaskOK.Run((bool?) (vOk.Tak_Nie_P));
    vOk.Tak_Nie_P = TaskOK.REK_OK.Tak_Nie_P;
    ProcessKeys(sendKeyBack:true);
    ProcessKeys(sendKeyBack:true);
@@ -1042,22 +1042,22 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
   tableAMParAmorLink4.SetFields("[Okres_obrot.],ROK,MIES,Data_BO,Data_BZ");
   tableAMParAmorLink4.CreateTable();
   tableAMParAmorLink4.SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)");
-  tableAMParAmorLink4.SetOrder(tableAMParAmorLink4.GetKey(1, reverse:true));
+  tableAMParAmorLink4.SetOrder(tableAMParAmorLink4.GetKey(1, true));
   DataSource4tableAMParAmor = tableAMParAmorLink4.GetSource();
   tableAMSlDokLink40.SetFields("Rok,SyDok,NaDok,GrDok,RoOper,SyOper,GrNr");
   tableAMSlDokLink40.CreateTable();
   tableAMSlDokLink40.SetWhereFilter("(Rok = @RokMin) AND (SyDok = @SyDokMin)");
-  tableAMSlDokLink40.SetOrder(tableAMSlDokLink40.GetKey(1, reverse:true));
+  tableAMSlDokLink40.SetOrder(tableAMSlDokLink40.GetKey(1, true));
   DataSource40tableAMSlDok = tableAMSlDokLink40.GetSource();
   tableSOperacjiLink50.SetFields("Rok,RodzOper,SyOper,NaOper");
   tableSOperacjiLink50.CreateTable();
   tableSOperacjiLink50.SetWhereFilter("(Rok = @RokMin) AND (RodzOper = @RodzOperMin) AND (SyOper = @SyOperMin)");
-  tableSOperacjiLink50.SetOrder(tableSOperacjiLink50.GetKey(1, reverse:true));
+  tableSOperacjiLink50.SetOrder(tableSOperacjiLink50.GetKey(1, true));
   DataSource50tableSOperacji = tableSOperacjiLink50.GetSource();
   tableAMDokOperLink76.SetFields("RokS,GrDok,SyDok,NR_dokumentu,Rok,Mies,KRST,NrInw,WskPrzychCa,WskPrzychCz,WskRozchCa,WskRozchCz,PrzeTran");
   tableAMDokOperLink76.CreateTable();
   tableAMDokOperLink76.SetWhereFilter("(RokS = @RokSMin) AND (GrDok = @GrDokMin) AND (SyDok = @SyDokMin) AND (NR_dokumentu = @NR_dokumentuMin)");
-  tableAMDokOperLink76.SetOrder(tableAMDokOperLink76.GetKey(4, reverse:true));
+  tableAMDokOperLink76.SetOrder(tableAMDokOperLink76.GetKey(4, true));
   DataSource76tableAMDokOper = tableAMDokOperLink76.GetSource();
  }
  
@@ -1066,7 +1066,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
  /// </summary>
  public virtual void Run()
  {
-  executionControl = new ExecutionControl('M', checkReadOnly:true, checkCreate:true, checkUpdate:true, checkDuplicate:true);
+  executionControl = new ExecutionControl('M', true, true, true, true);
   // Execution flow ordered evaluation methods
   executionControl.Flow = new GUIFlowControl(PerformGUI);
   // Nonparametric initialization method
@@ -1517,7 +1517,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
        v0_SyDok.SY_dokumentu_Z = Editv0_SyDok_SY_dokumentu_Z.Text;
       }
       ProgDokumentyZrodlowe = ClassRepository.Repository.Provide<IDokumentyZrodlowe>(this);
-      ProgDokumentyZrodlowe.Run(P_Rok:(int?) (ve_RokWprow.Rok), P_SyDok:v0_SyDok.SY_dokumentu_Z, P_Nowe:(bool?) (true), P_PAR:((PAR_Przychod ? "P" : "R")));
+      ProgDokumentyZrodlowe.Run((int?) (ve_RokWprow.Rok), v0_SyDok.SY_dokumentu_Z, (bool?) (true), ((PAR_Przychod ? "P" : "R")));
       // The returned symbol replaces v0_SyDok. Through Update_v0_SyDok this reloads the dictionary
       // row and the relation row.
       v0_SyDok.SY_dokumentu_Z = ProgDokumentyZrodlowe.RETSyDok;
@@ -1635,7 +1635,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
     ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
     // This runs only when the month field was left with the keyboard. Leaving it with the mouse
     // keeps the month name shown before.
-    ProgPlusiDaj_nazwe_miesiaca_nr.Run(P_nr_miesiaca:(int?) (ve_MiesWprow.Miesiac), P_nazwa_miesiaca:v_nazwa_MiesWpow.Nazwa_miesiaca, P_domyslna:(bool?) (true));
+    ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?) (ve_MiesWprow.Miesiac), v_nazwa_MiesWpow.Nazwa_miesiaca, (bool?) (true));
     v_nazwa_MiesWpow.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
     ProcessKeys(sendKeyBack:true);
    }
@@ -1678,7 +1678,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
    if(keyboard) {
     // Autofill nazwa_MiesDot:Nazwa_miesiaca
     ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
-    ProgPlusiDaj_nazwe_miesiaca_nr.Run(P_nr_miesiaca:(int?) (ve_MiesDot.Miesiac), P_nazwa_miesiaca:v_nazwa_MiesDot.Nazwa_miesiaca, P_domyslna:(bool?) (true));
+    ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?) (ve_MiesDot.Miesiac), v_nazwa_MiesDot.Nazwa_miesiaca, (bool?) (true));
     v_nazwa_MiesDot.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
     ProcessKeys(sendKeyBack:true);
    }
@@ -1752,7 +1752,7 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
    // the posting year and the dictionary's GrNr.
    if(v0_numer.NR_dokumentu == 0) {
     ProgPlusPropozycja_numeru_DOK = ClassRepository.Repository.Provide<IPlusPropozycja_numeru_DOK>(this);
-    ProgPlusPropozycja_numeru_DOK.Run(P_Rok:(int?) (ve_RokWprow.Rok), P_ZGrDok:tableAMSlDokLink40.GrNr, P_NrDok:(int?) (v0_numer.NR_dokumentu));
+    ProgPlusPropozycja_numeru_DOK.Run((int?) (ve_RokWprow.Rok), tableAMSlDokLink40.GrNr, (int?) (v0_numer.NR_dokumentu));
     v0_numer.NR_dokumentu = ProgPlusPropozycja_numeru_DOK.RET_Nr.NR_dokumentu;
     ProcessKeys(sendKeyBack:true);
    }
