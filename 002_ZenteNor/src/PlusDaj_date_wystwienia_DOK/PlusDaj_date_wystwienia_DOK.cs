@@ -489,14 +489,14 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                     = tableAMDokOperLink8.NR_dokumentu != PAR_Nr.NR_dokumentu ? tableAMDokOperLink8.DzWyst
                         : tableAMDokOperLink22.DzWyst;
             }
-            // This branch runs only when neither group query found a row. It chooses between link
-            // 22 and link 38 depending on whether the year-wide latest document (link 30) is the
-            // current document of the current group.
+            // This branch runs only when neither group query found a row. The year-wide latest
+            // document (link 30) gives the date unless it is the current document of the current
+            // group; then the one before it in the year (link 38) does.
             if (!v_GrNr_ostatni && !v_GrNr_przedostatni) {
                 RET_Data.Data
                     = !Strings.StrEquals(tableAMDokOperLink30.GrpNum, PAR_GrNum)
                            || tableAMDokOperLink30.NR_dokumentu != PAR_Nr.NR_dokumentu 
-                              ? tableAMDokOperLink22.DzWyst : tableAMDokOperLink38.DzWyst;
+                              ? tableAMDokOperLink30.DzWyst : tableAMDokOperLink38.DzWyst;
             }
             // When the chosen date is not in the entry month and year, the last day of that entry
             // month is used instead. For example, month 2 and year 2024 build the text
