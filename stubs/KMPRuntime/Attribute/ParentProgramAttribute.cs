@@ -30,7 +30,8 @@ namespace KMPRuntime.Attribute
 		/// [ParentProgram(nullChecking: false)], ...); they mark the parent field the same way.
 		/// </summary>
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
-			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false)
+			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
+			bool parentIsForm = false, bool parentInLauncher = false)
 		{
 		}
 
