@@ -3,11 +3,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DMPFunctions;
-using KMPRuntime.Internal;
-using KMPRuntime.Data;
-using KMPRuntime.App;
-using KMPRuntime.Data.Remote;
 using KMPRuntime.Report;
 
 using A = API.Controls;

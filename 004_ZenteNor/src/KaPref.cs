@@ -3,14 +3,9 @@ using System.Runtime.CompilerServices;
 using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
-using KMPRuntime.Output;
-using KMPRuntime.Services;
-using KMPRuntime.Typedef;
 
 namespace  ZenteNor
 {

@@ -7,7 +7,6 @@ namespace ZenteNor
     using System.Linq;
     using System.Collections;
     using KMPRuntime.Report;
-    using KMPRuntime.Application;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;

@@ -8,7 +8,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Engines.FormsRuntime;
 
 using KMDatabase = KMPRuntime.Database.Database;
 using KMDictionary = KMPRuntime.Database.Dictionary;

@@ -10,7 +10,6 @@ using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Controller;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 

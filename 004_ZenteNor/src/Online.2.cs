@@ -4,27 +4,12 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Object;
-using KMPRuntime.Session;
 using KMPRuntime.Flow;
-using KMPRuntime.Workflow;
-using KMPRuntime.Type;
-using KMPRuntime.Control;
-using KMPRuntime.Event;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
-using KMPRuntime.Validator;
-using KMPRuntime.FileWriter;
-using KMPRuntime.HttpBroker;
-using KMPRuntime.ExternalExecutor;
 
-using GenXPreloader;
 
 using RalsaDex;
-using AMor.Logic;
 
 
 namespace ZenteNor

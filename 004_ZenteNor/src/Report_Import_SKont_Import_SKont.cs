@@ -7,11 +7,7 @@ namespace ZenteNor
     using KMPRuntime;
     using KMPRuntime.Report;
     using KMPRuntime.Lang;
-    using KMPRuntime.DB;
-    using KMPRuntime.DB.SQLGenerator;
     using RalsaDex;
-    using ZenteNor.View;
-    using ZenteNor.Controller;
 
     namespace iImport_150_211
     {

@@ -4,15 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.CS;
-using KMPRuntime.Lang.Console;
-using KMPRuntime.Runtime;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Connections;
-using KMPRuntime.Database.Tables;
-using KMPRuntime.Database.Location;
-using KMPRuntime.Database.Transactions;
-using KMPRuntime.Profiling;
 using KMPRuntime.UI;
 
 namespace ZenteNor

@@ -1,5 +1,4 @@
 #define PERFORMANCE
-using ZenteNor.Bravedor_ksg_kosztow_amortyz_HF._classes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

@@ -12,7 +12,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using KMPRuntime.Auth;
 
 using RalsaDex;

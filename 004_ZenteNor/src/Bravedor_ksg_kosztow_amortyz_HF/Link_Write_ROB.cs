@@ -2,8 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
 using ZenteNor;
 using RalsaDex;

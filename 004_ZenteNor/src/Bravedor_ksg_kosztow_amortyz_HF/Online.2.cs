@@ -1,12 +1,8 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Event;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Enums;
 using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using KMPRuntime.UI;
 using KMPRuntime;
 using RalsaDex;
 using System.Drawing;
-using KMPRuntime.SharedWindows;
 
 namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 {

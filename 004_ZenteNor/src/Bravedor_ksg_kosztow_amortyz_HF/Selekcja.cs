@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Convert;
-using KMPRuntime.DataSources;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using CnvLayer = KMPRuntime.Convert.Layer;
 using DslCode = KMPRuntime.DslCode.Code;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.ComponentModel;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Drawing.Printing;

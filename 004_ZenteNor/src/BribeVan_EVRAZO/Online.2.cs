@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;

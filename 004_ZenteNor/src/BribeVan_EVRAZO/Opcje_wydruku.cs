@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System;
-using KMPRuntime.Data;
 
 namespace BribeVan_EVRAZO
 {

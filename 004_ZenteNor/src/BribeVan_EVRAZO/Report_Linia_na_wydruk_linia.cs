@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
 using System.Drawing.Printing;
 using RalsaDex;

@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SystemLib;
-using KMPRuntime.ExternalPrograms;
 using ZenteNor.AllPrograms;
 using BribeVan_KASTRA;
 

@@ -4,16 +4,8 @@ namespace BribeVan_KASTRA
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPConverter;
-	using AMor.Activities;
 	using ZenteNor.Const;
 	using RalsaDex;
-	using KMPModel;
-	using KMPLogicalModel;
-	using KMPPrintModel;
-	using KMPModelType;
-	using Variable;
-	using Expression;
 
 	public partial class Online : Form
 	{

@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;

@@ -11,7 +11,6 @@ namespace BribeVan_KASTRA
 	using ZenteNor.AllPrograms;
 	using ZenteNor.Main_Program;
 	using RalsaDex;
-	using AMor.Report;
 	public partial class Wydruk: System.Windows.Forms.Form
 	{
 		public virtual DataSY_zakladu_Z vs_Zaklad

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Graph;
 using PT = KMPRuntime.Table.Plain;
 using PF = KMPRuntime.Form.Plain;
 using P = KMPRuntime.Lang.Program;

@@ -1,4 +1,3 @@
-using AMor_Interfaces.Browse_AMNKaSTra;
 
 namespace ZenteNor.Browse_AMNKaSTra
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using KMPRuntime.DBA;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

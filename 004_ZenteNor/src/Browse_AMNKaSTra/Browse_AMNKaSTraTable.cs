@@ -1,27 +1,16 @@
 namespace ZenteNor.Browse_AMNKaSTra {
     using System;
     using RalsaDex;
-    using KMPRuntime.Adapters;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Charts;
     using KMPRuntime.Database;
-    using KMPRuntime.DateTime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.MDI;
-    using KMPRuntime.Numeric;
-    using KMPRuntime.Observer;
-    using KMPRuntime.Panels;
-    using KMPRuntime.Text;
-    using KMPRuntime.Timer;
-    using KMPRuntime.Utils;
     using Microsoft.VisualBasic;
     using System.Data;
     using System.Data.Common;
     using System.Data.Odbc;
     using System.Data.OleDb;
     using System.Windows.Forms;
-    using KMPRuntime.App;
 
     public partial class Browse_AMNKaSTraTable : System.Windows.Forms.UserControl {
 

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 
 #pragma warning disable 108, 162

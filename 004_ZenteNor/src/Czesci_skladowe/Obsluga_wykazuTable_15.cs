@@ -1,9 +1,4 @@
-using KMPPattern;
-using KMPCustom;
 using RalsaDex;
-using KMPControl;
-using KMPControl.Mask;
-using KMPControl.Input;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

@@ -2,16 +2,10 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SharedObjects;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Table;
-using KMPRuntime.Util;
 using System.Windows.Forms;
-using RalsaDex.AMor;
-using RalsaDex.Czesci_skladowe;
 
 namespace ZenteNor.Czesci_skladowe
 {

@@ -6,8 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Db;
 namespace ZenteNor.Def_PK_odpisow
 {
 public partial class Browse : System.Windows.Forms.Form 

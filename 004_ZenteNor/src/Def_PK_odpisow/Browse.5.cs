@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.DA;
 using RalsaDex;
-using AMor.Lang.NN;
-using AMor.Lang.SQL;
 using KMPRuntime.Flow;
 using System.ComponentModel;
 using System.Windows.Forms;

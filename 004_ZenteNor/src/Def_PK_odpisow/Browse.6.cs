@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
-using KMPRuntime.Data;
 using KMPRuntime;
-using KMP.App;
 namespace ZenteNor.Def_PK_odpisow
 {
 	#region Form

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
-using KMPRuntime.Data;
-using KMPRuntime.ControlHelpers;
 
 namespace ZenteNor.Def_PK_odpisow
 {

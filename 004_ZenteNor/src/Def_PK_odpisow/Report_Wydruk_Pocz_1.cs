@@ -1,17 +1,7 @@
 #define System_Drawing
 
-using KMPRuntime.Client;
-using KMPRuntime.Qol;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
-using KMPRuntime.Ref;
-using KMPRuntime.File.EntityBehavior;
-using KMPRuntime.Window;
-using KMPRuntime.Interface;
-using KMPRuntime.Application;
-using KMPRuntime.Export.Excel;
 using Client = KMPRuntime.Client.Client;
 
 namespace ZenteNor.Def_PK_odpisow

@@ -1,7 +1,6 @@
 namespace ZenteNor.Def_PK_odpisow {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.SQL;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using System;

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Event;
-using KMPRuntime.Text;
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.SQLodbc;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connection;
-using KMPRuntime.Timer;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.Definicja_konwersji {
   public class Definicja_konwersji:

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 using ZenteNor;
 using RalsaDex;
 

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 
 namespace ZenteNor.Definicja_konwersji
 {

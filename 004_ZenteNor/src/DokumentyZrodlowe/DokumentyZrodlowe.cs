@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

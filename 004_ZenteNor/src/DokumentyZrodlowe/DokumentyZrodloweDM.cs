@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Base;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;

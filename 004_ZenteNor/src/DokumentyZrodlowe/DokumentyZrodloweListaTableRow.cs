@@ -8,7 +8,6 @@ namespace ZenteNor.DokumentyZrodlowe
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Extensions;
   
   
 

@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Serv;
-using KMPRuntime.DBO;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
 namespace ZenteNor.DokumentyZrodlowe

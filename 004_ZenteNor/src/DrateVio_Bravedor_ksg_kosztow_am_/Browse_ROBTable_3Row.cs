@@ -6,8 +6,6 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
     using System.Drawing;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Data;
-    using KMPRuntime.Data.Dynamic;
     using KMPRuntime;
     using KMPRuntime.UI;
     using Runtime = KMPRuntime.Lang.Runtime;

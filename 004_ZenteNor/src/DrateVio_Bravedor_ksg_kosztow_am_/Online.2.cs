@@ -5,9 +5,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks;
 using KMPRuntime.UI;
-using KMPRuntime.DBase;
 
 namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 {

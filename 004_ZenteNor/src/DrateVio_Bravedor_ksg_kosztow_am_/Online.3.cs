@@ -4,22 +4,12 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 	using System.Collections;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 
    	using KMPRuntime;
    	using KMPRuntime.UI;
 
-   	using KMPRuntime.Lang.Domain.INT;
-   	using KMPRuntime.Lang.Domain.CHR;
-   	using KMPRuntime.Lang.Domain.REA;
-   	using KMPRuntime.Lang.Domain.BOO;
-   	using KMPRuntime.Lang.Domain.ADT;
-   	using KMPRuntime.Lang.Domain.LOG;
-   	using KMPRuntime.Lang.Domain.REC;
-   	using KMPRuntime.Lang.Domain.ITE;
-   	using KMPRuntime.Lang.Domain.HEA;
 
 
 	public partial class Online : System.Windows.Forms.Form

@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Validations;
-using KMPRuntime.MVVM;
-using KMPRuntime.Menus;
-using KMPRuntime.WPF;
 using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ ;
 using RalsaDex;
 

@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
 using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_;
-using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_.Wydruki;
-using KMPRuntime.Data;
 
 namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 {

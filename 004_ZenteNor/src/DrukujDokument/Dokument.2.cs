@@ -2,23 +2,11 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
-using KMPRuntime.Schemas;
-using KMPRuntime.PrintManager;
-using KMPRuntime.Application;
-using KMPRuntime.Screen;
-using KMPRuntime.Reports;
-using KMPRuntime.Drivers.Prn;
-using KMPRuntime.Api;
-using KMPRuntime.JavaProxies;
-using KMPRuntime.Lang.Variables;
 using ZenteNor;
 using FonSpecScript=KMPRuntime.Lang.Variables.Font.ScriptProxy;
 using ZenteNor.DrukujDokument;
 using DocClass=ZenteNor.DrukujDokument.DokumentClass;
-using ZenteNor.DrukujDokument.AMor_DrukujDokumentClass1_Frame;
 namespace ZenteNor.DrukujDokument
 {
 	public partial class Dokument : System.Windows.Forms.Form

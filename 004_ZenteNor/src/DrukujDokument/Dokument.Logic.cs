@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Invocation;
-using KMPRuntime.Models;
-using KMPRuntime.Plugins;
-using KMPRuntime.Python;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using RalsaDex;

@@ -2,11 +2,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Program;
 using KMPRuntime.Database;
-using KMPRuntime.Sql;
-using KMPRuntime.Verb;
-using KMPRuntime.SQL;
 using KMPRuntime.Attribute;
 namespace ZenteNor.DrukujDokument {
 public partial class Dokument : System.Windows.Forms.Form {

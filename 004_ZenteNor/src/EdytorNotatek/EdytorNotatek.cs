@@ -9,7 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;

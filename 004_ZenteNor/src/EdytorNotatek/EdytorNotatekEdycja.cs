@@ -2,8 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Account;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
 

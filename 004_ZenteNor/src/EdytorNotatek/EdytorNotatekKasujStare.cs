@@ -3,8 +3,6 @@ using KMPRuntime.Flow;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Account;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
 using RalsaDex;

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Account;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
 using RalsaDex;

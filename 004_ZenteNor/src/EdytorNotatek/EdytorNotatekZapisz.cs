@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Account;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using ZenteNor.EdytorNotatek;
 using RalsaDex;

@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.InternalType;
 using RalsaDex;
 
 namespace ZenteNor.Import_SKRST

@@ -8,8 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor;
-using AMor.Base;
-using AMor.Control;
 using RalsaDex;
 
 namespace ZenteNor.Import_SKRST

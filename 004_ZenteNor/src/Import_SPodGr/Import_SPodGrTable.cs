@@ -1,7 +1,5 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Exchange;
 using KMPRuntime.Lang;
-using KMPRuntime.WinIO;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 

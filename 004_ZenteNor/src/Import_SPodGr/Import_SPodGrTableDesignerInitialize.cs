@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using KMPRuntime.WinIO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.Import_SPodGr

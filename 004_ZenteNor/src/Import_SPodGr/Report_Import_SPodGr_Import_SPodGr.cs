@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 
 namespace ZenteNor.Import_SPodGr
 {

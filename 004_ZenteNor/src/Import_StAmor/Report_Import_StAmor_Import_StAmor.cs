@@ -1,11 +1,8 @@
 // Generated code for Report 'AMor.Import_StAmor.Report_Import_StAmor_Import_StAmor'
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.Utils;
 
 namespace ZenteNor.Import_StAmor {
     /// <summary>

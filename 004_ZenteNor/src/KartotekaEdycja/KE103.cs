@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Information;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Grid;
 using RalsaDex;
 
 namespace ZenteNor.KartotekaEdycja

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.DataControls;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

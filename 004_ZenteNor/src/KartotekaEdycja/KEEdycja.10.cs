@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using AMor.DataSet;
 using RalsaDex;
 using KMPRuntime;
-using KMPRuntime.DataSet;
-using KMPRuntime.Buffer;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -7,24 +7,16 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 
-using KMPRuntime.DataStorage;
 
-using KMPRuntime.DataProvider;
 
-using KMPRuntime.FormsCtrlExt;
 
-using KMPRuntime.DataProviderExt;
 
-using KMPRuntime.Backup;
 
-using KMPRuntime.Types;
 
-using KMPRuntime.DataEvents;
 
 using KMPRuntime.Lang;
 
 
-using KMPRuntime.Windows;
 
 
 using RalsaDex;

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using System.Data.EntityClient;
 using System.Drawing.Text;
-using KMPRuntime.Gui;
-using KMPRuntime.Data;
-using KMPRuntime.Geometry;
-using KMPRuntime.CRM;
 using KMPRuntime.Lang;
 using SCG = System.Collections.Generic;
 using RalsaDex;

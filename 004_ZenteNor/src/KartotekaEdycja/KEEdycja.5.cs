@@ -1,11 +1,8 @@
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Event;
 
 namespace ZenteNor.KartotekaEdycja
 {

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime.Lang;
-using KMPRuntime.Export;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 
 namespace ZenteNor.KartotekaEdycja {
 public partial class KEEdycja : Form {

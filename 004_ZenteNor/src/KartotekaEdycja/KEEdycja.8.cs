@@ -3,13 +3,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using KMPRuntime;
-using KMPRuntime.Transports;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Reporting;
-using KMPRuntime.Remoting;
-using Zaadresuj.POCZTEX;
 
 namespace ZenteNor.KartotekaEdycja {
 	public partial class KEEdycja : Form 	{

@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Connection;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using ZenteNor.AMGlobals;
 using ZenteNor.KartotekaEdycja;
-using ZenteNor.AMSStruKart;
-using ZenteNor.ADMTab;
-using ZenteNor.ADMPola;
 namespace ZenteNor.KartotekaEdycja
 {
   public partial class KEEdycja : Form

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Link;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.TimeUtils.Date;
 using KMPRuntime.UI;
 
 using ZenteNor.AllPrograms;

@@ -2,8 +2,6 @@
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using AMor.Baza;
 
 #endregion
 namespace ZenteNor.KartotekaEdycja

@@ -4,7 +4,6 @@ namespace ZenteNor.KartotekaEdycja
   using System.ComponentModel;
   using System.Windows.Forms;
   using ZenteNor.KartotekaEdycja;
-  using Model.AMor;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
   using KMPRuntime;

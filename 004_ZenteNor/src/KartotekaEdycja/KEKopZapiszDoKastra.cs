@@ -1,15 +1,11 @@
 using System.Data;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using KMPRuntime.Environment;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.ClassProvider;
 using KMPRuntime.Attribute;
-using AMor.Enums;
 
-using AMor.Tables;
 namespace ZenteNor.KartotekaEdycja
 {
 	/// <summary>

@@ -3,9 +3,6 @@ namespace ZenteNor.KartotekaEdycja
 	using System;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Common;
-	using KMPRuntime.Data;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;

@@ -3,13 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Code;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Rpg2b;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
-using KMPRuntime.Decorator;
 
 using RalsaDex;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Server;
 using RalsaDex;
 using ZenteNor.Main_Program;
 

@@ -1,12 +1,8 @@
 using System;
 using ZenteNor.AllPrograms;
-using RalsaDex.Version;
 using System.Windows.Forms;
-using KMPRuntime.Core;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Tasks;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using ZenteNor.KartotekaEdycja;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 namespace ZenteNor.KartotekaEdycja {

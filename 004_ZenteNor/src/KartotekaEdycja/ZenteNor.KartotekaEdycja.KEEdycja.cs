@@ -1,8 +1,5 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Error;
-using KMPRuntime.Extension;
 
 
 namespace ZenteNor.KartotekaEdycja

@@ -1,6 +1,5 @@
 namespace ZenteNor.KartotekaOpisowa {
     using ZenteNor.AllPrograms;
-    using ZenteNor.Const.AccessRights;
     using RalsaDex;
     using ZenteNor;
     using KMPRuntime.Attribute;

@@ -7,9 +7,7 @@ namespace ZenteNor.KartotekaOpisowa
   using System.Windows.Forms;
 
   using KMPRuntime;
-  using KMPRuntime.Data;
   using KMPRuntime.Lang;
-  using KMPRuntime.Processes;
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
 

@@ -1,12 +1,8 @@
 using System;
-using ZenteNor.Base;
-using ZenteNor.Common;
-using ZenteNor.Messages;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using Syscon.DataLink;
 using RalsaDex;
 namespace ZenteNor.KartotekaOpisowa
 {

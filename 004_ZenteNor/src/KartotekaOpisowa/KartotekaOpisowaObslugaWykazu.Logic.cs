@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.Win32;
 using KMPRuntime;
-using KMPRuntime.DataOperations;
 using KMPRuntime.UI;
 using RalsaDex;
 

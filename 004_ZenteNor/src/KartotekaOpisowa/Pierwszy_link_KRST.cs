@@ -3,7 +3,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using RalsaDex;
 
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 

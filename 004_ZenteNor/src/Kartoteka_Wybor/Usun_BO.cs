@@ -7,8 +7,6 @@ namespace ZenteNor.Kartoteka_Wybor {
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Utils;
-	using KMPRuntime.Win;
 	using RalsaDex;
 	/// <summary>
 	/// Task that loads depreciation rows for the parent's year, month and category and, in the mode

@@ -1,12 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Form.Util;
-using KMPRuntime.Form.Runtime;
-using KMPRuntime.Form.Component;
-using KMPRuntime.Form.Component.ShapeControls;
-using Source;
-using KMPRuntime.Error;
-using KMPRuntime.Addon.AddonExcel;
 using System.Windows.Forms;
 namespace ZenteNor.KontaMPK
 

@@ -9,7 +9,6 @@ namespace ZenteNor.KontaMPK
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.IO;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
 

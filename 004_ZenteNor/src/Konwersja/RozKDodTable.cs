@@ -6,9 +6,6 @@ using KMPRuntime.Attribute;
 using System.Data;
 
 using KMPRuntime.Database;
-using KMPRuntime.Xml;
-using KMPRuntime.Reports;
-using AMor.Resources.Language;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

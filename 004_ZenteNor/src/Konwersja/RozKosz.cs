@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Calc;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

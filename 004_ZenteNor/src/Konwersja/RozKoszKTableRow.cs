@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using RalsaDex;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Media;
 using KMPRuntime.UI;
 
 namespace ZenteNor.Konwersja

@@ -5,7 +5,6 @@ namespace ZenteNor.Konwersja
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.DB;
     using KMPRuntime.UI;
     // 
     // Konwersja_Logic_Rozliczanie_kosztów

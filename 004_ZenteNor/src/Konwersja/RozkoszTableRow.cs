@@ -8,7 +8,6 @@ namespace ZenteNor.Konwersja
     
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.DB;
     using KMPRuntime.UI;
     
     using RalsaDex;

@@ -6,12 +6,10 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constraint;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 
 using RalsaDex;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Data.OleDb;
-using KMPRuntime.Utils;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

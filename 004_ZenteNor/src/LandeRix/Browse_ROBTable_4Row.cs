@@ -1,15 +1,12 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
-using KMPRuntime.Native;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using KMPRuntime.SubSystem;
 
 namespace ZenteNor.LandeRix
 {

@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.POSDataset;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -2,14 +2,9 @@ using System;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Assistant.AsystentEksportuOdczyt;
 using KMPRuntime;
-using KMPRuntime.KMPControl;
 using KMPRuntime.UI;
-using RalsaDex.Definitions;
 using RalsaDex;
-using DictionaryService;
-using XControlsCore;
 namespace ZenteNor.LandeRix
 {
 	public partial class Online

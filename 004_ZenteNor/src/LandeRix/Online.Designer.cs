@@ -4,14 +4,8 @@ namespace ZenteNor.LandeRix {
     using KMPRuntime.UI;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.UI.Validation;
-    using KMPRuntime.UI.Report;
-    using KMPRuntime.UI.Virtual;
-    using KMPRuntime.UI.Model;
-    using KMPRuntime.UI.Control;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;
-    using KMPRuntime.External;
     
     
     public partial class Online : System.Windows.Forms.Form {

@@ -16,7 +16,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 
 namespace ZenteNor.LandeRix
 {

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 namespace ZenteNor.Naprawa_RozKosz_za_miesiac {

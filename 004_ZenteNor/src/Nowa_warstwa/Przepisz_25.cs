@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.DB;
-using KMPRuntime.DB.DTL;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

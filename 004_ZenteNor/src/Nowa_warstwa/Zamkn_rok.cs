@@ -17,7 +17,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Utils;
 
 
 

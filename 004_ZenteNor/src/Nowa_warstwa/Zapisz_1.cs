@@ -1,10 +1,7 @@
 using ZenteNor.Nowa_warstwa;
 using KMPRuntime.Attribute;
-using KMPRuntime.KMPRuntimeDb;
-using KMPRuntime.KMPSql.Template;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Functions.DataAccess;
 namespace ZenteNor.Nowa_warstwa
 {
 	public class Zapisz_1

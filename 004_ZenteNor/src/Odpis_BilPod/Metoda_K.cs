@@ -5,8 +5,6 @@ namespace ZenteNor.Odpis_BilPod
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Query;
-	using KMPRuntime.Controls;
 	using RalsaDex;
 	
 	

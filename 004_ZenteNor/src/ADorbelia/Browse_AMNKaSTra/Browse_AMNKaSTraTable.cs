@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.VarType;
-using KMPRuntime.UIChannel;
 
 namespace ADorbelia.Browse_AMNKaSTra
 {
