@@ -240,10 +240,14 @@ namespace KMPRuntime.Flow
 			return recordInitControl == null || !recordInitControl.Visible;
 		}
 
-		/// <summary>Lets the window system handle what is pending, so the screen follows the data.</summary>
+		/// <summary>
+		/// Lets the window system handle what is pending, so the screen follows the data. A task that
+		/// runs while no form is open has no window messages to handle.
+		/// </summary>
 		public void ApplicationEvents()
 		{
-			Application.DoEvents();
+			if (Application.OpenForms.Count > 0)
+				Application.DoEvents();
 		}
 
 		#endregion
