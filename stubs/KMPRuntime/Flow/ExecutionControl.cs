@@ -180,13 +180,38 @@ namespace KMPRuntime.Flow
 			}
 		}
 
-		/// <summary>True when CurrentControl is another control than at the last call.</summary>
+		/// <summary>
+		/// True when CurrentControl is another control than at the last call; the field it shows
+		/// becomes the task's field in focus (FieldStack.FieldInp).
+		/// </summary>
 		public bool HasControlChanged()
 		{
 			if (CurrentControl == lastCheckedControl)
 				return false;
 			lastCheckedControl = CurrentControl;
+			if (CurrentControl != null)
+			{
+				for (Control owner = CurrentControl.Parent; owner != null; owner = owner.Parent)
+				{
+					FieldStack stack = FieldStackOf(owner);
+					if (stack != null)
+					{
+						stack.FocusControl(CurrentControl.Name);
+						break;
+					}
+				}
+			}
 			return true;
+		}
+
+		private static FieldStack FieldStackOf(object task)
+		{
+			foreach (System.Reflection.FieldInfo field in task.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+			{
+				if (field.FieldType == typeof(FieldStack))
+					return (FieldStack)field.GetValue(task);
+			}
+			return null;
 		}
 
 		/// <summary>

@@ -15,8 +15,11 @@ namespace KMPRuntime.Flow
 			/// <summary>The application's main window (set by MainForm).</summary>
 			public static Form MainForm;
 
-			/// <summary>The main window's handlers: status line, menu and child windows.</summary>
-			public static MainFormHandlers MainHandlers;
+			/// <summary>
+			/// The main window's handlers: status line, menu and child windows. Until the main window
+			/// hands in its own, messages of procedures have no status line to go to.
+			/// </summary>
+			public static MainFormHandlers MainHandlers = new MainFormHandlers(null);
 
 			public static void Add(ExecutionControl control)
 			{

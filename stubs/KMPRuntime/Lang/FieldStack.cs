@@ -81,6 +81,37 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
+        /// Marks as in focus the field that an editor shows, by the editor's name: the converter
+        /// names it "Edit" + the field's name + "_" + the column (Editv_Kod_SySlownik shows "v Kod").
+        /// The field whose name, letters and digits only, starts that name the furthest wins; 0
+        /// when none does. ExecutionControl calls it when the focus moves.
+        /// </summary>
+        internal void FocusControl(string controlName)
+        {
+            focused = 0;
+            string control = Letters(controlName.StartsWith("Edit", StringComparison.Ordinal) ? controlName.Substring(4) : controlName);
+            int longest = 0;
+            for (int i = 0; i < fields.Count; i++)
+            {
+                string name = Letters(fields[i].Name);
+                if (name.Length > longest && control.StartsWith(name, StringComparison.Ordinal))
+                {
+                    longest = name.Length;
+                    focused = Offset + i + 1;
+                }
+            }
+        }
+
+        private static string Letters(string text)
+        {
+            System.Text.StringBuilder letters = new System.Text.StringBuilder();
+            foreach (char c in (text ?? "").Normalize(System.Text.NormalizationForm.FormD))
+                if (c < 128 && char.IsLetterOrDigit(c))
+                    letters.Append(char.ToLowerInvariant(c));
+            return letters.ToString();
+        }
+
+        /// <summary>
         /// Registers a field: its name, its table (source), its type, a getter, a setter, a raw setter
         /// (no dirty flag, no event) and a dirty probe. The parameter names are those the callers
         /// name (fieldName: ..., GetValue: ..., SetHiddenValue: ...).
