@@ -27,22 +27,24 @@ namespace AmorCS
                 Application.Run(new BrowsyWybor());
                 return 0;
             }
-            SladFrm slad = new SladFrm();
-            slad.Show();
-            bool ok = true;
-            if (zadanie == "TESTKARTOTEK" && args.Length > 3)
-                ok = slad.SprawdzenieKartotek(args[3], false);
-            else if (zadanie == "TWORZPK")
-                ok = slad.SprawdzenieKartotek("", true);
-            else if (zadanie == "STRUKTURY")
-                slad.SprawdzStruktury();
-            else if (zadanie == "EXPORT" && args.Length > 4)
-                ok = slad.Export(args[3], args[4]);
-            else if (zadanie == "IMPORT" && args.Length > 4)
-                ok = slad.Import(args[3], args[4]);
-            else
-                ok = false;
-            return ok ? 0 : 1;
+            using (SladFrm slad = new SladFrm())
+            {
+                slad.Show();
+                bool ok = true;
+                if (zadanie == "TESTKARTOTEK" && args.Length > 3)
+                    ok = slad.SprawdzenieKartotek(args[3], false);
+                else if (zadanie == "TWORZPK")
+                    ok = slad.SprawdzenieKartotek("", true);
+                else if (zadanie == "STRUKTURY")
+                    slad.SprawdzStruktury();
+                else if (zadanie == "EXPORT" && args.Length > 4)
+                    ok = slad.Export(args[3], args[4]);
+                else if (zadanie == "IMPORT" && args.Length > 4)
+                    ok = slad.Import(args[3], args[4]);
+                else
+                    ok = false;
+                return ok ? 0 : 1;
+            }
         }
     }
 }
