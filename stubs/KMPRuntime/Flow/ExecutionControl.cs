@@ -451,6 +451,13 @@ namespace KMPRuntime.Flow
 			IsOnClosed = false;
 			if (owner == null || owner.IsDisposed || !owner.Visible)
 				owner = FormStack.Stack.TopForm();
+			Form main = FormStack.Stack.MainForm;
+			if (form.StartPosition == FormStartPosition.Manual && main != null && main != form && !form.Visible)
+			{
+				// The designer's location counts from the main window's client area.
+				System.Drawing.Point origin = FormStack.Stack.MainHandlers.GetClientPosition();
+				form.Location = new System.Drawing.Point(origin.X + form.Left, origin.Y + form.Top);
+			}
 			form.Shown += OnShown;
 			FormStack.Stack.Add(this);
 			try

@@ -53,7 +53,7 @@ namespace KMPRuntime.Flow
 			SetStatusMessage(invokedMenuItem == null ? "" : invokedMenuItem.Text.Replace("&", ""));
 		}
 
-		/// <summary>Notes where the main window's client area starts; task windows open there.</summary>
+		/// <summary>Notes where the main window's client area starts; task windows are placed from there.</summary>
 		public void InitializeLocationAndSize()
 		{
 			if (mainForm != null && mainForm.IsHandleCreated)
