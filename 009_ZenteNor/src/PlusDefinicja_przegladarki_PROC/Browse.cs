@@ -49,8 +49,8 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
 
-        public Model.TableROB_Definicja tableROB_Definicja = new Model.TableROB_Definicja();
-        public Model.TableDefPrzegl tableDefPrzeglLink7 = new Model.TableDefPrzegl();
+        public RalsaDex.TableROB_Definicja tableROB_Definicja = new RalsaDex.TableROB_Definicja();
+        public RalsaDex.TableDefPrzegl tableDefPrzeglLink7 = new RalsaDex.TableDefPrzegl();
         public string field_KL_Enter = Language.ZeroStr("", format_KL_Enter);
         public string field_KL_NazwaTematycznie = Language.ZeroStr("", format_KL_NazwaTematycznie);
 
@@ -276,8 +276,8 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
             // Handlers are attached to the current model instances, so they come off before those
             // instances are replaced. They are attached again to the new ones at the end.
             UnregisterUpdateHandlers();
-            tableROB_Definicja = new Model.TableROB_Definicja();
-            tableDefPrzeglLink7 = new Model.TableDefPrzegl();
+            tableROB_Definicja = new RalsaDex.TableROB_Definicja();
+            tableDefPrzeglLink7 = new RalsaDex.TableDefPrzegl();
             field_KL_Enter = Language.ZeroStr("", format_KL_Enter);
             field_KL_NazwaTematycznie = Language.ZeroStr("", format_KL_NazwaTematycznie);
             DataSourcetableROB_Definicja = null;
@@ -363,7 +363,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
         }
 
         private void InitDatabaseNames() {
-            Model.TableROB_Definicja.SetSource(Strings.STrim(parent.v_nazwa_ROB.Pelny_plik));
+            RalsaDex.TableROB_Definicja.SetSource(Strings.STrim(parent.v_nazwa_ROB.Pelny_plik));
         }
 
         private void InitDatabase() {
@@ -404,7 +404,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
             executionControl.ShowDialog(this);
             // ShowDialog blocks until the form closes. The source name set in InitDatabaseNames is
             // cleared only after that.
-            Model.TableROB_Definicja.ResetSource();
+            RalsaDex.TableROB_Definicja.ResetSource();
         }
 
         public virtual void Terminate() {

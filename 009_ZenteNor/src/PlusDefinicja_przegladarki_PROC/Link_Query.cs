@@ -17,7 +17,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 		private DataEngine DataSource0tableROB_Definicja;
 		public FieldStack reflect;
 		[ParentProgram(false, true)] public ZenteNor.PlusDefinicja_przegladarki_PROC.Czytaj_Atrybuty parent;
-		public ZenteNor.Model.TableROB_Definicja tableROB_DefinicjaLink0 = new ZenteNor.Model.TableROB_Definicja();
+		public RalsaDex.TableROB_Definicja tableROB_DefinicjaLink0 = new RalsaDex.TableROB_Definicja();
 		public Link_Query()
 		{
 			RegisterFields();

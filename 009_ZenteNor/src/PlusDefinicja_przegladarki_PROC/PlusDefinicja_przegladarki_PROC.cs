@@ -193,7 +193,7 @@ public class Przenumeruj_PO {
   public FieldStack reflect;
   [ParentProgram(false, true)]
   public Zapis parent;
-  public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+  public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
   public DataEngine DataSourcetableDefPrzegl;
 
   public Przenumeruj_PO() : base() {
@@ -371,7 +371,7 @@ public class Aktualizuj_PRZEDPO {
   public FieldStack reflect;
   [ParentProgram(false, true)]
   public Zapis parent;
-  public ZenteNor.Model.TableDefPrzegl tableDefPrzeglLink0 = new ZenteNor.Model.TableDefPrzegl();
+  public RalsaDex.TableDefPrzegl tableDefPrzeglLink0 = new RalsaDex.TableDefPrzegl();
   private DataEngine DataSource0tableDefPrzegl;
 
   public Aktualizuj_PRZEDPO() : base() {
@@ -565,7 +565,7 @@ public class Skasuj {
   public FieldStack reflect;
   [ParentProgram(false, true)]
   public Zapis parent;
-  public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+  public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
   public DataEngine DataSourcetableDefPrzegl;
 
   public Skasuj() : base() {
@@ -723,7 +723,7 @@ public class Sciesniaj {
   public FieldStack reflect;
   [ParentProgram(false, true)]
   public Zapis parent;
-  public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+  public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
   public DataEngine DataSourcetableDefPrzegl;
   /// <summary>
   /// The counter starts at 0 for each new Sciesniaj, because Zapis provides a fresh instance on

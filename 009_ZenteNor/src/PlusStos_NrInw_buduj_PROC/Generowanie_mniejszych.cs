@@ -17,7 +17,7 @@ public class Generowanie_mniejszych: Form
 		public FieldStack				reflect;
 		[ParentProgram(false, true)]
 		public Okno							parent;
-		public Model.TableSTOSNRINW		tableSTOSNRINWLink0 = new Model.TableSTOSNRINW();
+		public RalsaDex.TableSTOSNRINW		tableSTOSNRINWLink0 = new RalsaDex.TableSTOSNRINW();
 		private DataEngine				DataSource0tableSTOSNRINW;
 		private System.ComponentModel.IContainer	components;
 		public NumberEditor				EditEmpty_Name;

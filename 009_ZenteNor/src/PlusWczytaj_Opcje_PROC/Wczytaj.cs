@@ -11,7 +11,7 @@ namespace ZenteNor.PlusWczytaj_Opcje_PROC {
 	using KMPDB = KMPRuntime.Database;
 	using KMPFlow = KMPRuntime.Flow;
 	using KMPLang = KMPRuntime.Lang;
-	using KMPMdl = ZenteNor.Model;
+	using KMPMdl = RalsaDex;
 	using KMPProc = ZenteNor.PlusWczytaj_Opcje_PROC;
 	using KMPUI = KMPRuntime.UI;
 

@@ -14,7 +14,7 @@ namespace ZenteNor.PlusZerujUstaw_SEZON_PROC
 	{
 		// Program call parameters
 		// PhysicalProgram instance data
-		public Model.TableAMParAmor tableAMParAmorLink4 = new Model.TableAMParAmor();
+		public RalsaDex.TableAMParAmor tableAMParAmorLink4 = new RalsaDex.TableAMParAmor();
 		private const string format_PAR_ZerUstSzabl = "U";
 		private const string format_RET_Wzor = "XXXXXXXXXXXX";
 		

@@ -27,7 +27,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
         
         public Przygotowanie_konwersji_PROC_1 TaskPrzygotowanie_konwersji_PROC_1;
         
-        public ZenteNor.Model.TableAMParZentenor tableAMParZentenor = new ZenteNor.Model.TableAMParZentenor();
+        public RalsaDex.TableAMParAmor tableAMParZentenor = new RalsaDex.TableAMParAmor();
         
         public Przygotowanie_konwersji_PROC()
         {
