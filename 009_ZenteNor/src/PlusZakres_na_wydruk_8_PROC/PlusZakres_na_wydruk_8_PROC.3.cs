@@ -9,6 +9,60 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 {
   public partial class PlusZakres_na_wydruk_8_PROC : System.Windows.Forms.Form, ZenteNor.AllPrograms.IPlusZakres_na_wydruk_8_PROC
   {
+    public virtual bool v_jest_stankosz
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_materodp
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_KRST
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_NrInw
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_GrpMaj
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_romaj
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_SSGW
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_rodzdz
+    {
+      get;
+      set;
+    }
+
+    public virtual bool v_jest_SyTyp
+    {
+      get;
+      set;
+    }
+
     private bool DataInitialize(int RowNumber)
     {
       // Update handlers stay unregistered for the whole load and are registered again only at the
