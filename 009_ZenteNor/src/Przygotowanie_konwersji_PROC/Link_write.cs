@@ -174,7 +174,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC {
                     // as a decimal.
                     this.tableKonw2018Link0.KRSTOld = ((int)(this.parent.tableAMNKaSTra.KRST));
                     this.tableKonw2018Link0.NrInwOld = this.parent.tableAMNKaSTra.NrInw;
-                    this.tableKonw2018Link0.KRSTNew = (decimal)0;
+                    this.tableKonw2018Link0.KRSTNew = 0;
                     this.tableKonw2018Link0.NrInwNew = "";
                     this.tableKonw2018Link0.DefUzytkownika = false;
                 }

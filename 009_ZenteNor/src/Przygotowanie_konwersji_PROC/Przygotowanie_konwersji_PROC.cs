@@ -27,7 +27,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
         
         public Przygotowanie_konwersji_PROC_1 TaskPrzygotowanie_konwersji_PROC_1;
         
-        public RalsaDex.TableAMParAmor tableAMParZentenor = new RalsaDex.TableAMParAmor();
+        public RalsaDex.TableAMParAmor tableAMParAmor = new RalsaDex.TableAMParAmor();
         
         public Przygotowanie_konwersji_PROC()
         {
@@ -46,8 +46,8 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
         private void RegisterFields()
         {
             this.reflect = new KMPRuntime.Lang.FieldStack(this, true);
-            this.tableAMParZentenor.RegisterROK(this.reflect);
-            this.tableAMParZentenor.RegisterMIES(this.reflect);
+            this.tableAMParAmor.RegisterROK(this.reflect);
+            this.tableAMParAmor.RegisterMIES(this.reflect);
         }
         
         /// <summary>
@@ -56,7 +56,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
         /// </summary>
         private void ResetDirty()
         {
-            this.tableAMParZentenor.ResetDirty();
+            this.tableAMParAmor.ResetDirty();
         }
         
         /// <summary>
@@ -85,21 +85,21 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
         private void InitDatabase()
         {
             this.executionControl.RestoreCurrentMode();
-            this.tableAMParZentenor.SetFields("ROK,MIES,[Okres_obrot.]");
-            this.tableAMParZentenor.CreateTable();
+            this.tableAMParAmor.SetFields("ROK,MIES,[Okres_obrot.]");
+            this.tableAMParAmor.CreateTable();
             // Only the ROKMin parameter appears in the filter; both parameters are bound to 2017,
             // so only rows for that year are read.
-            this.tableAMParZentenor.SetWhereFilter("(ROK = @ROKMin)");
+            this.tableAMParAmor.SetWhereFilter("(ROK = @ROKMin)");
             // A custom sort from the execution control takes precedence over the table's first
             // key.
-            this.tableAMParZentenor.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableAMParZentenor.GetKey(1, true));
-            this.DataSourcetableAMParZentenor = this.tableAMParZentenor.GetSource();
+            this.tableAMParAmor.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableAMParAmor.GetKey(1, true));
+            this.DataSourcetableAMParZentenor = this.tableAMParAmor.GetSource();
             // When the table yields no source, no parameters are bound and DataInitialize returns
             // false, so the loop ends before any row.
             if ((this.DataSourcetableAMParZentenor != null))
             {
-                this.DataSourcetableAMParZentenor.AddQuery("ROKMin", this.tableAMParZentenor.PrepareROK(2017));
-                this.DataSourcetableAMParZentenor.AddQuery("ROKMax", this.tableAMParZentenor.PrepareROK(2017));
+                this.DataSourcetableAMParZentenor.AddQuery("ROKMin", this.tableAMParAmor.PrepareROK(2017));
+                this.DataSourcetableAMParZentenor.AddQuery("ROKMax", this.tableAMParAmor.PrepareROK(2017));
                 this.DataSourcetableAMParZentenor.InitSource();
             }
         }
@@ -122,15 +122,15 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
                 // save on the same row.
                 if (this.executionControl.IsCreateMode)
                 {
-                    this.tableAMParZentenor.Insert();
+                    this.tableAMParAmor.Insert();
                 }
                 if (this.executionControl.IsUpdateMode)
                 {
-                    this.tableAMParZentenor.Update();
+                    this.tableAMParAmor.Update();
                 }
                 if (this.executionControl.IsDeleteMode)
                 {
-                    this.tableAMParZentenor.Delete();
+                    this.tableAMParAmor.Delete();
                 }
                 // Pending application events are handled once per row, between records.
                 this.executionControl.ApplicationEvents();
@@ -149,7 +149,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
             // The source is cleared after the child is closed; a later DataInitialize then returns
             // false instead of reading stale rows.
             this.DataSourcetableAMParZentenor = null;
-            this.tableAMParZentenor.ResetIdentity();
+            this.tableAMParAmor.ResetIdentity();
         }
         
         /// <summary>
@@ -197,7 +197,7 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
             // always returned, so the loop stops only on Escape.
             if (!this.executionControl.IsCreateMode)
             {
-                this.tableAMParZentenor.ResetIdentity();
+                this.tableAMParAmor.ResetIdentity();
                 if ((this.DataSourcetableAMParZentenor == null))
                 {
                     return false;
@@ -210,15 +210,15 @@ namespace ZenteNor.Przygotowanie_konwersji_PROC
                 DataRowView row = this.DataSourcetableAMParZentenor.ReadRow(RowNumber);
                 // The identity is read before the field values so that a following Update or
                 // Delete targets this row.
-                this.tableAMParZentenor.ReadIdentity(row);
-                this.tableAMParZentenor.ReadROK(row);
-                this.tableAMParZentenor.ReadMIES(row);
+                this.tableAMParAmor.ReadIdentity(row);
+                this.tableAMParAmor.ReadROK(row);
+                this.tableAMParAmor.ReadMIES(row);
             }
             else
             {
-                this.tableAMParZentenor.ResetIdentity();
-                this.tableAMParZentenor.ROK = 0;
-                this.tableAMParZentenor.MIES = 0;
+                this.tableAMParAmor.ResetIdentity();
+                this.tableAMParAmor.ROK = 0;
+                this.tableAMParAmor.MIES = 0;
             }
             return true;
         }

@@ -15,6 +15,15 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
+        /// Round(value, length, decimals): the picture form, a field of length digits with decimals
+        /// after the point; rounds to the decimals as Round(value, decimals) does.
+        /// </summary>
+        public static decimal Round(decimal value, int length, int decimals)
+        {
+            return Round(value, decimals);
+        }
+
+        /// <summary>
         /// The quotient; dividing by zero gives 0.
         /// </summary>
         public static decimal div(this decimal dividend, decimal divisor)

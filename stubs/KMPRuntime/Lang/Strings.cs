@@ -1,6 +1,7 @@
 // Stand-in for KMPRuntime.Lang.Strings, the runtime's text functions, written from ZenteNor's
 // callers. Positions are 1-based; a position or length past the end gives the part that exists.
 // StrEquals compares exactly: "A1" and "A1 " differ (callers trim where they mean to).
+// StrEquals and Repeat are called on the text too ("N".Repeat(12), PAR_ZerUstSzabl.StrEquals("Z")).
 namespace KMPRuntime.Lang
 {
     using System;
@@ -8,7 +9,7 @@ namespace KMPRuntime.Lang
 
     public static class Strings
     {
-        public static bool StrEquals(string first, string second)
+        public static bool StrEquals(this string first, string second)
         {
             return string.Equals(first ?? "", second ?? "", StringComparison.Ordinal);
         }
@@ -31,7 +32,7 @@ namespace KMPRuntime.Lang
         /// <summary>
         /// The text repeated count times ("" for a count below 1).
         /// </summary>
-        public static string Repeat(string text, int count)
+        public static string Repeat(this string text, int count)
         {
             StringBuilder result = new StringBuilder();
             for (int i = 0; i < count; i++)
@@ -49,6 +50,14 @@ namespace KMPRuntime.Lang
             if (from >= text.Length || length <= 0)
                 return "";
             return text.Substring(from, Math.Min(length, text.Length - from));
+        }
+
+        /// <summary>
+        /// The same with positions given as the long columns of the tables (DlugNrInw - v_ile).
+        /// </summary>
+        public static string SSubstring(string text, long start, long length)
+        {
+            return SSubstring(text, (int)Math.Min(start, int.MaxValue), (int)Math.Min(length, int.MaxValue));
         }
 
         public static string LeftSubstring(string text, int length)
