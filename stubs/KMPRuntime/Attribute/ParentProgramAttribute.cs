@@ -40,5 +40,10 @@ namespace KMPRuntime.Attribute
 
 		/// <summary>The parent is a task (procedure or form), not a table view's owner.</summary>
 		public bool IsTask { get; }
+
+		/// <summary>Set by name on a search form's parent ([ParentProgram(AddFields = false, AddRecords = true)]).</summary>
+		public bool AddFields { get; set; }
+
+		public bool AddRecords { get; set; }
 	}
 }
