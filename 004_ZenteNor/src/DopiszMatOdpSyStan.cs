@@ -30,9 +30,9 @@ namespace ZenteNor
 			public event EventHandler					eventUpdate_PAR_SyZak;
 
 			//**** TABLE
-			public ZenteNor.Model.TableAMSMOd				tableAMSMOdLink5 = new ZenteNor.Model.TableAMSMOd();
+			public RalsaDex.TableAMSMOd				tableAMSMOdLink5 = new RalsaDex.TableAMSMOd();
 			private DataEngine							DataSource5tableAMSMOd;
-			public ZenteNor.Model.TableAMSMOd				tableAMSMOdLink12 = new ZenteNor.Model.TableAMSMOd();
+			public RalsaDex.TableAMSMOd				tableAMSMOdLink12 = new RalsaDex.TableAMSMOd();
 			private DataEngine							DataSource12tableAMSMOd;
 
 			//**** MODULES

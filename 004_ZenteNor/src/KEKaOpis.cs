@@ -18,7 +18,7 @@ namespace ZenteNor
 			[KMPRuntime.Attribute.ParentProgram(false, true)]
 			public KEUsuwanie parent;
 			public DataEngine DataSourcetableKaOpis;
-			public Model.TableKaOpis tableKaOpis = new Model.TableKaOpis();
+			public RalsaDex.TableKaOpis tableKaOpis = new RalsaDex.TableKaOpis();
 			public KEKaOpis() : base()
 			{
 				RegisterFields();

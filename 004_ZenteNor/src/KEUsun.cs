@@ -121,7 +121,7 @@ namespace ZenteNor
 			public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 			public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 			public ZenteNor.AllPrograms.IPlusiInfo_roczne_PROC ProgPlusiInfo_roczne_PROC;
-			public Model.TableAMDokOper tableAMDokOperLink3 = new Model.TableAMDokOper();
+			public RalsaDex.TableAMDokOper tableAMDokOperLink3 = new RalsaDex.TableAMDokOper();
 			public KEUsun() : base()
 			{
 				RegisterFields();

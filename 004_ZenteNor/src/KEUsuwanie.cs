@@ -25,7 +25,7 @@ namespace ZenteNor
 			public KEStawki TaskKEStawki;
 			public KECzSklad TaskKECzSklad;
 			public KERozKosz TaskKERozKosz;
-			public Model.TableAMNKaSTra tableAMNKaSTra = new Model.TableAMNKaSTra();
+			public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
 			public KEUsuwanie() : base()
 			{
 				RegisterFields();

@@ -38,9 +38,9 @@ namespace ZenteNor
 			private Report_Ogolem_KPGSZO_Linia textDataOgolem_KPGSZO_Linia = null;
 	
 			// Update Tables Data Link Containers
-			public ZenteNor.Model.TableAMSKRST tableAMSKRSTLink2 = new ZenteNor.Model.TableAMSKRST();
-			public ZenteNor.Model.TableSPodGr tableSPodGrLink8 = new ZenteNor.Model.TableSPodGr();
-			public ZenteNor.Model.TableSGrup tableSGrupLink14 = new ZenteNor.Model.TableSGrup();
+			public RalsaDex.TableAMSKRST tableAMSKRSTLink2 = new RalsaDex.TableAMSKRST();
+			public RalsaDex.TableSPodGr tableSPodGrLink8 = new RalsaDex.TableSPodGr();
+			public RalsaDex.TableSGrup tableSGrupLink14 = new RalsaDex.TableSGrup();
 	
 			// Variables and fields accessible from other modules and programs.
 			private const string format_PAR_Co = "X";

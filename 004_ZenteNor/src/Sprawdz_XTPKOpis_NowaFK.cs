@@ -15,7 +15,7 @@ namespace ZenteNor {
 			private const string format_PAR_OkresO = "####";
 			public ExecutionControl executionControl;
 			public FieldStack reflect;
-			public ZenteNor.Model.TableMPK_do_FK tableMPK_do_FK = new ZenteNor.Model.TableMPK_do_FK();
+			public RalsaDex.TableMPK_do_FK tableMPK_do_FK = new RalsaDex.TableMPK_do_FK();
 			RalsaDex.DataRok data_PAR_RokS = new RalsaDex.DataRok();
 			public int field_PAR_OkresO;
 			RalsaDex.DataTak_Nie_P data_RET_OK = new RalsaDex.DataTak_Nie_P();

@@ -20,7 +20,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF {
         [ParentProgram(false, true)]
         public Wydruk parent;
         DataEngine DataSource2tableXTPKOpis;
-        public Model.TableXTPKOpis tableXTPKOpisLink2 = new Model.TableXTPKOpis();
+        public RalsaDex.TableXTPKOpis tableXTPKOpisLink2 = new RalsaDex.TableXTPKOpis();
         public string field_PAR_Ogolem_co = Language.ZeroStr("", "XX");
 
 

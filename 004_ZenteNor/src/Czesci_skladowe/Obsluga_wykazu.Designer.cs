@@ -23,7 +23,7 @@ namespace ZenteNor.Czesci_skladowe
         public string field_KL_dopisz = Language.ZeroStr("", format_KL_dopisz);
         public string field_KL_modyfikuj = Language.ZeroStr("", format_KL_modyfikuj);
         public string field_KL_TAB = Language.ZeroStr("", format_KL_TAB);
-        public Model.TableAMCzSkl tableAMCzSkl = new Model.TableAMCzSkl();
+        public RalsaDex.TableAMCzSkl tableAMCzSkl = new RalsaDex.TableAMCzSkl();
         private RalsaDex.DataTak_Nie_P data_V_Sa_rekordy = new RalsaDex.DataTak_Nie_P();
         public string field_v_KL_OK = Language.ZeroStr("", format_v_KL_OK);
         public ExecutionControl executionControl;
@@ -383,7 +383,7 @@ namespace ZenteNor.Czesci_skladowe
         {
             this.recordInitControl.Visible = true;
             UnregisterUpdateHandlers();
-            tableAMCzSkl = new Model.TableAMCzSkl();
+            tableAMCzSkl = new RalsaDex.TableAMCzSkl();
             field_KL_usun = Language.ZeroStr("", format_KL_usun);
             field_KL_dopisz = Language.ZeroStr("", format_KL_dopisz);
             field_KL_modyfikuj = Language.ZeroStr("", format_KL_modyfikuj);

@@ -20,7 +20,7 @@ public class DajCzyMaterOdpBezSyStan : IDajCzyMaterOdpBezSyStan {
   public bool field_RET_CzyMatOdpBezSyStan; // RET CzyMatOdpBezSyStan 
   public bool isDirty_RET_CzyMatOdpBezSyStan;
   [ParentProgram(true, true)] public object parent;
-  public Model.Tableparamdod tableparamdodLink2 = new Model.Tableparamdod();
+  public RalsaDex.Tableparamdod tableparamdodLink2 = new RalsaDex.Tableparamdod();
   DataEngine DataSource2tableparamdod = null;
   public DajCzyMaterOdpBezSyStan() {
     RegisterFields();

@@ -27,10 +27,10 @@ namespace ZenteNor.DokumentyZrodlowe
         [ParentProgram(false, true)]
         public DokumentyZrodlowe parent;
 
-        public ZenteNor.Model.TableAMSlDok tableAMSlDokLink0 = 
-            new ZenteNor.Model.TableAMSlDok();
-        public ZenteNor.Model.TableAMSlDok tableAMSlDokLink5 = 
-            new ZenteNor.Model.TableAMSlDok();
+        public RalsaDex.TableAMSlDok tableAMSlDokLink0 = 
+            new RalsaDex.TableAMSlDok();
+        public RalsaDex.TableAMSlDok tableAMSlDokLink5 = 
+            new RalsaDex.TableAMSlDok();
         private DataEngine DataSource0tableAMSlDok;
         private DataEngine DataSource5tableAMSlDok;
 

@@ -156,23 +156,23 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
 
         public DataEngine DataSourcetableROB_Rozkosz;
 
-        public Model.TableROB_Rozkosz tableROB_Rozkosz = new Model.TableROB_Rozkosz();
+        public RalsaDex.TableROB_Rozkosz tableROB_Rozkosz = new RalsaDex.TableROB_Rozkosz();
 
         private DataEngine DataSource18tableAMNKaSTra;
 
-        public Model.TableAMNKaSTra tableAMNKaSTraLink18 = new Model.TableAMNKaSTra();
+        public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink18 = new RalsaDex.TableAMNKaSTra();
 
         private DataEngine DataSource24tableAMSZakl;
 
-        public Model.TableAMSZakl tableAMSZaklLink24 = new Model.TableAMSZakl();
+        public RalsaDex.TableAMSZakl tableAMSZaklLink24 = new RalsaDex.TableAMSZakl();
 
         private DataEngine DataSource30tableAMStanKosz;
 
-        public Model.TableAMStanKosz tableAMStanKoszLink30 = new Model.TableAMStanKosz();
+        public RalsaDex.TableAMStanKosz tableAMStanKoszLink30 = new RalsaDex.TableAMStanKosz();
 
         private DataEngine DataSource37tableSMPK;
 
-        public Model.TableSMPK tableSMPKLink37 = new Model.TableSMPK();
+        public RalsaDex.TableSMPK tableSMPKLink37 = new RalsaDex.TableSMPK();
 
         public Opcje_wydruku TaskOpcje_wydruku;
 
@@ -1020,7 +1020,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
         }
 
         private void InitDatabaseNames() {
-            Model.TableROB_Rozkosz.SetSource(Strings.STrim(parent.parent.v_plik_ROB.Pelny_plik));
+            RalsaDex.TableROB_Rozkosz.SetSource(Strings.STrim(parent.parent.v_plik_ROB.Pelny_plik));
         }
 
         private void InitDatabase() {
@@ -1061,7 +1061,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
             RegisterUpdateHandlers();
             IOPrinter = new GUIOutputEngine(this, "ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_", "Report_Wydruk_Naglowek_STR_pelny_SZ_2Header", "Report_Wydruk_stopkaStr_2Footer", true, true);
             executionControl.ShowDialog((Form) this);
-            Model.TableROB_Rozkosz.ResetSource();
+            RalsaDex.TableROB_Rozkosz.ResetSource();
         }
 
         public virtual void Terminate() {

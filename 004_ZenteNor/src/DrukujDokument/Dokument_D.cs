@@ -30,20 +30,20 @@ namespace ZenteNor.DrukujDokument {
         DataEngine DataSource206tableAMRodzDz;
         public Rozdzielnik TaskRozdzielnik;
         public Licz_ile_mies TaskLicz_ile_mies;
-        public Model.TableAMDokOper tableAMDokOper;
-        public Model.TableAMNKaSTra tableAMNKaSTraLink66;
-        public Model.TableKaOpis tableKaOpisLink87;
-        public Model.TableAMSlDok tableAMSlDokLink102;
+        public RalsaDex.TableAMDokOper tableAMDokOper;
+        public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink66;
+        public RalsaDex.TableKaOpis tableKaOpisLink87;
+        public RalsaDex.TableAMSlDok tableAMSlDokLink102;
         public Model.ViewMagicAdmParam viewMagicAdmParamLink109;
-        public Model.TableAMSlDost tableAMSlDostLink118;
-        public Model.TableAMSZakl tableAMSZaklLink128;
-        public Model.TableAMStanKosz tableAMStanKoszLink134;
-        public Model.TableAMSMOd tableAMSMOdLink141;
-        public Model.TableAMSZakl tableAMSZaklLink149;
-        public Model.TableAMStanKosz tableAMStanKoszLink155;
-        public Model.TableAMSMOd tableAMSMOdLink162;
-        public Model.TableINFODOK tableINFODOKLink173;
-        public Model.TableAMRodzDz tableAMRodzDzLink206;
+        public RalsaDex.TableAMSlDost tableAMSlDostLink118;
+        public RalsaDex.TableAMSZakl tableAMSZaklLink128;
+        public RalsaDex.TableAMStanKosz tableAMStanKoszLink134;
+        public RalsaDex.TableAMSMOd tableAMSMOdLink141;
+        public RalsaDex.TableAMSZakl tableAMSZaklLink149;
+        public RalsaDex.TableAMStanKosz tableAMStanKoszLink155;
+        public RalsaDex.TableAMSMOd tableAMSMOdLink162;
+        public RalsaDex.TableINFODOK tableINFODOKLink173;
+        public RalsaDex.TableAMRodzDz tableAMRodzDzLink206;
 
         public virtual void RowContent()
         {

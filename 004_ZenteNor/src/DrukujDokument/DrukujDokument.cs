@@ -325,7 +325,7 @@ namespace ZenteNor.DrukujDokument
             }
         }
         #endregion "Updating related tables"
-        public RalsaDex.TableAMParAmor tableAMParAmorLink4 = new Model.TableAMParAmor();
+        public RalsaDex.TableAMParAmor tableAMParAmorLink4 = new RalsaDex.TableAMParAmor();
 
         private DataEngine DataSource4tableAMParAmor;
 

@@ -579,7 +579,7 @@ namespace ZenteNor.Import_SDSP
     }
     
     #region Declarations
-    public ZenteNor.Model.TableAMSDSP tableAMSDSP = new ZenteNor.Model.TableAMSDSP();
+    public RalsaDex.TableAMSDSP tableAMSDSP = new RalsaDex.TableAMSDSP();
     private const string format_vPath = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
     public KMPRuntime.Flow.ExecutionControl executionControl;
     public KMPRuntime.Lang.FieldStack reflect;

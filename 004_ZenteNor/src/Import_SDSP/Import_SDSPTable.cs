@@ -26,7 +26,7 @@ namespace ZenteNor.Import_SDSP
 		private const string format_vPath = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		public bool isDirty_vPath;
 		public FieldStack reflect;
-		public ZenteNor.Model.TableAMSDSP tableAMSDSP = new ZenteNor.Model.TableAMSDSP();
+		public RalsaDex.TableAMSDSP tableAMSDSP = new RalsaDex.TableAMSDSP();
 		public string field_vPath = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		/*%%Class Level Variable(s) End%%*/
 		private DataFilter dataFilter;
@@ -188,7 +188,7 @@ namespace ZenteNor.Import_SDSP
 			if (dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableAMSDSP = new ZenteNor.Model.TableAMSDSP();
+				tableAMSDSP = new RalsaDex.TableAMSDSP();
 				DataSourcetableAMSDSP = null;
 				DataSourcetableAMSDSP = parentTask.DataSourcetableAMSDSP;
 				dbInit = false;

@@ -54,7 +54,7 @@ namespace ZenteNor.Import_SPodGr
 		}
 		
 		// Variables
-		public ZenteNor.Model.TableSPodGr tableSPodGr = new ZenteNor.Model.TableSPodGr();
+		public RalsaDex.TableSPodGr tableSPodGr = new RalsaDex.TableSPodGr();
 		public string field_vPath = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public bool dbInit = true;
 		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -136,7 +136,7 @@ namespace ZenteNor.Import_SPodGr
 			if ( dbInit )
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableSPodGr = new ZenteNor.Model.TableSPodGr();
+				tableSPodGr = new RalsaDex.TableSPodGr();
 				DataSourcetableSPodGr = null;
 				DataSourcetableSPodGr = parentTask.DataSourcetableSPodGr;
 				dbInit=false;

@@ -17,7 +17,7 @@ namespace ZenteNor.KontaMPK {
         private EventHandler cir;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public KontaMPK parent;
-        public ZenteNor.Model.TableSMPK tableSMPKLink1 = new ZenteNor.Model.TableSMPK();
+        public RalsaDex.TableSMPK tableSMPKLink1 = new RalsaDex.TableSMPK();
 
         public PierwszyLink() {
             RegisterFields();

@@ -36,8 +36,8 @@ public class MPKdoFK : System.Windows.Forms.Form {
       TableMPKdoFK.parentTask = this;
     }
 
-  public   ZenteNor.Model.TableMPK_do_FK tableMPK_do_FK = new ZenteNor.Model.TableMPK_do_FK();
-  public   ZenteNor.Model.TableAMKonwersja tableAMKonwersjaLink5 = new ZenteNor.Model.TableAMKonwersja();
+  public   RalsaDex.TableMPK_do_FK tableMPK_do_FK = new RalsaDex.TableMPK_do_FK();
+  public   RalsaDex.TableAMKonwersja tableAMKonwersjaLink5 = new RalsaDex.TableAMKonwersja();
   /// <summary>
   /// This holds true when a conversion row was found for the current MPK.
   /// </summary>

@@ -20,7 +20,7 @@ namespace ZenteNor.Nowa_warstwa
         
         private KMPRuntime.Database.DataEngine DataSource0tablePK_Odpis;
         
-        public ZenteNor.Model.TablePK_Odpis tablePK_OdpisLink0 = new ZenteNor.Model.TablePK_Odpis();
+        public RalsaDex.TablePK_Odpis tablePK_OdpisLink0 = new RalsaDex.TablePK_Odpis();
         
         public LW_1()
         {

@@ -15,8 +15,8 @@ namespace ZenteNor.Nowa_warstwa
         [ParentProgram(false, true)]
         public KaOpis parent; // Program rodzic
 
-        public ZenteNor.Model.TableNotes tableNotes = new ZenteNor.Model.TableNotes(); // Tabela NOTES
-        public ZenteNor.Model.TableNotes tableNotesLink4 = new ZenteNor.Model.TableNotes(); // Połączenie dla Notes
+        public RalsaDex.TableNotes tableNotes = new RalsaDex.TableNotes(); // Tabela NOTES
+        public RalsaDex.TableNotes tableNotesLink4 = new RalsaDex.TableNotes(); // Połączenie dla Notes
         public DataEngine DataSourcetableNotes;
         private DataEngine DataSource4tableNotes;
 

@@ -27,8 +27,8 @@ namespace ZenteNor.Nowa_warstwa
         public FieldStack reflect;
         [ParentProgram(false, true)]
         public Nowa_warstwa parent;
-        public ZenteNor.Model.TableRodzCes tableRodzCes = new ZenteNor.Model.TableRodzCes();
-        public ZenteNor.Model.TableRodzCes tableRodzCesLink10 = new ZenteNor.Model.TableRodzCes();
+        public RalsaDex.TableRodzCes tableRodzCes = new RalsaDex.TableRodzCes();
+        public RalsaDex.TableRodzCes tableRodzCesLink10 = new RalsaDex.TableRodzCes();
         public DataEngine DataSourcetableRodzCes;
         private DataEngine DataSource10tableRodzCes;
 
@@ -201,8 +201,8 @@ namespace ZenteNor.Nowa_warstwa
             // to the old table objects. Detaching after the swap would leave the old subscriptions
             // in place.
             UnregisterUpdateHandlers();
-            tableRodzCes = new ZenteNor.Model.TableRodzCes();
-            tableRodzCesLink10 = new ZenteNor.Model.TableRodzCes();
+            tableRodzCes = new RalsaDex.TableRodzCes();
+            tableRodzCesLink10 = new RalsaDex.TableRodzCes();
             DataSourcetableRodzCes = null;
             DataSource10tableRodzCes = null;
             ResetDirty();

@@ -25,10 +25,10 @@ namespace ZenteNor.Nowa_warstwa
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Nowa_warstwa parent;
 		
-		public ZenteNor.Model.TableAMSKRST tableAMSKRST = new ZenteNor.Model.TableAMSKRST();
+		public RalsaDex.TableAMSKRST tableAMSKRST = new RalsaDex.TableAMSKRST();
 		public KMPRuntime.Database.DataEngine DataSourcetableAMSKRST;
 		
-		public ZenteNor.Model.TableAMSKRST tableAMSKRSTLink6 = new ZenteNor.Model.TableAMSKRST();
+		public RalsaDex.TableAMSKRST tableAMSKRSTLink6 = new RalsaDex.TableAMSKRST();
 		KMPRuntime.Database.DataEngine DataSource6tableAMSKRST;
 		System.ComponentModel.IContainer components;
 		/// <summary>
@@ -179,8 +179,8 @@ namespace ZenteNor.Nowa_warstwa
 			// attached to the new ones. Fields are registered again so reflection points at the
 			// new objects.
 			UnregisterUpdateHandlers();
-			tableAMSKRST = new ZenteNor.Model.TableAMSKRST();
-			tableAMSKRSTLink6 = new ZenteNor.Model.TableAMSKRST();
+			tableAMSKRST = new RalsaDex.TableAMSKRST();
+			tableAMSKRSTLink6 = new RalsaDex.TableAMSKRST();
 			DataSourcetableAMSKRST = null;
 			DataSource6tableAMSKRST = null;
 			ResetDirty();
