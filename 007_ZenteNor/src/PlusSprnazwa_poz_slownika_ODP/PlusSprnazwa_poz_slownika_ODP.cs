@@ -407,7 +407,7 @@ namespace ZenteNor.PlusSprnazwa_poz_slownika_ODP
 			
 			// The child task runs only for this exact literal after trimming.
 			if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(
-			this.PAR_Slownik), "ROZDZWNP"))
+			this.PAR_Slownik), "RODZWNP"))
 			{
 				
 				this.TaskRODZWNP = ZenteNor.PlusSprnazwa_poz_slownika_ODP.
