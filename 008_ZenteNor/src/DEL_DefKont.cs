@@ -1,19 +1,15 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Aepl;
 using System.Collections.Generic;
-using StSystem = KMPRuntime.Lang.System;
 using StLang = KMPRuntime.Lang.Language;
 using View = KMPRuntime.Database.DataEngine;
 using RalsaDex;
-using ZenteNor.CommonClasses;
 using System.Windows.Forms;
 using ZenteNor;
-using ZenteNor.ProgramRun;namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
+namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 {
   /// <summary>
   /// Walks the cost-centre account definitions for one year, month, KRST and NrInw. For each row it

@@ -11,7 +11,6 @@ namespace ZenteNor
       using KMPRuntime;
       using KMPRuntime.Flow;
       using KMPRuntime.Lang;
-      using KMPRuntime.Lib;
       
       using KMPRuntime.Attribute;
       

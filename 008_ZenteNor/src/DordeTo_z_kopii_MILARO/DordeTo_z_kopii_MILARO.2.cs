@@ -1,11 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.DevelopLayer;
 using KMPRuntime.Database;
-using KMPLibrary;
 using System;
 using System.Data;
 using System.Collections;

@@ -1,4 +1,3 @@
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System;

@@ -5,7 +5,6 @@ using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQLite;
 using KMPRuntime.Flow;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Oracle;
 using KMPRuntime.Attribute;
 using RalsaDex;
 using ZenteNor.DordeTo_z_kopii_MILARO;

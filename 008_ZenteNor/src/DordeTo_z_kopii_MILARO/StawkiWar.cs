@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using static KMPRuntime.Lang.Converter;
 using static KMPRuntime.Lang.Strings;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO

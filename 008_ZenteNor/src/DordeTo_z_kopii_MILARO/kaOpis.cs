@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using System.Data;
 using KMPRuntime.Database;
 using System.Windows.Forms;
-using KMPRuntime.Terminal.Translations;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO
 {

@@ -2,18 +2,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.SDK.API;
 using RalsaDex;
 using ZenteNor.DordeTo_z_kopii_MILARO;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using KMPRuntime.App;
-using KMPRuntime.SDK.Flow;
-using KMPRuntime.SDK.Base;
-using KMPRuntime.SDK.Model;
-using KMPRuntime.SDK.Database;
-using KMPRuntime.SDK.External;
-using KMPRuntime.Callup;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO
 {

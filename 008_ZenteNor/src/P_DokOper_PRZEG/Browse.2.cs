@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMP;
-using KMP.ADO;
-using KMP.AutoControl;
 
 namespace ZenteNor.P_DokOper_PRZEG
 {

@@ -8,13 +8,7 @@ namespace ZenteNor.P_DokOper_PRZEG
     using KMPRuntime.Database;
 
     using KMPRuntime;
-    using KMPRuntime.TaskSupport;
-    using KMPRuntime.GUI;
-    using KMPRuntime.Events;
-    using KMPRuntime.Collections;
     using KMPRuntime.Flow;
-    using KMPRuntime.SystemHelpers;
-    using KMPRuntime.Exceptions;
     using ZenteNor.AllPrograms;
     using KMPRuntime.Attribute;
     public partial class Browse : System.Windows.Forms.Form

@@ -4,8 +4,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Lib;
 
 
 namespace ZenteNor.P_DokOper_PRZEG

@@ -1,18 +1,12 @@
 using System;
-using CompileTime = KMPRuntime.CompileTime;
-using AM_BL;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using AMQue;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using ZenteNor.Main_Program;
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using AMQue.UndefFlags;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.CodeGeneration;
 using System.ComponentModel;
 
 namespace ZenteNor.P_DokOper_PRZEG

@@ -1,6 +1,5 @@
 namespace ZenteNor.P_DokOper_PRZEG {
     using KMPRuntime.Attribute;
-    using KMPRuntime.Class;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
     using System;

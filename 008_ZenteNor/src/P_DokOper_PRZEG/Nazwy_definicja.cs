@@ -3,14 +3,11 @@ namespace ZenteNor.P_DokOper_PRZEG
   using System;
   using System.Windows.Forms;
   using KMPRuntime.Flow;
-  using KMPRuntime.FlowImpl;
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
   using KMPRuntime;
   using RalsaDex;
   using ZenteNor.AllPrograms;
-  using KMPRuntime.AMUDPClient;
-  using KMPRuntime.Exceptions;
   using System.Collections.Generic;
 
   /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.Base;
-using KMPRuntime.Data;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -6,14 +6,9 @@ namespace ZenteNor.P_DokOper_PRZEG {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Printing;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Config;
-	using KMPRuntime.Forms;
-	using KMPRuntime.DLL;
 	using ZenteNor.Const;
 	using RalsaDex;
-	using AMor.GlobalItems;
 	
 	public partial class P_DokOper_PRZEG : ZenteNor.AllPrograms.IP_DokOper_PRZEG {
 		private void TaskInitialize() {

@@ -4,15 +4,12 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
-using AMor.Stale;
 using RalsaDex;
-using AMor.View;
 
 namespace ZenteNor.P_DokOper_PRZEG
 {

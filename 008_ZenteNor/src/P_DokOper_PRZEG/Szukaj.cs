@@ -9,12 +9,9 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Runtime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPTime;
 using ZenteNor.Main_Program;
-using KMPRuntime.SysDB;
 
 namespace ZenteNor.P_DokOper_PRZEG
 {

@@ -4,15 +4,11 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.Enums;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using AMor.Cls;
-using AMor.Date;
 using RalsaDex;
-using AMor.Win;
 namespace ZenteNor.P_KaOpis_PRZEG
 {
   /// <summary>

@@ -1,15 +1,11 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.KomunikatyKMP;
 using KMPRuntime.Lang;
-using KMPRuntime.ListViewHelper;
-using KMPRuntime.ContextMenus;
 using KMPRuntime.Database;
 using ZenteNor;
 using RalsaDex;
 using ZenteNor.P_KaOpis_PRZEG;
-using KMPRuntime.UserControls;
 namespace ZenteNor.P_KaOpis_PRZEG {
 	public partial class Browse : System.Windows.Forms.Form {
 		///<summary>Read row in DataSource59tableKaOpis to tableKaOpisLink59</summary>

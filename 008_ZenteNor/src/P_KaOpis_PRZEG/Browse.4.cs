@@ -4,11 +4,9 @@ using System;
 using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 

@@ -7,24 +7,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using AMor.AllTablesView;
-using AMor.BroButton;
-using AMor.BroForm;
-using AMor.BroGroupBox;
-using AMor.Dictionary;
-using AMor.ErrorMessage;
-using AMor.Functions;
-using AMor.Info;
-using AMor.InputForm;
 using ZenteNor.Main_Program;
 using RalsaDex;
-using AMor.Print;
-using AMor.ReturnButton;
-using AMor.Structs;
-using AMor.TableForm;
-using AMor.TableRowGridControl;
-using AMor.UserMessage;
-using AMor.Variables;
 
 
 namespace ZenteNor.P_KaOpis_PRZEG

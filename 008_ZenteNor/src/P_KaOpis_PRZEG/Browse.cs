@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation;
 using KMPRuntime.UI;
 using AMNKaSrodkaTrwalego = RalsaDex.TableAMNKaSTra;
 using AM_Kategoria_SrTrw = RalsaDex.TableDokPrzerz;

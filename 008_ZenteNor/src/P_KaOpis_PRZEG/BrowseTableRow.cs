@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using System.Drawing;
 using KMPRuntime.Lang;

@@ -3,13 +3,10 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.ClipperSupport;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
-using KMPRuntime.View;
 using KMPRuntime.Attribute;
 using RalsaDex;
 

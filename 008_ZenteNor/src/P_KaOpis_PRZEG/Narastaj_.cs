@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using RalsaDex.Db.Proxies;
 
 namespace ZenteNor.P_KaOpis_PRZEG
 {

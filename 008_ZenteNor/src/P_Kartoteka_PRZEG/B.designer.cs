@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 
 namespace ZenteNor.P_Kartoteka_PRZEG {
 	// Program

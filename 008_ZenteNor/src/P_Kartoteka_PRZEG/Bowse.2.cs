@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Extended;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 using Timer = System.Windows.Forms.Timer;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using RalsaDex;
 using ZenteNor.AllPrograms;

@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Decimal = KMPRuntime.Lang.Decimal;
-using KnownColor = KMPRuntime.Lang.KnownColor;
-using String = KMPRuntime.Lang.String;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime.UI;

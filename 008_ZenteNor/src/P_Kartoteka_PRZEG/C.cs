@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
 using RalsaDex;
 using System.Windows.Forms;
 

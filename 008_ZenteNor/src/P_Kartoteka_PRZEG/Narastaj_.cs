@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using T = System.Threading;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DumpTable;
 using KMPRuntime.Attribute;
 
 namespace ZenteNor.P_Kartoteka_PRZEG {

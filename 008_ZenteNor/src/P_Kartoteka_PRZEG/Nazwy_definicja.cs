@@ -6,7 +6,6 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 
     using global::KMPRuntime.Lang;
     using global::KMPRuntime.Flow;
-    using global::KMPRuntime.Wrapper;
     using global::RalsaDex;
     using global::ZenteNor.AllPrograms;
 

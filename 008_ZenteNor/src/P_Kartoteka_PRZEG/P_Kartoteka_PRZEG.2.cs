@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 
-using KMPRuntime.GUI;
 using KMPRuntime.Database;
 
 using RalsaDex;

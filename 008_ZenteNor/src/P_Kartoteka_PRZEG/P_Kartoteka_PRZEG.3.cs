@@ -2,11 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI.Browse;
-using AMor.Forms;
-using AMor.DataExchange;
 using ZenteNor.Const;
-using KMPRuntime.GUI;
 using KMPRuntime.Auth;
 namespace ZenteNor.P_Kartoteka_PRZEG {
     public partial class P_Kartoteka_PRZEG : IP_Kartoteka_PRZEG {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

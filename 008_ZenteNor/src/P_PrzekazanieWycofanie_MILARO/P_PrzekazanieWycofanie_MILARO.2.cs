@@ -3,13 +3,9 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO {
   using System.Resources;
   using System.Data;
   using System.Windows.Forms;
-  using KMPRuntime.Sets;
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
-  using KMPRuntime.Printer;
-  using KMPRuntime.Log;
-  using KMPRuntime.Rep;
   using RalsaDex;
   using ZenteNor.AllPrograms;
   using Language = KMPRuntime.Lang.Language;

@@ -1,18 +1,13 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Delphi;
-using KMPRuntime.UI.Legacy;
 
 
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using Action=KMPRuntime.Lang.Action;
 
 
 namespace ZenteNor.P_PrzekazanieWycofanie_MILARO {

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DataSource;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Databases;
-using KMPRuntime.Printing;
-using KMPRuntime.DataSource.Reports;
-using KMPRuntime.Exceptions;
 
 namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
 {

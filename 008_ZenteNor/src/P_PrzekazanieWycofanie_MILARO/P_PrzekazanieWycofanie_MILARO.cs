@@ -1,13 +1,8 @@
 using System;
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.AppUtils;
 using KMPRuntime.Flow;
-using KMPRuntime.Win;
 using System.Windows.Forms;
-using AMor.AllTables;
-using AMorDok;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_PrzekazanieWycofanie_MILARO

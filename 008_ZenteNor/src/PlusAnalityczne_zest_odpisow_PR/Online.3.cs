@@ -3,11 +3,7 @@
  using System.Windows.Forms;
  using KMPRuntime.Lang;
  using KMPRuntime.Flow;
- using KMPRuntime.Persistency;
  using KMPRuntime.UI;
- using RalsaDex.RalsaDex;
- using Declarations = ZenteNor.PlusAnalityczne_zest_odpisow_PR.Declarations;
- using StatusFormNamespace = AMor.Status;
  namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR{
   public partial class Online: Form {
 		/// <summary>

@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Formula;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using KMPRuntime.Gui;
-using KMPRuntime.Data;
 using System.Drawing.Printing;
 
 

@@ -3,17 +3,10 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 	using System;
 	using System.Windows.Forms;
 	using RalsaDex;
-	using KMPRuntime.Compare;
-	using KMPRuntime.Data;
-	using KMPRuntime.Data.ADO_NET;
-	using KMPRuntime.Lambda;
-	using KMPRuntime.FormatUtils;
-	using KMPRuntime.Functions;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using ResultSet = KMPRuntime.Data.ResultSet;
 
 	public partial class Online : Form
 	{

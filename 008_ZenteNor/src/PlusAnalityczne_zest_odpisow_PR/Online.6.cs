@@ -5,8 +5,6 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Data;
-    using KMPRuntime.OSI;
     using KMPRuntime.UI;
 
     public partial class Online : Form

@@ -2,18 +2,14 @@ using System;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Builtin;
-using KMPRuntime.Convert;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using static KMPRuntime.Builtin.Statements;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Strings;
 using Attribute = KMPRuntime.Attribute;
 using IEnumerable = System.Collections.IEnumerable;
 using IEnumerator = System.Collections.IEnumerator;
-using Void = KMPRuntime.Builtin.Void;
 
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {

@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using KMPRuntime.Data.Port.Dbase;
 using KMPRuntime.Lang;
 using ZenteNor.PlusAnalityczne_zest_odpisow_PR;
 using KMPRuntime;

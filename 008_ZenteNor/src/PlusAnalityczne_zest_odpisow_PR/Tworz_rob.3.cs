@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMP.ControlRuntime;
-using KPLM.DataGridUtil;
-using KMP.Data;
-using Core.Data;
-using KPLM.Data;
 using RalsaDex;
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {

@@ -5,10 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
-using KMPRuntime.Builtin;
-using KMPRuntime.System;
-using KMPRuntime.Media;
 
 using RalsaDex;
 using ZenteNor.AllPrograms;

@@ -2,10 +2,6 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KMPRuntime.Configs;
-using KMPRuntime.Databases;
-using KMPRuntime.EltraControls;
-using KMPRuntime.EltraForms;
 using KMPRuntime.Lang;
 
     public partial class Tworz_rob: System.Windows.Forms.Form

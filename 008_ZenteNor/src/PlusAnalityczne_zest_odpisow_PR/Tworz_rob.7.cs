@@ -8,18 +8,10 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Config;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Toolbox;
-using KMPRuntime.BaseObject;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Service;
-using KMPRuntime.Validation;
-using KMPRuntime.Application;
-using KMPRuntime.Architecture;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

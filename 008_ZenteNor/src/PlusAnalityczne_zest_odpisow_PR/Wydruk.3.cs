@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using NumberEditor = KMPRuntime.UI.NumberEditor;
-using GridEditor = KMPRuntime.UI.GridEditor;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 using ZenteNor.Main_Program;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

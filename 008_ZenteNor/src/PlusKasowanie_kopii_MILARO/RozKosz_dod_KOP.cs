@@ -1,11 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MarkerFont;
-using KMPRuntime.MultiLang;
-using KMPRuntime.Type;
 using System.Collections;
 using RalsaDex;
 using KMPRuntime.Database;

@@ -3,9 +3,7 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Operator;
 using KMPRuntime.Database;
-using TaskHelper = KMPRuntime.Flow.Task;
 
 namespace ZenteNor.PlusKopia_rekordow_MILARO {
     /// <summary>

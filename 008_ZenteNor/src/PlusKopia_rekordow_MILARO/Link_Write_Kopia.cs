@@ -3,9 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Storage;
-using KMPRuntime.Forms;
-using KMPRuntime.Storage.System;
 using RalsaDex;
 
 namespace ZenteNor.PlusKopia_rekordow_MILARO

@@ -4,12 +4,8 @@ using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
-using KMPRuntime.Native;
 using KMPRuntime.Attribute;
-using KMPRuntime.Output;
 
-using AMor.Data;
 using RalsaDex;
 
 namespace ZenteNor.PlusKopia_rekordow_MILARO

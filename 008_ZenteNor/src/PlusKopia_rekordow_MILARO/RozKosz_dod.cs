@@ -5,9 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
 using RalsaDex;
-using RalsaDex.Functions;
 
 namespace ZenteNor.PlusKopia_rekordow_MILARO
 {

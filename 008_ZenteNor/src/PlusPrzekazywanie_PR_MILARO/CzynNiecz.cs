@@ -10,11 +10,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
 	using RalsaDex;
-	using ZenteNor.Model.Screen;
 
 	/// <summary>
 	/// Walks the twelve months of the season string once and marks which are active, with no data
@@ -231,11 +229,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
 	using RalsaDex;
-	using ZenteNor.Model.Screen;
 
 	/// <summary>
 	/// Sums Ilo over the component rows of one asset for a year, month and KRST, then writes the
@@ -522,11 +518,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
 	using RalsaDex;
-	using ZenteNor.Model.Screen;
 
 	/// <summary>
 	/// Reads the single source document identified by year, group and number. It runs the
@@ -761,11 +755,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Screen;
 	using KMPRuntime.Attribute;
 	using ZenteNor;
 	using RalsaDex;
-	using ZenteNor.Model.Screen;
 
 	/// <summary>
 	/// Upserts the insured-asset entry for year, KRST and inventory number. It writes the source

@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUI.Base;
 using RalsaDex;
 
 namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO

@@ -7,8 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Base;
 using RalsaDex;
 
 namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO

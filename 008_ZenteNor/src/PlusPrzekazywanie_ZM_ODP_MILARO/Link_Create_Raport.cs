@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

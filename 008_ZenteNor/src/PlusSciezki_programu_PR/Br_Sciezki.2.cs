@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using RalsaDex;
-using kmpModel = KMP.Model;
-using RuleEngine = KMP.Model.RuleEngine;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

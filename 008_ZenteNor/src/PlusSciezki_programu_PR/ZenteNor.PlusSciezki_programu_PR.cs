@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime; using System.Globalization; using KMPRuntime.KmpEnvironment; using System.IO; using KMPRuntime.Framework; using KMPRuntime.Framework.ReportViewer.ViewerServer;using KMPRuntime.UI; using KMPRuntime.Util;
+using KMPRuntime; using System.Globalization; using System.IO; using KMPRuntime.UI; 
 using System.Runtime.CompilerServices;
 
 namespace ZenteNor.PlusSciezki_programu_PR

@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 {

@@ -4,8 +4,6 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
     using System.Collections;
     using System.Collections.Generic;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Control;
-    using KMPRuntime.Databinding;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 {

@@ -1,10 +1,8 @@
 using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DSP;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface;
 using System.Data;
 
 namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO

@@ -1,11 +1,9 @@
 using ZenteNor;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Validation;
 using KMPRuntime.Report;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,3 @@
-using KMPRuntime.Demo;
-using KMPRuntime.MessageBox;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;

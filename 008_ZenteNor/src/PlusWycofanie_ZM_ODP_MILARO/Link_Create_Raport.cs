@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.Demo;
-using KMPRuntime.MessageBox;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;

@@ -9,11 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
-using KMPRuntime.Util;
-using KMPRuntime.Programs;
-using Config = KMPRuntime.Program.ProgramConfig;
-using Rat = KMPRuntime.Auth.UsersData;
-using AMor_DD;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -4,9 +4,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
     using System.Collections.Generic;
     using System.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Control;
     using KMPRuntime.Database;
-    using KMPRuntime.Databinding;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

@@ -6,7 +6,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using ListStatus = KMPRuntime.Flow.ListStatus;
 using FormControl = KMPRuntime.Flow.ExecutionControl;
 
 namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -2,13 +2,10 @@ using System;
 using RalsaDex;
 using System.Data;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Screen;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
 using KMPRuntime.Attribute;
-using RalsaDex.Functions;
 
 namespace ZenteNor.PlusWycofywanie_PR_MILARO
 {

@@ -5,17 +5,9 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using static KMPRuntime.Lang.Math;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Quoting;
-using static KMPRuntime.Lang.Tab;
-using static KMPRuntime.Lang.Sing;
-using static KMPRuntime.Lang.Output;
-using static KMPRuntime.Lang.Picture;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Dates;
-using static KMPRuntime.Lang.Times;
-using DString = KMPRuntime.Lang.DataStructures.DString;
 using RalsaDex;
 
 namespace ZenteNor.PlusWycofywanie_PR_MILARO

@@ -8,10 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.SQL;
-using KMPRuntime.Data.INI;
 using DataTable = System.Data.DataTable;
-using Rectangle = KMPRuntime.Lang.Rectangle;
 
 namespace ZenteNor.PlusiDefinicja_DR_PR {
 

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataStorage;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using RalsaDex;
 
 namespace ZenteNor.SolraNix_dokumentow_PR_MILARO

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.DataRow;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

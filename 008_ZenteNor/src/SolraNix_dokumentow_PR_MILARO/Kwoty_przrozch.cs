@@ -6,8 +6,6 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
   using KMPRuntime.Lang;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using String = KMPRuntime.Data.String;
-  using KMPRuntime.Data;
   using RalsaDex;
   using global::System.Data;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Input;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using RalsaDex;

@@ -1,18 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Forms;
-using KMPRuntime.Engine;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Auth;
-using KMPRuntime.Print;
-using KMPRuntime.Preview;
-using KMPRuntime.Selector;
-using KMPRuntime.Converter;
 using RalsaDex;
 namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
   /// <summary>

@@ -4,17 +4,8 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
     using System.Data;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Common;
-    using KMPRuntime.Config;
     using KMPRuntime.Database;
-    using KMPRuntime.ExtendedControls;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Att;
-    using KMPRuntime.Validator;
-    using KMPRuntime.Visual;
-    using AMor.Att;
-    using AMor.Att.Validator;
-    using AMor.Database;
     using RalsaDex;
     
     

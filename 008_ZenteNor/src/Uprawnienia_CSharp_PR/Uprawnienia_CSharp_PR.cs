@@ -2,12 +2,7 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Files;
-using KMPRuntime.Grids;
-using KMPRuntime.Menus;
 using KMPRuntime.Attribute;
-using KMPRuntime.Sql;
 
 using RalsaDex;
 namespace ZenteNor.Uprawnienia_CSharp_PR {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataType;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
