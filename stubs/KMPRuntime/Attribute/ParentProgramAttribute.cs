@@ -17,7 +17,8 @@ namespace KMPRuntime.Attribute
 
 		/// <remarks>
 		/// The converter names the two flags differently from file to file; a constructor holds one
-		/// pair of names, and (input, output) is the pair the procedures' files name.
+		/// pair of names: (input, output) is the pair part 007's procedures name, the other named
+		/// forms take the constructor below.
 		/// </remarks>
 		public ParentProgramAttribute(bool input, bool output)
 		{
