@@ -721,11 +721,11 @@ namespace RalsaDex
             remove { handler_Sezon -= value; }
         }
 
+        private EventHandler handler_OdpisBil;
         /// <summary>
         /// An exception thrown by a subscriber propagates out of the property setter after the new
         /// value and dirty flag are already set.
         /// </summary>
-        private EventHandler handler_OdpisBil;
         public event EventHandler eventUpdate_OdpisBil
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -941,11 +941,11 @@ namespace RalsaDex
             remove { handler_UmKorMM -= value; }
         }
 
+        private EventHandler handler_AmBilBORR;
         /// <summary>
         /// Subscribers to these events are invoked only when the corresponding value actually
         /// changes, never when an equal value is assigned.
         /// </summary>
-        private EventHandler handler_AmBilBORR;
         public event EventHandler eventUpdate_AmBilBORR
         {
             [MethodImpl(MethodImplOptions.Synchronized)]

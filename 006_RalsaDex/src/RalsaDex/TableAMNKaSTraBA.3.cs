@@ -496,11 +496,11 @@ namespace RalsaDex
             // takes no fallback argument, unlike the numeric and boolean parsers.
             set { DataCzas = KMPRuntime.Lang.Language.DVal(value, format_DataCzas); }
         }
+        private System.EventHandler aavj;
         /// <summary>
         /// These events keep their handlers in separately declared delegates. The accessors only
         /// combine and remove handlers, and nothing in this part raises them.
         /// </summary>
-        private System.EventHandler aavj;
         public event System.EventHandler eventUpdate_Rok
         {
             add { aavj += value; }

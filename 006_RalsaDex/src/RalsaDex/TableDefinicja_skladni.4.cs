@@ -7,6 +7,7 @@ namespace RalsaDex
 {
     public partial class TableDefinicja_skladni : ISqlTable
     {
+        private EventHandler eventUpdateEmpty_Name_29;
         /// <summary>
         /// Each event uses explicit add/remove accessors that forward to a delegate field with a
         /// different name. Segment events drop one underscore (eventUpdate__7_Dlugosc forwards to
@@ -15,19 +16,18 @@ namespace RalsaDex
         /// event has to invoke the backing field, because an event with custom accessors can only
         /// be used with += and -=.
         /// </summary>
-        private EventHandler eventUpdateEmpty_Name_29;
         public event EventHandler eventUpdate_Empty_Name_29
         {
             add { eventUpdateEmpty_Name_29 += value; }
             remove { eventUpdateEmpty_Name_29 -= value; }
         }
 
+        private EventHandler eventUpdate_7_Dlugosc;
         /// <summary>
         /// Segments 7 to 9 each expose seven events in the same order as the segment readers below:
         /// Dlugosc, Funkcja_wypelniaj_, Klucz_funkcji, Od_znaku, Znak_rozdzielajacy, Nazwa_czlonu,
         /// Picture.
         /// </summary>
-        private EventHandler eventUpdate_7_Dlugosc;
         public event EventHandler eventUpdate__7_Dlugosc
         {
             add { eventUpdate_7_Dlugosc += value; }
@@ -82,12 +82,12 @@ namespace RalsaDex
             remove { eventUpdate_7_Picture -= value; }
         }
 
+        private EventHandler eventUpdateEmpty_Name_30;
         /// <summary>
         /// Empty_Name events come in runs of five after each segment block, numbered as in the
         /// readers. After segment n the run is Empty_Name_{5(n-1)} to Empty_Name_{5(n-1)+4}, so
         /// segment 7 is followed by 30 to 34, and 29 ends the run that follows segment 6.
         /// </summary>
-        private EventHandler eventUpdateEmpty_Name_30;
         public event EventHandler eventUpdate_Empty_Name_30
         {
             add { eventUpdateEmpty_Name_30 += value; }

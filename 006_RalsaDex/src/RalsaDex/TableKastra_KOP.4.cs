@@ -31,11 +31,11 @@ namespace RalsaDex
 				umBiezRR -= value;
 			}
 		}
+		private EventHandler umKorRR;
 		/// <summary>
 		/// Same locked add/remove pattern as above. The backing delegate stays null until the first
 		/// subscriber, so the raising code must handle null.
 		/// </summary>
-		private EventHandler umKorRR;
 		public event EventHandler eventUpdate_UmKorRR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -203,11 +203,11 @@ namespace RalsaDex
 				umKorMM -= value;
 			}
 		}
+		private EventHandler amBilBORR;
 		/// <summary>
 		/// The Am* events come in RR and MM pairs for the Bil and Pod sides. Each has its own
 		/// backing delegate, so a subscriber must register on every variant it needs.
 		/// </summary>
-		private EventHandler amBilBORR;
 		public event EventHandler eventUpdate_AmBilBORR
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -865,11 +865,11 @@ namespace RalsaDex
 				amPodRozOgMM -= value;
 			}
 		}
+		private EventHandler puste110;
 		/// <summary>
 		/// These events follow the same pattern for the Puste fields. They are wired exactly like
 		/// the value fields, and nothing here treats them differently.
 		/// </summary>
-		private EventHandler puste110;
 		public event EventHandler eventUpdate_Puste110
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
