@@ -315,8 +315,8 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
         }
     #endregion
     #region Table structure
-        public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink1 = new ZenteNor.Model.TableDalrafenInw(); 
-        public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink15 = new ZenteNor.Model.TableDalrafenInw(); 
+        public RalsaDex.TableDalrafenInw tableDalrafenInwLink1 = new RalsaDex.TableDalrafenInw(); 
+        public RalsaDex.TableDalrafenInw tableDalrafenInwLink15 = new RalsaDex.TableDalrafenInw(); 
         private void InitDatabase()
         {
             tableDalrafenInwLink1.SetFields("Rok,Mies,SyPoSpis,KRST,NrInw,SyZak,SyStan,SyMod,NrDalrafen,LpDalrafen");

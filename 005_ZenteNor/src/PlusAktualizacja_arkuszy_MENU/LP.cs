@@ -34,8 +34,8 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		public bool isDirty_v_jest_lp;
 		
 		// Database containers
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink1 = new ZenteNor.Model.TableDalrafenInw();
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink15 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink1 = new RalsaDex.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink15 = new RalsaDex.TableDalrafenInw();
 		
 		// Database engines
 		private DataEngine DataSource1tableDalrafenInw;

@@ -20,7 +20,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
     public TAB parent;
     private DataEngine DataSource0tableDalrafenInw;
   
-    public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink0 = new ZenteNor.Model.TableDalrafenInw();
+    public RalsaDex.TableDalrafenInw tableDalrafenInwLink0 = new RalsaDex.TableDalrafenInw();
   
     public LinkQuery()
     {

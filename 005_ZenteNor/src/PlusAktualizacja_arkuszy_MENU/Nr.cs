@@ -194,7 +194,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
         }
     #endregion
     #region Table structure
-        public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink1 = new ZenteNor.Model.TableDalrafenInw(); 
+        public RalsaDex.TableDalrafenInw tableDalrafenInwLink1 = new RalsaDex.TableDalrafenInw(); 
         private void InitDatabase()
         {
             tableDalrafenInwLink1.SetFields("Rok,Mies,SyPoSpis,NrInw,KRST,NrDalrafen,LpDalrafen,SyZak,SyStan,SyMod");

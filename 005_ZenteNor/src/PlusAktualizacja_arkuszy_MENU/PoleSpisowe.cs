@@ -145,7 +145,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		public CursorParkControl recordFinalizeControl = null;
 
 		/// <summary>Database control for object tableNagInw</summary>
-		public ZenteNor.Model.TableNagInw tableNagInwLink10 = new ZenteNor.Model.TableNagInw();
+		public RalsaDex.TableNagInw tableNagInwLink10 = new RalsaDex.TableNagInw();
 
 		/// <summary>Data store for control object VE_Miesiac</summary>
 		RalsaDex.DataMiesiac data_VE_Miesiac = new RalsaDex.DataMiesiac();

@@ -169,13 +169,13 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		
 		[ParentProgram(false, true)] public F7_Szukaj parent;
 		
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink1 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink1 = new RalsaDex.TableDalrafenInw();
 		private DataEngine DataSource1tableDalrafenInw = null;
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink15 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink15 = new RalsaDex.TableDalrafenInw();
 		private DataEngine DataSource15tableDalrafenInw = null;
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink29 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink29 = new RalsaDex.TableDalrafenInw();
 		private DataEngine DataSource29tableDalrafenInw = null;
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink43 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink43 = new RalsaDex.TableDalrafenInw();
 		private DataEngine DataSource43tableDalrafenInw = null;
 		public Z_S_M_N()
 		{

@@ -33,7 +33,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 
 		DataEngine DataSource0tableDalrafenInw;
 
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInwLink0 = new ZenteNor.Model.TableDalrafenInw();
+		public RalsaDex.TableDalrafenInw tableDalrafenInwLink0 = new RalsaDex.TableDalrafenInw();
 
 		public Zapis()
 		{

@@ -7,7 +7,7 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 	using System.Data.OleDb;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.ClassRepository;
+	using static KMPRuntime.Flow.ClassRepository;
 	using ZenteNor.AllPrograms;
 
 // Form Naglowek_arkusza_MENU

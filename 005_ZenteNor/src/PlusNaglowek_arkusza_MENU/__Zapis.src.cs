@@ -21,7 +21,7 @@ public class Zapis
 	[KMPRuntime.Attribute.ParentProgram(false, true)]
 	public ZenteNor.PlusNaglowek_arkusza_MENU.Naglowek_arkusza_MENU parent;
 	private KMPRuntime.Database.DataEngine DataSource0tableNagInw;
-	public ZenteNor.Model.TableNagInw tableNagInwLink0 = new ZenteNor.Model.TableNagInw();
+	public RalsaDex.TableNagInw tableNagInwLink0 = new RalsaDex.TableNagInw();
 	public Zapis() {
 		RegisterFields();
 	}

@@ -1410,7 +1410,7 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU
 		/// <summary>
 		/// Tabela opcji raportów
 		/// </summary>
-		public ZenteNor.Model.TableOpcje_raportow tableOpcje_raportow = new ZenteNor.Model.TableOpcje_raportow();
+		public RalsaDex.TableOpcje_raportow tableOpcje_raportow = new RalsaDex.TableOpcje_raportow();
 		/// <summary>
 		/// Designer Support - do not modify
 		/// </summary>

@@ -19,7 +19,7 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 	
 		#region reflection support
 		public KMPRuntime.Lang.FieldStack reflect;
-		public ZenteNor.Model.TablePrzegladarki tablePrzegladarki = new ZenteNor.Model.TablePrzegladarki();
+		public RalsaDex.TablePrzegladarki tablePrzegladarki = new RalsaDex.TablePrzegladarki();
 		const string format_KL_usun = "XXXXXXX";
 		public string field_KL_usun = KMPRuntime.Lang.Language.ZeroStr("", format_KL_usun);
 		public bool isDirty_KL_usun;
@@ -365,7 +365,7 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tablePrzegladarki = new ZenteNor.Model.TablePrzegladarki();
+				tablePrzegladarki = new RalsaDex.TablePrzegladarki();
 				DataSourcetablePrzegladarki = null;
 				DataSourcetablePrzegladarki = parentTask.DataSourcetablePrzegladarki;
 				dbInit = false;

@@ -30,7 +30,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         private static Browse singleton = null;
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
-        public ZenteNor.Model.TableWydrKart tableWydrKart = new ZenteNor.Model.TableWydrKart();
+        public RalsaDex.TableWydrKart tableWydrKart = new RalsaDex.TableWydrKart();
         public bool field_v_sa_rekordy = false;
         public bool isDirty_v_sa_rekordy = false;
         public String field_KL_F3_Usun = Language.ZeroStr("", format_KL_F3_Usun);
@@ -528,7 +528,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
             // only after the new table exists.
             UnregisterUpdateHandlers();
                 // Reset fields //
-            tableWydrKart = new ZenteNor.Model.TableWydrKart();
+            tableWydrKart = new RalsaDex.TableWydrKart();
             // Fields are reset through the backing fields rather than the properties, so no update
             // event fires and nothing is marked dirty.
             field_v_sa_rekordy = false;

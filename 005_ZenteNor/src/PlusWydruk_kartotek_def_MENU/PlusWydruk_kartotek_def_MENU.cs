@@ -426,8 +426,8 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         /// </summary>
         [ParentProgram (false, true)] public ZenteNor.PlusWydruk_kartotek_def_MENU.PlusWydruk_kartotek_def_MENU parent;
         
-        public ZenteNor.Model.TableWydrKart tableWydrKartLink1 = new ZenteNor.Model.TableWydrKart();
-        public ZenteNor.Model.TableWydrKart tableWydrKartLink7 = new ZenteNor.Model.TableWydrKart();
+        public RalsaDex.TableWydrKart tableWydrKartLink1 = new RalsaDex.TableWydrKart();
+        public RalsaDex.TableWydrKart tableWydrKartLink7 = new RalsaDex.TableWydrKart();
         
         private KMPRuntime.Database.DataEngine DataSource1tableWydrKart;
         private KMPRuntime.Database.DataEngine DataSource7tableWydrKart;
