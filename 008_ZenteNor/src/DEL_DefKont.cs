@@ -25,7 +25,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
     public ExecutionControl executionControl;
 
     // TABLES and VIEWS.
-    public ZenteNor.Model.TableDefKontMPK tableDefKontMPK = new ZenteNor.Model.TableDefKontMPK();
+    public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
 
     public View DataSourcetableDefKontMPK;
 
@@ -68,7 +68,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public Rok_mies_DefKont parent;
 
-    public ZenteNor.Model.TableDefZdarzMPK tableDefZdarzMPKLink7 = new ZenteNor.Model.TableDefZdarzMPK();
+    public RalsaDex.TableDefZdarzMPK tableDefZdarzMPKLink7 = new RalsaDex.TableDefZdarzMPK();
 
     private View DataSource7tableDefZdarzMPK;
 

@@ -25,7 +25,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
     public ExecutionControl executionControl;
 
     // TABLES and VIEWS.
-    public ZenteNor.Model.TableDefZdarzMPK tableDefZdarzMPK = new ZenteNor.Model.TableDefZdarzMPK();
+    public RalsaDex.TableDefZdarzMPK tableDefZdarzMPK = new RalsaDex.TableDefZdarzMPK();
 
     public View DataSourcetableDefZdarzMPK;
 

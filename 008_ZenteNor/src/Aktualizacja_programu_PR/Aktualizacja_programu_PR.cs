@@ -2,6 +2,7 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 
 using RalsaDex;

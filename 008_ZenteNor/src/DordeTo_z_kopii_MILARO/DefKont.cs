@@ -14,8 +14,8 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public ZenteNor.Model.TableDefKontMPK tableDefKontMPK = new ZenteNor.Model.TableDefKontMPK();
-        public ZenteNor.Model.TableDefZdarzMPK tableDefZdarzMPKLink10 = new ZenteNor.Model.TableDefZdarzMPK();
+        public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
+        public RalsaDex.TableDefZdarzMPK tableDefZdarzMPKLink10 = new RalsaDex.TableDefZdarzMPK();
         public bool field_v_zdarz;
         public bool isDirty_v_zdarz;
         

@@ -17,7 +17,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO {
 		public KASTRA_KOP parent;
 		private KMPRuntime.Database.DataEngine DataSource0tableAMNKaSTra;
 		public Przepisz TaskPrzepisz;
-		public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink0 = new ZenteNor.Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink0 = new RalsaDex.TableAMNKaSTra();
 		
 		public KASTRA_Pisz() {
 			RegisterFields();

@@ -99,7 +99,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 		}
 
 		// DESIGN
-		public ZenteNor.Model.TableKaOpis tableKaOpisLink1 = new ZenteNor.Model.TableKaOpis();
+		public RalsaDex.TableKaOpis tableKaOpisLink1 = new RalsaDex.TableKaOpis();
 		[ParentProgram(false, true)]
 		public KaOpis parent;
 		private DataEngine DataSource1tableKaOpis;

@@ -83,7 +83,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 		/// <summary>
 		/// Main record: one row of the list for the current year, month and asset.
 		/// </summary>
-		public ZenteNor.Model.TableDefDodZdarzMPK tableDefDodZdarzMPK = new ZenteNor.Model.TableDefDodZdarzMPK();
+		public RalsaDex.TableDefDodZdarzMPK tableDefDodZdarzMPK = new RalsaDex.TableDefDodZdarzMPK();
 
 		public KMPRuntime.Database.DataEngine DataSourcetableDefDodZdarzMPK;
 
@@ -92,7 +92,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 		/// when a match exists and otherwise filled with defaults, and it is written once per row
 		/// in every mode.
 		/// </summary>
-		public ZenteNor.Model.TableDefDodZdarzMPK tableDefDodZdarzMPKLink14 = new ZenteNor.Model.TableDefDodZdarzMPK();
+		public RalsaDex.TableDefDodZdarzMPK tableDefDodZdarzMPKLink14 = new RalsaDex.TableDefDodZdarzMPK();
 
         KMPRuntime.Database.DataEngine DataSource14tableDefDodZdarzMPK;
 

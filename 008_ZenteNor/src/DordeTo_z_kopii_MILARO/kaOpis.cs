@@ -44,7 +44,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
         /// <summary>
         /// Class for table KaOpis
         /// </summary>
-        public ZenteNor.Model.TableKaOpis tableKaOpisLink0 = new ZenteNor.Model.TableKaOpis();
+        public RalsaDex.TableKaOpis tableKaOpisLink0 = new RalsaDex.TableKaOpis();
         public KaOpis()
         {
             // This constructor leaves parent null. DataInitialize dereferences parent.parent, so

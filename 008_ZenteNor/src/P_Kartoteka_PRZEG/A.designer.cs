@@ -30,7 +30,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG {
 
 		// Link with file #1 - tableAMNKaSTra
 		private DataEngine DataSource1tableAMNKaSTra = null;
-		public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink1 = new ZenteNor.Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink1 = new RalsaDex.TableAMNKaSTra();
 		private EventHandler handlerUpdate_v_jest;
 
 		public A() {

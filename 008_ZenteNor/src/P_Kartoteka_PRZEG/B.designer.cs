@@ -35,11 +35,11 @@ namespace ZenteNor.P_Kartoteka_PRZEG {
 
 		// Link with file #1 - tableAMNKaSTra
 		private DataEngine DataSource1tableAMNKaSTra = null;
-		public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink1 = new ZenteNor.Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink1 = new RalsaDex.TableAMNKaSTra();
 
 		// Link with file #11 - tableAMNKaSTra
 		private DataEngine DataSource11tableAMNKaSTra = null;
-		public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink11 = new ZenteNor.Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink11 = new RalsaDex.TableAMNKaSTra();
 		private EventHandler handlerUpdate_v_jest_KRST;
 		private EventHandler handlerUpdate_v_jest_NrInw;
 

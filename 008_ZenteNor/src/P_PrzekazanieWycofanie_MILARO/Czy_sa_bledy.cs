@@ -13,7 +13,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
 
 		private KMPRuntime.Database.DataEngine DataSource0tableRaport;
 
-		public ZenteNor.Model.TableRaport tableRaportLink0 = new global::ZenteNor.Model.TableRaport();
+		public RalsaDex.TableRaport tableRaportLink0 = new global::RalsaDex.TableRaport();
 		public Czy_sa_bledy()
 		{
 			RegisterFields();

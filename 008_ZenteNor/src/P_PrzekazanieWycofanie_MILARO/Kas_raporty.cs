@@ -13,7 +13,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
 
 		public KMPRuntime.Database.DataEngine DataSourcetableRaport;
 
-		public ZenteNor.Model.TableRaport tableRaport = new global::ZenteNor.Model.TableRaport();
+		public RalsaDex.TableRaport tableRaport = new global::RalsaDex.TableRaport();
 		public Kas_raporty()
 		{
 			RegisterFields();

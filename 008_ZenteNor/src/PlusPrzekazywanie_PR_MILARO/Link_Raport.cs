@@ -20,7 +20,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 
         [ParentProgram(false, true)]
         public PlusPrzekazywanie_PR_MILARO parent;
-        public Model.TableRaport tableRaportLink0 = new Model.TableRaport();
+        public RalsaDex.TableRaport tableRaportLink0 = new RalsaDex.TableRaport();
         private DataEngine DataSource0tableRaport;
 
         public Link_Create_Raport()
@@ -222,9 +222,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 
         [ParentProgram(false, true)]
         public PlusPrzekazywanie_PR_MILARO parent;
-        public Model.TableAMDokOper tableAMDokOper = new Model.TableAMDokOper();
+        public RalsaDex.TableAMDokOper tableAMDokOper = new RalsaDex.TableAMDokOper();
         public DataEngine DataSourcetableAMDokOper;
-        public Model.TableAMSlDok tableAMSlDokLink16 = new Model.TableAMSlDok();
+        public RalsaDex.TableAMSlDok tableAMSlDokLink16 = new RalsaDex.TableAMSlDok();
         private DataEngine DataSource16tableAMSlDok;
 
         public Kolejnosc()

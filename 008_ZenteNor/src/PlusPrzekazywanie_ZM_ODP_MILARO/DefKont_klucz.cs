@@ -1,7 +1,7 @@
 namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO {
     using System;
     using System.Data;
-    using Model;
+    using RalsaDex;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;

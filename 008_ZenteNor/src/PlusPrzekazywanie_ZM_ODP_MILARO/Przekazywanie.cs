@@ -36,7 +36,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
         
         private KMPRuntime.Database.DataEngine DataSource0tableAMNKaSTra;
         
-        public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink0 = new ZenteNor.Model.TableAMNKaSTra();
+        public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink0 = new RalsaDex.TableAMNKaSTra();
         
         public Sezon TaskSezon;
         
@@ -692,7 +692,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
         {
             // Points TableROB_Zmiana_Klucza at the trimmed file name held by the parent. Run
             // resets this source after ShowControl.
-            ZenteNor.Model.TableROB_Zmiana_Klucza.SetSource(Strings.STrim(this.parent.v_plik_Zm_Klucza.Pelny_plik));
+            RalsaDex.TableROB_Zmiana_Klucza.SetSource(Strings.STrim(this.parent.v_plik_Zm_Klucza.Pelny_plik));
         }
         
         /// <summary>
@@ -726,7 +726,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
             this.RegisterUpdateHandlers();
             this.executionControl.ShowControl(this, this.parent);
             // Undoes the source set in InitDatabaseNames.
-            ZenteNor.Model.TableROB_Zmiana_Klucza.ResetSource();
+            RalsaDex.TableROB_Zmiana_Klucza.ResetSource();
         }
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 		public Przekazywanie parent = null;
 		private DataEngine DataSource0tableAMNKaSTra = null;
 		public Dokumenty TaskDokumenty = null;
-		public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTraLink0 = new ZenteNor.Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink0 = new RalsaDex.TableAMNKaSTra();
 	
 		public Czy_byly_dok()
 		{

@@ -12,7 +12,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 		[ParentProgram(false, true)]
 		public Czy_byly_dok parent = null;
 		public DataEngine DataSourcetableAMDokOper = null;
-		public ZenteNor.Model.TableAMDokOper tableAMDokOper = new ZenteNor.Model.TableAMDokOper();
+		public RalsaDex.TableAMDokOper tableAMDokOper = new RalsaDex.TableAMDokOper();
 	
 		public Dokumenty()
 		{

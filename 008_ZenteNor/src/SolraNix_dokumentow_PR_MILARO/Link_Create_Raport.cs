@@ -181,7 +181,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
          // Database where condition
          tableRaportLink3.SetWhereFilter("(Operator = @OperatorMin) AND (Klucz = @KluczMin)");
          // Database order parameters
-         tableRaportLink3.SetOrder(tableRaportLink3.GetKey(ExecutionMode.Select, true));
+         tableRaportLink3.SetOrder(tableRaportLink3.GetKey(1, true));
 
          // Control source
          DataSource3tableRaport = tableRaportLink3.GetSource();

@@ -46,5 +46,10 @@ namespace KMPRuntime.Attribute
 		public bool AddFields { get; set; }
 
 		public bool AddRecords { get; set; }
+
+		/// <summary>Set by name on a write task's parent ([ParentProgram(generateRowCode=false, generateWaitCode=true)]).</summary>
+		public bool generateRowCode { get; set; }
+
+		public bool generateWaitCode { get; set; }
 	}
 }
