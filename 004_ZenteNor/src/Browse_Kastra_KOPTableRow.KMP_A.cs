@@ -1,4 +1,4 @@
-using AMor.Types;using AMor.Db;using AMor.iPublic;using RalsaDex;using AMor.Logic;using AMor.iReports;using AMor.Logic.iBrows_Contrainer;using System;using System.Xml.Linq;using System.Collections.Generic;using System.Linq;using System.Drawing;using System.Xml.Serialization;using System.IO;using System.Reflection;using System.Linq.Expressions;using Varyant=System.Object;using KMPRuntime.UI;namespace ZenteNor.iBrows_150_211{public     partial class Browse_Kastra_KOPTableRow:System.Windows.Forms.UserControl{
+using RalsaDex;using System;using System.Xml.Linq;using System.Collections.Generic;using System.Linq;using System.Drawing;using System.Xml.Serialization;using System.IO;using System.Reflection;using System.Linq.Expressions;using Varyant=System.Object;using KMPRuntime.UI;namespace ZenteNor.iBrows_150_211{public     partial class Browse_Kastra_KOPTableRow:System.Windows.Forms.UserControl{
 #region code to initialize the controls in KMPB --- InitializeComponentPart4 --- version 10.0.0.15
 /// <summary>
 /// Edge labels are 9132 wide so they cover the last date field, which ends at 9029+78=9107.

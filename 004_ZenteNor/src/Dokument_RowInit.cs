@@ -6,9 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
 using A = API.Controls;
-using V = View;
-using Q = Query;
-using Report = ReportGen;
 
 
 namespace ZenteNor

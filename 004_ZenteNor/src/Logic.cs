@@ -9,8 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using KMDatabase = KMPRuntime.Database.Database;
-using KMDictionary = KMPRuntime.Database.Dictionary;
 
 namespace ZenteNor
 {

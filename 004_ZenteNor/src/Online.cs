@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using Model;
 using KMPRuntime.UI;
 
 namespace ZenteNor

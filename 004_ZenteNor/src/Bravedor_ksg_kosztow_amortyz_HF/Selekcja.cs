@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using CnvLayer = KMPRuntime.Convert.Layer;
-using DslCode = KMPRuntime.DslCode.Code;
 
 namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 {

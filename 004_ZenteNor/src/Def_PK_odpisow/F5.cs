@@ -9,7 +9,6 @@ namespace ZenteNor.Def_PK_odpisow
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using DateTime=KMPRuntime.Lang.DateTime;
 	/// <summary>
 	/// Edit dialog for the SKUP and NKUP accounts of the current PK_Odpis row in Browse. Keys and
 	/// button clicks are queued in Keyboard and handled by ProcessKeys, and field changes rebind

@@ -2,7 +2,6 @@
 
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using Client = KMPRuntime.Client.Client;
 
 namespace ZenteNor.Def_PK_odpisow
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using Model;
 
 namespace ZenteNor.DokumentyZrodlowe
 {

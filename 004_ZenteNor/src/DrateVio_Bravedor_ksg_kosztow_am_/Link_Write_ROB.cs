@@ -7,8 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using COBOLCompat = KMPRuntime.Lang.COBOLCompat;
-using PictureBox = KMPRuntime.Runtime.PictureBox;
 using Strings = KMPRuntime.Lang.Strings;
 using RalsaDex;
 

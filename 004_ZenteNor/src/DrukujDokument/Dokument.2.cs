@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using ZenteNor;
-using FonSpecScript=KMPRuntime.Lang.Variables.Font.ScriptProxy;
 using ZenteNor.DrukujDokument;
-using DocClass=ZenteNor.DrukujDokument.DokumentClass;
 namespace ZenteNor.DrukujDokument
 {
 	public partial class Dokument : System.Windows.Forms.Form

@@ -11,7 +11,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
 using RalsaDex;
-using Config = RalsaDex.Config;
 using ZenteNor.Konwersja;
 
 namespace ZenteNor.Konwersja

@@ -5,14 +5,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using p = KMPRuntime.Lang.Language;
-using KMPMath = KMPRuntime.Lang.Math;
-using KMParam = KMPRuntime.Lang.Param;
 
 using System.Runtime.CompilerServices;
 
 using RalsaDex;
-using Report=KMPRuntime.Report.GraphicalOutput;
-using KPrn=KMPRuntime.Report.Printer;
 
 namespace ZenteNor.LandeRix
 {

@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using p = KMPRuntime.Lang.Language;
-using KMPMath = KMPRuntime.Lang.Math;
-using KMParam = KMPRuntime.Lang.Param;
 
 using RalsaDex;
 

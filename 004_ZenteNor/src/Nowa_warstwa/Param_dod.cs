@@ -4,13 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using KmpMessage = KMPRuntime.Flow.Message;
-using KmpError = KMPRuntime.Flow.Error;
-using KmpException = KMPRuntime.Flow.Exception;
 using KmpRuntime = KMPRuntime.Lang.Runtime;
 using KmpLanguage = KMPRuntime.Lang.Language;
-using KmpMath = KMPRuntime.Utils.Math;
-using KmpAsciiPrinter = KMPRuntime.General.AsciiPrinter;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using Model;
 
 namespace ZenteNor.Nowa_warstwa
 {

@@ -12,7 +12,7 @@ namespace RalsaDex
 		/// same columns, each marked DESC. Every key begins with Rok and ends with the inventory
 		/// and month parts, so rows for one year always stay together.
 		/// </summary>
-		public  virtual  string GetKey(int keyNumber,bool normalOrder)
+		public  virtual  string GetKey(int keyNumber,bool normalOrder = true)
 		{
 			if (keyNumber == 1) {
 				// Key 1 orders by period first (year and month), then KRST, then inventory number,

@@ -943,7 +943,7 @@ namespace RalsaDex
 			/// Keys 1 to 3 give sort orders. Any other number falls back to key 1. With normalOrder
 			/// false, every column sorts descending.
 			/// </summary>
-			public	virtual	string	GetKey(int keyNumber, bool normalOrder)
+			public	virtual	string	GetKey(int keyNumber, bool normalOrder = true)
 			{
 			if (keyNumber==1)
 				{

@@ -847,7 +847,7 @@ namespace RalsaDex
         /// Key 1 is the primary key order; key 2 orders by year and name. Any other number falls
         /// back to key 1.
         /// </summary>
-        public virtual string GetKey(int keyNumber, bool normalOrder)
+        public virtual string GetKey(int keyNumber, bool normalOrder = true)
         {
             switch(keyNumber)
             {

@@ -131,6 +131,15 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
+        /// A registration without a raw setter (a task's own variables): their setter sets the value
+        /// alone, so it serves as the raw setter too.
+        /// </summary>
+        public void Register(string fieldName, string tableName, Type tableType, GetValue getter, SetValue setter, IsDirty dirty)
+        {
+            Register(fieldName, tableName, tableType, getter, setter, setter, dirty);
+        }
+
+        /// <summary>
         /// The position of the field numbered n in the program (1 = the program's first field).
         /// </summary>
         public int FieldNum(int n)
