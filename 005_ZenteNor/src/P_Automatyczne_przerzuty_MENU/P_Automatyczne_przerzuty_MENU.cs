@@ -40,7 +40,7 @@ namespace ZenteNor.P_Automatyczne_przerzuty_MENU
 		}
     
 
-		public static P_Automatyczne_przerzuty_MENU Provide(object parentControl) { return new P_Automatyczne_przerzuty_MENU(parentControl); }
+		public static P_Automatyczne_przerzuty_MENU Provide(object parentControl = null) { return new P_Automatyczne_przerzuty_MENU(parentControl); }
 
 		/// <summary>
 		/// The start entry is logged before the special-document program opens.

@@ -51,7 +51,7 @@ namespace ZenteNor.P_Przychod_calkowity_MENU
 			reflect = new FieldStack(this, true);
 		}
 
-		public static P_Przychod_calkowity_MENU Provide(object parentControl)
+		public static P_Przychod_calkowity_MENU Provide(object parentControl = null)
 		{
 			return new P_Przychod_calkowity_MENU(parentControl);
 		}

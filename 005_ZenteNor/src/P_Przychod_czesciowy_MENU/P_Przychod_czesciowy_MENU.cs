@@ -40,7 +40,7 @@ namespace ZenteNor.P_Przychod_czesciowy_MENU
 		}
     
 
-		public static P_Przychod_czesciowy_MENU Provide(object parentControl) { return new P_Przychod_czesciowy_MENU(parentControl); }
+		public static P_Przychod_czesciowy_MENU Provide(object parentControl = null) { return new P_Przychod_czesciowy_MENU(parentControl); }
 
 		/// <summary>
 		/// The start entry is logged before the document program opens, so the log shows the menu

@@ -40,7 +40,7 @@ namespace ZenteNor.P_Rozchod_calkowity_MENU
 		}
     
 
-		public static P_Rozchod_calkowity_MENU Provide(object parentControl) { return new P_Rozchod_calkowity_MENU(parentControl); }
+		public static P_Rozchod_calkowity_MENU Provide(object parentControl = null) { return new P_Rozchod_calkowity_MENU(parentControl); }
 
 		/// <summary>
 		/// The start entry is logged first, so it is recorded before the document program opens.

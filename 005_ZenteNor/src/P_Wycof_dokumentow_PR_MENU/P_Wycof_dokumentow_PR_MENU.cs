@@ -51,7 +51,7 @@ namespace ZenteNor.P_Wycof_dokumentow_PR_MENU
 			reflect = new FieldStack(this, true);
 		}
 
-		public static P_Wycof_dokumentow_PR_MENU Provide(object parentControl)
+		public static P_Wycof_dokumentow_PR_MENU Provide(object parentControl = null)
 		{
 			return new P_Wycof_dokumentow_PR_MENU(parentControl);
 		}

@@ -40,7 +40,7 @@ namespace ZenteNor.P_Zmiany_odpisu_MENU
 		}
     
 
-		public static P_Zmiany_odpisu_MENU Provide(object parentControl) { return new P_Zmiany_odpisu_MENU(parentControl); }
+		public static P_Zmiany_odpisu_MENU Provide(object parentControl = null) { return new P_Zmiany_odpisu_MENU(parentControl); }
 
 		/// <summary>
 		/// The start entry is logged first, before the special-document program opens.

@@ -51,7 +51,7 @@ namespace ZenteNor.PlusF03_Wybor_do_MENU_PR
 			v_ROK.isDirty_Rok = false;
 		}
 		
-		public static PlusF03_Wybor_do_MENU_PR Provide(object parentControl)
+		public static PlusF03_Wybor_do_MENU_PR Provide(object parentControl = null)
 		{
 			return new PlusF03_Wybor_do_MENU_PR(parentControl);
 		}
