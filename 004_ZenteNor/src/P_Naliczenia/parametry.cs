@@ -1,18 +1,11 @@
 namespace ZenteNor.P_Naliczenia
 {
-    using KMPRuntime.Xml;
     using System.Xml.Schema;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.Configuration;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
     using System.Data;
-    using KMPRuntime.Reports;
-    using KMPRuntime.Reports.RFL;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Sql;
-    using KMPRuntime.Flow.Form;
     using System.Collections.Generic;
     using System.Windows.Forms;
     using RalsaDex;

@@ -7,7 +7,6 @@ using Runtime = KMPRuntime.Lang.Runtime;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;

@@ -4,7 +4,6 @@ using Lang = KMPRuntime.Lang;
 using Runtime = KMPRuntime.Lang.Runtime;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using RalsaDex;

@@ -6,9 +6,7 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Utils;
 	using KMPRuntime.Flow;
-	using Res = KMPRuntime.Lang.Resources;
 
 	/// <summary>
 	/// Deletes one activity type for the fiscal year, once the user has the modify right, the type

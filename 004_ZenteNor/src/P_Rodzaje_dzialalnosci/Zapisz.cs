@@ -5,9 +5,7 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 	using KMPRuntime;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Utils;
 	using KMPRuntime.Flow;
-	using Res = KMPRuntime.Lang.Resources;
 
 	/// <summary>
 	/// Writes the name and description edited in the parent Edycja form to the single AMRodzDz row

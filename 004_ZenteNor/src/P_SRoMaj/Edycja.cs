@@ -1,14 +1,11 @@
 #region Using directives
 
 using ZenteNor.AllPrograms;
-using AMor.Attribute;
 using ZenteNor.Const;
 using ZenteNor.Main_Program;
 using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Common;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

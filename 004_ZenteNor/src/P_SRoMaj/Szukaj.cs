@@ -63,10 +63,10 @@ public class Szukaj : System.Windows.Forms.Form
    /// One row buffer per lookup: 7 by type code, 14 by name, 21 by group, 28 by group and type
    /// code.
    /// </summary>
-   public Model.TableAMRoMaj tableAMRoMajLink7 = new Model.TableAMRoMaj();
-   public Model.TableAMRoMaj tableAMRoMajLink14 = new Model.TableAMRoMaj();
-   public Model.TableAMRoMaj tableAMRoMajLink21 = new Model.TableAMRoMaj();
-   public Model.TableAMRoMaj tableAMRoMajLink28 = new Model.TableAMRoMaj();
+   public RalsaDex.TableAMRoMaj tableAMRoMajLink7 = new RalsaDex.TableAMRoMaj();
+   public RalsaDex.TableAMRoMaj tableAMRoMajLink14 = new RalsaDex.TableAMRoMaj();
+   public RalsaDex.TableAMRoMaj tableAMRoMajLink21 = new RalsaDex.TableAMRoMaj();
+   public RalsaDex.TableAMRoMaj tableAMRoMajLink28 = new RalsaDex.TableAMRoMaj();
 
    // Data fields
 

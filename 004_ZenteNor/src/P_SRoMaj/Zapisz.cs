@@ -1,10 +1,8 @@
 using System.Data;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Screen;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 

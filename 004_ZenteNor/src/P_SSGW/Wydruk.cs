@@ -4,16 +4,10 @@ namespace ZenteNor.P_SSGW
     using RalsaDex;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Builtin;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.Expressions;
-    using KMPRuntime.Drawing;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Remote;
     using KMPRuntime.Report;
-    using KMPRuntime.SqlBuilder.Dml;
-    using KMPRuntime.SqlBuilder.Dml.Expressions;
     using System.Collections;
     using System.Data;
 

@@ -4,7 +4,6 @@ using Builtin1 = KMPRuntime.Lang.Strings;
 
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Engine;
 
 namespace ZenteNor.P_STyp
 {

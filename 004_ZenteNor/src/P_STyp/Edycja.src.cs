@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Engine;
 using ZenteNor.Const;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
@@ -30,7 +29,7 @@ namespace ZenteNor.P_STyp
 		/// Holds the row matching the current year and the typed code; whether it was found drives
 		/// v_juz_jest.
 		/// </summary>
-		public ZenteNor.Model.TableAMSTyp tableAMSTypLink8 = new ZenteNor.Model.TableAMSTyp();
+		public RalsaDex.TableAMSTyp tableAMSTypLink8 = new RalsaDex.TableAMSTyp();
 		private System.ComponentModel.IContainer components;
 		[ParentProgram(false, true)]
 		public ZenteNor.P_STyp.Obsluga_wykazu parent;

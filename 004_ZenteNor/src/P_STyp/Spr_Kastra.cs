@@ -13,7 +13,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.EventReceiver;
 
 /// <summary>
 /// A borderless counter window that walks the asset rows and reports a type match back to its

@@ -8,7 +8,6 @@ namespace ZenteNor.P_STyp
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logic;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -6,7 +6,6 @@ namespace ZenteNor.P_STyp
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logic;
     using System.Collections;
     using System.Collections.Generic;
     using System.Data;

@@ -13,7 +13,6 @@ namespace ZenteNor.P_Slownik_dotacji
     using KMPRuntime.Attribute;
 
     using static KMPRuntime.Lang.Runtime;
-    using static KMPRuntime.Lang.Databases;
     using static KMPRuntime.Lang.EventDefs;
     using static KMPRuntime.Flow.FormStack;
 
@@ -26,7 +25,7 @@ namespace ZenteNor.P_Slownik_dotacji
 
         public KMPRuntime.Lang.FieldStack reflect;
 
-        public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTra = new ZenteNor.Model.TableAMNKaSTra();
+        public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
         public DataEngine DataSourcetableAMNKaSTra;
         private System.ComponentModel.IContainer components;
         public NumberEditor EditEmpty_Name;

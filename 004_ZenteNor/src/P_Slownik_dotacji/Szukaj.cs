@@ -1,7 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Tasklets;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using System;

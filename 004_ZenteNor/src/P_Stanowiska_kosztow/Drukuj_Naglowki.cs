@@ -1,20 +1,10 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using RalsaDex.Resources;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Class;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
-using DbLink = KMPRuntime.Data.DbLinkGen<KMPRuntime.Data.KerDB>;
-using Db2Link = KMPRuntime.Data.DbLinkGen<KMPRuntime.Data.KerDB2>;
-using RalsaDex.Tables;
-using RalsaDex.Enums;
-using AMor.GeneratedTypes.LogicVBPlus.Comp01.LogicVB.Campus.AMor;
-using AMor.GeneratedTypes.LogicVBPlus.Comp01.LogicVB.Campus.AMor.P_Stanowiska_kosztow;
-using AMor.GeneratedTypes.LogicVBPlus.Comp01.LogicVB.UserDefined.TableAccess;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Stanowiska_kosztow

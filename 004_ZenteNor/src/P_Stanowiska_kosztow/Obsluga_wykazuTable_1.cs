@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Language = KMPRuntime.Lang.Language;
-using Math = KMPRuntime.Lang.Math;
 using RalsaDex;
 
 namespace ZenteNor.P_Stanowiska_kosztow

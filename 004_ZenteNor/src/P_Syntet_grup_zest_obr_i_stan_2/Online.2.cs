@@ -4,16 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.WinForms;
-using KMPRuntime.Lang.CollectionsGeneric;
-using KMPRuntime.Lang.CollectionsSpecialized;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Properties;
 using KMP = KMPRuntime.Lang;
-using COBOL = KMPRuntime.KMP;
-using Project_DataBase.FileDescriptions;
-using Project1.Say.Model.Static;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 public partial class Online : System.Windows.Forms.Form {

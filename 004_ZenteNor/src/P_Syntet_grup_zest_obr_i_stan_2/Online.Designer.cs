@@ -4,19 +4,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
     using System;
     using System.Collections.Generic;
     using KMPRuntime;
-    using KMPRuntime.SimpleTypes;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Dialog;
-    using KMPRuntime.Lang.Device;
-    using KMPRuntime.Lang.Sample;
-    using KMPRuntime.Lang.System;
-    using KMPRuntime.Lang.Database;
-    using KMPRuntime.Lang.Processing;
-    using KMPRuntime.Device.Sample;
-    using Rights = KMPRuntime.Lang.RightAccess;
-    using ConvertFactors = System.Collections.Generic.Dictionary<KMPRuntime.Lang.Quantity, System.Double>;
     using System.Windows.Forms;
 
     public partial class Online : System.Windows.Forms.Form {

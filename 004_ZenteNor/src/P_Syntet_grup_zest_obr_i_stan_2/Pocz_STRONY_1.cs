@@ -3,13 +3,8 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.UIAttribute;
-using DB = KMPRuntime.DataAccess.Db;
-using ROW = AMor.AMorDataModel.ServerDataModel.Row;
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 	public class Pocz_STRONY_1 {
 		public ExecutionControl executionControl;

@@ -4,7 +4,6 @@ using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Database;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2

@@ -2,9 +2,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Record;
 using KMPRuntime.Report;
-using KMPRuntime.Screen;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 {

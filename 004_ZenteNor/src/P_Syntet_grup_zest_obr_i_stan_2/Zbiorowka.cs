@@ -35,9 +35,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		private Report_Zbiorowka_Ogolem_szeroki_1 textDataZbiorowka_Ogolem_szeroki_1; 
 		private Report_Zbiorowka_Ogolem_waski_1 textDataZbiorowka_Ogolem_waski_1; 
 		
-		public Model.TableROBZbiorowka tableROBZbiorowka = new Model.TableROBZbiorowka();
-		public Model.TableAMRodzWNP tableAMRodzWNPLink19 = new Model.TableAMRodzWNP();
-		public Model.TableSGrup tableSGrupLink25 = new Model.TableSGrup();
+		public RalsaDex.TableROBZbiorowka tableROBZbiorowka = new RalsaDex.TableROBZbiorowka();
+		public RalsaDex.TableAMRodzWNP tableAMRodzWNPLink19 = new RalsaDex.TableAMRodzWNP();
+		public RalsaDex.TableSGrup tableSGrupLink25 = new RalsaDex.TableSGrup();
 		private RalsaDex.DataSY_zakladu_Z data_P_SyZak = new RalsaDex.DataSY_zakladu_Z();
 		private RalsaDex.DataKonto_anal_ data_P_SyStan = new RalsaDex.DataKonto_anal_();
 		private RalsaDex.DataS_Kwota data_v_WP_Brutto = new RalsaDex.DataS_Kwota();
@@ -297,7 +297,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			LoadTableRow19tableAMRodzWNP();
 			LoadTableRow25tableSGrup();
 		}
-		// Link19 Model.TableAMRodzWNP
+		// Link19 RalsaDex.TableAMRodzWNP
 		private void LoadTableRow19tableAMRodzWNP()
 		{ // Load TableRow for Link
 			if ( DataSource19tableAMRodzWNP != null )
@@ -331,7 +331,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 				}
 			}
 		}
-		// Link25 Model.TableSGrup
+		// Link25 RalsaDex.TableSGrup
 		private void LoadTableRow25tableSGrup()
 		{ // Load TableRow for Link
 			if ( DataSource25tableSGrup != null )
@@ -384,7 +384,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			// RalsaDex.DataKonto_anal_ data_P_SyStan
 			data_P_SyStan.Register(reflect, "P SyStan");
 
-			// Model.TableROBZbiorowka tableROBZbiorowka
+			// RalsaDex.TableROBZbiorowka tableROBZbiorowka
 			tableROBZbiorowka.RegisterSyZak(reflect);
 			tableROBZbiorowka.RegisterStanKosz(reflect);
 			tableROBZbiorowka.RegisterWNP(reflect);
@@ -406,12 +406,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			// RalsaDex.DataS_Kwota data_v_WP_Netto
 			data_v_WP_Netto.Register(reflect, "v-WP Netto");
 
-			// Model.TableAMRodzWNP tableAMRodzWNPLink19
+			// RalsaDex.TableAMRodzWNP tableAMRodzWNPLink19
 			tableAMRodzWNPLink19.RegisterRok(reflect);
 			tableAMRodzWNPLink19.RegisterSyRodzWNP(reflect);
 			tableAMRodzWNPLink19.RegisterNaRodzWNP(reflect);
 
-			// Model.TableSGrup tableSGrupLink25
+			// RalsaDex.TableSGrup tableSGrupLink25
 			tableSGrupLink25.RegisterRok(reflect);
 			tableSGrupLink25.RegisterSyGrupy(reflect);
 			tableSGrupLink25.RegisterNazwa(reflect);

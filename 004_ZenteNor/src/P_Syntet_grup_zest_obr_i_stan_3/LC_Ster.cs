@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FlowModel;
 using KMPRuntime.Lang;
-using KMPRuntime.KApply;
 using KMPRuntime.Attribute;
 using RalsaDex;
 

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using ZenteNor.P_Syntet_grup_zest_obr_i_stan;
-using AMor.Tables;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3

@@ -5,13 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Reports;
-using KMPRuntime.Interop;
-using KMPRuntime.Variables;
-using KMPRuntime.Expressions;
 using System.Collections;
-using RalsaDex.AMor.T_P;
 using ZenteNor.P_Syntet_grup_zest_obr_i_stan_3;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3 {

@@ -2,7 +2,6 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3 {
     using System;
     using System.Windows.Forms;
     using KMPRuntime.UI;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using RalsaDex;
     using KMPRuntime.Lang;

@@ -5,9 +5,7 @@ using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using KMPRuntime.UI;
-using static RalsaDex.ClassNodes;
 using K = System.Collections.Generic.KeyValuePair<int?, int?>;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3 

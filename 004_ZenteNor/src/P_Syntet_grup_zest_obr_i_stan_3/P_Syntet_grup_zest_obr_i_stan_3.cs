@@ -4,15 +4,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Application;
     using KMPRuntime.Database;
-    using KMPRuntime.Exception;
-    using KMPRuntime.Execution;
     using KMPRuntime.Lang;
-    using KMPRuntime.Operator;
-    using KMPRuntime.Print;
-    using KMPRuntime.Rtl;
-    using KMPRuntime.Session;
 
     public class Report_Pocz_STRONY_Nagl_STR_pelny_szeroki_5 : KMPRuntime.Report.TextOutputForm
     {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
-using KMPRuntime.Custom;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess.OleDb;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3

@@ -5,7 +5,6 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 	using System.Data;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Application;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

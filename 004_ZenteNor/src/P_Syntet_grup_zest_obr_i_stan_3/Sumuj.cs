@@ -6,17 +6,11 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 	using System.Windows.Forms;
 	
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataAccess;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.SourceCodeDecorator;
-	using KMPRuntime.Table;
-	using Date = KMPRuntime.Lang.Date;
 	
-	using d = KMPRuntime.Lang.d;
 	
-	using AMor.Logic.DataBase.Dataflow;
 
 	#pragma warning disable 108 // new keyword hiding
 	

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FlowModel;
 using KMPRuntime.Lang;
-using KMPRuntime.KApply;
 using KMPRuntime.Attribute;
 using RalsaDex;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Database;

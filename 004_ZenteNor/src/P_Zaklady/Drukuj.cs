@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Model;
-using KMPRuntime.EDI;
 using RalsaDex;
-using AMor.View;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Zaklady

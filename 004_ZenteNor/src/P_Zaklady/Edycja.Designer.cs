@@ -3,16 +3,11 @@ using RalsaDex;
 using ZenteNor.Const;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Menus;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Mapping;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Net;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Organizer;
 using KMPRuntime.Report;
 
 namespace ZenteNor.P_Zaklady

@@ -9,15 +9,10 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Menus;
 using KMPRuntime.UI;
-using KMPRuntime.Mapping;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Net;
 using KMPRuntime.Auth;
-using KMPRuntime.Organizer;
 using KMPRuntime.Report;
 
 using ZenteNor.Main_Program;

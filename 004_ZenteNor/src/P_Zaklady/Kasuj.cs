@@ -1,13 +1,9 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Wnd.Forms;
-using KMPRuntime.Wnd.Grid;
-using KMPRuntime.Wnd.Qbe;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using ZenteNor.Const;
-using AMor.P_ISR;
 using System.Data;
 using System;
 using System.Collections;

@@ -27,7 +27,7 @@ namespace ZenteNor.P_Zaklady
 
 		private const string format_kl_F9_klucz = "XXXXXXXXX";
 
-		public ZenteNor.Model.TableAMSZakl tableAMSZakl = new ZenteNor.Model.TableAMSZakl();
+		public RalsaDex.TableAMSZakl tableAMSZakl = new RalsaDex.TableAMSZakl();
 
 		public bool isDirty_kl_F3_usun;
 
@@ -80,7 +80,7 @@ namespace ZenteNor.P_Zaklady
 
 		private DataEngine DataSource18tableSZaklDodI;
 
-		public ZenteNor.Model.TableSZaklDodI tableSZaklDodILink18 = new ZenteNor.Model.TableSZaklDodI();
+		public RalsaDex.TableSZaklDodI tableSZaklDodILink18 = new RalsaDex.TableSZaklDodI();
 
 		private Label borderLabel20;
 
@@ -682,8 +682,8 @@ namespace ZenteNor.P_Zaklady
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tableAMSZakl = new ZenteNor.Model.TableAMSZakl();
-				tableSZaklDodILink18 = new ZenteNor.Model.TableSZaklDodI();
+				tableAMSZakl = new RalsaDex.TableAMSZakl();
+				tableSZaklDodILink18 = new RalsaDex.TableSZaklDodI();
 				DataSourcetableAMSZakl = null;
 				DataSource18tableSZaklDodI = null;
 				DataSourcetableAMSZakl = parentTask.DataSourcetableAMSZakl;

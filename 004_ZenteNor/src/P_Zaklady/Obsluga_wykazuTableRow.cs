@@ -3,15 +3,9 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.Resources;
-using KMPRuntime.Print;
-using KMPRuntime.Validations;
 using KMPRuntime;
 using RalsaDex;
 

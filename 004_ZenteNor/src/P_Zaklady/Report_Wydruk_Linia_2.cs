@@ -1,5 +1,4 @@
 using RalsaDex;
-using KMPRuntime.DBWrapper;
 using KMPRuntime.Report;
 
 namespace ZenteNor.P_Zaklady

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

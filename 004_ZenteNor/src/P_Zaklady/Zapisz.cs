@@ -6,12 +6,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Events;
 
 using System.Collections;
 
 using System.Windows.Forms;
-using AMor.Logic;
 using RalsaDex;
 
 #endregion Using directives

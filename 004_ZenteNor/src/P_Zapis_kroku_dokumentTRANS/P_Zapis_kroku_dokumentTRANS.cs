@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using AMor.DataSource;
-using AMor.Fields;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

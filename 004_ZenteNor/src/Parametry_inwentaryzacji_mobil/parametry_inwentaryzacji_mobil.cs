@@ -11,12 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Conversion;
-using KMPRuntime.Database.ReportEngine;
 using KMPRuntime.Flow;
-using KMPRuntime.SpreadsheetEngine;
-using KMPRuntime.WordEngine;
-using KMPRuntime.Printer;
 
 namespace ZenteNor.Parametry_inwentaryzacji_mobil
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.DataDefs;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;

@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Sql;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using RalsaDex.Types;
-using RalsaDex.Tables;
-using RalsaDex.Slips;
-using RalsaDex.Annotations;
-using AMor.Misc;
 
 namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 {

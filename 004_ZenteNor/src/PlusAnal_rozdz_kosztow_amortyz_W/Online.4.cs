@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Other;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.FormStack;

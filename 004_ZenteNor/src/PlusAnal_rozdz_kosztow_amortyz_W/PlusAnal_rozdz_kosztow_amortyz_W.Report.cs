@@ -2,9 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using Form = KMPRuntime.Report.OutputForm;
 using TextForm = KMPRuntime.Report.TextOutputForm;
-using BlockForm = KMPRuntime.Report.BlockOutputForm;
 
 namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 {

@@ -2,7 +2,6 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
     
     
     // Models
-    using ZenteNor.AllPrograms.Models; // Model namespace
     
     // Imports
     using System;
@@ -12,7 +11,6 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
     using Lang = KMPRuntime.Lang;
-    using ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W._Reports;
     
     /// <summary>
     /// Strated of reports description: 'Poczatek STRONY'

@@ -3,11 +3,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime.Auth;
-using D = KMPRuntime.Data;
 
 namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Data;
@@ -19,9 +18,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     private Report_Konta_MPK_Konto_szeroki textDataKonta_MPK_Konto_szeroki;
     private Report_Konta_MPK_Konto_waski textDataKonta_MPK_Konto_waski;
     public Pocz_STRONY_2 TaskPocz_STRONY_2;
-    public ZenteNor.Model.TableDefKontMPK tableDefKontMPK = new ZenteNor.Model.TableDefKontMPK();
-    public ZenteNor.Model.TableSMPK tableSMPKLink10 = new ZenteNor.Model.TableSMPK();
-    public ZenteNor.Model.TableSMPK tableSMPKLink16 = new ZenteNor.Model.TableSMPK();
+    public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
+    public RalsaDex.TableSMPK tableSMPKLink10 = new RalsaDex.TableSMPK();
+    public RalsaDex.TableSMPK tableSMPKLink16 = new RalsaDex.TableSMPK();
 
     public Konta_MPK() {
       RegisterFields();

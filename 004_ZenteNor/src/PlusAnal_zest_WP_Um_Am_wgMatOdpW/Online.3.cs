@@ -2,18 +2,11 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Action;
 using KMPRuntime.Attribute;
-using KMPRuntime.KMPGUI;
 using KMPRuntime.Flow;
-using KMPRuntime.Strings;
 using KMPRuntime.Lang;
-using KMPRuntime.Array;
-using KMPRuntime.DbManager;
-using KMPRuntime.WinManager;
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using AMor.QLib;
 
 #endregion
 

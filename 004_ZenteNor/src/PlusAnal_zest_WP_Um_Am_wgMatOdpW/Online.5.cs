@@ -6,16 +6,10 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 
-using ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Model;
-using ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.DB;
 
-using ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.XLink;
 
-using ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Common;
 using ZenteNor.AllPrograms;
-using Common.TplPlusDoc;
 
 namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {

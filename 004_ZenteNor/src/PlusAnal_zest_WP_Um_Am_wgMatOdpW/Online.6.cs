@@ -4,14 +4,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     using System.Windows.Forms;
     using System.ComponentModel;
     using KMPRuntime.UI;
-    using KMPRuntime.Service;
-    using KMPRuntime.Config;
     using RalsaDex;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Util;
-    using LanvaRia;
     
     public partial class Online : System.Windows.Forms.Form {
         

@@ -4,12 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Catalog;
-using KMPRuntime.Data;
-using KMPRuntime.DBAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.PlatSpec.Winform;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using RalsaDex;

@@ -2,7 +2,6 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {
     using ZenteNor.AllPrograms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;

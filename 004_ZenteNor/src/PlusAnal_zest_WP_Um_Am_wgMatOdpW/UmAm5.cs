@@ -2,9 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Context;
-using KMPRuntime.Type;
-using KMPRuntime.Data;
 
 namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {

@@ -2,7 +2,6 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {
   using System;
   using System.Windows.Forms;
-  using KMP;
   using ZenteNor;
   using RalsaDex;
 

@@ -1,11 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KmpRuntime_Net.Forms;
 using KMPRuntime.Database;
 using RalsaDex;
-using KMPRuntime.Net.Database;
 
 namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {

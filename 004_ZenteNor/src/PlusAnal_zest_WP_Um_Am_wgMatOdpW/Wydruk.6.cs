@@ -4,14 +4,12 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using KMPRuntime.Flow;
-using KMPRuntime.DataConnect;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using RalsaDex;
 using ZenteNor.Main_Program;
 using ZenteNor.AllPrograms;
-using UtilityUI = KMPRuntime.UI.Utility;
 namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 {
 	public partial class Wydruk: Form

@@ -8,12 +8,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Data;
 	
-	using AMor.Logic;
 	using ZenteNor.AllPrograms;
 	using RalsaDex;
-	using RalsaDex.Flow;
 
 	public partial class Wydruk : Form
 	{

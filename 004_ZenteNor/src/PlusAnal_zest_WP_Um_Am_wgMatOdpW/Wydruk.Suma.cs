@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

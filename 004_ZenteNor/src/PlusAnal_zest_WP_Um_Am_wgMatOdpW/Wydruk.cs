@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Info;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.FormControls;
 
 using RalsaDex;
 

@@ -6,7 +6,6 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Types;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;

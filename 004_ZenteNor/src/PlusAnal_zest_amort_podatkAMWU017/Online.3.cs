@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {

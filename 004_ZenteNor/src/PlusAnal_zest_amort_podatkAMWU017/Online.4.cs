@@ -2,16 +2,12 @@
 
 using System;
 using System.Collections.Generic;
-using KMPRuntime.SqlDb;
 using KMPRuntime.Lang;
 using System.Security.Cryptography;
 
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DataView;
 
-using ZenteNor.PlusAnal_zest_amort_podatkAMWU017.Definitions;
-using ZenteNor.PlusAnal_zest_amort_podatkAMWU017.Program;
 using ZenteNor.PlusAnal_zest_amort_podatkAMWU017;
 
 #pragma warning restore 0105

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using ZenteNor.PlusAnal_zest_amort_podatkAMWU017;
 using KMPRuntime.UI;
-using KMPRuntime.DataAccess;
-using AMor.Aplikacje_ogolnaWU001;
-using KMPRuntime.Services;
 using KMPRuntime;
-using AMor.Repository;
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {
 	public partial class Online : Form

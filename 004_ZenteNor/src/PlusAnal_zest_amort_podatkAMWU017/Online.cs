@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Support;
 using KMPRuntime.Flow;
 using ZenteNor.AllPrograms;
 

@@ -1,14 +1,9 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Panel;
-using KMPRuntime.Type;
 using KMPRuntime.Attribute;
-using KMPRuntime.VirtualBaseAttribute;
-using KMPRuntime.FormController;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {

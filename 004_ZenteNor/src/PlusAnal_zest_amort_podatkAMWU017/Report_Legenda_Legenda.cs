@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Client.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

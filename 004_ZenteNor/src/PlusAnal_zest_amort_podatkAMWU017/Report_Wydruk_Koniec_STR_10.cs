@@ -1,6 +1,5 @@
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {
-	using RalsaDex.PlusAnal_zest_amort_podatkAMWU017;
 	using KMPRuntime.Report;
 	using ZenteNor.PlusAnal_zest_amort_podatkAMWU017;
 

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.BillParser;
 using KMPRuntime.Report;
-using KMPRuntime.Math.FinancialFunctions;
 using ZenteNor.PlusAnal_zest_amort_podatkAMWU017;
-using ZenteNor.PlusAnal_zest_amort_podatkAMWU017.ADBManager;
-using ZenteNor.PlusAnal_zest_amort_podatkAMWU017.Tables;
-using ZenteNor.PlusAnal_zest_amort_podatkAMWU017.Controls;
 
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {

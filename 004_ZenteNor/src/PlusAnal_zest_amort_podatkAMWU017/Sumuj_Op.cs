@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Client.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

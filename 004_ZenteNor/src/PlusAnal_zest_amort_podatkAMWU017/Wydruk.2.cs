@@ -1,13 +1,7 @@
 using System;
-using KSI_Framework;
 using System.Windows.Forms;
-using SPrinterAsm;
-using SPrinterAsm.Lates;
 using System.Data;
 using RalsaDex;
-using KMPRuntime.BaseClass;
-using KMPRuntime.UserInterface;
-using KMPRuntime.BaseStruct;
 using KMPRuntime.Database;
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using AMor.Data;
 using ZenteNor.AllPrograms;
-using AMor.Rep;
 
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
     public partial class Wydruk : Form {

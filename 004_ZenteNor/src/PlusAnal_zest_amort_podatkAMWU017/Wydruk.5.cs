@@ -1,15 +1,9 @@
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
-using KMPRuntime.TestData;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Kernel;
-using KMPRuntime.DB;
 using KMPRuntime;
-using KMPRuntime.Linguistic;
-using KMPRuntime.Lang.Database;
 
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
     public partial class Wydruk : System.Windows.Forms.Form {

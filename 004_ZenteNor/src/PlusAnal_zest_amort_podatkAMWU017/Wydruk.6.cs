@@ -8,10 +8,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Dates;
-using static KMPRuntime.Lang.File;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Numbers;
-using static KMPRuntime.Lang.Printer;
 using static KMPRuntime.Lang.Strings;
 
 namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017

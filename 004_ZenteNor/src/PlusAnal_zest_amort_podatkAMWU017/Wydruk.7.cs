@@ -12,8 +12,6 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 	using global::KMPRuntime.Attribute;
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Lang;
-	using global::KMPRuntime.Static.SubProgram.Task;
-	using global::KMPRuntime.SubProgram.Program.Factory;
 	using global::KMPRuntime.UI;
 	using global::ZenteNor.AllPrograms;
 	using global::RalsaDex;

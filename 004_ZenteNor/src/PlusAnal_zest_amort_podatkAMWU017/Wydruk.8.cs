@@ -5,7 +5,6 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 	using System.Drawing;
 	using KMPRuntime.UI;
 	using KMPRuntime;
-	using KMPRuntime.Exec;
 	using ZenteNor.PlusAnal_zest_amort_podatkAMWU017;
 	
 	public partial class Wydruk : System.Windows.Forms.Form

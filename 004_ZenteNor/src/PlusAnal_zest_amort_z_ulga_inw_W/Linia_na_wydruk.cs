@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Command;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
-using AMor.Data;
 
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 {

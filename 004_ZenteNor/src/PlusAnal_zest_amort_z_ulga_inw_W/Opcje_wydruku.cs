@@ -3,7 +3,6 @@ using ZenteNor.AllPrograms;
 using System;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
-using KMPRuntime.Base;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W

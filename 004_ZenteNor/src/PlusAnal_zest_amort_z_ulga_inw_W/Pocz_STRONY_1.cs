@@ -2,13 +2,9 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sort;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataEngine;
 using KMPRuntime.Flow;
 using ZenteNor.AllPrograms;
-using AMor.Tables;
-using AMor.Tables.Record;
 using System.Windows.Forms;
 
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {

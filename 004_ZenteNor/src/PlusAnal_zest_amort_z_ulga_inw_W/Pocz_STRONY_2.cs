@@ -5,19 +5,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.KmpFunc;
-using KMPRuntime.KmpLists;
 using KMPRuntime.Lang;
-using KMPRuntime.Variables;
-using KMPRuntime.Arrays;
-using KMPRuntime.Table;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
-using KMPRuntime.Controls;
-using KMPRuntime.InputOutput;
-using Decimal = KMPRuntime.Decimal;
-using Variables = KMPRuntime.Variables.Variables;
-using TableMemoryData = KMPRuntime.TableMemoryData;
 
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
   public class Pocz_STRONY_2 {

@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.KmpApi;
-using KMPRuntime.Result;
-using KMPRuntime.Event;
-using KMPRuntime.Web;
-using KMPRuntime.System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exp;
 using KMPRuntime.Report;
 using RalsaDex;
 #pragma warning disable 0219

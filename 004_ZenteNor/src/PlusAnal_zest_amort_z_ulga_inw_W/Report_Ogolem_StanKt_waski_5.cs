@@ -1,11 +1,7 @@
 using System;
-using KMPRuntime.Const;
 using KMPRuntime.Report;
-using KMPRuntime.Exec;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
-using Model;
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 	/// <summary>
 	/// Prints one cost-centre total block four lines tall: a border, two value lines and a closing

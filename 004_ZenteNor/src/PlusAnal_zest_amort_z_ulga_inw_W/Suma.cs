@@ -1,9 +1,6 @@
 using System;
-using KMPRuntime.Exec;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 	/// <summary>
 	/// Adds each row's amount into six running sums over at most six iterations.

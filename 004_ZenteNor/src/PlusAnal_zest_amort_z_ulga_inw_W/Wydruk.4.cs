@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Description;
-using KMPRuntime.Devices;
 using KMPRuntime.Lang;
-using KMPRuntime.SQLQuery;
 
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 {

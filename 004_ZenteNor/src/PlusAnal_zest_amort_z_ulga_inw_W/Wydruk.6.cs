@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
-using KMPRuntime.Mapping;
-using KMPRuntime.UIReports;
 using ZenteNor.AllPrograms;
 using ZenteNor.Main_Program;
 using RalsaDex;
-using AMor.Menu;
 namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 public partial class Wydruk : System.Windows.Forms.Form {
 /// <summary>

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using AMor.All.res;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using static KMPRuntime.Lang.Language;

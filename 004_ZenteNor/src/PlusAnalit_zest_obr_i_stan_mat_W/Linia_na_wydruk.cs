@@ -4,10 +4,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataTable;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Form;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W

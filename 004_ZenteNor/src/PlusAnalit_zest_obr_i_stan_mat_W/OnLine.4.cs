@@ -1,6 +1,5 @@
 namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 {
-using ZenteNor.PlusAnalit_zest_obr_i_stan_mat_M;
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

@@ -4,13 +4,8 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 {
     using System;
     using System.Windows.Forms;
-    using AMor.RTL;
-    using KMPRuntime.BLL;
     using KMPRuntime.UI;
-    using KMPRuntime.Objects;
-    using KMPRuntime.Reports;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
     using KMPRuntime.Flow;
 
     public partial class OnLine : System.Windows.Forms.Form

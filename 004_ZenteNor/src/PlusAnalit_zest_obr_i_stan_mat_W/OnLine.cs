@@ -4,16 +4,10 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.Map;
-using KMPRuntime.Events;
-using KMPRuntime.Lang.Streams;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Forms;
 using KMPRuntime.Attribute;
-using KMPResClien;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

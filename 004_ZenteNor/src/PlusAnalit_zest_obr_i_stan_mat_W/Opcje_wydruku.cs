@@ -2,20 +2,15 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 {
    	using ZenteNor;
 	using ZenteNor.AllPrograms;
-	using AMor.Dictionary;
 	using RalsaDex;
 	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Command;
 	using KMPRuntime.Database;
-	using KMPRuntime.Date;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Numeric;
-	using KMPRuntime.File;
 	using KMPRuntime.Report;
 	
 	/// <summary>

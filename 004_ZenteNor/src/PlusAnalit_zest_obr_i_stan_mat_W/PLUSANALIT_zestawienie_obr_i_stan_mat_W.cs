@@ -1,17 +1,3 @@
-using KMPLogicalLimits;
-using KMPSafeMath;
-using KMPServerTransport;
-using KMP;
-using KMPControls;
-using KMPRuntime.KMPColors;
-using KMPPlatformControls;
-using KMPDataObjects;
-using KMPVariables;
-using KMPFiltering;
-using KMPLogicServer;
-using KMPTextBlock;
-using KMPRuntime.Activations;
-using KMPDbOper;
 using ZenteNor;
 using KMPRuntime.Report;
 

@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Con = KMPRuntime.Control;
 using KMPRuntime.Report;
 
 

@@ -31,12 +31,12 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
       [KMPRuntime.Attribute.ParentProgram(false, true)]
       public Selekcja parent;
 
-      public Model.TableAMNKaSTra tableAMNKaSTra = new Model.TableAMNKaSTra();
+      public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
       public DataEngine DataSourcetableAMNKaSTra;
 
       DataEngine DataSource68tableROB_Opcje;
 
-      public Model.TableROB_Opcje tableROB_OpcjeLink68 = new Model.TableROB_Opcje();
+      public RalsaDex.TableROB_Opcje tableROB_OpcjeLink68 = new RalsaDex.TableROB_Opcje();
 
       public LinkWrite TaskLinkWrite;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.AppModel;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

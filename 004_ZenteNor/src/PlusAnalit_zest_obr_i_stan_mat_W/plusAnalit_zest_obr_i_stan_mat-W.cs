@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 

@@ -2,15 +2,9 @@ using System;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Input;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
-using KMPRuntime.Geometry;
 using KMPRuntime.Database;
-using KMPRuntime.EShell;
-using MSOffice = KMPRuntime.Word;
 
 using RalsaDex;
 

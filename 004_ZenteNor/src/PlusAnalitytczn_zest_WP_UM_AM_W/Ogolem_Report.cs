@@ -1,9 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime.Report;
-using KMPRuntime.Visual.Xwt;
-using KMPRuntime.Visual;
-using KMPRuntime.Visual.Native;
 using ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W

@@ -2,16 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
-using AMor.Main;
 using Lang = KMPRuntime.Lang;
 using Flow = KMPRuntime.Flow;
-using Data = KMPRuntime.Data;
-using IO = KMPRuntime.IO;
-using Drawing = KMPRuntime.Drawing;
 using UI = KMPRuntime.UI;
 using ClassRepository = KMPRuntime.Flow.ClassRepository;
-using Parent = KMPRuntime.Flow.Parent;
-using Interop = KMPRuntime.Interop;
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 {
    public partial class Online : Form

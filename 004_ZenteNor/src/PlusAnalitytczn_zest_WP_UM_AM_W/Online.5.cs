@@ -2,7 +2,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.UI.Validation;
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime.UI;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System;
 using KMPRuntime;
 using KMPRuntime.UI;
-using ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Model;
-using AMor.Print;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
 	public partial class Online : Form {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using KMPRuntime.Form;
 using KMPRuntime.Flow;
-using KMPRuntime.Expression;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Report.ViewerRuntime;
-using AMor.AllFunctions;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W

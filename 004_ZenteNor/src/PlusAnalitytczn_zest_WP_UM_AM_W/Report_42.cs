@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using RalsaDex;
 using ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W;
 

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Db;
 using RalsaDex;
 using KMPRuntime.Report;
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W

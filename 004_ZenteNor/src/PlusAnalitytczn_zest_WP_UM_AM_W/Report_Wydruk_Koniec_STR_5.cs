@@ -1,6 +1,4 @@
-using KMPServerVariable;
 using KMPRuntime.Lang;
-using KMPRuntime.KSQLWrapper;
 using KMPRuntime.Report;
 using RalsaDex;
 using System.Windows.Forms;

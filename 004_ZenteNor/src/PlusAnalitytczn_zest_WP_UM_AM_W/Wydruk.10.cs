@@ -2,11 +2,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using RalsaDex;
 	using KMPRuntime.Lang;
 	using System.ComponentModel;
-	using VfpAvailableField = KMPRuntime.Data.VfpAvailableField;
 	using ZenteNor.AllPrograms;
 	using ZenteNor;
 	using KMPRuntime;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data.SqlTypes;
 using RalsaDex;
-using KMP.Runtime.Service;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZenteNor;
 using KMPRuntime.Lang;
-using AMor.PlusAnalitytczn_zest_WP_UM_AM_W_Model;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 {

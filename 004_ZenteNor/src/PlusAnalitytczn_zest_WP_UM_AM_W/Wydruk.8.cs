@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
-using RalsaDex.LogicalDataModel;
 using RalsaDex;
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 {

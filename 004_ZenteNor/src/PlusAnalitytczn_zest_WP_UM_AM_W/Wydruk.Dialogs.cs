@@ -1,20 +1,10 @@
 using System;
 using System.Windows.Forms;
 using RalsaDex;
-using KMPConfig;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Io;
-using KMPRuntime.ViewComponents;
-using KMPRuntime.Reporting;
-using KMPRuntime.Sql;
-using KMPRuntime.Schema;
 using KMPRuntime.Flow;
 using ZenteNor.AllPrograms;
-using ZenteNor.AllPrograms.TableViews;
-using ZenteNor.AllPrograms.Components;
-using ZenteNor.AllPrograms.HelperClasses;
-using ZenteNor.AllPrograms.ExchangeHelperClasses;
 using Environment=System.Environment;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W

@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.UI;
-using KMPRuntime.Utility;
 using RalsaDex;
 
 namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W 
