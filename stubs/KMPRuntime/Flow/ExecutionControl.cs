@@ -34,6 +34,15 @@ namespace KMPRuntime.Flow
 			this.mode = startMode;
 		}
 
+		/// <summary>
+		/// The form the note editor writes, naming its fourth flag (new ExecutionControl('M', true, false,
+		/// eventFormsInvoker: true, false)); the flags are not acted on here either.
+		/// </summary>
+		public ExecutionControl(char mode, bool allowCreate, bool allowUpdate, bool eventFormsInvoker, bool allowQuery, bool allowDelete = true)
+			: this(mode)
+		{
+		}
+
 		#region Task state
 
 		/// <summary>The form's PerformGUI, run by ExecuteFlow.</summary>
