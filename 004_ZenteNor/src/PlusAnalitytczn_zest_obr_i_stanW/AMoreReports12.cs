@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.DataObject.Standard;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Utility.Configuration;
-using ZenteNor.P4_reg_sprzzk;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 {
 	// Report Op_ 0  

@@ -1,14 +1,8 @@
 using	System.Windows.Forms;
 using	KMPRuntime;
-using	KMPRuntime.Array;
-using	KMPRuntime.Control;
 using	KMPRuntime.Flow;
 using	KMPRuntime.Lang;
-using	KMPRuntime.Screen;
-using	KMPRuntime.StandardControl;
-using	KMPRuntime.Visual;
 using	KMPRuntime.Attribute;
-using	Toolbox;
 using	ZenteNor.PlusAnalitytczn_zest_obr_i_stanW;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 {

@@ -3,13 +3,11 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using KMPRuntime.Screen;
 using KMPRuntime.Database;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.TreeView;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 {

@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Containers;
-using KMPRuntime.Dialogs;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Menu_Str;
-using AMorCommon_Str;
-using FKMC_Konfiguracja;
-using KMPRuntime.Timing;
-using Kasowanie_umorzen;
-using Wymagane_pola_Fast_Entry;
-using Opcje_FastEntry__;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 {

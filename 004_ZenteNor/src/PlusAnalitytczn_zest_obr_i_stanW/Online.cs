@@ -8,10 +8,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 	using System.Data.Common;
 	using System.Data.OleDb;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Event;
 	using Msg = KMPRuntime.UI.Messages;
 	using KMPRuntime.Database;
-	using KMPRuntime.SQLTranslation;
 	using KMPRuntime.UI;
 	using RalsaDex;
 	public partial class Online : System.Windows.Forms.Form {

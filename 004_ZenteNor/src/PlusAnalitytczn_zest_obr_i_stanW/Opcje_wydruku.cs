@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 using RalsaDex;

@@ -5,19 +5,7 @@ using System.Collections.Generic;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.RTBridge;
-using KMPRuntime.BehRef.SchemaOverride;
 using ZenteNor;
-using ZenteNor.Businesslib.Libraries.Stuff;
-using ZenteNor.Businesslib.Logic.StandardTables;
-using ZenteNor.Businesslib.Mechanics;
-using ZenteNor.Businesslib.PagesystemManager;
-using ZenteNor.Businesslib.Pagesystem;
-using ZenteNor.Businesslib.MainModule;
-using ZenteNor.Businesslib.Exceptions;
-using ZenteNor.Businesslib.Tables;
-using ZenteNor.Businesslib.Konfiguracja_rachunkow;
-using ZenteNor.Businesslib.PlusAnalitytczn_zest_obr_i_stanW;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 	public partial class Online:System.Windows.Forms.Form {
 		

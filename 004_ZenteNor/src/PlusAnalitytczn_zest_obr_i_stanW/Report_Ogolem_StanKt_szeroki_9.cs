@@ -3,13 +3,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Middle;
-using KMPRuntime.Predef;
-using KMPRuntime.Dates;
-using KMPRuntime.Text;
-using KMPRuntime.Io;
 using ZenteNor;
-using AMor.Class;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 

@@ -1,14 +1,7 @@
 using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW;
-using KMPRuntime.InOut;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPCode;
 using System.Windows.Forms;
-using KMPRuntime.Graphics;
-using KMPRuntime.GUI.Components;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Designers;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 public partial class Wydruk : Form {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Stdlib;
 using RalsaDex;
 using Lang = KMPRuntime.Lang;
 using Flow = KMPRuntime.Flow;

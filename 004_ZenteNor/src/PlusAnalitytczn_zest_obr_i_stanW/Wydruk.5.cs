@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

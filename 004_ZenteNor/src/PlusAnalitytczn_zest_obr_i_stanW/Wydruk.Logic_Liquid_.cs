@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Cursor;
-using KMPRuntime.Configs;
 using KMPRuntime.Report;
 using KMPRuntime;
-using AMor_Logic_;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 	/// <summary>

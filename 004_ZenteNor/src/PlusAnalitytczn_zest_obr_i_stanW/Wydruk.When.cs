@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RalsaDex;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Memory;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -3,13 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using KMP;
-using KMP.DataBinding;
-using KMPRuntime.Attributes;
-using KMPRuntime.Library;
 using KMPRuntime.Lang;
 
-using AMor.Library;
 using RalsaDex;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Io;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Const;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;

@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Storage;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 using RalsaDex;

@@ -1,8 +1,6 @@
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 {
-    using KMPRuntime.Flow.ClassRepository;
-    using KMPRuntime.Flow.FormStack;
-    using KMPRuntime.Flow.Persistence;
+    using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using System;

@@ -1,12 +1,8 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.SQL;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Net;
-using KMPRuntime.SysUtils;
 using System.Windows.Forms;
 using System.Collections;
 

@@ -2,18 +2,10 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using AMor.BaseWindowsGUI;
-using AMor.Utils.Compat;
 using Microsoft.Win32;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.SecondaryStorage;
 using KMPRuntime.Flow;
-using AMor.GlobalDefinitions;
 using ZenteNor.AllPrograms;
-using AMor.PlusScreenDefinitions;
-using RalsaDex.DataTypes;
-using RalsaDex.FileDefinitions;
 using SQLalias = System.Data.SqlClient;
 using Form = System.Windows.Forms.Form;
 using StreamReader = System.IO.StreamReader;

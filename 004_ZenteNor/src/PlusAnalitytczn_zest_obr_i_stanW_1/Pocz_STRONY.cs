@@ -1,13 +1,10 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.CommandLine;
 using KMPRuntime.Attribute;
-using KMPRuntime.SqlClient;
 using System;
 
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using ZenteNor.Model.Validators;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 {

@@ -2,9 +2,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 {
 	using System;
 	using System.Windows.Forms;
-	using KMPRuntime.DB;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
 
 	/// <summary>

@@ -1,6 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.SQL;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -1,5 +1,3 @@
-using KMPLogic;
-using KMPField;
 using KMPRuntime.Report;
 using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1

@@ -4,19 +4,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
     using System.Data;
     using System.Data.OleDb;
     using System.Windows.Forms;
-    using AMor.Controlling;
     using RalsaDex;
-    using AMor.Procedure;
-    using IO.DataFile;
     using KMPRuntime;
-    using KMPRuntime.Controls;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.Query;
-    using KMPRuntime.Events;
-    using KMPRuntime.Forms;
-    using KMPRuntime.GUI;
-    using KMPRuntime.Resource;
-    using KMPRuntime.Procedure;
     
     /// <summary>Summary description for Wydruk.</summary>
     public partial class Wydruk: System.Windows.Forms.Form {

@@ -4,9 +4,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
    using KMPRuntime.Report;
-   using KMPRuntime.SQL;
-   using KMPRuntime.Utils;
-   using Models;
    
    public partial class Wydruk:Form
    {

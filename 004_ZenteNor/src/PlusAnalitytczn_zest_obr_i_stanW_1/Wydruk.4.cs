@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Controls;
 using KMPRuntime.Lang;
 using RalsaDex;
-using AMor.AllControls;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1

@@ -1,22 +1,8 @@
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 {
     using System;
-    using AMor.ORM;
-    using AMor.ORM.Attributes;
-    using AMor.ORM.Attributes.Grid;
-    using AMor.ORM.Attributes.Simple;
-    using AMor.ORM.Attributes.FormControls;
-    using AMor.ORM.Converters;
-    using AMor.ORM.Filters;
-    using AMor.ORM.Sorts;
-    using RalsaDex.Amor.Sql;
-    using RalsaDex.Amor;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using AMor.Library;
-    using AMor.Library.ORM;
-    using AMor.Library.ORM.Attributes.FormControls;
-    using AMor.Library.ORM.Attributes.Simple;
     
     partial class Wydruk
     {

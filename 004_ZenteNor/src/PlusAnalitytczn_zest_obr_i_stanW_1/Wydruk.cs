@@ -21,7 +21,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 
     using KMPRuntime.Lang;
 
-    using Start;
 
     using KMPRuntime;
 

@@ -8,7 +8,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Win;
     
     public partial class Wydruk : Form
     {

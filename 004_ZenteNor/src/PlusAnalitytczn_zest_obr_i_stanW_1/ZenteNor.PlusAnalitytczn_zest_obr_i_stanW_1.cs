@@ -3,14 +3,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
 using System;
 using System.Runtime;
 using System.Windows.Forms;
-using KMPRuntime.Components;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Class.tableAMSGrpWNP;
 using KMPRuntime.UI;
-using Audyt.AllPrograms;
 using ZenteNor.AllPrograms;
 public partial class  Online : System.Windows.Forms.Form { 
 	/// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Nat;
-using KMPRuntime.Com;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using ZenteNor.PlusDokOper_WYDR;

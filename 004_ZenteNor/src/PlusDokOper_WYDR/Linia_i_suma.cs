@@ -4,7 +4,6 @@ namespace ZenteNor.PlusDokOper_WYDR {
 	using KMPRuntime.Database;
 	using KMPRuntime.Report;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Interop;
 	using KMPRuntime.Attribute;
 	using KMPRuntime;
 	using RalsaDex;

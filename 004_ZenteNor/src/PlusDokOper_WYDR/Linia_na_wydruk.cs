@@ -6,7 +6,6 @@ namespace ZenteNor.PlusDokOper_WYDR {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
     using System;
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;

@@ -2,13 +2,7 @@ using System;
 using RalsaDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Laser;
-using KMPRuntime.Output;
-using KMPRuntime.Screen;
-using KMPRuntime.Collection;
 using KMPRuntime.Attribute;
-using KMPRuntime.Printing;
 using KMPRuntime.Database;
 namespace ZenteNor.PlusDokOper_WYDR
 {

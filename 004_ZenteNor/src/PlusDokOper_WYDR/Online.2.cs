@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
 
-using AMor.Data;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,12 +1,5 @@
-using KMPRuntime.Core;
 using KMPRuntime.Flow;
-using KMPRuntime.Interop.Clarion;
-using KMPRuntime.Interop.Clarion.Components;
-using KMPRuntime.Interop.Clarion.Data;
-using KMPRuntime.Interop.Amor;
 using KMPRuntime.Lang;
-using KMPRuntime.Simulator;
-using KMPRuntime.System.Drawing;
 using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;

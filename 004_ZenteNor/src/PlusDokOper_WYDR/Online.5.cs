@@ -10,14 +10,9 @@ namespace ZenteNor.PlusDokOper_WYDR
   using System.Windows.Forms;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.SQL;
   using KMPRuntime.UI;
-  using ZenteNor.CommonOper_LOGI;
-  using RalsaDex.RalsaDex;
-  using ZenteNor.CommonOper_DISP;
   using RalsaDex;
   using KMPRuntime.Flow;
-  using KMPRuntime.Flow.Handlers;
   
 
   public partial class Online : Form

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using amor_itdef2;
-using AMor_Runtime;
 using System.Data.OleDb;
 
 namespace ZenteNor.PlusDokOper_WYDR

@@ -1,9 +1,6 @@
 using ZenteNor;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
-using KMPRuntime.Data;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

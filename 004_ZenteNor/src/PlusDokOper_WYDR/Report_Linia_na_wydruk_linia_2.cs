@@ -1,10 +1,7 @@
 namespace ZenteNor.PlusDokOper_WYDR {
 using System.Windows.Forms;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 
 public class Report_Linia_na_wydruk_linia_2: TextOutputForm {
     private Linia_na_wydruk parent;

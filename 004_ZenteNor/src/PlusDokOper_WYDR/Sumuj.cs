@@ -1,14 +1,8 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.ADHOC;
-using KMPRuntime.Lang.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.Data.Tables;
-using KMPRuntime.Lang.Controls;
-using KMPRuntime.Container;
 using KMPRuntime.Attribute;
-using ZenteNor.Setup;
 using RalsaDex;
 
 namespace ZenteNor.PlusDokOper_WYDR

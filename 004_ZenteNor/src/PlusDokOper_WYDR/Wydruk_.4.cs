@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.XML.DataContract;
 using RalsaDex;
 using KMPRuntime.Flow;
-using KMPRuntime.UIElements;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graph;
-using KMPRuntime.Caching;
 
 namespace ZenteNor.PlusDokOper_WYDR
 {

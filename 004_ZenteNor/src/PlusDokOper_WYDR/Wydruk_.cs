@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Core;
-using KMPRuntime.Controls;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.BasicControls;
-using KMPRuntime.DatabaseControls;
 using System.Windows.Forms;
 using ZenteNor;
 

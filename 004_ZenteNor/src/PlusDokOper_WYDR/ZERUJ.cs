@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

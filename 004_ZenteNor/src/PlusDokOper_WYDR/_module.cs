@@ -1,16 +1,10 @@
 using RalsaDex;
-using Common;
-using Communication;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.ComponentModel;
 using global::System.Drawing;
 using global::System.Windows.Forms;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using static KMPRuntime.Lang.BasicFunctions;
-using static KMPRuntime.Lang.Operators;
 
 namespace ZenteNor.PlusDokOper_WYDR {
 public partial class Wydruk_ : System.Windows.Forms.Form {

@@ -4,36 +4,14 @@ using System.Data;
 using System.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Runtime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Calc;
-using KMPRuntime.Machine;
 using KMPRuntime.Report;
-using KMPRuntime.Starter;
 using ZenteNor.Main_Program;
 using RalsaDex;
-using KMPRuntime.Device;
-using KMPRuntime.Backup;
-using KMPRuntime.Interfaces;
-using KMPRuntime.System;
-using KMPRuntime.Handlers;
 using ZenteNor.AllPrograms;
-using KMPRuntime.Module;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using AMorDokumenty;
-using AMorID;
-using AMorParkietER;
-using AMorTabele;
-using KMPBasic.BasicObjects;
-using KMPRuntime.Constant;
-using KMPRuntime.FilterDB;
-using KMPRuntime.FilterW;
-using KMPRuntime.Model;
-using KMPRuntime.Object;
-using ML_model;
-using ML_form;
 
 namespace ZenteNor.PlusDziennik_dla_obiektu_W {
 	/// <summary>

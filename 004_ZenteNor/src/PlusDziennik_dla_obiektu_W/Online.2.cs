@@ -4,8 +4,6 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
     using System.Collections;
     using System.Windows.Forms;
     
-    using KMPRuntime.DB.Data;
-    using RalsaDex.Data;
     using RalsaDex;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

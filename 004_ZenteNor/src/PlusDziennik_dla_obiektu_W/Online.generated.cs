@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Core;
-using KMPRuntime.Data;
-using KMPRuntime.Core.Wrappers;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using AMor.ControlCoupledClasses;
 using ZenteNor.AllPrograms;
-using AMor.DataTransfer;
 
 namespace ZenteNor.PlusDziennik_dla_obiektu_W
 {

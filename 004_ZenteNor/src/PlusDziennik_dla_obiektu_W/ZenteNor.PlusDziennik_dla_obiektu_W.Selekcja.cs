@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Layout;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 namespace ZenteNor.PlusDziennik_dla_obiektu_W

@@ -4,9 +4,7 @@ using System.Resources;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using ClientSide;
 using ZenteNor.AllPrograms;
-using ZenteNor.AllModules;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {

@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Data.DataAccessConfig;
-using KMPRuntime.Data.DsManager;
-using KMPRuntime.Data.DsResolver;
-using KMPRuntime.Data.Request;
-using KMPRuntime.Data.StaticData;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.Data;
 using KMPRuntime;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W

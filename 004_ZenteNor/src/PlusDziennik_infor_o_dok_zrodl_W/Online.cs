@@ -2,10 +2,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
     using System;
     using System.Windows.Forms;
     using ZenteNor.AllPrograms;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Validation;
     
     
     /// <summary><p>Type declaration for program: Online</p></summary>

@@ -1,14 +1,11 @@
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
     using ZenteNor.AllPrograms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataStructures;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.System;
     using System;
     using Model;
-    using Report;
     
     /// <summary>
     /// Page-start task of the journal report. Each Run prints at most one header block and updates

@@ -7,9 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Device;
 using RalsaDex;
-using ZenteNor.Library;
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {
   /// <summary>

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime.Report;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W

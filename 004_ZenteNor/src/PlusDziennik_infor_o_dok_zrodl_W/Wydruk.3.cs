@@ -1,11 +1,9 @@
 using System.Linq;
 using KMPRuntime;
-using KMPRuntime.Data;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Net;
-using static KMPRuntime.Flow.Session;
 using System.Windows.Forms;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
@@ -14,9 +12,7 @@ using static System.Net.Mime.MediaTypeNames;
 using static System.Net.WebRequestMethods;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using static KMPRuntime.Lang.QuickForm;
 using KMPRuntime.Report;
-using KMPRuntime.Data.Properties;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.Integration;
 using KMPRuntime.Lang;
 using System.Resources;
 using KMPRuntime.Report;

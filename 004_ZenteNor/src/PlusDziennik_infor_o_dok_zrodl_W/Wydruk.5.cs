@@ -5,9 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.UI.Component;
-using KMPRuntime.UI.Dialog;
-using KMPRuntime.Debug;
 using RalsaDex;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W

@@ -5,13 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using RalsaDex;
-using AMor.CustomPrograms;
 using ZenteNor.AllPrograms;
-using AMor.AllReports;
 
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {

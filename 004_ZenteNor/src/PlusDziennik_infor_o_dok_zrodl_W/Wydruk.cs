@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
-using KMPRuntime.Print;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Transfer;
-using AMor.Forms;
-using AMor.Logic;
 using RalsaDex;
 using System.ComponentModel.Design;
 

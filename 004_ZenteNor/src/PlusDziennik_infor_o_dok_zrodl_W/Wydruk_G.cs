@@ -5,9 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Event;
-using KMPRuntime.Menu;
-using AMor.Common;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -2,8 +2,6 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {
    using System;
    using System.Collections;
-   using KMPRuntime.Property;
-   using KMPRuntime.DataAccess;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;
 

@@ -8,8 +8,6 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.Connection;
-    using ZenteNor.Types;
     using ZenteNor;
     
     

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Support.Design;
 using KMPRuntime.UI;
-using ZenteNor.Model.Database.DataSlots;
 using ZenteNor.Main_Program;
 
 //------------------------------------------------------ Auxiliary events -----

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LanvaRia;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.FormStack;
 
 namespace ZenteNor.PlusDziennik_skrocony_W
 {

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Diagnostics;
 using System.Windows.Forms;
 using RalsaDex;
 using ZenteNor.AllPrograms;

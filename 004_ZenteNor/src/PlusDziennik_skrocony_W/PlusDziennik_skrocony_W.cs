@@ -3,7 +3,6 @@ namespace ZenteNor.PlusDziennik_skrocony_W
   using System;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Output;
   using KMPRuntime.Report;
   using ZenteNor.AllPrograms;
 

@@ -1,4 +1,3 @@
-using KMP.KMP_E;
 using KMPRuntime.Report;
 using Lang = KMPRuntime.Lang;
 

@@ -1,4 +1,3 @@
-using KMP.KMP_E;
 using KMPRuntime.Report;
 
 namespace ZenteNor.PlusDziennik_skrocony_W

@@ -2,18 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Acl;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
-using KMPRuntime.Const;
-using KMPRuntime.Func;
-using KMPRuntime.System;
-using KMPRuntime.Format;
-using KMPRuntime.FileSystem;
-using KMPRuntime.Account;
-using KMPRuntime.Confirm;
-using KMPRuntime.Security;
-using KMPRuntime.Update;
 
 using RalsaDex;
 

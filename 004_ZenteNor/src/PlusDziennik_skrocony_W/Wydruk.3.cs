@@ -1,17 +1,12 @@
 namespace ZenteNor.PlusDziennik_skrocony_W {
 	using ZenteNor.AllPrograms;
 	using RalsaDex;
-	using AMor.PlusDziennik_skrocony;
 	using System;
 	using System.Linq;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.ClassRepository;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Scripts;
-	using KMPRuntime.Types;
 	
 	public
 	partial class Wydruk : Form {

@@ -2,15 +2,9 @@ using System.Collections.Generic;
 using ProcNames = System.Collections.Generic.Dictionary<string, string>;
 using kmpout = KMP.OutputDebug;
 using System.Data;
-using KMP.ExceptionDebug;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.I18n;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Messages;
 
 
 namespace ZenteNor.PlusDziennik_skrocony_W

@@ -3,9 +3,7 @@ using ZenteNor;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Moon;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 namespace ZenteNor.PlusDziennik_skrocony_W
 {
     public partial class Wydruk:Form

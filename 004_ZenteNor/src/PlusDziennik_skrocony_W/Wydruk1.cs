@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using System.Resources;
 using System.Windows.Forms;
 using RalsaDex;

@@ -6,13 +6,9 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
 	using KMPRuntime;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Forms;
-	using KMPRuntime.Forms.Rapid;
-	using KMPRuntime.Lang.Forms;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using ZenteNor.AllPrograms;
-	using KMPRuntime.Type;
 	using RalsaDex;
 	
 	public class DokOper {

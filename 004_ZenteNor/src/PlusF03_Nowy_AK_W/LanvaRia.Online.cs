@@ -4,37 +4,10 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
     using System;
     using KMPRuntime.Lang;
     using model = RentaLin.PlusF03_Nowy_AK_W;
-    using static model.ModelMain;
-    using static model.T_VE_Rok;
-    using static model.T_qDzD_O;
-    using static model.T_qDzR_O;
-    using static model.T_qDzT_O;
-    using static model.T_qD_O;
-    using static model.T_qGrMajD_O;
-    using static model.T_qGrMajR_O;
-    using static model.T_qKRSTD_O;
-    using static model.T_qKRST_O;
-    using static model.T_qRoMajD_O;
-    using static model.T_qRoMajR_O;
-    using static model.T_qRodzDzD_O;
-    using static model.T_qRodzDzR_O;
-    using static model.T_qRodzDzT_O;
-    using static model.T_qRodzSGWD_O;
-    using static model.T_qRodzSGWR_O;
-    using static model.T_qRodzSGWT_O;
-    using static model.T_qTypD_O;
-    using static model.T_qTypR_O;
-    using static model.T_qTypT_O;
-    using static model.T_qZakD_O;
-    using static model.T_qZakR_O;
-    using static model.T_qZakT_O;
-    using static model.T_qZakT_O__9;
     using Action = KMPRuntime.Lang.Action;
-    using ZenteNor.PlusF03_Nowy_AK_P;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using static KMPRuntime.Logic.Expr;
     using System.Windows.Forms;
     
     public partial class Online : System.Windows.Forms.Form {

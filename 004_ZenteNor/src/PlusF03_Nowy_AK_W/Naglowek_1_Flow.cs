@@ -9,14 +9,7 @@ using dstr=System.String;
 using pstr=System.Object;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Classes;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Dialog;
-using KMPRuntime.Explorer;
-using KMPRuntime.Library;
-using KMPRuntime.Metadata;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W {

@@ -7,7 +7,6 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 	using RalsaDex;
 	using ZenteNor.AllPrograms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DAL;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

@@ -1,4 +1,3 @@
-using ZenteNor.Model.PlusF03_Nowy_AK_W;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;

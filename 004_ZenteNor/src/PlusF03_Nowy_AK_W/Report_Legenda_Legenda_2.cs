@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using RalsaDex;

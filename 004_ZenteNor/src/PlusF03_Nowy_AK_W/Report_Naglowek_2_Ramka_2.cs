@@ -1,18 +1,7 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using KMPDiff;
-using KMPCompiler;
-using KMPCompiler.Declarations;
-using KMPCompiler.External;
-using KMPCompiler.External.CSharp;
-using KMPCompiler.United;
-using KMPLogical;
-using KMPLogical.Dates;
-using KMPLogical.Programming;
 using KMPRuntime;
-using KMPRuntime.Common;
 using KMPRuntime.Report;
-using KMPRuntime.Variables;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W
 {

@@ -1,7 +1,6 @@
 namespace ZenteNor.PlusF03_Nowy_AK_W
 {
 	using System.Data.SqlClient;
-	using KMPRuntime.Base;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;

@@ -2,7 +2,6 @@ using RalsaDex;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Run;
 using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;

@@ -2,10 +2,7 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Vt;
 using M = KMPRuntime.Shared.MathF;
-using KMPRuntime.Util;
 namespace ZenteNor.PlusF03_Nowy_AK_W {
 	public class Sumy {
 		public ExecutionControl executionControl;

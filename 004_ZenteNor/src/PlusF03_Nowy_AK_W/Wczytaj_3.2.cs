@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Runtime;
 using KMPRuntime.Flow;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W

@@ -1,13 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenteNor.InterWindows_2;
-using KPCU_3;
 
-using ZenteNor.PlusF;
-using ZenteNor.Parametry_Modelu_2;
-using ZenteNor.Wczytaj_1;
-using ZenteNor.Wczytaj_2;
 using ZenteNor.PlusF03_Nowy_AK_W;
 
 namespace ZenteNor.PlusF03_Nowy_AK_W

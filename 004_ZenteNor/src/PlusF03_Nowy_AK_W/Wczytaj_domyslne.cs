@@ -4,7 +4,6 @@ using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
 using System;
 using System.Collections;

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Binding;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using RalsaDex;

@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Struct;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -2,11 +2,8 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 {
 	using System.Linq;
 	using System.Data.SqlClient;
-	using KMPRuntime.Base;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Toolkit;
-	using KMPRuntime.IO;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
 	/// <summary>

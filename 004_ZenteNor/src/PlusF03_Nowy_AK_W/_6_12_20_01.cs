@@ -2,8 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic.GUI;
-using KMPRuntime.Schema.Source;
 using KMPRuntime.UI;
 using System.ComponentModel;
 using System.Data;

@@ -2,12 +2,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Print;
-using KMPRuntime.WindowsApplication;
-using KMPRuntime.WebApplication;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -1,4 +1,3 @@
-using AMor.Complib;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime.Attribute;
@@ -8,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace ZenteNor.PlusHistoria_przesuniec_W {
 /// <summary>
 /// Fills one row of the print table for the current transfer document, keyed by inventory number

@@ -3,14 +3,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using ADK;
-	using ADK.Reports;
-	using ADK.UI;
-	using AMor.Properties;
-	using KPreFree;
 	using System.CodeDom;
 	using KMPRuntime.UI;
-	using KMP;
 
 
 	public partial class Online : System.Windows.Forms.Form

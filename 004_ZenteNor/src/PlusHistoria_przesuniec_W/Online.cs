@@ -6,9 +6,7 @@ using ZenteNor.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Dfs;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Db;
 using KMPRuntime.Attribute;
 using RalsaDex;
 

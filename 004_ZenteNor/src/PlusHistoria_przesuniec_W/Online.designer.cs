@@ -5,10 +5,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
     using System.Collections.Generic;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Server;
 
     public partial class Online : System.Windows.Forms.Form
     {

@@ -6,7 +6,6 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.SQL;
 	using KMPRuntime.UI;
 	
 	using ZenteNor;

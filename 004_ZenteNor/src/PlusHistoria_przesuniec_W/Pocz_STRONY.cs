@@ -9,9 +9,6 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Tools;
-    using KMPRuntime.Runtime;
-    using KMPRuntime.ToolsCP;
     using ZenteNor.AllPrograms;
     using Attribute = KMPRuntime.Attribute;
     

@@ -1,16 +1,7 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB.DBA;
-using KMPRuntime.DB.DBA.SQL.Generation;
-using KMPRuntime.DB.DBA.SQL.Execution;
-using KMPRuntime.DB.DBA.Def;
-using KMPRuntime.DB.Common;
-using KMPRuntime.Hardware.Printer;
-using KMPRuntime.Hardware.StiReport;
 using KMPRuntime.Auth;
-using KMPRuntime.Context;
-using KMPRuntime.Context.Scripting;
 
 namespace ZenteNor.PlusHistoria_przesuniec_W {
 	/// <summary>

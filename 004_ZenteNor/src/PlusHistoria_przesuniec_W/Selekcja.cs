@@ -7,16 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Report;
-using KMPRuntime.DB.DBA;
-using KMPRuntime.DB.DBA.DataModel;
-using KMPRuntime.DB.DBA.SQL.Execution;
-using KMPRuntime.DB.DBA.SQL.Query;
-using KMPRuntime.DB.DBA.SQL.Generation;
-using KMPRuntime.DB.DBA.Def;
-using KMPRuntime.DB.Common;
-using KMPRuntime.Hardware.Printer;
-using KMPRuntime.Hardware.StiReport;
-using KMPRuntime.DataStructure;
 
 namespace ZenteNor.PlusHistoria_przesuniec_W {	
 	/// <summary>

@@ -1,7 +1,6 @@
 #pragma warning disable 168
 #pragma warning disable 219
 #pragma warning disable 162
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
-using KMPRuntime.Global;
 using KMPRuntime;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

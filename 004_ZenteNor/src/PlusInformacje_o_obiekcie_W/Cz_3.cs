@@ -7,8 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using static KMPRuntime.Lang.UserFunctions;
-using static KMPRuntime.Lang.Arithmetic;
 using static KMPRuntime.Lang.Strings;
 
 /// <summary>

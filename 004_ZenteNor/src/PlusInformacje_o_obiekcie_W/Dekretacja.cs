@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.UI.Windows.Forms;
 using System;
 using System.Data;
 

@@ -3,15 +3,9 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Command;
 using KMPRuntime.Database;
-using KMPRuntime.Dialog;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using KMPRuntime.Recordset;
-using KMPRuntime.Security;
-using KMPRuntime.Utility;
 
 using ZenteNor.PlusInformacje_o_obiekcie_W;
 

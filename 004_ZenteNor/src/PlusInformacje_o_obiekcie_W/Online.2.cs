@@ -7,9 +7,6 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
-    using KMPRuntime.Imaging;
-    using KMPRuntime.IO;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
 

@@ -2,9 +2,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using KMPRuntime.Variables;
     using KMPRuntime.Flow;
-    using KMPRuntime.KM;
     
     public partial class Online: System.Windows.Forms.Form
     {

@@ -3,15 +3,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Odbc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Forms;
-using KMPRuntime.Lang.Interop;
-using KMPRuntime.Lang.Widgets;
-using KMPRuntime.Runtime.VisualDesign;
-using AMor.UslugiIT;
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
 	// Generated from form 'PlusInformacje_o_obiekcie_W'

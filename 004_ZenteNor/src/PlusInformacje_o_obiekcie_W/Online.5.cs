@@ -5,7 +5,6 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 	using KMPRuntime.Flow;
 	using System.Windows.Forms;
 	using System.Collections;
-	using AP_model.Uprawnienia;
 	using RalsaDex;
 
 	public partial class Online: System.Windows.Forms.Form

@@ -10,7 +10,6 @@ using str = KMPRuntime.Lang.Strings;
 using sender = KMPRuntime.Lang.Sender;
 using key = KMPRuntime.Lang.Keyboard;
 using file = KMPRuntime.Lang.File;
-using ZenteNor.MasterUsings;
 using ZenteNor;
 
 

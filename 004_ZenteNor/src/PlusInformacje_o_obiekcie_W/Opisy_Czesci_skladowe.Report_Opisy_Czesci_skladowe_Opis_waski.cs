@@ -5,10 +5,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Resource;
-using KMPRuntime.Database.Table;
-using KMPRuntime.Communication;
-using AMor.Kontrola;
 
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {

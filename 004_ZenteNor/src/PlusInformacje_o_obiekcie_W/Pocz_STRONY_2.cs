@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using AMor.CooperatingWithSuper;
-using AMor.Lang;
 using RalsaDex;
 
 namespace ZenteNor.PlusInformacje_o_obiekcie_W

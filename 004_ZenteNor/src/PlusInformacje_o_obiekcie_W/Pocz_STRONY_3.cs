@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using System.Data.SqlClient;
 using KMPRuntime.Flow;
-using KMPRuntime.ActiveData.SqlActiveData;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tables;
 using ZenteNor.AllPrograms; 
 
 namespace ZenteNor.PlusInformacje_o_obiekcie_W { 

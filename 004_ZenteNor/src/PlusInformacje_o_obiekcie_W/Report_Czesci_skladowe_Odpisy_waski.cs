@@ -3,9 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using ZenteNor;
-using AMor.Lang;
 using RalsaDex;
-using AMor.Interface;
 
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {

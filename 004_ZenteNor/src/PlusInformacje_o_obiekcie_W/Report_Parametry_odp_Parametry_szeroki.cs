@@ -2,7 +2,6 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
 	using KMPRuntime.Report;
 	using KMPRuntime.Lang;
-	using KMPRuntime.IOTable;
 	
 	/// <summary>
 	/// Wide screen for the depreciation settings of one asset, with the monthly amounts for both

@@ -2,7 +2,6 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
 	using KMPRuntime.Report;
 	using KMPRuntime.Lang;
-	using KMPRuntime.IOTable;
 	
 	/// <summary>
 	/// Narrow screen with the same settings block as the wide one, but without the month table. Its

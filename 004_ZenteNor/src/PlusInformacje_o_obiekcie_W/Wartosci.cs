@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Table;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor;

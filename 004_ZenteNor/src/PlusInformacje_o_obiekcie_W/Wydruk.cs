@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using RalsaDex;
-using AMor.Reports;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {

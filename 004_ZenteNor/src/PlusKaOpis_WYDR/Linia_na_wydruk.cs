@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Base;
-using KMPRuntime.Params;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using RalsaDex;

@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Auxiliary;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using AMor.Auxiliary;
 using RalsaDex;
-using KMPRuntime.GUIControls;
 
 namespace ZenteNor.PlusKaOpis_WYDR
 {

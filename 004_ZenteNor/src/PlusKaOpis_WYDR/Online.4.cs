@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using AmorExtensions;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
-using ZenteNor.Main_Program.Messages;
-using AMor.ProcedureClasses;
 using System.Reflection.Emit;
 using ZenteNor.Main_Program;
 #pragma warning disable  1635

@@ -5,14 +5,6 @@ namespace ZenteNor.PlusKaOpis_WYDR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
-	using Assortment;
-	using ZenteNor.PlusKaOpis_WYDR.Forms;
-	using ZenteNor.PlusKaOpis_WYDR.Procedures;
-	using ZenteNor.PlusKaOpis_WYDR.RuleSets;
-	using ZenteNor.PlusKaOpis_WYDR.Rules;
-	using ZenteNor.PlusKaOpis_WYDR.FormTemplates;
-	using ZenteNor.PlusKaOpis_WYDR.Windows;
 	
 	public partial class Online : Form
 	{

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.RecordSource;
 using KMPRuntime.Attribute;
 
 using RalsaDex;

@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Concurrency;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Operators;
-using KMPRuntime.RPC;
-using KMPRuntime.Streaming;
 
 using RalsaDex;
 

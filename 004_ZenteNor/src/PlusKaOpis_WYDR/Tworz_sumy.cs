@@ -1,12 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Rdata;
-using KMPRuntime.Compare;
-using KMPRuntime.Internal;
 using KMPRuntime.Attribute;
-using KMPRuntime.Validation;
 using KMPRuntime.Database;
-using KMPRuntime.Flash;
 using RalsaDex;
 using DColour=System.Drawing.Color;
 using APoint=System.Drawing.Point;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using Rekord = KMPRuntime.UI.Rekord;

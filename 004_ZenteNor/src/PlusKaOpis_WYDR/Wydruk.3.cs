@@ -1,20 +1,12 @@
 using KMPRuntime;
-using KMPRuntime.KPA;
 using KMPRuntime.Attribute;
-using KMPRuntime.WindowsForms;
 using System.Windows.Forms;
-using KMPRuntime.Persistence;
-using KMPRuntime.SQL;
-using KMPRuntime.CurrentSessionTransaction;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Evaluator;
-using KMPRuntime.Transaction;
 using KMPRuntime.Report;
 
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using RalsaDex.Complex;
 namespace ZenteNor.PlusKaOpis_WYDR
 {
 public partial class Wydruk : System.Windows.Forms.Form

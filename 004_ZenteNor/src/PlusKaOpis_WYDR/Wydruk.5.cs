@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;

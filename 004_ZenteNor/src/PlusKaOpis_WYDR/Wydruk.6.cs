@@ -5,23 +5,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Xbase;
 using KMPRuntime.UI;
-using KMP.RegExp;
-using KMPRuntime.Data;
-using KMPRuntime.SqlCommand;
 using ZenteNor.PlusKaOpis_WYDR;
 using ZenteNor.AllPrograms;
-using KMPRuntime.AsyncModule;
-using KMPRuntime.AsyncModule.CellModel;
-using KMPRuntime.AsyncModule.WbkModel;
-using KMPRuntime.AsyncModule.XlsxModel;
-using KMPRuntime.AsyncModule.CsvModel;
-using KMPRuntime.AsyncModule.XmlModel;
-using KMPRuntime.AsyncModule.PrintModel;
-using KMPRuntime.AsyncModule.Query;
-using KMPRuntime.AsyncModule.Cell;
-using KMPRuntime.AsyncModule.Table;
 
 namespace ZenteNor.PlusKaOpis_WYDR {
 	public partial class Wydruk : Form

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.SQL;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace ZenteNor.PlusKaOpis_WYDR {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using KMPRuntime.SQL;
-using KMPRuntime.Storage;
-using KMPRuntime.Xml;
 using ZenteNor;
 using ZenteNor.PlusKaOpis_WYDR;
 namespace ZenteNor.PlusKaOpis_WYDR  {
