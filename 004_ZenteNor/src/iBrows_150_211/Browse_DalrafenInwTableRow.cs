@@ -4,7 +4,6 @@ namespace ZenteNor.iBrows_150_211
     using System.Collections.Generic;
     using System.Windows.Forms;
     
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -7,13 +7,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using KMPRuntime;
-using KMPRuntime.Data;
 using Model = RalsaDex;
 using ZenteNor;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Composite;
 
 namespace ZenteNor.iBrows_150_211
 {

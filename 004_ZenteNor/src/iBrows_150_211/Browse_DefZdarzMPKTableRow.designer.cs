@@ -6,23 +6,13 @@ namespace ZenteNor.iBrows_150_211
     using System.Drawing;
 
     using KMPRuntime;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
-    using KMPRuntime.Enums;
     using KMPRuntime.Flow;
-    using KMPRuntime.Portability;
     using KMPRuntime.UI;
 
     using RalsaDex;
-    using ZenteNor.Model.Enums;
-    using ZenteNor.Model.Interfaces;
-    using ZenteNor.Model.Entities;
-    using ZenteNor.Model.Enums.DictTypes;
 
-    using ZenteNor.iBrows_150;
-    using ZenteNor.iBrows_150.Controllers;
     using ZenteNor.iBrows_150_211;
-    using ZenteNor.iBrows_150_211.Controllers;
 
 public class Browse_DefZdarzMPKTableRow : System.Windows.Forms.UserControl
 {

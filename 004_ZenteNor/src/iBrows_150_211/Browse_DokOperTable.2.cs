@@ -5,22 +5,13 @@ using System.IO;
 using System.Data;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Program;
-using KMPRuntime.History;
-using KMPRuntime.FormsBuilder;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Utils;
 
-using Barkod;
-using KMPRuntime.Barkod;
-using KMPRuntime.FormsBuilder.DataTypes;
 
 using System.Windows.Forms;
-using KMPRuntime.Xml;
 
 namespace ZenteNor.iBrows_150_211
 	{

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Tree;
-using KMPRuntime.MSG;
 
 using RalsaDex;
 using ZenteNor.iBrows_150_211;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
-using AMor.iRecs_150_211;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime;
-using ZenteNor.DBEntities;
 
 namespace ZenteNor.iBrows_150_211
 {

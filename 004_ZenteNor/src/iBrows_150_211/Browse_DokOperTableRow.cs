@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.Helpers;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Commands;
-using KMPRuntime.Host;
 
 namespace ZenteNor.iBrows_150_211
 {

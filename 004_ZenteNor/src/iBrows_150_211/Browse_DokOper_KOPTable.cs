@@ -4,14 +4,9 @@ using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Utils;
 using KMPRuntime.Flow;
-using KMPRuntime.DataTypes;
-using KMPRuntime.Database.Helpers;
 using RalsaDex;
-using KMPRuntime.UI.Variances;
 
 namespace ZenteNor.iBrows_150_211{
     public partial class Browse_DokOper_KOPTable : UserControl {

@@ -6,12 +6,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using ZenteNor.Common;
-using ZenteNor.Properties;
-using ZenteNor.iShared;
-using ZenteNor.iShared.MT1;
-using ZenteNor.iShared.MT2;
-using KMPStandardBusinessDialogs;
 using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211 {

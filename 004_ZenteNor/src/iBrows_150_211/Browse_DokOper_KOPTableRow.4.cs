@@ -1,12 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using ZenteNor.iFormsForDB_150_211;
-using ZenteNor.iFormsForDB_120_122;
-using AMModelDll_120_122;
-using AMModelDll_150_211;
-using DAO = EWM_App1_Ralsavex.DocSOperation;
-using DocEntry;
-using KadrowaEntry;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -5,8 +5,6 @@ namespace ZenteNor.iBrows_150_211 {
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using ZenteNor;
-    using AMor.Component;
-    using A2.Model;
     using KMPRuntime.UI;
     
     

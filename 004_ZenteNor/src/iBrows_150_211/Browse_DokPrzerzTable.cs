@@ -5,7 +5,6 @@ using System.Data;
 using System.ComponentModel;
 
 
-using KMPLib = KMPRuntime.Lib;
 
 
 using KMPRuntime.Attribute;
@@ -13,7 +12,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Rts;
 
 using Model = RalsaDex;
 

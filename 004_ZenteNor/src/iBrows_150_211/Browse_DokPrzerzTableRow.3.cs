@@ -7,7 +7,6 @@ namespace ZenteNor.iBrows_150_211
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using DC = ZenteNor.iTrans_Types_003.DomainConstants;
 	using ZenteNor;
 	using ZenteNor.iBrows_150_211;
 	

@@ -1,7 +1,4 @@
 using System;
-using KMPRuntime.Collections;
-using KMPRuntime.Core;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor;

@@ -3,13 +3,9 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Rts;
-using KMPRuntime.Rts.Modes;
 using System.Collections.Generic;
-using DBExchange;
 
 namespace ZenteNor.iBrows_150_211
 {

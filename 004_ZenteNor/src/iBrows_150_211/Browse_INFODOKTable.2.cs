@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Control;
 using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211

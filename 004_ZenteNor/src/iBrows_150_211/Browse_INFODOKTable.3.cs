@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using KMPRuntime.Context;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Model;
 
 
-using AMor.iProgs_150_211;
 using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211

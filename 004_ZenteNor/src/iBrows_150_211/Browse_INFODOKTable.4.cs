@@ -3,31 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CalsalorCommon;
 using ZenteNor.iBrows_150_211;
-using AMor.TABLES_150_212;
 using System.Linq;
-using CALSALORRuntime.Messages;
-using CALSALORRuntime.Data;
-using CALSALORRuntime.Data.Binding;
-using CALSALORRuntime.Data.Query;
-using CALSALORRuntime.Data.Entity;
-using CALSALORRuntime.Data.EDM;
-using CALSALORRuntime.Model;
-using CALSALORRuntime;
-using CALSALORRuntime.Security;
-using CALSALORRuntime.UI;
-using CALSALORRuntime.UI.Commands;
-using CALSALORRuntime.UI.Interop;
-using CALSALORRuntime.Data.Serialization;
-using CALSALORRuntime.Faults.Security;
-using CALSALORRuntime.Faults.Data.Entity;
-using CALSALORRuntime.Abstract;
-using CALSALORRuntime.Objects.Shared;
-using CALSALORRuntime.UI.MenuTool;
-using CALSALORRuntime.UI.MenuTool.WinForms;
-using AMor.Logic;
-using CALSALORRuntime.Windows.Embedding;
 
 namespace ZenteNor.iBrows_150_211
 {

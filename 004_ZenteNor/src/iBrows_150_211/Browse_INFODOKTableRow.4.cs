@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using AMor.logic_150_211.Browse_INFODOK;
-using RalsaDex_150.Browse_INFODOK;
 
 namespace ZenteNor.iBrows_150_211
 {

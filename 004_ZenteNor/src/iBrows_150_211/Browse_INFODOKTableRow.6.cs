@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using AMor.iModel_150_211;
-using KMPRuntime.ApiClient;
-using KMPRuntime.ApiCollection;
 using KMPRuntime.UI;
 
 namespace ZenteNor.iBrows_150_211

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
-using KMP.Runtime ;
 
 namespace ZenteNor.iBrows_150_211 {
 public partial class Browse_INFODOKTableRow : UserControl {

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks.Browse;
-using KMPRuntime.Queries;
 
 using ZenteNor;
-using AMor.Domain;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
-using ZenteNor.Dictionary;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
@@ -10,7 +9,6 @@ using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 namespace ZenteNor.iBrows_150_211{
   public class Browse_KaPrefTable : UserControl{
 	public FieldStack reflect;

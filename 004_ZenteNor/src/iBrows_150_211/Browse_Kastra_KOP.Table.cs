@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Application;
 using RalsaDex;
 namespace ZenteNor.iBrows_150_211
 {

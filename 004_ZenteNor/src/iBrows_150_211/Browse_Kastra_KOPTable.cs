@@ -1,4 +1,3 @@
-using KMPRuntime.Log;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

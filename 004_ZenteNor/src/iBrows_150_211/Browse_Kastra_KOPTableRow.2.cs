@@ -4,13 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Constants;
 using ZenteNor.iBrows_150_211;
 
-using ZenteNor.iBrows_150_211.Model;
-using ZenteNor.iBrows_150_211.View;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using KMPProject;
 using KMPRuntime;
-using KMPRuntime.Statement;
-using KMPRuntime.Expression;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPMenu;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using ZenteNor.iModels;
 
 namespace ZenteNor.iBrows_150_211 {
 public partial class Browse_Kastra_KOPTableRow {

@@ -5,8 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Confirm;
-using KMPRuntime.Status;
 using KMPRuntime.Lang;
 using RalsaDex;
 

@@ -1,17 +1,10 @@
 using System.Runtime.Versioning;
 using System.Reflection.Emit;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
 using KMPRuntime.Attribute;
-using KMPRuntime.Properties;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Encryption;
-using KMPRuntime.Drivers;
-using KMPRuntime.Query;
-using KMPRuntime.Communication;
-using KMPRuntime.KmpProject;
 using ZenteNor;
 using System.ComponentModel;
 using System.Drawing;

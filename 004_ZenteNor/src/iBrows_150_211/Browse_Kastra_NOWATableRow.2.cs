@@ -5,7 +5,6 @@ using ZenteNor;
 
 namespace ZenteNor.iBrows_150_211
 {
-    using KMPRuntime.Execution;
     using KMPRuntime.UI;
     using System.Drawing.Printing;
     using System.Windows.Forms;

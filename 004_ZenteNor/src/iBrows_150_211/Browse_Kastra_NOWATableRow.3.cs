@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ZenteNor.iBrows_150_211;
-using AMor.iRecords_120_211;
-using AMor.iJednos_200_211;
-using AMor.iForms_230_211;
 using KMPRuntime.Flow;
-using KMPRuntime.ExecutionControl;
 namespace ZenteNor.iBrows_150_211
 { 	
 	public partial class Browse_Kastra_NOWATableRow : UserControl

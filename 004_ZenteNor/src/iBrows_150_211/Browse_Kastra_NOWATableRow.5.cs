@@ -4,21 +4,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using CALSALORRuntime;
-using CALSALORRuntime.UI;
-using CALSALORRuntime.RequestManager;
-using CALSALORRuntime.DetailRow;
-using AMor.iAbout_015;
 using ZenteNor.iBrows_150_211;
-using ZenteNor.iBrows_150_211.Queries;
-using AMor.iData_000;
-using AMor.iData_130;
-using AMor.iData_150_211;
-using AMor.iData_150_211.Queries;
-using AMor.iData_150_211.Cache;
-using AMor.iReports_040;
-using AMor.iReports_150;
-using AMor.iReports_150.Br150_211_Queries;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -6,15 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data;
 using System.Data.SqlTypes;
 using KMPRuntime.UI;
-using KMPRuntime.Xsl;
-using KMPRuntime.Tools;
-using KMPRuntime.Const;
-using ListViewItem = KMPRuntime.UI.ListViewItem;
-using ColumnHeader = KMPRuntime.UI.ColumnHeader;
 using StdListView = System.Windows.Forms.ListView;
 using TreeNode = System.Windows.Forms.TreeNode;
 using Button = System.Windows.Forms.Button;
@@ -22,8 +15,6 @@ using DateTimeEditor = System.Windows.Forms.DateTimePicker;
 using MonthCalendar = System.Windows.Forms.MonthCalendar;
 using FlagEditor = System.Windows.Forms.CheckBox;
 using RepeatButton = System.Windows.Forms.Button;
-using CheckComboBox = KMPRuntime.UI.CheckComboBox;
-using AplicationTree = KMPRuntime.UI.Tree;
 using ZenteNor.iBrows_150_211;
 
 #endregion Użyj

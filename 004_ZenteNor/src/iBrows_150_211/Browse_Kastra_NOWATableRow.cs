@@ -4,10 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.KmpDataSet;
-using KMPRuntime.Localization;
 using KMPRuntime.UI;
 
 #endregion Using directives

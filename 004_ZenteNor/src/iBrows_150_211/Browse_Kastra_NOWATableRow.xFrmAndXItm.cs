@@ -3,7 +3,6 @@ namespace ZenteNor.iBrows_150_211 {
     using System.Drawing;
     using System.Windows.Forms;
     using AMd = RalsaDex;
-    using KMPD = KMPRuntime.Data;
     using KMPR = KMPRuntime;
     using KMPU = KMPRuntime.UI;
 

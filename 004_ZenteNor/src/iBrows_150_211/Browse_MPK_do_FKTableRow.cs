@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using System.Timers;
 using Microsoft.Win32;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
 using RalsaDex;
 using ZenteNor.iBrows_150_211;
 

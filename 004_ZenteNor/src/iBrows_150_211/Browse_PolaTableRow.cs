@@ -3,13 +3,9 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.KMPBase.Entity.SQLRecord;
-using ZenteNor.KMPBase.Entity.Display;
-using ZenteNor.KMPBase.Entity.Display.DisplayHandler;
 
 namespace ZenteNor.iBrows_150_211 {
 	/// <summary>

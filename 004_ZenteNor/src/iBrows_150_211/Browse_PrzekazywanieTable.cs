@@ -11,7 +11,6 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Configuration;
     using RalsaDex;
     
     #endregion

@@ -6,13 +6,9 @@ namespace ZenteNor.iBrows_150_211
 	using System.Drawing;
 	using System.Windows.Forms;
 	using KMPRuntime;
-	using KMPRuntime.Geometry;
 	using KMPRuntime.Lang;
-	using KMPRuntime.SQL;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using ZenteNor.iBrows_150_211.Globals;
-	using ZenteNor.iBrows_150_211.Tables;
 	using System.Collections.Generic;
 	
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using ZenteNor.iBrows_150_211;

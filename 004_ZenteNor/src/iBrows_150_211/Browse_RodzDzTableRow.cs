@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using ModelZenteNor.Tables;
 using KMPRuntime.UI;
 namespace ZenteNor.iBrows_150_211
 

@@ -3,9 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Config;
-using KMPRuntime.Db;
-using KMPRuntime.Collections;
 namespace ZenteNor.iBrows_150_211
 {
   /// <summary>

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Reporting;
 using ZenteNor.iBrows_150_211;
 
 namespace ZenteNor.iBrows_150_211

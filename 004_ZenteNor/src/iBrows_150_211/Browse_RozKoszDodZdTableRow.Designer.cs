@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

@@ -5,12 +5,9 @@ namespace ZenteNor.iBrows_150_211
    using System.Collections;
    using System.Windows.Forms;
    using KMPRuntime;
-   using KMPRuntime.Data;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.Exceptions;
    using KMPRuntime.Flow;
    using KMPRuntime.UI;
-   using KMPRuntime.UI.Chart;
    
    /// <summary>
    /// This class presents data of AMRozKosz table on the Browse_RozKosz task in tabluar form.

@@ -8,7 +8,6 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Data;
     
     public class Browse_RozKosz_KOPTableRow : UserControl
     {

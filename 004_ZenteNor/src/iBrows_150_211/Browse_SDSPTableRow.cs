@@ -4,14 +4,8 @@ namespace ZenteNor.iBrows_150_211
 	using System.Collections.Generic;
 	using KMPRuntime;
 	using KMPRuntime.Flow;
-	using KMPRuntime.DB;
-	using KMPRuntime.Data;
-	using KMPRuntime.Task;
 	using KMPRuntime.UI;
-	using KMPRuntime.UDP;
-	using KMPRuntime.DDE;
 	using KMPRuntime.Lang;
-	using KMPRuntime.KMPCOMAccess;
 	using System.Drawing;
 	using System.Windows.Forms;
 

@@ -3,20 +3,9 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Threading;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenteNor.iTables_150_211;
-using ZenteNor.iTables_150_211.Lists;
 using ZenteNor.iBrows_150_211;
-using ZenteNor.iBrows_150_211.Lists;
-using ZenteNor.iReports_150_211;
-using ZenteNor.iForms_150_211;
-using ZenteNor.iForms_150_211.Lists;
-using ZenteNor.iReports_150_211.Lists;
-using ZenteNor.Access_150_211;
-using ZenteNor.Access_150_211.Lists;
 
 namespace ZenteNor.iBrows_150_211 {
 /// <summary>

@@ -4,14 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 
-using ZenteNor.model;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -11,7 +11,6 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.System;
     using RalsaDex;
 
     public class Browse_SKontTable : System.Windows.Forms.UserControl

@@ -3,17 +3,10 @@ namespace ZenteNor.iBrows_150_211 {
     using System.Collections;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Connection;
-    using KMPRuntime.Db;
-    using KMPRuntime.Exec;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.DbExpr;
     using KMPRuntime.Flow;
-    using KMPRuntime.Structs;
     using KMPRuntime.UI;
-    using KMPRuntime.Win32;
 
-    using ZenteNor.Model.Tables;
 
     /// <summary>
     /// One row of the SKont browse grid: nine editors bound to the current record of the task's

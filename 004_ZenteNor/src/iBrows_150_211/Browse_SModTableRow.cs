@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Control;
 using System.Drawing;
 
 namespace ZenteNor.iBrows_150_211

@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Connectivity;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using RalsaDex.BusinessEntity;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -5,14 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using RalsaDex;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Puma;
-using static ZenteNor.Model.Values;
-using KMPRuntime.Logic.Builtin;
-using static KMPRuntime.Extern.NativeMethods;
 
 namespace ZenteNor.iBrows_150_211 {
 /// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Data;
-using KMPRuntime.Security;
 
-using ELREVAN.RalsaDex;
 
 namespace ZenteNor.iBrows_150_211
 {

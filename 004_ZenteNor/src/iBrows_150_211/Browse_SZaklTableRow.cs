@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.PropertyAdapters;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 
 namespace ZenteNor.iBrows_150_211

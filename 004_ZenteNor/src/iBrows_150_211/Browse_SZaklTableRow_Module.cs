@@ -6,13 +6,7 @@ using System.Resources;
 
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
-using KMPRuntime.Query;
 using KMPRuntime.Flow;
-using KMPRuntime.Cache;
-using KMPRuntime.Security;
-using KMPRuntime.Core.Printing;
-using KMPRuntime.Core;
 
 #pragma warning disable 108,162
 namespace ZenteNor.iBrows_150_211

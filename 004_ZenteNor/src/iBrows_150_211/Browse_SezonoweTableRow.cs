@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Api;
 using ZenteNor;
-using AMor.Properties;
 using KMPRuntime.UI;
-using AMor.Tables;
 
 namespace ZenteNor.iBrows_150_211
 {

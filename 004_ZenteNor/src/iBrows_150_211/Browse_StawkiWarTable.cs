@@ -6,12 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.ClassLibraryStandard;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
-using KMPRuntime.Local;
 using KMPRuntime.UI;
 using RalsaDex;
 

@@ -1,7 +1,6 @@
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.VPL;
 using ZenteNor.iBrows_150_211;
 using System.Windows.Forms;
 using System.Drawing;

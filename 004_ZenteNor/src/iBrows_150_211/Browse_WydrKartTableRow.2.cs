@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ZenteNor.Server;
 using RalsaDex;
 using KMPRuntime.Lang;
-using KMPRuntime.Action;
 using KMPRuntime.Flow;
 using ZenteNor;
 

@@ -2,15 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Config;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.PQL;
-using KMPRuntime.Data;
-using KMPRuntime.Widget;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Speedy;
 
 using RalsaDex;
 

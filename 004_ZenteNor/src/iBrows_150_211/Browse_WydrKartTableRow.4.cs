@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using ZenteNor.App;
 using RalsaDex;
 
 namespace ZenteNor.iBrows_150_211

@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using ZenteNor.Common;
-using ZenteNor.DAO;
-using ZenteNor.DAO.FastObjects;
 using RalsaDex;
-using KMPRuntime.Data;
-using KMPRuntime.DB;
-using KMPRuntime.DB.XBase;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
 
 namespace ZenteNor.iBrows_150_211 {

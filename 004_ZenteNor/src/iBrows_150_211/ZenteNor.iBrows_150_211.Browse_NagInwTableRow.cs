@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.Lang;using KMPRuntime.Flow;using KMPRuntime.Db;
 using KMPRuntime.UI;
 
 

@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Global;
 
 namespace ZenteNor.iBrows_150_211
 {

@@ -6,14 +6,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using ZenteNor.iBrows_Model_150_211;
-using KompasModel= ZenteNor.iBrows_Model_150_211.KompasModel;
-using KMPModel= ZenteNor.iBrows_Model_150_211;
-using KMQLEngineCommon;
-using KMQLSupport;
-using KMQLRuntime;
-using KMQLRuntimeHelpers;
-using KMQLClientSupport;
 using KMPRuntime;
 
 

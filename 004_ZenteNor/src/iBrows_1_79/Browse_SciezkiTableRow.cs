@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.DebugConsole;
 using KMPRuntime.Flow;
-using KMPRuntime.Library;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 
 namespace ZenteNor.iBrows_1_79

@@ -4,14 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using System.Collections.Generic;
-using ZenteNor.iModel_1_79;
-using CERTLib;
 using KMPRuntime;
-using FormAppLib;
-using ZenteNor_Win;
-using ZenteNor_Win.Linker;
-using ZenteNor_Win.User;
-using ZenteNor_Win.Misc;
 using ZenteNor;
 namespace ZenteNor.iBrows_1_79
 {

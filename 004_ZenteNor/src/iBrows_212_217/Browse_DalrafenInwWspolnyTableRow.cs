@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Logic;
-using KMPRuntime.CommonModel;
 using Common = KMPRuntime.Lang.Common;
 using ZenteNor.iBrows_212_217;
 

@@ -11,7 +11,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Lang.Extension;
 namespace ZenteNor.iExport_150_211
 {
    	/// <summary>

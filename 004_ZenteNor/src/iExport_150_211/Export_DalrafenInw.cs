@@ -8,9 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Settings;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using RalsaDex;
 
 namespace ZenteNor.iExport_150_211 {

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Report;
-using KMPRuntime.Data.OleDb;
 using KMPRuntime.Lang;
-using KMPRuntime.Streams;
 namespace ZenteNor.iExport_150_211
 {
     public class Report_Export_CzSklad_NOWE_Export_CzSklad_NOWE : TextOutputForm

@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Settings;
 using KMPRuntime.UI;
 using RalsaDex;
 

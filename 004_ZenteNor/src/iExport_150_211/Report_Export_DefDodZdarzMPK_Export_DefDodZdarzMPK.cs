@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 using RalsaDex;
 using ZenteNor.iExport_150_211;
 using KMPRuntime;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.Basic;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
 using RalsaDex;
 

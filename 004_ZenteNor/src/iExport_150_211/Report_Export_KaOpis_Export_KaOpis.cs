@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime;
-using KMPRuntime.Asp;
-using KMPRuntime.Xml;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iExport_150_211

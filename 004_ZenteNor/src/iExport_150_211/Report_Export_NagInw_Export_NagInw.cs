@@ -1,9 +1,5 @@
-using KMPRuntime.Data;
-using KMPRuntime.Comm;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using ZenteNor.iModel.Enum;
-using KMPRuntime.Ext;
 
 namespace ZenteNor.iExport_150_211
 {

@@ -1,5 +1,4 @@
 using KMPRuntime.Report;
-using ZenteNor.iExport_150_211.Model;
 
 namespace ZenteNor.iExport_150_211
 {

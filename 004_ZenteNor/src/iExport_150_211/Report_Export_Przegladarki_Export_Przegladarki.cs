@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Str;
-using KMPRuntime.Ecd;
-using KMPRuntime.MutexO;
-using KMPRuntime.FileR;
-using KMPRuntime.ArgumentO;
 #pragma warning disable 0108
 #pragma warning disable 1591
 namespace ZenteNor.iExport_150_211

@@ -1,20 +1,7 @@
 using System;
 using System.Windows;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.DataCarriers;
-using KMPRuntime.VFP.Lang;
-using KMPRuntime.VFP.Lang.Structures;
-using KMPRuntime.VFP.Data;
-using KMPRuntime.VFP.DataCarriers;
-using KMPRuntime.VFP.DataCarriers.Cursor;
-using KMPRuntime.VFP.Report;
-using KMPRuntime.VFP.Files;
-using KMPRuntime.VFP.Forms;
-using KMPRuntime.VFP.Files.DBF;
-using KMPRuntime.VFP.Files.FPT;
-using KMPRuntime.VFP.Files.IDX;
 namespace ZenteNor.iExport_150_211 {
 	///<summary><para>Formularz raportu <c>Export_Przekazywanie_Export_Przekazywanie</c>.</para></summary>
 	public class Report_Export_Przekazywanie_Export_Przekazywanie

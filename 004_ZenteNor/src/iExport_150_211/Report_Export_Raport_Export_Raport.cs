@@ -1,4 +1,3 @@
-using KMPRuntime.KmpCommon;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

@@ -1,9 +1,4 @@
-using KMPRuntime.Db;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using ZenteNor.iReport_001_050;
-using ZenteNor.iPlat_101_200;
-using ZenteNor.iSlownik_1_100;
 using Lang = KMPRuntime.Lang;
 
 namespace ZenteNor.iExport_150_211

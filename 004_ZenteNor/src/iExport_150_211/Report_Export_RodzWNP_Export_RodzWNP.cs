@@ -1,13 +1,10 @@
 using KMP = KMPRuntime;
 using Lang = KMPRuntime.Lang;
-using DB = KMPRuntime.DB;
 using Collections = System.Collections;
 using DataSet = System.Data.DataSet;
 
 
 using RalsaDex;
-using AMor.Collection;
-using AMor.Dictionaries;
 
 
 namespace ZenteNor.iExport_150_211

@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.DataManipulation;
-using KMPRuntime.ErrorLog;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Transfer;
 using KMPRuntime.Report;
-using ZenteNor.iDatabase_50_91;
-using ZenteNor.iClasses_130;
 
 namespace ZenteNor.iExport_150_211 {
     public class Report_Export_SDSP_Export_SDSP : KMPRuntime.Report.TextOutputForm {

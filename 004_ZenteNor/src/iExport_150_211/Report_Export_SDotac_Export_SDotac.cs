@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Script;
 namespace ZenteNor.iExport_150_211
 {
   public class Report_Export_SDotac_Export_SDotac:

@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 
 namespace ZenteNor.iExport_150_211
 {

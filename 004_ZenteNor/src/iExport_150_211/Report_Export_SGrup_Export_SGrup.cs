@@ -3,9 +3,7 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.DataLink;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 
 using ZenteNor.iExport_150_211;
 

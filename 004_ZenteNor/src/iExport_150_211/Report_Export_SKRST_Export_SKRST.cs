@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Data.SQLite;
-using KMPRuntime.Data.Oracle;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iExport_150_211 {

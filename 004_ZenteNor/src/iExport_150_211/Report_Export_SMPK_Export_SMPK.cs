@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using BIS.iModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQLUtil;
-using KMPRuntime.BisSQL;
-using KMPRuntime.Dezert;
-using KMPRuntime.Dialogi;
-using KMPRuntime.Kontrolki;
 
 namespace ZenteNor.iExport_150_211 
 {

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
-using ZenteNor.iTabl;
 
 namespace ZenteNor.iExport_150_211 {
 public class Report_Export_SOperacji_Export_SOperacji : TextOutputForm {

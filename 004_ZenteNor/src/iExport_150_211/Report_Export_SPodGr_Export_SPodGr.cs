@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 
-using ZenteNor.Model.iExport_150_211.Report_Export_SPodGr;
 
 namespace ZenteNor.iExport_150_211
 {

@@ -1,12 +1,6 @@
 using System.Data.OleDb;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
 using KMPRuntime.Report;
-using KMPRuntime.Event;
-using KMPRuntime.Prozess;
-using KMPRuntime.Table;
-using KMPRuntime.Date;
-using KMPRuntime.Print;
 using static KMPRuntime.Report.TextOutputForm;
 namespace ZenteNor.iExport_150_211
 {

@@ -4,7 +4,6 @@ namespace ZenteNor.iExport_150_211
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Data;
 
     /// <summary>
     /// Lays out one fixed-width export line for a standard depreciation rate row; Generate and Read

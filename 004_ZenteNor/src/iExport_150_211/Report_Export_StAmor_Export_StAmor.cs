@@ -1,8 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
-using KMPRuntime.Text;
-using KMPRuntime.IO;
 
 namespace ZenteNor.iExport_150_211
 {

@@ -1,8 +1,6 @@
 using RalsaDex;
 using KMPRuntime.Lang;
-using KMPRuntime.ORM;
 using KMPRuntime.Report;
-using KMPRuntime.XML;
 using System.Windows.Forms;
 
 namespace ZenteNor.iExport_150_211

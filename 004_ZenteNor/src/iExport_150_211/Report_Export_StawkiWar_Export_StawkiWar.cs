@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using AMor.iModel;
-using AMor.Run;
-using AMor.Logika;
 
 
 namespace ZenteNor.iExport_150_211

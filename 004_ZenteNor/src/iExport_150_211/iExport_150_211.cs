@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iExport_150_211

@@ -1,6 +1,5 @@
 namespace ZenteNor.iExport_1_79
 {
-  using KMPRuntime.Dbf;
   
   
   // STDOUT Report

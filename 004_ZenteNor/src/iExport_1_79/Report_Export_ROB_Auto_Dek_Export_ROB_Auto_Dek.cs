@@ -1,10 +1,6 @@
 using System.Data.SqlClient;
-using KMPRuntime.Db;
-using KMPRuntime.Events;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 using KMPRuntime.Report;
-using KMPRuntime.View;
 
 namespace ZenteNor.iExport_1_79 {
     public class Report_Export_ROB_Auto_Dek_Export_ROB_Auto_Dek: TextOutputForm {

@@ -1,30 +1,6 @@
 using KMPRuntime ;
 using KMPRuntime.Lang ;
-using KMPRuntime.Dictionary.Database ;
-using KMPRuntime.Dictionary.Joins ;
-using AMor.Dictionary.Kategoria_Towaru_I_Uslugi ;
-using AMor.Dictionary.Szablony_Plandeku_BDM ;
-using AMor.Dictionary.Plandeki ;
-using AMor.Dictionary.Plandeki_Dostepne_I_BDM ;
 using System.Windows.Forms ;
-using AMor.Dictionary.Systemowe_I_Konfiguracja ;
-using AMor.Dictionary.BDM_Agenda_Logistyczna ;
-using AMor.Dictionary.Sesje ;
-using AMor.Dictionary.Indeksowanie_i_Obiegi_Dokumentow ;
-using AMor.iOperationEntities.iXMLs ;
-using AMor.iOperationEntities.CIT ;
-using KMPRuntime.ErrorHandlingClient ;
-using KMPClientServer.Client.UnknownUser ;
-using AMor.Dictionary.iStatusy ;
-using AMor.Dictionary.Helpers ;
-using AMor.Dictionary.Operacje ;
-using AMor.Dictionary.ROB ;
-using KMPRuntime.SystemProcesses ;
-using KMPClientServer.Server ;
-using AMor.iOperationEntities.iHTMLs ;
-using KMPRuntime.IO.File ;
-using AMor.iOperationEntities.SqlEntity ;
-using AMor.iOperationEntities.DismLogin ;
 
 namespace ZenteNor.iExport_1_79
 {

@@ -1,12 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Memory;
 using KMPRuntime.Lang;
-using KMPRuntime.OperatRS;
-using KMPRuntime.Windows;
 using KMPRuntime.Report;
-using local;
-using local.FuncLib;
-using local.MainProcess;
 
 namespace ZenteNor.iExport_1_79 {
 /// <summary>

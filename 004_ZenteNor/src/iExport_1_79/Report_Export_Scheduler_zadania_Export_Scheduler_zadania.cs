@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Report.Tools;
 
 namespace ZenteNor.iExport_1_79
 {

@@ -7,9 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.Report;
-using KMPRuntime.Service;
 using KMPRuntime.UI;
 
 using ZenteNor.Main_Program;

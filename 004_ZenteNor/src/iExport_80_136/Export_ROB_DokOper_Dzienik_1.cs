@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;

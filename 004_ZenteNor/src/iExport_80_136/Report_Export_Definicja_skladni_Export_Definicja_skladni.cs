@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.DataAccessLayerInterface;
-using KMPRuntime.DataModel;
-using KMPRuntime.BufLib;
 /// <summary>
 /// Export Definicja składni Export_Definicja_skladni
 /// </summary>

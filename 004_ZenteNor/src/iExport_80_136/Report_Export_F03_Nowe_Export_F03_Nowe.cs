@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using KasaModel;
-using KPLplus.LiniaProdukcyjna;
 using KMPRuntime.Report;
-using KPLplus;
-using KMPRuntime.Misc;
 using KMPRuntime.Lang;
 
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,9 +1,6 @@
 using ZenteNor;
 using KMPRuntime;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iExport_80_136

@@ -6,7 +6,6 @@ namespace ZenteNor.iExport_80_136 {
     using KRST = System.String;
     #endregion
     #region Namespace using 
-    using ZenteNor.edKarty;
     #endregion
     /// <summary>
     /// Fixed-width text form for one renumbering record: three pairs of a three-character KRST code

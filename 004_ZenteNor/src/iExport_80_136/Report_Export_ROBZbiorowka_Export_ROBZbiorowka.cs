@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Lang.Locators;
 
 namespace ZenteNor.iExport_80_136
 {

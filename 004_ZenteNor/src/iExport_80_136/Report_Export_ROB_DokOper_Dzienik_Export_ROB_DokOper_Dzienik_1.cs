@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Utils;
-using KMPRuntime.Utils.IO;
 using KMPRuntime.Report;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.AdvDlgs;
-using KMPRuntime.Config;
 
 namespace ZenteNor.iExport_80_136 {
 /// <summary>

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using ZenteNor.iExport_80_136;
-using RalsaDex.TableAmRODzR;
-using AMor.Properties;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.iExport_80_136

@@ -1,8 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
-using KMPRuntime.Data;
 
 using ZenteNor.iExport_80_136;
 

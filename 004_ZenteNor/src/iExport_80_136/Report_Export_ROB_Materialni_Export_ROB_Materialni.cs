@@ -1,6 +1,4 @@
 using RalsaDex;
-using AMor.Pub;
-using KMPRuntime.DBase;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System.Windows.Forms;

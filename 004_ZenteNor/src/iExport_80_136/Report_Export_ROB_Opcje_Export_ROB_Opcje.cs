@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using ZenteNor.Model.Definition;
-using KMPRuntime.Data;
 
 namespace ZenteNor.iExport_80_136
 {

@@ -1,6 +1,5 @@
 using ZenteNor;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iExport_80_136

@@ -3,7 +3,6 @@ namespace ZenteNor.iExport_80_136
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using Report = KMPRuntime.Report.Report;
 
 	/// <summary>
 	/// One-line layout, 31 columns wide, for per-account totals; Generate writes the columns that

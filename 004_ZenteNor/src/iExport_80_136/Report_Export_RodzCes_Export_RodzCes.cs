@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Wui;
 
 #pragma warning disable 108
 using Language = KMPRuntime.Lang.Language;

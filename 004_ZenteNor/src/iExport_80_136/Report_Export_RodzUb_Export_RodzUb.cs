@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Diagnostics;
 using System.Windows.Forms;
 namespace ZenteNor.iExport_80_136
 {

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
 using KMPRuntime;
 
 namespace ZenteNor.iExport_80_136 {

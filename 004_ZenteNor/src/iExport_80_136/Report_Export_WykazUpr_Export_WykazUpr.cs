@@ -1,14 +1,8 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
-using KMPRuntime.Error;
-using KMPRuntime.Dialog;
-using KMPRuntime.Common;
-using KMPRuntime.Vars;
 
 using RalsaDex;
 

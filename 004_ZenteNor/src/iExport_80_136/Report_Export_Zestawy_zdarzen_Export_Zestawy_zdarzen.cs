@@ -2,15 +2,8 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 using System.Data.SqlClient;
 using KMPRuntime.Database;
-using KMPRuntime.Ftp;
-using KMPRuntime.IO;
-using KMPRuntime.Structures;
 using KMPRuntime.Lang;
-using KMPRuntime.Io.Data;
-using KMPRuntime.Graph;
-using KMPRuntime.TextBox;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
 using RalsaDex;
 
 // Plik generowany automatycznie. Prosze nie modyfikowac.

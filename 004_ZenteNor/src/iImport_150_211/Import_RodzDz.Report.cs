@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.iApplication;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iImport_150_211

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Job;
-using ZenteNor.Interface;
 
 namespace ZenteNor.iImport_150_211
 {

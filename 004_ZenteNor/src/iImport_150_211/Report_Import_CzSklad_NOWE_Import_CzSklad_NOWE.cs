@@ -1,10 +1,6 @@
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using AMor.iEdition_190;
-using AMor.Settings;
-using RalsaDex_190;
 using KMPRuntime.Lang;
-using KMPRuntime.Functions;
 
 namespace ZenteNor.iImport_150_211
 {

@@ -1,9 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Setup;
-using KMPRuntime.Util;
-using ZenteNor.DbSchema;
 
 namespace ZenteNor.iImport_150_211 {
 public class Report_Import_DefDodZdarzMPK_Import_DefDodZdarzMPK

@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
-using KMPRuntime.Wnd;
-using KMPRuntime.Input;
-using Application = KMPRuntime.Wnd.Application;
 
 namespace ZenteNor.iImport_150_211 {
 /// <summary>

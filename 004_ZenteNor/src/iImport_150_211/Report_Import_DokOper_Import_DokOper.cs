@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iImport_150_211

@@ -1,14 +1,8 @@
 namespace ZenteNor.iImport_150_211 {
 	using System;
 	using KMPRuntime.Lang;
-	using KMPRuntime.SQLUtils.Query;
-	using KMPRuntime.SQLUtils.Binding;
-	using KMPRuntime.SQLUtils.Function;
 	using System.Windows.Forms;
-	using KMPRuntime.Windows;
-	using KMPRuntime.Collection;
 	using KMPRuntime.Report;
-	using KMPRuntime.Folder;
 
 	public class Report_Import_DokOper_KOP_Import_DokOper_KOP : KMPRuntime.Report.TextOutputForm {
 		private Import_DokOper_KOP parent;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Exceptions;
 
 namespace ZenteNor.iImport_150_211{
     /// <summary>

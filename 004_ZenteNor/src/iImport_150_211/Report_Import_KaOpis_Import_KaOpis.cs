@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Selection;
-using KMPRuntime.Task;
 using KMPRuntime.Report;
-using ZenteNor.iModel;
 
 namespace ZenteNor.iImport_150_211
 {

@@ -1,8 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Base_;
-using ZenteNor.i;
-using ZenteNor.iModel;
 
 namespace ZenteNor.iImport_150_211
 {

@@ -3,8 +3,6 @@ namespace ZenteNor.iImport_150_211
     using System;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Error;
-    using KMPRuntime.Ent;
     using System.Windows.Forms;
 
 

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.FormMRT;
-using KMPRuntime.Table;
-using KMPRuntime.Forms;
-using KMPRuntime.Reports;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace ZenteNor.iImport_150_211

@@ -1,4 +1,3 @@
-using KMPRuntime.DataTable;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

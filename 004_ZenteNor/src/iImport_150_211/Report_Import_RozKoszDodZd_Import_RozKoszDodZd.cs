@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using RalsaDex;
-using RalsaDex.Lang;
-using RalsaDex.Finder;
 using ZenteNor.iImport_150_211;
 
 

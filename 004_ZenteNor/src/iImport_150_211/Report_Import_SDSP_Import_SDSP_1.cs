@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.SYS;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using ZenteNor;
 

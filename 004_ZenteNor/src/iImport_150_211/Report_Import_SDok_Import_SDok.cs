@@ -1,8 +1,5 @@
 using KMPRuntime.Database;
-using KMPRuntime.Log;
 using KMPRuntime.Report;
-using KMPRuntime.TableModel;
-using AMor.Entities;
 using System;
 using Lang = KMPRuntime.Lang;
 

@@ -1,8 +1,6 @@
 namespace ZenteNor.iImport_150_211 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Lang.GUI;
-    using AMor.iModels;
     
     
     public class Report_Import_SGrupWNP_Import_SGrupWNP : KMPRuntime.Report.TextOutputForm {

@@ -1,8 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls_Grafic;
-using KMPRuntime.Data;
-using KMPRuntime.Delegates;
 
 namespace ZenteNor.iImport_150_211
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using KMPRuntime.Data;
-using KMPRuntime.Menu;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZenteNor.Class;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

@@ -3,14 +3,9 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.Common;
-using KMPRuntime.Logic;
 using KMPRuntime.Report;
-using KMPRuntime.DataModel;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
-using KMPRuntime.Runtime;
 using ZenteNor;
-using dPersonalC;
 
     /// <summary>
     /// Maps one fixed-width line of an asset classification record to and from tableAMRoMaj fields;

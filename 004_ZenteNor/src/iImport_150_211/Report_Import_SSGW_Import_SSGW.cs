@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using KMPRuntime.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Database.System;
-using KMPRuntime.Report.Jet;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using RalsaDex;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using KMPRuntime.Resource;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

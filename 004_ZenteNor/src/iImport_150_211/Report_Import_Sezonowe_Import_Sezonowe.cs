@@ -1,11 +1,6 @@
-using KMPRuntime.Log;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Collection;
-using KMPRuntime.Script;
 using KMPRuntime.Lang;
-using KMPRuntime.Import;
-using KMPRuntime.Message;
 namespace ZenteNor.iImport_150_211
 {
 	/// <summary>

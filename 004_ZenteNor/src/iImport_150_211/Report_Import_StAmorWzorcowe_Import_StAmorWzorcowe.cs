@@ -1,10 +1,6 @@
 using KMPRuntime.Database;
-using KMPRuntime.MsSql;
-using KMPRuntime.Files;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sms;
-using KMPRuntime.Smtp;
 namespace ZenteNor.iImport_150_211 {
 /// <summary>
 /// Fixed-width line layout for the rate table. Generate and Read must use the same column offsets

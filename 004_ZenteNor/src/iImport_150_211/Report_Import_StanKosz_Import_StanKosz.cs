@@ -4,8 +4,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using ZenteNor;
-using AMor.Utils;
-using AMor.Forms;
 
 namespace ZenteNor.iImport_150_211
 {

@@ -1,8 +1,6 @@
 using System;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 
 namespace ZenteNor.iImport_150_211 {

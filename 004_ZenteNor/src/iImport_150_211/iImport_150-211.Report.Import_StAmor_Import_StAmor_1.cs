@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.DB;
 namespace ZenteNor.iImport_150_211
 {
 	/// <summary>

@@ -1,15 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KPA;
-using KPA.Exceptions;
-using KPA.Extensions;
 using KMPRuntime;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Extensions;
-using KMPRuntime.Functions;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
 namespace ZenteNor.iImport_1_79
 {
 /// <CLASS>		

@@ -6,18 +6,14 @@ namespace ZenteNor.iImport_1_79
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using KMPRuntime.ExceptionManager;
-	using KMPRuntime.ExceptionManager.ExceptionWrappers;
 
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
-	using KMPRuntime.MessageBoxManager;
 
 	using RalsaDex;
-	using AMor.Logic.BusinessModel;
 
 	public class Browse_DokAutoOperTable : UserControl
 	{

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -2,14 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using Common = KMPRuntime.Lang.Common;
-using WinForms = KMPRuntime.WinForms;
 using System.Windows.Forms;
-using mActiveReports = KMPRuntime.ActiveReports ;
 using System.Drawing.Printing;
-using Constants = KMPRuntime.Lang.Constants;
-using Commands = KMPRuntime.WinForms.Commands;
 using Flow = KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using System.Data;
-using KMPRuntime.IO;
 
 // Definicja tabeli KarDok dla programu: Browse_KarDok
 namespace ZenteNor.iImport_1_79

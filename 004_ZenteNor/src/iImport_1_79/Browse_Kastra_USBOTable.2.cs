@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Request;
 
 namespace ZenteNor.iImport_1_79
 {

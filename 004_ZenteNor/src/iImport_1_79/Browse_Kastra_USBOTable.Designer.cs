@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using AMor.BaseFunctions;
-using AMor.Runtime;
 
 #endregion
 

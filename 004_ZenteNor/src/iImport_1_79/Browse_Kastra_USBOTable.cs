@@ -3,20 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using KMPRuntime.UI;
-using KMPRuntime.Array;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Date;
-using KMPRuntime.Time;
-using KMPRuntime.DataObjects;
-using KMPRuntime.Lang.Functors;
 using KMPRuntime.Attribute;
-using ControlOperator = KMPRuntime.Lang.ControlOperator;
-using DateTime = KMPRuntime.Date.Date;
-using TimeSpan = KMPRuntime.Time.TimeSpan;
-using DataSourceComboBox = KMPRuntime.UI.DataSourceComboBox;
 using RalsaDex;
 
 namespace ZenteNor.iImport_1_79

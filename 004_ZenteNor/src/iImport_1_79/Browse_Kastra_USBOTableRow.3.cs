@@ -7,9 +7,6 @@ using System.Data.Sql;
 using System.Data.SqlTypes;
 using RalsaDex;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Extensions;
-using AMor.SysUtils;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -1,19 +1,11 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Expressions;
-using KMPRuntime.Logic;
-using KMPRuntime.Sessions;
 using System.Collections.Generic;
 using ZenteNor;
 using RalsaDex;
-using AMor.Logic;
-using AMor.Reports;
-using AMor.Forms;
-using AMor.Sessions;
 
 namespace ZenteNor.iImport_1_79 {
 	public partial class Browse_Kastra_USBOTableRow : System.Windows.Forms.UserControl {

@@ -1,20 +1,9 @@
 using System.Windows.Forms;
-using KMPRuntime.DataType;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using ZenteNor.iImport_1_79;
 using KMPRuntime.Database;
-using KMPRuntime.Storage;
-using KMPRuntime.Rule;
 using KMPRuntime.Flow;
-using KMPRuntime.Core;
 using KMPRuntime.Report;
-using KMPRuntime.Document;
-using KMPRuntime.Template;
-using KMPRuntime.Trigger;
-using KMPRuntime.TaskUserInterface;
-using KMPRuntime.UserInterface.Layout;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Comm;
-using KMPRuntime.DB;
-using KMPRuntime.SPI;
 using KMPRuntime.UI;
-using KMPRuntime.Utl;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
-using KMPRuntime.Data;
 using System.Windows.Forms;
 using RalsaDex;
-using KMPRuntime.Communication.RMI;
 using KMPRuntime;
 
 namespace ZenteNor.iImport_1_79

@@ -3,7 +3,6 @@ namespace ZenteNor.iImport_1_79
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using AMor.iModel_1_78;
     public partial class Browse_OpcjeAutoOper_2TableRow : UserControl
     {
 		/// <summary>

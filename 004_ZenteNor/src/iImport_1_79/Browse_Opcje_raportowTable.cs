@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.UIHelpers;
 
 namespace ZenteNor.iImport_1_79
 {

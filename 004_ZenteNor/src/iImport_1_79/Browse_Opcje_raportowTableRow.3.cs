@@ -3,8 +3,6 @@ namespace ZenteNor.iImport_1_79
 	using System;
 	using System.Collections;
 	using System.Windows.Forms;
-	using RalsaDex.Import_1_79;
-	using RalsaDex.Dictionaries;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 

@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Date;
-using KMPRuntime.GUI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using Model; 
 using ZenteNor;
 using System.Drawing.Printing;
 

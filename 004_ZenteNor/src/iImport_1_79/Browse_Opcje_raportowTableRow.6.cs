@@ -4,8 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ZenteNor.iImport_1_79.Model;
-using KMPRuntime.Configuration;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMP;
-using KMPRuntime.Data; 
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Data;
 using KMPRuntime.UI;
-using AMor.Data;
-using AMor.Data.Base;
-using AMor.KMP; 
 using ZenteNor.iImport_1_79;
-using SDT = AMor.Data;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -8,15 +8,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.DMC;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
-using KMPRuntime.Classes;
-using KMPRuntime.Rights;
 using RalsaDex;
-using KMPRuntime.Lang.Action;
 
 #pragma warning restore 1591
 

@@ -1,7 +1,6 @@
 using System;
 using System;
 using System.Collections;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Drawing;

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Security;
-using KMPRuntime.Command;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
 using RalsaDex;
 namespace ZenteNor.iImport_1_79
 {

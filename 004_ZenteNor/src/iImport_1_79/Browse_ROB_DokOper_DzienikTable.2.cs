@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.iControl;
-using KMPRuntime.Model;
 
 
 using RalsaDex;

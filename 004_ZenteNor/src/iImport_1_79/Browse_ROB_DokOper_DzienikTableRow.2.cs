@@ -5,13 +5,10 @@ namespace ZenteNor.iImport_1_79
     using System.Windows.Forms;
     using KMPRuntime;
     
-    using ZenteNor.Data;
     
     //Import:
     using ZenteNor;
     using ZenteNor.iImport_1_79;
-    using BibSQL = Data.SQL;
-    using BibMin = Data.BibMin;
     /// <summary>
     /// Wiersz tabeli Browse_ROB_DokOper_DzienikTable
     /// </summary>

@@ -2,11 +2,8 @@ namespace ZenteNor.iImport_1_79
 {
     /* Klasa     : Browse_ROB_DokOper_DzienikTableRow    */
 
-	using KMPRuntime.CORE;
 	using KMPRuntime.UI;
-	using KMPRuntime.Utils;
 	using ZenteNor;
-	using AMor.KMP;
 
 
 

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using Amor = RalsaDex;
 
 
-using KMPRuntime.WinControls;
 namespace ZenteNor.iImport_1_79
 {
   public partial class Browse_ROB_DokOper_DzienikTable_1 : System.Windows.Forms.UserControl

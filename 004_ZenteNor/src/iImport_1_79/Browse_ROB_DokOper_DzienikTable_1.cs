@@ -5,7 +5,6 @@ namespace ZenteNor.iImport_1_79
     using System.Drawing;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.UI.DBB;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;

@@ -4,18 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Sql;
-using KMPRuntime.Xml;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.UI.Grid;
-using KMPRuntime.UI.Layouts;
-using KMPRuntime.UI.Tiles;
-using KMPRuntime.UI.DockingPanel;
 using KMPRuntime.Flow;
-using KMPRuntime.Visual;
 
 namespace ZenteNor.iImport_1_79
 {

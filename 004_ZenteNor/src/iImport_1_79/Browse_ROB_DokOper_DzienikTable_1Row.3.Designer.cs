@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace ZenteNor.iImport_1_79
 {

@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KPRuntime;
-using KPRuntime.KPClasses;
-using KPRuntime.KPClasses.Components;
-using KPRuntime.KPClasses.Components.BrowseTask;
 
 namespace ZenteNor.iImport_1_79 {
 	public partial class Browse_ROB_DokOper_DzienikTable_1Row : System.Windows.Forms.UserControl {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Editor;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Flow;
 
 namespace ZenteNor.iImport_1_79

@@ -6,12 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Util;
-using KMPRuntime.External;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Context;
 
 #endregion
 

@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Common;
 using KMPRuntime.UI;
-using KMPRuntime.Common.Impl;
-using KMPRuntime.Int;
-using KMPRuntime.Kernel;
 using KMPRuntime.Database;
-using KMPRuntime.Base;
-using ZenteNor.iImport_1_79.Styles;
 
 namespace ZenteNor.iImport_1_79
 {

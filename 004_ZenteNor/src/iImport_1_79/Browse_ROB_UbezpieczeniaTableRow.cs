@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using ZenteNor.Resources;
 using KMPRuntime.Flow;
 using ZenteNor;
-using ZenteNor.Base;
-using ZenteNor.Global;
 
 namespace ZenteNor.iImport_1_79
 {

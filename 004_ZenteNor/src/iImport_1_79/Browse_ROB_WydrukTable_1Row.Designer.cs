@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
 
 namespace ZenteNor.iImport_1_79
 {

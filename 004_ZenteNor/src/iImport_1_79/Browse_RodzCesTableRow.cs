@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using KMPRuntime.Flow;
-using KMPRuntime.DataAccess;
-using KMPRuntime.IO;
-using KMPRuntime.Accounting;
 namespace ZenteNor.iImport_1_79
 {
   /// <summary>

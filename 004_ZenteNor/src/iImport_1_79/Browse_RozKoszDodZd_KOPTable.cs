@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;

@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ZenteNor.Model.Described;
 
 namespace ZenteNor.iImport_1_79
 {

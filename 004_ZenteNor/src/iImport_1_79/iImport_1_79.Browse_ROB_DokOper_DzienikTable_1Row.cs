@@ -1,7 +1,5 @@
 namespace ZenteNor.iImport_1_79 {
     using KMPRuntime.UI;
-    using KMPRuntime.Framework;
-    using KMPTypes;
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;

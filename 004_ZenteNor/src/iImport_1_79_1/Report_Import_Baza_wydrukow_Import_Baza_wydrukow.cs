@@ -1,8 +1,5 @@
 using System.Runtime;
-using KMPRuntime.Collections;
-using KMPRuntime.Core;
 using KMPRuntime;
-using KMPRuntime.JSONParser;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.IO;
 using RalsaDex;
 
 namespace ZenteNor.iImport_1_79_1

@@ -2,7 +2,6 @@ namespace ZenteNor.iImport_1_79_1
 {
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using KMPRuntime.Report;
 
     public class Report_Import_ROB_Szukaj_ANAL_8_Import_ROB_Szukaj_ANAL_8 : TextOutputForm

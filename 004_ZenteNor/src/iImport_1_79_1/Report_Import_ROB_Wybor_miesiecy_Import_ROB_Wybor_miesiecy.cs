@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.DBLib;
 using KMPRuntime.Report;
-using KMPRuntime.GUI;
-using KMPRuntime.MainLib;
 
 using ZenteNor;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Shared.Configuration;
 using KMPRuntime.Report;
 using ZenteNor.iImport_212_217;
 

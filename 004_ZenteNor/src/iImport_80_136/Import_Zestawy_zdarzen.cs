@@ -1,11 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
-using KMPRuntime.Tables;
 
-using ZenteNor.iCommon_70;
-using ZenteNor.iDictionary_41;
-using ZenteNor.iDictionary_42;
-using ZenteNor.iDictionary_43;
 
 namespace ZenteNor.iImport_80_136
 {

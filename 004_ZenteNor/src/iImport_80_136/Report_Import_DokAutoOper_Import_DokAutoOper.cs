@@ -2,9 +2,6 @@ namespace ZenteNor.iImport_80_136
 {
   using KMPRuntime.Report;
   using KMPRuntime.Lang;
-  using KMPRuntime.Keys;
-  using KMPRuntime.Win;
-  using KMPRuntime.Types;
   public class Report_Import_DokAutoOper_Import_DokAutoOper: TextOutputForm
   {
     private Import_DokAutoOper parent;

@@ -2,10 +2,7 @@ namespace ZenteNor.iImport_80_136
 {
 	using System.Data.Common;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Validator;
 	using KMPRuntime.Report;
-	using KMPRuntime.Lists;
-	using Av = AMor.Validators;
 	/// <summary>
 	/// Maps one form row to a single fixed-width text line of 3214 characters and back. Generate
 	/// writes the line from record data and Read parses it into the parent's tableF03_Nowe. Both

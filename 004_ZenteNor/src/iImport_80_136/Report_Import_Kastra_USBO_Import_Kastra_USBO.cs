@@ -2,9 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.Windows.Forms;
 
-using KMPRuntime.Table;
-using KMPRuntime.Query;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,4 +1,3 @@
-using KMPRuntime.Components;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

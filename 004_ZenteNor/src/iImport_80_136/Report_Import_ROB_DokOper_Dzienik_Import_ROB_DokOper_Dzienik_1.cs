@@ -1,16 +1,9 @@
 using System;
 using System.Drawing.Printing;
-using KMPLibrary;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
 using ZenteNor;
 using ZenteNor.iImport_80_136;
-using ZenteNor.iImport_80_136.Model;
-using ZenteNor.iImport_80_136.Model.ROB_DokOper_Dzienik_ImportView;
-using ZenteNor.iImport_80_136.ModelView;
-using ZenteNor.iImport_80_136.User;
-using KMPLibrary.KMPFunction;
 using RalsaDex;
 
 namespace ZenteNor.iImport_80_136 {

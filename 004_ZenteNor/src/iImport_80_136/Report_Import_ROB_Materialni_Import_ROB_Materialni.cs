@@ -1,9 +1,6 @@
-using KMPRuntime.Dictionaries;
 using KMPRuntime.Report;
-using KMPRuntime.Data.Engine;
 using KMPRuntime.Lang;
 using ZenteNor.iImport_80_136;
-using KMPRuntime.Collection;
 
 namespace ZenteNor.iImport_80_136
 {

@@ -1,10 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Db;
-using KMPRuntime.Query;
-using KMPRuntime.Database.Description;
-using KMPRuntime.Database.Application;
 using KMPRuntime.Report;
-using KMPRuntime.Device;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.iImport_80_136

@@ -1,10 +1,5 @@
-using KMPRuntime.ComponentModel.DataAnnotations ;
-using KMPRuntime.Data ;
-using KMPRuntime.Events ;
 using KMPRuntime.Lang ;
 using KMPRuntime.Report ;
-using KMPRuntime.Windows.Forms ;
-using KMPRuntime.Debug ;
 
 using ZenteNor.iImport_80_136 ;
 

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using ZenteNor.PKMPData;
 
 namespace ZenteNor.iImport_80_136 {
 

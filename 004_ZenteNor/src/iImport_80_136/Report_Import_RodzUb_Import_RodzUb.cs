@@ -1,7 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.WindowForm;
-using ZenteNor.Data;
 namespace ZenteNor.iImport_80_136
 {
     public class Report_Import_RodzUb_Import_RodzUb : TextOutputForm

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Lang ;
 using KMPRuntime.Report ;
-using KMPRuntime.Model ;
-using AMor.iModel_80_136;
 
 
 namespace ZenteNor.iImport_80_136

@@ -1,25 +1,7 @@
 using KMPRuntime;
-using KMPRuntime.Const;
-using KMPRuntime.App;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Lang;
-using KMPRuntime.Provider;
 using KMPRuntime.Report;
-using KMPRuntime.Source;
-using KMPRuntime.State;
-using KMPRuntime.Sys;
-using KMPRuntime.TextServices;
-using KMPRuntime.Windows;
-using KMPRuntime.Collections;
-using KMPRuntime.Pat;
 using ZenteNor;
-using AMor.T00Module;
-using AMor.T02Module;
-using AMor.T03Module;
-using AMor.T08Module;
-using AMor.T15Module;
-using AMor.T20Module;
-using AMor.T80Module;
 
 
 namespace ZenteNor.iImport_80_136 {

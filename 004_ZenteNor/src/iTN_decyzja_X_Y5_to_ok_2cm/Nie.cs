@@ -3,12 +3,9 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using kmpconvert;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using KMPRuntime.Forms;
 using RalsaDex;
-using ZenteNor.DataResources;
 
 namespace ZenteNor.iTN_decyzja_X_Y5_to_ok_2cm
 {
