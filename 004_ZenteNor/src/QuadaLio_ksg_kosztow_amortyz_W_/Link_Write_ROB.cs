@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Display;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -8,7 +8,6 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
     using KMPRuntime.Attribute;
     using RalsaDex;
     using System.Windows.Forms;
-    using KMPRuntime.Lang.Runtime;
     using System.Runtime.CompilerServices;
     
     

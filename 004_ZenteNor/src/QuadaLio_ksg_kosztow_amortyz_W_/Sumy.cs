@@ -2,12 +2,9 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Attribute;
 
 namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_ {

@@ -12,9 +12,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_ {
 	using KMPRuntime.Database;
 	using ZenteNor.Main_Program;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Input;
 	using ZenteNor.AllPrograms;
-	using KMPRuntime.Task;
 	using KMPRuntime;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;

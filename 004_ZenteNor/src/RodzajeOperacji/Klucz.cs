@@ -10,7 +10,6 @@ namespace ZenteNor.RodzajeOperacji
     using System.Resources;
     using System.ComponentModel;
 
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;

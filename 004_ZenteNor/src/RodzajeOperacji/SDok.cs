@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Builtins;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
 using RalsaDex;

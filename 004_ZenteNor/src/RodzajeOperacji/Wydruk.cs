@@ -2,11 +2,11 @@ using System.Data;
 using System.Windows.Forms;
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using CALSALORRuntime.Attribute;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Report;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
 namespace ZenteNor.RodzajeOperacji {
 public class Wydruk {
 

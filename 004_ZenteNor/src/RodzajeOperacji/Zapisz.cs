@@ -33,7 +33,7 @@ namespace ZenteNor.RodzajeOperacji
 		// *******************************************************************
 		// --- Data file: (Link=Rok) ---
 
-		public ZenteNor.Model.TableSOperacji tableSOperacjiLink0 = new ZenteNor.Model.TableSOperacji();
+		public RalsaDex.TableSOperacji tableSOperacjiLink0 = new RalsaDex.TableSOperacji();
 		
 		private DataEngine DataSource0tableSOperacji;
 
@@ -351,7 +351,7 @@ namespace ZenteNor.RodzajeOperacji
 		// *******************************************************************
 		// --- Data file: (no link) ---
 
-		public ZenteNor.Model.TableSOperacji tableSOperacji = new ZenteNor.Model.TableSOperacji();
+		public RalsaDex.TableSOperacji tableSOperacji = new RalsaDex.TableSOperacji();
 		
 		public DataEngine DataSourcetableSOperacji;
 

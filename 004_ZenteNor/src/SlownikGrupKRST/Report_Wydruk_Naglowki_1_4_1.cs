@@ -1,8 +1,6 @@
 namespace ZenteNor.SlownikGrupKRST
 {
     using KMPRuntime;
-    using KMPRuntime.Configuration;
-    using KMPRuntime.Debug;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
 

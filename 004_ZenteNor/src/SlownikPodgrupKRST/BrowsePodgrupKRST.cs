@@ -11,10 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 
-using AMor.MainClass; // AMOR
 using RalsaDex;     // AMOR
-using AMor.NewData;   // AMOR
-using AMor.Logic; // AMOR
 // Contents:
 // -1 - No context
 

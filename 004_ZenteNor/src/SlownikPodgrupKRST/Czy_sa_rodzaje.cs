@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Controls = KMPRuntime.Forms.Controls;
 
 /// <summary>
 /// Sets the parent's v_sa_rodzaje to show whether any asset type code in the year falls under the
@@ -22,7 +21,7 @@ public class Czy_sa_rodzaje
 
     private DataEngine DataSource0tableAMSKRST;
 
-    public ZenteNor.Model.TableAMSKRST tableAMSKRSTLink0 = new ZenteNor.Model.TableAMSKRST();
+    public RalsaDex.TableAMSKRST tableAMSKRSTLink0 = new RalsaDex.TableAMSKRST();
 
     public Czy_sa_rodzaje()
     {

@@ -9,7 +9,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 		public bool isDirty_v_sa_rekordy;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public SlownikPodgrupKRST parent;
-		public ZenteNor.Model.TableSPodGr tableSPodGr = new ZenteNor.Model.TableSPodGr();
+		public RalsaDex.TableSPodGr tableSPodGr = new RalsaDex.TableSPodGr();
 		public KMPRuntime.Database.DataEngine DataSourcetableSPodGr;
 		public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		private System.EventHandler ddp;

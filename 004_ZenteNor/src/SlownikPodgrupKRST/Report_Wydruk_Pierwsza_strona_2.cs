@@ -1,18 +1,4 @@
 using KMPRuntime.Report;
-using KMPRuntime.DataBase;
-using KMPRuntime.DataBase.Table;
-using KMPRuntime.DB;
-using KMPRuntime.SlownikJednostekAdm;
-using KMPRuntime.SlownikSlownikClient;
-using KMPRuntime.SlownikSlownikModel;
-using KMPRuntime.SlownikKRODZ;
-using KMPRuntime.SlownikPodgrupKRST;
-using KMPRuntime.SlownikKLW;
-using KMPRuntime.SlownikKST;
-using KMPRuntime.Service;
-using KMPRuntime.StandardPowt;
-using KMPRuntime.SlownikTextClient;
-using KMPRuntime.SlownikTextModel;
 using KMPRuntime.Lang;
 namespace ZenteNor.SlownikPodgrupKRST
 {

@@ -6,12 +6,7 @@ using System.Collections.Generic;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathem;
-using KMPRuntime.IO;
-using KMPRuntime.Data;
-using KMPRuntime.Reflector;
 using KMPRuntime.Attribute;
-using KMPRuntime.String;
 using KMPRuntime;
 
 

@@ -5,9 +5,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KMPRuntime.DBMS;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using RalsaDex;
 using ZenteNor.Main_Program;
-using KMPRuntime.Checking;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -25,7 +24,7 @@ namespace ZenteNor.SlownikPodgrupKRST
     public KMPRuntime.UI.NumberEditor EditEmpty_Name;
     public KMPRuntime.UI.CursorParkControl recordInitControl;
     public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-    public ZenteNor.Model.TableSPodGr tableSPodGr = new ZenteNor.Model.TableSPodGr();
+    public RalsaDex.TableSPodGr tableSPodGr = new RalsaDex.TableSPodGr();
 
     /// <summary>
     ///  Secondary constructor

@@ -9,7 +9,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Controls = KMPRuntime.Forms.Controls;
 
 /// <summary>
 /// Deletes the subgroup selected in the parent browse. This needs the edit right, an empty check
@@ -149,7 +148,7 @@ public class Usun
         }
     }
 
-    public ZenteNor.Model.TableSPodGr tableSPodGr = new ZenteNor.Model.TableSPodGr();
+    public RalsaDex.TableSPodGr tableSPodGr = new RalsaDex.TableSPodGr();
 
     public Usun()
     {

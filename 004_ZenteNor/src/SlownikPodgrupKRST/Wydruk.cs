@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.UI;
 using System.Data.SqlClient;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Controls = KMPRuntime.Forms.Controls;
 
 /// <summary>
 /// Edit form for one subgroup record, keyed by the year and subgroup code taken from the parent
@@ -22,7 +21,7 @@ public class Zapis
 
     private DataEngine DataSource0tableSPodGr;
 
-    public ZenteNor.Model.TableSPodGr tableSPodGrLink0 = new ZenteNor.Model.TableSPodGr();
+    public RalsaDex.TableSPodGr tableSPodGrLink0 = new RalsaDex.TableSPodGr();
 
     public Zapis()
     {

@@ -6,7 +6,6 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Interface;
 	using KMPRuntime.Lang;
 	using RalsaDex;
 	

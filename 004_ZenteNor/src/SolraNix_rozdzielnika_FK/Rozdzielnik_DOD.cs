@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataModel;
 using KMPRuntime.Database;
-using KMPRuntime.Database.XBase;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Expression;
 using KMPRuntime.Lang;
-using KMPRuntime.MetaData;
 using KMPRuntime.UI;
 namespace ZenteNor.SolraNix_rozdzielnika_FK
 {
@@ -46,17 +42,17 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 		[ParentProgram(false, true)]
 		public SolraNix_rozdzielnika_FK parent;
 		public DataEngine DataSourcetableRozKoszDodZd;
-		public Model.TableRozKoszDodZd tableRozKoszDodZd = new Model.TableRozKoszDodZd();
+		public RalsaDex.TableRozKoszDodZd tableRozKoszDodZd = new RalsaDex.TableRozKoszDodZd();
 		private DataEngine DataSource0tableAMParAmor;
-		public Model.TableAMParAmor tableAMParAmorLink0 = new Model.TableAMParAmor();
+		public RalsaDex.TableAMParAmor tableAMParAmorLink0 = new RalsaDex.TableAMParAmor();
 		private DataEngine DataSource29tableAMNKaSTra;
-		public Model.TableAMNKaSTra tableAMNKaSTraLink29 = new Model.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink29 = new RalsaDex.TableAMNKaSTra();
 		private DataEngine DataSource47tableStAmor;
-		public Model.TableStAmor tableStAmorLink47 = new Model.TableStAmor();
+		public RalsaDex.TableStAmor tableStAmorLink47 = new RalsaDex.TableStAmor();
 		private DataEngine DataSource53tableStAmor;
-		public Model.TableStAmor tableStAmorLink53 = new Model.TableStAmor();
+		public RalsaDex.TableStAmor tableStAmorLink53 = new RalsaDex.TableStAmor();
 		private DataEngine DataSource64tableDefKontMPK;
-		public Model.TableDefKontMPK tableDefKontMPKLink64 = new Model.TableDefKontMPK();
+		public RalsaDex.TableDefKontMPK tableDefKontMPKLink64 = new RalsaDex.TableDefKontMPK();
 		private RalsaDex.DataS_Kwota data_v_Suma_AmBil = new RalsaDex.DataS_Kwota();
 		private RalsaDex.DataS_Kwota data_v_Suma_AmPod = new RalsaDex.DataS_Kwota();
 		private RalsaDex.DataS_Kwota data_v_Suma_NKUP = new RalsaDex.DataS_Kwota();

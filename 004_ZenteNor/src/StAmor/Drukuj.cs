@@ -3,7 +3,6 @@ using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using ZenteNor.AllPrograms;
 using ZenteNor.StAmor;
 using KMPRuntime.Attribute;

@@ -9,7 +9,6 @@ using RalsaDex;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.StAmor
 {
-    using AMorFunctions;
     /// <summary>
     /// Deletes one yearly rate entry. It first checks the modify-dictionary right, then refuses
     /// when an asset card still uses the same year, KRST and DSP. Otherwise it asks the user to

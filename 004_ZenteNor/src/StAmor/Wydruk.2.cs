@@ -1,15 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Exec;
-using KMPRuntime.Control;
 using KMPRuntime.Report;
-using RalsaDex.AMor.StAmor;
-using RalsaDex.AMor.KRST;
-using RalsaDex.GarvoVex.AMSDSPLink;
-using RalsaDex.GarvoVex.AMSKRSTLink;
-using RalsaDex.GarvoVex.CzasData;
-using RalsaDex.GarvoVex.GlGlLink;
 
 
 namespace ZenteNor.StAmor

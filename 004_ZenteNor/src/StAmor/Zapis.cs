@@ -8,7 +8,6 @@ using RalsaDex;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.StAmor
 {
-    using AMorFunctions;
     /// <summary>
     /// Writes one yearly rate entry, keyed by year, KRST and DSP, for the parent browse. The
     /// entry's rates come from the parent's edit variables, and the change goes to the yearly log.

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.MagicUI;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 using KMPRuntime;
@@ -31,7 +30,7 @@ public class DefDodZd
     public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_ = null;
     public KMPRuntime.Database.DataEngine DataSourcetableDefDodZdarzMPK = null;
     private DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
-    public TableDefDodZdarzMPK tableDefDodZdarzMPK = new ZenteNor.Model.TableDefDodZdarzMPK();
+    public TableDefDodZdarzMPK tableDefDodZdarzMPK = new RalsaDex.TableDefDodZdarzMPK();
 
     public DefDodZd()
     {

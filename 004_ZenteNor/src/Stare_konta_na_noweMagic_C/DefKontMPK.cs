@@ -4,8 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using System.Data;
-using KMPRuntime.Debuging;
-using KMPRuntime.Identifier;
 using System.Collections.Generic;
 using System.Collections;
 using RalsaDex;

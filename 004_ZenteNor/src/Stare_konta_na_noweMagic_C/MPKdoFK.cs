@@ -37,7 +37,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
       public DataEngine DataSourcetableMPK_do_FK;
       public Przepisanie_MPKdoFK TaskPrzepisanie_MPKdoFK;
       public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-      public ZenteNor.Model.TableMPK_do_FK tableMPK_do_FK = new ZenteNor.Model.TableMPK_do_FK();
+      public RalsaDex.TableMPK_do_FK tableMPK_do_FK = new RalsaDex.TableMPK_do_FK();
       private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 
       public MPKdoFK() {

@@ -3,19 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
-using KMPRuntime.Data;
-using KMPRuntime.Business;
-using KMPRuntime.Data.ConnectionSpace;
-using KMPRuntime.Data.DataSets;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using ADg=KMPRuntime.Data.DataSets;
-using ADt=KMPRuntime.Data.Transfer;
 using ML=KMPRuntime.Lang;
-using CatKin;
-using CatKin.Data;
 
 namespace ZenteNor.Stare_konta_na_noweMagic_C
 {

@@ -9,8 +9,6 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Xml;
-    using KMPRuntime.Drawing;
     using System.Windows.Forms.Layout;
 
     using Model;

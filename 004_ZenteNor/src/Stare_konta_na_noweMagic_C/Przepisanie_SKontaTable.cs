@@ -7,7 +7,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
     [KMPRuntime.Attribute.ParentProgram(false, false)]
     public Przepisanie_SKonta parentTask;
 
-    public ZenteNor.Model.TableSKont_1 tableSKont = new ZenteNor.Model.TableSKont_1();
+    public RalsaDex.TableSKont_1 tableSKont = new RalsaDex.TableSKont_1();
     private System.Windows.Forms.Panel DataPanel;
     private System.Windows.Forms.VScrollBar DataScroll;
     private Przepisanie_SKontaTableRow[] Rows;
@@ -32,7 +32,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
 
     public KMPRuntime.UI.WideLabel LabelNaMPK;
 
-    public ZenteNor.Model.TableSKont tableSKontLink12 = new ZenteNor.Model.TableSKont();
+    public RalsaDex.TableSKont tableSKontLink12 = new RalsaDex.TableSKont();
     public bool dbInit = true;
 
     public Przepisanie_SKontaTable() {
@@ -198,8 +198,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
       if (dbInit) {
         TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
-        tableSKont = new ZenteNor.Model.TableSKont_1();
-        tableSKontLink12 = new ZenteNor.Model.TableSKont();
+        tableSKont = new RalsaDex.TableSKont_1();
+        tableSKontLink12 = new RalsaDex.TableSKont();
 
         DataSourcetableSKont = null;
         DataSource12tableSKont = null;

@@ -17,7 +17,7 @@ public class RozKDod
   public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
   private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
 
-  public ZenteNor.Model.TableRozKoszDodZd tableRozKoszDodZd = new ZenteNor.Model.TableRozKoszDodZd();
+  public RalsaDex.TableRozKoszDodZd tableRozKoszDodZd = new RalsaDex.TableRozKoszDodZd();
 
   public RozKDod()
   {

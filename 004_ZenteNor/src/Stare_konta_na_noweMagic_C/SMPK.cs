@@ -25,7 +25,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		
 		private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();
-		public ZenteNor.Model.TableSMPK tableSMPK = new ZenteNor.Model.TableSMPK();
+		public RalsaDex.TableSMPK tableSMPK = new RalsaDex.TableSMPK();
 		public SMPK()
 		{
 			RegisterFields();

@@ -2,7 +2,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
     public class StanKosz {
 
         // Table declarations
-        public ZenteNor.Model.TableAMStanKosz tableAMStanKosz = new ZenteNor.Model.TableAMStanKosz();
+        public RalsaDex.TableAMStanKosz tableAMStanKosz = new RalsaDex.TableAMStanKosz();
 
         // Control declarations - data
         private RalsaDex.DataTak_Nie_P data_vJestRekordWNowym = new RalsaDex.DataTak_Nie_P();

@@ -6,8 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
-using KMPRuntime.Data;
 
 using RalsaDex;
 using System.Windows.Forms;

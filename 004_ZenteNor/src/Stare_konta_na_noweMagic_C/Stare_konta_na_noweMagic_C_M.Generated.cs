@@ -6,10 +6,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
     using System.ComponentModel.Design;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Dialog;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;
-    using KMPRuntime.Tasks;
     using RalsaDex;
     using ZenteNor.AllPrograms;
     

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using CALSALORRuntime;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.UI;
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.UI;
 
 namespace ZenteNor.Stare_konta_na_nowe_naprawa
 {

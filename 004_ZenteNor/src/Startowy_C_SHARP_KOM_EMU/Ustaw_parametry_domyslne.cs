@@ -7,9 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI.components;
-using KMPRuntime.GUI.actions;
-using KMPRuntime.GUI.methods;
 using RalsaDex;
 
 namespace ZenteNor.Startowy_C_SHARP_KOM_EMU

@@ -6,18 +6,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Event;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Preform;
 using KMPRuntime.UI;
-using KMPRuntime.Generator;
 using RalsaDex;
-using AMor.Operations;
 using ZenteNor.AllPrograms;
 using ZenteNor.Const;
-using AMor.Events;
 using KMPRuntime.Attribute;
 namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 	/*

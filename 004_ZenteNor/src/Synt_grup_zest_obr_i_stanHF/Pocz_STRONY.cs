@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Core;
 using KMPRuntime.Flow;
-using KMPRuntime.Persist.CLS;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using AllDB.Database;
-using AllModel;
 using System.Drawing.Text;
 using KMPRuntime.Report;
 using ZenteNor;
-using ZenteNor.AllDataTables;
-using Report;
 
 namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 {

@@ -8,14 +8,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
    using KMPRuntime.Lang;
    using KMPRuntime.Attribute;
    using KMPRuntime.Report;
-   using KMPRuntime.SQLAccess;
-   using KMPRuntime.Http;
    using ZenteNor;
    using ZenteNor.Synt_grup_zest_obr_i_stanHF;
-   using ZenteNor.AllShared;
-   using ZenteNor.Model.Survey_Of_Manufacturi;
-   using ZenteNor.Model.Part_descrip_concern_oper_group;
-   using ZenteNor.Model.Concern_oper_group;
    using ZenteNor.AllPrograms;
    
    /// <summary>

@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Observable;
 using KMPRuntime.Report;
-using KMPRuntime.Script;
 
 namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 {

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Assist;
 using KMPRuntime.Database;
 using RalsaDex;
 

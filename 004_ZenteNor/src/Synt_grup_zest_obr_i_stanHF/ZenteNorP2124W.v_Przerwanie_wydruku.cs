@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DBMS;
-using KMPRuntime.FormControl;
 using KMPRuntime.Auth;
 using KMPRuntime.Report;
-using KMPRuntime.IO;
-using KMPRuntime.Session;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using ZenteNor;
-using KMPRuntime.Model;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using RalsaDex;
-using AMor.AllForms;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.Test_kartotek

@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.FileSystem;
-using KMPRuntime.Graphics;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;

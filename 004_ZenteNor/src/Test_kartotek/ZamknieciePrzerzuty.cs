@@ -4,8 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.FileSystem;
-using KMPRuntime.Graphics;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using System.ComponentModel;

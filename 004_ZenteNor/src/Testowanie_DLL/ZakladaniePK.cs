@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

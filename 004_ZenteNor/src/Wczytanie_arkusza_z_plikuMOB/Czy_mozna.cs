@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Conversion;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Conversion;
 using System.Windows.Forms;
-using ZenteNor.Utils;
-using ZenteNor.Controls;
 using System.Collections;
 using RalsaDex;
 namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
@@ -27,7 +22,7 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 		[ParentProgram(false, true)]
 		public ZenteNor.Wczytanie_arkusza_z_plikuMOB.Online parent;
 		public DataEngine DataSourcetableDalrafenInwWspolny; 
-		public  ZenteNor.Model.TableDalrafenInwWspolny tableDalrafenInwWspolny = new ZenteNor.Model.TableDalrafenInwWspolny();
+		public  RalsaDex.TableDalrafenInwWspolny tableDalrafenInwWspolny = new RalsaDex.TableDalrafenInwWspolny();
 		private RalsaDex.DataTak_Nie_P data_RET_Jest_stary_arkusz = new RalsaDex.DataTak_Nie_P();
 
 		public Czy_mozna()

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

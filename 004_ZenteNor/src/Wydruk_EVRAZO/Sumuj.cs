@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.SQLCall;
 
 namespace ZenteNor.Wydruk_EVRAZO
 {
@@ -27,12 +26,12 @@ namespace ZenteNor.Wydruk_EVRAZO
     private DataEngine DataSource30tableROB_Sumy_wydruku;
     [ParentProgram(false, true)]
     public Linia_i_suma parent;
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-    public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new RalsaDex.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new RalsaDex.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new RalsaDex.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new RalsaDex.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new RalsaDex.TableROB_Sumy_wydruku();
+    public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new RalsaDex.TableROB_Sumy_wydruku();
 
     /* CONSTRUCTORS */
 

@@ -9,7 +9,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using KMPRuntime;
-using KMPRuntime.Ext;
 using RalsaDex;
 
 namespace ZenteNor.Wydruk_EVRAZO
@@ -30,12 +29,12 @@ namespace ZenteNor.Wydruk_EVRAZO
 		private KMPRuntime.Database.DataEngine DataSource24tableROB_Sumy_wydruku;
 		private KMPRuntime.Database.DataEngine DataSource30tableROB_Sumy_wydruku;
 
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new RalsaDex.TableROB_Sumy_wydruku();
 #endregion
 		public Sumuj_1()
 		{

@@ -46,51 +46,51 @@ private KMPRuntime.Database.DataEngine DataSource30tableROB_Sumy_wydruku;
 #line 29 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 29 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableDefPrzegl
+RalsaDex.TableDefPrzegl
 #line 29 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+ tableDefPrzegl = new RalsaDex.TableDefPrzegl();
 
 #line 30 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 30 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 30 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink5 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink5 = new RalsaDex.TableROB_Sumy_wydruku();
 
 #line 31 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 31 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 31 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink10 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink10 = new RalsaDex.TableROB_Sumy_wydruku();
 
 #line 32 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 32 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 32 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink15 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink15 = new RalsaDex.TableROB_Sumy_wydruku();
 
 #line 33 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 33 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 33 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink20 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink20 = new RalsaDex.TableROB_Sumy_wydruku();
 
 #line 34 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 34 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 34 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink25 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink25 = new RalsaDex.TableROB_Sumy_wydruku();
 
 #line 35 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
 public 
 #line 35 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
-ZenteNor.Model.TableROB_Sumy_wydruku
+RalsaDex.TableROB_Sumy_wydruku
 #line 35 "Transfer/Wydruk_EVRAZO/Tworz_sumy.k"
- tableROB_Sumy_wydrukuLink30 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+ tableROB_Sumy_wydrukuLink30 = new RalsaDex.TableROB_Sumy_wydruku();
 
 
 

@@ -18,9 +18,9 @@ namespace ZenteNor.Wydruk_EVRAZO
 		public bool isDirty_PAR_Znak_OnChange; 
 		[KMPRuntime.Attribute.ParentProgram( false, true)]
 		public Wydruk parent;
-		public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+		public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
 		public KMPRuntime.Database.DataEngine DataSourcetableDefPrzegl;
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink7 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink7 = new RalsaDex.TableROB_Sumy_wydruku();
 		private KMPRuntime.Database.DataEngine DataSource7tableROB_Sumy_wydruku;
 		public string field_PAR_Znak_OnChange = KMPRuntime.Lang.Language.ZeroStr("","X"); 
 		

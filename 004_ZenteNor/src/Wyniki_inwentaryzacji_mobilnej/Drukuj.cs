@@ -13,7 +13,7 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
         public ExecutionControl executionControl;
         public FieldStack reflect;
         public KMPRuntime.Report.GUIOutputEngine IOWydruk;
-        public Model.TableDalrafenInwWspolny tableDalrafenInwWspolny = new Model.TableDalrafenInwWspolny();
+        public RalsaDex.TableDalrafenInwWspolny tableDalrafenInwWspolny = new RalsaDex.TableDalrafenInwWspolny();
         private const string format_vLinia = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public bool isDirty_vLinia;
         public string field_vLinia = Language.ZeroStr("", format_vLinia);

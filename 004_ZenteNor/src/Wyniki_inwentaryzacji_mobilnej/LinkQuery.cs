@@ -14,7 +14,7 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
 		public Edycja parent;
-		public ZenteNor.Model.TableDalrafenInwWspolny tableDalrafenInwWspolnyLink0=new ZenteNor.Model.TableDalrafenInwWspolny();
+		public RalsaDex.TableDalrafenInwWspolny tableDalrafenInwWspolnyLink0=new RalsaDex.TableDalrafenInwWspolny();
 		private KMPRuntime.Database.DataEngine DataSource0tableDalrafenInwWspolny;
 
 		public LinkQuery()

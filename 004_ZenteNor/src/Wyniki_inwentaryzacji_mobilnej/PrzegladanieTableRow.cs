@@ -2,13 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using KMPRuntime.Data;
 using System.Windows.Forms;
 using ZenteNor.Const;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Types=KMPRuntime.UI.Types;
 using ZenteNor.Wyniki_inwentaryzacji_mobilnej;
 
 namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Account;
-using KMPRuntime.DataGrid.Base;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej

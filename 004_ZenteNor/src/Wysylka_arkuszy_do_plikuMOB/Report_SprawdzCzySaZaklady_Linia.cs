@@ -1,9 +1,6 @@
 using System;
-using KMPRuntime.Reader;
 using KMPRuntime.Report;
 using ZenteNor.Wysylka_arkuszy_do_plikuMOB;
-using ZenteNor.NetDataSources;
-using ZenteNor.NetDataSources.FileDataSet;
 
 namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
 {        

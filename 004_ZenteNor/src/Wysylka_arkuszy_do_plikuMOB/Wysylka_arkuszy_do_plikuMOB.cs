@@ -4,7 +4,6 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Windows;
 	using System.Data;
 	using System.Collections.Generic;
 	using RalsaDex;

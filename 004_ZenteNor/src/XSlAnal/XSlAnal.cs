@@ -6,10 +6,8 @@ namespace ZenteNor.XSlAnal
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Drawing;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Vcl;
 	using RalsaDex;
 	using ZenteNor.AllPrograms;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Report;
 using KMPRuntime.Attribute;
 using ZenteNor;
 namespace ZenteNor.XTPKOpis_wybor_konta {
@@ -229,7 +228,7 @@ private DataEngine DataSource0tableAMParZentenor;
 public ExecutionControl executionControl;
 public ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne ProgDaj_parametry_Wpisz_domyslne;
 public FieldStack reflect;
-public ZenteNor.Model.TableAMParZentenor tableAMParZentenorLink0 = new ZenteNor.Model.TableAMParZentenor();
+public RalsaDex.TableAMParAmor tableAMParZentenorLink0 = new RalsaDex.TableAMParAmor();
 void RegisterFields() {
 reflect = new FieldStack(this, false);
 tableAMParZentenorLink0.RegisterOkres_obrot(reflect);

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
 

@@ -32,7 +32,7 @@ namespace ZenteNor.Z_wersji_0_na_1
         /// Main record: loaded row by row from DataSourcetableSRoMaj and saved in the loop in
         /// InitializeForm.
         /// </summary>
-        public ZenteNor.Model.TableSRoMaj tableSRoMaj = new  ZenteNor.Model.TableSRoMaj();
+        public RalsaDex.TableSRoMaj tableSRoMaj = new  RalsaDex.TableSRoMaj();
 
     /// "Rok" value provider
     public DataEngine DataSourcetableSRoMaj;
@@ -41,7 +41,7 @@ namespace ZenteNor.Z_wersji_0_na_1
         /// Linked record: looked up by the main record's year and code; if none is found it is
         /// filled from the main record, then written after every row.
         /// </summary>
-        public ZenteNor.Model.TableAMRoMaj tableAMRoMajLink6 = new  ZenteNor.Model.TableAMRoMaj();
+        public RalsaDex.TableAMRoMaj tableAMRoMajLink6 = new  RalsaDex.TableAMRoMaj();
 
     /// "Key1" value provider
     private DataEngine DataSource6tableAMRoMaj;

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Host;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using RalsaDex;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Process;
 using KMPRuntime.UI;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 

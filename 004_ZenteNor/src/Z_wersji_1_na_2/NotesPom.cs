@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Modal;
 using KMPRuntime.UI;
 using ZenteNor.Main_Program;
 using RalsaDex;

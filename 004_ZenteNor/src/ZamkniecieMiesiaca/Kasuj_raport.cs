@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Mask;
 using System.Data;
 using KMPRuntime.Database;
 using System.Data.SqlTypes;

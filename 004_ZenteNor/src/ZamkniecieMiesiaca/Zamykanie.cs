@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Mask;
 using KMPRuntime.Database;
 using System.Data.SqlTypes;
 using RalsaDex;

@@ -5,28 +5,13 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime;
-using KMPRuntime.Code;
 using KMPRuntime.Lang;
-using KMPRuntime.Optima;
-using KMPRuntime.Scope;
-using KMPRuntime.SQL;
-using KMPRuntime.UI.Links;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Selectors;
 using KMPRuntime.Attribute;
-using KMPRuntime.Assembler;
 
-using RalsaDex.Constants;
-using RalsaDex.Constants.Kontrahent;
-using RalsaDex.Constants.KontrahentRozszerzony;
-using RalsaDex.Constants.Pracownik;
-using RalsaDex.Constants.PracownikRozszerzony;
-using RalsaDex.Factories;
-using RalsaDex.UObjects;
 
 using ZenteNor.Main_Program;
 
-using KMPRuntime.Lang.Ser;
 
 namespace ZenteNor.ZamkniecieRoku {
 	public class DodatkoweParam : System.Windows.Forms.Form  {

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Windows;
 
 using RalsaDex;
 

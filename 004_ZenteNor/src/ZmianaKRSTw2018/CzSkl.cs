@@ -7,8 +7,6 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Numeric;
-	using KMPRuntime.Time;
 	//
 	using RalsaDex;
 	

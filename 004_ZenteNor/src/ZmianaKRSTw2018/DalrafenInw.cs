@@ -20,8 +20,8 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		public bool isDirty_vJest;
 		[ParentProgram(false, true)]
 		public ZmianaKRSTw2018 parent;
-		public ZenteNor.Model.TableDalrafenInw tableDalrafenInw = new ZenteNor.Model.TableDalrafenInw();
-		public ZenteNor.Model.TableKonw2018 tableKonw2018Link5 = new ZenteNor.Model.TableKonw2018();
+		public RalsaDex.TableDalrafenInw tableDalrafenInw = new RalsaDex.TableDalrafenInw();
+		public RalsaDex.TableKonw2018 tableKonw2018Link5 = new RalsaDex.TableKonw2018();
 		public DataEngine DataSourcetableDalrafenInw;
 		private DataEngine DataSource5tableKonw2018;
 		

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Kernel;
 using RalsaDex;
 using ZenteNor.ZmianaKRSTw2018;
 namespace ZenteNor.ZmianaKRSTw2018

@@ -3,11 +3,8 @@
 using ZenteNor.ZmianaKRSTw2018;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Convert;
 using KMPRuntime.Database;
-using KMPRuntime.Math;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 
 using System;

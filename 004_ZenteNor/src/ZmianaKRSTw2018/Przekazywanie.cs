@@ -21,8 +21,8 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		public bool isDirty_vJest;
 		[ParentProgram(false, true)]
 		public ZmianaKRSTw2018 parent;
-		public ZenteNor.Model.TablePrzekazywanie tablePrzekazywanie = new ZenteNor.Model.TablePrzekazywanie();
-		public ZenteNor.Model.TableKonw2018 tableKonw2018Link5 = new ZenteNor.Model.TableKonw2018();
+		public RalsaDex.TablePrzekazywanie tablePrzekazywanie = new RalsaDex.TablePrzekazywanie();
+		public RalsaDex.TableKonw2018 tableKonw2018Link5 = new RalsaDex.TableKonw2018();
 		public DataEngine DataSourcetablePrzekazywanie;
 		private DataEngine DataSource5tableKonw2018;
 		

@@ -7,13 +7,10 @@ namespace ZenteNor.ZmianaKRSTw2018
     using System.Data;
     using System.Windows.Forms;
 
-    using KMPRuntime.Util;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Reflection;
 
     using RalsaDex;
 

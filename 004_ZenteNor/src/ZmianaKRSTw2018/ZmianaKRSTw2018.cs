@@ -11,8 +11,6 @@ namespace ZenteNor.ZmianaKRSTw2018
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Lang;
 	using global::KMPRuntime.UI;
-	using Types = global::KMPRuntime.Lang.Types;
-	using Convert = global::KMPRuntime.Lang.Convert;
 	using DateTime = global::System.DateTime;
 	using DayOfWeek = global::System.DayOfWeek;
 

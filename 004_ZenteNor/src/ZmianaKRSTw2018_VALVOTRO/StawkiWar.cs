@@ -1,8 +1,6 @@
 namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 {
 	using System.Data;
-	using Core;
-	using Accessors;
 	using KMPRuntime;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;

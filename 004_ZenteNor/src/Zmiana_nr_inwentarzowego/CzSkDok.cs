@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

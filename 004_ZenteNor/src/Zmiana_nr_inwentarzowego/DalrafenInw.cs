@@ -5,13 +5,10 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Validation;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Printing;
 using RalsaDex;
 using ZenteNor.Main_Program;
 

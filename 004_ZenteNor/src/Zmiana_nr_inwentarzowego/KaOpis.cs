@@ -11,7 +11,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.View;
 
 using RalsaDex;
 using ZenteNor.Main_Program;

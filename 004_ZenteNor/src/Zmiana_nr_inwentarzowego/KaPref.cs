@@ -21,7 +21,7 @@ namespace ZenteNor.Zmiana_nr_inwentarzowego
 		
 		public DataEngine DataSourcetableKaPref;
 		
-		public ZenteNor.Model.TableKaPref tableKaPref = new ZenteNor.Model.TableKaPref();
+		public RalsaDex.TableKaPref tableKaPref = new RalsaDex.TableKaPref();
 		
 		public NumberEditor EditEmpty_Name;
 		

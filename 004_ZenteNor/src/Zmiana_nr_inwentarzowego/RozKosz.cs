@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using AMor.Appendix;
 using RalsaDex;
 using ZenteNor.Main_Program;
 

@@ -7,7 +7,7 @@ namespace ZenteNor.Zmiana_nr_inwentarzowego {
         public KMPRuntime.Database.DataEngine DataSourcetableINFODOK;
         private System.ComponentModel.IContainer components;
     
-        public ZenteNor.Model.TableINFODOK tableINFODOK = new ZenteNor.Model.TableINFODOK();
+        public RalsaDex.TableINFODOK tableINFODOK = new RalsaDex.TableINFODOK();
 
 #line 151 "ZenteNor.cca"
         public KMPRuntime.UI.NumberEditor EditEmpty_Name;

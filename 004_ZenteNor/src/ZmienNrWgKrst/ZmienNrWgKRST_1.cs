@@ -3,12 +3,9 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using kmpconvert;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using KMPRuntime.Forms;
 using ZenteNor.AllPrograms;
-using ZenteNor.DataResources;
 
 namespace ZenteNor.ZmienNrWgKrst
 {

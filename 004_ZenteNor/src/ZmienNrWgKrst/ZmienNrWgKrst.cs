@@ -3,14 +3,11 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using kmpconvert;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
 using RalsaDex;
-using ZenteNor.DataResources;
 
 namespace ZenteNor.ZmienNrWgKrst
 {
