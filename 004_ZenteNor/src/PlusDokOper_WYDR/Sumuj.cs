@@ -26,10 +26,10 @@ namespace ZenteNor.PlusDokOper_WYDR
               private DataEngine DataSource6tableROB_Sumy_wydruku;
               private DataEngine DataSource12tableROB_Sumy_wydruku;
               private DataEngine DataSource18tableROB_Sumy_wydruku;
-             public  ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-             public  ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-             public  ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-             public  ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+             public  RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new RalsaDex.TableROB_Sumy_wydruku();
+             public  RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new RalsaDex.TableROB_Sumy_wydruku();
+             public  RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new RalsaDex.TableROB_Sumy_wydruku();
+             public  RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new RalsaDex.TableROB_Sumy_wydruku();
 
             /// <summary>
             /// The parent supplies both the column number (tableDefPrzegl.NrKolumny), which picks

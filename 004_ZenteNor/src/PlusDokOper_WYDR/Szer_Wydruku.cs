@@ -17,7 +17,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
         [ParentProgram(false, true)]
         public PlusDokOper_WYDR parent;
         
-        public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+        public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
         
         public DataEngine DataSourcetableDefPrzegl;
         

@@ -17,11 +17,11 @@ namespace ZenteNor.PlusDokOper_WYDR {
         private KMPRuntime.Database.DataEngine DataSource15tableROB_Sumy_wydruku;
         private KMPRuntime.Database.DataEngine DataSource20tableROB_Sumy_wydruku;
 
-        public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
-        public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink5 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-        public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink10 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-        public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink15 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-        public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink20 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+        public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
+        public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink5 = new RalsaDex.TableROB_Sumy_wydruku();
+        public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink10 = new RalsaDex.TableROB_Sumy_wydruku();
+        public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink15 = new RalsaDex.TableROB_Sumy_wydruku();
+        public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink20 = new RalsaDex.TableROB_Sumy_wydruku();
 
         public Tworz_sumy() {
             RegisterFields();

@@ -443,7 +443,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 			// The options table is bound to the trimmed option file path. This must happen before
 			// TaskInitialize, because the range builder can use that table. Run resets the binding
 			// at the end.
-			Model.TableROB_Opcje.SetSource(Strings.STrim(parent.v_Plik_Opcja.Pelny_plik));
+			RalsaDex.TableROB_Opcje.SetSource(Strings.STrim(parent.v_Plik_Opcja.Pelny_plik));
 		}
 
 		public virtual void Run()
@@ -476,7 +476,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 			if(IODrukarkaEkranPlik != null)
 				IODrukarkaEkranPlik.Generate();
 			IODrukarkaEkranPlik = null;
-			Model.TableROB_Opcje.ResetSource();
+			RalsaDex.TableROB_Opcje.ResetSource();
 		}
 
 		/// <summary>

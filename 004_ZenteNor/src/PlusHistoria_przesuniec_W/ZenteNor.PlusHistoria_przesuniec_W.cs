@@ -1629,7 +1629,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		/// </summary>
 		private void InitDatabaseNames()
 		{
-			Model.TableROB_Wydruk.SetSource(Strings.STrim(this.parent.v_plik_rob.Pelny_plik));
+			RalsaDex.TableROB_Wydruk.SetSource(Strings.STrim(this.parent.v_plik_rob.Pelny_plik));
 
 		} // InitDatabaseNames
 

@@ -202,8 +202,8 @@ public class Selekcja
 			IODrukarkaEkranPlik.Generate();
 		}
 		IODrukarkaEkranPlik = null;
-		ZenteNor.Model.TableROB_Sumy_wydruku.ResetSource();
-		ZenteNor.Model.TableROB_Opcje.ResetSource();
+		RalsaDex.TableROB_Sumy_wydruku.ResetSource();
+		RalsaDex.TableROB_Opcje.ResetSource();
 	}
 
 	// Terminate Selection

@@ -133,12 +133,12 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		private DataEngine DataSource30tableROB_Sumy_wydruku;
 		
 		//GENERATED_LINKS
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new ZenteNor.Model.TableROB_Sumy_wydruku();
-		public ZenteNor.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new ZenteNor.Model.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new RalsaDex.TableROB_Sumy_wydruku();
+		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new RalsaDex.TableROB_Sumy_wydruku();
 		
 		/// <summary>
 		/// Each of the six tables gets the same fields, filter and order. Only the ZnakOnChange

@@ -6,7 +6,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram( false, true)]
 		public ZenteNor.PlusKaOpis_WYDR.PlusKaOpis_WYDR parent;
-		public ZenteNor.Model.TableDefPrzegl tableDefPrzegl = new ZenteNor.Model.TableDefPrzegl();
+		public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
 		public KMPRuntime.Database.DataEngine DataSourcetableDefPrzegl;
 		public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
