@@ -4,11 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using Attr = KMPRuntime.Attribute;
-using Reinit = KMPRuntime.Attribute.ExecutionControl.Reinit;
-using Exec = KMPRuntime.Attribute.ExecutionControl.Exec;
-using STray.Model;
-using STray.Runtime;
-using CustomControlNS;
 using RalsaDex;
 
 namespace ZenteNor.Otwarcie_mies_

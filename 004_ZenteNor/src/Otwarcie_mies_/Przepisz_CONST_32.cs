@@ -2,11 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Attr = KMPRuntime.Attribute;
-using Reinit = KMPRuntime.Attribute.ExecutionControl.Reinit;
-using Exec = KMPRuntime.Attribute.ExecutionControl.Exec;
-using STray.Model;
-using STray.Runtime;
-using CustomControlNS;
 
 namespace ZenteNor.Otwarcie_mies_
 {

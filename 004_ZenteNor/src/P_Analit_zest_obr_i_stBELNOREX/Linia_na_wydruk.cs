@@ -3,11 +3,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Cursor;
-    using KMPRuntime.GUI;
     using KMPRuntime.Report;
     
     public class Linia_na_wydruk

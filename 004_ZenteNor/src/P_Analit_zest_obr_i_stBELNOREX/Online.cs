@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
-using AMor.GUIModel;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 {

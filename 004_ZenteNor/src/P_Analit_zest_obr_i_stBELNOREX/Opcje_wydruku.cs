@@ -1,14 +1,7 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Exchange;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.PopUpMenu;
-using KMPRuntime.Doc;
-using KMPRuntime.Print;
-using KMPRuntime.Statement;
-using KMPRuntime.DataBase;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 using RalsaDex;

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using RalsaDex;
-using AMor.Controller;
 using KMPRuntime.Lang;
 
     #endregion

@@ -2,16 +2,9 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
-using KMPRuntime.Windows.Forms;
-using KMPRuntime.Math;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.MenuPath;
 using KMPRuntime.Report;
-using KMPRuntime.Actions;
-using KMPRuntime.Events;
-using KMPRuntime.Struct;
 using KMPRuntime.Attribute;
 
 namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX

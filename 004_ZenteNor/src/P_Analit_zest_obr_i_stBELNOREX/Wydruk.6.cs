@@ -3,11 +3,6 @@
 namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.CsharpHelpers;
-	using KMPRuntime.Win.Projekty.AMor;
-	using KMPRuntime.Win.Projekty.AMor.v0;
-	using KMPRuntime.Win.Data;
-	using KMPRuntime.Win.Win;
 	
 	/// <summary>
 	/// Form Wydruk.

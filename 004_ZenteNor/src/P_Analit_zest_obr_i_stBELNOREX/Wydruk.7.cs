@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ZenteNor;
 using RalsaDex;
 using KMPRuntime;
-using KMPRuntime.BusinessLogic;
 using KMPRuntime.UI;
 
 namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {

@@ -5,10 +5,8 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using KMPRuntime;
-using KMPRuntime.View;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using AMor.Logic.Report.KAST;
 using RalsaDex;
 
 namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

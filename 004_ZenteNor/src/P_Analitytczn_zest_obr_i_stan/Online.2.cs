@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Base.CallBack;
-using KMPRuntime.DataStructure;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DBLib;
-using KMPRuntime.GUILib;
 using ZenteNor.AllPrograms;
-using AMor.AllData;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan

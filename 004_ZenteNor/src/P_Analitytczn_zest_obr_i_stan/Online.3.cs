@@ -8,12 +8,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
     using ZenteNor.Main_Program;
     using ZenteNor.P_Analitytczn_zest_obr_i_stan;
     using RalsaDex;
-    using AMor.Raper;
-    using KMPRuntime.Data;
-    using KMPRuntime.Db.ADO_NET;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Persistence;
     using KMPRuntime.UI;
 
     public partial class Online : Form {

@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.News;
 
 using RalsaDex;
 

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using GlobalPersSettings;
 using RalsaDex;
-using AMor.Logic;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 {

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Service;
 using KMPRuntime.Database;
 using RalsaDex;
 using ZenteNor.AllPrograms;

@@ -1,12 +1,9 @@
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 {
-	using RalsaDex.Okres;
 	using System;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataBase;
 	using KMPRuntime.Lang;
-	using KMPRuntime.ODocument;
 	using KMPRuntime.Report;
 
 

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data.Runtime;
 using ZenteNor.P_Analitytczn_zest_obr_i_stan;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan

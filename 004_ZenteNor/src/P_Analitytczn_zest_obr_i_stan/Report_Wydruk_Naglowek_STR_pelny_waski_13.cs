@@ -1,4 +1,3 @@
-using KMPRuntime.DbFile;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 {

@@ -1,14 +1,10 @@
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 {
-	using RalsaDex.Okres;
 	using System;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataBase;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Xquery;
-	using KMPRuntime.ODocument;
 
 
 				/// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ZenteNor.P_Analitytczn_zest_obr_i_stan.model;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan;
 

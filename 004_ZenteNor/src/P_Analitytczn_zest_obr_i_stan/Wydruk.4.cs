@@ -3,17 +3,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Connection;
 using KMPRuntime.Flow;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
-using KMPRuntime.MemoryTable;
-using KMPRuntime.Frame;
-using KMPRuntime.Controls;
 using KMPRuntime.Report;
-using Optima.Report;
-using Database=KMPRuntime.Database.Database;
-using ConnectionParameter=KMPRuntime.Connection.ConnectionParameter<KMPRuntime.Lang.DatabaseConnection,KMPRuntime.Lang.ApplicationServerConnection,KMPRuntime.Lang.ApplicationConnectionString>;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

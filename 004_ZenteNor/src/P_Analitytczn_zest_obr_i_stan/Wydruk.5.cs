@@ -11,10 +11,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Security;
-	using KMPRuntime.SQL;
 	using KMPRuntime.UI;
-	using static KMPRuntime.Lang.Intrinsic;
 
 	/// <summary>
 	/// Class <c>Wydruk</c> WYDRUK.

@@ -3,12 +3,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
     using ZenteNor.AllPrograms;
     using RalsaDex;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Control;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Reporting;
-    using KMPRuntime.Utility;
     using System;
     using System.Data;
     using System.Windows.Forms;

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using libCommon = KMPRuntime;
-using libApplication = KMPRuntime.Execution;
 using libFormStack = KMPRuntime.Flow.FormStack;
 using libFlow = KMPRuntime.Flow;
-using libExchange = KMPRuntime.Exchange;
 using libLanguage = KMPRuntime.Lang;
-using libLogic = KMPRuntime.Logic;
-using libScripting = KMPRuntime.Scripting;
 using libUserInterface = KMPRuntime.UI;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1

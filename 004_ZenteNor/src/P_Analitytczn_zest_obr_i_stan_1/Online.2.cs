@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KmpMpBase;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

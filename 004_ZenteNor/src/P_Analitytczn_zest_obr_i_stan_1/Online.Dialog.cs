@@ -4,9 +4,7 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Attribute;
-using AMor.Logic;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

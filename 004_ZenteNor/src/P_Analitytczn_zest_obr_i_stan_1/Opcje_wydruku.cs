@@ -8,7 +8,6 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Collections;
     using KMPRuntime.Report;
 
     /// <summary>

@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using ZenteNor.Main;
 using ZenteNor.AllPrograms;
 using ZenteNor;
 

@@ -114,7 +114,7 @@ v_data_akt.Data = KMPRuntime.Lang.Dates.Add(v_data_akt.Data, 0, 1, 0);
 		{
 // The working table must point at this run's file before any task uses it, and Run resets it when
 // finished.
-ZenteNor.Model.TableROB_KarDok_II.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_plik_rob.Pelny_plik));
+RalsaDex.TableROB_KarDok_II.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_plik_rob.Pelny_plik));
 		}
 		public virtual void Run()
 		{
@@ -130,7 +130,7 @@ ZenteNor.Model.TableROB_KarDok_II.SetSource(KMPRuntime.Lang.Strings.STrim(parent
 			this.TaskFinalize();
 			this.Terminate();
 			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-ZenteNor.Model.TableROB_KarDok_II.ResetSource();
+RalsaDex.TableROB_KarDok_II.ResetSource();
 		}
 		public virtual void Terminate()
 		{

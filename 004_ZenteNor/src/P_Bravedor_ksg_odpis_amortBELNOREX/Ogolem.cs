@@ -4,8 +4,6 @@ using System.Linq;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Dialog;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using RalsaDex;

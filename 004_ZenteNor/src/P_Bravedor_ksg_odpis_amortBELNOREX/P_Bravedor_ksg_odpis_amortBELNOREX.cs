@@ -490,7 +490,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
         /// Holds the current settings row. Its fields supply the month and year defaults and are
         /// written back by Update in Run.
         /// </summary>
-        public Model.TableAMParAmor tableAMParAmorLink43 = new Model.TableAMParAmor();
+        public RalsaDex.TableAMParAmor tableAMParAmorLink43 = new RalsaDex.TableAMParAmor();
         public Selekcja TaskSelekcja;
         public Online TaskOnline;
         public IPlusiZapisz_STOP_pozycja_menu_PR ProgPlusiZapisz_STOP_pozycja_menu_PR;

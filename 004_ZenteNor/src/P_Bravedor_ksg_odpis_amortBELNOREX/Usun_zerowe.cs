@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
@@ -24,7 +23,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
 		public Selekcja parent;
 		
 		public DataEngine DataSourcetableROB_PK_Odpis;
-		public Model.TableROB_PK_Odpis tableROB_PK_Odpis = new Model.TableROB_PK_Odpis();
+		public RalsaDex.TableROB_PK_Odpis tableROB_PK_Odpis = new RalsaDex.TableROB_PK_Odpis();
 		
 
 		public Usun_zerowe() {
@@ -53,7 +52,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
 		}
 		
 		private void InitDatabaseNames() {
-			Model.TableROB_PK_Odpis.SetSource(Strings.STrim(parent.parent.vRobPKOdpis.Pelny_plik));
+			RalsaDex.TableROB_PK_Odpis.SetSource(Strings.STrim(parent.parent.vRobPKOdpis.Pelny_plik));
 		}
 
 		private void InitDatabase() {
@@ -107,7 +106,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
 			// loop. This keeps the source set by InitDatabaseNames alive for the whole pass.
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			Model.TableROB_PK_Odpis.ResetSource();
+			RalsaDex.TableROB_PK_Odpis.ResetSource();
 		}
 	
 		public virtual void Terminate() {

@@ -6,7 +6,6 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
     using System.Drawing;
     using System.Windows.Forms;
     using ZenteNor.P_DefKont_do_Rozkosz;
-    using KMPRuntime.DB;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
 using RalsaDex;
 
 namespace ZenteNor.P_DefKont_do_Rozkosz {

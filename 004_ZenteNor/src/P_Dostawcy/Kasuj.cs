@@ -7,19 +7,9 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Queries;
-using KMPRuntime.Database.Queries.Builders;
-using KMPRuntime.Io;
 using KMPRuntime.Auth;
-using KMPRuntime.Gui;
-using KMPRuntime.Gui.Designer;
-using KMPRuntime.Gui.Designer.Fonts;
-using KMPRuntime.Gui.Designer.Colors;
-using KMPRuntime.Gui.Designer.Cursors;
 using KMPRuntime.Attribute;
 using RalsaDex;
-using LanvaRia;
-using Record = KMPRuntime.Database.Record;
 
 namespace ZenteNor.P_Dostawcy {
   /// <summary>

@@ -5,10 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.App;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -41,11 +39,11 @@ namespace ZenteNor.P_Dostawcy
         [ParentProgram(false, true)]
         public Szukaj parent;
 
-        public ZenteNor.Model.TableAMSlDost tableAMSlDostLink4 = new ZenteNor.Model.TableAMSlDost();
+        public RalsaDex.TableAMSlDost tableAMSlDostLink4 = new RalsaDex.TableAMSlDost();
 
         private DataEngine DataSource4tableAMSlDost;
 
-        public ZenteNor.Model.TableAMSlDost tableAMSlDostLink14 = new ZenteNor.Model.TableAMSlDost();
+        public RalsaDex.TableAMSlDost tableAMSlDostLink14 = new RalsaDex.TableAMSlDost();
 
         private DataEngine DataSource14tableAMSlDost;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
 using System.Windows.Forms;
 using System.Drawing;
 using ZenteNor.Main_Program;

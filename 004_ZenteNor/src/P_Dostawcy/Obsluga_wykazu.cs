@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
 using KMPRuntime.Attribute;
 namespace ZenteNor.P_Dostawcy
 {
@@ -35,7 +34,7 @@ namespace ZenteNor.P_Dostawcy
     [ParentProgram(false, true)]
     public P_Dostawcy parent = default(P_Dostawcy);
     public DataEngine DataSourcetableAMSlDost = null;
-    public ZenteNor.Model.TableAMSlDost tableAMSlDost = new ZenteNor.Model.TableAMSlDost();
+    public RalsaDex.TableAMSlDost tableAMSlDost = new RalsaDex.TableAMSlDost();
     public Edycja TaskEdycja = null;
     public Kasuj TaskKasuj = null;
     public Klucz TaskKlucz = null;
@@ -384,7 +383,7 @@ namespace ZenteNor.P_Dostawcy
       // The handlers must come off the old table before it is replaced. Otherwise they stay
       // attached to an object the form no longer reads.
       UnregisterUpdateHandlers();
-      tableAMSlDost = new ZenteNor.Model.TableAMSlDost();
+      tableAMSlDost = new RalsaDex.TableAMSlDost();
       field_v_usun = Language.ZeroStr("", format_v_usun);
       field_v_dopisz = Language.ZeroStr("", format_v_dopisz);
       field_v_modyfikuj = Language.ZeroStr("", format_v_modyfikuj);

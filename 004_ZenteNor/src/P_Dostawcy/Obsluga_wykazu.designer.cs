@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.UI;
 namespace ZenteNor.P_Dostawcy
 {

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Messages;
 using System.Data;
 using ZenteNor.AllPrograms;
 using RalsaDex;

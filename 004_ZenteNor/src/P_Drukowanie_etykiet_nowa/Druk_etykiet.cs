@@ -24,8 +24,8 @@ public FieldStack reflect;
 public TextOutputEngine IOplikEtykiet;
 public bool isDirty_linia;
 
-public ZenteNor.Model.TableAMNKaSTra tableAMNKaSTra = new ZenteNor.Model.TableAMNKaSTra();
-public ZenteNor.Model.TableAMSMOd tableAMSMOdLink12 = new ZenteNor.Model.TableAMSMOd();
+public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
+public RalsaDex.TableAMSMOd tableAMSMOdLink12 = new RalsaDex.TableAMSMOd();
 
 public string field_linia = Language.ZeroStr("", format_linia);
 [ParentProgram(false, true)]

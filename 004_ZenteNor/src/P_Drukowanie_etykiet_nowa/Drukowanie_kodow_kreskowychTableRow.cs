@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;

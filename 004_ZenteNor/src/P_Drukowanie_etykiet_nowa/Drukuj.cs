@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZenteNor;
-using static ZenteNor.Enums;
 #pragma warning disable CS0109, CS0108
 namespace ZenteNor.P_Drukowanie_etykiet_nowa
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Pdf;
-using KMPRuntime.Logging;
 using KMPRuntime.Flow;
 
 namespace ZenteNor.P_Drukowanie_etykiet_nowa {

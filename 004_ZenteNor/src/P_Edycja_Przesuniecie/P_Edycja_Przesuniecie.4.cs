@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using InterfejsKMP;
-using AMor.P_Lib.Uni;
 using KMPRuntime.Lang;
-using KMPRuntime.DB.Table;
-using KMPRuntime.Lib.Funkcje;
 using static KMPRuntime.Lang.FieldStack;
 
 namespace ZenteNor.P_Edycja_Przesuniecie

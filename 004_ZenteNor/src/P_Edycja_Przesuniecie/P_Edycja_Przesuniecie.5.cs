@@ -2,12 +2,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 {
     using System.Windows.Forms;
 
-    using BaseFramework;
     using KMPRuntime.Flow;
-    using AMor.AllInterfaces;
     using ZenteNor.AllPrograms;
     using RalsaDex;
-    using KMPRuntime.Global;
     using KMPRuntime.Lang;
 
     public partial class P_Edycja_Przesuniecie

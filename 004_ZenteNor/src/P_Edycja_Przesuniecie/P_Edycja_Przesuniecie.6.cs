@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Option;
-using KMPRuntime.Field;
-using KMPRuntime.Session;
 using KMPRuntime.Flow;
-using KMPRuntime.Query;
-using KMPRuntime.Control;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 
 namespace ZenteNor.P_Edycja_Przesuniecie

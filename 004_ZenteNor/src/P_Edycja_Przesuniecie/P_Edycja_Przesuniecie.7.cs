@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Environment;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using RalsaDex;
 using ZenteNor.AllPrograms;

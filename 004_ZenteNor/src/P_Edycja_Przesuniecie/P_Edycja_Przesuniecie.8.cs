@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Lang.Objects;
 
 namespace ZenteNor.P_Edycja_Przesuniecie {
     public partial class P_Edycja_Przesuniecie: System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Przesuniecie 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;
-using ZenteNor.ThisApp;
 using RalsaDex;
 
 namespace ZenteNor.P_Edycja_Przesuniecie

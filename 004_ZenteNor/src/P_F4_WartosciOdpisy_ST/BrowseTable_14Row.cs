@@ -8,7 +8,6 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Db;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using KMPRuntime.Report;

@@ -3,7 +3,6 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST {
     using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using MAttributes= KMPRuntime.Attribute.AttributesClass;
     using System.Windows.Forms;
     using System.Drawing.Printing;
     using RalsaDex;

@@ -4,7 +4,6 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using MAttributes= KMPRuntime.Attribute.AttributesClass;
     using System.Windows.Forms;
     using System.Drawing.Printing;
     using System.Runtime.CompilerServices;

@@ -21,7 +21,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
         DataEngine DataSource0tableStawkiWar;
 
-        public Model.TableStawkiWar tableStawkiWarLink0 = new Model.TableStawkiWar();
+        public RalsaDex.TableStawkiWar tableStawkiWarLink0 = new RalsaDex.TableStawkiWar();
 
         public Odpisy_ze_STAWKI_WAR()
         {

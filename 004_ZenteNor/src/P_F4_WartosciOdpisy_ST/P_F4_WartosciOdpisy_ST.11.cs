@@ -3,10 +3,7 @@ using System.Windows.Forms;
 
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using KMP;
 using KMPRuntime;
-using KMPRuntime.KMP_Logic.AplDatBIZ_KMPSchema;
-using S = KMPRuntime.Lang.Str;
 
 namespace ZenteNor.P_F4_WartosciOdpisy_ST {
    public partial class P_F4_WartosciOdpisy_ST : Form, IP_F4_WartosciOdpisy_ST {

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Exceptions;
-using KMPRuntime.Login;
-using KMPRuntime.Data;
 using KMPRuntime;
-using KMPRuntime.Ingres;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 

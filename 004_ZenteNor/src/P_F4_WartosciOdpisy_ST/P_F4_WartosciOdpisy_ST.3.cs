@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-using AMor.Library;
 using RalsaDex;
-using AMor.Controler;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_F4_WartosciOdpisy_ST

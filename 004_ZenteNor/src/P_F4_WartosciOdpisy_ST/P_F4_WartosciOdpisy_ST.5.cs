@@ -1,11 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Variables;
-using KMPRuntime.Forms;
 using ZenteNor.AllPrograms;
-using RalsaDex.AllTables;
-using RalsaDex.AMTemp;
 using FormBase = System.Windows.Forms.Form;
 
 namespace ZenteNor.P_F4_WartosciOdpisy_ST

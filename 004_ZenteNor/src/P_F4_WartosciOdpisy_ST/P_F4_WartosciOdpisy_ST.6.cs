@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ADOHelper;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
 using RalsaDex;

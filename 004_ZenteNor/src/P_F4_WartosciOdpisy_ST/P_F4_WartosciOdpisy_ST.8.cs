@@ -1,7 +1,6 @@
 namespace ZenteNor.P_F4_WartosciOdpisy_ST
 {
     using System;
-    using KMPRuntime.Data;
     
     public partial class P_F4_WartosciOdpisy_ST: System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_F4_WartosciOdpisy_ST
     {

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Program;
 
 using RalsaDex; // RalsaDex
 using ZenteNor.AllPrograms; // AMor_Logic

@@ -24,7 +24,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
         public P_F4_WartosciOdpisy_ST parent;
         public DataEngine DataSourcetableCzSklaDok_KOP;
 
-        public Model.TableCzSklaDok_KOP tableCzSklaDok_KOP = new Model.TableCzSklaDok_KOP();
+        public RalsaDex.TableCzSklaDok_KOP tableCzSklaDok_KOP = new RalsaDex.TableCzSklaDok_KOP();
 
         public S_CZ_SKLADOWE()
         {

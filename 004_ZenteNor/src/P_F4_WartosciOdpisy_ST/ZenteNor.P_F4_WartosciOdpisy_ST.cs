@@ -5,11 +5,8 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using MetaData = KMPRuntime.Flow.MetaData;
-using KMPRuntimeTypes = KMPRuntime.Lang.KMPRuntimeTypes;
 using ZenteNor;
 using RalsaDex;
-using AMor.QueueClasses;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_F4_WartosciOdpisy_ST

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

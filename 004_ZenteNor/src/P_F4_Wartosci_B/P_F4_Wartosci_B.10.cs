@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Validation;
 using RalsaDex;
 
 namespace ZenteNor.P_F4_Wartosci_B

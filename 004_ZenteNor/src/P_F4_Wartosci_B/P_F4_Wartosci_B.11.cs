@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.DataGrid;
 using KMPRuntime.Lang;
 using System;
 using System.Collections.Generic;
@@ -18,7 +16,7 @@ public class S_CZ_SKLADOWE {
   public ExecutionControl executionControl;
   public FieldStack reflect;
   [ParentProgram(false, true)] public P_F4_Wartosci_B parent;
-  public Model.TableAMCzSkl tableAMCzSkl = new Model.TableAMCzSkl();
+  public RalsaDex.TableAMCzSkl tableAMCzSkl = new RalsaDex.TableAMCzSkl();
   public DataEngine DataSourcetableAMCzSkl = null;
   public S_CZ_SKLADOWE() {
     RegisterFields();
@@ -177,7 +175,7 @@ public class Odpisy_ze_STAWKI_WAR {
   public ExecutionControl executionControl;
   public FieldStack reflect;
   [ParentProgram(false, true)] public P_F4_Wartosci_B parent;
-  public Model.TableStawkiWar tableStawkiWarLink0 = new Model.TableStawkiWar();
+  public RalsaDex.TableStawkiWar tableStawkiWarLink0 = new RalsaDex.TableStawkiWar();
   DataEngine DataSource0tableStawkiWar = null;
   public Odpisy_ze_STAWKI_WAR() {
     RegisterFields();

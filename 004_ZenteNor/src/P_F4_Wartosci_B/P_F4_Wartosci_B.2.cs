@@ -11,369 +11,6 @@ namespace ZenteNor.P_F4_Wartosci_B
 
     public partial class P_F4_Wartosci_B : Form, IP_F4_Wartosci_B
     {
-        /// <summary>
-        /// This is exposed read-only with no setter. Callers change the contained value, and its
-        /// own change event drives the rebind.
-        /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataCena v_S_Umorz_dot_czskl
-        {
-            get
-            {
-                return this.data_v_S_Umorz_dot_czskl;
-            }
-        }
-
-        /// <summary>
-        /// The format string is fixed, so the bool is parsed and formatted the same way every time,
-        /// and it matches the _String accessor below.
-        /// </summary>
-        public virtual string Formatvs_czytac_UlgeInw
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vs_czytac_UlgeInw
-        {
-            get
-            {
-                return this.field_vs_czytac_UlgeInw;
-            }
-            set
-            {
-                // The event is raised, and the field marked dirty, only when the value really
-                // changes. This guard is what stops rebind loops when BindControls writes back the
-                // same value.
-                if (this.field_vs_czytac_UlgeInw != value)
-                {
-                    this.field_vs_czytac_UlgeInw = value;
-                    this.isDirty_vs_czytac_UlgeInw = true;
-                    // The handler is checked for null before the call, so no exception is thrown
-                    // when nothing is subscribed. The event arguments are passed as null, so
-                    // handlers must not rely on them.
-                    if (this.handler_vs_czytac_UlgeInw != null)
-                    {
-                        this.handler_vs_czytac_UlgeInw(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string vs_czytac_UlgeInw_String
-        {
-            get
-            {
-                // The text form of the flag follows the fixed format. Writing text back parses it,
-                // and false is used as the default value for the parse.
-                return Language.Str(vs_czytac_UlgeInw, "X");
-            }
-            set
-            {
-                vs_czytac_UlgeInw = Language.ValBool(value, "X", null, false);
-            }
-        }
-
-        public virtual string Formatvs_czytac_ulepszenie
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vs_czytac_ulepszenie
-        {
-            get
-            {
-                return this.field_vs_czytac_ulepszenie;
-            }
-            set
-            {
-                if (this.field_vs_czytac_ulepszenie != value)
-                {
-                    this.field_vs_czytac_ulepszenie = value;
-                    this.isDirty_vs_czytac_ulepszenie = true;
-                    if (this.handler_vs_czytac_ulepszenie != null)
-                    {
-                        this.handler_vs_czytac_ulepszenie(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string vs_czytac_ulepszenie_String
-        {
-            get
-            {
-                return Language.Str(vs_czytac_ulepszenie, "X");
-            }
-            set
-            {
-                vs_czytac_ulepszenie = Language.ValBool(value, "X", null, false);
-            }
-        }
-
-        public virtual string Formatvs_czytac_odpisBMC
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vs_czytac_odpisBMC
-        {
-            get
-            {
-                return this.field_vs_czytac_odpisBMC;
-            }
-            set
-            {
-                if (this.field_vs_czytac_odpisBMC != value)
-                {
-                    this.field_vs_czytac_odpisBMC = value;
-                    this.isDirty_vs_czytac_odpisBMC = true;
-                    if (this.handler_vs_czytac_odpisBMC != null)
-                    {
-                        this.handler_vs_czytac_odpisBMC(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string vs_czytac_odpisBMC_String
-        {
-            get
-            {
-                return Language.Str(vs_czytac_odpisBMC, "X");
-            }
-            set
-            {
-                vs_czytac_odpisBMC = Language.ValBool(value, "X", null, false);
-            }
-        }
-
-        /// <summary>
-        /// Unlike the fixed formats, this one comes from a field, so the display format and the
-        /// parsing of v_Ile_czynny can differ from one instance to another.
-        /// </summary>
-        public virtual string Formatv_Ile_czynny
-        {
-            get
-            {
-                return this.format_v_Ile_czynny;
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int v_Ile_czynny
-        {
-            get
-            {
-                return this.field_v_Ile_czynny;
-            }
-            set
-            {
-                if (this.field_v_Ile_czynny != value)
-                {
-                    this.field_v_Ile_czynny = value;
-                    this.isDirty_v_Ile_czynny = true;
-                    if (this.handler_v_Ile_czynny != null)
-                    {
-                        this.handler_v_Ile_czynny(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_Ile_czynny_String
-        {
-            get
-            {
-                return Language.Str(this.v_Ile_czynny, this.format_v_Ile_czynny);
-            }
-            set
-            {
-                // Text that cannot be parsed falls back to 0 through the default argument. That is
-                // a real change, and it raises the event, whenever the current value is not 0.
-                this.v_Ile_czynny = Language.ValInt(value, this.format_v_Ile_czynny, null, 0);
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataS_Kwota v_pomocnik_1
-        {
-            get
-            {
-                return this.data_v_pomocnik_1;
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataS_Kwota v_pomocnik_2
-        {
-            get
-            {
-                return this.data_v_pomocnik_2;
-            }
-        }
-
-        public virtual string Formatv_stacz
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_stacz
-        {
-            get
-            {
-                return this.field_v_stacz;
-            }
-            set
-            {
-                // The incoming value is normalised with ZeroStr before the comparison and again
-                // before it is stored. Two inputs that normalise to the same text therefore count
-                // as no change, and no event is raised.
-                if (this.field_v_stacz != Language.ZeroStr(value, "X"))
-                {
-                    this.field_v_stacz = Language.ZeroStr(value, "X");
-                    this.isDirty_v_stacz = true;
-                    if (this.handler_v_stacz != null)
-                    {
-                        this.handler_v_stacz(this, null);
-                    }
-                }
-            }
-        }
-
-        public virtual string Formatvs_brutto0
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vs_brutto0
-        {
-            get
-            {
-                return this.field_vs_brutto0;
-            }
-            set
-            {
-                if (this.field_vs_brutto0 != value)
-                {
-                    this.field_vs_brutto0 = value;
-                    this.isDirty_vs_brutto0 = true;
-                    if (this.handler_vs_brutto0 != null)
-                    {
-                        this.handler_vs_brutto0(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string vs_brutto0_String
-        {
-            get
-            {
-                return Language.Str(vs_brutto0, "X");
-            }
-            set
-            {
-                vs_brutto0 = Language.ValBool(value, "X", null, false);
-            }
-        }
-
-        public virtual string Formatv_PnB
-        {
-            get
-            {
-                return "X";
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_PnB
-        {
-            get
-            {
-                return this.field_v_PnB;
-            }
-            set
-            {
-                if (this.field_v_PnB != value)
-                {
-                    this.field_v_PnB = value;
-                    this.isDirty_v_PnB = true;
-                    if (this.handler_v_PnB != null)
-                    {
-                        this.handler_v_PnB(this, null);
-                    }
-                }
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_PnB_String
-        {
-            get
-            {
-                return Language.Str(v_PnB, "X");
-            }
-            set
-            {
-                v_PnB = Language.ValBool(value, "X", null, false);
-            }
-        }
-
-        public virtual string FormatvOK
-        {
-            get
-            {
-                return this.format_vOK;
-            }
-        }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string vOK
-        {
-            get
-            {
-                return this.field_vOK;
-            }
-            set
-            {
-                // vOK is normalised with its instance format, the same way v_stacz uses its fixed
-                // one. Only the stored normalised form is ever compared.
-                if (this.field_vOK != Language.ZeroStr(value, this.format_vOK))
-                {
-                    this.field_vOK = Language.ZeroStr(value, this.format_vOK);
-                    this.isDirty_vOK = true;
-                    if (this.handler_vOK != null)
-                    {
-                        this.handler_vOK(this, null);
-                    }
-                }
-            }
-        }
 
         /// <summary>
         /// Custom accessors marked Synchronized lock on the instance while they add or remove
@@ -385,12 +22,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_PAR_MODYFIKACJA += value;
+                this.PAR_MODYFIKACJAChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_PAR_MODYFIKACJA -= value;
+                this.PAR_MODYFIKACJAChanged -= value;
             }
         }
 
@@ -399,12 +36,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_PAR_KRST += value;
+                this.PAR_KRSTChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_PAR_KRST -= value;
+                this.PAR_KRSTChanged -= value;
             }
         }
 
@@ -413,12 +50,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_PAR_MiesSezon += value;
+                this.PAR_MiesSezonChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_PAR_MiesSezon -= value;
+                this.PAR_MiesSezonChanged -= value;
             }
         }
 
@@ -427,12 +64,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_PAR_WNP += value;
+                this.PAR_WNPChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_PAR_WNP -= value;
+                this.PAR_WNPChanged -= value;
             }
         }
 
@@ -441,12 +78,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_PAR_Tryb += value;
+                this.PAR_TrybChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_PAR_Tryb -= value;
+                this.PAR_TrybChanged -= value;
             }
         }
 
@@ -455,12 +92,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_jest_STAWKA_AMORT += value;
+                this.v_jest_STAWKA_AMORTChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_jest_STAWKA_AMORT -= value;
+                this.v_jest_STAWKA_AMORTChanged -= value;
             }
         }
 
@@ -469,12 +106,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_jest_RODZAJ_WNP += value;
+                this.v_jest_RODZAJ_WNPChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_jest_RODZAJ_WNP -= value;
+                this.v_jest_RODZAJ_WNPChanged -= value;
             }
         }
 
@@ -483,12 +120,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_S_Ile_cz_skl_ += value;
+                this.v_S_Ile_cz_skl_Changed += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_S_Ile_cz_skl_ -= value;
+                this.v_S_Ile_cz_skl_Changed -= value;
             }
         }
 
@@ -497,12 +134,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_vs_czytac_UlgeInw += value;
+                this.vs_czytac_UlgeInwChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_vs_czytac_UlgeInw -= value;
+                this.vs_czytac_UlgeInwChanged -= value;
             }
         }
 
@@ -511,12 +148,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_vs_czytac_ulepszenie += value;
+                this.vs_czytac_ulepszenieChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_vs_czytac_ulepszenie -= value;
+                this.vs_czytac_ulepszenieChanged -= value;
             }
         }
 
@@ -525,12 +162,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_vs_czytac_odpisBMC += value;
+                this.vs_czytac_odpisBMCChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_vs_czytac_odpisBMC -= value;
+                this.vs_czytac_odpisBMCChanged -= value;
             }
         }
 
@@ -539,12 +176,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_Ile_czynny += value;
+                this.v_Ile_czynnyChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_Ile_czynny -= value;
+                this.v_Ile_czynnyChanged -= value;
             }
         }
 
@@ -553,12 +190,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_stacz += value;
+                this.v_staczChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_stacz -= value;
+                this.v_staczChanged -= value;
             }
         }
 
@@ -567,12 +204,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_vs_brutto0 += value;
+                this.vs_brutto0Changed += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_vs_brutto0 -= value;
+                this.vs_brutto0Changed -= value;
             }
         }
 
@@ -581,12 +218,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_v_PnB += value;
+                this.v_PnBChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_v_PnB -= value;
+                this.v_PnBChanged -= value;
             }
         }
 
@@ -595,12 +232,12 @@ namespace ZenteNor.P_F4_Wartosci_B
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.handler_vOK += value;
+                this.vOKChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.handler_vOK -= value;
+                this.vOKChanged -= value;
             }
         }
 

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using static ZenteNor.Main_Program.Main_Program;
-using static RalsaDex.DataUtils;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 
 namespace ZenteNor.P_F4_Wartosci_B

@@ -2,12 +2,9 @@ namespace ZenteNor.P_F4_Wartosci_B {
     using System;
     using System.Windows.Forms;
     using KMPRuntime.UI;
-    using KMPRuntime.IO;
     using KMPRuntime.Lang;
     using ZenteNor.Const;
     using RalsaDex;
-    using AMor.Logic;
-    using AMor.Logic.Bindable;
 
 public partial class P_F4_Wartosci_B : System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_F4_Wartosci_B{
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.InformProcedures;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 using ADO = System.Data;

@@ -1,11 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Attributes;
-using KMPRuntime.Binding;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Utils;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -6,11 +6,11 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 	
 	public class Odpisy_ze_STAWKI_WAR
 	{
-		public CALSALORRuntime.Flow.ExecutionControl executionControl;
-		public CALSALORRuntime.Lang.FieldStack reflect;
-		[CALSALORRuntime.Attribute.ParentProgram(false, true)]
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public P_F4_Wartosci_ZV parent;
-		private CALSALORRuntime.Database.DataEngine DataSource0tableStawkiWar;
+		private KMPRuntime.Database.DataEngine DataSource0tableStawkiWar;
 		public RalsaDex.TableStawkiWar tableStawkiWarLink0 = new RalsaDex.TableStawkiWar();
 		#endregion Odpisy_ze_STAWKI_WAR
 		
@@ -28,7 +28,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 		
 		private void RegisterFields()
 		{
-			reflect = new CALSALORRuntime.Lang.FieldStack(this, false);
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
 			tableStawkiWarLink0.RegisterRok(reflect);
 			tableStawkiWarLink0.RegisterKRST(reflect);
 			tableStawkiWarLink0.RegisterNrInw(reflect);
@@ -73,22 +73,22 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 		private void RowInitialize()
 		{
 			// a_cob A_COB
-			if (CALSALORRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "B") || CALSALORRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "O"))
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "B") || KMPRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "O"))
 			{
 				// Picks the month through the field index instead of naming a field. This relies
 				// on AmBil01 being registered at FieldNum(93) and the twelve book fields following
 				// it in registration order, so month 3 reads FieldNum(93) + 2, which is AmBil03.
 				// Changing the order of the Register calls would shift the month read. When
 				// PAR_Tryb is not "B" the existing value is kept.
-				parent.tableAMNKaSTra.OdpisBil = CALSALORRuntime.Lang.Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(reflect.FieldNum(93) + parent.PAR_M_c_Wpr.Miesiac - 1) : parent.tableAMNKaSTra.OdpisBil;
+				parent.tableAMNKaSTra.OdpisBil = KMPRuntime.Lang.Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(reflect.FieldNum(93) + parent.PAR_M_c_Wpr.Miesiac - 1) : parent.tableAMNKaSTra.OdpisBil;
 			}
 			// jezeli RachBilPod=B Or jezeli RachBilPod=O <> jezeli RachBilPod=B Or jezeli RachBilPod=O
-			if (CALSALORRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "P") || CALSALORRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "O"))
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "P") || KMPRuntime.Lang.Strings.StrEquals(parent.tableAMNKaSTra.RachBilPod, "O"))
 			{
 				// Same scheme for tax: month 12 reads FieldNum(105) + 11, which is AmPod12. This
 				// assumes AmPod01 sits at index 105, directly after the twelve book fields
 				// starting at 93.
-				parent.tableAMNKaSTra.OdpisPod = CALSALORRuntime.Lang.Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(reflect.FieldNum(105) + parent.PAR_M_c_Wpr.Miesiac - 1) : parent.tableAMNKaSTra.OdpisPod;
+				parent.tableAMNKaSTra.OdpisPod = KMPRuntime.Lang.Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(reflect.FieldNum(105) + parent.PAR_M_c_Wpr.Miesiac - 1) : parent.tableAMNKaSTra.OdpisPod;
 			}
 			// jezeli RachBilPod=P Or jezeli RachBilPod=O <> jezeli RachBilPod=P Or jezeli RachBilPod=O
 		}
@@ -106,8 +106,8 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 		
 		public virtual void Run()
 		{
-			executionControl = new CALSALORRuntime.Flow.ExecutionControl('M', true, true, true, true);
-			CALSALORRuntime.Flow.FormStack.Stack.Add(executionControl);
+			executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			for (int rowNumber = 0; RowLoadData(rowNumber); ++rowNumber)
 			{
@@ -130,7 +130,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
-			CALSALORRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		
 		public virtual void Terminate()

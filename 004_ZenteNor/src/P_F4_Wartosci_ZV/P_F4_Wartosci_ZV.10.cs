@@ -5,12 +5,7 @@ using System.Collections.Generic;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Flow.PluginGenerator;
-using KMPRuntime.UI.Grids;
-using KMPRuntime.BaseClasses;
 using ZenteNor.AllPrograms;
-using RalsaDex.AllPrograms;
 
 
 #endregion

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
-using KMPRuntime.Basic;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Q;
 using KMPRuntime.Database;
 
 using RalsaDex;
@@ -31,7 +29,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_vs_czytac_UlgeInw != value)
         {
           field_vs_czytac_UlgeInw = value; isDirty_vs_czytac_UlgeInw = true;
-          ykg?.Invoke(this, null);
+          onDataChange_vs_czytac_UlgeInw?.Invoke(this, null);
         }
       }
     }
@@ -68,7 +66,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_vs_czytac_ulepszenie != value)
         {
           field_vs_czytac_ulepszenie = value; isDirty_vs_czytac_ulepszenie = true;
-          ykh?.Invoke(this, null);
+          onDataChange_vs_czytac_ulepszenie?.Invoke(this, null);
         }
       }
     }
@@ -103,7 +101,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_vs_czytac_odpisBMC != value)
         {
           field_vs_czytac_odpisBMC = value; isDirty_vs_czytac_odpisBMC = true;
-          yki?.Invoke(this, null);
+          onDataChange_vs_czytac_odpisBMC?.Invoke(this, null);
         }
       }
     }
@@ -138,7 +136,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_v_Ile_czynny != value)
         {
           field_v_Ile_czynny = value; isDirty_v_Ile_czynny = true;
-          ykj?.Invoke(this, null);
+          onDataChange_v_Ile_czynny?.Invoke(this, null);
         }
       }
     }
@@ -197,7 +195,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_v_stacz != Language.ZeroStr(value, "X"))
         {
           field_v_stacz = Language.ZeroStr(value, "X"); isDirty_v_stacz = true;
-          ykk?.Invoke(this, null);
+          onDataChange_v_stacz?.Invoke(this, null);
         }
       }
     }
@@ -220,7 +218,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
         if(field_v_PnB != value)
         {
           field_v_PnB = value; isDirty_v_PnB = true;
-          ykl?.Invoke(this, null);
+          onDataChange_v_PnB?.Invoke(this, null);
         }
       }
     }
@@ -243,100 +241,100 @@ namespace ZenteNor.P_F4_Wartosci_ZV
     public event EventHandler eventUpdate_PAR_MODYFIKACJA
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yjy += value; }
+      add { onDataChange_PAR_MODYFIKACJA += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yjy -= value; }
+      remove { onDataChange_PAR_MODYFIKACJA -= value; }
     }
     public event EventHandler eventUpdate_PAR_KRST
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yjz += value; }
+      add { onDataChange_PAR_KRST += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yjz -= value; }
+      remove { onDataChange_PAR_KRST -= value; }
     }
     public event EventHandler eventUpdate_PAR_MiesSezon
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yka += value; }
+      add { onDataChange_PAR_MiesSezon += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yka -= value; }
+      remove { onDataChange_PAR_MiesSezon -= value; }
     }
     public event EventHandler eventUpdate_PAR_WNP
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykb += value; }
+      add { onDataChange_PAR_WNP += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykb -= value; }
+      remove { onDataChange_PAR_WNP -= value; }
     }
     public event EventHandler eventUpdate_PAR_Tryb
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykc += value; }
+      add { onDataChange_PAR_Tryb += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykc -= value; }
+      remove { onDataChange_PAR_Tryb -= value; }
     }
     public event EventHandler eventUpdate_v_jest_STAWKA_AMORT
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykd += value; }
+      add { onDataChange_v_jest_STAWKA_AMORT += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykd -= value; }
+      remove { onDataChange_v_jest_STAWKA_AMORT -= value; }
     }
     public event EventHandler eventUpdate_v_jest_RODZAJ_WNP
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yke += value; }
+      add { onDataChange_v_jest_RODZAJ_WNP += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yke -= value; }
+      remove { onDataChange_v_jest_RODZAJ_WNP -= value; }
     }
     public event EventHandler eventUpdate_v_S_Ile_cz_skl_
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykf += value; }
+      add { onDataChange_v_S_Ile_cz_skl_ += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykf -= value; }
+      remove { onDataChange_v_S_Ile_cz_skl_ -= value; }
     }
     public event EventHandler eventUpdate_vs_czytac_UlgeInw
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykg += value; }
+      add { onDataChange_vs_czytac_UlgeInw += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykg -= value; }
+      remove { onDataChange_vs_czytac_UlgeInw -= value; }
     }
     public event EventHandler eventUpdate_vs_czytac_ulepszenie
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykh += value; }
+      add { onDataChange_vs_czytac_ulepszenie += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykh -= value; }
+      remove { onDataChange_vs_czytac_ulepszenie -= value; }
     }
     public event EventHandler eventUpdate_vs_czytac_odpisBMC
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yki += value; }
+      add { onDataChange_vs_czytac_odpisBMC += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yki -= value; }
+      remove { onDataChange_vs_czytac_odpisBMC -= value; }
     }
     public event EventHandler eventUpdate_v_Ile_czynny
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykj += value; }
+      add { onDataChange_v_Ile_czynny += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykj -= value; }
+      remove { onDataChange_v_Ile_czynny -= value; }
     }
     public event EventHandler eventUpdate_v_stacz
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykk += value; }
+      add { onDataChange_v_stacz += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykk -= value; }
+      remove { onDataChange_v_stacz -= value; }
     }
     public event EventHandler eventUpdate_v_PnB
     {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ykl += value; }
+      add { onDataChange_v_PnB += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ykl -= value; }
+      remove { onDataChange_v_PnB -= value; }
     }
 
     /// <summary>

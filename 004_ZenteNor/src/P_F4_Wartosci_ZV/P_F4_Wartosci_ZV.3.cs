@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Boundary;
 using RalsaDex;
 
 

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Functions;
-using KMPRuntime.Print;
-using KMPRuntime.Arrays;
-using KMPRuntime.Custom;
 
 namespace ZenteNor.P_F4_Wartosci_ZV
 {

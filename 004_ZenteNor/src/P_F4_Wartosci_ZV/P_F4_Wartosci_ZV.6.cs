@@ -1,20 +1,12 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using KMPRuntime.Common;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.VisualInherit;
 using ZenteNor.AllPrograms;
-using AMor.Component;
-using AMor.Flow;
-using AMor.Function;
 using ZenteNor.Main_Program;
 using RalsaDex;
-using AMor.Report;
-using AMor.VisualText;
 
 namespace ZenteNor.P_F4_Wartosci_ZV
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using AMor.KMPComponents;
 using KMPRuntime.Lang;
-using AMor.ModelDataBase;
-using AMor.AdditionalWindows;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_F4_Wartosci_ZV //P_F4_Wartosci_ZV

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMP.Components;
-using KMP;
-using QF2K;
-using AMorDb;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.P_F4_Wartosci_ZV
 {

@@ -8,11 +8,11 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 	/// </summary>
 	public class S_CZ_SKLADOWE
 	{
-		public CALSALORRuntime.Flow.ExecutionControl executionControl;
-		public CALSALORRuntime.Lang.FieldStack reflect;
-		[CALSALORRuntime.Attribute.ParentProgram(false, true)]
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public P_F4_Wartosci_ZV parent;
-		public CALSALORRuntime.Database.DataEngine DataSourcetableAMCzSkl;
+		public KMPRuntime.Database.DataEngine DataSourcetableAMCzSkl;
 		public RalsaDex.TableAMCzSkl tableAMCzSkl = new RalsaDex.TableAMCzSkl();
 		
 		
@@ -29,7 +29,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 		
 		private void RegisterFields()
 		{
-			reflect = new CALSALORRuntime.Lang.FieldStack(this, false);
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
 			// o_AMCzSkl_o Wartości składowych ŚT kupowanych centralnie
 			tableAMCzSkl.RegisterRok(reflect);
 			tableAMCzSkl.RegisterMiesiac(reflect);
@@ -100,8 +100,8 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 		
 		public virtual void Run()
 		{
-			executionControl = new CALSALORRuntime.Flow.ExecutionControl('Q', true, true, true, true);
-			CALSALORRuntime.Flow.FormStack.Stack.Add(executionControl);
+			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			// a_default_tasks a_default_task
 			TaskInitialize();
 			InitDatabase();
@@ -125,7 +125,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
-			CALSALORRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		
 		public virtual void Terminate()

@@ -5,9 +5,7 @@ namespace ZenteNor.P_F8_Konta_MPK
 	using System.Collections;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Draw;
 	using KMPRuntime.Database;
-	using KMPRuntime.Wincontrols;
 	using KMPRuntime.Attribute;
 	using RalsaDex;
 	using ZenteNor.AllPrograms;

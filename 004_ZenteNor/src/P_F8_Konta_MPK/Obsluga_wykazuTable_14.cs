@@ -1,5 +1,3 @@
-using KMPRuntime.EventsWF;
-using KMPRuntime.SimpleIf;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
@@ -10,11 +8,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System;
 using System.Data;
-using KMPRuntime.Debugging;
-using KMPRuntime.UI.Chart;
-using KMPRuntime.UI.Calendar;
 using RalsaDex;
-using AMor.Logic;
 namespace ZenteNor.P_F8_Konta_MPK
 {
 	/// <summary>

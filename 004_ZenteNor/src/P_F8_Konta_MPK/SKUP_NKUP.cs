@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 

@@ -7,12 +7,10 @@ using System.Data.Common;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Module;
 using RalsaDex;
 
 namespace ZenteNor.P_F8_Konta_MPK

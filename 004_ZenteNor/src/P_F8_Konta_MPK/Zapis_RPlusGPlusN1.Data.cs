@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using RalsaDex;

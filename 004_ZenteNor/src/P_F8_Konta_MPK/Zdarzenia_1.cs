@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Front;
 using RalsaDex;
 namespace ZenteNor.P_F8_Konta_MPK {
 	/// <summary>

@@ -20,7 +20,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         public browsTable_1Row SelectedRow;
         public TableHandler tableHandler;
         private int dataScrollPosition;
-        public ZenteNor.Model.TableDefKontMPK tableDefKontMPK = new ZenteNor.Model.TableDefKontMPK();
+        public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
         public KMPRuntime.Database.DataEngine DataSourcetableDefKontMPK;
         public bool dbInit = true;
         private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -154,7 +154,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             if (dbInit)
             {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                tableDefKontMPK = new ZenteNor.Model.TableDefKontMPK();
+                tableDefKontMPK = new RalsaDex.TableDefKontMPK();
                 DataSourcetableDefKontMPK = null;
                 DataSourcetableDefKontMPK = parentTask.DataSourcetableDefKontMPK;
                 dbInit = false;

@@ -2,13 +2,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Device;
 using KMPRuntime.Database;
-using KMPRuntime.Utils;
 using KMPRuntime.UI;
-using CommonParam;
-using Wsk_nalicz_amort_X;
-using Cooperative;
 using ZenteNor.P_Kartoteka_Edycja_V;
 using RalsaDex;
 namespace ZenteNor.P_Kartoteka_Edycja_V

@@ -1,19 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.Utilities;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.SQLStatements;
-using KMPRuntime.DataAccess;
-using KMPRuntime.SQLGeneralized;
-using KMPRuntime.Process;
-using KMPRuntime.DataAccess.Connection;
-using ZenteNor.Model.QueriesDescription;
 using KMPRuntime;
 using RalsaDex;
-using ZenteNor.Model.Platform;
 
 
 namespace ZenteNor.P_Kartoteka_Edycja_V

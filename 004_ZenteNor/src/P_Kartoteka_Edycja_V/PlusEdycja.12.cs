@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Export;
 
 namespace ZenteNor.P_Kartoteka_Edycja_V {
 	public partial class PlusEdycja : System.Windows.Forms.Form {

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
-using KMPRuntime.Util;
 
 namespace ZenteNor.P_Kartoteka_Edycja_V
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.ClassRepository;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.P_Kartoteka_Edycja_V

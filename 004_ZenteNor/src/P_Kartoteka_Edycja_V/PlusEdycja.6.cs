@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Binding;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Printing.Reports;
-using KMPRuntime.App.KMPHelp;
 using RalsaDex;
-using ADO;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
 

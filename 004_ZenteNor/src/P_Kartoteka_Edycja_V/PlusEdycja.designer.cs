@@ -6,9 +6,6 @@ namespace ZenteNor.P_Kartoteka_Edycja_V
 
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Drawing;
-    using KMPRuntime.Windows;
-    using KMPRuntime.Windows.Controls;
     using RalsaDex;
     
     #region Data

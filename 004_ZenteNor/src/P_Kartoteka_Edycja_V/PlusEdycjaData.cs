@@ -3,7 +3,6 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
 	using System.Windows.Forms;
 	
 	using KMPRuntime;
-	using KMPRuntime.WinForms;
 	using KMPRuntime.Lang;
 
 	public partial class PlusEdycja : Form {

@@ -6,7 +6,6 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
 	using System.Data;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

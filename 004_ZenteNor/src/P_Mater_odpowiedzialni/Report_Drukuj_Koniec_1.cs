@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

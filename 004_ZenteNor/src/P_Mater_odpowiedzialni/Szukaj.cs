@@ -2,17 +2,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System;
 using System.ComponentModel;
-using KMPRuntime.Asserts;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.DataModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Runtime = KMPRuntime.Lang.Runtime;
-using ZenteNor.P_Mater_odpowiedzialni_Logic;
 using RalsaDex;
 
 
