@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using KMPRuntime.Auth;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
@@ -21,7 +20,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
         public IPlusOdblokowanie_MILARO ProgPlusOdblokowanie_MILARO;
         public IP_Zapis_kroku_dokumentTRANS ProgP_Zapis_kroku_dokumentTRANS;
         public IPlusKasowanie_kopii_MILARO ProgPlusKasowanie_kopii_MILARO;
-        public ZenteNor.Model.TablePrzekazywanie tablePrzekazywanie = new ZenteNor.Model.TablePrzekazywanie();
+        public RalsaDex.TablePrzekazywanie tablePrzekazywanie = new RalsaDex.TablePrzekazywanie();
         public BLokada2() {
             RegisterFields();
         }

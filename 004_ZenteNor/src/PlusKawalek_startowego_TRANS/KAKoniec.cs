@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using KMPRuntime.Auth;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ZenteNor.AllPrograms;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
@@ -17,7 +16,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public KAStart parent;
         private DataEngine DataSource0tableStosyNrDok;
-        public ZenteNor.Model.TableStosyNrDok tableStosyNrDokLink0 = new ZenteNor.Model.TableStosyNrDok();
+        public RalsaDex.TableStosyNrDok tableStosyNrDokLink0 = new RalsaDex.TableStosyNrDok();
         public Nr_na_stos() {
             RegisterFields();
         }

@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using KMPRuntime.Visual;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusKawalek_startowego_TRANS {

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using System.Collections;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
@@ -25,7 +24,7 @@ namespace ZenteNor.PlusKsieguj_INW {
 
 		// Database Declarations
 		private DataEngine DataSource0tableNotes;
-		public ZenteNor.Model.TableNotes tableNotesLink0 = new ZenteNor.Model.TableNotes();
+		public RalsaDex.TableNotes tableNotesLink0 = new RalsaDex.TableNotes();
 
 		// Program Declarations
 		public Zapisy_Uwag TaskZapisy_Uwag;

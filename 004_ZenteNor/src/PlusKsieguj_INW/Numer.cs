@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using System.Collections;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;

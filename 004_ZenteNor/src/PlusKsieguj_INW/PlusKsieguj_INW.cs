@@ -7,10 +7,7 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Devexpress;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using KMPRuntime.Plugin;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 namespace ZenteNor.PlusKsieguj_INW

@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Control;
 using System.Collections;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
@@ -28,8 +27,8 @@ namespace ZenteNor.PlusKsieguj_INW {
 
 		// Database Declarations
 		private DataEngine DataSource0tableAMSezon;
-		public ZenteNor.Model.TableAMSezon tableAMSezon = new ZenteNor.Model.TableAMSezon();
-		public ZenteNor.Model.TableAMSezon tableAMSezonLink0 = new ZenteNor.Model.TableAMSezon();
+		public RalsaDex.TableAMSezon tableAMSezon = new RalsaDex.TableAMSezon();
+		public RalsaDex.TableAMSezon tableAMSezonLink0 = new RalsaDex.TableAMSezon();
 
 		// START UNTOUCHED SECTION 2
 		// END UNTOUCHED SECTION 2

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Attribute;
 using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
 

@@ -3,7 +3,6 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
    using System.Data;
    using System.Collections;
    using System.Windows.Forms;
-   using KMPRuntime.Base;
    using KMPRuntime.Attribute;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using RalsaDex;
 

@@ -1,19 +1,5 @@
-using KMPRuntime.Core;
 using KMPRuntime.Lang;
-using KMPRuntimeWindows.Application;
-using KMPRuntimeWindows.Core.Masks;
-using KMPRuntimeWindows.Db;
-using KMPRuntimeWindows.DemoApplication;
-using KMPRuntimeWindows.Dialog;
-using KMPRuntimeWindows.Print.Masks;
 using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
-using KMPRuntimeWindows.Aids;
-using KMPRuntimeWindows.Report;
-using KMPRuntimeWindows.Core.ListRecord;
-using KMPRuntimeWindows.Core.String;
-using KMPRuntime.Con;
-using KMPRuntimeWindows.Core;
-using KMPRuntime.Db;
 
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
 /// <summary>

@@ -5,8 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
-using AMor.TasksDefinitions;
-using KMPRuntime.Program;
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 {
 	public partial class PlusPlan_Amortyzacji_war_2_W: Form, ZenteNor.AllPrograms.IPlusPlan_Amortyzacji_war_2_W

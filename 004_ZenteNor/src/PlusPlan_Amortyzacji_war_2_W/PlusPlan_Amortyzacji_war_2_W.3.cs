@@ -4,14 +4,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.UI.Bind;
-using KMPRuntime.Runtime;
 using RalsaDex;
-using AMor.Resource;
 using ZenteNor.Main_Program;
 using ZenteNor.AllPrograms;
-using AMor.Current_Solution;
-using IIF = KMPRuntime.Lang.Conditional.IIF;
 
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 {

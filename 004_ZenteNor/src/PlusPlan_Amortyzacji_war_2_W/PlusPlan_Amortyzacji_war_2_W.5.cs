@@ -5,17 +5,12 @@ using System.Windows.Forms;
 using System.Reflection.Emit;
 using KMPRuntime;
 using System.Timers;
-using tE_StdRun.StdRun;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Global;
-using KMPRuntime.OpenEdge;
 
 using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
 using ZenteNor.AllPrograms;
-using AMor.Windows;
 
 
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W

@@ -1,13 +1,10 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormManager;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Temporal;
 
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Attribute;
 using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
 

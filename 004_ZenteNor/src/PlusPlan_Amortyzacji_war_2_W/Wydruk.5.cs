@@ -3,7 +3,6 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
     using System.Drawing.Printing;
     using System.Windows.Forms;
 
-    using  AMor.PlusPlan_Amortyzacji_PlusWar.Model ;
 
     public partial class Wydruk : Form
     {

@@ -1,20 +1,6 @@
 namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 {
-    using AMor.PlusPlan_Amortyzacji_war_2_V;
-    using KPA;
-    using KPA.AMorTypes;
-    using KPA.AMorFunctions;
-    using KPA.FuncsDate;
-    using KPA.Strings;
-    using KMPAttribs;
-    using KMPCommon;
-    using KMPCognitive;
-    using KMPGraph;
-    using KMPLogging;
     using KMPRuntime;
-    using KMPTables;
-    using KMPVirtualData;
-    using KMPVirtualData.Collections;
     
     
     public partial class Wydruk : global::System.Windows.Forms.Form

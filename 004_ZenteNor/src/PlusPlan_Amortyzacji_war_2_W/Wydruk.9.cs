@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using RalsaDex;

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using KMPRuntime.Strumien;
-using KMPRuntime.DataBinding;
 
 using KMPRuntime.Lang;
 
-using KMPRuntime.DB.Data;
-using KMPRuntime.DB.Date;
 
-using KMPRuntime.DB.InterBase;
 
 
 using RalsaDex;

@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using AMor.DataSource;
-using AMor.Fields;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

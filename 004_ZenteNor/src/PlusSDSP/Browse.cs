@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 
 using KMPRuntime.Attribute;

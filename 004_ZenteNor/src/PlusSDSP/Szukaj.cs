@@ -49,8 +49,8 @@ namespace ZenteNor.PlusSDSP {
 
         [ParentProgram(false,true)] public Browse parent = null;
 
-        public Model.TableAMSDSP tableAMSDSPLink9 = new Model.TableAMSDSP();
-        public Model.TableAMSDSP tableAMSDSPLink17 = new Model.TableAMSDSP();
+        public RalsaDex.TableAMSDSP tableAMSDSPLink9 = new RalsaDex.TableAMSDSP();
+        public RalsaDex.TableAMSDSP tableAMSDSPLink17 = new RalsaDex.TableAMSDSP();
         private KMPRuntime.Database.DataEngine DataSource9tableAMSDSP;
         private KMPRuntime.Database.DataEngine DataSource17tableAMSDSP;
 

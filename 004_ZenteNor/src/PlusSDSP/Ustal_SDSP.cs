@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.PlusSDSP

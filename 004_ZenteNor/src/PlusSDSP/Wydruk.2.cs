@@ -1,5 +1,4 @@
 namespace ZenteNor.PlusSDSP {
-  using KMPRuntime.Data;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
 

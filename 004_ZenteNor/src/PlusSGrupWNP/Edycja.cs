@@ -68,8 +68,8 @@ namespace ZenteNor.PlusSGrupWNP {
         /// <summary>
         /// Database model definitions.
         /// </summary>
-        public ZenteNor.Model.TableAMSGrpWNP
-        tableAMSGrpWNPLink9 = new ZenteNor.Model.TableAMSGrpWNP();
+        public RalsaDex.TableAMSGrpWNP
+        tableAMSGrpWNPLink9 = new RalsaDex.TableAMSGrpWNP();
 
         /// <summary>
         /// Program tasks.

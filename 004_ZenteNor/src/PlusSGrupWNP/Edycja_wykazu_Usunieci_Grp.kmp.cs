@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using ZenteNor.Const;
-using PlusI;
 
 
 namespace ZenteNor.PlusSGrupWNP

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
 using RalsaDex;
 using ZenteNor.Const;
-using PlusI;
 
 
 namespace ZenteNor.PlusSGrupWNP

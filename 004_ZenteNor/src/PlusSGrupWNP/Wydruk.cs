@@ -8,10 +8,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Flow.Attribute;
-using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
 using RalsaDex;
-using RalsaDex.Generic;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusSGrupWNP
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Data.OleDb;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Char;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
@@ -45,7 +43,7 @@ private const string format_v_sa_rekordy = "X";
 public bool field_v_sa_rekordy = false;
 public bool isDirty_v_sa_rekordy = false;
 public FieldStack reflect = null;
-public TableAMSKRST tableAMSKRST = new ZenteNor.Model.TableAMSKRST();
+public TableAMSKRST tableAMSKRST = new RalsaDex.TableAMSKRST();
 private DataFilter dataFilter = null;
 public bool dbInit = true;
 
@@ -235,7 +233,7 @@ private void InitializeData()
 	{
 		// Destroy old database objects and create new ones
 		TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-		tableAMSKRST = new ZenteNor.Model.TableAMSKRST();
+		tableAMSKRST = new RalsaDex.TableAMSKRST();
 		DataSourcetableAMSKRST = null;
 		DataSourcetableAMSKRST = parentTask.DataSourcetableAMSKRST;
 		dbInit = false;

@@ -47,9 +47,9 @@ namespace ZenteNor.PlusSKRST
         /// Each link table holds at most one row, found by the caller's year and the current code
         /// or its subgroup.
         /// </summary>
-        public Model.TableAMSKRST tableAMSKRSTLink12 = new RalsaDex.TableAMSKRST();
-        public Model.TableAMSDSP tableAMSDSPLink18 = new RalsaDex.TableAMSDSP();
-        public Model.TableSPodGr tableSPodGrLink25 = new RalsaDex.TableSPodGr();
+        public RalsaDex.TableAMSKRST tableAMSKRSTLink12 = new RalsaDex.TableAMSKRST();
+        public RalsaDex.TableAMSDSP tableAMSDSPLink18 = new RalsaDex.TableAMSDSP();
+        public RalsaDex.TableSPodGr tableSPodGrLink25 = new RalsaDex.TableSPodGr();
         private RalsaDex.DataS_Opis data_v_nazwa_1 = new RalsaDex.DataS_Opis();
         private RalsaDex.DataS_Opis data_v_nazwa_2 = new RalsaDex.DataS_Opis();
         private RalsaDex.DataTak_Nie_P data_v_WDSP = new RalsaDex.DataTak_Nie_P();

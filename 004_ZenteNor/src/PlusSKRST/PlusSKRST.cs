@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using KMPRuntime.Flow;
-using KMPRuntime.Disposition;
 using KMPRuntime.Lang;
-using KMPRuntime.Graphics;
 using ZenteNor.AllPrograms;
-using AMor.Control;
-using AMor.Database;
 using RalsaDex;
-using AMor.Service;
 
 namespace ZenteNor.PlusSKRST
 {

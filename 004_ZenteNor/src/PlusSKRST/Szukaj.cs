@@ -7,26 +7,10 @@ namespace ZenteNor.PlusSKRST {
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using KMPRuntime.DBMS;
     using KMPRuntime.Database;
-    using KMPRuntime.Exceptions;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.MVP;
-    using AccessName = KMPRuntime.Attribute.AccessDescriptor.AccessName;
-    using AccessOption = KMPRuntime.Attribute.AccessDescriptor.AccessOption;
-    using AccessTableFilter = KMPRuntime.Attribute.AccessDescriptor.AccessTableFilter;
-    using AccessTableFilterOption = KMPRuntime.Attribute.AccessDescriptor.AccessTableFilterOption;
-    using AccessTableSort = KMPRuntime.Attribute.AccessDescriptor.AccessTableSort;
-    using AccessTableSortOption = KMPRuntime.Attribute.AccessDescriptor.AccessTableSortOption;
-    using AccessBind = KMPRuntime.Attribute.AccessDescriptor.AccessBind;
-    using AccessBindType = KMPRuntime.Attribute.AccessDescriptor.AccessBindType;
-    using AccessDefault = KMPRuntime.Attribute.AccessDescriptor.AccessDefault;
-    using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgram;
-    using ExportProc = KMPRuntime.Attribute.ExportProc;
-    using MainProgram = KMPRuntime.Attribute.MainProgram;
-    using SharedVar = KMPRuntime.Attribute.SharedVar;
-    using IUserControl = KMPRuntime.UI.IUserControl;
+    using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
 
     using System.Runtime.CompilerServices;
     using ZenteNor.Main_Program;

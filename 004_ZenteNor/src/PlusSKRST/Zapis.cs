@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using ZenteNor.Const;
-using AMor.Global;
 using KMPRuntime;
-using KMPRuntime.Net;
-using KMPRuntime.Output;
-using KMPRuntime.Output.Map;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Input;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 namespace ZenteNor.PlusSKRST

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

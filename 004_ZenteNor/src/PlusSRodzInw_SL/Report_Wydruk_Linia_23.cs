@@ -1,8 +1,3 @@
-using KMPRuntime.Error;
-using KMPRuntime.Event;
-using KMPRuntime.Config;
-using KMPRuntime.Data;
-using KMPRuntime.Program;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

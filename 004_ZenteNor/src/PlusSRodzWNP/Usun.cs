@@ -12,7 +12,6 @@ namespace ZenteNor.PlusSRodzWNP {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.UserInterface;
     
     
     public class Usun {

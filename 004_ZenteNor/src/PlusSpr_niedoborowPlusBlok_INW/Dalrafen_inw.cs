@@ -9,14 +9,8 @@ namespace ZenteNor.PlusSpr_niedoborowPlusBlok_INW {
     using System.Drawing;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Diagnostics;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
-    using KMPRuntime.Display;
-    using KMPRuntime.Converters;
-    using KMPRuntime.Representation;
-    using KMPRuntime.Serializer;
-    using KMPRuntime.Device;
     using KMPRuntime.Attribute;
     
     using RalsaDex;

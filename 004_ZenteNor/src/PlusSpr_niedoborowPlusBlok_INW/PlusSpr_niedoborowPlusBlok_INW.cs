@@ -5,8 +5,6 @@ namespace ZenteNor.PlusSpr_niedoborowPlusBlok_INW
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Query;
-	using KMPRuntime.Controls;
 	using RalsaDex;
 	using ZenteNor.AllPrograms;
 	

@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
-using AutoSize = KMPRuntime.UI.AutoSize;
 #endregion
 
 public partial class Online : Form

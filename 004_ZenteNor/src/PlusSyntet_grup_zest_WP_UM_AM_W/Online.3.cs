@@ -6,7 +6,6 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using AttributeBase = KMPRuntime.Attribute.Base;
     
     public partial class Online : Form {
         public virtual bool ProcessKeys(bool sendKeyBack) {

@@ -1,12 +1,6 @@
-using KMPRuntime.BackErase;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Cursor;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.Web.Reporting;
 using System;
 using System.Collections;
 using System.Collections.Generic;

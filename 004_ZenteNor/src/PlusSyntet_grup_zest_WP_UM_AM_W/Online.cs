@@ -4,7 +4,6 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
    using KMPRuntime.Attribute;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lib;
    using KMPRuntime.UI;
    using System;
    using System.CodeDom.Compiler;

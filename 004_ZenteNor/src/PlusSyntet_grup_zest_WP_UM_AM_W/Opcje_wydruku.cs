@@ -4,7 +4,6 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
    using System.Data;
    using System.Windows.Forms;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Db;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
    using ZenteNor.AllPrograms;

@@ -1,13 +1,10 @@
 using RalsaDex;
-using KMPRuntime.SQLDatabase;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Report;
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using KMPSys;
-using AMor.Process.SyntPlusRob;
 
 namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using RalsaDex;
-using KMPRuntime.SQLDatabase;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
@@ -10,8 +9,6 @@ using KMPRuntime.Attribute;
 using System.Collections.Generic;
 using ZenteNor;
 using ZenteNor.AllPrograms;
-using KMPSys;
-using AMor.Process.SyntPlusRob;
 
 namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
 /// <summary>

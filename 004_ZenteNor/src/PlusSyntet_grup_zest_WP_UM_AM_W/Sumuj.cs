@@ -5,16 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataSetControl;
-using AMor.Object_KST_;
-using AMor.FName_;
-using AMor.Object_ANA_;
-using AMor.Base_Object;
-using AMor.Base_Obdmienne;
-using AMor.Object_KST_Zmienne_;
-using AMor.Object_KST_Wartosc_odczyt_;
-using AMor.Object__AMS__;
-using AMor.Base_Funkcje_Ogolne;
 
 
 namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;

@@ -3,11 +3,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
   using System.Drawing ;
   using System.Windows.Forms ;
   using KMPRuntime.UI ;
-  using KMPRuntime.Drivers ;
-  using KMPRuntime.Screens ;
-  using KMPRuntime.Common ;
   using KMPRuntime ;
-  using KMPRuntime.Converters ;
 
   public partial class Online : System.Windows.Forms.Form {
 

@@ -8,8 +8,6 @@ using System.IO.IsolatedStorage;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
-using KMPRuntime.Db;
 using KMPRuntime.UI;
 using KMPRuntime;
 using RalsaDex;

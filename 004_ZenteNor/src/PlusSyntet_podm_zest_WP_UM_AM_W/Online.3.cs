@@ -5,11 +5,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Library;
 	using KMPRuntime.Lang;
 	using RalsaDex;
 	public partial class Online : System.Windows.Forms.Form

@@ -3,17 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Connection;
-using KMPRuntime.Connection.Utils;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Geometry;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grids;
-using KC = KMPRuntime.Connection;
 #pragma warning disable 0162
 
 namespace  ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W

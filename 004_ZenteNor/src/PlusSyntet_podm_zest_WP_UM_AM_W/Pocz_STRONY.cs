@@ -5,12 +5,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
     using ZenteNor.AllPrograms;
     using KMPRuntime.Report;
     using KMPRuntime;
-    using KMPRuntime.DataProjectLayer;
-    using KMPRuntime.Enumeration;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sqlite;
-    using KMPRuntime.UILayer;
 
     public partial class Pocz_STRONY
     {

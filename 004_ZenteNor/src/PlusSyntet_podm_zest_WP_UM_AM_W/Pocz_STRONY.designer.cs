@@ -5,13 +5,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
     using ZenteNor.AllPrograms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataProjectLayer;
-    using KMPRuntime.Enumeration;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Sqlite;
-    using KMPRuntime.UILayer;
 
     public partial class Pocz_STRONY
     {

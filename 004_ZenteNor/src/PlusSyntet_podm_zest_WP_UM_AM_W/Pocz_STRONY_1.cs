@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
 using KMPRuntime.Report;
 using ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W;
 

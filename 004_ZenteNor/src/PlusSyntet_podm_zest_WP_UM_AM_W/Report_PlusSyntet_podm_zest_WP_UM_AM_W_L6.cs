@@ -3,12 +3,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 	using System.Data.OleDb;
 
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Numeric;
 	using KMPRuntime.Report;
-	using KMPRuntime.Types;
 	
 	using ZenteNor.AllPrograms;
 	using RalsaDex;

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Client;
 
 namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 	/// <summary>

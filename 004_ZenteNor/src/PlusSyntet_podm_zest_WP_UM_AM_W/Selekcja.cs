@@ -4,12 +4,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 	
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Numeric;
 	using KMPRuntime.Report;
-	using KMPRuntime.Types;
 	
 	using ZenteNor.AllPrograms;
 	using RalsaDex;

@@ -1,7 +1,5 @@
 namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 {
-    using Quaere;
-    using Braverio.Soc.Cechy.AMor.PlusSyntet_podm_zest_WP_UM_AM_W;
     using KMPRuntime.Lang;
 
     public partial class Wydruk

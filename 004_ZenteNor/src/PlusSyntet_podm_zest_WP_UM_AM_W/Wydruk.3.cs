@@ -3,10 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Forms;
 using RalsaDex;
 using ZenteNor.AllPrograms;
 

@@ -1,12 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Interaction;
 using KMPRuntime.Report;
-using KMPRuntime.BusinessLogic;
-using KMPRuntime.Runtime;
-using KMPRuntime.Storage;
-using Model.AMor.PlusSyntet_podm_zest_WP_UM_AM_W.Report;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using System.Windows.Forms;

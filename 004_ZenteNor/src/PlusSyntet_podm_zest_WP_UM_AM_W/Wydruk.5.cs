@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using ZenteNor.Main_Program;
 /* zarezerwowane bloki importu------------------------------------------------*/

@@ -8,11 +8,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataSource;
-	using KMPSQL = KMPRuntime.DataSource.EntityBL;
-	using KMPLinq = KMPRuntime.DataSource.EntityLinq;
 	using RalsaDex;
-	using KMPEvent = KMPRuntime.Events;
 	
 	/// <summary>
 	/// Centres the current v_linia text to the report width and appends it as one report line, then

@@ -5,36 +5,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
-  using KMPRuntime.Data;
   using KMPRuntime.Report;
-  using RalsaDex.AMdT;
-  using RalsaDex.AMKT;
-  using RalsaDex.AMT;
-  using RalsaDex.GlDane;
-  using RalsaDex.KoDane;
-  using RalsaDex.KTra;
-  using RalsaDex.LTra;
-  using RalsaDex.MaDane;
-  using RalsaDex.NrRok;
-  using RalsaDex.OgDane;
-  using RalsaDex.OpDane;
-  using RalsaDex.PIP;
-  using RalsaDex.PM;
-  using RalsaDex.MILARO;
-  using RalsaDex.RMTT;
-  using RalsaDex.RST;
-  using RalsaDex.SKBZ;
-  using RalsaDex.SKDL;
-  using RalsaDex.SKMM;
-  using RalsaDex.SKP;
-  using RalsaDex.STPD;
-  using RalsaDex.STR;
-  using RalsaDex.StrDane;
-  using RalsaDex.SyKT;
-  using RalsaDex.SyMaN;
-  using RalsaDex.Synt;
-  using RalsaDex.ZrDane;
-  using ZenteNor.PlusSyntet_podm_zest_obr_i_stanS.ST;
 
   /// <summary>
   /// This class prints the summary section for one plant or for the whole report. It is run by a

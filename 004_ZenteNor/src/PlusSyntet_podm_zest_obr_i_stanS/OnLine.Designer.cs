@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
 using RalsaDex;

@@ -7,11 +7,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using RalsaDex;
 using ZenteNor.AllPrograms;
-using AMor.Logger;
-using KMPRuntime.DB;
 
 using RTL = KMPRuntime.Lang;
-using KMPRuntime.Lang.GlobalFunctions;
 
 
 namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS

@@ -4,10 +4,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
     using System;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.KMPModel;
     using KMPRuntime.UI;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     

@@ -8,11 +8,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataSource;
-	using KMPSQL = KMPRuntime.DataSource.EntityBL;
-	using KMPLinq = KMPRuntime.DataSource.EntityLinq;
 	using RalsaDex;
-	using KMPEvent = KMPRuntime.Events;
 	
 	/// <summary>
 	/// Task that emits the report's header lines: the title, then one line per group of active

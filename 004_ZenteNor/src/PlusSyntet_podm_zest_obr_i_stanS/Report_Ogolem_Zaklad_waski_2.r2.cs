@@ -1,10 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.DBO;
-using KMPRuntime.DBdata;
 using KMPRuntime.UI;
-using KMPRuntime.Window;
 using KMPRuntime.Lang;
-using GBR;
 
 namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
 {

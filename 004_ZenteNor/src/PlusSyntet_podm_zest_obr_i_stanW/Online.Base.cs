@@ -7,13 +7,11 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
     using System.Collections;
     using System.ComponentModel;
 
-    using KMPRuntime.Db;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Flow.GUIInterop;
 
     using ZenteNor.Main_Program;
     using RalsaDex;

@@ -5,12 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Expressions;
 using Convert = System.Convert;
-using DateTime = KMPRuntime.Lang.DateTime;
-using Uri = KMPRuntime.Lang.Uri;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 

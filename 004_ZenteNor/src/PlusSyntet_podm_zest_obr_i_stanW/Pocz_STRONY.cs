@@ -1,15 +1,9 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Ado;
-using KMPRuntime.Assist;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Service;
-using KMPRuntime.Struct;
-using KMPRuntime.Win;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 

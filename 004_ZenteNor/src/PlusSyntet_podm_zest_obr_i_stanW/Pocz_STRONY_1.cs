@@ -4,8 +4,6 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
   using System.Windows.Forms;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Presentation;
-  using KMPRuntime.IO;
   using KMPRuntime.Report;
   using KMPRuntime.Attribute;
   using RalsaDex;

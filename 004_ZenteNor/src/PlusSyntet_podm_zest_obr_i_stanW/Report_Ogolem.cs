@@ -1,7 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Sfera;
-using KMPRuntime.Collections;
 using KMPRuntime.Report;
 using ZenteNor.PlusSyntet_podm_zest_obr_i_stanW;
 

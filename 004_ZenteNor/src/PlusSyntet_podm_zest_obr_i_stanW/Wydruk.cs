@@ -1,12 +1,8 @@
 using System.Data;
 using System.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Type;
-using KMPRuntime.Variable;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.ExternalCode;
-using KMPRuntime.OLE;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW

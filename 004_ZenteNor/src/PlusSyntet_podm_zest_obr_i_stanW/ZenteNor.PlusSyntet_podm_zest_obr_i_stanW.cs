@@ -3,21 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
 using KMPRuntime.Lang;
-using KMPRuntime.DataBases;
-using KMPRuntime.Security;
-using KMPRuntime.IO;
-using KMPRuntime.Media;
-using KMPRuntime.Resources;
-using KMPRuntime.WebServices;
-using synteet = SyntetEvo;
-using DataBases97;
 
 using System.Windows.Forms;
-using DataBases97;
 using System.Collections.Generic;
-using KonfigXml;
 using System.Data.OleDb;
 namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 {

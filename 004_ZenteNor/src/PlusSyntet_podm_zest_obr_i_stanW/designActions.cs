@@ -1,9 +1,7 @@
 #pragma warning disable 414, 3021, 169
 
 using ZenteNor.PlusSyntet_podm_zest_obr_i_stanW;
-using KMP;
 using KMPRuntime.Report;
-using KMPRuntime.Service;
 
 namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 {

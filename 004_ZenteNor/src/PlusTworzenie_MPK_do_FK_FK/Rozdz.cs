@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Workgroup;
 using RalsaDex;
 using ZenteNor.Main_Program;
 namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK

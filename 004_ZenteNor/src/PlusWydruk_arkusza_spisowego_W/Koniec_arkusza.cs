@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Language;
 using KMPRuntime.Flow;
-using KMPRuntime.Struct;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Kontigo;
-using KMPRuntime.Statistics;
-using KMPRuntime.Kontigo.Microsoft.Office.Interop;
-using RalsaDex.Program;
-using RalsaDex.Table;
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W {
     public  class Koniec_arkusza {
         public Koniec_arkusza() {

@@ -1,5 +1,3 @@
-using KMPRuntime.Databases;
-using KMPRuntime.Lang.EventDefs;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;

@@ -4,13 +4,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.KMPCS;
-    using KMPRuntime.Comm;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
-    using Runtime;
-    using Parameters;
-    using BeanInfo;
 
     /// <summary>
     /// Form Online.

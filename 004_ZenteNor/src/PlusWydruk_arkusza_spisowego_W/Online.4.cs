@@ -7,21 +7,10 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
     using System.Windows.Forms;
 
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Utils;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 
-    using ConstsON = ZenteNor.PlusWydruk_arkusza_spisowego_W.Consts;
-    using ProceduresON = ZenteNor.PlusWydruk_arkusza_spisowego_W.Procedures;
-    using FunctionsON = ZenteNor.PlusWydruk_arkusza_spisowego_W.Functions;
-    using VarsON = ZenteNor.PlusWydruk_arkusza_spisowego_W.Vars;
-    using DBSchemaON = ZenteNor.PlusWydruk_arkusza_spisowego_W.plusWydr_dalrafenSpisW;
 
-    using ConstsCO = ZenteNor.Model.Consts;
-    using ProceduresCO = ZenteNor.Model.Procedures;
-    using FunctionsCO = ZenteNor.Model.Functions;
-    using VarsCO = ZenteNor.Model.Vars;
-    using DBSchemaCO = ZenteNor.Model.CDN;
     using RalsaDex;
 
     public partial class Online : Form

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.SQL;
 
 using ZenteNor.AllPrograms;
 using RalsaDex;

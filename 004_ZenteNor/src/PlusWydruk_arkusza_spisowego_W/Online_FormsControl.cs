@@ -1,9 +1,7 @@
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Devices;
 using KMPRuntime.Lang;
 using System;
 using System.Collections;

@@ -1,18 +1,11 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.OtherClasses;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using Model.AllTables;
-using Model.AllTablesTableAdapters;
-using Model.AllTables.SataSet2TableAdapters;
 using ZenteNor.AllPrograms;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
 using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
-using KMPRuntime.Gui;
-using ReportParameter = Microsoft.Reporting.WinForms.ReportParameter;
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W 
 {
 /// <summary>

@@ -1,9 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Excel;
 using KMPRuntime.Report;
-using KMPRuntime.XML;
 using System.Data.SqlClient;
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

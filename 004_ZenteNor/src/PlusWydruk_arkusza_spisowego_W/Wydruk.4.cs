@@ -4,9 +4,6 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Table;
-    using KMPRuntime.Graphic;
-    using KMPRuntime.GUI;
     using KMPRuntime.Database;
     using ZenteNor.AllPrograms;
     using RalsaDex;

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using AMor.model.PlusWydruk_arkusza_spisowego;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

@@ -1,19 +1,9 @@
 using System;
-using KMP;
-using KMP.File;
-using KMP.Report;
-using KMP.Variant;
-using KMPRuntime.App;
-using KMPRuntime.Collection;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.UtilGraph;
-using KMPRuntime.Vars;
 using System.Data;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Fmt = KMPRuntime.App.Formatter;
 
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {

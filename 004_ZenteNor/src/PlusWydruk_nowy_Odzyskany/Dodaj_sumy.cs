@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using KMPRuntime.Flow;
-using KMPRuntime.Record;
-using KMPRuntime.DataSource;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using AMor.AM2000;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
 	/// <summary>

@@ -1,16 +1,12 @@
 using System;
 using System.Data;
-using KMPRuntime.Application;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Weboffice;
 using RalsaDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Database.XML;
-using KMPRuntime.Weboffice.CustomControl;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
 	/// <summary>

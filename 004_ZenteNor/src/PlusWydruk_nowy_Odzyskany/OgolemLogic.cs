@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Messages;
 using KMPRuntime.Report;
 using RalsaDex;
 

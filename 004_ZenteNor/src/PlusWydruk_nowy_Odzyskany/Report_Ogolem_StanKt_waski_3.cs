@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using KMPRuntime.Record;
-using KMPRuntime.DataSource;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using AMor.AM2000;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
 	/// <summary>

@@ -2,11 +2,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Auth;
-using KMPRuntime.Associations;
-using KMPRuntime.Globals;
-using KMPRuntime.Material;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBind;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 

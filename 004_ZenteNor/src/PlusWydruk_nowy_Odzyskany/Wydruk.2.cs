@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Control.WindowsForm;
 using KMPRuntime.Database;
 using System.Data;
 using Map  = System.Collections.Generic.Dictionary<System.String, System.Object>;

@@ -1,16 +1,9 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.AllUI;
-using KMPRuntime.AllData;
 using KMPRuntime.Lang;
-using KMPRuntime.Select;
 using KMPRuntime.Flow;
-using KMPRuntime.Compare;
-using KMPRuntime.Environment;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
-using AMor.AllModels.AmBase;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {

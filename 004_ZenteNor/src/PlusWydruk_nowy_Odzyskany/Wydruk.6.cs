@@ -3,11 +3,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Db;
     using KMPRuntime.Lang;
-    using KMPRuntime.Serwices;
-    using KMPRuntime.Text;
-    using KMPRuntime.VisualBasic;
     
     public partial class Wydruk   : System.Windows.Forms.Form
     {

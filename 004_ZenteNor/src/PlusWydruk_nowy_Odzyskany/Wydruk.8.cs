@@ -1,8 +1,6 @@
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using AMor.Data;
 using System.Drawing;
 using System.Windows.Forms;
     

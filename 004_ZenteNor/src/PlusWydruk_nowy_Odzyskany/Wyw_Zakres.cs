@@ -1,5 +1,4 @@
 using ZenteNor.AllPrograms;
-using AMor.XML;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

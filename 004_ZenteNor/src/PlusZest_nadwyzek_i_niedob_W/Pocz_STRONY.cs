@@ -5,13 +5,8 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
   using System.Windows.Forms;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.SQL;
   using KMPRuntime.Attribute;
-  using Structs = KMPRuntime.Lang.Structs;
-  using StrHelpers = KMPRuntime.Lang.StrHelpers;
-  using SQLHelpers = KMPRuntime.SQL.SQLHelpers;
   
-  using Report;
   
   public class Pocz_STRONY
   {

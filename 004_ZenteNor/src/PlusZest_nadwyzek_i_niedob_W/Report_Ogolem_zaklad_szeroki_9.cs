@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.Graphic;
-using KMPRuntime.Environment;
 
 
 namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W

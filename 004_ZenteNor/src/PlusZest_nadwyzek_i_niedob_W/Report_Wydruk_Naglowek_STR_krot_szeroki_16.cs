@@ -2,9 +2,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Ext;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
 
     /// <summary>
     /// Short page header for the following pages: the same title lines as the full header but only

@@ -2,9 +2,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Ext;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
 
     /// <summary>
     /// Full-width page header, ten lines high: title, symbol and operator line, two heading lines,

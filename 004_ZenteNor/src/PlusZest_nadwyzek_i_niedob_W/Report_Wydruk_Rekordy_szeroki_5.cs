@@ -2,9 +2,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Ext;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
 
     /// <summary>
     /// One detail line per shortage or surplus, 273 cells wide and one line high.

@@ -2,9 +2,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Ext;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
 
     /// <summary>
     /// Site and cost-centre heading, three lines high: a rule, the site number and name with the

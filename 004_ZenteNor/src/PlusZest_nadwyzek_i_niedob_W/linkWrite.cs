@@ -4,18 +4,10 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Timer;
-using KMPRuntime.Debug;
-using KMPRuntime.Configuration;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
-using KMPRuntime.Variables;
-using KMPRuntime.Reflection;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using RalsaDex;
-using KMPRuntime.View;
-using KMPRuntime.Algorithm;
 #pragma warning restore 105
 
 

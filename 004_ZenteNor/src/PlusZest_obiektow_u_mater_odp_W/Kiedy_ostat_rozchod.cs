@@ -3,11 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.UI.V2;
-using AMor.Logic;
 using RalsaDex;
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W

@@ -5,11 +5,8 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
     using System.Windows.Forms;
 
     using KMPRuntime;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Types;
 
     using ZenteNor.AllPrograms;
 

@@ -3,22 +3,11 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Windows.Forms;
 //
-using KMPStringLib;
 using KMPRuntime.Flow;
-using KMPRuntime.Utils;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.Classes;
-using KMPRuntime.CharDB;
-using KMPRuntime.Reports;
-using KMPRuntime.Utils.Graph;
-using KMPRuntime.Data.AdapParameters;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.DBAdapter;
 
 using ZenteNor.PlusZest_obiektow_u_mater_odp_W;
-using ZenteNorG.Model;
-using ZenteNorG.Logic.Common;
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 {

@@ -3,7 +3,6 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W {
 	using System.Drawing;
 	using System.Windows.Forms;
 	
-	using KMPRuntime.Library;
 	
 	using RalsaDex;
 	

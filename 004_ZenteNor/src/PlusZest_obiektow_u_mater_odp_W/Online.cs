@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.ComponentModel;
 using RalsaDex;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

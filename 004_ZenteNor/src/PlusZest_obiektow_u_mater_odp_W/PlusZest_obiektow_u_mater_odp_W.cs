@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataSet;
-using KMPModel;
 using ZenteNor.PlusZest_obiektow_u_mater_odp_W;
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 {

@@ -1,8 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Global;
-using KMPRuntime.Form;
-using KMPRuntime.View;
 using KMPRuntime.Report;
 using ZenteNor;
 using ZenteNor.PlusZest_obiektow_u_mater_odp_W;

@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataProvider;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Designer;
 using System;
 using System.Data;
 using System.Windows.Forms;

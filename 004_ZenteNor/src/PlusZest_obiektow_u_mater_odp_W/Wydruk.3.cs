@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using AMor.Service;
 using RalsaDex;
-using AMor.Boundary;
 using System.Data;
 using KMPRuntime.Lang;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;

@@ -6,10 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.BI;
-using KMPRuntime.AF;
 
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W

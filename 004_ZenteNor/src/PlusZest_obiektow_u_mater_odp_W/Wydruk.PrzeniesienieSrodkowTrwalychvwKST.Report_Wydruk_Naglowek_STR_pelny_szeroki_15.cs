@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DDT;
 using KMPRuntime.UI;
-using KMPRuntime.App;
 using KMPRuntime.Report;
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using ZenteNor.Eventy;
 using RalsaDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

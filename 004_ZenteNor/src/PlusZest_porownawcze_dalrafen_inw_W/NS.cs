@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.QuickReport;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 #pragma warning disable 109
 using KMPRuntime;
-using KMPRuntime.Control;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Agent;
 using KMPRuntime.Report;
 using Attr = KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

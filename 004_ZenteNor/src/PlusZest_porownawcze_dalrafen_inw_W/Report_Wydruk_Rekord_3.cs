@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPVariantObject;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPVariantObject;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W

@@ -1,6 +1,5 @@
 using ZenteNor.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Action;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -6,7 +6,6 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
     using KMPRuntime.Attribute;
     using System.Windows.Forms;
     using System.Data;
-    using KMPRuntime.DataControl;
     using RalsaDex;
 
     /// <summary>

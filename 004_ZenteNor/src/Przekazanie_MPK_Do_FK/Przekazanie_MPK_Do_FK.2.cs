@@ -3,12 +3,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
     using Const;
     using AllPrograms;
     using System;
-    using KMPRuntime.Ancestry;
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Offline;
 
     public partial class Przekazanie_MPK_Do_FK : System.Windows.Forms.Form, IPrzekazanie_MPK_Do_FK
     {

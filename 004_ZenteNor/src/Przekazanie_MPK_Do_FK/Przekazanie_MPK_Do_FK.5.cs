@@ -1,7 +1,6 @@
 using ZenteNor.AllPrograms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
 using System;
 using System.Collections;
 using System.Windows.Forms;

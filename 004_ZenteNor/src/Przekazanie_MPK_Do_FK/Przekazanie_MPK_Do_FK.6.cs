@@ -3,23 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KBaseGlobal;
-using KBaseLib;
-using KDatabase;
-using KControls;
-using KPaths;
-using KUtils;
-using KMPDatabase;
-using KMPProcedures;
-using KMPStart;
-using KMPUtils;
 using KMPRuntime;
 using KMPRuntime.UI;
-using AMor.Constl;
-using AMor.Licznik_okresow;
 using ZenteNor.AllPrograms;
-using AMor.Zaklad;
-using AMor.Dowod_FK;
 
 using Format_Max_AMParAmorLink2_MIESIAC = System.Int32;
 using I_RECORD_NO = System.Int32;

@@ -6,7 +6,6 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using System.Windows.Forms;
-    using KMPRuntime.DataControl;
     using RalsaDex;
 
     /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.ORMap;
-using KMPRuntime.ORMap.EF;
 using KMPRuntime.UI;
 using KMPRuntime;
 

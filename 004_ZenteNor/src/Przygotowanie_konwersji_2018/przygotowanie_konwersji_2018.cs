@@ -6,10 +6,8 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.UI;
 
 namespace ZenteNor.Przygotowanie_konwersji_2018
