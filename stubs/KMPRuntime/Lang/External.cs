@@ -13,10 +13,10 @@ namespace KMPRuntime.Lang
 
     public static class External
     {
-        /// <summary>Starts the program of the command line; with wait, returns its exit code.</summary>
-        public static int ExternalProgramCall(string commandLine, bool wait = false)
+        /// <summary>Starts the program of the command line i_e; with i_bw (wait), returns its exit code.</summary>
+        public static int ExternalProgramCall(string i_e, bool i_bw = false)
         {
-            string line = (commandLine ?? "").Trim();
+            string line = (i_e ?? "").Trim();
             string file, arguments;
             if (line.StartsWith("\""))
             {
@@ -32,7 +32,7 @@ namespace KMPRuntime.Lang
             }
             using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
             {
-                if (!wait || process == null)
+                if (!i_bw || process == null)
                     return 0;
                 process.WaitForExit();
                 return process.ExitCode;
