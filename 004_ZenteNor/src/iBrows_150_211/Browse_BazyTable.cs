@@ -57,7 +57,7 @@ namespace ZenteNor.iBrows_150_211
 		/// <summary>
 		/// Name: tableBazy
 		/// </summary>
-		public Model.TableBazy tableBazy = new Model.TableBazy();
+		public RalsaDex.TableBazy tableBazy = new RalsaDex.TableBazy();
 
 		/// <summary>
 		/// Flow: Table handling polling and management
@@ -207,7 +207,7 @@ namespace ZenteNor.iBrows_150_211
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tableBazy = new Model.TableBazy();
+				tableBazy = new RalsaDex.TableBazy();
 				DataSourcetableBazy = null;
 				DataSourcetableBazy = parentTask.DataSourcetableBazy;
 

@@ -4,7 +4,7 @@ namespace ZenteNor.iBrows_150_211
 {
     partial class Browse_CzSklaDokTable
     {
-        public ZenteNor.Model.TableCzSklaDok tableCzSklaDok = new ZenteNor.Model.TableCzSklaDok();
+        public RalsaDex.TableCzSklaDok tableCzSklaDok = new RalsaDex.TableCzSklaDok();
         public bool dbInit = true;
 
         #region Color Schema
@@ -184,7 +184,7 @@ namespace ZenteNor.iBrows_150_211
             if (dbInit)
             {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-                tableCzSklaDok = new ZenteNor.Model.TableCzSklaDok();
+                tableCzSklaDok = new RalsaDex.TableCzSklaDok();
                 DataSourcetableCzSklaDok = null;
                 DataSourcetableCzSklaDok = parentTask.DataSourcetableCzSklaDok;
                 dbInit = false;

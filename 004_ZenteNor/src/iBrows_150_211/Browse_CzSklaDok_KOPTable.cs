@@ -21,7 +21,7 @@ namespace ZenteNor.iBrows_150_211
         ///n passes data table in the current database engine
         /// </summary>
         /// <value>n passes data table in the current database engine</value>
-        public ZenteNor.Model.TableCzSklaDok_KOP tableCzSklaDok_KOP = new ZenteNor.Model.TableCzSklaDok_KOP();
+        public RalsaDex.TableCzSklaDok_KOP tableCzSklaDok_KOP = new RalsaDex.TableCzSklaDok_KOP();
 
         /// <summary> 
         /// Field stack described layout of browsing table 
@@ -306,7 +306,7 @@ namespace ZenteNor.iBrows_150_211
             // construction and after ResetData. Other calls keep the current objects.
             if (dbInit == true) { 
                 this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                this.tableCzSklaDok_KOP = new ZenteNor.Model.TableCzSklaDok_KOP ();
+                this.tableCzSklaDok_KOP = new RalsaDex.TableCzSklaDok_KOP ();
                 this.DataSourcetableCzSklaDok_KOP = null;
                 this.DataSourcetableCzSklaDok_KOP = parentTask.DataSourcetableCzSklaDok_KOP;
                 this.dbInit = false;

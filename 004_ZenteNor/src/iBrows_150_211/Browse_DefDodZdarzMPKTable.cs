@@ -34,7 +34,7 @@ namespace ZenteNor.iBrows_150_211
 	#endregion
 
 	#region program data
-    public ZenteNor.Model.TableDefDodZdarzMPK tableDefDodZdarzMPK=new ZenteNor.Model.TableDefDodZdarzMPK();
+    public RalsaDex.TableDefDodZdarzMPK tableDefDodZdarzMPK=new RalsaDex.TableDefDodZdarzMPK();
     public DataEngine DataSourcetableDefDodZdarzMPK;
 	public bool dbInit=true;
 	#endregion
@@ -193,7 +193,7 @@ namespace ZenteNor.iBrows_150_211
 		// sized from the row count once and kept until ResetData clears it.
 		if (dbInit) {
 			TableDataRow=TableHandler.TABLE_ROW_NOT_LOADED;
-			tableDefDodZdarzMPK=new ZenteNor.Model.TableDefDodZdarzMPK();
+			tableDefDodZdarzMPK=new RalsaDex.TableDefDodZdarzMPK();
 			DataSourcetableDefDodZdarzMPK=null;
 			// look for data sources
 			DataSourcetableDefDodZdarzMPK=parentTask.DataSourcetableDefDodZdarzMPK;

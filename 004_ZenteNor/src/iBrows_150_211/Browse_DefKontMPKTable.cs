@@ -60,7 +60,7 @@ namespace ZenteNor.iBrows_150_211
 	    public TableHandler tableHandler;
 	    int dataScrollPosition;
 	    public DataEngine DataSourcetableDefKontMPK;
-	    public Model.TableDefKontMPK tableDefKontMPK = new Model.TableDefKontMPK();
+	    public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
 	    public bool dbInit = true;
 		
 		/*
@@ -190,7 +190,7 @@ namespace ZenteNor.iBrows_150_211
 	        if (dbInit)
 	        {
 	            TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-	            tableDefKontMPK = new Model.TableDefKontMPK();
+	            tableDefKontMPK = new RalsaDex.TableDefKontMPK();
 	            DataSourcetableDefKontMPK = null;
 
 	            DataSourcetableDefKontMPK = parentTask.DataSourcetableDefKontMPK;

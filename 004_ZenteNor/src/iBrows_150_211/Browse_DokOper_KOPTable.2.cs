@@ -263,7 +263,7 @@ namespace ZenteNor.iBrows_150_211
             if (dbInit)
             {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                tableDokOper_KOP = new Model.TableDokOper_KOP();
+                tableDokOper_KOP = new RalsaDex.TableDokOper_KOP();
                 DataSourcetableDokOper_KOP = null;
                 DataSourcetableDokOper_KOP = parentTask.DataSourcetableDokOper_KOP;
                 dbInit = false;

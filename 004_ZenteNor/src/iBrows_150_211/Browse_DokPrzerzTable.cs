@@ -23,7 +23,7 @@ public class Browse_DokPrzerzTable : System.Windows.Forms.UserControl
 	[ParentProgram(false, false)]
 	public Browse_DokPrzerz parentTask = null;
 	
-	public Model.TableDokPrzerz tableDokPrzerz = new Model.TableDokPrzerz();
+	public RalsaDex.TableDokPrzerz tableDokPrzerz = new RalsaDex.TableDokPrzerz();
 	public bool dbInit = true;
 	
 	private System.Windows.Forms.Panel DataPanel;
@@ -377,7 +377,7 @@ private void InitializeData()
 	if (dbInit)
 	{
 		TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-		tableDokPrzerz = new Model.TableDokPrzerz();
+		tableDokPrzerz = new RalsaDex.TableDokPrzerz();
 
 		DataSourcetableDokPrzerz = null;
 		DataSourcetableDokPrzerz = parentTask.DataSourcetableDokPrzerz;

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 namespace ZenteNor.iBrows_150_211{
   public class Browse_KaPrefTable : UserControl{
 	public FieldStack reflect;
-	public ZenteNor.Model.TableKaPref tableKaPref = new ZenteNor.Model.TableKaPref();
+	public RalsaDex.TableKaPref tableKaPref = new RalsaDex.TableKaPref();
 	private KMPRuntime.Database.DataFilter dataFilter;
 	public bool dbInit = true;
 
@@ -231,7 +231,7 @@ namespace ZenteNor.iBrows_150_211{
 		if (this.dbInit)
 		 {
 			this.TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-			this.tableKaPref = new ZenteNor.Model.TableKaPref();
+			this.tableKaPref = new RalsaDex.TableKaPref();
 			this.DataSourcetableKaPref = null;
 			this.DataSourcetableKaPref = this.parentTask.DataSourcetableKaPref;
 			this.dbInit = false;

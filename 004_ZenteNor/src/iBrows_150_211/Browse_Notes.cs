@@ -27,7 +27,7 @@ namespace ZenteNor.iBrows_150_211
         private Browse_NotesTable TableBrowse_Notes;
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        public ZenteNor.Model.TableNotes tableNotes = new ZenteNor.Model.TableNotes();
+        public RalsaDex.TableNotes tableNotes = new RalsaDex.TableNotes();
 
         /// <summary>
         /// Public constructor for form Browse_Notes.

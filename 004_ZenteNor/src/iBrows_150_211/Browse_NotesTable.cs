@@ -23,7 +23,7 @@ namespace ZenteNor.iBrows_150_211
 		/// Holds the field values of the one data row last loaded by DataInitialize; every visible
 		/// row reads its editors from this single object in turn.
 		/// </summary>
-		public ZenteNor.Model.TableNotes tableNotes = new ZenteNor.Model.TableNotes();
+		public RalsaDex.TableNotes tableNotes = new RalsaDex.TableNotes();
 		public bool dbInit = true; // this task should reinitialize model views during next display
 		/// <summary>
 		/// Data row whose values are currently in tableNotes, so DataInitialize can skip reloading
@@ -149,7 +149,7 @@ namespace ZenteNor.iBrows_150_211
 				// DataInitialize always reads fresh values.
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 				// create new table object
-				tableNotes = new ZenteNor.Model.TableNotes();
+				tableNotes = new RalsaDex.TableNotes();
 				DataSourcetableNotes = null;
 				DataSourcetableNotes = parentTask.DataSourcetableNotes;
 				dbInit = false;

@@ -57,7 +57,7 @@ namespace ZenteNor.iBrows_150_211
 		public KMPRuntime.Flow.TableHandler tableHandler;
 		private int dataScrollPosition = 0;
 		public KMPRuntime.Database.DataEngine DataSourcetablePola;
-		public ZenteNor.Model.TablePola tablePola = new ZenteNor.Model.TablePola();
+		public RalsaDex.TablePola tablePola = new RalsaDex.TablePola();
 		public bool dbInit = true;
 		private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
@@ -216,7 +216,7 @@ namespace ZenteNor.iBrows_150_211
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tablePola = new ZenteNor.Model.TablePola();
+				tablePola = new RalsaDex.TablePola();
 				DataSourcetablePola = null;
 				DataSourcetablePola = parentTask.DataSourcetablePola;
 				dbInit = false;

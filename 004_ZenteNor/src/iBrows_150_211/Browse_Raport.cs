@@ -9,7 +9,7 @@ namespace ZenteNor.iBrows_150_211 {
 	/// </summary>
 	public partial class Browse_Raport : Form {
 		//--Local Variables
-		public ZenteNor.Model.TableRaport tableRaport = new ZenteNor.Model.TableRaport();
+		public RalsaDex.TableRaport tableRaport = new RalsaDex.TableRaport();
 
 		public KMPRuntime.Database.DataEngine DataSourcetableRaport;
 

@@ -34,7 +34,7 @@ namespace ZenteNor.iBrows_150_211 {
 
 		private int dataScrollPosition;
 
-		public ZenteNor.Model.TableCzSklad_KOP tableCzSklad_KOP = new ZenteNor.Model.TableCzSklad_KOP();
+		public RalsaDex.TableCzSklad_KOP tableCzSklad_KOP = new RalsaDex.TableCzSklad_KOP();
 
 		public DataEngine DataSourcetableCzSklad_KOP;
 
@@ -282,7 +282,7 @@ namespace ZenteNor.iBrows_150_211 {
 			}
             if (this.dbInit) {
 				this.TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				this.tableCzSklad_KOP = new ZenteNor.Model.TableCzSklad_KOP();
+				this.tableCzSklad_KOP = new RalsaDex.TableCzSklad_KOP();
 				this.DataSourcetableCzSklad_KOP = null;
 				this.DataSourcetableCzSklad_KOP = this.parentTask.DataSourcetableCzSklad_KOP;
 				this.dbInit = false;

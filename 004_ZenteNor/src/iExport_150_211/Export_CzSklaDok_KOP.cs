@@ -20,7 +20,7 @@ namespace ZenteNor.iExport_150_211
    	/// </summary>
    	public class Export_CzSklaDok_KOP : Form
 	{
-		public ZenteNor.Model.TableCzSklaDok_KOP tableCzSklaDok_KOP = new ZenteNor.Model.TableCzSklaDok_KOP();
+		public RalsaDex.TableCzSklaDok_KOP tableCzSklaDok_KOP = new RalsaDex.TableCzSklaDok_KOP();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		public TextOutputEngine IOExport_CzSklaDok;

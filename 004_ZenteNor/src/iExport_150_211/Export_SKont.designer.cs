@@ -16,7 +16,7 @@ namespace ZenteNor.iExport_150_211
 		[Attribute.ParentProgram(false, true)]
 		public iExport_150_211 parent;
 
-		public Model.TableSKont tableSKont = new Model.TableSKont();
+		public RalsaDex.TableSKont tableSKont = new RalsaDex.TableSKont();
 		public Database.DataEngine DataSourcetableSKont;
 		Report_Export_SKont_Export_SKont textDataExport_SKont_Export_SKont;
 

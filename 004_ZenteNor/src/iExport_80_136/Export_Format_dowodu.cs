@@ -19,7 +19,7 @@ namespace ZenteNor.iExport_80_136 {
  /// only visible control shows the running record count.
  /// </summary>
  public class Export_Format_dowodu : Form  {
-  public ZenteNor.Model.TableFormat_dowodu tableFormat_dowodu = new ZenteNor.Model.TableFormat_dowodu();
+  public RalsaDex.TableFormat_dowodu tableFormat_dowodu = new RalsaDex.TableFormat_dowodu();
   public ExecutionControl executionControl;
   public FieldStack reflect;
   private Report_Export_Format_dowodu_Export_Format_dowodu textDataExport_Format_dowodu_Export_Format_dowodu;

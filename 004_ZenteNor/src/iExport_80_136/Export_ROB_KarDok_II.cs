@@ -696,7 +696,7 @@ namespace ZenteNor.iExport_80_136
 		/// Created in the field initializer so that RegisterFields in either constructor can
 		/// already use it.
 		/// </summary>
-		public ZenteNor.Model.TableROB_KarDok_II tableROB_KarDok_II = new ZenteNor.Model.TableROB_KarDok_II();
+		public RalsaDex.TableROB_KarDok_II tableROB_KarDok_II = new RalsaDex.TableROB_KarDok_II();
 		private Report_Export_ROB_KarDok_II_Export_ROB_KarDok_II textDataExport_ROB_KarDok_II_Export_ROB_KarDok_II;
 		private IContainer components;
 		public KMPRuntime.UI.NumberEditor EditEmpty_Name;

@@ -23,7 +23,7 @@ namespace ZenteNor.iExport_80_136
 		
 		public KMPRuntime.Lang.FieldStack reflect;
 		
-		public ZenteNor.Model.TableRodzUb tableRodzUb = new ZenteNor.Model.TableRodzUb();
+		public RalsaDex.TableRodzUb tableRodzUb = new RalsaDex.TableRodzUb();
 
 		public KMPRuntime.Report.TextOutputEngine IOExport_RodzUb;
 		

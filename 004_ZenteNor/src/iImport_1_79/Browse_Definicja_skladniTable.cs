@@ -317,7 +317,7 @@ namespace ZenteNor.iImport_1_79 {
 				// dbInit is set by ResetData. Building a new model and clearing the loaded-row
 				// marker makes the next DataInitialize read again instead of reusing stale values.
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tableDefinicja_skladni = new ZenteNor.Model.TableDefinicja_skladni();
+				tableDefinicja_skladni = new RalsaDex.TableDefinicja_skladni();
 				DataSourcetableDefinicja_skladni = null;
 				DataSourcetableDefinicja_skladni = parentTask.DataSourcetableDefinicja_skladni;
 				dbInit = false;

@@ -19,7 +19,7 @@ public class Browse_KarDokTable : System.Windows.Forms.UserControl
 	
 	[ParentProgram(false, false)]
 	public Browse_KarDok parentTask;
-	public ZenteNor.Model.TableKarDok tableKarDok = new ZenteNor.Model.TableKarDok();
+	public RalsaDex.TableKarDok tableKarDok = new RalsaDex.TableKarDok();
 	
 	private System.Windows.Forms.Panel DataPanel;
 	private System.Windows.Forms.VScrollBar DataScroll;
@@ -366,7 +366,7 @@ public class Browse_KarDokTable : System.Windows.Forms.UserControl
 			// the cached row, creates a new model object and takes the data source from the parent
 			// program.
 			this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-			this.tableKarDok = new ZenteNor.Model.TableKarDok();
+			this.tableKarDok = new RalsaDex.TableKarDok();
 			this.DataSourcetableKarDok = null;
 			this.DataSourcetableKarDok = parentTask.DataSourcetableKarDok;
 			dbInit = false;

@@ -38,7 +38,7 @@ namespace ZenteNor.iImport_1_79
 		public KMPRuntime.UI.WideLabel LabelAtrybut;
 		public KMPRuntime.UI.WideLabel LabelPomin;
 
-		public ZenteNor.Model.TableROB_Definicja tableROB_Definicja = new ZenteNor.Model.TableROB_Definicja();
+		public RalsaDex.TableROB_Definicja tableROB_Definicja = new RalsaDex.TableROB_Definicja();
 
 		public bool dbInit = true;
 		private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;

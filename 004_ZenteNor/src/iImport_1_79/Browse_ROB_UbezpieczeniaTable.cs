@@ -24,7 +24,7 @@ public class Browse_ROB_UbezpieczeniaTable : System.Windows.Forms.UserControl
 	private Browse_ROB_UbezpieczeniaTableRow[] Rows;
 	public Browse_ROB_UbezpieczeniaTableRow SelectedRow;
 	
-	public ZenteNor.Model.TableROB_Ubezpieczenia tableROB_Ubezpieczenia = new ZenteNor.Model.TableROB_Ubezpieczenia();
+	public RalsaDex.TableROB_Ubezpieczenia tableROB_Ubezpieczenia = new RalsaDex.TableROB_Ubezpieczenia();
 	public TableHandler tableHandler;
 	public bool dbInit = true;
 	private int dataScrollPosition;
@@ -188,7 +188,7 @@ public class Browse_ROB_UbezpieczeniaTable : System.Windows.Forms.UserControl
 		if (dbInit)
 		{
 			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-			tableROB_Ubezpieczenia = new ZenteNor.Model.TableROB_Ubezpieczenia();
+			tableROB_Ubezpieczenia = new RalsaDex.TableROB_Ubezpieczenia();
 			DataSourcetableROB_Ubezpieczenia = null;
 			DataSourcetableROB_Ubezpieczenia = parentTask.DataSourcetableROB_Ubezpieczenia;
 			dbInit = false;

@@ -83,7 +83,7 @@ public class Browse_ROB_WydrukInwTable : System.Windows.Forms.UserControl
 	public WideLabel LabelRodzWNP;
 	public WideLabel LabelWskWNP;
 
-	public ZenteNor.Model.TableROB_WydrukInw tableROB_WydrukInw = new ZenteNor.Model.TableROB_WydrukInw();
+	public RalsaDex.TableROB_WydrukInw tableROB_WydrukInw = new RalsaDex.TableROB_WydrukInw();
 /***************************************************************************************/
 public Browse_ROB_WydrukInwTable ()
 {
@@ -248,7 +248,7 @@ private void InitializeData ()
 		// dbInit forces a new model and rebinds to the parent's current data source. ResetData
 		// sets it again.
 		TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-		tableROB_WydrukInw = new ZenteNor.Model.TableROB_WydrukInw();
+		tableROB_WydrukInw = new RalsaDex.TableROB_WydrukInw();
 		DataSourcetableROB_WydrukInw = null;
 		DataSourcetableROB_WydrukInw = parentTask.DataSourcetableROB_WydrukInw;
 		dbInit = false;

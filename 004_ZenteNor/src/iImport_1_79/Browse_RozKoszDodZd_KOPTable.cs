@@ -18,7 +18,7 @@ namespace ZenteNor.iImport_1_79
 
         // database bindings
         private DataFilter dataFilter;
-        public ZenteNor.Model.TableRozKoszDodZd_KOP tableRozKoszDodZd_KOP = new ZenteNor.Model.TableRozKoszDodZd_KOP();
+        public RalsaDex.TableRozKoszDodZd_KOP tableRozKoszDodZd_KOP = new RalsaDex.TableRozKoszDodZd_KOP();
         public bool dbInit = true;
 
         [ParentProgram(false, false)]
@@ -291,7 +291,7 @@ namespace ZenteNor.iImport_1_79
             {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 
-                tableRozKoszDodZd_KOP = new ZenteNor.Model.TableRozKoszDodZd_KOP();
+                tableRozKoszDodZd_KOP = new RalsaDex.TableRozKoszDodZd_KOP();
                 DataSourcetableRozKoszDodZd_KOP = null;
 
                 DataSourcetableRozKoszDodZd_KOP = parentTask.DataSourcetableRozKoszDodZd_KOP;
