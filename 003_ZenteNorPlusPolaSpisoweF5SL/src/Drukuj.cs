@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
+using static KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;

@@ -4,7 +4,7 @@ namespace ZenteNor.AllPrograms
 	/// Contract for handing a finished print file to its destination (screen, printer or file):
 	/// callers pass the file, the destination and the density.
 	/// </summary>
-	public interface IiObsluga_wydrukow_WYDRUK
+	public interface IiObsluga_wydrukow_WYDRUK : Terminatable
 	{
 		RalsaDex.DataPelny_plik P_plik_los { get; }
 

@@ -5,7 +5,7 @@ namespace ZenteNor.AllPrograms
 	/// destination (screen, printer or file), printer codes, width and Esc flag, and read back what
 	/// the user chose.
 	/// </summary>
-	public interface IiPobr_PAR_Wydr_WYDRUK
+	public interface IiPobr_PAR_Wydr_WYDRUK : Terminatable
 	{
 		RalsaDex.DataPelny_plik RET_Plik_LOS { get; }
 
