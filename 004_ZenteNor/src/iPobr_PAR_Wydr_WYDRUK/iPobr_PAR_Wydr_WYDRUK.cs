@@ -127,5 +127,9 @@ form = null;
 }
 }
 
+public virtual bool ProcessKeys(bool sendKeyBack) {
+return false;
+}
+
 } // class
 }
