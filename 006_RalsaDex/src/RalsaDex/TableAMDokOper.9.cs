@@ -392,6 +392,15 @@ namespace RalsaDex
             return retValue;
         }
         
+        /// <summary>
+        /// Names of the keys that callers pass to GetKey. Widok is key 4 (RokS, GrpNum, NR_dokumentu), the
+        /// key whose columns the document filters of its callers match.
+        /// </summary>
+        public enum e_keys
+        {
+            Widok = 4
+        }
+
         public virtual int KeyCount()
         {
             // Must equal the number of keys handled in GetKey. That method knows keys 1 to 4 and

@@ -1038,6 +1038,15 @@ namespace RalsaDex
       }
 
       /// <summary>
+      /// Names of the keys that callers pass to GetKey. Widok is key 1 (Rok, Miesiac, KRST, NrInw, NrKol),
+      /// the key whose columns the asset filters of its callers match.
+      /// </summary>
+      public enum e_keys
+      {
+         Widok = 1
+      }
+
+      /// <summary>
       /// Key numbers run from 1 to 5. With normalOrder false every column gets DESC, for example
       /// key 4 gives "Rok DESC, Miesiac DESC, SyZak DESC, SyStan DESC, MPKSKUP DESC".
       /// </summary>

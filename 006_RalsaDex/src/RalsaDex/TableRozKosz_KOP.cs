@@ -961,6 +961,15 @@ namespace RalsaDex
 		/// back to the seven-column order.
 		/// </summary>
 		public virtual int KeyCount() { return 5; }
+		/// <summary>
+		/// Names of the keys that callers pass to GetKey. The copy has the keys of TableAMRozKosz, so Widok
+		/// is key 1 (Rok, Miesiac, KRST, NrInw, NrKol) here too.
+		/// </summary>
+		public enum e_keys
+		{
+			Widok = 1
+		}
+
 		public virtual string GetKey(int keyNumber, bool normalOrder)
 		{
 			if (keyNumber == 1)

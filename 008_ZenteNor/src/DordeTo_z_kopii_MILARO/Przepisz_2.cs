@@ -38,13 +38,13 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO {
     }
     private void TaskInitialize() {
       // The counter starts at 1, so the first pass copies position 48 into 74.
-      vi.Nr_kolejny=Convert.ToDecimal(1);
+      vi.Nr_kolejny=(int)Convert.ToDecimal(1);
     }
     private void RowInitialize() {
       // Example: when Nr_kolejny is 3, the value at FieldNum(48)+2 is written to FieldNum(74)+2.
       // Both ranges depend on how the parent registers its fields.
       reflect.FieldSetCurr(reflect.FieldNum(74)+vi.Nr_kolejny-1,reflect.FieldGetCurr<object>(reflect.FieldNum(48)+vi.Nr_kolejny-1));
-      vi.Nr_kolejny=vi.Nr_kolejny+Convert.ToDecimal(1);
+      vi.Nr_kolejny=(int)(vi.Nr_kolejny+Convert.ToDecimal(1));
       // Marks, three levels up, that an extra allocation row was restored. Nothing ever sets this
       // flag back to false.
       parent.parent.parent.v_ok_rozkosz_dod=true;

@@ -7,6 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Converter;
 using static KMPRuntime.Lang.Strings;
 
 namespace ZenteNor.DordeTo_z_kopii_MILARO
