@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using KMPRuntime;
+using Lang = KMPRuntime.Lang;
+using Auth = KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using A = API.Controls;
 
 
 namespace ZenteNor

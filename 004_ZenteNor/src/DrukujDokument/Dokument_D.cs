@@ -30,20 +30,20 @@ namespace ZenteNor.DrukujDokument {
         DataEngine DataSource206tableAMRodzDz;
         public Rozdzielnik TaskRozdzielnik;
         public Licz_ile_mies TaskLicz_ile_mies;
-        public RalsaDex.TableAMDokOper tableAMDokOper;
-        public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink66;
-        public RalsaDex.TableKaOpis tableKaOpisLink87;
-        public RalsaDex.TableAMSlDok tableAMSlDokLink102;
-        public Model.ViewMagicAdmParam viewMagicAdmParamLink109;
-        public RalsaDex.TableAMSlDost tableAMSlDostLink118;
-        public RalsaDex.TableAMSZakl tableAMSZaklLink128;
-        public RalsaDex.TableAMStanKosz tableAMStanKoszLink134;
-        public RalsaDex.TableAMSMOd tableAMSMOdLink141;
-        public RalsaDex.TableAMSZakl tableAMSZaklLink149;
-        public RalsaDex.TableAMStanKosz tableAMStanKoszLink155;
-        public RalsaDex.TableAMSMOd tableAMSMOdLink162;
-        public RalsaDex.TableINFODOK tableINFODOKLink173;
-        public RalsaDex.TableAMRodzDz tableAMRodzDzLink206;
+        public RalsaDex.TableAMDokOper tableAMDokOper = new RalsaDex.TableAMDokOper();
+        public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink66 = new RalsaDex.TableAMNKaSTra();
+        public RalsaDex.TableKaOpis tableKaOpisLink87 = new RalsaDex.TableKaOpis();
+        public RalsaDex.TableAMSlDok tableAMSlDokLink102 = new RalsaDex.TableAMSlDok();
+        public RalsaDex.ViewMagicAdmParam viewMagicAdmParamLink109 = new RalsaDex.ViewMagicAdmParam();
+        public RalsaDex.TableAMSlDost tableAMSlDostLink118 = new RalsaDex.TableAMSlDost();
+        public RalsaDex.TableAMSZakl tableAMSZaklLink128 = new RalsaDex.TableAMSZakl();
+        public RalsaDex.TableAMStanKosz tableAMStanKoszLink134 = new RalsaDex.TableAMStanKosz();
+        public RalsaDex.TableAMSMOd tableAMSMOdLink141 = new RalsaDex.TableAMSMOd();
+        public RalsaDex.TableAMSZakl tableAMSZaklLink149 = new RalsaDex.TableAMSZakl();
+        public RalsaDex.TableAMStanKosz tableAMStanKoszLink155 = new RalsaDex.TableAMStanKosz();
+        public RalsaDex.TableAMSMOd tableAMSMOdLink162 = new RalsaDex.TableAMSMOd();
+        public RalsaDex.TableINFODOK tableINFODOKLink173 = new RalsaDex.TableINFODOK();
+        public RalsaDex.TableAMRodzDz tableAMRodzDzLink206 = new RalsaDex.TableAMRodzDz();
 
         public virtual void RowContent()
         {
