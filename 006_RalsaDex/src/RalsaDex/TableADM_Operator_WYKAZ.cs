@@ -17,8 +17,7 @@ namespace RalsaDex
         #region V8
         const string format_Program = "XXXXXXXXXX";
         public string field_Program = Language.ZeroStr("", TableADM_Operator_WYKAZ.format_Program);
-        const string format_Operator = "UUUUUUUUUU";
-        public string field_Operator = Language.ZeroStr("", TableADM_Operator_WYKAZ.format_Operator);
+        private DataOperator data_Operator = new DataOperator();
         const string format_Pole_1 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_Pole_1 = Language.ZeroStr("", TableADM_Operator_WYKAZ.format_Pole_1);
         const string format_Pole_2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
@@ -64,25 +63,9 @@ namespace RalsaDex
         }
         public event EventHandler eventUpdate_Program;
 
-        public virtual string FormatOperator { get { return format_Operator; } }
-        public virtual string Operator
-        {
-            get
-            {
-                return field_Operator;
-            }
-            set
-            {
-                if (field_Operator != Language.ZeroStr(value, format_Operator))
-                {
-                    field_Operator = Language.ZeroStr(value, format_Operator);
-                    isDirty_Operator = true;
-                    if (eventUpdate_Operator != null)
-                        eventUpdate_Operator(this, null);
-                }
-            }
-        }
-        public event EventHandler eventUpdate_Operator;
+        public virtual string FormatOperator { get { return data_Operator.FormatOperator; } }
+        ///<summary>The operator as the field class DataOperator, as its callers read and set it (Operator.Operator).</summary>
+        public virtual DataOperator Operator { get { return data_Operator; } }
 
         public virtual string FormatPole_1 { get { return format_Pole_1; } }
         public virtual string Pole_1
@@ -146,7 +129,7 @@ namespace RalsaDex
         }
         public virtual void ReadOperator(DataRowView dataRowView)
         {
-            Operator = Storage.DbStringToString(dataRowView["Operator"]);
+            Operator.Operator = Storage.DbStringToString(dataRowView["Operator"]);
         }
         public virtual void ReadPole_1(DataRowView dataRowView)
         {
@@ -172,10 +155,9 @@ namespace RalsaDex
         {
             reflect.Register("Program", "ADM Operator WYKAZ", typeof(string), delegate() { return Program; }, delegate(object val) { Program = (string)val; }, delegate(object val) { field_Program = (string)val; }, delegate() { return isDirty_Program; });
         }
-        public bool isDirty_Operator;
         public virtual void RegisterOperator(FieldStack reflect)
         {
-            reflect.Register("Operator", "ADM Operator WYKAZ", typeof(string), delegate() { return Operator; }, delegate(object val) { Operator = (string)val; }, delegate(object val) { field_Operator = (string)val; }, delegate() { return isDirty_Operator; });
+            reflect.Register("Operator", "ADM Operator WYKAZ", typeof(string), delegate() { return Operator.Operator; }, delegate(object val) { Operator.Operator = (string)val; }, delegate(object val) { Operator.field_Operator = (string)val; }, delegate() { return Operator.isDirty_Operator; });
         }
         public bool isDirty_Pole_1;
         public virtual void RegisterPole_1(FieldStack reflect)
@@ -198,7 +180,7 @@ namespace RalsaDex
         public virtual void ResetDirty()
         {
             isDirty_Program = false;
-            isDirty_Operator = false;
+            Operator.isDirty_Operator = false;
             isDirty_Pole_1 = false;
             isDirty_Pole_2 = false;
         }
@@ -283,7 +265,7 @@ namespace RalsaDex
         {
             DataEngine data = new DataEngine(databaseName, "INSERT INTO " + SQLSafeSourceName + " (Program, Operator, Pole1, Pole2) VALUES (@Program, @Operator, @Pole1, @Pole2); SELECT SCOPE_IDENTITY();");
             data.AddKnown("Program", Storage.StringToDbString(Program));
-            data.AddKnown("Operator", Storage.StringToDbString(Operator));
+            data.AddKnown("Operator", Storage.StringToDbString(Operator.Operator));
             data.AddKnown("Pole1", Storage.StringToDbString(Pole_1));
             data.AddKnown("Pole2", Storage.StringToDbString(Pole_2));
             data.InitSource();
@@ -303,9 +285,9 @@ namespace RalsaDex
                 if (dataRowView != null)
                     dataRowView["Program"] = val;
             }
-            if (isDirty_Operator)
+            if (Operator.isDirty_Operator)
             {
-                object val = Storage.StringToDbString(Operator);
+                object val = Storage.StringToDbString(Operator.Operator);
                 data.AddKnown("Operator", val);
                 if (sb.Length > 0) sb.Append(", ");
                 sb.Append("Operator=@Operator");
