@@ -9,6 +9,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
     using System.IO.Ports;
     using System.Windows.Forms;
 
+    public partial class Wydruk {
     /// <summary>
     /// Prints one error line of a fixed-width report: 273 columns wide and one line high. Read
     /// parses the same column layout back into the parent program's variables.
@@ -79,6 +80,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
             this.parent.tableRaport.SOpis.S_Opis = Language.ValStr(TextRead(52, 0, 60, 1), this.parent.tableRaport.SOpis.FormatS_Opis);
         }
     }
+    }
 }
 namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
     using ZenteNor.AllPrograms;
@@ -91,6 +93,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
     using System.IO.Ports;
     using System.Windows.Forms;
 
+    public partial class Wydruk {
     /// <summary>
     /// Emits an empty 273-wide line. Generate and Read are left empty on purpose, so appending it
     /// yields only spacing.
@@ -129,6 +132,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
         public override void Read() {
         }
     }
+    }
 }
 namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
     using ZenteNor.AllPrograms;
@@ -141,6 +145,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
     using System.IO.Ports;
     using System.Windows.Forms;
 
+    public partial class Wydruk {
     /// <summary>
     /// Page-start step for the error listing when owned by Wydruk. It raises the page number,
     /// rebuilds the header line and appends the header record. The shared report variables sit
@@ -300,6 +305,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
             }
             return false;
         }
+    }
     }
 }
 namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {

@@ -43,7 +43,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_KONIEC_1 : TextOutputForm
 	
 	public override void Read()
 	{
-		parent.v_Linia_nagl_strony.Linia_wydruku = ValStr(TextRead(0, 1, 270, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+		parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(TextRead(0, 1, 270, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
 	}
 }
 }

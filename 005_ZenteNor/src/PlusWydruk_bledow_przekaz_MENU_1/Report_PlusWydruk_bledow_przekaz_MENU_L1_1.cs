@@ -44,7 +44,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L1_1 : TextOutputForm
 	{
 		// Reads the same 272-column span back into L1, so the read and write geometry must stay
 		// equal.
-		parent.L1.Linia_wydruku = ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
+		parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
 	}
 }
 }

@@ -43,7 +43,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L2_1 : TextOutputForm
 	{
 		// Writes into L2 only. Changing the span here without changing Generate would read
 		// misaligned text.
-		parent.L2.Linia_wydruku = ValStr(TextRead(0, 0, 272, 1), parent.L2.FormatLinia_wydruku);
+		parent.L2.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L2.FormatLinia_wydruku);
 	}
 }
 }

@@ -42,7 +42,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L3_1 : TextOutputForm
 	public override void Read()
 	{
 		// Writes into L3 only. The span must match the one in Generate.
-		parent.L3.Linia_wydruku = ValStr(TextRead(0, 0, 272, 1), parent.L3.FormatLinia_wydruku);
+		parent.L3.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L3.FormatLinia_wydruku);
 	}
 }
 }

@@ -42,7 +42,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L5_1 : TextOutputForm
 	public override void Read()
 	{
 		// Writes into L5 only. The span must match the one in Generate.
-		parent.L5.Linia_wydruku = ValStr(TextRead(0, 0, 272, 1), parent.L5.FormatLinia_wydruku);
+		parent.L5.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L5.FormatLinia_wydruku);
 	}
 }
 }

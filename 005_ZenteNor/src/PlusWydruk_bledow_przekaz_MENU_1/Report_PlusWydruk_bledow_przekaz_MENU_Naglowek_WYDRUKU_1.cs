@@ -62,8 +62,8 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Naglowek_WYDRUKU_1 : TextOutp
 	{
 		// Read reads only the two data fields on row 2 back into the parent. The title on row 1 is
 		// not read back.
-		parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = ValStr(TextRead(0, 2, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-		parent.v_Linia_OPER.Linia_wydruku = ValStr(TextRead(57, 2, 55, 1), parent.v_Linia_OPER.FormatLinia_wydruku);
+		parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 2, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+		parent.v_Linia_OPER.Linia_wydruku = Language.ValStr(TextRead(57, 2, 55, 1), parent.v_Linia_OPER.FormatLinia_wydruku);
 	}
 }
 }

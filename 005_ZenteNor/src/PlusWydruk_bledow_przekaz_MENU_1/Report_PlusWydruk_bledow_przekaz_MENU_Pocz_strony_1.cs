@@ -58,9 +58,9 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Pocz_strony_1 : TextOutputFor
 	{
 		// The page number is read back as raw text with no format, unlike the other fields.
 		parent.v_NR_Strony_wydruku_String = TextRead(12, 0, 4, 1);
-		parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = ValStr(TextRead(0, 1, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-		parent.v_CzasData.CzasData_wydruk = ValStr(TextRead(95, 1, 17, 1), parent.v_CzasData.FormatCzasData_wydruk);
-		parent.v_Linia_nagl_strony.Linia_wydruku = ValStr(TextRead(0, 2, 272, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+		parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 1, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+		parent.v_CzasData.CzasData_wydruk = Language.ValStr(TextRead(95, 1, 17, 1), parent.v_CzasData.FormatCzasData_wydruk);
+		parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
 	}
 }
 }

@@ -43,10 +43,10 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Przerwanie_wydruku_1 : TextOu
 	
 	public override void Read()
 	{
-		parent.L1.Linia_wydruku = ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
+		parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
 		// Both reads target L1, so the second read overwrites the first. This only holds while
 		// rows 0 and 2 are identical.
-		parent.L1.Linia_wydruku = ValStr(TextRead(0, 2, 272, 1), parent.L1.FormatLinia_wydruku);
+		parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.L1.FormatLinia_wydruku);
 	}
 }
 }

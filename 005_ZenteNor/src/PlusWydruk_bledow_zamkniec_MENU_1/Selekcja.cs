@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Lang.File;
-using static KMPRuntime.Lang.Dialogs;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.StringConverter;
-using static KMPRuntime.Lang.Similar;
 
 namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 	using ZenteNor.AllPrograms;
@@ -69,11 +65,11 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		private void TaskFinalize() {
 			if (parent.v_Czy_nacis_ESC) {
 				// Builds a border of "!" as wide as the print width.
-				parent.L1.Linia_wydruku = Repeat("!", parent.v_szerokosc_wydruku);
+				parent.L1.Linia_wydruku = Strings.Repeat("!", parent.v_szerokosc_wydruku);
 				parent.L2.Linia_wydruku = "Przerwano drukowanie";
 				// Centres the message with left padding of half the free width, rounded down by
 				// div. For example, width 103 and a 20-character message give 41 spaces.
-				IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_bledow_zamkniec_MENU_Przerwanie_wydruku_1), new object[] { Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(Repeat(" ", (int) div((parent.v_szerokosc_wydruku - SLength(STrim(parent.L2.Linia_wydruku))), 2)) + STrim(parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+				IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_bledow_zamkniec_MENU_Przerwanie_wydruku_1), new object[] { Language.Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.Repeat(" ", (int) Numbers.div((parent.v_szerokosc_wydruku - Strings.SLength(Strings.STrim(parent.L2.Linia_wydruku))), 2)) + Strings.STrim(parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			}
 			if (!(parent.v_Czy_nacis_ESC)) {
 				ProgPlusStopka_wydruku_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
@@ -88,7 +84,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 					TaskPocz_STRONY = Pocz_STRONY.Provide(this);
 					TaskPocz_STRONY.Run();
 				}
-				IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_bledow_zamkniec_MENU_KONIEC_1), new object[] { Str(parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Str(ToOldChar(12), "X") }, new object[0], new object[0]);
+				IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_bledow_zamkniec_MENU_KONIEC_1), new object[] { Language.Str(parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(ToOldChar(12), "X") }, new object[0], new object[0]);
 			}
 		}
 		
@@ -104,7 +100,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		public virtual void Run() {
 			executionControl = new ExecutionControl('Q', true, true, true, true);
 			// The output target is the trimmed full file path from v_plik_LOS.
-			IODrukarkaEkranPlik = new TextOutputEngine(this, STrim(parent.v_plik_LOS.Pelny_plik), false, true);
+			IODrukarkaEkranPlik = new TextOutputEngine(this, Strings.STrim(parent.v_plik_LOS.Pelny_plik), false, true);
 			FormStack.Stack.Add(executionControl);
 			this.TaskInitialize();
 			for (int RowNumber=0; RowLoadData(RowNumber); RowNumber++) {
