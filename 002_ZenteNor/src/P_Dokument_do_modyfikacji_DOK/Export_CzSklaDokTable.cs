@@ -36,13 +36,13 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 		public TableHandler	tableHandler;				// scrolling controlling class
 		private int dataScrollPosition = 0;				// default position of VScrollBar - to start with top of the table
 
-		public ZenteNor.Model.TableCzSklaDok tableCzSklaDok = new ZenteNor.Model.TableCzSklaDok();	// structure of current table
+		public RalsaDex.TableCzSklaDok tableCzSklaDok = new RalsaDex.TableCzSklaDok();	// structure of current table
 
 		public KMPRuntime.Database.DataEngine DataSourcetableCzSklaDok = null;
 
 		private KMPRuntime.Database.DataEngine	DataSource27tableCzSklaDok_KOP	= null;
 
-		public ZenteNor.Model.TableCzSklaDok_KOP tableCzSklaDok_KOPLink27	= new ZenteNor.Model.TableCzSklaDok_KOP();
+		public RalsaDex.TableCzSklaDok_KOP tableCzSklaDok_KOPLink27	= new RalsaDex.TableCzSklaDok_KOP();
 
     public bool dbInit = true;
 
@@ -565,8 +565,8 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 			{
         // The cache is cleared with the structures, since the new structures hold no row.
         TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableCzSklaDok = new ZenteNor.Model.TableCzSklaDok();
-				tableCzSklaDok_KOPLink27 = new ZenteNor.Model.TableCzSklaDok_KOP();
+				tableCzSklaDok = new RalsaDex.TableCzSklaDok();
+				tableCzSklaDok_KOPLink27 = new RalsaDex.TableCzSklaDok_KOP();
 				DataSourcetableCzSklaDok = null;
 				DataSource27tableCzSklaDok_KOP = null;
 
