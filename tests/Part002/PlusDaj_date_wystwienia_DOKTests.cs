@@ -13,6 +13,7 @@ namespace ZenteNor.Tests.Part002
     /// table DokOper (TableAMDokOper, database "AmorSQL"), reached as the procedures reach it: through
     /// the repository by its contract. Each checkout works on its own copy of the table (SetSource).
     /// </summary>
+    [Collection("DokOper")]
     public class PlusDaj_date_wystwienia_DOKTests : IDisposable
     {
         private static readonly string source = "dokoper_test"

@@ -82,7 +82,7 @@ namespace ZenteNor.P_Rezerwacja_numeru_DOK {
 		}
 
 		private void InitDatabase() {
-			tableAMDokOperLink0.SetFields("RokS,GrpNum,NR_dokumentu,SyDok,Rok,Mies,Koment,RokDot,McDot");
+			tableAMDokOperLink0.SetFields("RokS,GrpNum,NR_dokumentu,SyDok,Rok,Mies,KRST,NrInw,Koment,RokDot,McDot");
 			tableAMDokOperLink0.CreateTable();
 			tableAMDokOperLink0.SetWhereFilter("(RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NR_dokumentu = @NR_dokumentuMin)");
 			tableAMDokOperLink0.SetOrder(tableAMDokOperLink0.GetKey(4, true));

@@ -9,9 +9,10 @@ using RalsaDex;
 namespace ZenteNor.PlusPropozycja_numeru_DOK {
 	/// <summary>
 	/// Checks the proposed number against the documents (DokOper) of the year and group: a number
-	/// that a document already holds is not free, so the proposal moves on to the first number no
-	/// document holds. RET_Nr and the numbering row that PlusPropozycja_numeru_DOK writes back both
-	/// take that number.
+	/// that a document already holds is not free. Such a free-number row is deleted and the next
+	/// free number above it is proposed; when it was the group's next number (the highest row), that
+	/// row moves up by one instead. RET_Nr and the row that PlusPropozycja_numeru_DOK writes back end
+	/// on the first number no document holds.
 	/// </summary>
 	public class Sprawdz_nr {
 		public ExecutionControl executionControl;
@@ -20,6 +21,8 @@ namespace ZenteNor.PlusPropozycja_numeru_DOK {
 		public PlusPropozycja_numeru_DOK parent;
 		private DataEngine DataSource0tableAMDokOper;
 		public TableAMDokOper tableAMDokOperLink0 = new TableAMDokOper();
+		private DataEngine DataSource1tableStosyNrDok;
+		public TableStosyNrDok tableStosyNrDokLink1 = new TableStosyNrDok();
 
 		public Sprawdz_nr() {
 			RegisterFields();
@@ -47,6 +50,11 @@ namespace ZenteNor.PlusPropozycja_numeru_DOK {
 			tableAMDokOperLink0.SetWhereFilter("(RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NR_dokumentu = @NR_dokumentuMin)");
 			tableAMDokOperLink0.SetOrder(tableAMDokOperLink0.GetKey(4, true));
 			DataSource0tableAMDokOper = tableAMDokOperLink0.GetSource();
+			tableStosyNrDokLink1.SetFields("Rok,GrNr,NrDok");
+			tableStosyNrDokLink1.CreateTable();
+			tableStosyNrDokLink1.SetWhereFilter("(Rok = @RokMin) AND (GrNr = @GrNrMin) AND (NrDok > @NrDokMin)");
+			tableStosyNrDokLink1.SetOrder(tableStosyNrDokLink1.GetKey(1, true));
+			DataSource1tableStosyNrDok = tableStosyNrDokLink1.GetSource();
 		}
 
 		/// <summary>True when a document holds the number.</summary>
@@ -62,14 +70,26 @@ namespace ZenteNor.PlusPropozycja_numeru_DOK {
 			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
-			int nr = parent.RET_Nr.NR_dokumentu;
-			while (Zajety(nr)) {
-				nr++;
+			TableStosyNrDok wiersz = parent.tableStosyNrDokLink5;
+			while (Zajety(parent.RET_Nr.NR_dokumentu)) {
+				DataSource1tableStosyNrDok.AddQuery("RokMin", tableStosyNrDokLink1.PrepareRok(parent.PAR_ROK_Slownikowy.Rok));
+				DataSource1tableStosyNrDok.AddQuery("GrNrMin", tableStosyNrDokLink1.PrepareGrNr(parent.PAR_GrNr));
+				DataSource1tableStosyNrDok.AddQuery("NrDokMin", tableStosyNrDokLink1.PrepareNrDok(parent.RET_Nr.NR_dokumentu));
+				DataSource1tableStosyNrDok.ReinitSource();
+				if (!wiersz.HasIdentity() && DataSource1tableStosyNrDok.HasRow(0)) {
+					// A free number that is not the group's next: its row goes, the next free row is proposed.
+					wiersz.Delete();
+					DataRowView row = DataSource1tableStosyNrDok.ReadRow(0);
+					wiersz.ReadIdentity(row);
+					wiersz.ReadRok(row);
+					wiersz.ReadGrNr(row);
+					wiersz.ReadNrDok(row);
+					wiersz.ResetDirty();
+				} else {
+					wiersz.NrDok.NR_dokumentu = parent.RET_Nr.NR_dokumentu + 1;
+				}
+				parent.RET_Nr.NR_dokumentu = wiersz.NrDok.NR_dokumentu;
 				executionControl.ApplicationEvents();
-			}
-			if (nr != parent.RET_Nr.NR_dokumentu) {
-				parent.RET_Nr.NR_dokumentu = nr;
-				parent.tableStosyNrDokLink5.NrDok.NR_dokumentu = nr;
 			}
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
@@ -78,6 +98,8 @@ namespace ZenteNor.PlusPropozycja_numeru_DOK {
 		public virtual void Terminate() {
 			DataSource0tableAMDokOper = null;
 			tableAMDokOperLink0.ResetIdentity();
+			DataSource1tableStosyNrDok = null;
+			tableStosyNrDokLink1.ResetIdentity();
 		}
 
 		public virtual void CloseForm() {
