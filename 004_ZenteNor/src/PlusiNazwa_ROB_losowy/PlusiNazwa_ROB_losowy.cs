@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 namespace ZenteNor.PlusiNazwa_ROB_losowy {
