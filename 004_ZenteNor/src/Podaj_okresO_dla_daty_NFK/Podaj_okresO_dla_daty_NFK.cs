@@ -80,7 +80,7 @@ public class Podaj_okresO_dla_daty_NFK: IPodaj_okresO_dla_daty_NFK {
       }
     }
     
-    public Model.TableXOkresy tableXOkresy = new Model.TableXOkresy();
+    public RalsaDex.TableXOkresy tableXOkresy = new RalsaDex.TableXOkresy();
     
     [ParentProgram(true,true)]
     public object parent;
