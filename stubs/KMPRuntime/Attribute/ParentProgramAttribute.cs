@@ -28,11 +28,13 @@ namespace KMPRuntime.Attribute
 
 		/// <summary>
 		/// The named forms that some procedures write ([ParentProgram(subRun: true, subInit: true)],
-		/// [ParentProgram(nullChecking: false)], ...); they mark the parent field the same way.
+		/// [ParentProgram(nullChecking: false)], [ParentProgramAttribute(propagateEnabled: false,
+		/// propagateVisible: true)], ...); they mark the parent field the same way.
 		/// </summary>
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
 			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
-			bool parentIsForm = false, bool parentInLauncher = false)
+			bool parentIsForm = false, bool parentInLauncher = false, bool propagateEnabled = false,
+			bool propagateVisible = false)
 		{
 		}
 
