@@ -13,9 +13,13 @@ namespace KMPRuntime.Database
 {
     public static class Storage
     {
+        /// <summary>
+        /// Trailing blanks go: SQL Server compares text without them, so a field padded to its
+        /// picture finds the row that a trimmed value wrote, and the other way round.
+        /// </summary>
         public static object StringToDbString(this string value)
         {
-            return value == null ? (object)DBNull.Value : value;
+            return value == null ? (object)DBNull.Value : value.TrimEnd(' ');
         }
 
         public static string DbStringToString(this object value)
