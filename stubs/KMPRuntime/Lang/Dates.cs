@@ -33,12 +33,12 @@ namespace KMPRuntime.Lang
             return date.AddYears(years).AddMonths(months).AddDays(days);
         }
 
-        public static DateTime BeginOfMonth(DateTime date)
+        public static DateTime BeginOfMonth(this DateTime date)
         {
             return date == InitialDate ? date : new DateTime(date.Year, date.Month, 1);
         }
 
-        public static DateTime EndOfMonth(DateTime date)
+        public static DateTime EndOfMonth(this DateTime date)
         {
             return date == InitialDate ? date : new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
         }
