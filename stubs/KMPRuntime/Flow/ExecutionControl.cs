@@ -439,6 +439,25 @@ namespace KMPRuntime.Flow
 			Show(form, parent as Form);
 		}
 
+		/// <summary>
+		/// A task that is a control (a UserControl) is placed in its parent's window, else in the
+		/// window on top, and its form start runs there (the task checks that it has a parent);
+		/// the control stays in that window.
+		/// </summary>
+		public void ShowControl(Control control, object parent)
+		{
+			Control host = parent as Control;
+			if (host == null || host.IsDisposed)
+				host = FormStack.Stack.TopForm();
+			IsActive = true;
+			IsTerminating = false;
+			IsOnClosed = false;
+			if (host != null && control.Parent != host)
+				host.Controls.Add(control);
+			if (FormInitMethod != null)
+				FormInitMethod();
+		}
+
 		/// <summary>The form was activated again after its task ended: the task starts over on it.</summary>
 		public void ReinitDialog(Form form)
 		{
