@@ -6,7 +6,6 @@ using RalsaDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Enums = KMPRuntime.Lang.Enums;
 
 /// <summary>
 /// Prints the header lines of the transfer-history report: the title with the month/year range, one

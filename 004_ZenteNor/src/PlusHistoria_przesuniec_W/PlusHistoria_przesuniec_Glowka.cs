@@ -106,8 +106,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 				// Values are compared after normalising with ZeroStr to the one-character format
 				// "X", so a value that normalises to the current one neither marks the field dirty
 				// nor fires the event.
-				if (this.field_PAR_Co != ZeroStr(value, format_PAR_Co)) {
-					this.field_PAR_Co = ZeroStr(value, format_PAR_Co);
+				if (this.field_PAR_Co != Language.ZeroStr(value, format_PAR_Co)) {
+					this.field_PAR_Co = Language.ZeroStr(value, format_PAR_Co);
 					isDirty_PAR_Co = true;
 					trigger = true;
 				}
@@ -162,7 +162,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 		private void RowInitialize() {
 			// Only "Z", "S" and "M" print a band; any other PAR_Co value appends nothing, so the
 			// report gets no header at all.
-			if (StrEquals(PAR_Co, "Z")) {
+			if (Strings.StrEquals(PAR_Co, "Z")) {
 				// P_Szeroki chooses the layout: true appends the wide form (248-character frame),
 				// false the narrow form (164-character frame). The two ifs are mutually exclusive,
 				// so exactly one band is appended per grouping.
@@ -170,32 +170,32 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 					// The record data order must match what Generate reads: index 0 is the plant
 					// code, index 1 is the plant name looked up in DataInitialize, or "" when no
 					// record matched.
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Zaklad_Sz), new object[] { Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Str(tableAMSZaklLink2.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Zaklad_Sz), new object[] { Language.Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableAMSZaklLink2.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				if (!parent.parent.parent.P_Szeroki.Tak_Nie_P) {
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Zaklad_W), new object[] { Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Str(tableAMSZaklLink2.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Zaklad_W), new object[] { Language.Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableAMSZaklLink2.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 			}
 
-			if (StrEquals(PAR_Co, "S")) {
+			if (Strings.StrEquals(PAR_Co, "S")) {
 				if (parent.parent.parent.P_Szeroki.Tak_Nie_P) {
 					// Three values for this band: plant code, cost centre code and cost centre
 					// name, in that order, matching record.Data[0..2] in the Stanowisko forms.
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Stanowisko_Sz), new object[] { Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Str(parent.tableROB_Wydruk.SyStan.Konto_anal_, "#######P0Z0"), Str(tableAMStanKoszLink8.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Stanowisko_Sz), new object[] { Language.Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(parent.tableROB_Wydruk.SyStan.Konto_anal_, "#######P0Z0"), Language.Str(tableAMStanKoszLink8.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				if (!parent.parent.parent.P_Szeroki.Tak_Nie_P) {
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Stanowisko_W), new object[] { Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Str(parent.tableROB_Wydruk.SyStan.Konto_anal_, "#######P0Z0"), Str(tableAMStanKoszLink8.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Stanowisko_W), new object[] { Language.Str(parent.tableROB_Wydruk.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(parent.tableROB_Wydruk.SyStan.Konto_anal_, "#######P0Z0"), Language.Str(tableAMStanKoszLink8.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 			}
 
-			if (StrEquals(PAR_Co, "M")) {
+			if (Strings.StrEquals(PAR_Co, "M")) {
 				if (parent.parent.parent.P_Szeroki.Tak_Nie_P) {
 					// The responsible-person band carries no plant code, only the person's code
 					// and name, even though the lookup also filters on plant and cost centre.
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Materialny_Sz), new object[] { Str(parent.tableROB_Wydruk.SyMod.Konto_anal_, "#######P0Z0"), Str(tableAMSMOdLink15.NaMOd, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Materialny_Sz), new object[] { Language.Str(parent.tableROB_Wydruk.SyMod.Konto_anal_, "#######P0Z0"), Language.Str(tableAMSMOdLink15.NaMOd, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				if (!parent.parent.parent.P_Szeroki.Tak_Nie_P) {
-					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Materialny_W), new object[] { Str(parent.tableROB_Wydruk.SyMod.Konto_anal_, "#######P0Z0"), Str(tableAMSMOdLink15.NaMOd, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Glowka_Materialny_W), new object[] { Language.Str(parent.tableROB_Wydruk.SyMod.Konto_anal_, "#######P0Z0"), Language.Str(tableAMSMOdLink15.NaMOd, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 			}
 		}
@@ -203,7 +203,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 		private void RowFinalize() {
 			// Only the last key pressed is checked, so Esc must be the most recent key when this
 			// runs for the question to be asked.
-			if (StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
+			if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 				// A new dialog instance is obtained each time; it is kept in ProgiTN_decyzja so
 				// Terminate, CloseForm and ProcessKeys can forward to it.
 				ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
@@ -499,7 +499,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			// Read mirrors Generate: the same column, row and width are used to parse the values
 			// back into the source fields, so both must change together.
 			parent.parent.tableROB_Wydruk.SyZak.SY_zakladu_Z_String = TextRead(110, 1, 3, 1);
-			parent.tableAMSZaklLink2.NaZak = ValStr(TextRead(114, 1, 30, 1), parent.tableAMSZaklLink2.FormatNaZak);
+			parent.tableAMSZaklLink2.NaZak = Language.ValStr(TextRead(114, 1, 30, 1), parent.tableAMSZaklLink2.FormatNaZak);
 		}
 	}
 
@@ -533,7 +533,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 
 		public override void Read() {
 			parent.parent.tableROB_Wydruk.SyZak.SY_zakladu_Z_String = TextRead(70, 1, 3, 1);
-			parent.tableAMSZaklLink2.NaZak = ValStr(TextRead(74, 1, 30, 1), parent.tableAMSZaklLink2.FormatNaZak);
+			parent.tableAMSZaklLink2.NaZak = Language.ValStr(TextRead(74, 1, 30, 1), parent.tableAMSZaklLink2.FormatNaZak);
 		}
 	}
 
@@ -570,7 +570,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			// The cost centre code is read back from columns 116 to 122, the same place Generate
 			// writes it.
 			parent.parent.tableROB_Wydruk.SyStan.Konto_anal__String = TextRead(116, 1, 7, 1);
-			parent.tableAMStanKoszLink8.NaStan = ValStr(TextRead(124, 1, 30, 1), parent.tableAMStanKoszLink8.FormatNaStan);
+			parent.tableAMStanKoszLink8.NaStan = Language.ValStr(TextRead(124, 1, 30, 1), parent.tableAMStanKoszLink8.FormatNaStan);
 		}
 	}
 
@@ -603,7 +603,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 		public override void Read() {
 			parent.parent.tableROB_Wydruk.SyZak.SY_zakladu_Z_String = TextRead(71, 1, 3, 1);
 			parent.parent.tableROB_Wydruk.SyStan.Konto_anal__String = TextRead(75, 1, 7, 1);
-			parent.tableAMStanKoszLink8.NaStan = ValStr(TextRead(83, 1, 30, 1), parent.tableAMStanKoszLink8.FormatNaStan);
+			parent.tableAMStanKoszLink8.NaStan = Language.ValStr(TextRead(83, 1, 30, 1), parent.tableAMStanKoszLink8.FormatNaStan);
 		}
 	}
 
@@ -637,7 +637,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 
 		public override void Read() {
 			parent.parent.tableROB_Wydruk.SyMod.Konto_anal__String = TextRead(119, 1, 7, 1);
-			parent.tableAMSMOdLink15.NaMOd = ValStr(TextRead(127, 1, 30, 1), parent.tableAMSMOdLink15.FormatNaMOd);
+			parent.tableAMSMOdLink15.NaMOd = Language.ValStr(TextRead(127, 1, 30, 1), parent.tableAMSMOdLink15.FormatNaMOd);
 		}
 	}
 
@@ -670,7 +670,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 
 		public override void Read() {
 			parent.parent.tableROB_Wydruk.SyMod.Konto_anal__String = TextRead(77, 1, 7, 1);
-			parent.tableAMSMOdLink15.NaMOd = ValStr(TextRead(85, 1, 30, 1), parent.tableAMSMOdLink15.FormatNaMOd);
+			parent.tableAMSMOdLink15.NaMOd = Language.ValStr(TextRead(85, 1, 30, 1), parent.tableAMSMOdLink15.FormatNaMOd);
 		}
 	}
 }
