@@ -233,6 +233,10 @@ namespace System.Data.SqlClient
             int size = command.Parameters[i].Size;
             if (value is string && size > 0 && ((string)value).Length > size)
                 value = ((string)value).Substring(0, size);
+            // SQL Server compares strings without their trailing blanks ('MT ' = 'MT'); PostgreSQL's
+            // varchar doesn't, so a string goes without them.
+            if (value is string)
+                value = ((string)value).TrimEnd(' ');
             if (value is string || value is char || value == DBNull.Value)
                 return new NpgsqlParameter("p_" + name, NpgsqlDbType.Unknown) { Value = value is char ? value.ToString() : value };
             return new NpgsqlParameter("p_" + name, value);
