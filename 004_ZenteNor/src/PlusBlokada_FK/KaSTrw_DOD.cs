@@ -247,7 +247,7 @@ namespace ZenteNor.PlusBlokada_FK
 			// touching any lock.
 			tableRozKoszDodZd.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax)");
 			// A custom sort from the execution control overrides the default key order.
-			tableRozKoszDodZd.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRozKoszDodZd.GetKey(3, ascend: true));
+			tableRozKoszDodZd.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRozKoszDodZd.GetKey(3, true));
 			DataSourcetableRozKoszDodZd = tableRozKoszDodZd.GetSource();
 			if (DataSourcetableRozKoszDodZd != null)
 			{
@@ -264,7 +264,7 @@ namespace ZenteNor.PlusBlokada_FK
 			// The lock entry is matched on the parent's year and month plus the current record's
 			// KRST and NrInw. Only the first matching row is read.
 			tableAMNKaSTraLink6.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
-			tableAMNKaSTraLink6.SetOrder(tableAMNKaSTraLink6.GetKey(1, ascend: true));
+			tableAMNKaSTraLink6.SetOrder(tableAMNKaSTraLink6.GetKey(1, true));
 			DataSource6tableAMNKaSTra = tableAMNKaSTraLink6.GetSource();
 		}
 

@@ -62,7 +62,7 @@ namespace ZenteNor.PlusBlokada_FK
 		private void RowInitialize()
 		{ // Boundle Row Initialize began
 			tableRaportLink0.NrBledu = 0;
-			tableRaportLink0.SOpis.S_Opis = "Rekord zajęty przez " + parent.tableAMNKaSTraLink6.Komentarz.STrim();
+			tableRaportLink0.SOpis.S_Opis = "Rekord zajęty przez " + Strings.STrim(parent.tableAMNKaSTraLink6.Komentarz);
 		} // Boundle Row Initialize ended
 		private void InitDatabase()
 		{ // Table create and setting initial values began

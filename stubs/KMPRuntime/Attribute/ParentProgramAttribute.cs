@@ -34,7 +34,7 @@ namespace KMPRuntime.Attribute
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
 			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
 			bool parentIsForm = false, bool parentInLauncher = false, bool propagateEnabled = false,
-			bool propagateVisible = false)
+			bool propagateVisible = false, bool nullstate = false, bool parentonly = false)
 		{
 		}
 
