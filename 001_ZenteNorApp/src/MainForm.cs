@@ -85,12 +85,6 @@ namespace ZenteNor.App
 	public partial class MainForm : Form, IMainForm
 	{
 		/// <summary>
-		/// Every menu handler below calls this field, so it must be assigned before the first menu
-		/// click can fire. If it is still null, each handler throws NullReferenceException on its
-		/// first call. This partial part never assigns it, and no handler checks for null.
-		/// </summary>
-		private MainFormHandlers handlers;
-		/// <summary>
 		/// Each handler repeats the same four steps in a fixed order: close all windows, pass the
 		/// clicked item (sender) to the handlers, run the module, then close all windows again. A
 		/// new menu entry should keep the same order, so no module starts on top of windows left by
