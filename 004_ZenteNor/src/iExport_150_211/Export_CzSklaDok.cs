@@ -1,9 +1,14 @@
-using KMPRuntime;
+using Attribute = KMPRuntime.Attribute;
+using Database = KMPRuntime.Database;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
+using Report = KMPRuntime.Report;
+using UI = KMPRuntime.UI;
 using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using Db=ZenteNor.Model;
+using Db=RalsaDex;
 
 using Base=ZenteNor.iExport_150_211;
 

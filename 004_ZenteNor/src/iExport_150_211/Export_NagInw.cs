@@ -139,7 +139,7 @@ namespace ZenteNor.iExport_150_211
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, suppress: false);
+			reflect = new FieldStack(this, false);
 			tableNagInw.RegisterRok(reflect);
 			tableNagInw.RegisterMies(reflect);
 			tableNagInw.RegisterSyRoInw(reflect);

@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using RalsaDex;
+
+namespace ZenteNor.iImport_150_211
+{
+	/// <summary>
+	/// Import task of iImport_150_211: reads the text file the parent names in P_Sciezka, one record a row
+	/// in the layout of Report_Import_DokOper_KOP_Import_DokOper_KOP, and adds each record to TableDokOper_KOP (DokOper_KOP) as a new row;
+	/// its window shows the record number while it runs.
+	/// </summary>
+	public class Import_DokOper_KOP : Form
+	{
+		public ExecutionControl executionControl;
+		[ParentProgram(false, true)]
+		public iImport_150_211 parent;
+		public TableDokOper_KOP tableDokOper_KOP = new TableDokOper_KOP();
+		public TextInputEngine IOImport_DokOper_KOP;
+		private Label LabelRekord;
+
+		public Import_DokOper_KOP(iImport_150_211 parentControl)
+		{
+			parent = parentControl;
+			LabelRekord = new Label();
+			LabelRekord.SetBounds(25, 26, 150, 16);
+			Controls.Add(LabelRekord);
+			ClientSize = new Size(200, 68);
+			Text = "Import - DokOper_KOP";
+		}
+
+		public static Import_DokOper_KOP Provide(iImport_150_211 parentControl)
+		{
+			return new Import_DokOper_KOP(parentControl);
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('C', true, true, true, true);
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		private void InitializeForm()
+		{
+			FormStack.Stack.Add(executionControl);
+			IOImport_DokOper_KOP = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+			Report_Import_DokOper_KOP_Import_DokOper_KOP record = new Report_Import_DokOper_KOP_Import_DokOper_KOP(this);
+			tableDokOper_KOP.CreateTable();
+			for (int RowNumber = 1; !Files.EOF(this, 0, 1); RowNumber++)
+			{
+				tableDokOper_KOP.ResetIdentity();
+				IOImport_DokOper_KOP.Read(record);
+				tableDokOper_KOP.Insert();
+				ShowRecord(RowNumber);
+			}
+			IOImport_DokOper_KOP.Close();
+			IOImport_DokOper_KOP = null;
+			FormStack.Stack.Remove(executionControl);
+			Terminate();
+		}
+
+		private void ShowRecord(int number)
+		{
+			LabelRekord.Text = "Rekord: " + number;
+			executionControl.ApplicationEvents();
+		}
+
+		public virtual void Terminate()
+		{
+			executionControl.IsActive = false;
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (Visible)
+				Close();
+		}
+	}
+}

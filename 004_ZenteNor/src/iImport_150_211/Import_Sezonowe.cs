@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using RalsaDex;
+
+namespace ZenteNor.iImport_150_211
+{
+	/// <summary>
+	/// Import task of iImport_150_211: reads the text file the parent names in P_Sciezka, one record a row
+	/// in the layout of Report_Import_Sezonowe_Import_Sezonowe, and adds each record to TableAMSezon (Sezonowe) as a new row;
+	/// its window shows the record number while it runs.
+	/// </summary>
+	public class Import_Sezonowe : Form
+	{
+		public ExecutionControl executionControl;
+		[ParentProgram(false, true)]
+		public iImport_150_211 parent;
+		public TableAMSezon tableAMSezon = new TableAMSezon();
+		public TextInputEngine IOImport_Sezonowe;
+		private Label LabelRekord;
+
+		public Import_Sezonowe(iImport_150_211 parentControl)
+		{
+			parent = parentControl;
+			LabelRekord = new Label();
+			LabelRekord.SetBounds(25, 26, 150, 16);
+			Controls.Add(LabelRekord);
+			ClientSize = new Size(200, 68);
+			Text = "Import - Sezonowe";
+		}
+
+		public static Import_Sezonowe Provide(iImport_150_211 parentControl)
+		{
+			return new Import_Sezonowe(parentControl);
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('C', true, true, true, true);
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		private void InitializeForm()
+		{
+			FormStack.Stack.Add(executionControl);
+			IOImport_Sezonowe = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+			Report_Import_Sezonowe_Import_Sezonowe record = new Report_Import_Sezonowe_Import_Sezonowe(this);
+			tableAMSezon.CreateTable();
+			for (int RowNumber = 1; !Files.EOF(this, 0, 1); RowNumber++)
+			{
+				tableAMSezon.ResetIdentity();
+				IOImport_Sezonowe.Read(record);
+				tableAMSezon.Insert();
+				ShowRecord(RowNumber);
+			}
+			IOImport_Sezonowe.Close();
+			IOImport_Sezonowe = null;
+			FormStack.Stack.Remove(executionControl);
+			Terminate();
+		}
+
+		private void ShowRecord(int number)
+		{
+			LabelRekord.Text = "Rekord: " + number;
+			executionControl.ApplicationEvents();
+		}
+
+		public virtual void Terminate()
+		{
+			executionControl.IsActive = false;
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (Visible)
+				Close();
+		}
+	}
+}
