@@ -125,7 +125,7 @@ namespace ZenteNor.PlusBlokada_FK
 
 		private void InitDatabase()
 		{
-			tableAMRozKosz.SetFields("Rok,Miesiac,KRST,NrInw,SyZak,NrKol");
+			tableAMRozKosz.SetFields("Rok,Miesiac,KRST,NrInw,SyZak,SyStan,NrKol");
 			tableAMRozKosz.CreateTable();
 			tableAMRozKosz.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax)");
 			tableAMRozKosz.SetOrder(tableAMRozKosz.GetKey(3, true));
