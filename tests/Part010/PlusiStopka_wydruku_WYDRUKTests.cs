@@ -11,7 +11,8 @@ namespace ZenteNor.Tests.Part010
 {
     /// <summary>
     /// The footer line of a printout, reached as the report procedures reach it: the end marker, then
-    /// the installation (MagicAdmParam), the program and its version (paramdod) at the right edge.
+    /// the installation (MagicAdmParam), the program and its version (paramdod) at the right edge, in the
+    /// program's Polish culture.
     /// </summary>
     public class PlusiStopka_wydruku_WYDRUKTests : IDisposable
     {
@@ -33,6 +34,7 @@ namespace ZenteNor.Tests.Part010
             new DataEngine("FKSQL", "DELETE FROM MagicAdmParam").Execute();
             new DataEngine("FKSQL", "INSERT INTO MagicAdmParam (Firma1, Firma2, Firma3, Miasto, Poczta, Ulica, KTemp, System, Infra) VALUES ('', '', '', '', '', '', '', '', 'FIRMA TESTOWA')").Execute();
             InitData.ConfigPut("PROGRAM = ZENTENOR", false);
+            ZenteNor.App.GlobalInit.ConfigureCulture();
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiStopka_wydruku_WYDRUK.PlusiStopka_wydruku_WYDRUK));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
         }
@@ -49,7 +51,7 @@ namespace ZenteNor.Tests.Part010
             footer.Run(100, "");
             string line = footer.RET_Linia_1.TrimEnd();
             Assert.StartsWith("   *** Koniec wydruku ***", line);
-            Assert.EndsWith("FIRMA TESTOWA  ZENTENOR wer. 2.5     .Net SQL", line);
+            Assert.EndsWith("FIRMA TESTOWA  ZENTENOR wer. 2,5     .Net SQL", line);
             Assert.Equal(100, line.Length);
         }
     }
