@@ -3,7 +3,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Runtime.CompilerServices;
-	using KMPRuntime;
+	using Lang = KMPRuntime.Lang;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
