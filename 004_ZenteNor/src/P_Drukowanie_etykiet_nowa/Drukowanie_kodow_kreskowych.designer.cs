@@ -7,6 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;
 using System.Collections;

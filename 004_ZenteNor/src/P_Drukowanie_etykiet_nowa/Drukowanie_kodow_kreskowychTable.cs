@@ -78,7 +78,7 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
                     field_vIlEgzemplarzy = value;
                     isDirty_vIlEgzemplarzy = true;
                     if(eventUpdate_vIlEgzemplarzy != null){
-                        (eventUpdate_vIlEgzemplarzy)(this, null);
+                        eventUpdate_vIlEgzemplarzy(this, null);
                     }
                 }
             }
@@ -116,7 +116,7 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
                     field_vOK = Language.ZeroStr(value, format_vOK);
                     isDirty_vOK = true;
                     if(eventUpdate_vOK != null){
-                        (eventUpdate_vOK)(this, null);
+                        eventUpdate_vOK(this, null);
                     }
                 }
             }
