@@ -702,7 +702,6 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa {
             this.Text = "Drukowanie etykiet";
             this.Click += new System.EventHandler(this.Wczytaj_mcRok_Click);
             this.Shown += new System.EventHandler(this.Wczytaj_mcRok_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Wczytaj_mcRok_KeyDown);
             this.ResumeLayout(false);
         }
     }
