@@ -8,7 +8,7 @@ namespace ZenteNor.StAmor
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using Model;
+    using RalsaDex;
 
     /// <summary>
     /// Task that scans StAmor rows for the parent's year and classification range, remembers the

@@ -7,7 +7,7 @@ namespace ZenteNor.StAmor
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using Model;
+    using RalsaDex;
 
     /// <summary>
     /// Child task that looks up the DSP rate symbol for the chosen year and KRST and stores it in

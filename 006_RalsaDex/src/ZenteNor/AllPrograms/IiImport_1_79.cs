@@ -1,8 +1,8 @@
 namespace ZenteNor.AllPrograms
 {
 	/// <summary>
-	/// Contract for the import browser of tables 62 to 150: iBrows passes the number of the table to open and reads back from P_Nr_Bazy
-	/// the number the user moved on to.
+	/// Contract for the import browser of tables 62 to 150: iBrows passes the number of the table to
+	/// open and reads back from P_Nr_Bazy the number the user moved on to.
 	/// </summary>
 	public interface IiImport_1_79
 	{
