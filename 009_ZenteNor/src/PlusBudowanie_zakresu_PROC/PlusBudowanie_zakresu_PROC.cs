@@ -313,7 +313,7 @@ namespace ZenteNor.PlusBudowanie_zakresu_PROC {
             if (Strings.StrEquals(Users.User(0).ToUpper(), "INFRA")) {
                 // The message program is created only on this path, so the null checks in
                 // Terminate, CloseForm and ProcessKeys are needed when it was never provided.
-                this.ProgPlusiKomunikat_Plus_zabezp_ = Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                this.ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                 // STrim strips padding from the fixed-width file name before it is placed in the
                 // message.
                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("Sprawdz zakres, plik:" + Strings.STrim(this.P_Plik.Pelny_plik));
