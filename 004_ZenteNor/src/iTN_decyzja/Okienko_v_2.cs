@@ -10,7 +10,8 @@ using KMPRuntime.Lang;
 /// <summary>
 /// The window of iTN_decyzja: the question (each '&amp;' starts a new line) and the buttons "Tak"
 /// and "Nie". "Tak" runs the task Tak, which answers true and asks for the window to close; "Nie"
-/// answers false and closes it; Esc closes it with the answer as it was proposed. Written from its task Tak and its program.
+/// answers false and closes it; Esc closes it with the answer as it was proposed. Written from its
+/// task Tak and its program.
 /// </summary>
 public class Okienko_v_2 : Form
 {
