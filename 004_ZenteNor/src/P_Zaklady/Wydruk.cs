@@ -28,23 +28,23 @@ namespace ZenteNor.P_Zaklady {
 		
 		private KMPRuntime.Database.DataEngine DataSource11tableSZaklDodI;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek textDataWydruk_Naglowek;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Naglowek textDataWydruk_Naglowek;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_5 textDataWydruk_Naglowek_5;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_5 textDataWydruk_Naglowek_5;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_6 textDataWydruk_Naglowek_6;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_6 textDataWydruk_Naglowek_6;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_1 textDataWydruk_Pocz_str_1;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_1 textDataWydruk_Pocz_str_1;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_2_ textDataWydruk_Pocz_str_2_;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_2_ textDataWydruk_Pocz_str_2_;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia textDataWydruk_Linia;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Linia textDataWydruk_Linia;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia_2 textDataWydruk_Linia_2;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Linia_2 textDataWydruk_Linia_2;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Koniec_wydruku textDataWydruk_Koniec_wydruku;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Koniec_wydruku textDataWydruk_Koniec_wydruku;
 		
-		private ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Przerawanie_wydruku textDataWydruk_Przerawanie_wydruku;
+		private ZenteNor.P_Zaklady.Report_Wydruk_Przerawanie_wydruku textDataWydruk_Przerawanie_wydruku;
 		
 		public ZenteNor.AllPrograms.IPlusiNazwa_operatora_w_nagl_PROC ProgPlusiNazwa_operatora_w_nagl_PROC;
 		
@@ -220,7 +220,7 @@ namespace ZenteNor.P_Zaklady {
 			this.parent.v_N4.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L4.Linia_wydruku;;
 			this.parent.v_N5.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L5.Linia_wydruku;;
 			this.parent.v_N6.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;;
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek), ((object[])(new object[] {
 						KMPRuntime.Lang.Language.Str(this.parent.v_N1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_N2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_N3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
@@ -230,13 +230,13 @@ namespace ZenteNor.P_Zaklady {
 			// Only as many header lines are printed as the header routine reported. Lines five and
 			// six appear only when v_dl_nagl is above 4 and above 5.
 			if ((this.parent.v_dl_nagl > 4)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_5), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_5), ((object[])(new object[] {
 							KMPRuntime.Lang.Language.Str(this.parent.v_N5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
 					})), ((object[])(new object[] {
 					})));
 			}
 			if ((this.parent.v_dl_nagl > 5)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_6), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_6), ((object[])(new object[] {
 							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
 					})), ((object[])(new object[] {
 					})));
@@ -244,7 +244,7 @@ namespace ZenteNor.P_Zaklady {
 			// The title is wrapped between two printer control sequences, with the title between
 			// the ones ending in 1 and 0. Any change here must keep both sequences, so the setting
 			// switched on before the title is switched off after it.
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_1), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_1), ((object[])(new object[] {
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(1) + KMPRuntime.Lang.Strings.STrim(this.parent.v_tytul.Linia_wydruku) + KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(0), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_Symbol_wydr_, "XXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
@@ -265,14 +265,14 @@ namespace ZenteNor.P_Zaklady {
 			// stopped run gets the break notice below instead, so exactly one of the two endings
 			// is printed.
 			if ((this.parent.VS_Nacisnieto_ESC.Tak_Nie_P == false)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Koniec_wydruku), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Koniec_wydruku), ((object[])(new object[] {
 							KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", this.parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
 					})), ((object[])(new object[] {
 					})));
 			}
 			if ((this.parent.VS_Nacisnieto_ESC.Tak_Nie_P == true)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Przerawanie_wydruku), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Przerawanie_wydruku), ((object[])(new object[] {
 				})), ((object[])(new object[] {
 				})), ((object[])(new object[] {
 				})));
@@ -299,7 +299,7 @@ namespace ZenteNor.P_Zaklady {
 				this.parent.v_N6.Linia_wydruku = this.ProgPlusiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;;
 				// The page number and the form feed go out with the continuation header, so each
 				// new page starts on a fresh sheet.
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_2_), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_2_), ((object[])(new object[] {
 							KMPRuntime.Lang.Language.Str(this.parent.v_nr_strony, "####"), 
 							KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(12), "X"), 
 							KMPRuntime.Lang.Language.Str(this.parent.v_czasdata.CzasData_wydruk, "XXXXXXXXXXXXXXXXX"), 
@@ -310,7 +310,7 @@ namespace ZenteNor.P_Zaklady {
 				// v_dl_nagl + 10 instead, because its header is taller.
 				this.parent.v_nr_linii = 6;;
 			}
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia), ((object[])(new object[] {
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.SyZak, "###P0Z0"), 
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.GrZak, "UUUUUU"), 
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
@@ -318,7 +318,7 @@ namespace ZenteNor.P_Zaklady {
 				})), ((object[])(new object[] {
 				})));
 			if ((KMPRuntime.Lang.Strings.StrEquals((KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.KodPoczt) + KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.Poczta)) + KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.Miasto), "") == false)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia_2), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia_2), ((object[])(new object[] {
 							KMPRuntime.Lang.Language.Str(this.tableSZaklDodILink11.SyZakWspolny.SY_zakladu_Z, "###P0Z0"), 
 							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.KodPoczt, "##-###"), 
 							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.Poczta, "UUUUUUUUUUUUUUUUUUUU"), 
@@ -375,15 +375,15 @@ namespace ZenteNor.P_Zaklady {
 			this.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
 			RegisterUpdateHandlers();
 			this.IOWydruk = new KMPRuntime.Report.TextOutputEngine(this, this.parent.VS_Plik_ROB_wydr_.Pelny_plik, false, true);
-			this.textDataWydruk_Naglowek = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek(this);
-			this.textDataWydruk_Naglowek_5 = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_5(this);
-			this.textDataWydruk_Naglowek_6 = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Naglowek_6(this);
-			this.textDataWydruk_Pocz_str_1 = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_1(this);
-			this.textDataWydruk_Pocz_str_2_ = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Pocz_str_2_(this);
-			this.textDataWydruk_Linia = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia(this);
-			this.textDataWydruk_Linia_2 = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Linia_2(this);
-			this.textDataWydruk_Koniec_wydruku = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Koniec_wydruku(this);
-			this.textDataWydruk_Przerawanie_wydruku = new ZenteNor.P_Zaklady.Wydruk.Report_Wydruk_Przerawanie_wydruku(this);
+			this.textDataWydruk_Naglowek = new ZenteNor.P_Zaklady.Report_Wydruk_Naglowek(this);
+			this.textDataWydruk_Naglowek_5 = new ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_5(this);
+			this.textDataWydruk_Naglowek_6 = new ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_6(this);
+			this.textDataWydruk_Pocz_str_1 = new ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_1(this);
+			this.textDataWydruk_Pocz_str_2_ = new ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_2_(this);
+			this.textDataWydruk_Linia = new ZenteNor.P_Zaklady.Report_Wydruk_Linia(this);
+			this.textDataWydruk_Linia_2 = new ZenteNor.P_Zaklady.Report_Wydruk_Linia_2(this);
+			this.textDataWydruk_Koniec_wydruku = new ZenteNor.P_Zaklady.Report_Wydruk_Koniec_wydruku(this);
+			this.textDataWydruk_Przerawanie_wydruku = new ZenteNor.P_Zaklady.Report_Wydruk_Przerawanie_wydruku(this);
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			TaskInitialize();
 			// The header is built before the database is opened, so the header routines run even
