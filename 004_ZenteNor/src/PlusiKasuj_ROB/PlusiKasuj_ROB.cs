@@ -6,6 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
+using KMPRuntime.Report;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 

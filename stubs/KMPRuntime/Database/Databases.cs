@@ -2,7 +2,9 @@
 // written from its callers: TableRows(file number, database) counts the rows of a data file of
 // the platform's data dictionary. The dictionary numbers stand in no file; those the callers use
 // are named below from what the callers scan (162: the asset cards AMNKaSTra of the Spr_Kastra
-// checks, whose counter shows TableRows beside the rows read).
+// checks, whose counter shows TableRows beside the rows read; 75: the work files whose names
+// PlusiNazwa_ROB_losowy draws and which the tasks open as ROB_* tables in INFRA_ROB, and which
+// PlusiKasuj_ROB drops by that name through TableDrop).
 using System;
 using System.Collections.Generic;
 
@@ -13,6 +15,7 @@ namespace KMPRuntime.Database
         private static readonly Dictionary<int, string[]> files = new Dictionary<int, string[]>
         {
             { 162, new[] { "FKSQL", "AMNKaSTra" } },
+            { 75, new[] { "INFRA_ROB", null } },
         };
 
         /// <summary>The row count of data file fileNumber; an empty database takes the file's own.</summary>
@@ -23,6 +26,14 @@ namespace KMPRuntime.Database
                 "SELECT COUNT(*) AS Ile FROM " + DataEngine.MakeSafeName(file[1]));
             count.InitSource();
             return Convert.ToInt32(count.ReadRow(0)[0]);
+        }
+    
+        /// <summary>Drops the table tableName, if it is there, from the database of data file fileNumber.</summary>
+        public static void TableDrop(int fileNumber, string tableName)
+        {
+            DataEngine drop = new DataEngine(files[fileNumber][0],
+                "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(tableName));
+            drop.Execute();
         }
     }
 }
