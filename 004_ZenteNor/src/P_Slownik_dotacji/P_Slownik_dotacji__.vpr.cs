@@ -396,7 +396,7 @@ namespace ZenteNor.P_Slownik_dotacji
             // 40 rows it shows 3 / 40. Both editors cap at 99999999.
             decimal v1 = (decimal)IterCount(this, 0);
             EditEmpty_Name.SetValueIfDifferent(v1);
-            decimal v2 = (decimal)TableRows(162, "");
+            decimal v2 = (decimal)Databases.TableRows(162, "");
             EditEmpty_Name_1.SetValueIfDifferent(v2);
             Runtime.UpdateActiveControl(this);
         }

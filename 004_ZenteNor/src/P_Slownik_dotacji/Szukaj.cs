@@ -379,7 +379,7 @@ namespace ZenteNor.P_Slownik_dotacji
                     parent.parent.v0_NaDotac.nazwa_1 = tableAMSDotacLink5.NaDotac;
                     // v0_klucz tells the caller which lookup matched: 1 for the symbol (key 1
                     // order), 2 for the name (key 2 order).
-                    parent.parent.v0_klucz = (long)1;
+                    parent.parent.v0_klucz = 1;
                     parent.parent.v0_modyfikacja = true;
 	                // Queues Esc so the ProcessKeys call below handles it as if the user had
 	                // pressed it once the result has been handed back.
@@ -389,7 +389,7 @@ namespace ZenteNor.P_Slownik_dotacji
                 {
                     parent.parent.v0_SyDotac.SySlownik = tableAMSDotacLink11.SyDotac;
                     parent.parent.v0_NaDotac.nazwa_1 = tableAMSDotacLink11.NaDotac;
-                    parent.parent.v0_klucz = (long)2;
+                    parent.parent.v0_klucz = 2;
                     parent.parent.v0_modyfikacja = true;
 	                Keyboard.KeyPut(EventDefs.KeyEsc);
                 }

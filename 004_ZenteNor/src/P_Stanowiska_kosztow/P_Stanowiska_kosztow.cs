@@ -332,7 +332,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 			isDirty_v_odpbranz = false;
 		}
 
-        public static P_Stanowiska_kosztow Provide(object parentControl)
+        public static P_Stanowiska_kosztow Provide(object parentControl = null)
         {
             return new P_Stanowiska_kosztow(parentControl);
         }

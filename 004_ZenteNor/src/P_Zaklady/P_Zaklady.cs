@@ -180,7 +180,7 @@ namespace ZenteNor.P_Zaklady
 			isDirty_v_odpbranz = false;
 		}
 
-		public static P_Zaklady Provide(object parentControl)
+		public static P_Zaklady Provide(object parentControl = null)
 		{
 			return new P_Zaklady(parentControl);
 		}
