@@ -247,7 +247,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO {
                 // PanelEmpty_Name
                 // 
                 this.PanelEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
-                this.PanelEmpty_Name.BorderStyle = System.Windows.Forms.Border3DStyle.Flat;
+                this.PanelEmpty_Name.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                 this.PanelEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
                 this.PanelEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
                 this.PanelEmpty_Name.Location = new System.Drawing.Point(25, 156);

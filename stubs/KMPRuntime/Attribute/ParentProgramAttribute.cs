@@ -29,14 +29,16 @@ namespace KMPRuntime.Attribute
 		/// <summary>
 		/// The named forms that some procedures write ([ParentProgram(subRun: true, subInit: true)],
 		/// [ParentProgram(nullChecking: false)], [ParentProgramAttribute(propagateEnabled: false,
-		/// propagateVisible: true)], [ParentProgram(isReference: false, isField: true)], ...); they mark the parent field the same way.
+		/// propagateVisible: true)], [ParentProgram(isReference: false, isField: true)],
+		/// [ParentProgram(allowTableLinks: false, allowIntegrityChecks: true)], ...); they mark the parent field the same way.
 		/// </summary>
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
 			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
 			bool parentIsForm = false, bool parentInLauncher = false, bool propagateEnabled = false,
 			bool propagateVisible = false, bool nullstate = false, bool parentonly = false, bool isReference = false,
 			bool isField = false, bool isName = false, bool isMembers = false, bool isParameter = false,
-			bool managedFlow = false, bool passParams = false)
+			bool managedFlow = false, bool passParams = false, bool allowTableLinks = false,
+			bool allowIntegrityChecks = false)
 		{
 		}
 
