@@ -15,7 +15,7 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX {
     /// for the current year, fills default options on the first pass only, sets the print layout,
     /// and runs the selection through a temporary working file.
     /// </summary>
-    public class P_Bravedor_ksg_odpis_amortBELNOREX: IP_Bravedor_ksg_odpis_amortBELNOREX {
+    public partial class P_Bravedor_ksg_odpis_amortBELNOREX: IP_Bravedor_ksg_odpis_amortBELNOREX {
         private const string format_P_Wart_WszMilaroNMilaro = "X";
         private const string format_P_szerokosc_wydruku = "###";
         private const string format_v_dl_nagl_PELNEGO = "###";

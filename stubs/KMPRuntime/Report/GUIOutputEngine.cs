@@ -5,8 +5,10 @@
 // title the header and footer show), and calls Generate at the end. The layouts themselves are not
 // among the files, so a section prints as one line of its values, each already written to its
 // picture's width, and the header and footer as a line of the page values of the page's first and
-// last section. Generate lays the lines out on pages and shows them in a print preview, from which
-// they can be printed.
+// last section. Generate lays the lines out on pages of LinesPerPage sections each (the font is fitted
+// to the page), so that the page number a section carries (Language.ReportPage, taken when it is
+// appended) is the page it prints on, and shows them in a print preview, from which they can be
+// printed.
 namespace KMPRuntime.Report
 {
     using System.Collections.Generic;
@@ -23,6 +25,18 @@ namespace KMPRuntime.Report
         private readonly List<string> lines = new List<string>();
         private readonly List<string> pageLines = new List<string>();
         private int printed;
+        private static GUIOutputEngine current;
+
+        /// <summary>The sections a page holds.</summary>
+        public const int LinesPerPage = 60;
+
+        /// <summary>
+        /// The page on which the next section of the output last appended to lands (1 when none).
+        /// </summary>
+        public static int CurrentPage()
+        {
+            return current == null ? 1 : current.lines.Count / LinesPerPage + 1;
+        }
 
         public GUIOutputEngine(object owner, string layoutNamespace, string headerLayout, string footerLayout)
         {
@@ -50,6 +64,7 @@ namespace KMPRuntime.Report
         /// </summary>
         public void Append(string layoutNamespace, string layout, object[] data, object[] rowData, object[] pageData)
         {
+            current = this;
             lines.Add(Line(data));
             pageLines.Add(Line(pageData));
         }
@@ -61,38 +76,42 @@ namespace KMPRuntime.Report
         {
             using (PrintDocument document = new PrintDocument())
             using (PrintPreviewDialog preview = new PrintPreviewDialog())
-            using (Font font = new Font(FontFamily.GenericMonospace, 7f))
             {
                 document.DocumentName = layoutNamespace;
                 document.BeginPrint += delegate { printed = 0; };
-                document.PrintPage += delegate (object sender, PrintPageEventArgs e) { PrintPage(e, font); };
+                document.PrintPage += delegate (object sender, PrintPageEventArgs e) { PrintPage(e); };
                 preview.Document = document;
                 preview.WindowState = FormWindowState.Maximized;
                 preview.ShowDialog(owner as IWin32Window);
             }
             lines.Clear();
             pageLines.Clear();
+            if (current == this)
+                current = null;
         }
 
-        private void PrintPage(PrintPageEventArgs e, Font font)
+        private void PrintPage(PrintPageEventArgs e)
         {
-            float height = font.GetHeight(e.Graphics);
             RectangleF area = e.MarginBounds;
-            int room = System.Math.Max(1, (int)(area.Height / height) - (headerLayout != null ? 2 : 0) - (footerLayout != null ? 2 : 0));
-            int first = printed;
-            int last = System.Math.Min(lines.Count, first + room);
-            float y = area.Top;
-            if (headerLayout != null && first < lines.Count)
+            int rows = LinesPerPage + (headerLayout != null ? 2 : 0) + (footerLayout != null ? 2 : 0);
+            float height = area.Height / rows;
+            using (Font font = new Font(FontFamily.GenericMonospace, height / 1.2f, GraphicsUnit.Display))
             {
-                e.Graphics.DrawString(pageLines[first], font, Brushes.Black, area.Left, y);
-                y += 2 * height;
+                int first = printed;
+                int last = System.Math.Min(lines.Count, first + LinesPerPage);
+                float y = area.Top;
+                if (headerLayout != null && first < lines.Count)
+                {
+                    e.Graphics.DrawString(pageLines[first], font, Brushes.Black, area.Left, y);
+                    y += 2 * height;
+                }
+                for (int i = first; i < last; i++, y += height)
+                    e.Graphics.DrawString(lines[i], font, Brushes.Black, area.Left, y);
+                if (footerLayout != null && last > first)
+                    e.Graphics.DrawString(pageLines[last - 1], font, Brushes.Black, area.Left, area.Bottom - height);
+                printed = last;
+                e.HasMorePages = printed < lines.Count;
             }
-            for (int i = first; i < last; i++, y += height)
-                e.Graphics.DrawString(lines[i], font, Brushes.Black, area.Left, y);
-            if (footerLayout != null && last > first)
-                e.Graphics.DrawString(pageLines[last - 1], font, Brushes.Black, area.Left, area.Bottom - height);
-            printed = last;
-            e.HasMorePages = printed < lines.Count;
         }
 
         private static string Line(object[] values)
