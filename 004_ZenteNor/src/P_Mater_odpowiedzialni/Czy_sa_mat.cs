@@ -13,20 +13,20 @@ namespace ZenteNor.P_Mater_odpowiedzialni
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-        public P_Mater_odpowiedzialni.Kasuj parent;
+        public ZenteNor.P_Mater_odpowiedzialni.Kasuj parent;
         public TableAMParAmor tableAMParAmorLink0 = new TableAMParAmor();
         private DataData data_v_data_START = new DataData();
         private DataData data_v_data_STOP = new DataData();
         private DataData data_v_data_AKT = new DataData();
         private KMPRuntime.Database.DataEngine DataSource0tableAMParAmor;
-        public P_Mater_odpowiedzialni.Sprawdz TaskSprawdz;
+        public ZenteNor.P_Mater_odpowiedzialni.Sprawdz TaskSprawdz;
 
         public Czy_sa_mat()
         {
             this.RegisterFields();
         }
 
-        public Czy_sa_mat(P_Mater_odpowiedzialni.Kasuj parentControl)
+        public Czy_sa_mat(ZenteNor.P_Mater_odpowiedzialni.Kasuj parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -78,7 +78,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
         /// <summary>
         /// Creates a new instance of Czy_sa_mat.
         /// </summary>
-        public static Czy_sa_mat Provide(P_Mater_odpowiedzialni.Kasuj parentControl)
+        public static Czy_sa_mat Provide(ZenteNor.P_Mater_odpowiedzialni.Kasuj parentControl)
         {
             Czy_sa_mat newTask = new Czy_sa_mat(parentControl);
             return newTask;
@@ -86,7 +86,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 
         private void RowInitialize()
         {
-            this.TaskSprawdz = P_Mater_odpowiedzialni.Sprawdz.Provide(this);
+            this.TaskSprawdz = ZenteNor.P_Mater_odpowiedzialni.Sprawdz.Provide(this);
             this.TaskSprawdz.Run();
         }
 

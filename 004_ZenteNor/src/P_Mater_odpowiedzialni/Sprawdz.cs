@@ -13,7 +13,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-        public P_Mater_odpowiedzialni.Czy_sa_mat parent;
+        public ZenteNor.P_Mater_odpowiedzialni.Czy_sa_mat parent;
         public TableAMNKaSTra tableAMNKaSTraLink0 = new TableAMNKaSTra();
         private KMPRuntime.Database.DataEngine DataSource0tableAMNKaSTra;
 
@@ -22,7 +22,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
             this.RegisterFields();
         }
 
-        public Sprawdz(P_Mater_odpowiedzialni.Czy_sa_mat parentControl)
+        public Sprawdz(ZenteNor.P_Mater_odpowiedzialni.Czy_sa_mat parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -48,7 +48,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
         /// <summary>
         /// Creates a new instance of Sprawdz.
         /// </summary>
-        public static Sprawdz Provide(P_Mater_odpowiedzialni.Czy_sa_mat parentControl)
+        public static Sprawdz Provide(ZenteNor.P_Mater_odpowiedzialni.Czy_sa_mat parentControl)
         {
             Sprawdz newTask = new Sprawdz(parentControl);
             return newTask;
