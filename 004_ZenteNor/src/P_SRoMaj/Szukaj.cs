@@ -1015,7 +1015,7 @@ public class Szukaj : System.Windows.Forms.Form
          String keyToken = Keyboard.PeekKeyBuffer();
          if (String.IsNullOrEmpty(keyToken)) return false;
          keyToken = Keyboard.PoolKeyBuffer();
-         Main_Program.Main_Program main = Main_Program.Main_Program.This;
+         Main_Program main = Main_Program.This;
          if (main.ProcessKeys(keyToken, this))
          {
             // A null keyToken means the key has been used, so every later event test skips it.

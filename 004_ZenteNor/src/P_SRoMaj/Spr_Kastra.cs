@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using RalsaDex;
+
+namespace ZenteNor.P_SRoMaj
+{
+	/// <summary>
+	/// The card check of Usun: sets parent.v_kastra when an asset card (AMNKaSTra) carries the kind
+	/// of assets that is to be deleted (the list's current tableAMRoMaj.SyRoMaj).
+	/// </summary>
+	public class Spr_Kastra
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public Usun parent;
+		public TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
+		private DataEngine DataSourcetableAMNKaSTra;
+
+		public Spr_Kastra()
+		{
+			RegisterFields();
+		}
+
+		public Spr_Kastra(Usun parentControl)
+		{
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			tableAMNKaSTra.RegisterSyRoMaj(reflect);
+		}
+
+		public static Spr_Kastra Provide(Usun parentControl)
+		{
+			return new Spr_Kastra(parentControl);
+		}
+
+		private void InitDatabase()
+		{
+			tableAMNKaSTra.SetFields("SyRoMaj");
+			tableAMNKaSTra.CreateTable();
+			tableAMNKaSTra.SetWhereFilter("(SyRoMaj = @SyRoMajMin)");
+			DataSourcetableAMNKaSTra = tableAMNKaSTra.GetSource();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('Q', false, false, false, true);
+			FormStack.Stack.Add(executionControl);
+			InitDatabase();
+			DataSourcetableAMNKaSTra.AddQuery("SyRoMajMin", tableAMNKaSTra.PrepareSyRoMaj(parent.parent.tableAMRoMaj.SyRoMaj));
+			DataSourcetableAMNKaSTra.ReinitSource();
+			if (DataSourcetableAMNKaSTra.HasRow(0))
+				parent.v_kastra = true;
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			DataSourcetableAMNKaSTra = null;
+			tableAMNKaSTra.ResetIdentity();
+		}
+
+		public virtual void CloseForm()
+		{
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
+}
