@@ -12,8 +12,9 @@ namespace ZenteNor.Tests.Part002
     /// <summary>
     /// Document numbers of a year and group: the free numbers stand in StosyNrDok (the highest is
     /// the group's next number), the documents in DokOper. PlusPropozycja_numeru_DOK proposes the
-    /// first free number, P_Rezerwacja_numeru_DOK reserves one; both reached through the repository
-    /// by their contracts, on their own copies of the two tables (SetSource).
+    /// first free number, P_Rezerwacja_numeru_DOK reserves one (the document record holds the user's
+    /// name) and PlusZwolnij_rezerwacje_DOK releases it; reached through the repository by their
+    /// contracts, on their own copies of the two tables (SetSource).
     /// </summary>
     [Collection("DokOper")]
     public class P_Rezerwacja_numeru_DOKTests : IDisposable
@@ -47,6 +48,7 @@ namespace ZenteNor.Tests.Part002
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusPropozycja_numeru_DOK.PlusPropozycja_numeru_DOK));
             ClassRepository.Repository.Register(typeof(ZenteNor.P_Rezerwacja_numeru_DOK.P_Rezerwacja_numeru_DOK));
             ClassRepository.Repository.Register(typeof(StepLog));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusZwolnij_rezerwacje_DOK.PlusZwolnij_rezerwacje_DOK));
         }
 
         public void Dispose()
@@ -97,6 +99,45 @@ namespace ZenteNor.Tests.Part002
             // The step key ends with M (modified), A (whole) and P (receipt).
             Assert.StartsWith("REZ", StepLog.Keys.Last());
             Assert.EndsWith("MAP", StepLog.Keys.Last());
+        }
+
+        private static string Holder(int number)
+        {
+            DataEngine rows = new DataEngine(new TableAMDokOper().GetDatabase(), "Koment", DataEngine.MakeSafeName(documents), "(RokS = 2024) AND (GrpNum = 'AAA') AND (NR_dokumentu = " + number + ")", "Koment");
+            rows.InitSource();
+            return ((string)rows.ReadRow(0)["Koment"]).Trim();
+        }
+
+        [Fact]
+        public void ReleasingClearsOnlyTheSignedInUsersHoldOnTheNumber()
+        {
+            new DataEngine("INFRA", "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='uzytkownicy') CREATE TABLE uzytkownicy (Operator varchar(10) not null primary key, Nazwa varchar(30) not null, Haslo varchar(64) not null)").Execute();
+            new DataEngine("INFRA", "DELETE FROM uzytkownicy WHERE Operator = 'TESTREZ'").Execute();
+            new DataEngine("INFRA", "INSERT INTO uzytkownicy (Operator, Nazwa, Haslo) VALUES ('TESTREZ', 'Test', 'haslo')").Execute();
+            TableAMDokOper other = new TableAMDokOper();
+            other.RokS = 2024;
+            other.GrpNum = "AAA";
+            other.NR_dokumentu = 5;
+            other.SyDok = "PT";
+            other.Koment = "JAN";
+            other.Write();
+            Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, new[] { "testrez", "haslo" }));
+            try
+            {
+                Reserve(4);
+                Assert.Equal("TESTREZ", Holder(4));
+                ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(null).Run(2024, "AAA", 4);
+                ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(null).Run(2024, "AAA", 5);
+            }
+            finally
+            {
+                // The other tests run with no one signed in, as before this login.
+                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
+            }
+
+            Assert.Equal("", Holder(4));
+            Assert.Equal("JAN", Holder(5));
         }
 
         [Fact]
