@@ -1,0 +1,71 @@
+using System;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Auth;
+using RalsaDex;
+using ZenteNor.AllPrograms;
+
+namespace ZenteNor.P_Odblokuj
+{
+    /// <summary>
+    /// Unlocks the asset cards the signed-in user holds: the claim is the user's name in Komentarz of
+    /// the card (AMNKaSTra), as PlusBlokada_FK, the stock-count check and the MILARO transfer write it;
+    /// it is cleared on every card this user holds. The start (PlusKawalek_startowego_TRANS) runs it
+    /// for an interrupted card edit (action KST), with no values.
+    /// </summary>
+    public class P_Odblokuj : IP_Odblokuj
+    {
+        public ExecutionControl executionControl; // First member!
+        public FieldStack reflect; // Second member!
+
+        [ParentProgram(true, true)] public object parent;
+
+
+        public P_Odblokuj() { RegisterFields(); }
+
+        public P_Odblokuj(object parentControl) { parent = parentControl; RegisterFields(); }
+
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, true);
+        }
+
+        public static P_Odblokuj Provide(object parentControl)
+        {
+            return new P_Odblokuj(parentControl);
+        }
+
+        private void TaskInitialize()
+        {
+            TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
+            tableAMNKaSTra.CreateTable();
+            DataEngine set = new DataEngine(tableAMNKaSTra.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
+            set.AddKnown("Operator", Users.User(0).ToUpper());
+            set.Execute();
+        }
+
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('M', true, true, true, true);
+            FormStack.Stack.Add(executionControl);
+            TaskInitialize();
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+        }
+
+        public virtual void Terminate()
+        {
+        }
+
+        public virtual void CloseForm()
+        {
+        }
+
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            return false;
+        }
+    }
+}
