@@ -59,25 +59,26 @@ namespace ZenteNor.Usuwanie_zapisow_z_DefKontMPK
             TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
             tableDefKontMPK.CreateTable();
             tableAMNKaSTra.CreateTable();
-            DataEngine records = new DataEngine(tableDefKontMPK.GetDatabase(), "SELECT DISTINCT KRST, NrInw FROM " + DataEngine.MakeSafeName(tableDefKontMPK.GetName()) + " WHERE Rok = @Rok");
-            records.AddQuery("Rok", PAR_Rok.Rok);
+            tableDefKontMPK.SetFields("Rok,Mies,KRST,NrInw,NrKol");
+            tableDefKontMPK.SetWhereFilter("(Rok = @RokMin)");
+            tableDefKontMPK.SetOrder(tableDefKontMPK.GetKey(1, true));
+            DataEngine records = tableDefKontMPK.GetSource();
+            records.AddQuery("RokMin", PAR_Rok.Rok);
             records.InitSource();
+            tableAMNKaSTra.SetFields("Rok,KRST,NrInw");
+            tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+            tableAMNKaSTra.SetOrder(tableAMNKaSTra.GetKey(1, true));
             for (int i = 0; records.HasRow(i); i++)
             {
-                int krst = Storage.DbIntegerToInt(records.ReadRow(i)["KRST"]);
-                string nrInw = Storage.DbStringToString(records.ReadRow(i)["NrInw"]);
-                DataEngine card = new DataEngine(tableAMNKaSTra.GetDatabase(), "SELECT TOP 1 KRST FROM " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " WHERE Rok = @Rok AND KRST = @KRST AND NrInw = @NrInw");
-                card.AddQuery("Rok", PAR_Rok.Rok);
-                card.AddQuery("KRST", krst);
-                card.AddQuery("NrInw", nrInw);
+                DataEngine card = tableAMNKaSTra.GetSource();
+                card.AddQuery("RokMin", PAR_Rok.Rok);
+                card.AddQuery("KRSTMin", records.ReadRow(i)["KRST"]);
+                card.AddQuery("NrInwMin", records.ReadRow(i)["NrInw"]);
                 card.InitSource();
                 vJestKastra.Tak_Nie_P = card.HasRow(0);
                 if (vJestKastra.Tak_Nie_P) continue;
-                DataEngine delete = new DataEngine(tableDefKontMPK.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(tableDefKontMPK.GetName()) + " WHERE Rok = @Rok AND KRST = @KRST AND NrInw = @NrInw");
-                delete.AddKnown("Rok", PAR_Rok.Rok);
-                delete.AddKnown("KRST", krst);
-                delete.AddKnown("NrInw", nrInw);
-                delete.Execute();
+                tableDefKontMPK.ReadIdentity(records.ReadRow(i));
+                tableDefKontMPK.Delete();
             }
         }
 

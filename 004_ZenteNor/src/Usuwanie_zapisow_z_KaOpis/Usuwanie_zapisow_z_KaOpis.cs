@@ -59,25 +59,26 @@ namespace ZenteNor.Usuwanie_zapisow_z_KaOpis
             TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
             tableKaOpis.CreateTable();
             tableAMNKaSTra.CreateTable();
-            DataEngine records = new DataEngine(tableKaOpis.GetDatabase(), "SELECT DISTINCT KRST, NrInw FROM " + DataEngine.MakeSafeName(tableKaOpis.GetName()) + " WHERE RokS = @Rok");
-            records.AddQuery("Rok", PAR_Rok.Rok);
+            tableKaOpis.SetFields("RokS,SyZak,SyStan,SyMod,KRST,NrInw");
+            tableKaOpis.SetWhereFilter("(RokS = @RokSMin)");
+            tableKaOpis.SetOrder(tableKaOpis.GetKey(1, true));
+            DataEngine records = tableKaOpis.GetSource();
+            records.AddQuery("RokSMin", PAR_Rok.Rok);
             records.InitSource();
+            tableAMNKaSTra.SetFields("Rok,KRST,NrInw");
+            tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+            tableAMNKaSTra.SetOrder(tableAMNKaSTra.GetKey(1, true));
             for (int i = 0; records.HasRow(i); i++)
             {
-                int krst = Storage.DbIntegerToInt(records.ReadRow(i)["KRST"]);
-                string nrInw = Storage.DbStringToString(records.ReadRow(i)["NrInw"]);
-                DataEngine card = new DataEngine(tableAMNKaSTra.GetDatabase(), "SELECT TOP 1 KRST FROM " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " WHERE Rok = @Rok AND KRST = @KRST AND NrInw = @NrInw");
-                card.AddQuery("Rok", PAR_Rok.Rok);
-                card.AddQuery("KRST", krst);
-                card.AddQuery("NrInw", nrInw);
+                DataEngine card = tableAMNKaSTra.GetSource();
+                card.AddQuery("RokMin", PAR_Rok.Rok);
+                card.AddQuery("KRSTMin", records.ReadRow(i)["KRST"]);
+                card.AddQuery("NrInwMin", records.ReadRow(i)["NrInw"]);
                 card.InitSource();
                 vJestKastra.Tak_Nie_P = card.HasRow(0);
                 if (vJestKastra.Tak_Nie_P) continue;
-                DataEngine delete = new DataEngine(tableKaOpis.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(tableKaOpis.GetName()) + " WHERE RokS = @Rok AND KRST = @KRST AND NrInw = @NrInw");
-                delete.AddKnown("Rok", PAR_Rok.Rok);
-                delete.AddKnown("KRST", krst);
-                delete.AddKnown("NrInw", nrInw);
-                delete.Execute();
+                tableKaOpis.ReadIdentity(records.ReadRow(i));
+                tableKaOpis.Delete();
             }
         }
 

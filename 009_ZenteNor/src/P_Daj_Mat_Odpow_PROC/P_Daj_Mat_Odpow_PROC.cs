@@ -74,10 +74,13 @@ namespace ZenteNor.P_Daj_Mat_Odpow_PROC
         {
             TableAMSMOd tableAMSMOd = new TableAMSMOd();
             tableAMSMOd.CreateTable();
-            DataEngine persons = new DataEngine(tableAMSMOd.GetDatabase(), "SELECT SyMOd FROM " + DataEngine.MakeSafeName(tableAMSMOd.GetName()) + " WHERE Rok = @Rok AND SyZak = @SyZak AND SyStan = @SyStan ORDER BY SyMOd");
-            persons.AddQuery("Rok", PAR_Rok_S.Rok);
-            persons.AddQuery("SyZak", PAR_SyZak.SY_zakladu_Z);
-            persons.AddQuery("SyStan", PAR_SyStan.Konto_anal_);
+            tableAMSMOd.SetFields("Rok,SyZak,SyStan,SyMOd");
+            tableAMSMOd.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+            tableAMSMOd.SetOrder("SyMOd");
+            DataEngine persons = tableAMSMOd.GetSource();
+            persons.AddQuery("RokMin", PAR_Rok_S.Rok);
+            persons.AddQuery("SyZakMin", PAR_SyZak.SY_zakladu_Z);
+            persons.AddQuery("SyStanMin", PAR_SyStan.Konto_anal_);
             persons.InitSource();
             for (int i = 0; persons.HasRow(i); i++)
             {

@@ -96,8 +96,11 @@ namespace ZenteNor.PlusCzy_konto_MPK_wyst_PROC
         {
             TableDefKontMPK tableDefKontMPK = new TableDefKontMPK();
             tableDefKontMPK.CreateTable();
-            DataEngine used = new DataEngine(tableDefKontMPK.GetDatabase(), "SELECT TOP 1 KRST FROM " + DataEngine.MakeSafeName(tableDefKontMPK.GetName()) + " WHERE RokS = @RokS AND (MPKSKUP = @Konto OR MPKNSKUP = @Konto)");
-            used.AddQuery("RokS", PAR_Rok_S.Rok);
+            tableDefKontMPK.SetFields("RokS,KRST,MPKSKUP,MPKNSKUP");
+            tableDefKontMPK.SetWhereFilter("(RokS = @RokSMin) AND ((MPKSKUP = @Konto) OR (MPKNSKUP = @Konto))");
+            tableDefKontMPK.SetOrder(tableDefKontMPK.GetKey(1, true));
+            DataEngine used = tableDefKontMPK.GetSource();
+            used.AddQuery("RokSMin", PAR_Rok_S.Rok);
             used.AddQuery("Konto", Strings.STrim(PAR_Konto));
             used.InitSource();
             RET_Wystepuje = used.HasRow(0);
