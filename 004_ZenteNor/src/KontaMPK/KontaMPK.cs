@@ -1,3 +1,4 @@
+using CALSALORRuntime = KMPRuntime;
 using System;
 using System.Collections.Generic;
 

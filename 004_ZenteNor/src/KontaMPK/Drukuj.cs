@@ -1,0 +1,151 @@
+using System;
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using ZenteNor.AllPrograms;
+
+namespace ZenteNor.KontaMPK
+{
+	/// <summary>
+	/// Print of the cost-centre accounts (F6 on the list): takes the print settings (80 columns by
+	/// default); unless they were left with Esc, prints the accounts of the year through Wydruk and
+	/// hands the printout to the output procedure. Wydruk keeps its header lines, title, page and
+	/// line counters here.
+	/// </summary>
+	public class Drukuj
+	{
+		private const string format_v_operator = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_v_nr_strony = "###";
+
+		public ExecutionControl executionControl; // First member!
+		public FieldStack reflect; // Second member!
+
+		private DataPelny_plik data_v_plik_wydr_ = new DataPelny_plik();
+		private DataGestosc_wydruku data_v_gest_wydr = new DataGestosc_wydruku();
+		private DataDL_strony_wydruku data_v_dl_str = new DataDL_strony_wydruku();
+		private DataEkrPrnPlikView data_v_ekrdr_plik = new DataEkrPrnPlikView();
+		private DataKody_ster_drukarki data_v_kody = new DataKody_ster_drukarki();
+		private DataTak_Nie_P data_v_ESC = new DataTak_Nie_P();
+		private DataLinia_wydruku data_v_N1 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_V_N2 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_N3 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_N4 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_N5 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_N6 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_tytul = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_tytul_2 = new DataLinia_wydruku();
+		private DataSymbol_wydawnictwa data_v_symbol = new DataSymbol_wydawnictwa();
+		private DataCzasData_wydruk data_v_czasdata = new DataCzasData_wydruk();
+		public string field_v_operator = Language.ZeroStr("", format_v_operator);
+
+		[ParentProgram(false, true)]
+		public KontaMPKObslugaWykazu parent;
+
+		public Wydruk TaskWydruk;
+		public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+		public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+
+		public Drukuj() { RegisterFields(); }
+
+		public Drukuj(KontaMPKObslugaWykazu parentControl) { parent = parentControl; RegisterFields(); }
+
+		public virtual DataPelny_plik v_plik_wydr_ { get { return data_v_plik_wydr_; } }
+		public virtual DataGestosc_wydruku v_gest_wydr { get { return data_v_gest_wydr; } }
+		public virtual DataDL_strony_wydruku v_dl_str { get { return data_v_dl_str; } }
+		public virtual DataEkrPrnPlikView v_ekrdr_plik { get { return data_v_ekrdr_plik; } }
+		public virtual DataKody_ster_drukarki v_kody { get { return data_v_kody; } }
+		/// <summary>True when the print was broken off with Esc.</summary>
+		public virtual DataTak_Nie_P v_ESC { get { return data_v_ESC; } }
+		public virtual DataLinia_wydruku v_N1 { get { return data_v_N1; } }
+		public virtual DataLinia_wydruku V_N2 { get { return data_V_N2; } }
+		public virtual DataLinia_wydruku v_N3 { get { return data_v_N3; } }
+		public virtual DataLinia_wydruku v_N4 { get { return data_v_N4; } }
+		public virtual DataLinia_wydruku v_N5 { get { return data_v_N5; } }
+		public virtual DataLinia_wydruku v_N6 { get { return data_v_N6; } }
+		public virtual DataLinia_wydruku v_tytul { get { return data_v_tytul; } }
+		public virtual DataLinia_wydruku v_tytul_2 { get { return data_v_tytul_2; } }
+		public virtual DataSymbol_wydawnictwa v_symbol { get { return data_v_symbol; } }
+		public virtual DataCzasData_wydruk v_czasdata { get { return data_v_czasdata; } }
+		public virtual int v_szer_wydr { get; set; }
+		public virtual int v_dl_nagl { get; set; }
+		public virtual int v_nr_linii { get; set; }
+		public virtual int v_nr_strony { get; set; }
+		public virtual string v_nr_strony_String
+		{
+			get { return Language.Str(v_nr_strony, format_v_nr_strony); }
+			set { v_nr_strony = Language.ValInt(value, format_v_nr_strony, null, 0); }
+		}
+		public virtual string Formatv_operator { get { return format_v_operator; } }
+		public virtual string v_operator
+		{
+			get { return field_v_operator; }
+			set { field_v_operator = Language.ZeroStr(value, format_v_operator); }
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			data_v_plik_wydr_.Register(reflect, "v-plik wydr.");
+			data_v_ESC.Register(reflect, "v-ESC");
+			data_v_tytul.Register(reflect, "v-tytul");
+			data_v_tytul_2.Register(reflect, "v-tytul 2");
+			data_v_symbol.Register(reflect, "v-symbol");
+		}
+
+		public static Drukuj Provide(KontaMPKObslugaWykazu parentControl) { return new Drukuj(parentControl); }
+
+		/// <summary>
+		/// The print settings first (80 columns by default); with Esc there nothing is printed.
+		/// </summary>
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			v_symbol.Symbol_wydawnictwa = "AMWK-MPK";
+			v_tytul.Linia_wydruku = "Wydruk kontrolny słownika kont MPK";
+			v_tytul_2.Linia_wydruku = "Rok " + Language.Str(parent.parent.v0_Rok, "####");
+			v_gest_wydr.Gestosc_wydruku = "2";
+			v_szer_wydr = 80;
+			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
+			ProgiPobr_PAR_Wydr_WYDRUK.Run(v_plik_wydr_.Pelny_plik, v_gest_wydr.Gestosc_wydruku, v_dl_str.DL_strony_wydruku, v_ekrdr_plik.EkrPrnPlikView, v_kody.Kody_ster_drukarki, v_szer_wydr, v_ESC.Tak_Nie_P);
+			v_plik_wydr_.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
+			v_gest_wydr.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
+			v_dl_str.DL_strony_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_dlugosc_strony.DL_strony_wydruku;
+			v_ekrdr_plik.EkrPrnPlikView = ProgiPobr_PAR_Wydr_WYDRUK.RET_gdzie_druk_EDP.EkrPrnPlikView;
+			v_kody.Kody_ster_drukarki = ProgiPobr_PAR_Wydr_WYDRUK.R_kody_dla_drukarki.Kody_ster_drukarki;
+			v_szer_wydr = ProgiPobr_PAR_Wydr_WYDRUK.R_szerokosc_wydruku;
+			v_ESC.Tak_Nie_P = ProgiPobr_PAR_Wydr_WYDRUK.R_Czy_naci_ESC;
+			if (!v_ESC.Tak_Nie_P)
+			{
+				TaskWydruk = Wydruk.Provide(this);
+				TaskWydruk.Run();
+				ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
+				ProgiObsluga_wydrukow_WYDRUK.Run(v_plik_wydr_.Pelny_plik, v_ekrdr_plik.EkrPrnPlikView, v_gest_wydr.Gestosc_wydruku);
+			}
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			if (TaskWydruk != null) TaskWydruk.Terminate();
+			if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
+			if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskWydruk != null) TaskWydruk.CloseForm();
+			if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.CloseForm();
+			if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.CloseForm();
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.ProcessKeys(sendKeyBack);
+			return false;
+		}
+	}
+}
