@@ -21,14 +21,14 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [ParentProgram(false, true)]
-        public PlusZapisz_dokument_DOK.Licz_COS parent;
+        public Licz_COS parent;
         public RalsaDex.TableKaPref tableKaPrefLink0 = new RalsaDex.TableKaPref();
         private DataEngine DataSource0tableKaPref;
         public KaPref_4()
         {
             RegisterFields();
         }
-        public KaPref_4(PlusZapisz_dokument_DOK.Licz_COS parentControl)
+        public KaPref_4(Licz_COS parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -49,7 +49,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             tableKaPrefLink0.ResetDirty();
         }
         #endregion       
-        public static KaPref_4 Provide(PlusZapisz_dokument_DOK.Licz_COS parentControl)
+        public static KaPref_4 Provide(Licz_COS parentControl)
         {
             return new KaPref_4(parentControl);
         }

@@ -2,8 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using RalsaDex;
-using Void = System.Void;
-using KMPRuntime.Flow.ClassRepository;
+using static KMPRuntime.Flow.ClassRepository;
 using ZenteNor.AllPrograms;
 
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK

@@ -41,9 +41,9 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 		/// </summary>
 		private DataEngine DataSource40tableCzSklaDok;
 
-		public ZenteNor.Model.TableCzSklaDok_KOP tableCzSklaDok_KOP = new ZenteNor.Model.TableCzSklaDok_KOP();
-		public ZenteNor.Model.TableDokOper_KOP tableDokOper_KOPLink27 = new ZenteNor.Model.TableDokOper_KOP();
-		public ZenteNor.Model.TableCzSklaDok tableCzSklaDokLink40 = new ZenteNor.Model.TableCzSklaDok();
+		public RalsaDex.TableCzSklaDok_KOP tableCzSklaDok_KOP = new RalsaDex.TableCzSklaDok_KOP();
+		public RalsaDex.TableDokOper_KOP tableDokOper_KOPLink27 = new RalsaDex.TableDokOper_KOP();
+		public RalsaDex.TableCzSklaDok tableCzSklaDokLink40 = new RalsaDex.TableCzSklaDok();
 
 		private Report_Import_CzSklaDok_Import_CzSklaDok textDataImport_CzSklaDok_Import_CzSklaDok;
 		public Przepisz_22 TaskPrzepisz_22;
