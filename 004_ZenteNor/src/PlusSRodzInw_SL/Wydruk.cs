@@ -206,7 +206,7 @@ namespace ZenteNor.PlusSRodzInw_SL
             tableRodzInw.SetWhereFilter("(Rok = @RokMin)");
             // A custom sort from the execution control takes priority; otherwise the rows are
             // ordered by the key chosen in the top-level program.
-            tableRodzInw.SetOrder(this.executionControl.IsCustomSort ? (object)this.executionControl.CustomSort : tableRodzInw.GetKey(parent.parent.parent.v0_klucz, true));
+            tableRodzInw.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : tableRodzInw.GetKey(parent.parent.parent.v0_klucz, true));
     	  	DataSourcetableRodzInw = tableRodzInw.GetSource();
 
             if((object)DataSourcetableRodzInw != null){

@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using RalsaDex;
+
+namespace ZenteNor.PlusSRodzInw_SL
+{
+	/// <summary>
+	/// The list of the stock-take kinds (RodzInw) of the year in v0_Rok, by symbol, standing at
+	/// v0_SyInw, as P_SGrup's list. Enter picks the kind into RET_SyInw when the list is a picker
+	/// (P_Slownik), else changes it (Edycja); F4/Ins adds a kind, F3/Del deletes it (Usun, which
+	/// refuses while a stock-take of the kind stands in the year's months); F6 prints the list
+	/// (Drukuj); a save or a delete reloads the list. Esc closes.
+	/// </summary>
+	public class Obsluga_wykazu : System.Windows.Forms.Form
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public PlusSRodzInw_SL parent;
+		/// <summary>The current kind, read in full before Edycja or Usun runs on it.</summary>
+		public TableRodzInw tableRodzInw = new TableRodzInw();
+		private DataEngine DataSourcetableRodzInw;
+		private DataTak_Nie_P data_V_Sa_rekordy = new DataTak_Nie_P();
+		/// <summary>True while the list holds at least one kind.</summary>
+		public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
+		public Edycja TaskEdycja;
+		public Usun TaskUsun;
+		public Drukuj TaskDrukuj;
+		private ListView lista;
+
+		public Obsluga_wykazu()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Obsluga_wykazu(PlusSRodzInw_SL parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		private void InitializeComponent()
+		{
+			lista = new ListView();
+			lista.View = View.Details;
+			lista.FullRowSelect = true;
+			lista.HideSelection = false;
+			lista.MultiSelect = false;
+			lista.Dock = DockStyle.Fill;
+			lista.Columns.Add("Symbol", 80);
+			lista.Columns.Add("Nazwa", 220);
+			lista.Columns.Add("Opis", 260);
+			lista.Columns.Add("Data planowana", 90);
+			lista.Columns.Add("Data inwentaryzacji", 90);
+			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			lista.DoubleClick += delegate { Wybierz(); };
+			Controls.Add(lista);
+			ClientSize = new Size(700, 400);
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "Rodzaje inwentaryzacji  (Enter - wybór/zmiana, F4 - dopisanie, F3 - usunięcie, F6 - wydruk, Esc - koniec)";
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			data_V_Sa_rekordy.Register(reflect, "V_Sa_rekordy");
+			tableRodzInw.RegisterRok(reflect);
+			tableRodzInw.RegisterSyRoInw(reflect);
+			tableRodzInw.RegisterNaRoInw(reflect);
+			tableRodzInw.RegisterOpis1(reflect);
+			tableRodzInw.RegisterOpis2(reflect);
+			tableRodzInw.RegisterDzPlan(reflect);
+			tableRodzInw.RegisterDzInw(reflect);
+		}
+
+		public static Obsluga_wykazu Provide(PlusSRodzInw_SL parentControl)
+		{
+			return new Obsluga_wykazu(parentControl);
+		}
+
+		private void InitDatabase()
+		{
+			tableRodzInw.SetFields("Rok,SyRoInw,NaRoInw,Opis1,Opis2,DzPlan,DzInw");
+			tableRodzInw.CreateTable();
+			tableRodzInw.SetWhereFilter("(Rok = @RokMin)");
+			tableRodzInw.SetOrder(tableRodzInw.GetKey(1, true));
+			DataSourcetableRodzInw = tableRodzInw.GetSource();
+		}
+
+		/// <summary>Reads the groups of the year into the list and stands at v0_SyInw.</summary>
+		private void Wczytaj()
+		{
+			DataSourcetableRodzInw.AddQuery("RokMin", tableRodzInw.PrepareRok((decimal)parent.v0_Rok.Rok));
+			DataSourcetableRodzInw.ReinitSource();
+			lista.Items.Clear();
+			string szukany = Strings.STrim(parent.v0_SyInw.SySlownik);
+			TableRodzInw grupa = new TableRodzInw();
+			for (int row = 0; DataSourcetableRodzInw.HasRow(row); row++)
+			{
+				DataRowView rec = DataSourcetableRodzInw.ReadRow(row);
+				grupa.ReadSyRoInw(rec);
+				grupa.ReadNaRoInw(rec);
+				grupa.ReadOpis1(rec);
+				grupa.ReadDzPlan(rec);
+				grupa.ReadDzInw(rec);
+				ListViewItem item = lista.Items.Add(Strings.STrim(grupa.SyRoInw.SySlownik));
+				item.SubItems.Add(Strings.STrim(grupa.NaRoInw.Nazwa));
+				item.SubItems.Add(Strings.STrim(grupa.Opis1.S_Opis));
+				item.SubItems.Add(Language.Str(grupa.DzPlan, "DD.MM.YYYY"));
+				item.SubItems.Add(Language.Str(grupa.DzInw, "DD.MM.YYYY"));
+				item.Tag = row;
+				if (Strings.StrEquals(item.Text, szukany))
+					item.Selected = item.Focused = true;
+			}
+			V_Sa_rekordy.Tak_Nie_P = lista.Items.Count > 0;
+			if (lista.SelectedItems.Count == 0 && lista.Items.Count > 0)
+				lista.Items[0].Selected = lista.Items[0].Focused = true;
+			if (lista.SelectedItems.Count > 0)
+				lista.SelectedItems[0].EnsureVisible();
+		}
+
+		/// <summary>Reads the current row into tableRodzInw; false when the list is empty.</summary>
+		private bool CzytajBiezacy()
+		{
+			tableRodzInw.ResetIdentity();
+			if (lista.SelectedItems.Count == 0)
+				return false;
+			DataRowView rec = DataSourcetableRodzInw.ReadRow((int)lista.SelectedItems[0].Tag);
+			tableRodzInw.ReadIdentity(rec);
+			tableRodzInw.ReadRok(rec);
+			tableRodzInw.ReadSyRoInw(rec);
+			tableRodzInw.ReadNaRoInw(rec);
+			tableRodzInw.ReadOpis1(rec);
+			tableRodzInw.ReadOpis2(rec);
+			tableRodzInw.ReadDzPlan(rec);
+			tableRodzInw.ReadDzInw(rec);
+			return true;
+		}
+
+		/// <summary>Enter: a picker hands the symbol back and closes, else the group is changed.</summary>
+		private void Wybierz()
+		{
+			if (!CzytajBiezacy())
+				return;
+			if (parent.P_Slownik)
+			{
+				parent.RET_SyInw.SySlownik = tableRodzInw.SyRoInw.SySlownik;
+				Close();
+				return;
+			}
+			Edytuj(true);
+		}
+
+		/// <summary>Runs Edycja on the current group (zmiana) or a new one; a save reloads the list at it.</summary>
+		private void Edytuj(bool zmiana)
+		{
+			if (zmiana && !CzytajBiezacy())
+				return;
+			parent.v0_modyfikacja = false;
+			if (TaskEdycja != null)
+				TaskEdycja.Terminate();
+			TaskEdycja = Edycja.Provide(this);
+			TaskEdycja.Run(zmiana);
+			// Edycja queues an Esc after a save in a list with rows: it ends the edit, not the list.
+			Keyboard.PoolEscKey();
+			if (parent.v0_modyfikacja)
+				Wczytaj();
+		}
+
+		/// <summary>Runs Usun on the current group and reloads the list on the F2 it queues.</summary>
+		private void Usun()
+		{
+			if (!CzytajBiezacy())
+				return;
+			if (TaskUsun != null)
+				TaskUsun.Terminate();
+			TaskUsun = ZenteNor.PlusSRodzInw_SL.Usun.Provide(this);
+			TaskUsun.Run();
+			if (Keyboard.PeekKeyBuffer() == EventDefs.KeyF2)
+				Keyboard.PoolKeyBuffer();
+			Wczytaj();
+		}
+
+		/// <summary>F6: prints the year's kinds.</summary>
+		private void Drukuj()
+		{
+			if (TaskDrukuj != null)
+				TaskDrukuj.Terminate();
+			TaskDrukuj = ZenteNor.PlusSRodzInw_SL.Drukuj.Provide(this);
+			TaskDrukuj.Run();
+		}
+
+		private void Lista_KeyDown(object sender, KeyEventArgs e)
+		{
+			switch (e.KeyCode)
+			{
+				case Keys.Enter:
+					Wybierz();
+					break;
+				case Keys.F4:
+				case Keys.Insert:
+					Edytuj(false);
+					break;
+				case Keys.F3:
+				case Keys.Delete:
+					Usun();
+					break;
+				case Keys.F6:
+					Drukuj();
+					break;
+				case Keys.Escape:
+					Close();
+					break;
+				default:
+					return;
+			}
+			e.Handled = true;
+		}
+
+		private void InitializeForm()
+		{
+			InitDatabase();
+			Wczytaj();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			executionControl.FormInitMethod = this.InitializeForm;
+			executionControl.TerminateMethod = this.Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		public virtual void Terminate()
+		{
+			if (executionControl == null || executionControl.IsTerminating)
+				return;
+			executionControl.IsTerminating = true;
+			if (TaskEdycja != null)
+				TaskEdycja.Terminate();
+			if (TaskUsun != null)
+				TaskUsun.Terminate();
+			if (TaskDrukuj != null)
+				TaskDrukuj.Terminate();
+			executionControl.IsActive = false;
+			CloseForm();
+			DataSourcetableRodzInw = null;
+			tableRodzInw.ResetIdentity();
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			executionControl.IsOnClosed = true;
+			Terminate();
+			base.OnClosed(e);
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskEdycja != null)
+				TaskEdycja.CloseForm();
+			if (TaskUsun != null)
+				TaskUsun.CloseForm();
+			if (Visible && !executionControl.IsOnClosed)
+				Close();
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			if (TaskEdycja != null)
+				TaskEdycja.ProcessKeys(sendKeyBack);
+			if (TaskUsun != null)
+				TaskUsun.ProcessKeys(sendKeyBack);
+			return false;
+		}
+	}
+}
