@@ -94,10 +94,10 @@ public AllPrograms.IPlusiNacisnij_klawisz ProgPlusiNacisnij_klawisz;
 /// Created together with the window and public, so callers share these instances with the window
 /// rather than receiving copies.
 /// </summary>
-public Model.TableAMParAmor tableAMParAmorLink3 = new Model.TableAMParAmor();
-public Model.TableAMSZakl tableAMSZaklLink29 = new Model.TableAMSZakl();
-public Model.TableFKDowNag tableFKDowNagLink44 = new Model.TableFKDowNag();
-public Model.TableFKRejestry tableFKRejestryLink56 = new Model.TableFKRejestry();
+public RalsaDex.TableAMParAmor tableAMParAmorLink3 = new RalsaDex.TableAMParAmor();
+public RalsaDex.TableAMSZakl tableAMSZaklLink29 = new RalsaDex.TableAMSZakl();
+public RalsaDex.TableFKDowNag tableFKDowNagLink44 = new RalsaDex.TableFKDowNag();
+public RalsaDex.TableFKRejestry tableFKRejestryLink56 = new RalsaDex.TableFKRejestry();
 /// <summary>
 /// Each Data* object is created once per window and exposed only through a get-only property. The
 /// reference never changes, so callers change the object's contents rather than replacing it.

@@ -7,10 +7,6 @@ using System ;
 using ZenteNor ;
 using ZenteNor.AllPrograms ;
 using RalsaDex ;
-using Input = KMPRuntime.Form.Form.Input ;
-using Error = KMPRuntime.Form.Form.Error ;
-using Warning = KMPRuntime.Form.Form.Warning ;
-using DB = KMPRuntime.Data.DB ;
 
 public class Przekazywanie
 {
