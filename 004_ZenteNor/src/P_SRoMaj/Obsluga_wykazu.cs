@@ -15,7 +15,7 @@ namespace ZenteNor.P_SRoMaj
 	/// (1 symbol, 2 name, 3 group), standing at v0_SyRoMaj. Enter picks the kind into RET_SyRoMaj
 	/// when the list is a picker (P_Slownik), else changes it (Edycja); F4/Ins adds a kind, F5
 	/// changes it, F3/Del deletes it (Usun, which refuses while a document or a card carries it),
-	/// F7 searches (Szukaj), F9 takes the next order. A save, a search or a new order closes the list
+	/// F6 prints the list (Drukuj), F7 searches (Szukaj), F9 takes the next order. A save, a search or a new order closes the list
 	/// and the procedure opens it again there; a delete reloads it. Esc closes it.
 	/// </summary>
 	public class Obsluga_wykazu : System.Windows.Forms.Form
@@ -33,6 +33,7 @@ namespace ZenteNor.P_SRoMaj
 		public Edycja TaskEdycja;
 		public Usun TaskUsun;
 		public Szukaj TaskSzukaj;
+		public Drukuj TaskDrukuj;
 		private ListView lista;
 
 		public Obsluga_wykazu()
@@ -65,7 +66,7 @@ namespace ZenteNor.P_SRoMaj
 			Controls.Add(lista);
 			ClientSize = new Size(720, 400);
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "Rodzaje majątku  (Enter - wybór/zmiana, F4 - dopisanie, F5 - zmiana, F3 - usunięcie, F7 - szukaj, F9 - klucz, Esc - koniec)";
+			Text = "Rodzaje majątku  (Enter - wybór/zmiana, F4 - dopisanie, F5 - zmiana, F3 - usunięcie, F6 - druk, F7 - szukaj, F9 - klucz, Esc - koniec)";
 		}
 
 		private void RegisterFields()
@@ -193,6 +194,15 @@ namespace ZenteNor.P_SRoMaj
 				Close();
 		}
 
+		/// <summary>F6: prints the kinds of the year in the list's order.</summary>
+		private void Drukuj()
+		{
+			if (TaskDrukuj != null)
+				TaskDrukuj.Terminate();
+			TaskDrukuj = ZenteNor.P_SRoMaj.Drukuj.Provide(this);
+			TaskDrukuj.Run();
+		}
+
 		/// <summary>F9: the next order (symbol, name, group), kept at the current kind.</summary>
 		private void NastepnyKlucz()
 		{
@@ -223,6 +233,9 @@ namespace ZenteNor.P_SRoMaj
 				case Keys.F3:
 				case Keys.Delete:
 					Usun();
+					break;
+				case Keys.F6:
+					Drukuj();
 					break;
 				case Keys.F7:
 					Szukaj();
@@ -264,6 +277,8 @@ namespace ZenteNor.P_SRoMaj
 				TaskUsun.Terminate();
 			if (TaskSzukaj != null)
 				TaskSzukaj.Terminate();
+			if (TaskDrukuj != null)
+				TaskDrukuj.Terminate();
 			executionControl.IsActive = false;
 			CloseForm();
 			DataSourcetableAMRoMaj = null;
@@ -285,6 +300,8 @@ namespace ZenteNor.P_SRoMaj
 				TaskUsun.CloseForm();
 			if (TaskSzukaj != null)
 				TaskSzukaj.CloseForm();
+			if (TaskDrukuj != null)
+				TaskDrukuj.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
 				Close();
 		}

@@ -22,7 +22,7 @@ namespace ZenteNor.P_SRoMaj {
         public FieldStack reflect = null;
         public TextOutputEngine IOWydruk;
         [ParentProgram(false, true)]
-        public P_SRoMaj.Drukuj parent;
+        public Drukuj parent;
         public DataEngine DataSourcetableAMRoMaj;
         private Report_Wydruk_Naglowek_6 textDataWydruk_Naglowek_6 = null;
         private Report_Wydruk_Naglowek_5_6 textDataWydruk_Naglowek_5_6 = null;
@@ -63,8 +63,8 @@ namespace ZenteNor.P_SRoMaj {
             tableAMRoMaj.ResetDirty();
         }
 
-        public static P_SRoMaj.Wydruk Provide(Drukuj parentControl) {
-            return new P_SRoMaj.Wydruk(parentControl);
+        public static Wydruk Provide(Drukuj parentControl) {
+            return new Wydruk(parentControl);
         }
         /// <summary>
         /// Runs once before the first row: fetches the operator name and the company header lines,
