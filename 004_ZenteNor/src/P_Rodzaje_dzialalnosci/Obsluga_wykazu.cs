@@ -1,41 +1,45 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Flow;
-using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
 using RalsaDex;
 
 namespace ZenteNor.P_Rodzaje_dzialalnosci
 {
 	/// <summary>
-	/// The list of the kinds of activity (AMRodzDz) of the year in v0_Rok, by symbol, standing at
-	/// v0_RodzDz. Enter picks the kind into RET_RodzDz when the list is a picker
-	/// (P_Slownik), else changes it (Edycja); F4/Ins adds a kind, F3/Del deletes it (Usun, which
-	/// refuses while a document (Spr_Dok) or an asset card (Spr_Kastra) has the kind); a save or a delete reloads the list. Esc closes.
+	/// The list of the kinds of activity (AMRodzDz) of the year in v0_Rok, in the order of v0_klucz
+	/// (1 symbol, 2 name), in the grid Obsluga_wykazuTable_5 standing at v0_RodzDz/v0_NaRoDz. Enter
+	/// picks the kind into RET_RodzDz when the list is a picker (P_Slownik), else changes it; F4 adds a
+	/// kind, F5 changes it (Edycja), F3 deletes it (Usun, which refuses while a document (Spr_Dok) or
+	/// an asset card (Spr_Kastra) has the kind), F9 takes the other order; a save, a delete or a new
+	/// order reloads the grid. Esc closes it.
 	/// </summary>
-	public class Obsluga_wykazu : System.Windows.Forms.Form
+	public class Obsluga_wykazu : Form
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
 		public P_Rodzaje_dzialalnosci parent;
+		public DataEngine DataSourcetableAMRodzDz;
 		/// <summary>The current kind, read in full before Edycja or Usun runs on it.</summary>
 		public TableAMRodzDz tableAMRodzDz = new TableAMRodzDz();
-		private DataEngine DataSourcetableAMRodzDz;
-		private DataTak_Nie_P data_V_Sa_rekordy = new DataTak_Nie_P();
-		/// <summary>True while the list holds at least one kind.</summary>
-		public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
+		private DataTak_Nie_P data_v_sa_rekordy = new DataTak_Nie_P();
 		public Edycja TaskEdycja;
 		public Usun TaskUsun;
-		private ListView lista;
+		private Obsluga_wykazuTable_5 TableObsluga_wykazu;
+		private FlowLayoutPanel PanelKlawisze;
+		public CursorParkControl recordInitControl;
+		public CursorParkControl recordFinalizeControl;
 
 		public Obsluga_wykazu()
 		{
 			InitializeComponent();
 			RegisterFields();
+			TableObsluga_wykazu.parentTask = this;
 		}
 
 		public Obsluga_wykazu(P_Rodzaje_dzialalnosci parentControl)
@@ -43,35 +47,23 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
+			TableObsluga_wykazu.parentTask = this;
 		}
 
-		private void InitializeComponent()
-		{
-			lista = new ListView();
-			lista.View = View.Details;
-			lista.FullRowSelect = true;
-			lista.HideSelection = false;
-			lista.MultiSelect = false;
-			lista.Dock = DockStyle.Fill;
-			lista.Columns.Add("Symbol", 80);
-			lista.Columns.Add("Nazwa", 260);
-			lista.Columns.Add("Opis", 340);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
-			lista.DoubleClick += delegate { Wybierz(); };
-			Controls.Add(lista);
-			ClientSize = new Size(700, 400);
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "Rodzaje działalności  (Enter - wybór/zmiana, F4 - dopisanie, F3 - usunięcie, Esc - koniec)";
-		}
+		/// <summary>The keys of the list.</summary>
+		private const string kl_F3_usun = "F3 Usuń", kl_F4_dopisz = "F4 Dopisz", kl_F5_modyfikuj = "F5 Mod.", kl_F9_klucz = "F9 Klucz";
+
+		/// <summary>True while the list holds at least one kind.</summary>
+		public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_v_sa_rekordy; } }
 
 		private void RegisterFields()
 		{
 			reflect = new FieldStack(this, false);
-			data_V_Sa_rekordy.Register(reflect, "V_Sa_rekordy");
 			tableAMRodzDz.RegisterRok(reflect);
 			tableAMRodzDz.RegisterSyRoDz(reflect);
 			tableAMRodzDz.RegisterNaRoDz(reflect);
 			tableAMRodzDz.RegisterOpis(reflect);
+			data_v_sa_rekordy.Register(reflect, "V Są rekordy");
 		}
 
 		public static Obsluga_wykazu Provide(P_Rodzaje_dzialalnosci parentControl)
@@ -81,135 +73,26 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 
 		private void InitDatabase()
 		{
+			executionControl.RestoreCurrentMode();
 			tableAMRodzDz.SetFields("Rok,SyRoDz,NaRoDz,Opis");
 			tableAMRodzDz.CreateTable();
 			tableAMRodzDz.SetWhereFilter("(Rok = @RokMin)");
-			tableAMRodzDz.SetOrder(tableAMRodzDz.GetKey(1, true));
+			tableAMRodzDz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAMRodzDz.GetKey(parent.v0_klucz, true));
 			DataSourcetableAMRodzDz = tableAMRodzDz.GetSource();
-		}
-
-		/// <summary>Reads the kinds of the year into the list and stands at v0_RodzDz.</summary>
-		private void Wczytaj()
-		{
-			DataSourcetableAMRodzDz.AddQuery("RokMin", tableAMRodzDz.PrepareRok((decimal)parent.v0_Rok.Rok));
-			DataSourcetableAMRodzDz.ReinitSource();
-			lista.Items.Clear();
-			string szukany = Strings.STrim(parent.v0_RodzDz.SySlownik);
-			TableAMRodzDz rodzaj = new TableAMRodzDz();
-			for (int row = 0; DataSourcetableAMRodzDz.HasRow(row); row++)
+			if (DataSourcetableAMRodzDz != null)
 			{
-				DataRowView rec = DataSourcetableAMRodzDz.ReadRow(row);
-				rodzaj.ReadSyRoDz(rec);
-				rodzaj.ReadNaRoDz(rec);
-				rodzaj.ReadOpis(rec);
-				ListViewItem item = lista.Items.Add(Strings.STrim(rodzaj.SyRoDz));
-				item.SubItems.Add(Strings.STrim(rodzaj.NaRoDz));
-				item.SubItems.Add(Strings.STrim(rodzaj.Opis));
-				item.Tag = row;
-				if (Strings.StrEquals(item.Text, szukany))
-					item.Selected = item.Focused = true;
+				DataSourcetableAMRodzDz.AddQuery("RokMin", tableAMRodzDz.PrepareRok(parent.v0_Rok.Rok));
+				DataSourcetableAMRodzDz.AddQuery("RokMax", tableAMRodzDz.PrepareRok(parent.v0_Rok.Rok));
+				DataSourcetableAMRodzDz.InitSource();
 			}
-			V_Sa_rekordy.Tak_Nie_P = lista.Items.Count > 0;
-			if (lista.SelectedItems.Count == 0 && lista.Items.Count > 0)
-				lista.Items[0].Selected = lista.Items[0].Focused = true;
-			if (lista.SelectedItems.Count > 0)
-				lista.SelectedItems[0].EnsureVisible();
-		}
-
-		/// <summary>Reads the current row into tableAMRodzDz; false when the list is empty.</summary>
-		private bool CzytajBiezacy()
-		{
-			tableAMRodzDz.ResetIdentity();
-			if (lista.SelectedItems.Count == 0)
-				return false;
-			DataRowView rec = DataSourcetableAMRodzDz.ReadRow((int)lista.SelectedItems[0].Tag);
-			tableAMRodzDz.ReadIdentity(rec);
-			tableAMRodzDz.ReadRok(rec);
-			tableAMRodzDz.ReadSyRoDz(rec);
-			tableAMRodzDz.ReadNaRoDz(rec);
-			tableAMRodzDz.ReadOpis(rec);
-			return true;
-		}
-
-		/// <summary>Enter: a picker hands the symbol back and closes, else the kind is changed.</summary>
-		private void Wybierz()
-		{
-			if (!CzytajBiezacy())
-				return;
-			if (parent.P_Slownik)
-			{
-				parent.RET_RodzDz.SySlownik = tableAMRodzDz.SyRoDz;
-				Close();
-				return;
-			}
-			Edytuj(true);
-		}
-
-		/// <summary>Runs Edycja on the current kind (zmiana) or a new one; a save reloads the list at it.</summary>
-		private void Edytuj(bool zmiana)
-		{
-			if (zmiana && !CzytajBiezacy())
-				return;
-			parent.v0_modyfikacja = false;
-			if (TaskEdycja != null)
-				TaskEdycja.Terminate();
-			TaskEdycja = Edycja.Provide(this);
-			TaskEdycja.Run(zmiana);
-			// Edycja queues an Esc after a save in a list with rows: it ends the edit, not the list.
-			Keyboard.PoolEscKey();
-			if (parent.v0_modyfikacja)
-				Wczytaj();
-		}
-
-		/// <summary>Runs Usun on the current kind and reloads the list on the F2 it queues.</summary>
-		private void Usun()
-		{
-			if (!CzytajBiezacy())
-				return;
-			if (TaskUsun != null)
-				TaskUsun.Terminate();
-			TaskUsun = ZenteNor.P_Rodzaje_dzialalnosci.Usun.Provide(this);
-			TaskUsun.Run();
-			if (Keyboard.PeekKeyBuffer() == EventDefs.KeyF2)
-				Keyboard.PoolKeyBuffer();
-			Wczytaj();
-		}
-
-		private void Lista_KeyDown(object sender, KeyEventArgs e)
-		{
-			switch (e.KeyCode)
-			{
-				case Keys.Enter:
-					Wybierz();
-					break;
-				case Keys.F4:
-				case Keys.Insert:
-					Edytuj(false);
-					break;
-				case Keys.F3:
-				case Keys.Delete:
-					Usun();
-					break;
-				case Keys.Escape:
-					Close();
-					break;
-				default:
-					return;
-			}
-			e.Handled = true;
-		}
-
-		private void InitializeForm()
-		{
-			InitDatabase();
-			Wczytaj();
 		}
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', true, true, true, true);
-			executionControl.FormInitMethod = this.InitializeForm;
-			executionControl.TerminateMethod = this.Terminate;
+			executionControl = new ExecutionControl('Q', true, false, false, false);
+			executionControl.Flow = PerformGUI;
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
 			executionControl.ShowDialog(this);
 		}
 
@@ -218,10 +101,9 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 			if (executionControl == null || executionControl.IsTerminating)
 				return;
 			executionControl.IsTerminating = true;
-			if (TaskEdycja != null)
-				TaskEdycja.Terminate();
-			if (TaskUsun != null)
-				TaskUsun.Terminate();
+			if (TaskEdycja != null) TaskEdycja.Terminate();
+			if (TaskUsun != null) TaskUsun.Terminate();
+			TableObsluga_wykazu.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			CloseForm();
 			DataSourcetableAMRodzDz = null;
@@ -232,26 +114,262 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 		{
 			executionControl.IsOnClosed = true;
 			Terminate();
+			Runtime.FocusParent(this);
 			base.OnClosed(e);
 		}
 
 		public virtual void CloseForm()
 		{
-			if (TaskEdycja != null)
-				TaskEdycja.CloseForm();
-			if (TaskUsun != null)
-				TaskUsun.CloseForm();
+			if (TaskEdycja != null) TaskEdycja.CloseForm();
+			if (TaskUsun != null) TaskUsun.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
 				Close();
 		}
 
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			bool loaded = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			if (loaded)
+			{
+				V_Sa_rekordy.Tak_Nie_P = true;
+				recordInitControl.Visible = false;
+			}
+			tableAMRodzDz.ResetDirty();
+			executionControl.DisableKeys = false;
+			return loaded;
+		}
+
+		/// <summary>Reads kind RowNumber.</summary>
+		public virtual bool DataInitialize(int RowNumber)
+		{
+			tableAMRodzDz.ResetIdentity();
+			if (DataSourcetableAMRodzDz == null || !DataSourcetableAMRodzDz.HasRow(RowNumber))
+				return false;
+			DataRowView row = DataSourcetableAMRodzDz.ReadRow(RowNumber);
+			tableAMRodzDz.ReadIdentity(row);
+			tableAMRodzDz.ReadRok(row);
+			tableAMRodzDz.ReadSyRoDz(row);
+			tableAMRodzDz.ReadNaRoDz(row);
+			tableAMRodzDz.ReadOpis(row);
+			return true;
+		}
+
+		/// <summary>Reads the kinds again in the order of v0_klucz and stands at v0_RodzDz/v0_NaRoDz.</summary>
+		private void Odswiez()
+		{
+			InitDatabase();
+			TableObsluga_wykazu.ResetData();
+			V_Sa_rekordy.Tak_Nie_P = TableObsluga_wykazu.InitializeTable(true) && TableObsluga_wykazu.FetchData();
+		}
+
+		/// <summary>Changes (zmiana) the current kind or adds one through Edycja; a save reloads the grid at it.</summary>
+		private void Edytuj(bool zmiana)
+		{
+			if (zmiana && !V_Sa_rekordy.Tak_Nie_P)
+				return;
+			parent.v0_modyfikacja = false;
+			if (TaskEdycja != null) TaskEdycja.Terminate();
+			TaskEdycja = Edycja.Provide(this);
+			TaskEdycja.Run(zmiana);
+			// Edycja queues an Esc after a save in a list with rows: it ends the edit, not the list.
+			Keyboard.PoolEscKey();
+			if (parent.v0_modyfikacja)
+				Odswiez();
+		}
+
+		/// <summary>F9: the other order of the list (symbol or name), kept at the current kind.</summary>
+		private void NastepnyKlucz()
+		{
+			parent.v0_RodzDz.SySlownik = tableAMRodzDz.SyRoDz;
+			parent.v0_NaRoDz.nazwa_1 = tableAMRodzDz.NaRoDz;
+			parent.v0_klucz = parent.v0_klucz % 2 + 1;
+			Odswiez();
+		}
+
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			if (TaskEdycja != null)
-				TaskEdycja.ProcessKeys(sendKeyBack);
-			if (TaskUsun != null)
-				TaskUsun.ProcessKeys(sendKeyBack);
+			try
+			{
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				string key = Keyboard.PeekKeyBuffer();
+				if (string.IsNullOrEmpty(key))
+					return false;
+				key = Keyboard.PoolKeyBuffer();
+				if (key == EventDefs.KeyF3 && V_Sa_rekordy.Tak_Nie_P)
+				{
+					if (TaskUsun != null) TaskUsun.Terminate();
+					TaskUsun = Usun.Provide(this);
+					TaskUsun.Run();
+					key = null;
+				}
+				if (key == EventDefs.KeyF4)
+				{
+					Edytuj(false);
+					key = null;
+				}
+				if (key == EventDefs.KeyF5)
+				{
+					Edytuj(true);
+					key = null;
+				}
+				if (key == EventDefs.KeyF9 && V_Sa_rekordy.Tak_Nie_P)
+				{
+					NastepnyKlucz();
+					key = null;
+				}
+				if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+					key = null;
+				if (Keyboard.IsEventKey(key, EventDefs.EventClose) || Keyboard.IsEventKey(key, EventDefs.EventExit))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventCancel) || Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
+				{
+					InitDatabase();
+					if (!TableObsluga_wykazu.ViewRefresh())
+						V_Sa_rekordy.Tak_Nie_P = false;
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextRow))
+				{
+					TableObsluga_wykazu.NextRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextScreen))
+				{
+					TableObsluga_wykazu.NextScreen();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventEndTable))
+				{
+					TableObsluga_wykazu.LastRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousRow))
+				{
+					TableObsluga_wykazu.PreviousRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousScreen))
+				{
+					TableObsluga_wykazu.PreviousScreen();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventBeginTable))
+				{
+					TableObsluga_wykazu.FirstRow();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventSelect) && V_Sa_rekordy.Tak_Nie_P)
+				{
+					if (parent.P_Slownik)
+					{
+						parent.RET_RodzDz.SySlownik = tableAMRodzDz.SyRoDz;
+						Terminate();
+					}
+					else
+						Edytuj(true);
+					key = null;
+				}
+				key = GlobalEventHandler.HandleGlobalEvents(key);
+				if (sendKeyBack && key != null)
+					Keyboard.SendKeys(key);
+			}
+			finally
+			{
+				executionControl.DisableKeys = false;
+			}
+			ProcessKeys(sendKeyBack);
 			return false;
+		}
+
+		/// <summary>Loads the kinds and stands at v0_RodzDz (the grid's Locate); an empty list opens Edycja for the first one.</summary>
+		private void InitializeForm()
+		{
+			InitDatabase();
+			TableObsluga_wykazu.LoadData();
+			bool found = TableObsluga_wykazu.InitializeTable(true) && TableObsluga_wykazu.FetchData();
+			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			V_Sa_rekordy.Tak_Nie_P = found;
+			if (!found)
+				Edytuj(false);
+			ProcessKeys(true);
+		}
+
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			return true;
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (Keyboard.IgnoreNextKey(keyData))
+				return base.ProcessCmdKey(ref msg, keyData);
+			Keyboard.KeyPress(keyData);
+			if (ProcessKeys(false))
+				return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
+		private void AddKey(string caption, string key)
+		{
+			WideButton button = new WideButton();
+			button.Text = caption;
+			button.Size = new System.Drawing.Size(80, 23);
+			button.TabStop = false;
+			button.Click += delegate
+			{
+				Keyboard.KeyPut(key);
+				ProcessKeys(true);
+			};
+			PanelKlawisze.Controls.Add(button);
+		}
+
+		private void InitializeComponent()
+		{
+			this.TableObsluga_wykazu = new Obsluga_wykazuTable_5();
+			this.PanelKlawisze = new FlowLayoutPanel();
+			this.recordInitControl = new CursorParkControl();
+			this.recordFinalizeControl = new CursorParkControl();
+			this.SuspendLayout();
+			this.TableObsluga_wykazu.Name = "TableObsluga_wykazu";
+			this.TableObsluga_wykazu.Location = new System.Drawing.Point(15, 13);
+			this.PanelKlawisze.Location = new System.Drawing.Point(15, 344);
+			this.PanelKlawisze.Size = new System.Drawing.Size(340, 58);
+			AddKey(kl_F3_usun, EventDefs.KeyF3);
+			AddKey(kl_F4_dopisz, EventDefs.KeyF4);
+			AddKey(kl_F5_modyfikuj, EventDefs.KeyF5);
+			AddKey(kl_F9_klucz, EventDefs.KeyF9);
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 2;
+			this.ClientSize = new System.Drawing.Size(370, 410);
+			this.Controls.Add(this.TableObsluga_wykazu);
+			this.Controls.Add(this.PanelKlawisze);
+			this.Controls.Add(this.recordInitControl);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.KeyPreview = true;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "Obsluga_wykazu";
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Rodzaje działalności";
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -16,12 +16,15 @@ public class P_Rodzaje_dzialalnosci : ZenteNor.AllPrograms.IP_Rodzaje_dzialalnos
 {
     private const string format_P_Slownik = "X";
     private const string format_v0_modyfikacja = "X";
+    private const string format_v0_klucz = "#";
     public KMPRuntime.Flow.ExecutionControl executionControl;
     public KMPRuntime.Lang.FieldStack reflect;
     public bool field_P_Slownik;
     public bool isDirty_P_Slownik;
     public bool field_v0_modyfikacja;
     public bool isDirty_v0_modyfikacja;
+    public int field_v0_klucz;
+    public bool isDirty_v0_klucz;
     [ParentProgram(true, true)]
     public object parent;
     public Obsluga_wykazu TaskObsluga_wykazu;
@@ -69,6 +72,17 @@ public class P_Rodzaje_dzialalnosci : ZenteNor.AllPrograms.IP_Rodzaje_dzialalnos
         get { return field_v0_modyfikacja; }
         set { if (field_v0_modyfikacja != value) { field_v0_modyfikacja = value; isDirty_v0_modyfikacja = true; eventUpdate_v0_modyfikacja?.Invoke(this, null); } }
     }
+    public virtual string Formatv0_klucz { get { return format_v0_klucz; } }
+    public event EventHandler eventUpdate_v0_klucz;
+    /// <summary>The order of the list: 1 by symbol, 2 by name.</summary>
+    public virtual int v0_klucz {
+        get { return field_v0_klucz; }
+        set { if (field_v0_klucz != value) { field_v0_klucz = value; isDirty_v0_klucz = true; eventUpdate_v0_klucz?.Invoke(this, null); } }
+    }
+    public virtual string v0_klucz_String {
+        get { return Language.Str(v0_klucz, format_v0_klucz); }
+        set { v0_klucz = Language.ValInt(value, format_v0_klucz); }
+    }
     public virtual string v0_modyfikacja_String {
         get { return Language.Str(v0_modyfikacja, format_v0_modyfikacja); }
         set { v0_modyfikacja = Language.ValBool(value, format_v0_modyfikacja); }
@@ -90,6 +104,10 @@ public class P_Rodzaje_dzialalnosci : ZenteNor.AllPrograms.IP_Rodzaje_dzialalnos
         data_v0_Rok.Register(this.reflect, "v0-Rok");
         data_v0_RodzDz.Register(this.reflect, "v0-RodzDz");
         data_v0_NaRoDz.Register(this.reflect, "v0-NaRoDz");
+        reflect.Register("v0-klucz", null, typeof(int), delegate { return v0_klucz; },
+            delegate(object val) { this.v0_klucz = (int)val; },
+            delegate(object val) { this.field_v0_klucz = (int)val; },
+            delegate { return this.isDirty_v0_klucz; });
     }
 
     public static P_Rodzaje_dzialalnosci Provide(object parentControl = null)
@@ -108,6 +126,7 @@ public class P_Rodzaje_dzialalnosci : ZenteNor.AllPrograms.IP_Rodzaje_dzialalnos
         }
         this.v0_RodzDz.SySlownik = this.RET_RodzDz.SySlownik;
         this.v0_modyfikacja = false;
+        this.v0_klucz = 1;
     }
 
     public virtual void Run()
