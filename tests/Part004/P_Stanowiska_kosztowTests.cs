@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.P_Stanowiska_kosztow;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// O.K. in the entry of a cost centre saves it through Zapisz under the year, plant and centre
+    /// number, hands the centre to the list, which is then opened again at it (v_modyfikacja), and a
+    /// second save of the same centre changes its row instead of adding one. AMStanKosz is a copy of
+    /// its own (SetSource).
+    /// </summary>
+    public class P_Stanowiska_kosztowTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string centres = "amstankosz_stan" + salt;
+
+        public P_Stanowiska_kosztowTests()
+        {
+            TableAMStanKosz.SetSource(centres);
+            new TableAMStanKosz().CreateTable();
+            new DataEngine(new TableAMStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centres)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMStanKosz.ResetSource();
+        }
+
+        private static ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow Save(string name)
+        {
+            ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow procedure = new ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow();
+            procedure.v0_Rok.Rok = 2024;
+            Edycja entry = new Edycja(new Obsluga_wykazu(procedure));
+            entry.Editv_SyZak_SY_zakladu_Z.Text = "3";
+            entry.Editv_SyStan_Konto_anal_.Text = "501";
+            entry.Editv_NaStan_nazwa_1.Text = name;
+            entry.RowFinalize();
+            return procedure;
+        }
+
+        [Fact]
+        public void OkSavesTheCentreUnderYearPlantAndNumber()
+        {
+            ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow procedure = Save("Warsztat");
+            Assert.Equal(3, procedure.v0_SyZak.SY_zakladu_Z);
+            Assert.Equal(501, procedure.v0_SyStan.Konto_anal_);
+            Assert.True(procedure.v_modyfikacja);
+            Save("Warsztat 2");
+            DataEngine rows = new DataEngine(new TableAMStanKosz().GetDatabase(), "SELECT Rok, SyZak, SyStan, NaStan FROM " + DataEngine.MakeSafeName(centres));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal(2024L, Convert.ToInt64(rows.ReadRow(0)["Rok"]));
+            Assert.Equal(501L, Convert.ToInt64(rows.ReadRow(0)["SyStan"]));
+            Assert.Equal("Warsztat 2", rows.ReadRow(0)["NaStan"].ToString().Trim());
+        }
+    }
+}
