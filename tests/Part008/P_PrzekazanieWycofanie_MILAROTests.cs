@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.P_PrzekazanieWycofanie_MILARO;
+using Dialog = ZenteNor.P_PrzekazanieWycofanie_MILARO.P_PrzekazanieWycofanie_MILARO;
+
+namespace ZenteNor.Tests.Part008
+{
+    /// <summary>
+    /// P_PrzekazanieWycofanie_MILARO's Ustal_SyDoki (run when the dialog starts and when the kind
+    /// of operation is left): on hand-over the range of document symbols becomes the first and the
+    /// last symbol of the year's document kinds (AMSlDok, on its own copy through SetSource) of the
+    /// chosen kind of operation, or of all kinds for "Wszystkie"; the kind typed in full is kept
+    /// by its first letter.
+    /// </summary>
+    public class P_PrzekazanieWycofanie_MILAROTests : IDisposable
+    {
+        private static readonly string source = "amsldok_test"
+            + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
+
+        public P_PrzekazanieWycofanie_MILAROTests()
+        {
+            TableAMSlDok.SetSource(source);
+            TableAMSlDok table = new TableAMSlDok();
+            table.CreateTable();
+            new DataEngine(table.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(source)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMSlDok.ResetSource();
+        }
+
+        private static void Kind(int year, string symbol, string operation)
+        {
+            TableAMSlDok row = new TableAMSlDok();
+            row.Rok = year;
+            row.SyDok = symbol;
+            row.RoOper = operation;
+            row.Write();
+        }
+
+        [Fact]
+        public void TheSymbolRangeFollowsTheKindOfOperation()
+        {
+            Kind(2025, "AAA", "P");
+            Kind(2025, "BBB", "R");
+            Kind(2025, "CCC", "R");
+            Kind(2025, "DDD", "P");
+            Kind(2024, "ZZZ", "R");
+
+            using (Dialog dialog = new Dialog())
+            {
+                dialog.PAR_PrzekazWycof = "P";
+                dialog.v0_rok.Rok = 2025;
+                dialog.v_RodzOper = "Rozchodowe";
+                Assert.Equal("R", dialog.v_RodzOper);
+
+                Ustal_SyDoki.Provide(dialog).Run();
+                Assert.Equal("BBB", dialog.v_SyDok_od.SY_dokumentu_Z);
+                Assert.Equal("CCC", dialog.v_SyDok_do.SY_dokumentu_Z);
+                Assert.Equal("CCC", dialog.vs_MAX_SyDok.SY_dokumentu_Z);
+
+                dialog.v_RodzOper = "W";
+                Ustal_SyDoki.Provide(dialog).Run();
+                Assert.Equal("AAA", dialog.v_SyDok_od.SY_dokumentu_Z);
+                Assert.Equal("DDD", dialog.v_SyDok_do.SY_dokumentu_Z);
+            }
+        }
+    }
+}
