@@ -149,7 +149,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
         private void TaskFinalize()
         {
             if (v_Czy_nacis_ESC) return;
-            v_TYTUL_WYDRUKU.Linia_wydruku = "BŁĘDY ZAMKNIĘCIA MIESIĄCA";
+            v_TYTUL_WYDRUKU.Linia_wydruku = TytulWydruku;
             ProgPlusiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<IPlusiNazwa_operatora_w_nagl_PROC>(this);
             ProgPlusiNazwa_operatora_w_nagl_PROC.Run(v_Linia_OPER.Linia_wydruku, 55);
             v_Linia_OPER.Linia_wydruku = ProgPlusiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
@@ -166,6 +166,12 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
             v_plik_LOS.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
             v_EkrPrnPlik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;
             v_gestosc_wydruku.Gestosc_wydruku = ProgiObsluga_wydrukow_WYDRUK.P_gestosc_wydruku.Gestosc_wydruku;
+        }
+
+        /// <summary>The title of the printout; the printout of the calculation errors gives its own.</summary>
+        protected virtual string TytulWydruku
+        {
+            get { return "BŁĘDY ZAMKNIĘCIA MIESIĄCA"; }
         }
 
         public virtual void Run()
