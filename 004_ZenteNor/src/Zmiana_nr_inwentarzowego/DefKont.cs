@@ -164,8 +164,8 @@ namespace ZenteNor.Zmiana_nr_inwentarzowego
 			else
 			{
 				tableDefKontMPK.ResetIdentity();
-				tableDefKontMPK.Rok.Rok = Decimal.Zero;
-				tableDefKontMPK.KRST.KRST = Decimal.Zero;
+				tableDefKontMPK.Rok.Rok = (int)Decimal.Zero;
+				tableDefKontMPK.KRST.KRST = (int)Decimal.Zero;
 				tableDefKontMPK.NrInw.S_Indeks = "";
 			}
 			return true;

@@ -165,8 +165,8 @@ namespace ZenteNor.Zmiana_nr_inwentarzowego
 			else
 			{
 				tableDefZdarzMPK.ResetIdentity();
-				tableDefZdarzMPK.Rok.Rok = Decimal.Zero;
-				tableDefZdarzMPK.KRST.KRST = Decimal.Zero;
+				tableDefZdarzMPK.Rok.Rok = (int)Decimal.Zero;
+				tableDefZdarzMPK.KRST.KRST = (int)Decimal.Zero;
 				tableDefZdarzMPK.NrInw.S_Indeks = "";
 			}
 			return true;
