@@ -35,7 +35,7 @@ namespace ZenteNor.PlusSDSP
         public bool isDirty_P_modyfikacja = false;
         public int field_v_SKRST = 0;
         public bool isDirty_v_SKRST = false;
-        private DataDSP data_v_SDSP = new DataDSP();
+        private DataDSP data_v_DSP = new DataDSP();
         private DataS_Opis data_v_nazwa = new DataS_Opis();
 
         [ParentProgram(false, true)]
@@ -81,7 +81,7 @@ namespace ZenteNor.PlusSDSP
             }
         }
 
-        public virtual DataDSP v_SDSP { get { return data_v_SDSP; } }
+        public virtual DataDSP v_DSP { get { return data_v_DSP; } }
 
         public virtual DataS_Opis v_nazwa { get { return data_v_nazwa; } }
 
@@ -90,14 +90,14 @@ namespace ZenteNor.PlusSDSP
         private void RegisterUpdateHandlers()
         {
             eventUpdate_v_SKRST += new EventHandler(BindControls);
-            v_SDSP.eventUpdate_DSP += new EventHandler(BindControls);
+            v_DSP.eventUpdate_DSP += new EventHandler(BindControls);
             v_nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
         }
 
         private void UnregisterUpdateHandlers()
         {
             eventUpdate_v_SKRST -= new EventHandler(BindControls);
-            v_SDSP.eventUpdate_DSP -= new EventHandler(BindControls);
+            v_DSP.eventUpdate_DSP -= new EventHandler(BindControls);
             v_nazwa.eventUpdate_S_Opis -= new EventHandler(BindControls);
         }
 
@@ -106,7 +106,7 @@ namespace ZenteNor.PlusSDSP
             reflect = new FieldStack(this, false);
             reflect.Register("P-modyfikacja", null, typeof(bool), delegate { return P_modyfikacja; }, delegate (object val) { P_modyfikacja = (bool)val; }, delegate (object val) { field_P_modyfikacja = (bool)val; }, delegate { return isDirty_P_modyfikacja; });
             reflect.Register("v-SKRST", null, typeof(int), delegate { return v_SKRST; }, delegate (object val) { v_SKRST = (int)val; }, delegate (object val) { field_v_SKRST = (int)val; }, delegate { return isDirty_v_SKRST; });
-            data_v_SDSP.Register(reflect, "v-SDSP");
+            data_v_DSP.Register(reflect, "v-DSP");
             data_v_nazwa.Register(reflect, "v-nazwa");
         }
 
@@ -114,13 +114,13 @@ namespace ZenteNor.PlusSDSP
         {
             isDirty_P_modyfikacja = false;
             isDirty_v_SKRST = false;
-            v_SDSP.isDirty_DSP = false;
+            v_DSP.isDirty_DSP = false;
             v_nazwa.isDirty_S_Opis = false;
         }
 
         private bool IsDirty()
         {
-            return isDirty_v_SKRST || v_SDSP.isDirty_DSP || v_nazwa.isDirty_S_Opis;
+            return isDirty_v_SKRST || v_DSP.isDirty_DSP || v_nazwa.isDirty_S_Opis;
         }
 
         public static Edycja Provide(Browse parentControl)
@@ -138,7 +138,7 @@ namespace ZenteNor.PlusSDSP
             if (P_modyfikacja)
             {
                 v_SKRST = (int)parent.tableAMSDSP.KRST;
-                v_SDSP.DSP = parent.tableAMSDSP.DSP;
+                v_DSP.DSP = parent.tableAMSDSP.DSP;
                 v_nazwa.S_Opis = parent.tableAMSDSP.NaDSP;
             }
             else if (parent.parent.P_Range)
@@ -185,7 +185,7 @@ namespace ZenteNor.PlusSDSP
             if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && Zapisz())
             {
                 parent.parent.v0_SKRST = v_SKRST;
-                parent.parent.v0_SDSP.DSP = v_SDSP.DSP;
+                parent.parent.v0_SDSP.DSP = v_DSP.DSP;
                 parent.parent.v0_Nazwa.S_Opis = v_nazwa.S_Opis;
                 parent.parent.v0_modyfikacja = true;
                 if (parent.v_sa_rekordy)
@@ -197,9 +197,9 @@ namespace ZenteNor.PlusSDSP
         }
 
         /// <summary>
-        /// Writes the kind's name into the year's row of the class and kind; a new kind needs a
-        /// class of the year and a symbol, and must not stand there yet (else a message, nothing
-        /// written).
+        /// Has Zapis write the kind's name into the year's row of the class and kind; a new kind
+        /// needs a class of the year and a symbol, and must not stand there yet (else a message,
+        /// nothing written).
         /// </summary>
         private bool Zapisz()
         {
@@ -211,7 +211,7 @@ namespace ZenteNor.PlusSDSP
             KMPRuntime.Database.DataEngine row = tableAMSDSP.GetSource();
             row.AddQuery("RokMin", rok);
             row.AddQuery("KRSTMin", tableAMSDSP.PrepareKRST((decimal)v_SKRST));
-            row.AddQuery("DSPMin", tableAMSDSP.PrepareDSP(v_SDSP.DSP));
+            row.AddQuery("DSPMin", tableAMSDSP.PrepareDSP(v_DSP.DSP));
             row.InitSource();
             tableAMSDSP.ResetIdentity();
             string blad = null;
@@ -226,7 +226,7 @@ namespace ZenteNor.PlusSDSP
                 if (!P_modyfikacja)
                     blad = "Pozycja już istnieje w słowniku.";
             }
-            else if (Strings.StrEquals(Strings.STrim(v_SDSP.DSP), ""))
+            else if (Strings.StrEquals(Strings.STrim(v_DSP.DSP), ""))
             {
                 blad = "Nie podano symbolu.";
             }
@@ -244,7 +244,7 @@ namespace ZenteNor.PlusSDSP
                     blad = "Brak rodzaju w słowniku KRŚT.";
                 tableAMSDSP.Rok = parent.parent.v0_Rok.Rok;
                 tableAMSDSP.KRST = v_SKRST;
-                tableAMSDSP.DSP = v_SDSP.DSP;
+                tableAMSDSP.DSP = v_DSP.DSP;
             }
             if (blad != null)
             {
@@ -252,8 +252,7 @@ namespace ZenteNor.PlusSDSP
                 ProgPlusiKomunikat_Plus_zabezp_.Run(blad);
                 return false;
             }
-            tableAMSDSP.NaDSP = v_nazwa.S_Opis;
-            tableAMSDSP.Write();
+            Zapis.Provide(this).Run();
             return true;
         }
 
@@ -479,8 +478,8 @@ namespace ZenteNor.PlusSDSP
             // A change keeps the class and kind; only the name is written.
             Editv_SKRST.ReadOnly = P_modyfikacja;
             Editv_SKRST.SetValueIfDifferent(v_SKRST);
-            Editv_SDSP_DSP.ReadOnly = P_modyfikacja;
-            Editv_SDSP_DSP.SetTextIfDifferent(v_SDSP.DSP);
+            Editv_DSP_DSP.ReadOnly = P_modyfikacja;
+            Editv_DSP_DSP.SetTextIfDifferent(v_DSP.DSP);
             Editv_nazwa_S_Opis.SetTextIfDifferent(v_nazwa.S_Opis);
             Runtime.UpdateActiveControl(this);
         }
@@ -499,7 +498,7 @@ namespace ZenteNor.PlusSDSP
             if (executionControl.BindControls && ((TextEditor)sender).Enabled && !((TextEditor)sender).ReadOnly && ((TextEditor)sender).IsUserModified)
             {
                 if (sender == Editv_SKRST) v_SKRST = (int)Editv_SKRST.Value;
-                if (sender == Editv_SDSP_DSP) v_SDSP.DSP = Editv_SDSP_DSP.Text;
+                if (sender == Editv_DSP_DSP) v_DSP.DSP = Editv_DSP_DSP.Text;
                 if (sender == Editv_nazwa_S_Opis) v_nazwa.S_Opis = Editv_nazwa_S_Opis.Text;
             }
             executionControl.PreviousControl = (Control)sender;
@@ -568,7 +567,7 @@ namespace ZenteNor.PlusSDSP
         public WideLabel LabelDSP;
         public WideLabel LabelNazwa;
         public NumberEditor Editv_SKRST;
-        public TextEditor Editv_SDSP_DSP;
+        public TextEditor Editv_DSP_DSP;
         public TextEditor Editv_nazwa_S_Opis;
         public WideButton ButtonO_K_;
         public WideButton ButtonAnuluj;
@@ -621,7 +620,7 @@ namespace ZenteNor.PlusSDSP
             this.LabelDSP = new WideLabel();
             this.LabelNazwa = new WideLabel();
             this.Editv_SKRST = new NumberEditor();
-            this.Editv_SDSP_DSP = new TextEditor();
+            this.Editv_DSP_DSP = new TextEditor();
             this.Editv_nazwa_S_Opis = new TextEditor();
             this.ButtonO_K_ = new WideButton();
             this.ButtonAnuluj = new WideButton();
@@ -635,8 +634,8 @@ namespace ZenteNor.PlusSDSP
             this.Editv_SKRST.Minimum = 0;
             this.Editv_SKRST.Maximum = 999;
             this.Editv_SKRST.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            SetupEditor(this.Editv_SDSP_DSP, "Editv_SDSP_DSP", 40, 40, 2);
-            this.Editv_SDSP_DSP.Mask = "UUUU";
+            SetupEditor(this.Editv_DSP_DSP, "Editv_DSP_DSP", 40, 40, 2);
+            this.Editv_DSP_DSP.Mask = "UUUU";
             SetupEditor(this.Editv_nazwa_S_Opis, "Editv_nazwa_S_Opis", 65, 420, 3);
             this.Editv_nazwa_S_Opis.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
             SetupButton(this.ButtonO_K_, "ButtonO_K_", 300, "&O.K.", 0);
@@ -658,7 +657,7 @@ namespace ZenteNor.PlusSDSP
             this.Controls.Add(this.LabelDSP);
             this.Controls.Add(this.LabelNazwa);
             this.Controls.Add(this.Editv_SKRST);
-            this.Controls.Add(this.Editv_SDSP_DSP);
+            this.Controls.Add(this.Editv_DSP_DSP);
             this.Controls.Add(this.Editv_nazwa_S_Opis);
             this.Controls.Add(this.ButtonO_K_);
             this.Controls.Add(this.ButtonAnuluj);
