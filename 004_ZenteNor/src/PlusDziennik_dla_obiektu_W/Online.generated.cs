@@ -322,7 +322,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 			ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
 			// The month number from the parent's parameter row is converted to its month name,
 			// which is shown in VE_Naz_m_ca.
-			ProgPlusiDaj_nazwe_miesiaca_nr.Run(parent.tableAMParAmorLink81.MIES, VE_Naz_m_ca.Nazwa_miesiaca, true);
+			ProgPlusiDaj_nazwe_miesiaca_nr.Run((int)parent.tableAMParAmorLink81.MIES, VE_Naz_m_ca.Nazwa_miesiaca, true);
 			VE_Naz_m_ca.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 			ProcessKeys(true);
 			VE_ST.Tak_Nie_P = parent.P_ST.Tak_Nie_P;
