@@ -215,7 +215,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 			PODGRUPA.eventUpdate_Tresc += BindControls;
 			KRST.eventUpdate_Tresc += BindControls;
 			NR_INWENTARZOWY.eventUpdate_Tresc += BindControls;
-			ezt += BindControls;
+			eventUpdate_vs_byla_nowa_strona += BindControls;
 			// Link rows change when the LoadTableRow methods read or reset them, and these
 			// subscriptions are what make those loads appear on the printout.
 			tableAMSZaklLink40.eventUpdate_Rok += BindControls;
@@ -229,8 +229,8 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 			tableAMSlDokLink54.eventUpdate_Rok += BindControls;
 			tableAMSlDokLink54.eventUpdate_SyDok += BindControls;
 			tableAMSlDokLink54.eventUpdate_SyOper += BindControls;
-			ezu += BindControls;
-			ezv += BindControls;
+			eventUpdate_v_wymus_NS += BindControls;
+			eventUpdate_v_Linia += BindControls;
 			// Running totals at each grouping level (KRST, subgroup, group, cost centre, plant,
 			// overall) rebind whenever any sum changes.
 			v_S_KRST_Wart_Przych.eventUpdate_S_Kwota += BindControls;
@@ -298,7 +298,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 			PODGRUPA.eventUpdate_Tresc -= BindControls;
 			KRST.eventUpdate_Tresc -= BindControls;
 			NR_INWENTARZOWY.eventUpdate_Tresc -= BindControls;
-			ezt -= BindControls;
+			eventUpdate_vs_byla_nowa_strona -= BindControls;
 			tableAMSZaklLink40.eventUpdate_Rok -= BindControls;
 			tableAMSZaklLink40.eventUpdate_SyZak -= BindControls;
 			tableAMSZaklLink40.eventUpdate_NaZak -= BindControls;
@@ -310,8 +310,8 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 			tableAMSlDokLink54.eventUpdate_Rok -= BindControls;
 			tableAMSlDokLink54.eventUpdate_SyDok -= BindControls;
 			tableAMSlDokLink54.eventUpdate_SyOper -= BindControls;
-			ezu -= BindControls;
-			ezv -= BindControls;
+			eventUpdate_v_wymus_NS -= BindControls;
+			eventUpdate_v_Linia -= BindControls;
 			v_S_KRST_Wart_Przych.eventUpdate_S_Kwota -= BindControls;
 			v_S_KRST_Umrz_Przych.eventUpdate_S_Kwota -= BindControls;
 			v_S_KRST_Wart_R.eventUpdate_S_Kwota -= BindControls;

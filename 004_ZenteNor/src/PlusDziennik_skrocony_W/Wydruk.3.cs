@@ -5,6 +5,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W {
 	using System.Linq;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
+	using static KMPRuntime.Flow.ClassRepository;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ProcNames = System.Collections.Generic.Dictionary<string, string>;
-using kmpout = KMP.OutputDebug;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;

@@ -8,14 +8,6 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 {
     public partial class Wydruk:Form
     {
-        Selekcja parent;
-        ProcessExecutionControl executionControl;
-         Opcje_wydruku TaskOpcje_wydruku=null;
-        private IPlusiNaglowek_wydruku_WYDRUK ProgPlusiNaglowek_wydruku_WYDRUK;
-        private IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
-        private IPlusStopka_wydruku_ZENREREX ProgPlusStopka_wydruku_ZENREREX;
-         Pocz_STRONY TaskPocz_STRONY=null;
-         Ogolem_KPGSZO TaskOgolem_KPGSZO=null;
         void RegisterFields()
         {
             reflect=new FieldStack(this,false);
