@@ -21,6 +21,10 @@ namespace ZenteNor.Tests.Part004
 
         public P_NaliczeniaTests()
         {
+            // An Esc taken by an earlier test must not count as this run's last key (it asks to stop).
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            KMPRuntime.Lang.Keyboard.KeyPut(System.Windows.Forms.Keys.Enter);
+            KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
             TableAMParAmor.SetSource(source);
             TableAMParAmor table = new TableAMParAmor();
             table.CreateTable();
