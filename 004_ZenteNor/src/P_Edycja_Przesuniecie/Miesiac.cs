@@ -5,7 +5,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using Model;
+	using RalsaDex;
 	using System;
 	using System.Data;
 	using ZenteNor;

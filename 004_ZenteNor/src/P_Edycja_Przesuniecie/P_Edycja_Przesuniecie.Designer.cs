@@ -5,11 +5,6 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 	public partial class P_Edycja_Przesuniecie: System.Windows.Forms.Form, ZenteNor.AllPrograms.IP_Edycja_Przesuniecie
 	{
 		/// <summary>
-		///  Required designer variable.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-
-		/// <summary>
 		///  Clean up any resources being used.
 		/// </summary>
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
@@ -23,35 +18,6 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 		}
 
 
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		public KMPRuntime.UI.TextEditor EditEmpty_Name_6;
-		public KMPRuntime.UI.TextEditor EdittableDokOper_KOP_NrFabr;
-		public KMPRuntime.UI.TextEditor EditEmpty_Name_7;
-		public KMPRuntime.UI.TextEditor EdittableDokOper_KOP_PartNrInw;
-		public KMPRuntime.UI.TextEditor EditEmpty_Name_8;
-		public KMPRuntime.UI.NumberEditor EdittableDokOper_KOP_IloCzSklad;
-		public KMPRuntime.UI.DateEditor EdittableDokOper_KOP_DzReal;
-		public KMPRuntime.UI.DateEditor EdittableDokOper_KOP_DzEksl;
-		public KMPRuntime.UI.TextEditor EditvNICDlaKomunikatu;
-		public KMPRuntime.UI.WideButton Button_;
-		public KMPRuntime.UI.WideButton Button__1;
-		public KMPRuntime.UI.WideButton Button__2;
-		public KMPRuntime.UI.WideButton Button__3;
-		public KMPRuntime.UI.WideButton Button__4;
-		public KMPRuntime.UI.WideButton Button__5;
-		public KMPRuntime.UI.WideButton Button__6;
-		public KMPRuntime.UI.WideButton Button__7;
-		public KMPRuntime.UI.WideButton Button__8;
-		public KMPRuntime.UI.WideButton Button__9;
-		public KMPRuntime.UI.WideButton ButtonF3_Usun;
-		public KMPRuntime.UI.WideButton ButtonF4_Wartosciodpisy;
-		public KMPRuntime.UI.WideButton ButtonF7_Opis;
-		public KMPRuntime.UI.WideButton ButtonEmpty_Name;
-		public KMPRuntime.UI.WideButton ButtonDruk_dokum_;
-		public KMPRuntime.UI.WideButton ButtonO_K_;
-		public KMPRuntime.UI.WideButton ButtonAnuluj;
-		public RalsaDex.TableDokOper_KOP tableDokOper_KOP;
-		public virtual string vNICDlaKomunikatu {get;set;}
 
 		private void EditEmpty_Name_6_Enter(object sender, System.EventArgs e) {
 			executionControl.CurrentControl = (System.Windows.Forms.Control)sender;

@@ -48,12 +48,12 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 					// The dirty flag is only set here, never cleared. Assigning an unchanged value
 					// leaves it untouched.
 					isDirty_PAR_Inny_Dok_ = true;
-					if (PAR_Inny_Dok_Changed != null)
+					if (eventUpdate_PAR_Inny_Dok_ != null)
 					{
 						// Raised only after the field and the dirty flag are updated, so a handler
 						// reading PAR_Inny_Dok_ sees the new value. The event arguments passed are
 						// null, so handlers must not read anything from them.
-						PAR_Inny_Dok_Changed.Invoke(this, null);
+						eventUpdate_PAR_Inny_Dok_.Invoke(this, null);
 					}
 				}
 			}
@@ -76,12 +76,12 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_KRST = value;
 					isDirty_v_jest_KRST = true;
-					if (v_jest_KRSTChanged != null)
+					if (eventUpdate_v_jest_KRST != null)
 					{
 						// The handler runs synchronously inside the setter. An exception thrown by
 						// a handler reaches whoever assigned the property, and by then the new
 						// value is already stored and marked dirty.
-						v_jest_KRSTChanged.Invoke(this, null);
+						eventUpdate_v_jest_KRST.Invoke(this, null);
 					}
 				}
 			}
@@ -112,9 +112,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_DSP = value;
 					isDirty_v_jest_DSP = true;
-					if (v_jest_DSPChanged != null)
+					if (eventUpdate_v_jest_DSP != null)
 					{
-						v_jest_DSPChanged.Invoke(this, null);
+						eventUpdate_v_jest_DSP.Invoke(this, null);
 					}
 				}
 			}
@@ -142,9 +142,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_KASTRA_uniq = value;
 					isDirty_v_jest_KASTRA_uniq = true;
-					if (v_jest_KASTRA_uniqChanged != null)
+					if (eventUpdate_v_jest_KASTRA_uniq != null)
 					{
-						v_jest_KASTRA_uniqChanged.Invoke(this, null);
+						eventUpdate_v_jest_KASTRA_uniq.Invoke(this, null);
 					}
 				}
 			}
@@ -174,9 +174,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_KASTRA_Nuniq = value;
 					isDirty_v_jest_KASTRA_Nuniq = true;
-					if (v_jest_KASTRA_NuniqChanged != null)
+					if (eventUpdate_v_jest_KASTRA_Nuniq != null)
 					{
-						v_jest_KASTRA_NuniqChanged.Invoke(this, null);
+						eventUpdate_v_jest_KASTRA_Nuniq.Invoke(this, null);
 					}
 				}
 			}
@@ -204,9 +204,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_wzor_z_KASTRA = value;
 					isDirty_v_wzor_z_KASTRA = true;
-					if (v_wzor_z_KASTRAChanged != null)
+					if (eventUpdate_v_wzor_z_KASTRA != null)
 					{
-						v_wzor_z_KASTRAChanged.Invoke(this, null);
+						eventUpdate_v_wzor_z_KASTRA.Invoke(this, null);
 					}
 				}
 			}
@@ -251,9 +251,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_zwor_KRST = value;
 					isDirty_v_zwor_KRST = true;
-					if (v_zwor_KRSTChanged != null)
+					if (eventUpdate_v_zwor_KRST != null)
 					{
-						v_zwor_KRSTChanged.Invoke(this, null);
+						eventUpdate_v_zwor_KRST.Invoke(this, null);
 					}
 				}
 			}
@@ -290,9 +290,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_ZAKLAD = value;
 					isDirty_v_jest_ZAKLAD = true;
-					if (v_jest_ZAKLADChanged != null)
+					if (eventUpdate_v_jest_ZAKLAD != null)
 					{
-						v_jest_ZAKLADChanged.Invoke(this, null);
+						eventUpdate_v_jest_ZAKLAD.Invoke(this, null);
 					}
 				}
 			}
@@ -320,9 +320,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_STANOWISKO = value;
 					isDirty_v_jest_STANOWISKO = true;
-					if (v_jest_STANOWISKOChanged != null)
+					if (eventUpdate_v_jest_STANOWISKO != null)
 					{
-						v_jest_STANOWISKOChanged.Invoke(this, null);
+						eventUpdate_v_jest_STANOWISKO.Invoke(this, null);
 					}
 				}
 			}
@@ -350,9 +350,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_MATER_ODPOW = value;
 					isDirty_v_jest_MATER_ODPOW = true;
-					if (v_jest_MATER_ODPOWChanged != null)
+					if (eventUpdate_v_jest_MATER_ODPOW != null)
 					{
-						v_jest_MATER_ODPOWChanged.Invoke(this, null);
+						eventUpdate_v_jest_MATER_ODPOW.Invoke(this, null);
 					}
 				}
 			}
@@ -380,9 +380,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_2_ZAKLAD = value;
 					isDirty_v_jest_2_ZAKLAD = true;
-					if (v_jest_2_ZAKLADChanged != null)
+					if (eventUpdate_v_jest_2_ZAKLAD != null)
 					{
-						v_jest_2_ZAKLADChanged.Invoke(this, null);
+						eventUpdate_v_jest_2_ZAKLAD.Invoke(this, null);
 					}
 				}
 			}
@@ -410,9 +410,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_tylko_1_SyMod_Do = value;
 					isDirty_v_tylko_1_SyMod_Do = true;
-					if (v_tylko_1_SyMod_DoChanged != null)
+					if (eventUpdate_v_tylko_1_SyMod_Do != null)
 					{
-						v_tylko_1_SyMod_DoChanged.Invoke(this, null);
+						eventUpdate_v_tylko_1_SyMod_Do.Invoke(this, null);
 					}
 				}
 			}
@@ -440,9 +440,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_2_STANOWISKO = value;
 					isDirty_v_jest_2_STANOWISKO = true;
-					if (v_jest_2_STANOWISKOChanged != null)
+					if (eventUpdate_v_jest_2_STANOWISKO != null)
 					{
-						v_jest_2_STANOWISKOChanged.Invoke(this, null);
+						eventUpdate_v_jest_2_STANOWISKO.Invoke(this, null);
 					}
 				}
 			}
@@ -470,9 +470,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_jest_2_MATER_ODPOW = value;
 					isDirty_v_jest_2_MATER_ODPOW = true;
-					if (v_jest_2_MATER_ODPOWChanged != null)
+					if (eventUpdate_v_jest_2_MATER_ODPOW != null)
 					{
-						v_jest_2_MATER_ODPOWChanged.Invoke(this, null);
+						eventUpdate_v_jest_2_MATER_ODPOW.Invoke(this, null);
 					}
 				}
 			}
@@ -500,9 +500,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_v_blad_PART = value;
 					isDirty_v_blad_PART = true;
-					if (v_blad_PARTChanged != null)
+					if (eventUpdate_v_blad_PART != null)
 					{
-						v_blad_PARTChanged.Invoke(this, null);
+						eventUpdate_v_blad_PART.Invoke(this, null);
 					}
 				}
 			}
@@ -539,9 +539,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 					// state.
 					field_vs_zapisz = value;
 					isDirty_vs_zapisz = true;
-					if (vs_zapiszChanged != null)
+					if (eventUpdate_vs_zapisz != null)
 					{
-						vs_zapiszChanged.Invoke(this, null);
+						eventUpdate_vs_zapisz.Invoke(this, null);
 					}
 				}
 			}
@@ -569,9 +569,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_usun = value;
 					isDirty_vs_usun = true;
-					if (vs_usunChanged != null)
+					if (eventUpdate_vs_usun != null)
 					{
-						vs_usunChanged.Invoke(this, null);
+						eventUpdate_vs_usun.Invoke(this, null);
 					}
 				}
 			}
@@ -599,9 +599,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_jeden_zaklad = value;
 					isDirty_vs_jeden_zaklad = true;
-					if (vs_jeden_zakladChanged != null)
+					if (eventUpdate_vs_jeden_zaklad != null)
 					{
-						vs_jeden_zakladChanged.Invoke(this, null);
+						eventUpdate_vs_jeden_zaklad.Invoke(this, null);
 					}
 				}
 			}
@@ -629,9 +629,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_jedno_1stanowisko = value;
 					isDirty_vs_jedno_1stanowisko = true;
-					if (vs_jedno_1stanowiskoChanged != null)
+					if (eventUpdate_vs_jedno_1stanowisko != null)
 					{
-						vs_jedno_1stanowiskoChanged.Invoke(this, null);
+						eventUpdate_vs_jedno_1stanowisko.Invoke(this, null);
 					}
 				}
 			}
@@ -659,9 +659,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_jedno_2stanowisko = value;
 					isDirty_vs_jedno_2stanowisko = true;
-					if (vs_jedno_2stanowiskoChanged != null)
+					if (eventUpdate_vs_jedno_2stanowisko != null)
 					{
-						vs_jedno_2stanowiskoChanged.Invoke(this, null);
+						eventUpdate_vs_jedno_2stanowisko.Invoke(this, null);
 					}
 				}
 			}
@@ -689,9 +689,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_bylo_czytanie = value;
 					isDirty_vs_bylo_czytanie = true;
-					if (vs_bylo_czytanieChanged != null)
+					if (eventUpdate_vs_bylo_czytanie != null)
 					{
-						vs_bylo_czytanieChanged.Invoke(this, null);
+						eventUpdate_vs_bylo_czytanie.Invoke(this, null);
 					}
 				}
 			}
@@ -721,9 +721,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 					// own dirty state.
 					field_vs_zablokowany = value;
 					isDirty_vs_zablokowany = true;
-					if (vs_zablokowanyChanged != null)
+					if (eventUpdate_vs_zablokowany != null)
 					{
-						vs_zablokowanyChanged.Invoke(this, null);
+						eventUpdate_vs_zablokowany.Invoke(this, null);
 					}
 				}
 			}
@@ -751,9 +751,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_jest_rek_KASTRA = value;
 					isDirty_vs_jest_rek_KASTRA = true;
-					if (vs_jest_rek_KASTRAChanged != null)
+					if (eventUpdate_vs_jest_rek_KASTRA != null)
 					{
-						vs_jest_rek_KASTRAChanged.Invoke(this, null);
+						eventUpdate_vs_jest_rek_KASTRA.Invoke(this, null);
 					}
 				}
 			}
@@ -781,9 +781,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_ale_rozchodowany = value;
 					isDirty_vs_ale_rozchodowany = true;
-					if (vs_ale_rozchodowanyChanged != null)
+					if (eventUpdate_vs_ale_rozchodowany != null)
 					{
-						vs_ale_rozchodowanyChanged.Invoke(this, null);
+						eventUpdate_vs_ale_rozchodowany.Invoke(this, null);
 					}
 				}
 			}
@@ -819,9 +819,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_vs_ale_ma_dokumenty = value;
 					isDirty_vs_ale_ma_dokumenty = true;
-					if (vs_ale_ma_dokumentyChanged != null)
+					if (eventUpdate_vs_ale_ma_dokumenty != null)
 					{
-						vs_ale_ma_dokumentyChanged.Invoke(this, null);
+						eventUpdate_vs_ale_ma_dokumenty.Invoke(this, null);
 					}
 				}
 			}
@@ -867,9 +867,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_KL_F3_Usun = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXX");
 					isDirty_KL_F3_Usun = true;
-					if (KL_F3_UsunChanged != null)
+					if (eventUpdate_KL_F3_Usun != null)
 					{
-						KL_F3_UsunChanged.Invoke(this, null);
+						eventUpdate_KL_F3_Usun.Invoke(this, null);
 					}
 				}
 			}
@@ -893,9 +893,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_KL_F4_WartosciOdpis = KMPRuntime.Lang.Language.ZeroStr(value, format_KL_F4_WartosciOdpis);
 					isDirty_KL_F4_WartosciOdpis = true;
-					if (KL_F4_WartosciOdpisChanged != null)
+					if (eventUpdate_KL_F4_WartosciOdpis != null)
 					{
-						KL_F4_WartosciOdpisChanged.Invoke(this, null);
+						eventUpdate_KL_F4_WartosciOdpis.Invoke(this, null);
 					}
 				}
 			}
@@ -913,14 +913,14 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			set
 			{
 				// Same normalise-then-compare rule as KL_F3_Usun. Re-entering text that normalises
-				// to the stored value raises no KL_F6Changed.
+				// to the stored value raises no eventUpdate_KL_F6.
 				if (field_KL_F6 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXX"))
 				{
 					field_KL_F6 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXX");
 					isDirty_KL_F6 = true;
-					if (KL_F6Changed != null)
+					if (eventUpdate_KL_F6 != null)
 					{
-						KL_F6Changed.Invoke(this, null);
+						eventUpdate_KL_F6.Invoke(this, null);
 					}
 				}
 			}
