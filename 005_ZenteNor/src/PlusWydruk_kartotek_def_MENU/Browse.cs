@@ -47,7 +47,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         public DopiszMod_ TaskDopiszMod_ = null;
         public Usun TaskUsun = null;
         public TAB TaskTAB = null;
-        private System.Windows.Forms.IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
         public KMPRuntime.UI.WideLabel LabelDefinicje_wydrukow_informacji_o_obiekcie;
         private ZenteNor.PlusWydruk_kartotek_def_MENU.BrowseTable_5 TableBrowse;
         public KMPRuntime.UI.WideButton Button_11;

@@ -17,7 +17,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            gl += BindControls;
+            eventUpdate_PAR_Modyfikacja += BindControls;
             VE_Opcja.eventUpdate_Operator += BindControls;
             VE_Nazwa.eventUpdate_Nazwa += BindControls;
             VE_Domyslny.eventUpdate_Tak_Nie_P += BindControls;
@@ -60,7 +60,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
             VE_Notatnik.eventUpdate_Tak_Nie_P += BindControls;
             VE_Opis_pojazdu.eventUpdate_Tak_Nie_P += BindControls;
             VE_Opis_ubezpiecz_.eventUpdate_Tak_Nie_P += BindControls;
-            gm += BindControls;
+            eventUpdate_vOK += BindControls;
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
         /// </summary>
         private void UnregisterUpdateHandlers()
         {
-            gl -= BindControls;
+            eventUpdate_PAR_Modyfikacja -= BindControls;
             VE_Opcja.eventUpdate_Operator -= BindControls;
             VE_Nazwa.eventUpdate_Nazwa -= BindControls;
             VE_Domyslny.eventUpdate_Tak_Nie_P -= BindControls;
@@ -112,7 +112,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
             VE_Notatnik.eventUpdate_Tak_Nie_P -= BindControls;
             VE_Opis_pojazdu.eventUpdate_Tak_Nie_P -= BindControls;
             VE_Opis_ubezpiecz_.eventUpdate_Tak_Nie_P -= BindControls;
-            gm -= BindControls;
+            eventUpdate_vOK -= BindControls;
         }
 
         /// <summary>
