@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Params;
 using KMPRuntime.Flow;
 using ZenteNor;
 using ZenteNor.P_Wycof_dokumentow_PR_MENU;
@@ -53,7 +51,6 @@ using ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W;
 using ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W;
 using ZenteNor.PlusInformacje_o_obiekcie_W;
 using ZenteNor.PlusWydruk_kartotek_def_MENU;
-using AMor.P_Start_naliczenia;
 using ZenteNor.P_Analitytczn_zest_obr_i_stan_1;
 using ZenteNor.Synt_grup_zest_obr_i_stanHF;
 using ZenteNor.PlusWydruk_nowy_Odzyskany;
@@ -115,14 +112,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Przek_dokumentow_ZM_ODP_MEN.P_Przek_dokumentow_ZM_ODP_MEN.Provide().Run();
+			ZenteNor.P_Przek_dokumentow_ZM_ODP_MEN.P_Przek_dokumentow_ZM_ODP_MEN.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryDokumenty_Wycofanie_dokumentow_zmiany_odp__Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Wycof_dokumentow_ZM_ODPMEN.P_Wycof_dokumentow_ZM_ODPMEN.Provide().Run();
+			ZenteNor.P_Wycof_dokumentow_ZM_ODPMEN.P_Wycof_dokumentow_ZM_ODPMEN.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryDokumenty_Przegladanie_dokumentow_Click(object sender, EventArgs e)
@@ -199,7 +196,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Wycofanie_MPK_z_FK_MENU.P_Wycofanie_MPK_z_FK_MENU.Provide().Run();
+			ZenteNor.P_Wycofanie_MPK_z_FK_MENU.P_Wycofanie_MPK_z_FK_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_podstawowe_Zaklady_Click(object sender, EventArgs e)
@@ -220,14 +217,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Mater_odpowiedzialni.P_Mater_odpowiedzialni.Provide().Run();
+			ZenteNor.P_Mater_odpowiedzialni.P_Mater_odpowiedzialni.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_podstawowe_Dostawcy_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Dostawcy.P_Dostawcy.Provide().Run();
+			ZenteNor.P_Dostawcy.P_Dostawcy.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_podstawowe_Dokumenty_zrodlowe_Click(object sender, EventArgs e)
@@ -309,7 +306,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.KontaMPK.KontaMPK.Provide().Run();
+			ZenteNor.KontaMPK.KontaMPK.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_WNP_Rodzaje_WNP_Click(object sender, EventArgs e)
@@ -334,7 +331,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.XTPKOpis_wybor_konta.XTPKOpis_wybor_konta.Provide().Run();
+			ZenteNor.XTPKOpis_wybor_konta.XTPKOpis_wybor_konta.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -345,7 +342,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.KontaMPK.KontaMPK.Provide().Run();
+			ZenteNor.KontaMPK.KontaMPK.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_GUS_Grupy_Click(object sender, EventArgs e)
@@ -366,14 +363,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusSKRST.PlusSKRST.Provide().Run();
+			ZenteNor.PlusSKRST.PlusSKRST.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_GUS_Dalsze_szczeble_podzialu_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusSDSP.PlusSDSP.Provide().Run();
+			ZenteNor.PlusSDSP.PlusSDSP.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -391,7 +388,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusPrzegladarki_MENU.PlusPrzegladarki_MENU.Provide().Run();
+			ZenteNor.PlusPrzegladarki_MENU.PlusPrzegladarki_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -409,7 +406,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusHistoria_przesuniec_W.PlusHistoria_przesuniec_W.Provide().Run();
+			ZenteNor.PlusHistoria_przesuniec_W.PlusHistoria_przesuniec_W.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Dziennik_Dziennik_dla_obiekow_Click(object sender, EventArgs e)
@@ -430,7 +427,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Syntet_grup_zest_obr_i_stan.P_Syntet_grup_zest_obr_i_stan.Provide().Run();
+			ZenteNor.P_Syntet_grup_zest_obr_i_stan.P_Syntet_grup_zest_obr_i_stan.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -442,14 +439,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Syntet_grup_zest_obr_i_stan_1.P_Syntet_grup_zest_obr_i_stan_1.Provide().Run();
+			ZenteNor.P_Syntet_grup_zest_obr_i_stan_1.P_Syntet_grup_zest_obr_i_stan_1.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Obroty_i_stany_Obroty_i_stany_Syntetycznie_podmiotowo_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusSyntet_podm_zest_obr_i_stan.PlusSyntet_podm_zest_obr_i_stan.Provide().Run();
+			ZenteNor.PlusSyntet_podm_zest_obr_i_stan.PlusSyntet_podm_zest_obr_i_stan.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -502,7 +499,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusWydruk_kartotek_def_MENU.PlusWydruk_kartotek_def_MENU.Provide().Run();
+			ZenteNor.PlusWydruk_kartotek_def_MENU.PlusWydruk_kartotek_def_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -640,7 +637,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Syntet_grup_zest_obr_i_stan_1.P_Syntet_grup_zest_obr_i_stan_1.Provide().Run();
+			ZenteNor.P_Syntet_grup_zest_obr_i_stan_1.P_Syntet_grup_zest_obr_i_stan_1.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -661,7 +658,7 @@ namespace ZenteNor.App
 			handlers.SetInvokedMenuItem(sender);
 			// The module here is reached by its full name. Its namespace is not among the using
 			// directives at the top of the file.
-			ZenteNor.P_Wykaz_obiekt_do_analiz_rob_.P_Wykaz_obiekt_do_analiz_rob_.Provide().Run();
+			ZenteNor.P_Wykaz_obiekt_do_analiz_rob_.P_Wykaz_obiekt_do_analiz_rob_.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Sprawozdawczosc_F_03_Click(object sender, EventArgs e)
@@ -694,21 +691,21 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.Naliczenie_Odpisow_Menu.Naliczenie_Odpisow_Menu.Provide().Run();
+			ZenteNor.Naliczenie_Odpisow_Menu.Naliczenie_Odpisow_Menu.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryOdpisy_Wydruk_polecen_ksiegowania_odpisow_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX.P_Bravedor_ksg_odpis_amortBELNOREX.Provide().Run();
+			ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX.P_Bravedor_ksg_odpis_amortBELNOREX.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryOdpisy_Przekazanie_odpisow_do_FK_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU.Provide().Run();
+			ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -719,7 +716,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.WycofanieOdpisow_z_FK_MENU.WycofanieOdpisow_z_FK_MENU.Provide().Run();
+			ZenteNor.WycofanieOdpisow_z_FK_MENU.WycofanieOdpisow_z_FK_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -762,7 +759,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusNaglowek_arkusza_MENU.PlusNaglowek_arkusza_MENU.Provide().Run();
+			ZenteNor.PlusNaglowek_arkusza_MENU.PlusNaglowek_arkusza_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 	}

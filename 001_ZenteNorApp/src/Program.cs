@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Configuration;
-using KMPRuntime.Flow.Core;
-using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Flow.Procedures;
-using KMPRuntime.Flow.Sql;
+using static KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using KMPRuntime.Win;
 using ZenteNor.Const;
 
 namespace ZenteNor.App
