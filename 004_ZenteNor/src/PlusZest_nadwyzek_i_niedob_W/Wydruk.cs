@@ -575,7 +575,7 @@ public class Wydruk: Form {
   	/// The parent is stored for the many parent and parent.parent reads. Provide is the factory
   	/// that calls this constructor.
   	/// </summary>
-  	public Wydruk(PlusZest_nadwyzek_i_niedob_W.Selekcja parentControl) {
+  	public Wydruk(Selekcja parentControl) {
         InitializeComponent();
         parent = parentControl;
         RegisterFields();
@@ -615,7 +615,7 @@ public class Wydruk: Form {
     private void Update_SyZakTableROB_WydrukInw(object sender, EventArgs e) {
         // The plant key is filled only for keys C and D. Under A and B it stays 0, so the plant
         // opener runs only on row 0.
-        vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (long)(0);
+        vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
         BindControls();
     }
     private void Update_SyStanTableROB_WydrukInw(object sender, EventArgs e) {
@@ -1009,7 +1009,7 @@ public class Wydruk: Form {
         tableAMStanKoszLink29.ResetDirty();
         tableDalrafenInwLink81.ResetDirty();
     }
-  	public static Wydruk Provide(PlusZest_nadwyzek_i_niedob_W.Selekcja parentControl) {
+  	public static Wydruk Provide(Selekcja parentControl) {
         return new Wydruk(parentControl);
     }
   	/// <summary>
@@ -1495,7 +1495,7 @@ public class Wydruk: Form {
             tableROB_WydrukInw.ReadIloscSp(rowData);
             tableROB_WydrukInw.ReadUwagi(rowData);
             tableROB_WydrukInw.ReadUwagi2(rowData);
-            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (long)(0);
+            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
             vs_StanKoszt = Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyStan.Konto_anal_) : (long)(0);
             vs_Grupa = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(Numbers.div(tableROB_WydrukInw.KRST.KRST - tableROB_WydrukInw.KRST.KRST % 100, 100)) : (long)(0);
             vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
@@ -1602,7 +1602,7 @@ public class Wydruk: Form {
             tableROB_WydrukInw.IloscSp = (int)(0);
             tableROB_WydrukInw.Uwagi = "";
             tableROB_WydrukInw.Uwagi2 = "";
-            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (long)(0);
+            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
             vs_StanKoszt = Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyStan.Konto_anal_) : (long)(0);
             vs_Grupa = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(Numbers.div(tableROB_WydrukInw.KRST.KRST - tableROB_WydrukInw.KRST.KRST % 100, 100)) : (long)(0);
             vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);

@@ -50,6 +50,14 @@ namespace KMPRuntime.Report
         }
 
         /// <summary>
+        /// The same with the values given one by one ("Append(typeof(Form), Language.Str(a, ..), ..)").
+        /// </summary>
+        public void Append(Type formType, params object[] data)
+        {
+            Append(formType, data, null, null);
+        }
+
+        /// <summary>
         /// Writes the text collected so far to the file, each line ended by CR LF.
         /// </summary>
         public void Generate()

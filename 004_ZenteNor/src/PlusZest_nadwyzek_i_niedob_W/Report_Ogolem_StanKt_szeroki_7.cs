@@ -1,0 +1,60 @@
+namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
+{
+  using KMPRuntime.Lang;
+  using KMPRuntime.Report;
+
+  /// <summary>
+  /// The totals of a cost centre in a frame: its code and name, shortages on the first line, surpluses on the second.
+  /// </summary>
+  public class Report_Ogolem_StanKt_szeroki_7 : TextOutputForm
+  {
+    private Ogolem parent;
+
+    public Report_Ogolem_StanKt_szeroki_7() : base()
+    {
+    }
+
+    public Report_Ogolem_StanKt_szeroki_7(Ogolem parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 4 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      object[] d = (object[])record.Data;
+      TextField(0, 0, 219, 1, @"|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
+      TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
+      TextField(16, 1, 11, 1, @"S T A N .");
+      TextField(29, 1, 7, 1, (string)d[0], HorizontalAlign.Right);
+      TextField(38, 1, 30, 1, (string)d[1]);
+      TextField(77, 1, 4, 1, @"Nied");
+      TextField(82, 1, 5, 1, (string)d[2], HorizontalAlign.Right);
+      TextField(88, 1, 15, 1, (string)d[3], HorizontalAlign.Right);
+      TextField(104, 1, 15, 1, (string)d[4], HorizontalAlign.Right);
+      TextField(77, 2, 4, 1, @"Nadw");
+      TextField(82, 2, 5, 1, (string)d[5], HorizontalAlign.Right);
+      TextField(88, 2, 15, 1, (string)d[6], HorizontalAlign.Right);
+      TextField(104, 2, 15, 1, (string)d[7], HorizontalAlign.Right);
+      TextField(218, 1, 1, 1, @"|");
+      TextField(0, 2, 1, 1, @"|");
+      TextField(218, 2, 1, 1, @"|");
+      TextField(0, 3, 219, 1, @"|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
+    }
+
+    public override void Read()
+    {
+      parent.parent.tableAMStanKoszLink29.NaStan = Language.ValStr(TextRead(38, 1, 30, 1), parent.parent.tableAMStanKoszLink29.FormatNaStan);
+      parent.parent.v_S_Ilosc_Nie_Stan_String = TextRead(82, 1, 5, 1);
+      parent.parent.v_S_WP_Nie_Stan.S_Kwota_String = TextRead(88, 1, 15, 1);
+      parent.parent.v_S_Um_Nie_Stan.S_Kwota_String = TextRead(104, 1, 15, 1);
+      parent.parent.v_S_Ilosc_Nad_Stan_String = TextRead(82, 2, 5, 1);
+      parent.parent.v_S_WP_Nad_Stan.S_Kwota_String = TextRead(88, 2, 15, 1);
+      parent.parent.v_S_Um_Nad_Stan.S_Kwota_String = TextRead(104, 2, 15, 1);
+    }
+  }
+}
