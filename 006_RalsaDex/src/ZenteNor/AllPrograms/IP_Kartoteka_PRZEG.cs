@@ -20,7 +20,7 @@ namespace ZenteNor.AllPrograms
 		void Run(string ParamP_Baza, string ParamP_Ident);
 
 		void Run(string ParamP_Baza, string ParamP_Ident, int? ParamP_Rok, int? ParamP_Mc, int? ParamRET_KRST,
-			string ParamRET_NrInw, bool? ParamP_Czy_slownik);
+			string ParamRET_NrInw, bool? ParamP_Czy_slownik = null);
 
 		void Terminate();
 

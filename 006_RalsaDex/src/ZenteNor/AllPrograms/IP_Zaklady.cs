@@ -42,7 +42,7 @@ namespace ZenteNor.AllPrograms
     /// Passing null leaves the matching parameter unset; all three are nullable so that they can be
     /// given selectively.
     /// </summary>
-    void Run(int? ParamPAR_Rok, int? ParamRET_Symbol, bool? ParamP_Czy_slownik);
+    void Run(int? ParamPAR_Rok, int? ParamRET_Symbol, bool? ParamP_Czy_slownik = null);
 
     void Terminate();
 

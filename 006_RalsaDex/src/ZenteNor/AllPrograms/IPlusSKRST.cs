@@ -14,7 +14,7 @@ namespace ZenteNor.AllPrograms
 
 		void Run(int? ParamPAR_Rok);
 
-		void Run(int? ParamPAR_Rok, int? ParamRET_SKRST, bool? ParamP_Slownik);
+		void Run(int? ParamPAR_Rok, int? ParamRET_SKRST, bool? ParamP_Slownik = null);
 
 		void Run(int? ParamPAR_Rok, int? ParamRET_SKRST, bool? ParamP_Slownik, bool? ParamP_Range, int? ParamP_Range_od,
 			int? ParamP_Range_do);

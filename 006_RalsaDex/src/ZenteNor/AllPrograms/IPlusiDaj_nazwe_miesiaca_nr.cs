@@ -9,7 +9,7 @@ namespace ZenteNor.AllPrograms
     {
         int P_Numer_miesiaca { get; set; }
         DataNazwa_miesiaca RET_nazwa { get; }
-        void Run(int? ParamP_Numer_miesiaca, string ParamRET_nazwa, bool? ParamP_Czy_centrowac_);
+        void Run(int? ParamP_Numer_miesiaca, string ParamRET_nazwa, bool? ParamP_Czy_centrowac_ = null);
         void Terminate();
         void CloseForm();
         bool ProcessKeys(bool sendKeyBack);
