@@ -9,99 +9,6 @@ namespace ZenteNor.PlusDokOper_WYDR
 {
 	public partial class Online : Form
 	{
-		#region Designer variables
-
-		/// <summary>
-		/// Disabled and not a tab stop, so these two show the current period read-only. The month
-		/// range is 0–99 and the year range is 0–9999.
-		/// </summary>
-		NumberEditor Editparent_tableAMParAmorLink79_MIES;
-		NumberEditor Editparent_tableAMParAmorLink79_ROK;
-		WideLabel LabelAktualny_okres_obrotowy;
-		WideLabel Labelr_;
-		WideLabel LabelWyszczegolnienie;
-		WideLabel Labelod;
-		WideLabel Labeldo;
-		NumberEditor EditqMcOD_Miesiac;
-		NumberEditor EditqRokOD_Rok;
-		NumberEditor EditqMcDO_Miesiac;
-		NumberEditor EditqRokDO_Rok;
-		WideLabel LabelOkres_obrotowy;
-		WideLabel LabelEmpty_Name;
-		WideLabel LabelEmpty_Name_1;
-		WideLabel LabelZaklad;
-		NumberEditor EditqZakOD_SY_zakladu_Z;
-		NumberEditor EditqZakDO_SY_zakladu_Z;
-		WideLabel LabelSymbol_KRT;
-		NumberEditor EditqKRSTOD_KRST;
-		NumberEditor EditqKRSTDO_KRST;
-		WideLabel LabelNumer_inwentarzowy;
-		TextEditor EditqNrInwOD_S_Indeks;
-		TextEditor EditqNrInwDO_S_Indeks;
-		WideLabel LabelRodzaj_majtku;
-		TextEditor EditqRodzMajOD_SySlownik;
-		TextEditor EditqRodzMajDO_SySlownik;
-		WideLabel LabelSposb_gosp_wykorz_;
-		TextEditor EditqSGWOD_SySlownik;
-		TextEditor EditqSGWDO_SySlownik;
-		WideLabel LabelRodzaj_dzialalnosci;
-		TextEditor EditqRodzDzOD_SySlownik;
-		TextEditor EditqRodzDzDO_SySlownik;
-		WideLabel LabelTyp_obiektu;
-		TextEditor EditqTypOD_SySlownik;
-		TextEditor EditqTypDO_SySlownik;
-		WideLabel LabelPrzyjete_do_ekspl_;
-		DateEditor EditqDzOD_Data;
-		DateEditor EditqDzDO_Data;
-		WideLabel LabelSymbol_dokumentu;
-		TextEditor EditqSymbDokOD_SY_dokumentu_Z;
-		TextEditor EditqSymbDokDO_SY_dokumentu_Z;
-		WideLabel LabelNr_dokumentu;
-		NumberEditor EditqNrDokOD;
-		NumberEditor EditqNrDokDO;
-		MultiRadioButton RadioPanelVE_Porzadek;
-		ExtendedCheckBox CheckBoxVE_ST_Tak_Nie_P;
-		ExtendedCheckBox CheckBoxVE_WNP_Tak_Nie_P;
-		/// <summary>
-		/// The "..." buttons all have TabStop false, so Tab moves between the range editors and
-		/// skips these buttons.
-		/// </summary>
-		Button Button_;
-		Button Button__1;
-		ExtendedCheckBox CheckBoxVE_Naglowki_Tak_Nie_P;
-		Button Button__2;
-		Button Button__3;
-		ExtendedCheckBox CheckBoxVE_MilaroCalk_Tak_Nie_P;
-		Button Button__4;
-		Button Button__5;
-		ExtendedCheckBox CheckBoxVE_MilaroCzesc_Tak_Nie_P;
-		Button Button__6;
-		Button Button__7;
-		ExtendedCheckBox CheckBoxVE_RozchCalk_Tak_Nie_P;
-		Button Button__8;
-		Button Button__9;
-		ExtendedCheckBox CheckBoxVE_RozchCz_Tak_Nie_P;
-		Button Button__10;
-		Button Button__11;
-		ExtendedCheckBox CheckBoxVE_Przesuniecia_Tak_Nie_P;
-		Button Button__12;
-		Button Button__13;
-		ExtendedCheckBox CheckBoxVE_DoTekstu_Tak_Nie_P;
-		Button Button__14;
-		Button Button__15;
-		Button ButtonO_K_;
-		Button ButtonAnuluj;
-		Button Button__16;
-		Button Button__17;
-		/// <summary>
-		/// Both cursor-park controls sit at (-500, -500), off the visible client area.
-		/// recordFinalizeControl has TabIndex 75, above every input and the O.K. button (72), so
-		/// tabbing past the last field lands here and raises its Enter handler. recordInitControl
-		/// has TabIndex 0 and no handler attached.
-		/// </summary>
-		CursorParkControl recordFinalizeControl;
-		CursorParkControl recordInitControl;
-		#endregion
 
 		#region Form instance variables
 
@@ -117,26 +24,6 @@ namespace ZenteNor.PlusDokOper_WYDR
 		/// </summary>
 		public new System.Drawing.Icon? Icon { get { return _Icon; } set { base.Icon = _Icon = value; } }
 
-		#region Variables
-
-		/// <summary>
-		/// Declared with null! and never assigned here, so each must be set before any handler
-		/// reads it.
-		/// </summary>
-		private Operator _Operator = null!;
-		private int _WindowNumber;
-		private AMOperator _AMOperator = null!;
-		private OleDbConnection _CurrentConnection = null!;
-		private bool _IsFilterPerformed;
-		private AMParam _AMParVE_Wydruk = null!;
-		private RecordStatus _wydrVEStatus = null!;
-		private RecordStatus _wydrPOStatus = null!;
-		private WydrVEBuf _buf_wydrVE = null!;
-		private WydrPOBuf _buf_wydrPO = null!;
-		private AMOperator _amoVE_Wydruk = null!;
-		private string _adVE_Wydruk = null!;
-
-		#endregion
 
 		#region Windows Form Designer generated code
 

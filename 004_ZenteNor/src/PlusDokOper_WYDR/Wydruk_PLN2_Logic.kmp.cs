@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 
 namespace ZenteNor.PlusDokOper_WYDR {
     public partial class Wydruk_ : System.Windows.Forms.Form {

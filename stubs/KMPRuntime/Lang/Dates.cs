@@ -18,7 +18,7 @@ namespace KMPRuntime.Lang
             return date == InitialDate ? 0 : date.Day;
         }
 
-        public static string DateToString(DateTime date, string format)
+        public static string DateToString(this DateTime date, string format)
         {
             return Language.Str(date, format);
         }
