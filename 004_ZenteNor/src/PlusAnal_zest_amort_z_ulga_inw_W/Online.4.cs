@@ -10,24 +10,6 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 	public partial class Online : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Returns the shared record that the checkbox handlers write to.
-		/// </summary>
-		public virtual RalsaDex.DataTak_Nie_P VE_Tylko_NKUP
-		{
-			get { return OnlineVar.gridVE_Tylko_NKUP; }
-		}
-		
-		public virtual RalsaDex.DataTak_Nie_P VE_Calk_umorz
-		{
-			get { return OnlineVar.gridVE_Calk_umorz; }
-		}
-		
-		public virtual RalsaDex.DataTak_Nie_P VE_Rozchodowane
-		{
-			get { return OnlineVar.gridVE_Rozchodowane; }
-		}
-		
-		/// <summary>
 		/// The status hint is set only when focus actually moves to another control, so re-entering
 		/// the same control leaves the message alone.
 		/// </summary>

@@ -75,12 +75,12 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			tableAMNKaSTra.eventUpdate_AmPodKorRR += new EventHandler(this.Update_AmPodKorRRTableAMNKaSTra);
 			tableAMNKaSTra.eventUpdate_AmPodKorMM += new EventHandler(this.Update_AmPodKorMMTableAMNKaSTra);
 			vs_Zaklad.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-			// Events raised by the form itself also rebind, so raising iwa to iwd, or iwe and iwf
+			// Events raised by the form itself also rebind, so raising changed_vs_StanKoszt to changed_vs_KRST, or changed_vs_wydrukowano and changed_v_jest_w_opcji
 			// below, calls BindControls.
-			this.iwa += new EventHandler(BindControls);
-			this.iwb += new EventHandler(BindControls);
-			this.iwc += new EventHandler(BindControls);
-			this.iwd += new EventHandler(BindControls);
+			this.changed_vs_StanKoszt += new EventHandler(BindControls);
+			this.changed_vs_Grupa += new EventHandler(BindControls);
+			this.changed_vs_PodGrp += new EventHandler(BindControls);
+			this.changed_vs_KRST += new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_Rok += new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_SyZak += new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_NaZak += new EventHandler(BindControls);
@@ -143,8 +143,8 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			v_S_NKUP_Zak.eventUpdate_S_Kwota += new EventHandler(BindControls);
 			v_S_SKUP_Przed.eventUpdate_S_Kwota += new EventHandler(BindControls);
 			v_S_NKUP_Przed.eventUpdate_S_Kwota += new EventHandler(BindControls);
-			this.iwe += new EventHandler(BindControls);
-			this.iwf += new EventHandler(BindControls);
+			this.changed_vs_wydrukowano += new EventHandler(BindControls);
+			this.changed_v_jest_w_opcji += new EventHandler(BindControls);
 			// These two subscribe on objects reached through tableROB_OpcjeLink138 at the moment
 			// of the call. If KRST or NrInw is later replaced by another object, the unregister
 			// call reaches the new object and the old one keeps its handler.
@@ -217,10 +217,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			tableAMNKaSTra.eventUpdate_AmPodKorRR -= new EventHandler(this.Update_AmPodKorRRTableAMNKaSTra);
 			tableAMNKaSTra.eventUpdate_AmPodKorMM -= new EventHandler(this.Update_AmPodKorMMTableAMNKaSTra);
 			vs_Zaklad.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
-			this.iwa -= new EventHandler(BindControls);
-			this.iwb -= new EventHandler(BindControls);
-			this.iwc -= new EventHandler(BindControls);
-			this.iwd -= new EventHandler(BindControls);
+			this.changed_vs_StanKoszt -= new EventHandler(BindControls);
+			this.changed_vs_Grupa -= new EventHandler(BindControls);
+			this.changed_vs_PodGrp -= new EventHandler(BindControls);
+			this.changed_vs_KRST -= new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_Rok -= new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_SyZak -= new EventHandler(BindControls);
 			tableAMSZaklLink58.eventUpdate_NaZak -= new EventHandler(BindControls);
@@ -281,8 +281,8 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			v_S_NKUP_Zak.eventUpdate_S_Kwota -= new EventHandler(BindControls);
 			v_S_SKUP_Przed.eventUpdate_S_Kwota -= new EventHandler(BindControls);
 			v_S_NKUP_Przed.eventUpdate_S_Kwota -= new EventHandler(BindControls);
-			this.iwe -= new EventHandler(BindControls);
-			this.iwf -= new EventHandler(BindControls);
+			this.changed_vs_wydrukowano -= new EventHandler(BindControls);
+			this.changed_v_jest_w_opcji -= new EventHandler(BindControls);
 			// Must reach the same KRST and NrInw instances that were subscribed. A replaced
 			// instance keeps its handler.
 			tableROB_OpcjeLink138.KRST.eventUpdate_KRST -= new EventHandler(BindControls);

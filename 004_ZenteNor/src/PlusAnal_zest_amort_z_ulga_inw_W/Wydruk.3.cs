@@ -20,7 +20,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 4) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 5) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
@@ -35,18 +35,18 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 if (this.parent.v_sa_bledy) {
                     if ((this.parent.parent.v_NR_Lini + 2) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku) {
-                        this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                        this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                         this.TaskPocz_STRONY.Run();
                         this.ProcessKeys(true);
                     }
-                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_PlusAnal_zest_amort_z_ulga_inw_W_Legenda), new object[0], new object[0], new object[0]);
+                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_PlusAnal_zest_amort_z_ulga_inw_W_Legenda), new object[0], new object[0], new object[0]);
                     this.parent.parent.v_NR_Lini = (this.parent.parent.v_NR_Lini + 1);
                 }
                 // The footer is kept on the same page as what precedes it. If fewer than 2 lines
                 // remain, a new page is started first.
                 if ((this.parent.parent.v_NR_Lini + 2) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
@@ -57,7 +57,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 this.parent.parent.P_szerokosc_wydruku = this.ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
                 this.parent.parent.v_Linia_nagl_strony.Linia_wydruku = this.ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
                 this.ProcessKeys(true);
-                this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_PlusAnal_zest_amort_z_ulga_inw_W_KONIEC), 
+                this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_PlusAnal_zest_amort_z_ulga_inw_W_KONIEC), 
                             new object[] {
                                 KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", this.parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
                                 KMPRuntime.Lang.Language.Str(this.parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, 
@@ -68,7 +68,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
             if (this.parent.parent.v_Czy_nacis_ESC) {
                 this.parent.parent.L1.Linia_wydruku = KMPRuntime.Lang.Strings.Repeat("!", this.parent.parent.P_szerokosc_wydruku);
                 this.parent.parent.L2.Linia_wydruku = "Przewano wydruk";
-                this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_PlusAnal_zest_amort_z_ulga_inw_W_Przerwanie_wydruku), 
+                this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_PlusAnal_zest_amort_z_ulga_inw_W_Przerwanie_wydruku), 
                             new object[] {
                                 KMPRuntime.Lang.Language.Str(this.parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
                                 KMPRuntime.Lang.Language.Str((KMPRuntime.Lang.Strings.Repeat(" ", ((int)(KMPRuntime.Lang.Numbers.div((this.parent.parent.P_szerokosc_wydruku 
@@ -88,7 +88,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
             // keys C and D, which group by site. Other keys keep printing on the current page.
             if (this.parent.parent.Czy_byl_NAGL_wydruku) {
                 if ((KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.P_Klucz, "C") || KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.P_Klucz, "D"))) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run(true);
                     this.ProcessKeys(true);
                 }
@@ -96,7 +96,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
             // The first site always triggers the initial page header. The flag then keeps later
             // sites from printing a second initial header.
             if (!this.parent.parent.Czy_byl_NAGL_wydruku) {
-                this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                 this.TaskPocz_STRONY.Run();
                 this.ProcessKeys(true);
                 this.parent.parent.Czy_byl_NAGL_wydruku = true;
@@ -122,7 +122,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 4) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 5) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
@@ -143,14 +143,14 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 // one extra line is kept for the first detail row.
                 if ((this.parent.parent.v_NR_Lini + 4) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
                 // Exactly one of the two layouts is appended, chosen by the wide flag. Both show
                 // the same five fields.
                 if (this.parent.parent.P_Szeroki.Tak_Nie_P) {
-                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_Wydruk_StanKosz_szeroki_3)
+                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_Wydruk_StanKosz_szeroki_3)
                                 , new object[] 
                                 {
                                     KMPRuntime.Lang.Language.Str(tableAMNKaSTra.SyZak, "###P0Z0")
@@ -161,7 +161,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                                 }, new object[0], new object[0]);
                 }
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P == false)) {
-                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_Wydruk_StanKosz_waski_2)
+                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_Wydruk_StanKosz_waski_2)
                                 , new object[] 
                                 {
                                     KMPRuntime.Lang.Language.Str(tableAMNKaSTra.SyZak, "###P0Z0")
@@ -191,7 +191,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 4) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 5) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
@@ -233,7 +233,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                     if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 4) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 5) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                        this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                        this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                         this.TaskPocz_STRONY.Run();
                         this.ProcessKeys(true);
                     }
@@ -273,7 +273,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                     if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 3) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 4) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                        this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                        this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                         this.TaskPocz_STRONY.Run();
                         this.ProcessKeys(true);
                     }
@@ -313,7 +313,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                     if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 3) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 4) 
                                 > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                        this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                        this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                         this.TaskPocz_STRONY.Run();
                         this.ProcessKeys(true);
                     }
@@ -374,12 +374,12 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P ? ((this.parent.parent.v_NR_Lini + 2) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku) : ((this.parent.parent.v_NR_Lini + 3) 
                             > this.parent.parent.P_DL_strony.DL_strony_wydruku))) {
-                    this.TaskPocz_STRONY = ZenteNor.AllPrograms.Pocz_STRONY.Provide(this);
+                    this.TaskPocz_STRONY = ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Pocz_STRONY.Provide(this);
                     this.TaskPocz_STRONY.Run();
                     this.ProcessKeys(true);
                 }
                 if (this.parent.parent.P_Szeroki.Tak_Nie_P) {
-                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_Wydruk_Gdy_brak_konta_szeroki)
+                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_Wydruk_Gdy_brak_konta_szeroki)
                                 , new object[] 
                                 {
                                     KMPRuntime.Lang.Language.Str(this.parent.parent.v_LP, "#####"), 
@@ -405,7 +405,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
                 // less for WPBrutto and UmNarast. The argument order has to match the narrow
                 // report definition.
                 if ((this.parent.parent.P_Szeroki.Tak_Nie_P == false)) {
-                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.ReportDefinition.Report_Wydruk_Gdy_brak_konta_waski)
+                    this.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.Report_Wydruk_Gdy_brak_konta_waski)
                                 , new object[] 
                                 {
                                     KMPRuntime.Lang.Language.Str(this.parent.parent.v_LP, "#####"), 

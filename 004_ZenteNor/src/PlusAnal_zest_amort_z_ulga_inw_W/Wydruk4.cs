@@ -38,8 +38,8 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
                 {
                     field_v_jest_w_opcji = value;
                     isDirty_v_jest_w_opcji = true;
-                    if (iwf != null)
-                        iwf(this, null);
+                    if (changed_v_jest_w_opcji != null)
+                        changed_v_jest_w_opcji(this, null);
                 }
             }
         }
@@ -75,44 +75,44 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
         public event EventHandler eventUpdate_vs_StanKoszt
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwa += value; }
+            add { changed_vs_StanKoszt += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwa -= value; }
+            remove { changed_vs_StanKoszt -= value; }
         }
         public event EventHandler eventUpdate_vs_Grupa
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwb += value; }
+            add { changed_vs_Grupa += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwb -= value; }
+            remove { changed_vs_Grupa -= value; }
         }
         public event EventHandler eventUpdate_vs_PodGrp
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwc += value; }
+            add { changed_vs_PodGrp += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwc -= value; }
+            remove { changed_vs_PodGrp -= value; }
         }
         public event EventHandler eventUpdate_vs_KRST
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwd += value; }
+            add { changed_vs_KRST += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwd -= value; }
+            remove { changed_vs_KRST -= value; }
         }
         public event EventHandler eventUpdate_vs_wydrukowano
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwe += value; }
+            add { changed_vs_wydrukowano += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwe -= value; }
+            remove { changed_vs_wydrukowano -= value; }
         }
         public event EventHandler eventUpdate_v_jest_w_opcji
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { iwf += value; }
+            add { changed_v_jest_w_opcji += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { iwf -= value; }
+            remove { changed_v_jest_w_opcji -= value; }
         }
         void Update_SyZakTableAMNKaSTra(Object sender, EventArgs e)
         {
