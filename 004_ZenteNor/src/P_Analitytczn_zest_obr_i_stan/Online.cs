@@ -244,6 +244,8 @@ eventUpdate_VE_Porzadek(this, null);
 }
 }
 public event System.EventHandler eventUpdate_VE_Porzadek;
+// The update handlers subscribe to these under their hidden names; nothing here raises them.
+private System.EventHandler tix, tiy, tiz, tja, tjb;
 [System.ComponentModel.DesignerSerializationVisibilityAttribute
 (System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 public virtual RalsaDex.DataTak_Nie_P VE_Miesiecznie {

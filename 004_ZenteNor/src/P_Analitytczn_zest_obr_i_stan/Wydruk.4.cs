@@ -12,36 +12,6 @@ using RalsaDex;
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
     public partial class Wydruk: System.Windows.Forms.Form
     {
-        public ExecutionControl executionControl;
-        [ParentProgram(false, true)]
-        public Selekcja parent;
-        public DataEngine DataSourcetableROB_KASTRA;
-        DataEngine DataSource65tableAMSZakl;
-        DataEngine DataSource71tableAMStanKosz;
-        DataEngine DataSource79tableAMSezon;
-        DataEngine DataSource150tableDokPrzerz;
-        Report_Wydruk_Naglowek_STR_pelny_szeroki_17 textDataWydruk_Naglowek_STR_pelny_szeroki_17;
-        Report_Wydruk_Naglowek_STR_pelny_waski_13 textDataWydruk_Naglowek_STR_pelny_waski_13;
-        Report_Wydruk_Koniec_STR_22 textDataWydruk_Koniec_STR_22;
-        Report_Wydruk_Naglowek_STR_krot_szeroki_17 textDataWydruk_Naglowek_STR_krot_szeroki_17;
-        Report_Wydruk_Naglowek_STR_krot_waski_13 textDataWydruk_Naglowek_STR_krot_waski_13;
-        Report_Wydruk_StanKosz_szeroki_5 textDataWydruk_StanKosz_szeroki_5;
-        Report_Wydruk_StanKosz_waski_3 textDataWydruk_StanKosz_waski_3;
-        Report_Wydruk_Rekordy_szeroki_6 textDataWydruk_Rekordy_szeroki_6;
-        Report_Wydruk_Rekordy_waski_3 textDataWydruk_Rekordy_waski_3;
-        public Opcje_wydruku TaskOpcje_wydruku;
-        public Pocz_STRONY TaskPocz_STRONY;
-        public Ogolem TaskOgolem;
-        public Sumuj_Op TaskSumuj_Op;
-        public IPlusiNaglowek_wydruku_WYDRUK ProgPlusiNaglowek_wydruku_WYDRUK;
-        public IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
-        public IPlusStopka_wydruku_ZENREREX ProgPlusStopka_wydruku_ZENREREX;
-        public IiTN_decyzja ProgiTN_decyzja;
-        public TableROB_KASTRA tableROB_KASTRA;
-        public TableAMSZakl tableAMSZaklLink65;
-        public TableAMStanKosz tableAMStanKoszLink71;
-        public TableAMSezon tableAMSezonLink79;
-        public TableDokPrzerz tableDokPrzerzLink150;
 
         /// <summary>
         /// Shuts down this stage in a fixed order: finalize the current row and task, terminate

@@ -197,6 +197,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 
         public event EventHandler eventUpdate_v_dodatek;
 
+        // The update handlers subscribe to these under their hidden names; nothing here raises them.
+        private EventHandler tgu, tgv, tgw, tgx, tgy, tgz;
+
         private void Update_SyZakTableROB_KASTRA(object sender, EventArgs e)
         {
             vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? tableROB_KASTRA.SyZak.SY_zakladu_Z : 0;
