@@ -796,7 +796,7 @@ public class Wydruk: Form {
         // KRST groups only for keys "2", "4", "5" and "6". For any other key it stays 0, never
         // changes and so never closes a group. Keep this in step with the identical assignment in
         // DataInitialize.
-        vs_KRST.KRST = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "2") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0);
+        vs_KRST.KRST = ((Strings.StrEquals(this.parent.parent.P_Klucz, "2") || Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0);
         BindControls();
     }
 
@@ -804,7 +804,7 @@ public class Wydruk: Form {
         System.Object sender, System.EventArgs e) {
         // Plant groups only for keys "4", "5" and "6". All three link tables filter on SyZak, so
         // all three are reloaded.
-        vs_zaklad.SY_zakladu_Z = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0);
+        vs_zaklad.SY_zakladu_Z = ((Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0);
         LoadTableRow51tableAMSZakl();
         LoadTableRow57tableAMStanKosz();
         LoadTableRow64tableAMSMOd();
@@ -815,7 +815,7 @@ public class Wydruk: Form {
         System.Object sender, System.EventArgs e) {
         // stankosz groups only for keys "5" and "6". The two link tables keyed on SyStan are
         // reloaded.
-        vs_stankosz.Konto_anal_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0);
+        vs_stankosz.Konto_anal_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0);
         LoadTableRow57tableAMStanKosz();
         LoadTableRow64tableAMSMOd();
         BindControls();
@@ -824,7 +824,7 @@ public class Wydruk: Form {
     private void Update_SyModTableDalrafenInw(
         System.Object sender, System.EventArgs e) {
         // matodp groups only for key "6".
-        vs_matodp.Konto_anal_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
+        vs_matodp.Konto_anal_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
         LoadTableRow64tableAMSMOd();
         BindControls();
     }
@@ -833,7 +833,7 @@ public class Wydruk: Form {
         System.Object sender, System.EventArgs e) {
         // Sheet groups only for key "1". Assigning through the property sets isDirty_vs_Arkusz
         // when the number changes.
-        vs_Arkusz = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
+        vs_Arkusz = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
         BindControls();
     }
 
@@ -876,8 +876,8 @@ public class Wydruk: Form {
         if (DataSource51tableAMSZakl != null) {
             // The year comes from the main program's v0_rok, not from the row's Rok. Min and Max
             // get the same value; the filter set in InitDatabase uses only Min.
-            DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-            DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+            DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+            DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
             DataSource51tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource51tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource51tableAMSZakl.ReinitSource();
@@ -904,8 +904,8 @@ public class Wydruk: Form {
     /// </summary>
     private void LoadTableRow57tableAMStanKosz() {
         if (DataSource57tableAMStanKosz != null) {
-            DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-            DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+            DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+            DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
             DataSource57tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource57tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource57tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink57.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));
@@ -936,8 +936,8 @@ public class Wydruk: Form {
     /// </summary>
     private void LoadTableRow64tableAMSMOd() {
         if (DataSource64tableAMSMOd != null) {
-            DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-            DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+            DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+            DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
             DataSource64tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource64tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
             DataSource64tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink64.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));
@@ -1726,7 +1726,7 @@ public class Wydruk: Form {
     public virtual void ChangeInitialize_field_vs_zakladPREFIX()  {
         // Recomputed when a plant group opens, with the same rule as in RowInitialize. The closer
         // for that level tests this flag later.
-        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1") || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
+        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1") || (Strings.StrEquals(this.parent.parent.P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
         ProcessKeys(true);
     }
 //folding-end
@@ -1769,7 +1769,7 @@ public class Wydruk: Form {
 
     public virtual void ChangeInitialize_field_vs_stankoszPREFIX()  {
         // Same recomputation when a stankosz group opens.
-        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1") || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
+        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1") || (Strings.StrEquals(this.parent.parent.P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
         ProcessKeys(true);
     }
 //folding-end
@@ -1808,7 +1808,7 @@ public class Wydruk: Form {
 
     public virtual void ChangeInitialize_field_vs_matodpPREFIX()  {
         // Same recomputation when a matodp group opens.
-        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1") || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
+        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1") || (Strings.StrEquals(this.parent.parent.P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
         ProcessKeys(true);
     }
 //folding-end
@@ -1866,7 +1866,7 @@ public class Wydruk: Form {
     public virtual void ChangeInitialize_field_vs_ArkuszPREFIX()  {
         // Same recomputation when a sheet group opens. This opener runs last in the cascade, so
         // its value is the one RowInitialize starts from.
-        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1") || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
+        this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1") || (Strings.StrEquals(this.parent.parent.P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
         ProcessKeys(true);
     }
 //folding-end
@@ -1916,7 +1916,7 @@ public class Wydruk: Form {
     // because Podmiot comes from the header row reloaded for every record. Key "1" always gives
     // true. Keys "4", "5" and "6" give true only with Podmiot "Z", "S" and "M" respectively. Keys
     // "2" and "3" never do. Example: key "5" with Podmiot "Z" gives false.
-    this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1") || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
+    this.vs_wydr_wg_dalrafen_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1") || (Strings.StrEquals(this.parent.parent.P_Klucz, "4") && Strings.StrEquals(tableNagInwLink43.Podmiot, "Z")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "5") && Strings.StrEquals(tableNagInwLink43.Podmiot, "S")) || (Strings.StrEquals(this.parent.parent.P_Klucz, "6") && Strings.StrEquals(tableNagInwLink43.Podmiot, "M"))));
 }
 //--END_CBP_frame:Compute before print program vs-wydr.wg dalrafen.
 
@@ -2358,14 +2358,14 @@ public class Wydruk: Form {
             tableDalrafenInw.ReadGrpNr(row);
             tableDalrafenInw.ReadNrDok(row);
             // Link table read operations
-            data_vs_zaklad.SY_zakladu_Z = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0;
+            data_vs_zaklad.SY_zakladu_Z = (Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0;
             // Like vs_zaklad on the line above, each group field takes the row's value only for
             // the keys that group on it, and 0 otherwise. These must match the Update_...
             // handlers.
-            data_vs_stankosz.Konto_anal_ = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0;
-            data_vs_matodp.Konto_anal_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
-            data_vs_KRST.KRST = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "2") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0;
-            vs_Arkusz = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
+            data_vs_stankosz.Konto_anal_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0;
+            data_vs_matodp.Konto_anal_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
+            data_vs_KRST.KRST = (Strings.StrEquals(this.parent.parent.P_Klucz, "2") || Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0;
+            vs_Arkusz = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
             // Link lookups run only after the main row is read, because their parameters come from
             // it.
             if (DataSource43tableNagInw != null)
@@ -2406,8 +2406,8 @@ public class Wydruk: Form {
             {
                 // Uses the main program's year, not the row's Rok, as in
                 // LoadTableRow51tableAMSZakl.
-                DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource51tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource51tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource51tableAMSZakl.ReinitSource();
@@ -2432,8 +2432,8 @@ public class Wydruk: Form {
             }
             if (DataSource57tableAMStanKosz != null)
             {
-                DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource57tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource57tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource57tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink57.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));
@@ -2462,8 +2462,8 @@ public class Wydruk: Form {
             }
             if (DataSource64tableAMSMOd != null)
             {
-                DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource64tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource64tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource64tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink64.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));
@@ -2535,11 +2535,11 @@ public class Wydruk: Form {
             tableDalrafenInw.GrpNr = "";
             tableDalrafenInw.NrDok.NR_dokumentu = 0;
             // Link table read operations
-            data_vs_zaklad.SY_zakladu_Z = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0;
-            data_vs_stankosz.Konto_anal_ = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0;
-            data_vs_matodp.Konto_anal_ = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
-            data_vs_KRST.KRST = (Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "2") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "4") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "5") || Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0;
-            vs_Arkusz = ((Strings.StrEquals(((Main_Program.Main_Program)this.parent.parent).P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
+            data_vs_zaklad.SY_zakladu_Z = (Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyZak.SY_zakladu_Z : 0;
+            data_vs_stankosz.Konto_anal_ = (Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyStan.Konto_anal_ : 0;
+            data_vs_matodp.Konto_anal_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
+            data_vs_KRST.KRST = (Strings.StrEquals(this.parent.parent.P_Klucz, "2") || Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0;
+            vs_Arkusz = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
             if (DataSource43tableNagInw != null)
             {
                 DataSource43tableNagInw.AddQuery("RokMin", tableNagInwLink43.PrepareRok((decimal) tableDalrafenInw.Rok.Rok));
@@ -2574,8 +2574,8 @@ public class Wydruk: Form {
             }
             if (DataSource51tableAMSZakl != null)
             {
-                DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource51tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource51tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink51.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource51tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource51tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink51.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource51tableAMSZakl.ReinitSource();
@@ -2600,8 +2600,8 @@ public class Wydruk: Form {
             }
             if (DataSource57tableAMStanKosz != null)
             {
-                DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource57tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource57tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink57.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource57tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource57tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink57.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource57tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink57.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));
@@ -2630,8 +2630,8 @@ public class Wydruk: Form {
             }
             if (DataSource64tableAMSMOd != null)
             {
-                DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
-                DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) ((Main_Program.Main_Program)this.parent.parent).v0_rok.Rok));
+                DataSource64tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
+                DataSource64tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink64.PrepareRok((decimal) this.parent.parent.v0_rok.Rok));
                 DataSource64tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource64tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink64.PrepareSyZak((decimal) tableDalrafenInw.SyZak.SY_zakladu_Z));
                 DataSource64tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink64.PrepareSyStan((decimal) tableDalrafenInw.SyStan.Konto_anal_));

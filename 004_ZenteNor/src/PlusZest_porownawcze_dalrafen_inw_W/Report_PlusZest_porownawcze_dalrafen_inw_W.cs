@@ -1,0 +1,230 @@
+namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
+{
+  using KMPRuntime.Lang;
+  using KMPRuntime.Report;
+
+  /// <summary>
+  /// Header line 1 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L1 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L1() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L1(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// Header line 2 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L2 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L2() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L2(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L2.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L2.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// Header line 3 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L3 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L3() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L3(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L3.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L3.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// Header line 4 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L4 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L4() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L4(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L4.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L4.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// Header line 5 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L5 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L5() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L5(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L5.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L5.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// Header line 6 of the print (from the print header program): one 272-column line.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_L6 : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L6() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_L6(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.L6.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L6.FormatLinia_wydruku);
+    }
+  }
+
+  /// <summary>
+  /// One centred line of the title and of the chosen ranges.
+  /// </summary>
+  public class Report_PlusZest_porownawcze_dalrafen_inw_W_Linia : TextOutputForm
+  {
+    private PlusZest_porownawcze_dalrafen_inw_W parent;
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_Linia() : base()
+    {
+    }
+
+    public Report_PlusZest_porownawcze_dalrafen_inw_W_Linia(PlusZest_porownawcze_dalrafen_inw_W parent) : base()
+    {
+      this.parent = parent;
+    }
+
+    protected override int[] GetSize()
+    {
+      return new int[] { 273, 1 };
+    }
+
+    protected override void Generate(OutputRecord record)
+    {
+      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    }
+
+    public override void Read()
+    {
+      parent.v_linia.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.v_linia.FormatLinia_wydruku);
+    }
+  }
+
+}
