@@ -75,7 +75,7 @@ namespace ZenteNor.SlownikPodgrupKRST
     /// </summary>
     private void RegisterFields()
     {
-      reflect = new KMPRuntime.Lang.FieldStack(this, fields: false);
+      reflect = new KMPRuntime.Lang.FieldStack(this, false);
 
       tableSPodGr.RegisterRok(reflect);
       tableSPodGr.RegisterNazwa(reflect);
@@ -172,7 +172,7 @@ namespace ZenteNor.SlownikPodgrupKRST
       tableSPodGr.SetWhereFilter("(Rok = @RokMin)");
       // A custom sort replaces the key order. The first-at-or-after match only gives the next name
       // when rows come in name order.
-      tableSPodGr.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSPodGr.GetKey(2, direction: true));
+      tableSPodGr.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSPodGr.GetKey(2, true));
       DataSourcetableSPodGr = tableSPodGr.GetSource();
       if (DataSourcetableSPodGr != null)
       {
@@ -188,7 +188,7 @@ namespace ZenteNor.SlownikPodgrupKRST
     /// </summary>
     public virtual void Run()
     {
-      executionControl = new KMPRuntime.Flow.ExecutionControl('M', reset: true, refresh: true, delete: true, update: true);
+      executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
       executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = InitializeForm;
       executionControl.TerminateMethod = Terminate;
