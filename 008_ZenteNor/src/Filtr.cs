@@ -51,7 +51,7 @@ namespace ZenteNor
       
       public static Filtr Provide(Browse parentControl)
       {
-      	return new P_KaOpis_PRZEG.Filtr(parentControl);
+      	return new Filtr(parentControl);
       }
       
       void TaskFinalize()

@@ -303,7 +303,7 @@ namespace ZenteNor.P_KaOpis_PRZEG {
 			// handler. These are the values the lookups above take their keys from.
 			tableAMNKaSTra.eventUpdate_KRST+=Update_KRSTTableAMNKaSTra;
 			tableAMNKaSTra.eventUpdate_NrInw+=Update_NrInwTableAMNKaSTra;
-			db+=BindControls;
+			eventUpdate_v_ZMIENNE_START+=BindControls;
 			tableAMNKaSTra.eventUpdate_Nazwa+=BindControls;
 			tableAMNKaSTra.eventUpdate_Rok+=Update_RokTableAMNKaSTra;
 			tableAMNKaSTra.eventUpdate_Miesiac+=Update_MiesiacTableAMNKaSTra;
@@ -405,15 +405,15 @@ namespace ZenteNor.P_KaOpis_PRZEG {
 			tableAMNKaSTra.eventUpdate_RokProd+=BindControls;
 			tableAMNKaSTra.eventUpdate_MiesProd+=BindControls;
 			tableAMNKaSTra.eventUpdate_NrFabr+=BindControls;
-			dc+=BindControls;
-			dd+=BindControls;
-			de+=BindControls;
-			df+=BindControls;
-			dg+=BindControls;
-			dh+=BindControls;
-			di+=BindControls;
-			dj+=BindControls;
-			dk+=BindControls;
+			eventUpdate_v_ZMIENNE_STOP+=BindControls;
+			eventUpdate_v_KL_F10_Mies_+=BindControls;
+			eventUpdate_v_KL_F5_Definicja+=BindControls;
+			eventUpdate_v_KL_F6_Druk+=BindControls;
+			eventUpdate_v_KL_F7_Opis+=BindControls;
+			eventUpdate_v_KL_F8_Konta+=BindControls;
+			eventUpdate_v_KL_F9_Klucz+=BindControls;
+			eventUpdate_v_KL_SF7_Szuk+=BindControls;
+			eventUpdate_vs_sa_rekordy+=BindControls;
 			// A change of the parent's header also refreshes this window.
 			parent.eventUpdate_v_naglowek+=BindControls;
 		}

@@ -30,7 +30,8 @@ namespace KMPRuntime.Attribute
 		/// The named forms that some procedures write ([ParentProgram(subRun: true, subInit: true)],
 		/// [ParentProgram(nullChecking: false)], [ParentProgramAttribute(propagateEnabled: false,
 		/// propagateVisible: true)], [ParentProgram(isReference: false, isField: true)],
-		/// [ParentProgram(allowTableLinks: false, allowIntegrityChecks: true)], ...); they mark the parent field the same way.
+		/// [ParentProgram(allowTableLinks: false, allowIntegrityChecks: true)],
+		/// [ParentProgram(autoReload: false, autoKeysPut: true)], [ParentProgram(OwnerOfProgram: false, IconisedWindow: true)], ...); they mark the parent field the same way.
 		/// </summary>
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
 			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
@@ -38,7 +39,8 @@ namespace KMPRuntime.Attribute
 			bool propagateVisible = false, bool nullstate = false, bool parentonly = false, bool isReference = false,
 			bool isField = false, bool isName = false, bool isMembers = false, bool isParameter = false,
 			bool managedFlow = false, bool passParams = false, bool allowTableLinks = false,
-			bool allowIntegrityChecks = false)
+			bool allowIntegrityChecks = false, bool autoReload = false, bool autoKeysPut = false,
+			bool OwnerOfProgram = false, bool IconisedWindow = false)
 		{
 		}
 
