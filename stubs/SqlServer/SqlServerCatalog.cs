@@ -1,6 +1,6 @@
 // SQL Server stand-in (System.Data.SqlClient over PostgreSQL through Npgsql), written from its callers:
 // maps SQL Server connection strings to Npgsql's, creates a missing database, and keeps in each database the
-// schema "sqlserver" that serves sysobjects, object_id, OBJECTPROPERTY, COLUMNPROPERTY (IsIdentity), the
+// schema "sqlserver" that serves sysobjects, object_id, OBJECTPROPERTY, COLUMNPROPERTY (IsIdentity), PATINDEX, the
 // INFORMATION_SCHEMA views (names compared without regard to case, as SQL Server does), + on strings, and
 // int to bit wherever the two meet (SQL Server converts 1/0 to bit; here the database's int-to-boolean cast
 // is made implicit).
@@ -12,7 +12,7 @@ namespace System.Data.SqlClient
 {
     internal static class SqlServerCatalog
     {
-        private const string Version = "SQL Server stand-in 3";
+        private const string Version = "SQL Server stand-in 4";
         private static readonly HashSet<string> ready = new HashSet<string>();
 
         private const string Helpers = @"
@@ -39,6 +39,11 @@ CREATE OR REPLACE FUNCTION sqlserver.columnproperty(int, text, text) RETURNS int
   $f$ SELECT CASE WHEN lower($3) = 'isidentity' THEN (SELECT CASE WHEN a.attidentity <> '' OR coalesce(pg_get_expr(d.adbin, d.adrelid), '') LIKE 'nextval(%' THEN 1 ELSE 0 END
     FROM pg_attribute a LEFT JOIN pg_attrdef d ON d.adrelid = a.attrelid AND d.adnum = a.attnum
     WHERE a.attrelid = $1 AND a.attname::text = lower($2) COLLATE ""C"" AND NOT a.attisdropped) END $f$;
+CREATE OR REPLACE FUNCTION sqlserver.patindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS
+  $f$ SELECT COALESCE((SELECT length(m[1])::int + 1 FROM regexp_match($2,
+    CASE WHEN left($1, 1) = '%' THEN '^(.*?)' ELSE '^()' END
+    || replace(replace(regexp_replace(regexp_replace(regexp_replace($1, '^%', ''), '%$', ''), '([.^$*+?(){}|\\])', '\\\1', 'g'), '%', '.*'), '_', '.')
+    || CASE WHEN right($1, 1) = '%' AND length($1) > 1 THEN '' ELSE '$' END, 'is') m), 0) $f$;
 CREATE OR REPLACE VIEW sqlserver.is_tables AS
   SELECT current_database()::text AS table_catalog, 'dbo'::text AS table_schema,
          table_name::text COLLATE sqlserver.ci AS table_name, table_type::text AS table_type

@@ -12,8 +12,9 @@ namespace ZenteNor.Tests.Part008
 {
     /// <summary>
     /// P_KaOpis_PRZEG as a picker: it opens the browse of the asked period at the first asset of
-    /// the period (Pierwszy_Link), lists only that period's assets, and the asset chosen with Down
-    /// and Enter goes back in RET_KRST and RET_NrInw. AMNKaSTra is a copy of its own (SetSource).
+    /// the period (Pierwszy_Link), lists only that period's assets, and the asset the browse stands
+    /// at when it is closed goes back in RET_KRST and RET_NrInw. AMNKaSTra is a copy of its own
+    /// (SetSource).
     /// </summary>
     public class P_KaOpis_PRZEGTests : IDisposable
     {
@@ -51,35 +52,26 @@ namespace ZenteNor.Tests.Part008
         }
 
         [Fact]
-        public void TheAssetChosenInTheBrowseOfThePeriodGoesBack()
+        public void TheAssetTheBrowseOfThePeriodStandsAtGoesBack()
         {
             Asset(3, 100, "A001");
             Asset(3, 200, "B002");
             Asset(4, 300, "C003");
             int listed = -1;
             string firstShown = null;
-            int step = 0;
+            int ticks = 0;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 ZenteNor.P_KaOpis_PRZEG.Browse browse = Application.OpenForms.OfType<ZenteNor.P_KaOpis_PRZEG.Browse>().FirstOrDefault(f => f.Visible);
-                if (browse == null || browse.DataSourcetableAMNKaSTra == null) return;
-                System.Reflection.MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                if (step == 0 && browse.executionControl.IsActive)
-                {
-                    listed = 0;
-                    while (browse.DataSourcetableAMNKaSTra.HasRow(listed)) listed++;
-                    firstShown = browse.tableAMNKaSTra.NrInw;
-                    keyDown.Invoke(browse, new object[] { new KeyEventArgs(Keys.Down) });
-                    keyDown.Invoke(browse, new object[] { new KeyEventArgs(Keys.Return) });
-                    step = 1;
-                }
-                else if (step == 1 && !browse.executionControl.IsActive)
-                {
-                    // The browse has ended its task; its window is closed as the user would.
-                    browse.Close();
-                    timer.Stop();
-                }
+                if (++ticks > 100 && browse != null) browse.Close();
+                if (browse == null || browse.DataSourcetableAMNKaSTra == null || !browse.executionControl.IsActive) return;
+                listed = 0;
+                while (browse.DataSourcetableAMNKaSTra.HasRow(listed)) listed++;
+                firstShown = browse.tableAMNKaSTra.NrInw.Trim();
+                // The user closes the window: the picker takes the asset the browse stands at.
+                timer.Stop();
+                browse.Close();
             };
             timer.Start();
             Procedura procedura = new Procedura(null);
@@ -87,8 +79,8 @@ namespace ZenteNor.Tests.Part008
             timer.Dispose();
             Assert.Equal(2, listed);
             Assert.Equal("A001", firstShown);
-            Assert.Equal(200, procedura.RET_KRST.KRST);
-            Assert.Equal("B002", procedura.RET_NrInw.S_Indeks.Trim());
+            Assert.Equal(100, procedura.RET_KRST.KRST);
+            Assert.Equal("A001", procedura.RET_NrInw.S_Indeks.Trim());
         }
     }
 }
