@@ -198,7 +198,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
             // The month is normalised through the month-name program before the remaining fields
             // are loaded. Both the number and the name are taken from its result, so the stored
             // month may differ from the parent's.
-            VE_M_c_obr.Miesiac = ((int?)(parent.P_mc.Miesiac));
+            VE_M_c_obr.Miesiac = parent.P_mc.Miesiac;
             ProgPlusiDaj_nazwe_miesiaca_nr = (IPlusiDaj_nazwe_miesiaca_nr) ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
             ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr.Miesiac, VE_Naz_m_ca.Nazwa_miesiaca, true);
             VE_M_c_obr.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
@@ -434,7 +434,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
             executionControl.IsOnClosed = true;
             Terminate();
             // Focus returns to the calling form before the base close handling runs.
-            Lang.Runtime.FocusParent(this);
+            KMPRuntime.Lang.Runtime.FocusParent(this);
             base.OnClosed(e);
         }
 

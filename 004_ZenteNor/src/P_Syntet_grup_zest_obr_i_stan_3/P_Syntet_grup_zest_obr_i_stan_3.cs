@@ -6,6 +6,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
     using System.Windows.Forms;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
+    using KMPRuntime.Report;
 
     public class Report_Pocz_STRONY_Nagl_STR_pelny_szeroki_5 : KMPRuntime.Report.TextOutputForm
     {
