@@ -1,4 +1,4 @@
-using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
