@@ -1,4 +1,5 @@
 using ZenteNor.AllPrograms;
+using static KMPRuntime.Flow.ClassRepository;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -2,6 +2,7 @@ using System;
 using ZenteNor.AllPrograms;
 using RalsaDex;
 using KMPRuntime;
+using Flow = KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using Rekord = KMPRuntime.UI.Rekord;
-using Wydruk = KMPRuntime.UI.Wydruk;
-using Figma = KMPRuntime.UI.Figma;
 namespace ZenteNor.PlusKaOpis_WYDR
 {
 	/// <summary>

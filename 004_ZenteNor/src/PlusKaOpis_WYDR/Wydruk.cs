@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
+using Lang = KMPRuntime.Lang;
 namespace ZenteNor.PlusKaOpis_WYDR {
 	public partial class Wydruk: Form {
 		private void Update_PartSyModTableDokPrzerzLink0(object sender , System.EventArgs e) {
