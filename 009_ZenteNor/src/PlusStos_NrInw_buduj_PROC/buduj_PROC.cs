@@ -189,7 +189,7 @@ namespace ZenteNor.PlusStos_NrInw_buduj_PROC
         {
             // The working table points at the file named by the caller. Run resets it only after
             // the final group has been written.
-            TableSTOSNRINW.SetSource( parent.parent.v_plik_ROB.Pelny_plik );
+            TableSTOSNRINW.SetSource( Strings.STrim( parent.parent.v_plik_ROB.Pelny_plik ) );
         }
 
         private void InitDatabase()

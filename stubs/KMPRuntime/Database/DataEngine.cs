@@ -17,6 +17,7 @@ namespace KMPRuntime.Database
         private readonly string database;
         private string sql;
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
+        private readonly Dictionary<string, string> patterns = new Dictionary<string, string>();
         private DataTable table;
         private DataView view;
 
@@ -74,11 +75,32 @@ namespace KMPRuntime.Database
         /// <summary>
         /// A bound that may be left open: @name gets the value, and @nameOption is 1 when there is
         /// no value (null), so that "(@nameOption = 1) OR (...)" in the filter drops the bound.
+        /// A text with '?' (any one character, as in "AB1???????") is a pattern: the bound is left
+        /// open and the rows read are kept where the column (the name without Min/Max) fits it.
         /// </summary>
         public void AddOption(string name, object value)
         {
+            string text = value as string;
+            bool pattern = text != null && text.IndexOf('?') >= 0;
             parameters[name] = value;
-            parameters[name + "Option"] = value == null || value is DBNull ? 1 : 0;
+            parameters[name + "Option"] = value == null || value is DBNull || pattern ? 1 : 0;
+            string column = name.EndsWith("Min") || name.EndsWith("Max") ? name.Substring(0, name.Length - 3) : name;
+            if (pattern)
+                patterns[column] = text.TrimEnd();
+            else
+                patterns.Remove(column);
+        }
+
+        private static bool Fits(string value, string pattern)
+        {
+            value = value.TrimEnd();
+            for (int i = 0; i < Math.Max(value.Length, pattern.Length); i++)
+            {
+                char c = i < value.Length ? value[i] : ' ';
+                if (i < pattern.Length ? pattern[i] != '?' && pattern[i] != c : c != ' ')
+                    return false;
+            }
+            return true;
         }
 
         /// <summary>Runs the SQL and keeps the rows it returns.</summary>
@@ -91,6 +113,11 @@ namespace KMPRuntime.Database
                 SqlDataAdapter adapter = new SqlDataAdapter(command);
                 adapter.Fill(result);
             }
+            foreach (KeyValuePair<string, string> pattern in patterns)
+                if (result.Columns.Contains(pattern.Key))
+                    foreach (DataRow row in result.Select())
+                        if (!Fits(Convert.ToString(row[pattern.Key]), pattern.Value))
+                            result.Rows.Remove(row);
             table = result;
             view = new DataView(table);
         }
