@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 
 namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 {

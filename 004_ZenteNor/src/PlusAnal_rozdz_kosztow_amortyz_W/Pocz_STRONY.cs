@@ -30,7 +30,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
         public bool isDirty_PAR_Pelny_naglowek;
 
         [ParentProgram(false, true)]
-        public PlusAnal_rozdz_kosztow_amortyz_W.Wydruk parent;
+        public Wydruk parent;
 
         /// <summary>
         /// 'PlusiNagl.strony_linia_2' PROC
@@ -41,7 +41,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
             RegisterFields();
         }
 
-        public Pocz_STRONY(PlusAnal_rozdz_kosztow_amortyz_W.Wydruk parentControl) {
+        public Pocz_STRONY(Wydruk parentControl) {
             parent = parentControl;
             RegisterFields();
         }
@@ -127,7 +127,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
         /// <summary>
         /// Provider method
         /// </summary>
-        public static Pocz_STRONY Provide(PlusAnal_rozdz_kosztow_amortyz_W.Wydruk parentControl) {
+        public static Pocz_STRONY Provide(Wydruk parentControl) {
             return new Pocz_STRONY(parentControl);
         }
 

@@ -422,7 +422,7 @@ public class Linia_na_wydruk{
 		P_Szeroki = ProgPlusCentruj_tekst_PROC.PAR_Szeroki_Wydruk;
 		// The format mask pads or cuts the line to its fixed length before it is passed as the
 		// single field of the line record.
-		parent.parent.parent.IODrukarkaEkranPlik.Append(typeof(PlusAnal_rozdz_kosztow_amortyz_W.Report_PlusAnal_rozdz_kosztow_amortyz_W_Linia), new object[] {Language.Str(parent.parent.parent.parent.v_linia.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[]{}, new object[] {});
+		parent.parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_rozdz_kosztow_amortyz_W_Linia), new object[] {Language.Str(parent.parent.parent.parent.v_linia.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[]{}, new object[] {});
 		// v_NR_Lini is increased once per printed line, so it tracks how many lines the header
 		// used.
 		parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.v_NR_Lini + 1;
