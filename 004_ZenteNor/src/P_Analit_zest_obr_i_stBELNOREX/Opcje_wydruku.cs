@@ -13,8 +13,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 	/// </summary>
 	public  class Opcje_wydruku
 	{
-		public  Flow.ExecutionControl executionControl;
-		public  Lang.FieldStack reflect;
+		public  KMPRuntime.Flow.ExecutionControl executionControl;
+		public  KMPRuntime.Lang.FieldStack reflect;
 		private const string format_v_index_pic_1 = "XXXXXXXXXXXXXXXXXXXX";
 		private const string format_v_index_pic_2 = "XXXXXXXXXXXXXXXXXXXX";
          [ParentProgram(false, true)]
@@ -27,8 +27,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 		private RalsaDex.DataNazwa_miesiaca data_v_nazwa_miesiaca = new RalsaDex.DataNazwa_miesiaca();
 		 public bool isDirty_v_index_pic_1;
 		 public bool isDirty_v_index_pic_2;
-		public  string field_v_index_pic_1 = Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
-		public  string field_v_index_pic_2 = Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+		public  string field_v_index_pic_1 = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+		public  string field_v_index_pic_2 = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
 		public  Opcje_wydruku()
 		{
 			RegisterFields();
@@ -59,9 +59,9 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 				// The value is normalised through ZeroStr before it is compared. So an assignment
 				// that only differs before normalisation does not mark the field dirty or raise
 				// the update event.
-				if (field_v_index_pic_1 != Lang.Language.ZeroStr(value, format_v_index_pic_1))
+				if (field_v_index_pic_1 != KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_1))
 				{
-					field_v_index_pic_1 = Lang.Language.ZeroStr(value, format_v_index_pic_1);
+					field_v_index_pic_1 = KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_1);
 					isDirty_v_index_pic_1 = true;
 					if (fsv != null)
 					{
@@ -104,9 +104,9 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 		{
 			set
 			{
-				if (field_v_index_pic_2 != Lang.Language.ZeroStr(value, format_v_index_pic_2))
+				if (field_v_index_pic_2 != KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_2))
 				{
-					field_v_index_pic_2 = Lang.Language.ZeroStr(value, format_v_index_pic_2);
+					field_v_index_pic_2 = KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_2);
 					isDirty_v_index_pic_2 = true;
 					if (fsw != null)
 					{
@@ -141,7 +141,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 			// Registers the fields by their report-language names so the runtime can get, set and
 			// raw-set them and read their dirty flags. The raw setter writes the backing field
 			// directly, so it skips normalisation and the event.
-			reflect = new Lang.FieldStack(this, false);
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
 			data_v_nazwa_miesiaca.Register(reflect, "v-nazwa miesiaca");
 			reflect.Register("v-index pic 1", null, typeof(string),()
 				=>
@@ -197,7 +197,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
             {
                 // Fetches the month name for P_mc.Miesiac. The result is copied from RET_nazwa,
                 // not from the argument passed in.
-                ProgPlusiDaj_nazwe_miesiaca_nr = Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
+                ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
                 ProgPlusiDaj_nazwe_miesiaca_nr.Run(parent.parent.parent.P_mc.Miesiac, v_nazwa_miesiaca.Nazwa_miesiaca, true);
                 v_nazwa_miesiaca.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
                 // Builds the title line. For month 3 with the monthly flag set, it reads "<title>
@@ -245,14 +245,14 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
                     }
                     // Formats the lower inventory number with the WzorNrInw pattern. The call also
                     // writes back the number and the pattern, so both may change here.
-                    ProgPlusiPicture_PROC = Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiPicture_PROC>(this);
+                    ProgPlusiPicture_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiPicture_PROC>(this);
                     ProgPlusiPicture_PROC.Run(parent.parent.parent.P_NrInw_od.S_Indeks, parent.parent.parent.tableAMParAmorLink75.WzorNrInw, v_index_pic_1);
                     parent.parent.parent.P_NrInw_od.S_Indeks = ProgPlusiPicture_PROC.PAR_VAR;
                     parent.parent.parent.tableAMParAmorLink75.WzorNrInw = ProgPlusiPicture_PROC.PAR_PIC;
                     v_index_pic_1 = ProgPlusiPicture_PROC.RET_STRING;
                     // The second call receives WzorNrInw as the first call left it. Reordering the
                     // two calls would change which pattern each number is formatted with.
-                    ProgPlusiPicture_PROC = Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiPicture_PROC>(this);
+                    ProgPlusiPicture_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiPicture_PROC>(this);
                     ProgPlusiPicture_PROC.Run(parent.parent.parent.P_NrInw_do.S_Indeks, parent.parent.parent.tableAMParAmorLink75.WzorNrInw, v_index_pic_2);
                     parent.parent.parent.P_NrInw_do.S_Indeks = ProgPlusiPicture_PROC.PAR_VAR;
                     parent.parent.parent.tableAMParAmorLink75.WzorNrInw = ProgPlusiPicture_PROC.PAR_PIC;
@@ -338,8 +338,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 		{
             // The control is pushed on the form stack for the duration of the loop and removed
             // after Terminate.
-            executionControl = new Flow.ExecutionControl('M', true, true, true, true);
-            Flow.FormStack.Stack.Add(executionControl);
+            executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+            KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			{
 				// The loop ends as soon as RowLoadData returns false. Once CurrentDataRow is no
 				// longer -1, that happens on the next call, so the header is built once per pass
@@ -351,7 +351,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 				}
 			}
 			Terminate();
-            Flow.FormStack.Stack.Remove(executionControl);
+            KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		/// <summary>
 		/// Terminates only the subprograms that were actually created. Each of these references

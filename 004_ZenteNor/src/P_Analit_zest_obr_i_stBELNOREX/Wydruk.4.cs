@@ -37,17 +37,17 @@ public virtual void TaskFinalize() {
     parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
     ProcessKeys(true);
     // Append
-    IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_KONIEC_5", new object[] { Lang.Language.Str(Lang.Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), Lang.Language.Str("str.    1", "XXXXXXXX"), Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
+    IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_KONIEC_5", new object[] { KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), KMPRuntime.Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), KMPRuntime.Lang.Language.Str("str.    1", "XXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
   }
   // Record Selection
   if (parent.parent.v_Czy_nacis_ESC) {
     // Interrupted run: the stop notice is framed by two rows of "!" as wide as the print width,
     // and the message line is centred by padding it with (width - trimmed length) / 2 spaces. For
     // example, a width of 132 and a 15-character message give 58 leading spaces.
-    parent.parent.L1.Linia_wydruku = Lang.Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
+    parent.parent.L1.Linia_wydruku = KMPRuntime.Lang.Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
     parent.parent.L2.Linia_wydruku = "Przewano wydruk";
     // Append
-    IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Przerwanie_wydruku", new object[] { Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(Lang.Strings.Repeat(" ", (int)Lang.Numbers.div(parent.parent.P_szerokosc_wydruku - Lang.Strings.SLength(Lang.Strings.STrim(parent.parent.L2.Linia_wydruku)), 2)) + Lang.Strings.STrim(parent.parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), Lang.Language.Str("str.    1", "XXXXXXXX"), Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
+    IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Przerwanie_wydruku", new object[] { KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" ", (int)KMPRuntime.Lang.Numbers.div(parent.parent.P_szerokosc_wydruku - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(parent.parent.L2.Linia_wydruku)), 2)) + KMPRuntime.Lang.Strings.STrim(parent.parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), KMPRuntime.Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), KMPRuntime.Lang.Language.Str("str.    1", "XXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
   }
   // Clearing this after both branches means neither the grand total nor the interruption notice
   // can be printed twice.
@@ -86,7 +86,7 @@ public virtual void ChangeInitialize_field_vs_ZakladPREFIX() {
 /// </summary>
 public virtual void ChangeFinalize_field_vs_ZakladSUFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // Ogolem
         TaskOgolem = Ogolem.Provide(this);
         TaskOgolem.Run("Z");
@@ -102,11 +102,11 @@ public virtual void ChangeFinalize_field_vs_ZakladSUFIX() {
 /// </summary>
 public virtual void ChangeInitialize_field_vs_StanKosztPREFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (! parent.parent.P_Szeroki.Tak_Nie_P) {
             // Append
-            IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_StanKosz_waski_1", new object[] { Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableROB_KASTRA.SyStan.Konto_anal_, "#######P0Z0"), Lang.Language.Str(tableAMStanKoszLink71.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableAMStanKoszLink71.AdStan, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU") }, new object[] { Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), Lang.Language.Str("str.    1", "XXXXXXXX"), Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
+            IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_StanKosz_waski_1", new object[] { KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyStan.Konto_anal_, "#######P0Z0"), KMPRuntime.Lang.Language.Str(tableAMStanKoszLink71.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableAMStanKoszLink71.AdStan, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU") }, new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), KMPRuntime.Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), KMPRuntime.Lang.Language.Str("str.    1", "XXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
     }
         // Assignment
     parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 3;
@@ -135,7 +135,7 @@ public virtual void ChangeInitialize_field_vs_StanKosztPREFIX() {
       #region ChangeFinalize_field_vs_StanKosztSUFIX
 public virtual void ChangeFinalize_field_vs_StanKosztSUFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // Ogolem
         TaskOgolem = Ogolem.Provide(this);
         // The cost-center subtotal is printed only for key D.
@@ -152,7 +152,7 @@ public virtual void ChangeFinalize_field_vs_StanKosztSUFIX() {
 /// </summary>
 public virtual void ChangeInitialize_field_vs_GrupaPREFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
       // Assignment
       v_S_WP_BO_Grp.S_Kwota = 0;
       // Assignment
@@ -178,7 +178,7 @@ public virtual void ChangeInitialize_field_vs_GrupaPREFIX() {
       #region ChangeFinalize_field_vs_GrupaSUFIX
 public virtual void ChangeFinalize_field_vs_GrupaSUFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_grp_.Tak_Nie_P) {
             // Ogolem
@@ -194,7 +194,7 @@ public virtual void ChangeFinalize_field_vs_GrupaSUFIX() {
       #region ChangeInitialize_field_vs_PodGrpPREFIX
 public virtual void ChangeInitialize_field_vs_PodGrpPREFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
       // Assignment
       v_S_WP_BO_PodGrp.S_Kwota = 0;
       // Assignment
@@ -220,7 +220,7 @@ public virtual void ChangeInitialize_field_vs_PodGrpPREFIX() {
       #region ChangeFinalize_field_vs_PodGrpSUFIX
 public virtual void ChangeFinalize_field_vs_PodGrpSUFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_podgr_.Tak_Nie_P && ! tableROB_KASTRA.WskWNP.Tak_Nie_P) {
             // Ogolem
@@ -235,7 +235,7 @@ public virtual void ChangeFinalize_field_vs_PodGrpSUFIX() {
       #region ChangeInitialize_field_vs_KRSTPREFIX
 public virtual void ChangeInitialize_field_vs_KRSTPREFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
       // Assignment
       v_S_WP_BO_KRST.S_Kwota = 0;
       // Assignment
@@ -261,7 +261,7 @@ public virtual void ChangeInitialize_field_vs_KRSTPREFIX() {
       #region ChangeFinalize_field_vs_KRSTSUFIX
 public virtual void ChangeFinalize_field_vs_KRSTSUFIX() {
     // IfBlock
-  if (Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_rodzaj.Tak_Nie_P) {
             // Ogolem
@@ -317,10 +317,10 @@ public virtual void RowFinalize() {
     // IfBlock
     if (! parent.parent.P_Szeroki.Tak_Nie_P) {
             // Append
-            IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Rekordy_waski_1", new object[] { Lang.Language.Str(parent.parent.v_LP, "#####"), Lang.Language.Str(tableROB_KASTRA.KRST.KRST, "###Z0"), Lang.Language.Str(! tableROB_KASTRA.WskWNP.Tak_Nie_P ? tableROB_KASTRA.DSP.DSP : tableROB_KASTRA.SyRodzWNP.SySlownik, "XXXXXX"), Lang.Language.Str(tableROB_KASTRA.NrInw.S_Indeks, Lang.Strings.STrim(parent.parent.tableAMParAmorLink75.WzorNrInw)), Lang.Language.Str(tableROB_KASTRA.Nazwa.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Lang.Language.Str(tableROB_KASTRA.StopaBil.S_Procent, "###.#"), Lang.Language.Str(tableROB_KASTRA.WspPodwBil.S_Wspolczynnik_podw_, "##.#"), Lang.Language.Str(tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_, "XX", tableROB_KASTRA.LiczUmAm.range_S_Wsk_nalicz_amort_), Lang.Language.Str(tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji, "XX", tableROB_KASTRA.MetodaBil.range_S_Metoda_amortyzacji), Lang.Language.Str(tableROB_KASTRA.BlokadaBil.Tak_Nie_P ? "T" : "", "X"), Lang.Language.Str(tableROB_KASTRA.Sezon.Tak_Nie_P ? Lang.Language.Str(tableAMSezonLink79.IloMies, "##") : "", "XX"), Lang.Language.Str(v_WP_BO.S_Kwota, "N#########.##C"), Lang.Language.Str(v_WP_Przych.S_Kwota, "N#########.##C"), Lang.Language.Str(v_WP_Rozch.S_Kwota, "N#########.##C"), Lang.Language.Str(v_UmBiezZaOkres.S_Kwota, "N#########.##C"), Lang.Language.Str(v_Wartosc_na_wydr.S_Kwota, "N#########.##C"), Lang.Language.Str(v_Kontrola_1.S_Kwota != v_WB_BZ.S_Kwota ? "1" : "", "X"), Lang.Language.Str(v_Kontrola_2.S_Kwota != v_Um_BZ.S_Kwota ? "2" : "", "X"), Lang.Language.Str(v_dodatek, format_v_dodatek), Lang.Language.Str(v_Um_BO.S_Kwota, "N#########.##C"), Lang.Language.Str(v_Um_Przych.S_Kwota, "N#########.##C"), Lang.Language.Str(v_Um_Rozch.S_Kwota, "N#########.##C"), Lang.Language.Str(v_Um_BZ.S_Kwota, "N#########.##C") }, new object[] { Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), Lang.Language.Str("str.    1", "XXXXXXXX"), Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
+            IOWydruk.Append("AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Rekordy_waski_1", new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_LP, "#####"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.KRST.KRST, "###Z0"), KMPRuntime.Lang.Language.Str(! tableROB_KASTRA.WskWNP.Tak_Nie_P ? tableROB_KASTRA.DSP.DSP : tableROB_KASTRA.SyRodzWNP.SySlownik, "XXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.NrInw.S_Indeks, KMPRuntime.Lang.Strings.STrim(parent.parent.tableAMParAmorLink75.WzorNrInw)), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.Nazwa.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.StopaBil.S_Procent, "###.#"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.WspPodwBil.S_Wspolczynnik_podw_, "##.#"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_, "XX", tableROB_KASTRA.LiczUmAm.range_S_Wsk_nalicz_amort_), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji, "XX", tableROB_KASTRA.MetodaBil.range_S_Metoda_amortyzacji), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.BlokadaBil.Tak_Nie_P ? "T" : "", "X"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.Sezon.Tak_Nie_P ? KMPRuntime.Lang.Language.Str(tableAMSezonLink79.IloMies, "##") : "", "XX"), KMPRuntime.Lang.Language.Str(v_WP_BO.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_WP_Przych.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_WP_Rozch.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_UmBiezZaOkres.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Wartosc_na_wydr.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Kontrola_1.S_Kwota != v_WB_BZ.S_Kwota ? "1" : "", "X"), KMPRuntime.Lang.Language.Str(v_Kontrola_2.S_Kwota != v_Um_BZ.S_Kwota ? "2" : "", "X"), KMPRuntime.Lang.Language.Str(v_dodatek, format_v_dodatek), KMPRuntime.Lang.Language.Str(v_Um_BO.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_Przych.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_Rozch.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_BZ.S_Kwota, "N#########.##C") }, new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), KMPRuntime.Lang.Language.Str(DateTime.Now, "DD/MM/YYYY"), KMPRuntime.Lang.Language.Str("str.    1", "XXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
     }
     // IfBlock
-  if (Lang.Strings.StrEquals(Lang.Keyboard.GetLastKey(), "<Esc>")) {
+  if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>")) {
         // ProceduralActivity
         ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
         // Shows a yes/no prompt when the last key read was Esc; the current v_Czy_nacis_ESC value
@@ -337,7 +337,7 @@ public virtual void RowFinalize() {
 private void InitDatabaseNames() {
   // The asset table is read from the working file whose path the parent gives; trimming drops
   // padding from the fixed-width path field.
-  TableROB_KASTRA.SetSource(Lang.Strings.STrim(parent.v_plik_rob.Pelny_plik));
+  TableROB_KASTRA.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_plik_rob.Pelny_plik));
 }
 #endregion
       #endregion Methods & Events

@@ -29,16 +29,20 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         private const string format_v_NR_Strony_wydruku = "####";
         private const string format_v_LP = "N##################";
         private const string format_Czy_byl_NAGL_wydruku = "X";
+        private const string format_KONIEC_PARAMETR = "X";
         private const string format_v_NR_Lini = "N##################";
         private const string format_v_Czy_nacis_ESC = "X";
+        private const string format_v_1_raz = "X";
+        private const string format_v_1_zaklad = "X";
+        private const string format_v_1_stan_ = "X";
         private const string format_v_opcja_Aktywna = "X";
-        private const string format_v_wiele_przerz = "X";
         private const string format_v_czy_opcja = "X";
+        private const string format_v_wiele_przerz = "X";
+        private const string format_v_odpbranz = "X";
 
         public ExecutionControl executionControl; // First member!
         public FieldStack reflect; // Second member!
 
-        private DataNazwaTresc_operacji data_RET_Blad = new DataNazwaTresc_operacji();
         public string field_P_Tryb_pracy = "";
         public bool isDirty_P_Tryb_pracy;
         public string field_P_Symbol_procedury = "";
@@ -47,20 +51,30 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         public bool isDirty_P_Symbol_parametrow;
         public int field_RET_NrBledu;
         public bool isDirty_RET_NrBledu;
+        private DataNazwaTresc_operacji data_RET_Blad = new DataNazwaTresc_operacji();
         public bool field_START_PARAMETR;
         public bool isDirty_START_PARAMETR;
         private DataRok data_v0_rok = new DataRok();
         private DataMiesiac data_P_mc = new DataMiesiac();
         private DataRok data_P_rok = new DataRok();
+        private DataTak_Nie_P data_P_miesiecznie = new DataTak_Nie_P();
+        private DataTak_Nie_P data_P_narast = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_ST = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_WNP = new DataTak_Nie_P();
         private DataSySlownik data_P_GrWNP = new DataSySlownik();
-        private DataTak_Nie_P data_P_miesiecznie = new DataTak_Nie_P();
-        private DataTak_Nie_P data_P_narast = new DataTak_Nie_P();
+        public string field_P_Klucz = "";
+        public bool isDirty_P_Klucz;
+        private DataTak_Nie_P data_P_Sum_grp_ = new DataTak_Nie_P();
+        private DataTak_Nie_P data_P_Sum_podgr_ = new DataTak_Nie_P();
+        private DataTak_Nie_P data_P_Sum_rodzaj = new DataTak_Nie_P();
         private DataSY_zakladu_Z data_P_zakl_od = new DataSY_zakladu_Z();
         private DataSY_zakladu_Z data_P_zakl_do = new DataSY_zakladu_Z();
         private DataKonto_anal_ data_P_StanKosz_od = new DataKonto_anal_();
         private DataKonto_anal_ data_P_StanKosz_do = new DataKonto_anal_();
+        public int field_P_KRST_od;
+        public bool isDirty_P_KRST_od;
+        public int field_P_KRST_do;
+        public bool isDirty_P_KRST_do;
         private DataS_Indeks data_P_NrInw_od = new DataS_Indeks();
         private DataS_Indeks data_P_NrInw_do = new DataS_Indeks();
         private DataSySlownik data_P_GrMaj_od = new DataSySlownik();
@@ -75,23 +89,38 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         private DataSySlownik data_P_Typ_do = new DataSySlownik();
         private DataData data_P_DzEkspl_od = new DataData();
         private DataData data_P_DzEkspl_do = new DataData();
-        private DataTak_Nie_P data_P_Sum_grp_ = new DataTak_Nie_P();
-        private DataTak_Nie_P data_P_Sum_podgr_ = new DataTak_Nie_P();
-        private DataTak_Nie_P data_P_Sum_rodzaj = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_Szeroki = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_Nagl_na_stron_ = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_Stan_brutto = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_Rozchodow_ = new DataTak_Nie_P();
         private DataTak_Nie_P data_P_Tylko_calk_umorz_ = new DataTak_Nie_P();
         private DataTak_Nie_P data_v_InfoPrzerz = new DataTak_Nie_P();
+        public int field_P_szerokosc_wydruku;
+        public bool isDirty_P_szerokosc_wydruku;
         private DataKody_ster_drukarki data_P_kody_dla_drukarki = new DataKody_ster_drukarki();
         private DataDL_strony_wydruku data_P_DL_strony = new DataDL_strony_wydruku();
         private DataGestosc_wydruku data_v_gestosc_wydruku = new DataGestosc_wydruku();
         private DataLinia_wydruku data_v_TYTUL_WYDRUKU = new DataLinia_wydruku();
         private DataLinia_wydruku data_v_Linia_nagl_strony = new DataLinia_wydruku();
+        public int field_v_dl_nagl_PELNEGO;
+        public bool isDirty_v_dl_nagl_PELNEGO;
+        public int field_v_dl_nagl_KROTK_;
+        public bool isDirty_v_dl_nagl_KROTK_;
+        public int field_v_NR_Strony_wydruku;
+        public bool isDirty_v_NR_Strony_wydruku;
         private DataSymbol_wydawnictwa data_v_Symbol_WYDRUKU = new DataSymbol_wydawnictwa();
+        public long field_v_LP;
+        public bool isDirty_v_LP;
+        public bool field_Czy_byl_NAGL_wydruku;
+        public bool isDirty_Czy_byl_NAGL_wydruku;
         private DataLinia_wydruku data_v_Linia_OPER = new DataLinia_wydruku();
+        public bool field_KONIEC_PARAMETR;
+        public bool isDirty_KONIEC_PARAMETR;
         private DataPelny_plik data_P_plik_LOS = new DataPelny_plik();
+        public long field_v_NR_Lini;
+        public bool isDirty_v_NR_Lini;
+        public bool field_v_Czy_nacis_ESC;
+        public bool isDirty_v_Czy_nacis_ESC;
         private DataEkrPrnPlikView data_v_EkrPrnPlik = new DataEkrPrnPlikView();
         private DataCzasData_wydruk data_v_CzasData = new DataCzasData_wydruk();
         private DataLinia_wydruku data_L1 = new DataLinia_wydruku();
@@ -100,56 +129,27 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         private DataLinia_wydruku data_L4 = new DataLinia_wydruku();
         private DataLinia_wydruku data_L5 = new DataLinia_wydruku();
         private DataLinia_wydruku data_L6 = new DataLinia_wydruku();
-        private DataLinia_wydruku data_v_linia = new DataLinia_wydruku();
-        private DataTak_Nie_P data_vOK = new DataTak_Nie_P();
-        public string field_P_Klucz = "";
-        public bool isDirty_P_Klucz;
-        public int field_P_KRST_od;
-        public bool isDirty_P_KRST_od;
-        public int field_P_KRST_do;
-        public bool isDirty_P_KRST_do;
-        public int field_P_szerokosc_wydruku;
-        public bool isDirty_P_szerokosc_wydruku;
-        public int field_v_dl_nagl_PELNEGO;
-        public bool isDirty_v_dl_nagl_PELNEGO;
-        public int field_v_dl_nagl_KROTK_;
-        public bool isDirty_v_dl_nagl_KROTK_;
-        public int field_v_NR_Strony_wydruku;
-        public bool isDirty_v_NR_Strony_wydruku;
-        public long field_v_LP;
-        public bool isDirty_v_LP;
-        public bool field_Czy_byl_NAGL_wydruku;
-        public bool isDirty_Czy_byl_NAGL_wydruku;
-        public long field_v_NR_Lini;
-        public bool isDirty_v_NR_Lini;
-        public bool field_v_Czy_nacis_ESC;
-        public bool isDirty_v_Czy_nacis_ESC;
-        public bool field_v_opcja_Aktywna;
-        public bool isDirty_v_opcja_Aktywna;
-        public bool field_v_wiele_przerz;
-        public bool isDirty_v_wiele_przerz;
-        public bool field_v_czy_opcja;
-        public bool isDirty_v_czy_opcja;
-        public string field_v_opcja = "";
-        public bool isDirty_v_opcja;
-        private const string format_KONIEC_PARAMETR = "X";
-        private const string format_v_dl_linii = "###";
-        private const string format_v_1_raz = "X";
-        private const string format_v_1_zaklad = "X";
-        private const string format_v_1_stan_ = "X";
-        private const string format_v_odpbranz = "X";
-        public bool field_KONIEC_PARAMETR;
-        public bool isDirty_KONIEC_PARAMETR;
-        public int field_v_dl_linii;
-        public bool isDirty_v_dl_linii;
         public bool field_v_1_raz;
         public bool isDirty_v_1_raz;
         public bool field_v_1_zaklad;
         public bool isDirty_v_1_zaklad;
         public bool field_v_1_stan_;
         public bool isDirty_v_1_stan_;
+        private DataLinia_wydruku data_v_linia = new DataLinia_wydruku();
+        public string field_WIELKA_LINIA = "";
+        public bool isDirty_WIELKA_LINIA;
+        public bool field_v_opcja_Aktywna;
+        public bool isDirty_v_opcja_Aktywna;
+        private DataPelny_plik data_v_plik_opcja = new DataPelny_plik();
+        public bool field_v_czy_opcja;
+        public bool isDirty_v_czy_opcja;
+        public string field_v_opcja = "";
+        public bool isDirty_v_opcja;
+        public bool field_v_wiele_przerz;
+        public bool isDirty_v_wiele_przerz;
         public bool field_v_odpbranz;
         public bool isDirty_v_odpbranz;
+        private DataTak_Nie_P data_vOK = new DataTak_Nie_P();
 
         [ParentProgram(true, true)]
         public object parent;
@@ -168,24 +168,23 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         public event EventHandler eventUpdate_v_NR_Strony_wydruku;
         public event EventHandler eventUpdate_v_LP;
         public event EventHandler eventUpdate_Czy_byl_NAGL_wydruku;
+        public event EventHandler eventUpdate_KONIEC_PARAMETR;
         public event EventHandler eventUpdate_v_NR_Lini;
         public event EventHandler eventUpdate_v_Czy_nacis_ESC;
-        public event EventHandler eventUpdate_v_opcja_Aktywna;
-        public event EventHandler eventUpdate_v_wiele_przerz;
-        public event EventHandler eventUpdate_v_czy_opcja;
-        public event EventHandler eventUpdate_v_opcja;
-        public event EventHandler eventUpdate_KONIEC_PARAMETR;
-        public event EventHandler eventUpdate_v_dl_linii;
         public event EventHandler eventUpdate_v_1_raz;
         public event EventHandler eventUpdate_v_1_zaklad;
         public event EventHandler eventUpdate_v_1_stan_;
+        public event EventHandler eventUpdate_WIELKA_LINIA;
+        public event EventHandler eventUpdate_v_opcja_Aktywna;
+        public event EventHandler eventUpdate_v_czy_opcja;
+        public event EventHandler eventUpdate_v_opcja;
+        public event EventHandler eventUpdate_v_wiele_przerz;
         public event EventHandler eventUpdate_v_odpbranz;
 
         public P_Analitytczn_zest_obr_i_stan() { RegisterFields(); }
 
         public P_Analitytczn_zest_obr_i_stan(object parentControl) { parent = parentControl; RegisterFields(); }
 
-        public virtual DataNazwaTresc_operacji RET_Blad { get { return data_RET_Blad; } }
         public virtual string P_Tryb_pracy {
             get { return field_P_Tryb_pracy; }
             set {
@@ -231,6 +230,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(RET_NrBledu, format_RET_NrBledu); }
             set { RET_NrBledu = Language.ValInt(value, format_RET_NrBledu); }
         }
+        public virtual DataNazwaTresc_operacji RET_Blad { get { return data_RET_Blad; } }
         public virtual string FormatSTART_PARAMETR { get { return format_START_PARAMETR; } }
         public virtual bool START_PARAMETR {
             get { return field_START_PARAMETR; }
@@ -249,56 +249,11 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         public virtual DataRok v0_rok { get { return data_v0_rok; } }
         public virtual DataMiesiac P_mc { get { return data_P_mc; } }
         public virtual DataRok P_rok { get { return data_P_rok; } }
+        public virtual DataTak_Nie_P P_miesiecznie { get { return data_P_miesiecznie; } }
+        public virtual DataTak_Nie_P P_narast { get { return data_P_narast; } }
         public virtual DataTak_Nie_P P_ST { get { return data_P_ST; } }
         public virtual DataTak_Nie_P P_WNP { get { return data_P_WNP; } }
         public virtual DataSySlownik P_GrWNP { get { return data_P_GrWNP; } }
-        public virtual DataTak_Nie_P P_miesiecznie { get { return data_P_miesiecznie; } }
-        public virtual DataTak_Nie_P P_narast { get { return data_P_narast; } }
-        public virtual DataSY_zakladu_Z P_zakl_od { get { return data_P_zakl_od; } }
-        public virtual DataSY_zakladu_Z P_zakl_do { get { return data_P_zakl_do; } }
-        public virtual DataKonto_anal_ P_StanKosz_od { get { return data_P_StanKosz_od; } }
-        public virtual DataKonto_anal_ P_StanKosz_do { get { return data_P_StanKosz_do; } }
-        public virtual DataS_Indeks P_NrInw_od { get { return data_P_NrInw_od; } }
-        public virtual DataS_Indeks P_NrInw_do { get { return data_P_NrInw_do; } }
-        public virtual DataSySlownik P_GrMaj_od { get { return data_P_GrMaj_od; } }
-        public virtual DataSySlownik P_GrMaj_do { get { return data_P_GrMaj_do; } }
-        public virtual DataSySlownik P_RoMaj_od { get { return data_P_RoMaj_od; } }
-        public virtual DataSySlownik P_RoMaj_do { get { return data_P_RoMaj_do; } }
-        public virtual DataSySlownik P_SSGW_od { get { return data_P_SSGW_od; } }
-        public virtual DataSySlownik P_SSGW_do { get { return data_P_SSGW_do; } }
-        public virtual DataSySlownik P_RodzDz_od { get { return data_P_RodzDz_od; } }
-        public virtual DataSySlownik P_RodzDz_do { get { return data_P_RodzDz_do; } }
-        public virtual DataSySlownik P_Typ_od { get { return data_P_Typ_od; } }
-        public virtual DataSySlownik P_Typ_do { get { return data_P_Typ_do; } }
-        public virtual DataData P_DzEkspl_od { get { return data_P_DzEkspl_od; } }
-        public virtual DataData P_DzEkspl_do { get { return data_P_DzEkspl_do; } }
-        public virtual DataTak_Nie_P P_Sum_grp_ { get { return data_P_Sum_grp_; } }
-        public virtual DataTak_Nie_P P_Sum_podgr_ { get { return data_P_Sum_podgr_; } }
-        public virtual DataTak_Nie_P P_Sum_rodzaj { get { return data_P_Sum_rodzaj; } }
-        public virtual DataTak_Nie_P P_Szeroki { get { return data_P_Szeroki; } }
-        public virtual DataTak_Nie_P P_Nagl_na_stron_ { get { return data_P_Nagl_na_stron_; } }
-        public virtual DataTak_Nie_P P_Stan_brutto { get { return data_P_Stan_brutto; } }
-        public virtual DataTak_Nie_P P_Rozchodow_ { get { return data_P_Rozchodow_; } }
-        public virtual DataTak_Nie_P P_Tylko_calk_umorz_ { get { return data_P_Tylko_calk_umorz_; } }
-        public virtual DataTak_Nie_P v_InfoPrzerz { get { return data_v_InfoPrzerz; } }
-        public virtual DataKody_ster_drukarki P_kody_dla_drukarki { get { return data_P_kody_dla_drukarki; } }
-        public virtual DataDL_strony_wydruku P_DL_strony { get { return data_P_DL_strony; } }
-        public virtual DataGestosc_wydruku v_gestosc_wydruku { get { return data_v_gestosc_wydruku; } }
-        public virtual DataLinia_wydruku v_TYTUL_WYDRUKU { get { return data_v_TYTUL_WYDRUKU; } }
-        public virtual DataLinia_wydruku v_Linia_nagl_strony { get { return data_v_Linia_nagl_strony; } }
-        public virtual DataSymbol_wydawnictwa v_Symbol_WYDRUKU { get { return data_v_Symbol_WYDRUKU; } }
-        public virtual DataLinia_wydruku v_Linia_OPER { get { return data_v_Linia_OPER; } }
-        public virtual DataPelny_plik P_plik_LOS { get { return data_P_plik_LOS; } }
-        public virtual DataEkrPrnPlikView v_EkrPrnPlik { get { return data_v_EkrPrnPlik; } }
-        public virtual DataCzasData_wydruk v_CzasData { get { return data_v_CzasData; } }
-        public virtual DataLinia_wydruku L1 { get { return data_L1; } }
-        public virtual DataLinia_wydruku L2 { get { return data_L2; } }
-        public virtual DataLinia_wydruku L3 { get { return data_L3; } }
-        public virtual DataLinia_wydruku L4 { get { return data_L4; } }
-        public virtual DataLinia_wydruku L5 { get { return data_L5; } }
-        public virtual DataLinia_wydruku L6 { get { return data_L6; } }
-        public virtual DataLinia_wydruku v_linia { get { return data_v_linia; } }
-        public virtual DataTak_Nie_P vOK { get { return data_vOK; } }
         public virtual string P_Klucz {
             get { return field_P_Klucz; }
             set {
@@ -309,6 +264,13 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 }
             }
         }
+        public virtual DataTak_Nie_P P_Sum_grp_ { get { return data_P_Sum_grp_; } }
+        public virtual DataTak_Nie_P P_Sum_podgr_ { get { return data_P_Sum_podgr_; } }
+        public virtual DataTak_Nie_P P_Sum_rodzaj { get { return data_P_Sum_rodzaj; } }
+        public virtual DataSY_zakladu_Z P_zakl_od { get { return data_P_zakl_od; } }
+        public virtual DataSY_zakladu_Z P_zakl_do { get { return data_P_zakl_do; } }
+        public virtual DataKonto_anal_ P_StanKosz_od { get { return data_P_StanKosz_od; } }
+        public virtual DataKonto_anal_ P_StanKosz_do { get { return data_P_StanKosz_do; } }
         public virtual string FormatP_KRST_od { get { return format_P_KRST_od; } }
         public virtual int P_KRST_od {
             get { return field_P_KRST_od; }
@@ -339,6 +301,26 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(P_KRST_do, format_P_KRST_do); }
             set { P_KRST_do = Language.ValInt(value, format_P_KRST_do); }
         }
+        public virtual DataS_Indeks P_NrInw_od { get { return data_P_NrInw_od; } }
+        public virtual DataS_Indeks P_NrInw_do { get { return data_P_NrInw_do; } }
+        public virtual DataSySlownik P_GrMaj_od { get { return data_P_GrMaj_od; } }
+        public virtual DataSySlownik P_GrMaj_do { get { return data_P_GrMaj_do; } }
+        public virtual DataSySlownik P_RoMaj_od { get { return data_P_RoMaj_od; } }
+        public virtual DataSySlownik P_RoMaj_do { get { return data_P_RoMaj_do; } }
+        public virtual DataSySlownik P_SSGW_od { get { return data_P_SSGW_od; } }
+        public virtual DataSySlownik P_SSGW_do { get { return data_P_SSGW_do; } }
+        public virtual DataSySlownik P_RodzDz_od { get { return data_P_RodzDz_od; } }
+        public virtual DataSySlownik P_RodzDz_do { get { return data_P_RodzDz_do; } }
+        public virtual DataSySlownik P_Typ_od { get { return data_P_Typ_od; } }
+        public virtual DataSySlownik P_Typ_do { get { return data_P_Typ_do; } }
+        public virtual DataData P_DzEkspl_od { get { return data_P_DzEkspl_od; } }
+        public virtual DataData P_DzEkspl_do { get { return data_P_DzEkspl_do; } }
+        public virtual DataTak_Nie_P P_Szeroki { get { return data_P_Szeroki; } }
+        public virtual DataTak_Nie_P P_Nagl_na_stron_ { get { return data_P_Nagl_na_stron_; } }
+        public virtual DataTak_Nie_P P_Stan_brutto { get { return data_P_Stan_brutto; } }
+        public virtual DataTak_Nie_P P_Rozchodow_ { get { return data_P_Rozchodow_; } }
+        public virtual DataTak_Nie_P P_Tylko_calk_umorz_ { get { return data_P_Tylko_calk_umorz_; } }
+        public virtual DataTak_Nie_P v_InfoPrzerz { get { return data_v_InfoPrzerz; } }
         public virtual string FormatP_szerokosc_wydruku { get { return format_P_szerokosc_wydruku; } }
         public virtual int P_szerokosc_wydruku {
             get { return field_P_szerokosc_wydruku; }
@@ -354,6 +336,11 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(P_szerokosc_wydruku, format_P_szerokosc_wydruku); }
             set { P_szerokosc_wydruku = Language.ValInt(value, format_P_szerokosc_wydruku); }
         }
+        public virtual DataKody_ster_drukarki P_kody_dla_drukarki { get { return data_P_kody_dla_drukarki; } }
+        public virtual DataDL_strony_wydruku P_DL_strony { get { return data_P_DL_strony; } }
+        public virtual DataGestosc_wydruku v_gestosc_wydruku { get { return data_v_gestosc_wydruku; } }
+        public virtual DataLinia_wydruku v_TYTUL_WYDRUKU { get { return data_v_TYTUL_WYDRUKU; } }
+        public virtual DataLinia_wydruku v_Linia_nagl_strony { get { return data_v_Linia_nagl_strony; } }
         public virtual string Formatv_dl_nagl_PELNEGO { get { return format_v_dl_nagl_PELNEGO; } }
         public virtual int v_dl_nagl_PELNEGO {
             get { return field_v_dl_nagl_PELNEGO; }
@@ -399,6 +386,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(v_NR_Strony_wydruku, format_v_NR_Strony_wydruku); }
             set { v_NR_Strony_wydruku = Language.ValInt(value, format_v_NR_Strony_wydruku); }
         }
+        public virtual DataSymbol_wydawnictwa v_Symbol_WYDRUKU { get { return data_v_Symbol_WYDRUKU; } }
         public virtual string Formatv_LP { get { return format_v_LP; } }
         public virtual long v_LP {
             get { return field_v_LP; }
@@ -429,6 +417,23 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(Czy_byl_NAGL_wydruku, format_Czy_byl_NAGL_wydruku); }
             set { Czy_byl_NAGL_wydruku = Language.ValBool(value, format_Czy_byl_NAGL_wydruku); }
         }
+        public virtual DataLinia_wydruku v_Linia_OPER { get { return data_v_Linia_OPER; } }
+        public virtual string FormatKONIEC_PARAMETR { get { return format_KONIEC_PARAMETR; } }
+        public virtual bool KONIEC_PARAMETR {
+            get { return field_KONIEC_PARAMETR; }
+            set {
+                if (field_KONIEC_PARAMETR != value) {
+                    field_KONIEC_PARAMETR = value;
+                    isDirty_KONIEC_PARAMETR = true;
+                    if (eventUpdate_KONIEC_PARAMETR != null) eventUpdate_KONIEC_PARAMETR(this, null);
+                }
+            }
+        }
+        public virtual string KONIEC_PARAMETR_String {
+            get { return Language.Str(KONIEC_PARAMETR, format_KONIEC_PARAMETR); }
+            set { KONIEC_PARAMETR = Language.ValBool(value, format_KONIEC_PARAMETR); }
+        }
+        public virtual DataPelny_plik P_plik_LOS { get { return data_P_plik_LOS; } }
         public virtual string Formatv_NR_Lini { get { return format_v_NR_Lini; } }
         public virtual long v_NR_Lini {
             get { return field_v_NR_Lini; }
@@ -459,92 +464,14 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(v_Czy_nacis_ESC, format_v_Czy_nacis_ESC); }
             set { v_Czy_nacis_ESC = Language.ValBool(value, format_v_Czy_nacis_ESC); }
         }
-        public virtual string Formatv_opcja_Aktywna { get { return format_v_opcja_Aktywna; } }
-        public virtual bool v_opcja_Aktywna {
-            get { return field_v_opcja_Aktywna; }
-            set {
-                if (field_v_opcja_Aktywna != value) {
-                    field_v_opcja_Aktywna = value;
-                    isDirty_v_opcja_Aktywna = true;
-                    if (eventUpdate_v_opcja_Aktywna != null) eventUpdate_v_opcja_Aktywna(this, null);
-                }
-            }
-        }
-        public virtual string v_opcja_Aktywna_String {
-            get { return Language.Str(v_opcja_Aktywna, format_v_opcja_Aktywna); }
-            set { v_opcja_Aktywna = Language.ValBool(value, format_v_opcja_Aktywna); }
-        }
-        public virtual string Formatv_wiele_przerz { get { return format_v_wiele_przerz; } }
-        public virtual bool v_wiele_przerz {
-            get { return field_v_wiele_przerz; }
-            set {
-                if (field_v_wiele_przerz != value) {
-                    field_v_wiele_przerz = value;
-                    isDirty_v_wiele_przerz = true;
-                    if (eventUpdate_v_wiele_przerz != null) eventUpdate_v_wiele_przerz(this, null);
-                }
-            }
-        }
-        public virtual string v_wiele_przerz_String {
-            get { return Language.Str(v_wiele_przerz, format_v_wiele_przerz); }
-            set { v_wiele_przerz = Language.ValBool(value, format_v_wiele_przerz); }
-        }
-        public virtual string Formatv_czy_opcja { get { return format_v_czy_opcja; } }
-        public virtual bool v_czy_opcja {
-            get { return field_v_czy_opcja; }
-            set {
-                if (field_v_czy_opcja != value) {
-                    field_v_czy_opcja = value;
-                    isDirty_v_czy_opcja = true;
-                    if (eventUpdate_v_czy_opcja != null) eventUpdate_v_czy_opcja(this, null);
-                }
-            }
-        }
-        public virtual string v_czy_opcja_String {
-            get { return Language.Str(v_czy_opcja, format_v_czy_opcja); }
-            set { v_czy_opcja = Language.ValBool(value, format_v_czy_opcja); }
-        }
-        public virtual string v_opcja {
-            get { return field_v_opcja; }
-            set {
-                if (field_v_opcja != value) {
-                    field_v_opcja = value;
-                    isDirty_v_opcja = true;
-                    if (eventUpdate_v_opcja != null) eventUpdate_v_opcja(this, null);
-                }
-            }
-        }
-
-        public virtual string FormatKONIEC_PARAMETR { get { return format_KONIEC_PARAMETR; } }
-        public virtual bool KONIEC_PARAMETR {
-            get { return field_KONIEC_PARAMETR; }
-            set {
-                if (field_KONIEC_PARAMETR != value) {
-                    field_KONIEC_PARAMETR = value;
-                    isDirty_KONIEC_PARAMETR = true;
-                    if (eventUpdate_KONIEC_PARAMETR != null) eventUpdate_KONIEC_PARAMETR(this, null);
-                }
-            }
-        }
-        public virtual string KONIEC_PARAMETR_String {
-            get { return Language.Str(KONIEC_PARAMETR, format_KONIEC_PARAMETR); }
-            set { KONIEC_PARAMETR = Language.ValBool(value, format_KONIEC_PARAMETR); }
-        }
-        public virtual string Formatv_dl_linii { get { return format_v_dl_linii; } }
-        public virtual int v_dl_linii {
-            get { return field_v_dl_linii; }
-            set {
-                if (field_v_dl_linii != value) {
-                    field_v_dl_linii = value;
-                    isDirty_v_dl_linii = true;
-                    if (eventUpdate_v_dl_linii != null) eventUpdate_v_dl_linii(this, null);
-                }
-            }
-        }
-        public virtual string v_dl_linii_String {
-            get { return Language.Str(v_dl_linii, format_v_dl_linii); }
-            set { v_dl_linii = Language.ValInt(value, format_v_dl_linii); }
-        }
+        public virtual DataEkrPrnPlikView v_EkrPrnPlik { get { return data_v_EkrPrnPlik; } }
+        public virtual DataCzasData_wydruk v_CzasData { get { return data_v_CzasData; } }
+        public virtual DataLinia_wydruku L1 { get { return data_L1; } }
+        public virtual DataLinia_wydruku L2 { get { return data_L2; } }
+        public virtual DataLinia_wydruku L3 { get { return data_L3; } }
+        public virtual DataLinia_wydruku L4 { get { return data_L4; } }
+        public virtual DataLinia_wydruku L5 { get { return data_L5; } }
+        public virtual DataLinia_wydruku L6 { get { return data_L6; } }
         public virtual string Formatv_1_raz { get { return format_v_1_raz; } }
         public virtual bool v_1_raz {
             get { return field_v_1_raz; }
@@ -590,6 +517,73 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(v_1_stan_, format_v_1_stan_); }
             set { v_1_stan_ = Language.ValBool(value, format_v_1_stan_); }
         }
+        public virtual DataLinia_wydruku v_linia { get { return data_v_linia; } }
+        public virtual string WIELKA_LINIA {
+            get { return field_WIELKA_LINIA; }
+            set {
+                if (field_WIELKA_LINIA != value) {
+                    field_WIELKA_LINIA = value;
+                    isDirty_WIELKA_LINIA = true;
+                    if (eventUpdate_WIELKA_LINIA != null) eventUpdate_WIELKA_LINIA(this, null);
+                }
+            }
+        }
+        public virtual string Formatv_opcja_Aktywna { get { return format_v_opcja_Aktywna; } }
+        public virtual bool v_opcja_Aktywna {
+            get { return field_v_opcja_Aktywna; }
+            set {
+                if (field_v_opcja_Aktywna != value) {
+                    field_v_opcja_Aktywna = value;
+                    isDirty_v_opcja_Aktywna = true;
+                    if (eventUpdate_v_opcja_Aktywna != null) eventUpdate_v_opcja_Aktywna(this, null);
+                }
+            }
+        }
+        public virtual string v_opcja_Aktywna_String {
+            get { return Language.Str(v_opcja_Aktywna, format_v_opcja_Aktywna); }
+            set { v_opcja_Aktywna = Language.ValBool(value, format_v_opcja_Aktywna); }
+        }
+        public virtual DataPelny_plik v_plik_opcja { get { return data_v_plik_opcja; } }
+        public virtual string Formatv_czy_opcja { get { return format_v_czy_opcja; } }
+        public virtual bool v_czy_opcja {
+            get { return field_v_czy_opcja; }
+            set {
+                if (field_v_czy_opcja != value) {
+                    field_v_czy_opcja = value;
+                    isDirty_v_czy_opcja = true;
+                    if (eventUpdate_v_czy_opcja != null) eventUpdate_v_czy_opcja(this, null);
+                }
+            }
+        }
+        public virtual string v_czy_opcja_String {
+            get { return Language.Str(v_czy_opcja, format_v_czy_opcja); }
+            set { v_czy_opcja = Language.ValBool(value, format_v_czy_opcja); }
+        }
+        public virtual string v_opcja {
+            get { return field_v_opcja; }
+            set {
+                if (field_v_opcja != value) {
+                    field_v_opcja = value;
+                    isDirty_v_opcja = true;
+                    if (eventUpdate_v_opcja != null) eventUpdate_v_opcja(this, null);
+                }
+            }
+        }
+        public virtual string Formatv_wiele_przerz { get { return format_v_wiele_przerz; } }
+        public virtual bool v_wiele_przerz {
+            get { return field_v_wiele_przerz; }
+            set {
+                if (field_v_wiele_przerz != value) {
+                    field_v_wiele_przerz = value;
+                    isDirty_v_wiele_przerz = true;
+                    if (eventUpdate_v_wiele_przerz != null) eventUpdate_v_wiele_przerz(this, null);
+                }
+            }
+        }
+        public virtual string v_wiele_przerz_String {
+            get { return Language.Str(v_wiele_przerz, format_v_wiele_przerz); }
+            set { v_wiele_przerz = Language.ValBool(value, format_v_wiele_przerz); }
+        }
         public virtual string Formatv_odpbranz { get { return format_v_odpbranz; } }
         public virtual bool v_odpbranz {
             get { return field_v_odpbranz; }
@@ -605,12 +599,12 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             get { return Language.Str(v_odpbranz, format_v_odpbranz); }
             set { v_odpbranz = Language.ValBool(value, format_v_odpbranz); }
         }
+        public virtual DataTak_Nie_P vOK { get { return data_vOK; } }
 
         // Sumuj_Op adds the amounts into the totals of Wydruk by their numbers in the task chain
         // (165 onwards): this procedure and Selekcja hold the 89 fields before the 75 of Wydruk.
         private void RegisterFields() {
             reflect = new FieldStack(this, true);
-            data_RET_Blad.Register(reflect, "RET_Blad");
             reflect.Register("P_Tryb_pracy", null, typeof(string),
                 delegate { return P_Tryb_pracy; },
                 delegate (object val) { P_Tryb_pracy = (string)val; },
@@ -631,6 +625,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 delegate (object val) { RET_NrBledu = (int)val; },
                 delegate (object val) { field_RET_NrBledu = (int)val; },
                 delegate { return isDirty_RET_NrBledu; });
+            data_RET_Blad.Register(reflect, "RET_Blad");
             reflect.Register("START_PARAMETR", null, typeof(bool),
                 delegate { return START_PARAMETR; },
                 delegate (object val) { START_PARAMETR = (bool)val; },
@@ -639,15 +634,33 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             data_v0_rok.Register(reflect, "v0_rok");
             data_P_mc.Register(reflect, "P_mc");
             data_P_rok.Register(reflect, "P_rok");
+            data_P_miesiecznie.Register(reflect, "P_miesiecznie");
+            data_P_narast.Register(reflect, "P_narast");
             data_P_ST.Register(reflect, "P_ST");
             data_P_WNP.Register(reflect, "P_WNP");
             data_P_GrWNP.Register(reflect, "P_GrWNP");
-            data_P_miesiecznie.Register(reflect, "P_miesiecznie");
-            data_P_narast.Register(reflect, "P_narast");
+            reflect.Register("P_Klucz", null, typeof(string),
+                delegate { return P_Klucz; },
+                delegate (object val) { P_Klucz = (string)val; },
+                delegate (object val) { field_P_Klucz = (string)val; },
+                delegate { return isDirty_P_Klucz; });
+            data_P_Sum_grp_.Register(reflect, "P_Sum_grp_");
+            data_P_Sum_podgr_.Register(reflect, "P_Sum_podgr_");
+            data_P_Sum_rodzaj.Register(reflect, "P_Sum_rodzaj");
             data_P_zakl_od.Register(reflect, "P_zakl_od");
             data_P_zakl_do.Register(reflect, "P_zakl_do");
             data_P_StanKosz_od.Register(reflect, "P_StanKosz_od");
             data_P_StanKosz_do.Register(reflect, "P_StanKosz_do");
+            reflect.Register("P_KRST_od", null, typeof(int),
+                delegate { return P_KRST_od; },
+                delegate (object val) { P_KRST_od = (int)val; },
+                delegate (object val) { field_P_KRST_od = (int)val; },
+                delegate { return isDirty_P_KRST_od; });
+            reflect.Register("P_KRST_do", null, typeof(int),
+                delegate { return P_KRST_do; },
+                delegate (object val) { P_KRST_do = (int)val; },
+                delegate (object val) { field_P_KRST_do = (int)val; },
+                delegate { return isDirty_P_KRST_do; });
             data_P_NrInw_od.Register(reflect, "P_NrInw_od");
             data_P_NrInw_do.Register(reflect, "P_NrInw_do");
             data_P_GrMaj_od.Register(reflect, "P_GrMaj_od");
@@ -662,53 +675,22 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             data_P_Typ_do.Register(reflect, "P_Typ_do");
             data_P_DzEkspl_od.Register(reflect, "P_DzEkspl_od");
             data_P_DzEkspl_do.Register(reflect, "P_DzEkspl_do");
-            data_P_Sum_grp_.Register(reflect, "P_Sum_grp_");
-            data_P_Sum_podgr_.Register(reflect, "P_Sum_podgr_");
-            data_P_Sum_rodzaj.Register(reflect, "P_Sum_rodzaj");
             data_P_Szeroki.Register(reflect, "P_Szeroki");
             data_P_Nagl_na_stron_.Register(reflect, "P_Nagl_na_stron_");
             data_P_Stan_brutto.Register(reflect, "P_Stan_brutto");
             data_P_Rozchodow_.Register(reflect, "P_Rozchodow_");
             data_P_Tylko_calk_umorz_.Register(reflect, "P_Tylko_calk_umorz_");
             data_v_InfoPrzerz.Register(reflect, "v_InfoPrzerz");
-            data_P_kody_dla_drukarki.Register(reflect, "P_kody_dla_drukarki");
-            data_P_DL_strony.Register(reflect, "P_DL_strony");
-            data_v_gestosc_wydruku.Register(reflect, "v_gestosc_wydruku");
-            data_v_TYTUL_WYDRUKU.Register(reflect, "v_TYTUL_WYDRUKU");
-            data_v_Linia_nagl_strony.Register(reflect, "v_Linia_nagl_strony");
-            data_v_Symbol_WYDRUKU.Register(reflect, "v_Symbol_WYDRUKU");
-            data_v_Linia_OPER.Register(reflect, "v_Linia_OPER");
-            data_P_plik_LOS.Register(reflect, "P_plik_LOS");
-            data_v_EkrPrnPlik.Register(reflect, "v_EkrPrnPlik");
-            data_v_CzasData.Register(reflect, "v_CzasData");
-            data_L1.Register(reflect, "L1");
-            data_L2.Register(reflect, "L2");
-            data_L3.Register(reflect, "L3");
-            data_L4.Register(reflect, "L4");
-            data_L5.Register(reflect, "L5");
-            data_L6.Register(reflect, "L6");
-            data_v_linia.Register(reflect, "v_linia");
-            data_vOK.Register(reflect, "vOK");
-            reflect.Register("P_Klucz", null, typeof(string),
-                delegate { return P_Klucz; },
-                delegate (object val) { P_Klucz = (string)val; },
-                delegate (object val) { field_P_Klucz = (string)val; },
-                delegate { return isDirty_P_Klucz; });
-            reflect.Register("P_KRST_od", null, typeof(int),
-                delegate { return P_KRST_od; },
-                delegate (object val) { P_KRST_od = (int)val; },
-                delegate (object val) { field_P_KRST_od = (int)val; },
-                delegate { return isDirty_P_KRST_od; });
-            reflect.Register("P_KRST_do", null, typeof(int),
-                delegate { return P_KRST_do; },
-                delegate (object val) { P_KRST_do = (int)val; },
-                delegate (object val) { field_P_KRST_do = (int)val; },
-                delegate { return isDirty_P_KRST_do; });
             reflect.Register("P_szerokosc_wydruku", null, typeof(int),
                 delegate { return P_szerokosc_wydruku; },
                 delegate (object val) { P_szerokosc_wydruku = (int)val; },
                 delegate (object val) { field_P_szerokosc_wydruku = (int)val; },
                 delegate { return isDirty_P_szerokosc_wydruku; });
+            data_P_kody_dla_drukarki.Register(reflect, "P_kody_dla_drukarki");
+            data_P_DL_strony.Register(reflect, "P_DL_strony");
+            data_v_gestosc_wydruku.Register(reflect, "v_gestosc_wydruku");
+            data_v_TYTUL_WYDRUKU.Register(reflect, "v_TYTUL_WYDRUKU");
+            data_v_Linia_nagl_strony.Register(reflect, "v_Linia_nagl_strony");
             reflect.Register("v_dl_nagl_PELNEGO", null, typeof(int),
                 delegate { return v_dl_nagl_PELNEGO; },
                 delegate (object val) { v_dl_nagl_PELNEGO = (int)val; },
@@ -724,6 +706,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 delegate (object val) { v_NR_Strony_wydruku = (int)val; },
                 delegate (object val) { field_v_NR_Strony_wydruku = (int)val; },
                 delegate { return isDirty_v_NR_Strony_wydruku; });
+            data_v_Symbol_WYDRUKU.Register(reflect, "v_Symbol_WYDRUKU");
             reflect.Register("v_LP", null, typeof(long),
                 delegate { return v_LP; },
                 delegate (object val) { v_LP = (long)val; },
@@ -734,6 +717,13 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 delegate (object val) { Czy_byl_NAGL_wydruku = (bool)val; },
                 delegate (object val) { field_Czy_byl_NAGL_wydruku = (bool)val; },
                 delegate { return isDirty_Czy_byl_NAGL_wydruku; });
+            data_v_Linia_OPER.Register(reflect, "v_Linia_OPER");
+            reflect.Register("KONIEC_PARAMETR", null, typeof(bool),
+                delegate { return KONIEC_PARAMETR; },
+                delegate (object val) { KONIEC_PARAMETR = (bool)val; },
+                delegate (object val) { field_KONIEC_PARAMETR = (bool)val; },
+                delegate { return isDirty_KONIEC_PARAMETR; });
+            data_P_plik_LOS.Register(reflect, "P_plik_LOS");
             reflect.Register("v_NR_Lini", null, typeof(long),
                 delegate { return v_NR_Lini; },
                 delegate (object val) { v_NR_Lini = (long)val; },
@@ -744,36 +734,14 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 delegate (object val) { v_Czy_nacis_ESC = (bool)val; },
                 delegate (object val) { field_v_Czy_nacis_ESC = (bool)val; },
                 delegate { return isDirty_v_Czy_nacis_ESC; });
-            reflect.Register("v_opcja_Aktywna", null, typeof(bool),
-                delegate { return v_opcja_Aktywna; },
-                delegate (object val) { v_opcja_Aktywna = (bool)val; },
-                delegate (object val) { field_v_opcja_Aktywna = (bool)val; },
-                delegate { return isDirty_v_opcja_Aktywna; });
-            reflect.Register("v_wiele_przerz", null, typeof(bool),
-                delegate { return v_wiele_przerz; },
-                delegate (object val) { v_wiele_przerz = (bool)val; },
-                delegate (object val) { field_v_wiele_przerz = (bool)val; },
-                delegate { return isDirty_v_wiele_przerz; });
-            reflect.Register("v_czy_opcja", null, typeof(bool),
-                delegate { return v_czy_opcja; },
-                delegate (object val) { v_czy_opcja = (bool)val; },
-                delegate (object val) { field_v_czy_opcja = (bool)val; },
-                delegate { return isDirty_v_czy_opcja; });
-            reflect.Register("v_opcja", null, typeof(string),
-                delegate { return v_opcja; },
-                delegate (object val) { v_opcja = (string)val; },
-                delegate (object val) { field_v_opcja = (string)val; },
-                delegate { return isDirty_v_opcja; });
-            reflect.Register("KONIEC_PARAMETR", null, typeof(bool),
-                delegate { return KONIEC_PARAMETR; },
-                delegate (object val) { KONIEC_PARAMETR = (bool)val; },
-                delegate (object val) { field_KONIEC_PARAMETR = (bool)val; },
-                delegate { return isDirty_KONIEC_PARAMETR; });
-            reflect.Register("v_dl_linii", null, typeof(int),
-                delegate { return v_dl_linii; },
-                delegate (object val) { v_dl_linii = (int)val; },
-                delegate (object val) { field_v_dl_linii = (int)val; },
-                delegate { return isDirty_v_dl_linii; });
+            data_v_EkrPrnPlik.Register(reflect, "v_EkrPrnPlik");
+            data_v_CzasData.Register(reflect, "v_CzasData");
+            data_L1.Register(reflect, "L1");
+            data_L2.Register(reflect, "L2");
+            data_L3.Register(reflect, "L3");
+            data_L4.Register(reflect, "L4");
+            data_L5.Register(reflect, "L5");
+            data_L6.Register(reflect, "L6");
             reflect.Register("v_1_raz", null, typeof(bool),
                 delegate { return v_1_raz; },
                 delegate (object val) { v_1_raz = (bool)val; },
@@ -789,11 +757,39 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 delegate (object val) { v_1_stan_ = (bool)val; },
                 delegate (object val) { field_v_1_stan_ = (bool)val; },
                 delegate { return isDirty_v_1_stan_; });
+            data_v_linia.Register(reflect, "v_linia");
+            reflect.Register("WIELKA_LINIA", null, typeof(string),
+                delegate { return WIELKA_LINIA; },
+                delegate (object val) { WIELKA_LINIA = (string)val; },
+                delegate (object val) { field_WIELKA_LINIA = (string)val; },
+                delegate { return isDirty_WIELKA_LINIA; });
+            reflect.Register("v_opcja_Aktywna", null, typeof(bool),
+                delegate { return v_opcja_Aktywna; },
+                delegate (object val) { v_opcja_Aktywna = (bool)val; },
+                delegate (object val) { field_v_opcja_Aktywna = (bool)val; },
+                delegate { return isDirty_v_opcja_Aktywna; });
+            data_v_plik_opcja.Register(reflect, "v_plik_opcja");
+            reflect.Register("v_czy_opcja", null, typeof(bool),
+                delegate { return v_czy_opcja; },
+                delegate (object val) { v_czy_opcja = (bool)val; },
+                delegate (object val) { field_v_czy_opcja = (bool)val; },
+                delegate { return isDirty_v_czy_opcja; });
+            reflect.Register("v_opcja", null, typeof(string),
+                delegate { return v_opcja; },
+                delegate (object val) { v_opcja = (string)val; },
+                delegate (object val) { field_v_opcja = (string)val; },
+                delegate { return isDirty_v_opcja; });
+            reflect.Register("v_wiele_przerz", null, typeof(bool),
+                delegate { return v_wiele_przerz; },
+                delegate (object val) { v_wiele_przerz = (bool)val; },
+                delegate (object val) { field_v_wiele_przerz = (bool)val; },
+                delegate { return isDirty_v_wiele_przerz; });
             reflect.Register("v_odpbranz", null, typeof(bool),
                 delegate { return v_odpbranz; },
                 delegate (object val) { v_odpbranz = (bool)val; },
                 delegate (object val) { field_v_odpbranz = (bool)val; },
                 delegate { return isDirty_v_odpbranz; });
+            data_vOK.Register(reflect, "vOK");
             reflect.Register("Okres_obrot.", "AMParAmor", typeof(long),
                 delegate { return tableAMParAmorLink75.Okres_obrot; },
                 delegate (object val) { tableAMParAmorLink75.Okres_obrot = (long)val; },

@@ -29,7 +29,6 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         public TextOutputEngine IODrukarkaEkranPlik;
 
         private DataPelny_plik data_v_plik_rob = new DataPelny_plik();
-        private DataPelny_plik data_v_Plik_Opcja = new DataPelny_plik();
 
         public Wydruk TaskWydruk;
         public IPlusBudowanie_zakresu_PROC ProgPlusBudowanie_zakresu_PROC;
@@ -48,14 +47,10 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         /// <summary>The work file the asset cards are copied into.</summary>
         public virtual DataPelny_plik v_plik_rob { get { return data_v_plik_rob; } }
 
-        /// <summary>The file the range builder writes the option list's assets into.</summary>
-        public virtual DataPelny_plik v_Plik_Opcja { get { return data_v_Plik_Opcja; } }
-
         private void RegisterFields()
         {
             reflect = new FieldStack(this, false);
             data_v_plik_rob.Register(reflect, "v_plik_rob");
-            data_v_Plik_Opcja.Register(reflect, "v_Plik_Opcja");
         }
 
         public static Selekcja Provide(P_Analitytczn_zest_obr_i_stan parentControl) { return new Selekcja(parentControl); }
@@ -70,8 +65,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             if (parent.v_czy_opcja)
             {
                 ProgPlusBudowanie_zakresu_PROC = ClassRepository.Repository.Provide<IPlusBudowanie_zakresu_PROC>(this);
-                ProgPlusBudowanie_zakresu_PROC.Run(v_Plik_Opcja.Pelny_plik, parent.v0_rok.Rok, parent.P_mc.Miesiac, parent.P_rok.Rok, parent.P_ST.Tak_Nie_P, parent.P_WNP.Tak_Nie_P, parent.P_zakl_od.SY_zakladu_Z, parent.P_zakl_do.SY_zakladu_Z, parent.P_StanKosz_od.Konto_anal_, parent.P_StanKosz_do.Konto_anal_, parent.P_KRST_od, parent.P_KRST_do, parent.P_NrInw_od.S_Indeks, parent.P_NrInw_do.S_Indeks, parent.P_GrMaj_od.SySlownik, parent.P_GrMaj_do.SySlownik, parent.P_RoMaj_od.SySlownik, parent.P_RoMaj_do.SySlownik, parent.P_SSGW_od.SySlownik, parent.P_SSGW_do.SySlownik, parent.P_RodzDz_od.SySlownik, parent.P_RodzDz_do.SySlownik, parent.P_Typ_od.SySlownik, parent.P_Typ_do.SySlownik, parent.P_DzEkspl_od.Data, parent.P_DzEkspl_do.Data, Users.User(0).ToUpper(), parent.v_opcja, parent.v_Czy_nacis_ESC, parent.P_narast.Tak_Nie_P ? "N" : "M");
-                v_Plik_Opcja.Pelny_plik = ProgPlusBudowanie_zakresu_PROC.P_Plik.Pelny_plik;
+                ProgPlusBudowanie_zakresu_PROC.Run(parent.v_plik_opcja.Pelny_plik, parent.v0_rok.Rok, parent.P_mc.Miesiac, parent.P_rok.Rok, parent.P_ST.Tak_Nie_P, parent.P_WNP.Tak_Nie_P, parent.P_zakl_od.SY_zakladu_Z, parent.P_zakl_do.SY_zakladu_Z, parent.P_StanKosz_od.Konto_anal_, parent.P_StanKosz_do.Konto_anal_, parent.P_KRST_od, parent.P_KRST_do, parent.P_NrInw_od.S_Indeks, parent.P_NrInw_do.S_Indeks, parent.P_GrMaj_od.SySlownik, parent.P_GrMaj_do.SySlownik, parent.P_RoMaj_od.SySlownik, parent.P_RoMaj_do.SySlownik, parent.P_SSGW_od.SySlownik, parent.P_SSGW_do.SySlownik, parent.P_RodzDz_od.SySlownik, parent.P_RodzDz_do.SySlownik, parent.P_Typ_od.SySlownik, parent.P_Typ_do.SySlownik, parent.P_DzEkspl_od.Data, parent.P_DzEkspl_do.Data, Users.User(0).ToUpper(), parent.v_opcja, parent.v_Czy_nacis_ESC, parent.P_narast.Tak_Nie_P ? "N" : "M");
+                parent.v_plik_opcja.Pelny_plik = ProgPlusBudowanie_zakresu_PROC.P_Plik.Pelny_plik;
                 parent.v0_rok.Rok = ProgPlusBudowanie_zakresu_PROC.v0_rok.Rok;
                 parent.P_mc.Miesiac = ProgPlusBudowanie_zakresu_PROC.P_mc.Miesiac;
                 parent.P_rok.Rok = ProgPlusBudowanie_zakresu_PROC.P_rok.Rok;
