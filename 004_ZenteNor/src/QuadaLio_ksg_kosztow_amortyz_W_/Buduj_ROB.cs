@@ -209,9 +209,9 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		private KMPRuntime.Database.DataEngine DataSource21tableAMRozKosz;
 		private KMPRuntime.Database.DataEngine DataSource31tableAMNKaSTra;
 		private KMPRuntime.Database.DataEngine DataSource45tableROB_Opcje;
-		public ZenteNor.AllPrograms.Link_Write_ROB TaskLink_Write_ROB;
-		public ZenteNor.AllPrograms.Analiza_ROB TaskAnaliza_ROB;
-		public ZenteNor.AllPrograms.Browse_ROB TaskBrowse_ROB;
+		public Link_Write_ROB TaskLink_Write_ROB;
+		public Analiza_ROB TaskAnaliza_ROB;
+		public Browse_ROB TaskBrowse_ROB;
 		public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		public RalsaDex.TableAMRozKosz tableAMRozKosz = new RalsaDex.TableAMRozKosz();
 		public RalsaDex.TableAMRozKosz tableAMRozKoszLink21 = new RalsaDex.TableAMRozKosz();
@@ -756,7 +756,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 					TaskBrowse_ROB.Terminate();
 				}
 				TaskBrowse_ROB = 
-					ZenteNor.AllPrograms.Browse_ROB.Provide(this);
+					Browse_ROB.Provide(this);
 				TaskBrowse_ROB.Run();
 				ProcessKeys(true);
 			}
@@ -766,7 +766,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
             && parent.parent.v_PodBil_1))
 			{
 				TaskAnaliza_ROB = 
-					ZenteNor.AllPrograms.Analiza_ROB.Provide(this);
+					Analiza_ROB.Provide(this);
 				TaskAnaliza_ROB.Run();
 				ProcessKeys(true);
 			}
@@ -778,7 +778,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 					TaskBrowse_ROB.Terminate();
 				}
 				TaskBrowse_ROB = 
-					ZenteNor.AllPrograms.Browse_ROB.Provide(this);
+					Browse_ROB.Provide(this);
 				TaskBrowse_ROB.Run();
 				ProcessKeys(true);
 			}
@@ -855,7 +855,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 							// deductible side, and the account returned in PAR_Konto replaces
 							// MPKSKUP on the current record.
 							TaskLink_Write_ROB = 
-								ZenteNor.AllPrograms.Link_Write_ROB.Provide(this);
+								Link_Write_ROB.Provide(this);
 							TaskLink_Write_ROB.Run(tableAMRozKosz.MPKSKUP,
 								true);
 							tableAMRozKosz.MPKSKUP = 
@@ -866,7 +866,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 							if(v_AmNKUP.S_Kwota != 0)
 							{
 								TaskLink_Write_ROB = 
-								ZenteNor.AllPrograms.Link_Write_ROB.Provide(this);
+								Link_Write_ROB.Provide(this);
 								// Same task run with the flag false for the non-deductible side. A
 								// new instance is provided so no state is carried over from the
 								// deductible run.
