@@ -832,6 +832,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
                 delegate { return tableAMParAmorLink71.isDirty_MaxNrInw; });
         }
 
+        public static Synt_grup_zest_obr_i_stanHF Provide() { return new Synt_grup_zest_obr_i_stanHF(); }
+
         public static Synt_grup_zest_obr_i_stanHF Provide(object parentControl) { return new Synt_grup_zest_obr_i_stanHF(parentControl); }
 
         public Online TaskOnline;
