@@ -52,17 +52,17 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 		/// <summary>
 		/// Data provider field 'Czlon_1'.
 		/// </summary>
-		public virtual DataTresc Czlon_1 { get { return TaskPocz_STRONY.DataTresc_czlon_1; }  }
+		public virtual DataTresc Czlon_1 { get { return data_Czlon_1; }  }
 
 		/// <summary>
 		/// Data provider field 'Czlon_2'.
 		/// </summary>
-		public virtual DataTresc Czlon_2 { get { return TaskPocz_STRONY.DataTresc_czlon_2; }  }
+		public virtual DataTresc Czlon_2 { get { return data_Czlon_2; }  }
 
 		/// <summary>
 		/// Data provider field 'Czlon_3'.
 		/// </summary>
-		public virtual DataTresc Czlon_3 { get { return TaskPocz_STRONY.DataTresc_czlon_3; }  }
+		public virtual DataTresc Czlon_3 { get { return data_Czlon_3; }  }
 
 		#endregion
 

@@ -55,5 +55,17 @@ namespace KMPRuntime.Lang
         {
             return first.CompareTo(second) <= 0 ? first : second;
         }
+
+        /// <summary>The number as the runtime's decimal (0.ToDecimal() is 0m).</summary>
+        public static decimal ToDecimal(this int value)
+        {
+            return value;
+        }
+
+        /// <summary>The whole part of the number as a long (an editor's decimal value as a key).</summary>
+        public static long ToLong(this decimal value)
+        {
+            return (long)value;
+        }
     }
 }
