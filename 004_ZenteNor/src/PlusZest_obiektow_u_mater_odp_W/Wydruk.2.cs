@@ -239,8 +239,8 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             tableKaOpisLink57.RokFaktUm.eventUpdate_Rok += new EventHandler(BindControls);
             tableKaOpisLink57.MiesFaktUm.eventUpdate_Miesiac += new EventHandler(BindControls);
             tableKaOpisLink57.eventUpdate_Notatki += new EventHandler(BindControls);
-            kvw += new EventHandler(BindControls);
-            kvx += new EventHandler(BindControls);
+            handlerUpdate_vs_Grupa += new EventHandler(BindControls);
+            handlerUpdate_vs_PodGrp += new EventHandler(BindControls);
             // The links for tableAMSZakl, tableAMStanKosz and tableAMSMOd each subscribe their
             // Rok, key and name fields. Adding a column to one of these links means adding its
             // event here too, or that column will not refresh.
@@ -288,7 +288,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             v_Przed_WPBrutto.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_Przed_UmNarast.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_Przed_UmPoczRok.eventUpdate_S_Kwota += new EventHandler(BindControls);
-            kvy += new EventHandler(BindControls);
+            handlerUpdate_vs_byla_NS += new EventHandler(BindControls);
         }
     }
 }

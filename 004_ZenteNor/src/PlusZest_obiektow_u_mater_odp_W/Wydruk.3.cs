@@ -109,10 +109,10 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             tableKaOpisLink57.MiesFaktUm.eventUpdate_Miesiac -= new EventHandler(BindControls);
             tableKaOpisLink57.eventUpdate_Notatki -= new EventHandler(BindControls);
             
-            // kvw, kvx and kvy are detached from BindControls like the named events; they are
+            // handlerUpdate_vs_Grupa, handlerUpdate_vs_PodGrp and handlerUpdate_vs_byla_NS are detached from BindControls like the named events; they are
             // removed here as the plain events they are subscribed as.
-            kvw -= new EventHandler(BindControls);
-            kvx -= new EventHandler(BindControls);
+            handlerUpdate_vs_Grupa -= new EventHandler(BindControls);
+            handlerUpdate_vs_PodGrp -= new EventHandler(BindControls);
             
             tableAMSZaklLink88.eventUpdate_Rok -= new EventHandler(BindControls);
             tableAMSZaklLink88.eventUpdate_SyZak -= new EventHandler(BindControls);
@@ -159,7 +159,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             v_Przed_UmNarast.eventUpdate_S_Kwota -= new EventHandler(BindControls);
             v_Przed_UmPoczRok.eventUpdate_S_Kwota -= new EventHandler(BindControls);
             
-            kvy -= new EventHandler(BindControls);
+            handlerUpdate_vs_byla_NS -= new EventHandler(BindControls);
         }
         
         /// <summary>

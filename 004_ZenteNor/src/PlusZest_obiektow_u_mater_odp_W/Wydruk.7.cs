@@ -7,6 +7,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
 
 
 namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W

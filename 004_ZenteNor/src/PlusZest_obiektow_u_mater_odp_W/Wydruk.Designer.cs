@@ -5,18 +5,6 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 {
 	public partial class Wydruk : System.Windows.Forms.Form
 	{
-		public KMPRuntime.UI.WideLabel Label_Zakl_;
-		public KMPRuntime.UI.NumberEditor EdittableROB_KASTRA_SyZak_SY_zakladu_Z;
-		public KMPRuntime.UI.WideLabel Label_Stan_;
-		public KMPRuntime.UI.NumberEditor EdittableROB_KASTRA_SyStan_Konto_anal_;
-		public KMPRuntime.UI.WideLabel Label_Mat_odp_;
-		public KMPRuntime.UI.NumberEditor EdittableROB_KASTRA_SyMod_Konto_anal_;
-		public KMPRuntime.UI.WideLabel Label_KRST;
-		public KMPRuntime.UI.NumberEditor EdittableROB_KASTRA_KRST_KRST;
-		public KMPRuntime.UI.WideLabel Label_Nr_inw_;
-		public KMPRuntime.UI.TextEditor EdittableROB_KASTRA_NrInw_S_Indeks;
-		public KMPRuntime.UI.CursorParkControl recordInitControl;
-		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		private void InitializeComponent()
 		{
 			this.Label_Zakl_ = new KMPRuntime.UI.WideLabel();
