@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.Wczytanie_arkusza_z_plikuMOB;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// The sheet import goes on only when Czy_mozna finds a sheet of the year and of this
+    /// installation's mobile stock-take code in the shared table (DalrafenInwWspolny, a copy of its
+    /// own); another year or another code has none.
+    /// </summary>
+    public class Wczytanie_arkusza_z_plikuMOBTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string sheets = "dalrafeninwwspolny_wczyt" + salt;
+
+        public Wczytanie_arkusza_z_plikuMOBTests()
+        {
+            TableDalrafenInwWspolny.SetSource(sheets);
+            new TableDalrafenInwWspolny().CreateTable();
+            new DataEngine(new TableDalrafenInwWspolny().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(sheets)).Execute();
+            TableDalrafenInwWspolny sheet = new TableDalrafenInwWspolny();
+            sheet.Rok.Rok = 2031;
+            sheet.KodInwMob = "K1";
+            sheet.KRST.KRST = 101;
+            sheet.NrInw.S_Indeks = "0001";
+            sheet.Insert();
+        }
+
+        public void Dispose()
+        {
+            TableDalrafenInwWspolny.ResetSource();
+        }
+
+        private static bool SheetOf(int year, string code)
+        {
+            ZenteNor.Wczytanie_arkusza_z_plikuMOB.Wczytanie_arkusza_z_plikuMOB import = new ZenteNor.Wczytanie_arkusza_z_plikuMOB.Wczytanie_arkusza_z_plikuMOB();
+            import.P_rok.Rok = year;
+            import.vKobInwMob = code;
+            Czy_mozna check = Czy_mozna.Provide(new Online(import));
+            check.Run(false);
+            return check.RET_Jest_stary_arkusz.Tak_Nie_P;
+        }
+
+        [Fact]
+        public void TheSheetOfTheYearAndCodeIsFound()
+        {
+            Assert.True(SheetOf(2031, "K1"));
+            Assert.False(SheetOf(2031, "K2"));
+            Assert.False(SheetOf(2030, "K1"));
+        }
+    }
+}
