@@ -59,5 +59,10 @@ namespace KMPRuntime.Attribute
 		public bool generateRowCode { get; set; }
 
 		public bool generateWaitCode { get; set; }
+
+		/// <summary>Set by name on a build task's parent ([ParentProgram(inner = false, fullscreen = true)]).</summary>
+		public bool inner { get; set; }
+
+		public bool fullscreen { get; set; }
 	}
 }

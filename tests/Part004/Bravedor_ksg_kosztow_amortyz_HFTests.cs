@@ -1,0 +1,37 @@
+using Xunit;
+using ZenteNor.Bravedor_ksg_kosztow_amortyz_HF;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// The book of depreciation costs (HF) totals: Sumy adds the cost row in hand to the totals of the
+    /// cost key, the synthetic account, the cost centre, the plant and the whole print, which it
+    /// reaches by their numbers in the procedure's task chain (procedure, Selekcja, Wydruk); where
+    /// only one depreciation is kept (no v_PnB) the non-deductible column takes AmNKUP and the
+    /// tax-over-balance column stays empty.
+    /// </summary>
+    public class Bravedor_ksg_kosztow_amortyz_HFTests
+    {
+        [Fact]
+        public void SumyAddsTheNonDeductibleAmountWithoutTheTaxBalanceSplit()
+        {
+            Bravedor_ksg_kosztow_amortyz_HF.Bravedor_ksg_kosztow_amortyz_HF procedure = new Bravedor_ksg_kosztow_amortyz_HF.Bravedor_ksg_kosztow_amortyz_HF(null);
+            procedure.v_PnB = false;
+            using (Wydruk wydruk = Wydruk.Provide(Selekcja.Provide(procedure)))
+            {
+                wydruk.tableROB_Rozkosz.AmBil.S_Kwota = 100m;
+                wydruk.tableROB_Rozkosz.AmPod.S_Kwota = 80m;
+                wydruk.tableROB_Rozkosz.AmNKUP.S_Kwota = 20m;
+                wydruk.tableROB_Rozkosz.Kol8.S_Kwota = 7m;
+                wydruk.tableROB_Rozkosz.Kol9.S_Kwota = 3m;
+                Sumy.Provide(wydruk).Run();
+                Sumy.Provide(wydruk).Run();
+
+                Assert.Equal(new[] { 200m, 200m, 200m, 200m, 200m }, new[] { wydruk.v_S_AmBil_Subs.S_Kwota, wydruk.v_S_AmBil_Synt.S_Kwota, wydruk.v_S_AmBil_Stan.S_Kwota, wydruk.v_S_AmBil_Zak.S_Kwota, wydruk.v_S_AmBil_Wydr.S_Kwota });
+                Assert.Equal(160m, wydruk.v_S_AmPod_Zak.S_Kwota);
+                Assert.Equal(40m, wydruk.v_S_AmNKUP_Wydr.S_Kwota);
+                Assert.Equal(0m, wydruk.v_S_AmPB_Stan.S_Kwota);
+            }
+        }
+    }
+}
