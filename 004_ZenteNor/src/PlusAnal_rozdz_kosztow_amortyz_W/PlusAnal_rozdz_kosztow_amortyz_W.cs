@@ -831,6 +831,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         public Selekcja TaskSelekcja;
         public IPlusCzy_1_zaklad_PROC ProgPlusCzy_1_zaklad_PROC;
         public IPlusCzy_Opcje_AutoOper_AktywPROC ProgPlusCzy_Opcje_AutoOper_AktywPROC;
+        public IPlusiNazwa_ROB_losowy ProgPlusiNazwa_ROB_losowy;
+        public IPlusiKasuj_ROB ProgPlusiKasuj_ROB;
         public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
         public IPlusiNazwa_operatora_w_nagl_PROC ProgPlusiNazwa_operatora_w_nagl_PROC;
         public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
@@ -868,7 +870,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         /// to, balance depreciation (P_Amortyzacja "1") of every asset (P_Amortyzowane "A"), order
         /// by account ("A"), fixed assets (and intangibles where the settings keep them), every
         /// plant, cost centre, class and kind of asset; whether the company has a single plant and
-        /// whether the options of automatic operations are active.
+        /// whether the options of automatic operations are active; the options file gets a
+        /// work-file name.
         /// </summary>
         private void TaskInitialize()
         {
@@ -895,13 +898,18 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             ProgPlusCzy_Opcje_AutoOper_AktywPROC = ClassRepository.Repository.Provide<IPlusCzy_Opcje_AutoOper_AktywPROC>(this);
             ProgPlusCzy_Opcje_AutoOper_AktywPROC.Run(v_Opcja_Aktywna);
             v_Opcja_Aktywna = ProgPlusCzy_Opcje_AutoOper_AktywPROC.RET_Aktywne;
+            ProgPlusiNazwa_ROB_losowy = ClassRepository.Repository.Provide<IPlusiNazwa_ROB_losowy>(this);
+            ProgPlusiNazwa_ROB_losowy.Run(v_Plik_Opcja.Pelny_plik);
+            v_Plik_Opcja.Pelny_plik = ProgPlusiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
         }
 
         /// <summary>
         /// Online screen first; unless it was left with Esc the print settings are taken. Unless
         /// those were left with Esc too, the title, the operator line and the header heights (the
         /// full header 9 lines, the short one 6) are set, Selekcja builds the working file and
-        /// prints (158 columns) and the printout goes to the output procedure.
+        /// prints (158 columns) and the printout goes to the output procedure; the options file
+        /// is removed on every
+        /// way out.
         /// </summary>
         public virtual void Run()
         {
@@ -941,6 +949,9 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     ProgiObsluga_wydrukow_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView, v_gestosc_wydruku.Gestosc_wydruku);
                 }
             }
+            ProgPlusiKasuj_ROB = ClassRepository.Repository.Provide<IPlusiKasuj_ROB>(this);
+            ProgPlusiKasuj_ROB.Run(v_Plik_Opcja.Pelny_plik);
+            v_Plik_Opcja.Pelny_plik = ProgPlusiKasuj_ROB.P_Plik_roboczy;
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
@@ -951,6 +962,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             if (TaskOnline != null) TaskOnline.Terminate();
             if (ProgPlusCzy_1_zaklad_PROC != null) ProgPlusCzy_1_zaklad_PROC.Terminate();
             if (ProgPlusCzy_Opcje_AutoOper_AktywPROC != null) ProgPlusCzy_Opcje_AutoOper_AktywPROC.Terminate();
+            if (ProgPlusiNazwa_ROB_losowy != null) ProgPlusiNazwa_ROB_losowy.Terminate();
+            if (ProgPlusiKasuj_ROB != null) ProgPlusiKasuj_ROB.Terminate();
             if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
             if (ProgPlusiNazwa_operatora_w_nagl_PROC != null) ProgPlusiNazwa_operatora_w_nagl_PROC.Terminate();
             if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
