@@ -8,35 +8,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 
 	public partial class Online : System.Windows.Forms.Form
 	{
-		public virtual RalsaDex.DataTak_Nie_P VE_Rozchodowane
-		{
-			get
-			{
-				return RalsaDex.Data.VEOnline.Rozchodowane;
-			}
-		}
-		public virtual RalsaDex.DataTak_Nie_P VE_Tylko_calk_umorz_
-		{
-			get
-			{
-				return RalsaDex.Data.VEOnline.Tylko_calk_umorz_;
-			}
-		}
-		public virtual RalsaDex.DataTak_Nie_P VE_InfOPrzerz
-		{
-			get
-			{
-				return RalsaDex.Data.VEOnline.InfOPrzerz;
-			}
-		}
-		public virtual RalsaDex.DataTak_Nie_P VE_OgrWlasn
-		{
-			get
-			{
-				return RalsaDex.Data.VEOnline.OgrWlasn;
-			}
-		}
-
 		private void CheckBoxVE_Rozchodowane_Tak_Nie_P_Validated(object sender, EventArgs e)
 		{
 			this.executionControl.PreviousControl = CheckBoxVE_Rozchodowane_Tak_Nie_P;
@@ -277,17 +248,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			}
 			base.Dispose(disposing);
 		}
-		private System.ComponentModel.IContainer components;
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		public ExtendedCheckBox CheckBoxVE_Rozchodowane_Tak_Nie_P;
-		public WideButton Button__12;
-		public WideButton Button__13;
-		public ExtendedCheckBox CheckBoxVE_Tylko_calk_umorz_Tak_Nie_P;
-		public ExtendedCheckBox CheckBoxVE_InfOPrzerz_Tak_Nie_P;
-		public ExtendedCheckBox CheckBoxVE_OgrWlasn_Tak_Nie_P;
-		public WideButton ButtonF7_Opcje;
-		public WideButton ButtonO_K_;
-		public WideButton ButtonAnuluj;
 	}
 }
 #pragma warning restore 1591

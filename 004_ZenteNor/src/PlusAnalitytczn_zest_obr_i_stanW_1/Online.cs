@@ -134,6 +134,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			eventUpdate_v_jest_grupa_WNP,
 			eventUpdate_v_F7_Opcje,
 			eventUpdate_vButtonOK;
+		// The update handlers subscribe to these under their hidden names; nothing here raises them.
+		private System.EventHandler flr, fls, flt, flu, flv;
 
 		RalsaDex.DataMiesiac data_VE_M_c_obr = new RalsaDex.DataMiesiac();
 		RalsaDex.DataNazwa_miesiaca data_VE_Naz_m_ca = new RalsaDex.DataNazwa_miesiaca();

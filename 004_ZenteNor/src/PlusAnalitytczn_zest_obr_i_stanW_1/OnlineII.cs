@@ -1,6 +1,7 @@
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 {
     using KMPRuntime.Flow;
+    using Repository = KMPRuntime.Flow.ClassRepository.Repository;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using System;

@@ -10,7 +10,6 @@ using SQLalias = System.Data.SqlClient;
 using Form = System.Windows.Forms.Form;
 using StreamReader = System.IO.StreamReader;
 using StreamWriter = System.IO.StreamWriter;
-using ControlIDs = ZenteNor.AllPrograms.AMorScreens.PlusAnalitytczn_zest_obr_i_stanW_1.ControlIDs;
 #endregion
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1

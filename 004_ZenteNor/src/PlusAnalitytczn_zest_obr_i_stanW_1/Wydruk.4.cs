@@ -39,11 +39,11 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 		public ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX ProgPlusStopka_wydruku_ZENREREX;
 		public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		
-		public RalsaDex.TableROB_KASTRA tableROB_KASTRA;
-		public RalsaDex.TableAMSZakl tableAMSZaklLink66;
-		public RalsaDex.TableAMStanKosz tableAMStanKoszLink72;
-		public RalsaDex.TableAMSezon tableAMSezonLink80;
-		public RalsaDex.TableDokPrzerz tableDokPrzerzLink151;
+		public RalsaDex.TableROB_KASTRA tableROB_KASTRA = new RalsaDex.TableROB_KASTRA();
+		public RalsaDex.TableAMSZakl tableAMSZaklLink66 = new RalsaDex.TableAMSZakl();
+		public RalsaDex.TableAMStanKosz tableAMStanKoszLink72 = new RalsaDex.TableAMStanKosz();
+		public RalsaDex.TableAMSezon tableAMSezonLink80 = new RalsaDex.TableAMSezon();
+		public RalsaDex.TableDokPrzerz tableDokPrzerzLink151 = new RalsaDex.TableDokPrzerz();
 
 
 		public virtual void Terminate()

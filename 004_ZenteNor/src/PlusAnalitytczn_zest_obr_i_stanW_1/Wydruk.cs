@@ -4,7 +4,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
     using System.Runtime;
     using System.Runtime.CompilerServices;
 
-    using KMPAppAny = ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1.Application;
 
 
     using System.Windows.Forms;
@@ -14,7 +13,6 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 
 
 
-    using k = ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1.Klasy;
 
     using RalsaDex;
 
@@ -123,6 +121,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         public event EventHandler eventUpdate_vs_KRST;
         public event EventHandler eventUpdate_WIELKI_LOG;
         public event EventHandler eventUpdate_v_dodatek;
+        // The update handlers subscribe to these under their hidden names; nothing here raises them.
+        private EventHandler fjj, fjk, fjl, fjm, fjn, fjo;
 
         private void Update_SyZakTableROB_KASTRA(object sender, EventArgs e)
         {

@@ -4,6 +4,7 @@ using System;
 using System.Runtime;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
+using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.AllPrograms;
