@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using runtime = KMPRuntime.Lang.Runtime;
-using trans = KMPRuntime.Lang.Translator;
 using str = KMPRuntime.Lang.Strings;
-using sender = KMPRuntime.Lang.Sender;
 using key = KMPRuntime.Lang.Keyboard;
-using file = KMPRuntime.Lang.File;
 using ZenteNor;
 
 

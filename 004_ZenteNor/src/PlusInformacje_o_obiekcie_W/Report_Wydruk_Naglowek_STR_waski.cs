@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Report = KMPRuntime.Report;
 using ZenteNor;
 using RalsaDex;
 

@@ -8,10 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EventArgs = System.EventArgs;
-using Action = KMPRuntime.Action;
-using Convert = KMPRuntime.Lang.Convert;
-using NotifyPanel = KMPRuntime.Notifier.NotifyPanel;
-using DrawTextBox = KMPRuntime.Winform.DrawTextBox;
 
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
