@@ -908,8 +908,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         /// those were left with Esc too, the title, the operator line and the header heights (the
         /// full header 9 lines, the short one 6) are set, Selekcja builds the working file and
         /// prints (158 columns) and the printout goes to the output procedure; the options file
-        /// is removed on every
-        /// way out.
+        /// is removed on every way out.
         /// </summary>
         public virtual void Run()
         {

@@ -844,8 +844,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
         /// printout is 265 columns, a narrow one 161). Unless those were left with Esc too, the
         /// title, the operator line and the header heights (the full header 10 lines, the short
         /// one 6) are set, Selekcja prints and the printout goes to the output procedure; the options file
-        /// is removed on every
-        /// way out.
+        /// is removed on every way out.
         /// </summary>
         public virtual void Run()
         {
