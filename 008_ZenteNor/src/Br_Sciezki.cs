@@ -18,24 +18,6 @@ namespace ZenteNor
 	{
 		public partial class Br_Sciezki : Form
 		{
-			public ExecutionControl executionControl;
-			public DataEngine DataSourcetableSciezki;
-			public IPlusiValid_Sciezka_PROC ProgPlusiValid_Sciezka_PROC;
-			public TextEditor EdittableSciezki_SC_biezacy;
-			public TextEditor EdittableSciezki_SC_nastepny;
-			public TextEditor EdittableSciezki_Sc_A1;
-			public TextEditor EdittableSciezki_Sc_A2;
-			public TextEditor EdittableSciezki_Sc_A3;
-			public TextEditor EdittableSciezki_Sc_A4;
-			public TextEditor EdittableSciezki_Sc_A5;
-			public TextEditor EdittableSciezki_Sc_A6;
-			public TextEditor EdittableSciezki_Sc_A7;
-			public TextEditor EdittableSciezki_Sc_A8;
-			public TextEditor EdittableSciezki_Sc_A9;
-			public TextEditor EdittableSciezki_Sc_A10;
-			public CursorParkControl recordInitControl;
-			public CursorParkControl recordFinalizeControl;
-			public TableSciezki tableSciezki;
 			
 			/// <summary>
 			/// Loads one row into tableSciezki, or blanks every field when in create mode with row
@@ -176,10 +158,6 @@ namespace ZenteNor
 				return true;
 			}
 			
-			public virtual bool v_SC_Ok
-			{
-				get;set;
-			}
 			/// <summary>
 			/// Drains the shared key buffer one key per call and recurses at the end until the
 			/// buffer is empty or keys are refused. A nested validator gets the keys first. The

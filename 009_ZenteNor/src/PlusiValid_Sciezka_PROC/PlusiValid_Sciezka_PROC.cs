@@ -12,7 +12,7 @@ namespace ZenteNor.PlusiValid_Sciezka_PROC
     /// folder P_Sciezka names exists. Br_Sciezki runs it for each current and next path and writes
     /// P_Sciezka back.
     /// </summary>
-    public class PlusiValid_Sciezka_PROC
+    public class PlusiValid_Sciezka_PROC : ZenteNor.AllPrograms.IPlusiValid_Sciezka_PROC
     {
         private const string format_RET_Czy_ok_ = "X";
 
