@@ -68,7 +68,8 @@ namespace ZenteNor.Tests.Part008
                     step = 1;
                     keyDown.Invoke(list, new object[] { new KeyEventArgs(Keys.Down) });
                     second = list.tableSciezki.Naza_programu.Trim();
-                    keyDown.Invoke(list, new object[] { new KeyEventArgs(Keys.Return) });
+                    // Posted, so that the editor's window runs after this tick has ended.
+                    list.BeginInvoke(new Action(() => keyDown.Invoke(list, new object[] { new KeyEventArgs(Keys.Return) })));
                 }
                 else if (step == 1 && editor != null && editor.DataSourcetableSciezki != null)
                 {

@@ -1314,6 +1314,22 @@ namespace RalsaDex
         static string origSourceName = "Sciezki";
         static List<string> tempSourceName = new List<string>();
 
+        public virtual string GetDatabase()
+        {
+            return databaseName;
+        }
+
+        /// <summary>A temporary table name for every instance (as the other table classes have); ResetSource drops it.</summary>
+        public static void SetSource(string source)
+        {
+            tempSourceName.Add(source);
+        }
+
+        public static void ResetSource()
+        {
+            tempSourceName.RemoveAt(tempSourceName.Count - 1);
+        }
+
         public virtual List<SqlColumn> GetStructure()
         {
             List<SqlColumn> define = new List<SqlColumn>();
