@@ -12,9 +12,8 @@ namespace ZenteNor.Tests.Part008
 {
     /// <summary>
     /// P_KaOpis_PRZEG as a picker: it opens the browse of the asked period at the first asset of
-    /// the period (Pierwszy_Link), lists only that period's assets, and the asset the browse stands
-    /// at when it is closed goes back in RET_KRST and RET_NrInw. AMNKaSTra is a copy of its own
-    /// (SetSource).
+    /// the period (Pierwszy_Link), lists only that period's assets, and the asset chosen with Down
+    /// and Enter goes back in RET_KRST and RET_NrInw. AMNKaSTra is a copy of its own (SetSource).
     /// </summary>
     public class P_KaOpis_PRZEGTests : IDisposable
     {
@@ -52,26 +51,38 @@ namespace ZenteNor.Tests.Part008
         }
 
         [Fact]
-        public void TheAssetTheBrowseOfThePeriodStandsAtGoesBack()
+        public void TheAssetChosenInTheBrowseOfThePeriodGoesBack()
         {
             Asset(3, 100, "A001");
             Asset(3, 200, "B002");
             Asset(4, 300, "C003");
             int listed = -1;
             string firstShown = null;
+            bool keysSent = false;
             int ticks = 0;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 ZenteNor.P_KaOpis_PRZEG.Browse browse = Application.OpenForms.OfType<ZenteNor.P_KaOpis_PRZEG.Browse>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 100 && browse != null) browse.Close();
-                if (browse == null || browse.DataSourcetableAMNKaSTra == null || !browse.executionControl.IsActive) return;
-                listed = 0;
-                while (browse.DataSourcetableAMNKaSTra.HasRow(listed)) listed++;
-                firstShown = browse.tableAMNKaSTra.NrInw.Trim();
-                // The user closes the window: the picker takes the asset the browse stands at.
-                timer.Stop();
-                browse.Close();
+                if (browse == null || browse.DataSourcetableAMNKaSTra == null) return;
+                if (!keysSent && browse.executionControl.IsActive)
+                {
+                    listed = 0;
+                    while (browse.DataSourcetableAMNKaSTra.HasRow(listed)) listed++;
+                    firstShown = browse.tableAMNKaSTra.NrInw.Trim();
+                    keysSent = true;
+                    // Down and Enter reach the window's key handler as key presses do, after this tick.
+                    System.Reflection.MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    foreach (Keys key in new[] { Keys.Down, Keys.Return })
+                        browse.BeginInvoke(new Action(() => processCmdKey.Invoke(browse, new object[] { new Message(), key })));
+                }
+                else if (keysSent && !browse.executionControl.IsActive)
+                {
+                    // The browse has ended its task; its window is closed as the user would.
+                    timer.Stop();
+                    browse.Close();
+                }
             };
             timer.Start();
             Procedura procedura = new Procedura(null);
@@ -79,8 +90,8 @@ namespace ZenteNor.Tests.Part008
             timer.Dispose();
             Assert.Equal(2, listed);
             Assert.Equal("A001", firstShown);
-            Assert.Equal(100, procedura.RET_KRST.KRST);
-            Assert.Equal("A001", procedura.RET_NrInw.S_Indeks.Trim());
+            Assert.Equal(200, procedura.RET_KRST.KRST);
+            Assert.Equal("B002", procedura.RET_NrInw.S_Indeks.Trim());
         }
     }
 }
