@@ -16,7 +16,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
 
 	public partial class Wydruk : Form {
 
-		public virtual bool ProcessKeys( bool sendKeyBack ) {
+		public virtual bool ProcessKeys( bool sendKeyBack = true ) {
 			try {
 				if( TaskOpcje_wydruku != null ) {
 					TaskOpcje_wydruku.ProcessKeys(sendKeyBack) ;

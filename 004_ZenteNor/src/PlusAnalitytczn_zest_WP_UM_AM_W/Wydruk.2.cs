@@ -42,11 +42,11 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
                     // Checking for subscribers avoids a NullReferenceException when no handler is
                     // attached.
-                    if (eventUpdate_v_N_2 != null)
+                    if (gag != null)
                     {
                         // Handlers get this form as sender and null EventArgs. They must read the
                         // new value from the property, never from the arguments.
-                        eventUpdate_v_N_2(this, null);
+                        gag(this, null);
                     }
                 }
             }
@@ -86,9 +86,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_3 = true;
 
-                    if (eventUpdate_v_N_3 != null)
+                    if (gah != null)
                     {
-                        eventUpdate_v_N_3(this, null);
+                        gah(this, null);
                     }
                 }
             }
@@ -127,9 +127,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_4 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_4 = true;
 
-                    if (eventUpdate_v_N_4 != null)
+                    if (gai != null)
                     {
-                        eventUpdate_v_N_4(this, null);
+                        gai(this, null);
                     }
                 }
             }
@@ -168,9 +168,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_srodek = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_srodek = true;
 
-                    if (eventUpdate_v_N_Ramka_srodek != null)
+                    if (gaj != null)
                     {
-                        eventUpdate_v_N_Ramka_srodek(this, null);
+                        gaj(this, null);
                     }
                 }
             }
@@ -209,9 +209,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_gora_cyfer = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_gora_cyfer = true;
 
-                    if (eventUpdate_v_N_Ramka_gora_cyfer != null)
+                    if (gak != null)
                     {
-                        eventUpdate_v_N_Ramka_gora_cyfer(this, null);
+                        gak(this, null);
                     }
                 }
             }
@@ -250,9 +250,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Cyferki = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Cyferki = true;
 
-                    if (eventUpdate_v_N_Cyferki != null)
+                    if (gal != null)
                     {
-                        eventUpdate_v_N_Cyferki(this, null);
+                        gal(this, null);
                     }
                 }
             }
@@ -291,9 +291,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_dol = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_dol = true;
 
-                    if (eventUpdate_v_N_Ramka_dol != null)
+                    if (gam != null)
                     {
-                        eventUpdate_v_N_Ramka_dol(this, null);
+                        gam(this, null);
                     }
                 }
             }
@@ -1044,9 +1044,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_jest_w_opcji = value;
                     isDirty_v_jest_w_opcji = true;
 
-                    if (eventUpdate_v_jest_w_opcji != null)
+                    if (gan != null)
                     {
-                        eventUpdate_v_jest_w_opcji(this, null);
+                        gan(this, null);
                     }
                 }
             }
