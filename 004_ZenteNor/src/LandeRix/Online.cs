@@ -33,19 +33,19 @@ public partial class Online: Form
     public bool isDirty_v_F7_Opcje;
     public bool isDirty_vButtonOK;
 
-    private DataMiesiac data_VE_M_c_obr;
+    private DataMiesiac data_VE_M_c_obr = new DataMiesiac();
     public virtual DataMiesiac VE_M_c_obr
     {
         get { return data_VE_M_c_obr; }
     }
     
-    private DataNazwa_miesiaca data_VE_Naz_m_ca;
+    private DataNazwa_miesiaca data_VE_Naz_m_ca = new DataNazwa_miesiaca();
     public virtual DataNazwa_miesiaca VE_Naz_m_ca
     {
         get { return data_VE_Naz_m_ca; }
     }
     
-    private DataRok data_VE_Rok;
+    private DataRok data_VE_Rok = new DataRok();
     public virtual DataRok VE_Rok
     {
         get { return data_VE_Rok; }
@@ -58,7 +58,7 @@ public partial class Online: Form
         set { field_VE_Zbiorowka = value; }
     }
     
-    private DataTak_Nie_P data_VE_Druk_ST;
+    private DataTak_Nie_P data_VE_Druk_ST = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_Druk_ST
     {
         get { return data_VE_Druk_ST; }
@@ -71,133 +71,133 @@ public partial class Online: Form
         set { field_VE_Wartosci = value; }
     }
     
-    private DataTak_Nie_P data_VE_ST;
+    private DataTak_Nie_P data_VE_ST = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_ST
     {
         get { return data_VE_ST; }
     }
     
-    private DataTak_Nie_P data_VE_WNP;
+    private DataTak_Nie_P data_VE_WNP = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_WNP
     {
         get { return data_VE_WNP; }
     }
     
-    private DataTak_Nie_P data_VE_S_Syntetyka;
+    private DataTak_Nie_P data_VE_S_Syntetyka = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_S_Syntetyka
     {
         get { return data_VE_S_Syntetyka; }
     }
     
-    private DataTak_Nie_P data_VE_Nagl_Zaklad;
+    private DataTak_Nie_P data_VE_Nagl_Zaklad = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_Nagl_Zaklad
     {
         get { return data_VE_Nagl_Zaklad; }
     }
     
-    private DataTak_Nie_P data_VE_Nagl_Stanowisko;
+    private DataTak_Nie_P data_VE_Nagl_Stanowisko = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_Nagl_Stanowisko
     {
         get { return data_VE_Nagl_Stanowisko; }
     }
     
-    private DataTak_Nie_P data_VE_Naglowki;
+    private DataTak_Nie_P data_VE_Naglowki = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_Naglowki
     {
         get { return data_VE_Naglowki; }
     }
     
-    private DataTak_Nie_P data_VE_PB_u_m;
+    private DataTak_Nie_P data_VE_PB_u_m = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_PB_u_m
     {
         get { return data_VE_PB_u_m; }
     }
     
-    private DataTak_Nie_P data_VE_PB_b_m;
+    private DataTak_Nie_P data_VE_PB_b_m = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_PB_b_m
     {
         get { return data_VE_PB_b_m; }
     }
     
-    private DataTak_Nie_P data_VE_PB;
+    private DataTak_Nie_P data_VE_PB = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_PB
     {
         get { return data_VE_PB; }
     }
     
-    private DataTak_Nie_P data_VE_PB_1;
+    private DataTak_Nie_P data_VE_PB_1 = new DataTak_Nie_P();
     public virtual DataTak_Nie_P VE_PB_1
     {
         get { return data_VE_PB_1; }
     }
     
-    private DataMiesiac data_qMcOD;
+    private DataMiesiac data_qMcOD = new DataMiesiac();
     public virtual DataMiesiac qMcOD
     {
         get { return data_qMcOD; }
     }
     
-    private DataRok data_qRokOD;
+    private DataRok data_qRokOD = new DataRok();
     public virtual DataRok qRokOD
     {
         get { return data_qRokOD; }
     }
     
-    private DataMiesiac data_qMcDO;
+    private DataMiesiac data_qMcDO = new DataMiesiac();
     public virtual DataMiesiac qMcDO
     {
         get { return data_qMcDO; }
     }
     
-    private DataRok data_qRokDO;
+    private DataRok data_qRokDO = new DataRok();
     public virtual DataRok qRokDO
     {
         get { return data_qRokDO; }
     }
     
-    private DataSY_zakladu_Z data_qZakOD;
+    private DataSY_zakladu_Z data_qZakOD = new DataSY_zakladu_Z();
     public virtual DataSY_zakladu_Z qZakOD
     {
         get { return data_qZakOD; }
     }
     
-    private DataSY_zakladu_Z data_qZakDO;
+    private DataSY_zakladu_Z data_qZakDO = new DataSY_zakladu_Z();
     public virtual DataSY_zakladu_Z qZakDO
     {
         get { return data_qZakDO; }
     }
     
-    private DataKonto_anal_ data_qStanKoszOD;
+    private DataKonto_anal_ data_qStanKoszOD = new DataKonto_anal_();
     public virtual DataKonto_anal_ qStanKoszOD
     {
         get { return data_qStanKoszOD; }
     }
     
-    private DataKonto_anal_ data_qStanKoszDO;
+    private DataKonto_anal_ data_qStanKoszDO = new DataKonto_anal_();
     public virtual DataKonto_anal_ qStanKoszDO
     {
         get { return data_qStanKoszDO; }
     }
     
-    private DataKRST data_qKRSTOD;
+    private DataKRST data_qKRSTOD = new DataKRST();
     public virtual DataKRST qKRSTOD
     {
         get { return data_qKRSTOD; }
     }
     
-    private DataKRST data_qKRSTDO;
+    private DataKRST data_qKRSTDO = new DataKRST();
     public virtual DataKRST qKRSTDO
     {
         get { return data_qKRSTDO; }
     }
     
-    private DataSySlownik data_qRoMajOD;
+    private DataSySlownik data_qRoMajOD = new DataSySlownik();
     public virtual DataSySlownik qRoMajOD
     {
         get { return data_qRoMajOD; }
     }
     
-    private DataSySlownik data_qRoMajDO;
+    private DataSySlownik data_qRoMajDO = new DataSySlownik();
     public virtual DataSySlownik qRoMajDO
     {
         get { return data_qRoMajDO; }
@@ -217,7 +217,7 @@ public partial class Online: Form
         set { field_vButtonOK = value; }
     }
     
-    private DataTak_Nie_P data_vOK;
+    private DataTak_Nie_P data_vOK = new DataTak_Nie_P();
     public virtual DataTak_Nie_P vOK
     {
         get { return data_vOK; }

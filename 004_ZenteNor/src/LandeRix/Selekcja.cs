@@ -173,7 +173,7 @@ namespace ZenteNor.LandeRix
 					"", Strings.Repeat("z", 10), //PAR_P_DATAZERW_OD PAR_P_DATAZERW_DO
 					new DateTime(0),//PAR_P_DATAOKR_OD
 					new DateTime(9999, 12, 31),//PAR_P_DATAOKR_DO
-					Auth.Users.User(0).ToUpper(),//PAR_P_User
+					KMPRuntime.Auth.Users.User(0).ToUpper(),//PAR_P_User
 					parent.v_wybr_Opcja,//PAR_Opcja
 					parent.v_Czy_nacis_ESC,
 					"M");

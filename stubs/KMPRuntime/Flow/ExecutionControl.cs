@@ -147,6 +147,17 @@ namespace KMPRuntime.Flow
 		#region Focus flow
 
 		/// <summary>
+		/// The same flow, as the callers that go on only when it lets them ("if
+		/// (!executionControl.ExecuteFlow(...)) return;") call it: true while the task still runs
+		/// after the flow.
+		/// </summary>
+		public bool ExecuteFlow(Form form, Control left, Control entered)
+		{
+			ExecuteFlow((Control)form, (object)left, entered);
+			return IsActive && !IsTerminating;
+		}
+
+		/// <summary>
 		/// Runs the form's Flow for each tab position between the control left and the control
 		/// entered: forward it passes each position after the one left up to the one entered,
 		/// backward each position from the one left down to just after the one entered. With no
