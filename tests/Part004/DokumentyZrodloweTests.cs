@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.DokumentyZrodlowe;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// A source-document symbol edited in DokumentyZrodloweDM is saved by DokumentyZrodlowe_Zapisz
+    /// under the year; Usun's check SprDok then refuses to delete it once a source document of the
+    /// year carries the symbol, and lets another symbol go. AMSlDok and AMDokOper are copies of their
+    /// own.
+    /// </summary>
+    public class DokumentyZrodloweTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string symbols = "amsldok_dokzrodl" + salt;
+        private static readonly string documents = "amdokoper_dokzrodl" + salt;
+
+        public DokumentyZrodloweTests()
+        {
+            TableAMSlDok.SetSource(symbols);
+            TableAMDokOper.SetSource(documents);
+            new TableAMSlDok().CreateTable();
+            new TableAMDokOper().CreateTable();
+            new DataEngine(new TableAMSlDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(symbols)).Execute();
+            new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(documents)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMSlDok.ResetSource();
+            TableAMDokOper.ResetSource();
+        }
+
+        [Fact]
+        public void ASavedSymbolWithADocumentIsNotDeleted()
+        {
+            ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe dictionary = new ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe();
+            dictionary.v0_Rok = 2031;
+            DokumentyZrodloweLista list = new DokumentyZrodloweLista(dictionary);
+            DokumentyZrodloweDM edit = new DokumentyZrodloweDM(list);
+            edit.v_SyDok = "PZ";
+            edit.v_NaDok = "Przyjęcie";
+            edit.v_RoOper = "P";
+            edit.v_SyOper = "ZAKUP";
+            DokumentyZrodlowe_Zapisz.Provide(edit).Run();
+            DataEngine rows = new DataEngine(new TableAMSlDok().GetDatabase(), "SELECT SyDok, NaDok FROM " + DataEngine.MakeSafeName(symbols) + " WHERE Rok = 2031");
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("Przyjęcie", rows.ReadRow(0)["NaDok"].ToString().Trim());
+
+            TableAMDokOper document = new TableAMDokOper();
+            document.Rok = 2031;
+            document.Mies = 3;
+            document.KRST = 101;
+            document.NrInw = "0001";
+            document.SyDok = "PZ";
+            document.Insert();
+            Assert.True(InUse(list, "PZ"));
+            Assert.False(InUse(list, "WZ"));
+        }
+
+        private static bool InUse(DokumentyZrodloweLista list, string symbol)
+        {
+            list.tableAMSlDok.SyDok = symbol;
+            Usun usun = new Usun(list);
+            SprDok.Provide(usun).Run();
+            return usun.v_dok;
+        }
+    }
+}
