@@ -218,7 +218,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 		public ExecutionControl		executionControl;                 // implicit - execution control
 		public KMPRuntime.Lang.FieldStack	reflect;                  // implicit - fields stack
 
-		[KMPRuntime.Attribute.ParentProgram(attrManual:false, attrParam:true)]
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wydruk		parent; // implicit (forward) - parent program for call this program
 
 		//---------------------

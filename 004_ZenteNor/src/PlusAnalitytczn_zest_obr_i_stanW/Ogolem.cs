@@ -418,7 +418,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
                     // empty name instead of the previous group's name.
                     tableSGrupLink2.ResetIdentity();
                     tableSGrupLink2.Rok.Rok = 0;
-                    tableSGrupLink2.SyGrupy.SyGrupy = (decimal)0;
+                    tableSGrupLink2.SyGrupy.SyGrupy = 0;
                     tableSGrupLink2.Nazwa.S_Opis = "";
                 }
             }
@@ -446,7 +446,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
                 {
                     tableSPodGrLink8.ResetIdentity();
                     tableSPodGrLink8.Rok.Rok = 0;
-                    tableSPodGrLink8.SyPodgr.SyPodgr = (decimal)0;
+                    tableSPodGrLink8.SyPodgr.SyPodgr = 0;
                     tableSPodGrLink8.Nazwa.S_Opis = "";
                 }
             }

@@ -1,14 +1,12 @@
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 	using System;
 	using System.ComponentModel;
-	using Queries = KMPRuntime.Database.SQLQueries;
 	using Conf = System.Configuration.ConfigurationSettings;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using System.Data.Common;
 	using System.Data.OleDb;
 	using KMPRuntime.Flow;
-	using Msg = KMPRuntime.UI.Messages;
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using RalsaDex;

@@ -28,7 +28,7 @@ public class Pocz_STRONY
 
 	public bool field_PAR_Pelny_naglowek;
 	public bool isDirty_PAR_Pelny_naglowek;
-	[KMPRuntime.Attribute.ParentProgram(false,true)]public PlusAnalitytczn_zest_obr_i_stanW.Wydruk parent;
+	[KMPRuntime.Attribute.ParentProgram(false,true)]public ZenteNor.PlusAnalitytczn_zest_obr_i_stanW.Wydruk parent;
 	public ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
 
 	public Pocz_STRONY()
@@ -37,7 +37,7 @@ public class Pocz_STRONY
 
 		
 	}
-	public Pocz_STRONY(PlusAnalitytczn_zest_obr_i_stanW.Wydruk parentControl)
+	public Pocz_STRONY(ZenteNor.PlusAnalitytczn_zest_obr_i_stanW.Wydruk parentControl)
 	{
 		parent=parentControl;
 		RegisterFields();
@@ -104,7 +104,7 @@ public class Pocz_STRONY
 	/// <summary>
 	/// Factory used to create the form for a given parent. It always returns a new instance.
 	/// </summary>
-	public static Pocz_STRONY Provide(PlusAnalitytczn_zest_obr_i_stanW.Wydruk parentControl)
+	public static Pocz_STRONY Provide(ZenteNor.PlusAnalitytczn_zest_obr_i_stanW.Wydruk parentControl)
 	{
 		return new Pocz_STRONY(parentControl);
 	}

@@ -8,13 +8,13 @@ using ZenteNor;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 
 {public class Report_Ogolem_KRST_szeroki_11: TextOutputForm
-{private ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent;
+{private Ogolem parent;
  /// <summary>
  /// Without a parent, Read cannot write back the classification name or amounts.
  /// </summary>
  public Report_Ogolem_KRST_szeroki_11() {
  } // constructor
- public Report_Ogolem_KRST_szeroki_11( ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent) {
+ public Report_Ogolem_KRST_szeroki_11( Ogolem parent) {
   this.parent = parent;
  } // constructor
  /// <summary>

@@ -8,10 +8,10 @@ using ZenteNor;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 
 {public class Report_Ogolem_StanKt_szeroki_9: TextOutputForm
-{private ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent;
+{private Ogolem parent;
  public Report_Ogolem_StanKt_szeroki_9() {
  } // constructor
- public Report_Ogolem_StanKt_szeroki_9( ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent) {
+ public Report_Ogolem_StanKt_szeroki_9( Ogolem parent) {
   this.parent = parent;
  } // constructor
  /// <summary>

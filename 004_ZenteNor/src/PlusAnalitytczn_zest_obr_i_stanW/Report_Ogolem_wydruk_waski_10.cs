@@ -8,13 +8,13 @@ using ZenteNor;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 
 {public class Report_Ogolem_wydruk_waski_10: TextOutputForm
-{private ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent;
+{private Ogolem parent;
  /// <summary>
  /// Printout-wide counterpart of the narrow plant total, with no code or name.
  /// </summary>
  public Report_Ogolem_wydruk_waski_10() {
  } // constructor
- public Report_Ogolem_wydruk_waski_10( ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent) {
+ public Report_Ogolem_wydruk_waski_10( Ogolem parent) {
   this.parent = parent;
  } // constructor
  /// <summary>

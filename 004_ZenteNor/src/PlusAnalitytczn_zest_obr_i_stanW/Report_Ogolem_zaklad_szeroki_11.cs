@@ -8,7 +8,7 @@ using ZenteNor;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 
 {public class Report_Ogolem_zaklad_szeroki_11: TextOutputForm
-{private ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent;
+{private Ogolem parent;
  /// <summary>
  /// Parameterless form has no parent; Read would then fail on the null parent, so only Generate is
  /// usable from it.
@@ -18,7 +18,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
  /// <summary>
  /// The parent supplies the attribute objects that Read writes the parsed totals back into.
  /// </summary>
- public Report_Ogolem_zaklad_szeroki_11( ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent) {
+ public Report_Ogolem_zaklad_szeroki_11( Ogolem parent) {
   this.parent = parent;
  } // constructor
  /// <summary>

@@ -8,13 +8,13 @@ using ZenteNor;
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 
 {public class Report_Ogolem_zaklad_waski_8: TextOutputForm
-{private ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent;
+{private Ogolem parent;
  /// <summary>
  /// Narrow forms are 157 columns wide but still report a 273-wide data block.
  /// </summary>
  public Report_Ogolem_zaklad_waski_8() {
  } // constructor
- public Report_Ogolem_zaklad_waski_8( ZenteNor.Attribute.Tables_S_Kwota.Ogolem parent) {
+ public Report_Ogolem_zaklad_waski_8( Ogolem parent) {
   this.parent = parent;
  } // constructor
  /// <summary>

@@ -1,0 +1,30 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
+	/// <summary>
+	/// Header line 2 of the printout (parent.L2) across the full width.
+	/// </summary>
+	public class Report_PlusAnalitytczn_zest_obr_i_stanW_L2_1 : TextOutputForm {
+		private PlusAnalitytczn_zest_obr_i_stanW parent;
+
+		public Report_PlusAnalitytczn_zest_obr_i_stanW_L2_1() {
+		}
+
+		public Report_PlusAnalitytczn_zest_obr_i_stanW_L2_1(PlusAnalitytczn_zest_obr_i_stanW parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			return new int[] { 273, 1 };
+		}
+
+		protected override void Generate(OutputRecord record) {
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+
+		public override void Read() {
+			parent.L2.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L2.FormatLinia_wydruku);
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
+	/// <summary>
+	/// Header line 4 of the printout (parent.L4) across the full width.
+	/// </summary>
+	public class Report_PlusAnalitytczn_zest_obr_i_stanW_L4_1 : TextOutputForm {
+		private PlusAnalitytczn_zest_obr_i_stanW parent;
+
+		public Report_PlusAnalitytczn_zest_obr_i_stanW_L4_1() {
+		}
+
+		public Report_PlusAnalitytczn_zest_obr_i_stanW_L4_1(PlusAnalitytczn_zest_obr_i_stanW parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			return new int[] { 273, 1 };
+		}
+
+		protected override void Generate(OutputRecord record) {
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+
+		public override void Read() {
+			parent.L4.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L4.FormatLinia_wydruku);
+		}
+	}
+}
