@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 
-namespace ADorbelia.Browse_AMNKaSTra
+namespace ZenteNor.Browse_AMNKaSTra
 {
 	public partial class Browse_AMNKaSTraTable : System.Windows.Forms.UserControl
 	{
