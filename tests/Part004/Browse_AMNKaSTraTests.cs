@@ -54,12 +54,12 @@ namespace ZenteNor.Tests.Part004
                 Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ZenteNor.Browse_AMNKaSTra.Browse_AMNKaSTra && f.Visible);
                 if (window == null && ++ticks < 100) return;
                 if (window == null) { timer.Stop(); return; }
-                // The selected slot shows its record; Down moves the selection to the next one.
                 var rows = window.Controls.Find("TableBrowse_AMNKaSTra", true)[0].Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<ZenteNor.Browse_AMNKaSTra.Browse_AMNKaSTraTableRow>()).ToList();
-                var row = rows[shown.Count];
-                shown.Add(row.EdittableAMNKaSTra_KRST.Value + " " + row.EdittableAMNKaSTra_NrInw.Text.Trim() + " " + row.EdittableAMNKaSTra_Nazwa.Text.Trim());
-                if (shown.Count == 2) timer.Stop();
-                onKeyDown.Invoke(window, new object[] { new KeyEventArgs(shown.Count == 2 ? Keys.Escape : Keys.Down) });
+                // Both rows show as soon as the list opens, before the selection moves.
+                foreach (var row in rows.Take(2))
+                    shown.Add(row.EdittableAMNKaSTra_KRST.Value + " " + row.EdittableAMNKaSTra_NrInw.Text.Trim() + " " + row.EdittableAMNKaSTra_Nazwa.Text.Trim());
+                timer.Stop();
+                onKeyDown.Invoke(window, new object[] { new KeyEventArgs(Keys.Escape) });
             };
             timer.Start();
             ZenteNor.Browse_AMNKaSTra.Browse_AMNKaSTra.Provide(null).Run();

@@ -1,7 +1,8 @@
 // KMPRuntime stand-in (the converted platform's runtime is not served): written from ZenteNor's callers.
 // A table view (the rows of a browse form) builds one in InitializeTable: it applies the view's
 // Range to the rows of the data source, sizes the scroll bar and puts the view on the row to start
-// from (the first where Locate holds), then lets the view lay its rows out.
+// from (the first where Locate holds), fills every row of the window through the view's InitializeRow,
+// then lets the view lay its rows out.
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Database;
@@ -86,6 +87,10 @@ namespace KMPRuntime.Flow
 				}
 			}
 			MoveTo(target);
+			// Every row of the window is laid out from the window's first row (a row past the
+			// last gets -1 and hides); laying out the rows then redraws the selected one.
+			for (int row = 0; row < rowsCount; row++)
+				initializeRow(row, filter.Index(dataScrollPosition + row));
 			return setupRowsPosition();
 		}
 
