@@ -231,14 +231,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe.Provide().Run();
+			ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_podstawowe_Rodzaje_operacji_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.RodzajeOperacji.RodzajeOperacji.Provide().Run();
+			ZenteNor.RodzajeOperacji.RodzajeOperacji.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -281,7 +281,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.StAmor.StAmor.Provide().Run();
+			ZenteNor.StAmor.StAmor.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_podstawowe_Sposoby_gospodarczego_wykorzystania_Click(object sender, EventArgs e)
@@ -349,14 +349,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.SlownikGrupKRST.SlownikGrupKRST.Provide().Run();
+			ZenteNor.SlownikGrupKRST.SlownikGrupKRST.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_GUS_Podgrupy_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST.Provide().Run();
+			ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntrySlowniki_GUS_KRST_Click(object sender, EventArgs e)
@@ -381,7 +381,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.StAmor.StAmor.Provide().Run();
+			ZenteNor.StAmor.StAmor.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Przegladarki_Click(object sender, EventArgs e)
@@ -457,14 +457,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1.PlusAnalitytczn_zest_obr_i_stanW_1.Provide().Run();
+			ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1.PlusAnalitytczn_zest_obr_i_stanW_1.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Obroty_i_stany_Obroty_i_stany_Analitycznie_obiektowo_waski_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX.Provide().Run();
+			ZenteNor.P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Obroty_i_stany_Stany_i_odpisy_Analitycznie_obiektowo_Click(object sender, EventArgs e)
@@ -571,14 +571,14 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.PlusAnal_zest_amort_z_ulga_inw_W.Provide().Run();
+			ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W.PlusAnal_zest_amort_z_ulga_inw_W.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryWydawnictwa_Rozdzielnik_kosztow_Analityczny_rozdzielnik_kosztow_i_amortyzacji_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W.PlusAnal_rozdz_kosztow_amortyz_W.Provide().Run();
+			ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W.PlusAnal_rozdz_kosztow_amortyz_W.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>

@@ -185,6 +185,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 
         public P_Analit_zest_obr_i_stBELNOREX(object parentControl) { parent = parentControl; RegisterFields(); }
 
+        public static P_Analit_zest_obr_i_stBELNOREX Provide(object parentControl) { return new P_Analit_zest_obr_i_stBELNOREX(parentControl); }
+
         public virtual string P_Tryb_pracy {
             get { return field_P_Tryb_pracy; }
             set {

@@ -190,6 +190,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 
         public PlusAnalitytczn_zest_obr_i_stanW_1(object parentControl) { parent = parentControl; RegisterFields(); }
 
+        public static PlusAnalitytczn_zest_obr_i_stanW_1 Provide(object parentControl) { return new PlusAnalitytczn_zest_obr_i_stanW_1(parentControl); }
+
         public virtual string P_Tryb_pracy {
             get { return field_P_Tryb_pracy; }
             set {
