@@ -15,28 +15,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
     /// options and the centred title. Its state lives in parent.parent; this class only reads and
     /// writes it there.
     /// </summary>
-    public class Wydruk : System.Windows.Forms.Form
+    public partial class Wydruk : System.Windows.Forms.Form
     {
-        public KMPRuntime.Flow.ExecutionControl executionControl = new KMPRuntime.Flow.ExecutionControl();
-
-        [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W.Selekcja parent = null;
-
-        /// <summary>
-        /// Program: "Opcje_wydruku" - składnik zadaniowy
-        /// </summary>
-        public ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W.Opcje_wydruku TaskOpcje_wydruku;
-
-        /// <summary>
-        /// Program: "PlusiNaglowek_wydruku_WYDRUK" - (Procedura)
-        /// </summary>
-        public ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK ProgPlusiNaglowek_wydruku_WYDRUK;
-
-        /// <summary>
-        /// Program: "PlusCentruj_tekst_PROC" - (Procedura)
-        /// </summary>
-        public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
-
         /// <summary>
         /// Backing fields for the frame lines. They are set in TaskInitialize according to page
         /// width and amortisation mode.
