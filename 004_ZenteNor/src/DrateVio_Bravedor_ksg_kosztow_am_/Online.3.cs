@@ -27,7 +27,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 			{
 				// The text is resolved against range_Nazwa_miesiaca, with the current value also
 				// passed in, instead of being stored as typed.
-				String tmp = Lang.Common.FindRangedText(EditVE_Naz_m_ca_Nazwa_miesiaca.Text, VE_Naz_m_ca.Nazwa_miesiaca, VE_Naz_m_ca.range_Nazwa_miesiaca);
+				String tmp = KMPRuntime.Lang.Common.FindRangedText(EditVE_Naz_m_ca_Nazwa_miesiaca.Text, VE_Naz_m_ca.Nazwa_miesiaca, VE_Naz_m_ca.range_Nazwa_miesiaca);
 				VE_Naz_m_ca.Nazwa_miesiaca = tmp;
 				// Writing the result back makes the control show exactly what was stored, which
 				// can differ from what was typed.

@@ -473,13 +473,13 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
         private void Update_SyZakTableROB_Rozkosz(Object sender, EventArgs e) {
             LoadTableRow24tableAMSZakl();
             LoadTableRow30tableAMStanKosz();
-            vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0L : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
+            vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0 : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
             BindControls();
         }
 
         private void Update_SyStanTableROB_Rozkosz(Object sender, EventArgs e) {
             LoadTableRow30tableAMStanKosz();
-            vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0L : tableROB_Rozkosz.SyStan.Konto_anal_);
+            vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0 : tableROB_Rozkosz.SyStan.Konto_anal_);
             BindControls();
         }
 
@@ -1252,8 +1252,8 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
                         tableSMPKLink37.NaMPK.nazwa_1 = "";
                     }
                 }
-                vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0L : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
-                vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0L : tableROB_Rozkosz.SyStan.Konto_anal_);
+                vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0 : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
+                vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0 : tableROB_Rozkosz.SyStan.Konto_anal_);
             } else {
                 tableROB_Rozkosz.ResetIdentity();
                 tableAMNKaSTraLink18.ResetIdentity();
@@ -1365,8 +1365,8 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
                         tableSMPKLink37.NaMPK.nazwa_1 = "";
                     }
                 }
-                vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0L : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
-                vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0L : tableROB_Rozkosz.SyStan.Konto_anal_);
+                vs_SyZak.SY_zakladu_Z = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") ? 0 : tableROB_Rozkosz.SyZak.SY_zakladu_Z);
+                vs_SyStan.Konto_anal_ = (Strings.StrEquals(parent.parent.P_Zbiorowka,"P") || Strings.StrEquals(parent.parent.P_Zbiorowka,"Z") ? 0 : tableROB_Rozkosz.SyStan.Konto_anal_);
             }
             RegisterUpdateHandlers();
             return true;

@@ -31,7 +31,7 @@ namespace KMPRuntime.Attribute
 		/// [ParentProgram(nullChecking: false)], [ParentProgramAttribute(propagateEnabled: false,
 		/// propagateVisible: true)], [ParentProgram(isReference: false, isField: true)],
 		/// [ParentProgram(allowTableLinks: false, allowIntegrityChecks: true)],
-		/// [ParentProgram(autoReload: false, autoKeysPut: true)], [ParentProgram(OwnerOfProgram: false, IconisedWindow: true)], ...); they mark the parent field the same way.
+		/// [ParentProgram(autoReload: false, autoKeysPut: true)], [ParentProgram(OwnerOfProgram: false, IconisedWindow: true)], [ParentProgram(isConstructor: false)], ...); they mark the parent field the same way.
 		/// </summary>
 		public ParentProgramAttribute(bool nullChecking = false, bool subRun = false, bool subInit = false,
 			bool isSetSoft = false, bool isGetSoft = false, bool external = false, bool report = false,
@@ -40,7 +40,7 @@ namespace KMPRuntime.Attribute
 			bool isField = false, bool isName = false, bool isMembers = false, bool isParameter = false,
 			bool managedFlow = false, bool passParams = false, bool allowTableLinks = false,
 			bool allowIntegrityChecks = false, bool autoReload = false, bool autoKeysPut = false,
-			bool OwnerOfProgram = false, bool IconisedWindow = false)
+			bool OwnerOfProgram = false, bool IconisedWindow = false, bool isConstructor = false)
 		{
 		}
 

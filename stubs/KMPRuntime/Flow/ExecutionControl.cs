@@ -43,6 +43,22 @@ namespace KMPRuntime.Flow
 		{
 		}
 
+		/// <summary>
+		/// The named forms of DrateVio_Bravedor_ksg_kosztow_am_'s tasks (new ExecutionControl(Mode: 'M', DataLink: true,
+		/// AllowCreate: true, ...) and new ExecutionControl('Q', useOwnPanel: true, playSounds: true, usesDataBase: true,
+		/// isSubForm: true)); the flags are not acted on. They are typed bool? only to keep these apart from the
+		/// positional constructor of the same shape, which positional calls still take.
+		/// </summary>
+		public ExecutionControl(char Mode, bool DataLink, bool? AllowCreate, bool? AllowUpdate, bool? AllowDelete)
+			: this(Mode)
+		{
+		}
+
+		public ExecutionControl(char mode, bool? useOwnPanel, bool? playSounds, bool? usesDataBase, bool? isSubForm)
+			: this(mode)
+		{
+		}
+
 		#region Task state
 
 		/// <summary>The form's PerformGUI, run by ExecuteFlow.</summary>
