@@ -418,7 +418,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 				KRST);
 			// The inventory number mask comes from the parent's parameter table, with spaces
 			// trimmed.
-			this.EdittableDalrafenInw_NrInw_S_Indeks.Mask = Strings.STrim(this.parent.parent.tableAMParZentenorLink70.WzorNrInw);
+			this.EdittableDalrafenInw_NrInw_S_Indeks.Mask = Strings.STrim(this.parent.parent.tableAMParAmorLink70.WzorNrInw);
 			this.EdittableDalrafenInw_NrInw_S_Indeks.ReadOnly = this.executionControl.IsSelectMode;
 			string S_Indeks = this.tableDalrafenInw.NrInw.S_Indeks;
 			this.EdittableDalrafenInw_NrInw_S_Indeks.SetTextIfDifferent(

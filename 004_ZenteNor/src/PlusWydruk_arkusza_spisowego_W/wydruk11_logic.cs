@@ -86,7 +86,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 					}
 					// Numbering moves on only after the new page's header is out. This keeps it in
 					// step with the +1 shown in the footer.
-					parent.parent.v_NR_Strony_wydruku = parent.parent.v_NR_Strony_wydruku + 1L;
+					parent.parent.v_NR_Strony_wydruku = parent.parent.v_NR_Strony_wydruku + 1;
 				}
 				// The end-of-sheet section runs whether or not a page break was needed, and
 				// vs_drukuj_koniec is cleared so it prints once per sheet.

@@ -32,6 +32,14 @@ namespace KMPRuntime.Lang
         /// <summary>
         /// The text repeated count times ("" for a count below 1).
         /// </summary>
+        public static string Repeat(this string text, long count)
+        {
+            return Repeat(text, (int)count);
+        }
+
+        /// <summary>
+        /// The text repeated count times ("" for a count below 1).
+        /// </summary>
         public static string Repeat(this string text, int count)
         {
             StringBuilder result = new StringBuilder();

@@ -58,6 +58,14 @@ namespace KMPRuntime.Report
         }
 
         /// <summary>
+        /// The same with the form named as a type argument ("Append<Report_X>(Language.Str(a, ..), ..)").
+        /// </summary>
+        public void Append<T>(params object[] data) where T : TextOutputForm
+        {
+            Append(typeof(T), data, null, null);
+        }
+
+        /// <summary>
         /// Writes the text collected so far to the file, each line ended by CR LF.
         /// </summary>
         public void Generate()
