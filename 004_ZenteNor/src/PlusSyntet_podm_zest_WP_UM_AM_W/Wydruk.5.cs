@@ -3,6 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
+using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 
 namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 {

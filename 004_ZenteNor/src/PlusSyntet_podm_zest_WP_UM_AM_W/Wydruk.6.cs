@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using ZenteNor.Main_Program;
+using Lang = KMPRuntime.Lang;
 /* zarezerwowane bloki importu------------------------------------------------*/
 // blok - Wydruk - poczatek
 // blok - Wydruk - koniec
