@@ -6,6 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Language;
+using static KMPRuntime.Lang.Converter;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Dates;
 using RalsaDex;

@@ -1,6 +1,7 @@
 // Stand-in for KMPRuntime.Lang.Converter, the runtime's conversions as plain static calls, written
-// from ZenteNor's callers: a task that imports it with `using static` calls Str, ValBool and
-// StrEquals unqualified. Each gives what Language.Str / Language.ValBool / Strings.StrEquals give.
+// from ZenteNor's callers: a task that imports it with `using static` calls Str, ValBool, ValInt and
+// StrEquals unqualified. Each gives what Language.Str / Language.ValBool / Language.ValInt /
+// Strings.StrEquals give.
 namespace KMPRuntime.Lang
 {
     public static class Converter
@@ -13,6 +14,11 @@ namespace KMPRuntime.Lang
         public static bool ValBool(string value, string format)
         {
             return Language.ValBool(value, format);
+        }
+
+        public static int ValInt(string value, string format, string[] range, int defaultValue)
+        {
+            return Language.ValInt(value, format, range, defaultValue);
         }
 
         public static bool StrEquals(string first, string second)

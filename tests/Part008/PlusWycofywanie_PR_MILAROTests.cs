@@ -1,0 +1,167 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.PlusWycofywanie_PR_MILARO;
+using Procedure = ZenteNor.PlusWycofywanie_PR_MILARO.PlusWycofywanie_PR_MILARO;
+
+namespace ZenteNor.Tests.Part008
+{
+    /// <summary>
+    /// PlusWycofywanie_PR_MILARO's withdrawal step Wycofywanie for the transferred operation the
+    /// procedure stands on: a full receipt takes the month's card row and the yearly register entry
+    /// of its asset away; any other operation keeps the card and, with the cost-centre split kept,
+    /// backs each definition's share of its amounts out of the split, the rounding remainder from
+    /// the last definition. Each table is a copy of its own (SetSource).
+    /// </summary>
+    public class PlusWycofywanie_PR_MILAROTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_wyc" + salt;
+        private static readonly string register = "wykazub_wyc" + salt;
+        private static readonly string parts = "czskladok_wyc" + salt;
+        private static readonly string definitions = "defkontmpk_wyc" + salt;
+        private static readonly string events = "defzdarzmpk_wyc" + salt;
+        private static readonly string split = "amrozkosz_wyc" + salt;
+
+        public PlusWycofywanie_PR_MILAROTests()
+        {
+            TableAMNKaSTra.SetSource(cards);
+            TableWykazUb.SetSource(register);
+            TableCzSklaDok.SetSource(parts);
+            TableDefKontMPK.SetSource(definitions);
+            TableDefZdarzMPK.SetSource(events);
+            TableAMRozKosz.SetSource(split);
+            Empty(new TableAMNKaSTra().GetDatabase(), cards, () => new TableAMNKaSTra().CreateTable());
+            Empty(new TableWykazUb().GetDatabase(), register, () => new TableWykazUb().CreateTable());
+            Empty(new TableCzSklaDok().GetDatabase(), parts, () => new TableCzSklaDok().CreateTable());
+            Empty(new TableDefKontMPK().GetDatabase(), definitions, () => new TableDefKontMPK().CreateTable());
+            Empty(new TableDefZdarzMPK().GetDatabase(), events, () => new TableDefZdarzMPK().CreateTable());
+            Empty(new TableAMRozKosz().GetDatabase(), split, () => new TableAMRozKosz().CreateTable());
+        }
+
+        public void Dispose()
+        {
+            TableAMNKaSTra.ResetSource();
+            TableWykazUb.ResetSource();
+            TableCzSklaDok.ResetSource();
+            TableDefKontMPK.ResetSource();
+            TableDefZdarzMPK.ResetSource();
+            TableAMRozKosz.ResetSource();
+        }
+
+        private static void Empty(string database, string source, Action create)
+        {
+            create();
+            new DataEngine(database, "DELETE FROM " + DataEngine.MakeSafeName(source)).Execute();
+        }
+
+        private static int Count(string database, string source)
+        {
+            DataEngine rows = new DataEngine(database, "SELECT COUNT(*) AS n FROM " + DataEngine.MakeSafeName(source));
+            rows.InitSource();
+            return Convert.ToInt32(rows.ReadRow(0)["n"]);
+        }
+
+        private static void Card(string number)
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2025;
+            card.Miesiac = 3;
+            card.KRST = 491;
+            card.NrInw = number;
+            card.Insert();
+            TableWykazUb entry = new TableWykazUb();
+            entry.Rok.Rok = 2025;
+            entry.KRST.KRST = 491;
+            entry.NrInw.S_Indeks = number;
+            entry.Insert();
+        }
+
+        private static void Share(int column, decimal percent, decimal amount)
+        {
+            TableDefKontMPK definition = new TableDefKontMPK();
+            definition.Rok.Rok = 2025;
+            definition.Mies.Miesiac = 3;
+            definition.KRST.KRST = 491;
+            definition.NrInw.S_Indeks = "A1";
+            definition.NrKol.Numer = column;
+            definition.MPKSKUP = "50" + column;
+            definition.UdzialProcent = percent;
+            definition.Insert();
+            TableAMRozKosz record = new TableAMRozKosz();
+            record.Rok.Rok = 2025;
+            record.Miesiac.Miesiac = 3;
+            record.KRST.KRST = 491;
+            record.NrInw.S_Indeks = "A1";
+            record.NrKol.Numer = column;
+            record.MPKSKUP = "50" + column;
+            record.AmBil.S_Kwota = amount;
+            record.AmPod.S_Kwota = amount;
+            record.Insert();
+        }
+
+        private static Procedure Operation(bool receipt)
+        {
+            Procedure procedure = new Procedure();
+            procedure.tablePrzekazywanie.RokS.Rok = 2025;
+            procedure.tablePrzekazywanie.NrDok.NR_dokumentu = 7;
+            procedure.tablePrzekazywanie.WskPrzychCa = receipt;
+            procedure.tablePrzekazywanie.WskRozchCz = !receipt;
+            procedure.tableAMDokOperLink14.Rok = 2025;
+            procedure.tableAMDokOperLink14.Mies = 3;
+            procedure.tableAMDokOperLink14.KRST = 491;
+            procedure.tableAMDokOperLink14.NrInw = "A1";
+            return procedure;
+        }
+
+        [Fact]
+        public void AWithdrawnReceiptTakesItsCardRowAndRegisterEntryAway()
+        {
+            Card("A1");
+            Card("A2");
+            using (Procedure procedure = Operation(true))
+            {
+                procedure.v_wykazub = true;
+                Wycofywanie withdrawal = Wycofywanie.Provide(procedure);
+                withdrawal.Run(false);
+                Assert.True(withdrawal.vUstawOK.Tak_Nie_P);
+            }
+            Assert.Equal(1, Count(new TableAMNKaSTra().GetDatabase(), cards));
+            Assert.Equal(1, Count(new TableWykazUb().GetDatabase(), register));
+            TableAMNKaSTra left = new TableAMNKaSTra();
+            DataEngine rows = new DataEngine(left.GetDatabase(), "SELECT NrInw FROM " + DataEngine.MakeSafeName(cards));
+            rows.InitSource();
+            Assert.Equal("A2", rows.ReadRow(0)["NrInw"].ToString().Trim());
+        }
+
+        [Fact]
+        public void AWithdrawnPartialDisposalBacksItsSplitOutAndKeepsTheCard()
+        {
+            Card("A1");
+            Share(1, 33.33m, 33.33m);
+            Share(2, 33.33m, 33.33m);
+            Share(3, 33.33m, 33.34m);
+            using (Procedure procedure = Operation(false))
+            {
+                procedure.v_obsluga_mpk = true;
+                procedure.tableAMDokOperLink14.AmBilKor = 100m;
+                procedure.tableAMDokOperLink14.AmPodKor = 100m;
+                Wycofywanie withdrawal = Wycofywanie.Provide(procedure);
+                withdrawal.Run(false);
+                Assert.True(withdrawal.vUstawOK.Tak_Nie_P);
+                Assert.Equal(100m, withdrawal.v_AmBil.S_Kwota);
+            }
+            Assert.Equal(1, Count(new TableAMNKaSTra().GetDatabase(), cards));
+            DataEngine rows = new DataEngine(new TableAMRozKosz().GetDatabase(), "SELECT NrKol, AmBil, AmPod FROM " + DataEngine.MakeSafeName(split) + " ORDER BY NrKol");
+            rows.InitSource();
+            Assert.Equal(3, rows.RowCount());
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal(0m, Convert.ToDecimal(rows.ReadRow(i)["AmBil"]));
+                Assert.Equal(0m, Convert.ToDecimal(rows.ReadRow(i)["AmPod"]));
+            }
+        }
+    }
+}
