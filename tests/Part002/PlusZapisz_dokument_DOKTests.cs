@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using RalsaDex;
+using Xunit;
+using ZenteNor.AllPrograms;
+
+namespace ZenteNor.Tests.Part002
+{
+    /// <summary>
+    /// PlusZapisz_dokument_DOK, reached through the repository by its contract, saves a pending
+    /// document: its component lines go to CzSklaDok, numbered and dated with the entry period, and
+    /// the operation goes to the register (AMDokOper) with the number of lines. The tables are
+    /// copies of their own (SetSource).
+    /// </summary>
+    public class PlusZapisz_dokument_DOKTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string oczekujace = "dokoper_kop_zapisz_test" + salt, rejestr = "amdokoper_zapisz_test" + salt,
+            liniezrodlo = "czskladok_kop_zapisz_test" + salt, linie = "czskladok_zapisz_test" + salt,
+            opisy = "kaopis_zapisz_test" + salt, stany = "amnkastra_zapisz_test" + salt, parametry = "paramdod_zapisz_test" + salt;
+
+        public PlusZapisz_dokument_DOKTests()
+        {
+            TableDokOper_KOP.SetSource(oczekujace);
+            TableAMDokOper.SetSource(rejestr);
+            TableCzSklaDok_KOP.SetSource(liniezrodlo);
+            TableCzSklaDok.SetSource(linie);
+            TableKaOpis.SetSource(opisy);
+            TableAMNKaSTra.SetSource(stany);
+            Tableparamdod.SetSource(parametry);
+            new TableDokOper_KOP().CreateTable();
+            new TableAMDokOper().CreateTable();
+            new TableCzSklaDok_KOP().CreateTable();
+            new TableCzSklaDok().CreateTable();
+            new TableKaOpis().CreateTable();
+            new TableAMNKaSTra().CreateTable();
+            new Tableparamdod().CreateTable();
+            new DataEngine(new TableDokOper_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oczekujace)).Execute();
+            new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(rejestr)).Execute();
+            new DataEngine(new TableCzSklaDok_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(liniezrodlo)).Execute();
+            new DataEngine(new TableCzSklaDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(linie)).Execute();
+            new DataEngine(new TableKaOpis().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(opisy)).Execute();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(stany)).Execute();
+            new DataEngine(new Tableparamdod().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(parametry)).Execute();
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusZapisz_dokument_DOK.PlusZapisz_dokument_DOK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_parametr_PnB_proc.PlusDaj_parametr_PnB_proc));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+        }
+
+        public void Dispose()
+        {
+            TableDokOper_KOP.ResetSource();
+            TableAMDokOper.ResetSource();
+            TableCzSklaDok_KOP.ResetSource();
+            TableCzSklaDok.ResetSource();
+            TableKaOpis.ResetSource();
+            TableAMNKaSTra.ResetSource();
+            Tableparamdod.ResetSource();
+        }
+
+        private static void Linia(int nr, string nazwa)
+        {
+            TableCzSklaDok_KOP linia = new TableCzSklaDok_KOP();
+            linia.RokS.Rok = 2024; linia.GrNum = "AAA"; linia.NrDok.NR_dokumentu = 7; linia.NrCzSkl.NrCzSkl = nr;
+            linia.Nazwa.NZ_asortymentu = nazwa; linia.Ilo = 1;
+            linia.Insert();
+        }
+
+        [Fact]
+        public void AReceiptGoesToTheRegisterWithItsComponentLines()
+        {
+            TableDokOper_KOP dokument = new TableDokOper_KOP();
+            dokument.RokS.Rok = 2024; dokument.GrpNum = "AAA"; dokument.NrDumentu.NR_dokumentu = 7;
+            dokument.Rok.Rok = 2024; dokument.Mies.Miesiac = 4; dokument.SyDok.SY_dokumentu_Z = "PT"; dokument.SyOper = "ZAKUPK";
+            dokument.KRST = 491; dokument.NrInw = "A1"; dokument.Nazwa.NZ_asortymentu = "Tokarka";
+            dokument.DzReal = new DateTime(2024, 4, 5); dokument.LiczUmAm = "NN"; dokument.WPBrutto = 1000m; dokument.UmPrzych = 200m;
+            dokument.Insert();
+            Linia(5, "Silnik");
+            Linia(9, "Rama");
+
+            ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(null).Run(2024, "AAA", 7, "PT", 2024, 4, true, false, "");
+
+            DataEngine zapisane = new DataEngine(new TableAMDokOper().GetDatabase(), "SELECT KRST, NrInw, IloCzSklad, UmNarast, DzZakup, WskUzywania FROM " + DataEngine.MakeSafeName(rejestr));
+            zapisane.InitSource();
+            Assert.Equal(1, zapisane.RowCount());
+            System.Data.DataRowView wiersz = zapisane.ReadRow(0);
+            Assert.Equal(491, Convert.ToInt32(wiersz["KRST"]));
+            Assert.Equal("A1", Convert.ToString(wiersz["NrInw"]).Trim());
+            Assert.Equal(2, Convert.ToInt32(wiersz["IloCzSklad"]));
+            Assert.Equal(200m, Convert.ToDecimal(wiersz["UmNarast"]));
+            Assert.Equal("20240405", Convert.ToString(wiersz["DzZakup"]));
+            Assert.True(Convert.ToBoolean(wiersz["WskUzywania"]));
+
+            DataEngine czesci = new DataEngine(new TableCzSklaDok().GetDatabase(), "SELECT NrCzSkl, Nazwa, Rok, Miesiac, KRST FROM " + DataEngine.MakeSafeName(linie) + " ORDER BY NrCzSkl");
+            czesci.InitSource();
+            Assert.Equal(2, czesci.RowCount());
+            Assert.Equal(new[] { "1 Silnik 2024 4 491", "2 Rama 2024 4 491" }, Enumerable.Range(0, 2).Select(i => czesci.ReadRow(i)).Select(r => Convert.ToInt32(r["NrCzSkl"]) + " " + Convert.ToString(r["Nazwa"]).Trim() + " " + Convert.ToInt32(r["Rok"]) + " " + Convert.ToInt32(r["Miesiac"]) + " " + Convert.ToInt32(r["KRST"])).ToArray());
+        }
+    }
+}
