@@ -247,8 +247,8 @@ namespace ZenteNor.ZamkniecieRoku
       {
         // Min and Max get the same value, so the filter on line 133 only matches entries for this
         // user and this document.
-        DataSource3tableRaport.AddQuery("OperatorMin", tableRaportLink3.PrepareOperator(Auth.Users.User(0).ToUpper()));
-        DataSource3tableRaport.AddQuery("OperatorMax", tableRaportLink3.PrepareOperator(Auth.Users.User(0).ToUpper()));
+        DataSource3tableRaport.AddQuery("OperatorMin", tableRaportLink3.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
+        DataSource3tableRaport.AddQuery("OperatorMax", tableRaportLink3.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
         // The key is built from the parent's current document row as "ADOK", then KRST formatted
         // with "#3Z0", NrInw, SyDok, GrpNum, and NR_dokumentu formatted with "#6". Lines 238 and
         // 243 must build the same string, or the filtered row and the written row will not match.
@@ -259,7 +259,7 @@ namespace ZenteNor.ZamkniecieRoku
 
       // The user name is upper-cased here as in the query, so written entries are found again by
       // the same filter.
-      tableRaportLink3.Operator.Operator = Auth.Users.User(0).ToUpper();
+      tableRaportLink3.Operator.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
       tableRaportLink3.Klucz.Komentarz = "ADOK" + Language.Str(parent.tableAMDokOper.KRST, "#3Z0") + parent.tableAMDokOper.NrInw + parent.tableAMDokOper.SyDok + parent.tableAMDokOper.GrpNum + Language.Str(parent.tableAMDokOper.NR_dokumentu, "#6");
       tableRaportLink3.NrBledu = 0;
       tableRaportLink3.SOpis.S_Opis = "";
