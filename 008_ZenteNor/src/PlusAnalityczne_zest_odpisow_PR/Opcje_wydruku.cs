@@ -28,9 +28,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         public FieldStack reflect;
 
         private DataNazwa_miesiaca data_v_nazwa_miesiaca = new DataNazwa_miesiaca();
-        public string field_v_index_pic_1 = ZeroStr("", format_v_index_pic_1);
-        public string field_v_index_pic_2 = ZeroStr("", format_v_index_pic_2);
-        public string field_v_margines = ZeroStr("", format_v_margines);
+        public string field_v_index_pic_1 = Language.ZeroStr("", format_v_index_pic_1);
+        public string field_v_index_pic_2 = Language.ZeroStr("", format_v_index_pic_2);
+        public string field_v_margines = Language.ZeroStr("", format_v_margines);
 
         public bool isDirty_v_index_pic_1;
         public bool isDirty_v_index_pic_2;
@@ -75,9 +75,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 				// The value is normalised with ZeroStr to the field's format before comparing.
 				// Dirty marking and the update event happen only on a real change, so setting the
 				// same value again raises nothing.
-				if (field_v_index_pic_1 != ZeroStr(value, format_v_index_pic_1))
+				if (field_v_index_pic_1 != Language.ZeroStr(value, format_v_index_pic_1))
 				{
-	                field_v_index_pic_1 = ZeroStr(value, format_v_index_pic_1);
+	                field_v_index_pic_1 = Language.ZeroStr(value, format_v_index_pic_1);
 	                isDirty_v_index_pic_1 = true;                if (eventUpdate_v_index_pic_1 != null) {eventUpdate_v_index_pic_1.Invoke(this, null);}
 				}
             }
@@ -90,9 +90,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             get => field_v_index_pic_2;
             set 
 			{
-				if (field_v_index_pic_2 != ZeroStr(value, format_v_index_pic_2))
+				if (field_v_index_pic_2 != Language.ZeroStr(value, format_v_index_pic_2))
 				{
-	                field_v_index_pic_2 = ZeroStr(value, format_v_index_pic_2);
+	                field_v_index_pic_2 = Language.ZeroStr(value, format_v_index_pic_2);
 	                isDirty_v_index_pic_2 = true;                if (eventUpdate_v_index_pic_2 != null) {eventUpdate_v_index_pic_2.Invoke(this, null);}
 				}
             }
@@ -105,9 +105,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             get => field_v_margines;
             set 
 			{
-				if (field_v_margines != ZeroStr(value, format_v_margines))
+				if (field_v_margines != Language.ZeroStr(value, format_v_margines))
 				{
-	                field_v_margines = ZeroStr(value, format_v_margines);
+	                field_v_margines = Language.ZeroStr(value, format_v_margines);
 	                isDirty_v_margines = true;                if (eventUpdate_v_margines != null) {eventUpdate_v_margines.Invoke(this, null);}
 				}
             }
@@ -177,7 +177,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             // Both ends of the period use P_mc. The "2"/"4" formats are used only in the monthly
             // branch and "##"/"####" in the closing part. For example, month 3 with P_miesiecznie
             // off reads "za okres od początku roku do końca miesiąca 3 (name) <year> r.".
-            parent.parent.parent.v_linia.Linia_wydruku = "za okres od " + (parent.parent.parent.P_miesiecznie.Tak_Nie_P ? "miesiąca " + Str(parent.parent.parent.P_mc.Miesiac, "2") + " (" + STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Str(parent.parent.parent.P_rok.Rok, "4") + " r. do " : "początku roku do końca ") + "miesiąca " + Str(parent.parent.parent.P_mc.Miesiac, "##") + " (" + STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Str(parent.parent.parent.P_rok.Rok, "####") + " r.";
+            parent.parent.parent.v_linia.Linia_wydruku = "za okres od " + (parent.parent.parent.P_miesiecznie.Tak_Nie_P ? "miesiąca " + Language.Str(parent.parent.parent.P_mc.Miesiac, "2") + " (" + STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Language.Str(parent.parent.parent.P_rok.Rok, "4") + " r. do " : "początku roku do końca ") + "miesiąca " + Language.Str(parent.parent.parent.P_mc.Miesiac, "##") + " (" + STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Language.Str(parent.parent.parent.P_rok.Rok, "####") + " r.";
             Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
             Tasklinia_na_wydruk.Run(true);
             // 0..999 for sites and 0..9999999 for cost centres are the unfiltered defaults. A line
@@ -186,24 +186,24 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             {
                 if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "zakład " + Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "zakłady od " + Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
+                    parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
                 }
                 // This appends to whatever v_linia holds, so it must run after the site text.
                 if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "stanowisko kosztow " + Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "stanowiska kosztow od " + Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
                 }
                 Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
                 Tasklinia_na_wydruk.Run(false, true);
             }
             // An empty lower inventory number with an upper one equal to MaxNrInw means no
             // inventory filter. KRST 0..999 means no class filter.
-            if (!StrEquals(STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !StrEquals(STrim(parent.parent.parent.P_NrInw_do.S_Indeks), STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
+            if (!Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_do.S_Indeks), STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
             {
                 if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
                 {
                     // A single class uses the "#3Z0" format, while a range uses "#3P0Z0".
-                    parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Str(parent.parent.parent.P_KRST_do, "#3P0Z0");
+                    parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0");
                 }
                 // Each bound goes through the picture routine with the WzorNrInw pattern. The
                 // bound, the pattern and the formatted text are then read back from PAR_VAR,
@@ -223,45 +223,45 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
                 v_index_pic_2 = ProgPlusiPicture_PROC.RET_STRING;
                 // This repeats the outer inventory test without KRST. The number text is appended
                 // only when the inventory range itself is narrowed, not when only KRST is.
-                if (!StrEquals(STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !StrEquals(STrim(parent.parent.parent.P_NrInw_do.S_Indeks), STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw)))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_do.S_Indeks), STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw)))
                 {
                     // The equality test compares the bounds untrimmed, unlike the emptiness tests
                     // above, which use STrim.
-                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (StrEquals(parent.parent.parent.P_NrInw_od.S_Indeks, parent.parent.parent.P_NrInw_do.S_Indeks) ? "nr inw. " + STrim(v_index_pic_1) : "nr inw od " + STrim(v_index_pic_1) + " do " + STrim(v_index_pic_2));
+                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_NrInw_od.S_Indeks, parent.parent.parent.P_NrInw_do.S_Indeks) ? "nr inw. " + STrim(v_index_pic_1) : "nr inw od " + STrim(v_index_pic_1) + " do " + STrim(v_index_pic_2));
                 }
                 Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
                 Tasklinia_na_wydruk.Run(false, true);
             }
             // For dictionary codes, "" to "ZZZZZZ" is the full range. A line is printed only if a
             // group or kind bound differs from it.
-            if (!StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !StrEquals(STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
+            if (!Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
             {
-                if (!StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "grupa majątku " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "grupy majątku od " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "grupa majątku " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "grupy majątku od " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
                 }
-                if (!StrEquals(STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (StrEquals(parent.parent.parent.P_RoMaj_od.SySlownik, parent.parent.parent.P_RoMaj_do.SySlownik) ? "rodzaj majątku " + STrim(parent.parent.parent.P_RoMaj_od.SySlownik) : "rodzaj majątku od " + STrim(parent.parent.parent.P_RoMaj_od.SySlownik) + " do " + STrim(parent.parent.parent.P_RoMaj_do.SySlownik));
+                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_RoMaj_od.SySlownik, parent.parent.parent.P_RoMaj_do.SySlownik) ? "rodzaj majątku " + STrim(parent.parent.parent.P_RoMaj_od.SySlownik) : "rodzaj majątku od " + STrim(parent.parent.parent.P_RoMaj_od.SySlownik) + " do " + STrim(parent.parent.parent.P_RoMaj_do.SySlownik));
                 }
                 Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
                 Tasklinia_na_wydruk.Run(false, true);
             }
             // The same full-range rule applies to SSGW, activity and type. All three share one
             // printed line, in that order.
-            if (!StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !StrEquals(STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !StrEquals(STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
+            if (!Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
             {
-                if (!StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + STrim(parent.parent.parent.P_SSGW_do.SySlownik);
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + STrim(parent.parent.parent.P_SSGW_do.SySlownik);
                 }
-                if (!StrEquals(STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ"))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ"))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (StrEquals(parent.parent.parent.P_RodzDz_od.SySlownik, parent.parent.parent.P_RodzDz_do.SySlownik) ? "rodzaj działalności " + STrim(parent.parent.parent.P_RodzDz_od.SySlownik) : "rodzaj działalności od " + STrim(parent.parent.parent.P_RodzDz_od.SySlownik) + " do " + STrim(parent.parent.parent.P_RodzDz_do.SySlownik));
+                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_RodzDz_od.SySlownik, parent.parent.parent.P_RodzDz_do.SySlownik) ? "rodzaj działalności " + STrim(parent.parent.parent.P_RodzDz_od.SySlownik) : "rodzaj działalności od " + STrim(parent.parent.parent.P_RodzDz_od.SySlownik) + " do " + STrim(parent.parent.parent.P_RodzDz_do.SySlownik));
                 }
-                if (!StrEquals(STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !StrEquals(STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
+                if (!Strings.StrEquals(STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (StrEquals(parent.parent.parent.P_Typ_od.SySlownik, parent.parent.parent.P_Typ_do.SySlownik) ? "typ " + STrim(parent.parent.parent.P_Typ_od.SySlownik) : "typ od " + STrim(parent.parent.parent.P_Typ_od.SySlownik) + " do " + STrim(parent.parent.parent.P_Typ_do.SySlownik));
+                    parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_Typ_od.SySlownik, parent.parent.parent.P_Typ_do.SySlownik) ? "typ " + STrim(parent.parent.parent.P_Typ_od.SySlownik) : "typ od " + STrim(parent.parent.parent.P_Typ_od.SySlownik) + " do " + STrim(parent.parent.parent.P_Typ_do.SySlownik));
                 }
                 Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
                 Tasklinia_na_wydruk.Run(false, true);

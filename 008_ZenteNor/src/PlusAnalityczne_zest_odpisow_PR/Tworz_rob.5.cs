@@ -113,7 +113,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         		public virtual void Run()
         		{
             			executionControl = new ExecutionControl((char)'M', true, true, true, true);
-            			executionControl.Flow = new GUIFlowControl(new GUIFlowControl.GUIMethod(PerformGUI));
+            			executionControl.Flow = new GUIFlowControl(PerformGUI);
             			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
             			RegisterUpdateHandlers();
