@@ -237,7 +237,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
 			else
 			{
 				tableDalrafenInwWspolny.ResetIdentity();
-				tableDalrafenInwWspolny.Rok.Rok = (decimal)0.0;
+				tableDalrafenInwWspolny.Rok.Rok = 0;
 				tableDalrafenInwWspolny.KodInwMob = "";
 			}
 
