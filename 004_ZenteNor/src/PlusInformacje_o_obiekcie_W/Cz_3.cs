@@ -79,7 +79,7 @@ public class Cz_3
       {
         // The wide layout needs both the wide flag and PAR_Co equal to "notatki" after trimming;
         // otherwise nothing is printed in wide mode.
-        if (parent.parent.parent.P_Szeroki.Tak_Nie_P && StrEquals(STrim(PAR_Co), "notatki"))
+        if (parent.parent.parent.P_Szeroki.Tak_Nie_P && Strings.StrEquals(STrim(PAR_Co), "notatki"))
           {
             parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Cz_3_Notatki_szeroki ), new object[]{ Language.Str(parent.tableKaOpisLink92.Notatki, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[]{ }, new object[]{ } );
           }

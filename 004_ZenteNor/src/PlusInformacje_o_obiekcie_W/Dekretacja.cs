@@ -292,7 +292,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             // 60 and Pocz_STRONY_1 runs first.
             if ((parent.parent.parent.v_NR_Lini + 4L) >= parent.parent.parent.P_DL_strony.DL_strony_wydruku)
             {
-                TaskPocz_STRONY_1 = PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
+                TaskPocz_STRONY_1 = ZenteNor.PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
                 TaskPocz_STRONY_1.Run();
             }
             // Wide and narrow layouts are alternatives picked by the same flag. Exactly one of the
@@ -320,7 +320,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             // The closing line checks for two lines of room and then adds one to the counter.
             if ((parent.parent.parent.v_NR_Lini + 2L) >= parent.parent.parent.P_DL_strony.DL_strony_wydruku)
             {
-                TaskPocz_STRONY_1 = PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
+                TaskPocz_STRONY_1 = ZenteNor.PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
                 TaskPocz_STRONY_1.Run();
             }
             if (parent.parent.parent.P_Szeroki.Tak_Nie_P)
@@ -345,7 +345,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             // still fits on the page after the last row.
             if ((parent.parent.parent.v_NR_Lini + 2L) >= parent.parent.parent.P_DL_strony.DL_strony_wydruku)
             {
-                TaskPocz_STRONY_1 = PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
+                TaskPocz_STRONY_1 = ZenteNor.PlusInformacje_o_obiekcie_W.Pocz_STRONY_1.Provide(this);
                 TaskPocz_STRONY_1.Run();
             }
             if (parent.parent.parent.P_Szeroki.Tak_Nie_P)

@@ -159,11 +159,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				}
 				if( parent.parent.parent.P_Szeroki.Tak_Nie_P )
 				{
-					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_KreskaPluspodsuumowanie_szeroki ), args: new object[] {}, index: new object[] {}, key: new object[] {});
+					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_KreskaPluspodsuumowanie_szeroki ), new object[] {}, new object[] {}, new object[] {});
 				}
 				if( !parent.parent.parent.P_Szeroki.Tak_Nie_P )
 				{
-					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_KreskaPluspodsuumowanie_waski ), args: new object[] {}, index: new object[] {}, key: new object[] {});
+					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_KreskaPluspodsuumowanie_waski ), new object[] {}, new object[] {}, new object[] {});
 				}
 				// Counts the closing line so that the next section of the report continues from
 				// the right position on the page.
@@ -188,11 +188,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				}
 				if( parent.parent.parent.P_Szeroki.Tak_Nie_P )
 				{
-					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Naglowek_szeroki ), args: new object[] {}, index: new object[] {}, key: new object[] {});
+					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Naglowek_szeroki ), new object[] {}, new object[] {}, new object[] {});
 				}
 				if( !parent.parent.parent.P_Szeroki.Tak_Nie_P )
 				{
-					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Naglowek_waski ), args: new object[] {}, index: new object[] {}, key: new object[] {});
+					parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Naglowek_waski ), new object[] {}, new object[] {}, new object[] {});
 				}
 				// This 3 must stay equal to the line count in
 				// Report_Dokumenty_Naglowek_szeroki.GetSize, or the page-break arithmetic drifts.
@@ -210,13 +210,13 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				// The wide row carries 23 values in the order
 				// Report_Dokumenty_Dokumenty_szeroki.Generate indexes them. Inserting or moving
 				// one shifts every later column.
-				parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Dokumenty_szeroki ), args: new object[] {Language.Str( tableAMDokOper.Rok, "####" ), Language.Str( tableAMDokOper.Mies, "##" ), Language.Str( tableAMDokOper.GrDok, "UUU" ), Language.Str( tableAMDokOper.SyDok, "UUU" ), Language.Str( tableAMDokOper.NR_dokumentu, "######" ), Language.Str( ( object )tableAMDokOper.DzReal, "DD/MM/YYYYZ" ), Language.Str( tableAMDokOper.WPBrutto, "N#########.##C" ), Language.Str( tableAMDokOper.UmPrzych, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBil, "N#########.##C" ), Language.Str( tableAMDokOper.UlgaInw, "N#########.##C" ), Language.Str( tableAMDokOper.WarUlepsz, "N#########.##C" ), Language.Str( tableAMDokOper.DotacjaNKUP, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBmcBil == true ? "Tak" : "", "XXX" ), Language.Str( tableAMDokOper.McDot, "##" ), Language.Str( tableAMDokOper.RokDot, "####" ), Language.Str( tableAMDokOper.SyZak, "###P0Z0" ), Language.Str( tableAMDokOper.SyStan, "#######P0Z0" ), Language.Str( tableAMDokOper.PartSyMod, "#######P0Z0" ), Language.Str( ( tableAMDokOper.PartSyZak > 0L | tableAMDokOper.PartSyStan > 0L | tableAMDokOper.PartSyMod > 0L ) == false ? "" : Language.Str( tableAMDokOper.PartSyZak, "#3P0Z0" ) + "/" + Language.Str( tableAMDokOper.PartSyStan, "#7P0Z0" ) + "/" + Language.Str( tableAMDokOper.PartSyMod, "#7P0Z0" ), "XXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.Tresc1, "XXXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.Tresc2, "XXXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.IloCzSklad, "###" ), Language.Str( ( object )tableAMDokOper.PrzeTran, "XXX" )}, index: new object[] {}, key: new object[] {});
+				parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Dokumenty_szeroki ), new object[] {Language.Str( tableAMDokOper.Rok, "####" ), Language.Str( tableAMDokOper.Mies, "##" ), Language.Str( tableAMDokOper.GrDok, "UUU" ), Language.Str( tableAMDokOper.SyDok, "UUU" ), Language.Str( tableAMDokOper.NR_dokumentu, "######" ), Language.Str( ( object )tableAMDokOper.DzReal, "DD/MM/YYYYZ" ), Language.Str( tableAMDokOper.WPBrutto, "N#########.##C" ), Language.Str( tableAMDokOper.UmPrzych, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBil, "N#########.##C" ), Language.Str( tableAMDokOper.UlgaInw, "N#########.##C" ), Language.Str( tableAMDokOper.WarUlepsz, "N#########.##C" ), Language.Str( tableAMDokOper.DotacjaNKUP, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBmcBil == true ? "Tak" : "", "XXX" ), Language.Str( tableAMDokOper.McDot, "##" ), Language.Str( tableAMDokOper.RokDot, "####" ), Language.Str( tableAMDokOper.SyZak, "###P0Z0" ), Language.Str( tableAMDokOper.SyStan, "#######P0Z0" ), Language.Str( tableAMDokOper.PartSyMod, "#######P0Z0" ), Language.Str( ( tableAMDokOper.PartSyZak > 0L | tableAMDokOper.PartSyStan > 0L | tableAMDokOper.PartSyMod > 0L ) == false ? "" : Language.Str( tableAMDokOper.PartSyZak, "#3P0Z0" ) + "/" + Language.Str( tableAMDokOper.PartSyStan, "#7P0Z0" ) + "/" + Language.Str( tableAMDokOper.PartSyMod, "#7P0Z0" ), "XXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.Tresc1, "XXXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.Tresc2, "XXXXXXXXXXXXXXXXXXXX" ), Language.Str( tableAMDokOper.IloCzSklad, "###" ), Language.Str( ( object )tableAMDokOper.PrzeTran, "XXX" )}, new object[] {}, new object[] {});
 			}
 			if( !parent.parent.parent.P_Szeroki.Tak_Nie_P )
 			{
 				// The narrow layout takes only the first 10 values of the wide row, from year to
 				// UlgaInw. The other columns are not printed in narrow mode.
-				parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Dokumenty_waski ), args: new object[] {Language.Str( tableAMDokOper.Rok, "####" ), Language.Str( tableAMDokOper.Mies, "##" ), Language.Str( tableAMDokOper.GrDok, "UUU" ), Language.Str( tableAMDokOper.SyDok, "UUU" ), Language.Str( tableAMDokOper.NR_dokumentu, "######" ), Language.Str( ( object )tableAMDokOper.DzReal, "DD/MM/YYYYZ" ), Language.Str( tableAMDokOper.WPBrutto, "N#########.##C" ), Language.Str( tableAMDokOper.UmPrzych, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBil, "N#########.##C" ), Language.Str( tableAMDokOper.UlgaInw, "N#########.##C" )}, index: new object[] {}, key: new object[] {});
+				parent.parent.IODrukarkaEkranPlik.Append( typeof( Report_Dokumenty_Dokumenty_waski ), new object[] {Language.Str( tableAMDokOper.Rok, "####" ), Language.Str( tableAMDokOper.Mies, "##" ), Language.Str( tableAMDokOper.GrDok, "UUU" ), Language.Str( tableAMDokOper.SyDok, "UUU" ), Language.Str( tableAMDokOper.NR_dokumentu, "######" ), Language.Str( ( object )tableAMDokOper.DzReal, "DD/MM/YYYYZ" ), Language.Str( tableAMDokOper.WPBrutto, "N#########.##C" ), Language.Str( tableAMDokOper.UmPrzych, "N#########.##C" ), Language.Str( tableAMDokOper.OdpisBil, "N#########.##C" ), Language.Str( tableAMDokOper.UlgaInw, "N#########.##C" )}, new object[] {}, new object[] {});
 			}
 			// One line per document row, matching the 1-line size of the row form.
 			parent.parent.parent.v_NR_Lini = parent.parent.parent.v_NR_Lini + 1;

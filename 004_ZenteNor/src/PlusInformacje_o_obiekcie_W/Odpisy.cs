@@ -23,7 +23,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
         [ParentProgram(false, true)]
-        public PlusInformacje_o_obiekcie_W.Parametry_odp parent = null;
+        public ZenteNor.PlusInformacje_o_obiekcie_W.Parametry_odp parent = null;
         public DataEngine DataSourcetableAMNKaSTra = null;
         public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
 
@@ -40,7 +40,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
         //---------------------------------------------------------------|
         //---Constructor 1-------------------------------------------|
         //---------------------------------------------------------------|
-        public Odpisy(PlusInformacje_o_obiekcie_W.Parametry_odp parentControl)
+        public Odpisy(ZenteNor.PlusInformacje_o_obiekcie_W.Parametry_odp parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -75,9 +75,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
         //---------------------------------------------------------------|
         //---Static Provide Method-------------------------------------|
         //---------------------------------------------------------------|
-        public static PlusInformacje_o_obiekcie_W.Odpisy Provide(PlusInformacje_o_obiekcie_W.Parametry_odp parentControl)
+        public static ZenteNor.PlusInformacje_o_obiekcie_W.Odpisy Provide(ZenteNor.PlusInformacje_o_obiekcie_W.Parametry_odp parentControl)
         {
-            return new PlusInformacje_o_obiekcie_W.Odpisy(parentControl);
+            return new ZenteNor.PlusInformacje_o_obiekcie_W.Odpisy(parentControl);
         }
 
 

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

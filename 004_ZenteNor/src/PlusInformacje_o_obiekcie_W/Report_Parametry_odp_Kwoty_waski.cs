@@ -6,13 +6,13 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
     public class Report_Parametry_odp_Kwoty_waski : TextOutputForm
     {
-        private PlusInformacje_o_obiekcie_W.Parametry_odp parent;
+        private ZenteNor.PlusInformacje_o_obiekcie_W.Parametry_odp parent;
 
         public Report_Parametry_odp_Kwoty_waski()
         {
         }
 
-        public Report_Parametry_odp_Kwoty_waski(PlusInformacje_o_obiekcie_W.Parametry_odp parent)
+        public Report_Parametry_odp_Kwoty_waski(ZenteNor.PlusInformacje_o_obiekcie_W.Parametry_odp parent)
         {
             this.parent = parent;
         }

@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 using Report = KMPRuntime.Report;
 using ZenteNor;
 using RalsaDex;

@@ -53,6 +53,19 @@ namespace KMPRuntime.Report
         }
 
         /// <summary>
+        /// The same for a value taken straight from the record's data (record.Data[0]): its text.
+        /// </summary>
+        protected void TextField(int Pos_X, int Pos_Y, int Size_X, int Size_Y, object Text)
+        {
+            TextField(Pos_X, Pos_Y, Size_X, Size_Y, Convert.ToString(Text), HorizontalAlign.Left);
+        }
+
+        protected void TextField(int Pos_X, int Pos_Y, int Size_X, int Size_Y, object Text, HorizontalAlign HAlign)
+        {
+            TextField(Pos_X, Pos_Y, Size_X, Size_Y, Convert.ToString(Text), HAlign);
+        }
+
+        /// <summary>
         /// Writes text into the field of Size_X columns and Size_Y rows at column Pos_X, row Pos_Y:
         /// left as it is, or trimmed and set right or centred; text longer than the field is cut,
         /// a field of several rows takes the text row after row.

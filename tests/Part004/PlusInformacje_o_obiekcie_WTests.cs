@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Report;
+using RalsaDex;
+using Xunit;
+using ZenteNor.PlusInformacje_o_obiekcie_W;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// The object information print shows, for the object in hand, the depreciation it took in each
+    /// month of the year (book and tax, current plus correction): Odpisy_faktyczne runs Odpisy_1,
+    /// which puts each month's amounts into its month fields by program field number, and prints
+    /// them. Run on its own copy of AMNKaSTra (SetSource).
+    /// </summary>
+    public class PlusInformacje_o_obiekcie_WTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_informacje" + salt;
+
+        public PlusInformacje_o_obiekcie_WTests()
+        {
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMNKaSTra.ResetSource();
+        }
+
+        private static void Add(int miesiac, decimal bil, decimal bilKor, decimal pod, decimal podKor)
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2024;
+            card.Miesiac = miesiac;
+            card.KRST = 491;
+            card.NrInw = "A1";
+            card.AmBilBiezMM = bil;
+            card.AmBilKorMM = bilKor;
+            card.AmPodBiezMM = pod;
+            card.AmPodKorMM = podKor;
+            card.Insert();
+        }
+
+        [Fact]
+        public void EachMonthShowsItsBookAndTaxDepreciation()
+        {
+            Add(3, 100m, -5m, 80m, 0m);
+            Add(4, 100m, 0m, 80m, 2m);
+            string printed = Path.GetTempFileName();
+            PlusInformacje_o_obiekcie_W.PlusInformacje_o_obiekcie_W procedure = new PlusInformacje_o_obiekcie_W.PlusInformacje_o_obiekcie_W(null);
+            procedure.P_rok.Rok = 2024;
+            Selekcja selection = Selekcja.Provide(procedure);
+            selection.IODrukarkaEkranPlik = new TextOutputEngine(selection, printed);
+            using (Wydruk print = Wydruk.Provide(selection))
+            {
+                print.tableAMNKaSTra.KRST = 491;
+                print.tableAMNKaSTra.NrInw = "A1";
+                Odpisy_faktyczne months = Odpisy_faktyczne.Provide(print);
+                months.Run();
+
+                Assert.Equal(new[] { 0m, 0m, 95m, 100m }, new[] { months.B_I.S_Kwota, months.B_II.S_Kwota, months.B_III.S_Kwota, months.B_IV.S_Kwota });
+                Assert.Equal(new[] { 80m, 82m }, new[] { months.P_III.S_Kwota, months.P_IV.S_Kwota });
+            }
+            selection.IODrukarkaEkranPlik.Generate();
+            string[] lines = File.ReadAllLines(printed);
+            File.Delete(printed);
+            string march = lines.First(l => l.Contains("Marzec"));
+            Assert.Contains("95.00", march);
+            Assert.Contains("80.00", march);
+        }
+    }
+}
