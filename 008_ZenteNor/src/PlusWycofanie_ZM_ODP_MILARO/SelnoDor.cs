@@ -128,7 +128,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableDefDodZdarzMPK.ResetIdentity();
 				tableDefDodZdarzMPK.Rok.Rok = ((int)0);
 				tableDefDodZdarzMPK.Mies.Miesiac = ((int)0);
-				tableDefDodZdarzMPK.KRST.KRST = ((decimal)0);
+				tableDefDodZdarzMPK.KRST.KRST = ((int)0);
 				tableDefDodZdarzMPK.NrInw.S_Indeks = ((string)"");
 			}
 			return true;
@@ -197,7 +197,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((decimal)parent.parent.tableINFODOKLink111.KRST);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
 				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
@@ -381,7 +381,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((decimal)parent.parent.tableINFODOKLink111.KRST);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
 				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
@@ -422,7 +422,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((decimal)parent.parent.tableINFODOKLink111.KRST);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
 				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
