@@ -3,6 +3,7 @@ using System;
 using System.Dynamic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 using ZenteNor.AllPrograms;
 namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 {

@@ -5,6 +5,9 @@ namespace ZenteNor.AllPrograms
 	/// </summary>
 	public interface IPlusStos_NrInw_buduj_PROC
 	{
+		RalsaDex.DataRok PAR_Rok_S { get; }
+		RalsaDex.DataKRST PAR_KRST { get; }
+		RalsaDex.DataS_Indeks RET_NrInw { get; }
 		void Run();
 		void Run(int? ParamPAR_Rok_S, int? ParamPAR_KRST, string ParamRET_NrInw);
 		void Terminate();

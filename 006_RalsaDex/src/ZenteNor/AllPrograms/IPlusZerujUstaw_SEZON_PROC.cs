@@ -5,6 +5,7 @@ namespace ZenteNor.AllPrograms
 	/// </summary>
 	public interface IPlusZerujUstaw_SEZON_PROC
 	{
+		string RET_Wzor { get; set; }
 		void Run();
 		void Run(int? ParamRok_S, string ParamPAR_ZerUstSzabl, string ParamRET_Wzor);
 		void Terminate();

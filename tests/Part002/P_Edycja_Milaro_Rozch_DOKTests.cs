@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using RalsaDex;
+using Xunit;
+using ZenteNor.AllPrograms;
+using ZenteNor.P_Edycja_Milaro_Rozch_DOK;
+
+namespace ZenteNor.Tests.Part002
+{
+    /// <summary>
+    /// The receipt or disposal document's screen, P_Edycja_Milaro_Rozch_DOK, reached through the
+    /// repository by its contract: a document left unsaved (Kasuj_Dokoper_gdy_notmod) loses its
+    /// operation rows and its component lines, other documents keep theirs. The tables are copies
+    /// of their own (SetSource).
+    /// </summary>
+    public class P_Edycja_Milaro_Rozch_DOKTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string rejestr = "amdokoper_milaro_test" + salt, linie = "czskladok_milaro_test" + salt;
+
+        public P_Edycja_Milaro_Rozch_DOKTests()
+        {
+            TableAMDokOper.SetSource(rejestr);
+            TableCzSklaDok.SetSource(linie);
+            new TableAMDokOper().CreateTable();
+            new TableCzSklaDok().CreateTable();
+            new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(rejestr)).Execute();
+            new DataEngine(new TableCzSklaDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(linie)).Execute();
+            ClassRepository.Repository.Register(typeof(ZenteNor.P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK));
+        }
+
+        public void Dispose()
+        {
+            TableAMDokOper.ResetSource();
+            TableCzSklaDok.ResetSource();
+        }
+
+        private static void Dokument(int nr)
+        {
+            TableAMDokOper operacja = new TableAMDokOper();
+            operacja.RokS = 2024; operacja.GrpNum = "AAA"; operacja.NR_dokumentu = nr; operacja.Rok = 2024; operacja.Mies = 4;
+            operacja.SyDok = "PT"; operacja.KRST = 491; operacja.NrInw = "A" + nr;
+            operacja.Insert();
+            for (int czesc = 1; czesc <= 2; czesc++)
+            {
+                TableCzSklaDok linia = new TableCzSklaDok();
+                linia.RokS.Rok = 2024; linia.GrNum = "AAA"; linia.NrDok.NR_dokumentu = nr; linia.NrCzSkl.NrCzSkl = czesc;
+                linia.Insert();
+            }
+        }
+
+        private static int[] Numery(string tabela, string kolumna, string baza)
+        {
+            DataEngine wiersze = new DataEngine(baza, "SELECT " + kolumna + " FROM " + DataEngine.MakeSafeName(tabela) + " ORDER BY " + kolumna);
+            wiersze.InitSource();
+            return Enumerable.Range(0, wiersze.RowCount()).Select(i => Convert.ToInt32(wiersze.ReadRow(i)[kolumna])).ToArray();
+        }
+
+        [Fact]
+        public void ADocumentLeftUnsavedLosesItsOperationAndItsComponentLines()
+        {
+            Dokument(7);
+            Dokument(8);
+
+            P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK ekran = (P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK)ClassRepository.Repository.Provide<IP_Edycja_Milaro_Rozch_DOK>(null);
+            using (ekran)
+            {
+                ekran.PAR_Rok_S.Rok = 2024;
+                ekran.PAR_GrNum = "AAA";
+                ekran.PAR_Nr.NR_dokumentu = 7;
+                Kasuj_Dokoper_gdy_notmod.Provide(ekran).Run();
+            }
+
+            Assert.Equal(new[] { 8 }, Numery(rejestr, "NR_dokumentu", new TableAMDokOper().GetDatabase()));
+            Assert.Equal(new[] { 8, 8 }, Numery(linie, "NrDok", new TableCzSklaDok().GetDatabase()));
+        }
+    }
+}
