@@ -378,7 +378,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 				} else {
 					tableSGrupLink2.ResetIdentity();
 					tableSGrupLink2.Rok.Rok = Convert.ToInt32(0);
-					tableSGrupLink2.SyGrupy.SyGrupy = Convert.ToDecimal(0);
+					tableSGrupLink2.SyGrupy.SyGrupy = Convert.ToInt32(0);
 					tableSGrupLink2.Nazwa.S_Opis = Convert.ToString("");
 				}
 			}
@@ -401,7 +401,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 				} else {
 					tableSPodGrLink8.ResetIdentity();
 					tableSPodGrLink8.Rok.Rok = Convert.ToInt32(0);
-					tableSPodGrLink8.SyPodgr.SyPodgr = Convert.ToDecimal(0);
+					tableSPodGrLink8.SyPodgr.SyPodgr = Convert.ToInt32(0);
 					tableSPodGrLink8.Nazwa.S_Opis = Convert.ToString("");
 				}
 			}

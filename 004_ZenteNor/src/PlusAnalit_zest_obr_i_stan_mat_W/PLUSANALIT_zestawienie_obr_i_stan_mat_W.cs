@@ -1,5 +1,6 @@
 using ZenteNor;
 using KMPRuntime.Report;
+using Report = KMPRuntime.Report;
 
 
 namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W

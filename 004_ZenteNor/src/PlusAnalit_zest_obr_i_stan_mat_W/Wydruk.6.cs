@@ -4,7 +4,7 @@
 
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
+using static KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -1,0 +1,30 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W {
+	/// <summary>
+	/// Header line 3 of the printout (parent.L3) across the full width.
+	/// </summary>
+	public class Report_PlusAnalit_zest_obr_i_stan_mat_W_L3 : TextOutputForm {
+		private PlusAnalit_zest_obr_i_stan_mat_W parent;
+
+		public Report_PlusAnalit_zest_obr_i_stan_mat_W_L3() {
+		}
+
+		public Report_PlusAnalit_zest_obr_i_stan_mat_W_L3(PlusAnalit_zest_obr_i_stan_mat_W parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			return new int[] { 273, 1 };
+		}
+
+		protected override void Generate(OutputRecord record) {
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+
+		public override void Read() {
+			parent.L3.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L3.FormatLinia_wydruku);
+		}
+	}
+}

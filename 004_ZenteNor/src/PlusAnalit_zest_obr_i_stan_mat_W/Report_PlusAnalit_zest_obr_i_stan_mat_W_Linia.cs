@@ -1,0 +1,30 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W {
+	/// <summary>
+	/// One line of the print options (parent.v_linia) across the full width.
+	/// </summary>
+	public class Report_PlusAnalit_zest_obr_i_stan_mat_W_Linia : TextOutputForm {
+		private PlusAnalit_zest_obr_i_stan_mat_W parent;
+
+		public Report_PlusAnalit_zest_obr_i_stan_mat_W_Linia() {
+		}
+
+		public Report_PlusAnalit_zest_obr_i_stan_mat_W_Linia(PlusAnalit_zest_obr_i_stan_mat_W parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			return new int[] { 273, 1 };
+		}
+
+		protected override void Generate(OutputRecord record) {
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+
+		public override void Read() {
+			parent.v_linia.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.v_linia.FormatLinia_wydruku);
+		}
+	}
+}
