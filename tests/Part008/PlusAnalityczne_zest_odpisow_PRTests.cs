@@ -1,3 +1,11 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using RalsaDex;
 using Xunit;
 using ZenteNor.PlusAnalityczne_zest_odpisow_PR;
 
@@ -6,10 +14,38 @@ namespace ZenteNor.Tests.Part008
     /// <summary>
     /// The analytical statement of balance and tax write-offs: Sumuj_Op adds the row's columns
     /// 16-22 to the totals of every level (class, subgroup, group, cost centre, plant, company),
-    /// reaching them by their numbers in the procedure's task chain (procedure, Selekcja, Wydruk).
+    /// reaching them by their numbers in the procedure's task chain (procedure, Selekcja, Wydruk);
+    /// Wydruk prints the work file's rows with the period's balance and tax write-offs and their
+    /// difference. The work file is a copy of its own (SetSource).
     /// </summary>
-    public class PlusAnalityczne_zest_odpisow_PRTests
+    [Collection("sequential")]
+    public class PlusAnalityczne_zest_odpisow_PRTests : IDisposable
     {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string work = "rob_kastra_odpisy_test" + salt;
+
+        public PlusAnalityczne_zest_odpisow_PRTests()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCentruj_tekst_PROC.PlusCentruj_tekst_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            // The print is started with Enter: a last key Esc would ask whether to stop the print.
+            Keyboard.KeyClear();
+            Keyboard.KeyPut("<Enter>");
+            Keyboard.PoolKeyBuffer();
+            TableROB_KASTRA.SetSource(work);
+            new TableROB_KASTRA().CreateTable();
+            new DataEngine(new TableROB_KASTRA().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(work)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableROB_KASTRA.ResetSource();
+        }
+
         private static void Row(Wydruk wydruk, decimal wartosc, decimal bilansowy, decimal podatkowy)
         {
             wydruk.v_K_16.S_Kwota = wartosc;
@@ -40,6 +76,59 @@ namespace ZenteNor.Tests.Part008
                 Assert.Equal(-5m, wydruk.v_S_22_Przeds.S_Kwota);
                 Assert.Equal(-5m, wydruk.v_S_22_KRST.S_Kwota);
             }
+        }
+
+        private static void Card(string number, decimal bilansowy, decimal podatkowy)
+        {
+            TableROB_KASTRA card = new TableROB_KASTRA();
+            card.Rok.Rok = 2024;
+            card.Miesiac.Miesiac = 6;
+            card.KRST.KRST = 491;
+            card.NrInw.S_Indeks = number;
+            card.Nazwa.NZ_asortymentu = "Biurko " + number;
+            card.WPBrutto.S_Kwota = 1000m;
+            card.UmNarast.S_Kwota = 400m;
+            card.AmBilBiezMM.S_Kwota = bilansowy;
+            card.AmPodBiezMM.S_Kwota = podatkowy;
+            card.Insert();
+        }
+
+        [Fact]
+        public void WydrukPrintsTheMonthsWriteOffsAndTheirDifference()
+        {
+            Card("A1", 30m, 20m);
+            Card("A2", 10m, 25m);
+            string file = Path.Combine(Path.GetTempPath(), "odpisy_" + salt + ".txt");
+            File.Delete(file);
+
+            PlusAnalityczne_zest_odpisow_PR.PlusAnalityczne_zest_odpisow_PR procedure = new PlusAnalityczne_zest_odpisow_PR.PlusAnalityczne_zest_odpisow_PR(null);
+            procedure.P_rok.Rok = 2024;
+            procedure.P_mc.Miesiac = 6;
+            procedure.P_Klucz = "A";
+            procedure.P_szerokosc_wydruku = 229;
+            procedure.P_DL_strony.DL_strony_wydruku = 88;
+            procedure.P_zakl_do.SY_zakladu_Z = 999;
+            procedure.P_StanKosz_do.Konto_anal_ = 9999999;
+            procedure.P_KRST_do = 999;
+            procedure.P_GrMaj_do.SySlownik = "ZZZZZZ";
+            procedure.P_RoMaj_do.SySlownik = "ZZZZZZ";
+            procedure.v_dl_nagl_PELNEGO = 10;
+            procedure.v_dl_nagl_KROTK_ = 6;
+            Selekcja selekcja = Selekcja.Provide(procedure);
+            selekcja.v_plik_rob.Pelny_plik = work;
+            selekcja.IODrukarkaEkranPlik = new TextOutputEngine(selekcja, file, false, true);
+            Wydruk wydruk = Wydruk.Provide(selekcja);
+            wydruk.Run();
+            selekcja.IODrukarkaEkranPlik.Generate();
+
+            string text = File.ReadAllText(file);
+            Assert.Contains("BIURKO A1", text);
+            Assert.Contains("BIURKO A2", text);
+            Assert.Equal(40m, wydruk.v_S_18_Przeds.S_Kwota);
+            Assert.Equal(45m, wydruk.v_S_19_Przeds.S_Kwota);
+            Assert.Equal(10m, wydruk.v_S_20_Przeds.S_Kwota);
+            Assert.Equal(-15m, wydruk.v_S_21_Przeds.S_Kwota);
+            Assert.Equal(-5m, wydruk.v_S_22_Przeds.S_Kwota);
         }
     }
 }

@@ -359,7 +359,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableROB_KASTRA.SetFields("Rok,Miesiac,SyZak,SyStan,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,StopaBil,WspPodwPod,WspPodwBil,LiczUmAm,MetodaPod,MetodaBil,BlokadaPod,BlokadaBil,Sezon,WspSkupNskup,WPRozOgMM,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa,UmNarast,AmBilBiezMM,AmBilKorMM,AmBilBiezRR,AmBilKorRR,Kol20,Kol21");
+            tableROB_KASTRA.SetFields("Rok,Miesiac,SyZak,SyStan,SyMod,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,StopaBil,WspPodwPod,WspPodwBil,LiczUmAm,MetodaPod,MetodaBil,BlokadaPod,BlokadaBil,Sezon,WspSkupNskup,WPRozOgMM,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa,UmNarast,AmBilBiezMM,AmBilKorMM,AmBilBiezRR,AmBilKorRR,Kol20,Kol21");
             tableROB_KASTRA.CreateTable();
             tableROB_KASTRA.SetWhereFilter("");
             tableROB_KASTRA.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_KASTRA.GetKey(Strings.StrEquals(parent.parent.P_Klucz, "B") ? 4 : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? 5 : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? 6 : 7)), true));
