@@ -19,7 +19,8 @@ namespace ZenteNor.Tests.Part002
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string oczekujace = "dokoper_kop_zapisz_test" + salt, rejestr = "amdokoper_zapisz_test" + salt,
             liniezrodlo = "czskladok_kop_zapisz_test" + salt, linie = "czskladok_zapisz_test" + salt,
-            opisy = "kaopis_zapisz_test" + salt, stany = "amnkastra_zapisz_test" + salt, parametry = "paramdod_zapisz_test" + salt;
+            opisy = "kaopis_zapisz_test" + salt, stany = "amnkastra_zapisz_test" + salt, parametry = "paramdod_zapisz_test" + salt,
+            stawki = "kapref_zapisz_test" + salt, zdarzenia = "defdodzdarzmpk_zapisz_test" + salt;
 
         public PlusZapisz_dokument_DOKTests()
         {
@@ -30,6 +31,12 @@ namespace ZenteNor.Tests.Part002
             TableKaOpis.SetSource(opisy);
             TableAMNKaSTra.SetSource(stany);
             Tableparamdod.SetSource(parametry);
+            TableKaPref.SetSource(stawki);
+            TableDefDodZdarzMPK.SetSource(zdarzenia);
+            new TableKaPref().CreateTable();
+            new TableDefDodZdarzMPK().CreateTable();
+            new DataEngine(new TableKaPref().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(stawki)).Execute();
+            new DataEngine(new TableDefDodZdarzMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(zdarzenia)).Execute();
             new TableDokOper_KOP().CreateTable();
             new TableAMDokOper().CreateTable();
             new TableCzSklaDok_KOP().CreateTable();
@@ -60,6 +67,8 @@ namespace ZenteNor.Tests.Part002
             TableKaOpis.ResetSource();
             TableAMNKaSTra.ResetSource();
             Tableparamdod.ResetSource();
+            TableKaPref.ResetSource();
+            TableDefDodZdarzMPK.ResetSource();
         }
 
         private static void Linia(int nr, string nazwa)
@@ -70,8 +79,7 @@ namespace ZenteNor.Tests.Part002
             linia.Insert();
         }
 
-        [Fact]
-        public void AReceiptGoesToTheRegisterWithItsComponentLines()
+        private static void Dokument()
         {
             TableDokOper_KOP dokument = new TableDokOper_KOP();
             dokument.RokS.Rok = 2024; dokument.GrpNum = "AAA"; dokument.NrDumentu.NR_dokumentu = 7;
@@ -79,6 +87,12 @@ namespace ZenteNor.Tests.Part002
             dokument.KRST = 491; dokument.NrInw = "A1"; dokument.Nazwa.NZ_asortymentu = "Tokarka";
             dokument.DzReal = new DateTime(2024, 4, 5); dokument.LiczUmAm = "NN"; dokument.WPBrutto = 1000m; dokument.UmPrzych = 200m;
             dokument.Insert();
+        }
+
+        [Fact]
+        public void AReceiptGoesToTheRegisterWithItsComponentLines()
+        {
+            Dokument();
             Linia(5, "Silnik");
             Linia(9, "Rama");
 
@@ -99,6 +113,37 @@ namespace ZenteNor.Tests.Part002
             czesci.InitSource();
             Assert.Equal(2, czesci.RowCount());
             Assert.Equal(new[] { "1 Silnik 2024 4 491", "2 Rama 2024 4 491" }, Enumerable.Range(0, 2).Select(i => czesci.ReadRow(i)).Select(r => Convert.ToInt32(r["NrCzSkl"]) + " " + Convert.ToString(r["Nazwa"]).Trim() + " " + Convert.ToInt32(r["Rok"]) + " " + Convert.ToInt32(r["Miesiac"]) + " " + Convert.ToInt32(r["KRST"])).ToArray());
+        }
+
+        /// <summary>
+        /// A full receipt with the year's preferential method on (METPREF) and neither method "P":
+        /// the card written under the document takes the saved asset, the document's preferential
+        /// rates go.
+        /// </summary>
+        [Fact]
+        public void AFullReceiptPutsItsCardOnTheAssetAndDropsRatesItsMethodsDoNotUse()
+        {
+            Tableparamdod metoda = new Tableparamdod();
+            metoda.Program = "AMOR"; metoda.RokS.Rok = 2024; metoda.Parametr = "METPREF"; metoda.Typ = "L"; metoda.Logiczny.Tak_Nie_P = true;
+            metoda.Insert();
+            Dokument();
+            TableKaOpis karta = new TableKaOpis();
+            karta.RokS.Rok = 2024; karta.GrNum = "AAA"; karta.NrDok.NR_dokumentu = 7;
+            karta.Write();
+            TableKaPref stawka = new TableKaPref();
+            stawka.Rok.Rok = 2024; stawka.KRST.KRST = 1; stawka.NrInw.S_Indeks = "X";
+            stawka.RokS.Rok = 2024; stawka.GrNum.SY_dokumentu_Z = "AAA"; stawka.NrDok.NR_dokumentu = 7;
+            stawka.Write();
+
+            ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(null).Run(2024, "AAA", 7, "PT", 2024, 4, true, true, "");
+
+            DataEngine karty = new DataEngine(new TableKaOpis().GetDatabase(), "SELECT KRST, NrInw FROM " + DataEngine.MakeSafeName(opisy) + " WHERE NrDok = 7");
+            karty.InitSource();
+            Assert.Equal(1, karty.RowCount());
+            Assert.Equal("491 A1", Convert.ToInt32(karty.ReadRow(0)["KRST"]) + " " + Convert.ToString(karty.ReadRow(0)["NrInw"]).Trim());
+            DataEngine stawki_ = new DataEngine(new TableKaPref().GetDatabase(), "SELECT NrDok FROM " + DataEngine.MakeSafeName(stawki));
+            stawki_.InitSource();
+            Assert.Equal(0, stawki_.RowCount());
         }
     }
 }

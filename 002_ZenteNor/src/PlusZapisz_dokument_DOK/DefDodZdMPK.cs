@@ -28,8 +28,14 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 			tableDefDodZdarzMPK.RegisterRokS(reflect);
 			tableDefDodZdarzMPK.RegisterGrNum(reflect);
 			tableDefDodZdarzMPK.RegisterNrDok(reflect);
+			tableDefDodZdarzMPK.RegisterRok(reflect);
+			tableDefDodZdarzMPK.RegisterMies(reflect);
 			tableDefDodZdarzMPK.RegisterKRST(reflect);
 			tableDefDodZdarzMPK.RegisterNrInw(reflect);
+			tableDefDodZdarzMPK.RegisterNrKol(reflect);
+			tableDefDodZdarzMPK.RegisterSKUPNKUP(reflect);
+			tableDefDodZdarzMPK.RegisterGRZd(reflect);
+			tableDefDodZdarzMPK.RegisterZd(reflect);
 		}
 		public static DefDodZdMPK Provide(Import_Nowe_Dokumenty parentControl)
 		{
@@ -37,7 +43,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 		}
 		private void InitDatabase()
 		{
-			tableDefDodZdarzMPK.SetFields("RokS,GrNum,NrDok,KRST,NrInw");
+			tableDefDodZdarzMPK.SetFields("RokS,GrNum,NrDok,Rok,Mies,KRST,NrInw,NrKol,SKUPNKUP,GRZd,Zd");
 			tableDefDodZdarzMPK.CreateTable();
 			tableDefDodZdarzMPK.SetWhereFilter("(RokS = @RokSMin) AND (GrNum = @GrNumMin) AND (NrDok = @NrDokMin)");
 			DataSourcetableDefDodZdarzMPK = tableDefDodZdarzMPK.GetSource();
@@ -58,8 +64,14 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 				tableDefDodZdarzMPK.ReadRokS(drv);
 				tableDefDodZdarzMPK.ReadGrNum(drv);
 				tableDefDodZdarzMPK.ReadNrDok(drv);
+				tableDefDodZdarzMPK.ReadRok(drv);
+				tableDefDodZdarzMPK.ReadMies(drv);
 				tableDefDodZdarzMPK.ReadKRST(drv);
 				tableDefDodZdarzMPK.ReadNrInw(drv);
+				tableDefDodZdarzMPK.ReadNrKol(drv);
+				tableDefDodZdarzMPK.ReadSKUPNKUP(drv);
+				tableDefDodZdarzMPK.ReadGRZd(drv);
+				tableDefDodZdarzMPK.ReadZd(drv);
 				tableDefDodZdarzMPK.ResetDirty();
 				tableDefDodZdarzMPK.KRST.KRST = (int)parent.tableAMDokOperLink103.KRST;
 				tableDefDodZdarzMPK.NrInw.S_Indeks = parent.tableAMDokOperLink103.NrInw;

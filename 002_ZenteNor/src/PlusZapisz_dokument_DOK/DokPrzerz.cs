@@ -29,8 +29,11 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 			tableDokPrzerz.RegisterRokS(reflect);
 			tableDokPrzerz.RegisterGrNr(reflect);
 			tableDokPrzerz.RegisterNrDok(reflect);
+			tableDokPrzerz.RegisterRok(reflect);
+			tableDokPrzerz.RegisterMc(reflect);
 			tableDokPrzerz.RegisterKRST(reflect);
 			tableDokPrzerz.RegisterNrInw(reflect);
+			tableDokPrzerz.RegisterNrKol(reflect);
 		}
 		public static DokPrzerz Provide(Import_Nowe_Dokumenty parentControl)
 		{
@@ -38,7 +41,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 		}
 		private void InitDatabase()
 		{
-			tableDokPrzerz.SetFields("RokS,GrNr,NrDok,KRST,NrInw");
+			tableDokPrzerz.SetFields("RokS,GrNr,NrDok,Rok,Mc,KRST,NrInw,NrKol");
 			tableDokPrzerz.CreateTable();
 			tableDokPrzerz.SetWhereFilter("(RokS = @RokSMin) AND (GrNr = @GrNrMin) AND (NrDok = @NrDokMin)");
 			DataSourcetableDokPrzerz = tableDokPrzerz.GetSource();
@@ -59,8 +62,11 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 				tableDokPrzerz.ReadRokS(drv);
 				tableDokPrzerz.ReadGrNr(drv);
 				tableDokPrzerz.ReadNrDok(drv);
+				tableDokPrzerz.ReadRok(drv);
+				tableDokPrzerz.ReadMc(drv);
 				tableDokPrzerz.ReadKRST(drv);
 				tableDokPrzerz.ReadNrInw(drv);
+				tableDokPrzerz.ReadNrKol(drv);
 				tableDokPrzerz.ResetDirty();
 				tableDokPrzerz.KRST.KRST = (int)parent.tableAMDokOperLink103.KRST;
 				tableDokPrzerz.NrInw.S_Indeks = parent.tableAMDokOperLink103.NrInw;

@@ -28,6 +28,9 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 			tableKaPref.RegisterRokS(reflect);
 			tableKaPref.RegisterGrNum(reflect);
 			tableKaPref.RegisterNrDok(reflect);
+			tableKaPref.RegisterRok(reflect);
+			tableKaPref.RegisterKRST(reflect);
+			tableKaPref.RegisterNrInw(reflect);
 		}
 		public static Pref_KAS Provide(Import_Nowe_Dokumenty parentControl)
 		{
@@ -35,7 +38,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 		}
 		private void InitDatabase()
 		{
-			tableKaPref.SetFields("RokS,GrNum,NrDok");
+			tableKaPref.SetFields("RokS,GrNum,NrDok,Rok,KRST,NrInw");
 			tableKaPref.CreateTable();
 			tableKaPref.SetWhereFilter("(RokS = @RokSMin) AND (GrNum = @GrNumMin) AND (NrDok = @NrDokMin)");
 			DataSourcetableKaPref = tableKaPref.GetSource();
@@ -56,6 +59,9 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 				tableKaPref.ReadRokS(drv);
 				tableKaPref.ReadGrNum(drv);
 				tableKaPref.ReadNrDok(drv);
+				tableKaPref.ReadRok(drv);
+				tableKaPref.ReadKRST(drv);
+				tableKaPref.ReadNrInw(drv);
 				tableKaPref.ResetDirty();
 				tableKaPref.Delete();
 				executionControl.ApplicationEvents();
