@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using ZenteNor.Const;
 using static KMPRuntime.Lang.Strings;
+using static KMPRuntime.Lang.Converter;
 
 namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
 {
