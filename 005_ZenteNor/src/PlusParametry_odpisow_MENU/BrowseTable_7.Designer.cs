@@ -478,7 +478,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 
         private bool Locate()
         {
-            int locateRok = parentTask.parent.VP_Rok_S.Rok;
+            int locateRok = parentTask.parent.VP_Rok.Rok;
             if (KMPRuntime.Lang.Language.ObjLess(tableParPKOdpis.Rok.Rok, locateRok))
             {
                 return false;

@@ -7,12 +7,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using ZenteNor.Const;
-using KPR_ = KMPRuntime.Lang.Events;
 using static KMPRuntime.Lang.Dates;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Bits;
-using static KMPRuntime.Lang.Win32.Context;
-using static KMPRuntime.Lang.Events;
+using static KMPRuntime.Lang.Converter;
+using static KMPRuntime.Lang.Numbers;
 using static KMPRuntime.Lang.Keyboard;
 
 using KMPRuntime.Attribute;

@@ -21,6 +21,11 @@ namespace KMPRuntime.Lang
             return Language.ValInt(value, format, range, defaultValue);
         }
 
+        public static bool ValBool(string value, string format, string[] range)
+        {
+            return Language.ValBool(value, format, range);
+        }
+
         public static bool StrEquals(string first, string second)
         {
             return Strings.StrEquals(first, second);
