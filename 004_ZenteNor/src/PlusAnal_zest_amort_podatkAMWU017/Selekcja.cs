@@ -113,7 +113,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TableROB_KASTRA.SetSource(Strings.STrim(v_plik_rob.Pelny_plik));
             tableROB_KASTRA.CreateTable();
             tableAMNKaSTra.CreateTable();
-            tableAMNKaSTra.SetFields("Rok,Miesiac,SyZak,SyStan,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,WspPodwPod,LiczUmAm,MetodaPod,BlokadaPod,Sezon,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa");
+            tableAMNKaSTra.SetFields("Rok,Miesiac,SyZak,SyStan,SyMod,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,WspPodwPod,LiczUmAm,MetodaPod,BlokadaPod,Sezon,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa");
             tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin)");
             tableAMNKaSTra.SetOrder(tableAMNKaSTra.GetKey(1, true));
             DataEngine source = tableAMNKaSTra.GetSource();
@@ -127,6 +127,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
                 tableROB_KASTRA.ReadMiesiac(row);
                 tableROB_KASTRA.ReadSyZak(row);
                 tableROB_KASTRA.ReadSyStan(row);
+                tableROB_KASTRA.ReadSyMod(row);
                 tableROB_KASTRA.ReadKRST(row);
                 tableROB_KASTRA.ReadDSP(row);
                 tableROB_KASTRA.ReadSyRodzWNP(row);
@@ -136,7 +137,9 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
                 tableROB_KASTRA.ReadSyGoWy(row);
                 tableROB_KASTRA.ReadSyRodzDz(row);
                 tableROB_KASTRA.ReadSyTyp(row);
-                tableROB_KASTRA.ReadDzEkspl(row);
+                // The card keeps the date as text (char(8)), the working file as a date.
+                tableAMNKaSTra.ReadDzEkspl(row);
+                tableROB_KASTRA.DzEkspl = tableAMNKaSTra.DzEkspl;
                 tableROB_KASTRA.ReadWskWNP(row);
                 tableROB_KASTRA.ReadSyGrWNP(row);
                 tableROB_KASTRA.ReadNazwa(row);

@@ -154,7 +154,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
         private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableROB_KASTRA.SetFields("Rok,Miesiac,SyZak,SyStan,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,WspPodwPod,LiczUmAm,MetodaPod,BlokadaPod,Sezon,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa");
+            tableROB_KASTRA.SetFields("Rok,Miesiac,SyZak,SyStan,SyMod,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaPod,WspPodwPod,LiczUmAm,MetodaPod,BlokadaPod,Sezon,WPBOMM,WPBORR,AmPodBOMM,AmPodBORR,UmPrzychMM,UmPrzychRR,AmPodRozOgRR,UmRozOgRR,AmPodRozOgMM,UmRozOgMM,AmPodRozCzMM,AmPodRozCzRR,AmPodBiezRR,AmPodBiezMM,AmPodKorRR,AmPodKorMM,WPBrutto,AmPodNarast,AmBilNarast,WPPrzychMM,WPPrzychRR,WskRozchCa");
             tableROB_KASTRA.CreateTable();
             tableROB_KASTRA.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND " +
                 "(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax) AND " +

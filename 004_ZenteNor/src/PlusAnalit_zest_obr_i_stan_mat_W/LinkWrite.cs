@@ -51,7 +51,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             tableROB_KASTRALink0.ReadSyGoWy(row);
             tableROB_KASTRALink0.ReadSyRodzDz(row);
             tableROB_KASTRALink0.ReadSyTyp(row);
-            tableROB_KASTRALink0.ReadDzEkspl(row);
+            // The card keeps the date as text (char(8)), the working file as a date.
+            parent.tableAMNKaSTra.ReadDzEkspl(row);
+            tableROB_KASTRALink0.DzEkspl = parent.tableAMNKaSTra.DzEkspl;
             tableROB_KASTRALink0.ReadWskWNP(row);
             tableROB_KASTRALink0.ReadSyGrWNP(row);
             tableROB_KASTRALink0.ReadNazwa(row);
