@@ -12,14 +12,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 {
     public partial class Bowse : Form
     {
-        public bool isDirty_v_KL_SF7_Szuk;
 
-        public bool isDirty_v_;
 
-        public bool isDirty_v__1;
-        public bool field_vs_sa_rekordy;
 
-        public bool isDirty_vs_sa_rekordy;
 
         /// <summary>
         /// Hidden from designer serialization, so the value is set only at run time.

@@ -12,16 +12,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 {
     public partial class Bowse : Form
     {
-        public virtual String v_linia { get; set;}
 
-        public Nazwy_definicja TaskNazwy_definicja;
-        public @_ Task_;
-        public Narastaj_ TaskNarastaj_;
-        public Filtr TaskFiltr;
-        public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-        public ZenteNor.AllPrograms.IKartotekaOpisowa ProgKartotekaOpisowa;
-        public ZenteNor.AllPrograms.IWydruk_KASTRA ProgWydruk_KASTRA;
-        public ZenteNor.AllPrograms.IP_F8_Konta_MPK ProgP_F8_Konta_MPK;
 
         /// <summary>
         /// Runs one pass of key handling and then calls itself to drain the shared key buffer one
@@ -246,10 +237,6 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             ProcessKeys (sendKeyBack);
             return false;
         }
-
-        public KMPRuntime.Flow.ExecutionControl executionControl;
-        [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public P_Kartoteka_PRZEG parent;
 
         /// <summary>
         /// The database is opened before the table loads. The ok chain skips fetching once
@@ -718,7 +705,6 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         {
         }
 
-        private IContainer components = null;
 
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
@@ -766,22 +752,5 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             base.Dispose(disposing);
         }
 
-        public TextEditor Editparent_v_naglowek;
-        private BowseTable TableBowse;
-        public TextEditor Editparent_v_naglowek_TXT;
-        public WideButton Button_;
-        public WideButton Button__1;
-        public WideButton ButtonTAB_Mies_;
-        public WideButton ButtonF5_Definicja;
-        public WideButton ButtonF6_Druk;
-        public WideButton ButtonF7_Opis;
-        public WideButton ButtonF8_Konta;
-        public WideButton ButtonF9_Klucz;
-        public WideButton ButtonSF7_Szukaj;
-        public WideButton ButtonF3_filtr;
-        public WideButton ButtonPobierz;
-        public CursorParkControl recordInitControl;
-        public CursorParkControl recordFinalizeControl;
-        public TableAMNKaSTra tableAMNKaSTra;
     }
 }

@@ -9,29 +9,6 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 {
 	public partial class Bowse : System.Windows.Forms.Form
 	{
-		public TextEditor Editparent_v_naglowek;
-		private BowseTable TableBowse;
-		public TextEditor Editparent_v_naglowek_TXT;
-		public WideButton Button_;
-		public WideButton Button__1;
-		public WideButton ButtonTAB_Mies_;
-		public WideButton ButtonF5_Definicja;
-		public WideButton ButtonF6_Druk;
-		public WideButton ButtonF7_Opis;
-		public WideButton ButtonF8_Konta;
-		public WideButton ButtonF9_Klucz;
-		public WideButton ButtonSF7_Szukaj;
-		public WideButton ButtonF3_filtr;
-		public WideButton ButtonPobierz;
-		/// <summary>
-		/// Also placed off-screen, with TabIndex 0 so it comes first in tab order.
-		/// </summary>
-		public CursorParkControl recordInitControl;
-		/// <summary>
-		/// Placed at -500,-500 so it stays out of sight; TabIndex 140 puts it last in tab order, so
-		/// tabbing past the final field raises its Enter handler.
-		/// </summary>
-		public CursorParkControl recordFinalizeControl;
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{

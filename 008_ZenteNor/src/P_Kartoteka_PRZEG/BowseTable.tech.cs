@@ -39,7 +39,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         public TableDokPrzerz tableDokPrzerzLink0 = new
         TableDokPrzerz();
 
-        public string field_v_ZMIENNE_START = ZeroStr("", "X");
+        public string field_v_ZMIENNE_START = Language.ZeroStr("", "X");
         private const string format_v_ZMIENNE_START = @"X";
         public virtual string Formatv_ZMIENNE_START
         {
@@ -54,9 +54,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             {
                 // Values are compared after ZeroStr normalisation. Setting an equivalent value
                 // therefore neither marks the field dirty nor raises the event.
-                if( field_v_ZMIENNE_START != ZeroStr(value, "X") )
+                if( field_v_ZMIENNE_START != Language.ZeroStr(value, "X") )
                 {
-                    field_v_ZMIENNE_START = ZeroStr(value, "X");
+                    field_v_ZMIENNE_START = Language.ZeroStr(value, "X");
                     isDirty_v_ZMIENNE_START = true;
                     if( eventUpdate_v_ZMIENNE_START != null )
                        eventUpdate_v_ZMIENNE_START( this, null );
@@ -80,9 +80,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             {
                 // The stored value is always rounded to two decimals, and the change test uses the
                 // rounded value. For example, setting 12.344 over 12.34 changes nothing.
-                if( field_v_netto != Round(value, 2) )
+                if( field_v_netto != Numbers.Round(value, 2) )
                 {
-                    field_v_netto = Round(value, 2);
+                    field_v_netto = Numbers.Round(value, 2);
                     isDirty_v_netto = true;
                     if( eventUpdate_v_netto != null ) eventUpdate_v_netto( this, null );
                 }
@@ -92,9 +92,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string v_netto_String
         {
-            get { return Str(v_netto, format_v_netto); }
+            get { return Language.Str(v_netto, format_v_netto); }
             // A text that cannot be parsed with the picture gives 0 as the default.
-            set { v_netto = ValDec(value, format_v_netto, 0); }
+            set { v_netto = Language.ValDec(value, format_v_netto, 0); }
         }
         public bool isDirty_v_netto;
 
@@ -111,9 +111,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_Stopa_zuzycia; }
             set
             {
-                if( field_v_Stopa_zuzycia != Round(value, 2) )
+                if( field_v_Stopa_zuzycia != Numbers.Round(value, 2) )
                 {
-                    field_v_Stopa_zuzycia = Round(value, 2);
+                    field_v_Stopa_zuzycia = Numbers.Round(value, 2);
                     isDirty_v_Stopa_zuzycia = true;
                     if( eventUpdate_v_Stopa_zuzycia != null ) eventUpdate_v_Stopa_zuzycia( this
                        , null );
@@ -124,8 +124,8 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string v_Stopa_zuzycia_String
         {
-            get { return Str(v_Stopa_zuzycia, format_v_Stopa_zuzycia); }
-            set { v_Stopa_zuzycia = ValDec(value, format_v_Stopa_zuzycia,
+            get { return Language.Str(v_Stopa_zuzycia, format_v_Stopa_zuzycia); }
+            set { v_Stopa_zuzycia = Language.ValDec(value, format_v_Stopa_zuzycia,
                0); }
         }
         public bool isDirty_v_Stopa_zuzycia;
@@ -155,9 +155,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string v_Akt_Zak_String
         {
-            get { return Str(v_Akt_Zak, format_v_Akt_Zak); }
+            get { return Language.Str(v_Akt_Zak, format_v_Akt_Zak); }
             // A text that cannot be parsed gives 0.
-            set { v_Akt_Zak = ValInt(value, format_v_Akt_Zak, null, 0); }
+            set { v_Akt_Zak = Language.ValInt(value, format_v_Akt_Zak, null, 0); }
         }
         public bool isDirty_v_Akt_Zak;
 
@@ -187,8 +187,8 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string v_Akt_StanKosz_String
         {
-            get { return Str(v_Akt_StanKosz, format_v_Akt_StanKosz); }
-            set { v_Akt_StanKosz = ValInt(value, format_v_Akt_StanKosz,
+            get { return Language.Str(v_Akt_StanKosz, format_v_Akt_StanKosz); }
+            set { v_Akt_StanKosz = Language.ValInt(value, format_v_Akt_StanKosz,
                null, 0); }
         }
         public bool isDirty_v_Akt_StanKosz;
@@ -218,12 +218,12 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string v_Akt_SyMod_String
         {
-            get { return Str(v_Akt_SyMod, format_v_Akt_SyMod); }
-            set { v_Akt_SyMod = ValInt(value, format_v_Akt_SyMod, null, 0); }
+            get { return Language.Str(v_Akt_SyMod, format_v_Akt_SyMod); }
+            set { v_Akt_SyMod = Language.ValInt(value, format_v_Akt_SyMod, null, 0); }
         }
         public bool isDirty_v_Akt_SyMod;
 
-        public string field_v_ZMIENNE_STOP = ZeroStr("", "X");
+        public string field_v_ZMIENNE_STOP = Language.ZeroStr("", "X");
         private const string format_v_ZMIENNE_STOP = @"X";
         public virtual string Formatv_ZMIENNE_STOP
         {
@@ -236,9 +236,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_ZMIENNE_STOP; }
             set
             {
-                if( field_v_ZMIENNE_STOP != ZeroStr(value, "X") )
+                if( field_v_ZMIENNE_STOP != Language.ZeroStr(value, "X") )
                 {
-                    field_v_ZMIENNE_STOP = ZeroStr(value, "X");
+                    field_v_ZMIENNE_STOP = Language.ZeroStr(value, "X");
                     isDirty_v_ZMIENNE_STOP = true;
                     if( eventUpdate_v_ZMIENNE_STOP != null ) eventUpdate_v_ZMIENNE_STOP( this, null );
                 }
@@ -246,7 +246,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_ZMIENNE_STOP;
 
-        public string field_v_kolumna_1 = ZeroStr("", format_v_kolumna_1);
+        public string field_v_kolumna_1 = Language.ZeroStr("", format_v_kolumna_1);
         private const string format_v_kolumna_1 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -262,9 +262,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_1; }
             set
             {
-                if( field_v_kolumna_1 != ZeroStr(value, format_v_kolumna_1) )
+                if( field_v_kolumna_1 != Language.ZeroStr(value, format_v_kolumna_1) )
                 {
-                    field_v_kolumna_1 = ZeroStr(value, format_v_kolumna_1);
+                    field_v_kolumna_1 = Language.ZeroStr(value, format_v_kolumna_1);
                     isDirty_v_kolumna_1 = true;
                     if( eventUpdate_v_kolumna_1 != null ) eventUpdate_v_kolumna_1( this, null );
                 }
@@ -272,7 +272,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_1;
 
-        public string field_v_kolumna_2 = ZeroStr("", format_v_kolumna_2);
+        public string field_v_kolumna_2 = Language.ZeroStr("", format_v_kolumna_2);
         private const string format_v_kolumna_2 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -288,9 +288,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_2; }
             set
             {
-                if( field_v_kolumna_2 != ZeroStr(value, format_v_kolumna_2) )
+                if( field_v_kolumna_2 != Language.ZeroStr(value, format_v_kolumna_2) )
                 {
-                    field_v_kolumna_2 = ZeroStr(value, format_v_kolumna_2);
+                    field_v_kolumna_2 = Language.ZeroStr(value, format_v_kolumna_2);
                     isDirty_v_kolumna_2 = true;
                     if( eventUpdate_v_kolumna_2 != null ) eventUpdate_v_kolumna_2( this, null );
                 }
@@ -298,7 +298,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_2;
 
-        public string field_v_kolumna_3 = ZeroStr("", format_v_kolumna_3);
+        public string field_v_kolumna_3 = Language.ZeroStr("", format_v_kolumna_3);
         private const string format_v_kolumna_3 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -314,9 +314,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_3; }
             set
             {
-                if( field_v_kolumna_3 != ZeroStr(value, format_v_kolumna_3) )
+                if( field_v_kolumna_3 != Language.ZeroStr(value, format_v_kolumna_3) )
                 {
-                    field_v_kolumna_3 = ZeroStr(value, format_v_kolumna_3);
+                    field_v_kolumna_3 = Language.ZeroStr(value, format_v_kolumna_3);
                     isDirty_v_kolumna_3 = true;
                     if( eventUpdate_v_kolumna_3 != null ) eventUpdate_v_kolumna_3( this, null );
                 }
@@ -324,7 +324,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_3;
 
-        public string field_v_kolumna_4 = ZeroStr("", format_v_kolumna_4);
+        public string field_v_kolumna_4 = Language.ZeroStr("", format_v_kolumna_4);
         private const string format_v_kolumna_4 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -340,9 +340,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_4; }
             set
             {
-                if( field_v_kolumna_4 != ZeroStr(value, format_v_kolumna_4) )
+                if( field_v_kolumna_4 != Language.ZeroStr(value, format_v_kolumna_4) )
                 {
-                    field_v_kolumna_4 = ZeroStr(value, format_v_kolumna_4);
+                    field_v_kolumna_4 = Language.ZeroStr(value, format_v_kolumna_4);
                     isDirty_v_kolumna_4 = true;
                     if( eventUpdate_v_kolumna_4 != null ) eventUpdate_v_kolumna_4( this, null );
                 }
@@ -350,7 +350,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_4;
 
-        public string field_v_kolumna_5 = ZeroStr("", format_v_kolumna_5);
+        public string field_v_kolumna_5 = Language.ZeroStr("", format_v_kolumna_5);
         private const string format_v_kolumna_5 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -366,9 +366,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_5; }
             set
             {
-                if( field_v_kolumna_5 != ZeroStr(value, format_v_kolumna_5) )
+                if( field_v_kolumna_5 != Language.ZeroStr(value, format_v_kolumna_5) )
                 {
-                    field_v_kolumna_5 = ZeroStr(value, format_v_kolumna_5);
+                    field_v_kolumna_5 = Language.ZeroStr(value, format_v_kolumna_5);
                     isDirty_v_kolumna_5 = true;
                     if( eventUpdate_v_kolumna_5 != null ) eventUpdate_v_kolumna_5( this, null );
                 }
@@ -376,7 +376,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_5;
 
-        public string field_v_kolumna_6 = ZeroStr("", format_v_kolumna_6);
+        public string field_v_kolumna_6 = Language.ZeroStr("", format_v_kolumna_6);
         private const string format_v_kolumna_6 = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -392,9 +392,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_kolumna_6; }
             set
             {
-                if( field_v_kolumna_6 != ZeroStr(value, format_v_kolumna_6) )
+                if( field_v_kolumna_6 != Language.ZeroStr(value, format_v_kolumna_6) )
                 {
-                    field_v_kolumna_6 = ZeroStr(value, format_v_kolumna_6);
+                    field_v_kolumna_6 = Language.ZeroStr(value, format_v_kolumna_6);
                     isDirty_v_kolumna_6 = true;
                     if( eventUpdate_v_kolumna_6 != null ) eventUpdate_v_kolumna_6( this, null );
                 }
@@ -402,7 +402,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_kolumna_6;
 
-        public string field_v_linia = ZeroStr("", format_v_linia);
+        public string field_v_linia = Language.ZeroStr("", format_v_linia);
         private const string format_v_linia = @"XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
            "XXXXXXXXXXXXXXXXXXXX" + 
@@ -418,9 +418,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_linia; }
             set
             {
-                if( field_v_linia != ZeroStr(value, format_v_linia) )
+                if( field_v_linia != Language.ZeroStr(value, format_v_linia) )
                 {
-                    field_v_linia = ZeroStr(value, format_v_linia);
+                    field_v_linia = Language.ZeroStr(value, format_v_linia);
                     isDirty_v_linia = true;
                     if( eventUpdate_v_linia != null ) eventUpdate_v_linia( this, null );
                 }
@@ -428,7 +428,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_linia;
 
-        public string field_v_KL_TAB_Mies_ = ZeroStr("", "XXXXXXX");
+        public string field_v_KL_TAB_Mies_ = Language.ZeroStr("", "XXXXXXX");
         private const string format_v_KL_TAB_Mies_ = @"XXXXXXX";
         public virtual string Formatv_KL_TAB_Mies_
         {
@@ -441,9 +441,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_TAB_Mies_; }
             set
             {
-                if( field_v_KL_TAB_Mies_ != ZeroStr(value, "XXXXXXX") )
+                if( field_v_KL_TAB_Mies_ != Language.ZeroStr(value, "XXXXXXX") )
                 {
-                    field_v_KL_TAB_Mies_ = ZeroStr(value, "XXXXXXX");
+                    field_v_KL_TAB_Mies_ = Language.ZeroStr(value, "XXXXXXX");
                     isDirty_v_KL_TAB_Mies_ = true;
                     if( eventUpdate_v_KL_TAB_Mies_ != null )
                        eventUpdate_v_KL_TAB_Mies_( this, null );
@@ -452,7 +452,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_TAB_Mies_;
 
-        public string field_v_KL_F5_Definicja = ZeroStr("", "XXXXXX");
+        public string field_v_KL_F5_Definicja = Language.ZeroStr("", "XXXXXX");
         private const string format_v_KL_F5_Definicja = @"XXXXXX";
         public virtual string Formatv_KL_F5_Definicja
         {
@@ -465,9 +465,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_F5_Definicja; }
             set
             {
-                if( field_v_KL_F5_Definicja != ZeroStr(value, "XXXXXX") )
+                if( field_v_KL_F5_Definicja != Language.ZeroStr(value, "XXXXXX") )
                 {
-                    field_v_KL_F5_Definicja = ZeroStr(value, "XXXXXX");
+                    field_v_KL_F5_Definicja = Language.ZeroStr(value, "XXXXXX");
                     isDirty_v_KL_F5_Definicja = true;
                     if( eventUpdate_v_KL_F5_Definicja != null )
                        eventUpdate_v_KL_F5_Definicja( this, null );
@@ -476,7 +476,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_F5_Definicja;
 
-        public string field_v_KL_F6_Druk = ZeroStr("", "XXXXXXX");
+        public string field_v_KL_F6_Druk = Language.ZeroStr("", "XXXXXXX");
         private const string format_v_KL_F6_Druk = @"XXXXXXX";
         public virtual string Formatv_KL_F6_Druk
         {
@@ -489,9 +489,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_F6_Druk; }
             set
             {
-                if( field_v_KL_F6_Druk != ZeroStr(value, "XXXXXXX") )
+                if( field_v_KL_F6_Druk != Language.ZeroStr(value, "XXXXXXX") )
                 {
-                    field_v_KL_F6_Druk = ZeroStr(value, "XXXXXXX");
+                    field_v_KL_F6_Druk = Language.ZeroStr(value, "XXXXXXX");
                     isDirty_v_KL_F6_Druk = true;
                     if( eventUpdate_v_KL_F6_Druk != null )
                        eventUpdate_v_KL_F6_Druk( this, null );
@@ -500,7 +500,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_F6_Druk;
 
-        public string field_v_KL_F7_Opis = ZeroStr("", "XXXXXXX");
+        public string field_v_KL_F7_Opis = Language.ZeroStr("", "XXXXXXX");
         private const string format_v_KL_F7_Opis = @"XXXXXXX";
         public virtual string Formatv_KL_F7_Opis
         {
@@ -513,9 +513,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_F7_Opis; }
             set
             {
-                if( field_v_KL_F7_Opis != ZeroStr(value, "XXXXXXX") )
+                if( field_v_KL_F7_Opis != Language.ZeroStr(value, "XXXXXXX") )
                 {
-                    field_v_KL_F7_Opis = ZeroStr(value, "XXXXXXX");
+                    field_v_KL_F7_Opis = Language.ZeroStr(value, "XXXXXXX");
                     isDirty_v_KL_F7_Opis = true;
                     if( eventUpdate_v_KL_F7_Opis != null )
                        eventUpdate_v_KL_F7_Opis( this, null );
@@ -524,7 +524,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_F7_Opis;
 
-        public string field_v_KL_F8_Konta = ZeroStr("", "XXXXXXXX");
+        public string field_v_KL_F8_Konta = Language.ZeroStr("", "XXXXXXXX");
         private const string format_v_KL_F8_Konta = @"XXXXXXXX";
         public virtual string Formatv_KL_F8_Konta
         {
@@ -537,9 +537,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_F8_Konta; }
             set
             {
-                if( field_v_KL_F8_Konta != ZeroStr(value, "XXXXXXXX") )
+                if( field_v_KL_F8_Konta != Language.ZeroStr(value, "XXXXXXXX") )
                 {
-                    field_v_KL_F8_Konta = ZeroStr(value, "XXXXXXXX");
+                    field_v_KL_F8_Konta = Language.ZeroStr(value, "XXXXXXXX");
                     isDirty_v_KL_F8_Konta = true;
                     if( eventUpdate_v_KL_F8_Konta != null )
                        eventUpdate_v_KL_F8_Konta( this, null );
@@ -548,7 +548,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_F8_Konta;
 
-        public string field_v_KL_F9_Klucz = ZeroStr("", "XXXXX");
+        public string field_v_KL_F9_Klucz = Language.ZeroStr("", "XXXXX");
         private const string format_v_KL_F9_Klucz = @"XXXXX";
         public virtual string Formatv_KL_F9_Klucz
         {
@@ -561,9 +561,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_F9_Klucz; }
             set
             {
-                if( field_v_KL_F9_Klucz != ZeroStr(value, "XXXXX") )
+                if( field_v_KL_F9_Klucz != Language.ZeroStr(value, "XXXXX") )
                 {
-                    field_v_KL_F9_Klucz = ZeroStr(value, "XXXXX");
+                    field_v_KL_F9_Klucz = Language.ZeroStr(value, "XXXXX");
                     isDirty_v_KL_F9_Klucz = true;
                     if( eventUpdate_v_KL_F9_Klucz != null )
                        eventUpdate_v_KL_F9_Klucz( this, null );
@@ -572,7 +572,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_F9_Klucz;
 
-        public string field_v_KL_SF7_Szuk = ZeroStr("", "XXXXXXXX");
+        public string field_v_KL_SF7_Szuk = Language.ZeroStr("", "XXXXXXXX");
         private const string format_v_KL_SF7_Szuk = @"XXXXXXXX";
         public virtual string Formatv_KL_SF7_Szuk
         {
@@ -585,9 +585,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_KL_SF7_Szuk; }
             set
             {
-                if( field_v_KL_SF7_Szuk != ZeroStr(value, "XXXXXXXX") )
+                if( field_v_KL_SF7_Szuk != Language.ZeroStr(value, "XXXXXXXX") )
                 {
-                    field_v_KL_SF7_Szuk = ZeroStr(value, "XXXXXXXX");
+                    field_v_KL_SF7_Szuk = Language.ZeroStr(value, "XXXXXXXX");
                     isDirty_v_KL_SF7_Szuk = true;
                     if( eventUpdate_v_KL_SF7_Szuk != null )
                        eventUpdate_v_KL_SF7_Szuk( this, null );
@@ -596,7 +596,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_KL_SF7_Szuk;
 
-        public string field_v_ = ZeroStr("", "X");
+        public string field_v_ = Language.ZeroStr("", "X");
         private const string format_v_ = @"X";
         public virtual string Formatv_
         {
@@ -609,9 +609,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v_; }
             set
             {
-                if( field_v_ != ZeroStr(value, "X") )
+                if( field_v_ != Language.ZeroStr(value, "X") )
                 {
-                    field_v_ = ZeroStr(value, "X");
+                    field_v_ = Language.ZeroStr(value, "X");
                     isDirty_v_ = true;
                     if( eventUpdate_v_ != null ) eventUpdate_v_( this, null );
                 }
@@ -619,7 +619,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         }
         public bool isDirty_v_;
 
-        public string field_v__1 = ZeroStr("", "X");
+        public string field_v__1 = Language.ZeroStr("", "X");
         private const string format_v__1 = @"X";
         public virtual string Formatv__1
         {
@@ -632,9 +632,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             get { return field_v__1; }
             set
             {
-                if( field_v__1 != ZeroStr(value, "X") )
+                if( field_v__1 != Language.ZeroStr(value, "X") )
                 {
-                    field_v__1 = ZeroStr(value, "X");
+                    field_v__1 = Language.ZeroStr(value, "X");
                     isDirty_v__1 = true;
                     if( eventUpdate_v__1 != null ) eventUpdate_v__1( this, null );
                 }
@@ -667,9 +667,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string vs_sa_rekordy_String
         {
-            get { return Str(vs_sa_rekordy, "X"); }
+            get { return Language.Str(vs_sa_rekordy, "X"); }
             // A text that cannot be parsed gives false.
-            set { vs_sa_rekordy = ValBool(value, "X", null, false); }
+            set { vs_sa_rekordy = Language.ValBool(value, "X", null, false); }
         }
         public bool isDirty_vs_sa_rekordy;
 
@@ -873,7 +873,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 
 // begin UserCode (event Update_WPBruttoTableAMNKaSTra)
             v_netto = tableAMNKaSTra.WPBrutto - tableAMNKaSTra.UmNarast;
-            v_Stopa_zuzycia = 100*div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
+            v_Stopa_zuzycia = 100*Numbers.div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
 
 // end UserCode (event Update_WPBruttoTableAMNKaSTra)
         }
@@ -883,7 +883,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 
 // begin UserCode (event Update_UmNarastTableAMNKaSTra)
             v_netto = tableAMNKaSTra.WPBrutto - tableAMNKaSTra.UmNarast;
-            v_Stopa_zuzycia = 100*div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
+            v_Stopa_zuzycia = 100*Numbers.div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
 
 // end UserCode (event Update_UmNarastTableAMNKaSTra)
         }
@@ -1551,7 +1551,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             // during loading. Without these lines the display would keep the previous row's
             // values.
             v_netto = tableAMNKaSTra.WPBrutto - tableAMNKaSTra.UmNarast;
-            v_Stopa_zuzycia = 100*div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
+            v_Stopa_zuzycia = 100*Numbers.div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
             v_Akt_Zak = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyZak : tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z);
             v_Akt_StanKosz = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyStan : tableDokPrzerzLink0.PartSyStan.Konto_anal_);
             v_Akt_SyMod = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyMod : tableDokPrzerzLink0.PartSyMod.Konto_anal_);
@@ -1563,12 +1563,12 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             // then selects the format: "N" is formatted with the picture from Picturea.Tresc, "L"
             // becomes "T" or "N", "D" is formatted as a date with the same picture, and anything
             // else is read as a string.
-            v_kolumna_1 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_2 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_3 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_4 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_5 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_6 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_1 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_2 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_3 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_4 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_5 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_6 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1);
             // The line joins only the enabled columns, each cut to its configured width and
             // followed by "|". For example, with columns 1 and 2 enabled, widths 5 and 3, and
             // values "ABCDEFG" and "XYZW", the result is "ABCDE|XYZ|".
@@ -1764,18 +1764,18 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             // These derived values must come after the linked document is read, because the
             // v_Akt_* values depend on its NrKol and Part fields.
             v_netto = tableAMNKaSTra.WPBrutto - tableAMNKaSTra.UmNarast;
-            v_Stopa_zuzycia = 100*div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
+            v_Stopa_zuzycia = 100*Numbers.div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
             v_Akt_Zak = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyZak : tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z);
             v_Akt_StanKosz = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyStan : tableDokPrzerzLink0.PartSyStan.Konto_anal_);
             v_Akt_SyMod = (int)(!parentTask.parent.v_WielePrzerz || (parentTask.parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0)? tableAMNKaSTra.SyMod : tableDokPrzerzLink0.PartSyMod.Konto_anal_);
             // Columns must be computed after every field they may point at has been read, and
             // before v_linia, which is built from them.
-            v_kolumna_1 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_2 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_3 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_4 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_5 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1);
-            v_kolumna_6 = (StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "N")) ? Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "D") ? DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_1 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink32.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_2 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink43.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink43.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_3 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink54.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink54.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_4 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink65.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink65.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_5 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink76.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink76.PoleZBazy.Nr_kolejny-1);
+            v_kolumna_6 = (Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "N")) ? Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "L") ? (reflect.FieldGetCurr<bool>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1) ? "T" : "N") : Strings.StrEquals((string)reflect.FieldType(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1), "D") ? Dates.DateToString(reflect.FieldGetCurr<DateTime>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1),STrim(parentTask.parent.tableDefPrzeglLink87.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88)+parentTask.parent.tableDefPrzeglLink87.PoleZBazy.Nr_kolejny-1);
             v_linia = (parentTask.parent.v_1_ ? SSubstring(v_kolumna_1, 1, parentTask.parent.tableDefPrzeglLink32.SzerKolumny.Nr_kolejny) + "|" : "") + 
             (parentTask.parent.v_2_ ? SSubstring(v_kolumna_2, 1, parentTask.parent.tableDefPrzeglLink43.SzerKolumny.Nr_kolejny) + "|" : "") + 
             (parentTask.parent.v_3_ ? SSubstring(v_kolumna_3, 1, parentTask.parent.tableDefPrzeglLink54.SzerKolumny.Nr_kolejny) + "|" : "") + 
@@ -1861,7 +1861,7 @@ if( !SetupRowsPosition() ) return false;
         {
 
 // begin UserCode (Range event)
-        if (!StrEquals(STrim(parentTask.parent.v_FILTR.NZ_asortymentu), "") && SIndexOf(tableAMNKaSTra.Nazwa, STrim(parentTask.parent.v_FILTR.NZ_asortymentu)) <= 0) return false;
+        if (!Strings.StrEquals(STrim(parentTask.parent.v_FILTR.NZ_asortymentu), "") && SIndexOf(tableAMNKaSTra.Nazwa, STrim(parentTask.parent.v_FILTR.NZ_asortymentu)) <= 0) return false;
 
         return true;
 // end UserCode (Range event)
