@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
