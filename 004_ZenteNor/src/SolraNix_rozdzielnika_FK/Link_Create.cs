@@ -263,6 +263,7 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				DataSource3tableRaport.AddQuery("KluczMax", tableRaportLink3.PrepareKlucz(Language.Str(parent.parent.PAR_Rok_AMOR.Rok, "#4") + Language.Str(parent.parent.PAR_Mc_AMOR.Miesiac, "#2") + Language.Str(parent.tableAMRozKosz.KRST.KRST, "#3") + parent.tableAMRozKosz.NrInw.S_Indeks + Language.Str(parent.tableAMRozKosz.SyZak.SY_zakladu_Z, "#3P0Z0")));
 				// Requery so the filter reflects the current key before writing.
 				DataSource3tableRaport.ReinitSource();
+				if (DataSource3tableRaport.HasRow(0)) tableRaportLink3.ReadIdentity(DataSource3tableRaport.ReadRow(0));
 			}
 			tableRaportLink3.Operator.Operator = Users.User(0).ToUpper();
 			tableRaportLink3.Klucz.Komentarz = Language.Str(parent.parent.PAR_Rok_AMOR.Rok, "#4") + Language.Str(parent.parent.PAR_Mc_AMOR.Miesiac, "#2") + Language.Str(parent.tableAMRozKosz.KRST.KRST, "#3") + parent.tableAMRozKosz.NrInw.S_Indeks + Language.Str(parent.tableAMRozKosz.SyZak.SY_zakladu_Z, "#3P0Z0");

@@ -265,6 +265,7 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				DataSource3tableRaport.AddQuery("KluczMax", tableRaportLink3.PrepareKlucz(Language.Str(parent.tableAMDokOper.Rok, "#4") + Language.Str(parent.tableAMDokOper.Mies, "#2") + Language.Str(parent.tableAMDokOper.KRST, "#3") + parent.tableAMDokOper.NrInw + Language.Str(parent.tableAMDokOper.SyZak, "#3P0Z0")));
 				// Requery with the new parameters before the entry is written.
 				DataSource3tableRaport.ReinitSource();
+				if (DataSource3tableRaport.HasRow(0)) tableRaportLink3.ReadIdentity(DataSource3tableRaport.ReadRow(0));
 			}
 			tableRaportLink3.Operator.Operator = Users.User(0).ToUpper();
 			tableRaportLink3.Klucz.Komentarz = Language.Str(parent.tableAMDokOper.Rok, "#4") + Language.Str(parent.tableAMDokOper.Mies, "#2") + Language.Str(parent.tableAMDokOper.KRST, "#3") + parent.tableAMDokOper.NrInw + Language.Str(parent.tableAMDokOper.SyZak, "#3P0Z0");

@@ -210,6 +210,7 @@ public class Link_Create_2 // Threads
 				DataSource3tableRaport.AddQuery ("KluczMax" ,
 					tableRaportLink3.PrepareKlucz (KMPRuntime.Lang.Language.Str (parent.parent.PAR_Rok_AMOR.Rok, "#4") + KMPRuntime.Lang.Language.Str (parent.parent.PAR_Mc_AMOR.Miesiac, "#2") + KMPRuntime.Lang.Language.Str (parent.tableRozKoszDodZd.KRST.KRST, "#3") + parent.tableRozKoszDodZd.NrInw.S_Indeks + KMPRuntime.Lang.Language.Str (parent.tableRozKoszDodZd.SyZak.SY_zakladu_Z, "#3P0Z0"))); // AllQuery
 				DataSource3tableRaport.ReinitSource (); // AllQuery
+				if (DataSource3tableRaport.HasRow(0)) tableRaportLink3.ReadIdentity(DataSource3tableRaport.ReadRow(0));
 			}
 			tableRaportLink3.Operator.Operator = KMPRuntime.Auth.Users.User (0).ToUpper (); // Operator
 			// Must match the key built for the filter above character for character, including the

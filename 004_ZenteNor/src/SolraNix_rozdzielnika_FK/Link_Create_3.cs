@@ -213,6 +213,7 @@ public class Link_Create_3 // Threads
 				DataSource3tableRaport.AddQuery ("KluczMax" ,
 					tableRaportLink3.PrepareKlucz (KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.Rok, "#4") + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.Mies, "#2") + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.KRST, "#3") + parent.tableAMDokOper.NrInw + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.SyZak, "#3P0Z0"))); // AllQuery
 				DataSource3tableRaport.ReinitSource (); // AllQuery
+				if (DataSource3tableRaport.HasRow(0)) tableRaportLink3.ReadIdentity(DataSource3tableRaport.ReadRow(0));
 			}
 			tableRaportLink3.Operator.Operator = KMPRuntime.Auth.Users.User (0).ToUpper (); // Operator
 			tableRaportLink3.Klucz.Komentarz = KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.Rok, "#4") + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.Mies, "#2") + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.KRST, "#3") + parent.tableAMDokOper.NrInw + KMPRuntime.Lang.Language.Str (parent.tableAMDokOper.SyZak, "#3P0Z0"); // Klucz
