@@ -222,6 +222,7 @@ namespace ZenteNor.KartotekaOpisowa {
             }
             executionControl.IsActive=false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         //@Override

@@ -14,65 +14,6 @@ namespace ZenteNor.KartotekaOpisowa {
 
 	public partial class KartotekaOpisowaObslugaWykazu: Form {
 
-		#region Processes
-		public Drukuj_ TaskDrukuj_;
-
-		public F5 TaskF5;
-
-
-		#endregion
-		#region Local Programs
-		public IEdytorNotatek ProgEdytorNotatek;
-
-		public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-
-
-		#endregion
-#pragma warning disable 0108
-		public ExecutionControl executionControl;
-		[ParentProgram(false, true)]
-		public KartotekaOpisowa parent;
-#pragma warning restore 0108
-
-		#region Data Sources
-		public KMPRuntime.Database.DataEngine DataSourcetableKaOpis;
-
-		KMPRuntime.Database.DataEngine DataSource27tableAMSZakl;
-
-		KMPRuntime.Database.DataEngine DataSource33tableAMStanKosz;
-
-		KMPRuntime.Database.DataEngine DataSource40tableAMSMOd;
-
-		KMPRuntime.Database.DataEngine DataSource54tableparamdod;
-
-		#endregion
-		#region Controls
-		public NumberEditor EdittableKaOpis_UDPrzedPrzec;
-
-		public CursorParkControl recordInitControl;
-		public CursorParkControl recordFinalizeControl;
-
-		#endregion
-		#region Controls Data
-		public RalsaDex.TableKaOpis tableKaOpis;
-
-		public RalsaDex.TableAMSZakl tableAMSZaklLink27;
-
-		public RalsaDex.TableAMStanKosz tableAMStanKoszLink33;
-
-		public RalsaDex.TableAMSMOd tableAMSMOdLink40;
-
-		public RalsaDex.Tableparamdod tableparamdodLink54;
-
-		#endregion
-		#region Global variables
-		public virtual string KL_Modyfikuj {get;set;}
-
-		public virtual string KL_Drukuj {get;set;}
-
-
-		public virtual string KL_F7_Notes {get;set;}
-		#endregion
 
 		/// <summary>
 		/// Fills the bound record objects for one list row. Update handlers are off for the whole

@@ -59,6 +59,21 @@ namespace KMPRuntime.Flow
 		{
 		}
 
+		/// <summary>
+		/// KartotekaOpisowa's named form (new ExecutionControl(commandLine: 'Q', newMode: true, updateMode: true,
+		/// deleteMode: true, queryMode: true)), typed apart like the two above, and the mode held in a one-letter
+		/// text field (new ExecutionControl(parent.v_Tryb, ...) of its card window).
+		/// </summary>
+		public ExecutionControl(char commandLine, bool newMode, bool updateMode, bool? deleteMode, bool? queryMode)
+			: this(commandLine)
+		{
+		}
+
+		public ExecutionControl(string mode, bool allowCreate, bool allowUpdate, bool allowDelete, bool allowQuery)
+			: this(mode[0])
+		{
+		}
+
 		#region Task state
 
 		/// <summary>The form's PerformGUI, run by ExecuteFlow.</summary>
