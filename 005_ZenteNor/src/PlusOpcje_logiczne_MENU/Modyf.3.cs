@@ -7,7 +7,6 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU {
 	using KMPRuntime.Flow;
 	using System.Collections;
 	using Model = RalsaDex;
-	using ExecuteScript = PlusOpcje_logiczne.ExecuteScript;
 	
 	public partial class Modyf : System.Windows.Forms.Form
 	{
