@@ -3,8 +3,6 @@
 namespace ZenteNor.PlusF03_Nowy_AK_W {
     using System;
     using KMPRuntime.Lang;
-    using model = RentaLin.PlusF03_Nowy_AK_W;
-    using Action = KMPRuntime.Lang.Action;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -41,7 +41,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
       
       
       [ParentProgram(false, true)]
-    public PlusF03_Nowy_AK_W.Selekcja parent;
+    public ZenteNor.PlusF03_Nowy_AK_W.Selekcja parent;
     public Legenda()
     {
       RegisterFields();
@@ -51,7 +51,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
     /// filters through parent.parent, so a legend built with the parameterless constructor has no
     /// parent and fails there.
     /// </summary>
-    public Legenda(PlusF03_Nowy_AK_W.Selekcja parentControl)
+    public Legenda(ZenteNor.PlusF03_Nowy_AK_W.Selekcja parentControl)
     {
       parent = parentControl;
       RegisterFields();
@@ -232,7 +232,7 @@ private EventHandler vhq;
     /// <summary>
     /// Factory that always creates a new legend bound to the given selection program.
     /// </summary>
-    public static Legenda Provide(PlusF03_Nowy_AK_W.Selekcja parentControl)
+    public static Legenda Provide(ZenteNor.PlusF03_Nowy_AK_W.Selekcja parentControl)
     {
       return new Legenda(parentControl);
     }

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using M = KMPRuntime.Shared.MathF;
 namespace ZenteNor.PlusF03_Nowy_AK_W {
 	public class Sumy {
 		public ExecutionControl executionControl;

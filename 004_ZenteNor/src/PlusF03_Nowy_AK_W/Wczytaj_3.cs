@@ -5,6 +5,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
+    using static KMPRuntime.Flow.ClassRepository;
     using KMPRuntime.UI;
 
     public partial class Wczytaj_3 : Form

@@ -186,7 +186,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
                 else
                 {
                     tableROB_OpcjeLink24.ResetIdentity();
-                    tableROB_OpcjeLink24.KRST.KRST = 0L;
+                    tableROB_OpcjeLink24.KRST.KRST = 0;
                     tableROB_OpcjeLink24.NrInw.S_Indeks = "";
                     v_jest_w_opcji = false;
                 }
@@ -712,7 +712,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
                     else
                     {
                         tableROB_OpcjeLink24.ResetIdentity();
-                        tableROB_OpcjeLink24.KRST.KRST = 0L;
+                        tableROB_OpcjeLink24.KRST.KRST = 0;
                         tableROB_OpcjeLink24.NrInw.S_Indeks = "";
                         v_jest_w_opcji = false;
                     }
@@ -759,7 +759,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
                     else
                     {
                         tableROB_OpcjeLink24.ResetIdentity();
-                        tableROB_OpcjeLink24.KRST.KRST = 0L;
+                        tableROB_OpcjeLink24.KRST.KRST = 0;
                         tableROB_OpcjeLink24.NrInw.S_Indeks = "";
                         v_jest_w_opcji = false;
                     }
