@@ -776,6 +776,8 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
         public IPlusiNazwa_operatora_w_nagl_PROC ProgPlusiNazwa_operatora_w_nagl_PROC;
         public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+        public IPlusiNazwa_ROB_losowy ProgPlusiNazwa_ROB_losowy;
+        public IPlusiKasuj_ROB ProgPlusiKasuj_ROB;
 
         // Table 'AMParAmor': the current settings row (the latest period first): the year and
         // month, whether intangibles are kept (WNP), the inventory number's pattern and the highest
@@ -810,7 +812,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         /// (and intangibles where the settings keep them), every plant, cost centre, class and
         /// dictionary value and responsible person up to the highest inventory number, ordered by
         /// plant, cost centre and responsible person (3) with group and subgroup totals; whether
-        /// the options of automatic operations are active.
+        /// the options of automatic operations are active; the name of the option file.
         /// </summary>
         private void TaskInitialize()
         {
@@ -839,6 +841,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             ProgPlusCzy_Opcje_AutoOper_AktywPROC = ClassRepository.Repository.Provide<IPlusCzy_Opcje_AutoOper_AktywPROC>(this);
             ProgPlusCzy_Opcje_AutoOper_AktywPROC.Run(v_Opcja_Aktywna);
             v_Opcja_Aktywna = ProgPlusCzy_Opcje_AutoOper_AktywPROC.RET_Aktywne;
+            ProgPlusiNazwa_ROB_losowy = ClassRepository.Repository.Provide<IPlusiNazwa_ROB_losowy>(this);
+            ProgPlusiNazwa_ROB_losowy.Run(v_Plik_Opcja.Pelny_plik);
+            v_Plik_Opcja.Pelny_plik = ProgPlusiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
         }
 
         /// <summary>
@@ -846,7 +851,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         /// taken (wide print is 220 columns, narrow 136). Unless those were left with Esc, the
         /// title, the operator line and the header heights (the full header is 10 lines wide, 11
         /// narrow, the short one 6) are set, Selekcja prints and the printout goes to the output
-        /// procedure.
+        /// procedure; the option file (named at the start) is removed on every way out.
         /// </summary>
         public virtual void Run()
         {
@@ -886,6 +891,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
                     ProgiObsluga_wydrukow_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView, v_gestosc_wydruku.Gestosc_wydruku);
                 }
             }
+            ProgPlusiKasuj_ROB = ClassRepository.Repository.Provide<IPlusiKasuj_ROB>(this);
+            ProgPlusiKasuj_ROB.Run(v_Plik_Opcja.Pelny_plik);
+            v_Plik_Opcja.Pelny_plik = ProgPlusiKasuj_ROB.P_Plik_roboczy;
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
@@ -898,6 +906,8 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
             if (ProgPlusiNazwa_operatora_w_nagl_PROC != null) ProgPlusiNazwa_operatora_w_nagl_PROC.Terminate();
             if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
+            if (ProgPlusiNazwa_ROB_losowy != null) ProgPlusiNazwa_ROB_losowy.Terminate();
+            if (ProgPlusiKasuj_ROB != null) ProgPlusiKasuj_ROB.Terminate();
             CloseForm();
         }
 
