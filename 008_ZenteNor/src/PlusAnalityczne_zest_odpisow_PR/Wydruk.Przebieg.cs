@@ -280,7 +280,6 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             if (executionControl.IsTerminating)
                 return;
             executionControl.IsTerminating = true;
-            RowFinalize();
             TaskFinalize();
             if (TaskOpcje_wydruku != null) TaskOpcje_wydruku.Terminate();
             if (TaskPocz_STRONY != null) TaskPocz_STRONY.Terminate();
