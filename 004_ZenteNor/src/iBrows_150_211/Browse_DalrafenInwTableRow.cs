@@ -8,7 +8,6 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     
-    using ZenteNor.Model.@BusinessObjects;
 
     /// <summary>
     /// One row of the browse table. It shows one record in thirty editors separated by border

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 
 
 namespace ZenteNor.iBrows_150_211

@@ -9,7 +9,7 @@ namespace ZenteNor.iBrows_150_211
 
   /// <summary>
   /// Browse of the tables Nos. 151 to 224: opens the browse window of the table P_Nr_Bazy names,
-  /// by the numbers iImport_150_211 imports them by (186 SKont, 209 Notes, ...).
+  /// by the numbers iImport_150_211 imports them by (164 CzSklad_NOWE, ..., 224 KaPref).
   /// </summary>
   public class iBrows_150_211 : IiBrows_150_211
   {
@@ -25,9 +25,53 @@ namespace ZenteNor.iBrows_150_211
     public int field_P_Nr_Bazy;
     public bool isDirty_P_Nr_Bazy;
 
+    public Browse_CzSklad_NOWE TaskBrowse_CzSklad_NOWE;
+
+    public Browse_CzSklad_KOP TaskBrowse_CzSklad_KOP;
+
+    public Browse_CzSklaDok TaskBrowse_CzSklaDok;
+
+    public Browse_CzSklaDok_KOP TaskBrowse_CzSklaDok_KOP;
+
+    public Browse_StawkiWar TaskBrowse_StawkiWar;
+
+    public Browse_SRoMaj TaskBrowse_SRoMaj;
+
     public Browse_SKont TaskBrowse_SKont;
 
+    public Browse_DefKontMPK TaskBrowse_DefKontMPK;
+
+    public Browse_DefZdarzMPK TaskBrowse_DefZdarzMPK;
+
+    public Browse_RozKosz TaskBrowse_RozKosz;
+
+    public Browse_RozKosz_KOP TaskBrowse_RozKosz_KOP;
+
+    public Browse_MPK_do_FK TaskBrowse_MPK_do_FK;
+
+    public Browse_Sezonowe TaskBrowse_Sezonowe;
+
+    public Browse_Przekazywanie TaskBrowse_Przekazywanie;
+
     public Browse_Notes TaskBrowse_Notes;
+
+    public Browse_PK_Odpis TaskBrowse_PK_Odpis;
+
+    public Browse_RodzInw TaskBrowse_RodzInw;
+
+    public Browse_NagInw TaskBrowse_NagInw;
+
+    public Browse_DalrafenInw TaskBrowse_DalrafenInw;
+
+    public Browse_Bazy TaskBrowse_Bazy;
+
+    public Browse_Pola TaskBrowse_Pola;
+
+    public Browse_DefDodZdarzMPK TaskBrowse_DefDodZdarzMPK;
+
+    public Browse_RozKoszDodZd TaskBrowse_RozKoszDodZd;
+
+    public Browse_KaPref TaskBrowse_KaPref;
 
     public event EventHandler eventUpdate_P_Nr_Bazy;
 
@@ -96,17 +140,149 @@ namespace ZenteNor.iBrows_150_211
     /// </summary>
     private void RowFinalize()
     {
+      if (P_Nr_Bazy == 164)
+      {
+        if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
+        TaskBrowse_CzSklad_NOWE = Browse_CzSklad_NOWE.Provide(this);
+        TaskBrowse_CzSklad_NOWE.Run();
+      }
+      if (P_Nr_Bazy == 165)
+      {
+        if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
+        TaskBrowse_CzSklad_KOP = Browse_CzSklad_KOP.Provide(this);
+        TaskBrowse_CzSklad_KOP.Run();
+      }
+      if (P_Nr_Bazy == 169)
+      {
+        if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
+        TaskBrowse_CzSklaDok = Browse_CzSklaDok.Provide(this);
+        TaskBrowse_CzSklaDok.Run();
+      }
+      if (P_Nr_Bazy == 170)
+      {
+        if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.Terminate();
+        TaskBrowse_CzSklaDok_KOP = Browse_CzSklaDok_KOP.Provide(this);
+        TaskBrowse_CzSklaDok_KOP.Run();
+      }
+      if (P_Nr_Bazy == 171)
+      {
+        if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.Terminate();
+        TaskBrowse_StawkiWar = Browse_StawkiWar.Provide(this);
+        TaskBrowse_StawkiWar.Run();
+      }
+      if (P_Nr_Bazy == 183)
+      {
+        if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.Terminate();
+        TaskBrowse_SRoMaj = Browse_SRoMaj.Provide(this);
+        TaskBrowse_SRoMaj.Run();
+      }
       if (P_Nr_Bazy == 186)
       {
         if (TaskBrowse_SKont != null) TaskBrowse_SKont.Terminate();
         TaskBrowse_SKont = Browse_SKont.Provide(this);
         TaskBrowse_SKont.Run();
       }
+      if (P_Nr_Bazy == 187)
+      {
+        if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.Terminate();
+        TaskBrowse_DefKontMPK = Browse_DefKontMPK.Provide(this);
+        TaskBrowse_DefKontMPK.Run();
+      }
+      if (P_Nr_Bazy == 188)
+      {
+        if (TaskBrowse_DefZdarzMPK != null) TaskBrowse_DefZdarzMPK.Terminate();
+        TaskBrowse_DefZdarzMPK = Browse_DefZdarzMPK.Provide(this);
+        TaskBrowse_DefZdarzMPK.Run();
+      }
+      if (P_Nr_Bazy == 190)
+      {
+        if (TaskBrowse_RozKosz != null) TaskBrowse_RozKosz.Terminate();
+        TaskBrowse_RozKosz = Browse_RozKosz.Provide(this);
+        TaskBrowse_RozKosz.Run();
+      }
+      if (P_Nr_Bazy == 191)
+      {
+        if (TaskBrowse_RozKosz_KOP != null) TaskBrowse_RozKosz_KOP.Terminate();
+        TaskBrowse_RozKosz_KOP = Browse_RozKosz_KOP.Provide(this);
+        TaskBrowse_RozKosz_KOP.Run();
+      }
+      if (P_Nr_Bazy == 192)
+      {
+        if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.Terminate();
+        TaskBrowse_MPK_do_FK = Browse_MPK_do_FK.Provide(this);
+        TaskBrowse_MPK_do_FK.Run();
+      }
+      if (P_Nr_Bazy == 193)
+      {
+        if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.Terminate();
+        TaskBrowse_Sezonowe = Browse_Sezonowe.Provide(this);
+        TaskBrowse_Sezonowe.Run();
+      }
+      if (P_Nr_Bazy == 204)
+      {
+        if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.Terminate();
+        TaskBrowse_Przekazywanie = Browse_Przekazywanie.Provide(this);
+        TaskBrowse_Przekazywanie.Run();
+      }
       if (P_Nr_Bazy == 209)
       {
         if (TaskBrowse_Notes != null) TaskBrowse_Notes.Terminate();
         TaskBrowse_Notes = Browse_Notes.Provide(this);
         TaskBrowse_Notes.Run();
+      }
+      if (P_Nr_Bazy == 212)
+      {
+        if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.Terminate();
+        TaskBrowse_PK_Odpis = Browse_PK_Odpis.Provide(this);
+        TaskBrowse_PK_Odpis.Run();
+      }
+      if (P_Nr_Bazy == 214)
+      {
+        if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.Terminate();
+        TaskBrowse_RodzInw = Browse_RodzInw.Provide(this);
+        TaskBrowse_RodzInw.Run();
+      }
+      if (P_Nr_Bazy == 215)
+      {
+        if (TaskBrowse_NagInw != null) TaskBrowse_NagInw.Terminate();
+        TaskBrowse_NagInw = Browse_NagInw.Provide(this);
+        TaskBrowse_NagInw.Run();
+      }
+      if (P_Nr_Bazy == 216)
+      {
+        if (TaskBrowse_DalrafenInw != null) TaskBrowse_DalrafenInw.Terminate();
+        TaskBrowse_DalrafenInw = Browse_DalrafenInw.Provide(this);
+        TaskBrowse_DalrafenInw.Run();
+      }
+      if (P_Nr_Bazy == 217)
+      {
+        if (TaskBrowse_Bazy != null) TaskBrowse_Bazy.Terminate();
+        TaskBrowse_Bazy = Browse_Bazy.Provide(this);
+        TaskBrowse_Bazy.Run();
+      }
+      if (P_Nr_Bazy == 218)
+      {
+        if (TaskBrowse_Pola != null) TaskBrowse_Pola.Terminate();
+        TaskBrowse_Pola = Browse_Pola.Provide(this);
+        TaskBrowse_Pola.Run();
+      }
+      if (P_Nr_Bazy == 221)
+      {
+        if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.Terminate();
+        TaskBrowse_DefDodZdarzMPK = Browse_DefDodZdarzMPK.Provide(this);
+        TaskBrowse_DefDodZdarzMPK.Run();
+      }
+      if (P_Nr_Bazy == 222)
+      {
+        if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.Terminate();
+        TaskBrowse_RozKoszDodZd = Browse_RozKoszDodZd.Provide(this);
+        TaskBrowse_RozKoszDodZd.Run();
+      }
+      if (P_Nr_Bazy == 224)
+      {
+        if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
+        TaskBrowse_KaPref = Browse_KaPref.Provide(this);
+        TaskBrowse_KaPref.Run();
       }
     }
 
@@ -131,14 +307,58 @@ namespace ZenteNor.iBrows_150_211
 
     public virtual void Terminate()
     {
+      if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
+      if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
+      if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
+      if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.Terminate();
+      if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.Terminate();
+      if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.Terminate();
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.Terminate();
+      if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.Terminate();
+      if (TaskBrowse_DefZdarzMPK != null) TaskBrowse_DefZdarzMPK.Terminate();
+      if (TaskBrowse_RozKosz != null) TaskBrowse_RozKosz.Terminate();
+      if (TaskBrowse_RozKosz_KOP != null) TaskBrowse_RozKosz_KOP.Terminate();
+      if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.Terminate();
+      if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.Terminate();
+      if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.Terminate();
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.Terminate();
+      if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.Terminate();
+      if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.Terminate();
+      if (TaskBrowse_NagInw != null) TaskBrowse_NagInw.Terminate();
+      if (TaskBrowse_DalrafenInw != null) TaskBrowse_DalrafenInw.Terminate();
+      if (TaskBrowse_Bazy != null) TaskBrowse_Bazy.Terminate();
+      if (TaskBrowse_Pola != null) TaskBrowse_Pola.Terminate();
+      if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.Terminate();
+      if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.Terminate();
+      if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
     }
 
     public virtual void CloseForm()
     {
+      if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.CloseForm();
+      if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.CloseForm();
+      if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.CloseForm();
+      if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.CloseForm();
+      if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.CloseForm();
+      if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.CloseForm();
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.CloseForm();
+      if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.CloseForm();
+      if (TaskBrowse_DefZdarzMPK != null) TaskBrowse_DefZdarzMPK.CloseForm();
+      if (TaskBrowse_RozKosz != null) TaskBrowse_RozKosz.CloseForm();
+      if (TaskBrowse_RozKosz_KOP != null) TaskBrowse_RozKosz_KOP.CloseForm();
+      if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.CloseForm();
+      if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.CloseForm();
+      if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.CloseForm();
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.CloseForm();
+      if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.CloseForm();
+      if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.CloseForm();
+      if (TaskBrowse_NagInw != null) TaskBrowse_NagInw.CloseForm();
+      if (TaskBrowse_DalrafenInw != null) TaskBrowse_DalrafenInw.CloseForm();
+      if (TaskBrowse_Bazy != null) TaskBrowse_Bazy.CloseForm();
+      if (TaskBrowse_Pola != null) TaskBrowse_Pola.CloseForm();
+      if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.CloseForm();
+      if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.CloseForm();
+      if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.CloseForm();
     }
 
     /// <summary>
@@ -160,8 +380,30 @@ namespace ZenteNor.iBrows_150_211
 
     public virtual bool ProcessKeys(bool sendKeyBack)
     {
+      if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.ProcessKeys(sendKeyBack);
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DefZdarzMPK != null) TaskBrowse_DefZdarzMPK.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_RozKosz != null) TaskBrowse_RozKosz.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_RozKosz_KOP != null) TaskBrowse_RozKosz_KOP.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_NagInw != null) TaskBrowse_NagInw.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DalrafenInw != null) TaskBrowse_DalrafenInw.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Bazy != null) TaskBrowse_Bazy.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Pola != null) TaskBrowse_Pola.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.ProcessKeys(sendKeyBack);
       return false;
     }
   }
