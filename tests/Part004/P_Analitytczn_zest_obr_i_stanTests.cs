@@ -1,3 +1,10 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
 using Xunit;
 using ZenteNor.P_Analitytczn_zest_obr_i_stan;
 
@@ -6,10 +13,61 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The statement's totals: Sumuj_Op reaches the record's amounts and the totals of Wydruk by
     /// their numbers in the procedure's task chain (procedure, Selekcja, Wydruk) and adds the record
-    /// into every level, from KRST to the whole company.
+    /// into every level, from KRST to the whole company. Selekcja copies the month's asset cards
+    /// (their date of use kept as text) into the working file and Wydruk prints them. The asset
+    /// cards are a copy of their own (SetSource).
     /// </summary>
-    public class P_Analitytczn_zest_obr_i_stanTests
+    [Collection("sequential")]
+    public class P_Analitytczn_zest_obr_i_stanTests : IDisposable
     {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_obrstan_test" + salt;
+
+        public P_Analitytczn_zest_obr_i_stanTests()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_ROB_losowy.PlusiNazwa_ROB_losowy));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_sciezke_TEMPSystem_PROC.Daj_sciezke_TEMPSystem_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiKasuj_ROB.PlusiKasuj_ROB));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiCentr.PlusiCentr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCentruj_tekst_PROC.PlusCentruj_tekst_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiPicture_PROC.PlusiPicture_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            // The print runs on with Enter: a last key Esc left by an earlier run would ask
+            // whether to stop it.
+            Keyboard.KeyClear();
+            Keyboard.KeyPut("<Enter>");
+            Keyboard.PoolKeyBuffer();
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMNKaSTra.ResetSource();
+        }
+
+        private static void Card(int month, string nrInw, decimal gross, decimal taxDepreciation)
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2024;
+            card.Miesiac = month;
+            card.KRST = 491;
+            card.NrInw = nrInw;
+            card.Nazwa = "Biurko " + nrInw;
+            card.DzEkspl = new DateTime(2020, 1, 15);
+            card.SyZak = 1;
+            card.SyStan = 2;
+            card.WPBOMM = gross;
+            card.WPBrutto = gross;
+            card.UmNarast = taxDepreciation;
+            card.Insert();
+        }
+
         [Fact]
         public void Sumuj_OpAddsTheRecordIntoTheTotalsOfEveryLevel()
         {
@@ -33,6 +91,42 @@ namespace ZenteNor.Tests.Part004
                 Assert.Equal(14m, wydruk.v_S_Um_BZ_Zakl.S_Kwota);
                 Assert.Equal(0m, wydruk.v_S_Um_BO_KRST.S_Kwota);
             }
+        }
+
+        [Fact]
+        public void SelekcjaPrintsTheCardsOfTheMonth()
+        {
+            Card(6, "A1", 1000m, 100m);
+            Card(5, "B9", 1000m, 100m);
+            string file = Path.Combine(Path.GetTempPath(), "obrstan_" + salt + ".txt");
+            File.Delete(file);
+            P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan procedure = new P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan(null);
+            procedure.v0_rok.Rok = 2024;
+            procedure.P_rok.Rok = 2024;
+            procedure.P_mc.Miesiac = 6;
+            procedure.P_miesiecznie.Tak_Nie_P = true;
+            procedure.P_ST.Tak_Nie_P = true;
+            procedure.P_Klucz = "D";
+            procedure.P_Rozchodow_.Tak_Nie_P = true;
+            procedure.P_zakl_do.SY_zakladu_Z = 999;
+            procedure.P_StanKosz_do.Konto_anal_ = 9999999;
+            procedure.P_KRST_do = 999;
+            procedure.P_NrInw_do.S_Indeks = "ZZZZZZZZZZ";
+            procedure.P_GrMaj_do.SySlownik = "ZZZZZZ";
+            procedure.P_RoMaj_do.SySlownik = "ZZZZZZ";
+            procedure.P_SSGW_do.SySlownik = "ZZZZZZ";
+            procedure.P_RodzDz_do.SySlownik = "ZZZZZZ";
+            procedure.P_Typ_do.SySlownik = "ZZZZZZ";
+            procedure.P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
+            procedure.P_szerokosc_wydruku = 136;
+            procedure.P_DL_strony.DL_strony_wydruku = 88;
+            procedure.v_dl_nagl_PELNEGO = 11;
+            procedure.v_dl_nagl_KROTK_ = 6;
+            procedure.P_plik_LOS.Pelny_plik = file;
+            Selekcja.Provide(procedure).Run();
+            string text = File.ReadAllText(file);
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO B9", text);
         }
     }
 }

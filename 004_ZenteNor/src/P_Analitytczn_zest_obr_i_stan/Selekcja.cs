@@ -136,7 +136,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
                 tableROB_KASTRA.ReadSyGoWy(row);
                 tableROB_KASTRA.ReadSyRodzDz(row);
                 tableROB_KASTRA.ReadSyTyp(row);
-                tableROB_KASTRA.ReadDzEkspl(row);
+                // The card keeps the date as text (char(8)), the working file as a date.
+                tableAMNKaSTra.ReadDzEkspl(row);
+                tableROB_KASTRA.DzEkspl = tableAMNKaSTra.DzEkspl;
                 tableROB_KASTRA.ReadWskWNP(row);
                 tableROB_KASTRA.ReadSyGrWNP(row);
                 tableROB_KASTRA.ReadNazwa(row);

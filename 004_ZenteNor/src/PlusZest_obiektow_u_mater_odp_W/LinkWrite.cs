@@ -61,7 +61,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             tableROB_KASTRALink0.ReadSyGoWy(row);
             tableROB_KASTRALink0.ReadSyRodzDz(row);
             tableROB_KASTRALink0.ReadSyTyp(row);
-            tableROB_KASTRALink0.ReadDzEkspl(row);
+            // The card keeps its dates as text (char(8)), the working file as dates.
+            parent.tableAMNKaSTra.ReadDzEkspl(row);
+            tableROB_KASTRALink0.DzEkspl = parent.tableAMNKaSTra.DzEkspl;
             tableROB_KASTRALink0.ReadWskWNP(row);
             tableROB_KASTRALink0.ReadSyGrWNP(row);
             tableROB_KASTRALink0.ReadNazwa(row);
@@ -96,9 +98,12 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             tableROB_KASTRALink0.ReadAmNKUPMM(row);
             tableROB_KASTRALink0.ReadWskRozchCa(row);
             tableROB_KASTRALink0.ReadIloCzSkl(row);
-            tableROB_KASTRALink0.ReadDzZakup(row);
-            tableROB_KASTRALink0.ReadDzPrzych(row);
-            tableROB_KASTRALink0.ReadDzRozch(row);
+            parent.tableAMNKaSTra.ReadDzZakup(row);
+            tableROB_KASTRALink0.DzZakup = parent.tableAMNKaSTra.DzZakup;
+            parent.tableAMNKaSTra.ReadDzPrzych(row);
+            tableROB_KASTRALink0.DzPrzych = parent.tableAMNKaSTra.DzPrzych;
+            parent.tableAMNKaSTra.ReadDzRozch(row);
+            tableROB_KASTRALink0.DzRozch = parent.tableAMNKaSTra.DzRozch;
             tableROB_KASTRALink0.ReadNrFabr(row);
             tableROB_KASTRALink0.ReadRokProd(row);
             tableROB_KASTRALink0.ReadMiesProd(row);
