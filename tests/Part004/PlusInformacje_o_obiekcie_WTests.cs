@@ -70,8 +70,9 @@ namespace ZenteNor.Tests.Part004
             string[] lines = File.ReadAllLines(printed);
             File.Delete(printed);
             string march = lines.First(l => l.Contains("Marzec"));
-            Assert.Contains("95.00", march);
-            Assert.Contains("80.00", march);
+            // Amounts are printed in the culture the program runs in (GlobalInit sets it).
+            Assert.Contains(95m.ToString("0.00"), march);
+            Assert.Contains(80m.ToString("0.00"), march);
         }
     }
 }
