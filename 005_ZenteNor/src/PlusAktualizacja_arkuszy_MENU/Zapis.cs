@@ -217,8 +217,8 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 					tableDalrafenInwLink0.SyPoSpis.SySlownik = (string) "";
 					tableDalrafenInwLink0.NrDalrafen = (int) 0;
 					tableDalrafenInwLink0.LpDalrafen = (int) 0;
-					tableDalrafenInwLink0.IloSp = (double) 0;
-					tableDalrafenInwLink0.IloRoznica = (double) 0;
+					tableDalrafenInwLink0.IloSp = (int) 0;
+					tableDalrafenInwLink0.IloRoznica = (int) 0;
 					tableDalrafenInwLink0.WarRoznica.S_Kwota = (decimal) 0;
 				}
 			}

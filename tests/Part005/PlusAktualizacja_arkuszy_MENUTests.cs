@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.PlusAktualizacja_arkuszy_MENU;
+
+namespace ZenteNor.Tests.Part005
+{
+    /// <summary>
+    /// Updating stock-take sheets: Licz_Sumy totals the month's sheet lines of the chosen field
+    /// (lines, book and counted quantities, their difference and the value difference) for the
+    /// list's footer. DalrafenInw is a copy of its own (SetSource).
+    /// </summary>
+    public class PlusAktualizacja_arkuszy_MENUTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string sheets = "dalrafeninw_aktualizacja" + salt;
+
+        public PlusAktualizacja_arkuszy_MENUTests()
+        {
+            TableDalrafenInw.SetSource(sheets);
+            new TableDalrafenInw().CreateTable();
+            new DataEngine(new TableDalrafenInw().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(sheets)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableDalrafenInw.ResetSource();
+        }
+
+        private static void Line(string field, int line, int book, int counted, decimal valueDifference)
+        {
+            TableDalrafenInw row = new TableDalrafenInw();
+            row.Rok.Rok = 2026; row.Mies.Miesiac = 11; row.SyPoSpis.SySlownik = field; row.NrDalrafen = 1; row.LpDalrafen = line;
+            row.NrInw.S_Indeks = "A" + line; row.IloKs = book; row.IloSp = counted; row.WarRoznica.S_Kwota = valueDifference;
+            row.Insert();
+        }
+
+        [Fact]
+        public void TheFieldsLinesOfTheMonthAreTotalled()
+        {
+            Line("P1", 1, 1, 1, 0m); Line("P1", 2, 1, 0, -1500m); Line("P1", 3, 2, 1, -200m); Line("P2", 4, 5, 5, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1";
+            Licz_Sumy.Provide(procedure).Run();
+            Assert.Equal(3, procedure.v_Suma_PozDalrafen);
+            Assert.Equal(4, procedure.v_Suma_StanKs);
+            Assert.Equal(2, procedure.v_Suma_StanSp);
+            Assert.Equal(2, procedure.v_Suma_Roznice);
+            Assert.Equal(-1700m, procedure.v_Suma_WartRoznicy.S_Kwota);
+        }
+    }
+}
