@@ -291,7 +291,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
         /// <summary>
         /// Creates a new form instance for each call.
         /// </summary>
-        public static Przekazanie_MPK_Do_FK Provide(object parentControl)
+        public static Przekazanie_MPK_Do_FK Provide(object parentControl = null)
         {
             return new Przekazanie_MPK_Do_FK(parentControl);
         }
