@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
 using ZenteNor.AllPrograms;
@@ -24,6 +25,10 @@ namespace ZenteNor.Tests.Part009
         public PlusStos_NrInw_buduj_PROCTests()
         {
             EventMap.Initialize();
+            // No key left over from an earlier test: the number stack starts from a menu's Enter.
+            Keyboard.KeyClear();
+            Keyboard.KeyPut("<Enter>");
+            Keyboard.PoolKeyBuffer();
             TableKaOpis.SetSource("kaopis_stos" + salt);
             TableAMParAmor.SetSource("amparamor_stos" + salt);
             Tableparamdod.SetSource("paramdod_stos" + salt);
@@ -63,13 +68,14 @@ namespace ZenteNor.Tests.Part009
 
             IPlusStos_NrInw_buduj_PROC program = ClassRepository.Repository.Provide<IPlusStos_NrInw_buduj_PROC>(null);
             Stos stos = (Stos)program;
-            // The choice window may take long to come up on a busy machine: the timer waits for it
-            // (Run returns without it when there is nothing to choose, and the timer goes with it).
+            // The choice window may take long to come up on a busy machine, and a key pressed while
+            // it still loads its rows is not taken: the timer presses Enter on every tick while the
+            // window is up (Run returns without it when there is nothing to choose, and the timer
+            // goes with it).
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 if (stos.TaskWybor == null || !stos.TaskWybor.Visible) return;
-                timer.Stop();
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(stos.TaskWybor, new object[] { new KeyEventArgs(Keys.Enter) });
             };
