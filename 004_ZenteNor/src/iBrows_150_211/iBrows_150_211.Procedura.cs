@@ -35,6 +35,10 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_StawkiWar TaskBrowse_StawkiWar;
 
+    public Browse_ParDefPK TaskBrowse_ParDefPK;
+
+    public Browse_RodzWNP TaskBrowse_RodzWNP;
+
     public Browse_SRoMaj TaskBrowse_SRoMaj;
 
     public Browse_SKont TaskBrowse_SKont;
@@ -53,6 +57,8 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_Przekazywanie TaskBrowse_Przekazywanie;
 
+    public Browse_WydrKart TaskBrowse_WydrKart;
+
     public Browse_Notes TaskBrowse_Notes;
 
     public Browse_PK_Odpis TaskBrowse_PK_Odpis;
@@ -70,6 +76,8 @@ namespace ZenteNor.iBrows_150_211
     public Browse_DefDodZdarzMPK TaskBrowse_DefDodZdarzMPK;
 
     public Browse_RozKoszDodZd TaskBrowse_RozKoszDodZd;
+
+    public Browse_DokPrzerz TaskBrowse_DokPrzerz;
 
     public Browse_KaPref TaskBrowse_KaPref;
 
@@ -170,6 +178,18 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_StawkiWar = Browse_StawkiWar.Provide(this);
         TaskBrowse_StawkiWar.Run();
       }
+      if (P_Nr_Bazy == 172)
+      {
+        if (TaskBrowse_ParDefPK != null) TaskBrowse_ParDefPK.Terminate();
+        TaskBrowse_ParDefPK = Browse_ParDefPK.Provide(this);
+        TaskBrowse_ParDefPK.Run();
+      }
+      if (P_Nr_Bazy == 179)
+      {
+        if (TaskBrowse_RodzWNP != null) TaskBrowse_RodzWNP.Terminate();
+        TaskBrowse_RodzWNP = Browse_RodzWNP.Provide(this);
+        TaskBrowse_RodzWNP.Run();
+      }
       if (P_Nr_Bazy == 183)
       {
         if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.Terminate();
@@ -223,6 +243,12 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.Terminate();
         TaskBrowse_Przekazywanie = Browse_Przekazywanie.Provide(this);
         TaskBrowse_Przekazywanie.Run();
+      }
+      if (P_Nr_Bazy == 208)
+      {
+        if (TaskBrowse_WydrKart != null) TaskBrowse_WydrKart.Terminate();
+        TaskBrowse_WydrKart = Browse_WydrKart.Provide(this);
+        TaskBrowse_WydrKart.Run();
       }
       if (P_Nr_Bazy == 209)
       {
@@ -278,6 +304,12 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_RozKoszDodZd = Browse_RozKoszDodZd.Provide(this);
         TaskBrowse_RozKoszDodZd.Run();
       }
+      if (P_Nr_Bazy == 223)
+      {
+        if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.Terminate();
+        TaskBrowse_DokPrzerz = Browse_DokPrzerz.Provide(this);
+        TaskBrowse_DokPrzerz.Run();
+      }
       if (P_Nr_Bazy == 224)
       {
         if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
@@ -312,6 +344,8 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
       if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.Terminate();
       if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.Terminate();
+      if (TaskBrowse_ParDefPK != null) TaskBrowse_ParDefPK.Terminate();
+      if (TaskBrowse_RodzWNP != null) TaskBrowse_RodzWNP.Terminate();
       if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.Terminate();
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.Terminate();
       if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.Terminate();
@@ -321,6 +355,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.Terminate();
       if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.Terminate();
       if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.Terminate();
+      if (TaskBrowse_WydrKart != null) TaskBrowse_WydrKart.Terminate();
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.Terminate();
       if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.Terminate();
       if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.Terminate();
@@ -330,6 +365,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_Pola != null) TaskBrowse_Pola.Terminate();
       if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.Terminate();
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.Terminate();
+      if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.Terminate();
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
     }
 
@@ -340,6 +376,8 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.CloseForm();
       if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.CloseForm();
       if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.CloseForm();
+      if (TaskBrowse_ParDefPK != null) TaskBrowse_ParDefPK.CloseForm();
+      if (TaskBrowse_RodzWNP != null) TaskBrowse_RodzWNP.CloseForm();
       if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.CloseForm();
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.CloseForm();
       if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.CloseForm();
@@ -349,6 +387,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.CloseForm();
       if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.CloseForm();
       if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.CloseForm();
+      if (TaskBrowse_WydrKart != null) TaskBrowse_WydrKart.CloseForm();
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.CloseForm();
       if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.CloseForm();
       if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.CloseForm();
@@ -358,6 +397,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_Pola != null) TaskBrowse_Pola.CloseForm();
       if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.CloseForm();
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.CloseForm();
+      if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.CloseForm();
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.CloseForm();
     }
 
@@ -385,6 +425,8 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.ProcessKeys(sendKeyBack);
       if (TaskBrowse_CzSklaDok_KOP != null) TaskBrowse_CzSklaDok_KOP.ProcessKeys(sendKeyBack);
       if (TaskBrowse_StawkiWar != null) TaskBrowse_StawkiWar.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_ParDefPK != null) TaskBrowse_ParDefPK.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_RodzWNP != null) TaskBrowse_RodzWNP.ProcessKeys(sendKeyBack);
       if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.ProcessKeys(sendKeyBack);
       if (TaskBrowse_SKont != null) TaskBrowse_SKont.ProcessKeys(sendKeyBack);
       if (TaskBrowse_DefKontMPK != null) TaskBrowse_DefKontMPK.ProcessKeys(sendKeyBack);
@@ -394,6 +436,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_MPK_do_FK != null) TaskBrowse_MPK_do_FK.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Sezonowe != null) TaskBrowse_Sezonowe.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Przekazywanie != null) TaskBrowse_Przekazywanie.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_WydrKart != null) TaskBrowse_WydrKart.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Notes != null) TaskBrowse_Notes.ProcessKeys(sendKeyBack);
       if (TaskBrowse_PK_Odpis != null) TaskBrowse_PK_Odpis.ProcessKeys(sendKeyBack);
       if (TaskBrowse_RodzInw != null) TaskBrowse_RodzInw.ProcessKeys(sendKeyBack);
@@ -403,6 +446,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_Pola != null) TaskBrowse_Pola.ProcessKeys(sendKeyBack);
       if (TaskBrowse_DefDodZdarzMPK != null) TaskBrowse_DefDodZdarzMPK.ProcessKeys(sendKeyBack);
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.ProcessKeys(sendKeyBack);
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.ProcessKeys(sendKeyBack);
       return false;
     }
