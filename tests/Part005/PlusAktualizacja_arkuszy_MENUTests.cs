@@ -50,5 +50,26 @@ namespace ZenteNor.Tests.Part005
             Assert.Equal(2, procedure.v_Suma_Roznice);
             Assert.Equal(-1700m, procedure.v_Suma_WartRoznicy.S_Kwota);
         }
+
+        [Fact]
+        public void TheListsGridShowsTheFieldsLinesWithTheirCountedQuantity()
+        {
+            Line("P1", 2, 1, 0, -1500m); Line("P1", 1, 1, 1, 0m); Line("P2", 3, 5, 5, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1"; procedure.v_klucz = 1;
+            using (Browse list = new Browse(procedure))
+            {
+                list.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false);
+                typeof(Browse).GetMethod("InitDatabase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, null);
+                Assert.True(list.TableBrowse.InitializeTable(true));
+                Assert.True(list.TableBrowse.FetchData());
+                Assert.Equal("A1", list.TableBrowse.SelectedRow.EdittableDalrafenInw_NrInw_S_Indeks.Text.Trim());
+                Assert.Equal(1m, list.TableBrowse.SelectedRow.Editv_IloSpis.Value);
+                list.TableBrowse.NextRow();
+                Assert.Equal("A2", list.TableBrowse.SelectedRow.EdittableDalrafenInw_NrInw_S_Indeks.Text.Trim());
+                Assert.Equal(0m, list.TableBrowse.SelectedRow.Editv_IloSpis.Value);
+                Assert.Equal(-1500m, list.TableBrowse.SelectedRow.EdittableDalrafenInw_WarRoznica_S_Kwota.Value);
+            }
+        }
     }
 }
