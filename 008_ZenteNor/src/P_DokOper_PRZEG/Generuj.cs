@@ -24,7 +24,7 @@ namespace ZenteNor.P_DokOper_PRZEG
         /// be set before Run is called.
         /// </summary>
         [ParentProgram(false, true)]
-        public P_DokOper_PRZEG.Generuj_kolumny parent;
+        public Generuj_kolumny parent;
         private DataEngine DataSource0tableDefPrzegl;
         private DataEngine DataSource11tableDefPrzegl;
         private DataEngine DataSource22tableDefPrzegl;
@@ -57,7 +57,7 @@ namespace ZenteNor.P_DokOper_PRZEG
         /// <summary>
         /// The usual constructor, used by Provide.
         /// </summary>
-        public Generuj(P_DokOper_PRZEG.Generuj_kolumny parentControl)
+        public Generuj(Generuj_kolumny parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -183,10 +183,10 @@ namespace ZenteNor.P_DokOper_PRZEG
         /// <summary>
         /// Factory used to build the program for a given parent. It always returns a new instance.
         /// </summary>
-        public static P_DokOper_PRZEG.Generuj Provide(P_DokOper_PRZEG.Generuj_kolumny parentControl)
+        public static Generuj Provide(Generuj_kolumny parentControl)
         {
             
-            return new P_DokOper_PRZEG.Generuj(parentControl);
+            return new Generuj(parentControl);
         }
         /// <summary>
         /// Sets the default layout of the nine columns. The key fields are left alone, so the
