@@ -1,0 +1,58 @@
+// The procedure class of Stare_konta_na_noweMagic_C, which no file holds: written from its tasks,
+// which read only the year vRok through their parent, and from its siblings' start (the year in use
+// from PlusDaj_Rok_ZENREREX). Each task copies its old table's rows of the year into the new table
+// when the new one holds none of that year.
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+namespace ZenteNor.Stare_konta_na_noweMagic_C
+{
+	public class Stare_konta_na_noweMagic_C : ZenteNor.AllPrograms.IStare_konta_na_noweMagic_C
+	{
+		public ExecutionControl executionControl; // First member!
+		public FieldStack reflect; // Second member!
+
+		/// <summary>The year whose rows are copied.</summary>
+		public int vRok;
+
+		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
+		public SKonta TaskSKonta;
+
+		public Stare_konta_na_noweMagic_C()
+		{
+			reflect = new FieldStack(this, true);
+		}
+
+		public static Stare_konta_na_noweMagic_C Provide(object parentControl = null)
+		{
+			return new Stare_konta_na_noweMagic_C();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
+			ProgPlusDaj_Rok_ZENREREX.Run();
+			vRok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
+			TaskSKonta = SKonta.Provide(this);
+			TaskSKonta.Run();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			if (TaskSKonta != null) TaskSKonta.Terminate();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskSKonta != null) TaskSKonta.CloseForm();
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
+}

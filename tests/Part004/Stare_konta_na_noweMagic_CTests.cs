@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using Xunit;
+using ZenteNor.Stare_konta_na_noweMagic_C;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// The procedure's task SKonta copies the old ledger accounts of the year (skonta, the number in
+    /// three parts) into the new table AMSKonta (one dashed number) while the new table holds none of
+    /// that year; Przepisanie_SKonta's window runs the copy. Own copies of the tables (SetSource).
+    /// </summary>
+    public class Stare_konta_na_noweMagic_CTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string oldAccounts = "skonta_magic_test" + salt;
+        private static readonly string newAccounts = "amskonta_magic_test" + salt;
+        private static readonly string conversion = "amkonwersja_magic_test" + salt;
+
+        public Stare_konta_na_noweMagic_CTests()
+        {
+            TableSKont_1.SetSource(oldAccounts);
+            TableSKont.SetSource(newAccounts);
+            TableAMKonwersja.SetSource(conversion);
+            new TableSKont_1().CreateTable();
+            new TableSKont().CreateTable();
+            new TableAMKonwersja().CreateTable();
+            new DataEngine(new TableSKont_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldAccounts)).Execute();
+            new DataEngine(new TableSKont().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newAccounts)).Execute();
+            new DataEngine(new TableAMKonwersja().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(conversion)).Execute();
+            ClassRepository.Repository.Register(typeof(ZenteNor.DopiszKontoDoKonwersji.DopiszKontoDoKonwersji));
+        }
+
+        public void Dispose()
+        {
+            TableSKont_1.ResetSource();
+            TableSKont.ResetSource();
+            TableAMKonwersja.ResetSource();
+        }
+
+        private static void OldAccount(int year, int synt, int subs, int anal)
+        {
+            TableSKont_1 account = new TableSKont_1();
+            account.Rok.Rok = year;
+            account.Konto1.Konto_synt_ = synt;
+            account.Konto2.Konto_subs_ = subs;
+            account.Konto3.Konto_anal_ = anal;
+            account.NaMPK.nazwa_1 = "Konto " + synt;
+            account.Insert();
+        }
+
+        private static string[] NewAccounts()
+        {
+            DataEngine rows = new DataEngine(new TableSKont().GetDatabase(), "SELECT Rok, Konto FROM " + DataEngine.MakeSafeName(newAccounts) + " ORDER BY Konto");
+            rows.InitSource();
+            return Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Rok"] + " " + rows.ReadRow(i)["Konto"].ToString().Trim()).ToArray();
+        }
+
+        [Fact]
+        public void TheYearsOldAccountsComeIntoTheEmptyNewTableWithADashedNumber()
+        {
+            OldAccount(2024, 401, 2, 15);
+            OldAccount(2023, 402, 0, 0);
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            SKonta.Provide(procedure).Run();
+            Assert.Equal(new[] { "2024 401-0002-0000015" }, NewAccounts());
+        }
+    }
+}
