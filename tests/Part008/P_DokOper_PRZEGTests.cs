@@ -1,16 +1,89 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using RalsaDex;
 using Xunit;
 using ZenteNor.P_DokOper_PRZEG;
 
 namespace ZenteNor.Tests.Part008
 {
     /// <summary>
-    /// The operations browse: F9 (Klucz) takes the next of AMDokOper's four orders, after the last
-    /// the first again, and closes the browse (Esc) for the procedure to open it again.
+    /// The operations browse: it lists the operations of the procedure's year (RokS) in the order
+    /// of v_klucz, standing at the first; F9 (Klucz) takes the next of AMDokOper's four orders,
+    /// after the last the first again, and closes the browse (Esc) for the procedure to open it
+    /// again. AMDokOper is a copy of its own (SetSource).
     /// </summary>
     [Collection("sequential")]
-    public class P_DokOper_PRZEGTests
+    public class P_DokOper_PRZEGTests : IDisposable
     {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string dokoper = "amdokoper_przeg" + salt;
+
+        public P_DokOper_PRZEGTests()
+        {
+            TableAMDokOper.SetSource(dokoper);
+            new TableAMDokOper().CreateTable();
+            new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(dokoper)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMDokOper.ResetSource();
+        }
+
+        private static void Add(int rokS, string nrInw)
+        {
+            TableAMDokOper operacja = new TableAMDokOper();
+            operacja.RokS = rokS;
+            operacja.Rok = rokS;
+            operacja.Mies = 5;
+            operacja.KRST = 491;
+            operacja.NrInw = nrInw;
+            operacja.SyDok = "OT";
+            operacja.Insert();
+        }
+
+        [Fact]
+        public void TheBrowseListsTheOperationsOfTheYear()
+        {
+            Add(2024, "B2");
+            Add(2023, "C3");
+            Add(2024, "A1");
+            P_DokOper_PRZEG.P_DokOper_PRZEG procedure = new P_DokOper_PRZEG.P_DokOper_PRZEG(null);
+            procedure.v_Rok_S.Rok = 2024;
+            procedure.v_klucz = 1;
+            var shown = new System.Collections.Generic.List<string>();
+            string current = null;
+            int ticks = 0;
+            bool timedOut = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Browse window = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                if (window == null && ++ticks < 100) return;
+                timer.Stop();
+                if (window == null)
+                {
+                    timedOut = true;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    return;
+                }
+                var rows = window.Controls.Find("TableBrowse", true)[0].Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<BrowseTable_1Row>()).Where(r => r.Visible).ToList();
+                foreach (var row in rows)
+                    shown.Add(row.EdittableAMDokOper_KRST.Value + " " + row.EdittableAMDokOper_NrInw.Text.Trim());
+                current = window.tableAMDokOper.NrInw.Trim();
+                window.BeginInvoke(new Action(delegate { window.Close(); }));
+            };
+            timer.Start();
+            Browse.Provide(procedure).Run();
+            timer.Dispose();
+            Assert.False(timedOut, "the browse did not open");
+            Assert.Equal(new[] { "491 A1", "491 B2" }, shown);
+            Assert.Equal("A1", current);
+        }
+
         [Fact]
         public void KluczTakesTheNextOrderAndReopensTheList()
         {
