@@ -20,12 +20,20 @@ namespace ZenteNor.Tests.Part004
         private static readonly string oldAccounts = "skonta_magic_test" + salt;
         private static readonly string newAccounts = "amskonta_magic_test" + salt;
         private static readonly string conversion = "amkonwersja_magic_test" + salt;
+        private static readonly string oldCentres = "stankosz_magic_test" + salt;
+        private static readonly string newCentres = "amstankosz_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
             TableSKont_1.SetSource(oldAccounts);
             TableSKont.SetSource(newAccounts);
             TableAMKonwersja.SetSource(conversion);
+            TableStanKosz.SetSource(oldCentres);
+            TableAMStanKosz.SetSource(newCentres);
+            new TableStanKosz().CreateTable();
+            new TableAMStanKosz().CreateTable();
+            new DataEngine(new TableStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldCentres)).Execute();
+            new DataEngine(new TableAMStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newCentres)).Execute();
             new TableSKont_1().CreateTable();
             new TableSKont().CreateTable();
             new TableAMKonwersja().CreateTable();
@@ -40,6 +48,8 @@ namespace ZenteNor.Tests.Part004
             TableSKont_1.ResetSource();
             TableSKont.ResetSource();
             TableAMKonwersja.ResetSource();
+            TableStanKosz.ResetSource();
+            TableAMStanKosz.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -58,6 +68,34 @@ namespace ZenteNor.Tests.Part004
             DataEngine rows = new DataEngine(new TableSKont().GetDatabase(), "SELECT Rok, Konto FROM " + DataEngine.MakeSafeName(newAccounts) + " ORDER BY Konto");
             rows.InitSource();
             return Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Rok"] + " " + rows.ReadRow(i)["Konto"].ToString().Trim()).ToArray();
+        }
+
+        private static void OldCentre(int year, int plant, int centre, string name)
+        {
+            TableStanKosz row = new TableStanKosz();
+            row.Rok.Rok = year;
+            row.SyZak.SY_zakladu_Z = plant;
+            row.SyStan.Konto_anal_ = centre;
+            row.NaStan.nazwa_1 = name;
+            row.Insert();
+        }
+
+        private static string[] NewCentres()
+        {
+            DataEngine rows = new DataEngine(new TableAMStanKosz().GetDatabase(), "SELECT Rok, SyZak, SyStan, NaStan FROM " + DataEngine.MakeSafeName(newCentres) + " ORDER BY SyStan");
+            rows.InitSource();
+            return Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Rok"] + " " + rows.ReadRow(i)["SyZak"] + " " + rows.ReadRow(i)["SyStan"] + " " + rows.ReadRow(i)["NaStan"].ToString().Trim()).ToArray();
+        }
+
+        [Fact]
+        public void TheYearsOldCostCentresComeIntoTheEmptyNewTableThroughTheCopyWindowsList()
+        {
+            OldCentre(2024, 1, 501, "Warsztat");
+            OldCentre(2023, 1, 502, "Magazyn");
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            StanKosz.Provide(procedure).Run();
+            Assert.Equal(new[] { "2024 1 501 Warsztat" }, NewCentres());
         }
 
         [Fact]

@@ -17,6 +17,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 
 		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
 		public SKonta TaskSKonta;
+		public StanKosz TaskStanKosz;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -37,17 +38,21 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			vRok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
 			TaskSKonta = SKonta.Provide(this);
 			TaskSKonta.Run();
+			TaskStanKosz = StanKosz.Provide(this);
+			TaskStanKosz.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
 		public virtual void Terminate()
 		{
 			if (TaskSKonta != null) TaskSKonta.Terminate();
+			if (TaskStanKosz != null) TaskStanKosz.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
 			if (TaskSKonta != null) TaskSKonta.CloseForm();
+			if (TaskStanKosz != null) TaskStanKosz.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
