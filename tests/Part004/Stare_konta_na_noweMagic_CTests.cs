@@ -22,6 +22,8 @@ namespace ZenteNor.Tests.Part004
         private static readonly string conversion = "amkonwersja_magic_test" + salt;
         private static readonly string oldCentres = "stankosz_magic_test" + salt;
         private static readonly string newCentres = "amstankosz_magic_test" + salt;
+        private static readonly string oldRecords = "rozkosz_magic_test" + salt;
+        private static readonly string newRecords = "amrozkosz_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -30,6 +32,12 @@ namespace ZenteNor.Tests.Part004
             TableAMKonwersja.SetSource(conversion);
             TableStanKosz.SetSource(oldCentres);
             TableAMStanKosz.SetSource(newCentres);
+            TableRozKosz.SetSource(oldRecords);
+            TableAMRozKosz.SetSource(newRecords);
+            new TableRozKosz().CreateTable();
+            new TableAMRozKosz().CreateTable();
+            new DataEngine(new TableRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldRecords)).Execute();
+            new DataEngine(new TableAMRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newRecords)).Execute();
             new TableStanKosz().CreateTable();
             new TableAMStanKosz().CreateTable();
             new DataEngine(new TableStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldCentres)).Execute();
@@ -50,6 +58,8 @@ namespace ZenteNor.Tests.Part004
             TableAMKonwersja.ResetSource();
             TableStanKosz.ResetSource();
             TableAMStanKosz.ResetSource();
+            TableRozKosz.ResetSource();
+            TableAMRozKosz.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -85,6 +95,31 @@ namespace ZenteNor.Tests.Part004
             DataEngine rows = new DataEngine(new TableAMStanKosz().GetDatabase(), "SELECT Rok, SyZak, SyStan, NaStan FROM " + DataEngine.MakeSafeName(newCentres) + " ORDER BY SyStan");
             rows.InitSource();
             return Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Rok"] + " " + rows.ReadRow(i)["SyZak"] + " " + rows.ReadRow(i)["SyStan"] + " " + rows.ReadRow(i)["NaStan"].ToString().Trim()).ToArray();
+        }
+
+        [Fact]
+        public void TheYearsOldDistributionComesIntoTheEmptyNewTableWithItsMPKAsOneDashedAccount()
+        {
+            TableRozKosz record = new TableRozKosz();
+            record.Rok.Rok = 2024;
+            record.Miesiac.Miesiac = 3;
+            record.KRST.KRST = 491;
+            record.NrInw.S_Indeks = "A1";
+            record.SyZak.SY_zakladu_Z = 1;
+            record.AmPod.S_Kwota = 120m;
+            record.MPK1SKUP.Konto_synt_ = 501;
+            record.MPK2SKUP.Konto_subs_ = 1;
+            record.MPK3SKUP.Konto_anal_ = 7;
+            record.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            RozKosz.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableAMRozKosz().GetDatabase(), "SELECT NrInw, AmPod, MPKSKUP FROM " + DataEngine.MakeSafeName(newRecords));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("A1", rows.ReadRow(0)["NrInw"].ToString().Trim());
+            Assert.Equal(120m, Convert.ToDecimal(rows.ReadRow(0)["AmPod"]));
+            Assert.Equal("501-0001-0000007", rows.ReadRow(0)["MPKSKUP"].ToString().Trim());
         }
 
         [Fact]

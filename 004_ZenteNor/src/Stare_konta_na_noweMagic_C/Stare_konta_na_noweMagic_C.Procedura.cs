@@ -18,6 +18,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
 		public SKonta TaskSKonta;
 		public StanKosz TaskStanKosz;
+		public RozKosz TaskRozKosz;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -40,6 +41,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskSKonta.Run();
 			TaskStanKosz = StanKosz.Provide(this);
 			TaskStanKosz.Run();
+			TaskRozKosz = RozKosz.Provide(this);
+			TaskRozKosz.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -47,12 +50,14 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		{
 			if (TaskSKonta != null) TaskSKonta.Terminate();
 			if (TaskStanKosz != null) TaskStanKosz.Terminate();
+			if (TaskRozKosz != null) TaskRozKosz.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
 			if (TaskSKonta != null) TaskSKonta.CloseForm();
 			if (TaskStanKosz != null) TaskStanKosz.CloseForm();
+			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
