@@ -1,0 +1,65 @@
+// The procedure class of Konwersja, which no file holds: written from its contract IKonwersja, from
+// its tasks, which read only the year vRok through their parent, and from its sibling
+// Stare_konta_na_noweMagic_C's start (the year in use from PlusDaj_Rok_ZENREREX). Its tasks turn
+// the year's old accounts into the new ones of AMKonwersja; the tasks whose windows or grid rows
+// stand in no file (see excluded.txt) are not run.
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+
+namespace ZenteNor.Konwersja
+{
+	public class Konwersja : ZenteNor.AllPrograms.IKonwersja
+	{
+		public ExecutionControl executionControl; // First member!
+		public FieldStack reflect; // Second member!
+
+		private string format_vRok = "4";
+		/// <summary>The year whose accounts are converted.</summary>
+		public virtual int vRok { get; set; }
+		public virtual string vRok_String { get { return Language.Str(vRok, format_vRok); } set { vRok = Language.ValInt(value, format_vRok); } }
+		private DataTak_Nie_P data_vOK = new DataTak_Nie_P();
+		public virtual DataTak_Nie_P vOK { get { return data_vOK; } }
+
+		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
+		public RozKosz TaskRozKosz;
+
+		public Konwersja()
+		{
+			reflect = new FieldStack(this, true);
+			data_vOK.Register(reflect, "vOK");
+		}
+
+		public static Konwersja Provide(object parentControl = null)
+		{
+			return new Konwersja();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
+			ProgPlusDaj_Rok_ZENREREX.Run();
+			vRok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
+			TaskRozKosz = RozKosz.Provide(this);
+			TaskRozKosz.Run();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			if (TaskRozKosz != null) TaskRozKosz.Terminate();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
+}

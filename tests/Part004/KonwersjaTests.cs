@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+using ZenteNor.Konwersja;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// Konwersja's task RozKosz turns the cost-centre accounts (MPKSKUP, MPKNSKUP) of the year's rows of
+    /// AMRozKosz into the new accounts AMKonwersja gives for them; an account with no entry stays, and
+    /// rows of another year stay as they are. Own copies of the tables (SetSource).
+    /// </summary>
+    [Collection("sequential")]
+    public class KonwersjaTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string centres = "amrozkosz_konw_test" + salt;
+        private static readonly string conversion = "amkonwersja_konw_test" + salt;
+
+        public KonwersjaTests()
+        {
+            TableAMRozKosz.SetSource(centres);
+            TableAMKonwersja.SetSource(conversion);
+            new TableAMRozKosz().CreateTable();
+            new TableAMKonwersja().CreateTable();
+            new DataEngine(new TableAMRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centres)).Execute();
+            new DataEngine(new TableAMKonwersja().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(conversion)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMRozKosz.ResetSource();
+            TableAMKonwersja.ResetSource();
+        }
+
+        private static void Centre(int year, int nrKol, string mpk, string mpkN)
+        {
+            TableAMRozKosz row = new TableAMRozKosz();
+            row.Rok.Rok = year;
+            row.NrKol.Numer = nrKol;
+            row.MPKSKUP = mpk;
+            row.MPKNSKUP = mpkN;
+            row.Insert();
+        }
+
+        private static void Entry(int year, int synt, string oldAccount, string account)
+        {
+            TableAMKonwersja row = new TableAMKonwersja();
+            row.Rok = year;
+            row.Synt.Konto_synt_ = synt;
+            row.KontoOld = oldAccount;
+            row.Konto = account;
+            row.Insert();
+        }
+
+        private static string[] Centres()
+        {
+            DataEngine rows = new DataEngine(new TableAMRozKosz().GetDatabase(), "SELECT Rok, NrKol, MPKSKUP, MPKNSKUP FROM " + DataEngine.MakeSafeName(centres) + " ORDER BY NrKol");
+            rows.InitSource();
+            return Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Rok"] + " " + rows.ReadRow(i)["NrKol"] + " " + rows.ReadRow(i)["MPKSKUP"].ToString().Trim() + " " + rows.ReadRow(i)["MPKNSKUP"].ToString().Trim()).ToArray();
+        }
+
+        [Fact]
+        public void TheYearsCostCentreAccountsTurnIntoTheNewOnesOfTheConversionTable()
+        {
+            Entry(2024, 501, "501", "501-01");
+            Entry(2024, 502, "502", "502-02");
+            Centre(2024, 1, "501", "502");
+            Centre(2024, 2, "509", "501");
+            Centre(2023, 3, "501", "502");
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            RozKosz.Provide(procedure).Run();
+            Assert.Equal(new[] { "2024 1 501-01 502-02", "2024 2 509 501-01", "2023 3 501 502" }, Centres());
+        }
+    }
+}
