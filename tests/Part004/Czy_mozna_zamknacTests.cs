@@ -20,12 +20,16 @@ namespace ZenteNor.Tests.Part004
         private static readonly string documents = "dokoper_zamk_test" + salt;
         private static readonly string report = "raport_zamk_test" + salt;
         private static readonly string parameters = "amparamor_zamk_test" + salt;
+        private static readonly string distribution = "amrozkosz_zamk_test" + salt;
 
         public Czy_mozna_zamknacTests()
         {
             TableAMDokOper.SetSource(documents);
             TableRaport.SetSource(report);
             TableAMParAmor.SetSource(parameters);
+            TableAMRozKosz.SetSource(distribution);
+            new TableAMRozKosz().CreateTable();
+            new DataEngine(new TableAMRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(distribution)).Execute();
             new TableAMDokOper().CreateTable();
             new TableRaport().CreateTable();
             new TableAMParAmor().CreateTable();
@@ -39,6 +43,7 @@ namespace ZenteNor.Tests.Part004
             TableAMDokOper.ResetSource();
             TableRaport.ResetSource();
             TableAMParAmor.ResetSource();
+            TableAMRozKosz.ResetSource();
         }
 
         private static void Transfer(int number, string inventory, string partner)
@@ -75,6 +80,23 @@ namespace ZenteNor.Tests.Part004
 
             Transfer(3, "A3", "P1");
             Assert.True(Check().RET_bledy);
+        }
+
+        [Fact]
+        public void CostsNotPassedToTheLedgerStopTheCloseWhereCostCentresAreKept()
+        {
+            TableAMRozKosz record = new TableAMRozKosz();
+            record.Rok.Rok = 2024;
+            record.Miesiac.Miesiac = 3;
+            record.KRST.KRST = 100;
+            record.NrInw.S_Indeks = "A1";
+            record.Insert();
+            Assert.False(Check().RET_bledy);
+
+            ICzy_mozna_zamknac check = ClassRepository.Repository.Provide<ICzy_mozna_zamknac>(null);
+            check.v_obluga_mpk = true;
+            check.Run(2024, 3, 2024, false, 0);
+            Assert.True(check.RET_bledy);
         }
     }
 }

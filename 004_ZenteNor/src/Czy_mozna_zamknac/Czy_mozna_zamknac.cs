@@ -11,9 +11,10 @@ namespace ZenteNor.Czy_mozna_zamknac
 	/// <summary>
 	/// Whether the month PAR_Rok/PAR_M_c of the depreciation year PAR_Rok_S can be closed: removes
 	/// the month's empty asset documents (UsunPusteDokOper), then checks the month's transfer
-	/// documents (DokOper). A finding goes into the user's report and sets RET_bledy; RET_Ile_rek
+	/// documents (DokOper) and, where cost centres are kept (v_obluga_mpk), the month's cost
+	/// distribution records not passed to the ledger (RozKosz). A finding goes into the user's report and sets RET_bledy; RET_Ile_rek
 	/// counts the documents checked. The year's parameters row (AMParAmor) tells whether inventory
-	/// numbers are unique on their own (NrInwUniq). v_KASTRA_ok, v_obluga_mpk, v_kontrole and v_wiele_zdarzen
+	/// numbers are unique on their own (NrInwUniq). v_KASTRA_ok, v_kontrole and v_wiele_zdarzen
 	/// are kept as the caller sets them. Written from its tasks and its callers (ICzy_mozna_zamknac).
 	/// </summary>
 	public class Czy_mozna_zamknac : ICzy_mozna_zamknac
@@ -143,6 +144,7 @@ namespace ZenteNor.Czy_mozna_zamknac
 
 		public UsunPusteDokOper TaskUsunPusteDokOper;
 		public DokOper TaskDokOper;
+		public RozKosz TaskRozKosz;
 
 		public Czy_mozna_zamknac()
 		{
@@ -189,6 +191,11 @@ namespace ZenteNor.Czy_mozna_zamknac
 			TaskUsunPusteDokOper.Run();
 			TaskDokOper = DokOper.Provide(this);
 			TaskDokOper.Run();
+			if (v_obluga_mpk)
+			{
+				TaskRozKosz = RozKosz.Provide(this);
+				TaskRozKosz.Run();
+			}
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
