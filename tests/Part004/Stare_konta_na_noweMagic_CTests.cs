@@ -24,6 +24,8 @@ namespace ZenteNor.Tests.Part004
         private static readonly string newCentres = "amstankosz_magic_test" + salt;
         private static readonly string oldRecords = "rozkosz_magic_test" + salt;
         private static readonly string newRecords = "amrozkosz_magic_test" + salt;
+        private static readonly string oldCopies = "rozkosz_kop_old_magic_test" + salt;
+        private static readonly string newCopies = "rozkosz_kop_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -34,6 +36,12 @@ namespace ZenteNor.Tests.Part004
             TableAMStanKosz.SetSource(newCentres);
             TableRozKosz.SetSource(oldRecords);
             TableAMRozKosz.SetSource(newRecords);
+            TableRozKosz_KOP_1.SetSource(oldCopies);
+            TableRozKosz_KOP.SetSource(newCopies);
+            new TableRozKosz_KOP_1().CreateTable();
+            new TableRozKosz_KOP().CreateTable();
+            new DataEngine(new TableRozKosz_KOP_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldCopies)).Execute();
+            new DataEngine(new TableRozKosz_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newCopies)).Execute();
             new TableRozKosz().CreateTable();
             new TableAMRozKosz().CreateTable();
             new DataEngine(new TableRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldRecords)).Execute();
@@ -60,6 +68,8 @@ namespace ZenteNor.Tests.Part004
             TableAMStanKosz.ResetSource();
             TableRozKosz.ResetSource();
             TableAMRozKosz.ResetSource();
+            TableRozKosz_KOP_1.ResetSource();
+            TableRozKosz_KOP.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -120,6 +130,24 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("A1", rows.ReadRow(0)["NrInw"].ToString().Trim());
             Assert.Equal(120m, Convert.ToDecimal(rows.ReadRow(0)["AmPod"]));
             Assert.Equal("501-0001-0000007", rows.ReadRow(0)["MPKSKUP"].ToString().Trim());
+        }
+
+        [Fact]
+        public void TheYearsOldDistributionCopyComesIntoTheEmptyNewCopyTable()
+        {
+            TableRozKosz_KOP_1 record = new TableRozKosz_KOP_1();
+            record.Rok.Rok = 2024;
+            record.Miesiac.Miesiac = 4;
+            record.KRST.KRST = 492;
+            record.NrInw.S_Indeks = "B2";
+            record.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            RozKoszK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableRozKosz_KOP().GetDatabase(), "SELECT Miesiac, NrInw FROM " + DataEngine.MakeSafeName(newCopies));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("4 B2", rows.ReadRow(0)["Miesiac"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim());
         }
 
         [Fact]

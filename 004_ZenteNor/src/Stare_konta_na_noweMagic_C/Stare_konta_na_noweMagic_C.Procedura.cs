@@ -19,6 +19,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public SKonta TaskSKonta;
 		public StanKosz TaskStanKosz;
 		public RozKosz TaskRozKosz;
+		public RozKoszK TaskRozKoszK;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -43,6 +44,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskStanKosz.Run();
 			TaskRozKosz = RozKosz.Provide(this);
 			TaskRozKosz.Run();
+			TaskRozKoszK = RozKoszK.Provide(this);
+			TaskRozKoszK.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -51,6 +54,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskSKonta != null) TaskSKonta.Terminate();
 			if (TaskStanKosz != null) TaskStanKosz.Terminate();
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
+			if (TaskRozKoszK != null) TaskRozKoszK.Terminate();
 		}
 
 		public virtual void CloseForm()
@@ -58,6 +62,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskSKonta != null) TaskSKonta.CloseForm();
 			if (TaskStanKosz != null) TaskStanKosz.CloseForm();
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
+			if (TaskRozKoszK != null) TaskRozKoszK.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
