@@ -17,12 +17,16 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string centres = "amrozkosz_konw_test" + salt;
+        private static readonly string definitions = "defkontmpk_konw_test" + salt;
         private static readonly string conversion = "amkonwersja_konw_test" + salt;
 
         public KonwersjaTests()
         {
             TableAMRozKosz.SetSource(centres);
             TableAMKonwersja.SetSource(conversion);
+            TableDefKontMPK.SetSource(definitions);
+            new TableDefKontMPK().CreateTable();
+            new DataEngine(new TableDefKontMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(definitions)).Execute();
             new TableAMRozKosz().CreateTable();
             new TableAMKonwersja().CreateTable();
             new DataEngine(new TableAMRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centres)).Execute();
@@ -32,6 +36,7 @@ namespace ZenteNor.Tests.Part004
         public void Dispose()
         {
             TableAMRozKosz.ResetSource();
+            TableDefKontMPK.ResetSource();
             TableAMKonwersja.ResetSource();
         }
 
@@ -74,6 +79,24 @@ namespace ZenteNor.Tests.Part004
             procedure.vRok = 2024;
             RozKosz.Provide(procedure).Run();
             Assert.Equal(new[] { "2024 1 501-01 502-02", "2024 2 509 501-01", "2023 3 501 502" }, Centres());
+        }
+
+        [Fact]
+        public void DefKontMPKTurnsTheYearsDefinitionAccountsThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            TableDefKontMPK row = new TableDefKontMPK();
+            row.Rok.Rok = 2024;
+            row.NrKol.Numer = 1;
+            row.MPKSKUP = "501";
+            row.MPKNSKUP = "509";
+            row.Insert();
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            DefKontMPK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableDefKontMPK().GetDatabase(), "SELECT MPKSKUP, MPKNSKUP FROM " + DataEngine.MakeSafeName(definitions));
+            rows.InitSource();
+            Assert.Equal("501-01 509", rows.ReadRow(0)["MPKSKUP"].ToString().Trim() + " " + rows.ReadRow(0)["MPKNSKUP"].ToString().Trim());
         }
     }
 }

@@ -23,6 +23,7 @@ namespace ZenteNor.Konwersja
 
 		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
 		public RozKosz TaskRozKosz;
+		public DefKontMPK TaskDefKontMPK;
 
 		public Konwersja()
 		{
@@ -44,17 +45,21 @@ namespace ZenteNor.Konwersja
 			vRok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
 			TaskRozKosz = RozKosz.Provide(this);
 			TaskRozKosz.Run();
+			TaskDefKontMPK = DefKontMPK.Provide(this);
+			TaskDefKontMPK.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
 		public virtual void Terminate()
 		{
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
+			if (TaskDefKontMPK != null) TaskDefKontMPK.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
+			if (TaskDefKontMPK != null) TaskDefKontMPK.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
