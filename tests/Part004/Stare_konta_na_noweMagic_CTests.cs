@@ -26,6 +26,8 @@ namespace ZenteNor.Tests.Part004
         private static readonly string newRecords = "amrozkosz_magic_test" + salt;
         private static readonly string oldCopies = "rozkosz_kop_old_magic_test" + salt;
         private static readonly string newCopies = "rozkosz_kop_magic_test" + salt;
+        private static readonly string oldEvents = "rozkoszdodzd_old_magic_test" + salt;
+        private static readonly string newEvents = "rozkoszdodzd_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -38,6 +40,12 @@ namespace ZenteNor.Tests.Part004
             TableAMRozKosz.SetSource(newRecords);
             TableRozKosz_KOP_1.SetSource(oldCopies);
             TableRozKosz_KOP.SetSource(newCopies);
+            TableRozKoszDodZd_1.SetSource(oldEvents);
+            TableRozKoszDodZd.SetSource(newEvents);
+            new TableRozKoszDodZd_1().CreateTable();
+            new TableRozKoszDodZd().CreateTable();
+            new DataEngine(new TableRozKoszDodZd_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldEvents)).Execute();
+            new DataEngine(new TableRozKoszDodZd().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newEvents)).Execute();
             new TableRozKosz_KOP_1().CreateTable();
             new TableRozKosz_KOP().CreateTable();
             new DataEngine(new TableRozKosz_KOP_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldCopies)).Execute();
@@ -70,6 +78,8 @@ namespace ZenteNor.Tests.Part004
             TableAMRozKosz.ResetSource();
             TableRozKosz_KOP_1.ResetSource();
             TableRozKosz_KOP.ResetSource();
+            TableRozKoszDodZd_1.ResetSource();
+            TableRozKoszDodZd.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -148,6 +158,24 @@ namespace ZenteNor.Tests.Part004
             rows.InitSource();
             Assert.Equal(1, rows.RowCount());
             Assert.Equal("4 B2", rows.ReadRow(0)["Miesiac"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim());
+        }
+
+        [Fact]
+        public void TheYearsOldAdditionalEventsDistributionComesIntoTheEmptyNewTable()
+        {
+            TableRozKoszDodZd_1 record = new TableRozKoszDodZd_1();
+            record.Rok.Rok = 2024;
+            record.Miesiac.Miesiac = 5;
+            record.KRST.KRST = 493;
+            record.NrInw.S_Indeks = "C3";
+            record.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            RozKDod.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableRozKoszDodZd().GetDatabase(), "SELECT Miesiac, NrInw FROM " + DataEngine.MakeSafeName(newEvents));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("5 C3", rows.ReadRow(0)["Miesiac"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim());
         }
 
         [Fact]

@@ -20,6 +20,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public StanKosz TaskStanKosz;
 		public RozKosz TaskRozKosz;
 		public RozKoszK TaskRozKoszK;
+		public RozKDod TaskRozKDod;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -46,6 +47,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskRozKosz.Run();
 			TaskRozKoszK = RozKoszK.Provide(this);
 			TaskRozKoszK.Run();
+			TaskRozKDod = RozKDod.Provide(this);
+			TaskRozKDod.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -55,6 +58,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskStanKosz != null) TaskStanKosz.Terminate();
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
 			if (TaskRozKoszK != null) TaskRozKoszK.Terminate();
+			if (TaskRozKDod != null) TaskRozKDod.Terminate();
 		}
 
 		public virtual void CloseForm()
@@ -63,6 +67,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskStanKosz != null) TaskStanKosz.CloseForm();
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
 			if (TaskRozKoszK != null) TaskRozKoszK.CloseForm();
+			if (TaskRozKDod != null) TaskRozKDod.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
