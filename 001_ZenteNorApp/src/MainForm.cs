@@ -126,7 +126,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_DokOper_PRZEG.P_DokOper_PRZEG.Provide().Run();
+			ZenteNor.P_DokOper_PRZEG.P_DokOper_PRZEG.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -677,7 +677,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusParametry_odpisow_MENU.PlusParametry_odpisow_MENU.Provide().Run();
+			ZenteNor.PlusParametry_odpisow_MENU.PlusParametry_odpisow_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryOdpisy_Definicje_PK_odpisow_Click(object sender, EventArgs e)
@@ -752,7 +752,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU.Provide().Run();
+			ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryInwentaryzacja_Naglowek_arkusza_spisowego_Click(object sender, EventArgs e)
