@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using Xunit;
+using ZenteNor.Const;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// PlusSRodzWNP as a picker (the callers' Run(year, symbol, months, true)): its list shows the
+    /// kinds of the year only, and the kind chosen with Down and Enter goes back in RET_SyRodzWNP
+    /// and RET_IloMies. AMRodzWNP and AMSGrpWNP are copies of their own (SetSource).
+    /// </summary>
+    public class PlusSRodzWNPTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string kinds = "amrodzwnp_wybor" + salt;
+        private static readonly string groups = "amsgrpwnp_wybor" + salt;
+
+        public PlusSRodzWNPTests()
+        {
+            EventMap.Initialize();
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusSRodzWNP.PlusSRodzWNP));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR));
+            TableAMRodzWNP.SetSource(kinds);
+            new TableAMRodzWNP().CreateTable();
+            new DataEngine(new TableAMRodzWNP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(kinds)).Execute();
+            TableAMSGrpWNP.SetSource(groups);
+            new TableAMSGrpWNP().CreateTable();
+            new DataEngine(new TableAMSGrpWNP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(groups)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMRodzWNP.ResetSource();
+            TableAMSGrpWNP.ResetSource();
+        }
+
+        private static void Kind(int rok, string symbol, int months)
+        {
+            TableAMRodzWNP kind = new TableAMRodzWNP();
+            kind.Rok = rok;
+            kind.SyRodzWNP = symbol;
+            kind.NaRodzWNP = "Rodzaj " + symbol;
+            kind.SyGrWNP = "G1";
+            kind.IloMies = months;
+            kind.Insert();
+        }
+
+        [Fact]
+        public void TheKindChosenOnTheListOfTheYearGoesBack()
+        {
+            Kind(2031, "L1", 24);
+            Kind(2031, "P2", 60);
+            Kind(2030, "X9", 12);
+            Keyboard.KeyClear();
+            int listed = -1;
+            bool keysSent = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                ZenteNor.PlusSRodzWNP.Obsluga_wykazu list = Application.OpenForms.OfType<ZenteNor.PlusSRodzWNP.Obsluga_wykazu>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 100)
+                {
+                    timer.Stop();
+                    if (list != null) list.Close();
+                    return;
+                }
+                if (list == null || list.DataSourcetableAMRodzWNP == null) return;
+                if (!keysSent && list.executionControl.IsActive)
+                {
+                    listed = list.DataSourcetableAMRodzWNP.RowCount();
+                    keysSent = true;
+                    // Down and Enter reach the window's key handler as key presses do, after this tick.
+                    System.Reflection.MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    foreach (Keys key in new[] { Keys.Down, Keys.Return })
+                        list.BeginInvoke(new Action(() => processCmdKey.Invoke(list, new object[] { new Message(), key })));
+                }
+                else if (keysSent && !list.executionControl.IsActive)
+                {
+                    timer.Stop();
+                    list.Close();
+                }
+            };
+            timer.Start();
+            ZenteNor.AllPrograms.IPlusSRodzWNP dictionary = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSRodzWNP>(null);
+            dictionary.Run(2031, "", 0, true);
+            timer.Dispose();
+            Assert.Equal(2, listed);
+            Assert.Equal("P2", dictionary.RET_SyRodzWNP.SySlownik.Trim());
+            Assert.Equal(60, dictionary.RET_IloMies);
+        }
+    }
+}
