@@ -531,8 +531,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				}
 				else {
 					tablePK_OdpisLink1.ResetIdentity();
-					tablePK_OdpisLink1.Rok.Rok = default(decimal);
-					tablePK_OdpisLink1.Mies.Miesiac = default(decimal);
+					tablePK_OdpisLink1.Rok.Rok = 0;
+					tablePK_OdpisLink1.Mies.Miesiac = 0;
 					tablePK_OdpisLink1.Przedmiot = "";
 					tablePK_OdpisLink1.StrKonta.Strona_Ksiegowa = "";
 					tablePK_OdpisLink1.DodKlucz = "";
@@ -564,8 +564,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				}
 				else {
 					tablePK_OdpisLink10.ResetIdentity();
-					tablePK_OdpisLink10.Rok.Rok = default(decimal);
-					tablePK_OdpisLink10.Mies.Miesiac = default(decimal);
+					tablePK_OdpisLink10.Rok.Rok = 0;
+					tablePK_OdpisLink10.Mies.Miesiac = 0;
 					tablePK_OdpisLink10.Przedmiot = "";
 					tablePK_OdpisLink10.StrKonta.Strona_Ksiegowa = "";
 					tablePK_OdpisLink10.DodKlucz = "";
@@ -597,8 +597,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				}
 				else {
 					tablePK_OdpisLink19.ResetIdentity();
-					tablePK_OdpisLink19.Rok.Rok = default(decimal);
-					tablePK_OdpisLink19.Mies.Miesiac = default(decimal);
+					tablePK_OdpisLink19.Rok.Rok = 0;
+					tablePK_OdpisLink19.Mies.Miesiac = 0;
 					tablePK_OdpisLink19.Przedmiot = "";
 					tablePK_OdpisLink19.StrKonta.Strona_Ksiegowa = "";
 					tablePK_OdpisLink19.DodKlucz = "";
@@ -632,8 +632,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				}
 				else {
 					tablePK_OdpisLink28.ResetIdentity();
-					tablePK_OdpisLink28.Rok.Rok = default(decimal);
-					tablePK_OdpisLink28.Mies.Miesiac = default(decimal);
+					tablePK_OdpisLink28.Rok.Rok = 0;
+					tablePK_OdpisLink28.Mies.Miesiac = 0;
 					tablePK_OdpisLink28.Przedmiot = "";
 					tablePK_OdpisLink28.StrKonta.Strona_Ksiegowa = "";
 					tablePK_OdpisLink28.DodKlucz = "";
@@ -673,8 +673,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				}
 				else {
 					tablePK_OdpisLink37.ResetIdentity();
-					tablePK_OdpisLink37.Rok.Rok = default(decimal);
-					tablePK_OdpisLink37.Mies.Miesiac = default(decimal);
+					tablePK_OdpisLink37.Rok.Rok = 0;
+					tablePK_OdpisLink37.Mies.Miesiac = 0;
 					tablePK_OdpisLink37.Przedmiot = "";
 					tablePK_OdpisLink37.StrKonta.Strona_Ksiegowa = "";
 					tablePK_OdpisLink37.DodKlucz = "";
