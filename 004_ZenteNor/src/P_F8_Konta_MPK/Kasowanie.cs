@@ -138,7 +138,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
             // Mode 'D' puts the loop into delete mode, so each loaded row is removed and the
             // Insert and Update branches do not run.
-            executionControl = new ExecutionControl('D', wholeTable: true, sameLimits: true, leftJoin: true, sendUpdates: true);
+            executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             // The loop stops at the first row number the source does not have. If nothing matches,

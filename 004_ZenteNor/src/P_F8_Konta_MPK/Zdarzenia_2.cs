@@ -106,7 +106,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
             // Mode 'D' puts the loop into delete mode, so every event row that matches the filter
             // is removed.
-            executionControl = new ExecutionControl('D', wholeTable: true, sameLimits: true, leftJoin: true, sendUpdates: true);
+            executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             // If no event row matches, the loop exits at once. There are no child steps to run.

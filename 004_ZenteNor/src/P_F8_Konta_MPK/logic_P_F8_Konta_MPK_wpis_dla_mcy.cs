@@ -18,13 +18,13 @@ namespace ZenteNor.P_F8_Konta_MPK
         public Lang.FieldStack reflect;
         
         [ParentProgram(false, true)]
-        public P_F8_Konta_MPK.Edycja parent;
+        public Edycja parent;
         
         // Task definitions
-        public P_F8_Konta_MPK.Zapis_RPlusGPlusN TaskZapis_RPlusGPlusN;
-        public P_F8_Konta_MPK.Zapis_RPlusMPlusKRSTPlusInwPlusNr TaskZapis_RPlusMPlusKRSTPlusInwPlusNr;
-        public P_F8_Konta_MPK.Kasowanie_RPlusGPlusN TaskKasowanie_RPlusGPlusN;
-        public P_F8_Konta_MPK.brows Taskbrows;
+        public Zapis_RPlusGPlusN TaskZapis_RPlusGPlusN;
+        public Zapis_RPlusMPlusKRSTPlusInwPlusNr TaskZapis_RPlusMPlusKRSTPlusInwPlusNr;
+        public Kasowanie_RPlusGPlusN TaskKasowanie_RPlusGPlusN;
+        public brows Taskbrows;
         public ZenteNor.AllPrograms.IP_DefKont_do_Rozkosz ProgP_DefKont_do_Rozkosz;
         
         // Variable declarations
@@ -41,7 +41,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             RegisterFields();
         }
         
-        public Wpis_dla_mcy(P_F8_Konta_MPK.Edycja parentControl)
+        public Wpis_dla_mcy(Edycja parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -264,7 +264,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         public Lang.FieldStack reflect;
         
         [ParentProgram(false, true)]
-        public P_F8_Konta_MPK.Wpis_dla_mcy parent;
+        public Wpis_dla_mcy parent;
         
         public RalsaDex.TableDefKontMPK tableDefKontMPKLink1 = new RalsaDex.TableDefKontMPK();
         // Variable declarations
@@ -296,7 +296,7 @@ public event EventHandler eventUpdate_v_konto_jest;
             RegisterFields();
         }
         
-        public Zapis_RPlusGPlusN(P_F8_Konta_MPK.Wpis_dla_mcy parentControl)
+        public Zapis_RPlusGPlusN(Wpis_dla_mcy parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -539,7 +539,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         public Lang.FieldStack reflect;
         
         [ParentProgram(false, true)]
-        public P_F8_Konta_MPK.Wpis_dla_mcy parent;
+        public Wpis_dla_mcy parent;
         
         public RalsaDex.TableDefKontMPK tableDefKontMPKLink1 = new RalsaDex.TableDefKontMPK();
         // Variable declarations
@@ -567,7 +567,7 @@ public event EventHandler eventUpdate_v_konto_jest;
             RegisterFields();
         }
         
-        public Zapis_RPlusMPlusKRSTPlusInwPlusNr(P_F8_Konta_MPK.Wpis_dla_mcy parentControl)
+        public Zapis_RPlusMPlusKRSTPlusInwPlusNr(Wpis_dla_mcy parentControl)
         {
             parent = parentControl;
             RegisterFields();

@@ -1,0 +1,292 @@
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using ZenteNor.AllPrograms;
+
+namespace BribeVan_KASTRA
+{
+	/// <summary>
+	/// The procedure class of the asset cards' printout Wydruk_KASTRA, which no file holds: written
+	/// from its contract IWydruk_KASTRA (its parameters, print settings, lines and counters) and
+	/// from the pieces that read it through their parent (the selection window Online).
+	/// </summary>
+	public class Wydruk_KASTRA : IWydruk_KASTRA
+	{
+		public ExecutionControl executionControl; // First member!
+		public FieldStack reflect; // Second member!
+
+		private DataSySlownik data_PAR_Baza = new DataSySlownik();
+		private DataOperator data_PAR_Ident_ = new DataOperator();
+		private DataNazwaTresc_operacji data_RET_Blad = new DataNazwaTresc_operacji();
+		private DataRok data_v0_rok = new DataRok();
+		private DataMiesiac data_P_mc = new DataMiesiac();
+		private DataRok data_P_rok = new DataRok();
+		private DataTak_Nie_P data_P_ST = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_WNP = new DataTak_Nie_P();
+		private DataSySlownik data_P_GrWNP = new DataSySlownik();
+		private DataTak_Nie_P data_P_Sum_Zakl_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Sum_Stan_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Sum_grp_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Sum_podgr_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Sum_rodzaj = new DataTak_Nie_P();
+		private DataSY_zakladu_Z data_P_zakl_od = new DataSY_zakladu_Z();
+		private DataSY_zakladu_Z data_P_zakl_do = new DataSY_zakladu_Z();
+		private DataKonto_anal_ data_P_StanKosz_od = new DataKonto_anal_();
+		private DataKonto_anal_ data_P_StanKosz_do = new DataKonto_anal_();
+		private DataKonto_anal_ data_P_MatOdp_od = new DataKonto_anal_();
+		private DataKonto_anal_ data_P_MatOdp_do = new DataKonto_anal_();
+		private DataS_Indeks data_P_NrInw_od = new DataS_Indeks();
+		private DataS_Indeks data_P_NrInw_do = new DataS_Indeks();
+		private DataSySlownik data_P_GrMaj_od = new DataSySlownik();
+		private DataSySlownik data_P_GrMaj_do = new DataSySlownik();
+		private DataSySlownik data_P_RoMaj_od = new DataSySlownik();
+		private DataSySlownik data_P_RoMaj_do = new DataSySlownik();
+		private DataSySlownik data_P_SSGW_od = new DataSySlownik();
+		private DataSySlownik data_P_SSGW_do = new DataSySlownik();
+		private DataSySlownik data_P_RodzDz_od = new DataSySlownik();
+		private DataSySlownik data_P_RodzDz_do = new DataSySlownik();
+		private DataSySlownik data_P_Typ_od = new DataSySlownik();
+		private DataSySlownik data_P_Typ_do = new DataSySlownik();
+		private DataData data_P_DzEkspl_od = new DataData();
+		private DataData data_P_DzEkspl_do = new DataData();
+		private DataTak_Nie_P data_P_Nagl_na_stron_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Rozchodow_ = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_Tylko_calk_umorz = new DataTak_Nie_P();
+		private DataTak_Nie_P data_P_DoTekstu = new DataTak_Nie_P();
+		private DataKody_ster_drukarki data_P_kody_dla_drukarki = new DataKody_ster_drukarki();
+		private DataDL_strony_wydruku data_P_DL_strony = new DataDL_strony_wydruku();
+		private DataGestosc_wydruku data_v_gestosc_wydruku = new DataGestosc_wydruku();
+		private DataLinia_wydruku data_v_TYTUL_WYDRUKU = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_Linia_nagl_strony = new DataLinia_wydruku();
+		private DataSymbol_wydawnictwa data_v_Symbol_WYDRUKU = new DataSymbol_wydawnictwa();
+		private DataLinia_wydruku data_v_Linia_OPER = new DataLinia_wydruku();
+		private DataPelny_plik data_P_plik_LOS = new DataPelny_plik();
+		private DataEkrPrnPlikView data_v_EkrPrnPlik = new DataEkrPrnPlikView();
+		private DataCzasData_wydruk data_v_CzasData = new DataCzasData_wydruk();
+		private DataLinia_wydruku data_L1 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_L2 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_L3 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_L4 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_L5 = new DataLinia_wydruku();
+		private DataLinia_wydruku data_L6 = new DataLinia_wydruku();
+		private DataPelny_plik data_v_plik_na_sumy = new DataPelny_plik();
+		private DataLinia_wydruku data_v_Ramka_Top = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_Ramka_Nazwy = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_Ramka_Srodek = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_Ramka_Cyferki = new DataLinia_wydruku();
+		private DataLinia_wydruku data_v_Ramka_Bottom = new DataLinia_wydruku();
+		private DataNr_kolejny data_DEF_Ile = new DataNr_kolejny();
+		private DataPelny_plik data_v_Plik_Opcja = new DataPelny_plik();
+
+		public Wydruk_KASTRA()
+		{
+			reflect = new FieldStack(this, true);
+			data_PAR_Baza.Register(reflect, "PAR Baza");
+			data_PAR_Ident_.Register(reflect, "PAR Ident");
+			data_RET_Blad.Register(reflect, "RET Blad");
+			data_v0_rok.Register(reflect, "v0 rok");
+			data_P_mc.Register(reflect, "P mc");
+			data_P_rok.Register(reflect, "P rok");
+			data_P_ST.Register(reflect, "P ST");
+			data_P_WNP.Register(reflect, "P WNP");
+			data_P_GrWNP.Register(reflect, "P GrWNP");
+			data_P_Sum_Zakl_.Register(reflect, "P Sum Zakl");
+			data_P_Sum_Stan_.Register(reflect, "P Sum Stan");
+			data_P_Sum_grp_.Register(reflect, "P Sum grp");
+			data_P_Sum_podgr_.Register(reflect, "P Sum podgr");
+			data_P_Sum_rodzaj.Register(reflect, "P Sum rodzaj");
+			data_P_zakl_od.Register(reflect, "P zakl od");
+			data_P_zakl_do.Register(reflect, "P zakl do");
+			data_P_StanKosz_od.Register(reflect, "P StanKosz od");
+			data_P_StanKosz_do.Register(reflect, "P StanKosz do");
+			data_P_MatOdp_od.Register(reflect, "P MatOdp od");
+			data_P_MatOdp_do.Register(reflect, "P MatOdp do");
+			data_P_NrInw_od.Register(reflect, "P NrInw od");
+			data_P_NrInw_do.Register(reflect, "P NrInw do");
+			data_P_GrMaj_od.Register(reflect, "P GrMaj od");
+			data_P_GrMaj_do.Register(reflect, "P GrMaj do");
+			data_P_RoMaj_od.Register(reflect, "P RoMaj od");
+			data_P_RoMaj_do.Register(reflect, "P RoMaj do");
+			data_P_SSGW_od.Register(reflect, "P SSGW od");
+			data_P_SSGW_do.Register(reflect, "P SSGW do");
+			data_P_RodzDz_od.Register(reflect, "P RodzDz od");
+			data_P_RodzDz_do.Register(reflect, "P RodzDz do");
+			data_P_Typ_od.Register(reflect, "P Typ od");
+			data_P_Typ_do.Register(reflect, "P Typ do");
+			data_P_DzEkspl_od.Register(reflect, "P DzEkspl od");
+			data_P_DzEkspl_do.Register(reflect, "P DzEkspl do");
+			data_P_Nagl_na_stron_.Register(reflect, "P Nagl na stron");
+			data_P_Rozchodow_.Register(reflect, "P Rozchodow");
+			data_P_Tylko_calk_umorz.Register(reflect, "P Tylko calk umorz");
+			data_P_DoTekstu.Register(reflect, "P DoTekstu");
+			data_P_kody_dla_drukarki.Register(reflect, "P kody dla drukarki");
+			data_P_DL_strony.Register(reflect, "P DL strony");
+			data_v_gestosc_wydruku.Register(reflect, "v gestosc wydruku");
+			data_v_TYTUL_WYDRUKU.Register(reflect, "v TYTUL WYDRUKU");
+			data_v_Linia_nagl_strony.Register(reflect, "v Linia nagl strony");
+			data_v_Symbol_WYDRUKU.Register(reflect, "v Symbol WYDRUKU");
+			data_v_Linia_OPER.Register(reflect, "v Linia OPER");
+			data_P_plik_LOS.Register(reflect, "P plik LOS");
+			data_v_EkrPrnPlik.Register(reflect, "v EkrPrnPlik");
+			data_v_CzasData.Register(reflect, "v CzasData");
+			data_L1.Register(reflect, "L1");
+			data_L2.Register(reflect, "L2");
+			data_L3.Register(reflect, "L3");
+			data_L4.Register(reflect, "L4");
+			data_L5.Register(reflect, "L5");
+			data_L6.Register(reflect, "L6");
+			data_v_plik_na_sumy.Register(reflect, "v plik na sumy");
+			data_v_Ramka_Top.Register(reflect, "v Ramka Top");
+			data_v_Ramka_Nazwy.Register(reflect, "v Ramka Nazwy");
+			data_v_Ramka_Srodek.Register(reflect, "v Ramka Srodek");
+			data_v_Ramka_Cyferki.Register(reflect, "v Ramka Cyferki");
+			data_v_Ramka_Bottom.Register(reflect, "v Ramka Bottom");
+			data_DEF_Ile.Register(reflect, "DEF Ile");
+			data_v_Plik_Opcja.Register(reflect, "v Plik Opcja");
+		}
+
+		public static Wydruk_KASTRA Provide(object parentControl = null)
+		{
+			return new Wydruk_KASTRA();
+		}
+
+		public virtual DataSySlownik PAR_Baza { get { return data_PAR_Baza; } }
+		public virtual DataOperator PAR_Ident_ { get { return data_PAR_Ident_; } }
+		public virtual string P_Tryb_pracy { get; set; } = "";
+		public virtual string P_Symbol_procedury { get; set; } = "";
+		public virtual string P_Symbol_parametrow { get; set; } = "";
+		public virtual int RET_NrBledu { get; set; }
+		public virtual string RET_NrBledu_String { get { return Language.Str(RET_NrBledu, "####"); } set { RET_NrBledu = Language.ValInt(value, "####"); } }
+		public virtual DataNazwaTresc_operacji RET_Blad { get { return data_RET_Blad; } }
+		public virtual bool START_PARAMETR { get; set; }
+		public virtual string START_PARAMETR_String { get { return Language.Str(START_PARAMETR, "X"); } set { START_PARAMETR = Language.ValBool(value, "X"); } }
+		public virtual DataRok v0_rok { get { return data_v0_rok; } }
+		public virtual DataMiesiac P_mc { get { return data_P_mc; } }
+		public virtual DataRok P_rok { get { return data_P_rok; } }
+		public virtual DataTak_Nie_P P_ST { get { return data_P_ST; } }
+		public virtual DataTak_Nie_P P_WNP { get { return data_P_WNP; } }
+		public virtual DataSySlownik P_GrWNP { get { return data_P_GrWNP; } }
+		public virtual string P_Klucz { get; set; } = "";
+		public virtual DataTak_Nie_P P_Sum_Zakl_ { get { return data_P_Sum_Zakl_; } }
+		public virtual DataTak_Nie_P P_Sum_Stan_ { get { return data_P_Sum_Stan_; } }
+		public virtual DataTak_Nie_P P_Sum_grp_ { get { return data_P_Sum_grp_; } }
+		public virtual DataTak_Nie_P P_Sum_podgr_ { get { return data_P_Sum_podgr_; } }
+		public virtual DataTak_Nie_P P_Sum_rodzaj { get { return data_P_Sum_rodzaj; } }
+		public virtual DataSY_zakladu_Z P_zakl_od { get { return data_P_zakl_od; } }
+		public virtual DataSY_zakladu_Z P_zakl_do { get { return data_P_zakl_do; } }
+		public virtual DataKonto_anal_ P_StanKosz_od { get { return data_P_StanKosz_od; } }
+		public virtual DataKonto_anal_ P_StanKosz_do { get { return data_P_StanKosz_do; } }
+		public virtual DataKonto_anal_ P_MatOdp_od { get { return data_P_MatOdp_od; } }
+		public virtual DataKonto_anal_ P_MatOdp_do { get { return data_P_MatOdp_do; } }
+		public virtual int P_KRST_od { get; set; }
+		public virtual string P_KRST_od_String { get { return Language.Str(P_KRST_od, "######"); } set { P_KRST_od = Language.ValInt(value, "######"); } }
+		public virtual int P_KRST_do { get; set; }
+		public virtual string P_KRST_do_String { get { return Language.Str(P_KRST_do, "######"); } set { P_KRST_do = Language.ValInt(value, "######"); } }
+		public virtual DataS_Indeks P_NrInw_od { get { return data_P_NrInw_od; } }
+		public virtual DataS_Indeks P_NrInw_do { get { return data_P_NrInw_do; } }
+		public virtual DataSySlownik P_GrMaj_od { get { return data_P_GrMaj_od; } }
+		public virtual DataSySlownik P_GrMaj_do { get { return data_P_GrMaj_do; } }
+		public virtual DataSySlownik P_RoMaj_od { get { return data_P_RoMaj_od; } }
+		public virtual DataSySlownik P_RoMaj_do { get { return data_P_RoMaj_do; } }
+		public virtual DataSySlownik P_SSGW_od { get { return data_P_SSGW_od; } }
+		public virtual DataSySlownik P_SSGW_do { get { return data_P_SSGW_do; } }
+		public virtual DataSySlownik P_RodzDz_od { get { return data_P_RodzDz_od; } }
+		public virtual DataSySlownik P_RodzDz_do { get { return data_P_RodzDz_do; } }
+		public virtual DataSySlownik P_Typ_od { get { return data_P_Typ_od; } }
+		public virtual DataSySlownik P_Typ_do { get { return data_P_Typ_do; } }
+		public virtual DataData P_DzEkspl_od { get { return data_P_DzEkspl_od; } }
+		public virtual DataData P_DzEkspl_do { get { return data_P_DzEkspl_do; } }
+		public virtual DataTak_Nie_P P_Nagl_na_stron_ { get { return data_P_Nagl_na_stron_; } }
+		public virtual DataTak_Nie_P P_Rozchodow_ { get { return data_P_Rozchodow_; } }
+		public virtual DataTak_Nie_P P_Tylko_calk_umorz { get { return data_P_Tylko_calk_umorz; } }
+		public virtual DataTak_Nie_P P_DoTekstu { get { return data_P_DoTekstu; } }
+		public virtual int P_szerokosc_wydruku { get; set; }
+		public virtual string P_szerokosc_wydruku_String { get { return Language.Str(P_szerokosc_wydruku, "#"); } set { P_szerokosc_wydruku = Language.ValInt(value, "#"); } }
+		public virtual DataKody_ster_drukarki P_kody_dla_drukarki { get { return data_P_kody_dla_drukarki; } }
+		public virtual DataDL_strony_wydruku P_DL_strony { get { return data_P_DL_strony; } }
+		public virtual DataGestosc_wydruku v_gestosc_wydruku { get { return data_v_gestosc_wydruku; } }
+		public virtual DataLinia_wydruku v_TYTUL_WYDRUKU { get { return data_v_TYTUL_WYDRUKU; } }
+		public virtual DataLinia_wydruku v_Linia_nagl_strony { get { return data_v_Linia_nagl_strony; } }
+		public virtual int v_dl_nagl_pelnego { get; set; }
+		public virtual string v_dl_nagl_pelnego_String { get { return Language.Str(v_dl_nagl_pelnego, "####"); } set { v_dl_nagl_pelnego = Language.ValInt(value, "####"); } }
+		public virtual int v_dl_nagl_krotkieg { get; set; }
+		public virtual string v_dl_nagl_krotkieg_String { get { return Language.Str(v_dl_nagl_krotkieg, "####"); } set { v_dl_nagl_krotkieg = Language.ValInt(value, "####"); } }
+		public virtual int v_NR_Strony_wydruku { get; set; }
+		public virtual string v_NR_Strony_wydruku_String { get { return Language.Str(v_NR_Strony_wydruku, "#####"); } set { v_NR_Strony_wydruku = Language.ValInt(value, "#####"); } }
+		public virtual DataSymbol_wydawnictwa v_Symbol_WYDRUKU { get { return data_v_Symbol_WYDRUKU; } }
+		public virtual long v_LP { get; set; }
+		public virtual string v_LP_String { get { return Language.Str(v_LP, "########"); } set { v_LP = Language.ValLong(value, "########"); } }
+		public virtual bool Czy_byl_NAGL_wydruku { get; set; }
+		public virtual string Czy_byl_NAGL_wydruku_String { get { return Language.Str(Czy_byl_NAGL_wydruku, "X"); } set { Czy_byl_NAGL_wydruku = Language.ValBool(value, "X"); } }
+		public virtual DataLinia_wydruku v_Linia_OPER { get { return data_v_Linia_OPER; } }
+		public virtual bool KONIEC_PARAMETR { get; set; }
+		public virtual string KONIEC_PARAMETR_String { get { return Language.Str(KONIEC_PARAMETR, "X"); } set { KONIEC_PARAMETR = Language.ValBool(value, "X"); } }
+		public virtual DataPelny_plik P_plik_LOS { get { return data_P_plik_LOS; } }
+		public virtual long v_NR_Lini { get; set; }
+		public virtual string v_NR_Lini_String { get { return Language.Str(v_NR_Lini, "######"); } set { v_NR_Lini = Language.ValLong(value, "######"); } }
+		public virtual bool v_Czy_nacis_ESC { get; set; }
+		public virtual string v_Czy_nacis_ESC_String { get { return Language.Str(v_Czy_nacis_ESC, "X"); } set { v_Czy_nacis_ESC = Language.ValBool(value, "X"); } }
+		public virtual DataEkrPrnPlikView v_EkrPrnPlik { get { return data_v_EkrPrnPlik; } }
+		public virtual DataCzasData_wydruk v_CzasData { get { return data_v_CzasData; } }
+		public virtual DataLinia_wydruku L1 { get { return data_L1; } }
+		public virtual DataLinia_wydruku L2 { get { return data_L2; } }
+		public virtual DataLinia_wydruku L3 { get { return data_L3; } }
+		public virtual DataLinia_wydruku L4 { get { return data_L4; } }
+		public virtual DataLinia_wydruku L5 { get { return data_L5; } }
+		public virtual DataLinia_wydruku L6 { get { return data_L6; } }
+		public virtual bool v_1_raz { get; set; }
+		public virtual string v_1_raz_String { get { return Language.Str(v_1_raz, "X"); } set { v_1_raz = Language.ValBool(value, "X"); } }
+		public virtual bool v_1_zaklad { get; set; }
+		public virtual string v_1_zaklad_String { get { return Language.Str(v_1_zaklad, "X"); } set { v_1_zaklad = Language.ValBool(value, "X"); } }
+		public virtual bool v_1_stan_ { get; set; }
+		public virtual string v_1_stan__String { get { return Language.Str(v_1_stan_, "X"); } set { v_1_stan_ = Language.ValBool(value, "X"); } }
+		public virtual DataPelny_plik v_plik_na_sumy { get { return data_v_plik_na_sumy; } }
+		public virtual DataLinia_wydruku v_Ramka_Top { get { return data_v_Ramka_Top; } }
+		public virtual DataLinia_wydruku v_Ramka_Nazwy { get { return data_v_Ramka_Nazwy; } }
+		public virtual DataLinia_wydruku v_Ramka_Srodek { get { return data_v_Ramka_Srodek; } }
+		public virtual DataLinia_wydruku v_Ramka_Cyferki { get { return data_v_Ramka_Cyferki; } }
+		public virtual DataLinia_wydruku v_Ramka_Bottom { get { return data_v_Ramka_Bottom; } }
+		public virtual string DEF_Nr_Kolumny { get; set; } = "";
+		public virtual string DEF_Pole_z_bazy { get; set; } = "";
+		public virtual string DEF_Picture { get; set; } = "";
+		public virtual string DEF_SzerKol { get; set; } = "";
+		public virtual string DEF_Pods { get; set; } = "";
+		public virtual DataNr_kolejny DEF_Ile { get { return data_DEF_Ile; } }
+		public virtual bool v_WielePrzerz { get; set; }
+		public virtual string v_WielePrzerz_String { get { return Language.Str(v_WielePrzerz, "X"); } set { v_WielePrzerz = Language.ValBool(value, "X"); } }
+		public virtual bool v_Opcja_Aktywna { get; set; }
+		public virtual string v_Opcja_Aktywna_String { get { return Language.Str(v_Opcja_Aktywna, "X"); } set { v_Opcja_Aktywna = Language.ValBool(value, "X"); } }
+		public virtual DataPelny_plik v_Plik_Opcja { get { return data_v_Plik_Opcja; } }
+		public virtual bool v_Czy_Opcja { get; set; }
+		public virtual string v_Czy_Opcja_String { get { return Language.Str(v_Czy_Opcja, "X"); } set { v_Czy_Opcja = Language.ValBool(value, "X"); } }
+		public virtual string v_wybr_Opcja { get; set; } = "";
+		public virtual string vNic { get; set; } = "";
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Run(string ParamPAR_Baza, string ParamPAR_Ident_)
+		{
+			if (ParamPAR_Baza != null) PAR_Baza.field_SySlownik = Language.ZeroStr(ParamPAR_Baza, PAR_Baza.FormatSySlownik);
+			if (ParamPAR_Ident_ != null) PAR_Ident_.field_Operator = Language.ZeroStr(ParamPAR_Ident_, PAR_Ident_.FormatOperator);
+			Run();
+		}
+
+		public virtual void Terminate()
+		{
+		}
+
+		public virtual void CloseForm()
+		{
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
+}
