@@ -1,5 +1,6 @@
 namespace ZenteNor.iExport_80_136 {
 	using KMPRuntime.Lang;
+	using KMPRuntime.Report;
 	
 	public class Report_Export_UprOper_Export_UprOper : KMPRuntime.Report.TextOutputForm {
 		

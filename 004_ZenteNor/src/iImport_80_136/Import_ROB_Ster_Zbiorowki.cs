@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using RalsaDex;
+
+namespace ZenteNor.iImport_80_136
+{
+	/// <summary>
+	/// Import task of iImport_80_136: reads the text file the parent names in P_Sciezka, one record a row
+	/// in the layout of Report_Import_ROB_Ster_Zbiorowki_Import_ROB_Ster_Zbiorowki, and adds each record to TableROB_Ster_Zbiorowki as a new row;
+	/// its window shows the record number while it runs.
+	/// </summary>
+	public class Import_ROB_Ster_Zbiorowki : Form
+	{
+		public ExecutionControl executionControl;
+		[ParentProgram(false, true)]
+		public iImport_80_136 parent;
+		public TableROB_Ster_Zbiorowki tableROB_Ster_Zbiorowki = new TableROB_Ster_Zbiorowki();
+		public TextInputEngine IOImport_ROB_Ster_Zbiorowki;
+		private Label LabelRekord;
+
+		public Import_ROB_Ster_Zbiorowki(iImport_80_136 parentControl)
+		{
+			parent = parentControl;
+			LabelRekord = new Label();
+			LabelRekord.SetBounds(25, 26, 150, 16);
+			Controls.Add(LabelRekord);
+			ClientSize = new Size(200, 68);
+			Text = "Import - ROB_Ster_Zbiorowki";
+		}
+
+		public static Import_ROB_Ster_Zbiorowki Provide(iImport_80_136 parentControl)
+		{
+			return new Import_ROB_Ster_Zbiorowki(parentControl);
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('C', true, true, true, true);
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		private void InitializeForm()
+		{
+			FormStack.Stack.Add(executionControl);
+			IOImport_ROB_Ster_Zbiorowki = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+			Report_Import_ROB_Ster_Zbiorowki_Import_ROB_Ster_Zbiorowki record = new Report_Import_ROB_Ster_Zbiorowki_Import_ROB_Ster_Zbiorowki(this);
+			tableROB_Ster_Zbiorowki.CreateTable();
+			for (int RowNumber = 1; !Files.EOF(this, 0, 1); RowNumber++)
+			{
+				tableROB_Ster_Zbiorowki.ResetIdentity();
+				IOImport_ROB_Ster_Zbiorowki.Read(record);
+				tableROB_Ster_Zbiorowki.Insert();
+				ShowRecord(RowNumber);
+			}
+			IOImport_ROB_Ster_Zbiorowki.Close();
+			IOImport_ROB_Ster_Zbiorowki = null;
+			FormStack.Stack.Remove(executionControl);
+			Terminate();
+		}
+
+		private void ShowRecord(int number)
+		{
+			LabelRekord.Text = "Rekord: " + number;
+			executionControl.ApplicationEvents();
+		}
+
+		public virtual void Terminate()
+		{
+			executionControl.IsActive = false;
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (Visible)
+				Close();
+		}
+	}
+}

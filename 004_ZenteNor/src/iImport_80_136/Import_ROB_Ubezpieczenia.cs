@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using RalsaDex;
+
+namespace ZenteNor.iImport_80_136
+{
+	/// <summary>
+	/// Import task of iImport_80_136: reads the text file the parent names in P_Sciezka, one record a row
+	/// in the layout of Report_Import_ROB_Ubezpieczenia_Import_ROB_Ubezpieczenia, and adds each record to TableROB_Ubezpieczenia as a new row;
+	/// its window shows the record number while it runs.
+	/// </summary>
+	public class Import_ROB_Ubezpieczenia : Form
+	{
+		public ExecutionControl executionControl;
+		[ParentProgram(false, true)]
+		public iImport_80_136 parent;
+		public TableROB_Ubezpieczenia tableROB_Ubezpieczenia = new TableROB_Ubezpieczenia();
+		public TextInputEngine IOImport_ROB_Ubezpieczenia;
+		private Label LabelRekord;
+
+		public Import_ROB_Ubezpieczenia(iImport_80_136 parentControl)
+		{
+			parent = parentControl;
+			LabelRekord = new Label();
+			LabelRekord.SetBounds(25, 26, 150, 16);
+			Controls.Add(LabelRekord);
+			ClientSize = new Size(200, 68);
+			Text = "Import - ROB_Ubezpieczenia";
+		}
+
+		public static Import_ROB_Ubezpieczenia Provide(iImport_80_136 parentControl)
+		{
+			return new Import_ROB_Ubezpieczenia(parentControl);
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('C', true, true, true, true);
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		private void InitializeForm()
+		{
+			FormStack.Stack.Add(executionControl);
+			IOImport_ROB_Ubezpieczenia = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+			Report_Import_ROB_Ubezpieczenia_Import_ROB_Ubezpieczenia record = new Report_Import_ROB_Ubezpieczenia_Import_ROB_Ubezpieczenia(this);
+			tableROB_Ubezpieczenia.CreateTable();
+			for (int RowNumber = 1; !Files.EOF(this, 0, 1); RowNumber++)
+			{
+				tableROB_Ubezpieczenia.ResetIdentity();
+				IOImport_ROB_Ubezpieczenia.Read(record);
+				tableROB_Ubezpieczenia.Insert();
+				ShowRecord(RowNumber);
+			}
+			IOImport_ROB_Ubezpieczenia.Close();
+			IOImport_ROB_Ubezpieczenia = null;
+			FormStack.Stack.Remove(executionControl);
+			Terminate();
+		}
+
+		private void ShowRecord(int number)
+		{
+			LabelRekord.Text = "Rekord: " + number;
+			executionControl.ApplicationEvents();
+		}
+
+		public virtual void Terminate()
+		{
+			executionControl.IsActive = false;
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (Visible)
+				Close();
+		}
+	}
+}

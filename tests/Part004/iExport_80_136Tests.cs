@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using RalsaDex;
+using Xunit;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// iExport_80_136's task Export_RodzUb writes TableRodzUb to the file its parent names in
+    /// P_Sciezka; iImport_80_136's task Import_RodzUb reads that file back as new rows.
+    /// </summary>
+    public class iExport_80_136Tests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(29, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string source = "rodzub_test" + salt;
+        private readonly string file = Path.GetTempFileName();
+
+        public iExport_80_136Tests()
+        {
+            TableRodzUb.SetSource(source);
+            new TableRodzUb().CreateTable();
+            Clear();
+        }
+
+        public void Dispose()
+        {
+            TableRodzUb.ResetSource();
+            File.Delete(file);
+        }
+
+        private static void Clear()
+        {
+            new DataEngine(new TableRodzUb().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(source)).Execute();
+        }
+
+        [Fact]
+        public void AnExportedKindOfInsuranceIsReadBackByTheImport()
+        {
+            TableRodzUb kind = new TableRodzUb();
+            kind.RokS.Rok = 2024;
+            kind.SyRoUb.SySlownik = "OC";
+            kind.NaRoUb.nazwa_1 = "Polisa OC";
+            kind.SyGrUb.SySlownik = "GR1";
+            kind.Insert();
+
+            ZenteNor.iExport_80_136.iExport_80_136 export = ZenteNor.iExport_80_136.iExport_80_136.Provide(null);
+            export.P_Sciezka = file;
+            ZenteNor.iExport_80_136.Export_RodzUb.Provide(export).Run();
+            Assert.Single(File.ReadAllLines(file));
+
+            Clear();
+            ZenteNor.iImport_80_136.iImport_80_136 import = ZenteNor.iImport_80_136.iImport_80_136.Provide(null);
+            import.P_Sciezka = file;
+            ZenteNor.iImport_80_136.Import_RodzUb.Provide(import).Run();
+
+            TableRodzUb read = new TableRodzUb();
+            DataEngine rows = read.GetSource();
+            rows.InitSource();
+            Assert.True(rows.HasRow(0));
+            Assert.False(rows.HasRow(1));
+            DataRowView row = rows.ReadRow(0);
+            read.ReadRokS(row);
+            read.ReadSyRoUb(row);
+            read.ReadNaRoUb(row);
+            Assert.Equal(2024, read.RokS.Rok);
+            Assert.Equal("OC", read.SyRoUb.SySlownik.Trim());
+            Assert.Equal("Polisa OC", read.NaRoUb.nazwa_1.Trim());
+        }
+    }
+}
