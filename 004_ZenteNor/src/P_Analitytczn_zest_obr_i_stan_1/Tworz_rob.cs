@@ -406,13 +406,13 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 				tableROB_KarDok_IILink58.NrKolejny.Nr_kolejny = (Strings.StrEquals(tableKarDok.RodzOper, "B") || Strings.StrEquals(tableKarDok.RodzOper, "O")) ? 0 : (Strings.StrEquals(tableKarDok.RodzOper, "P") ? (v_NrKolMilaro.Nr_kolejny - 1) : ((!Strings.StrEquals(tableKarDok.RodzOper, "R")) ? 0 : (v_NrKolRoz.Nr_kolejny - 1)));
 				tableROB_KarDok_IILink58.WPBOMM.S_Kwota = 0.0m;
 				tableROB_KarDok_IILink58.UmBOMM.S_Kwota = 0.0m;
-				tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0L;
+				tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0;
 				tableROB_KarDok_IILink58.SyDok_P.SY_dokumentu_Z = "";
-				tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0L;
+				tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0;
 				tableROB_KarDok_IILink58.WPPrzych.S_Kwota = 0.0m;
 				tableROB_KarDok_IILink58.UmPrzych.S_Kwota = 0.0m;
 				tableROB_KarDok_IILink58.SyDok_R.SY_dokumentu_Z = "";
-				tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0L;
+				tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0;
 				tableROB_KarDok_IILink58.WPRozch.S_Kwota = 0.0m;
 				tableROB_KarDok_IILink58.UmRozch.S_Kwota = 0.0m;
 				tableROB_KarDok_IILink58.UmBiez.S_Kwota = 0.0m;
@@ -831,8 +831,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 
 		public virtual void ChangeInitialize_field_KRSTPlusNrInwPREFIX()
 		{
-			v_NrKolMilaro.Nr_kolejny = 0L;
-			v_NrKolRoz.Nr_kolejny = 0L;
+			v_NrKolMilaro.Nr_kolejny = 0;
+			v_NrKolRoz.Nr_kolejny = 0;
 			// The counters start again at every asset, so each asset's first receipt and first
 			// disposal map to row 0.
 			ProcessKeys(sendKeyBack: true);
@@ -940,7 +940,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			// Group handling in InitializeForm expects each asset's documents to come one after
 			// another. A custom sort that mixes assets restarts the counters at every switch
 			// between them.
-			tableKarDok.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKarDok.GetKey(2, isUnderlying: true));
+			tableKarDok.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKarDok.GetKey(2, true));
 			DataSourcetableKarDok = tableKarDok.GetSource();
 			if (DataSourcetableKarDok != null)
 			{
@@ -974,17 +974,17 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			tableAMNKaSTraLink26.SetFields("Rok,Miesiac,KRST,NrInw,SyRoMaj,SyGrRoMaj,SyGoWy,SyRodzDz,DzEkspl,SyTyp,SyRodzWNP,DSP,Nazwa,StopaBil,WspPodwBil,LiczUmAm,MetodaBil,BlokadaBil,Sezon");
 			tableAMNKaSTraLink26.CreateTable();
 			tableAMNKaSTraLink26.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
-			tableAMNKaSTraLink26.SetOrder(tableAMNKaSTraLink26.GetKey(1, isUnderlying: true));
+			tableAMNKaSTraLink26.SetOrder(tableAMNKaSTraLink26.GetKey(1, true));
 			DataSource26tableAMNKaSTra = tableAMNKaSTraLink26.GetSource();
 			tableROB_KarDok_IILink49.SetFields("id_num,SyZak,KRST,NrInw,PierwszyRekord,RokPlusmiec");
 			tableROB_KarDok_IILink49.CreateTable();
 			tableROB_KarDok_IILink49.SetWhereFilter("(SyZak = @SyZakMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin) AND (PierwszyRekord = @PierwszyRekordMin)");
-			tableROB_KarDok_IILink49.SetOrder(tableROB_KarDok_IILink49.GetKey(3, isUnderlying: true));
+			tableROB_KarDok_IILink49.SetOrder(tableROB_KarDok_IILink49.GetKey(3, true));
 			DataSource49tableROB_KarDok_II = tableROB_KarDok_IILink49.GetSource();
 			tableROB_KarDok_IILink58.SetFields("id_num,SyZak,WNP,SyGrWNP,KRSTPlusNrInw,RokPlusmiec,NrKolejny,WPBOMM,UmBOMM,MiesPR,SyDokP,NrDokP,WPPrzych,UmPrzych,SyDokR,NrDokR,WPRozch,UmRozch,UmBiez,UmKor,Rok,KRST,NrInw,DzWyst,PierwszyRekord,SyRoWNP,DSP,Nazwa,StBil,WspPodwBil,LiczUmAm,MetBil,BloBil,Sezon");
 			tableROB_KarDok_IILink58.CreateTable();
 			tableROB_KarDok_IILink58.SetWhereFilter("(SyZak = @SyZakMin) AND (WNP = @WNPMin) AND (SyGrWNP = @SyGrWNPMin) AND (KRSTPlusNrInw = @KRSTPlusNrInwMin) AND (RokPlusmiec = @RokPlusmiecMin) AND (NrKolejny = @NrKolejnyMin)");
-			tableROB_KarDok_IILink58.SetOrder(tableROB_KarDok_IILink58.GetKey(2, isUnderlying: true));
+			tableROB_KarDok_IILink58.SetOrder(tableROB_KarDok_IILink58.GetKey(2, true));
 			DataSource58tableROB_KarDok_II = tableROB_KarDok_IILink58.GetSource();
 		}
 
@@ -993,7 +993,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			// Handlers are attached before ShowDialog. InitializeForm runs as the form-init
 			// method, processes every row and closes the form. After that, the working-file source
 			// is reset for the type.
-			executionControl = new ExecutionControl('M', runBatchMode: true, defaultAdd: true, fastNew: true, findMode: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
@@ -1219,8 +1219,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 					DataSource49tableROB_KarDok_II.AddQuery("KRSTMax", tableROB_KarDok_IILink49.PrepareKRST(tableKarDok.KRST.KRST));
 					DataSource49tableROB_KarDok_II.AddQuery("NrInwMin", tableROB_KarDok_IILink49.PrepareNrInw(tableKarDok.NrInw.S_Indeks));
 					DataSource49tableROB_KarDok_II.AddQuery("NrInwMax", tableROB_KarDok_IILink49.PrepareNrInw(tableKarDok.NrInw.S_Indeks));
-					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMin", tableROB_KarDok_IILink49.PreparePierwszyRekord(Tak_Nie_P: true));
-					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMax", tableROB_KarDok_IILink49.PreparePierwszyRekord(Tak_Nie_P: true));
+					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMin", tableROB_KarDok_IILink49.PreparePierwszyRekord(true));
+					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMax", tableROB_KarDok_IILink49.PreparePierwszyRekord(true));
 					DataSource49tableROB_KarDok_II.ReinitSource();
 				}
 				if (DataSource49tableROB_KarDok_II != null)
@@ -1317,13 +1317,13 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 						tableROB_KarDok_IILink58.NrKolejny.Nr_kolejny = (Strings.StrEquals(tableKarDok.RodzOper, "B") || Strings.StrEquals(tableKarDok.RodzOper, "O")) ? 0 : (Strings.StrEquals(tableKarDok.RodzOper, "P") ? (v_NrKolMilaro.Nr_kolejny - 1) : ((!Strings.StrEquals(tableKarDok.RodzOper, "R")) ? 0 : (v_NrKolRoz.Nr_kolejny - 1)));
 						tableROB_KarDok_IILink58.WPBOMM.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmBOMM.S_Kwota = 0.0m;
-						tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0L;
+						tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0;
 						tableROB_KarDok_IILink58.SyDok_P.SY_dokumentu_Z = "";
-						tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0L;
+						tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0;
 						tableROB_KarDok_IILink58.WPPrzych.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmPrzych.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.SyDok_R.SY_dokumentu_Z = "";
-						tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0L;
+						tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0;
 						tableROB_KarDok_IILink58.WPRozch.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmRozch.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmBiez.S_Kwota = 0.0m;
@@ -1353,17 +1353,17 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 				tableAMNKaSTraLink26.ResetIdentity();
 				tableROB_KarDok_IILink49.ResetIdentity();
 				tableROB_KarDok_IILink58.ResetIdentity();
-				tableKarDok.Rok.Rok = 0L;
-				tableKarDok.SyZak.SY_zakladu_Z = 0L;
-				tableKarDok.Mies.Miesiac = 0L;
-				tableKarDok.RokPlusmiec = 0L;
-				tableKarDok.KRST.KRST = 0L;
+				tableKarDok.Rok.Rok = 0;
+				tableKarDok.SyZak.SY_zakladu_Z = 0;
+				tableKarDok.Mies.Miesiac = 0;
+				tableKarDok.RokPlusmiec = 0;
+				tableKarDok.KRST.KRST = 0;
 				tableKarDok.NrInw.S_Indeks = "";
 				tableKarDok.KRSTPlusNrInw = "";
 				tableKarDok.RodzOper = "";
 				tableKarDok.SyDok.SY_dokumentu_Z = "";
 				tableKarDok.SyOper = "";
-				tableKarDok.NrDok.NR_dokumentu = 0L;
+				tableKarDok.NrDok.NR_dokumentu = 0;
 				tableKarDok.WNP.Tak_Nie_P = false;
 				tableKarDok.SyGrWNP.SySlownik = "";
 				tableKarDok.DzWyst.Data = Dates.InitialDate;
@@ -1445,8 +1445,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 					DataSource49tableROB_KarDok_II.AddQuery("KRSTMax", tableROB_KarDok_IILink49.PrepareKRST(tableKarDok.KRST.KRST));
 					DataSource49tableROB_KarDok_II.AddQuery("NrInwMin", tableROB_KarDok_IILink49.PrepareNrInw(tableKarDok.NrInw.S_Indeks));
 					DataSource49tableROB_KarDok_II.AddQuery("NrInwMax", tableROB_KarDok_IILink49.PrepareNrInw(tableKarDok.NrInw.S_Indeks));
-					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMin", tableROB_KarDok_IILink49.PreparePierwszyRekord(Tak_Nie_P: true));
-					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMax", tableROB_KarDok_IILink49.PreparePierwszyRekord(Tak_Nie_P: true));
+					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMin", tableROB_KarDok_IILink49.PreparePierwszyRekord(true));
+					DataSource49tableROB_KarDok_II.AddQuery("PierwszyRekordMax", tableROB_KarDok_IILink49.PreparePierwszyRekord(true));
 					DataSource49tableROB_KarDok_II.ReinitSource();
 				}
 				if (DataSource49tableROB_KarDok_II != null)
@@ -1540,13 +1540,13 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 						tableROB_KarDok_IILink58.NrKolejny.Nr_kolejny = (Strings.StrEquals(tableKarDok.RodzOper, "B") || Strings.StrEquals(tableKarDok.RodzOper, "O")) ? 0 : (Strings.StrEquals(tableKarDok.RodzOper, "P") ? (v_NrKolMilaro.Nr_kolejny - 1) : ((!Strings.StrEquals(tableKarDok.RodzOper, "R")) ? 0 : (v_NrKolRoz.Nr_kolejny - 1)));
 						tableROB_KarDok_IILink58.WPBOMM.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmBOMM.S_Kwota = 0.0m;
-						tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0L;
+						tableROB_KarDok_IILink58.Mies_PR.Miesiac = 0;
 						tableROB_KarDok_IILink58.SyDok_P.SY_dokumentu_Z = "";
-						tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0L;
+						tableROB_KarDok_IILink58.NrDok_P.NR_dokumentu = 0;
 						tableROB_KarDok_IILink58.WPPrzych.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmPrzych.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.SyDok_R.SY_dokumentu_Z = "";
-						tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0L;
+						tableROB_KarDok_IILink58.NrDok_R.NR_dokumentu = 0;
 						tableROB_KarDok_IILink58.WPRozch.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmRozch.S_Kwota = 0.0m;
 						tableROB_KarDok_IILink58.UmBiez.S_Kwota = 0.0m;
