@@ -105,6 +105,17 @@ namespace RalsaDex
         static string origSourceName = "Drukarki";
         static List<string> tempSourceName = new List<string>();
 
+        /// <summary>A temporary table name for every instance (as the other table classes have); ResetSource drops it.</summary>
+        public static void SetSource(string source)
+        {
+            tempSourceName.Add(source);
+        }
+
+        public static void ResetSource()
+        {
+            tempSourceName.RemoveAt(tempSourceName.Count - 1);
+        }
+
         public virtual void ResetDirty()
         {
             isDirty_Typ = false;

@@ -331,6 +331,7 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
             if (ProgP_STyp != null) ProgP_STyp.Terminate();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)

@@ -1260,6 +1260,7 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
             this.Activated +=
                 new System.EventHandler(this.PlusZakres_na_wydruk_8_PROC_Activated);
             this.Click += new System.EventHandler(this.PlusZakres_na_wydruk_8_PROC_Click);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PlusZakres_na_wydruk_8_PROC_KeyDown);
             this.Shown += new System.EventHandler(this.PlusZakres_na_wydruk_8_PROC_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();

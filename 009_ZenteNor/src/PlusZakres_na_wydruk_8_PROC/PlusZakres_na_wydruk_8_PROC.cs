@@ -820,5 +820,152 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC {
                 return format_v_1_stanowisko;
             }
         }
+
+        /// <summary>
+        /// Zmienna: v_1_stanowisko (one cost centre in the plant)
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_1_stanowisko {
+            get {
+                return field_v_1_stanowisko;
+            }
+            set {
+                if (field_v_1_stanowisko != value) {
+                    field_v_1_stanowisko = value;
+                    isDirty_v_1_stanowisko = true;
+                    if (changedv_1_stanowisko != null) {
+                        changedv_1_stanowisko(this, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Zmienna: v_moj_esc (the Esc came from leaving the first field backwards)
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_moj_esc {
+            get {
+                return field_v_moj_esc;
+            }
+            set {
+                if (field_v_moj_esc != value) {
+                    field_v_moj_esc = value;
+                    isDirty_v_moj_esc = true;
+                    if (changedv_moj_esc != null) {
+                        changedv_moj_esc(this, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Zmienna: v_test (Esc pressed outside show-only mode)
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_test {
+            get {
+                return field_v_test;
+            }
+            set {
+                if (field_v_test != value) {
+                    field_v_test = value;
+                    isDirty_v_test = true;
+                    if (changedv_test != null) {
+                        changedv_test(this, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Zmienna: v_czy_zakres (the AMOR parameter CZY_ZAKRES of the year)
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_czy_zakres {
+            get {
+                return field_v_czy_zakres;
+            }
+            set {
+                if (field_v_czy_zakres != value) {
+                    field_v_czy_zakres = value;
+                    isDirty_v_czy_zakres = true;
+                    if (changedv_czy_zakres != null) {
+                        changedv_czy_zakres(this, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The change events of the plain fields under the hidden names RegisterUpdateHandlers gives them,
+        /// declared as they stand: which field each one stands for is not decoded, so none of them is raised.
+        /// </summary>
+        public event System.EventHandler aio, aip, aiq, air, ais, ait, aiu, aiv, aiw, aix, aiy, aiz, aja, ajb, ajc, ajd, aje, ajf, ajg, ajh, aji;
+
+        /* ********************************************************************************
+            UPDATE HANDLERS
+        ******************************************************************************** */
+        /// <summary>
+        /// A change of a parameter reloads the lookups that read it (the LoadTableRow methods), then the
+        /// controls are bound again. The plant, cost-centre and responsible-person lookups are loaded only in
+        /// DataInitialize, so a change of their start bound only rebinds.
+        /// </summary>
+        private void Update_PAR_Rok_S(object sender, System.EventArgs e) {
+            LoadTableRow138tableAMSKRST();
+            LoadTableRow143tableAMNKaSTra();
+            LoadTableRow150tableAMGrupRoMa();
+            LoadTableRow155tableAMRoMaj();
+            LoadTableRow160tableAMSSGW();
+            LoadTableRow165tableAMRodzDz();
+            LoadTableRow170tableAMSTyp();
+            BindControls();
+        }
+        private void Update_PAR_Rok(object sender, System.EventArgs e) {
+            LoadTableRow143tableAMNKaSTra();
+            BindControls();
+        }
+        private void Update_PAR_M_c(object sender, System.EventArgs e) {
+            LoadTableRow143tableAMNKaSTra();
+            BindControls();
+        }
+        private void Update_PAR_Zakl_od(object sender, System.EventArgs e) {
+            BindControls();
+        }
+        private void Update_PAR_StanKosz_od(object sender, System.EventArgs e) {
+            BindControls();
+        }
+        private void Update_PAR_Mat_odp_od(object sender, System.EventArgs e) {
+            BindControls();
+        }
+        private void Update_PAR_KRST_od(object sender, System.EventArgs e) {
+            LoadTableRow138tableAMSKRST();
+            LoadTableRow143tableAMNKaSTra();
+            BindControls();
+        }
+        private void Update_PAR_NrInw_od(object sender, System.EventArgs e) {
+            LoadTableRow143tableAMNKaSTra();
+            BindControls();
+        }
+        private void Update_PAR_GrpMaj_od(object sender, System.EventArgs e) {
+            LoadTableRow150tableAMGrupRoMa();
+            BindControls();
+        }
+        private void Update_PAR_RoMaj_od(object sender, System.EventArgs e) {
+            LoadTableRow155tableAMRoMaj();
+            BindControls();
+        }
+        private void Update_PAR_SSGW_od(object sender, System.EventArgs e) {
+            LoadTableRow160tableAMSSGW();
+            BindControls();
+        }
+        private void Update_PAR_RodzDz_od(object sender, System.EventArgs e) {
+            LoadTableRow165tableAMRodzDz();
+            BindControls();
+        }
+        private void Update_PAR_Typ_od(object sender, System.EventArgs e) {
+            LoadTableRow170tableAMSTyp();
+            BindControls();
+        }
     }
 }
