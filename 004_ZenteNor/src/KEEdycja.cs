@@ -1,3 +1,5 @@
+using CALSALORRuntime = KMPRuntime;
+using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

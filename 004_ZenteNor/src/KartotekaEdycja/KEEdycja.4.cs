@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Data.EntityClient;
 using System.Drawing.Text;
 using KMPRuntime.Lang;
 using SCG = System.Collections.Generic;

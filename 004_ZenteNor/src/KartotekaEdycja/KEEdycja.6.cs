@@ -11,71 +11,6 @@ using KMPRuntime.Flow;
 namespace ZenteNor.KartotekaEdycja {
 public partial class KEEdycja : Form {
 
-	private static KEEdycja singleton = null;
-	public ExecutionControl executionControl = null;
-
-	[ParentProgram(false, true)]
-	public KartotekaEdycja parent = null;
-
-	public DataEngine DataSourcetableKastra_KOP;
-	private DataEngine DataSource16tableAMSZakl;
-	private DataEngine DataSource29tableAMStanKosz;
-	private DataEngine DataSource42tableAMSMOd;
-	private DataEngine DataSource56tableAMSlDost;
-	private DataEngine DataSource68tableAMRoMaj;
-	private DataEngine DataSource80tableAMGrupRoMa;
-	private DataEngine DataSource91tableAMSSGW;
-	private DataEngine DataSource103tableAMRodzDz;
-	private DataEngine DataSource116tableAMRodzWNP;
-	private DataEngine DataSource128tableAMSGrpWNP;
-	private DataEngine DataSource138tableAMSDotac;
-	private DataEngine DataSource185tableAMSTyp;
-
-	public KEMiesSezWieksze12 TaskKEMiesSezWieksze12;
-	public KEWiekszeMiesSez TaskKEWiekszeMiesSez;
-	public KEDajSezon TaskKEDajSezon;
-	public KEZapisSezon TaskKEZapisSezon;
-	public KEUsun TaskKEUsun;
-	public IiTN_decyzja ProgiTN_decyzja;
-	public IPlusCzy_1_zaklad_PROC ProgPlusCzy_1_zaklad_PROC;
-	public IPlusCzy_1_stan_w_zakl_PROC ProgPlusCzy_1_stan_w_zakl_PROC;
-	public ICzesci_skladowe ProgCzesci_skladowe;
-	public IPlusPodpowiedz_slownik_PROC ProgPlusPodpowiedz_slownik_PROC;
-	public IP_Zaklady ProgP_Zaklady;
-	public IP_Stanowiska_kosztow ProgP_Stanowiska_kosztow;
-	public IP_Mater_odpowiedzialni ProgP_Mater_odpowiedzialni;
-	public IP_Dostawcy ProgP_Dostawcy;
-	public IP_SRoMaj ProgP_SRoMaj;
-	public IP_SSGW ProgP_SSGW;
-	public IP_Rodzaje_dzialalnosci ProgP_Rodzaje_dzialalnosci;
-	public IPlusSRodzWNP ProgPlusSRodzWNP;
-	public IP_Slownik_dotacji ProgP_Slownik_dotacji;
-	public IPlusZerujUstaw_SEZON_PROC ProgPlusZerujUstaw_SEZON_PROC;
-	public IP_STyp ProgP_STyp;
-	public IP_F8_Konta_MPK ProgP_F8_Konta_MPK;
-	public IKartotekaOpisowa ProgKartotekaOpisowa;
-	public IP_F4_Wartosci_ZV ProgP_F4_Wartosci_ZV;
-	public IP_F4_Wartosci_B ProgP_F4_Wartosci_B;
-
-	public TableKastra_KOP tableKastra_KOP;
-	public TableAMSZakl tableAMSZaklLink16;
-	public TableAMStanKosz tableAMStanKoszLink29;
-	public TableAMSMOd tableAMSMOdLink42;
-	public TableAMSlDost tableAMSlDostLink56;
-	public TableAMRoMaj tableAMRoMajLink68;
-	public TableAMGrupRoMa tableAMGrupRoMaLink80;
-	public TableAMSSGW tableAMSSGWLink91;
-	public TableAMRodzDz tableAMRodzDzLink103;
-	public TableAMRodzWNP tableAMRodzWNPLink116;
-	public TableAMSGrpWNP tableAMSGrpWNPLink128;
-	public TableAMSDotac tableAMSDotacLink138;
-	public TableAMSTyp tableAMSTypLink185;
-
-	public virtual bool VE_WskUzywania { get; set; }
-
-	public virtual decimal POMWBruttoBO { get; set; }
-
-	public virtual decimal POMUmorzenieBO { get; set; }
 
 	public virtual bool EventCustomActivationUser_Action_4_50() {
 		// Only opening-balance mode "B" handles this action. In any other mode the method returns
@@ -212,7 +147,7 @@ public partial class KEEdycja : Form {
 		
 		// A new delete task is provided on every call, and the field is replaced. Terminate only
 		// reaches the last one assigned.
-		TaskKEUsun = KEUsun.Provide((Form)this);
+		TaskKEUsun = KEUsun.Provide(this);
 		TaskKEUsun.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);
@@ -228,7 +163,7 @@ public partial class KEEdycja : Form {
 		if(Strings.StrEquals(parent.PARTryb, ("B")))
 		{
 		
-		TaskKEUsun = KEUsun.Provide((Form)this);
+		TaskKEUsun = KEUsun.Provide(this);
 		TaskKEUsun.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

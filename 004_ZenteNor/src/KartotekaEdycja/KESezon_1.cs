@@ -321,7 +321,7 @@ namespace ZenteNor.KartotekaEdycja
                     tableAMSezonLink0.ResetIdentity();
                     tableAMSezonLink0.Rok = (long)parent.parent.PARRokS;
                     tableAMSezonLink0.KRST = (long)parent.parent.PARKRST;
-                    tableAMSezonLink0.NrInw = (long)parent.parent.PARNrInw;
+                    tableAMSezonLink0.NrInw = parent.parent.PARNrInw;
                     tableAMSezonLink0.M1 = false;
                     tableAMSezonLink0.M2 = false;
                     tableAMSezonLink0.M3 = false;
