@@ -7,7 +7,8 @@ namespace ZenteNor.Tests.Part002
     /// <summary>
     /// P_Edycja_Zmiany_odpisu_DOK run as P_Start_Specjalne_DOK's Koniec runs it: it takes the
     /// document's key, reads the settings of its TaskInitialize (printing of documents, PnB) as
-    /// those procedures give them, and with nothing confirmed hands the key back as it came.
+    /// those procedures give them, and with nothing confirmed hands the key back as it came. Its task
+    /// IleCzynny counts the active months of the document's season.
     /// </summary>
     public class P_Edycja_Zmiany_odpisu_DOKTests
     {
@@ -38,6 +39,19 @@ namespace ZenteNor.Tests.Part002
             Assert.True(document.PAR_Calkowity);
             Assert.Equal(printing.RET_Aktywne, document.v_Aktywny_wydruk);
             Assert.Equal(pnb.RET_PnB, document.v_PnB);
+        }
+
+        [Fact]
+        public void IleCzynnyCountsTheSeasonsActiveMonths()
+        {
+            var document = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+            document.tableINFODOKLink116.Sezon.Tak_Nie_P = true;
+            document.tableINFODOKLink116.MiesSezon = "CCNNNNCCCCCN";
+            ZenteNor.P_Edycja_Zmiany_odpisu_DOK.IleCzynny.Provide(document).Run();
+            Assert.Equal(7, document.v_IleCzynny);
+            document.tableINFODOKLink116.Sezon.Tak_Nie_P = false;
+            ZenteNor.P_Edycja_Zmiany_odpisu_DOK.IleCzynny.Provide(document).Run();
+            Assert.Equal(12, document.v_IleCzynny);
         }
     }
 }

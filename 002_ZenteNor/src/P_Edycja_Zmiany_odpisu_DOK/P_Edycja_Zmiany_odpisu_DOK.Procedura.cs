@@ -24,6 +24,10 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
         public FieldStack reflect; // Second member!
         [ParentProgram(true, true)]
         public object parent;
+        /// <summary>The document's row and the rows linked to it that its tasks read (piece km's links).</summary>
+        public TableDokOper_KOP tableDokOper_KOP = new TableDokOper_KOP();
+        public TableAMParAmor tableAMParAmorLink12 = new TableAMParAmor();
+        public TableINFODOK tableINFODOKLink116 = new TableINFODOK();
         public IPlusCzy_Wydruk_Dokum_AktywPROC ProgPlusCzy_Wydruk_Dokum_AktywPROC;
         public IPlusDaj_parametr_PnB_proc ProgPlusDaj_parametr_PnB_proc;
         private DataRok data_PAR_Rok_S = new DataRok();
