@@ -1225,7 +1225,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "B")) || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "O")))
+                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
                     {
                         if (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P)
                             if (!(PAR_Przychod && this.tableDokOper_KOP.UmPrzych == this.tableDokOper_KOP.WPBrutto))
@@ -1283,7 +1283,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                             }
                                         // With ledger B only, and without v_PnB, the tax
                                         // correction follows the accounting one.
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "B")) && !v_PnB)
+                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB)
                                             this.tableDokOper_KOP.AmPodKor = this.tableDokOper_KOP.AmBilKor;
                                     }
                     }
@@ -1295,7 +1295,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
                 {
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN")) && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "P")) || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))))
+                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O")))
                         if (!this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P)
                             if (!(PAR_Przychod && this.tableDokOper_KOP.UmPrzych == this.tableDokOper_KOP.WPBrutto))
                                     if (PAR_Rok_Wpr.Rok != PAR_Rok_dot_.Rok || PAR_M_c_dot_.Miesiac != PAR_M_c_Wpr.Miesiac)
@@ -1357,7 +1357,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("Wartość korekty inna niż&naliczona za miesiące po dniu rozchodu");
                                                 ProcessKeys(true);
                                             }
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "P")))
+                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P"))
                                             this.tableDokOper_KOP.AmBilKor = this.tableDokOper_KOP.AmPodKor;
                                     }
                     // A full disposal recomputes prior depreciation as the object's accumulated
@@ -1446,7 +1446,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // only one ledger (B or P) is used. Copying from B is skipped under v_PnB.
             if (tabIndex == this.CheckBoxtableDokOper_KOP_StopaUstBil_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "B")) && !v_PnB))
+                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB))
                     this.tableDokOper_KOP.StopaUstPod.Tak_Nie_P = this.tableDokOper_KOP.StopaUstBil.Tak_Nie_P;
                 ProcessKeys(true);
             }
@@ -1493,7 +1493,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "B")) || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "O")))
+                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
                     {
                         if (PAR_Przychod)
                             if (((vs_czytac_odpisBMC && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")) || !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")))
@@ -1517,7 +1517,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                             }
                                     // With ledger B only, the tax flag follows the accounting
                                     // flag.
-                                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "B")) && !v_PnB)
+                                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB)
                                         this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P;
                                 }
                     }
@@ -1532,7 +1532,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                     {
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "P")) || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "O")))
+                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
                             if (PAR_Przychod)
                                 if (((vs_czytac_odpisBMC && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "L")) || !Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "L")))
                                     if ((PAR_Przychod && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "P") && v_met_pref_ ? 0 : 1) != 0)
@@ -1553,7 +1553,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                                     this.ProgPlusiKomunikat_Plus_zabezp_.Run("Dla dokumentów dot. poprzednich miesięcy&powinno się dokonać odpisu w bieżącym miesiącu");
                                                     ProcessKeys(true);
                                                 }
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper()), "P")))
+                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P"))
                                             this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P;
                                     }
                     }

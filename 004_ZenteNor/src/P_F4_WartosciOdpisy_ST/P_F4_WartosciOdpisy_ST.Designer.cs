@@ -1438,6 +1438,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             Text = "F4   Wartości/Odpisy";
             Click += new System.EventHandler(P_F4_WartosciOdpisy_ST_Click);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(P_F4_WartosciOdpisy_ST_KeyDown);
             Shown += new System.EventHandler(P_F4_WartosciOdpisy_ST_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();

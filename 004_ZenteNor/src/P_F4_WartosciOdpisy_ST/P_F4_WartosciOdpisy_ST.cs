@@ -778,5 +778,632 @@ public partial class P_F4_WartosciOdpisy_ST: Form, IP_F4_WartosciOdpisy_ST
     [DesignerSerializationVisibility(
         System.ComponentModel.DesignerSerializationVisibility.Hidden)]
     public virtual DataRok PAR_RokProd{ get { return data_PAR_RokProd; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataMiesiac PAR_M_cProd{ get { return data_PAR_M_cProd; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataNZ_asortymentu PAR_Nazwa{ get { return data_PAR_Nazwa; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataNrFabr PAR_NrFabr{ get { return data_PAR_NrFabr; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataData PAR_DzReal{ get { return data_PAR_DzReal; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataData PAR_DzEkspl{ get { return data_PAR_DzEkspl; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataData PAR_DzZakup{ get { return data_PAR_DzZakup; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool PAR_Wzor_KASTRA
+    {
+        get
+        {
+            return this.field_PAR_Wzor_KASTRA;
+        }
+        set
+        {
+            if(this.field_PAR_Wzor_KASTRA != value)
+            {
+                this.field_PAR_Wzor_KASTRA = value;
+                this.isDirty_PAR_Wzor_KASTRA = true;
+                if(changed_PAR_Wzor_KASTRA!=null) changed_PAR_Wzor_KASTRA(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string PAR_Wzor_KASTRA_String
+    {
+        get
+        {
+            return Language.Str(PAR_Wzor_KASTRA, format_PAR_Wzor_KASTRA);
+        }
+        set
+        {
+            PAR_Wzor_KASTRA = Language.ValBool(value, format_PAR_Wzor_KASTRA);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool PAR_Wzor_DOKOPER
+    {
+        get
+        {
+            return this.field_PAR_Wzor_DOKOPER;
+        }
+        set
+        {
+            if(this.field_PAR_Wzor_DOKOPER != value)
+            {
+                this.field_PAR_Wzor_DOKOPER = value;
+                this.isDirty_PAR_Wzor_DOKOPER = true;
+                if(changed_PAR_Wzor_DOKOPER!=null) changed_PAR_Wzor_DOKOPER(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string PAR_Wzor_DOKOPER_String
+    {
+        get
+        {
+            return Language.Str(PAR_Wzor_DOKOPER, format_PAR_Wzor_DOKOPER);
+        }
+        set
+        {
+            PAR_Wzor_DOKOPER = Language.ValBool(value, format_PAR_Wzor_DOKOPER);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataRok PAR_Wzor_ROK{ get { return data_PAR_Wzor_ROK; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataMiesiac PAR_Wzor_M_c{ get { return data_PAR_Wzor_M_c; } }
+    public virtual  string FormatPAR_Wzor_GrNum{ get{ return format_PAR_Wzor_GrNum; }}
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  string PAR_Wzor_GrNum
+    {
+        get
+        {
+            return this.field_PAR_Wzor_GrNum;
+        }
+        set
+        {
+            if(this.field_PAR_Wzor_GrNum != Language.ZeroStr(value, format_PAR_Wzor_GrNum))
+            {
+                this.field_PAR_Wzor_GrNum = Language.ZeroStr(value, format_PAR_Wzor_GrNum);
+                this.isDirty_PAR_Wzor_GrNum = true;
+                if(changed_PAR_Wzor_GrNum!=null) changed_PAR_Wzor_GrNum(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataNR_dokumentu PAR_Wzor_NrDok{ get { return data_PAR_Wzor_NrDok; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Kwota PAR_SUMA_Brutto{ get { return data_PAR_SUMA_Brutto; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Kwota PAR_SUMA_Umorz{ get { return data_PAR_SUMA_Umorz; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataKonto_anal_ PAR_Dostawca{ get { return data_PAR_Dostawca; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  string PAR_Inny_dokument
+    {
+        get
+        {
+            return this.field_PAR_Inny_dokument;
+        }
+        set
+        {
+            if(this.field_PAR_Inny_dokument != Language.ZeroStr(value, format_PAR_Inny_dokument))
+            {
+                this.field_PAR_Inny_dokument = Language.ZeroStr(value, format_PAR_Inny_dokument);
+                this.isDirty_PAR_Inny_dokument = true;
+                if(changed_PAR_Inny_dokument!=null) changed_PAR_Inny_dokument(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  string vParking
+    {
+        get
+        {
+            return this.field_vParking;
+        }
+        set
+        {
+            if(this.field_vParking != Language.ZeroStr(value, format_vParking))
+            {
+                this.field_vParking = Language.ZeroStr(value, format_vParking);
+                this.isDirty_vParking = true;
+                if(changed_vParking!=null) changed_vParking(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_POM_ZLE_2b
+    {
+        get
+        {
+            return this.field_v_POM_ZLE_2b;
+        }
+        set
+        {
+            if(this.field_v_POM_ZLE_2b != value)
+            {
+                this.field_v_POM_ZLE_2b = value;
+                this.isDirty_v_POM_ZLE_2b = true;
+                if(changed_v_POM_ZLE_2b!=null) changed_v_POM_ZLE_2b(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_POM_ZLE_2b_String
+    {
+        get
+        {
+            return Language.Str(v_POM_ZLE_2b, format_v_POM_ZLE_2b);
+        }
+        set
+        {
+            v_POM_ZLE_2b = Language.ValBool(value, format_v_POM_ZLE_2b);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Procent v_StopaBilPref{ get { return data_v_StopaBilPref; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Procent v_StopaPodPref{ get { return data_v_StopaPodPref; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_jest_STAWKA_AMORT
+    {
+        get
+        {
+            return this.field_v_jest_STAWKA_AMORT;
+        }
+        set
+        {
+            if(this.field_v_jest_STAWKA_AMORT != value)
+            {
+                this.field_v_jest_STAWKA_AMORT = value;
+                this.isDirty_v_jest_STAWKA_AMORT = true;
+                if(changed_v_jest_STAWKA_AMORT!=null) changed_v_jest_STAWKA_AMORT(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_jest_STAWKA_AMORT_String
+    {
+        get
+        {
+            return Language.Str(v_jest_STAWKA_AMORT, format_v_jest_STAWKA_AMORT);
+        }
+        set
+        {
+            v_jest_STAWKA_AMORT = Language.ValBool(value, format_v_jest_STAWKA_AMORT);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_jest_RODZAJ_WNP
+    {
+        get
+        {
+            return this.field_v_jest_RODZAJ_WNP;
+        }
+        set
+        {
+            if(this.field_v_jest_RODZAJ_WNP != value)
+            {
+                this.field_v_jest_RODZAJ_WNP = value;
+                this.isDirty_v_jest_RODZAJ_WNP = true;
+                if(changed_v_jest_RODZAJ_WNP!=null) changed_v_jest_RODZAJ_WNP(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_jest_RODZAJ_WNP_String
+    {
+        get
+        {
+            return Language.Str(v_jest_RODZAJ_WNP, format_v_jest_RODZAJ_WNP);
+        }
+        set
+        {
+            v_jest_RODZAJ_WNP = Language.ValBool(value, format_v_jest_RODZAJ_WNP);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataMiesiac v_McPref{ get { return data_v_McPref; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataRok v_RokPref{ get { return data_v_RokPref; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_KASTRA_M_C_WPR_
+    {
+        get
+        {
+            return this.field_v_KASTRA_M_C_WPR_;
+        }
+        set
+        {
+            if(this.field_v_KASTRA_M_C_WPR_ != value)
+            {
+                this.field_v_KASTRA_M_C_WPR_ = value;
+                this.isDirty_v_KASTRA_M_C_WPR_ = true;
+                if(changed_v_KASTRA_M_C_WPR_!=null) changed_v_KASTRA_M_C_WPR_(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_KASTRA_M_C_WPR__String
+    {
+        get
+        {
+            return Language.Str(v_KASTRA_M_C_WPR_, format_v_KASTRA_M_C_WPR_);
+        }
+        set
+        {
+            v_KASTRA_M_C_WPR_ = Language.ValBool(value, format_v_KASTRA_M_C_WPR_);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_KASTRA_M_C_DOT_
+    {
+        get
+        {
+            return this.field_v_KASTRA_M_C_DOT_;
+        }
+        set
+        {
+            if(this.field_v_KASTRA_M_C_DOT_ != value)
+            {
+                this.field_v_KASTRA_M_C_DOT_ = value;
+                this.isDirty_v_KASTRA_M_C_DOT_ = true;
+                if(changed_v_KASTRA_M_C_DOT_!=null) changed_v_KASTRA_M_C_DOT_(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_KASTRA_M_C_DOT__String
+    {
+        get
+        {
+            return Language.Str(v_KASTRA_M_C_DOT_, format_v_KASTRA_M_C_DOT_);
+        }
+        set
+        {
+            v_KASTRA_M_C_DOT_ = Language.ValBool(value, format_v_KASTRA_M_C_DOT_);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataCena v_S_Wart_brutt_czskl{ get { return data_v_S_Wart_brutt_czskl; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  int v_S_Ile_cz_skl_
+    {
+        get
+        {
+            return this.field_v_S_Ile_cz_skl_;
+        }
+        set
+        {
+            if(this.field_v_S_Ile_cz_skl_ != value)
+            {
+                this.field_v_S_Ile_cz_skl_ = value;
+                this.isDirty_v_S_Ile_cz_skl_ = true;
+                if(changed_v_S_Ile_cz_skl_!=null) changed_v_S_Ile_cz_skl_(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_S_Ile_cz_skl__String
+    {
+        get
+        {
+            return Language.Str(v_S_Ile_cz_skl_, format_v_S_Ile_cz_skl_);
+        }
+        set
+        {
+            v_S_Ile_cz_skl_ = Language.ValInt(value, format_v_S_Ile_cz_skl_);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataCena v_S_Umorz_dot_czskl{ get { return data_v_S_Umorz_dot_czskl; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool vs_czytac_UlgeInw
+    {
+        get
+        {
+            return this.field_vs_czytac_UlgeInw;
+        }
+        set
+        {
+            if(this.field_vs_czytac_UlgeInw != value)
+            {
+                this.field_vs_czytac_UlgeInw = value;
+                this.isDirty_vs_czytac_UlgeInw = true;
+                if(changed_vs_czytac_UlgeInw!=null) changed_vs_czytac_UlgeInw(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string vs_czytac_UlgeInw_String
+    {
+        get
+        {
+            return Language.Str(vs_czytac_UlgeInw, format_vs_czytac_UlgeInw);
+        }
+        set
+        {
+            vs_czytac_UlgeInw = Language.ValBool(value, format_vs_czytac_UlgeInw);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool vs_czytac_ulepszenie
+    {
+        get
+        {
+            return this.field_vs_czytac_ulepszenie;
+        }
+        set
+        {
+            if(this.field_vs_czytac_ulepszenie != value)
+            {
+                this.field_vs_czytac_ulepszenie = value;
+                this.isDirty_vs_czytac_ulepszenie = true;
+                if(changed_vs_czytac_ulepszenie!=null) changed_vs_czytac_ulepszenie(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string vs_czytac_ulepszenie_String
+    {
+        get
+        {
+            return Language.Str(vs_czytac_ulepszenie, format_vs_czytac_ulepszenie);
+        }
+        set
+        {
+            vs_czytac_ulepszenie = Language.ValBool(value, format_vs_czytac_ulepszenie);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool vs_czytac_odpisBMC
+    {
+        get
+        {
+            return this.field_vs_czytac_odpisBMC;
+        }
+        set
+        {
+            if(this.field_vs_czytac_odpisBMC != value)
+            {
+                this.field_vs_czytac_odpisBMC = value;
+                this.isDirty_vs_czytac_odpisBMC = true;
+                if(changed_vs_czytac_odpisBMC!=null) changed_vs_czytac_odpisBMC(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string vs_czytac_odpisBMC_String
+    {
+        get
+        {
+            return Language.Str(vs_czytac_odpisBMC, format_vs_czytac_odpisBMC);
+        }
+        set
+        {
+            vs_czytac_odpisBMC = Language.ValBool(value, format_vs_czytac_odpisBMC);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool vs_Brutto0
+    {
+        get
+        {
+            return this.field_vs_Brutto0;
+        }
+        set
+        {
+            if(this.field_vs_Brutto0 != value)
+            {
+                this.field_vs_Brutto0 = value;
+                this.isDirty_vs_Brutto0 = true;
+                if(changed_vs_Brutto0!=null) changed_vs_Brutto0(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string vs_Brutto0_String
+    {
+        get
+        {
+            return Language.Str(vs_Brutto0, format_vs_Brutto0);
+        }
+        set
+        {
+            vs_Brutto0 = Language.ValBool(value, format_vs_Brutto0);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  int v_Ile_czynny
+    {
+        get
+        {
+            return this.field_v_Ile_czynny;
+        }
+        set
+        {
+            if(this.field_v_Ile_czynny != value)
+            {
+                this.field_v_Ile_czynny = value;
+                this.isDirty_v_Ile_czynny = true;
+                if(changed_v_Ile_czynny!=null) changed_v_Ile_czynny(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_Ile_czynny_String
+    {
+        get
+        {
+            return Language.Str(v_Ile_czynny, format_v_Ile_czynny);
+        }
+        set
+        {
+            v_Ile_czynny = Language.ValInt(value, format_v_Ile_czynny);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Kwota v_pomocnik_1{ get { return data_v_pomocnik_1; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Kwota v_pomocnik_2{ get { return data_v_pomocnik_2; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  string v_stacz
+    {
+        get
+        {
+            return this.field_v_stacz;
+        }
+        set
+        {
+            if(this.field_v_stacz != Language.ZeroStr(value, format_v_stacz))
+            {
+                this.field_v_stacz = Language.ZeroStr(value, format_v_stacz);
+                this.isDirty_v_stacz = true;
+                if(changed_v_stacz!=null) changed_v_stacz(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_met_pref_
+    {
+        get
+        {
+            return this.field_v_met_pref_;
+        }
+        set
+        {
+            if(this.field_v_met_pref_ != value)
+            {
+                this.field_v_met_pref_ = value;
+                this.isDirty_v_met_pref_ = true;
+                if(changed_v_met_pref_!=null) changed_v_met_pref_(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_met_pref__String
+    {
+        get
+        {
+            return Language.Str(v_met_pref_, format_v_met_pref_);
+        }
+        set
+        {
+            v_met_pref_ = Language.ValBool(value, format_v_met_pref_);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataS_Procent v_dom_stopa_pref_{ get { return data_v_dom_stopa_pref_; } }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  bool v_PnB
+    {
+        get
+        {
+            return this.field_v_PnB;
+        }
+        set
+        {
+            if(this.field_v_PnB != value)
+            {
+                this.field_v_PnB = value;
+                this.isDirty_v_PnB = true;
+                if(changed_v_PnB!=null) changed_v_PnB(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual string v_PnB_String
+    {
+        get
+        {
+            return Language.Str(v_PnB, format_v_PnB);
+        }
+        set
+        {
+            v_PnB = Language.ValBool(value, format_v_PnB);
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual  string vButtonOK
+    {
+        get
+        {
+            return this.field_vButtonOK;
+        }
+        set
+        {
+            if(this.field_vButtonOK != Language.ZeroStr(value, format_vButtonOK))
+            {
+                this.field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
+                this.isDirty_vButtonOK = true;
+                if(changed_vButtonOK!=null) changed_vButtonOK(this, null);
+            }
+        }
+    }
+    [DesignerSerializationVisibility(
+        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+    public virtual DataTak_Nie_P vOK{ get { return data_vOK; } }
+    /// <summary>
+    /// The change events of the plain fields under the hidden names RegisterUpdateHandlers gives them,
+    /// declared as they stand: which field each one stands for is not decoded, so none of them is raised.
+    /// </summary>
+    public event EventHandler yrb, yrc, yrd, yre, yrf, yrg, yrh, yri, yrj, yrk, yrl, yrm, yrn, yro, yrp, yrq, yrr, yrs, yrt, yru, yrv, yrw, yrx, yry, yrz, ysa, ysb, ysc;
 }
 }

@@ -153,6 +153,17 @@ namespace KMPRuntime.Database
             return HasRow(row) ? view[row] : null;
         }
 
+        /// <summary>The same for a row number the callers keep as a long (KaPref's row of P_F4_WartosciOdpisy_ST's tasks).</summary>
+        public bool HasRow(long row)
+        {
+            return HasRow((int)row);
+        }
+
+        public DataRowView ReadRow(long row)
+        {
+            return HasRow(row) ? view[(int)row] : null;
+        }
+
         /// <summary>
         /// The identity that the statement run by InitSource gave back ("...; SELECT
         /// SCOPE_IDENTITY();"): the first value of its first row, 0 when it gave none.

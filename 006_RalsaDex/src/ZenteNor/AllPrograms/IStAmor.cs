@@ -11,6 +11,7 @@ public interface IStAmor
 	decimal RET_WspPodw{get;set;}
 	int P_RangeOd{get;set;}
 	int P_RangeDo{get;set;}
+	void Run(int? ParamPAR_Rok);
 	void Run(int? ParamPAR_Rok, int? ParamRET_SKRST, string ParamRET_SDSP, decimal? ParamRET_StAmorMin, decimal? ParamRET_StAmorMax, decimal? ParamRET_WspPodw, bool? ParamP_Slownik, bool? ParamP_Range, int? ParamP_RangeOd, int? ParamP_RangeDo);
 	void Terminate();
 	void CloseForm();
