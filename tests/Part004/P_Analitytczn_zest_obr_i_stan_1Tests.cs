@@ -46,11 +46,11 @@ namespace ZenteNor.Tests.Part004
             TableAMNKaSTra.ResetSource();
         }
 
-        private static void Card(string nrInw)
+        private static void Card(string nrInw, int year = 2024, int month = 3)
         {
             TableAMNKaSTra card = new TableAMNKaSTra();
-            card.Rok = 2024;
-            card.Miesiac = 3;
+            card.Rok = year;
+            card.Miesiac = month;
             card.KRST = 491;
             card.NrInw = nrInw;
             card.Nazwa = "Biurko " + nrInw;
@@ -58,13 +58,13 @@ namespace ZenteNor.Tests.Part004
             card.Insert();
         }
 
-        private static void Document(string nrInw, string kind, int number, decimal grossOpening, decimal depreciationOpening, decimal depreciation)
+        private static void Document(string nrInw, string kind, int number, decimal grossOpening, decimal depreciationOpening, decimal depreciation, int year = 2024, int month = 3)
         {
             TableKarDok document = new TableKarDok();
-            document.Rok.Rok = 2024;
+            document.Rok.Rok = year;
             document.SyZak.SY_zakladu_Z = 1;
-            document.Mies.Miesiac = 3;
-            document.RokPlusmiec = 202403;
+            document.Mies.Miesiac = month;
+            document.RokPlusmiec = year * 100 + month;
             document.KRST.KRST = 491;
             document.NrInw.S_Indeks = nrInw;
             document.KRSTPlusNrInw = "491" + nrInw;
@@ -73,7 +73,7 @@ namespace ZenteNor.Tests.Part004
             document.SyOper = kind;
             document.NrDok.NR_dokumentu = number;
             document.SyGrWNP.SySlownik = "";
-            document.DzWyst.Data = new DateTime(2024, 3, 31);
+            document.DzWyst.Data = new DateTime(year, month, 28);
             document.WPBOMM.S_Kwota = grossOpening;
             document.UmBOMM.S_Kwota = depreciationOpening;
             document.UmBiez.S_Kwota = depreciation;
@@ -89,11 +89,42 @@ namespace ZenteNor.Tests.Part004
             Document("A1", "O", 2, 0m, 0m, 10m);
             Document("A1", "O", 3, 0m, 0m, 5m);
             Document("B2", "B", 4, 0m, 0m, 0m);
+            Select(2024, 3, 2024, 3);
+
+            DataEngine rows = Rows();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("A1", Convert.ToString(rows.ReadRow(0)["NrInw"]).Trim());
+            Assert.Equal("1000.00", Amount(rows, "WPBOMM"));
+            Assert.Equal("200.00", Amount(rows, "UmBOMM"));
+            Assert.Equal("15.00", Amount(rows, "UmBiez"));
+        }
+
+        /// <summary>
+        /// R_i_M runs Tworz_rob once a month of the period, across the turn of the year too: each
+        /// month's documents are taken once, the later month's depreciation added to the asset's row.
+        /// </summary>
+        [Fact]
+        public void EachMonthOfThePeriodIsTakenOnceAcrossTheYearEnd()
+        {
+            Card("A1", 2024, 1);
+            Document("A1", "B", 1, 1000m, 200m, 0m, 2023, 12);
+            Document("A1", "O", 2, 0m, 0m, 10m, 2023, 12);
+            Document("A1", "O", 3, 0m, 0m, 5m, 2024, 1);
+            Select(2023, 12, 2024, 1);
+
+            DataEngine rows = Rows();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("1000.00", Amount(rows, "WPBOMM"));
+            Assert.Equal("15.00", Amount(rows, "UmBiez"));
+        }
+
+        private static void Select(int yearFrom, int monthFrom, int yearTo, int monthTo)
+        {
             P_Analitytczn_zest_obr_i_stan_1.P_Analitytczn_zest_obr_i_stan_1 procedure = P_Analitytczn_zest_obr_i_stan_1.P_Analitytczn_zest_obr_i_stan_1.Provide();
-            procedure.P_rok_Od.Rok = 2024;
-            procedure.P_mc_Od.Miesiac = 3;
-            procedure.P_rok_Do.Rok = 2024;
-            procedure.P_mc_Do.Miesiac = 3;
+            procedure.P_rok_Od.Rok = yearFrom;
+            procedure.P_mc_Od.Miesiac = monthFrom;
+            procedure.P_rok_Do.Rok = yearTo;
+            procedure.P_mc_Do.Miesiac = monthTo;
             procedure.P_ST.Tak_Nie_P = true;
             procedure.P_zakl_do.SY_zakladu_Z = 999;
             procedure.P_KRST_do = 999;
@@ -106,14 +137,18 @@ namespace ZenteNor.Tests.Part004
             Selekcja selekcja = Selekcja.Provide(procedure);
             selekcja.v_plik_rob.Pelny_plik = work;
             R_i_M.Provide(selekcja).Run();
+        }
 
-            DataEngine rows = new DataEngine(new TableROB_KarDok_II().GetDatabase(), "SELECT NrInw, WPBOMM, UmBOMM, UmBiez, Nazwa FROM " + DataEngine.MakeSafeName(work) + " ORDER BY NrInw");
+        private static DataEngine Rows()
+        {
+            DataEngine rows = new DataEngine(new TableROB_KarDok_II().GetDatabase(), "SELECT NrInw, WPBOMM, UmBOMM, UmBiez FROM " + DataEngine.MakeSafeName(work) + " ORDER BY NrInw");
             rows.InitSource();
-            Assert.Equal(1, rows.RowCount());
-            Assert.Equal("A1", Convert.ToString(rows.ReadRow(0)["NrInw"]).Trim());
-            Assert.Equal("1000.00", Convert.ToDecimal(rows.ReadRow(0)["WPBOMM"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal("200.00", Convert.ToDecimal(rows.ReadRow(0)["UmBOMM"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal("15.00", Convert.ToDecimal(rows.ReadRow(0)["UmBiez"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+            return rows;
+        }
+
+        private static string Amount(DataEngine rows, string column)
+        {
+            return Convert.ToDecimal(rows.ReadRow(0)[column]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

@@ -944,12 +944,12 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			DataSourcetableKarDok = tableKarDok.GetSource();
 			if (DataSourcetableKarDok != null)
 			{
-				DataSourcetableKarDok.AddQuery("RokMin", tableKarDok.PrepareRok(parent.parent.parent.P_rok_Od.Rok));
-				DataSourcetableKarDok.AddQuery("RokMax", tableKarDok.PrepareRok(parent.parent.parent.P_rok_Do.Rok));
+				DataSourcetableKarDok.AddQuery("RokMin", tableKarDok.PrepareRok(parent.v_data_akt.Data.Year));
+				DataSourcetableKarDok.AddQuery("RokMax", tableKarDok.PrepareRok(parent.v_data_akt.Data.Year));
 				DataSourcetableKarDok.AddQuery("SyZakMin", tableKarDok.PrepareSyZak(parent.parent.parent.P_zakl_od.SY_zakladu_Z));
 				DataSourcetableKarDok.AddQuery("SyZakMax", tableKarDok.PrepareSyZak(parent.parent.parent.P_zakl_do.SY_zakladu_Z));
-				DataSourcetableKarDok.AddQuery("MiesMin", tableKarDok.PrepareMies(parent.parent.parent.P_mc_Od.Miesiac));
-				DataSourcetableKarDok.AddQuery("MiesMax", tableKarDok.PrepareMies(parent.parent.parent.P_mc_Do.Miesiac));
+				DataSourcetableKarDok.AddQuery("MiesMin", tableKarDok.PrepareMies(Dates.Month(parent.v_data_akt.Data)));
+				DataSourcetableKarDok.AddQuery("MiesMax", tableKarDok.PrepareMies(Dates.Month(parent.v_data_akt.Data)));
 				DataSourcetableKarDok.AddQuery("KRSTMin", tableKarDok.PrepareKRST(parent.parent.parent.P_KRST_od));
 				DataSourcetableKarDok.AddQuery("KRSTMax", tableKarDok.PrepareKRST(parent.parent.parent.P_KRST_do));
 				// WNPMin is true unless P_ST is set, and WNPMax is true only if P_WNP is set. With
