@@ -1,4 +1,4 @@
-// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over the same columns of TableAMRodzWNP.
+// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over its columns that the list binds (symbol, name, months, minimal months).
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
@@ -29,15 +29,10 @@ namespace ZenteNor.PlusSRodzWNP
    System.Windows.Forms.Label borderLabel17;
    System.Windows.Forms.Label borderLabel18;
    System.Windows.Forms.Label borderLabel19;
-   System.Windows.Forms.Label borderLabel20;
-   System.Windows.Forms.Label borderLabel21;
-   public WideLabel LabelRok;
    public WideLabel LabelSyRodzWNP;
    public WideLabel LabelNaRodzWNP;
-   public WideLabel LabelSyGrWNP;
    public WideLabel LabelIloMies;
    public WideLabel LabelMinIloMies;
-   public WideLabel LabelOPis;
 
 #endregion
 #region "Database Variables"
@@ -474,13 +469,10 @@ private void RegisterSearchableControls()
 
 private void InitializeComponent()
       {
-      LabelOPis = new WideLabel ();
       LabelMinIloMies = new WideLabel ();
       LabelIloMies = new WideLabel ();
-      LabelSyGrWNP = new WideLabel ();
       LabelNaRodzWNP = new WideLabel ();
       LabelSyRodzWNP = new WideLabel ();
-      LabelRok = new WideLabel ();
       DataPanel = new System.Windows.Forms.Panel();
       DataScroll = new System.Windows.Forms.VScrollBar();
 
@@ -503,7 +495,7 @@ private void InitializeComponent()
       borderLabel16.Name = "borderLabel16";
       borderLabel16.AutoSize = false;
       borderLabel16.Text = "";
-      borderLabel16.Location = new System.Drawing.Point(42, 0);
+      borderLabel16.Location = new System.Drawing.Point(60, 0);
       borderLabel16.Size = new System.Drawing.Size(2, 18);
       borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       Controls.Add(borderLabel16);
@@ -514,7 +506,7 @@ private void InitializeComponent()
       borderLabel17.Name = "borderLabel17";
       borderLabel17.AutoSize = false;
       borderLabel17.Text = "";
-      borderLabel17.Location = new System.Drawing.Point(120, 0);
+      borderLabel17.Location = new System.Drawing.Point(286, 0);
       borderLabel17.Size = new System.Drawing.Size(2, 18);
       borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       Controls.Add(borderLabel17);
@@ -525,7 +517,7 @@ private void InitializeComponent()
       borderLabel18.Name = "borderLabel18";
       borderLabel18.AutoSize = false;
       borderLabel18.Text = "";
-      borderLabel18.Location = new System.Drawing.Point(346, 0);
+      borderLabel18.Location = new System.Drawing.Point(322, 0);
       borderLabel18.Size = new System.Drawing.Size(2, 18);
       borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       Controls.Add(borderLabel18);
@@ -536,45 +528,10 @@ private void InitializeComponent()
       borderLabel19.Name = "borderLabel19";
       borderLabel19.AutoSize = false;
       borderLabel19.Text = "";
-      borderLabel19.Location = new System.Drawing.Point(410, 0);
+      borderLabel19.Location = new System.Drawing.Point(358, 0);
       borderLabel19.Size = new System.Drawing.Size(2, 18);
       borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       Controls.Add(borderLabel19);
-      // 
-      // borderLabel20
-      // 
-      borderLabel20 = new System.Windows.Forms.Label ();
-      borderLabel20.Name = "borderLabel20";
-      borderLabel20.AutoSize = false;
-      borderLabel20.Text = "";
-      borderLabel20.Location = new System.Drawing.Point(458, 0);
-      borderLabel20.Size = new System.Drawing.Size(2, 18);
-      borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      Controls.Add(borderLabel20);
-      // 
-      // borderLabel21
-      // 
-      borderLabel21 = new System.Windows.Forms.Label ();
-      borderLabel21.Name = "borderLabel21";
-      borderLabel21.AutoSize = false;
-      borderLabel21.Text = "";
-      borderLabel21.Location = new System.Drawing.Point(522, 0);
-      borderLabel21.Size = new System.Drawing.Size(2, 18);
-      borderLabel21.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      Controls.Add(borderLabel21);
-      // 
-      // LabelOPis
-      // 
-      LabelOPis.AllowBreak = true;
-      LabelOPis.BackColor = System.Drawing.SystemColors.ButtonFace;
-      LabelOPis.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
-      LabelOPis.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelOPis.Location = new System.Drawing.Point(528, 3);
-      LabelOPis.Name = "LabelOPis";
-      LabelOPis.Size = new System.Drawing.Size(28, 13);
-      LabelOPis.TabIndex = 0;
-      LabelOPis.TabStop = false;
-      LabelOPis.Text = "OPis";
       // 
       // LabelMinIloMies
       // 
@@ -582,7 +539,7 @@ private void InitializeComponent()
       LabelMinIloMies.BackColor = System.Drawing.SystemColors.ButtonFace;
       LabelMinIloMies.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
       LabelMinIloMies.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelMinIloMies.Location = new System.Drawing.Point(462, 3);
+      LabelMinIloMies.Location = new System.Drawing.Point(327, 3);
       LabelMinIloMies.Name = "LabelMinIloMies";
       LabelMinIloMies.Size = new System.Drawing.Size(55, 13);
       LabelMinIloMies.TabIndex = 0;
@@ -595,25 +552,12 @@ private void InitializeComponent()
       LabelIloMies.BackColor = System.Drawing.SystemColors.ButtonFace;
       LabelIloMies.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
       LabelIloMies.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelIloMies.Location = new System.Drawing.Point(415, 3);
+      LabelIloMies.Location = new System.Drawing.Point(291, 3);
       LabelIloMies.Name = "LabelIloMies";
       LabelIloMies.Size = new System.Drawing.Size(38, 13);
       LabelIloMies.TabIndex = 0;
       LabelIloMies.TabStop = false;
       LabelIloMies.Text = "IloMies";
-      // 
-      // LabelSyGrWNP
-      // 
-      LabelSyGrWNP.AllowBreak = true;
-      LabelSyGrWNP.BackColor = System.Drawing.SystemColors.ButtonFace;
-      LabelSyGrWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
-      LabelSyGrWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelSyGrWNP.Location = new System.Drawing.Point(351, 3);
-      LabelSyGrWNP.Name = "LabelSyGrWNP";
-      LabelSyGrWNP.Size = new System.Drawing.Size(54, 13);
-      LabelSyGrWNP.TabIndex = 0;
-      LabelSyGrWNP.TabStop = false;
-      LabelSyGrWNP.Text = "SyGrWNP";
       // 
       // LabelNaRodzWNP
       // 
@@ -621,7 +565,7 @@ private void InitializeComponent()
       LabelNaRodzWNP.BackColor = System.Drawing.SystemColors.ButtonFace;
       LabelNaRodzWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
       LabelNaRodzWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelNaRodzWNP.Location = new System.Drawing.Point(125, 3);
+      LabelNaRodzWNP.Location = new System.Drawing.Point(68, 3);
       LabelNaRodzWNP.Name = "LabelNaRodzWNP";
       LabelNaRodzWNP.Size = new System.Drawing.Size(70, 13);
       LabelNaRodzWNP.TabIndex = 0;
@@ -634,31 +578,18 @@ private void InitializeComponent()
       LabelSyRodzWNP.BackColor = System.Drawing.SystemColors.ButtonFace;
       LabelSyRodzWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
       LabelSyRodzWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelSyRodzWNP.Location = new System.Drawing.Point(48, 3);
+      LabelSyRodzWNP.Location = new System.Drawing.Point(8, 3);
       LabelSyRodzWNP.Name = "LabelSyRodzWNP";
       LabelSyRodzWNP.Size = new System.Drawing.Size(68, 13);
       LabelSyRodzWNP.TabIndex = 0;
       LabelSyRodzWNP.TabStop = false;
       LabelSyRodzWNP.Text = "SyRodzWNP";
       // 
-      // LabelRok
-      // 
-      LabelRok.AllowBreak = true;
-      LabelRok.BackColor = System.Drawing.SystemColors.ButtonFace;
-      LabelRok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
-      LabelRok.ForeColor = System.Drawing.SystemColors.WindowText;
-      LabelRok.Location = new System.Drawing.Point(5, 3);
-      LabelRok.Name = "LabelRok";
-      LabelRok.Size = new System.Drawing.Size(25, 13);
-      LabelRok.TabIndex = 0;
-      LabelRok.TabStop = false;
-      LabelRok.Text = "Rok";
-      // 
       // DataPanel
       // 
       DataPanel.Name = "DataPanel";
       DataPanel.Location = new System.Drawing.Point(0, 18);
-      DataPanel.Size = new System.Drawing.Size(975, 272);
+      DataPanel.Size = new System.Drawing.Size(385, 272);
       // 
       // DataScroll
       // 
@@ -668,17 +599,14 @@ private void InitializeComponent()
       DataScroll.Size = new System.Drawing.Size(20, 50);
       DataScroll.LargeChange = 1;
       DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
-      Controls.Add(LabelRok);
       Controls.Add(LabelSyRodzWNP);
       Controls.Add(LabelNaRodzWNP);
-      Controls.Add(LabelSyGrWNP);
       Controls.Add(LabelIloMies);
       Controls.Add(LabelMinIloMies);
-      Controls.Add(LabelOPis);
       Controls.Add(DataPanel);
       DataPanel.Controls.Add(DataScroll);
       Location = new System.Drawing.Point(5, 13);
-      Size = new System.Drawing.Size(979, 294);
+      Size = new System.Drawing.Size(389, 294);
       DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(DataScroll_Scroll);
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Obsluga_wykazuTable_10_Wheel);
       ResumeLayout(false);

@@ -1,36 +1,15 @@
-// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over the same columns of TableAMRodzWNP.
+// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over its columns that the list binds (symbol, name, months, minimal months).
 #pragma warning disable 108
 namespace ZenteNor.PlusSRodzWNP {
 public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserControl {
 
 	private void InitializeComponent()
 	{
-		EdittableAMRodzWNP_Rok = new KMPRuntime.UI.NumberEditor();
 		EdittableAMRodzWNP_SyRodzWNP = new KMPRuntime.UI.TextEditor();
 		EdittableAMRodzWNP_NaRodzWNP = new KMPRuntime.UI.TextEditor();
-		EdittableAMRodzWNP_SyGrWNP = new KMPRuntime.UI.TextEditor();
 		EdittableAMRodzWNP_IloMies = new KMPRuntime.UI.NumberEditor();
 		EdittableAMRodzWNP_MinIloMies = new KMPRuntime.UI.NumberEditor();
-		EdittableAMRodzWNP_Opis = new KMPRuntime.UI.TextEditor();
 		this.SuspendLayout();
-		// 
-		// EdittableAMRodzWNP_Rok
-		// 
-		this.EdittableAMRodzWNP_Rok.BackColor = System.Drawing.SystemColors.ButtonFace;
-		this.EdittableAMRodzWNP_Rok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-		this.EdittableAMRodzWNP_Rok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-		this.EdittableAMRodzWNP_Rok.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_Rok.Location = new System.Drawing.Point(5, 3);
-		this.EdittableAMRodzWNP_Rok.Maximum = new decimal(new int[] {9999, 0, 0, 0});
-		this.EdittableAMRodzWNP_Rok.Minimum = new decimal(new int[] {0, 0, 0, 0});
-		this.EdittableAMRodzWNP_Rok.Name = "EdittableAMRodzWNP_Rok";
-		this.EdittableAMRodzWNP_Rok.ReadOnly = true;
-		this.EdittableAMRodzWNP_Rok.Size = new System.Drawing.Size(32, 13);
-		this.EdittableAMRodzWNP_Rok.TabIndex = 1;
-		this.EdittableAMRodzWNP_Rok.TabStop = true;
-		this.EdittableAMRodzWNP_Rok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-		this.EdittableAMRodzWNP_Rok.Enter += new System.EventHandler(EdittableAMRodzWNP_Rok_Enter);
-		this.EdittableAMRodzWNP_Rok.Validated += new System.EventHandler(EdittableAMRodzWNP_Rok_Validated);
 		// 
 		// EdittableAMRodzWNP_SyRodzWNP
 		// 
@@ -38,7 +17,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.EdittableAMRodzWNP_SyRodzWNP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 		this.EdittableAMRodzWNP_SyRodzWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
 		this.EdittableAMRodzWNP_SyRodzWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_SyRodzWNP.Location = new System.Drawing.Point(48, 3);
+		this.EdittableAMRodzWNP_SyRodzWNP.Location = new System.Drawing.Point(5, 3);
 		this.EdittableAMRodzWNP_SyRodzWNP.Mask = "UUUUUU";
 		this.EdittableAMRodzWNP_SyRodzWNP.Name = "EdittableAMRodzWNP_SyRodzWNP";
 		this.EdittableAMRodzWNP_SyRodzWNP.ReadOnly = true;
@@ -54,7 +33,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.EdittableAMRodzWNP_NaRodzWNP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 		this.EdittableAMRodzWNP_NaRodzWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
 		this.EdittableAMRodzWNP_NaRodzWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_NaRodzWNP.Location = new System.Drawing.Point(125, 3);
+		this.EdittableAMRodzWNP_NaRodzWNP.Location = new System.Drawing.Point(65, 3);
 		this.EdittableAMRodzWNP_NaRodzWNP.Mask = "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		this.EdittableAMRodzWNP_NaRodzWNP.Name = "EdittableAMRodzWNP_NaRodzWNP";
 		this.EdittableAMRodzWNP_NaRodzWNP.ReadOnly = true;
@@ -64,29 +43,13 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.EdittableAMRodzWNP_NaRodzWNP.Enter += new System.EventHandler(EdittableAMRodzWNP_NaRodzWNP_Enter);
 		this.EdittableAMRodzWNP_NaRodzWNP.Validated += new System.EventHandler(EdittableAMRodzWNP_NaRodzWNP_Validated);
 		// 
-		// EdittableAMRodzWNP_SyGrWNP
-		// 
-		this.EdittableAMRodzWNP_SyGrWNP.BackColor = System.Drawing.SystemColors.ButtonFace;
-		this.EdittableAMRodzWNP_SyGrWNP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-		this.EdittableAMRodzWNP_SyGrWNP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-		this.EdittableAMRodzWNP_SyGrWNP.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_SyGrWNP.Location = new System.Drawing.Point(351, 3);
-		this.EdittableAMRodzWNP_SyGrWNP.Mask = "UUUUUU";
-		this.EdittableAMRodzWNP_SyGrWNP.Name = "EdittableAMRodzWNP_SyGrWNP";
-		this.EdittableAMRodzWNP_SyGrWNP.ReadOnly = true;
-		this.EdittableAMRodzWNP_SyGrWNP.Size = new System.Drawing.Size(52, 13);
-		this.EdittableAMRodzWNP_SyGrWNP.TabIndex = 4;
-		this.EdittableAMRodzWNP_SyGrWNP.TabStop = true;
-		this.EdittableAMRodzWNP_SyGrWNP.Enter += new System.EventHandler(EdittableAMRodzWNP_SyGrWNP_Enter);
-		this.EdittableAMRodzWNP_SyGrWNP.Validated += new System.EventHandler(EdittableAMRodzWNP_SyGrWNP_Validated);
-		// 
 		// EdittableAMRodzWNP_IloMies
 		// 
 		this.EdittableAMRodzWNP_IloMies.BackColor = System.Drawing.SystemColors.ButtonFace;
 		this.EdittableAMRodzWNP_IloMies.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 		this.EdittableAMRodzWNP_IloMies.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
 		this.EdittableAMRodzWNP_IloMies.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_IloMies.Location = new System.Drawing.Point(415, 3);
+		this.EdittableAMRodzWNP_IloMies.Location = new System.Drawing.Point(291, 3);
 		this.EdittableAMRodzWNP_IloMies.Maximum = new decimal(new int[] {999, 0, 0, 0});
 		this.EdittableAMRodzWNP_IloMies.Minimum = new decimal(new int[] {0, 0, 0, 0});
 		this.EdittableAMRodzWNP_IloMies.Name = "EdittableAMRodzWNP_IloMies";
@@ -104,7 +67,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.EdittableAMRodzWNP_MinIloMies.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 		this.EdittableAMRodzWNP_MinIloMies.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
 		this.EdittableAMRodzWNP_MinIloMies.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_MinIloMies.Location = new System.Drawing.Point(462, 3);
+		this.EdittableAMRodzWNP_MinIloMies.Location = new System.Drawing.Point(327, 3);
 		this.EdittableAMRodzWNP_MinIloMies.Maximum = new decimal(new int[] {999, 0, 0, 0});
 		this.EdittableAMRodzWNP_MinIloMies.Minimum = new decimal(new int[] {0, 0, 0, 0});
 		this.EdittableAMRodzWNP_MinIloMies.Name = "EdittableAMRodzWNP_MinIloMies";
@@ -116,29 +79,13 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.EdittableAMRodzWNP_MinIloMies.Enter += new System.EventHandler(EdittableAMRodzWNP_MinIloMies_Enter);
 		this.EdittableAMRodzWNP_MinIloMies.Validated += new System.EventHandler(EdittableAMRodzWNP_MinIloMies_Validated);
 		// 
-		// EdittableAMRodzWNP_Opis
-		// 
-		this.EdittableAMRodzWNP_Opis.BackColor = System.Drawing.SystemColors.ButtonFace;
-		this.EdittableAMRodzWNP_Opis.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-		this.EdittableAMRodzWNP_Opis.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (177)));
-		this.EdittableAMRodzWNP_Opis.ForeColor = System.Drawing.SystemColors.WindowText;
-		this.EdittableAMRodzWNP_Opis.Location = new System.Drawing.Point(528, 3);
-		this.EdittableAMRodzWNP_Opis.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		this.EdittableAMRodzWNP_Opis.Name = "EdittableAMRodzWNP_Opis";
-		this.EdittableAMRodzWNP_Opis.ReadOnly = true;
-		this.EdittableAMRodzWNP_Opis.Size = new System.Drawing.Size(425, 13);
-		this.EdittableAMRodzWNP_Opis.TabIndex = 7;
-		this.EdittableAMRodzWNP_Opis.TabStop = true;
-		this.EdittableAMRodzWNP_Opis.Enter += new System.EventHandler(EdittableAMRodzWNP_Opis_Enter);
-		this.EdittableAMRodzWNP_Opis.Validated += new System.EventHandler(EdittableAMRodzWNP_Opis_Validated);
-		// 
 		// borderLabelTop
 		// 
 		this.borderLabelTop = new System.Windows.Forms.Label();
 		this.borderLabelTop.Name = "borderLabelTop";
 		this.borderLabelTop.Text = "";
 		this.borderLabelTop.Location = new System.Drawing.Point(0, -1);
-		this.borderLabelTop.Size = new System.Drawing.Size(979, 2);
+		this.borderLabelTop.Size = new System.Drawing.Size(362, 2);
 		this.borderLabelTop.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelTop);
 		// 
@@ -148,7 +95,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.borderLabelBottom.Name = "borderLabelBottom";
 		this.borderLabelBottom.Text = "";
 		this.borderLabelBottom.Location = new System.Drawing.Point(0, 19);
-		this.borderLabelBottom.Size = new System.Drawing.Size(979, 2);
+		this.borderLabelBottom.Size = new System.Drawing.Size(362, 2);
 		this.borderLabelBottom.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabelBottom);
 		// 
@@ -169,7 +116,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.borderLabel16.Name = "borderLabel16";
 		this.borderLabel16.AutoSize = false;
 		this.borderLabel16.Text = "";
-		this.borderLabel16.Location = new System.Drawing.Point(42, 0);
+		this.borderLabel16.Location = new System.Drawing.Point(60, 0);
 		this.borderLabel16.Size = new System.Drawing.Size(2, 20);
 		this.borderLabel16.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel16);
@@ -180,7 +127,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.borderLabel17.Name = "borderLabel17";
 		this.borderLabel17.AutoSize = false;
 		this.borderLabel17.Text = "";
-		this.borderLabel17.Location = new System.Drawing.Point(120, 0);
+		this.borderLabel17.Location = new System.Drawing.Point(286, 0);
 		this.borderLabel17.Size = new System.Drawing.Size(2, 20);
 		this.borderLabel17.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel17);
@@ -191,7 +138,7 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.borderLabel18.Name = "borderLabel18";
 		this.borderLabel18.AutoSize = false;
 		this.borderLabel18.Text = "";
-		this.borderLabel18.Location = new System.Drawing.Point(346, 0);
+		this.borderLabel18.Location = new System.Drawing.Point(322, 0);
 		this.borderLabel18.Size = new System.Drawing.Size(2, 20);
 		this.borderLabel18.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel18);
@@ -202,54 +149,26 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 		this.borderLabel19.Name = "borderLabel19";
 		this.borderLabel19.AutoSize = false;
 		this.borderLabel19.Text = "";
-		this.borderLabel19.Location = new System.Drawing.Point(410, 0);
+		this.borderLabel19.Location = new System.Drawing.Point(358, 0);
 		this.borderLabel19.Size = new System.Drawing.Size(2, 20);
 		this.borderLabel19.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 		this.Controls.Add(this.borderLabel19);
 		// 
-		// borderLabel20
-		// 
-		this.borderLabel20 = new System.Windows.Forms.Label();
-		this.borderLabel20.Name = "borderLabel20";
-		this.borderLabel20.AutoSize = false;
-		this.borderLabel20.Text = "";
-		this.borderLabel20.Location = new System.Drawing.Point(458, 0);
-		this.borderLabel20.Size = new System.Drawing.Size(2, 20);
-		this.borderLabel20.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-		this.Controls.Add(this.borderLabel20);
-		// 
-		// borderLabel21
-		// 
-		this.borderLabel21 = new System.Windows.Forms.Label();
-		this.borderLabel21.Name = "borderLabel21";
-		this.borderLabel21.AutoSize = false;
-		this.borderLabel21.Text = "";
-		this.borderLabel21.Location = new System.Drawing.Point(522, 0);
-		this.borderLabel21.Size = new System.Drawing.Size(2, 20);
-		this.borderLabel21.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-		this.Controls.Add(this.borderLabel21);
-		// 
 		// Obsluga_wykazuTable_10Row
 		// 
-		this.Controls.Add(this.EdittableAMRodzWNP_Rok);
 		this.Controls.Add(this.EdittableAMRodzWNP_SyRodzWNP);
 		this.Controls.Add(this.EdittableAMRodzWNP_NaRodzWNP);
-		this.Controls.Add(this.EdittableAMRodzWNP_SyGrWNP);
 		this.Controls.Add(this.EdittableAMRodzWNP_IloMies);
 		this.Controls.Add(this.EdittableAMRodzWNP_MinIloMies);
-		this.Controls.Add(this.EdittableAMRodzWNP_Opis);
-		this.Size = new System.Drawing.Size(979, 20);
+		this.Size = new System.Drawing.Size(362, 20);
 		this.Enter += new System.EventHandler(Obsluga_wykazuTable_10Row_Enter);
 		this.ResumeLayout(false);
 		this.PerformLayout();
 	}
-	public KMPRuntime.UI.NumberEditor EdittableAMRodzWNP_Rok;
 	public KMPRuntime.UI.TextEditor EdittableAMRodzWNP_SyRodzWNP;
 	public KMPRuntime.UI.TextEditor EdittableAMRodzWNP_NaRodzWNP;
-	public KMPRuntime.UI.TextEditor EdittableAMRodzWNP_SyGrWNP;
 	public KMPRuntime.UI.NumberEditor EdittableAMRodzWNP_IloMies;
 	public KMPRuntime.UI.NumberEditor EdittableAMRodzWNP_MinIloMies;
-	public KMPRuntime.UI.TextEditor EdittableAMRodzWNP_Opis;
 
 	private System.Windows.Forms.Label borderLabelTop;
 	private System.Windows.Forms.Label borderLabelBottom;
@@ -258,8 +177,6 @@ public partial class Obsluga_wykazuTable_10Row : System.Windows.Forms.UserContro
 	private System.Windows.Forms.Label borderLabel17;
 	private System.Windows.Forms.Label borderLabel18;
 	private System.Windows.Forms.Label borderLabel19;
-	private System.Windows.Forms.Label borderLabel20;
-	private System.Windows.Forms.Label borderLabel21;
 }
 }
 #pragma warning restore 108

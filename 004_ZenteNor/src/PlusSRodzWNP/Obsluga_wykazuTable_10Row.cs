@@ -1,4 +1,4 @@
-// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over the same columns of TableAMRodzWNP.
+// The grid of the kinds list Obsluga_wykazu (in no file): written as iBrows_150_211's Browse_RodzWNPTable is, over its columns that the list binds (symbol, name, months, minimal months).
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -67,10 +67,6 @@ namespace ZenteNor.PlusSRodzWNP
 			{
 					// ReadOnly is reapplied on every refresh, so switching in or out of select
 					// mode takes effect the next time the rows are redrawn.
-					EdittableAMRodzWNP_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
-
-					decimal ress_0 = Table.tableAMRodzWNP.Rok;
-					EdittableAMRodzWNP_Rok.SetValueIfDifferent(ress_0);
 
 					EdittableAMRodzWNP_SyRodzWNP.ReadOnly = parentTask.executionControl.IsSelectMode;
 
@@ -82,11 +78,6 @@ namespace ZenteNor.PlusSRodzWNP
 					string ress_2 = Table.tableAMRodzWNP.NaRodzWNP;
 					EdittableAMRodzWNP_NaRodzWNP.SetTextIfDifferent(ress_2);
 				
-					EdittableAMRodzWNP_SyGrWNP.ReadOnly = parentTask.executionControl.IsSelectMode;
-
-					string ress_3 = Table.tableAMRodzWNP.SyGrWNP;
-					EdittableAMRodzWNP_SyGrWNP.SetTextIfDifferent(ress_3);
-				
 					EdittableAMRodzWNP_IloMies.ReadOnly = parentTask.executionControl.IsSelectMode;
 
 					decimal ress_4 = Table.tableAMRodzWNP.IloMies;
@@ -96,11 +87,6 @@ namespace ZenteNor.PlusSRodzWNP
 
 					decimal ress_5 = Table.tableAMRodzWNP.MinIloMies;
 					EdittableAMRodzWNP_MinIloMies.SetValueIfDifferent(ress_5);
-				
-					EdittableAMRodzWNP_Opis.ReadOnly = parentTask.executionControl.IsSelectMode;
-
-					string ress_6 = Table.tableAMRodzWNP.Opis;
-					EdittableAMRodzWNP_Opis.SetTextIfDifferent(ress_6);
 				
 				this.Visible=true;
 			}
@@ -133,8 +119,6 @@ namespace ZenteNor.PlusSRodzWNP
 				this.borderLabel17.BorderStyle = BorderStyle.FixedSingle;
 				this.borderLabel18.BorderStyle = BorderStyle.FixedSingle;
 				this.borderLabel19.BorderStyle = BorderStyle.FixedSingle;
-				this.borderLabel20.BorderStyle = BorderStyle.FixedSingle;
-				this.borderLabel21.BorderStyle = BorderStyle.FixedSingle;
 			}
 			else
 			{
@@ -145,49 +129,10 @@ namespace ZenteNor.PlusSRodzWNP
 				this.borderLabel17.BorderStyle = BorderStyle.Fixed3D;
 				this.borderLabel18.BorderStyle = BorderStyle.Fixed3D;
 				this.borderLabel19.BorderStyle = BorderStyle.Fixed3D;
-				this.borderLabel20.BorderStyle = BorderStyle.Fixed3D;
-				this.borderLabel21.BorderStyle = BorderStyle.Fixed3D;
 			}
 		}
 
-		private void EdittableAMRodzWNP_Rok_Enter(object sender, EventArgs e)
-		{
-			// CurrentControl is set first because HasControlChanged compares it with the
-			// previously recorded control.
-			parentTask.executionControl.CurrentControl = (Control)sender;
 
-
-			// reset message to empty unless transitioning between table fields
-			if (parentTask.executionControl.HasControlChanged())
-			{
-				 // Clears the status line when focus comes from outside the row fields. Moving
-				 // between fields of the table keeps the message.
-				 FormStack.Stack.MainHandlers.SetStatusMessage("");
-			}
-
-		}
-
-		private void EdittableAMRodzWNP_Rok_Validated(object sender, EventArgs e)
-		{
-			// Write back only when binding is on and the editor is enabled, editable and changed
-			// by the user. A value set by InitializeData does not count as a user edit, so
-			// redrawing a row never overwrites the record. In select mode every editor is
-			// read-only, so nothing is written.
-			if (parentTask.executionControl.BindControls && this.EdittableAMRodzWNP_Rok.Enabled && !this.EdittableAMRodzWNP_Rok.ReadOnly && this.EdittableAMRodzWNP_Rok.IsUserModified)
-			{
-				// The cast to long drops any fractional part. The designer limits this editor to
-				// 0..9999, so the value always fits.
-				parentTask.tableAMRodzWNP.Rok = (long)this.EdittableAMRodzWNP_Rok.Value;
-			}
-
-			// Order matters: PreviousControl and CurrentControl must be updated before ExecuteFlow
-			// runs, because the flow compares the control being left (sender) with the one gaining
-			// focus. ActiveControl is the row's child that now has focus, or null if focus left
-			// the row.
-			parentTask.executionControl.PreviousControl = this.EdittableAMRodzWNP_Rok;
-			parentTask.executionControl.CurrentControl = this.ActiveControl;
-		   	parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
-		}
 
 		private void EdittableAMRodzWNP_SyRodzWNP_Enter(object sender, EventArgs e)
 		{
@@ -240,30 +185,7 @@ namespace ZenteNor.PlusSRodzWNP
 		   	parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
 		}
 
-		private void EdittableAMRodzWNP_SyGrWNP_Enter(object sender, EventArgs e)
-		{
-			parentTask.executionControl.CurrentControl = (Control)sender;
 
-
-			// reset message to empty unless transitioning between table fields
-			if (parentTask.executionControl.HasControlChanged())
-			{
-				 FormStack.Stack.MainHandlers.SetStatusMessage("");
-			}
-
-		}
-
-		private void EdittableAMRodzWNP_SyGrWNP_Validated(object sender, EventArgs e)
-		{
-			if (parentTask.executionControl.BindControls && this.EdittableAMRodzWNP_SyGrWNP.Enabled && !this.EdittableAMRodzWNP_SyGrWNP.ReadOnly && this.EdittableAMRodzWNP_SyGrWNP.IsUserModified)
-			{
-				parentTask.tableAMRodzWNP.SyGrWNP = this.EdittableAMRodzWNP_SyGrWNP.Text;
-			}
-
-			parentTask.executionControl.PreviousControl = this.EdittableAMRodzWNP_SyGrWNP;
-			parentTask.executionControl.CurrentControl = this.ActiveControl;
-		   	parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
-		}
 
 		private void EdittableAMRodzWNP_IloMies_Enter(object sender, EventArgs e)
 		{
@@ -282,7 +204,7 @@ namespace ZenteNor.PlusSRodzWNP
 		{
 			if (parentTask.executionControl.BindControls && this.EdittableAMRodzWNP_IloMies.Enabled && !this.EdittableAMRodzWNP_IloMies.ReadOnly && this.EdittableAMRodzWNP_IloMies.IsUserModified)
 			{
-				// Cast to long as for Rok. The designer range is 0..999.
+				// The designer range is 0..999.
 				parentTask.tableAMRodzWNP.IloMies = (long)this.EdittableAMRodzWNP_IloMies.Value;
 			}
 
@@ -308,7 +230,7 @@ namespace ZenteNor.PlusSRodzWNP
 		{
 			if (parentTask.executionControl.BindControls && this.EdittableAMRodzWNP_MinIloMies.Enabled && !this.EdittableAMRodzWNP_MinIloMies.ReadOnly && this.EdittableAMRodzWNP_MinIloMies.IsUserModified)
 			{
-				// Cast to long as for Rok. The designer range is 0..999. Nothing here checks this
+				// The designer range is 0..999. Nothing here checks this
 				// value against IloMies.
 				parentTask.tableAMRodzWNP.MinIloMies = (long)this.EdittableAMRodzWNP_MinIloMies.Value;
 			}
@@ -318,30 +240,7 @@ namespace ZenteNor.PlusSRodzWNP
 		   	parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
 		}
 
-		private void EdittableAMRodzWNP_Opis_Enter(object sender, EventArgs e)
-		{
-			parentTask.executionControl.CurrentControl = (Control)sender;
 
-
-			// reset message to empty unless transitioning between table fields
-			if (parentTask.executionControl.HasControlChanged())
-			{
-				 FormStack.Stack.MainHandlers.SetStatusMessage("");
-			}
-
-		}
-
-		private void EdittableAMRodzWNP_Opis_Validated(object sender, EventArgs e)
-		{
-			if (parentTask.executionControl.BindControls && this.EdittableAMRodzWNP_Opis.Enabled && !this.EdittableAMRodzWNP_Opis.ReadOnly && this.EdittableAMRodzWNP_Opis.IsUserModified)
-			{
-				parentTask.tableAMRodzWNP.Opis = this.EdittableAMRodzWNP_Opis.Text;
-			}
-
-			parentTask.executionControl.PreviousControl = this.EdittableAMRodzWNP_Opis;
-			parentTask.executionControl.CurrentControl = this.ActiveControl;
-		   	parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
-		}
 
 	}
 }
