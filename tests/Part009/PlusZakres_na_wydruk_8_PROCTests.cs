@@ -27,8 +27,8 @@ namespace ZenteNor.Tests.Part009
             Keyboard.KeyClear();
             IPlusZakres_na_wydruk_8_PROC range = ClassRepository.Repository.Provide<IPlusZakres_na_wydruk_8_PROC>(null);
             Form window = (Form)range;
-            bool escSent = false, gaveUp = false;
-            int ticks = 0;
+            bool gaveUp = false;
+            int ticks = 0, escapes = 0;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -39,9 +39,12 @@ namespace ZenteNor.Tests.Part009
                     return;
                 }
                 ExecutionControl control = ((ZenteNor.PlusZakres_na_wydruk_8_PROC.PlusZakres_na_wydruk_8_PROC)window).executionControl;
-                if (!escSent && window.Visible && control != null && control.IsActive && control.BindControls)
+                // Keys that earlier windows left aside reach the first key handling before the Esc, so
+                // while the window stays open the buffer is emptied and Esc is pressed again.
+                if (ticks % 3 == 0 && escapes < 5 && window.Visible && control != null && control.IsActive && control.BindControls)
                 {
-                    escSent = true;
+                    escapes++;
+                    Keyboard.KeyClear();
                     MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
                     window.BeginInvoke(new Action(() => onKeyDown.Invoke(window, new object[] { new KeyEventArgs(Keys.Escape) })));
                 }
@@ -50,6 +53,7 @@ namespace ZenteNor.Tests.Part009
             range.Run(2024, 2024, 3, "TTTTTTTTTTTTTTTTTTTTTTTT", false, false, false, 1, 1, 0, 0, 0, 0, 0, 0, "", "", "", "", "", "", "", "", "", "", "", "", null, null, 0m, 0m);
             timer.Stop();
             timer.Dispose();
+            Keyboard.KeyClear();
 
             Assert.False(gaveUp);
             Assert.Equal(999, range.PAR_KRST_do);
