@@ -374,7 +374,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			parent.parent.tableAMNKaSTra.KRST_String = base.TextRead(12, 0, 3, 1);
 			parent.parent.tableAMNKaSTra.NrInw = (string)Language.ValStr(base.TextRead(16, 0, 12, 1), parent.parent.tableAMNKaSTra.FormatNrInw);
 			parent.parent.tableAMNKaSTra.StopaBil_String = base.TextRead(59, 0, 6, 1);
-			parent.parent.v_MetBil.S_Metoda_amortyzacji = (int)Language.ValStr(base.TextRead(73, 0, 2, 1), parent.parent.v_MetBil.FormatS_Metoda_amortyzacji);
+			parent.parent.v_MetBil.S_Metoda_amortyzacji = Language.ValStr(base.TextRead(73, 0, 2, 1), parent.parent.v_MetBil.FormatS_Metoda_amortyzacji);
 			parent.parent.tableAMNKaSTra.Sezon_String = base.TextRead(78, 0, 1, 1);
 			parent.parent.tableAMNKaSTra.WPBrutto_String = base.TextRead(82, 0, 13, 1);
 			parent.parent.v_AMB_01.wartosc_String = base.TextRead(95, 0, 13, 1);
@@ -453,7 +453,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 		public override void Read()
 		{
 			parent.parent.tableAMNKaSTra.StopaPod_String = base.TextRead(59, 0, 6, 1);
-			parent.parent.v_MetPod.S_Metoda_amortyzacji = (int)Language.ValStr(base.TextRead(73, 0, 2, 1), parent.parent.v_MetPod.FormatS_Metoda_amortyzacji);
+			parent.parent.v_MetPod.S_Metoda_amortyzacji = Language.ValStr(base.TextRead(73, 0, 2, 1), parent.parent.v_MetPod.FormatS_Metoda_amortyzacji);
 			parent.parent.v_AMP_01.wartosc_String = base.TextRead(95, 0, 13, 1);
 			parent.parent.v_AMP_02.wartosc_String = base.TextRead(108, 0, 13, 1);
 			parent.parent.v_AMP_03.wartosc_String = base.TextRead(121, 0, 13, 1);

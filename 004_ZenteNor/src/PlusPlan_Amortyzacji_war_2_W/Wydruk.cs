@@ -29,11 +29,6 @@ public partial class Wydruk : System.Windows.Forms.Form {
 	public  bool isDirty_v_KRST_9;
 	public bool field_v_jest_w_opcji;
 	public  bool isDirty_v_jest_w_opcji;
-	/// <summary>
-	/// The parent program is Przygotowanie, passed through this attributed field.
-	/// </summary>
-	[ParentProgram(false, true)]
-	public Przygotowanie parent;
 
 	/// <summary>
 	/// Data source for the asset rows whose classification code, inventory number, cost and

@@ -33,6 +33,12 @@ namespace KMPRuntime.Lang
             return date.AddYears(years).AddMonths(months).AddDays(days);
         }
 
+        /// <summary>The date moved by years and months.</summary>
+        public static DateTime Add(DateTime date, int years, int months)
+        {
+            return Add(date, years, months, 0);
+        }
+
         public static DateTime BeginOfMonth(this DateTime date)
         {
             return date == InitialDate ? date : new DateTime(date.Year, date.Month, 1);

@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using Xunit;
+using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// The depreciation plan: Przygotowanie's print Wydruk heads the plan with its period and the
+    /// month columns and prints, analytically, the cards of the month within the KRST range. The
+    /// cards are a copy of their own (SetSource).
+    /// </summary>
+    [Collection("sequential")]
+    public class PlusPlan_Amortyzacji_war_2_WTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_plan" + salt;
+
+        public PlusPlan_Amortyzacji_war_2_WTests()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Plan_amortyzacji_PROC.Plan_amortyzacji_PROC));
+            Keyboard.KeyClear();
+            Keyboard.KeyPut("<Enter>");
+            Keyboard.PoolKeyBuffer();
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMNKaSTra.ResetSource();
+        }
+
+        private static void Card(int krst, string nrInw, string nazwa)
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2025;
+            card.Miesiac = 1;
+            card.KRST = krst;
+            card.NrInw = nrInw;
+            card.Nazwa = nazwa;
+            card.SyZak = 1;
+            card.SyStan = 1;
+            card.Insert();
+        }
+
+        [Fact]
+        public void ThePlanPrintsTheCardsOfTheRangeUnderItsPeriod()
+        {
+            Card(101, "PLAN-1", "Budynek biurowy");
+            Card(802, "PLAN-2", "Wózek");
+            string file = Path.Combine(Path.GetTempPath(), "plan_amort_" + salt + ".txt");
+            File.Delete(file);
+
+            PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W plan = PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W.Provide(null);
+            plan.tableAMParAmorLink2.ROK = 2025;
+            plan.tableAMParAmorLink2.MIES = 1;
+            plan.tableAMParAmorLink2.WzorNrInw = "XXXXXXXXXXXX";
+            plan.v_Rok_S.Rok = 2025;
+            plan.v_MiesOd.Miesiac = 1;
+            plan.v_Rok_Od.Rok = 2025;
+            plan.v_MiesDo.Miesiac = 12;
+            plan.v_Rok_Do.Rok = 2025;
+            plan.v_Srodki_Trwale = true;
+            plan.v_Bilansowa = true;
+            plan.v_Analitycznie = true;
+            plan.v_KlA_K_B_ZK_C_ZSK = "A";
+            plan.v_Zak_Do.SY_zakladu_Z = 999;
+            plan.v_SyStanDo.Konto_anal_ = 9999999;
+            plan.v_KRST_Od.KRST = 100;
+            plan.v_KRST_Do.KRST = 199;
+            plan.v_Indeks_Do.S_Indeks = "ZZZZZZZZZZ";
+            plan.v_SyRoMaj_Do.SySlownik = "ZZZZZZ";
+            plan.v_SSGW_Do.SySlownik = "ZZZZZZ";
+            Przygotowanie preparation = Przygotowanie.Provide(plan);
+            preparation.v_plik.Pelny_plik = file;
+            preparation.v_DL_strony_wydruku.DL_strony_wydruku = 60;
+            preparation.v_Szer_Wydr = 264;
+            preparation.v_WysPoz = 1;
+            Wydruk.Provide(preparation).Run();
+
+            string text = File.ReadAllText(file);
+            Assert.Contains("Plan amortyzacji za okres od 01.2025 do 12.2025", text);
+            Assert.Contains("PLAN-1", text);
+            Assert.DoesNotContain("PLAN-2", text);
+        }
+    }
+}
