@@ -11,15 +11,17 @@ using ZenteNor.PlusPlan_Amortyzacji_war_2_W;
 namespace ZenteNor.Tests.Part004
 {
     /// <summary>
-    /// The depreciation plan: Przygotowanie's print Wydruk heads the plan with its period and the
-    /// month columns and prints, analytically, the cards of the month within the KRST range. The
-    /// cards are a copy of their own (SetSource).
+    /// The depreciation plan: its window opens on the settings row's month to December of that
+    /// year; Przygotowanie's print Wydruk heads the plan with its period and the month columns and
+    /// prints, analytically, the cards of the month within the KRST range. The cards and the
+    /// settings are copies of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class PlusPlan_Amortyzacji_war_2_WTests : IDisposable
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string cards = "amnkastra_plan" + salt;
+        private static readonly string settings = "amparamor_plan" + salt;
 
         public PlusPlan_Amortyzacji_war_2_WTests()
         {
@@ -35,11 +37,15 @@ namespace ZenteNor.Tests.Part004
             TableAMNKaSTra.SetSource(cards);
             new TableAMNKaSTra().CreateTable();
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+            TableAMParAmor.SetSource(settings);
+            new TableAMParAmor().CreateTable();
+            new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(settings)).Execute();
         }
 
         public void Dispose()
         {
             TableAMNKaSTra.ResetSource();
+            TableAMParAmor.ResetSource();
         }
 
         private static void Card(int krst, string nrInw, string nazwa)
@@ -94,6 +100,34 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("Plan amortyzacji za okres od 01.2025 do 12.2025", text);
             Assert.Contains("PLAN-1", text);
             Assert.DoesNotContain("PLAN-2", text);
+        }
+            [Fact]
+        public void TheWindowOpensOnTheSettingsMonthToDecember()
+        {
+            foreach (Type procedure in new[] { typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR), typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR), typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX), typeof(ZenteNor.PlusCzy_1_zaklad_PROC.PlusCzy_1_zaklad_PROC), typeof(ZenteNor.DajZakladDo.DajZakladDo), typeof(ZenteNor.PlusCzy_1_stan_w_zakl_PROC.PlusCzy_1_stan_w_zakl_PROC), typeof(ZenteNor.PlusCzy_Opcje_AutoOper_AktywPROC.PlusCzy_Opcje_AutoOper_AktywPROC), typeof(ZenteNor.PlusDaj_parametr_PnB_proc.PlusDaj_parametr_PnB_proc), typeof(ZenteNor.PlusiNazwa_ROB_losowy.PlusiNazwa_ROB_losowy), typeof(ZenteNor.PlusiKasuj_ROB.PlusiKasuj_ROB), typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne), typeof(ZenteNor.Daj_sciezke_TEMPSystem_PROC.Daj_sciezke_TEMPSystem_PROC) })
+                ClassRepository.Repository.Register(procedure);
+            // The settings row of the books' year: the current month is April 2025.
+            TableAMParAmor year = new TableAMParAmor();
+            year.Okres_obrot = 2025;
+            year.ROK = 2025;
+            year.MIES = 4;
+            year.Insert();
+            PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W plan = PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W.Provide(null);
+            string shown = null;
+            int ticks = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                // RowInitialize hides the record's start control once the defaults are in.
+                if ((!plan.Visible || plan.recordInitControl.Visible) && ++ticks < 100) return;
+                timer.Stop();
+                shown = plan.v_MiesOd.Miesiac + "." + plan.v_Rok_Od.Rok + "-" + plan.v_MiesDo.Miesiac + "." + plan.v_Rok_Do.Rok;
+                plan.BeginInvoke(new Action(delegate { plan.Close(); }));
+            };
+            timer.Start();
+            plan.Run();
+            timer.Dispose();
+            Assert.Equal("4.2025-12.2025", shown);
         }
     }
 }
