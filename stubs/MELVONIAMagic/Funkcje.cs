@@ -1,7 +1,7 @@
 // Stand-in for the outside module MELVONIAMagic (not served anywhere), written from ZenteNor's callers:
-// the functions they call by name, called members only. Those whose work no ZenteNor file describes
-// (AMPKOdpisWsk, SprAMPKOdpis, AMNaprawaRozkosz, AMORAMDEFKONTPODZIAL) are plain stand-ins that do
-// not do it and answer so.
+// the functions they call by name, called members only (the help and check functions in Pomoc.cs).
+// Those whose work no ZenteNor file describes (AMPKOdpisWsk, SprAMPKOdpis, AMNaprawaRozkosz,
+// AMORAMDEFKONTPODZIAL) are plain stand-ins that do not do it and answer so.
 using System.Diagnostics;
 using System.IO;
 
