@@ -13,13 +13,16 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// PlusSRodzWNP as a picker (the callers' Run(year, symbol, months, true)): its list shows the
     /// kinds of the year only, and the kind chosen with Down and Enter goes back in RET_SyRodzWNP
-    /// and RET_IloMies. AMRodzWNP and AMSGrpWNP are copies of their own (SetSource).
+    /// and RET_IloMies; before Usun deletes a kind, its check Spr_Kastra finds an asset card
+    /// (AMNKaSTra) that carries it, and not another kind's card. AMRodzWNP, AMSGrpWNP and AMNKaSTra
+    /// are copies of their own (SetSource).
     /// </summary>
     public class PlusSRodzWNPTests : IDisposable
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string kinds = "amrodzwnp_wybor" + salt;
         private static readonly string groups = "amsgrpwnp_wybor" + salt;
+        private static readonly string cards = "amnkastra_rodzwnp" + salt;
 
         public PlusSRodzWNPTests()
         {
@@ -33,12 +36,16 @@ namespace ZenteNor.Tests.Part004
             TableAMSGrpWNP.SetSource(groups);
             new TableAMSGrpWNP().CreateTable();
             new DataEngine(new TableAMSGrpWNP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(groups)).Execute();
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
         }
 
         public void Dispose()
         {
             TableAMRodzWNP.ResetSource();
             TableAMSGrpWNP.ResetSource();
+            TableAMNKaSTra.ResetSource();
         }
 
         private static void Kind(int rok, string symbol, int months)
@@ -95,6 +102,28 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(2, listed);
             Assert.Equal("P2", dictionary.RET_SyRodzWNP.SySlownik.Trim());
             Assert.Equal(60, dictionary.RET_IloMies);
+        }
+    
+        private static bool CardsCarry(string kind)
+        {
+            ZenteNor.PlusSRodzWNP.Usun usun = new ZenteNor.PlusSRodzWNP.Usun(new ZenteNor.PlusSRodzWNP.Obsluga_wykazu(new ZenteNor.PlusSRodzWNP.PlusSRodzWNP()));
+            usun.parent.tableAMRodzWNP.SyRodzWNP = kind;
+            ZenteNor.PlusSRodzWNP.Spr_Kastra.Provide(usun).Run();
+            return usun.v_kastra;
+        }
+
+        [Fact]
+        public void KindCarriedByACardIsFoundAndAnotherIsNot()
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2031;
+            card.Miesiac = 1;
+            card.KRST = 100;
+            card.NrInw = "W001";
+            card.SyRodzWNP = "L1";
+            card.Insert();
+            Assert.True(CardsCarry("L1"));
+            Assert.False(CardsCarry("P2"));
         }
     }
 }
