@@ -12,9 +12,10 @@ namespace ZenteNor.Tests.Part004
 {
     /// <summary>
     /// PlusSRodzWNP as a picker (the callers' Run(year, symbol, months, true)): its list shows the
-    /// kinds of the year only, and the kind chosen with Down and Enter goes back in RET_SyRodzWNP
+    /// kinds of the year only, in symbol order, and the kind chosen with Enter goes back in RET_SyRodzWNP
     /// and RET_IloMies; before Usun deletes a kind, its check Spr_Kastra finds an asset card
-    /// (AMNKaSTra) that carries it, and not another kind's card. AMRodzWNP, AMSGrpWNP and AMNKaSTra
+    /// (AMNKaSTra) that carries it, and not another kind's card; Edycja's check OK_SYGRP lets the
+    /// group and months of a kind change only while no card carries it. AMRodzWNP, AMSGrpWNP and AMNKaSTra
     /// are copies of their own (SetSource).
     /// </summary>
     public class PlusSRodzWNPTests : IDisposable
@@ -30,6 +31,7 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusSRodzWNP.PlusSRodzWNP));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiCentr.PlusiCentr));
             TableAMRodzWNP.SetSource(kinds);
             new TableAMRodzWNP().CreateTable();
             new DataEngine(new TableAMRodzWNP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(kinds)).Execute();
@@ -62,9 +64,9 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void TheKindChosenOnTheListOfTheYearGoesBack()
         {
-            Kind(2031, "L1", 24);
             Kind(2031, "P2", 60);
-            Kind(2030, "X9", 12);
+            Kind(2031, "L1", 24);
+            Kind(2030, "A0", 12);
             Keyboard.KeyClear();
             int listed = -1;
             bool keysSent = false;
@@ -84,9 +86,9 @@ namespace ZenteNor.Tests.Part004
                 {
                     listed = list.DataSourcetableAMRodzWNP.RowCount();
                     keysSent = true;
-                    // Down and Enter reach the window's key handler as key presses do, after this tick.
+                    // Enter reaches the window's key handler as a key press does, after this tick.
                     System.Reflection.MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                    foreach (Keys key in new[] { Keys.Down, Keys.Return })
+                    foreach (Keys key in new[] { Keys.Return })
                         list.BeginInvoke(new Action(() => processCmdKey.Invoke(list, new object[] { new Message(), key })));
                 }
                 else if (keysSent && !list.executionControl.IsActive)
@@ -100,8 +102,8 @@ namespace ZenteNor.Tests.Part004
             dictionary.Run(2031, "", 0, true);
             timer.Dispose();
             Assert.Equal(2, listed);
-            Assert.Equal("P2", dictionary.RET_SyRodzWNP.SySlownik.Trim());
-            Assert.Equal(60, dictionary.RET_IloMies);
+            Assert.Equal("L1", dictionary.RET_SyRodzWNP.SySlownik.Trim());
+            Assert.Equal(24, dictionary.RET_IloMies);
         }
     
         private static bool CardsCarry(string kind)
@@ -110,6 +112,16 @@ namespace ZenteNor.Tests.Part004
             usun.parent.tableAMRodzWNP.SyRodzWNP = kind;
             ZenteNor.PlusSRodzWNP.Spr_Kastra.Provide(usun).Run();
             return usun.v_kastra;
+        }
+
+        private static bool GroupMayChange(string kind)
+        {
+            ZenteNor.PlusSRodzWNP.Edycja edycja = new ZenteNor.PlusSRodzWNP.Edycja(new ZenteNor.PlusSRodzWNP.Obsluga_wykazu(new ZenteNor.PlusSRodzWNP.PlusSRodzWNP()));
+            edycja.parent.tableAMRodzWNP.SyRodzWNP = kind;
+            Keyboard.KeyClear();
+            ZenteNor.PlusSRodzWNP.OK_SYGRP.Provide(edycja).Run();
+            Assert.Equal(edycja.v_mod_SyGrp, edycja.v_mod_Ilomies);
+            return edycja.v_mod_SyGrp;
         }
 
         [Fact]
@@ -124,6 +136,8 @@ namespace ZenteNor.Tests.Part004
             card.Insert();
             Assert.True(CardsCarry("L1"));
             Assert.False(CardsCarry("P2"));
+            Assert.False(GroupMayChange("L1"));
+            Assert.True(GroupMayChange("P2"));
         }
     }
 }

@@ -19,9 +19,10 @@ namespace ZenteNor.PlusSRodzWNP
 	/// a change), the name, the group, the number of months, the minimal number of months and the
 	/// description. Without the right to change the WNP dictionaries it says so and closes. O.K.
 	/// writes the year's row (a new kind must not stand in the year yet, its group must stand in
-	/// the year's groups) and has the list opened again; Anuluj (Esc) writes nothing.
-	/// The check of the asset cards and documents after a change of the group or of the number of
-	/// months (OK_SYGRP with its tasks Kastra and DokOper) stands in no file and is not run.
+	/// the year's groups) and has the list opened again; Anuluj (Esc) writes nothing. On a change
+	/// its check OK_SYGRP runs first, as P_SRoMaj's Edycja runs it: the group and the number of
+	/// months stay as they are while an asset card or a document carries the kind (v_mod_SyGrp /
+	/// v_mod_Ilomies false).
 	/// </summary>
 	public class Edycja : Form
 	{
@@ -33,6 +34,11 @@ namespace ZenteNor.PlusSRodzWNP
 		public bool P_modyfikacja;
 		public TableAMRodzWNP tableAMRodzWNP = new TableAMRodzWNP();
 		public TableAMSGrpWNP tableAMSGrpWNP = new TableAMSGrpWNP();
+		/// <summary>True while the group of the kind may be changed (set by OK_SYGRP).</summary>
+		public bool v_mod_SyGrp;
+		/// <summary>True while the number of months of the kind may be changed (set by OK_SYGRP).</summary>
+		public bool v_mod_Ilomies;
+		public OK_SYGRP TaskOK_SYGRP;
 		public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		private TextBox editSymbol, editNazwa, editGrupa, editIloMies, editMinIloMies, editOpis;
 
@@ -124,6 +130,10 @@ namespace ZenteNor.PlusSRodzWNP
 				editIloMies.Text = parent.tableAMRodzWNP.IloMies.ToString();
 				editMinIloMies.Text = parent.tableAMRodzWNP.MinIloMies.ToString();
 				editOpis.Text = Strings.STrim(parent.tableAMRodzWNP.Opis);
+				TaskOK_SYGRP = OK_SYGRP.Provide(this);
+				TaskOK_SYGRP.Run();
+				editGrupa.ReadOnly = !v_mod_SyGrp;
+				editIloMies.ReadOnly = !v_mod_Ilomies;
 			}
 		}
 
@@ -227,6 +237,8 @@ namespace ZenteNor.PlusSRodzWNP
 			if (executionControl == null || executionControl.IsTerminating)
 				return;
 			executionControl.IsTerminating = true;
+			if (TaskOK_SYGRP != null)
+				TaskOK_SYGRP.Terminate();
 			if (ProgPlusiKomunikat_Plus_zabezp_ != null)
 				ProgPlusiKomunikat_Plus_zabezp_.Terminate();
 			executionControl.IsActive = false;
@@ -242,6 +254,8 @@ namespace ZenteNor.PlusSRodzWNP
 
 		public virtual void CloseForm()
 		{
+			if (TaskOK_SYGRP != null)
+				TaskOK_SYGRP.CloseForm();
 			if (ProgPlusiKomunikat_Plus_zabezp_ != null)
 				ProgPlusiKomunikat_Plus_zabezp_.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
