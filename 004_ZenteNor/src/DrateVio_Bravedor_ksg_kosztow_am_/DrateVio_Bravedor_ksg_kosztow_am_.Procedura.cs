@@ -354,6 +354,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
             tableAMParAmorLink56.SetWhereFilter("");
             tableAMParAmorLink56.SetOrder(tableAMParAmorLink56.GetKey(1, false));
             DataSource56tableAMParAmor = tableAMParAmorLink56.GetSource();
+            DataSource56tableAMParAmor.InitSource();
             tableAMParAmorLink56.ResetIdentity();
             if (DataSource56tableAMParAmor.HasRow(0))
             {

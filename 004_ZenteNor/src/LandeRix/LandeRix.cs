@@ -311,6 +311,7 @@ namespace ZenteNor.LandeRix
             tableAMParAmorLink55.SetWhereFilter("");
             tableAMParAmorLink55.SetOrder(tableAMParAmorLink55.GetKey(1, false));
             DataSource55tableAMParAmor = tableAMParAmorLink55.GetSource();
+            DataSource55tableAMParAmor.InitSource();
             tableAMParAmorLink55.ResetIdentity();
             if (DataSource55tableAMParAmor.HasRow(0))
             {

@@ -854,6 +854,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
             tableAMParAmorLink69.SetWhereFilter("");
             tableAMParAmorLink69.SetOrder(tableAMParAmorLink69.GetKey(1, false));
             DataSource69tableAMParAmor = tableAMParAmorLink69.GetSource();
+            DataSource69tableAMParAmor.InitSource();
             tableAMParAmorLink69.ResetIdentity();
             if (DataSource69tableAMParAmor.HasRow(0))
             {

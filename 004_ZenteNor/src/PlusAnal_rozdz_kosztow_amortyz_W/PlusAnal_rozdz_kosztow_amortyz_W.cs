@@ -850,6 +850,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             tableAMParAmorLink64.SetWhereFilter("");
             tableAMParAmorLink64.SetOrder(tableAMParAmorLink64.GetKey(1, false));
             DataSource64tableAMParAmor = tableAMParAmorLink64.GetSource();
+            DataSource64tableAMParAmor.InitSource();
             tableAMParAmorLink64.ResetIdentity();
             if (DataSource64tableAMParAmor.HasRow(0))
             {

@@ -865,6 +865,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             tableAMParAmorLink75.SetWhereFilter("");
             tableAMParAmorLink75.SetOrder(tableAMParAmorLink75.GetKey(1, false));
             DataSource75tableAMParAmor = tableAMParAmorLink75.GetSource();
+            DataSource75tableAMParAmor.InitSource();
             tableAMParAmorLink75.ResetIdentity();
             if (DataSource75tableAMParAmor.HasRow(0))
             {

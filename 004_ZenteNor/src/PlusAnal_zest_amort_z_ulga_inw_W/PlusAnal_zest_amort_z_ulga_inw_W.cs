@@ -786,6 +786,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
             tableAMParAmorLink76.SetWhereFilter("");
             tableAMParAmorLink76.SetOrder(tableAMParAmorLink76.GetKey(1, false));
             DataSource76tableAMParAmor = tableAMParAmorLink76.GetSource();
+            DataSource76tableAMParAmor.InitSource();
             tableAMParAmorLink76.ResetIdentity();
             if (DataSource76tableAMParAmor.HasRow(0))
             {

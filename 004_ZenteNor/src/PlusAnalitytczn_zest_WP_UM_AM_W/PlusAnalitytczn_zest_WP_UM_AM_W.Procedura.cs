@@ -806,6 +806,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             tableAMParAmorLink71.SetWhereFilter("");
             tableAMParAmorLink71.SetOrder(tableAMParAmorLink71.GetKey(1, false));
             DataSource71tableAMParAmor = tableAMParAmorLink71.GetSource();
+            DataSource71tableAMParAmor.InitSource();
             tableAMParAmorLink71.ResetIdentity();
             if (DataSource71tableAMParAmor.HasRow(0))
             {

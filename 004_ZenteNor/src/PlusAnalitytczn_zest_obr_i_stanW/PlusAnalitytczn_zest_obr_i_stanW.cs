@@ -854,6 +854,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
             tableAMParAmorLink75.SetWhereFilter("");
             tableAMParAmorLink75.SetOrder(tableAMParAmorLink75.GetKey(1, false));
             DataSource75tableAMParAmor = tableAMParAmorLink75.GetSource();
+            DataSource75tableAMParAmor.InitSource();
             tableAMParAmorLink75.ResetIdentity();
             if (DataSource75tableAMParAmor.HasRow(0))
             {

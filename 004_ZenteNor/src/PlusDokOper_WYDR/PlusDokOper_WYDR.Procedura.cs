@@ -823,6 +823,7 @@ namespace ZenteNor.PlusDokOper_WYDR
             tableAMParAmorLink79.SetWhereFilter("");
             tableAMParAmorLink79.SetOrder(tableAMParAmorLink79.GetKey(1, false));
             DataSource79tableAMParAmor = tableAMParAmorLink79.GetSource();
+            DataSource79tableAMParAmor.InitSource();
             tableAMParAmorLink79.ResetIdentity();
             if (DataSource79tableAMParAmor.HasRow(0))
             {

@@ -536,6 +536,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
             tableAMParAmorLink81.SetWhereFilter("");
             tableAMParAmorLink81.SetOrder(tableAMParAmorLink81.GetKey(1, false));
             DataSource81tableAMParAmor = tableAMParAmorLink81.GetSource();
+            DataSource81tableAMParAmor.InitSource();
             tableAMParAmorLink81.ResetIdentity();
             if (DataSource81tableAMParAmor.HasRow(0))
             {

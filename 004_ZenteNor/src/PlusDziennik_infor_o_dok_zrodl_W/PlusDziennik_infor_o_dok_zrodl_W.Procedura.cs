@@ -804,6 +804,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
             tableAMParAmorLink81.SetWhereFilter("");
             tableAMParAmorLink81.SetOrder(tableAMParAmorLink81.GetKey(1, false));
             DataSource81tableAMParAmor = tableAMParAmorLink81.GetSource();
+            DataSource81tableAMParAmor.InitSource();
             tableAMParAmorLink81.ResetIdentity();
             if (DataSource81tableAMParAmor.HasRow(0))
             {

@@ -822,6 +822,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
             tableAMParAmorLink83.SetWhereFilter("");
             tableAMParAmorLink83.SetOrder(tableAMParAmorLink83.GetKey(1, false));
             DataSource83tableAMParAmor = tableAMParAmorLink83.GetSource();
+            DataSource83tableAMParAmor.InitSource();
             tableAMParAmorLink83.ResetIdentity();
             if (DataSource83tableAMParAmor.HasRow(0))
             {

@@ -589,6 +589,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             tableAMParAmorLink77.SetWhereFilter("");
             tableAMParAmorLink77.SetOrder(tableAMParAmorLink77.GetKey(1, false));
             DataSource77tableAMParAmor = tableAMParAmorLink77.GetSource();
+            DataSource77tableAMParAmor.InitSource();
             tableAMParAmorLink77.ResetIdentity();
             if (DataSource77tableAMParAmor.HasRow(0))
             {

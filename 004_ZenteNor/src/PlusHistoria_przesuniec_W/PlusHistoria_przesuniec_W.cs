@@ -805,6 +805,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             tableAMParAmorLink72.SetWhereFilter("");
             tableAMParAmorLink72.SetOrder(tableAMParAmorLink72.GetKey(1, false));
             DataSource72tableAMParAmor = tableAMParAmorLink72.GetSource();
+            DataSource72tableAMParAmor.InitSource();
             tableAMParAmorLink72.ResetIdentity();
             if (DataSource72tableAMParAmor.HasRow(0))
             {

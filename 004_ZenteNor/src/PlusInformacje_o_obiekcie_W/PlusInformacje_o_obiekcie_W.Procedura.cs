@@ -573,6 +573,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             tableAMParAmorLink77.SetWhereFilter("");
             tableAMParAmorLink77.SetOrder(tableAMParAmorLink77.GetKey(1, false));
             DataSource77tableAMParAmor = tableAMParAmorLink77.GetSource();
+            DataSource77tableAMParAmor.InitSource();
             tableAMParAmorLink77.ResetIdentity();
             if (DataSource77tableAMParAmor.HasRow(0))
             {

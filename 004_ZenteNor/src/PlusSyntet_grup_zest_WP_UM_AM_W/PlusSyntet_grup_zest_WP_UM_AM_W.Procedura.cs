@@ -845,6 +845,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             tableAMParAmorLink68.SetWhereFilter("");
             tableAMParAmorLink68.SetOrder(tableAMParAmorLink68.GetKey(1, false));
             DataSource68tableAMParAmor = tableAMParAmorLink68.GetSource();
+            DataSource68tableAMParAmor.InitSource();
             tableAMParAmorLink68.ResetIdentity();
             if (DataSource68tableAMParAmor.HasRow(0))
             {

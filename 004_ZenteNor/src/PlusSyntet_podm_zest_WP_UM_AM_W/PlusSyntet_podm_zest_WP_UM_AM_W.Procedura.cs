@@ -805,6 +805,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             tableAMParAmorLink69.SetWhereFilter("");
             tableAMParAmorLink69.SetOrder(tableAMParAmorLink69.GetKey(1, false));
             DataSource69tableAMParAmor = tableAMParAmorLink69.GetSource();
+            DataSource69tableAMParAmor.InitSource();
             tableAMParAmorLink69.ResetIdentity();
             if (DataSource69tableAMParAmor.HasRow(0))
             {

@@ -792,6 +792,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
             tableAMParAmorLink68.SetWhereFilter("");
             tableAMParAmorLink68.SetOrder(tableAMParAmorLink68.GetKey(1, false));
             DataSource68tableAMParAmor = tableAMParAmorLink68.GetSource();
+            DataSource68tableAMParAmor.InitSource();
             tableAMParAmorLink68.ResetIdentity();
             if (DataSource68tableAMParAmor.HasRow(0))
             {

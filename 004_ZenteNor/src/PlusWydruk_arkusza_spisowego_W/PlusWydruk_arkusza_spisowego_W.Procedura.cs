@@ -346,6 +346,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             tableAMParAmorLink70.SetWhereFilter("");
             tableAMParAmorLink70.SetOrder(tableAMParAmorLink70.GetKey(1, false));
             DataSource70tableAMParAmor = tableAMParAmorLink70.GetSource();
+            DataSource70tableAMParAmor.InitSource();
             tableAMParAmorLink70.ResetIdentity();
             if (DataSource70tableAMParAmor.HasRow(0))
             {

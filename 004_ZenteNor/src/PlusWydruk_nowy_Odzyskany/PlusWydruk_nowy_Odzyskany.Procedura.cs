@@ -583,6 +583,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
             tableAMParAmorLink78.SetWhereFilter("");
             tableAMParAmorLink78.SetOrder(tableAMParAmorLink78.GetKey(1, false));
             DataSource78tableAMParAmor = tableAMParAmorLink78.GetSource();
+            DataSource78tableAMParAmor.InitSource();
             tableAMParAmorLink78.ResetIdentity();
             if (DataSource78tableAMParAmor.HasRow(0))
             {

@@ -290,6 +290,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
             tableAMParAmorLink57.SetWhereFilter("");
             tableAMParAmorLink57.SetOrder(tableAMParAmorLink57.GetKey(1, false));
             DataSource57tableAMParAmor = tableAMParAmorLink57.GetSource();
+            DataSource57tableAMParAmor.InitSource();
             tableAMParAmorLink57.ResetIdentity();
             if (DataSource57tableAMParAmor.HasRow(0))
             {

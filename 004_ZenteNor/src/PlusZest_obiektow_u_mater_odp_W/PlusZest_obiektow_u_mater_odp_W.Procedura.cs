@@ -804,6 +804,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             tableAMParAmorLink71.SetWhereFilter("");
             tableAMParAmorLink71.SetOrder(tableAMParAmorLink71.GetKey(1, false));
             DataSource71tableAMParAmor = tableAMParAmorLink71.GetSource();
+            DataSource71tableAMParAmor.InitSource();
             tableAMParAmorLink71.ResetIdentity();
             if (DataSource71tableAMParAmor.HasRow(0))
             {

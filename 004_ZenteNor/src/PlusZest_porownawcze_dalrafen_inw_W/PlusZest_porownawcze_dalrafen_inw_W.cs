@@ -319,6 +319,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
             tableAMParAmorLink62.SetWhereFilter("");
             tableAMParAmorLink62.SetOrder(tableAMParAmorLink62.GetKey(1, false));
             DataSource62tableAMParAmor = tableAMParAmorLink62.GetSource();
+            DataSource62tableAMParAmor.InitSource();
             tableAMParAmorLink62.ResetIdentity();
             if (DataSource62tableAMParAmor.HasRow(0))
             {

@@ -859,6 +859,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
             tableAMParAmorLink71.SetWhereFilter("");
             tableAMParAmorLink71.SetOrder(tableAMParAmorLink71.GetKey(1, false));
             DataSource71tableAMParAmor = tableAMParAmorLink71.GetSource();
+            DataSource71tableAMParAmor.InitSource();
             tableAMParAmorLink71.ResetIdentity();
             if (DataSource71tableAMParAmor.HasRow(0))
             {

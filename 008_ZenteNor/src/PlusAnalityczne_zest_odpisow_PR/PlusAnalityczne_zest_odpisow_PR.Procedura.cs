@@ -831,6 +831,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             tableAMParAmorLink76.SetWhereFilter("");
             tableAMParAmorLink76.SetOrder(tableAMParAmorLink76.GetKey(1, false));
             DataSource76tableAMParAmor = tableAMParAmorLink76.GetSource();
+            DataSource76tableAMParAmor.InitSource();
             tableAMParAmorLink76.ResetIdentity();
             if (DataSource76tableAMParAmor.HasRow(0))
             {
