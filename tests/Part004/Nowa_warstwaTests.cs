@@ -12,7 +12,7 @@ namespace ZenteNor.Tests.Part004
 {
     /// <summary>
     /// Opening a new year (Nowa_warstwa, as ZamkniecieRoku starts it): a type of the old year's
-    /// dictionary (AMSTyp) is carried into the new year. The tables the run writes are copies of
+    /// dictionary (AMSTyp) is carried into the new year, and a card's note line (KaOpis, Notes) under the new year's key. The tables the run writes are copies of
     /// their own (SetSource).
     /// </summary>
     [Collection("sequential")]
@@ -31,6 +31,7 @@ namespace ZenteNor.Tests.Part004
             TableKaOpis.SetSource("kaopis_nwar_test" + salt);
             TableAMNKaSTra.SetSource("amnkastra_nwar_test" + salt);
             TableDefKontMPK.SetSource("defkontmpk_nwar_test" + salt);
+            TableNotes.SetSource("notes_nwar_test" + salt);
             Empty(new TableAMSTyp().GetDatabase(), types, new TableAMSTyp().CreateTable);
             Empty(new TableAMParAmor().GetDatabase(), "amparamor_nwar_test" + salt, new TableAMParAmor().CreateTable);
             Empty(new Tableparamdod().GetDatabase(), "paramdod_nwar_test" + salt, new Tableparamdod().CreateTable);
@@ -38,6 +39,7 @@ namespace ZenteNor.Tests.Part004
             Empty(new TableKaOpis().GetDatabase(), "kaopis_nwar_test" + salt, new TableKaOpis().CreateTable);
             Empty(new TableAMNKaSTra().GetDatabase(), "amnkastra_nwar_test" + salt, new TableAMNKaSTra().CreateTable);
             Empty(new TableDefKontMPK().GetDatabase(), "defkontmpk_nwar_test" + salt, new TableDefKontMPK().CreateTable);
+            Empty(new TableNotes().GetDatabase(), "notes_nwar_test" + salt, new TableNotes().CreateTable);
             ClassRepository.Repository.Register(typeof(ZenteNor.Nowa_warstwa.Nowa_warstwa));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_RPlusM_AMOR_dla_RokS_PROC.PlusDaj_RPlusM_AMOR_dla_RokS_PROC));
             ClassRepository.Repository.Register(typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne));
@@ -61,10 +63,11 @@ namespace ZenteNor.Tests.Part004
             TableKaOpis.ResetSource();
             TableAMNKaSTra.ResetSource();
             TableDefKontMPK.ResetSource();
+            TableNotes.ResetSource();
         }
 
         [Fact]
-        public void AnOldYearTypeIsCarriedIntoTheNewYear()
+        public void AnOldYearTypeAndCardNoteAreCarriedIntoTheNewYear()
         {
             TableAMSTyp type = new TableAMSTyp();
             type.Rok = 2091;
@@ -74,6 +77,16 @@ namespace ZenteNor.Tests.Part004
             type.Oper = "";
             type.DataCzas = new DateTime(2091, 5, 1);
             type.Insert();
+            TableKaOpis card = new TableKaOpis();
+            card.RokS.Rok = 2091;
+            card.KRST.KRST = 491;
+            card.NrInw.S_Indeks = "N1";
+            card.Insert();
+            TableNotes note = new TableNotes();
+            note.Klucz20 = Language.Str(2091, "#4P0Z0") + Language.Str(491, "#3Z0P0") + "N1";
+            note.Indeks = 1;
+            note.LiniaOpisu = "Hala B";
+            note.Insert();
             int ticks = 0;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -94,6 +107,10 @@ namespace ZenteNor.Tests.Part004
             rows.InitSource();
             Assert.Equal(2, rows.RowCount());
             Assert.Equal("2092 MAS Maszyny", rows.ReadRow(1)["Rok"] + " " + rows.ReadRow(1)["SyTyp"].ToString().Trim() + " " + rows.ReadRow(1)["NaTyp"].ToString().Trim());
+            DataEngine notes = new DataEngine(new TableNotes().GetDatabase(), "SELECT Klucz20, LiniaOpisu FROM " + DataEngine.MakeSafeName("notes_nwar_test" + salt) + " ORDER BY Klucz20");
+            notes.InitSource();
+            Assert.Equal(2, notes.RowCount());
+            Assert.Equal("2092491N1 Hala B", notes.ReadRow(1)["Klucz20"].ToString().Trim() + " " + notes.ReadRow(1)["LiniaOpisu"].ToString().Trim());
         }
     }
 }

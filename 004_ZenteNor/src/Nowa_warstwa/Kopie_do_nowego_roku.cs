@@ -14,8 +14,26 @@ namespace ZenteNor.Nowa_warstwa
 
 	public class KaOpis : Przenies_do_nowego_roku<TableKaOpis>
 	{
+		/// <summary>The old-year card's category and number, under which Notes finds its note lines.</summary>
+		public int vOldKRST;
+		public string vOldNrInw;
+		public Notes TaskNotes;
 		public KaOpis(Nowa_warstwa parentControl) : base(parentControl, "RokS") { }
 		public static KaOpis Provide(Nowa_warstwa parentControl) { return new KaOpis(parentControl); }
+		public TableKaOpis tableKaOpis { get { return table; } }
+
+		/// <summary>The card is carried, then Notes carries its note lines to the new year's key.</summary>
+		protected override void RowCopy(System.Data.DataRowView row)
+		{
+			vOldKRST = table.KRST.KRST;
+			vOldNrInw = table.NrInw.S_Indeks;
+			base.RowCopy(row);
+			TaskNotes = Notes.Provide(this);
+			TaskNotes.Run();
+		}
+
+		public override void Terminate() { if (TaskNotes != null) { TaskNotes.Terminate(); } }
+		public override void CloseForm() { if (TaskNotes != null) { TaskNotes.CloseForm(); } }
 	}
 
 	public class StosNR_dok_ : Przenies_do_nowego_roku<TableStosyNrDok>
