@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.PlusZest_nadwyzek_i_niedob_W;
@@ -20,12 +22,16 @@ namespace ZenteNor.Tests.Part004
         private static readonly string sheets = "dalrafeninw_test" + salt;
         private static readonly string cards = "amnkastra_nadw_test" + salt;
         private static readonly string work = "rob_wydrukinw_test" + salt;
+        private static readonly string settings = "amparamor_nadw_test" + salt;
 
         public PlusZest_nadwyzek_i_niedob_WTests()
         {
             TableDalrafenInw.SetSource(sheets);
             TableAMNKaSTra.SetSource(cards);
             TableROB_WydrukInw.SetSource(work);
+            TableAMParAmor.SetSource(settings);
+            new TableAMParAmor().CreateTable();
+            new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(settings)).Execute();
             new TableDalrafenInw().CreateTable();
             new TableAMNKaSTra().CreateTable();
             new TableROB_WydrukInw().CreateTable();
@@ -38,6 +44,7 @@ namespace ZenteNor.Tests.Part004
             TableDalrafenInw.ResetSource();
             TableAMNKaSTra.ResetSource();
             TableROB_WydrukInw.ResetSource();
+            TableAMParAmor.ResetSource();
         }
 
         private static void Line(int month, int lp, string number, int book, int counted, decimal value)
@@ -81,6 +88,50 @@ namespace ZenteNor.Tests.Part004
             rows.InitSource();
             Assert.Equal(2, rows.RowCount());
             Assert.Equal(new[] { "A1 Nied -240", "A2 Nadw 100" }, Enumerable.Range(0, 2).Select(i => rows.ReadRow(i)["NrInw"].ToString().Trim() + " " + rows.ReadRow(i)["NiedoborNadwyzka"] + " " + Convert.ToDecimal(rows.ReadRow(i)["WarKs"]).ToString("0")).ToArray());
+        }
+
+        /// <summary>
+        /// Started as the menu starts it, the statement takes its year, month and highest inventory
+        /// number from the settings row of the latest period; the print settings are left with Anuluj.
+        /// </summary>
+        [Fact]
+        public void TheDefaultsComeFromTheLatestSettingsRow()
+        {
+            foreach (var period in new[] { new { Okres = 1L, Rok = 2023L, Mies = 12L, Max = "A100" }, new { Okres = 2L, Rok = 2024L, Mies = 5L, Max = "Z999" } })
+            {
+                TableAMParAmor row = new TableAMParAmor();
+                row.Okres_obrot = period.Okres;
+                row.ROK = period.Rok;
+                row.MIES = period.Mies;
+                row.MaxNrInw = period.Max;
+                row.WzorNrInw = "##-####";
+                row.Write();
+            }
+            ClassRepository.Repository.Register(typeof(ZenteNor.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK));
+            bool cancelled = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
+                if (open == null || cancelled)
+                    return;
+                if (open.Text == "Parametry wydruku" || ++ticks > 50)
+                {
+                    cancelled = open.Text == "Parametry wydruku";
+                    open.BeginInvoke(new Action(() => open.Close()));
+                }
+            };
+            timer.Start();
+            PlusZest_nadwyzek_i_niedob_W.PlusZest_nadwyzek_i_niedob_W procedure = PlusZest_nadwyzek_i_niedob_W.PlusZest_nadwyzek_i_niedob_W.Provide(null);
+            procedure.Run();
+            timer.Stop();
+            timer.Dispose();
+
+            Assert.True(cancelled);
+            Assert.Equal(2024, procedure.P_rok.Rok);
+            Assert.Equal(5, procedure.P_mc.Miesiac);
+            Assert.Equal("Z999", procedure.P_NrInw_do.S_Indeks.Trim());
         }
     }
 }
