@@ -9,7 +9,7 @@ namespace ZenteNor.iBrows_150_211
 
   /// <summary>
   /// Browse of the tables Nos. 151 to 224: opens the browse window of the table P_Nr_Bazy names,
-  /// by the numbers iImport_150_211 imports them by (164 CzSklad_NOWE, ..., 224 KaPref).
+  /// by the numbers iImport_150_211 imports them by (163 Kastra_KOP, 164 CzSklad_NOWE, ..., 224 KaPref).
   /// </summary>
   public class iBrows_150_211 : IiBrows_150_211
   {
@@ -24,6 +24,8 @@ namespace ZenteNor.iBrows_150_211
 
     public int field_P_Nr_Bazy;
     public bool isDirty_P_Nr_Bazy;
+
+    public Browse_Kastra_KOP TaskBrowse_Kastra_KOP;
 
     public Browse_CzSklad_NOWE TaskBrowse_CzSklad_NOWE;
 
@@ -148,9 +150,16 @@ namespace ZenteNor.iBrows_150_211
     /// </summary>
     private void RowFinalize()
     {
+      if (P_Nr_Bazy == 163)
+      {
+        if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
+        TaskBrowse_Kastra_KOP = Browse_Kastra_KOP.Provide(this);
+        TaskBrowse_Kastra_KOP.Run();
+      }
       if (P_Nr_Bazy == 164)
       {
-        if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
+        if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
+      if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
         TaskBrowse_CzSklad_NOWE = Browse_CzSklad_NOWE.Provide(this);
         TaskBrowse_CzSklad_NOWE.Run();
       }
@@ -339,6 +348,7 @@ namespace ZenteNor.iBrows_150_211
 
     public virtual void Terminate()
     {
+      if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
@@ -371,6 +381,7 @@ namespace ZenteNor.iBrows_150_211
 
     public virtual void CloseForm()
     {
+      if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.CloseForm();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.CloseForm();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.CloseForm();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.CloseForm();

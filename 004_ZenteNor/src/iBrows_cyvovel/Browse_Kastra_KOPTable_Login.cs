@@ -1,4 +1,4 @@
-namespace ZenteNor.iBrows_cyvovel
+namespace ZenteNor.iBrows_150_211
 {
     public partial class Browse_Kastra_KOPTable
     {
