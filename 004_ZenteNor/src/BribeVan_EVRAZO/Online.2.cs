@@ -6,7 +6,7 @@ using KMPRuntime.UI;
 using System.Windows.Forms;
 using ZenteNor.Main_Program;
 
-namespace BribeVan_EVRAZO
+namespace BribeVan_KASTRA
 {
 	public partial class Online : Form
 	{
@@ -107,7 +107,7 @@ namespace BribeVan_EVRAZO
             }
             // The main program sees the key after this form's custom actions and before the
             // standard close, cancel and field events. A true result consumes the key.
-            if(Main_Program.Main_Program.This.ProcessKeys(key,this))  key=null;
+            if(ZenteNor.Main_Program.Main_Program.This.ProcessKeys(key,this))  key=null;
             if(Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                 Terminate(); key = null;
             }

@@ -1,4 +1,4 @@
-namespace BribeVan_EVRAZO
+namespace BribeVan_KASTRA
 {
 	using System;
 	using System.Windows.Forms;

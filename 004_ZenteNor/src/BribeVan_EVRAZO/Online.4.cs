@@ -8,7 +8,7 @@ using System.Resources;
 using RalsaDex;
 
 
-namespace BribeVan_EVRAZO
+namespace BribeVan_KASTRA
 {
     public partial class Online : Form
     {

@@ -1,4 +1,4 @@
-namespace BribeVan_EVRAZO
+namespace BribeVan_KASTRA
 {
     using System;
     using System.ComponentModel;
@@ -13,67 +13,6 @@ namespace BribeVan_EVRAZO
     /// </summary>
     public partial class Online : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        public ExecutionControl executionControl;
-        private System.ComponentModel.IContainer components;
-        public KMPRuntime.UI.WideButton Button__7;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxVE_S_Rodzaj_Tak_Nie_P;
-        public KMPRuntime.UI.WideButton Button__8;
-        public KMPRuntime.UI.WideButton Button__9;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxVE_Naglowki_Tak_Nie_P;
-        public KMPRuntime.UI.WideButton Button__10;
-        public KMPRuntime.UI.WideButton Button__11;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxVE_Rozchodowane_Tak_Nie_P;
-        public KMPRuntime.UI.WideButton Button__12;
-        public KMPRuntime.UI.WideButton Button__13;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxVE_Tylko_calk_umorz_Tak_Nie_P;
-        public KMPRuntime.UI.WideButton Button__14;
-        public KMPRuntime.UI.WideButton Button__15;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxVE_DoTekstu_Tak_Nie_P;
-        public KMPRuntime.UI.WideButton Button__16;
-        public KMPRuntime.UI.WideButton Button__17;
-        public KMPRuntime.UI.WideButton ButtonF7_Opcje;
-        public KMPRuntime.UI.WideButton Button__18;
-        public KMPRuntime.UI.WideButton Button__19;
-        public KMPRuntime.UI.WideButton ButtonO_K_;
-        public KMPRuntime.UI.WideButton ButtonAnuluj;
-        public virtual RalsaDex.DataTak_Nie_P VE_S_Rodzaj
-        {
-            get
-            {
-                return ((RalsaDex.SPR_EVRAZO)Data).VE_S_Rodzaj;
-            }
-        }
-        public virtual RalsaDex.DataTak_Nie_P VE_Naglowki
-        {
-            get
-            {
-                return ((RalsaDex.SPR_EVRAZO)Data).VE_Naglowki;
-            }
-        }
-        public virtual RalsaDex.DataTak_Nie_P VE_Rozchodowane
-        {
-            get
-            {
-                return ((RalsaDex.SPR_EVRAZO)Data).VE_Rozchodowane;
-            }
-        }
-        public virtual RalsaDex.DataTak_Nie_P VE_Tylko_calk_umorz_
-        {
-            get
-            {
-                return ((RalsaDex.SPR_EVRAZO)Data).VE_Tylko_calk_umorz_;
-            }
-        }
-        public virtual RalsaDex.DataTak_Nie_P VE_DoTekstu
-        {
-            get
-            {
-                return ((RalsaDex.SPR_EVRAZO)Data).VE_DoTekstu;
-            }
-        }
         private void Button__7_Validated(object sender, System.EventArgs e)
         {
             executionControl.PreviousControl = Button__7;

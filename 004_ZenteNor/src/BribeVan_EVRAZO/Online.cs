@@ -4,9 +4,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Data;
 using ZenteNor.AllPrograms;
-using BribeVan_EVRAZO;
 
-namespace BribeVan_EVRAZO
+namespace BribeVan_KASTRA
 {
     public partial class Online : Form
     {
@@ -283,7 +282,7 @@ namespace BribeVan_EVRAZO
         /// <summary>
         /// A new dialog is created on every call; no instance is reused.
         /// </summary>
-        public static Online Provide(Wydruk_EVRAZO parentControl)
+        public static Online Provide(Wydruk_KASTRA parentControl)
         {
             return new Online(parentControl);
         }

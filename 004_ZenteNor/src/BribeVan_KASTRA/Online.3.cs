@@ -5,6 +5,7 @@ namespace BribeVan_KASTRA
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using ZenteNor.Const;
+	using Flow = KMPRuntime.Flow;
 	using RalsaDex;
 
 	public partial class Online : Form

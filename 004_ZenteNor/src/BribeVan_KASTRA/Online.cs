@@ -445,6 +445,10 @@ namespace BribeVan_KASTRA
 
         public event EventHandler eventUpdate_vButtonOK;
 
+        // The update events that RegisterUpdateHandlers subscribes BindControls to under hidden names;
+        // declared as they stand, not decoded.
+        private EventHandler qqo, qqp, qqq, qqr;
+
         private IContainer components;
 
         public TextEditor Editparent_PAR_Baza_SySlownik;

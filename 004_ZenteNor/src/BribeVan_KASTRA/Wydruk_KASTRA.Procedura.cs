@@ -1,3 +1,5 @@
+using System.Data;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
@@ -8,12 +10,20 @@ namespace BribeVan_KASTRA
 	/// <summary>
 	/// The procedure class of the asset cards' printout Wydruk_KASTRA, which no file holds: written
 	/// from its contract IWydruk_KASTRA (its parameters, print settings, lines and counters) and
-	/// from the pieces that read it through their parent (the selection window Online).
+	/// from the pieces that read it through their parent (the selection window Online, which reads
+	/// the year's parameters row for its WNP choice). It takes the year in use and that year's
+	/// depreciation month as the state the printout is made for, then lets the user choose on Online.
+	/// The print that would follow (Selekcja and its Wydruk) is not in the build yet.
 	/// </summary>
 	public class Wydruk_KASTRA : IWydruk_KASTRA
 	{
 		public ExecutionControl executionControl; // First member!
 		public FieldStack reflect; // Second member!
+
+		public TableAMParAmor tableAMParAmorLink78 = new TableAMParAmor();
+		private DataEngine DataSource78tableAMParAmor;
+		public Online TaskOnline;
+		public IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
 
 		private DataSySlownik data_PAR_Baza = new DataSySlownik();
 		private DataOperator data_PAR_Ident_ = new DataOperator();
@@ -200,8 +210,21 @@ namespace BribeVan_KASTRA
 		public virtual DataTak_Nie_P P_Rozchodow_ { get { return data_P_Rozchodow_; } }
 		public virtual DataTak_Nie_P P_Tylko_calk_umorz { get { return data_P_Tylko_calk_umorz; } }
 		public virtual DataTak_Nie_P P_DoTekstu { get { return data_P_DoTekstu; } }
-		public virtual int P_szerokosc_wydruku { get; set; }
-		public virtual string P_szerokosc_wydruku_String { get { return Language.Str(P_szerokosc_wydruku, "#"); } set { P_szerokosc_wydruku = Language.ValInt(value, "#"); } }
+		private int field_P_szerokosc_wydruku;
+		public event System.EventHandler eventUpdate_P_szerokosc_wydruku;
+		public virtual int P_szerokosc_wydruku
+		{
+			get { return field_P_szerokosc_wydruku; }
+			set
+			{
+				if (field_P_szerokosc_wydruku != value)
+				{
+					field_P_szerokosc_wydruku = value;
+					if (eventUpdate_P_szerokosc_wydruku != null) eventUpdate_P_szerokosc_wydruku(this, null);
+				}
+			}
+		}
+		public virtual string P_szerokosc_wydruku_String { get { return Language.Str(P_szerokosc_wydruku, "###"); } set { P_szerokosc_wydruku = Language.ValInt(value, "###"); } }
 		public virtual DataKody_ster_drukarki P_kody_dla_drukarki { get { return data_P_kody_dla_drukarki; } }
 		public virtual DataDL_strony_wydruku P_DL_strony { get { return data_P_DL_strony; } }
 		public virtual DataGestosc_wydruku v_gestosc_wydruku { get { return data_v_gestosc_wydruku; } }
@@ -254,7 +277,20 @@ namespace BribeVan_KASTRA
 		public virtual DataNr_kolejny DEF_Ile { get { return data_DEF_Ile; } }
 		public virtual bool v_WielePrzerz { get; set; }
 		public virtual string v_WielePrzerz_String { get { return Language.Str(v_WielePrzerz, "X"); } set { v_WielePrzerz = Language.ValBool(value, "X"); } }
-		public virtual bool v_Opcja_Aktywna { get; set; }
+		private bool field_v_Opcja_Aktywna;
+		public event System.EventHandler eventUpdate_v_Opcja_Aktywna;
+		public virtual bool v_Opcja_Aktywna
+		{
+			get { return field_v_Opcja_Aktywna; }
+			set
+			{
+				if (field_v_Opcja_Aktywna != value)
+				{
+					field_v_Opcja_Aktywna = value;
+					if (eventUpdate_v_Opcja_Aktywna != null) eventUpdate_v_Opcja_Aktywna(this, null);
+				}
+			}
+		}
 		public virtual string v_Opcja_Aktywna_String { get { return Language.Str(v_Opcja_Aktywna, "X"); } set { v_Opcja_Aktywna = Language.ValBool(value, "X"); } }
 		public virtual DataPelny_plik v_Plik_Opcja { get { return data_v_Plik_Opcja; } }
 		public virtual bool v_Czy_Opcja { get; set; }
@@ -262,10 +298,43 @@ namespace BribeVan_KASTRA
 		public virtual string v_wybr_Opcja { get; set; } = "";
 		public virtual string vNic { get; set; } = "";
 
+		/// <summary>
+		/// The year in use (PlusDaj_Rok_ZENREREX) and its parameters row: the printout is made as at
+		/// the end of that year's depreciation month (ROK, MIES).
+		/// </summary>
+		private void TaskInitialize()
+		{
+			ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
+			ProgPlusDaj_Rok_ZENREREX.Run(v0_rok.Rok);
+			v0_rok.Rok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
+			tableAMParAmorLink78.SetFields("[Okres_obrot.],ROK,MIES,WNP");
+			tableAMParAmorLink78.CreateTable();
+			tableAMParAmorLink78.SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)");
+			tableAMParAmorLink78.SetOrder(tableAMParAmorLink78.GetKey(1, true));
+			DataSource78tableAMParAmor = tableAMParAmorLink78.GetSource();
+			DataSource78tableAMParAmor.AddQuery("Okres_obrotMin", tableAMParAmorLink78.PrepareOkres_obrot(v0_rok.Rok));
+			DataSource78tableAMParAmor.InitSource();
+			if (DataSource78tableAMParAmor.HasRow(0))
+			{
+				DataRowView row = DataSource78tableAMParAmor.ReadRow(0);
+				tableAMParAmorLink78.ReadIdentity(row);
+				tableAMParAmorLink78.ReadOkres_obrot(row);
+				tableAMParAmorLink78.ReadROK(row);
+				tableAMParAmorLink78.ReadMIES(row);
+				tableAMParAmorLink78.ReadWNP(row);
+			}
+			P_rok.Rok = (int)tableAMParAmorLink78.ROK;
+			P_mc.Miesiac = (int)tableAMParAmorLink78.MIES;
+		}
+
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
+			TaskInitialize();
+			TaskOnline = Online.Provide(this);
+			TaskOnline.Run();
+			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -278,14 +347,18 @@ namespace BribeVan_KASTRA
 
 		public virtual void Terminate()
 		{
+			if (TaskOnline != null) TaskOnline.Terminate();
+			if (ProgPlusDaj_Rok_ZENREREX != null) ProgPlusDaj_Rok_ZENREREX.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
+			if (TaskOnline != null) TaskOnline.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			if (TaskOnline != null) TaskOnline.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}

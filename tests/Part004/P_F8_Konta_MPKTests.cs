@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using RalsaDex;
+using Xunit;
+using ZenteNor.AllPrograms;
+using ZenteNor.P_F8_Konta_MPK;
+
+namespace ZenteNor.Tests.Part004
+{
+    /// <summary>
+    /// P_F8_Konta_MPK, reached through the repository by its contract as the asset card calls it,
+    /// lists the asset's MPK accounts of the depreciation period (DefKontMPK of its KRST and
+    /// inventory number, from the year's Data_BO) by month, standing at the first (Pierwszy_link).
+    /// AMParAmor, paramdod and DefKontMPK are copies of their own (SetSource).
+    /// </summary>
+    public class P_F8_Konta_MPKTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string years = "amparamor_f8_test" + salt;
+        private static readonly string parameters = "paramdod_f8_test" + salt;
+        private static readonly string accounts = "defkontmpk_f8_test" + salt;
+
+        public P_F8_Konta_MPKTests()
+        {
+            TableAMParAmor.SetSource(years);
+            Tableparamdod.SetSource(parameters);
+            TableDefKontMPK.SetSource(accounts);
+            new TableAMParAmor().CreateTable();
+            new Tableparamdod().CreateTable();
+            new TableDefKontMPK().CreateTable();
+            new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(years)).Execute();
+            new DataEngine(new Tableparamdod().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(parameters)).Execute();
+            new DataEngine(new TableDefKontMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(accounts)).Execute();
+            TableAMParAmor year = new TableAMParAmor();
+            year.Okres_obrot = 2024;
+            year.Data_BO = new DateTime(2024, 1, 1);
+            year.Data_BZ = new DateTime(2024, 12, 31);
+            year.Insert();
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne));
+            ClassRepository.Repository.Register(typeof(ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK));
+            Keyboard.KeyClear();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            TableAMParAmor.ResetSource();
+            Tableparamdod.ResetSource();
+            TableDefKontMPK.ResetSource();
+        }
+
+        private static void Account(int month, int krst, string number, string mpk, decimal share)
+        {
+            TableDefKontMPK account = new TableDefKontMPK();
+            account.Rok.Rok = 2024;
+            account.Mies.Miesiac = month;
+            account.KRST.KRST = krst;
+            account.NrInw.S_Indeks = number;
+            account.NrKol.Numer = 1;
+            account.MPKSKUP = mpk;
+            account.UdzialProcent = share;
+            account.Insert();
+        }
+
+        private static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (T inner in All<T>(c)) yield return inner;
+            }
+        }
+
+        [Fact]
+        public void TheListShowsTheAssetsAccountsByMonthFromTheFirst()
+        {
+            Account(4, 491, "A1", "501-02", 40m);
+            Account(2, 491, "A1", "501-01", 100m);
+            Account(3, 492, "B2", "502-01", 100m);
+            List<string> shown = new List<string>();
+            int ticks = 0;
+            bool timedOut = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Obsluga_wykazu window = Application.OpenForms.OfType<Obsluga_wykazu>().FirstOrDefault(f => f.Visible);
+                if (window == null && ++ticks < 100) return;
+                timer.Stop();
+                if (window == null)
+                {
+                    timedOut = true;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    return;
+                }
+                foreach (Obsluga_wykazuTable_14Row row in All<Obsluga_wykazuTable_14Row>(window).Where(r => r.Visible))
+                    shown.Add(row.EditEmpty_Name.Text.Trim() + " " + row.EdittableDefKontMPK_MPKSKUP.Text.Trim() + " " + row.EdittableDefKontMPK_UdzialProcent.Value.ToString("0.00"));
+                window.BeginInvoke(new Action(delegate { window.Close(); }));
+            };
+            timer.Start();
+            IP_F8_Konta_MPK program = ClassRepository.Repository.Provide<IP_F8_Konta_MPK>(null);
+            program.Run(2024, "", 0, "", false, 491, "A1", "Tokarka", "A", "");
+            timer.Dispose();
+            Assert.False(timedOut, "the list did not open");
+            Assert.Equal(new[] { "II 501-01 " + 100m.ToString("0.00"), "IV 501-02 " + 40m.ToString("0.00") }, shown);
+            Assert.Equal("2024 2", program.vp_Rok.Rok + " " + program.vp_Mies.Miesiac);
+        }
+    }
+}
