@@ -27,6 +27,8 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_Kastra_KOP TaskBrowse_Kastra_KOP;
 
+    public Browse_STyp TaskBrowse_STyp;
+
     public Browse_CzSklad_NOWE TaskBrowse_CzSklad_NOWE;
 
     public Browse_CzSklad_KOP TaskBrowse_CzSklad_KOP;
@@ -153,12 +155,14 @@ namespace ZenteNor.iBrows_150_211
       if (P_Nr_Bazy == 163)
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
+      if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
         TaskBrowse_Kastra_KOP = Browse_Kastra_KOP.Provide(this);
         TaskBrowse_Kastra_KOP.Run();
       }
       if (P_Nr_Bazy == 164)
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
+      if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
         TaskBrowse_CzSklad_NOWE = Browse_CzSklad_NOWE.Provide(this);
         TaskBrowse_CzSklad_NOWE.Run();
@@ -204,6 +208,12 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_SRoMaj != null) TaskBrowse_SRoMaj.Terminate();
         TaskBrowse_SRoMaj = Browse_SRoMaj.Provide(this);
         TaskBrowse_SRoMaj.Run();
+      }
+      if (P_Nr_Bazy == 184)
+      {
+        if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+        TaskBrowse_STyp = Browse_STyp.Provide(this);
+        TaskBrowse_STyp.Run();
       }
       if (P_Nr_Bazy == 186)
       {
@@ -349,6 +359,7 @@ namespace ZenteNor.iBrows_150_211
     public virtual void Terminate()
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
+      if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
@@ -382,6 +393,7 @@ namespace ZenteNor.iBrows_150_211
     public virtual void CloseForm()
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.CloseForm();
+      if (TaskBrowse_STyp != null) TaskBrowse_STyp.CloseForm();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.CloseForm();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.CloseForm();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.CloseForm();
