@@ -24,6 +24,8 @@ namespace ZenteNor.Konwersja
 		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
 		public RozKosz TaskRozKosz;
 		public DefKontMPK TaskDefKontMPK;
+		public RozKDod TaskRozKDod;
+		public MPKdoFK TaskMPKdoFK;
 
 		public Konwersja()
 		{
@@ -47,6 +49,10 @@ namespace ZenteNor.Konwersja
 			TaskRozKosz.Run();
 			TaskDefKontMPK = DefKontMPK.Provide(this);
 			TaskDefKontMPK.Run();
+			TaskRozKDod = RozKDod.Provide(this);
+			TaskRozKDod.Run();
+			TaskMPKdoFK = MPKdoFK.Provide(this);
+			TaskMPKdoFK.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -54,12 +60,16 @@ namespace ZenteNor.Konwersja
 		{
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.Terminate();
+			if (TaskRozKDod != null) TaskRozKDod.Terminate();
+			if (TaskMPKdoFK != null) TaskMPKdoFK.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.CloseForm();
+			if (TaskRozKDod != null) TaskRozKDod.CloseForm();
+			if (TaskMPKdoFK != null) TaskMPKdoFK.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
