@@ -19,12 +19,20 @@ namespace ZenteNor.Tests.Part004
         private static readonly string centres = "amrozkosz_konw_test" + salt;
         private static readonly string definitions = "defkontmpk_konw_test" + salt;
         private static readonly string conversion = "amkonwersja_konw_test" + salt;
+        private static readonly string additional = "rozkoszdodzd_konw_test" + salt;
+        private static readonly string ledger = "mpk_do_fk_konw_test" + salt;
 
         public KonwersjaTests()
         {
             TableAMRozKosz.SetSource(centres);
             TableAMKonwersja.SetSource(conversion);
             TableDefKontMPK.SetSource(definitions);
+            TableRozKoszDodZd.SetSource(additional);
+            TableMPK_do_FK.SetSource(ledger);
+            new TableRozKoszDodZd().CreateTable();
+            new TableMPK_do_FK().CreateTable();
+            new DataEngine(new TableRozKoszDodZd().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(additional)).Execute();
+            new DataEngine(new TableMPK_do_FK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(ledger)).Execute();
             new TableDefKontMPK().CreateTable();
             new DataEngine(new TableDefKontMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(definitions)).Execute();
             new TableAMRozKosz().CreateTable();
@@ -38,6 +46,8 @@ namespace ZenteNor.Tests.Part004
             TableAMRozKosz.ResetSource();
             TableDefKontMPK.ResetSource();
             TableAMKonwersja.ResetSource();
+            TableRozKoszDodZd.ResetSource();
+            TableMPK_do_FK.ResetSource();
         }
 
         private static void Centre(int year, int nrKol, string mpk, string mpkN)
@@ -97,6 +107,44 @@ namespace ZenteNor.Tests.Part004
             DataEngine rows = new DataEngine(new TableDefKontMPK().GetDatabase(), "SELECT MPKSKUP, MPKNSKUP FROM " + DataEngine.MakeSafeName(definitions));
             rows.InitSource();
             Assert.Equal("501-01 509", rows.ReadRow(0)["MPKSKUP"].ToString().Trim() + " " + rows.ReadRow(0)["MPKNSKUP"].ToString().Trim());
+        }
+
+        [Fact]
+        public void RozKDodTurnsTheYearsAdditionalEventAccountsThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            Entry(2024, 502, "502", "502-02");
+            TableRozKoszDodZd row = new TableRozKoszDodZd();
+            row.Rok.Rok = 2024;
+            row.NrKol.Numer = 1;
+            row.KontoMPKSKUP = "502";
+            row.KontoMPKNSKUP = "509";
+            row.Insert();
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            RozKDod.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableRozKoszDodZd().GetDatabase(), "SELECT KontoMPKSKUP, KontoMPKNSKUP FROM " + DataEngine.MakeSafeName(additional));
+            rows.InitSource();
+            Assert.Equal("502-02 509", rows.ReadRow(0)["KontoMPKSKUP"].ToString().Trim() + " " + rows.ReadRow(0)["KontoMPKNSKUP"].ToString().Trim());
+        }
+
+        [Fact]
+        public void MPKdoFKTurnsTheYearsLedgerCostCentresThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            foreach (string mpk in new[] { "501", "509" })
+            {
+                TableMPK_do_FK row = new TableMPK_do_FK();
+                row.RokS.Rok = 2024;
+                row.MPK = mpk;
+                row.Insert();
+            }
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            MPKdoFK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableMPK_do_FK().GetDatabase(), "SELECT MPK FROM " + DataEngine.MakeSafeName(ledger) + " ORDER BY MPK");
+            rows.InitSource();
+            Assert.Equal(new[] { "501-01", "509" }, Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["MPK"].ToString().Trim()).ToArray());
         }
     }
 }
