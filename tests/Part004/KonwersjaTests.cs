@@ -21,6 +21,9 @@ namespace ZenteNor.Tests.Part004
         private static readonly string conversion = "amkonwersja_konw_test" + salt;
         private static readonly string additional = "rozkoszdodzd_konw_test" + salt;
         private static readonly string ledger = "mpk_do_fk_konw_test" + salt;
+        private static readonly string copies = "rozkosz_kop_konw_test" + salt;
+        private static readonly string centresOfCost = "amstankosz_konw_test" + salt;
+        private static readonly string accounts = "skonta_konw_test" + salt;
 
         public KonwersjaTests()
         {
@@ -29,6 +32,15 @@ namespace ZenteNor.Tests.Part004
             TableDefKontMPK.SetSource(definitions);
             TableRozKoszDodZd.SetSource(additional);
             TableMPK_do_FK.SetSource(ledger);
+            TableRozKosz_KOP.SetSource(copies);
+            TableAMStanKosz.SetSource(centresOfCost);
+            TableSKont.SetSource(accounts);
+            new TableRozKosz_KOP().CreateTable();
+            new TableAMStanKosz().CreateTable();
+            new TableSKont().CreateTable();
+            new DataEngine(new TableRozKosz_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(copies)).Execute();
+            new DataEngine(new TableAMStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centresOfCost)).Execute();
+            new DataEngine(new TableSKont().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(accounts)).Execute();
             new TableRozKoszDodZd().CreateTable();
             new TableMPK_do_FK().CreateTable();
             new DataEngine(new TableRozKoszDodZd().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(additional)).Execute();
@@ -48,6 +60,9 @@ namespace ZenteNor.Tests.Part004
             TableAMKonwersja.ResetSource();
             TableRozKoszDodZd.ResetSource();
             TableMPK_do_FK.ResetSource();
+            TableRozKosz_KOP.ResetSource();
+            TableAMStanKosz.ResetSource();
+            TableSKont.ResetSource();
         }
 
         private static void Centre(int year, int nrKol, string mpk, string mpkN)
@@ -145,6 +160,63 @@ namespace ZenteNor.Tests.Part004
             DataEngine rows = new DataEngine(new TableMPK_do_FK().GetDatabase(), "SELECT MPK FROM " + DataEngine.MakeSafeName(ledger) + " ORDER BY MPK");
             rows.InitSource();
             Assert.Equal(new[] { "501-01", "509" }, Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["MPK"].ToString().Trim()).ToArray());
+        }
+
+        [Fact]
+        public void RozKoszKTurnsTheYearsCopyAccountsThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            TableRozKosz_KOP row = new TableRozKosz_KOP();
+            row.Rok.Rok = 2024;
+            row.NrKol.Numer = 1;
+            row.MPKSKUP = "509";
+            row.MPKNSKUP = "501";
+            row.Insert();
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            RozKoszK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableRozKosz_KOP().GetDatabase(), "SELECT MPKSKUP, MPKNSKUP FROM " + DataEngine.MakeSafeName(copies));
+            rows.InitSource();
+            Assert.Equal("509 501-01", rows.ReadRow(0)["MPKSKUP"].ToString().Trim() + " " + rows.ReadRow(0)["MPKNSKUP"].ToString().Trim());
+        }
+
+        [Fact]
+        public void StanKoszTurnsTheYearsCostCentreAccountsThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            Entry(2024, 502, "502", "502-02");
+            TableAMStanKosz row = new TableAMStanKosz();
+            row.Rok = 2024;
+            row.SyZak = 1;
+            row.SyStan = 7;
+            row.KontoWyp = "501";
+            row.KontoUmorz = "502";
+            row.Insert();
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            StanKosz.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableAMStanKosz().GetDatabase(), "SELECT KontoWyp, KontoUmorz FROM " + DataEngine.MakeSafeName(centresOfCost));
+            rows.InitSource();
+            Assert.Equal("501-01 502-02", rows.ReadRow(0)["KontoWyp"].ToString().Trim() + " " + rows.ReadRow(0)["KontoUmorz"].ToString().Trim());
+        }
+
+        [Fact]
+        public void SKontaTurnsTheYearsAccountsThroughItsGrid()
+        {
+            Entry(2024, 501, "501", "501-01");
+            foreach (string account in new[] { "501", "509" })
+            {
+                TableSKont row = new TableSKont();
+                row.Rok.Rok = 2024;
+                row.Konto = account;
+                row.Insert();
+            }
+            Konwersja.Konwersja procedure = Konwersja.Konwersja.Provide();
+            procedure.vRok = 2024;
+            SKonta.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableSKont().GetDatabase(), "SELECT Konto FROM " + DataEngine.MakeSafeName(accounts) + " ORDER BY Konto");
+            rows.InitSource();
+            Assert.Equal(new[] { "501-01", "509" }, Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["Konto"].ToString().Trim()).ToArray());
         }
     }
 }

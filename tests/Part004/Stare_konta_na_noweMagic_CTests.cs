@@ -28,6 +28,9 @@ namespace ZenteNor.Tests.Part004
         private static readonly string newCopies = "rozkosz_kop_magic_test" + salt;
         private static readonly string oldEvents = "rozkoszdodzd_old_magic_test" + salt;
         private static readonly string newEvents = "rozkoszdodzd_magic_test" + salt;
+        private static readonly string oldDefinitions = "defkontmpk_old_magic_test" + salt;
+        private static readonly string newDefinitions = "defkontmpk_magic_test" + salt;
+        private static readonly string eventDefinitions = "defzdarzmpk_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -42,6 +45,14 @@ namespace ZenteNor.Tests.Part004
             TableRozKosz_KOP.SetSource(newCopies);
             TableRozKoszDodZd_1.SetSource(oldEvents);
             TableRozKoszDodZd.SetSource(newEvents);
+            TableDefKontMPK_1.SetSource(oldDefinitions);
+            TableDefKontMPK.SetSource(newDefinitions);
+            TableDefZdarzMPK.SetSource(eventDefinitions);
+            new TableDefKontMPK_1().CreateTable();
+            new TableDefKontMPK().CreateTable();
+            new TableDefZdarzMPK().CreateTable();
+            new DataEngine(new TableDefKontMPK_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldDefinitions)).Execute();
+            new DataEngine(new TableDefKontMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newDefinitions)).Execute();
             new TableRozKoszDodZd_1().CreateTable();
             new TableRozKoszDodZd().CreateTable();
             new DataEngine(new TableRozKoszDodZd_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldEvents)).Execute();
@@ -80,6 +91,9 @@ namespace ZenteNor.Tests.Part004
             TableRozKosz_KOP.ResetSource();
             TableRozKoszDodZd_1.ResetSource();
             TableRozKoszDodZd.ResetSource();
+            TableDefKontMPK_1.ResetSource();
+            TableDefKontMPK.ResetSource();
+            TableDefZdarzMPK.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -198,6 +212,28 @@ namespace ZenteNor.Tests.Part004
             procedure.vRok = 2024;
             SKonta.Provide(procedure).Run();
             Assert.Equal(new[] { "2024 401-0002-0000015" }, NewAccounts());
+        }
+
+        [Fact]
+        public void TheYearsOldCostCentreDefinitionsComeIntoTheEmptyNewTableThroughTheCopyWindowsList()
+        {
+            TableDefKontMPK_1 record = new TableDefKontMPK_1();
+            record.Rok.Rok = 2024;
+            record.Mies.Miesiac = 6;
+            record.KRST.KRST = 491;
+            record.NrInw.S_Indeks = "D4";
+            record.NrKol.Numer = 1;
+            record.MPK1SKUP.Konto_synt_ = 501;
+            record.MPK2SKUP.Konto_subs_ = 2;
+            record.MPK3SKUP.Konto_anal_ = 15;
+            record.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            DefKontMPK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableDefKontMPK().GetDatabase(), "SELECT Mies, NrInw, MPKSKUP FROM " + DataEngine.MakeSafeName(newDefinitions));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("6 D4 501-0002-0000015", rows.ReadRow(0)["Mies"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim() + " " + rows.ReadRow(0)["MPKSKUP"].ToString().Trim());
         }
     }
 }

@@ -1,8 +1,8 @@
 // The procedure class of Konwersja, which no file holds: written from its contract IKonwersja, from
 // its tasks, which read only the year vRok through their parent, and from its sibling
 // Stare_konta_na_noweMagic_C's start (the year in use from PlusDaj_Rok_ZENREREX). Its tasks turn
-// the year's old accounts into the new ones of AMKonwersja; the tasks whose windows or grid rows
-// stand in no file (see excluded.txt) are not run.
+// the year's old accounts into the new ones of AMKonwersja, in the order of its sibling
+// Stare_konta_na_noweMagic_C's copies.
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using RalsaDex;
@@ -22,7 +22,10 @@ namespace ZenteNor.Konwersja
 		public virtual DataTak_Nie_P vOK { get { return data_vOK; } }
 
 		public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
+		public SKonta TaskSKonta;
+		public StanKosz TaskStanKosz;
 		public RozKosz TaskRozKosz;
+		public RozKoszK TaskRozKoszK;
 		public DefKontMPK TaskDefKontMPK;
 		public RozKDod TaskRozKDod;
 		public MPKdoFK TaskMPKdoFK;
@@ -45,8 +48,14 @@ namespace ZenteNor.Konwersja
 			ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
 			ProgPlusDaj_Rok_ZENREREX.Run();
 			vRok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
+			TaskSKonta = SKonta.Provide(this);
+			TaskSKonta.Run();
+			TaskStanKosz = StanKosz.Provide(this);
+			TaskStanKosz.Run();
 			TaskRozKosz = RozKosz.Provide(this);
 			TaskRozKosz.Run();
+			TaskRozKoszK = RozKoszK.Provide(this);
+			TaskRozKoszK.Run();
 			TaskDefKontMPK = DefKontMPK.Provide(this);
 			TaskDefKontMPK.Run();
 			TaskRozKDod = RozKDod.Provide(this);
@@ -58,7 +67,10 @@ namespace ZenteNor.Konwersja
 
 		public virtual void Terminate()
 		{
+			if (TaskSKonta != null) TaskSKonta.Terminate();
+			if (TaskStanKosz != null) TaskStanKosz.Terminate();
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
+			if (TaskRozKoszK != null) TaskRozKoszK.Terminate();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.Terminate();
 			if (TaskRozKDod != null) TaskRozKDod.Terminate();
 			if (TaskMPKdoFK != null) TaskMPKdoFK.Terminate();
@@ -66,7 +78,10 @@ namespace ZenteNor.Konwersja
 
 		public virtual void CloseForm()
 		{
+			if (TaskSKonta != null) TaskSKonta.CloseForm();
+			if (TaskStanKosz != null) TaskStanKosz.CloseForm();
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
+			if (TaskRozKoszK != null) TaskRozKoszK.CloseForm();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.CloseForm();
 			if (TaskRozKDod != null) TaskRozKDod.CloseForm();
 			if (TaskMPKdoFK != null) TaskMPKdoFK.CloseForm();

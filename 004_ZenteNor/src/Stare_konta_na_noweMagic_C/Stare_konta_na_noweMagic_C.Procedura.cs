@@ -21,6 +21,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public RozKosz TaskRozKosz;
 		public RozKoszK TaskRozKoszK;
 		public RozKDod TaskRozKDod;
+		public DefKontMPK TaskDefKontMPK;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -49,6 +50,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskRozKoszK.Run();
 			TaskRozKDod = RozKDod.Provide(this);
 			TaskRozKDod.Run();
+			TaskDefKontMPK = DefKontMPK.Provide(this);
+			TaskDefKontMPK.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -59,6 +62,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskRozKosz != null) TaskRozKosz.Terminate();
 			if (TaskRozKoszK != null) TaskRozKoszK.Terminate();
 			if (TaskRozKDod != null) TaskRozKDod.Terminate();
+			if (TaskDefKontMPK != null) TaskDefKontMPK.Terminate();
 		}
 
 		public virtual void CloseForm()
@@ -68,6 +72,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskRozKosz != null) TaskRozKosz.CloseForm();
 			if (TaskRozKoszK != null) TaskRozKoszK.CloseForm();
 			if (TaskRozKDod != null) TaskRozKDod.CloseForm();
+			if (TaskDefKontMPK != null) TaskDefKontMPK.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
