@@ -9,7 +9,6 @@ namespace ZenteNor.iBrows_150_211
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using Mainframe = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
 
 	/// <summary>
 	/// One fixed-height row of 590 by 20 pixels in Browse_SDSPTable. The vertical border labels at
@@ -126,7 +125,7 @@ namespace ZenteNor.iBrows_150_211
 			// clears only when focus lands on a different field.
 			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
-				Mainframe.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EdittableAMSDSP_Rok_Validated(object sender, EventArgs e)
@@ -150,7 +149,7 @@ namespace ZenteNor.iBrows_150_211
 		{
 			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
-				Mainframe.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EdittableAMSDSP_KRST_Validated(object sender, EventArgs e)
@@ -168,7 +167,7 @@ namespace ZenteNor.iBrows_150_211
 		{
 			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
-				Mainframe.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EdittableAMSDSP_DSP_Validated(object sender, EventArgs e)
@@ -186,7 +185,7 @@ namespace ZenteNor.iBrows_150_211
 		{
 			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
-				Mainframe.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 
 		private void EdittableAMSDSP_NaDSP_Validated(object sender, EventArgs e)

@@ -29,6 +29,18 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_STyp TaskBrowse_STyp;
 
+    public Browse_SDostaw TaskBrowse_SDostaw;
+
+    public Browse_SDok TaskBrowse_SDok;
+
+    public Browse_SGrupWNP TaskBrowse_SGrupWNP;
+
+    public Browse_RodzDz TaskBrowse_RodzDz;
+
+    public Browse_SDSP TaskBrowse_SDSP;
+
+    public Browse_SSGW TaskBrowse_SSGW;
+
     public Browse_CzSklad_NOWE TaskBrowse_CzSklad_NOWE;
 
     public Browse_CzSklad_KOP TaskBrowse_CzSklad_KOP;
@@ -152,10 +164,52 @@ namespace ZenteNor.iBrows_150_211
     /// </summary>
     private void RowFinalize()
     {
+      if (P_Nr_Bazy == 177)
+      {
+        if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
+        TaskBrowse_SSGW = Browse_SSGW.Provide(this);
+        TaskBrowse_SSGW.Run();
+      }
+      if (P_Nr_Bazy == 159)
+      {
+        if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.Terminate();
+        TaskBrowse_SDSP = Browse_SDSP.Provide(this);
+        TaskBrowse_SDSP.Run();
+      }
+      if (P_Nr_Bazy == 181)
+      {
+        if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.Terminate();
+        TaskBrowse_RodzDz = Browse_RodzDz.Provide(this);
+        TaskBrowse_RodzDz.Run();
+      }
+      if (P_Nr_Bazy == 180)
+      {
+        if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
+        TaskBrowse_SGrupWNP = Browse_SGrupWNP.Provide(this);
+        TaskBrowse_SGrupWNP.Run();
+      }
+      if (P_Nr_Bazy == 154)
+      {
+        if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
+        TaskBrowse_SDok = Browse_SDok.Provide(this);
+        TaskBrowse_SDok.Run();
+      }
+      if (P_Nr_Bazy == 151)
+      {
+        if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
+        TaskBrowse_SDostaw = Browse_SDostaw.Provide(this);
+        TaskBrowse_SDostaw.Run();
+      }
       if (P_Nr_Bazy == 163)
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
+      if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
+      if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
+      if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.Terminate();
+      if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.Terminate();
+      if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
         TaskBrowse_Kastra_KOP = Browse_Kastra_KOP.Provide(this);
         TaskBrowse_Kastra_KOP.Run();
       }
@@ -163,6 +217,12 @@ namespace ZenteNor.iBrows_150_211
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
+      if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
+      if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
+      if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.Terminate();
+      if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.Terminate();
+      if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
         TaskBrowse_CzSklad_NOWE = Browse_CzSklad_NOWE.Provide(this);
         TaskBrowse_CzSklad_NOWE.Run();
@@ -212,6 +272,12 @@ namespace ZenteNor.iBrows_150_211
       if (P_Nr_Bazy == 184)
       {
         if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
+      if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
+      if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
+      if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.Terminate();
+      if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.Terminate();
+      if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
         TaskBrowse_STyp = Browse_STyp.Provide(this);
         TaskBrowse_STyp.Run();
       }
@@ -360,6 +426,12 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
+      if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
+      if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
+      if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.Terminate();
+      if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.Terminate();
+      if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.Terminate();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.Terminate();
@@ -394,6 +466,12 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.CloseForm();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.CloseForm();
+      if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.CloseForm();
+      if (TaskBrowse_SDok != null) TaskBrowse_SDok.CloseForm();
+      if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.CloseForm();
+      if (TaskBrowse_RodzDz != null) TaskBrowse_RodzDz.CloseForm();
+      if (TaskBrowse_SDSP != null) TaskBrowse_SDSP.CloseForm();
+      if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.CloseForm();
       if (TaskBrowse_CzSklad_NOWE != null) TaskBrowse_CzSklad_NOWE.CloseForm();
       if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.CloseForm();
       if (TaskBrowse_CzSklaDok != null) TaskBrowse_CzSklaDok.CloseForm();
