@@ -625,7 +625,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W.Provide().Run();
+			ZenteNor.PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		/// <summary>
@@ -684,7 +684,7 @@ namespace ZenteNor.App
 		{
 			handlers.CloseAllWindows();
 			handlers.SetInvokedMenuItem(sender);
-			ZenteNor.Def_PK_odpisow.Def_PK_odpisow.Provide().Run();
+			ZenteNor.Def_PK_odpisow.Def_PK_odpisow.Provide(null).Run();
 			handlers.CloseAllWindows();
 		}
 		private void mainMenuEntryOdpisy_Naliczanie_odpisow_do_PK_Click(object sender, EventArgs e)

@@ -25,6 +25,9 @@ namespace ZenteNor.Tests.Part004
             KMPRuntime.Lang.Keyboard.KeyClear();
             KMPRuntime.Lang.Keyboard.KeyPut(System.Windows.Forms.Keys.Enter);
             KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
+            // Nor an Esc that a closed window of an earlier test set aside for the next running task.
+            ((System.Collections.Generic.List<string>)typeof(KMPRuntime.Flow.ExecutionControl).GetField("parkedKeys",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
             TableAMParAmor.SetSource(source);
             TableAMParAmor table = new TableAMParAmor();
             table.CreateTable();
