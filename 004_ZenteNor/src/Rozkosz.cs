@@ -13,15 +13,15 @@ using KMPRuntime.Attribute;
 using ZenteNor;
 using ZenteNor.Main_Program;
 using RalsaDex;
-namespace AMor . ZamkniecieRoku {
+namespace ZenteNor . ZamkniecieRoku {
 public class Rozkosz : System . Windows . Forms . UserControl {
-private static AMor . ZamkniecieRoku . Rozkosz singleton;
+private static Rozkosz singleton;
 public KMPRuntime . Flow . ExecutionControl executionControl;
 public KMPRuntime . Lang . FieldStack reflect;
 [KMPRuntime.Attribute.ParentProgram(false, true)]
 public SprParAmor parent;
 public KMPRuntime . Database . DataEngine DataSourcetableAMRozKosz;
-public AMor . Model . TableAMRozKosz tableAMRozKosz = new AMor . Model . TableAMRozKosz ( );
+public RalsaDex . TableAMRozKosz tableAMRozKosz = new RalsaDex . TableAMRozKosz ( );
 
 public KMPRuntime . UI . NumberEditor EdittableAMRozKosz_Rok_Rok;
 public KMPRuntime . UI . NumberEditor EdittableAMRozKosz_Miesiac_Miesiac;
@@ -30,12 +30,12 @@ public KMPRuntime . UI . TextEditor EdittableAMRozKosz_NrInw_S_Indeks;
 public KMPRuntime . UI . CursorParkControl recordInitControl;
 public KMPRuntime . UI . CursorParkControl recordFinalizeControl;
 private System . ComponentModel . IContainer components;
-public AMor . ZamkniecieRoku . Link_Create_Raport_1 TaskLink_Create_Raport_1;
+public Link_Create_Raport_1 TaskLink_Create_Raport_1;
 public Rozkosz ( ) {
 InitializeComponent ( );
 RegisterFields ( );
 }
-public Rozkosz ( AMor.Main_Program.SprParAmor parentControl ) {
+public Rozkosz ( SprParAmor parentControl ) {
 InitializeComponent ( );
 this . parent = parentControl;
 RegisterFields ( );
@@ -86,11 +86,11 @@ private void ResetDirty ( ) {
 this . tableAMRozKosz . ResetDirty ( );
 
 }
-public static AMor.ZamkniecieRoku.Rozkosz Provide(AMor.Main_Program.SprParAmor parentControl) {
+public static Rozkosz Provide(SprParAmor parentControl) {
 // A new instance is built when none exists, when CheckParent returns true, or when the existing
 // one is hidden. Otherwise the visible instance is reused with its data reset.
 if (singleton == null || Runtime.CheckParent((object)singleton, singleton.parent, (object)parentControl) || !singleton.Visible) {
-singleton = new AMor.ZamkniecieRoku.Rozkosz(parentControl);
+singleton = new Rozkosz(parentControl);
 } else {
 singleton.Enabled = true;
 singleton.parent = parentControl;
@@ -124,7 +124,7 @@ public virtual void RowInitialize() {
 executionControl.FinalizeRecord = false;
 recordInitControl.Visible = false;
 if (Strings.StrEquals(Strings.STrim(tableAMRozKosz.NrDowFK.Nr_dokumentu_1), "") || (tableAMRozKosz.AmPod.S_Kwota != tableAMRozKosz.FKAmPod.S_Kwota || tableAMRozKosz.AmNKUP.S_Kwota != tableAMRozKosz.FKAmNKUP.S_Kwota)) {
-TaskLink_Create_Raport_1 = AMor.ZamkniecieRoku.Link_Create_Raport_1.Provide(this);
+TaskLink_Create_Raport_1 = Link_Create_Raport_1.Provide(this);
 TaskLink_Create_Raport_1.Run(2, "Nie przekazany koszty do FK");
 ProcessKeys(true);
 }
@@ -303,7 +303,7 @@ if (String.IsNullOrEmpty(key)) {
 return false;
 }
 key = Keyboard.PoolKeyBuffer();
-if (AMor.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+if (ZenteNor.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
 // Once an event has handled the key, it is set to null so none of the later IsEventKey checks
 // match it again.
 key = null;

@@ -13,7 +13,7 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The year close: it proposes the new year a year on from the current one (DodatkoweParam),
     /// and Esc there leaves the year as it was; SprParAmor's task Rozkosz finds a month whose cost
-    /// distribution record was never passed to the ledger. AMParAmor, paramdod and AMRozKosz are
+    /// distribution record was not passed to the ledger in full (no ledger document, or other amounts), and reports it. AMParAmor, paramdod and AMRozKosz are
     /// copies of their own (SetSource).
     /// </summary>
     public class ZamkniecieRokuTests : IDisposable
@@ -22,12 +22,16 @@ namespace ZenteNor.Tests.Part004
         private static readonly string parameters = "amparamor_zroku_test" + salt;
         private static readonly string switches = "paramdod_zroku_test" + salt;
         private static readonly string records = "amrozkosz_zroku_test" + salt;
+        private static readonly string report = "raport_zroku_test" + salt;
 
         public ZamkniecieRokuTests()
         {
             TableAMParAmor.SetSource(parameters);
             Tableparamdod.SetSource(switches);
             TableAMRozKosz.SetSource(records);
+            TableRaport.SetSource(report);
+            new TableRaport().CreateTable();
+            new DataEngine(new TableRaport().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(report)).Execute();
             new TableAMParAmor().CreateTable();
             new Tableparamdod().CreateTable();
             new TableAMRozKosz().CreateTable();
@@ -44,6 +48,7 @@ namespace ZenteNor.Tests.Part004
             TableAMParAmor.ResetSource();
             Tableparamdod.ResetSource();
             TableAMRozKosz.ResetSource();
+            TableRaport.ResetSource();
         }
 
         [Fact]
@@ -84,14 +89,16 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("2024 12", rows.ReadRow(0)["ROK"] + " " + rows.ReadRow(0)["MIES"]);
         }
 
-        private static void Record(int month, int krst, int passes)
+        private static void Record(int month, int krst, string document, decimal passed)
         {
             TableAMRozKosz record = new TableAMRozKosz();
             record.Rok.Rok = 2024;
             record.Miesiac.Miesiac = month;
             record.KRST.KRST = krst;
             record.NrInw.S_Indeks = "A" + krst;
-            record.LiczFK = passes;
+            record.NrDowFK.Nr_dokumentu_1 = document;
+            record.AmPod.S_Kwota = 100m;
+            record.FKAmPod.S_Kwota = passed;
             record.Insert();
         }
 
@@ -107,13 +114,18 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
-        public void AMonthWithARecordNeverPassedToTheLedgerIsAnError()
+        public void AMonthWithARecordNotPassedToTheLedgerInFullIsAnError()
         {
-            Record(3, 101, 1);
-            Record(4, 101, 2);
-            Record(4, 102, 0);
+            Record(3, 101, "PK/1", 100m);
+            Record(4, 101, "", 0m);
+            Record(5, 101, "PK/2", 60m);
             Assert.False(NotPassed(3));
             Assert.True(NotPassed(4));
+            Assert.True(NotPassed(5));
+            DataEngine rows = new DataEngine(new TableRaport().GetDatabase(), "SELECT NrBledu, SOpis FROM " + DataEngine.MakeSafeName(report));
+            rows.InitSource();
+            Assert.Equal(2, rows.RowCount());
+            Assert.Equal("2 Nie przekazany koszty do FK", rows.ReadRow(0)["NrBledu"] + " " + rows.ReadRow(0)["SOpis"].ToString().Trim());
         }
     }
 }
