@@ -29,6 +29,12 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_STyp TaskBrowse_STyp;
 
+    public Browse_ParPKOdpis TaskBrowse_ParPKOdpis;
+
+    public Browse_StAmor TaskBrowse_StAmor;
+
+    public Browse_StosyNrDok TaskBrowse_StosyNrDok;
+
     public Browse_SDostaw TaskBrowse_SDostaw;
 
     public Browse_SDok TaskBrowse_SDok;
@@ -200,10 +206,31 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_SDostaw = Browse_SDostaw.Provide(this);
         TaskBrowse_SDostaw.Run();
       }
+      if (P_Nr_Bazy == 152)
+      {
+        if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
+        TaskBrowse_StosyNrDok = Browse_StosyNrDok.Provide(this);
+        TaskBrowse_StosyNrDok.Run();
+      }
+      if (P_Nr_Bazy == 160)
+      {
+        if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
+        TaskBrowse_StAmor = Browse_StAmor.Provide(this);
+        TaskBrowse_StAmor.Run();
+      }
+      if (P_Nr_Bazy == 211)
+      {
+        if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
+        TaskBrowse_ParPKOdpis = Browse_ParPKOdpis.Provide(this);
+        TaskBrowse_ParPKOdpis.Run();
+      }
       if (P_Nr_Bazy == 163)
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
+      if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
+      if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
       if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
       if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
       if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
@@ -217,6 +244,9 @@ namespace ZenteNor.iBrows_150_211
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
+      if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
+      if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
       if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
       if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
       if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
@@ -272,6 +302,9 @@ namespace ZenteNor.iBrows_150_211
       if (P_Nr_Bazy == 184)
       {
         if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
+      if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
+      if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
       if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
       if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
       if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
@@ -426,6 +459,9 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
+      if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
+      if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
       if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.Terminate();
       if (TaskBrowse_SDok != null) TaskBrowse_SDok.Terminate();
       if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.Terminate();
@@ -466,6 +502,9 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.CloseForm();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.CloseForm();
+      if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.CloseForm();
+      if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.CloseForm();
+      if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.CloseForm();
       if (TaskBrowse_SDostaw != null) TaskBrowse_SDostaw.CloseForm();
       if (TaskBrowse_SDok != null) TaskBrowse_SDok.CloseForm();
       if (TaskBrowse_SGrupWNP != null) TaskBrowse_SGrupWNP.CloseForm();
