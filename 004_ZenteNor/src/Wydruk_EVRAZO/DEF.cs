@@ -17,13 +17,13 @@ namespace ZenteNor.Wydruk_EVRAZO
         public ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [ParentProgram()]
-        public Wydruk_EVRAZO parent;
+        public BribeVan_KASTRA.Wydruk_KASTRA parent;
         public TableDefPrzegl tableDefPrzegl = new TableDefPrzegl();
         public DEF()
         {
             RegisterFields();
         }
-        public DEF(Wydruk_EVRAZO parentControl)
+        public DEF(BribeVan_KASTRA.Wydruk_KASTRA parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -44,7 +44,7 @@ namespace ZenteNor.Wydruk_EVRAZO
         {
             this.tableDefPrzegl.ResetDirty();
         }
-        public static DEF Provide(Wydruk_EVRAZO parentControl)
+        public static DEF Provide(BribeVan_KASTRA.Wydruk_KASTRA parentControl)
         {
             return new DEF(parentControl);
         }

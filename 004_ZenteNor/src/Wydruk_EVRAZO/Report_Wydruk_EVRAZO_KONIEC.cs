@@ -14,13 +14,13 @@ namespace ZenteNor.Wydruk_EVRAZO
 	/// </summary>
 	public class Report_Wydruk_EVRAZO_KONIEC : TextOutputForm
 	{
-		private Wydruk_EVRAZO parent;
+		private BribeVan_KASTRA.Wydruk_KASTRA parent;
 
 		public Report_Wydruk_EVRAZO_KONIEC() 
 		{
 		}
 
-		public Report_Wydruk_EVRAZO_KONIEC( Wydruk_EVRAZO parent ) 
+		public Report_Wydruk_EVRAZO_KONIEC( BribeVan_KASTRA.Wydruk_KASTRA parent ) 
 		{
 			this.parent = parent;
 		}

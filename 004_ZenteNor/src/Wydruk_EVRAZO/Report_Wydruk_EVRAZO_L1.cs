@@ -14,13 +14,13 @@ namespace ZenteNor.Wydruk_EVRAZO
 	/// </summary>
 	public class Report_Wydruk_EVRAZO_L1 : TextOutputForm
 	{
-		private Wydruk_EVRAZO parent;
+		private BribeVan_KASTRA.Wydruk_KASTRA parent;
 
 		public Report_Wydruk_EVRAZO_L1() 
 		{
 		}
 
-		public Report_Wydruk_EVRAZO_L1( Wydruk_EVRAZO parent ) 
+		public Report_Wydruk_EVRAZO_L1( BribeVan_KASTRA.Wydruk_KASTRA parent ) 
 		{
 			this.parent = parent;
 		}

@@ -10,13 +10,13 @@ namespace ZenteNor.Wydruk_EVRAZO
 {
 	public class Report_Wydruk_EVRAZO_L2 : TextOutputForm
 	{
-		private Wydruk_EVRAZO parent;
+		private BribeVan_KASTRA.Wydruk_KASTRA parent;
 
 		public Report_Wydruk_EVRAZO_L2() 
 		{
 		}
 
-		public Report_Wydruk_EVRAZO_L2( Wydruk_EVRAZO parent ) 
+		public Report_Wydruk_EVRAZO_L2( BribeVan_KASTRA.Wydruk_KASTRA parent ) 
 		{
 			this.parent = parent;
 		}

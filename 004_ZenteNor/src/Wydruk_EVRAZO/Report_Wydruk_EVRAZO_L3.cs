@@ -10,13 +10,13 @@ namespace ZenteNor.Wydruk_EVRAZO
 {
 	public class Report_Wydruk_EVRAZO_L3 : TextOutputForm
 	{
-		private Wydruk_EVRAZO parent;
+		private BribeVan_KASTRA.Wydruk_KASTRA parent;
 
 		public Report_Wydruk_EVRAZO_L3() 
 		{
 		}
 
-		public Report_Wydruk_EVRAZO_L3( Wydruk_EVRAZO parent ) 
+		public Report_Wydruk_EVRAZO_L3( BribeVan_KASTRA.Wydruk_KASTRA parent ) 
 		{
 			this.parent = parent;
 		}

@@ -14,13 +14,13 @@ namespace ZenteNor.Wydruk_EVRAZO
 	/// </summary>
 	public class Report_Wydruk_EVRAZO_Przerwanie_wydruku : TextOutputForm
 	{
-		private Wydruk_EVRAZO parent;
+		private BribeVan_KASTRA.Wydruk_KASTRA parent;
 
 		public Report_Wydruk_EVRAZO_Przerwanie_wydruku() 
 		{
 		}
 
-		public Report_Wydruk_EVRAZO_Przerwanie_wydruku( Wydruk_EVRAZO parent ) 
+		public Report_Wydruk_EVRAZO_Przerwanie_wydruku( BribeVan_KASTRA.Wydruk_KASTRA parent ) 
 		{
 			this.parent = parent;
 		}

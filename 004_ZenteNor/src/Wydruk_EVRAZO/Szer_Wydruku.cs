@@ -26,13 +26,13 @@ namespace ZenteNor.Wydruk_EVRAZO
         }
         private DataLinia_wydruku data_v_text = new DataLinia_wydruku();
         [ParentProgram()]
-        public Wydruk_EVRAZO parent;
+        public BribeVan_KASTRA.Wydruk_KASTRA parent;
         public TableDefPrzegl tableDefPrzegl = new TableDefPrzegl();
         public Szer_Wydruku()
         {
             RegisterFields();
         }
-        public Szer_Wydruku(Wydruk_EVRAZO parentControl)
+        public Szer_Wydruku(BribeVan_KASTRA.Wydruk_KASTRA parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -53,7 +53,7 @@ namespace ZenteNor.Wydruk_EVRAZO
             this.v_text.isDirty_Linia_wydruku = false;
             this.tableDefPrzegl.ResetDirty();
         }
-        public static Szer_Wydruku Provide(Wydruk_EVRAZO parentControl)
+        public static Szer_Wydruku Provide(BribeVan_KASTRA.Wydruk_KASTRA parentControl)
         {
             return new Szer_Wydruku(parentControl);
         }
