@@ -29,6 +29,8 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_STyp TaskBrowse_STyp;
 
+    public Browse_SMod TaskBrowse_SMod;
+
     public Browse_ParPKOdpis TaskBrowse_ParPKOdpis;
 
     public Browse_StAmor TaskBrowse_StAmor;
@@ -224,10 +226,17 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_ParPKOdpis = Browse_ParPKOdpis.Provide(this);
         TaskBrowse_ParPKOdpis.Run();
       }
+      if (P_Nr_Bazy == 175)
+      {
+        if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
+        TaskBrowse_SMod = Browse_SMod.Provide(this);
+        TaskBrowse_SMod.Run();
+      }
       if (P_Nr_Bazy == 163)
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
       if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
       if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
       if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
@@ -244,6 +253,7 @@ namespace ZenteNor.iBrows_150_211
       {
         if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
       if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
       if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
       if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
@@ -302,6 +312,7 @@ namespace ZenteNor.iBrows_150_211
       if (P_Nr_Bazy == 184)
       {
         if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
       if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
       if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
       if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
@@ -459,6 +470,7 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.Terminate();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.Terminate();
+      if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
       if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
       if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.Terminate();
       if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.Terminate();
@@ -502,6 +514,7 @@ namespace ZenteNor.iBrows_150_211
     {
       if (TaskBrowse_Kastra_KOP != null) TaskBrowse_Kastra_KOP.CloseForm();
       if (TaskBrowse_STyp != null) TaskBrowse_STyp.CloseForm();
+      if (TaskBrowse_SMod != null) TaskBrowse_SMod.CloseForm();
       if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.CloseForm();
       if (TaskBrowse_StAmor != null) TaskBrowse_StAmor.CloseForm();
       if (TaskBrowse_StosyNrDok != null) TaskBrowse_StosyNrDok.CloseForm();
