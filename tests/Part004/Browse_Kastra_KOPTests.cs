@@ -74,7 +74,7 @@ namespace ZenteNor.Tests.Part004
             ZenteNor.iBrows_150_211.iBrows_150_211.Provide(null).Run(163);
             timer.Dispose();
             Assert.False(timedOut, "the window of table 163 did not open");
-            Assert.Equal(new[] { "4 A-1 1250.50", "6 B-2 300.00" }, shown);
+            Assert.Equal(new[] { "4 A-1 " + 1250.5m.ToString("0.00"), "6 B-2 " + 300m.ToString("0.00") }, shown);
         }
     }
 }
