@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using RalsaDex;
 using Xunit;
@@ -10,8 +13,10 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// O.K. in the entry of a subsidy saves it through Zapisz under the dictionary's year and hands
     /// the symbol to the list, which is then opened again at it (v0_modyfikacja); a blank symbol is
-    /// not saved. AMSDotac is a copy of its own (SetSource).
+    /// not saved; F6 prints the subsidies of the dictionary's year. AMSDotac is a copy of its own
+    /// (SetSource).
     /// </summary>
+    [Collection("sequential")]
     public class P_Slownik_dotacjiTests : IDisposable
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
@@ -26,6 +31,7 @@ namespace ZenteNor.Tests.Part004
 
         public void Dispose()
         {
+            Keyboard.KeyClear();
             TableAMSDotac.ResetSource();
         }
 
@@ -61,6 +67,39 @@ namespace ZenteNor.Tests.Part004
 
             Assert.False(Save("  ", "Bez symbolu").v0_modyfikacja);
             Assert.Equal(1, Rows().RowCount());
+        }
+
+        [Fact]
+        public void F6PrintsTheSubsidiesOfTheYear()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_operatora_w_nagl_PROC.PlusiNazwa_operatora_w_nagl_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            Keyboard.KeyClear();
+            Keyboard.KeyPut("<Enter>");
+            Keyboard.PoolKeyBuffer();
+            Save("D1", "Dotacja UE");
+            TableAMSDotac other = new TableAMSDotac();
+            other.Rok = 2023;
+            other.SyDotac = "D9";
+            other.NaDotac = "Dotacja 2023";
+            other.Insert();
+            ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji dictionary = new ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji();
+            dictionary.v0_Rok.Rok = 2024;
+            dictionary.v0_klucz = 1;
+            string file = Path.Combine(Path.GetTempPath(), "dotacje_" + salt + ".txt");
+            File.Delete(file);
+            ZenteNor.P_Slownik_dotacji.Drukuj print = new ZenteNor.P_Slownik_dotacji.Drukuj(new Obsluga_wykazu(dictionary));
+            print.v_dl_str.DL_strony_wydruku = 60;
+            print.v_szer_wydr = 80;
+            print.v_plik_wydr_.Pelny_plik = file;
+            Wydruk.Provide(print).Run();
+
+            string text = File.ReadAllText(file);
+            Assert.Contains("Dotacja UE", text);
+            Assert.DoesNotContain("Dotacja 2023", text);
         }
     }
 }

@@ -14,7 +14,8 @@ namespace ZenteNor.P_SSGW
 	/// The list of the economic sectors (AMSSGW) of the year in v0_rok, by symbol, standing at
 	/// v0_SyGoWy. Enter picks the sector into RET_SyGoWy when the list is a picker
 	/// (P_Slownik), else changes it (Edycja); F4/Ins adds a sector, F3/Del deletes it (Usun, which
-	/// refuses while a document (Spr_Dok) or an asset card (Spr_Kastra) has the sector); a save or a delete reloads the list. Esc closes.
+	/// refuses while a document (Spr_Dok) or an asset card (Spr_Kastra) has the sector), F6 prints the year's sectors (Drukuj); a save or a delete reloads
+	/// the list. Esc closes.
 	/// </summary>
 	public class Obsluga_wykazu : System.Windows.Forms.Form
 	{
@@ -30,6 +31,7 @@ namespace ZenteNor.P_SSGW
 		public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
 		public Edycja TaskEdycja;
 		public Usun TaskUsun;
+		public Drukuj TaskDrukuj;
 		private ListView lista;
 
 		public Obsluga_wykazu()
@@ -61,7 +63,7 @@ namespace ZenteNor.P_SSGW
 			Controls.Add(lista);
 			ClientSize = new Size(700, 400);
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "Sektory gospodarki  (Enter - wybór/zmiana, F4 - dopisanie, F3 - usunięcie, Esc - koniec)";
+			Text = "Sektory gospodarki  (Enter - wybór/zmiana, F4 - dopisanie, F3 - usunięcie, F6 - wydruk, Esc - koniec)";
 		}
 
 		private void RegisterFields()
@@ -190,6 +192,12 @@ namespace ZenteNor.P_SSGW
 				case Keys.Delete:
 					Usun();
 					break;
+				case Keys.F6:
+					if (TaskDrukuj != null)
+						TaskDrukuj.Terminate();
+					TaskDrukuj = Drukuj.Provide(this);
+					TaskDrukuj.Run();
+					break;
 				case Keys.Escape:
 					Close();
 					break;
@@ -222,6 +230,8 @@ namespace ZenteNor.P_SSGW
 				TaskEdycja.Terminate();
 			if (TaskUsun != null)
 				TaskUsun.Terminate();
+			if (TaskDrukuj != null)
+				TaskDrukuj.Terminate();
 			executionControl.IsActive = false;
 			CloseForm();
 			DataSourcetableAMSSGW = null;
@@ -241,6 +251,8 @@ namespace ZenteNor.P_SSGW
 				TaskEdycja.CloseForm();
 			if (TaskUsun != null)
 				TaskUsun.CloseForm();
+			if (TaskDrukuj != null)
+				TaskDrukuj.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
 				Close();
 		}

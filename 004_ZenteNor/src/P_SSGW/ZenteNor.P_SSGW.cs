@@ -29,6 +29,8 @@ public class P_SSGW : ZenteNor.AllPrograms.IP_SSGW
     private DataRok data_PAR_Rok = new DataRok();
     private DataSySlownik data_RET_SyGoWy = new DataSySlownik();
     private DataRok data_v0_rok = new DataRok();
+    /// <summary>The key the sectors are listed and printed by (1: the symbol).</summary>
+    public int v0_klucz = 1;
     private DataSySlownik data_v0_SyGoWy = new DataSySlownik();
     private Datanazwa_1 data_v0_NaGoWy = new Datanazwa_1();
 

@@ -15,7 +15,7 @@ namespace ZenteNor.P_Slownik_dotacji
 	/// 2 name), standing at v0_SyDotac/v0_NaDotac. Enter picks the symbol into RET_SyDotac when the
 	/// list is a picker (P_Slownik), else changes it; F4 adds a subsidy, F5 changes it (Edycja), F3
 	/// deletes it (Usun, which refuses while a document or a card carries it and queues F2 to reload
-	/// the list), F7 searches (Szukaj) and F9 takes the other order; a save, a search or a new order
+	/// the list), F6 prints the year's subsidies (Drukuj), F7 searches (Szukaj) and F9 takes the other order; a save, a search or a new order
 	/// closes the list and the procedure opens it again there. Esc closes it.
 	/// </summary>
 	public class Obsluga_wykazu : Form
@@ -30,6 +30,7 @@ namespace ZenteNor.P_Slownik_dotacji
 		public Edycja TaskEdycja;
 		public Usun TaskUsun;
 		public Szukaj TaskSzukaj;
+		public Drukuj TaskDrukuj;
 		private Obsluga_wykazuTable_4 TableObsluga_wykazu;
 		private FlowLayoutPanel PanelKlawisze;
 		public CursorParkControl recordInitControl;
@@ -51,7 +52,7 @@ namespace ZenteNor.P_Slownik_dotacji
 		}
 
 		/// <summary>The keys of the list.</summary>
-		private const string kl_F3_usun = "F3 Usuń", kl_F4_dopisz = "F4 Dopisz", kl_F5_modyfikuj = "F5 Mod.", kl_F7_szukaj = "F7 Szukaj", kl_F9_klucz = "F9 Klucz";
+		private const string kl_F3_usun = "F3 Usuń", kl_F4_dopisz = "F4 Dopisz", kl_F5_modyfikuj = "F5 Mod.", kl_F6_drukuj = "F6 Drukuj", kl_F7_szukaj = "F7 Szukaj", kl_F9_klucz = "F9 Klucz";
 
 		/// <summary>True once a subsidy was loaded.</summary>
 		public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_v_sa_rekordy; } }
@@ -104,6 +105,7 @@ namespace ZenteNor.P_Slownik_dotacji
 			if (TaskEdycja != null) TaskEdycja.Terminate();
 			if (TaskUsun != null) TaskUsun.Terminate();
 			if (TaskSzukaj != null) TaskSzukaj.Terminate();
+			if (TaskDrukuj != null) TaskDrukuj.Terminate();
 			TableObsluga_wykazu.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			CloseForm();
@@ -124,6 +126,7 @@ namespace ZenteNor.P_Slownik_dotacji
 			if (TaskEdycja != null) TaskEdycja.CloseForm();
 			if (TaskUsun != null) TaskUsun.CloseForm();
 			if (TaskSzukaj != null) TaskSzukaj.CloseForm();
+			if (TaskDrukuj != null) TaskDrukuj.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
 				Close();
 		}
@@ -215,6 +218,13 @@ namespace ZenteNor.P_Slownik_dotacji
 				if (key == EventDefs.KeyF5)
 				{
 					Edytuj(true);
+					key = null;
+				}
+				if (key == EventDefs.KeyF6)
+				{
+					if (TaskDrukuj != null) TaskDrukuj.Terminate();
+					TaskDrukuj = Drukuj.Provide(this);
+					TaskDrukuj.Run();
 					key = null;
 				}
 				if (key == EventDefs.KeyF7)
@@ -354,6 +364,7 @@ namespace ZenteNor.P_Slownik_dotacji
 			AddKey(kl_F3_usun, EventDefs.KeyF3);
 			AddKey(kl_F4_dopisz, EventDefs.KeyF4);
 			AddKey(kl_F5_modyfikuj, EventDefs.KeyF5);
+			AddKey(kl_F6_drukuj, EventDefs.KeyF6);
 			AddKey(kl_F7_szukaj, EventDefs.KeyF7);
 			AddKey(kl_F9_klucz, EventDefs.KeyF9);
 			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
