@@ -105,6 +105,8 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_KaPref TaskBrowse_KaPref;
 
+    public Browse_Raport TaskBrowse_Raport;
+
     public event EventHandler eventUpdate_P_Nr_Bazy;
 
     public iBrows_150_211()
@@ -373,6 +375,12 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_Przekazywanie = Browse_Przekazywanie.Provide(this);
         TaskBrowse_Przekazywanie.Run();
       }
+      if (P_Nr_Bazy == 205)
+      {
+        if (TaskBrowse_Raport != null) TaskBrowse_Raport.Terminate();
+        TaskBrowse_Raport = Browse_Raport.Provide(this);
+        TaskBrowse_Raport.Run();
+      }
       if (P_Nr_Bazy == 208)
       {
         if (TaskBrowse_WydrKart != null) TaskBrowse_WydrKart.Terminate();
@@ -442,6 +450,7 @@ namespace ZenteNor.iBrows_150_211
       if (P_Nr_Bazy == 224)
       {
         if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
+      if (TaskBrowse_Raport != null) TaskBrowse_Raport.Terminate();
         TaskBrowse_KaPref = Browse_KaPref.Provide(this);
         TaskBrowse_KaPref.Run();
       }
@@ -552,6 +561,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.CloseForm();
       if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.CloseForm();
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.CloseForm();
+      if (TaskBrowse_Raport != null) TaskBrowse_Raport.CloseForm();
     }
 
     /// <summary>
@@ -601,6 +611,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.ProcessKeys(sendKeyBack);
       if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.ProcessKeys(sendKeyBack);
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Raport != null) TaskBrowse_Raport.ProcessKeys(sendKeyBack);
       return false;
     }
   }
