@@ -31,6 +31,12 @@ namespace ZenteNor.Tests.Part004
         private static readonly string oldDefinitions = "defkontmpk_old_magic_test" + salt;
         private static readonly string newDefinitions = "defkontmpk_magic_test" + salt;
         private static readonly string eventDefinitions = "defzdarzmpk_magic_test" + salt;
+        private static readonly string oldExtraEvents = "defdodzdarzmpk_old_magic_test" + salt;
+        private static readonly string newExtraEvents = "defdodzdarzmpk_magic_test" + salt;
+        private static readonly string oldCostCentres = "smpk_old_magic_test" + salt;
+        private static readonly string newCostCentres = "smpk_magic_test" + salt;
+        private static readonly string oldFkSettings = "mpk_do_fk_old_magic_test" + salt;
+        private static readonly string newFkSettings = "mpk_do_fk_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -75,6 +81,24 @@ namespace ZenteNor.Tests.Part004
             new DataEngine(new TableSKont_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldAccounts)).Execute();
             new DataEngine(new TableSKont().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newAccounts)).Execute();
             new DataEngine(new TableAMKonwersja().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(conversion)).Execute();
+            TableDefDodZdarzMPK_1.SetSource(oldExtraEvents);
+            TableDefDodZdarzMPK.SetSource(newExtraEvents);
+            TableSMPK_1.SetSource(oldCostCentres);
+            TableSMPK.SetSource(newCostCentres);
+            TableMPK_do_FK_1.SetSource(oldFkSettings);
+            TableMPK_do_FK.SetSource(newFkSettings);
+            new TableDefDodZdarzMPK_1().CreateTable();
+            new TableDefDodZdarzMPK().CreateTable();
+            new TableSMPK_1().CreateTable();
+            new TableSMPK().CreateTable();
+            new TableMPK_do_FK_1().CreateTable();
+            new TableMPK_do_FK().CreateTable();
+            new DataEngine(new TableDefDodZdarzMPK_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldExtraEvents)).Execute();
+            new DataEngine(new TableDefDodZdarzMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newExtraEvents)).Execute();
+            new DataEngine(new TableSMPK_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldCostCentres)).Execute();
+            new DataEngine(new TableSMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newCostCentres)).Execute();
+            new DataEngine(new TableMPK_do_FK_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldFkSettings)).Execute();
+            new DataEngine(new TableMPK_do_FK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newFkSettings)).Execute();
             ClassRepository.Repository.Register(typeof(ZenteNor.DopiszKontoDoKonwersji.DopiszKontoDoKonwersji));
         }
 
@@ -94,6 +118,12 @@ namespace ZenteNor.Tests.Part004
             TableDefKontMPK_1.ResetSource();
             TableDefKontMPK.ResetSource();
             TableDefZdarzMPK.ResetSource();
+            TableDefDodZdarzMPK_1.ResetSource();
+            TableDefDodZdarzMPK.ResetSource();
+            TableSMPK_1.ResetSource();
+            TableSMPK.ResetSource();
+            TableMPK_do_FK_1.ResetSource();
+            TableMPK_do_FK.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -234,6 +264,69 @@ namespace ZenteNor.Tests.Part004
             rows.InitSource();
             Assert.Equal(1, rows.RowCount());
             Assert.Equal("6 D4 501-0002-0000015", rows.ReadRow(0)["Mies"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim() + " " + rows.ReadRow(0)["MPKSKUP"].ToString().Trim());
+        }
+
+        [Fact]
+        public void TheYearsOldExtraEventsComeIntoTheEmptyNewTableThroughTheCopyWindowsGrid()
+        {
+            TableDefDodZdarzMPK_1 record = new TableDefDodZdarzMPK_1();
+            record.Rok.Rok = 2024;
+            record.Mies.Miesiac = 7;
+            record.NrInw.S_Indeks = "E5";
+            record.MPK1.Konto_synt_ = 501;
+            record.MPK2.Konto_subs_ = 3;
+            record.MPK3.Konto_anal_ = 9;
+            record.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            DefDodZd.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableDefDodZdarzMPK().GetDatabase(), "SELECT Mies, NrInw, KontoMPK FROM " + DataEngine.MakeSafeName(newExtraEvents));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("7 E5 501-0003-0000009", rows.ReadRow(0)["Mies"] + " " + rows.ReadRow(0)["NrInw"].ToString().Trim() + " " + rows.ReadRow(0)["KontoMPK"].ToString().Trim());
+        }
+
+        [Fact]
+        public void TheYearsOldCostCentreNamesComeIntoTheEmptyNewTableWithADashedAccount()
+        {
+            foreach (int year in new[] { 2024, 2023 })
+            {
+                TableSMPK_1 centre = new TableSMPK_1();
+                centre.Rok.Rok = year;
+                centre.MPK1.Konto_synt_ = 502;
+                centre.MPK2.Konto_subs_ = year - 2020;
+                centre.NaMPK.nazwa_1 = "Hala " + year;
+                centre.Insert();
+            }
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            SMPK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableSMPK().GetDatabase(), "SELECT Rok, KontoMPK, NaMPK FROM " + DataEngine.MakeSafeName(newCostCentres));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("2024 502-0004-0000000 Hala 2024", rows.ReadRow(0)["Rok"] + " " + rows.ReadRow(0)["KontoMPK"].ToString().Trim() + " " + rows.ReadRow(0)["NaMPK"].ToString().Trim());
+        }
+
+        [Fact]
+        public void TheYearsOldFkSettingsComeIntoTheEmptyNewTableWithTheirValues()
+        {
+            TableMPK_do_FK_1 setting = new TableMPK_do_FK_1();
+            setting.RokS.Rok = 2024;
+            setting.MPK1.Konto_synt_ = 503;
+            setting.WarAmorWN.S_Kwota = 12.5m;
+            setting.Zaklad.SY_zakladu_Z = 2;
+            setting.MaUrzadzenie = true;
+            setting.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            MPKdoFK.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableMPK_do_FK().GetDatabase(), "SELECT MPK, WarAmorWN, Zaklad, MaUrzadzenie FROM " + DataEngine.MakeSafeName(newFkSettings));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("503-0000-0000000", rows.ReadRow(0)["MPK"].ToString().Trim());
+            Assert.Equal(12.5m, Convert.ToDecimal(rows.ReadRow(0)["WarAmorWN"]));
+            Assert.Equal(2L, Convert.ToInt64(rows.ReadRow(0)["Zaklad"]));
+            Assert.True(Convert.ToBoolean(rows.ReadRow(0)["MaUrzadzenie"]));
         }
     }
 }

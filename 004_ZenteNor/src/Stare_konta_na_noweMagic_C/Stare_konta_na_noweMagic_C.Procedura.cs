@@ -22,6 +22,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public RozKoszK TaskRozKoszK;
 		public RozKDod TaskRozKDod;
 		public DefKontMPK TaskDefKontMPK;
+		public SMPK TaskSMPK;
+		public MPKdoFK TaskMPKdoFK;
+		public DefDodZd TaskDefDodZd;
+		public ZestawyZdarzen TaskZestawyZdarzen;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -52,6 +56,14 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskRozKDod.Run();
 			TaskDefKontMPK = DefKontMPK.Provide(this);
 			TaskDefKontMPK.Run();
+			TaskSMPK = SMPK.Provide(this);
+			TaskSMPK.Run();
+			TaskMPKdoFK = MPKdoFK.Provide(this);
+			TaskMPKdoFK.Run();
+			TaskDefDodZd = DefDodZd.Provide(this);
+			TaskDefDodZd.Run();
+			TaskZestawyZdarzen = ZestawyZdarzen.Provide(this);
+			TaskZestawyZdarzen.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -63,6 +75,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskRozKoszK != null) TaskRozKoszK.Terminate();
 			if (TaskRozKDod != null) TaskRozKDod.Terminate();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.Terminate();
+			if (TaskSMPK != null) TaskSMPK.Terminate();
+			if (TaskMPKdoFK != null) TaskMPKdoFK.Terminate();
+			if (TaskDefDodZd != null) TaskDefDodZd.Terminate();
+			if (TaskZestawyZdarzen != null) TaskZestawyZdarzen.Terminate();
 		}
 
 		public virtual void CloseForm()
@@ -73,6 +89,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskRozKoszK != null) TaskRozKoszK.CloseForm();
 			if (TaskRozKDod != null) TaskRozKDod.CloseForm();
 			if (TaskDefKontMPK != null) TaskDefKontMPK.CloseForm();
+			if (TaskSMPK != null) TaskSMPK.CloseForm();
+			if (TaskMPKdoFK != null) TaskMPKdoFK.CloseForm();
+			if (TaskDefDodZd != null) TaskDefDodZd.CloseForm();
+			if (TaskZestawyZdarzen != null) TaskZestawyZdarzen.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
