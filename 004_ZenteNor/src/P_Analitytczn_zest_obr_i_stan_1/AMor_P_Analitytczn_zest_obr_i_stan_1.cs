@@ -9,6 +9,7 @@ using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Numbers;
+using static KMPRuntime.Lang.Converter;
 
 namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
 

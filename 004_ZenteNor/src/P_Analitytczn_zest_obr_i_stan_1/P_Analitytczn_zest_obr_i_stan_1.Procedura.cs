@@ -13,7 +13,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
     /// Analytic statement of turnover and balances month by month over a range of months: from
     /// month/year to month/year, fixed assets and/or intangibles, the plant, class and dictionary
     /// ranges. Sets the defaults from the settings row, lets the user change them on the Online
-    /// screen and runs Selekcja, which fills the work file month by month (R_i_M).
+    /// screen, takes the print settings and runs Selekcja, which fills the work file month by
+    /// month (R_i_M) and prints it (Wydruk).
     /// </summary>
     public class P_Analitytczn_zest_obr_i_stan_1
     {
@@ -361,6 +362,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 
         public Online TaskOnline;
         public Selekcja TaskSelekcja;
+        public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public IPlusiNazwa_operatora_w_nagl_PROC ProgPlusiNazwa_operatora_w_nagl_PROC;
+        public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 
         // Table 'AMParAmor': the current settings row (the latest period first): the year and
         // month, whether intangibles are kept (WNP), the inventory number's pattern and the
@@ -418,7 +422,11 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
         }
 
         /// <summary>
-        /// Online screen first; only when it was left with OK (its vOK) does Selekcja run.
+        /// Online screen first; only when it was left with OK (its vOK) are the print settings
+        /// taken (the width of the layouts' rules, 255). Unless those were left with Esc, the title
+        /// (with the period), the operator line and the header heights (the layouts' 10 lines full,
+        /// 6 short) are set, Selekcja prints and the printout goes to the output procedure, as in
+        /// P_Analitytczn_zest_obr_i_stan.
         /// </summary>
         public virtual void Run()
         {
@@ -429,9 +437,33 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
             TaskOnline.Run();
             if (TaskOnline.vOK.Tak_Nie_P)
             {
+                P_szerokosc_wydruku = 255;
                 v_Czy_nacis_ESC = false;
-                TaskSelekcja = Selekcja.Provide(this);
-                TaskSelekcja.Run();
+                ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
+                ProgiPobr_PAR_Wydr_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_gestosc_wydruku.Gestosc_wydruku, P_DL_strony.DL_strony_wydruku, v_EkrPrnPlik.EkrPrnPlikView, P_kody_dla_drukarki.Kody_ster_drukarki, P_szerokosc_wydruku, v_Czy_nacis_ESC);
+                P_plik_LOS.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
+                v_gestosc_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
+                P_DL_strony.DL_strony_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_dlugosc_strony.DL_strony_wydruku;
+                v_EkrPrnPlik.EkrPrnPlikView = ProgiPobr_PAR_Wydr_WYDRUK.RET_gdzie_druk_EDP.EkrPrnPlikView;
+                P_kody_dla_drukarki.Kody_ster_drukarki = ProgiPobr_PAR_Wydr_WYDRUK.R_kody_dla_drukarki.Kody_ster_drukarki;
+                P_szerokosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.R_szerokosc_wydruku;
+                v_Czy_nacis_ESC = ProgiPobr_PAR_Wydr_WYDRUK.R_Czy_naci_ESC;
+                if (!v_Czy_nacis_ESC)
+                {
+                    v_TYTUL_WYDRUKU.Linia_wydruku = "ANALITYCZNE ZESTAWIENIE OBROTÓW I STANÓW od miesiąca " + Language.Str(P_mc_Od.Miesiac, "##") + " (" + Strings.STrim(v_nz_mca_od.Nazwa_miesiaca) + ") " + Language.Str(P_rok_Od.Rok, "####") + " r. do miesiąca " + Language.Str(P_mc_Do.Miesiac, "##") + " (" + Strings.STrim(v_nz_mca_do.Nazwa_miesiaca) + ") " + Language.Str(P_rok_Do.Rok, "####") + " r.";
+                    ProgPlusiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<IPlusiNazwa_operatora_w_nagl_PROC>(this);
+                    ProgPlusiNazwa_operatora_w_nagl_PROC.Run(v_Linia_OPER.Linia_wydruku, 55);
+                    v_Linia_OPER.Linia_wydruku = ProgPlusiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
+                    v_dl_nagl_PELNEGO = 10;
+                    v_dl_nagl_KROTK_ = 6;
+                    v_NR_Strony_wydruku = 1;
+                    v_NR_Lini = 0;
+                    Czy_byl_NAGL_wydruku = false;
+                    TaskSelekcja = Selekcja.Provide(this);
+                    TaskSelekcja.Run();
+                    ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
+                    ProgiObsluga_wydrukow_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView, v_gestosc_wydruku.Gestosc_wydruku);
+                }
             }
             Terminate();
             FormStack.Stack.Remove(executionControl);
@@ -441,6 +473,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
         {
             if (TaskSelekcja != null) TaskSelekcja.Terminate();
             if (TaskOnline != null) TaskOnline.Terminate();
+            if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
+            if (ProgPlusiNazwa_operatora_w_nagl_PROC != null) ProgPlusiNazwa_operatora_w_nagl_PROC.Terminate();
+            if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
             CloseForm();
         }
 
@@ -448,6 +483,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
         {
             if (TaskSelekcja != null) TaskSelekcja.CloseForm();
             if (TaskOnline != null) TaskOnline.CloseForm();
+            if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.CloseForm();
         }
 
         public virtual bool ProcessKeys(bool sendKeyBack)

@@ -1,7 +1,7 @@
 // Stand-in for KMPRuntime.Lang.Converter, the runtime's conversions as plain static calls, written
-// from ZenteNor's callers: a task that imports it with `using static` calls Str, ValBool, ValInt and
-// StrEquals unqualified. Each gives what Language.Str / Language.ValBool / Language.ValInt /
-// Strings.StrEquals give.
+// from ZenteNor's callers: a task that imports it with `using static` calls Str, ValBool, ValInt,
+// ZeroStr, StrEquals, Repeat and div unqualified. Each gives what Language.Str / Language.ValBool /
+// Language.ValInt / Language.ZeroStr / Strings.StrEquals / Strings.Repeat / Numbers.div give.
 namespace KMPRuntime.Lang
 {
     public static class Converter
@@ -29,6 +29,21 @@ namespace KMPRuntime.Lang
         public static bool StrEquals(string first, string second)
         {
             return Strings.StrEquals(first, second);
+        }
+
+        public static string ZeroStr(string value, string format)
+        {
+            return Language.ZeroStr(value, format);
+        }
+
+        public static string Repeat(string text, int count)
+        {
+            return Strings.Repeat(text, count);
+        }
+
+        public static decimal div(decimal dividend, decimal divisor)
+        {
+            return Numbers.div(dividend, divisor);
         }
     }
 }
