@@ -11,7 +11,7 @@ namespace ZenteNor.PlusiLicencja_BUDOWA_KLUCZA_PROC
     /// stays in force: no key is made, RET_Klucz stays blank and it says that no valid licence is
     /// present.
     /// </summary>
-    public class PlusiLicencja_BUDOWA_KLUCZA_PROC
+    public class PlusiLicencja_BUDOWA_KLUCZA_PROC : IPlusiLicencja_BUDOWA_KLUCZA_PROC
     {
         private const string format_P_Nr_KLUCZA = "######";
         private const string format_RET_Klucz = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";

@@ -11,7 +11,7 @@ namespace ZenteNor.PlusiLicencja_SPRW_PROC
     /// licence check stays in force and no key is made or read for it: no key is accepted, RET_Czy_OK_
     /// is false and RET_Dod_inf_6zn blank, and the caller shows its wrong-key message.
     /// </summary>
-    public class PlusiLicencja_SPRW_PROC
+    public class PlusiLicencja_SPRW_PROC : IPlusiLicencja_SPRW_PROC
     {
         private const string format_P_Nr_klucza = "######";
         private const string format_RET_Czy_OK_ = "X";

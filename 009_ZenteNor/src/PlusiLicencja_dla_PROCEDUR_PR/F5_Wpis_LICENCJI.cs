@@ -1136,6 +1136,8 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 	private System.EventHandler NewField_v_TW_KLUCZ;
 	private System.EventHandler NewField_v_OK_Kod_;
 	private System.EventHandler NewField_v_6_ZN;
+	// The change events of the K codes and key fields (eventUpdate_K1 ..) keep their handlers in these, as F5_Wpis_LICENCJI.2.cs names them.
+	private System.EventHandler ao, ap, aq, ar, at, au, av, aw, ax, ay, az, ba, bb, bc, bd, be, bf, bg, bh, bi, bj, bk, bl, bm, bn, bo, bp, bq, br, bs, bt, bu, bv, bw, bx;
 	#endregion
 
 	}

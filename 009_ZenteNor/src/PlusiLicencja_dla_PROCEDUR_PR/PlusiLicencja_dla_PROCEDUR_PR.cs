@@ -9,9 +9,9 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
     /// The licences of the procedures (menu entry of MainForm). Its fields are those its windows
     /// F5_Wpis_LICENCJI and F8_Czas read and set through their parent's parent: the program the key is
     /// for (P_Program_), the length of a time key (v_DL_KL_CZAS), the key number before a change
-    /// (v_POCZ_Klucz) and whether a key was changed (v_Modyfikacja). The licence check stays in force: its
-    /// list task Brows (over the licence table Licen_na_PROCEDURY), the tasks Link, Kas and Wydruk and that
-    /// table stand in no file, so Run opens no list, makes no key and writes nothing.
+    /// (v_POCZ_Klucz) and whether a key was changed (v_Modyfikacja). Run opens its list Brows (over the
+    /// licence table Licen_na_PROCEDURY). The licence check stays in force: the key builder, the check and
+    /// the cipher refuse, so no key is made and no activation code is kept.
     /// </summary>
     public class PlusiLicencja_dla_PROCEDUR_PR
     {
@@ -37,6 +37,8 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
         public bool field_v_Modyfikacja;
         public bool isDirty_v_Modyfikacja;
         public event EventHandler eventUpdate_v_Modyfikacja;
+
+        public Brows TaskBrows;
 
         public PlusiLicencja_dla_PROCEDUR_PR() { RegisterFields(); }
 
@@ -120,12 +122,16 @@ namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
         {
             executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
+            TaskBrows = Brows.Provide(this);
+            TaskBrows.Run();
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
 
         public virtual void Terminate()
         {
+            if (TaskBrows != null)
+                TaskBrows.Terminate();
             CloseForm();
         }
 

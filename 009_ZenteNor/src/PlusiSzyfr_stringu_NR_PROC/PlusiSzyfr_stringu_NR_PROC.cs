@@ -11,7 +11,7 @@ namespace ZenteNor.PlusiSzyfr_stringu_NR_PROC
     /// licence check stays in force and no key is made or read for it: this cipher is not given, so it
     /// ciphers nothing, leaves RET_Wynik_il_znaPlus5 blank and says that no valid licence is present.
     /// </summary>
-    public class PlusiSzyfr_stringu_NR_PROC
+    public class PlusiSzyfr_stringu_NR_PROC : IPlusiSzyfr_stringu_NR_PROC
     {
         private const string format_P_String = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         private const string format_RET_Wynik_il_znaPlus5 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";

@@ -9,16 +9,16 @@ using KMPRuntime.Attribute;
 using ZenteNor;
 using ZenteNor.AllPrograms;
 
-namespace ZenteNor.PriritraLicencja_dla_PROCEDUR_PR
+namespace ZenteNor.PlusiLicencja_dla_PROCEDUR_PR
 {
     public partial class F8_Czas : System.Windows.Forms.Form
     {
         [ParentProgram(false, true)]
         public Brows parent;
         public ExecutionControl executionControl;
-        public ZenteNor.AllPrograms.IPriritraLicencja_BUDOWA_KLUCZA_PROC ProgPriritraLicencja_BUDOWA_KLUCZA_PROC;
-        public ZenteNor.AllPrograms.IPriritraKomunikat_Plus_zabezp_ ProgPriritraKomunikat_Plus_zabezp_;
-        public ZenteNor.AllPrograms.IPriritraSzyfr_stringu_NR_PROC ProgPriritraSzyfr_stringu_NR_PROC;
+        public ZenteNor.AllPrograms.IPlusiLicencja_BUDOWA_KLUCZA_PROC ProgPlusiLicencja_BUDOWA_KLUCZA_PROC;
+        public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
+        public ZenteNor.AllPrograms.IPlusiSzyfr_stringu_NR_PROC ProgPlusiSzyfr_stringu_NR_PROC;
 
         /// <summary>
         /// Required designer variable.
@@ -191,6 +191,8 @@ namespace ZenteNor.PriritraLicencja_dla_PROCEDUR_PR
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
         public Link_1 TaskLink_1;
+        // The change events of the K codes and key fields (eventUpdate_K1 ..) keep their handlers in these, as F8_Czas.cs of PlusiLicencja_dla_PROCEDUR_PR names them.
+        private System.EventHandler hk, hl, hm, hn, ho, hp, hq, hr, hs, ht, hu, hv, hw, hx, hy, hz, ia, ib, ic, id, ie, ig, ih, ii, ij, ik, il, im, io, ip, iq, ir, it, iu;
 
 
         /// <summary>
