@@ -12,11 +12,10 @@ public partial class P_Edycja_Zmiany_odpisu_DOK: System.Windows.Forms.Form, AllP
   void InitDatabase() {
     // Main table: one operation document chosen by RokS and NrDumentu. GrpNum narrows the match
     // unless GrpNumMinOption is 1, in which case rows from any group match.
-    tableDokOper_KOP.
-      SetFields("Rok,Mies,SyDok,RokS,GrpNum,NrDumentu,DzWyst,KRST,DSP,NrInw,Tresc1,Tresc2,Nazwa,SyDostaw,SyZak,SyStan,SyMod,SyRodzWNP,SyDotac,RokProd,MiesProd,NrFabr,IloCzSklad,WskUzywania,DzReal,DzEksl,DzZakup,WPBrutto,UmNarast,UmPrzych,DotacjaNKUP,UlgaInw,WarUlepsz,LiczUmAm,RachBilPod,WspSkupNkup,MetodaBil,MetodaPod,StopaUstBil,StopaUstPod,StopaBil,StopaPod,WspPodwBil,WspPodwPod,Sezon,MiesSezon,OdpisBil,OdpisPod,BlokadaBil,BlokadaPod,AmBilKor,AmPodKor,WskWNP,P1Ok").
-      CreateTable().
-      SetWhereFilter("(RokS = @RokSMin) AND ((@GrpNumMinOption = 1) OR ((GrpNum = @GrpNumMin))) AND (NrDumentu = @NrDumentuMin)").
-      SetOrder(executionControl.IsCustomSort? executionControl.CustomSort: tableDokOper_KOP.GetKey(4, true));
+    tableDokOper_KOP.SetFields("Rok,Mies,SyDok,RokS,GrpNum,NrDumentu,DzWyst,KRST,DSP,NrInw,Tresc1,Tresc2,Nazwa,SyDostaw,SyZak,SyStan,SyMod,SyRodzWNP,SyDotac,RokProd,MiesProd,NrFabr,IloCzSklad,WskUzywania,DzReal,DzEksl,DzZakup,WPBrutto,UmNarast,UmPrzych,DotacjaNKUP,UlgaInw,WarUlepsz,LiczUmAm,RachBilPod,WspSkupNkup,MetodaBil,MetodaPod,StopaUstBil,StopaUstPod,StopaBil,StopaPod,WspPodwBil,WspPodwPod,Sezon,MiesSezon,OdpisBil,OdpisPod,BlokadaBil,BlokadaPod,AmBilKor,AmPodKor,WskWNP,P1Ok");
+    tableDokOper_KOP.CreateTable();
+    tableDokOper_KOP.SetWhereFilter("(RokS = @RokSMin) AND ((@GrpNumMinOption = 1) OR ((GrpNum = @GrpNumMin))) AND (NrDumentu = @NrDumentuMin)");
+    tableDokOper_KOP.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort: tableDokOper_KOP.GetKey(4, true));
     DataSourcetableDokOper_KOP = tableDokOper_KOP.GetSource();
     // Query values are added only when a source was returned. With a null source the table is left
     // without parameters.
@@ -36,90 +35,77 @@ public partial class P_Edycja_Zmiany_odpisu_DOK: System.Windows.Forms.Form, AllP
     }
     // Settings for one turnover period. The column name contains a dot, so it stays in brackets in
     // both the field list and the filter.
-    tableAMParAmorLink12.
-      SetFields("[Okres_obrot.],ROK,MIES,WzorNrInw,KRSTwNrInw,Sezon,NrInwUniq,WprowBO,MetodaDeg,MetodaInd,WspPodwSpec,Data_BO").
-      CreateTable().
-      SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)").
-      SetOrder(tableAMParAmorLink12.GetKey(1, true));
+    tableAMParAmorLink12.SetFields("[Okres_obrot.],ROK,MIES,WzorNrInw,KRSTwNrInw,Sezon,NrInwUniq,WprowBO,MetodaDeg,MetodaInd,WspPodwSpec,Data_BO");
+    tableAMParAmorLink12.CreateTable();
+    tableAMParAmorLink12.SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)");
+    tableAMParAmorLink12.SetOrder(tableAMParAmorLink12.GetKey(1, true));
     DataSource12tableAMParAmor = tableAMParAmorLink12.GetSource();
     // Links 45 and 523 read the same table with the same fields and filter through separate
     // sources, so each keeps its own current row and parameters.
-    tableAMSKRSTLink45.
-      SetFields("Rok,KRST,WDSP").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)").
-      SetOrder(tableAMSKRSTLink45.GetKey(1, true));
+    tableAMSKRSTLink45.SetFields("Rok,KRST,WDSP");
+    tableAMSKRSTLink45.CreateTable();
+    tableAMSKRSTLink45.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)");
+    tableAMSKRSTLink45.SetOrder(tableAMSKRSTLink45.GetKey(1, true));
     DataSource45tableAMSKRST = tableAMSKRSTLink45.GetSource();
     // Full document record matched on year, RokS, group and document number. Unlike the main
     // table, GrpNum is always part of the match here.
-    tableINFODOKLink116.
-      SetFields("Rok,Mies,SyDok,RokS,GrpNum,NrDokumentu,KRST,DSP,NrInw,LiczUmAm,RachBilPod,WspSkupNkup,MetodaBil,MetodaPod,StopaUstBil,StopaUstPod,StopaBil,StopaPod,WspPodwBil,WspPodwPod,Sezon,MiesSezon,OdpisBil,OdpisPod,BlokadaBil,BlokadaPod,OdpisBmcBil,OdpisBpcPod,AmBilKor,AmPodKor,GrDok,SyOper,DzSyst,DzWyst,DzReal,DzEksl,DzZakup,Nazwa,SyZak,SyStan,SyMod,WPBrutto,UmNarast,AmBilNarast,AmPodNarast,AmNkup,Dotacja_NKUP,UlgaInw,WarUlepsz,WPBORR1,WPBORR2,WPBrutto1,WpBrutto2,UmBORR1,UmBORR2,UmBiezRR1,UmBiezRR2,UmKorRR1,UmKorRR2,UmNarast1,UmNarast2,WPBOMM1,WPBOMM2,UmBOMM1,UmBOMM2,UmBiezMM1,UmBiezMM2,UmKorMM1,UmKorMM2,AmBilBORR1,AmBilBORR2,AmBilBiezRR1,AmBilBiezRR2,AmBilKorRR1,AmBilKorRR2,AmPodBORR1,AmPodBORR2,AmPodBiezRR1,AmPodBiezRR2,AmPodKorRR1,AmPodKorRR2,AmBilBOMM1,AmBilBOMM2,AmBilBiezMM1,AmBilBiezMM2,AmBilKorMM1,AmBilKorMM2,AmPodBOMM1,AmPodBOMM2,AmPodBiezMM1,AmPodBiezMM2,AmPodKorMM1,AmPodKorMM2,AmNKUPRR1,AmNKUPRR2,AmNKUPMM1,AmNKUPMM2,DotacjaNKUPNar1,DotacjaNKUPNar2,DotacjaNKUPRR1,DotacjaNKUPRR2,DotacjaNKUPMM1,DotacjaNKUPMM2,UlgaInwNar1,UlgaInwNar2,UlgaInwRR1,UlgaInwRR2,UlgaInwMM1,UlgaInwMM2,WarUlepsz1,WarUlepsz2,SyRoMaj,SyGrRoMaj,SyGoWy,SyDotac,SyRodzDz,SyRodzWNP,SyGrWNP,SyTyp,SyDostaw,WskPrzychCa,WskPrzychCz,WskRozchCa,WskRozchCz,WskPrzerzutu,WskLaczenia,WskPodzialu,WskZmianKRST,WskUzywania,WskUlepszania,WskWNP,WskModOdpisu,RokProd,MiesProd,NrFabr,Tresc1,Tresc2,LpDz,PartKRST,PartDSP,PartNrInw,PartSyZak,PartSyStan,PartSyMod,IloCzSklad,PrzeTran,Koment,P1Ok,P2Ok,RokDot,[M-cDot],Operator,AmPodNarast1,AmPodNarast2,AmBilNarast1,AmBilNarast2,Puste157,Puste158,Puste159,Puste160,Puste161").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NrDokumentu = @NrDokumentuMin)").
-      SetOrder(tableINFODOKLink116.GetKey(4, true));
+    tableINFODOKLink116.SetFields("Rok,Mies,SyDok,RokS,GrpNum,NrDokumentu,KRST,DSP,NrInw,LiczUmAm,RachBilPod,WspSkupNkup,MetodaBil,MetodaPod,StopaUstBil,StopaUstPod,StopaBil,StopaPod,WspPodwBil,WspPodwPod,Sezon,MiesSezon,OdpisBil,OdpisPod,BlokadaBil,BlokadaPod,OdpisBmcBil,OdpisBpcPod,AmBilKor,AmPodKor,GrDok,SyOper,DzSyst,DzWyst,DzReal,DzEksl,DzZakup,Nazwa,SyZak,SyStan,SyMod,WPBrutto,UmNarast,AmBilNarast,AmPodNarast,AmNkup,Dotacja_NKUP,UlgaInw,WarUlepsz,WPBORR1,WPBORR2,WPBrutto1,WpBrutto2,UmBORR1,UmBORR2,UmBiezRR1,UmBiezRR2,UmKorRR1,UmKorRR2,UmNarast1,UmNarast2,WPBOMM1,WPBOMM2,UmBOMM1,UmBOMM2,UmBiezMM1,UmBiezMM2,UmKorMM1,UmKorMM2,AmBilBORR1,AmBilBORR2,AmBilBiezRR1,AmBilBiezRR2,AmBilKorRR1,AmBilKorRR2,AmPodBORR1,AmPodBORR2,AmPodBiezRR1,AmPodBiezRR2,AmPodKorRR1,AmPodKorRR2,AmBilBOMM1,AmBilBOMM2,AmBilBiezMM1,AmBilBiezMM2,AmBilKorMM1,AmBilKorMM2,AmPodBOMM1,AmPodBOMM2,AmPodBiezMM1,AmPodBiezMM2,AmPodKorMM1,AmPodKorMM2,AmNKUPRR1,AmNKUPRR2,AmNKUPMM1,AmNKUPMM2,DotacjaNKUPNar1,DotacjaNKUPNar2,DotacjaNKUPRR1,DotacjaNKUPRR2,DotacjaNKUPMM1,DotacjaNKUPMM2,UlgaInwNar1,UlgaInwNar2,UlgaInwRR1,UlgaInwRR2,UlgaInwMM1,UlgaInwMM2,WarUlepsz1,WarUlepsz2,SyRoMaj,SyGrRoMaj,SyGoWy,SyDotac,SyRodzDz,SyRodzWNP,SyGrWNP,SyTyp,SyDostaw,WskPrzychCa,WskPrzychCz,WskRozchCa,WskRozchCz,WskPrzerzutu,WskLaczenia,WskPodzialu,WskZmianKRST,WskUzywania,WskUlepszania,WskWNP,WskModOdpisu,RokProd,MiesProd,NrFabr,Tresc1,Tresc2,LpDz,PartKRST,PartDSP,PartNrInw,PartSyZak,PartSyStan,PartSyMod,IloCzSklad,PrzeTran,Koment,P1Ok,P2Ok,RokDot,[M-cDot],Operator,AmPodNarast1,AmPodNarast2,AmBilNarast1,AmBilNarast2,Puste157,Puste158,Puste159,Puste160,Puste161");
+    tableINFODOKLink116.CreateTable();
+    tableINFODOKLink116.SetWhereFilter("(Rok = @RokMin) AND (RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NrDokumentu = @NrDokumentuMin)");
+    tableINFODOKLink116.SetOrder(tableINFODOKLink116.GetKey(4, true));
     DataSource116tableINFODOK = tableINFODOKLink116.GetSource();
-    tableAMSKRSTLink523.
-      SetFields("Rok,KRST,WDSP").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)").
-      SetOrder(tableAMSKRSTLink523.GetKey(1, true));
+    tableAMSKRSTLink523.SetFields("Rok,KRST,WDSP");
+    tableAMSKRSTLink523.CreateTable();
+    tableAMSKRSTLink523.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)");
+    tableAMSKRSTLink523.SetOrder(tableAMSKRSTLink523.GetKey(1, true));
     DataSource523tableAMSKRST = tableAMSKRSTLink523.GetSource();
-    tableAMSDSPLink529.
-      SetFields("Rok,KRST,DSP").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (DSP = @DSPMin)").
-      SetOrder(tableAMSDSPLink529.GetKey(1, true));
+    tableAMSDSPLink529.SetFields("Rok,KRST,DSP");
+    tableAMSDSPLink529.CreateTable();
+    tableAMSDSPLink529.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (DSP = @DSPMin)");
+    tableAMSDSPLink529.SetOrder(tableAMSDSPLink529.GetKey(1, true));
     DataSource529tableAMSDSP = tableAMSDSPLink529.GetSource();
     // Links 535 and 551 both read AMNKaSTra. Link 551 leaves KRST out of the filter and sorts by
     // key 8, so it can find a card by inventory number alone.
-    tableAMNKaSTraLink535.
-      SetFields("Rok,Miesiac,KRST,NrInw,DSP,DzPrzych,AmPodNarast,AmBilNarast,UmNarast,AmPodBiezMM,AmPodKorMM,DotacNKUPNarast").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)").
-      SetOrder(tableAMNKaSTraLink535.GetKey(1, true));
+    tableAMNKaSTraLink535.SetFields("Rok,Miesiac,KRST,NrInw,DSP,DzPrzych,AmPodNarast,AmBilNarast,UmNarast,AmPodBiezMM,AmPodKorMM,DotacNKUPNarast");
+    tableAMNKaSTraLink535.CreateTable();
+    tableAMNKaSTraLink535.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+    tableAMNKaSTraLink535.SetOrder(tableAMNKaSTraLink535.GetKey(1, true));
     DataSource535tableAMNKaSTra = tableAMNKaSTraLink535.GetSource();
-    tableAMNKaSTraLink551.
-      SetFields("Rok,Miesiac,NrInw,DSP,DzPrzych,KRST").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (NrInw = @NrInwMin)").
-      SetOrder(tableAMNKaSTraLink551.GetKey(8, true));
+    tableAMNKaSTraLink551.SetFields("Rok,Miesiac,NrInw,DSP,DzPrzych,KRST");
+    tableAMNKaSTraLink551.CreateTable();
+    tableAMNKaSTraLink551.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (NrInw = @NrInwMin)");
+    tableAMNKaSTraLink551.SetOrder(tableAMNKaSTraLink551.GetKey(8, true));
     DataSource551tableAMNKaSTra = tableAMNKaSTraLink551.GetSource();
-    tableAMDokOperLink560.
-      SetFields("Rok,Mies,KRST,NrInw,SyDok,NR_dokumentu").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)").
-      SetOrder(tableAMDokOperLink560.GetKey(1, true));
+    tableAMDokOperLink560.SetFields("Rok,Mies,KRST,NrInw,SyDok,NR_dokumentu");
+    tableAMDokOperLink560.CreateTable();
+    tableAMDokOperLink560.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+    tableAMDokOperLink560.SetOrder(tableAMDokOperLink560.GetKey(1, true));
     DataSource560tableAMDokOper = tableAMDokOperLink560.GetSource();
-    tableAMSlDokLink568.
-      SetFields("Rok,SyDok,NaDok,GrDok,RoOper,SyOper").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (SyDok = @SyDokMin)").
-      SetOrder(tableAMSlDokLink568.GetKey(1, true));
+    tableAMSlDokLink568.SetFields("Rok,SyDok,NaDok,GrDok,RoOper,SyOper");
+    tableAMSlDokLink568.CreateTable();
+    tableAMSlDokLink568.SetWhereFilter("(Rok = @RokMin) AND (SyDok = @SyDokMin)");
+    tableAMSlDokLink568.SetOrder(tableAMSlDokLink568.GetKey(1, true));
     DataSource568tableAMSlDok = tableAMSlDokLink568.GetSource();
-    tableSOperacjiLink576.
-      SetFields("Rok,RodzOper,SyOper,NaOper").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (RodzOper = @RodzOperMin) AND (SyOper = @SyOperMin)").
-      SetOrder(tableSOperacjiLink576.GetKey(1, true));
+    tableSOperacjiLink576.SetFields("Rok,RodzOper,SyOper,NaOper");
+    tableSOperacjiLink576.CreateTable();
+    tableSOperacjiLink576.SetWhereFilter("(Rok = @RokMin) AND (RodzOper = @RodzOperMin) AND (SyOper = @SyOperMin)");
+    tableSOperacjiLink576.SetOrder(tableSOperacjiLink576.GetKey(1, true));
     DataSource576tableSOperacji = tableSOperacjiLink576.GetSource();
     // Rate limits and multiplier coefficients for one year, KRST and DSP.
-    tableStAmorLink582.
-      SetFields("Rok,KRST,DSP,StopaOdd,StopaDoo,WspPodwLin,WspPodwDeg").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (DSP = @DSPMin)").
-      SetOrder(tableStAmorLink582.GetKey(1, true));
+    tableStAmorLink582.SetFields("Rok,KRST,DSP,StopaOdd,StopaDoo,WspPodwLin,WspPodwDeg");
+    tableStAmorLink582.CreateTable();
+    tableStAmorLink582.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (DSP = @DSPMin)");
+    tableStAmorLink582.SetOrder(tableStAmorLink582.GetKey(1, true));
     DataSource582tableStAmor = tableStAmorLink582.GetSource();
-    tableAMRodzWNPLink591.
-      SetFields("Rok,SyRodzWNP,IloMies").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (SyRodzWNP = @SyRodzWNPMin)").
-      SetOrder(tableAMRodzWNPLink591.GetKey(1, true));
+    tableAMRodzWNPLink591.SetFields("Rok,SyRodzWNP,IloMies");
+    tableAMRodzWNPLink591.CreateTable();
+    tableAMRodzWNPLink591.SetWhereFilter("(Rok = @RokMin) AND (SyRodzWNP = @SyRodzWNPMin)");
+    tableAMRodzWNPLink591.SetOrder(tableAMRodzWNPLink591.GetKey(1, true));
     DataSource591tableAMRodzWNP = tableAMRodzWNPLink591.GetSource();
-    tableKaPrefLink636.
-      SetFields("Rok,KRST,NrInw,RokPref,McPref").
-      CreateTable().
-      SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)").
-      SetOrder(tableKaPrefLink636.GetKey(1, true));
+    tableKaPrefLink636.SetFields("Rok,KRST,NrInw,RokPref,McPref");
+    tableKaPrefLink636.CreateTable();
+    tableKaPrefLink636.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+    tableKaPrefLink636.SetOrder(tableKaPrefLink636.GetKey(1, true));
     DataSource636tableKaPref = tableKaPrefLink636.GetSource();
   }
 

@@ -305,7 +305,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 				if (Keyboard.IsEventKey(key, EventDefs.EventCancel))
 				{
 					this.InitDatabase();
-					if (this.RowLoadData())
+					if (this.RowLoadData(0))
 					{
 						BindControls();
 					}
@@ -699,7 +699,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 				if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
 				{
 					this.InitDatabase();
-					if (this.RowLoadData())
+					if (this.RowLoadData(0))
 					{
 						BindControls();
 					}

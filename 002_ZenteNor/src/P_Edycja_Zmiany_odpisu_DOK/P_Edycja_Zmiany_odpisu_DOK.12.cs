@@ -7,7 +7,6 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     public partial class P_Edycja_Zmiany_odpisu_DOK : Form, IP_Edycja_Zmiany_odpisu_DOK
     {
-        public ExecutionControl executionControl;
 
 		// - Initialize form
 		void InitializeForm()

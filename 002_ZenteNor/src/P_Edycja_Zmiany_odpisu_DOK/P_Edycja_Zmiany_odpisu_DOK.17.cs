@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

@@ -20,241 +20,241 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 		public event EventHandler eventUpdate_v_jest_KASTRA_Nuniq
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wg += value; }
+			add { onChange_v_jest_KASTRA_Nuniq += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wg -= value; }
+			remove { onChange_v_jest_KASTRA_Nuniq -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_jest_KASTRA_uniq
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wh += value; }
+			add { onChange_v_jest_KASTRA_uniq += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wh -= value; }
+			remove { onChange_v_jest_KASTRA_uniq -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_jest_DOKOPER_Nuniq
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wi += value; }
+			add { onChange_v_jest_DOKOPER_Nuniq += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wi -= value; }
+			remove { onChange_v_jest_DOKOPER_Nuniq -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_zapisz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wj += value; }
+			add { onChange_vs_zapisz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wj -= value; }
+			remove { onChange_vs_zapisz -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_usun
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wk += value; }
+			add { onChange_vs_usun += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wk -= value; }
+			remove { onChange_vs_usun -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_jeden_zaklad
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wl += value; }
+			add { onChange_vs_jeden_zaklad += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wl -= value; }
+			remove { onChange_vs_jeden_zaklad -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_jedno_stanowisko
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wm += value; }
+			add { onChange_vs_jedno_stanowisko += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wm -= value; }
+			remove { onChange_vs_jedno_stanowisko -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_czytac_dotacje
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wn += value; }
+			add { onChange_vs_czytac_dotacje += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wn -= value; }
+			remove { onChange_vs_czytac_dotacje -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_recz_mod_sezonu
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wo += value; }
+			add { onChange_vs_recz_mod_sezonu += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wo -= value; }
+			remove { onChange_vs_recz_mod_sezonu -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_bylo_czytanie
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wp += value; }
+			add { onChange_vs_bylo_czytanie += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wp -= value; }
+			remove { onChange_vs_bylo_czytanie -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_zablokowany
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wq += value; }
+			add { onChange_vs_zablokowany += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wq -= value; }
+			remove { onChange_vs_zablokowany -= value; }
 		}
 		
 		public event EventHandler eventUpdate_KL_F3_Usun
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wr += value; }
+			add { onChange_KL_F3_Usun += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wr -= value; }
+			remove { onChange_KL_F3_Usun -= value; }
 		}
 		
 		public event EventHandler eventUpdate_KL_F4_WartosciOdpis
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ws += value; }
+			add { onChange_KL_F4_WartosciOdpis += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ws -= value; }
+			remove { onChange_KL_F4_WartosciOdpis -= value; }
 		}
 		
 		public event EventHandler eventUpdate_KL_F6
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wt += value; }
+			add { onChange_KL_F6 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wt -= value; }
+			remove { onChange_KL_F6 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_KL_F7_Opis
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wu += value; }
+			add { onChange_KL_F7_Opis += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wu -= value; }
+			remove { onChange_KL_F7_Opis -= value; }
 		}
 		
 		public event EventHandler eventUpdate_KL_F8_Konta_MPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wv += value; }
+			add { onChange_KL_F8_Konta_MPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wv -= value; }
+			remove { onChange_KL_F8_Konta_MPK -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_czytac_odpis_BMC
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ww += value; }
+			add { onChange_vs_czytac_odpis_BMC += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ww -= value; }
+			remove { onChange_vs_czytac_odpis_BMC -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_czytac_mpk
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wx += value; }
+			add { onChange_vs_czytac_mpk += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wx -= value; }
+			remove { onChange_vs_czytac_mpk -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vs_zm_odp_Bil_
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wy += value; }
+			add { onChange_vs_zm_odp_Bil_ += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wy -= value; }
+			remove { onChange_vs_zm_odp_Bil_ -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_zm_odp_Pod_
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { wz += value; }
+			add { onChange_vs_zm_odp_Pod_ += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { wz -= value; }
+			remove { onChange_vs_zm_odp_Pod_ -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_Aktywny_wydruk
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xa += value; }
+			add { onChange_v_Aktywny_wydruk += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xa -= value; }
+			remove { onChange_v_Aktywny_wydruk -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_drukuj
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xb += value; }
+			add { onChange_v_drukuj += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xb -= value; }
+			remove { onChange_v_drukuj -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_odpbranz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xc += value; }
+			add { onChange_v_odpbranz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xc -= value; }
+			remove { onChange_v_odpbranz -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_metpref
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xd += value; }
+			add { onChange_v_metpref += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xd -= value; }
+			remove { onChange_v_metpref -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_wczytalem_pref
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xe += value; }
+			add { onChange_v_wczytalem_pref += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xe -= value; }
+			remove { onChange_v_wczytalem_pref -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_jest_pref
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xf += value; }
+			add { onChange_v_jest_pref += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xf -= value; }
+			remove { onChange_v_jest_pref -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_PnB
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xg += value; }
+			add { onChange_v_PnB += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xg -= value; }
+			remove { onChange_v_PnB -= value; }
 		}
 		
 		public event EventHandler eventUpdate_v_zerowy
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xh += value; }
+			add { onChange_v_zerowy += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xh -= value; }
+			remove { onChange_v_zerowy -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vKlawiszDruk
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xi += value; }
+			add { onChange_vKlawiszDruk += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xi -= value; }
+			remove { onChange_vKlawiszDruk -= value; }
 		}
 		
 		public event EventHandler eventUpdate_vKlawiszOK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { xj += value; }
+			add { onChange_vKlawiszOK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { xj -= value; }
+			remove { onChange_vKlawiszOK -= value; }
 		}
 
 		/// <summary>

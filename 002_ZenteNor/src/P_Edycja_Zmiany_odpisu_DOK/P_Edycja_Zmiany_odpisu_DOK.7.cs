@@ -14,22 +14,22 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
         {
             // PAR_Rok_S, the form's group number event, PAR_Nr, PAR_SyDok, PAR_Rok_Wpr and
             // PAR_M_c_Wpr each go to their own handler. PAR_Rok_Dot, PAR_M_c_Dot and the form's
-            // RokWyst events only re-bind the controls.
+            // other flags only re-bind the controls.
             PAR_Rok_S.eventUpdate_Rok += Update_PAR_Rok_S;
-            eventUpdate_PAR_GrpNum += Update_PAR_GrNum;
+            eventUpdate_PAR_GrNum += Update_PAR_GrNum;
             PAR_Nr.eventUpdate_NR_dokumentu += Update_PAR_Nr;
             PAR_SyDok.eventUpdate_SY_dokumentu_Z += Update_PAR_SyDok;
             // BindControls is attached to events of many different sources. Its signature has to
             // stay compatible with the delegate type of every event it is attached to, or this
             // method stops compiling.
-            eventUpdate_RokWyst += BindControls;
-            eventUpdate_RokWyst_Dok += BindControls;
+            eventUpdate_PAR_MODYFIKACJA_DOK_ += BindControls;
+            eventUpdate_PAR_Calkowity += BindControls;
             PAR_Rok_Wpr.eventUpdate_Rok += Update_PAR_Rok_Wpr;
             PAR_M_c_Wpr.eventUpdate_Miesiac += Update_PAR_M_c_Wpr;
             PAR_Rok_Dot.eventUpdate_Rok += BindControls;
             PAR_M_c_Dot.eventUpdate_Miesiac += BindControls;
-            eventUpdate_AMParAmor += BindControls;
-            eventUpdate_AMParAmor_Okres += BindControls;
+            eventUpdate_PAR_Przychod += BindControls;
+            eventUpdate_PAR_Inny_dok_ += BindControls;
             // No tableAMParAmorLink12 field has a dedicated handler; a change of any of them only
             // re-binds.
             tableAMParAmorLink12.eventUpdate_Okres_obrot += BindControls;
@@ -80,7 +80,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // BlokadaPod go to dedicated handlers; every other field only re-binds. Moving a field
             // from one group to the other changes what an edit of that field sets off.
             tableDokOper_KOP.eventUpdate_KRST += Update_KRSTTableDokOper_KOP;
-            eventUpdate_RokWyst_KRST += BindControls;
+            eventUpdate_v_jest_KRST_old += BindControls;
 
             // The tableAMSKRSTLink45 fields only re-bind, even KRST, whose counterpart on
             // tableDokOper_KOP has its own handler.
@@ -91,7 +91,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableDokOper_KOP.eventUpdate_DSP += BindControls;
 
             tableDokOper_KOP.eventUpdate_NrInw += BindControls;
-            // The v_WZOR_*_old values and the WZOR None events only re-bind; none of them reaches
+            // The v_WZOR_*_old values and the record flags only re-bind; none of them reaches
             // a dedicated handler from here.
             v_WZOR_Rok_old.eventUpdate_Rok += BindControls;
 
@@ -101,13 +101,13 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 
             v_WZOR_NrInw_old.eventUpdate_S_Indeks += BindControls;
 
-            eventUpdate_WZOR_ROK_None += BindControls;
+            eventUpdate_vs_jest_rekord_old += BindControls;
 
-            eventUpdate_WZOR_M_c_None += BindControls;
+            eventUpdate_vs_ale_rozchodowany += BindControls;
 
             v_data_rozchodu.eventUpdate_Data += BindControls;
 
-            eventUpdate_WZOR_NrInw_None += BindControls;
+            eventUpdate_vs_ale_ma_dokumety += BindControls;
             tableDokOper_KOP.eventUpdate_Tresc1 += BindControls;
 
             tableDokOper_KOP.eventUpdate_Tresc2 += BindControls;
@@ -158,7 +158,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 
             // From LiczUmAm to BlokadaPod, each field of tableDokOper_KOP has its own handler. The
             // same field names on tableINFODOKLink116 have a parallel set of dedicated handlers
-            // further down. Only the form-level MetodaDeg event placed among them re-binds.
+            // further down. Only the form's v_ilomiessez event placed among them re-binds.
             tableDokOper_KOP.eventUpdate_LiczUmAm += Update_LiczUmAmTableDokOper_KOP;
 
             tableDokOper_KOP.eventUpdate_RachBilPod += Update_RachBilPodTableDokOper_KOP;
@@ -187,7 +187,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableDokOper_KOP.Sezon.eventUpdate_Tak_Nie_P += Update_SezonTableDokOper_KOP;
 
             tableDokOper_KOP.eventUpdate_MiesSezon += Update_MiesSezonTableDokOper_KOP;
-            eventUpdate_MetodaDeg += BindControls;
+            eventUpdate_v_ilomiessez += BindControls;
 
             tableDokOper_KOP.eventUpdate_OdpisBil += Update_OdpisBilTableDokOper_KOP;
 
@@ -221,9 +221,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableINFODOKLink116.eventUpdate_DSP += Update_DSPTableINFODOKLink116;
 
             tableINFODOKLink116.eventUpdate_NrInw += Update_NrInwTableINFODOKLink116;
-            eventUpdate_RokWyst_INFODOK += BindControls;
+            eventUpdate_v_Nowy_w_dokument_ += BindControls;
 
-            eventUpdate_RokWyst_Rozch += BindControls;
+            eventUpdate_v_wzor_z_KASTRA += BindControls;
 
             // The v_rozch and v_wzor values and the related form-level events only re-bind.
             v_rozch_w_KASTRA.eventUpdate_Data += BindControls;
@@ -232,25 +232,25 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 
             v_wzor_M_c.eventUpdate_Miesiac += BindControls;
 
-            eventUpdate_RoOper_KASTRA += BindControls;
+            eventUpdate_v_zwor_KRST += BindControls;
 
             v_wzor_NrInw.eventUpdate_S_Indeks += BindControls;
 
-            eventUpdate_SyOper_KASTRA += BindControls;
+            eventUpdate_v_wzor_z_DOKOPER += BindControls;
 
             v_rozch_w_DOKOPER.eventUpdate_Data += BindControls;
 
-            eventUpdate_SY_ZAKLADF_DO += BindControls;
+            eventUpdate_v_przych_calk_DOKOPE += BindControls;
 
-            eventUpdate_SY_DOKf_WZORA += BindControls;
+            eventUpdate_v_inne_dokumenty += BindControls;
 
-            eventUpdate_SY_wzor_Dok += BindControls;
+            eventUpdate_v_wzor_GrNum += BindControls;
 
             v_wzor_NrDok.eventUpdate_NR_dokumentu += BindControls;
 
             // This is the tableINFODOKLink116 counterpart of the dedicated LiczUmAm through
-            // BlokadaPod handlers on tableDokOper_KOP. The form-level MetodaInd and WspPodwSpec
-            // events placed among them only re-bind.
+            // BlokadaPod handlers on tableDokOper_KOP. The form's v_edycja_Odpis_BIL and
+            // v_edycja_Odpis_POD events placed among them only re-bind.
             tableINFODOKLink116.eventUpdate_LiczUmAm += Update_LiczUmAmTableINFODOKLink116;
 
             tableINFODOKLink116.eventUpdate_RachBilPod += Update_RachBilPodTableINFODOKLink116;
@@ -259,11 +259,11 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 
             tableINFODOKLink116.eventUpdate_MetodaBil += Update_MetodaBilTableINFODOKLink116;
 
-            eventUpdate_MetodaInd += BindControls;
+            eventUpdate_v_edycja_Odpis_BIL += BindControls;
 
             tableINFODOKLink116.eventUpdate_MetodaPod += Update_MetodaPodTableINFODOKLink116;
 
-            eventUpdate_WspPodwSpec += BindControls;
+            eventUpdate_v_edycja_Odpis_POD += BindControls;
 
             tableINFODOKLink116.StopaUstBil.eventUpdate_Tak_Nie_P += Update_StopaUstBilTableINFODOKLink116;
 
@@ -280,30 +280,30 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableINFODOKLink116.Sezon.eventUpdate_Tak_Nie_P += Update_SezonTableINFODOKLink116;
 
             tableINFODOKLink116.eventUpdate_MiesSezon += Update_MiesSezonTableINFODOKLink116;
-            eventUpdate_KRSTwNrInw += BindControls;
+            eventUpdate_v_01 += BindControls;
 
-            eventUpdate_MetodaDeg_Odpis += BindControls;
+            eventUpdate_v_02 += BindControls;
 
-            eventUpdate_Data_BO += BindControls;
-            eventUpdate_WprowBO += BindControls;
+            eventUpdate_v_03 += BindControls;
+            eventUpdate_v_04 += BindControls;
 
-            eventUpdate_MetodaDeg_Bil += BindControls;
+            eventUpdate_v_05 += BindControls;
 
-            eventUpdate_MetodaInd_Bil += BindControls;
+            eventUpdate_v_06 += BindControls;
 
-            eventUpdate_WspPodwSpec_Bil += BindControls;
+            eventUpdate_v_07 += BindControls;
 
-            eventUpdate_Okres_obrot += BindControls;
+            eventUpdate_v_08 += BindControls;
 
-            eventUpdate_MetodaDeg_Pod += BindControls;
+            eventUpdate_v_09 += BindControls;
 
-            eventUpdate_MetodaInd_Pod += BindControls;
+            eventUpdate_v_10 += BindControls;
 
-            eventUpdate_WspPodwSpec_Pod += BindControls;
+            eventUpdate_v_11 += BindControls;
 
-            eventUpdate_OdpisBil_Par += BindControls;
+            eventUpdate_v_12 += BindControls;
 
-            eventUpdate_OdpisPod_Par += BindControls;
+            eventUpdate_v_IleCzynny += BindControls;
 
             tableINFODOKLink116.eventUpdate_OdpisBil += Update_OdpisBilTableINFODOKLink116;
 
@@ -605,21 +605,21 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // From here to the end, the only dedicated handlers are RoOper and SyOper of
             // tableAMSlDokLink568. Every other table, helper value and form-level event only
             // re-binds.
-            eventUpdate_IstnJZ += BindControls;
+            eventUpdate_v_jest_KRST += BindControls;
             tableAMSKRSTLink523.eventUpdate_Rok += BindControls;
 
             tableAMSKRSTLink523.eventUpdate_KRST += BindControls;
 
             tableAMSKRSTLink523.eventUpdate_WDSP += BindControls;
 
-            eventUpdate_IstnBP += BindControls;
+            eventUpdate_v_jest_DSP += BindControls;
             tableAMSDSPLink529.eventUpdate_Rok += BindControls;
 
             tableAMSDSPLink529.eventUpdate_KRST += BindControls;
 
             tableAMSDSPLink529.eventUpdate_DSP += BindControls;
 
-            eventUpdate_IstnBT += BindControls;
+            eventUpdate_v_jest_KASTRA_Nuniq += BindControls;
             tableAMNKaSTraLink535.eventUpdate_Rok += BindControls;
 
             tableAMNKaSTraLink535.eventUpdate_Miesiac += BindControls;
@@ -644,7 +644,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 
             tableAMNKaSTraLink535.eventUpdate_DotacNKUPNarast += BindControls;
 
-            eventUpdate_Licznik_KASTRA_WPk += BindControls;
+            eventUpdate_v_jest_KASTRA_uniq += BindControls;
             tableAMNKaSTraLink551.eventUpdate_Rok += BindControls;
 
             tableAMNKaSTraLink551.eventUpdate_Miesiac += BindControls;
@@ -656,7 +656,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableAMNKaSTraLink551.eventUpdate_DzPrzych += BindControls;
 
             tableAMNKaSTraLink551.eventUpdate_KRST += BindControls;
-            eventUpdate_Licznik_KASTRA_WRk += BindControls;
+            eventUpdate_v_jest_DOKOPER_Nuniq += BindControls;
             tableAMDokOperLink560.eventUpdate_Rok += BindControls;
 
             tableAMDokOperLink560.eventUpdate_Mies += BindControls;
@@ -715,26 +715,26 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableAMRodzWNPLink591.eventUpdate_SyRodzWNP += BindControls;
 
             tableAMRodzWNPLink591.eventUpdate_IloMies += BindControls;
-            eventUpdate_ZmianaGrupyDok_ += BindControls;
-            eventUpdate_ZmianaGrupyDok += BindControls;
-            eventUpdate_PozostaloDOSP_Deg += BindControls;
-            eventUpdate_PozostaloDOSP_Lin += BindControls;
-            eventUpdate_ZlikwidowaKRST += BindControls;
-            eventUpdate_WZORmlOdpOK_ += BindControls;
-            eventUpdate_WZORmlOdpOK += BindControls;
-            eventUpdate_IloMiesWNP += BindControls;
+            eventUpdate_vs_zapisz += BindControls;
+            eventUpdate_vs_usun += BindControls;
+            eventUpdate_vs_jeden_zaklad += BindControls;
+            eventUpdate_vs_jedno_stanowisko += BindControls;
+            eventUpdate_vs_czytac_dotacje += BindControls;
+            eventUpdate_vs_recz_mod_sezonu += BindControls;
+            eventUpdate_vs_bylo_czytanie += BindControls;
+            eventUpdate_vs_zablokowany += BindControls;
             // The sums and helper amounts below re-bind once per notification. Setting several of
             // them in a row re-binds once for each one that notifies.
             v_SUMA_WPBrutto.eventUpdate_Cena += BindControls;
             v_SUMA_UmPrzych.eventUpdate_Cena += BindControls;
-            eventUpdate_SUMA_UmBieg_RR += BindControls;
-            eventUpdate_SUMA_UmBieg_MM += BindControls;
-            eventUpdate_pomoc_pozost_deg += BindControls;
-            eventUpdate_pomoc_pozost_lin += BindControls;
-            eventUpdate_pomoc_pozost += BindControls;
+            eventUpdate_KL_F3_Usun += BindControls;
+            eventUpdate_KL_F4_WartosciOdpis += BindControls;
+            eventUpdate_KL_F6 += BindControls;
+            eventUpdate_KL_F7_Opis += BindControls;
+            eventUpdate_KL_F8_Konta_MPK += BindControls;
             v_nazwa_mca.eventUpdate_Nazwa_miesiaca += BindControls;
-            eventUpdate_pomprefWPBrutto += BindControls;
-            eventUpdate_pomprefUMBMM += BindControls;
+            eventUpdate_vs_czytac_odpis_BMC += BindControls;
+            eventUpdate_vs_czytac_mpk += BindControls;
             v_pomkor_WPBrutto.eventUpdate_S_Kwota += BindControls;
             v_pomkor_UmNarast.eventUpdate_S_Kwota += BindControls;
             v_pomkor_UmBOMM.eventUpdate_S_Kwota += BindControls;
@@ -744,19 +744,19 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             v_pomkorAmPodRRPlusK.eventUpdate_S_Kwota += BindControls;
             v_pomprefWPBORR.eventUpdate_S_Kwota += BindControls;
             v_pomprefUMPrzych.eventUpdate_S_Kwota += BindControls;
-            eventUpdate_pomkorWPBBORR += BindControls;
-            eventUpdate_pomkorUMBORR += BindControls;
+            eventUpdate_vs_zm_odp_Bil_ += BindControls;
+            eventUpdate_vs_zm_odp_Pod_ += BindControls;
             v_AmBilKorRR_pom.eventUpdate_S_Kwota += BindControls;
             v_AmPodKorRR_pom.eventUpdate_S_Kwota += BindControls;
             v_AmBilBiezRR_pom.eventUpdate_S_Kwota += BindControls;
             v_AmPodBiezRR_pom.eventUpdate_S_Kwota += BindControls;
-            eventUpdate_UmBiezRR_PomocniczyLiczony += BindControls;
-            eventUpdate_UmKor_Bilansowy += BindControls;
-            eventUpdate_AmPoPromRR += BindControls;
-            eventUpdate_OdpisRoczny += BindControls;
+            eventUpdate_v_Aktywny_wydruk += BindControls;
+            eventUpdate_v_drukuj += BindControls;
+            eventUpdate_v_odpbranz += BindControls;
+            eventUpdate_v_metpref += BindControls;
             v_stopapref.eventUpdate_S_Procent += BindControls;
-            eventUpdate_OdpisZalory += BindControls;
-            eventUpdate_OdpisLimit += BindControls;
+            eventUpdate_v_wczytalem_pref += BindControls;
+            eventUpdate_v_jest_pref += BindControls;
             // The tableKaPrefLink636 fields are sub-objects whose own typed events are used. A
             // change of any of them only re-binds.
             tableKaPrefLink636.Rok.eventUpdate_Rok += BindControls;
@@ -768,10 +768,10 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableKaPrefLink636.RokPref.eventUpdate_Rok += BindControls;
 
             tableKaPrefLink636.McPref.eventUpdate_Miesiac += BindControls;
-            eventUpdate_RokWyst_Pref += BindControls;
-            eventUpdate_SyMod += BindControls;
-            eventUpdate_Operator += BindControls;
-            eventUpdate_SySlowDok += BindControls;
+            eventUpdate_v_PnB += BindControls;
+            eventUpdate_v_zerowy += BindControls;
+            eventUpdate_vKlawiszDruk += BindControls;
+            eventUpdate_vKlawiszOK += BindControls;
             // vOK is subscribed last. A change of its Tak_Nie_P value only re-binds the controls.
             vOK.eventUpdate_Tak_Nie_P += BindControls;
         }

@@ -20,14 +20,14 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // below that point then stay attached, so the publishers must still exist when this
             // runs.
             PAR_Rok_S.eventUpdate_Rok -= Update_PAR_Rok_S;
-            PAR_GrNum.eventUpdate_GrupaNumerowa -= Update_PAR_GrNum;
+            eventUpdate_PAR_GrNum -= Update_PAR_GrNum;
             PAR_Nr.eventUpdate_NR_dokumentu -= Update_PAR_Nr;
             PAR_SyDok.eventUpdate_SY_dokumentu_Z -= Update_PAR_SyDok;
             // The same BindControls method is attached to many different events. Each event keeps
             // its own invocation list, so every event needs its own removal. One line cannot cover
             // several events, even when they share a handler.
-            PAR_EdytujIFdok.eventUpdate_Tak_Nie_P -= BindControls;
-            PAR_AkceptujIFdok.eventUpdate_Tak_Nie_P -= BindControls;
+            eventUpdate_PAR_MODYFIKACJA_DOK_ -= BindControls;
+            eventUpdate_PAR_Calkowity -= BindControls;
             PAR_Rok_Wpr.eventUpdate_Rok -= Update_PAR_Rok_Wpr;
             PAR_M_c_Wpr.eventUpdate_Miesiac -= Update_PAR_M_c_Wpr;
             // BindControls is converted separately to each event's delegate type: Rok, Miesiac,
@@ -35,8 +35,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // them. A change to it makes every mismatching line here fail to compile.
             PAR_Rok_Dot.eventUpdate_Rok -= BindControls;
             PAR_M_c_Dot.eventUpdate_Miesiac -= BindControls;
-            PAR_WprowZnakKat.eventUpdate_S_Bit -= BindControls;
-            PAR_WprowZnakZak.eventUpdate_S_Bit -= BindControls;
+            eventUpdate_PAR_Przychod -= BindControls;
+            eventUpdate_PAR_Inny_dok_ -= BindControls;
             tableAMParAmorLink12.eventUpdate_Okres_obrot -= BindControls;
             tableAMParAmorLink12.eventUpdate_ROK -= BindControls;
             tableAMParAmorLink12.eventUpdate_MIES -= BindControls;
@@ -64,7 +64,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // ignored, and the original handler keeps firing. The dedicated Update_ handlers here
             // must match their subscriptions one for one.
             tableDokOper_KOP.eventUpdate_KRST -= Update_KRSTTableDokOper_KOP;
-            tableDokOper_KOP.eventUpdate_Wersja -= BindControls;
+            eventUpdate_v_jest_KRST_old -= BindControls;
             tableAMSKRSTLink45.eventUpdate_Rok -= BindControls;
             tableAMSKRSTLink45.eventUpdate_KRST -= BindControls;
             tableAMSKRSTLink45.eventUpdate_WDSP -= BindControls;
@@ -81,10 +81,10 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             // An event that is a member of this form itself. A subscription from the form to its
             // own event does not keep any other object alive. Removing it still stops BindControls
             // from running whenever the form raises this event.
-            eventUpdate_WZOR_WDSP_old -= BindControls;
-            eventUpdate_WZOR_NrDok_old -= BindControls;
+            eventUpdate_vs_jest_rekord_old -= BindControls;
+            eventUpdate_vs_ale_rozchodowany -= BindControls;
             v_data_rozchodu.eventUpdate_Data -= BindControls;
-            tableDokOper_KOP.eventUpdate_MetodaMjWOdpisach -= BindControls;
+            eventUpdate_vs_ale_ma_dokumety -= BindControls;
             tableDokOper_KOP.eventUpdate_Tresc1 -= BindControls;
             tableDokOper_KOP.eventUpdate_Tresc2 -= BindControls;
             tableDokOper_KOP.Nazwa.eventUpdate_NZ_asortymentu -= BindControls;
@@ -131,7 +131,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableDokOper_KOP.eventUpdate_WspPodwPod -= Update_WspPodwPodTableDokOper_KOP;
             tableDokOper_KOP.Sezon.eventUpdate_Tak_Nie_P -= Update_SezonTableDokOper_KOP;
             tableDokOper_KOP.eventUpdate_MiesSezon -= Update_MiesSezonTableDokOper_KOP;
-            tableDokOper_KOP.WskMetJedWytw.eventUpdate_Tak_Nie_P -= BindControls;
+            eventUpdate_v_ilomiessez -= BindControls;
             tableDokOper_KOP.eventUpdate_OdpisBil -= Update_OdpisBilTableDokOper_KOP;
             tableDokOper_KOP.eventUpdate_OdpisPod -= Update_OdpisPodTableDokOper_KOP;
             tableDokOper_KOP.BlokadaBil.eventUpdate_Tak_Nie_P -= Update_BlokadaBilTableDokOper_KOP;
@@ -151,29 +151,29 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableINFODOKLink116.eventUpdate_KRST -= Update_KRSTTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_DSP -= Update_DSPTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_NrInw -= Update_NrInwTableINFODOKLink116;
-            eventUpdate_rozch_w_Rok -= BindControls;
-            eventUpdate_rozch_w_M_c -= BindControls;
+            eventUpdate_v_Nowy_w_dokument_ -= BindControls;
+            eventUpdate_v_wzor_z_KASTRA -= BindControls;
             v_rozch_w_KASTRA.eventUpdate_Data -= BindControls;
             v_wzor_ROK.eventUpdate_Rok -= BindControls;
             v_wzor_M_c.eventUpdate_Miesiac -= BindControls;
-            v_wzor_KRST.eventUpdate_KRST -= BindControls;
+            eventUpdate_v_zwor_KRST -= BindControls;
             v_wzor_NrInw.eventUpdate_S_Indeks -= BindControls;
-            eventUpdate_wzor_DSP -= BindControls;
+            eventUpdate_v_wzor_z_DOKOPER -= BindControls;
             v_rozch_w_DOKOPER.eventUpdate_Data -= BindControls;
-            v_rozch_w_Data.eventUpdate_Data -= BindControls;
-            v_rozch_w_DSP.eventUpdate_DSP -= BindControls;
-            v_wzor_WDSP.eventUpdate_WDSP -= BindControls;
+            eventUpdate_v_przych_calk_DOKOPE -= BindControls;
+            eventUpdate_v_inne_dokumenty -= BindControls;
+            eventUpdate_v_wzor_GrNum -= BindControls;
             v_wzor_NrDok.eventUpdate_NR_dokumentu -= BindControls;
             // These mirror the tableDokOper_KOP block above, field for field, with the
-            // INFODOK-specific handlers. KierRozlAm and RozlAmPr, which sit between them, go
-            // through BindControls.
+            // INFODOK-specific handlers. v_edycja_Odpis_BIL and v_edycja_Odpis_POD, which sit
+            // between them, go through BindControls.
             tableINFODOKLink116.eventUpdate_LiczUmAm -= Update_LiczUmAmTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_RachBilPod -= Update_RachBilPodTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_WspSkupNkup -= Update_WspSkupNkupTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_MetodaBil -= Update_MetodaBilTableINFODOKLink116;
-            tableINFODOKLink116.eventUpdate_KierRozlAm -= BindControls;
+            eventUpdate_v_edycja_Odpis_BIL -= BindControls;
             tableINFODOKLink116.eventUpdate_MetodaPod -= Update_MetodaPodTableINFODOKLink116;
-            tableINFODOKLink116.eventUpdate_RozlAmPr -= BindControls;
+            eventUpdate_v_edycja_Odpis_POD -= BindControls;
             tableINFODOKLink116.StopaUstBil.eventUpdate_Tak_Nie_P -= Update_StopaUstBilTableINFODOKLink116;
             tableINFODOKLink116.StopaUstPod.eventUpdate_Tak_Nie_P -= Update_StopaUstPodTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_StopaBil -= Update_StopaBilTableINFODOKLink116;
@@ -182,21 +182,21 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableINFODOKLink116.eventUpdate_WspPodwPod -= Update_WspPodwPodTableINFODOKLink116;
             tableINFODOKLink116.Sezon.eventUpdate_Tak_Nie_P -= Update_SezonTableINFODOKLink116;
             tableINFODOKLink116.eventUpdate_MiesSezon -= Update_MiesSezonTableINFODOKLink116;
-            tableINFODOKLink116.WskMetJedWytw.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.WskPrzedplata.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.WskBiezOdp.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.WskKorektaOdp.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.WskRozlAmBil.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.WskRozlAmPod.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.RozlAmBilDzienMm.eventUpdate_Tak_Nie_P -= BindControls;
-            tableINFODOKLink116.RozlAmPodDzienMm.eventUpdate_Tak_Nie_P -= BindControls;
-            // WskDodatkowy1 to WskDodatkowy5 are events of this form, not of tableINFODOKLink116.
+            eventUpdate_v_01 -= BindControls;
+            eventUpdate_v_02 -= BindControls;
+            eventUpdate_v_03 -= BindControls;
+            eventUpdate_v_04 -= BindControls;
+            eventUpdate_v_05 -= BindControls;
+            eventUpdate_v_06 -= BindControls;
+            eventUpdate_v_07 -= BindControls;
+            eventUpdate_v_08 -= BindControls;
+            // v_01 to v_12 and v_IleCzynny are events of this form, not of tableINFODOKLink116.
             // They are listed among the INFODOK fields, but they belong to a different publisher.
-            eventUpdate_WskDodatkowy1 -= BindControls;
-            eventUpdate_WskDodatkowy2 -= BindControls;
-            eventUpdate_WskDodatkowy3 -= BindControls;
-            eventUpdate_WskDodatkowy4 -= BindControls;
-            eventUpdate_WskDodatkowy5 -= BindControls;
+            eventUpdate_v_09 -= BindControls;
+            eventUpdate_v_10 -= BindControls;
+            eventUpdate_v_11 -= BindControls;
+            eventUpdate_v_12 -= BindControls;
+            eventUpdate_v_IleCzynny -= BindControls;
             // OdpisBil, OdpisPod, BlokadaBil and BlokadaPod use dedicated handlers. The
             // neighbouring OdpisBmcBil and OdpisBpcPod use BindControls.
             tableINFODOKLink116.eventUpdate_OdpisBil -= Update_OdpisBilTableINFODOKLink116;
@@ -349,18 +349,18 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             v_StopaBil_Pref.eventUpdate_S_Procent -= BindControls;
             v_StopaPod_Pref.eventUpdate_S_Procent -= BindControls;
             tableDokOper_KOP.eventUpdate_P1Ok -= BindControls;
-            P_WRDOD_ZS.eventUpdate_Tak_Nie_P -= BindControls;
+            eventUpdate_v_jest_KRST -= BindControls;
             // tableAMSKRSTLink523 exposes the same Rok, KRST and WDSP events as tableAMSKRSTLink45
             // above. Each table instance has its own invocation lists, so detaching one leaves the
             // other attached.
             tableAMSKRSTLink523.eventUpdate_Rok -= BindControls;
             tableAMSKRSTLink523.eventUpdate_KRST -= BindControls;
             tableAMSKRSTLink523.eventUpdate_WDSP -= BindControls;
-            P_EdKRST.eventUpdate_KRST -= BindControls;
+            eventUpdate_v_jest_DSP -= BindControls;
             tableAMSDSPLink529.eventUpdate_Rok -= BindControls;
             tableAMSDSPLink529.eventUpdate_KRST -= BindControls;
             tableAMSDSPLink529.eventUpdate_DSP -= BindControls;
-            P_EdWDSP.eventUpdate_WDSP -= BindControls;
+            eventUpdate_v_jest_KASTRA_Nuniq -= BindControls;
             // tableAMNKaSTraLink535 and tableAMNKaSTraLink551 are detached separately for the same
             // reason. Link551 lists fewer events than Link535, so only those events are removed
             // for it.
@@ -376,14 +376,14 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableAMNKaSTraLink535.eventUpdate_AmPodBiezMM -= BindControls;
             tableAMNKaSTraLink535.eventUpdate_AmPodKorMM -= BindControls;
             tableAMNKaSTraLink535.eventUpdate_DotacNKUPNarast -= BindControls;
-            P_DekOdCr.eventUpdate_Tak_Nie_P -= BindControls;
+            eventUpdate_v_jest_KASTRA_uniq -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_Rok -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_Miesiac -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_NrInw -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_DSP -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_DzPrzych -= BindControls;
             tableAMNKaSTraLink551.eventUpdate_KRST -= BindControls;
-            P_EdytujDD.eventUpdate_Tak_Nie_P -= BindControls;
+            eventUpdate_v_jest_DOKOPER_Nuniq -= BindControls;
             tableAMDokOperLink560.eventUpdate_Rok -= BindControls;
             tableAMDokOperLink560.eventUpdate_Mies -= BindControls;
             tableAMDokOperLink560.eventUpdate_KRST -= BindControls;
@@ -412,26 +412,26 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableAMRodzWNPLink591.eventUpdate_Rok -= BindControls;
             tableAMRodzWNPLink591.eventUpdate_SyRodzWNP -= BindControls;
             tableAMRodzWNPLink591.eventUpdate_IloMies -= BindControls;
-            // Suma1 to Suma13 are events of this form. v_SUMA_WPBrutto and v_SUMA_UmPrzych, listed
+            // vs_zapisz to KL_F8_Konta_MPK are events of this form. v_SUMA_WPBrutto and v_SUMA_UmPrzych, listed
             // in between them, are separate variable objects, each with its own eventUpdate_Cena.
-            eventUpdate_Suma1 -= BindControls;
-            eventUpdate_Suma2 -= BindControls;
-            eventUpdate_Suma3 -= BindControls;
-            eventUpdate_Suma4 -= BindControls;
-            eventUpdate_Suma5 -= BindControls;
-            eventUpdate_Suma6 -= BindControls;
-            eventUpdate_Suma7 -= BindControls;
-            eventUpdate_Suma8 -= BindControls;
+            eventUpdate_vs_zapisz -= BindControls;
+            eventUpdate_vs_usun -= BindControls;
+            eventUpdate_vs_jeden_zaklad -= BindControls;
+            eventUpdate_vs_jedno_stanowisko -= BindControls;
+            eventUpdate_vs_czytac_dotacje -= BindControls;
+            eventUpdate_vs_recz_mod_sezonu -= BindControls;
+            eventUpdate_vs_bylo_czytanie -= BindControls;
+            eventUpdate_vs_zablokowany -= BindControls;
             v_SUMA_WPBrutto.eventUpdate_Cena -= BindControls;
             v_SUMA_UmPrzych.eventUpdate_Cena -= BindControls;
-            eventUpdate_Suma9 -= BindControls;
-            eventUpdate_Suma10 -= BindControls;
-            eventUpdate_Suma11 -= BindControls;
-            eventUpdate_Suma12 -= BindControls;
-            eventUpdate_Suma13 -= BindControls;
+            eventUpdate_KL_F3_Usun -= BindControls;
+            eventUpdate_KL_F4_WartosciOdpis -= BindControls;
+            eventUpdate_KL_F6 -= BindControls;
+            eventUpdate_KL_F7_Opis -= BindControls;
+            eventUpdate_KL_F8_Konta_MPK -= BindControls;
             v_nazwa_mca.eventUpdate_Nazwa_miesiaca -= BindControls;
-            eventUpdate_Miesiac_Pom1 -= BindControls;
-            eventUpdate_Miesiac_Pom2 -= BindControls;
+            eventUpdate_vs_czytac_odpis_BMC -= BindControls;
+            eventUpdate_vs_czytac_mpk -= BindControls;
             v_pomkor_WPBrutto.eventUpdate_S_Kwota -= BindControls;
             v_pomkor_UmNarast.eventUpdate_S_Kwota -= BindControls;
             v_pomkor_UmBOMM.eventUpdate_S_Kwota -= BindControls;
@@ -441,19 +441,19 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             v_pomkorAmPodRRPlusK.eventUpdate_S_Kwota -= BindControls;
             v_pomprefWPBORR.eventUpdate_S_Kwota -= BindControls;
             v_pomprefUMPrzych.eventUpdate_S_Kwota -= BindControls;
-            eventUpdate_PomPref1 -= BindControls;
-            eventUpdate_PomPref2 -= BindControls;
+            eventUpdate_vs_zm_odp_Bil_ -= BindControls;
+            eventUpdate_vs_zm_odp_Pod_ -= BindControls;
             v_AmBilKorRR_pom.eventUpdate_S_Kwota -= BindControls;
             v_AmPodKorRR_pom.eventUpdate_S_Kwota -= BindControls;
             v_AmBilBiezRR_pom.eventUpdate_S_Kwota -= BindControls;
             v_AmPodBiezRR_pom.eventUpdate_S_Kwota -= BindControls;
-            eventUpdate_PomRR1 -= BindControls;
-            eventUpdate_PomRR2 -= BindControls;
-            eventUpdate_PomRR3 -= BindControls;
-            eventUpdate_PomRR4 -= BindControls;
+            eventUpdate_v_Aktywny_wydruk -= BindControls;
+            eventUpdate_v_drukuj -= BindControls;
+            eventUpdate_v_odpbranz -= BindControls;
+            eventUpdate_v_metpref -= BindControls;
             v_stopapref.eventUpdate_S_Procent -= BindControls;
-            eventUpdate_StopaPom1 -= BindControls;
-            eventUpdate_StopaPom2 -= BindControls;
+            eventUpdate_v_wczytalem_pref -= BindControls;
+            eventUpdate_v_jest_pref -= BindControls;
             // tableKaPrefLink636 is detached through its member objects (Rok, KRST, NrInw,
             // RokPref, McPref). Each member must be the same object the handler was attached to.
             tableKaPrefLink636.Rok.eventUpdate_Rok -= BindControls;
@@ -461,10 +461,10 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableKaPrefLink636.NrInw.eventUpdate_S_Indeks -= BindControls;
             tableKaPrefLink636.RokPref.eventUpdate_Rok -= BindControls;
             tableKaPrefLink636.McPref.eventUpdate_Miesiac -= BindControls;
-            eventUpdate_Pref1 -= BindControls;
-            eventUpdate_Pref2 -= BindControls;
-            eventUpdate_Pref3 -= BindControls;
-            eventUpdate_Pref4 -= BindControls;
+            eventUpdate_v_PnB -= BindControls;
+            eventUpdate_v_zerowy -= BindControls;
+            eventUpdate_vKlawiszDruk -= BindControls;
+            eventUpdate_vKlawiszOK -= BindControls;
             // Last removal. Any new subscription added to the form needs a matching line in this
             // method, or that handler stays attached after the form closes.
             vOK.eventUpdate_Tak_Nie_P -= BindControls;

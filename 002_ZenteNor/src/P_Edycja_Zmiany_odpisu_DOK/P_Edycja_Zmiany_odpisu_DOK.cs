@@ -44,7 +44,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 		/// The only mask here with a Z position. It belongs to the int field_v_zwor_KRST, while the
 		/// other int fields use the plain "##" mask.
 		/// </summary>
-		private const string format_v_zwor_KRST = "###Z0";
+		private readonly string format_v_zwor_KRST = "###Z0";
 		private const string format_v_wzor_z_DOKOPER = "X";
 		private const string format_v_przych_calk_DOKOPE = "X";
 		private const string format_v_inne_dokumenty = "X";
@@ -89,10 +89,10 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 		/// width: 7 here, 18 for F4, 12 for F8. A longer value does not fit the mask.
 		/// </summary>
 		private const string format_KL_F3_Usun = "XXXXXXX";
-		private const string format_KL_F4_WartosciOdpis = "XXXXXXXXXXXXXXXXXX";
+		private readonly string format_KL_F4_WartosciOdpis = "XXXXXXXXXXXXXXXXXX";
 		private const string format_KL_F6 = "XXXXXXX";
 		private const string format_KL_F7_Opis = "XXXXXXX";
-		private const string format_KL_F8_Konta_MPK = "XXXXXXXXXXXX";
+		private readonly string format_KL_F8_Konta_MPK = "XXXXXXXXXXXX";
 		private const string format_vs_czytac_odpis_BMC = "X";
 		private const string format_vs_czytac_mpk = "X";
 		private const string format_vs_zm_odp_Bil_ = "X";

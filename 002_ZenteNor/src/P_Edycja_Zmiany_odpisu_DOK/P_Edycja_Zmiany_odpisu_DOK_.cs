@@ -9,8 +9,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
     {
         /// <summary>
         /// Runs when StopaBil on tableDokOper_KOP changes. It sets vs_zm_odp_Bil_ and leaves
-        /// vs_zm_odp_Pod_ as it was. No handler in this file ever resets either flag to false, so
-        /// once set a flag stays set for the life of the form.
+        /// vs_zm_odp_Pod_ as it was: false only while every book field and the block flag match the
+        /// stored document row.
         /// </summary>
         private void Update_StopaBilTableDokOper_KOP(object sender, EventArgs e)
         {
@@ -25,10 +25,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
-            // Set on every call of this handler.
+            else
             vs_zm_odp_Bil_ = true;
             // The rebind comes after the flag is set, so anything BindControls reads from
             // vs_zm_odp_Bil_ sees the new value.
@@ -52,10 +51,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
-            // Set on every call of this handler.
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -77,9 +75,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             BindControls();
         }
@@ -100,9 +98,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -125,9 +123,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             // Set after vs_zm_odp_Bil_ on every call. Both flags are already set by the time
             // BindControls runs.
@@ -142,9 +140,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -166,9 +164,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             if (tableDokOper_KOP.OdpisPod == tableINFODOKLink116.OdpisPod
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm)
@@ -181,9 +179,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -204,9 +202,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             BindControls();
         }
@@ -227,9 +225,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -251,9 +249,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             BindControls();
         }
@@ -275,9 +273,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -345,9 +343,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             // Set after vs_zm_odp_Bil_ on every call, so the single rebind sees both flags.
             if (tableDokOper_KOP.OdpisPod == tableINFODOKLink116.OdpisPod
@@ -361,9 +359,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -385,9 +383,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             if (tableDokOper_KOP.OdpisPod == tableINFODOKLink116.OdpisPod
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm)
@@ -400,9 +398,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -424,9 +422,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             if (tableDokOper_KOP.OdpisPod == tableINFODOKLink116.OdpisPod
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm)
@@ -439,9 +437,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
+                vs_zm_odp_Pod_ = tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Pod_ = true;
             BindControls();
         }
@@ -464,9 +462,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P
                 && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon))
             {
-                short num = tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
-                short num2 = tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
+                vs_zm_odp_Bil_ = tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P;
             }
+            else
             vs_zm_odp_Bil_ = true;
             BindControls();
         }
