@@ -66,25 +66,25 @@ namespace ZenteNor.iBrows_150_211
 				// The cast is exact as long as the field holds a whole number; the editor limits
 				// it to 0..9999 with no decimal places.
 				decimal vStAmorWzorcowe_Rok_ = (decimal)Table.tableStAmorWzorcowe.Rok.Rok;
-				EdittableStAmorWzorcowe_Rok_Rok.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_Rok_));
+				EdittableStAmorWzorcowe_Rok_Rok.SetValueIfDifferent(vStAmorWzorcowe_Rok_);
 				EdittableStAmorWzorcowe_KRST_KRST.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal vStAmorWzorcowe_KRST_ = (decimal)Table.tableStAmorWzorcowe.KRST.KRST;
-				EdittableStAmorWzorcowe_KRST_KRST.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_KRST_));
+				EdittableStAmorWzorcowe_KRST_KRST.SetValueIfDifferent(vStAmorWzorcowe_KRST_);
 				EdittableStAmorWzorcowe_DSP_DSP.ReadOnly = parentTask.executionControl.IsSelectMode;
 				string vStAmorWzorcowe_DSP_ = Table.tableStAmorWzorcowe.DSP.DSP;
 				EdittableStAmorWzorcowe_DSP_DSP.SetTextIfDifferent(vStAmorWzorcowe_DSP_);
 				EdittableStAmorWzorcowe_StopaOdd_Odsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal vStAmorWzorcowe_StopaOdd_ = Table.tableStAmorWzorcowe.StopaOdd._Odsetek;
-				EdittableStAmorWzorcowe_StopaOdd_Odsetek.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_StopaOdd_));
+				EdittableStAmorWzorcowe_StopaOdd_Odsetek.SetValueIfDifferent(vStAmorWzorcowe_StopaOdd_);
 				EdittableStAmorWzorcowe_StopaDoo_Odsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal vStAmorWzorcowe_StopaDoo_ = Table.tableStAmorWzorcowe.StopaDoo._Odsetek;
-				EdittableStAmorWzorcowe_StopaDoo_Odsetek.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_StopaDoo_));
+				EdittableStAmorWzorcowe_StopaDoo_Odsetek.SetValueIfDifferent(vStAmorWzorcowe_StopaDoo_);
 				EdittableStAmorWzorcowe_WspPodwLin_S_Wspolczynnik_podw.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal vStAmorWzorcowe_WspPodwLin_S_ = Table.tableStAmorWzorcowe.WspPodwLin.S_Wspolczynnik_podw_;
-				EdittableStAmorWzorcowe_WspPodwLin_S_Wspolczynnik_podw.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_WspPodwLin_S_));
+				EdittableStAmorWzorcowe_WspPodwLin_S_Wspolczynnik_podw.SetValueIfDifferent(vStAmorWzorcowe_WspPodwLin_S_);
 				EdittableStAmorWzorcowe_WspPodwDeg_S_Wspolczynnik_podw.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal vStAmorWzorcowe_WspPodwDeg_S_ = Table.tableStAmorWzorcowe.WspPodwDeg.S_Wspolczynnik_podw_;
-				EdittableStAmorWzorcowe_WspPodwDeg_S_Wspolczynnik_podw.SetValueIfDifferent(new Decimal(vStAmorWzorcowe_WspPodwDeg_S_));
+				EdittableStAmorWzorcowe_WspPodwDeg_S_Wspolczynnik_podw.SetValueIfDifferent(vStAmorWzorcowe_WspPodwDeg_S_);
 				Visible = true;
 			}
 			else
@@ -139,8 +139,7 @@ namespace ZenteNor.iBrows_150_211
 			// Re-entering the same field keeps any message the flow has shown.
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_Rok_Rok_Validated(object sender, System.EventArgs e)
@@ -171,8 +170,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_KRST_KRST_Validated(object sender, System.EventArgs e)
@@ -195,8 +193,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_DSP_DSP_Validated(object sender, System.EventArgs e)
@@ -219,8 +216,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_StopaOdd_Odsetek_Validated(object sender, System.EventArgs e)
@@ -243,8 +239,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_StopaDoo_Odsetek_Validated(object sender, System.EventArgs e)
@@ -265,8 +260,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_WspPodwLin_S_Wspolczynnik_podw_Validated(object sender, System.EventArgs e)
@@ -288,8 +282,7 @@ namespace ZenteNor.iBrows_150_211
 			parentTask.executionControl.CurrentControl = (Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				FormStack.StackEntry stackEntry = FormStack.Stack;
-				stackEntry.MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void EdittableStAmorWzorcowe_WspPodwDeg_S_Wspolczynnik_podw_Validated(object sender, System.EventArgs e)

@@ -107,6 +107,14 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_Raport TaskBrowse_Raport;
 
+    public Browse_SKRST TaskBrowse_SKRST;
+
+    public Browse_StAmorWzorcowe TaskBrowse_StAmorWzorcowe;
+
+    public Browse_ParAmor_NOWY TaskBrowse_ParAmor_NOWY;
+
+    public Browse_Parametry TaskBrowse_Parametry;
+
     public event EventHandler eventUpdate_P_Nr_Bazy;
 
     public iBrows_150_211()
@@ -174,11 +182,23 @@ namespace ZenteNor.iBrows_150_211
     /// </summary>
     private void RowFinalize()
     {
+      if (P_Nr_Bazy == 176)
+      {
+        if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.Terminate();
+        TaskBrowse_ParAmor_NOWY = Browse_ParAmor_NOWY.Provide(this);
+        TaskBrowse_ParAmor_NOWY.Run();
+      }
       if (P_Nr_Bazy == 177)
       {
         if (TaskBrowse_SSGW != null) TaskBrowse_SSGW.Terminate();
         TaskBrowse_SSGW = Browse_SSGW.Provide(this);
         TaskBrowse_SSGW.Run();
+      }
+      if (P_Nr_Bazy == 158)
+      {
+        if (TaskBrowse_SKRST != null) TaskBrowse_SKRST.Terminate();
+        TaskBrowse_SKRST = Browse_SKRST.Provide(this);
+        TaskBrowse_SKRST.Run();
       }
       if (P_Nr_Bazy == 159)
       {
@@ -222,6 +242,12 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_StAmor = Browse_StAmor.Provide(this);
         TaskBrowse_StAmor.Run();
       }
+      if (P_Nr_Bazy == 210)
+      {
+        if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.Terminate();
+        TaskBrowse_Parametry = Browse_Parametry.Provide(this);
+        TaskBrowse_Parametry.Run();
+      }
       if (P_Nr_Bazy == 211)
       {
         if (TaskBrowse_ParPKOdpis != null) TaskBrowse_ParPKOdpis.Terminate();
@@ -233,6 +259,12 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
         TaskBrowse_SMod = Browse_SMod.Provide(this);
         TaskBrowse_SMod.Run();
+      }
+      if (P_Nr_Bazy == 161)
+      {
+        if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.Terminate();
+        TaskBrowse_StAmorWzorcowe = Browse_StAmorWzorcowe.Provide(this);
+        TaskBrowse_StAmorWzorcowe.Run();
       }
       if (P_Nr_Bazy == 163)
       {
@@ -517,6 +549,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_RozKoszDodZd != null) TaskBrowse_RozKoszDodZd.Terminate();
       if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.Terminate();
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.Terminate();
+      if (TaskBrowse_SKRST != null) TaskBrowse_SKRST.Terminate();
+      if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.Terminate();
+      if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.Terminate();
+      if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.Terminate();
     }
 
     public virtual void CloseForm()
@@ -562,6 +598,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.CloseForm();
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.CloseForm();
       if (TaskBrowse_Raport != null) TaskBrowse_Raport.CloseForm();
+      if (TaskBrowse_SKRST != null) TaskBrowse_SKRST.CloseForm();
+      if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.CloseForm();
+      if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.CloseForm();
+      if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.CloseForm();
     }
 
     /// <summary>
@@ -612,6 +652,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_DokPrzerz != null) TaskBrowse_DokPrzerz.ProcessKeys(sendKeyBack);
       if (TaskBrowse_KaPref != null) TaskBrowse_KaPref.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Raport != null) TaskBrowse_Raport.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_SKRST != null) TaskBrowse_SKRST.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.ProcessKeys(sendKeyBack);
       return false;
     }
   }
