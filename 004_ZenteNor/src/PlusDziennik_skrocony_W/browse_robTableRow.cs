@@ -6,9 +6,6 @@ using KMPRuntime.UI;
 using System.Windows.Forms;
 using System.ComponentModel;
 using T=ZenteNor.PlusDziennik_skrocony_W;
-using DT=ZenteNor.PlusDziennik_skrocony_W.Tables;
-using Ops=ZenteNor.PlusDziennik_skrocony_W.Operations;
-using DB=ZenteNor.PlusDziennik_skrocony_W.Tables.Types;
 
 namespace ZenteNor.PlusDziennik_skrocony_W
 {
