@@ -11,65 +11,6 @@ namespace ZenteNor.P_Kartoteka_Edycja_V
 {
 	public partial class PlusEdycja : Form
 	{
-		/// <summary>
-		/// The year for every lookup comes from the parent program, so it must be set before any
-		/// LoadTableRow method runs.
-		/// </summary>
-		[ParentProgram(false, true)]
-		public P_Kartoteka_Edycja_V parent;
-
-		/// <summary>
-		/// The asset record whose codes drive every lookup below. Each lookup reads its codes from
-		/// here at the time it runs.
-		/// </summary>
-		public TableAMNKaSTra tableAMNKaSTra;
-
-		#region Database tables declaration
-		/// <summary>
-		/// Each Link table holds the one descriptive row found for the current asset. Each
-		/// DataEngine is the query that fills that table.
-		/// </summary>
-		public TableAMSZakl tableAMSZaklLink17;
-		private DataEngine DataSource17tableAMSZakl;
-		public TableAMStanKosz tableAMStanKoszLink30;
-		private DataEngine DataSource30tableAMStanKosz;
-		public TableAMSMOd tableAMSMOdLink43;
-		private DataEngine DataSource43tableAMSMOd;
-		public TableAMSlDost tableAMSlDostLink57;
-		private DataEngine DataSource57tableAMSlDost;
-		public TableAMRoMaj tableAMRoMajLink69;
-		private DataEngine DataSource69tableAMRoMaj;
-		public TableAMGrupRoMa tableAMGrupRoMaLink81;
-		private DataEngine DataSource81tableAMGrupRoMa;
-		public TableAMSSGW tableAMSSGWLink92;
-		private DataEngine DataSource92tableAMSSGW;
-		public TableAMRodzDz tableAMRodzDzLink104;
-		private DataEngine DataSource104tableAMRodzDz;
-		public TableAMRodzWNP tableAMRodzWNPLink117;
-		private DataEngine DataSource117tableAMRodzWNP;
-		public TableAMSGrpWNP tableAMSGrpWNPLink129;
-		private DataEngine DataSource129tableAMSGrpWNP;
-		public TableAMSDotac tableAMSDotacLink139;
-		private DataEngine DataSource139tableAMSDotac;
-		public TableAMSTyp tableAMSTypLink186;
-		private DataEngine DataSource186tableAMSTyp;
-		#endregion
-
-		#region Database rows flag
-		public virtual bool v_jest_Z_A_K_L_A_D { get; set; }
-		public virtual bool v_jest_S_T_A_N_K_Osz { get; set; }
-		public virtual bool v_jest_M_A_T_O_D_P { get; set; }
-		public virtual bool v_jest_D_O_S_T_A_Wca { get; set; }
-		public virtual bool v_jest_R_O_M_A_J { get; set; }
-		public virtual bool v_jest_SY_GR_RO_MAJ { get; set; }
-		public virtual bool v_jest_SSGW { get; set; }
-		public virtual bool v_jest_RODZ_DZ { get; set; }
-		public virtual bool v_jest_RODZAJ_WNP { get; set; }
-		public virtual bool v_jest_GRUPA_WNP { get; set; }
-		public virtual bool v_jest_DOTACJA { get; set; }
-		public virtual bool v_jest_T_Y_P { get; set; }
-		#endregion
-
 		#region Code events
 		/// <summary>
 		/// Each code handler reloads just the lookup tied to that code and then rebinds the

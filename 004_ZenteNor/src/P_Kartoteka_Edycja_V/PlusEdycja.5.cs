@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using RalsaDex;
 using ZenteNor.AllPrograms;
+using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 namespace ZenteNor.P_Kartoteka_Edycja_V
 {
 	public partial class PlusEdycja : Form

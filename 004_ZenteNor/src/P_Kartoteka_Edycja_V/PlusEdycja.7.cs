@@ -188,7 +188,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
                     if (EdittableAMNKaSTra_SyZak.ContainsFocus || ActiveControl == EdittableAMNKaSTra_SyZak) {
                         if (nextKey != null) {
                             if (executionControl.BindControls && EdittableAMNKaSTra_SyZak.Enabled && !EdittableAMNKaSTra_SyZak.ReadOnly && EdittableAMNKaSTra_SyZak.IsUserModified) {
-                                tableAMNKaSTra.SyZak = EdittableAMNKaSTra_SyZak.Value;
+                                tableAMNKaSTra.SyZak = (long)EdittableAMNKaSTra_SyZak.Value;
                             }
 
                             // Lookups open only in mode "B" or "Z". In any other mode, zoom on
@@ -218,7 +218,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
                     if (EdittableAMNKaSTra_SyStan.ContainsFocus || ActiveControl == EdittableAMNKaSTra_SyStan) {
                         if (nextKey != null) {
                             if (executionControl.BindControls && EdittableAMNKaSTra_SyStan.Enabled && !EdittableAMNKaSTra_SyStan.ReadOnly && EdittableAMNKaSTra_SyStan.IsUserModified) {
-                                tableAMNKaSTra.SyStan = EdittableAMNKaSTra_SyStan.Value;
+                                tableAMNKaSTra.SyStan = (long)EdittableAMNKaSTra_SyStan.Value;
                             }
 
                             if (Strings.StrEquals(parent.PAR_Tryb, "B") || Strings.StrEquals(parent.PAR_Tryb, "Z")) {
@@ -240,7 +240,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
                     if (EdittableAMNKaSTra_SyMod.ContainsFocus || ActiveControl == EdittableAMNKaSTra_SyMod) {
                         if (nextKey != null) {
                             if (executionControl.BindControls && EdittableAMNKaSTra_SyMod.Enabled && !EdittableAMNKaSTra_SyMod.ReadOnly && EdittableAMNKaSTra_SyMod.IsUserModified) {
-                                tableAMNKaSTra.SyMod = EdittableAMNKaSTra_SyMod.Value;
+                                tableAMNKaSTra.SyMod = (long)EdittableAMNKaSTra_SyMod.Value;
                             }
 
                             if (Strings.StrEquals(parent.PAR_Tryb, "B") || Strings.StrEquals(parent.PAR_Tryb, "Z")) {
@@ -261,7 +261,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
                     if (EdittableAMNKaSTra_SyDost.ContainsFocus || ActiveControl == EdittableAMNKaSTra_SyDost) {
                         if (nextKey != null) {
                             if (executionControl.BindControls && EdittableAMNKaSTra_SyDost.Enabled && !EdittableAMNKaSTra_SyDost.ReadOnly && EdittableAMNKaSTra_SyDost.IsUserModified) {
-                                tableAMNKaSTra.SyDost = EdittableAMNKaSTra_SyDost.Value;
+                                tableAMNKaSTra.SyDost = (long)EdittableAMNKaSTra_SyDost.Value;
                             }
 
                             if (Strings.StrEquals(parent.PAR_Tryb, "B") || Strings.StrEquals(parent.PAR_Tryb, "Z")) {
@@ -377,7 +377,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
                     if (EdittableAMNKaSTra_IloCzSkl.ContainsFocus || ActiveControl == EdittableAMNKaSTra_IloCzSkl) {
                         if (nextKey != null) {
                             if (executionControl.BindControls && EdittableAMNKaSTra_IloCzSkl.Enabled && !EdittableAMNKaSTra_IloCzSkl.ReadOnly && EdittableAMNKaSTra_IloCzSkl.IsUserModified) {
-                                tableAMNKaSTra.IloCzSkl = EdittableAMNKaSTra_IloCzSkl.Value;
+                                tableAMNKaSTra.IloCzSkl = (long)EdittableAMNKaSTra_IloCzSkl.Value;
                             }
 
                             if (Strings.StrEquals(parent.PAR_Tryb, "B") || Strings.StrEquals(parent.PAR_Tryb, "Z")) {
