@@ -27,12 +27,52 @@ namespace ZenteNor.Tests.Part004
             TableROB_KarDok_II.SetSource(karDokII);
             new TableROB_KarDok_II().CreateTable();
             new DataEngine(new TableROB_KarDok_II().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(karDokII)).Execute();
+            TableKastra_USBO.SetSource("kastra_usbo_brows" + salt);
+            new TableKastra_USBO().CreateTable();
+            new DataEngine(new TableKastra_USBO().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("kastra_usbo_brows" + salt)).Execute();
+            TableOpcjeAutoOper_2.SetSource("opcjeautooper_2_brows" + salt);
+            new TableOpcjeAutoOper_2().CreateTable();
+            new DataEngine(new TableOpcjeAutoOper_2().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("opcjeautooper_2_brows" + salt)).Execute();
+            TableROB_KASTRA.SetSource("rob_kastra_brows" + salt);
+            new TableROB_KASTRA().CreateTable();
+            new DataEngine(new TableROB_KASTRA().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rob_kastra_brows" + salt)).Execute();
+            TableROB_DokOper_Dzienik.SetSource("rob_dokoper_dzienik_brows" + salt);
+            new TableROB_DokOper_Dzienik().CreateTable();
+            new DataEngine(new TableROB_DokOper_Dzienik().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rob_dokoper_dzienik_brows" + salt)).Execute();
+            TableROB_DokOper_Dzienik_1.SetSource("rob_dokoper_dzienik_1_brows" + salt);
+            new TableROB_DokOper_Dzienik_1().CreateTable();
+            new DataEngine(new TableROB_DokOper_Dzienik_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rob_dokoper_dzienik_1_brows" + salt)).Execute();
+            TableRodzCes.SetSource("rodzces_brows" + salt);
+            new TableRodzCes().CreateTable();
+            new DataEngine(new TableRodzCes().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rodzces_brows" + salt)).Execute();
+            TableUprOper.SetSource("uproper_brows" + salt);
+            new TableUprOper().CreateTable();
+            new DataEngine(new TableUprOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("uproper_brows" + salt)).Execute();
+            TableWykazUpr.SetSource("wykazupr_brows" + salt);
+            new TableWykazUpr().CreateTable();
+            new DataEngine(new TableWykazUpr().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("wykazupr_brows" + salt)).Execute();
+            TableROB_Materialni.SetSource("rob_materialni_brows" + salt);
+            new TableROB_Materialni().CreateTable();
+            new DataEngine(new TableROB_Materialni().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rob_materialni_brows" + salt)).Execute();
+            TableROB_Zmiana_Klucza.SetSource("rob_zmiana_klucza_brows" + salt);
+            new TableROB_Zmiana_Klucza().CreateTable();
+            new DataEngine(new TableROB_Zmiana_Klucza().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("rob_zmiana_klucza_brows" + salt)).Execute();
         }
 
         public void Dispose()
         {
             TableROB_Definicja.ResetSource();
             TableROB_KarDok_II.ResetSource();
+            TableKastra_USBO.ResetSource();
+            TableOpcjeAutoOper_2.ResetSource();
+            TableROB_KASTRA.ResetSource();
+            TableROB_DokOper_Dzienik.ResetSource();
+            TableROB_DokOper_Dzienik_1.ResetSource();
+            TableRodzCes.ResetSource();
+            TableUprOper.ResetSource();
+            TableWykazUpr.ResetSource();
+            TableROB_Materialni.ResetSource();
+            TableROB_Zmiana_Klucza.ResetSource();
         }
 
         private static ZenteNor.iImport_1_79.iImport_1_79 Procedure()
@@ -108,6 +148,145 @@ namespace ZenteNor.Tests.Part004
                 row => row.EdittableROB_KarDok_II_Rok_Rok.Value + " " + row.EdittableROB_KarDok_II_KRST_KRST.Value,
                 () => ZenteNor.iImport_1_79.Browse_ROB_KarDok_II.Provide(Procedure()).Run());
             Assert.Equal(new[] { "2020 7", "2021 3" }, shown);
+        }
+        [Fact]
+        public void Browse_Kastra_USBOListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableKastra_USBO t = new TableKastra_USBO();
+                t.Rok.Rok = v; t.KRST.KRST = 5;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_Kastra_USBO, ZenteNor.iImport_1_79.Browse_Kastra_USBOTableRow>("TableBrowse_Kastra_USBO",
+                row => row.EdittableKastra_USBO_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_Kastra_USBO.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_OpcjeAutoOper_2ListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableOpcjeAutoOper_2 t = new TableOpcjeAutoOper_2();
+                t.Rok.Rok = v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_OpcjeAutoOper_2, ZenteNor.iImport_1_79.Browse_OpcjeAutoOper_2TableRow>("TableBrowse_OpcjeAutoOper_2",
+                row => row.EdittableOpcjeAutoOper_2_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_OpcjeAutoOper_2.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_ROB_KASTRAListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableROB_KASTRA t = new TableROB_KASTRA();
+                t.Rok.Rok = v; t.KRST.KRST = 5;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_KASTRA, ZenteNor.iImport_1_79.Browse_ROB_KASTRATableRow>("TableBrowse_ROB_KASTRA",
+                row => row.EdittableROB_KASTRA_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_KASTRA.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_ROB_DokOper_DzienikListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableROB_DokOper_Dzienik t = new TableROB_DokOper_Dzienik();
+                t.SyDok.SY_dokumentu_Z = "OT"; t.NRDokumentu.NR_dokumentu = v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_DokOper_Dzienik, ZenteNor.iImport_1_79.Browse_ROB_DokOper_DzienikTable_1Row>("TableBrowse_ROB_DokOper_Dzienik",
+                row => row.EdittableROB_DokOper_Dzienik_NRDokumentu_NR_dokumentu.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_DokOper_Dzienik.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_ROB_DokOper_Dzienik_1ListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableROB_DokOper_Dzienik_1 t = new TableROB_DokOper_Dzienik_1();
+                t.Rok.Rok = v; t.NrInw.S_Indeks = "I" + v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_DokOper_Dzienik_1, ZenteNor.iImport_1_79.Browse_ROB_DokOper_DzienikTableRow>("TableBrowse_ROB_DokOper_Dzienik_1",
+                row => row.EdittableROB_DokOper_Dzienik_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_DokOper_Dzienik_1.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_RodzCesListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableRodzCes t = new TableRodzCes();
+                t.RokS.Rok = v; t.SyCes.SySlownik = "C" + v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_RodzCes, ZenteNor.iImport_1_79.Browse_RodzCesTableRow>("TableBrowse_RodzCes",
+                row => row.EdittableRodzCes_RokS_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_RodzCes.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_UprOperListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableUprOper t = new TableUprOper();
+                t.Rok.Rok = v; t.Klucz = "K" + v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_UprOper, ZenteNor.iImport_1_79.Browse_UprOperTableRow>("TableBrowse_UprOper",
+                row => row.EdittableUprOper_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_UprOper.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_WykazUprListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableWykazUpr t = new TableWykazUpr();
+                t.Rok.Rok = v; t.Klucz = "K" + v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_WykazUpr, ZenteNor.iImport_1_79.Browse_WykazUprTableRow>("TableBrowse_WykazUpr",
+                row => row.EdittableWykazUpr_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_WykazUpr.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_ROB_MaterialniListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableROB_Materialni t = new TableROB_Materialni();
+                t.Zak.SY_zakladu_Z = v;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_Materialni, ZenteNor.iImport_1_79.Browse_ROB_MaterialniTableRow>("TableBrowse_ROB_Materialni",
+                row => row.EdittableROB_Materialni_Zak_SY_zakladu_Z.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_Materialni.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_ROB_Zmiana_KluczaListsItsRowsInKeyOrder()
+        {
+            foreach (int v in new[] { 2021, 2020 })
+            {
+                TableROB_Zmiana_Klucza t = new TableROB_Zmiana_Klucza();
+                t.Rok.Rok = v; t.KRST.KRST = 5;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_Zmiana_Klucza, ZenteNor.iImport_1_79.Browse_ROB_Zmiana_KluczaTableRow>("TableBrowse_ROB_Zmiana_Klucza",
+                row => row.EdittableROB_Zmiana_Klucza_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_Zmiana_Klucza.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2020", "2021" }, shown);
         }
     }
 }

@@ -1,3 +1,4 @@
+using CALSALORRuntime = KMPRuntime;
 #pragma warning disable 1591
 
 namespace ZenteNor.iImport_1_79

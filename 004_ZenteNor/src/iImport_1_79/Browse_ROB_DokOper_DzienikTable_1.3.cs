@@ -1,3 +1,4 @@
+using CALSALORRuntime = KMPRuntime;
 using System.Drawing;
 using System.Windows.Forms;
 
