@@ -15,7 +15,9 @@ namespace ZenteNor.Tests.Part002
     /// repository by its contract as P_Start_Specjalne_DOK's Koniec runs it: it shows the document
     /// (its operation row in dokoperk, a year of its own), marks the write-off changed while a rate
     /// differs from the stored row and unmarks it when they agree again, and closed without O.K.
-    /// leaves the document as it was. Its task IleCzynny counts the active months of the season.
+    /// leaves the document as it was. Its checks (Kontrole) find the object's card of the entered
+    /// month, its disposal and another document on it; its task IleCzynny counts the active months
+    /// of the season. The cards and operations are copies of their own (SetSource).
     /// </summary>
     public class P_Edycja_Zmiany_odpisu_DOKTests : IDisposable
     {
@@ -30,7 +32,7 @@ namespace ZenteNor.Tests.Part002
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
             foreach (Type contract in new[] { typeof(IPlusDaj_date_wystwienia_DOK), typeof(IPlusiDaj_nazwe_miesiaca_nr), typeof(IPlusCzytac_dofinansowanie_PROC),
-                typeof(IPlusZerujUstaw_SEZON_PROC), typeof(IPlusiCentr), typeof(IPlusOstatni_dokument_PROC), typeof(IPlusZwolnij_rezerwacje_DOK), typeof(IP_Zapis_kroku_dokumentTRANS) })
+                typeof(IPlusZerujUstaw_SEZON_PROC), typeof(IPlusOstatni_dokument_PROC), typeof(IPlusZwolnij_rezerwacje_DOK), typeof(IP_Zapis_kroku_dokumentTRANS), typeof(IPlusiCentr) })
                 ClassRepository.Repository.Register(typeof(ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK).Assembly.GetTypes().First(t => t.IsClass && contract.IsAssignableFrom(t)));
             Usun();
             Keyboard.KeyClear();
@@ -91,6 +93,48 @@ namespace ZenteNor.Tests.Part002
             DataEngine zostal = new DataEngine("AmorSQL", "SELECT NrInw FROM " + DataEngine.MakeSafeName("dokoperk") + " WHERE RokS = " + Rok);
             zostal.InitSource();
             Assert.Equal(1, zostal.RowCount());
+        }
+
+        [Fact]
+        public void KontroleFindsTheObjectsCardItsDisposalAndOtherDocuments()
+        {
+            string karty = "amnkastra_zmo_test" + Rok, operacje = "amdokoper_zmo_test" + Rok;
+            TableAMNKaSTra.SetSource(karty);
+            TableAMDokOper.SetSource(operacje);
+            try
+            {
+                new TableAMNKaSTra().CreateTable();
+                new TableAMDokOper().CreateTable();
+                new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(karty)).Execute();
+                new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(operacje)).Execute();
+                TableAMNKaSTra karta = new TableAMNKaSTra();
+                karta.Rok = Rok; karta.Miesiac = 5; karta.KRST = 491; karta.NrInw = "ZM1";
+                karta.Insert();
+                TableAMDokOper inna = new TableAMDokOper();
+                inna.RokS = Rok; inna.GrpNum = "ZO"; inna.NR_dokumentu = 18; inna.Rok = Rok; inna.Mies = 6; inna.SyDok = "ZMO"; inna.KRST = 491; inna.NrInw = "ZM1";
+                inna.Insert();
+                var okno = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+                okno.PAR_Rok_S.Rok = Rok; okno.PAR_GrNum = "ZO"; okno.PAR_Nr.NR_dokumentu = 17; okno.PAR_Rok_Wpr.Rok = Rok; okno.PAR_M_c_Wpr.Miesiac = 5;
+                okno.tableAMParAmorLink12.ROK = Rok; okno.tableAMParAmorLink12.MIES = 5;
+                okno.tableDokOper_KOP.KRST = 491; okno.tableDokOper_KOP.NrInw = "ZM1";
+
+                ZenteNor.P_Edycja_Zmiany_odpisu_DOK.Kontrole.Provide(okno).Run();
+                Assert.True(okno.vs_jest_rekord_old);
+                Assert.Equal(Rok + "/5 ZM1", okno.v_WZOR_Rok_old.Rok + "/" + okno.v_WZOR_M_c_old.Miesiac + " " + okno.v_WZOR_NrInw_old.S_Indeks.Trim());
+                Assert.False(okno.vs_ale_rozchodowany);
+                Assert.True(okno.vs_ale_ma_dokumety);
+
+                karta.WskRozchCa = true; karta.DzRozch = new DateTime(Rok, 5, 20);
+                karta.Update();
+                ZenteNor.P_Edycja_Zmiany_odpisu_DOK.Kontrole.Provide(okno).Run();
+                Assert.True(okno.vs_ale_rozchodowany);
+                Assert.Equal(new DateTime(Rok, 5, 20), okno.v_data_rozchodu.Data);
+            }
+            finally
+            {
+                TableAMNKaSTra.ResetSource();
+                TableAMDokOper.ResetSource();
+            }
         }
 
         [Fact]

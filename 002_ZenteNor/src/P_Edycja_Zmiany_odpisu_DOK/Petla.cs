@@ -11,9 +11,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     /// <summary>
     /// Task Petla of Kontrole (in no file; written as P_Edycja_Przesuniecie's Peta with its
-    /// Rozchodowany): walks the months from the parameters' turnover month to the date of the last
-    /// document (PlusOstatni_dokument_PROC) and, on the first card of the object marked disposed
-    /// (WskRozchCa), sets vs_ale_rozchodowany and the disposal date v_data_rozchodu.
+    /// Rozchodowany): walks the months from the parameters' turnover month (that one always) to the
+    /// date of the last document (PlusOstatni_dokument_PROC) and, on the first card of the object
+    /// marked disposed (WskRozchCa), sets vs_ale_rozchodowany and the disposal date v_data_rozchodu.
     /// </summary>
     public class Petla
     {
@@ -57,7 +57,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
             tableAMNKaSTraLink1.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
             tableAMNKaSTraLink1.SetOrder(tableAMNKaSTraLink1.GetKey(1, true));
             DataEngine karta = tableAMNKaSTraLink1.GetSource();
-            while (v_Data_Akt.Data <= v_data_Stop.Data && !okno.vs_ale_rozchodowany)
+            do
             {
                 karta.AddQuery("RokMin", tableAMNKaSTraLink1.PrepareRok((decimal)v_Data_Akt.Data.Year));
                 karta.AddQuery("MiesiacMin", tableAMNKaSTraLink1.PrepareMiesiac((decimal)v_Data_Akt.Data.Month));
@@ -77,6 +77,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 }
                 v_Data_Akt.Data = Dates.Add(v_Data_Akt.Data, 0, 1, 0);
             }
+            while (v_Data_Akt.Data <= v_data_Stop.Data && !okno.vs_ale_rozchodowany);
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
