@@ -11,7 +11,8 @@ namespace ZenteNor.iBrows_150_211
     using KMPRuntime.UI;
 
     /// <summary>
-    /// Browse of table No. 176 (ParAmor_NOWY, TableAMParAmor): its rows in key order in the grid Browse_ParAmor_NOWYTable;
+    /// Browse of table No. 176 (ParAmor_NOWY, TableAMParAmor): its rows in key order in the grid
+    /// Browse_ParAmor_NOWYTable;
     /// a changed row is saved when the user leaves it or closes the window (an empty table opens
     /// on a blank row that is added when filled in).
     /// </summary>

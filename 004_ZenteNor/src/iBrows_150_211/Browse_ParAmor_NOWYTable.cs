@@ -13,7 +13,8 @@ using RalsaDex;
 namespace ZenteNor.iBrows_150_211
 {
 	/// <summary>
-	/// Grid of table No. 176 (ParAmor_NOWY, TableAMParAmor): one Browse_ParAmor_NOWYTableRow a visible row, over the window's DataSourcetableAMParAmor.
+	/// Grid of table No. 176 (ParAmor_NOWY, TableAMParAmor): one Browse_ParAmor_NOWYTableRow a visible
+	/// row, over the window's DataSourcetableAMParAmor.
 	/// </summary>
 	public class Browse_ParAmor_NOWYTable : System.Windows.Forms.UserControl
 	{

@@ -13,7 +13,8 @@ using RalsaDex;
 namespace ZenteNor.iBrows_150_211
 {
 	/// <summary>
-	/// Grid of table No. 210 (Parametry, Tableparamdod): one Browse_ParametryTableRow a visible row, over the window's DataSourcetableparamdod.
+	/// Grid of table No. 210 (Parametry, Tableparamdod): one Browse_ParametryTableRow a visible row,
+	/// over the window's DataSourcetableparamdod.
 	/// </summary>
 	public class Browse_ParametryTable : System.Windows.Forms.UserControl
 	{

@@ -13,7 +13,8 @@ using RalsaDex;
 namespace ZenteNor.iBrows_150_211
 {
 	/// <summary>
-	/// Grid of table No. 205 (Raport): one Browse_RaportTableRow a visible row, over the window's DataSourcetableRaport.
+	/// Grid of table No. 205 (Raport): one Browse_RaportTableRow a visible row, over the window's
+	/// DataSourcetableRaport.
 	/// </summary>
 	public class Browse_RaportTable : System.Windows.Forms.UserControl
 	{

@@ -8,7 +8,8 @@ using KMPRuntime.UI;
 namespace ZenteNor.iBrows_150_211
 {
 	/// <summary>
-	/// One line of the grid Browse_SKRSTTable (table No. 158, SKRST): an editor for each of the grid's columns Rok, KRST, Nazwa1, Nazwa2 and WDSP; a value typed in goes to the task's record.
+	/// One line of the grid Browse_SKRSTTable (table No. 158, SKRST): an editor for each of the grid's
+	/// columns Rok, KRST, Nazwa1, Nazwa2 and WDSP; a value typed in goes to the task's record.
 	/// </summary>
 	public class Browse_SKRSTTableRow : UserControl
 	{

@@ -13,7 +13,8 @@ using RalsaDex;
 namespace ZenteNor.iBrows_150_211
 {
 	/// <summary>
-	/// Grid of table No. 161 (StAmorWzorcowe): one Browse_StAmorWzorcoweTableRow a visible row, over the window's DataSourcetableStAmorWzorcowe.
+	/// Grid of table No. 161 (StAmorWzorcowe): one Browse_StAmorWzorcoweTableRow a visible row, over
+	/// the window's DataSourcetableStAmorWzorcowe.
 	/// </summary>
 	public class Browse_StAmorWzorcoweTable : System.Windows.Forms.UserControl
 	{

@@ -115,6 +115,14 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_Parametry TaskBrowse_Parametry;
 
+    public Browse_SZakl TaskBrowse_SZakl;
+
+    public Browse_DokOper TaskBrowse_DokOper;
+
+    public Browse_DokOper_KOP TaskBrowse_DokOper_KOP;
+
+    public Browse_KaOpis TaskBrowse_KaOpis;
+
     public event EventHandler eventUpdate_P_Nr_Bazy;
 
     public iBrows_150_211()
@@ -254,6 +262,12 @@ namespace ZenteNor.iBrows_150_211
         TaskBrowse_ParPKOdpis = Browse_ParPKOdpis.Provide(this);
         TaskBrowse_ParPKOdpis.Run();
       }
+      if (P_Nr_Bazy == 173)
+      {
+        if (TaskBrowse_SZakl != null) TaskBrowse_SZakl.Terminate();
+        TaskBrowse_SZakl = Browse_SZakl.Provide(this);
+        TaskBrowse_SZakl.Run();
+      }
       if (P_Nr_Bazy == 175)
       {
         if (TaskBrowse_SMod != null) TaskBrowse_SMod.Terminate();
@@ -306,6 +320,18 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_CzSklad_KOP != null) TaskBrowse_CzSklad_KOP.Terminate();
         TaskBrowse_CzSklad_KOP = Browse_CzSklad_KOP.Provide(this);
         TaskBrowse_CzSklad_KOP.Run();
+      }
+      if (P_Nr_Bazy == 166)
+      {
+        if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.Terminate();
+        TaskBrowse_DokOper = Browse_DokOper.Provide(this);
+        TaskBrowse_DokOper.Run();
+      }
+      if (P_Nr_Bazy == 167)
+      {
+        if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.Terminate();
+        TaskBrowse_DokOper_KOP = Browse_DokOper_KOP.Provide(this);
+        TaskBrowse_DokOper_KOP.Run();
       }
       if (P_Nr_Bazy == 169)
       {
@@ -376,6 +402,12 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_DefZdarzMPK != null) TaskBrowse_DefZdarzMPK.Terminate();
         TaskBrowse_DefZdarzMPK = Browse_DefZdarzMPK.Provide(this);
         TaskBrowse_DefZdarzMPK.Run();
+      }
+      if (P_Nr_Bazy == 189)
+      {
+        if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.Terminate();
+        TaskBrowse_KaOpis = Browse_KaOpis.Provide(this);
+        TaskBrowse_KaOpis.Run();
       }
       if (P_Nr_Bazy == 190)
       {
@@ -553,6 +585,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.Terminate();
       if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.Terminate();
       if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.Terminate();
+      if (TaskBrowse_SZakl != null) TaskBrowse_SZakl.Terminate();
+      if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.Terminate();
+      if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.Terminate();
+      if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.Terminate();
     }
 
     public virtual void CloseForm()
@@ -602,6 +638,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.CloseForm();
       if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.CloseForm();
       if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.CloseForm();
+      if (TaskBrowse_SZakl != null) TaskBrowse_SZakl.CloseForm();
+      if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.CloseForm();
+      if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.CloseForm();
+      if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.CloseForm();
     }
 
     /// <summary>
@@ -656,6 +696,10 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_StAmorWzorcowe != null) TaskBrowse_StAmorWzorcowe.ProcessKeys(sendKeyBack);
       if (TaskBrowse_ParAmor_NOWY != null) TaskBrowse_ParAmor_NOWY.ProcessKeys(sendKeyBack);
       if (TaskBrowse_Parametry != null) TaskBrowse_Parametry.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_SZakl != null) TaskBrowse_SZakl.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.ProcessKeys(sendKeyBack);
       return false;
     }
   }
