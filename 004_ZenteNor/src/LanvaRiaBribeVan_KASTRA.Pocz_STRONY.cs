@@ -30,7 +30,7 @@ namespace ZenteNor
       public bool isDirty_PAR_Pelny_naglowek;
 
       [KMPRuntime.Attribute.ParentProgram(false,true)]
-      public Wydruk_KASTRA.Wydruk parent;
+      public BribeVan_KASTRA.Wydruk parent;
 
       // Client programs
       public AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
@@ -40,7 +40,7 @@ namespace ZenteNor
         RegisterFields();
       }
 
-      public Pocz_STRONY(Wydruk_KASTRA.Wydruk parentControl)
+      public Pocz_STRONY(BribeVan_KASTRA.Wydruk parentControl)
       {
         parent = parentControl;
         RegisterFields();
@@ -96,7 +96,7 @@ namespace ZenteNor
         isDirty_PAR_Pelny_naglowek = false;
       }
 
-      public static Wydruk_KASTRA.Pocz_STRONY Provide(ZenteNor.Wydruk_KASTRA.Wydruk parentControl)
+      public static Wydruk_KASTRA.Pocz_STRONY Provide(BribeVan_KASTRA.Wydruk parentControl)
       {
         return new ZenteNor.Wydruk_KASTRA.Pocz_STRONY(parentControl);
       }
@@ -110,7 +110,7 @@ namespace ZenteNor
           {
             // Czy_byl_NAGL_wydruku is false here, so the first field is always passed as an empty
             // string.
-            parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_pelny),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Nazwy.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Srodek.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
+            parent.parent.IODrukarkaEkranPlik.Append(typeof(BribeVan_KASTRA.Report_Wydruk_Naglowek_STR_pelny),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Nazwy.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Srodek.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
             // On the first page the header length is added to the line counter. Later pages
             // overwrite the counter instead, further down.
             parent.parent.parent.v_NR_Lini = (parent.parent.parent.v_NR_Lini + parent.parent.parent.v_dl_nagl_pelnego);
@@ -122,7 +122,7 @@ namespace ZenteNor
           // the incremented number.
           parent.parent.parent.v_NR_Strony_wydruku = (parent.parent.parent.v_NR_Strony_wydruku + 1);
           // Character 12 is the form feed that ends the page after the number.
-          parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Koniec_STR_20),new object[]{Lang.Language.Str(this.parent.parent.parent.v_NR_Strony_wydruku, "####"),Lang.Language.Str(Lang.Language.ToOldChar(12), "X")},new object[]{},new object[]{});
+          parent.parent.IODrukarkaEkranPlik.Append(typeof(BribeVan_KASTRA.Report_Wydruk_Koniec_STR_20),new object[]{Lang.Language.Str(this.parent.parent.parent.v_NR_Strony_wydruku, "####"),Lang.Language.Str(Lang.Language.ToOldChar(12), "X")},new object[]{},new object[]{});
           // The helper is fetched again on every later page. Terminate and CloseForm only reach it
           // when it is not null, so on the first page they do nothing to it.
           ProgPlusiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
@@ -139,13 +139,13 @@ namespace ZenteNor
           // short, is written per later page.
           if (this.PAR_Pelny_naglowek || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)
           {
-            parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_pelny),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Nazwy.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Srodek.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
+            parent.parent.IODrukarkaEkranPlik.Append(typeof(BribeVan_KASTRA.Report_Wydruk_Naglowek_STR_pelny),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Nazwy.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Srodek.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
           }
           if (!this.PAR_Pelny_naglowek && !this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)
           {
             // The short header leaves out the Ramka_Nazwy and Ramka_Srodek lines that the full
             // header prints.
-            parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
+            parent.parent.IODrukarkaEkranPlik.Append(typeof(BribeVan_KASTRA.Report_Wydruk_Naglowek_STR_krot_),new object[]{Lang.Language.Str(this.parent.parent.parent.Czy_byl_NAGL_wydruku ? this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_Symbol_wydawnictwa),Lang.Language.Str(Lang.Strings.Repeat(" ", this.parent.parent.parent.P_szerokosc_wydruku - 10 - Lang.Strings.SLength(Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku))) + Lang.Strings.STrim(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku), format_Linia_wydruku),Lang.Language.Str(this.parent.tableAMNKaSTra.SyZak, "###P0Z0"),Lang.Language.Str(this.parent.tableAMSZaklLink125.NaZak, format_NaZak),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Top.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Cyferki.Linia_wydruku, format_Linia_wydruku),Lang.Language.Str(this.parent.parent.parent.v_Ramka_Bottom.Linia_wydruku, format_Linia_wydruku)},new object[]{},new object[]{});
           }
           // The line counter is reset rather than increased. A full header counts
           // v_dl_nagl_pelnego lines and the short header always counts 5, to match the header just

@@ -20,6 +20,7 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string years = "amparamor_kastra_test" + salt;
+        private static readonly string definitions = "defprzegl_kastra_online_test" + salt;
 
         public Wydruk_KASTRATests()
         {
@@ -34,6 +35,16 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
             ClassRepository.Repository.Register(typeof(BribeVan_KASTRA.Wydruk_KASTRA));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_ROB_losowy.PlusiNazwa_ROB_losowy));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_sciezke_TEMPSystem_PROC.Daj_sciezke_TEMPSystem_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCzy_Opcje_AutoOper_AktywPROC.PlusCzy_Opcje_AutoOper_AktywPROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiKasuj_ROB.PlusiKasuj_ROB));
+            // No column definitions: the frame stays the fixed one.
+            TableDefPrzegl.SetSource(definitions);
+            new TableDefPrzegl().CreateTable();
+            new DataEngine(new TableDefPrzegl().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(definitions)).Execute();
             Keyboard.KeyClear();
         }
 
@@ -41,6 +52,7 @@ namespace ZenteNor.Tests.Part004
         {
             Keyboard.KeyClear();
             TableAMParAmor.ResetSource();
+            TableDefPrzegl.ResetSource();
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace BribeVan_EVRAZO
             RegisterFields();
         }
 
-        public Opcje_wydruku(BribeVan_EVRAZO.Wydruk parentControl)
+        public Opcje_wydruku(BribeVan_KASTRA.Wydruk parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -33,7 +33,7 @@ namespace BribeVan_EVRAZO
         /// <remarks>
         /// Provider
         /// </remarks>
-        public static BribeVan_EVRAZO.Opcje_wydruku Provide(BribeVan_EVRAZO.Wydruk parentControl)
+        public static BribeVan_EVRAZO.Opcje_wydruku Provide(BribeVan_KASTRA.Wydruk parentControl)
         {
             return new BribeVan_EVRAZO.Opcje_wydruku(parentControl);
         }
@@ -169,7 +169,7 @@ namespace BribeVan_EVRAZO
         /// Form parent
         /// </remarks>
         [ParentProgram(false, true)]
-        public BribeVan_EVRAZO.Wydruk parent;
+        public BribeVan_KASTRA.Wydruk parent;
 
         public Linia_na_wydruk TaskLinia_na_wydruk;
         public ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr ProgPlusiDaj_nazwe_miesiaca_nr;

@@ -26,7 +26,7 @@ namespace BribeVan_KASTRA
 		public bool isDirty_v_NrInw_PIC;
 		[ParentProgram(false, true)]
 		public Wydruk parent;
-		public Sumuj TaskSumuj;
+		public ZenteNor.Wydruk_EVRAZO.Sumuj TaskSumuj;
 		public IPlusiPicture_PROC ProgPlusiPicture_PROC;
 		private DataNr_kolejny data_v_nr_kol = new DataNr_kolejny();
 		private DataNr_kolejny data_v_pole_z_bazy = new DataNr_kolejny();
@@ -202,7 +202,7 @@ namespace BribeVan_KASTRA
 			// width 10, the next starts at 38.
 			v_i.Nr_kolejny = v_i.Nr_kolejny + v_SzerKol.Nr_kolejny + 1;
 			if(v_pods == true) {
-				TaskSumuj = Sumuj.Provide(this);
+				TaskSumuj = ZenteNor.Wydruk_EVRAZO.Sumuj.Provide(this);
 				TaskSumuj.Run();
 			}
 		}

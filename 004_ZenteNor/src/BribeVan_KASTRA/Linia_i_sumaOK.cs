@@ -39,7 +39,7 @@ namespace BribeVan_KASTRA
         #endregion
 
         #region CallTargets
-        public Sumuj_1 TaskSumuj_1;
+        public ZenteNor.Wydruk_EVRAZO.Sumuj_1 TaskSumuj_1;
         public IPlusiPicture_PROC ProgPlusiPicture_PROC;
         #endregion
 
@@ -176,7 +176,7 @@ namespace BribeVan_KASTRA
             // new one.
             if (tableDefPrzegl.Podsumowywac.Tak_Nie_P)
             {
-                TaskSumuj_1 = (Sumuj_1)Sumuj_1.Provide(this);
+                TaskSumuj_1 = (ZenteNor.Wydruk_EVRAZO.Sumuj_1)ZenteNor.Wydruk_EVRAZO.Sumuj_1.Provide(this);
                 TaskSumuj_1.Run();
             }
             

@@ -23,7 +23,7 @@ namespace BribeVan_KASTRA
 			}
 		}
 
-		public virtual bool v_jest_w_opcji { get; set; }
+		public virtual bool v_jest_w_opcji { get { return field_v_jest_w_opcji; } set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (qmt != null) qmt(this, null); } } }
 
 			bool Range()
 			{
@@ -547,18 +547,18 @@ namespace BribeVan_KASTRA
 		public bool isDirty_vs_PodGrp;
 		public bool isDirty_vs_KRST;
 		[ParentProgram(false, true)]
-		public Selekcja parent;
+		public ZenteNor.Wydruk_EVRAZO.Selekcja parent;
 		private BribeVan_KASTRA.Report_Wydruk_Naglowek_STR_pelny textDataWydruk_Naglowek_STR_pelny;
 		private BribeVan_KASTRA.Report_Wydruk_Koniec_STR_20 textDataWydruk_Koniec_STR_20;
 		private BribeVan_KASTRA.Report_Wydruk_Naglowek_STR_krot_ textDataWydruk_Naglowek_STR_krot_;
 		private BribeVan_KASTRA.Report_Wydruk_StanKosz textDataWydruk_StanKosz;
 		private BribeVan_KASTRA.Report_Wydruk_Rekordy_1 textDataWydruk_Rekordy_1;
-		public ZenteNor.Report.Opcje_wydruku TaskOpcje_wydruku;
-		public ZenteNor.AllPrograms.Pocz_STRONY TaskPocz_STRONY;
-		public ZenteNor.Report.ZERUJ TaskZERUJ;
-		public ZenteNor.Report.Ogolem TaskOgolem;
-		public ZenteNor.Report.Linia_i_suma TaskLinia_i_suma;
-		public ZenteNor.Report.Linia_i_sumaOK TaskLinia_i_sumaOK;
+		public BribeVan_EVRAZO.Opcje_wydruku TaskOpcje_wydruku;
+		public ZenteNor.Wydruk_KASTRA.Pocz_STRONY TaskPocz_STRONY;
+		public ZenteNor.Wydruk_EVRAZO.ZERUJ TaskZERUJ;
+		public BribeVan_KASTRA.Ogolem TaskOgolem;
+		public BribeVan_KASTRA.Linia_i_suma TaskLinia_i_suma;
+		public BribeVan_KASTRA.Linia_i_sumaOK TaskLinia_i_sumaOK;
 		public ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK ProgPlusiNaglowek_wydruku_WYDRUK;
 		public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
 		public ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX ProgPlusStopka_wydruku_ZENREREX;

@@ -1,5 +1,6 @@
 using RalsaDex;
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 
 namespace BribeVan_KASTRA {
 	public partial class Wydruk : System.Windows.Forms.Form {
@@ -258,7 +259,7 @@ namespace BribeVan_KASTRA {
 		/// Factory used by the selection screen; it always builds a new form bound to the given
 		/// Selekcja, with no caching or reuse.
 		/// </summary>
-		public static Wydruk Provide(Selekcja parentControl) {
+		public static Wydruk Provide(ZenteNor.Wydruk_EVRAZO.Selekcja parentControl) {
 			return new Wydruk(parentControl);
 		}
 	}

@@ -11,9 +11,11 @@ namespace BribeVan_KASTRA
 	/// The procedure class of the asset cards' printout Wydruk_KASTRA, which no file holds: written
 	/// from its contract IWydruk_KASTRA (its parameters, print settings, lines and counters) and
 	/// from the pieces that read it through their parent (the selection window Online, which reads
-	/// the year's parameters row for its WNP choice). It takes the year in use and that year's
-	/// depreciation month as the state the printout is made for, then lets the user choose on Online.
-	/// The print that would follow (Selekcja and its Wydruk) is not in the build yet.
+	/// the year's parameters row for its WNP choice; the print task Wydruk, which keeps the plant of
+	/// the card in hand in vs_SY_zakladu_Z). It takes the year in use and that year's depreciation
+	/// month as the state the printout is made for, then runs as the card printout PlusKaOpis_WYDR:
+	/// the frame and the columns of the definition (Szer_Wydruku, DEF), the choice on Online and,
+	/// after OK and the print settings, the print (Selekcja).
 	/// </summary>
 	public class Wydruk_KASTRA : IWydruk_KASTRA
 	{
@@ -23,7 +25,15 @@ namespace BribeVan_KASTRA
 		public TableAMParAmor tableAMParAmorLink78 = new TableAMParAmor();
 		private DataEngine DataSource78tableAMParAmor;
 		public Online TaskOnline;
+		public ZenteNor.Wydruk_EVRAZO.Szer_Wydruku TaskSzer_Wydruku;
+		public ZenteNor.Wydruk_EVRAZO.DEF TaskDEF;
+		public ZenteNor.Wydruk_EVRAZO.Selekcja TaskSelekcja;
 		public IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;
+		public IPlusCzy_Opcje_AutoOper_AktywPROC ProgPlusCzy_Opcje_AutoOper_AktywPROC;
+		public IPlusiNazwa_ROB_losowy ProgPlusiNazwa_ROB_losowy;
+		public IPlusiKasuj_ROB ProgPlusiKasuj_ROB;
+		public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+		public DataSY_zakladu_Z vs_SY_zakladu_Z = new DataSY_zakladu_Z();
 
 		private DataSySlownik data_PAR_Baza = new DataSySlownik();
 		private DataOperator data_PAR_Ident_ = new DataOperator();
@@ -91,15 +101,23 @@ namespace BribeVan_KASTRA
 		public Wydruk_KASTRA()
 		{
 			reflect = new FieldStack(this, true);
+			// The contract's fields in its order, then the settings row's columns: 99, so that Wydruk's
+			// card name (its 11th field) is FieldNum(110), where the columns of a definition count from.
 			data_PAR_Baza.Register(reflect, "PAR Baza");
 			data_PAR_Ident_.Register(reflect, "PAR Ident");
+			reflect.Register("P Tryb pracy", null, typeof(string), () => P_Tryb_pracy, val => P_Tryb_pracy = (string)val, null);
+			reflect.Register("P Symbol procedury", null, typeof(string), () => P_Symbol_procedury, val => P_Symbol_procedury = (string)val, null);
+			reflect.Register("P Symbol parametrow", null, typeof(string), () => P_Symbol_parametrow, val => P_Symbol_parametrow = (string)val, null);
+			reflect.Register("RET NrBledu", null, typeof(int), () => RET_NrBledu, val => RET_NrBledu = (int)val, null);
 			data_RET_Blad.Register(reflect, "RET Blad");
+			reflect.Register("START PARAMETR", null, typeof(bool), () => START_PARAMETR, val => START_PARAMETR = (bool)val, null);
 			data_v0_rok.Register(reflect, "v0 rok");
 			data_P_mc.Register(reflect, "P mc");
 			data_P_rok.Register(reflect, "P rok");
 			data_P_ST.Register(reflect, "P ST");
 			data_P_WNP.Register(reflect, "P WNP");
 			data_P_GrWNP.Register(reflect, "P GrWNP");
+			reflect.Register("P Klucz", null, typeof(string), () => P_Klucz, val => P_Klucz = (string)val, null);
 			data_P_Sum_Zakl_.Register(reflect, "P Sum Zakl");
 			data_P_Sum_Stan_.Register(reflect, "P Sum Stan");
 			data_P_Sum_grp_.Register(reflect, "P Sum grp");
@@ -111,6 +129,8 @@ namespace BribeVan_KASTRA
 			data_P_StanKosz_do.Register(reflect, "P StanKosz do");
 			data_P_MatOdp_od.Register(reflect, "P MatOdp od");
 			data_P_MatOdp_do.Register(reflect, "P MatOdp do");
+			reflect.Register("P KRST od", null, typeof(int), () => P_KRST_od, val => P_KRST_od = (int)val, null);
+			reflect.Register("P KRST do", null, typeof(int), () => P_KRST_do, val => P_KRST_do = (int)val, null);
 			data_P_NrInw_od.Register(reflect, "P NrInw od");
 			data_P_NrInw_do.Register(reflect, "P NrInw do");
 			data_P_GrMaj_od.Register(reflect, "P GrMaj od");
@@ -129,14 +149,23 @@ namespace BribeVan_KASTRA
 			data_P_Rozchodow_.Register(reflect, "P Rozchodow");
 			data_P_Tylko_calk_umorz.Register(reflect, "P Tylko calk umorz");
 			data_P_DoTekstu.Register(reflect, "P DoTekstu");
+			reflect.Register("P szerokosc wydruku", null, typeof(int), () => P_szerokosc_wydruku, val => P_szerokosc_wydruku = (int)val, null);
 			data_P_kody_dla_drukarki.Register(reflect, "P kody dla drukarki");
 			data_P_DL_strony.Register(reflect, "P DL strony");
 			data_v_gestosc_wydruku.Register(reflect, "v gestosc wydruku");
 			data_v_TYTUL_WYDRUKU.Register(reflect, "v TYTUL WYDRUKU");
 			data_v_Linia_nagl_strony.Register(reflect, "v Linia nagl strony");
+			reflect.Register("v dl nagl pelnego", null, typeof(int), () => v_dl_nagl_pelnego, val => v_dl_nagl_pelnego = (int)val, null);
+			reflect.Register("v dl nagl krotkieg", null, typeof(int), () => v_dl_nagl_krotkieg, val => v_dl_nagl_krotkieg = (int)val, null);
+			reflect.Register("v NR Strony wydruku", null, typeof(int), () => v_NR_Strony_wydruku, val => v_NR_Strony_wydruku = (int)val, null);
 			data_v_Symbol_WYDRUKU.Register(reflect, "v Symbol WYDRUKU");
+			reflect.Register("v LP", null, typeof(long), () => v_LP, val => v_LP = (long)val, null);
+			reflect.Register("Czy byl NAGL wydruku", null, typeof(bool), () => Czy_byl_NAGL_wydruku, val => Czy_byl_NAGL_wydruku = (bool)val, null);
 			data_v_Linia_OPER.Register(reflect, "v Linia OPER");
+			reflect.Register("KONIEC PARAMETR", null, typeof(bool), () => KONIEC_PARAMETR, val => KONIEC_PARAMETR = (bool)val, null);
 			data_P_plik_LOS.Register(reflect, "P plik LOS");
+			reflect.Register("v NR Lini", null, typeof(long), () => v_NR_Lini, val => v_NR_Lini = (long)val, null);
+			reflect.Register("v Czy nacis ESC", null, typeof(bool), () => v_Czy_nacis_ESC, val => v_Czy_nacis_ESC = (bool)val, null);
 			data_v_EkrPrnPlik.Register(reflect, "v EkrPrnPlik");
 			data_v_CzasData.Register(reflect, "v CzasData");
 			data_L1.Register(reflect, "L1");
@@ -145,14 +174,34 @@ namespace BribeVan_KASTRA
 			data_L4.Register(reflect, "L4");
 			data_L5.Register(reflect, "L5");
 			data_L6.Register(reflect, "L6");
+			reflect.Register("v 1 raz", null, typeof(bool), () => v_1_raz, val => v_1_raz = (bool)val, null);
+			reflect.Register("v 1 zaklad", null, typeof(bool), () => v_1_zaklad, val => v_1_zaklad = (bool)val, null);
+			reflect.Register("v 1 stan", null, typeof(bool), () => v_1_stan_, val => v_1_stan_ = (bool)val, null);
 			data_v_plik_na_sumy.Register(reflect, "v plik na sumy");
 			data_v_Ramka_Top.Register(reflect, "v Ramka Top");
 			data_v_Ramka_Nazwy.Register(reflect, "v Ramka Nazwy");
 			data_v_Ramka_Srodek.Register(reflect, "v Ramka Srodek");
 			data_v_Ramka_Cyferki.Register(reflect, "v Ramka Cyferki");
 			data_v_Ramka_Bottom.Register(reflect, "v Ramka Bottom");
+			reflect.Register("DEF Nr Kolumny", null, typeof(string), () => DEF_Nr_Kolumny, val => DEF_Nr_Kolumny = (string)val, null);
+			reflect.Register("DEF Pole z bazy", null, typeof(string), () => DEF_Pole_z_bazy, val => DEF_Pole_z_bazy = (string)val, null);
+			reflect.Register("DEF Picture", null, typeof(string), () => DEF_Picture, val => DEF_Picture = (string)val, null);
+			reflect.Register("DEF SzerKol", null, typeof(string), () => DEF_SzerKol, val => DEF_SzerKol = (string)val, null);
+			reflect.Register("DEF Pods", null, typeof(string), () => DEF_Pods, val => DEF_Pods = (string)val, null);
 			data_DEF_Ile.Register(reflect, "DEF Ile");
+			reflect.Register("v WielePrzerz", null, typeof(bool), () => v_WielePrzerz, val => v_WielePrzerz = (bool)val, null);
+			reflect.Register("v Opcja Aktywna", null, typeof(bool), () => v_Opcja_Aktywna, val => v_Opcja_Aktywna = (bool)val, null);
 			data_v_Plik_Opcja.Register(reflect, "v Plik Opcja");
+			reflect.Register("v Czy Opcja", null, typeof(bool), () => v_Czy_Opcja, val => v_Czy_Opcja = (bool)val, null);
+			reflect.Register("v wybr Opcja", null, typeof(string), () => v_wybr_Opcja, val => v_wybr_Opcja = (string)val, null);
+			reflect.Register("vNic", null, typeof(string), () => vNic, val => vNic = (string)val, null);
+			tableAMParAmorLink78.RegisterOkres_obrot(reflect);
+			tableAMParAmorLink78.RegisterROK(reflect);
+			tableAMParAmorLink78.RegisterMIES(reflect);
+			tableAMParAmorLink78.RegisterWNP(reflect);
+			tableAMParAmorLink78.RegisterWzorNrInw(reflect);
+			tableAMParAmorLink78.RegisterMaxNrInw(reflect);
+			tableAMParAmorLink78.RegisterNazwa(reflect);
 		}
 
 		public static Wydruk_KASTRA Provide(object parentControl = null)
@@ -307,7 +356,7 @@ namespace BribeVan_KASTRA
 			ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
 			ProgPlusDaj_Rok_ZENREREX.Run(v0_rok.Rok);
 			v0_rok.Rok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
-			tableAMParAmorLink78.SetFields("[Okres_obrot.],ROK,MIES,WNP");
+			tableAMParAmorLink78.SetFields("[Okres_obrot.],ROK,MIES,WNP,WzorNrInw,MaxNrInw,Nazwa");
 			tableAMParAmorLink78.CreateTable();
 			tableAMParAmorLink78.SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)");
 			tableAMParAmorLink78.SetOrder(tableAMParAmorLink78.GetKey(1, true));
@@ -322,9 +371,33 @@ namespace BribeVan_KASTRA
 				tableAMParAmorLink78.ReadROK(row);
 				tableAMParAmorLink78.ReadMIES(row);
 				tableAMParAmorLink78.ReadWNP(row);
+				tableAMParAmorLink78.ReadWzorNrInw(row);
+				tableAMParAmorLink78.ReadMaxNrInw(row);
+				tableAMParAmorLink78.ReadNazwa(row);
 			}
 			P_rok.Rok = (int)tableAMParAmorLink78.ROK;
 			P_mc.Miesiac = (int)tableAMParAmorLink78.MIES;
+			P_Klucz = "A";
+			P_zakl_do.SY_zakladu_Z = 999;
+			P_StanKosz_do.Konto_anal_ = 9999999;
+			P_MatOdp_do.Konto_anal_ = 9999999;
+			P_KRST_do = 999;
+			P_NrInw_do.S_Indeks = tableAMParAmorLink78.MaxNrInw;
+			P_GrMaj_do.SySlownik = "ZZZZZZ";
+			P_RoMaj_do.SySlownik = "ZZZZZZ";
+			P_SSGW_do.SySlownik = "ZZZZZZ";
+			P_RodzDz_do.SySlownik = "ZZZZZZ";
+			P_Typ_do.SySlownik = "ZZZZZZ";
+			P_DzEkspl_do.Data = new System.DateTime(9999, 12, 31);
+			P_ST.Tak_Nie_P = true;
+			P_WNP.Tak_Nie_P = tableAMParAmorLink78.WNP;
+			v_TYTUL_WYDRUKU.Linia_wydruku = "Wydruk bazy " + Strings.STrim(PAR_Baza.SySlownik) + " zgodnie z definicją " + Strings.STrim(PAR_Ident_.Operator);
+			ProgPlusiNazwa_ROB_losowy = ClassRepository.Repository.Provide<IPlusiNazwa_ROB_losowy>(this);
+			ProgPlusiNazwa_ROB_losowy.Run(v_plik_na_sumy.Pelny_plik);
+			v_plik_na_sumy.Pelny_plik = ProgPlusiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
+			ProgPlusCzy_Opcje_AutoOper_AktywPROC = ClassRepository.Repository.Provide<IPlusCzy_Opcje_AutoOper_AktywPROC>(this);
+			ProgPlusCzy_Opcje_AutoOper_AktywPROC.Run(v_Opcja_Aktywna);
+			v_Opcja_Aktywna = ProgPlusCzy_Opcje_AutoOper_AktywPROC.RET_Aktywne;
 		}
 
 		public virtual void Run()
@@ -332,8 +405,38 @@ namespace BribeVan_KASTRA
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			TaskInitialize();
+			TaskSzer_Wydruku = ZenteNor.Wydruk_EVRAZO.Szer_Wydruku.Provide(this);
+			TaskSzer_Wydruku.Run();
+			TaskDEF = ZenteNor.Wydruk_EVRAZO.DEF.Provide(this);
+			TaskDEF.Run();
 			TaskOnline = Online.Provide(this);
 			TaskOnline.Run();
+			if (TaskOnline.vOK.Tak_Nie_P)
+			{
+				v_dl_nagl_pelnego = 10;
+				v_dl_nagl_krotkieg = 6;
+				v_NR_Strony_wydruku = 1;
+				v_NR_Lini = 0;
+				Czy_byl_NAGL_wydruku = false;
+				v_Czy_nacis_ESC = false;
+				ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
+				ProgiPobr_PAR_Wydr_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_gestosc_wydruku.Gestosc_wydruku, P_DL_strony.DL_strony_wydruku, v_EkrPrnPlik.EkrPrnPlikView, P_kody_dla_drukarki.Kody_ster_drukarki, P_szerokosc_wydruku, v_Czy_nacis_ESC);
+				P_plik_LOS.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
+				v_gestosc_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
+				P_DL_strony.DL_strony_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_dlugosc_strony.DL_strony_wydruku;
+				v_EkrPrnPlik.EkrPrnPlikView = ProgiPobr_PAR_Wydr_WYDRUK.RET_gdzie_druk_EDP.EkrPrnPlikView;
+				P_kody_dla_drukarki.Kody_ster_drukarki = ProgiPobr_PAR_Wydr_WYDRUK.R_kody_dla_drukarki.Kody_ster_drukarki;
+				P_szerokosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.R_szerokosc_wydruku;
+				v_Czy_nacis_ESC = ProgiPobr_PAR_Wydr_WYDRUK.R_Czy_naci_ESC;
+				if (!v_Czy_nacis_ESC)
+				{
+					TaskSelekcja = ZenteNor.Wydruk_EVRAZO.Selekcja.Provide(this);
+					TaskSelekcja.Run();
+				}
+			}
+			ProgPlusiKasuj_ROB = ClassRepository.Repository.Provide<IPlusiKasuj_ROB>(this);
+			ProgPlusiKasuj_ROB.Run(v_plik_na_sumy.Pelny_plik);
+			v_plik_na_sumy.Pelny_plik = ProgPlusiKasuj_ROB.P_Plik_roboczy;
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
@@ -347,17 +450,26 @@ namespace BribeVan_KASTRA
 
 		public virtual void Terminate()
 		{
+			if (TaskSelekcja != null) TaskSelekcja.Terminate();
 			if (TaskOnline != null) TaskOnline.Terminate();
+			if (TaskDEF != null) TaskDEF.Terminate();
+			if (TaskSzer_Wydruku != null) TaskSzer_Wydruku.Terminate();
 			if (ProgPlusDaj_Rok_ZENREREX != null) ProgPlusDaj_Rok_ZENREREX.Terminate();
+			if (ProgPlusCzy_Opcje_AutoOper_AktywPROC != null) ProgPlusCzy_Opcje_AutoOper_AktywPROC.Terminate();
+			if (ProgPlusiNazwa_ROB_losowy != null) ProgPlusiNazwa_ROB_losowy.Terminate();
+			if (ProgPlusiKasuj_ROB != null) ProgPlusiKasuj_ROB.Terminate();
+			if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
+			if (TaskSelekcja != null) TaskSelekcja.CloseForm();
 			if (TaskOnline != null) TaskOnline.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
+			if (TaskSelekcja != null) TaskSelekcja.ProcessKeys(sendKeyBack);
 			if (TaskOnline != null) TaskOnline.ProcessKeys(sendKeyBack);
 			return false;
 		}

@@ -8,6 +8,8 @@ using KMPRuntime.Database;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using ZenteNor.AllPrograms;
+using ZenteNor.Wydruk_EVRAZO;
+using ZenteNor.Wydruk_KASTRA;
 
 namespace BribeVan_KASTRA
 {

@@ -26,9 +26,9 @@ namespace ZenteNor.Wydruk_EVRAZO
 		public TextOutputEngine IODrukarkaEkranPlik;
 
 		[ParentProgram(false, true)]
-		public Wydruk_EVRAZO parent;
+		public BribeVan_KASTRA.Wydruk_KASTRA parent;
 
-		public Wydruk TaskWydruk;
+		public BribeVan_KASTRA.Wydruk TaskWydruk;
 
 		public Tworz_sumy TaskTworz_sumy;
 
@@ -41,7 +41,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 			RegisterFields();
 		}
 
-		public Selekcja( Wydruk_EVRAZO parentControl )
+		public Selekcja( BribeVan_KASTRA.Wydruk_KASTRA parentControl )
 		{
 			this.parent = parentControl;
 			RegisterFields();
@@ -52,7 +52,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 			this.reflect = new FieldStack(this, false);
 		}
 
-		public static Selekcja Provide( Wydruk_EVRAZO parentControl ) 
+		public static Selekcja Provide( BribeVan_KASTRA.Wydruk_KASTRA parentControl ) 
 		{
 			return new Selekcja( parentControl );
 		}
@@ -119,7 +119,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 			{
 				TaskWydruk.Terminate();
 			}
-			TaskWydruk = Wydruk.Provide( this );
+			TaskWydruk = BribeVan_KASTRA.Wydruk.Provide( this );
 			TaskWydruk.Run();
 		}
 

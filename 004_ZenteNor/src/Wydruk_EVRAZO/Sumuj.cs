@@ -25,7 +25,7 @@ namespace ZenteNor.Wydruk_EVRAZO
     private DataEngine DataSource24tableROB_Sumy_wydruku;
     private DataEngine DataSource30tableROB_Sumy_wydruku;
     [ParentProgram(false, true)]
-    public Linia_i_suma parent;
+    public BribeVan_KASTRA.Linia_i_suma parent;
     public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new RalsaDex.TableROB_Sumy_wydruku();
     public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new RalsaDex.TableROB_Sumy_wydruku();
     public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new RalsaDex.TableROB_Sumy_wydruku();
@@ -42,7 +42,7 @@ namespace ZenteNor.Wydruk_EVRAZO
       RegisterFields();
     }
 
-    public Sumuj(Linia_i_suma parentControl) 
+    public Sumuj(BribeVan_KASTRA.Linia_i_suma parentControl) 
     {
       this.parent = parentControl;
       RegisterFields();
@@ -89,7 +89,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 
     /* PROVIDE METHODS */
 
-    static public Sumuj Provide(Linia_i_suma parentControl)
+    static public Sumuj Provide(BribeVan_KASTRA.Linia_i_suma parentControl)
     {
       return new Sumuj(parentControl);
     }

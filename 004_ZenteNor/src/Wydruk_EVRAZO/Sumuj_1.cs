@@ -19,7 +19,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 		public KMPRuntime.Lang.FieldStack reflect;
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Linia_i_sumaOK parent;
+		public BribeVan_KASTRA.Linia_i_sumaOK parent;
 		
 #region	Database fields
 		private KMPRuntime.Database.DataEngine DataSource0tableROB_Sumy_wydruku;
@@ -40,7 +40,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 		{
 			RegisterFields();
 		}
-		public Sumuj_1(Linia_i_sumaOK parentControl)
+		public Sumuj_1(BribeVan_KASTRA.Linia_i_sumaOK parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -82,7 +82,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 
 		///<summary>Provide control method</summary>
 		/// <param name="parentControl">Parent control</param>
-		public static Sumuj_1 Provide(Linia_i_sumaOK parentControl)
+		public static Sumuj_1 Provide(BribeVan_KASTRA.Linia_i_sumaOK parentControl)
 		{
 			return new Sumuj_1(parentControl);
 		}

@@ -120,7 +120,7 @@ namespace ZenteNor.Wydruk_EVRAZO
             this.tableDefPrzegl.SzerKolumny.Nr_kolejny = ProgPlusCentruj_tekst_PROC.PAR_Szer;
             // The number text is cut to the column width, so a number wider than the column is
             // truncated.
-            this.parent.v_Ramka_Cyferki.Linia_wydruku = KMPRuntime.Lang.Strings.SSubstring(this.parent.v_Ramka_Cyferki.Linia_wydruku, 1, this.parent.P_szerokosc_wydruku) + KMPRuntime.Lang.Strings.SSubstring(this.v_text.Linia_wydruku, 1, this.tableDefPrzegl.SzerKolumny.Nr_kolejny) + "-";
+            this.parent.v_Ramka_Cyferki.Linia_wydruku = KMPRuntime.Lang.Strings.SSubstring(this.parent.v_Ramka_Cyferki.Linia_wydruku, 1, this.parent.P_szerokosc_wydruku) + KMPRuntime.Lang.Strings.SSubstring(this.v_text.Linia_wydruku, 1, this.tableDefPrzegl.SzerKolumny.Nr_kolejny) + "|";
             this.parent.v_Ramka_Bottom.Linia_wydruku = KMPRuntime.Lang.Strings.SSubstring(this.parent.v_Ramka_Bottom.Linia_wydruku, 1, this.parent.P_szerokosc_wydruku) + KMPRuntime.Lang.Strings.Repeat("-", this.tableDefPrzegl.SzerKolumny.Nr_kolejny) + "-";
             // The description is appended in full and then cut to the column width on the next
             // line. A short description is only padded if SSubstring pads, while a long one is

@@ -17,7 +17,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 		public KMPRuntime.Lang.FieldStack reflect;
 		public bool isDirty_PAR_Znak_OnChange; 
 		[KMPRuntime.Attribute.ParentProgram( false, true)]
-		public Wydruk parent;
+		public BribeVan_KASTRA.Wydruk parent;
 		public RalsaDex.TableDefPrzegl tableDefPrzegl = new RalsaDex.TableDefPrzegl();
 		public KMPRuntime.Database.DataEngine DataSourcetableDefPrzegl;
 		public RalsaDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink7 = new RalsaDex.TableROB_Sumy_wydruku();
@@ -28,7 +28,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 	{
 		RegisterFields();
 	}
-	public ZERUJ(Wydruk parentControl) 
+	public ZERUJ(BribeVan_KASTRA.Wydruk parentControl) 
 	{
 		parent = parentControl;
 		RegisterFields();
@@ -158,7 +158,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 			tableDefPrzegl.ResetDirty();
 			tableROB_Sumy_wydrukuLink7.ResetDirty();
 		}
-		public static ZERUJ Provide( Wydruk parentControl)
+		public static ZERUJ Provide( BribeVan_KASTRA.Wydruk parentControl)
 		{
 			return new ZERUJ( parentControl); 
 		}
