@@ -1,3 +1,8 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using RalsaDex;
 using Xunit;
 using ZenteNor.P_F4_WartosciOdpisy_ST;
 
@@ -7,7 +12,7 @@ namespace ZenteNor.Tests.Part004
     /// The values and write-offs of an asset: for a receipt entered later than the month it came in, its
     /// task Korekta_Bil sums the book write-off of each season month in between (from the month after it
     /// came in to the month before entry) and hands the sum, at most the value not yet written off, back
-    /// to the form.
+    /// to the form. Its list Browse shows the document rows (DokOper_KOP, a copy of its own) in key order.
     /// </summary>
     [Collection("sequential")]
     public class P_F4_WartosciOdpisy_STTests
@@ -31,6 +36,52 @@ namespace ZenteNor.Tests.Part004
                 Korekta_Bil.Provide(form).Run();
 
                 Assert.Equal(20m.ToString("0.00"), form.v_pomocnik_1.S_Kwota.ToString("0.00"));
+            }
+        }
+
+        [Fact]
+        public void TheListShowsTheDocumentRowsFromTheFirst()
+        {
+            string rows = "dokoper_kop_f4_test" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
+            TableDokOper_KOP.SetSource(rows);
+            try
+            {
+                new TableDokOper_KOP().CreateTable();
+                new DataEngine(new TableDokOper_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(rows)).Execute();
+                foreach (int month in new[] { 5, 2 })
+                {
+                    TableDokOper_KOP row = new TableDokOper_KOP();
+                    row.Rok.Rok = 2024;
+                    row.Mies.Miesiac = month;
+                    row.KRST = 491;
+                    row.NrInw = "A1";
+                    row.Insert();
+                }
+                int shown = -1;
+                int count = -1;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Browse list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                    if ((list == null || list.executionControl.CurrentDataRow < 0) && ++ticks < 100) return;
+                    timer.Stop();
+                    if (list == null)
+                        return;
+                    count = list.DataSourcetableDokOper_KOP.RowCount();
+                    shown = list.tableDokOper_KOP.Mies.Miesiac;
+                    list.BeginInvoke(new Action(delegate { list.Close(); }));
+                };
+                timer.Start();
+                using (P_F4_WartosciOdpisy_ST.P_F4_WartosciOdpisy_ST form = new P_F4_WartosciOdpisy_ST.P_F4_WartosciOdpisy_ST(null))
+                    Browse.Provide(form).Run();
+                timer.Dispose();
+                Assert.Equal(2, count);
+                Assert.Equal(2, shown);
+            }
+            finally
+            {
+                TableDokOper_KOP.ResetSource();
             }
         }
     }

@@ -112,5 +112,32 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(new[] { "II 501-01 " + 100m.ToString("0.00"), "IV 501-02 " + 40m.ToString("0.00") }, shown);
             Assert.Equal("2024 2", program.vp_Rok.Rok + " " + program.vp_Mies.Miesiac);
         }
+
+        [Fact]
+        public void TheBrowseShowsTheSharesFromTheFirst()
+        {
+            Account(4, 491, "A1", "501-02", 40m);
+            Account(2, 491, "A1", "501-01", 100m);
+            int count = -1;
+            string shown = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                brows list = Application.OpenForms.OfType<brows>().FirstOrDefault(f => f.Visible);
+                if ((list == null || list.executionControl.CurrentDataRow < 0) && ++ticks < 100) return;
+                timer.Stop();
+                if (list == null)
+                    return;
+                count = list.DataSourcetableDefKontMPK.RowCount();
+                shown = list.tableDefKontMPK.MPKSKUP.Trim();
+                list.BeginInvoke(new Action(delegate { list.Close(); }));
+            };
+            timer.Start();
+            brows.Provide(new Wpis_dla_mcy()).Run();
+            timer.Dispose();
+            Assert.Equal(2, count);
+            Assert.Equal("501-01", shown);
+        }
     }
 }
