@@ -31,6 +31,8 @@ namespace ZenteNor.Tests.Part009
         public void Dispose()
         {
             TableLicen_na_PROCEDURY.ResetSource();
+            // Enters posted to the activation window after it closed stay in the runtime's key buffer.
+            KMPRuntime.Lang.Keyboard.KeyClear();
         }
 
         private static void Licence(string program, string opis, string kod = "")
