@@ -358,7 +358,7 @@ namespace ZenteNor.iBrows_150_211
 				tableINFODOK.PartSyZak.SY_zakladu_Z = 0;
 				tableINFODOK.PartSyStan.Konto_anal_ = 0;
 				tableINFODOK.PartSyMod.Konto_anal_ = 0;
-				tableINFODOK.IloCzSklad = 0.00M;
+				tableINFODOK.IloCzSklad = 0;
 				tableINFODOK.PrzeTran.Tak_Nie_P = false;
 				tableINFODOK.Koment.Tresc = "";
 				tableINFODOK.P1Ok = false;

@@ -123,6 +123,8 @@ namespace ZenteNor.iBrows_150_211
 
     public Browse_KaOpis TaskBrowse_KaOpis;
 
+    public Browse_INFODOK TaskBrowse_INFODOK;
+
     public event EventHandler eventUpdate_P_Nr_Bazy;
 
     public iBrows_150_211()
@@ -332,6 +334,12 @@ namespace ZenteNor.iBrows_150_211
         if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.Terminate();
         TaskBrowse_DokOper_KOP = Browse_DokOper_KOP.Provide(this);
         TaskBrowse_DokOper_KOP.Run();
+      }
+      if (P_Nr_Bazy == 168)
+      {
+        if (TaskBrowse_INFODOK != null) TaskBrowse_INFODOK.Terminate();
+        TaskBrowse_INFODOK = Browse_INFODOK.Provide(this);
+        TaskBrowse_INFODOK.Run();
       }
       if (P_Nr_Bazy == 169)
       {
@@ -589,6 +597,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.Terminate();
       if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.Terminate();
       if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.Terminate();
+      if (TaskBrowse_INFODOK != null) TaskBrowse_INFODOK.Terminate();
     }
 
     public virtual void CloseForm()
@@ -642,6 +651,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.CloseForm();
       if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.CloseForm();
       if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.CloseForm();
+      if (TaskBrowse_INFODOK != null) TaskBrowse_INFODOK.CloseForm();
     }
 
     /// <summary>
@@ -700,6 +710,7 @@ namespace ZenteNor.iBrows_150_211
       if (TaskBrowse_DokOper != null) TaskBrowse_DokOper.ProcessKeys(sendKeyBack);
       if (TaskBrowse_DokOper_KOP != null) TaskBrowse_DokOper_KOP.ProcessKeys(sendKeyBack);
       if (TaskBrowse_KaOpis != null) TaskBrowse_KaOpis.ProcessKeys(sendKeyBack);
+      if (TaskBrowse_INFODOK != null) TaskBrowse_INFODOK.ProcessKeys(sendKeyBack);
       return false;
     }
   }
