@@ -14,9 +14,10 @@ namespace ZenteNor.Tests.Part004
     /// The printout of the asset cards by the columns of a definition: Szer_Wydruku and DEF take the
     /// operator's columns, Selekcja makes the totals file (Tworz_sumy) and lets Wydruk print the
     /// month's cards in range under the frame of the columns (their numbers parted as the frame's),
-    /// each line with its columns (a column counts the card's fields from its name on), and the
-    /// whole printout's total of each summed column. The cards and the definitions are copies of
-    /// their own (SetSource).
+    /// each line with its columns (a column counts the card's fields from its name on), by class
+    /// (key B) with the class totals, and the whole printout's total of each summed column, the
+    /// totals in the columns of the lines. The cards and the definitions are copies of their own
+    /// (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class Wydruk_KASTRA_WydrukTests : IDisposable
@@ -61,12 +62,12 @@ namespace ZenteNor.Tests.Part004
             TableDefPrzegl.ResetSource();
         }
 
-        private static void Card(int month, string nrInw, decimal gross)
+        private static void Card(int month, string nrInw, long krst, decimal gross)
         {
             TableAMNKaSTra card = new TableAMNKaSTra();
             card.Rok = 2024;
             card.Miesiac = month;
-            card.KRST = 491;
+            card.KRST = krst;
             card.NrInw = nrInw;
             card.Nazwa = "Biurko " + nrInw;
             card.DzEkspl = new DateTime(2020, 1, 15);
@@ -94,9 +95,10 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void TheMonthsCardsArePrintedWithTheDefinedColumnsAndTheirTotal()
         {
-            Card(6, "A1", 1000m);
-            Card(6, "A2", 500m);
-            Card(5, "B9", 70m);
+            Card(6, "A1", 491, 1000m);
+            Card(6, "A2", 491, 500m);
+            Card(6, "A3", 492, 200m);
+            Card(5, "B9", 491, 70m);
             Column(1, 1, 20, "", false);
             Column(2, 9, 12, "#9.2", true);
             string file = Path.Combine(Path.GetTempPath(), "kastra_" + salt + ".txt");
@@ -111,7 +113,8 @@ namespace ZenteNor.Tests.Part004
             procedure.P_rok.Rok = 2024;
             procedure.P_mc.Miesiac = 6;
             procedure.P_ST.Tak_Nie_P = true;
-            procedure.P_Klucz = "A";
+            procedure.P_Klucz = "B";
+            procedure.P_Sum_rodzaj.Tak_Nie_P = true;
             procedure.P_zakl_do.SY_zakladu_Z = 999;
             procedure.P_StanKosz_do.Konto_anal_ = 9999999;
             procedure.P_MatOdp_do.Konto_anal_ = 9999999;
@@ -134,11 +137,17 @@ namespace ZenteNor.Tests.Part004
 
             string[] lines = File.ReadAllLines(file);
             Assert.Contains("|  1  |   2  |      3     |         4          |     5      |", lines.Select(l => l.TrimEnd()));
-            string a1 = lines.Single(l => l.Contains("Biurko A1"));
-            Assert.Contains(1000m.ToString("0.00"), a1);
-            Assert.Contains(lines, l => l.Contains("Biurko A2") && l.Contains(500m.ToString("0.00")));
+            string a1 = lines.Single(l => l.Contains("Biurko A1")).TrimEnd();
+            Assert.EndsWith(1000m.ToString("0.00"), a1);
             Assert.DoesNotContain(lines, l => l.Contains("Biurko B9"));
-            Assert.Contains(lines, l => l.Contains(1500m.ToString("0.00")));
+            // The class total stands under the cards' amounts; the printout's total is framed at
+            // the print width (27 + 21 + 13 columns).
+            string kind = lines.Single(l => l.StartsWith("Ogółem rodzaj   491")).TrimEnd();
+            Assert.EndsWith(1500m.ToString("0.00"), kind);
+            Assert.Equal(a1.Length, kind.Length);
+            string total = lines.Single(l => l.StartsWith("|Ogółem wydruk")).TrimEnd();
+            Assert.EndsWith(1700m.ToString("0.00") + "|", total);
+            Assert.Equal(61, total.Length);
         }
     }
 }

@@ -16,7 +16,9 @@ namespace BribeVan_KASTRA
     /// variables (their update events under the names the registering piece subscribes to), the
     /// labels of the progress strip and the constructor; and, as the card printout PlusKaOpis_WYDR's
     /// Wydruk does them, the header and footer of the printout (TaskInitialize, TaskFinalize), the
-    /// plant break and the handlers of the transfer row's NrKol, PartSyZak and PartSyStan.
+    /// plant break and the handlers of the transfer row's NrKol, PartSyZak and PartSyStan. The text
+    /// variables hold their picture's width, as the runtime's fields do: the line and the totals
+    /// are laid out by cutting them at column positions.
     /// </summary>
     public partial class Wydruk : System.Windows.Forms.Form
     {
@@ -55,14 +57,14 @@ namespace BribeVan_KASTRA
         public virtual string v_ZMIENNE_START
         {
             get { return field_v_ZMIENNE_START; }
-            set { if (field_v_ZMIENNE_START != value) { field_v_ZMIENNE_START = value; isDirty_v_ZMIENNE_START = true; if (qmi != null) qmi(this, null); } }
+            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_START = true; if (qmi != null) qmi(this, null); } }
         }
         public string field_v_ZMIENNE_STOP = Language.ZeroStr("", format_v_ZMIENNE);
         public bool isDirty_v_ZMIENNE_STOP;
         public virtual string v_ZMIENNE_STOP
         {
             get { return field_v_ZMIENNE_STOP; }
-            set { if (field_v_ZMIENNE_STOP != value) { field_v_ZMIENNE_STOP = value; isDirty_v_ZMIENNE_STOP = true; if (qmj != null) qmj(this, null); } }
+            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_STOP = true; if (qmj != null) qmj(this, null); } }
         }
         public long field_vs_StanKoszt;
         public virtual long vs_StanKoszt
@@ -88,45 +90,45 @@ namespace BribeVan_KASTRA
             get { return field_vs_KRST; }
             set { if (field_vs_KRST != value) { field_vs_KRST = value; isDirty_vs_KRST = true; if (qmn != null) qmn(this, null); } }
         }
-        public string field_v_linia = "";
+        public string field_v_linia = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia;
         public virtual string Formatv_linia { get { return format_v_linia; } }
         public virtual string v_linia
         {
             get { return field_v_linia; }
-            set { if (field_v_linia != value) { field_v_linia = value; isDirty_v_linia = true; if (qmo != null) qmo(this, null); } }
+            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (qmo != null) qmo(this, null); } }
         }
-        public string field_v_podsumowanie = "";
+        public string field_v_podsumowanie = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_podsumowanie;
         public virtual string Formatv_podsumowanie { get { return format_v_linia; } }
         public virtual string v_podsumowanie
         {
             get { return field_v_podsumowanie; }
-            set { if (field_v_podsumowanie != value) { field_v_podsumowanie = value; isDirty_v_podsumowanie = true; if (qmp != null) qmp(this, null); } }
+            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_linia)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_linia); isDirty_v_podsumowanie = true; if (qmp != null) qmp(this, null); } }
         }
-        public string field_v_linia_TOP_Ramka = "";
+        public string field_v_linia_TOP_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_TOP_Ramka;
         public virtual string Formatv_linia_TOP_Ramka { get { return format_v_linia; } }
         public virtual string v_linia_TOP_Ramka
         {
             get { return field_v_linia_TOP_Ramka; }
-            set { if (field_v_linia_TOP_Ramka != value) { field_v_linia_TOP_Ramka = value; isDirty_v_linia_TOP_Ramka = true; if (qmq != null) qmq(this, null); } }
+            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_TOP_Ramka = true; if (qmq != null) qmq(this, null); } }
         }
-        public string field_v_linia_srodek_Ramka = "";
+        public string field_v_linia_srodek_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_srodek_Ramka;
         public virtual string Formatv_linia_srodek_Ramka { get { return format_v_linia; } }
         public virtual string v_linia_srodek_Ramka
         {
             get { return field_v_linia_srodek_Ramka; }
-            set { if (field_v_linia_srodek_Ramka != value) { field_v_linia_srodek_Ramka = value; isDirty_v_linia_srodek_Ramka = true; if (qmr != null) qmr(this, null); } }
+            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_srodek_Ramka = true; if (qmr != null) qmr(this, null); } }
         }
-        public string field_v_linia_BOTTOM_Ramka = "";
+        public string field_v_linia_BOTTOM_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_BOTTOM_Ramka;
         public virtual string Formatv_linia_BOTTOM_Ramka { get { return format_v_linia; } }
         public virtual string v_linia_BOTTOM_Ramka
         {
             get { return field_v_linia_BOTTOM_Ramka; }
-            set { if (field_v_linia_BOTTOM_Ramka != value) { field_v_linia_BOTTOM_Ramka = value; isDirty_v_linia_BOTTOM_Ramka = true; if (qms != null) qms(this, null); } }
+            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_BOTTOM_Ramka = true; if (qms != null) qms(this, null); } }
         }
         public bool field_v_jest_w_opcji;
         public bool isDirty_v_jest_w_opcji;
