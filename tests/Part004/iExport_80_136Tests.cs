@@ -16,6 +16,7 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(29, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string source = "rodzub_test" + salt;
+        private static readonly string f03 = "f03nowe_test" + salt;
         private readonly string file = Path.GetTempFileName();
 
         public iExport_80_136Tests()
@@ -23,11 +24,15 @@ namespace ZenteNor.Tests.Part004
             TableRodzUb.SetSource(source);
             new TableRodzUb().CreateTable();
             Clear();
+            TableF03_Nowe.SetSource(f03);
+            new TableF03_Nowe().CreateTable();
+            new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(f03)).Execute();
         }
 
         public void Dispose()
         {
             TableRodzUb.ResetSource();
+            TableF03_Nowe.ResetSource();
             File.Delete(file);
         }
 
@@ -68,6 +73,36 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(2024, read.RokS.Rok);
             Assert.Equal("OC", read.SyRoUb.SySlownik.Trim());
             Assert.Equal("Polisa OC", read.NaRoUb.nazwa_1.Trim());
+        }
+
+        [Fact]
+        public void AnExportedF03RowIsReadBackWithItsLastAmount()
+        {
+            TableF03_Nowe f03Row = new TableF03_Nowe();
+            f03Row.Klucz = "2024001002";
+            f03Row._1.S_Kwota = 10.5m;
+            f03Row._199.S_Kwota = 1234.56m;
+            f03Row.Insert();
+
+            ZenteNor.iExport_80_136.iExport_80_136 export = ZenteNor.iExport_80_136.iExport_80_136.Provide(null);
+            export.P_Sciezka = file;
+            ZenteNor.iExport_80_136.Export_F03_Nowe.Provide(export).Run();
+            new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(f03)).Execute();
+            ZenteNor.iImport_80_136.iImport_80_136 import = ZenteNor.iImport_80_136.iImport_80_136.Provide(null);
+            import.P_Sciezka = file;
+            ZenteNor.iImport_80_136.Import_F03_Nowe.Provide(import).Run();
+
+            TableF03_Nowe read = new TableF03_Nowe();
+            DataEngine rows = read.GetSource();
+            rows.InitSource();
+            Assert.False(rows.HasRow(1));
+            DataRowView row = rows.ReadRow(0);
+            read.ReadKlucz(row);
+            read.Read_1(row);
+            read.Read_199(row);
+            Assert.Equal("2024001002", read.Klucz.Trim());
+            Assert.Equal("10.50", read._1.S_Kwota.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("1234.56", read._199.S_Kwota.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }

@@ -27,6 +27,9 @@ namespace ZenteNor.Tests.Part004
             TableROB_KarDok_II.SetSource(karDokII);
             new TableROB_KarDok_II().CreateTable();
             new DataEngine(new TableROB_KarDok_II().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(karDokII)).Execute();
+            TableF03_Nowe.SetSource("f03_nowe_brows" + salt);
+            new TableF03_Nowe().CreateTable();
+            new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("f03_nowe_brows" + salt)).Execute();
             TableKastra_USBO.SetSource("kastra_usbo_brows" + salt);
             new TableKastra_USBO().CreateTable();
             new DataEngine(new TableKastra_USBO().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("kastra_usbo_brows" + salt)).Execute();
@@ -64,6 +67,7 @@ namespace ZenteNor.Tests.Part004
             TableROB_Definicja.ResetSource();
             TableROB_KarDok_II.ResetSource();
             TableKastra_USBO.ResetSource();
+            TableF03_Nowe.ResetSource();
             TableOpcjeAutoOper_2.ResetSource();
             TableROB_KASTRA.ResetSource();
             TableROB_DokOper_Dzienik.ResetSource();
@@ -287,6 +291,21 @@ namespace ZenteNor.Tests.Part004
             var shown = Shown<ZenteNor.iImport_1_79.Browse_ROB_Zmiana_Klucza, ZenteNor.iImport_1_79.Browse_ROB_Zmiana_KluczaTableRow>("TableBrowse_ROB_Zmiana_Klucza",
                 row => row.EdittableROB_Zmiana_Klucza_Rok_Rok.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_ROB_Zmiana_Klucza.Provide(Procedure()).Run());
             Assert.Equal(new[] { "2020", "2021" }, shown);
+        }
+
+        [Fact]
+        public void Browse_F03_NoweListsItsRowsInKeyOrder()
+        {
+            foreach (string klucz in new[] { "2024002003", "2023001001" })
+            {
+                TableF03_Nowe t = new TableF03_Nowe();
+                t.Klucz = klucz;
+                t._99.S_Kwota = 7;
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_F03_Nowe, ZenteNor.iImport_1_79.Browse_F03_NoweTableRow>("TableBrowse_F03_Nowe",
+                row => row.EdittableF03_Nowe_Klucz.Text.Trim() + " " + row.EdittableF03_Nowe_99_S_Kwota.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_F03_Nowe.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "2023001001 7", "2024002003 7" }, shown);
         }
     }
 }

@@ -475,7 +475,7 @@ namespace ZenteNor.iImport_1_79
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tableF03_Nowe = new ZenteNor.Model.TableF03_Nowe();
+				tableF03_Nowe = new RalsaDex.TableF03_Nowe();
 				DataSourcetableF03_Nowe = null;
 				DataSourcetableF03_Nowe = parentTask.DataSourcetableF03_Nowe;
 				dbInit = false;
