@@ -37,6 +37,8 @@ namespace ZenteNor.Tests.Part004
         private static readonly string newCostCentres = "smpk_magic_test" + salt;
         private static readonly string oldFkSettings = "mpk_do_fk_old_magic_test" + salt;
         private static readonly string newFkSettings = "mpk_do_fk_magic_test" + salt;
+        private static readonly string oldPostings = "pk_odpis_old_magic_test" + salt;
+        private static readonly string newPostings = "pk_odpis_magic_test" + salt;
 
         public Stare_konta_na_noweMagic_CTests()
         {
@@ -99,6 +101,12 @@ namespace ZenteNor.Tests.Part004
             new DataEngine(new TableSMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newCostCentres)).Execute();
             new DataEngine(new TableMPK_do_FK_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldFkSettings)).Execute();
             new DataEngine(new TableMPK_do_FK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newFkSettings)).Execute();
+            TablePK_Odpis_1.SetSource(oldPostings);
+            TablePK_Odpis.SetSource(newPostings);
+            new TablePK_Odpis_1().CreateTable();
+            new TablePK_Odpis().CreateTable();
+            new DataEngine(new TablePK_Odpis_1().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(oldPostings)).Execute();
+            new DataEngine(new TablePK_Odpis().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(newPostings)).Execute();
             ClassRepository.Repository.Register(typeof(ZenteNor.DopiszKontoDoKonwersji.DopiszKontoDoKonwersji));
         }
 
@@ -124,6 +132,8 @@ namespace ZenteNor.Tests.Part004
             TableSMPK.ResetSource();
             TableMPK_do_FK_1.ResetSource();
             TableMPK_do_FK.ResetSource();
+            TablePK_Odpis_1.ResetSource();
+            TablePK_Odpis.ResetSource();
         }
 
         private static void OldAccount(int year, int synt, int subs, int anal)
@@ -327,6 +337,27 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(12.5m, Convert.ToDecimal(rows.ReadRow(0)["WarAmorWN"]));
             Assert.Equal(2L, Convert.ToInt64(rows.ReadRow(0)["Zaklad"]));
             Assert.True(Convert.ToBoolean(rows.ReadRow(0)["MaUrzadzenie"]));
+        }
+
+        [Fact]
+        public void TheYearsOldWriteOffPostingsComeIntoTheEmptyNewTableThroughTheCopyWindowsGrid()
+        {
+            TablePK_Odpis_1 posting = new TablePK_Odpis_1();
+            posting.Rok.Rok = 2024;
+            posting.Mies.Miesiac = 8;
+            posting.Przedmiot = "S";
+            posting.StrKonta.Strona_Ksiegowa = "W";
+            posting.DodKlucz = "001";
+            posting.AmBilMa1.Konto_synt_ = 401;
+            posting.AmBilMa2.Konto_subs_ = 5;
+            posting.Insert();
+            Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C procedure = Stare_konta_na_noweMagic_C.Stare_konta_na_noweMagic_C.Provide();
+            procedure.vRok = 2024;
+            PKOdpis.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TablePK_Odpis().GetDatabase(), "SELECT Mies, DodKlucz, AmBilMa FROM " + DataEngine.MakeSafeName(newPostings));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("8 001 401-0005-0000000", rows.ReadRow(0)["Mies"] + " " + rows.ReadRow(0)["DodKlucz"].ToString().Trim() + " " + rows.ReadRow(0)["AmBilMa"].ToString().Trim());
         }
     }
 }

@@ -26,6 +26,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		public MPKdoFK TaskMPKdoFK;
 		public DefDodZd TaskDefDodZd;
 		public ZestawyZdarzen TaskZestawyZdarzen;
+		public PKOdpis TaskPKOdpis;
 
 		public Stare_konta_na_noweMagic_C()
 		{
@@ -64,6 +65,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			TaskDefDodZd.Run();
 			TaskZestawyZdarzen = ZestawyZdarzen.Provide(this);
 			TaskZestawyZdarzen.Run();
+			TaskPKOdpis = PKOdpis.Provide(this);
+			TaskPKOdpis.Run();
 			FormStack.Stack.Remove(executionControl);
 		}
 
@@ -79,6 +82,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskMPKdoFK != null) TaskMPKdoFK.Terminate();
 			if (TaskDefDodZd != null) TaskDefDodZd.Terminate();
 			if (TaskZestawyZdarzen != null) TaskZestawyZdarzen.Terminate();
+			if (TaskPKOdpis != null) TaskPKOdpis.Terminate();
 		}
 
 		public virtual void CloseForm()
@@ -93,6 +97,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 			if (TaskMPKdoFK != null) TaskMPKdoFK.CloseForm();
 			if (TaskDefDodZd != null) TaskDefDodZd.CloseForm();
 			if (TaskZestawyZdarzen != null) TaskZestawyZdarzen.CloseForm();
+			if (TaskPKOdpis != null) TaskPKOdpis.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)

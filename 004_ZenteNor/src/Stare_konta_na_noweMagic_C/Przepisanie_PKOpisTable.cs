@@ -1,0 +1,587 @@
+// The grid of Przepisanie_PKOpis (the copy window of the old write-off postings of the year), which no
+// file holds, nor its row: written as Przepisanie_PKOpisTable is for Przepisanie, over the old table
+// TablePK_Odpis_1 whose year, month, subject, account side and extra key the window binds into the
+// selected row's editors. The window hands itself on as a Form, so the grid reaches it through Task.
+namespace ZenteNor.Stare_konta_na_noweMagic_C {
+  public class Przepisanie_PKOpisTable : System.Windows.Forms.UserControl {
+
+    public KMPRuntime.Lang.FieldStack reflect;
+    private KMPRuntime.Database.DataFilter dataFilter;
+
+    [KMPRuntime.Attribute.ParentProgram(false, false)]
+    public System.Windows.Forms.Form parentTask;
+
+    private Przepisanie_PKOpis Task {
+      get { return (Przepisanie_PKOpis)parentTask; }
+    }
+
+    public RalsaDex.TablePK_Odpis_1 tablePK_Odpis = new RalsaDex.TablePK_Odpis_1();
+    private System.Windows.Forms.Panel DataPanel;
+    private System.Windows.Forms.VScrollBar DataScroll;
+    private Przepisanie_PKOpisTableRow[] Rows;
+    public Przepisanie_PKOpisTableRow SelectedRow;
+
+    public KMPRuntime.Flow.TableHandler tableHandler;
+    private int dataScrollPosition;
+    public KMPRuntime.Database.DataEngine DataSourcetablePK_Odpis;
+    private System.Windows.Forms.Label borderLabel11;
+    private System.Windows.Forms.Label borderLabel12;
+    private System.Windows.Forms.Label borderLabel13;
+    private System.Windows.Forms.Label borderLabel14;
+    private System.Windows.Forms.Label borderLabel15;
+
+
+
+
+
+    public KMPRuntime.UI.WideLabel LabelRok;
+
+    public KMPRuntime.UI.WideLabel LabelMies;
+
+    public KMPRuntime.UI.WideLabel LabelPrzedmiot;
+
+    public KMPRuntime.UI.WideLabel LabelStrKonta;
+
+    public KMPRuntime.UI.WideLabel LabelDodKlucz;
+
+    public bool dbInit = true;
+
+    public Przepisanie_PKOpisTable() {
+      InitializeComponent();
+
+      // In the designer no rows are built and initialisation stops here.
+      if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime) {
+        Rows = new Przepisanie_PKOpisTableRow[0];
+
+        return;
+      }
+
+      SuspendLayout();
+
+      Rows = new Przepisanie_PKOpisTableRow[(int)8];
+
+      for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
+        Rows[IxRow] = new Przepisanie_PKOpisTableRow();
+        Rows[IxRow].Table = this;
+        Rows[IxRow].RowNumber = IxRow;
+        // The rows are stacked 23 pixels apart, and only the first one starts visible.
+        Rows[IxRow].Location = new System.Drawing.Point(0, IxRow * 23);
+        Rows[IxRow].Visible = IxRow == 0;
+
+        DataPanel.Controls.Add(Rows[IxRow]);
+      }
+
+      ResumeLayout(false);
+      PerformLayout();
+    }
+
+    public virtual void UnregisterUpdateHandlers() {
+    }
+
+    private void RegisterFields() {
+      if (this.parentTask == null) {
+        return;
+      }
+
+      reflect = new KMPRuntime.Lang.FieldStack(this.parentTask, false);
+
+      tablePK_Odpis.RegisterRok(reflect);
+      tablePK_Odpis.RegisterMies(reflect);
+      tablePK_Odpis.RegisterPrzedmiot(reflect);
+      tablePK_Odpis.RegisterStrKonta(reflect);
+      tablePK_Odpis.RegisterDodKlucz(reflect);
+    }
+    private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+    /// <summary>
+    /// The result is cached per row number, so asking again for the loaded row does no work. The
+    /// cache is cleared before loading, so an early false return leaves no row marked as loaded.
+    /// </summary>
+    public virtual bool DataInitialize(int RowNumber) {
+      if (RowNumber == TableDataRow) {
+        return true;
+      }
+
+      TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+
+      UnregisterUpdateHandlers();
+
+      // Outside create mode the models are filled from the data source row. In create mode the
+      // fields are reset to zero, empty or false, and no row is read.
+      if (!this.Task.executionControl.IsCreateMode) {
+        tablePK_Odpis.ResetIdentity();
+
+        if (DataSourcetablePK_Odpis == null) {
+          return false;
+        }
+
+        if (!DataSourcetablePK_Odpis.HasRow(RowNumber)) {
+          return false;
+        }
+
+        System.Data.DataRowView row = DataSourcetablePK_Odpis.ReadRow(RowNumber);
+
+        tablePK_Odpis.ReadIdentity(row);
+        tablePK_Odpis.ReadRok(row);
+        tablePK_Odpis.ReadMies(row);
+        tablePK_Odpis.ReadPrzedmiot(row);
+        tablePK_Odpis.ReadStrKonta(row);
+        tablePK_Odpis.ReadDodKlucz(row);
+      }
+      else {
+        tablePK_Odpis.ResetIdentity();
+        tablePK_Odpis.Rok.Rok = 0;
+        tablePK_Odpis.Mies.Miesiac = 0;
+        tablePK_Odpis.Przedmiot = "";
+        tablePK_Odpis.StrKonta.Strona_Ksiegowa = "";
+        tablePK_Odpis.DodKlucz = "";
+      }
+
+      TableDataRow = RowNumber;
+
+      return true;
+    }
+
+    private void InitializeData() {
+      if (this.parentTask == null) {
+        return;
+      }
+
+      if (dbInit) {
+        TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+
+        tablePK_Odpis = new RalsaDex.TablePK_Odpis_1();
+
+        DataSourcetablePK_Odpis = null;
+
+        DataSourcetablePK_Odpis = this.Task.DataSourcetablePK_Odpis;
+
+        dbInit = false;
+      }
+
+      // The filter is created once, with the row count at that moment, and stays until ResetData
+      // clears it.
+      if (dataFilter == null) {
+        dataFilter = new KMPRuntime.Database.DataFilter(DataSourcetablePK_Odpis.RowCount());
+      }
+    }
+
+    public virtual bool FetchData() {
+      if (!SetupRowsPosition()) {
+        return false;
+      }
+
+      // Returns false when row positioning fails or when the filter holds no rows.
+      return dataFilter.IndexSize() > 0;
+    }
+
+    private bool Range() {
+      return true;
+    }
+
+    private bool Locate() {
+      return true;
+    }
+
+    private void PrzepisanieTable_1_Wheel(object sender, System.Windows.Forms.MouseEventArgs e) {
+      // TableWheelLock stops a wheel event from being handled again while the row change it
+      // started is still running.
+      if ((this.Task.executionControl == null) || (this.Task.executionControl.TableWheelLock) || (this.Task.executionControl.DisableKeys)) {
+        return;
+      }
+
+      this.Task.executionControl.TableWheelLock = true;
+
+      // A negative Delta (wheel turned toward the user) moves to the next row, and a positive
+      // Delta moves to the previous row.
+      ChangeRow(e.Delta < 0 ? 1 : -1);
+
+      this.Task.executionControl.TableWheelLock = false;
+    }
+
+    public virtual bool InitializeTable(bool findRow) {
+      InitializeData();
+
+      RegisterFields();
+      UnregisterUpdateHandlers();
+      RegisterSearchableControls();
+
+      bool result = true;
+
+      if (dataFilter != null) {
+        tableHandler = new KMPRuntime.Flow.TableHandler(
+          this.Task.executionControl,
+          DataScroll,
+          dataFilter,
+          DataSourcetablePK_Odpis,
+          Range,
+          Locate,
+          SetupRowsPosition,
+          DataInitialize,
+          InitializeRow,
+          Rows.Length,
+          dataScrollPosition);
+
+        // The scroll position is applied through the handler before the copy below.
+        result = tableHandler.InitializeView(findRow);
+
+        // The handler may adjust the first visible position, so it is copied back and the next
+        // handler starts from it.
+        dataScrollPosition = tableHandler.dataScrollPosition;
+      }
+
+      return result;
+    }
+
+    public virtual void TerminateTable() {
+      UnregisterUpdateHandlers();
+    }
+
+    public virtual void InitializeRow(int row, int data) {
+      Rows[row].InitializeData(data);
+    }
+
+    private void DataScroll_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e) {
+      InitializeData();
+
+      // A failed record load during scrolling ends the task.
+      if (!SetupRowsPosition() && (this.parentTask != null)) {
+        this.Task.Terminate();
+      }
+    }
+
+    public virtual void TaskRecordInitialize(int row) {
+      // Rows beyond the end of the filtered data are ignored, and so is a row that is already
+      // selected.
+      if (row + dataScrollPosition < dataFilter.IndexSize()) {
+        if ((row + dataScrollPosition) != DataScroll.Value) {
+          DataScroll.Value = row + dataScrollPosition;
+
+          if (!SetupRowsPosition() && (this.parentTask != null)) {
+            this.Task.Terminate();
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Keeps the eight visible rows as a window over the filtered index and moves that window only
+    /// as far as needed to keep DataScroll.Value inside it. Returns false when loading the selected
+    /// record fails, and callers then terminate the task.
+    /// </summary>
+    private bool SetupRowsPosition() {
+      if (dataFilter == null) {
+        return true;
+      }
+
+      bool result = true;
+      int oldPosition = dataScrollPosition;
+
+      if (DataScroll.Value < dataScrollPosition) {
+        dataScrollPosition = DataScroll.Value;
+      }
+
+      // Scrolling past the bottom puts the selected entry on the last visible row. With 8 rows,
+      // position 0 and Value 10, the position becomes 10 - 8 + 1 = 3, so entries 3..10 are shown
+      // and row 7 is selected.
+      if (DataScroll.Value >= dataScrollPosition + Rows.Length) {
+        dataScrollPosition = DataScroll.Value - Rows.Length;
+        dataScrollPosition++;
+      }
+
+      for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
+        if (IxRow + dataScrollPosition == DataScroll.Value) {
+          Rows[IxRow].SelectRow(true);
+          SelectedRow = Rows[IxRow];
+        }
+        else {
+          Rows[IxRow].SelectRow(false);
+        }
+      }
+
+      // The task record is reloaded only when the selected filter index differs from the task's
+      // current data row. Any pending row find is cancelled first so it cannot act on the new
+      // record.
+      if (
+        (this.parentTask != null) &&
+        this.Task.executionControl.IsActive &&
+        (DataScroll.Value >= 0) &&
+        (this.Task.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))) {
+        if (tableHandler != null) {
+          tableHandler.CancelRowFind();
+        }
+
+        result = this.Task.RowLoadData(
+            dataFilter.Index(DataScroll.Value));
+      }
+
+      // When the window has not moved, only the selected row is repainted, and rows whose index is
+      // -1 (beyond the data) are blanked. When it has moved, every row is reloaded.
+      if (oldPosition == dataScrollPosition) {
+        Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+
+        for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
+          if (dataFilter.Index(IxRow + dataScrollPosition) == -1) {
+            Rows[IxRow].InitializeData(-1);
+          }
+        }
+      }
+      else {
+        for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
+          Rows[IxRow].InitializeData(dataFilter.Index(IxRow + dataScrollPosition));
+        }
+      }
+
+      return result;
+    }
+
+    private void ChangeRow(int delta) {
+      // Value is assigned and rows are repositioned only when TableRowChange gives a different
+      // row, so a move at either end of the range does nothing.
+      if (KMPRuntime.Lang.Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value) {
+        DataScroll.Value = KMPRuntime.Lang.Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
+
+        if (!SetupRowsPosition() && (this.parentTask != null)) {
+          this.Task.Terminate();
+        }
+      }
+    }
+
+    public virtual void NextRow() {
+      ChangeRow(1);
+    }
+
+    public virtual void PreviousRow() {
+      ChangeRow(-1);
+    }
+
+    public virtual void NextScreen() {
+      ChangeRow(Rows.Length);
+    }
+
+    public virtual void PreviousScreen() {
+      ChangeRow(-Rows.Length);
+    }
+
+    public virtual void LastRow() {
+      // The delta reaches the maximum exactly: with Value 5 and Maximum 20 it is 15.
+      ChangeRow(DataScroll.Maximum - DataScroll.Value);
+    }
+
+    public virtual void FirstRow() {
+      ChangeRow(-DataScroll.Value);
+    }
+
+    public virtual void LoadData() {
+    }
+
+    /// <summary>
+    /// Clearing dataFilter and setting dbInit makes the next InitializeData build new models,
+    /// rebind the parent's data source and size a new filter from the current row count.
+    /// </summary>
+    public virtual void ResetData() {
+      LoadData();
+
+      dataFilter = null;
+      dbInit = true;
+    }
+
+    public virtual bool ViewRefresh() {
+      ResetData();
+
+      InitializeTable(false);
+
+      // Setting -1 makes the current row differ from any real index, so the SetupRowsPosition call
+      // below always reloads the selected record after the refresh.
+      this.Task.executionControl.CurrentDataRow = -1;
+
+      SetupRowsPosition();
+
+      return dataFilter.IndexSize() > 0;
+    }
+
+    private void RegisterSearchableControls() {
+      if (this.parentTask == null) {
+        return;
+      }
+
+      // The list is cleared first so that repeated InitializeTable calls do not add duplicate
+      // entries. Each lambda reads the tablePK_Odpis field when it is called, so it follows the new
+      // model that InitializeData creates.
+      this.Task.executionControl.ClearSearchableValues();
+
+      this.Task.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          () => {
+            return tablePK_Odpis.Rok.Rok_String;
+          }));
+      this.Task.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          () => {
+            return tablePK_Odpis.Mies.Miesiac_String;
+          }));
+      this.Task.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          () => {
+            return tablePK_Odpis.Przedmiot;
+          }));
+      this.Task.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          () => {
+            return tablePK_Odpis.StrKonta.Strona_Ksiegowa;
+          }));
+      this.Task.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          () => {
+            return tablePK_Odpis.DodKlucz;
+          }));
+    }
+
+    private void InitializeComponent() {
+      LabelRok = new KMPRuntime.UI.WideLabel();
+      LabelMies = new KMPRuntime.UI.WideLabel();
+      LabelPrzedmiot = new KMPRuntime.UI.WideLabel();
+      LabelStrKonta = new KMPRuntime.UI.WideLabel();
+      LabelDodKlucz = new KMPRuntime.UI.WideLabel();
+
+      DataPanel = new System.Windows.Forms.Panel();
+      DataScroll = new System.Windows.Forms.VScrollBar();
+
+      SuspendLayout();
+
+      borderLabel11 = new System.Windows.Forms.Label();
+      borderLabel11.Name = "borderLabel11";
+      borderLabel11.AutoSize = false;
+      borderLabel11.Text = @"";
+      borderLabel11.Location = new System.Drawing.Point(0, 0);
+      borderLabel11.Size = new System.Drawing.Size(2, 20);
+      borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.Controls.Add(borderLabel11);
+
+      borderLabel12 = new System.Windows.Forms.Label();
+      borderLabel12.Name = "borderLabel12";
+      borderLabel12.AutoSize = false;
+      borderLabel12.Text = @"";
+      borderLabel12.Location = new System.Drawing.Point(45, 0);
+      borderLabel12.Size = new System.Drawing.Size(2, 20);
+      borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.Controls.Add(borderLabel12);
+
+      borderLabel13 = new System.Windows.Forms.Label();
+      borderLabel13.Name = "borderLabel13";
+      borderLabel13.AutoSize = false;
+      borderLabel13.Text = @"";
+      borderLabel13.Location = new System.Drawing.Point(91, 0);
+      borderLabel13.Size = new System.Drawing.Size(2, 20);
+      borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.Controls.Add(borderLabel13);
+
+      borderLabel14 = new System.Windows.Forms.Label();
+      borderLabel14.Name = "borderLabel14";
+      borderLabel14.AutoSize = false;
+      borderLabel14.Text = @"";
+      borderLabel14.Location = new System.Drawing.Point(138, 0);
+      borderLabel14.Size = new System.Drawing.Size(2, 20);
+      borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.Controls.Add(borderLabel14);
+
+      borderLabel15 = new System.Windows.Forms.Label();
+      borderLabel15.Name = "borderLabel15";
+      borderLabel15.AutoSize = false;
+      borderLabel15.Text = @"";
+      borderLabel15.Location = new System.Drawing.Point(202, 0);
+      borderLabel15.Size = new System.Drawing.Size(2, 20);
+      borderLabel15.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.Controls.Add(borderLabel15);
+
+
+
+
+
+
+      LabelRok.AllowBreak = true;
+      LabelRok.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelRok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      LabelRok.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelRok.Location = new System.Drawing.Point(4, 3);
+      LabelRok.Name = "LabelRok";
+      LabelRok.AutoSize = true;
+      LabelRok.TabIndex = 0;
+      LabelRok.TabStop = false;
+      LabelRok.Text = @"Rok";
+
+      LabelMies.AllowBreak = true;
+      LabelMies.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelMies.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      LabelMies.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelMies.Location = new System.Drawing.Point(49, 3);
+      LabelMies.Name = "LabelMies";
+      LabelMies.AutoSize = true;
+      LabelMies.TabIndex = 0;
+      LabelMies.TabStop = false;
+      LabelMies.Text = @"Mies";
+
+      LabelPrzedmiot.AllowBreak = true;
+      LabelPrzedmiot.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelPrzedmiot.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      LabelPrzedmiot.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelPrzedmiot.Location = new System.Drawing.Point(98, 3);
+      LabelPrzedmiot.Name = "LabelPrzedmiot";
+      LabelPrzedmiot.AutoSize = true;
+      LabelPrzedmiot.TabIndex = 0;
+      LabelPrzedmiot.TabStop = false;
+      LabelPrzedmiot.Text = @"Przedmiot";
+
+      LabelStrKonta.AllowBreak = true;
+      LabelStrKonta.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelStrKonta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      LabelStrKonta.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelStrKonta.Location = new System.Drawing.Point(139, 3);
+      LabelStrKonta.Name = "LabelStrKonta";
+      LabelStrKonta.AutoSize = true;
+      LabelStrKonta.TabIndex = 0;
+      LabelStrKonta.TabStop = false;
+      LabelStrKonta.Text = @"StrKonta";
+
+      LabelDodKlucz.AllowBreak = true;
+      LabelDodKlucz.BackColor = System.Drawing.SystemColors.ButtonFace;
+      LabelDodKlucz.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      LabelDodKlucz.ForeColor = System.Drawing.SystemColors.WindowText;
+      LabelDodKlucz.Location = new System.Drawing.Point(225, 3);
+      LabelDodKlucz.Name = "LabelDodKlucz";
+      LabelDodKlucz.AutoSize = true;
+      LabelDodKlucz.TabIndex = 0;
+      LabelDodKlucz.TabStop = false;
+      LabelDodKlucz.Text = @"DodKlucz";
+
+      DataPanel.Name = "DataPanel";
+      DataPanel.Location = new System.Drawing.Point(0, 20);
+      DataPanel.Size = new System.Drawing.Size(442, 184);
+
+      DataScroll.Name = "DataScroll";
+      DataScroll.Minimum = (int)0;
+      DataScroll.Maximum = (int)1;
+      DataScroll.Size = new System.Drawing.Size(20, 50);
+      DataScroll.LargeChange = (int)1;
+      DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
+
+      Controls.Add(LabelRok);
+      Controls.Add(LabelMies);
+      Controls.Add(LabelPrzedmiot);
+      Controls.Add(LabelStrKonta);
+      Controls.Add(LabelDodKlucz);
+      Controls.Add(DataPanel);
+
+      DataPanel.Controls.Add(DataScroll);
+
+      Location = new System.Drawing.Point(10, 13);
+      Size = new System.Drawing.Size(446, 208);
+      DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(DataScroll_Scroll);
+      this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PrzepisanieTable_1_Wheel);
+
+      ResumeLayout(false);
+      PerformLayout();
+
+      SuspendLayout();
+    }
+  }
+}
