@@ -74,5 +74,42 @@ namespace ZenteNor.Tests.Part004
             Assert.False(timedOut, "the window of table 158 did not open");
             Assert.Equal(new[] { "2024 1 Budynki", "2024 8 Srodki transportu" }, shown);
         }
+
+        /// <summary>
+        /// An empty table opens on one blank row for a first record; closing the window without
+        /// typing adds no row.
+        /// </summary>
+        [Fact]
+        public void AnEmptyTableOpensOnABlankRowThatClosingDoesNotSave()
+        {
+            int visible = -1;
+            int ticks = 0;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ZenteNor.iBrows_150_211.Browse_SKRST && f.Visible);
+                if (window == null && ++ticks < 100) return;
+                timer.Stop();
+                if (window == null)
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    return;
+                }
+                visible = window.Controls.Find("TableBrowse_SKRST", true)[0].Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<ZenteNor.iBrows_150_211.Browse_SKRSTTableRow>()).Count(r => r.Visible);
+                window.BeginInvoke(new Action(delegate
+                {
+                    onKeyDown.Invoke(window, new object[] { new KeyEventArgs(Keys.Escape) });
+                    if (window.Visible) window.Close();
+                }));
+            };
+            timer.Start();
+            ZenteNor.iBrows_150_211.iBrows_150_211.Provide(null).Run(158);
+            timer.Dispose();
+            Assert.Equal(1, visible);
+            DataEngine rows = new DataEngine(new TableAMSKRST().GetDatabase(), "SELECT KRST FROM " + DataEngine.MakeSafeName(source));
+            rows.InitSource();
+            Assert.Equal(0, rows.RowCount());
+        }
     }
 }
