@@ -145,6 +145,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
             CloseForm();
             DataSourcetableROB_DokOper_Dzienik = null;
             tableROB_DokOper_Dzienik.ResetIdentity();
+            TableROB_DokOper_Dzienik_1.ResetSource();
         }
 
         protected override void OnClosed(EventArgs e)
