@@ -30,6 +30,9 @@ namespace ZenteNor.Tests.Part004
             TableF03_Nowe.SetSource("f03_nowe_brows" + salt);
             new TableF03_Nowe().CreateTable();
             new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("f03_nowe_brows" + salt)).Execute();
+            TableFormat_dowodu.SetSource("format_dowodu_brows" + salt);
+            new TableFormat_dowodu().CreateTable();
+            new DataEngine(new TableFormat_dowodu().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("format_dowodu_brows" + salt)).Execute();
             TableKastra_USBO.SetSource("kastra_usbo_brows" + salt);
             new TableKastra_USBO().CreateTable();
             new DataEngine(new TableKastra_USBO().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("kastra_usbo_brows" + salt)).Execute();
@@ -67,6 +70,7 @@ namespace ZenteNor.Tests.Part004
             TableROB_Definicja.ResetSource();
             TableROB_KarDok_II.ResetSource();
             TableKastra_USBO.ResetSource();
+            TableFormat_dowodu.ResetSource();
             TableF03_Nowe.ResetSource();
             TableOpcjeAutoOper_2.ResetSource();
             TableROB_KASTRA.ResetSource();
@@ -88,7 +92,7 @@ namespace ZenteNor.Tests.Part004
         /// Runs the window (run), waits for it, reads the first two rows of its grid gridName as show
         /// prints them, and closes it with Escape.
         /// </summary>
-        private static List<string> Shown<TWindow, TRow>(string gridName, Func<TRow, string> show, Action run) where TWindow : Form
+        internal static List<string> Shown<TWindow, TRow>(string gridName, Func<TRow, string> show, Action run) where TWindow : Form
         {
             var shown = new List<string>();
             int ticks = 0;
@@ -306,6 +310,21 @@ namespace ZenteNor.Tests.Part004
             var shown = Shown<ZenteNor.iImport_1_79.Browse_F03_Nowe, ZenteNor.iImport_1_79.Browse_F03_NoweTableRow>("TableBrowse_F03_Nowe",
                 row => row.EdittableF03_Nowe_Klucz.Text.Trim() + " " + row.EdittableF03_Nowe_99_S_Kwota.Value.ToString("0"), () => ZenteNor.iImport_1_79.Browse_F03_Nowe.Provide(Procedure()).Run());
             Assert.Equal(new[] { "2023001001 7", "2024002003 7" }, shown);
+        }
+
+        [Fact]
+        public void Browse_Format_dowoduListsItsRowsInKeyOrder()
+        {
+            foreach (string symbol in new[] { "FV", "DOK" })
+            {
+                TableFormat_dowodu t = new TableFormat_dowodu();
+                t.Symbol = symbol;
+                t.Empty_Name_13 = symbol + "/13";
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_Format_dowodu, ZenteNor.iImport_1_79.Browse_Format_dowoduTableRow>("TableBrowse_Format_dowodu",
+                row => row.EdittableFormat_dowodu_Empty_Name_13.Text.Trim(), () => ZenteNor.iImport_1_79.Browse_Format_dowodu.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "DOK/13", "FV/13" }, shown);
         }
     }
 }
