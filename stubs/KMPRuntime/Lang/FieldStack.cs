@@ -164,10 +164,13 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
-        /// "N" number, "L" logical, "D" date, "T" time, else "A" text.
+        /// "N" number, "L" logical, "D" date, "T" time, else "A" text; blank where no field stands
+        /// (before the first field of the running tasks or past the last one).
         /// </summary>
         public string FieldType(int position)
         {
+            if (position < 1 || position > Offset + fields.Count)
+                return "";
             Type type = Locate(position).Type;
             if (type == typeof(bool)) return "L";
             if (type == typeof(DateTime)) return "D";
