@@ -1,3 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
 using Xunit;
 using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_;
 
@@ -11,6 +17,41 @@ namespace ZenteNor.Tests.Part004
     /// </summary>
     public class DrateVio_Bravedor_ksg_kosztow_am_Tests
     {
+        [Fact]
+        public void TheMenuEntryOpensTheSelectionWindow()
+        {
+            // Every procedure of the program is registered, as Program.Main does, for this start only.
+            List<Type> registered = (List<Type>)typeof(ClassRepository.Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            List<Type> before = new List<Type>(registered);
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Online shown = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Online online = Application.OpenForms.OfType<Online>().FirstOrDefault(f => f.Visible);
+                if (online == null && ++ticks < 100) return;
+                timer.Stop();
+                shown = online;
+                if (online != null)
+                    online.BeginInvoke(new Action(online.Terminate));
+            };
+            timer.Start();
+            // As the main menu starts it: the window's value holders exist when its fields register.
+            try
+            {
+                DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                registered.Clear();
+                registered.AddRange(before);
+            }
+
+            Assert.NotNull(shown);
+        }
+
         [Fact]
         public void SumyKopPutsTheNonDeductibleAmountUnderTaxOverBalance()
         {

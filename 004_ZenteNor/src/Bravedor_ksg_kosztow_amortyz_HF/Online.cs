@@ -47,67 +47,67 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         
-        private DataMiesiac data_VE_M_c_obr;
+        private DataMiesiac data_VE_M_c_obr = new DataMiesiac();
         
-        private DataNazwa_miesiaca data_VE_Naz_m_ca;
+        private DataNazwa_miesiaca data_VE_Naz_m_ca = new DataNazwa_miesiaca();
         
-        private DataRok data_VE_Rok;
+        private DataRok data_VE_Rok = new DataRok();
         
-        public string field_VE_Zbiorowka;
+        public string field_VE_Zbiorowka = "";
         
-        public string field_VE_Wartosci;
+        public string field_VE_Wartosci = "";
         
-        private DataTak_Nie_P data_VE_ST;
+        private DataTak_Nie_P data_VE_ST = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_WNP;
+        private DataTak_Nie_P data_VE_WNP = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_S_Subsyntet_;
+        private DataTak_Nie_P data_VE_S_Subsyntet_ = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_S_Syntetyka;
+        private DataTak_Nie_P data_VE_S_Syntetyka = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_Nagl_Zaklad;
+        private DataTak_Nie_P data_VE_Nagl_Zaklad = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_Nagl_Stanowisko;
+        private DataTak_Nie_P data_VE_Nagl_Stanowisko = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_Naglowki;
+        private DataTak_Nie_P data_VE_Naglowki = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_PB_u_m;
+        private DataTak_Nie_P data_VE_PB_u_m = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_PB_b_m;
+        private DataTak_Nie_P data_VE_PB_b_m = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_PB;
+        private DataTak_Nie_P data_VE_PB = new DataTak_Nie_P();
         
-        private DataTak_Nie_P data_VE_PB_1;
+        private DataTak_Nie_P data_VE_PB_1 = new DataTak_Nie_P();
         
-        private DataMiesiac data_qMcOD;
+        private DataMiesiac data_qMcOD = new DataMiesiac();
         
-        private DataRok data_qRokOD;
+        private DataRok data_qRokOD = new DataRok();
         
-        private DataMiesiac data_qMcDO;
+        private DataMiesiac data_qMcDO = new DataMiesiac();
         
-        private DataRok data_qRokDO;
+        private DataRok data_qRokDO = new DataRok();
         
-        private DataSY_zakladu_Z data_qZakOD;
+        private DataSY_zakladu_Z data_qZakOD = new DataSY_zakladu_Z();
         
-        private DataSY_zakladu_Z data_qZakDO;
+        private DataSY_zakladu_Z data_qZakDO = new DataSY_zakladu_Z();
         
-        private DataKonto_anal_ data_qStanKoszOD;
+        private DataKonto_anal_ data_qStanKoszOD = new DataKonto_anal_();
         
-        private DataKonto_anal_ data_qStanKoszDO;
+        private DataKonto_anal_ data_qStanKoszDO = new DataKonto_anal_();
         
-        private DataKRST data_qKRSTOD;
+        private DataKRST data_qKRSTOD = new DataKRST();
         
-        private DataKRST data_qKRSTDO;
+        private DataKRST data_qKRSTDO = new DataKRST();
         
-        private DataSySlownik data_qRoMajOD;
+        private DataSySlownik data_qRoMajOD = new DataSySlownik();
         
-        private DataSySlownik data_qRoMajDO;
+        private DataSySlownik data_qRoMajDO = new DataSySlownik();
         
-        public string field_v_F7_Opcje;
+        public string field_v_F7_Opcje = "";
 
-        public string field_vButtonOK;
+        public string field_vButtonOK = "";
         
-        private DataTak_Nie_P data_vOK;
+        private DataTak_Nie_P data_vOK = new DataTak_Nie_P();
         
         public virtual RalsaDex.DataMiesiac VE_M_c_obr {get{return data_VE_M_c_obr;}}
         

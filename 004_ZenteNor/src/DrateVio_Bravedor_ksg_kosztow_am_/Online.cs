@@ -101,37 +101,37 @@ public partial class Online : System.Windows.Forms.Form
 
     // Data for controls in form Online
 
-    private RalsaDex.DataMiesiac data_VE_M_c_obr;
-    private RalsaDex.DataNazwa_miesiaca data_VE_Naz_m_ca;
-    private RalsaDex.DataRok data_VE_Rok;
+    private RalsaDex.DataMiesiac data_VE_M_c_obr = new RalsaDex.DataMiesiac();
+    private RalsaDex.DataNazwa_miesiaca data_VE_Naz_m_ca = new RalsaDex.DataNazwa_miesiaca();
+    private RalsaDex.DataRok data_VE_Rok = new RalsaDex.DataRok();
     public string field_VE_Zbiorowka,
                   field_VE_Wartosci;
-    private RalsaDex.DataTak_Nie_P data_VE_ST;
-    private RalsaDex.DataTak_Nie_P data_VE_WNP;
-    private RalsaDex.DataTak_Nie_P data_VE_Druk_ST;
-    private RalsaDex.DataTak_Nie_P data_VE_S_Syntetyka;
-    private RalsaDex.DataTak_Nie_P data_VE_Nagl_Zaklad;
-    private RalsaDex.DataTak_Nie_P data_VE_Nagl_Stanowisko;
-    private RalsaDex.DataTak_Nie_P data_VE_Naglowki;
-    private RalsaDex.DataTak_Nie_P data_VE_PB_u_m;
-    private RalsaDex.DataTak_Nie_P data_VE_PB_b_m;
-    private RalsaDex.DataTak_Nie_P data_VE_PB;
-    private RalsaDex.DataTak_Nie_P data_VE_PB_1;
-    private RalsaDex.DataMiesiac data_qMcOD;
-    private RalsaDex.DataRok data_qRokOD;
-    private RalsaDex.DataMiesiac data_qMcDO;
-    private RalsaDex.DataRok data_qRokDO;
-    private RalsaDex.DataSY_zakladu_Z data_qZakOD;
-    private RalsaDex.DataSY_zakladu_Z data_qZakDO;
-    private RalsaDex.DataKonto_anal_ data_qStanKoszOD;
-    private RalsaDex.DataKonto_anal_ data_qStanKoszDO;
-    private RalsaDex.DataKRST data_qKRSTOD;
-    private RalsaDex.DataKRST data_qKRSTDO;
-    private RalsaDex.DataSySlownik data_qRoMajOD;
-    private RalsaDex.DataSySlownik data_qRoMajDO;
+    private RalsaDex.DataTak_Nie_P data_VE_ST = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_WNP = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_Druk_ST = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_S_Syntetyka = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_Nagl_Zaklad = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_Nagl_Stanowisko = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_Naglowki = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_PB_u_m = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_PB_b_m = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_PB = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataTak_Nie_P data_VE_PB_1 = new RalsaDex.DataTak_Nie_P();
+    private RalsaDex.DataMiesiac data_qMcOD = new RalsaDex.DataMiesiac();
+    private RalsaDex.DataRok data_qRokOD = new RalsaDex.DataRok();
+    private RalsaDex.DataMiesiac data_qMcDO = new RalsaDex.DataMiesiac();
+    private RalsaDex.DataRok data_qRokDO = new RalsaDex.DataRok();
+    private RalsaDex.DataSY_zakladu_Z data_qZakOD = new RalsaDex.DataSY_zakladu_Z();
+    private RalsaDex.DataSY_zakladu_Z data_qZakDO = new RalsaDex.DataSY_zakladu_Z();
+    private RalsaDex.DataKonto_anal_ data_qStanKoszOD = new RalsaDex.DataKonto_anal_();
+    private RalsaDex.DataKonto_anal_ data_qStanKoszDO = new RalsaDex.DataKonto_anal_();
+    private RalsaDex.DataKRST data_qKRSTOD = new RalsaDex.DataKRST();
+    private RalsaDex.DataKRST data_qKRSTDO = new RalsaDex.DataKRST();
+    private RalsaDex.DataSySlownik data_qRoMajOD = new RalsaDex.DataSySlownik();
+    private RalsaDex.DataSySlownik data_qRoMajDO = new RalsaDex.DataSySlownik();
     public string field_v_F7_Opcje,
                   field_vButtonOK;
-    private RalsaDex.DataTak_Nie_P data_vOK;
+    private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 
     // Properties for controls in form Online
 
