@@ -33,6 +33,9 @@ namespace ZenteNor.Tests.Part004
             TableFormat_dowodu.SetSource("format_dowodu_brows" + salt);
             new TableFormat_dowodu().CreateTable();
             new DataEngine(new TableFormat_dowodu().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("format_dowodu_brows" + salt)).Execute();
+            TableDefinicja_skladni.SetSource("definicja_skladni_brows" + salt);
+            new TableDefinicja_skladni().CreateTable();
+            new DataEngine(new TableDefinicja_skladni().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("definicja_skladni_brows" + salt)).Execute();
             TableKastra_USBO.SetSource("kastra_usbo_brows" + salt);
             new TableKastra_USBO().CreateTable();
             new DataEngine(new TableKastra_USBO().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("kastra_usbo_brows" + salt)).Execute();
@@ -70,6 +73,7 @@ namespace ZenteNor.Tests.Part004
             TableROB_Definicja.ResetSource();
             TableROB_KarDok_II.ResetSource();
             TableKastra_USBO.ResetSource();
+            TableDefinicja_skladni.ResetSource();
             TableFormat_dowodu.ResetSource();
             TableF03_Nowe.ResetSource();
             TableOpcjeAutoOper_2.ResetSource();
@@ -325,6 +329,21 @@ namespace ZenteNor.Tests.Part004
             var shown = Shown<ZenteNor.iImport_1_79.Browse_Format_dowodu, ZenteNor.iImport_1_79.Browse_Format_dowoduTableRow>("TableBrowse_Format_dowodu",
                 row => row.EdittableFormat_dowodu_Empty_Name_13.Text.Trim(), () => ZenteNor.iImport_1_79.Browse_Format_dowodu.Provide(Procedure()).Run());
             Assert.Equal(new[] { "DOK/13", "FV/13" }, shown);
+        }
+
+        [Fact]
+        public void Browse_Definicja_skladniListsItsRowsInKeyOrder()
+        {
+            foreach (string pole in new[] { "NRINW", "KONTO" })
+            {
+                TableDefinicja_skladni t = new TableDefinicja_skladni();
+                t.BazaPole = pole;
+                t._8_Znak_rozdzielajacy = pole.Substring(0, 1);
+                t.Insert();
+            }
+            var shown = Shown<ZenteNor.iImport_1_79.Browse_Definicja_skladni, ZenteNor.iImport_1_79.Browse_Definicja_skladniTableRow>("TableBrowse_Definicja_skladni",
+                row => row.EdittableDefinicja_skladni_8_Znak_rozdzielajacy.Text.Trim(), () => ZenteNor.iImport_1_79.Browse_Definicja_skladni.Provide(Procedure()).Run());
+            Assert.Equal(new[] { "K", "N" }, shown);
         }
     }
 }
