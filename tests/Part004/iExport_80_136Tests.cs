@@ -24,6 +24,9 @@ namespace ZenteNor.Tests.Part004
             TableRodzUb.SetSource(source);
             new TableRodzUb().CreateTable();
             Clear();
+            TableZestawy_zdarzen.SetSource("zestawy_test" + salt);
+            new TableZestawy_zdarzen().CreateTable();
+            new DataEngine(new TableZestawy_zdarzen().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("zestawy_test" + salt)).Execute();
             TableF03_Nowe.SetSource(f03);
             new TableF03_Nowe().CreateTable();
             new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(f03)).Execute();
@@ -33,6 +36,7 @@ namespace ZenteNor.Tests.Part004
         {
             TableRodzUb.ResetSource();
             TableF03_Nowe.ResetSource();
+            TableZestawy_zdarzen.ResetSource();
             File.Delete(file);
         }
 
@@ -103,6 +107,33 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("2024001002", read.Klucz.Trim());
             Assert.Equal("10.50", read._1.S_Kwota.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("1234.56", read._199.S_Kwota.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void AnExportedSetOfEventsIsReadBackByTheImport()
+        {
+            TableZestawy_zdarzen set = new TableZestawy_zdarzen();
+            set.Rok.Rok = 2024;
+            set.KontoMPK = "501";
+            set.Insert();
+
+            ZenteNor.iExport_80_136.iExport_80_136 export = ZenteNor.iExport_80_136.iExport_80_136.Provide(null);
+            export.P_Sciezka = file;
+            ZenteNor.iExport_80_136.Export_Zestawy_zdarzen.Provide(export).Run();
+            new DataEngine(new TableZestawy_zdarzen().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("zestawy_test" + salt)).Execute();
+            ZenteNor.iImport_80_136.iImport_80_136 import = ZenteNor.iImport_80_136.iImport_80_136.Provide(null);
+            import.P_Sciezka = file;
+            ZenteNor.iImport_80_136.Import_Zestawy_zdarzen.Provide(import).Run();
+
+            TableZestawy_zdarzen read = new TableZestawy_zdarzen();
+            DataEngine rows = read.GetSource();
+            rows.InitSource();
+            Assert.False(rows.HasRow(1));
+            DataRowView row = rows.ReadRow(0);
+            read.ReadRok(row);
+            read.ReadKontoMPK(row);
+            Assert.Equal(2024, read.Rok.Rok);
+            Assert.Equal("501", read.KontoMPK.Trim());
         }
     }
 }
