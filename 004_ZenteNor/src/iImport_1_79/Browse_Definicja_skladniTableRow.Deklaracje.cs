@@ -8,8 +8,9 @@ namespace ZenteNor.iImport_1_79
     using KMPRuntime.UI;
 
     /// <summary>
-    /// The declaring part of the grid row Browse_Definicja_skladniTableRow, which none of its pieces holds: what its pieces use but do not declare or write (its editors and border labels as its InitializeComponent pieces create them, its place in the grid, the data loading and selection of the row, the handlers its pieces hook up),
-    /// written as the folder's other grid rows are.
+    /// The declaring part of the grid row Browse_Definicja_skladniTableRow, which none of its pieces holds: its pieces hold only handlers, so this part lays out the editors
+    /// those handlers name, side by side between border lines, and holds its place in the grid, the data loading and
+    /// selection of the row and the handlers it hooks up that no piece writes; written as the folder's other grid rows are.
     /// </summary>
     public partial class Browse_Definicja_skladniTableRow : UserControl
     {
