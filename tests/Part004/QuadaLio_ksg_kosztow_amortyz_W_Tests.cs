@@ -1,3 +1,5 @@
+using KMPRuntime.Lang;
+using RalsaDex;
 using Xunit;
 using ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_;
 
@@ -12,6 +14,32 @@ namespace ZenteNor.Tests.Part004
     /// </summary>
     public class QuadaLio_ksg_kosztow_amortyz_W_Tests
     {
+        [Fact]
+        public void WithoutARangeTheOptionWorkFileIsTheTablesOwn()
+        {
+            // No range chosen (v_Czy_Opcja off): Selekcja names the option work file from a blank
+            // v_Plik_Opcja, and Buduj_ROB creates and reads it.
+            QuadaLio_ksg_kosztow_amortyz_W_.QuadaLio_ksg_kosztow_amortyz_W_ procedure = new QuadaLio_ksg_kosztow_amortyz_W_.QuadaLio_ksg_kosztow_amortyz_W_(null);
+            Assert.False(procedure.v_Czy_Opcja);
+            TableROB_Opcje.SetSource(Strings.STrim(procedure.v_Plik_Opcja.Pelny_plik));
+            try
+            {
+                TableROB_Opcje options = new TableROB_Opcje();
+                options.SetFields("KRST,NrInw");
+                options.CreateTable();
+                options.SetWhereFilter("(KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
+                KMPRuntime.Database.DataEngine rows = options.GetSource();
+                rows.AddQuery("KRSTMin", 491);
+                rows.AddQuery("NrInwMin", "NIEMA" + procedure.GetHashCode());
+                rows.InitSource();
+                Assert.False(rows.HasRow(0));
+            }
+            finally
+            {
+                TableROB_Opcje.ResetSource();
+            }
+        }
+
         [Fact]
         public void SumyAddsTheRowToEveryLevel()
         {

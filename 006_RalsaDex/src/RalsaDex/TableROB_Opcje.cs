@@ -32,7 +32,8 @@ namespace RalsaDex
 		{
 			get
 			{ 
-				if (tempSourceName.Count > 0)
+				// A blank name (no range chosen, so no work file named) leaves the table's own name.
+				if (tempSourceName.Count > 0 && tempSourceName[0] != "")
 					return tempSourceName[0];
 				else
 					return origSourceName;				
