@@ -1,11 +1,13 @@
 // The procedure class of Kartoteka_Wybor, which no file holds: written from its contract
 // IKartoteka_Wybor (the mode the menus pass, the card's year, month, KRST and inventory number that
-// its task Usun_BO reads through its parent). The reading form KartotekaWyborOdczyt, where the card
-// is chosen and checked (KartotekaWyborSprST, KartotekaWyborSprBO, Sztuczka), stands in no file, and
-// no file tells when the procedure runs Usun_BO nor its fields before Usun_BO's (see excluded.txt):
-// Run takes the mode and runs neither.
+// its task Usun_BO reads through its parent) and from what its reading form's checks read through it
+// (the settings row tableAMParAmorLink18, read as PlusF03_Nowy_AK_W reads it). Run reads the settings
+// and opens the reading form KartotekaWyborOdczyt, where the card is chosen and checked. No file tells
+// when the procedure runs Usun_BO nor its fields before Usun_BO's (see excluded.txt): it runs it not.
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.Database;
+using RalsaDex;
 
 namespace ZenteNor.Kartoteka_Wybor
 {
@@ -45,6 +47,10 @@ namespace ZenteNor.Kartoteka_Wybor
 		public virtual bool vs_boZapisz_TAK { get; set; }
 		public virtual string vs_boZapisz_TAK_String { get { return Language.Str(vs_boZapisz_TAK, "X"); } set { vs_boZapisz_TAK = Language.ValBool(value, "X", null, false); } }
 
+		/// <summary>The settings row: the current period (ROK, MIES), BO/BZ dates, unique inventory numbers.</summary>
+		public TableAMParAmor tableAMParAmorLink18 = new TableAMParAmor();
+		DataEngine DataSource18tableAMParAmor;
+
 		public Kartoteka_Wybor()
 		{
 			reflect = new FieldStack(this, true);
@@ -63,6 +69,29 @@ namespace ZenteNor.Kartoteka_Wybor
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			tableAMParAmorLink18.SetFields("[Okres_obrot.],ROK,MIES,Data_BO,Data_BZ,NrInwUniq");
+			tableAMParAmorLink18.CreateTable();
+			tableAMParAmorLink18.SetWhereFilter("");
+			tableAMParAmorLink18.SetOrder(tableAMParAmorLink18.GetKey(1, false));
+			DataSource18tableAMParAmor = tableAMParAmorLink18.GetSource();
+			DataSource18tableAMParAmor.InitSource();
+			if (DataSource18tableAMParAmor.HasRow(0))
+			{
+				var row = DataSource18tableAMParAmor.ReadRow(0);
+				tableAMParAmorLink18.ReadIdentity(row);
+				tableAMParAmorLink18.ReadOkres_obrot(row);
+				tableAMParAmorLink18.ReadROK(row);
+				tableAMParAmorLink18.ReadMIES(row);
+				tableAMParAmorLink18.ReadData_BO(row);
+				tableAMParAmorLink18.ReadData_BZ(row);
+				tableAMParAmorLink18.ReadNrInwUniq(row);
+			}
+			v0_Rok = (int)tableAMParAmorLink18.ROK;
+			v_RokPARAMOR = v0_Rok;
+			v_Mc_PARAMOR = (int)tableAMParAmorLink18.MIES;
+			KartotekaWyborOdczyt.Provide(this).Run();
+			FormStack.Stack.Remove(executionControl);
 		}
 
 		public virtual void Run(string ParamPAR_Tryb)

@@ -7,6 +7,9 @@ namespace RalsaDex
 	////////////////////////////////////////////////////////////////////////////////////////////
 	public partial class TableAMNKaSTra : ISqlTable
 	{
+		/// <summary>The key numbers GetKey takes, by name (Key._1 is key 1).</summary>
+		public static class Key { public const int _1 = 1; public const int _8 = 8; }
+
 		/// <summary>
 		/// Returns an ORDER BY column list for the given key number. normalOrder false gives the
 		/// same columns, each marked DESC. Every key begins with Rok and ends with the inventory

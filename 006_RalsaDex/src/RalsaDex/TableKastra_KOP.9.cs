@@ -214,6 +214,9 @@ namespace RalsaDex
             return 8;
         }
 
+        /// <summary>The key numbers GetKey takes, by name (Key._1 is key 1).</summary>
+        public static class Key { public const int _1 = 1; }
+
         /// <summary>
         /// Get key string
         /// </summary>
