@@ -17,7 +17,7 @@ namespace ZenteNor.Tests.Part004
     /// number), gives back the description's flags and shows its window with the card's season months
     /// (DajSezon and MiesSez12, by field number); the card's removal (Usuwanie under the window's
     /// Usun_1, answered "yes") takes the card's rows of every table with it. Own copies of the tables
-    /// (SetSource).
+    /// (SetSource). Its exit event (Esc, Powrót) ends the task and closes the window.
     /// </summary>
     [Collection("sequential")]
     public class P_Kartoteka_Edycja_VTests : IDisposable
@@ -141,6 +141,44 @@ namespace ZenteNor.Tests.Part004
             Assert.True(program.V0_OdpisBil_BMC.Tak_Nie_P);
             Assert.False(program.V0_OdpisPod_BMC.Tak_Nie_P);
             Assert.False(program.vs_zapisac);
+        }
+
+        [Fact]
+        public void TheWindowClosesOnItsExitEvent()
+        {
+            Card("A1");
+            bool posted = false, forced = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 150)
+                {
+                    timer.Stop();
+                    forced = true;
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f is PlusEdycja || f is ZenteNor.iTN_decyzja.Okienko_v_2).ToList())
+                        open.Close();
+                    return;
+                }
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ZenteNor.iTN_decyzja.Okienko_v_2 && f.Visible);
+                if (question != null)
+                {
+                    question.Controls.OfType<Button>().First(b => b.Text == "Nie").PerformClick();
+                    return;
+                }
+                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && f.v_I.Trim() != "");
+                if (window == null || posted) return;
+                posted = true;
+                // Exit (Esc, Powrót) ends the window's task, posted so that nothing modal opens inside the tick.
+                window.BeginInvoke((MethodInvoker)delegate { Keyboard.KeyPut(EventDefs.EventExit); window.ProcessKeys(false); });
+            };
+            timer.Start();
+            ClassRepository.Repository.Provide<IP_Kartoteka_Edycja_V>(null).Run("Z", 2024, 2024, 3, 491, "A1");
+            timer.Stop();
+            timer.Dispose();
+
+            Assert.True(posted);
+            Assert.False(forced);
         }
 
         [Fact]

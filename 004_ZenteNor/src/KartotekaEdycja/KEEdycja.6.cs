@@ -378,6 +378,7 @@ public partial class KEEdycja : Form {
 		// Activated handler reinitialises the dialog instead of keeping its state.
 		executionControl.IsActive = false;
 		UnregisterUpdateHandlers();
+		CloseForm();
 	}
 
 	protected override void OnClosed(EventArgs e) {

@@ -333,6 +333,7 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
 			// reinitializing the dialog after termination.
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 		protected override void OnClosed(EventArgs e) {
 			// The singleton reference is cleared before Terminate, so a new request creates a
