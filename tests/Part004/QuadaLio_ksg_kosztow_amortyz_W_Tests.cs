@@ -41,6 +41,18 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
+        public void TheSelectionWindowsOKButtonKeepsItsCaption()
+        {
+            // vButtonOK stays blank: BindControls shows the "&O.K." given alongside it.
+            using (Online online = new Online(new QuadaLio_ksg_kosztow_amortyz_W_.QuadaLio_ksg_kosztow_amortyz_W_(null)))
+            {
+                online.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                online.BindControls(null, null);
+                Assert.Equal("&O.K.", online.ButtonO_K_.Text);
+            }
+        }
+
+        [Fact]
         public void SumyAddsTheRowToEveryLevel()
         {
             QuadaLio_ksg_kosztow_amortyz_W_.QuadaLio_ksg_kosztow_amortyz_W_ procedure = new QuadaLio_ksg_kosztow_amortyz_W_.QuadaLio_ksg_kosztow_amortyz_W_(null);
