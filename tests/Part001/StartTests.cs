@@ -46,8 +46,6 @@ namespace ZenteNor.Tests.Part001
             Program.MainApp = null;
             Form mainBefore = KMPRuntime.Flow.FormStack.Stack.MainForm;
             KMPRuntime.Flow.MainFormHandlers handlersBefore = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
-            List<Type> registered = (List<Type>)typeof(KMPRuntime.Flow.ClassRepository.Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            List<Type> registeredBefore = new List<Type>(registered);
             string user = null;
             bool writeOffs = false, administrator = true;
             int ticks = 0;
@@ -84,9 +82,6 @@ namespace ZenteNor.Tests.Part001
                 // The other tests' windows run without the closed main window, as before this start.
                 KMPRuntime.Flow.FormStack.Stack.MainForm = mainBefore;
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers = handlersBefore;
-                // and with the classes they register themselves (the first one registered wins).
-                registered.Clear();
-                registered.AddRange(registeredBefore);
                 typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
                     .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
             }

@@ -30,9 +30,6 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_operatora_w_nagl_PROC.PlusiNazwa_operatora_w_nagl_PROC));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
-            Keyboard.KeyClear();
-            Keyboard.KeyPut("<Enter>");
-            Keyboard.PoolKeyBuffer();
             TablePK_Odpis.SetSource(rows);
             new TablePK_Odpis().CreateTable();
             new DataEngine(new TablePK_Odpis().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(rows)).Execute();

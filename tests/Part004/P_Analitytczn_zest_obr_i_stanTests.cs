@@ -36,11 +36,6 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiPicture_PROC.PlusiPicture_PROC));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
-            // The print runs on with Enter: a last key Esc left by an earlier run would ask
-            // whether to stop it.
-            Keyboard.KeyClear();
-            Keyboard.KeyPut("<Enter>");
-            Keyboard.PoolKeyBuffer();
             TableAMNKaSTra.SetSource(cards);
             new TableAMNKaSTra().CreateTable();
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();

@@ -28,9 +28,6 @@ namespace ZenteNor.Tests.Part004
 
         public P_Analitytczn_zest_obr_i_stan_1Tests()
         {
-            Keyboard.KeyClear();
-            Keyboard.KeyPut("<Enter>");
-            Keyboard.PoolKeyBuffer();
             TableKarDok.SetSource(documents);
             TableAMNKaSTra.SetSource(cards);
             TableROB_KarDok_II.SetSource(work);

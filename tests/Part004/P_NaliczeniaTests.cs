@@ -21,13 +21,6 @@ namespace ZenteNor.Tests.Part004
 
         public P_NaliczeniaTests()
         {
-            // An Esc taken by an earlier test must not count as this run's last key (it asks to stop).
-            KMPRuntime.Lang.Keyboard.KeyClear();
-            KMPRuntime.Lang.Keyboard.KeyPut(System.Windows.Forms.Keys.Enter);
-            KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
-            // Nor an Esc that a closed window of an earlier test set aside for the next running task.
-            ((System.Collections.Generic.List<string>)typeof(KMPRuntime.Flow.ExecutionControl).GetField("parkedKeys",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
             TableAMParAmor.SetSource(source);
             TableAMParAmor table = new TableAMParAmor();
             table.CreateTable();

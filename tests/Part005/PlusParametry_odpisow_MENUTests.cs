@@ -27,10 +27,6 @@ namespace ZenteNor.Tests.Part005
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_operatora_w_nagl_PROC.PlusiNazwa_operatora_w_nagl_PROC));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
-            // The print is started with Enter, not Esc (Wydruk asks whether to stop after an Esc).
-            Keyboard.KeyClear();
-            Keyboard.KeyPut("<Enter>");
-            Keyboard.PoolKeyBuffer();
             TableParPKOdpis.SetSource(rows);
             new TableParPKOdpis().CreateTable();
             new DataEngine(new TableParPKOdpis().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(rows)).Execute();

@@ -25,10 +25,6 @@ namespace ZenteNor.Tests.Part009
         public PlusStos_NrInw_buduj_PROCTests()
         {
             EventMap.Initialize();
-            // No key left over from an earlier test: the number stack starts from a menu's Enter.
-            Keyboard.KeyClear();
-            Keyboard.KeyPut("<Enter>");
-            Keyboard.PoolKeyBuffer();
             TableKaOpis.SetSource("kaopis_stos" + salt);
             TableAMParAmor.SetSource("amparamor_stos" + salt);
             Tableparamdod.SetSource("paramdod_stos" + salt);
