@@ -1,0 +1,40 @@
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
+{
+	/// <summary>
+	/// Notice of a print broken off with Esc: the message between two rows of "!" (L1).
+	/// </summary>
+	public class Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_Przerwanie_wydruku : TextOutputForm
+	{
+		private PlusAnal_zest_WP_Um_Am_wgMatOdpW parent;
+
+		public Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_Przerwanie_wydruku()
+		{
+		}
+
+		public Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_Przerwanie_wydruku(PlusAnal_zest_WP_Um_Am_wgMatOdpW parent)
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize()
+		{
+			return new[] { 273, 3 };
+		}
+
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+		}
+
+		public override void Read()
+		{
+			parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
+			parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.L1.FormatLinia_wydruku);
+		}
+	}
+}
