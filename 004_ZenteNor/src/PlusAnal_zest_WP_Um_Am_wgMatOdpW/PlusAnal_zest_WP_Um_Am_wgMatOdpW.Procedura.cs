@@ -729,6 +729,14 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
                 delegate (object val) { vNic = (string)val; },
                 delegate (object val) { field_vNic = (string)val; },
                 delegate { return isDirty_vNic; });
+            tableAMParAmorLink82.RegisterOkres_obrot(reflect);
+            tableAMParAmorLink82.RegisterROK(reflect);
+            tableAMParAmorLink82.RegisterMIES(reflect);
+            tableAMParAmorLink82.RegisterDlugNrInw(reflect);
+            tableAMParAmorLink82.RegisterWzorNrInw(reflect);
+            tableAMParAmorLink82.RegisterWNP(reflect);
+            tableAMParAmorLink82.RegisterMaxNrInw(reflect);
+            tableAMParAmorLink82.RegisterNazwa(reflect);
         }
 
         public static PlusAnal_zest_WP_Um_Am_wgMatOdpW Provide() { return new PlusAnal_zest_WP_Um_Am_wgMatOdpW(); }
@@ -739,14 +747,16 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         public IPlusCzy_Opcje_AutoOper_AktywPROC ProgPlusCzy_Opcje_AutoOper_AktywPROC;
 
         // Table 'AMParAmor': the current settings row (the latest period first): the year and
-        // month, whether intangibles are kept (WNP, which enables the Online screen's check box)
-        // and the highest inventory number.
+        // month, whether intangibles are kept (WNP, which enables the Online screen's check box),
+        // the highest inventory number and the name of the fiscal year (the printout's title). Its
+        // columns follow the procedure's fields in the field numbering its tasks count by (Wydruk's
+        // Suma reaches the totals by number).
         public TableAMParAmor tableAMParAmorLink82 = new TableAMParAmor();
         private DataEngine DataSource82tableAMParAmor;
 
         private void LoadTableRow82tableAMParAmor()
         {
-            tableAMParAmorLink82.SetFields("[Okres_obrot.],ROK,MIES,DlugNrInw,WzorNrInw,WNP,MaxNrInw");
+            tableAMParAmorLink82.SetFields("[Okres_obrot.],ROK,MIES,DlugNrInw,WzorNrInw,WNP,MaxNrInw,Nazwa");
             tableAMParAmorLink82.CreateTable();
             tableAMParAmorLink82.SetWhereFilter("");
             tableAMParAmorLink82.SetOrder(tableAMParAmorLink82.GetKey(1, false));
@@ -764,6 +774,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
                 tableAMParAmorLink82.ReadWNP(row);
                 tableAMParAmorLink82.ReadWzorNrInw(row);
                 tableAMParAmorLink82.ReadMaxNrInw(row);
+                tableAMParAmorLink82.ReadNazwa(row);
             }
         }
 
