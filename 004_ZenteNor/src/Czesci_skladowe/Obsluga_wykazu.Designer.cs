@@ -629,6 +629,7 @@ namespace ZenteNor.Czesci_skladowe
             TableObsluga_wykazu.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
         
         protected override void OnClosed(System.EventArgs e)

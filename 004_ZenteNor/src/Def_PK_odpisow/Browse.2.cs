@@ -297,6 +297,7 @@ namespace ZenteNor.Def_PK_odpisow {
 			TableBrowse.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e) {

@@ -313,6 +313,7 @@ namespace ZenteNor.Definicja_konwersji
 			this.TableDefinicja_konwersji.UnregisterUpdateHandlers();
 			this.executionControl.IsActive = false;
 			this.UnregisterUpdateHandlers();
+			this.CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -208,6 +208,7 @@ namespace ZenteNor.DrukujDokument {
             if (IOWydruk != null)
                 IOWydruk.Generate();
             IOWydruk = null;
+            CloseForm();
         }
 
         /// <summary>

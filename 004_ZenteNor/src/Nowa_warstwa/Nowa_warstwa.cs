@@ -885,6 +885,7 @@ namespace ZenteNor.Nowa_warstwa
 			}
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -589,6 +589,7 @@ namespace ZenteNor.P_Dostawcy
       TableObsluga_wykazu.UnregisterUpdateHandlers();
       executionControl.IsActive = false;
       UnregisterUpdateHandlers();
+      CloseForm();
     }
     protected override void OnClosed(EventArgs e)
     {

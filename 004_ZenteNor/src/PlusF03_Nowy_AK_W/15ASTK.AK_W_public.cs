@@ -967,6 +967,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			executionControl.IsActive = false;
 			// Handlers are detached last, undoing the registration made in Run.
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -556,6 +556,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			}
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 		protected override void OnClosed(EventArgs e)
 		{

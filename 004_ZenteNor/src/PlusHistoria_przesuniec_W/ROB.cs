@@ -314,6 +314,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             }
             this.executionControl.IsActive = false;
             this.UnregisterUpdateHandlers();
+            this.CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)

@@ -509,6 +509,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
       executionControl.IsActive = false;
       
       UnregisterUpdateHandlers();
+      CloseForm();
     }
 
     protected override void OnClosed( EventArgs e)

@@ -663,6 +663,7 @@ namespace ZenteNor.PlusSDSP
 
 		executionControl.IsActive = false;
 		UnregisterUpdateHandlers();
+		CloseForm();
 		}
 
 		override protected void OnClosed(EventArgs e)

@@ -627,6 +627,7 @@ namespace ZenteNor.PlusSKRST {
       TableBrowse.UnregisterUpdateHandlers();
       executionControl.IsActive = false;
       UnregisterUpdateHandlers();
+      CloseForm();
     }
 
     //do not Cancel, close only

@@ -477,6 +477,7 @@ public class Obsluga_wykazu : Form
 		TableObsluga_wykazu.UnregisterUpdateHandlers();
 		executionControl.IsActive = false;
 		UnregisterUpdateHandlers();
+		CloseForm();
 	}
 	/// <summary>
 	/// singleton is cleared first so the next Provide builds a new form. IsOnClosed stops CloseForm

@@ -536,6 +536,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
       executionControl.IsActive = false;
       
       UnregisterUpdateHandlers();
+      CloseForm();
     }
     
     protected override void OnClosed(EventArgs e) {

@@ -777,6 +777,7 @@ namespace ZenteNor.StAmor
 
             executionControl.IsActive = false;
             this.UnregisterUpdateHandlers();
+            this.CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)

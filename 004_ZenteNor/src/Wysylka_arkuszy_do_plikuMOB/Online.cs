@@ -539,6 +539,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
             this.executionControl.IsActive = false;
             this.UnregisterUpdateHandlers();
+            this.CloseForm();
         }
         protected override void OnClosed(System.EventArgs e)
         {

@@ -229,6 +229,7 @@ namespace ZenteNor.ZamkniecieRoku {
 				TaskLink_Create_Raport.Terminate ();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers ();
+			CloseForm ();
 		}
 
 		protected override void OnClosed(EventArgs e) {

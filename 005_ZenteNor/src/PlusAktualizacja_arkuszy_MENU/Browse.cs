@@ -640,6 +640,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 			TableBrowse.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 
 		protected override void OnClosed(System.EventArgs e)

@@ -693,7 +693,7 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU
 			executionControl.ShowDialog(this);
 		}
 
-		/// <summary>Funkcja zakańczania formy bez jej zamknięcia.</summary>
+		/// <summary>Funkcja zakańczania formy i jej zamknięcia.</summary>
 		public virtual void Terminate()
         {
 			// Terminate can be reached from OnClosed, the close, exit and select keys and failed
@@ -714,6 +714,7 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU
 			TableBrowse.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		}
 		
 		/// <summary>Zamknięcie formatki</summary>

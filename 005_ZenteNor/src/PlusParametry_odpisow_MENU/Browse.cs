@@ -1012,6 +1012,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
       TableBrowse.UnregisterUpdateHandlers();
       this.executionControl.IsActive = false;
       this.UnregisterUpdateHandlers();
+      this.CloseForm();
       return;
     }
     /// <summary>

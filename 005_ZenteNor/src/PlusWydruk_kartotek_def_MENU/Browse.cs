@@ -727,6 +727,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
             TableBrowse.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)

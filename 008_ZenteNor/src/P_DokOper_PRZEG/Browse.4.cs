@@ -125,6 +125,7 @@ namespace ZenteNor.P_DokOper_PRZEG
             TableBrowse.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)

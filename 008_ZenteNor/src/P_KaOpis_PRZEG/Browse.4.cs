@@ -386,6 +386,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			TableBrowse.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+			CloseForm();
 		
 		} // Terminate()
 

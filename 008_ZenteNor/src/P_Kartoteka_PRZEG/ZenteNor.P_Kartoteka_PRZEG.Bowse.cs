@@ -199,6 +199,7 @@ public partial class Bowse : System.Windows.Forms.Form {
 		TableBowse.UnregisterUpdateHandlers();
 		executionControl.IsActive = false;
 		UnregisterUpdateHandlers();
+		CloseForm();
 	}
 	protected override void OnClosed(System.EventArgs e) {
 		// Clearing the singleton lets the next request create a fresh form instead of reusing this

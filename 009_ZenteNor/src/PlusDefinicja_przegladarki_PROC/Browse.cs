@@ -428,6 +428,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC {
             TableBrowse.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e) {
