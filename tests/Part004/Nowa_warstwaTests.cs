@@ -13,7 +13,7 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// Opening a new year (Nowa_warstwa, as ZamkniecieRoku starts it): a type of the old year's
     /// dictionary (AMSTyp) is carried into the new year, and a card's note line (KaOpis, Notes) under the new year's key. The tables the run writes are copies of
-    /// their own (SetSource).
+    /// their own (SetSource). The window closes itself when the steps end.
     /// </summary>
     [Collection("sequential")]
     public class Nowa_warstwaTests : IDisposable
@@ -92,8 +92,8 @@ namespace ZenteNor.Tests.Part004
             timer.Tick += delegate
             {
                 ZenteNor.Nowa_warstwa.Nowa_warstwa open = Application.OpenForms.OfType<ZenteNor.Nowa_warstwa.Nowa_warstwa>().FirstOrDefault(f => f.Visible);
-                // The year is done once its steps ended; past the limit the window is closed all the same (and the test fails).
-                if (open != null && (!open.executionControl.IsActive || ++ticks > 100))
+                // The window closes itself once the year's steps ended; past the limit it is closed (and the test fails).
+                if (open != null && ++ticks > 100)
                 {
                     open.BeginInvoke(new Action(open.Close));
                 }

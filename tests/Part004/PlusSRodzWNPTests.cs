@@ -16,7 +16,7 @@ namespace ZenteNor.Tests.Part004
     /// and RET_IloMies; before Usun deletes a kind, its check Spr_Kastra finds an asset card
     /// (AMNKaSTra) that carries it, and not another kind's card; Edycja's check OK_SYGRP lets the
     /// group and months of a kind change only while no card carries it. AMRodzWNP, AMSGrpWNP and AMNKaSTra
-    /// are copies of their own (SetSource).
+    /// are copies of their own (SetSource). The list closes when its task ends (Enter in the picker, Exit).
     /// </summary>
     public class PlusSRodzWNPTests : IDisposable
     {
@@ -91,11 +91,6 @@ namespace ZenteNor.Tests.Part004
                     foreach (Keys key in new[] { Keys.Return })
                         list.BeginInvoke(new Action(() => processCmdKey.Invoke(list, new object[] { new Message(), key })));
                 }
-                else if (keysSent && !list.executionControl.IsActive)
-                {
-                    timer.Stop();
-                    list.Close();
-                }
             };
             timer.Start();
             ZenteNor.AllPrograms.IPlusSRodzWNP dictionary = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSRodzWNP>(null);
@@ -104,6 +99,36 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(2, listed);
             Assert.Equal("L1", dictionary.RET_SyRodzWNP.SySlownik.Trim());
             Assert.Equal(24, dictionary.RET_IloMies);
+            Assert.True(ticks <= 100);
+        }
+
+        [Fact]
+        public void TheListClosesOnItsExitEvent()
+        {
+            Kind(2031, "L1", 24);
+            bool posted = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                ZenteNor.PlusSRodzWNP.Obsluga_wykazu list = Application.OpenForms.OfType<ZenteNor.PlusSRodzWNP.Obsluga_wykazu>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 150)
+                {
+                    timer.Stop();
+                    if (list != null) list.Close();
+                    return;
+                }
+                if (list == null || posted || !list.executionControl.IsActive) return;
+                posted = true;
+                // Exit (Esc, Powrót) ends the list's task, posted so that it runs after this tick.
+                list.BeginInvoke(new Action(() => { Keyboard.KeyPut(EventDefs.EventExit); list.ProcessKeys(false); }));
+            };
+            timer.Start();
+            ZenteNor.AllPrograms.IPlusSRodzWNP dictionary = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSRodzWNP>(null);
+            dictionary.Run(2031, "", 0, true);
+            timer.Dispose();
+            Assert.True(posted);
+            Assert.True(ticks <= 150);
         }
     
         private static bool CardsCarry(string kind)
