@@ -287,15 +287,17 @@ namespace KMPRuntime.Flow
 		private static readonly List<string> parkedKeys = new List<string>();
 
 		/// <summary>
-		/// A form takes keys while its task runs and is not loading a row, and it is not parked on
-		/// its record-init control between two rows; otherwise its ProcessKeys drops the buffer.
-		/// Every ProcessKeys asks its child tasks first, also those whose form has closed: such a
-		/// task answers false after setting the buffer aside, so that the keys typed in the window
-		/// still running reach it there (the next running task to ask gets them back).
+		/// A form takes keys while its task runs and is not loading a row or handling a key
+		/// (DisableKeys), and it is not parked on its record-init control between two rows;
+		/// otherwise its ProcessKeys drops the buffer. Every ProcessKeys asks its child tasks first,
+		/// also those whose form has closed: such a task answers false after setting the buffer
+		/// aside, so that the keys typed in the window still running reach it there (the next
+		/// running task to ask gets them back). So does a task busy with a row or a key: a key its
+		/// handler queues (the Esc that NacisnietoButtonOK puts behind O.K.) comes next.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			if (!IsActive || IsOnClosed || form == null || form.IsDisposed)
+			if (!IsActive || IsOnClosed || form == null || form.IsDisposed || DisableKeys)
 			{
 				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
 					parkedKeys.Add(key);
@@ -311,7 +313,7 @@ namespace KMPRuntime.Flow
 					Keyboard.KeyPut(key);
 				parkedKeys.Clear();
 			}
-			if (IsTerminating || DisableKeys)
+			if (IsTerminating)
 				return false;
 			return recordInitControl == null || !recordInitControl.Visible;
 		}
