@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Flow;
 using RalsaDex;
+using ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW;
 using Xunit;
 
 namespace ZenteNor.Tests.Part004
@@ -10,7 +12,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The statement by persons materially responsible starts from the settings row of the latest
     /// period: its year and month, intangibles when the settings keep them, and every asset up to
-    /// the highest inventory number. The settings table is a copy of its own (SetSource).
+    /// the highest inventory number; its Online screen shows them and hands back what is chosen
+    /// when left with O.K. The settings table is a copy of its own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class PlusAnal_zest_WP_Um_Am_wgMatOdpWTests : IDisposable
@@ -20,12 +23,9 @@ namespace ZenteNor.Tests.Part004
 
         public PlusAnal_zest_WP_Um_Am_wgMatOdpWTests()
         {
-            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCzy_1_zaklad_PROC.PlusCzy_1_zaklad_PROC));
-            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCzy_Opcje_AutoOper_AktywPROC.PlusCzy_Opcje_AutoOper_AktywPROC));
-            ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
-            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne));
-            ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_parametr_PnB_proc.PlusDaj_parametr_PnB_proc));
-            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            // The keys' events and every procedure of the program are registered, as Program.Main does.
+            ZenteNor.Const.EventMap.Initialize();
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             TableAMParAmor.SetSource(source);
             TableAMParAmor table = new TableAMParAmor();
             table.CreateTable();
@@ -50,17 +50,44 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
-        public void TheDefaultsComeFromTheLatestPeriod()
+        public void OnlineOpensOnTheLatestPeriodAndItsOKHandsTheChoiceBack()
         {
             Settings(1, 2023, 12, false, "A100");
             Settings(2, 2024, 5, true, "Z999");
+            string opened = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Online online = Application.OpenForms.OfType<Online>().FirstOrDefault(f => f.Visible);
+                // A window that O.K. did not end is ended after ten seconds: the test fails, it does not hang.
+                if (++ticks > 100 && online != null)
+                    online.Terminate();
+                if (online == null || opened != null || online.executionControl.CurrentDataRow != 0)
+                    return;
+                opened = online.EditVE_M_c_obr_Miesiac.Text.Trim() + "/" + online.EditVE_Rok_Rok.Text.Trim() + " WNP " + online.CheckBoxVE_WNP_Tak_Nie_P.Checked;
+                // Szeroki ticked, then O.K. clicked as a user does (its Enter makes it the current control).
+                online.BeginInvoke((MethodInvoker)delegate
+                {
+                    online.CheckBoxVE_Szeroki_Tak_Nie_P.Checked = true;
+                    online.ButtonO_K_.Focus();
+                    online.ButtonO_K_.PerformClick();
+                });
+            };
+            timer.Start();
             PlusAnal_zest_WP_Um_Am_wgMatOdpW.PlusAnal_zest_WP_Um_Am_wgMatOdpW procedure = PlusAnal_zest_WP_Um_Am_wgMatOdpW.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Provide();
-            procedure.Run();
+            try
+            {
+                procedure.Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
 
-            Assert.Equal(2024, procedure.v0_rok.Rok);
-            Assert.Equal(2024, procedure.P_rok.Rok);
-            Assert.Equal(5, procedure.P_mc.Miesiac);
-            Assert.True(procedure.P_WNP.Tak_Nie_P);
+            Assert.Equal("5/2024 WNP True", opened);
+            Assert.True(procedure.TaskOnline.vOK.Tak_Nie_P);
+            Assert.True(procedure.P_Szeroki.Tak_Nie_P);
             Assert.Equal("Z999", procedure.P_NrInw_do.S_Indeks.Trim());
         }
     }

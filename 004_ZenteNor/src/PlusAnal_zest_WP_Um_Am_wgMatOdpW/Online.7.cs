@@ -15,116 +15,14 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 	/// </summary>
 	public partial class Online: Form
 	{
-	    /// <summary><para>VE_Wymiary_i_uwagi</para>
-	    /// <para>Идентификатор: VE_Wymiary_i_uwagi</para>
-	    /// <para>Тип: выражение</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Wymiary_i_uwagi
-	    {
-	        // Each read fetches the symbol from whichever context is on top of FormStack at that
-	        // moment, and nothing is cached. If the symbol holds another type, the cast throws
-	        // InvalidCastException. A null result passes through the cast as null.
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Wymiary_i_uwagi", true)));
-	    }
-	
-	    /// <summary><para>VE_Powierzchnia</para>
-	    /// <para>Идентификатор: VE_Powierzchnia</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Powierzchnia</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Powierzchnia
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Powierzchnia", true)));
-	    }
-	
-	    /// <summary><para>VE_Kubatura</para>
-	    /// <para>Идентификатор: VE_Kubatura</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Kubatura</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Kubatura
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Kubatura", true)));
-	    }
-	
-	    /// <summary><para>VE_Pojemnosc</para>
-	    /// <para>Идентификатор: VE_Pojemnosc</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Pojemnosc</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Pojemnosc
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Pojemnosc", true)));
-	    }
-	
-	    /// <summary><para>VE_Konta_MPK</para>
-	    /// <para>Идентификатор: VE_Konta_MPK</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Konta MPK</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Konta_MPK
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Konta_MPK", true)));
-	    }
-	
-	    /// <summary><para>VE_Wart_przed_przec</para>
-	    /// <para>Идентификатор: VE_Wart_przed_przec</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Wart. przed przec.</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Wart_przed_przec
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Wart_przed_przec", true)));
-	    }
-	
-	    /// <summary><para>VE_Daty</para>
-	    /// <para>Идентификатор: VE_Daty</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: VE_Daty</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Daty
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Daty", true)));
-	    }
-	
-	    /// <summary><para>VE_Notatnik</para>
-	    /// <para>Идентификатор: VE_Notatnik</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Notatnik</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Notatnik
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Notatnik", true)));
-	    }
-	
-	    /// <summary><para>VE_Cechy_odpisu_pod</para>
-	    /// <para>Идентификатор: VE_Cechy_odpisu_pod</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Cechy odpisu pod.</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Cechy_odpisu_pod
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Cechy_odpisu_pod", true)));
-	    }
-	
-	    /// <summary><para>VE_Rozchodowane</para>
-	    /// <para>Идентификатор: VE_Rozchodowane</para>
-	    /// <para>Тип: выражение</para>
-	    /// <para>Наименование: Rozchodowane</para>
-	    /// </summary>
-	    public virtual RalsaDex.DataTak_Nie_P VE_Rozchodowane
-	    {
-	        get => ((RalsaDex.DataTak_Nie_P)(FormStack.Stack.TopContext.PullSymbolExt("VE_Rozchodowane", true)));
-	    }
-	
 	    // <summary><para>CheckBoxVE_Wymiary_i_uwagi_Tak_Nie_P_CheckedChanged</para></summary>
 	    private void CheckBoxVE_Wymiary_i_uwagi_Tak_Nie_P_CheckedChanged(
 	        object sender,
 	        System.EventArgs e
 	    )
 	    {
-	        // The checkbox state is written into the context symbol on every change. The symbol
-	        // therefore follows the box without waiting for OK.
+	        // The checkbox state is written into its value on every change. The value therefore
+	        // follows the box without waiting for OK.
 	        VE_Wymiary_i_uwagi.Tak_Nie_P = ((CheckBox)(this.CheckBoxVE_Wymiary_i_uwagi_Tak_Nie_P)).Checked;
 	    }
 	

@@ -12,8 +12,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
     /// <summary>
     /// Analytic statement of gross value (WP), accumulated depreciation (UM) and depreciation (AM)
     /// by the persons materially responsible (printout) for the chosen year and month. Sets the
-    /// defaults from the settings row. The Online screen that changes them (its layout), the
-    /// selection Selekcja and the page-top layouts of the printout Wydruk are in no file.
+    /// defaults from the settings row and lets the Online screen change them.
     /// </summary>
     public class PlusAnal_zest_WP_Um_Am_wgMatOdpW : IPlusAnal_zest_WP_Um_Am_wgMatOdpW
     {
@@ -743,6 +742,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
         public static PlusAnal_zest_WP_Um_Am_wgMatOdpW Provide(object parentControl) { return new PlusAnal_zest_WP_Um_Am_wgMatOdpW(parentControl); }
 
+        public Online TaskOnline;
         public IPlusCzy_1_zaklad_PROC ProgPlusCzy_1_zaklad_PROC;
         public IPlusCzy_Opcje_AutoOper_AktywPROC ProgPlusCzy_Opcje_AutoOper_AktywPROC;
 
@@ -816,12 +816,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             executionControl = new ExecutionControl('Q', true, false, true, false);
             FormStack.Stack.Add(executionControl);
             TaskInitialize();
+            TaskOnline = Online.Provide(this);
+            TaskOnline.Run();
+            if (TaskOnline.vOK.Tak_Nie_P)
+            {
+            }
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
 
         public virtual void Terminate()
         {
+            if (TaskOnline != null) TaskOnline.Terminate();
             if (ProgPlusCzy_1_zaklad_PROC != null) ProgPlusCzy_1_zaklad_PROC.Terminate();
             if (ProgPlusCzy_Opcje_AutoOper_AktywPROC != null) ProgPlusCzy_Opcje_AutoOper_AktywPROC.Terminate();
             CloseForm();
