@@ -13,7 +13,8 @@ namespace ZenteNor.Tests.Part004
     /// The statement by persons materially responsible starts from the settings row of the latest
     /// period: its year and month, intangibles when the settings keep them, and every asset up to
     /// the highest inventory number; its Online screen shows them and hands back what is chosen
-    /// when left with O.K. The settings table is a copy of its own (SetSource).
+    /// when left with O.K. (the print settings that follow are left with Anuluj). The settings
+    /// table is a copy of its own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class PlusAnal_zest_WP_Um_Am_wgMatOdpWTests : IDisposable
@@ -59,6 +60,10 @@ namespace ZenteNor.Tests.Part004
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
+                // The print settings that follow O.K. are left with Anuluj.
+                Form settings = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Parametry wydruku");
+                if (settings != null)
+                    settings.BeginInvoke((MethodInvoker)settings.Close);
                 Online online = Application.OpenForms.OfType<Online>().FirstOrDefault(f => f.Visible);
                 // A window that O.K. did not end is ended after ten seconds: the test fails, it does not hang.
                 if (++ticks > 100 && online != null)

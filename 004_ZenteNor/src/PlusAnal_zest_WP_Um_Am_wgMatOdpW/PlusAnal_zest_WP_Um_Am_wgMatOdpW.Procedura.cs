@@ -12,7 +12,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
     /// <summary>
     /// Analytic statement of gross value (WP), accumulated depreciation (UM) and depreciation (AM)
     /// by the persons materially responsible (printout) for the chosen year and month. Sets the
-    /// defaults from the settings row and lets the Online screen change them.
+    /// defaults from the settings row and lets the Online screen change them; after its O.K. the
+    /// print settings, then Selekcja, which gathers the cards and runs the printout Wydruk.
     /// </summary>
     public class PlusAnal_zest_WP_Um_Am_wgMatOdpW : IPlusAnal_zest_WP_Um_Am_wgMatOdpW
     {
@@ -743,7 +744,11 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         public static PlusAnal_zest_WP_Um_Am_wgMatOdpW Provide(object parentControl) { return new PlusAnal_zest_WP_Um_Am_wgMatOdpW(parentControl); }
 
         public Online TaskOnline;
+        public Selekcja TaskSelekcja;
         public IPlusCzy_1_zaklad_PROC ProgPlusCzy_1_zaklad_PROC;
+        public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public IPlusiNazwa_operatora_w_nagl_PROC ProgPlusiNazwa_operatora_w_nagl_PROC;
+        public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
         public IPlusCzy_Opcje_AutoOper_AktywPROC ProgPlusCzy_Opcje_AutoOper_AktywPROC;
 
         // Table 'AMParAmor': the current settings row (the latest period first): the year and
@@ -820,6 +825,35 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             TaskOnline.Run();
             if (TaskOnline.vOK.Tak_Nie_P)
             {
+                // The rows' width: 243 columns wide, 158 narrow, and the right-hand block.
+                P_szerokosc_wydruku = P_Szeroki.Tak_Nie_P ? 246 : 161;
+                v_Czy_nacis_ESC = false;
+                ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
+                ProgiPobr_PAR_Wydr_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_gestosc_wydruku.Gestosc_wydruku, P_DL_strony.DL_strony_wydruku, v_EkrPrnPlik.EkrPrnPlikView, P_kody_dla_drukarki.Kody_ster_drukarki, P_szerokosc_wydruku, v_Czy_nacis_ESC);
+                P_plik_LOS.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
+                v_gestosc_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
+                P_DL_strony.DL_strony_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_dlugosc_strony.DL_strony_wydruku;
+                v_EkrPrnPlik.EkrPrnPlikView = ProgiPobr_PAR_Wydr_WYDRUK.RET_gdzie_druk_EDP.EkrPrnPlikView;
+                P_kody_dla_drukarki.Kody_ster_drukarki = ProgiPobr_PAR_Wydr_WYDRUK.R_kody_dla_drukarki.Kody_ster_drukarki;
+                P_szerokosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.R_szerokosc_wydruku;
+                v_Czy_nacis_ESC = ProgiPobr_PAR_Wydr_WYDRUK.R_Czy_naci_ESC;
+                if (!v_Czy_nacis_ESC)
+                {
+                    v_TYTUL_WYDRUKU.Linia_wydruku = "ANALITYCZNE ZESTAWIENIE STANÓW WP, UM, AM WG MATERIALNIE ODPOWIEDZIALNYCH";
+                    ProgPlusiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<IPlusiNazwa_operatora_w_nagl_PROC>(this);
+                    ProgPlusiNazwa_operatora_w_nagl_PROC.Run(v_Linia_OPER.Linia_wydruku, 55);
+                    v_Linia_OPER.Linia_wydruku = ProgPlusiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
+                    v_dl_nagl_PELNEGO = P_Szeroki.Tak_Nie_P ? 9 : 10;
+                    v_dl_nagl_KROTK_ = 5;
+                    v_NR_Strony_wydruku = 1;
+                    v_NR_Lini = 0;
+                    v_LP = 0;
+                    Czy_byl_NAGL_wydruku = false;
+                    TaskSelekcja = Selekcja.Provide(this);
+                    TaskSelekcja.Run();
+                    ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
+                    ProgiObsluga_wydrukow_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView, v_gestosc_wydruku.Gestosc_wydruku);
+                }
             }
             Terminate();
             FormStack.Stack.Remove(executionControl);
@@ -828,7 +862,11 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         public virtual void Terminate()
         {
             if (TaskOnline != null) TaskOnline.Terminate();
+            if (TaskSelekcja != null) TaskSelekcja.Terminate();
             if (ProgPlusCzy_1_zaklad_PROC != null) ProgPlusCzy_1_zaklad_PROC.Terminate();
+            if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
+            if (ProgPlusiNazwa_operatora_w_nagl_PROC != null) ProgPlusiNazwa_operatora_w_nagl_PROC.Terminate();
+            if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
             if (ProgPlusCzy_Opcje_AutoOper_AktywPROC != null) ProgPlusCzy_Opcje_AutoOper_AktywPROC.Terminate();
             CloseForm();
         }
