@@ -13,7 +13,7 @@ namespace ZenteNor.Tests.Part008
     /// <summary>
     /// P_KaOpis_PRZEG as a picker: it opens the browse of the asked period at the first asset of
     /// the period (Pierwszy_Link), lists only that period's assets, and the asset chosen with Down
-    /// and Enter goes back in RET_KRST and RET_NrInw. AMNKaSTra is a copy of its own (SetSource).
+    /// and Enter goes back in RET_KRST and RET_NrInw, and the browse closes. AMNKaSTra is a copy of its own (SetSource).
     /// </summary>
     public class P_KaOpis_PRZEGTests : IDisposable
     {
@@ -77,12 +77,6 @@ namespace ZenteNor.Tests.Part008
                     foreach (Keys key in new[] { Keys.Down, Keys.Return })
                         browse.BeginInvoke(new Action(() => processCmdKey.Invoke(browse, new object[] { new Message(), key })));
                 }
-                else if (keysSent && !browse.executionControl.IsActive)
-                {
-                    // The browse has ended its task; its window is closed as the user would.
-                    timer.Stop();
-                    browse.Close();
-                }
             };
             timer.Start();
             Procedura procedura = new Procedura(null);
@@ -92,6 +86,7 @@ namespace ZenteNor.Tests.Part008
             Assert.Equal("A001", firstShown);
             Assert.Equal(200, procedura.RET_KRST.KRST);
             Assert.Equal("B002", procedura.RET_NrInw.S_Indeks.Trim());
+            Assert.True(ticks <= 100);
         }
     }
 }
