@@ -3,7 +3,7 @@ using KMPRuntime.Report;
 
 namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
 	/// <summary>
-	/// The end of the printout: the closing rule, the footer line (parent.v_Linia_nagl_strony) and the form feed.
+	/// The end of the printout: the closing rule and the footer line (parent.v_Linia_nagl_strony), the two values Wydruk's TaskFinalize hands in.
 	/// </summary>
 	public class Report_PlusAnalitytczn_zest_obr_i_stanW_KONIEC : TextOutputForm {
 		private PlusAnalitytczn_zest_obr_i_stanW_1 parent;
@@ -16,13 +16,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
 		}
 
 		protected override int[] GetSize() {
-			return new int[] { 273, 3 };
+			return new int[] { 273, 2 };
 		}
 
 		protected override void Generate(OutputRecord record) {
 			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
 			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
 		}
 
 		public override void Read() {
