@@ -100,7 +100,8 @@ namespace System.Data.SqlClient
                         name.Append(sql[i++]);
                     }
                     i++;
-                    string folded = name.ToString().ToLowerInvariant();
+                    // SQL Server drops a quoted name's trailing blanks ([t  ] is t).
+                    string folded = name.ToString().TrimEnd(' ').ToLowerInvariant();
                     list.Add(new TSqlToken('i', "\"" + folded.Replace("\"", "\"\"") + "\"", folded));
                     continue;
                 }
