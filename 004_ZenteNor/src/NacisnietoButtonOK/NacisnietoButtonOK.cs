@@ -8,9 +8,10 @@ using ZenteNor.AllPrograms;
 
 namespace ZenteNor.NacisnietoButtonOK {
 /// <summary>
-/// Runs when the user presses a dialog's OK button: RET_BylOK answers true, and Esc goes into the
-/// keyboard buffer, so the dialog's task ends with the calling task's next ProcessKeys and its
-/// finalize step sees that OK was pressed. Written from its callers (INacisnietoButtonOK).
+/// Runs when the user presses a dialog's OK button: RET_BylOK answers true, and the Close event goes
+/// into the keyboard buffer (Esc is the cancel's, which the callers test with GetLastKey), so the
+/// dialog's task ends with the calling task's next ProcessKeys and its finalize step sees that OK
+/// was pressed. Written from its callers (INacisnietoButtonOK).
 /// </summary>
 public class NacisnietoButtonOK : INacisnietoButtonOK {
 
@@ -48,7 +49,7 @@ public virtual void Run() {
 executionControl = new ExecutionControl('Q', true, true, true, true);
 FormStack.Stack.Add(executionControl);
 RET_BylOK.Tak_Nie_P = true;
-Keyboard.KeyPut(EventDefs.KeyEsc);
+Keyboard.KeyPut(EventDefs.EventClose);
 Terminate();
 FormStack.Stack.Remove(executionControl);
 }
