@@ -909,7 +909,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
         }
 
         /// <summary>
-        /// Online screen first; only when it was left with OK (vOK) are the print settings taken
+        /// Online screen first; only when it was left with OK (its v_bylo_ok) are the print settings taken
         /// (wide print is 220 columns, narrow 136). Unless those were left with Esc, the title,
         /// the operator line and the header heights (the full header is 10 lines wide, 11 narrow,
         /// the short one 6) are set, Selekcja prints and the printout goes to the output procedure.
@@ -922,7 +922,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
             vOK.Tak_Nie_P = false;
             TaskOnline = Online.Provide(this);
             TaskOnline.Run();
-            if (vOK.Tak_Nie_P)
+            if (TaskOnline.v_bylo_ok)
             {
                 P_szerokosc_wydruku = P_Szeroki.Tak_Nie_P ? 220 : 136;
                 v_Czy_nacis_ESC = false;
