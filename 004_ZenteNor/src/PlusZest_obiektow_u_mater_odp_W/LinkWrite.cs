@@ -119,6 +119,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             executionControl = new ExecutionControl('Q');
             FormStack.Stack.Add(executionControl);
             RowInitialize();
+            tableROB_KASTRALink0.CreateTable();
             tableROB_KASTRALink0.Insert();
             Terminate();
             FormStack.Stack.Remove(executionControl);
