@@ -101,5 +101,58 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("Dotacja UE", text);
             Assert.DoesNotContain("Dotacja 2023", text);
         }
+
+        [Fact]
+        public void EscLeavesTheEmptyList()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            bool escSent = false;
+            int ticks = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                ticks++;
+                // The entry that the empty list opens first says the operator may not change the
+                // dictionary, and is left with Anuluj.
+                System.Windows.Forms.Form message = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (message != null)
+                {
+                    message.BeginInvoke((System.Windows.Forms.MethodInvoker)message.Close);
+                    return;
+                }
+                Edycja entry = System.Windows.Forms.Application.OpenForms.OfType<Edycja>().FirstOrDefault(f => f.Visible);
+                if (entry != null)
+                {
+                    entry.BeginInvoke((System.Windows.Forms.MethodInvoker)entry.ButtonAnuluj.PerformClick);
+                    return;
+                }
+                Obsluga_wykazu list = System.Windows.Forms.Application.OpenForms.OfType<Obsluga_wykazu>().FirstOrDefault(f => f.Visible);
+                // A list that Esc did not end is closed after ten seconds: the test fails, it does not hang.
+                if (ticks > 100 && list != null)
+                    list.Close();
+                if (list == null || escSent)
+                    return;
+                escSent = true;
+                // Esc as the keyboard gives it: the form's ProcessCmdKey first.
+                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate
+                {
+                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x100, (IntPtr)(int)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                    list.PreProcessMessage(ref key);
+                });
+            };
+            timer.Start();
+            try
+            {
+                ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji.Provide().Run(2024, "", false);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.True(escSent);
+            Assert.True(ticks <= 100, "Esc did not close the empty list");
+        }
     }
 }

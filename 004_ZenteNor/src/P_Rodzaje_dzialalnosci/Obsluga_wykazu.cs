@@ -299,6 +299,8 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 			bool found = TableObsluga_wykazu.InitializeTable(true) && TableObsluga_wykazu.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
 			V_Sa_rekordy.Tak_Nie_P = found;
+			// The list takes keys also when it is empty (Esc, F4): no row hides the record-init control.
+			recordInitControl.Visible = false;
 			if (!found)
 				Edytuj(false);
 			ProcessKeys(true);

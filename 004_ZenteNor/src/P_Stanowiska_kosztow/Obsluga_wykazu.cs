@@ -321,6 +321,8 @@ namespace ZenteNor.P_Stanowiska_kosztow
 			TableObsluga_wykazu.LoadData();
 			bool found = TableObsluga_wykazu.InitializeTable(true) && TableObsluga_wykazu.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The list takes keys also when it is empty (Esc, F4): no row hides the record-init control.
+			recordInitControl.Visible = false;
 			if (!found)
 			{
 				Edytuj(false);
