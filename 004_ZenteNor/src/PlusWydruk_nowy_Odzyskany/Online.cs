@@ -15,8 +15,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     /// reads the ranges through parent.parent): the month and year, the order (v_klucz 1 class,
     /// 2 plant, 3 plant and cost centre, 4 plant, cost centre and person, each then class), the sums
     /// and what the statement shows; "Zakres" asks for the ranges (Wyw_Zakres), F7 loads a saved
-    /// option. OK copies the choices back to the procedure; Anuluj and Esc leave with
-    /// v_Czy_nacis_ESC set.
+    /// option. OK copies the choices back to the procedure and ends through NacisnietoButtonOK
+    /// (its Close event, taken here, becomes the last key the print checks for Esc); Anuluj and
+    /// Esc leave with v_Czy_nacis_ESC set.
     /// </summary>
     public class Online : Form
     {
@@ -25,6 +26,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
         public PlusWydruk_nowy_Odzyskany parent;
         public Wyw_Zakres TaskWyw_Zakres;
         public IPlusWczytaj_Opcje_PROC ProgPlusWczytaj_Opcje_PROC;
+        public INacisnietoButtonOK ProgNacisnietoButtonOK;
 
         public NumberEditor EditVE_M_c_obr_Miesiac;
         public NumberEditor EditVE_Rok_Rok;
@@ -213,7 +215,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
         {
             TaskFinalize();
             parent.v_Czy_nacis_ESC = false;
-            Close();
+            ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
+            ProgNacisnietoButtonOK.Run();
+            ProcessKeys(true);
         }
 
         private void ButtonAnuluj_Click(object sender, EventArgs e)
@@ -255,7 +259,11 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
         {
             if (TaskWyw_Zakres != null) TaskWyw_Zakres.ProcessKeys(sendKeyBack);
             if (ProgPlusWczytaj_Opcje_PROC != null) ProgPlusWczytaj_Opcje_PROC.ProcessKeys(sendKeyBack);
-            return false;
+            if (!Visible || !Keyboard.IsEventKey(Keyboard.PeekKeyBuffer(), EventDefs.EventClose))
+                return false;
+            Keyboard.PoolKeyBuffer();
+            Close();
+            return true;
         }
     }
 }
