@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using RalsaDex;
 using Xunit;
@@ -54,6 +55,48 @@ namespace ZenteNor.Tests.Part005
             Assert.Equal(new[] { false, false }, Check(9));
             Assert.Equal(new[] { true, false }, Check(10));
             Assert.Equal(new[] { true, true }, Check(11));
+        }
+            /// <summary>
+        /// The screen as the menu opens it: its question ("Naliczyć odpisy...") answered Nie, the
+        /// screen then ends on Esc (the closed question's window no longer takes the screen's keys).
+        /// </summary>
+        [Fact]
+        public void ScreenEndsOnEscAfterItsQuestion()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU window = ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU.Provide(null);
+            int ticks = 0;
+            bool escSent = false, gaveUp = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form other = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f != window);
+                if (other != null)
+                {
+                    Button answer = other.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Nie") ?? other.Controls.OfType<Button>().FirstOrDefault();
+                    other.BeginInvoke(new Action(() => { if (answer != null) answer.PerformClick(); else other.Close(); }));
+                    return;
+                }
+                if (++ticks > 40 && !gaveUp)
+                {
+                    gaveUp = true;
+                    window.BeginInvoke(new Action(() => window.Close()));
+                    return;
+                }
+                if (!escSent && window.Visible && window.executionControl.IsActive && window.executionControl.BindControls)
+                {
+                    escSent = true;
+                    System.Reflection.MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    window.BeginInvoke(new Action(() => processCmdKey.Invoke(window, new object[] { new Message(), Keys.Escape })));
+                }
+            };
+            timer.Start();
+            window.Run();
+            timer.Stop();
+            timer.Dispose();
+            Assert.True(escSent);
+            Assert.False(gaveUp);
         }
     }
 }

@@ -95,9 +95,11 @@ public class Okienko_v_2 : Form
 
     /// <summary>
     /// Takes the next key of the buffer: the close event (from Tak, "Nie" or Esc) closes the window.
+    /// A window already closed takes none: the keys are its caller's.
     /// </summary>
     public virtual bool ProcessKeys(bool sendKeyBack)
     {
+        if (!Visible) return false;
         string keystroke = Keyboard.PeekKeyBuffer();
         if (String.IsNullOrEmpty(keystroke)) return false;
         keystroke = Keyboard.PoolKeyBuffer();
