@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
 using ZenteNor.Wczytanie_arkusza_z_plikuMOB;
@@ -10,8 +12,10 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The sheet import goes on only when Czy_mozna finds a sheet of the year and of this
     /// installation's mobile stock-take code in the shared table (DalrafenInwWspolny, a copy of its
-    /// own); another year or another code has none.
+    /// own); another year or another code has none. Its dialog's O.K. ends it on the Close event
+    /// that NacisnietoButtonOK queues, taking it, so the next window opened is not closed by it.
     /// </summary>
+    [Collection("sequential")]
     public class Wczytanie_arkusza_z_plikuMOBTests : IDisposable
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
@@ -43,6 +47,39 @@ namespace ZenteNor.Tests.Part004
             Czy_mozna check = Czy_mozna.Provide(new Online(import));
             check.Run(false);
             return check.RET_Jest_stary_arkusz.Tak_Nie_P;
+        }
+
+        [Fact]
+        public void OKClosesTheDialogAndLeavesNoCloseEventForTheNextWindow()
+        {
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            ZenteNor.Wczytanie_arkusza_z_plikuMOB.Wczytanie_arkusza_z_plikuMOB import = new ZenteNor.Wczytanie_arkusza_z_plikuMOB.Wczytanie_arkusza_z_plikuMOB();
+            import.P_rok.Rok = 2031;
+            import.vKobInwMob = "K1";
+            Online online = new Online(import);
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks == 100 && online.Visible)
+                    online.Close();
+                if (ticks == 3)
+                    online.BeginInvoke((MethodInvoker)online.Zatwierdz);
+            };
+            timer.Start();
+            try
+            {
+                online.Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.True(ticks < 100);
+            Assert.True(import.vBylOK.Tak_Nie_P);
+            Assert.True(import.vJestStaryArkusz.Tak_Nie_P);
+            Assert.Equal("", Keyboard.PeekKeyBuffer());
         }
 
         [Fact]

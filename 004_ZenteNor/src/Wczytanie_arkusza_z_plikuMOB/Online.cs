@@ -13,7 +13,8 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 	/// The dialog of the sheet import, as the sheet export's Online: shows the month and year of the
 	/// stock-take taken from the parent and writes them back on OK; OK also marks vBylOK (through
 	/// NacisnietoButtonOK) and runs Czy_mozna, whose answer (the shared table holds this
-	/// installation's sheet of the year) goes to vJestStaryArkusz. Esc leaves vBylOK unset.
+	/// installation's sheet of the year) goes to vJestStaryArkusz, and the dialog ends on the Close
+	/// event NacisnietoButtonOK queues (taken here, so no later window gets it). Esc leaves vBylOK unset.
 	/// </summary>
 	public class Online : Form
 	{
@@ -65,7 +66,7 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 			TaskCzy_mozna = Czy_mozna.Provide(this);
 			TaskCzy_mozna.Run(parent.vJestStaryArkusz.Tak_Nie_P);
 			parent.vJestStaryArkusz.Tak_Nie_P = TaskCzy_mozna.RET_Jest_stary_arkusz.Tak_Nie_P;
-			Terminate();
+			ProcessKeys(true);
 		}
 
 		public virtual void Run()
@@ -114,7 +115,11 @@ namespace ZenteNor.Wczytanie_arkusza_z_plikuMOB
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
 			if (TaskCzy_mozna != null) TaskCzy_mozna.ProcessKeys(sendKeyBack);
-			return false;
+			if (!Visible || !Keyboard.IsEventKey(Keyboard.PeekKeyBuffer(), EventDefs.EventClose))
+				return false;
+			Keyboard.PoolKeyBuffer();
+			Close();
+			return true;
 		}
 
 		private NumberEditor Pole(string etykieta, int y, int maksimum)
