@@ -67,7 +67,7 @@ namespace ZenteNor.Tests.Part005
             typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
             ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU window = ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU.PlusPrzekaz_odpisow_do_FK_MENU.Provide(null);
             int ticks = 0;
-            bool escSent = false, gaveUp = false;
+            bool answered = false, escSent = false, gaveUp = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -75,6 +75,7 @@ namespace ZenteNor.Tests.Part005
                 if (other != null)
                 {
                     Button answer = other.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Nie") ?? other.Controls.OfType<Button>().FirstOrDefault();
+                    answered = true;
                     other.BeginInvoke(new Action(() => { if (answer != null) answer.PerformClick(); else other.Close(); }));
                     return;
                 }
@@ -84,7 +85,8 @@ namespace ZenteNor.Tests.Part005
                     window.BeginInvoke(new Action(() => window.Close()));
                     return;
                 }
-                if (!escSent && window.Visible && window.executionControl.IsActive && window.executionControl.BindControls)
+                // Esc goes once the question was answered, so the question's window never takes it.
+                if (answered && !escSent && window.Visible && window.executionControl.IsActive && window.executionControl.BindControls)
                 {
                     escSent = true;
                     System.Reflection.MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
