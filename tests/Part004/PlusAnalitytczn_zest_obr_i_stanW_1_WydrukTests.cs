@@ -13,7 +13,9 @@ namespace ZenteNor.Tests.Part004
     /// The analytic statement with factory numbers (W_1) printed to its end: Selekcja copies the
     /// month's cards into the work file, Wydruk prints them and closes the printout with the rule
     /// and the footer line its caller hands to the closing report line. The asset cards are a copy
-    /// of their own (SetSource).
+    /// of their own (SetSource). The footer is made from the installation's row of MagicAdmParam (the
+    /// FK system's table, which no entry of the program writes): without it the print ends with the
+    /// rule alone, so the test gives the row, whatever an earlier test left there.
     /// </summary>
     [Collection("sequential")]
     public class PlusAnalitytczn_zest_obr_i_stanW_1_WydrukTests : IDisposable
@@ -27,6 +29,9 @@ namespace ZenteNor.Tests.Part004
             TableAMNKaSTra.SetSource(cards);
             new TableAMNKaSTra().CreateTable();
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+            new ViewMagicAdmParam().CreateTable();
+            new DataEngine("FKSQL", "DELETE FROM MagicAdmParam").Execute();
+            new DataEngine("FKSQL", "INSERT INTO MagicAdmParam (Firma1, Firma2, Firma3, Miasto, Poczta, Ulica, KTemp, System, Infra) VALUES ('', '', '', '', '', '', '', '', 'FIRMA')").Execute();
         }
 
         public void Dispose()
@@ -76,6 +81,7 @@ namespace ZenteNor.Tests.Part004
             string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
             Assert.Contains(lines, l => l.Contains("TOKARKA"));
             Assert.Equal(new string('-', 220), lines[lines.Length - 2].TrimEnd());
+            Assert.StartsWith("   *** Koniec wydruku ***", lines[lines.Length - 1]);
         }
     }
 }
