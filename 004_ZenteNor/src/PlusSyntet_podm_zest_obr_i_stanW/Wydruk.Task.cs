@@ -1166,6 +1166,9 @@ namespace ZenteNor {
           return;
         }
         if  (  parent.parent.v_Czy_nacis_ESC==false) {
+          v_OG_WNP_Um.S_Procent =  Numbers.div(v_OG_WNP_UmNarast.S_Kwota * 100, v_OG_WNP_Brutto.S_Kwota);
+          v_OG_ST_Um.S_Procent =  Numbers.div(v_OG_ST_UmNarast.S_Kwota * 100, v_OG_ST_Brutto.S_Kwota);
+          v_OG_Um.S_Procent =  Numbers.div(v_OG_UmNarast.S_Kwota * 100, v_OG_Brutto.S_Kwota);
           TaskOgolem = Ogolem.Provide(this);
           TaskOgolem.Run( "O");
           ProcessKeys(true);
