@@ -52,6 +52,7 @@ namespace ZenteNor.Tests.Part004
             card.SyZak = 1;
             card.SyStan = 2;
             card.WPBOMM = 1000m;
+            card.NrFabr = "FAB-77";
             card.Insert();
             string file = Path.Combine(Path.GetTempPath(), "obrw1_" + salt + ".txt");
             File.Delete(file);
@@ -79,7 +80,7 @@ namespace ZenteNor.Tests.Part004
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
             string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
-            Assert.Contains(lines, l => l.Contains("TOKARKA"));
+            Assert.Contains(lines, l => l.Contains("TOKARKA") && l.Contains("FAB-77"));
             Assert.Equal(new string('-', 220), lines[lines.Length - 2].TrimEnd());
             Assert.StartsWith("   *** Koniec wydruku ***", lines[lines.Length - 1]);
         }

@@ -113,7 +113,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
             TableROB_KASTRA.SetSource(Strings.STrim(v_plik_rob.Pelny_plik));
             tableROB_KASTRA.CreateTable();
             tableAMNKaSTra.CreateTable();
-            tableAMNKaSTra.SetFields("Rok,Miesiac,SyZak,SyStan,KRST,DSP,SyRodzWNP,NrInw,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaBil,WspPodwBil,LiczUmAm,MetodaBil,BlokadaBil,Sezon,WPBOMM,WPBORR,UmBOMM,UmBORR,WPPrzychMM,WPPrzychRR,UmPrzychMM,UmPrzychRR,WPRozOgMM,WPRozOgRR,UmRozOgMM,UmRozOgRR,UmBiezMM,UmBiezRR,UmKorMM,UmKorRR,WPBrutto,WPRozCzRR,UmNarast,UmRozCzRR,WskRozchCa,MetodaPod,SyMod");
+            tableAMNKaSTra.SetFields("Rok,Miesiac,SyZak,SyStan,KRST,DSP,SyRodzWNP,NrInw,NrFabr,SyGrRoMaj,SyRoMaj,SyGoWy,SyRodzDz,SyTyp,DzEkspl,WskWNP,SyGrWNP,Nazwa,StopaBil,WspPodwBil,LiczUmAm,MetodaBil,BlokadaBil,Sezon,WPBOMM,WPBORR,UmBOMM,UmBORR,WPPrzychMM,WPPrzychRR,UmPrzychMM,UmPrzychRR,WPRozOgMM,WPRozOgRR,UmRozOgMM,UmRozOgRR,UmBiezMM,UmBiezRR,UmKorMM,UmKorRR,WPBrutto,WPRozCzRR,UmNarast,UmRozCzRR,WskRozchCa,MetodaPod,SyMod");
             tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin)");
             tableAMNKaSTra.SetOrder(tableAMNKaSTra.GetKey(1, true));
             DataEngine source = tableAMNKaSTra.GetSource();
@@ -131,6 +131,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
                 tableROB_KASTRA.ReadDSP(row);
                 tableROB_KASTRA.ReadSyRodzWNP(row);
                 tableROB_KASTRA.ReadNrInw(row);
+                tableROB_KASTRA.ReadNrFabr(row);
                 tableROB_KASTRA.ReadSyGrRoMaj(row);
                 tableROB_KASTRA.ReadSyRoMaj(row);
                 tableROB_KASTRA.ReadSyGoWy(row);
