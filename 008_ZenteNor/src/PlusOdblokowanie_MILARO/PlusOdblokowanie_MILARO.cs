@@ -14,7 +14,9 @@ namespace ZenteNor.PlusOdblokowanie_MILARO
     /// after the chosen operation, on every path; the start's BLokada2 and KOPia after an
     /// interruption): the signed-in user's name in Koment of the documents (AMDokOper, written by
     /// Link.Write_Przekaz) and in Komentarz of the asset cards (AMNKaSTra, written by
-    /// Blokada_Dokum_Kastra) is cleared wherever this user holds them.
+    /// Blokada_Dokum_Kastra) is cleared wherever this user holds them, and the user's hand-over
+    /// records (Przekazywanie, written by Link.Write_Przekaz, with Komentarz the user's name) go,
+    /// so that the next transfer or withdrawal takes only the documents of its own range.
     /// </summary>
     public class PlusOdblokowanie_MILARO : IPlusOdblokowanie_MILARO
     {
@@ -51,6 +53,20 @@ namespace ZenteNor.PlusOdblokowanie_MILARO
             DataEngine set = new DataEngine(tableAMNKaSTra.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
             set.AddKnown("Operator", Users.User(0).ToUpper());
             set.Execute();
+
+            TablePrzekazywanie tablePrzekazywanie = new TablePrzekazywanie();
+            tablePrzekazywanie.SetFields("RokS,GrNum,NrDok,Komentarz");
+            tablePrzekazywanie.CreateTable();
+            tablePrzekazywanie.SetWhereFilter("(Komentarz = @KomentarzMin)");
+            tablePrzekazywanie.SetOrder(tablePrzekazywanie.GetKey(1, true));
+            DataEngine handed = tablePrzekazywanie.GetSource();
+            handed.AddQuery("KomentarzMin", tablePrzekazywanie.PrepareKomentarz(Users.User(0).ToUpper()));
+            handed.InitSource();
+            for (int row = 0; handed.HasRow(row); row++)
+            {
+                tablePrzekazywanie.ReadIdentity(handed.ReadRow(row));
+                tablePrzekazywanie.Delete();
+            }
         }
 
         public virtual void Run()
