@@ -151,7 +151,7 @@ namespace ZenteNor.ZmienNrWgKrst
                 // A number with no readable code (0) or with the code already equal to PAR_KRST is
                 // left as it is.
                 if (vPomKRST > 0 && vPomKRST != PAR_KRST)
-                {RET_NrInw = Strings.SSubstring(Language.Str(PAR_KRST, "###P0Z0"), 1, 1) + Strings.SSubstring(Language.Str(PAR_KRST, "###P0Z0"), 1, 2) + Language.Str(PAR_KRST, "###P0Z0") + Strings.SSubstring(RET_NrInw, 7, 100);
+                {RET_NrInw = Strings.SSubstring(RET_NrInw, 1, 1) + Strings.SSubstring(RET_NrInw, 2, 2) + Language.Str(PAR_KRST, "###P0Z0") + Strings.SSubstring(RET_NrInw, 7, 100);
 
                 }
 
