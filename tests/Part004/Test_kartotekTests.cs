@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -14,8 +12,8 @@ namespace ZenteNor.Tests.Part004
     /// The card test of a month, reached through the repository by its contract, on its own copies
     /// of the transfer records, the operations and their dictionary: the month's transfer
     /// operations are released first (no transfer record: every PRZERZ operation of the month), then
-    /// the outside helper Pomocnik.exe gets "month|year" and its return code is kept. The helper is
-    /// a script of the test, found on PATH.
+    /// the helper AmorCS, Pomocnik.exe beside the program, checks the cards of "month|year" in the
+    /// working directory's AMOR.exe.config and its return code is kept.
     /// </summary>
     [Collection("DokOper")]
     public class Test_kartotekTests : IDisposable
@@ -24,8 +22,7 @@ namespace ZenteNor.Tests.Part004
         private static readonly string transfers = "dokprzerz_testk_test" + salt;
         private static readonly string operations = "dokoper_testk_test" + salt;
         private static readonly string kinds = "amsldok_testk_test" + salt;
-        private static readonly string helperDir = Path.Combine(Path.GetTempPath(), "pomocnik_test" + salt);
-        private readonly string path = Environment.GetEnvironmentVariable("PATH");
+        private readonly PomocnikBaza helper = new PomocnikBaza();
 
         public Test_kartotekTests()
         {
@@ -43,17 +40,11 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_parametr_PnB_proc.PlusDaj_parametr_PnB_proc));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusDaj_Rok_ZENREREX.PlusDaj_Rok_ZENREREX));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
-
-            Directory.CreateDirectory(helperDir);
-            string helper = Path.Combine(helperDir, "Pomocnik.exe");
-            File.WriteAllText(helper, "#!/bin/sh\necho \"$@\" > \"$(dirname \"$0\")/args.txt\"\nexit 3\n");
-            Process.Start("chmod", "+x " + helper).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", helperDir + ":" + path);
         }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("PATH", path);
+            helper.Dispose();
             TableDokPrzerz.ResetSource();
             TableAMDokOper.ResetSource();
             TableAMSlDok.ResetSource();
@@ -78,6 +69,8 @@ namespace ZenteNor.Tests.Part004
             operation.NrInw = "A1";
             operation.PrzeTran = true;
             operation.Insert();
+            helper.Wstaw("nkastra", "Rok", 2024, "Miesiac", 3, "KRST", 1, "NrInw", "A1", "WPBrutto", 1000m, "WPBORR", 900m, "WPBOMM", 900m);
+            helper.Wstaw("nkastra", "Rok", 2024, "Miesiac", 4, "KRST", 1, "NrInw", "B2", "WPBrutto", 1000m, "WPBORR", 900m, "WPBOMM", 900m);
 
             ITest_kartotek test = ClassRepository.Repository.Provide<ITest_kartotek>(null);
             test.Run(2024, 3, 2024, null, null);
@@ -86,8 +79,8 @@ namespace ZenteNor.Tests.Part004
             flags.InitSource();
             Assert.False(Convert.ToBoolean(flags.ReadRow(0)["PrzeTran"]));
             Assert.True(test.RET_Ok);
-            Assert.Equal("AMOR AMORSQL TESTKARTOTEK 3|2024", File.ReadAllText(Path.Combine(helperDir, "args.txt")).Trim());
-            Assert.Equal(3, ((ZenteNor.Test_kartotek.Test_kartotek)test).vRetCode);
+            Assert.Equal(new[] { "202431A1 1" }, helper.Wiersze("select Klucz, NrBledu from raport"));
+            Assert.Equal(1, ((ZenteNor.Test_kartotek.Test_kartotek)test).vRetCode);
         }
     }
 }

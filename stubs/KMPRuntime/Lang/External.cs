@@ -1,8 +1,11 @@
 // Stand-in for KMPRuntime.Lang.External, the runtime's calls out of the program, written from
-// ZenteNor's callers: a program run with a command line ("zebra.exe file", true = wait until it
-// ends), and a function of another .NET module called by name ("Module.Function" with its
-// arguments, or the assembly, the class and the method). Modules are looked up among the loaded
-// assemblies, then as Module.dll/.exe beside the program; a module that is not there is an error.
+// ZenteNor's callers: a program run with a command line ("zebra.exe file", "Pomocnik Amor AmorSQL
+// TWORZPK", true = wait until it ends), and a function of another .NET module called by name
+// ("Module.Function" with its arguments, or the assembly, the class and the method). A program is
+// found as Windows finds it (name.exe for a name without extension, beside the program, then in the
+// working folder, then on the PATH); Mono starts a .NET exe so found under its own runtime. Modules
+// are looked up among the loaded assemblies, then as Module.dll/.exe beside the program; a module that
+// is not there is an error.
 namespace KMPRuntime.Lang
 {
     using System;
@@ -30,7 +33,7 @@ namespace KMPRuntime.Lang
                 file = space < 0 ? line : line.Substring(0, space);
                 arguments = space < 0 ? "" : line.Substring(space + 1).Trim();
             }
-            using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
+            using (Process process = Process.Start(new ProcessStartInfo(Program(file), arguments) { UseShellExecute = false }))
             {
                 if (!i_bw || process == null)
                     return 0;
@@ -81,6 +84,21 @@ namespace KMPRuntime.Lang
                     return Assembly.LoadFrom(path);
             }
             throw new FileNotFoundException("The module " + name + " is not beside the program", name + ".dll");
+        }
+
+        /// <summary>
+        /// The program file as Windows finds it: a name without extension as name.exe, beside the
+        /// program first, then in the working folder; one found in neither stays as given (the PATH).
+        /// </summary>
+        private static string Program(string file)
+        {
+            string name = Path.HasExtension(file) ? file : file + ".exe";
+            foreach (string folder in new[] { AppDomain.CurrentDomain.BaseDirectory, Directory.GetCurrentDirectory() })
+            {
+                if (File.Exists(Path.Combine(folder, name)))
+                    return Path.Combine(folder, name);
+            }
+            return file;
         }
 
         /// <summary>The arguments as the method takes them: one array argument may hold them all.</summary>

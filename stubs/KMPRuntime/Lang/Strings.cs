@@ -1,6 +1,7 @@
 // Stand-in for KMPRuntime.Lang.Strings, the runtime's text functions, written from ZenteNor's
 // callers. Positions are 1-based; a position or length past the end gives the part that exists.
-// StrEquals compares exactly: "A1" and "A1 " differ (callers trim where they mean to).
+// StrEquals ignores trailing blanks, as the callers that compare a field padded to its picture with a
+// literal rely on (PAR_Funkcja, padded to 50, against "TWORZPK"): "A1" and "A1 " are equal.
 // StrEquals and Repeat are called on the text too ("N".Repeat(12), PAR_ZerUstSzabl.StrEquals("Z")).
 namespace KMPRuntime.Lang
 {
@@ -11,7 +12,7 @@ namespace KMPRuntime.Lang
     {
         public static bool StrEquals(this string first, string second)
         {
-            return string.Equals(first ?? "", second ?? "", StringComparison.Ordinal);
+            return string.Equals(RightTrim(first), RightTrim(second), StringComparison.Ordinal);
         }
 
         public static string STrim(string text)
