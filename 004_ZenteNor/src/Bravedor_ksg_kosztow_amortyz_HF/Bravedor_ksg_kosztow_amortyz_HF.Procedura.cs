@@ -398,7 +398,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         /// <summary>
         /// Defaults: the period of the settings row (from January to its month), every plant, cost
         /// centre, class and kind of asset, fixed assets (and WNP where the settings keep them),
-        /// grouped by plant, cost centre and cost key ("S"), all values ("W"); the tax-balance
+        /// grouped by plant, cost centre and cost key ("S"), all values ("W") of every asset, whether its tax
+        /// write-off equals, is below or is above the balance one; the tax-balance
         /// difference is printed where the settings keep both depreciations.
         /// </summary>
         private void TaskInitialize()
@@ -417,6 +418,9 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             P_WNP.Tak_Nie_P = tableAMParAmorLink56.WNP;
             P_Zbiorowka = "S";
             P_Wart_WszMilaroNMilaro = "W";
+            v_PodBil_u_m = true;
+            v_PodBil = true;
+            v_PodBil_1 = true;
             P_zakl_do.SY_zakladu_Z = 999;
             P_StanKosz_do.Konto_anal_ = 9999999;
             P_KRST_do = 999;

@@ -328,7 +328,8 @@ namespace ZenteNor.LandeRix
         /// <summary>
         /// Defaults: the period of the settings row (from January to its month), every plant, cost
         /// centre, class and kind of asset, fixed assets (and WNP where the settings keep them),
-        /// grouped by plant, cost centre and cost key ("S"), all values ("W").
+        /// grouped by plant, cost centre and cost key ("S"), all values ("W") of every asset, whether its tax
+        /// write-off equals, is below or is above the balance one.
         /// </summary>
         private void TaskInitialize()
         {
@@ -345,6 +346,9 @@ namespace ZenteNor.LandeRix
             P_WNP.Tak_Nie_P = tableAMParAmorLink55.WNP;
             P_Zbiorowka = "S";
             P_Wart_WszMilaroNMilaro = "W";
+            v_PodBil_u_m = true;
+            v_PodBil = true;
+            v_PodBil_1 = true;
             P_zakl_do.SY_zakladu_Z = 999;
             P_StanKosz_do.Konto_anal_ = 9999999;
             P_KRST_do = 999;
