@@ -18,9 +18,12 @@ namespace MELVONIAMagic
         public static string AMNKaSTraHELP(string argument)
         {
             string[] pola = Pola(argument, 7);
-            DataEngine wiersze = new DataEngine("FKSQL", "SELECT KRST, NrInw, Nazwa FROM [AMNKaSTra] WHERE Rok = @Rok AND Miesiac = @Miesiac ORDER BY KRST, NrInw");
-            wiersze.AddQuery("Rok", Liczba(pola[2]));
-            wiersze.AddQuery("Miesiac", Liczba(pola[3]));
+            DataEngine wiersze = Odczyt("AMNKaSTra", "SELECT KRST, NrInw, Nazwa FROM [AMNKaSTra] WHERE Rok = @Rok AND Miesiac = @Miesiac ORDER BY KRST, NrInw");
+            if (wiersze != null)
+            {
+                wiersze.AddQuery("Rok", Liczba(pola[2]));
+                wiersze.AddQuery("Miesiac", Liczba(pola[3]));
+            }
             DataRowView wybrany = Wykaz.Pokaz(pola[6], wiersze, new[] { "KRST", "Nr inw.", "Nazwa" }, Liczba(pola[4]).ToString(), pola[5]);
             if (wybrany == null)
                 return "EX";
@@ -36,8 +39,9 @@ namespace MELVONIAMagic
         public static string SlAnalHelpSQL(string argument)
         {
             string[] pola = Pola(argument, 5);
-            DataEngine wiersze = new DataEngine("FKSQL", "SELECT SyKth, NaSkrKth FROM [XSlKth] WHERE SySlow LIKE @Wzor ORDER BY SyKth");
-            wiersze.AddQuery("Wzor", "_" + pola[2].Trim() + "%");
+            DataEngine wiersze = Odczyt("XSlKth", "SELECT SyKth, NaSkrKth FROM [XSlKth] WHERE SySlow LIKE @Wzor ORDER BY SyKth");
+            if (wiersze != null)
+                wiersze.AddQuery("Wzor", "_" + pola[2].Trim() + "%");
             DataRowView wybrany = Wykaz.Pokaz(pola[4], wiersze, new[] { "Symbol", "Nazwa" }, pola[3]);
             if (wybrany == null)
                 return "EX";
@@ -52,7 +56,7 @@ namespace MELVONIAMagic
         public static string WczytajKonto(string argument)
         {
             string[] pola = Pola(argument, 6);
-            DataEngine wiersze = new DataEngine("FKSQL", "SELECT Konto, NzKonta FROM [XTPKOpis] WHERE OkresO = (SELECT MAX(OkresO) FROM [XTPKOpis]) ORDER BY Konto");
+            DataEngine wiersze = Odczyt("XTPKOpis", "SELECT Konto, NzKonta FROM [XTPKOpis] WHERE OkresO = (SELECT MAX(OkresO) FROM [XTPKOpis]) ORDER BY Konto");
             DataRowView wybrany = Wykaz.Pokaz(pola[4], wiersze, new[] { "Konto", "Nazwa" }, pola[5]);
             return wybrany == null ? pola[5].Trim() : Convert.ToString(wybrany["Konto"]).Trim();
         }
@@ -65,6 +69,8 @@ namespace MELVONIAMagic
         public static string CzyOstatnieKonto(string argument)
         {
             string konto = Pola(argument, 5)[4].Trim();
+            if (Odczyt("XTPKOpis", "") == null)
+                return "FALSE";
             DataEngine okres = new DataEngine("FKSQL", "SELECT MAX(OkresO) AS OkresO FROM [XTPKOpis] WHERE Konto = @Konto");
             okres.AddQuery("Konto", konto);
             okres.InitSource();
@@ -75,6 +81,19 @@ namespace MELVONIAMagic
             podrzedne.AddQuery("Konto", konto);
             podrzedne.InitSource();
             return podrzedne.HasRow(0) ? "FALSE" : "TRUE";
+        }
+
+        /// <summary>
+        /// The query over a table of FKSQL, or null when the table is not there (the FK system, which
+        /// makes its tables, has not run on this database): a list of such a table shows no rows, an
+        /// account is not found in it.
+        /// </summary>
+        private static DataEngine Odczyt(string tabela, string sql)
+        {
+            DataEngine jest = new DataEngine("FKSQL", "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @Tabela");
+            jest.AddQuery("Tabela", tabela);
+            jest.InitSource();
+            return jest.HasRow(0) ? new DataEngine("FKSQL", sql) : null;
         }
 
         /// <summary>The fields of the argument between '|', at least n of them (the missing ones empty).</summary>

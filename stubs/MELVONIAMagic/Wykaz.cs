@@ -13,7 +13,7 @@ namespace MELVONIAMagic
         private readonly ListView lista = new ListView();
         private readonly DataEngine wiersze;
 
-        /// <summary>The rows of the query (its columns in the order shown), titled, standing on the row whose first columns hold klucz.</summary>
+        /// <summary>The rows of the query (its columns in the order shown; none without a query), titled, standing on the row whose first columns hold klucz.</summary>
         private Wykaz(string tytul, DataEngine wiersze, string[] naglowki, string[] klucz)
         {
             this.wiersze = wiersze;
@@ -30,7 +30,7 @@ namespace MELVONIAMagic
             foreach (string naglowek in naglowki)
                 lista.Columns.Add(naglowek, 600 / naglowki.Length);
             int biezacy = -1;
-            for (int i = 0; wiersze.HasRow(i); i++)
+            for (int i = 0; wiersze != null && wiersze.HasRow(i); i++)
             {
                 DataRowView wiersz = wiersze.ReadRow(i);
                 ListViewItem pozycja = new ListViewItem(Convert.ToString(wiersz[0]).Trim());
@@ -75,10 +75,14 @@ namespace MELVONIAMagic
             DialogResult = DialogResult.OK;
         }
 
-        /// <summary>Shows the rows; the row chosen, or null when the window was closed without a choice.</summary>
+        /// <summary>
+        /// Shows the rows (none when wiersze is null: the table is not there); the row chosen, or null
+        /// when the window was closed without a choice.
+        /// </summary>
         internal static DataRowView Pokaz(string tytul, DataEngine wiersze, string[] naglowki, params string[] klucz)
         {
-            wiersze.InitSource();
+            if (wiersze != null)
+                wiersze.InitSource();
             using (Wykaz okno = new Wykaz(tytul, wiersze, naglowki, klucz))
                 return okno.ShowDialog() == DialogResult.OK ? wiersze.ReadRow((int)okno.Tag) : null;
         }
