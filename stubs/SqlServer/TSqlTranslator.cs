@@ -76,10 +76,28 @@ namespace System.Data.SqlClient
                     text = "CAST(@p_" + IdentityParameter + " AS numeric)";
                     i += 2;
                 }
+                else if (k.Kind == 's' && Compared(t, i))
+                    text = text.Substring(0, text.Length - 1).TrimEnd(' ') + "'";
                 if (sql.Length > 0) sql.Append(' ');
                 sql.Append(text);
             }
             return sql.ToString();
+        }
+
+        /// <summary>
+        /// Whether the string literal at i is a side of =, &lt;&gt; or != (not a part joined to it with +).
+        /// SQL Server ignores trailing blanks when it compares strings ('r1  ' = 'r1'), so such a literal
+        /// goes without them, as a string parameter does (TSqlBatch.Parameter).
+        /// </summary>
+        private static bool Compared(List<TSqlToken> t, int i)
+        {
+            TSqlToken before = i > 0 ? t[i - 1] : null, after = i + 1 < t.Count ? t[i + 1] : null;
+            if ((before != null && before.IsOp("+")) || (after != null && after.IsOp("+")))
+                return false;
+            foreach (TSqlToken k in new[] { before, after })
+                if (k != null && (k.IsOp("=") || k.IsOp("<>") || k.IsOp("!=")))
+                    return true;
+            return false;
         }
 
         /// <summary>The table an INSERT writes to, as PostgreSQL names it (null for other statements).</summary>

@@ -9,11 +9,14 @@ using ZenteNor.AllPrograms;
 
 namespace ZenteNor.Daj_sciezke_TEMPSystem_PROC {
 /// <summary>
-/// Gives the system's folder for temporary files in RET_Sciezka_do_temp_a, ending with the folder
-/// separator (callers join a file name to it directly), and makes it when it is missing:
+/// Gives where work files go in RET_Sciezka_do_temp_a (callers join a file name to it directly).
+/// v_Czy_CSharp_ is true, this being the C# program, whose work files are tables of the database
+/// (PlusiNazwa_ROB_losowy's name is a table name): the answer is empty, the names stand alone (a
+/// plain file goes to the working folder). Without it the answer would be the system's folder for
+/// temporary files, ending with the folder separator. That folder is made when it is missing:
 /// v_Czy_jest_Directory_ says whether it was there, v_Czy_potrafie_zalozyc_ whether it could be made,
-/// v_Dysk is its drive or root, RET_System the system it runs on; v_Czy_CSharp_ is true, this being
-/// the C# program. Written from its callers (IDaj_sciezke_TEMPSystem_PROC).
+/// v_Dysk is its drive or root, RET_System the system it runs on. Written from its callers
+/// (IDaj_sciezke_TEMPSystem_PROC).
 /// </summary>
 public class Daj_sciezke_TEMPSystem_PROC : IDaj_sciezke_TEMPSystem_PROC {
 
@@ -68,7 +71,7 @@ v_Czy_potrafie_zalozyc_ = true;
 } catch(UnauthorizedAccessException) {
 }
 }
-RET_Sciezka_do_temp_a.Pelny_plik = folder;
+RET_Sciezka_do_temp_a.Pelny_plik = v_Czy_CSharp_ ? "" : folder;
 Terminate();
 FormStack.Stack.Remove(executionControl);
 }
