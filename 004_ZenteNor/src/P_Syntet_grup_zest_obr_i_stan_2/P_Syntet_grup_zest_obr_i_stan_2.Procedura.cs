@@ -896,6 +896,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
             P_RodzDz_do.SySlownik = "ZZZZZZ";
             P_Typ_do.SySlownik = "ZZZZZZ";
             P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
+            v_TYTUL_WYDRUKU.Linia_wydruku = "SYNTETYCZNE GRUPOWE ZESTAWIENIE OBROTÓW I STANÓW";
             ProgPlusCzy_1_zaklad_PROC = ClassRepository.Repository.Provide<IPlusCzy_1_zaklad_PROC>(this);
             ProgPlusCzy_1_zaklad_PROC.Run(v0_rok.Rok, v_1_zaklad, P_zakl_od.SY_zakladu_Z);
             v_1_zaklad = ProgPlusCzy_1_zaklad_PROC.RET_Czy_jeden_zakl;

@@ -843,6 +843,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             P_RodzDz_do.SySlownik = "ZZZZZZ";
             P_Typ_do.SySlownik = "ZZZZZZ";
             P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
+            v_TYTUL_WYDRUKU.Linia_wydruku = "HISTORIA PRZESUNIĘĆ";
             ProgPlusCzy_Opcje_AutoOper_AktywPROC = ClassRepository.Repository.Provide<IPlusCzy_Opcje_AutoOper_AktywPROC>(this);
             ProgPlusCzy_Opcje_AutoOper_AktywPROC.Run(v_Opcja_Aktywna);
             v_Opcja_Aktywna = ProgPlusCzy_Opcje_AutoOper_AktywPROC.RET_Aktywne;
