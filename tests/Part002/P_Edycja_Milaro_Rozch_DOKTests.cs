@@ -76,5 +76,33 @@ namespace ZenteNor.Tests.Part002
             Assert.Equal(new[] { 8 }, Numery(rejestr, "NR_dokumentu", new TableAMDokOper().GetDatabase()));
             Assert.Equal(new[] { 8, 8 }, Numery(linie, "NrDok", new TableCzSklaDok().GetDatabase()));
         }
+
+        /// <summary>
+        /// A partial disposal whose card was read (the asset kind R1 of group G1 on the screen), the
+        /// user going on from the responsible person to O.K.: the flow passes the asset kind's step,
+        /// which takes the kind's group into the document, as the fields stand on the screen (below
+        /// the inventory number and the card's place, in the order of PerformGUI's steps).
+        /// </summary>
+        [Fact]
+        public void OnTheWayToOKTheDisposalTakesTheGroupOfItsAssetKind()
+        {
+            P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK ekran = (P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK)ClassRepository.Repository.Provide<IP_Edycja_Milaro_Rozch_DOK>(null);
+            using (ekran)
+            {
+                ekran.executionControl = new ExecutionControl('M', true, true, true, true);
+                ekran.executionControl.Flow = new GUIFlowControl(ekran.PerformGUI);
+                ekran.PAR_Przychod = false;
+                ekran.PAR_Calkowity = false;
+                ekran.tableAMParAmorLink411.WprowBO = true;
+                ekran.v_jest_MATER_ODPOW = true;
+                ekran.tableDokOper_KOPLink12.SyRoMaj = "R1";
+                ekran.tableAMRoMajLink322.SyRoMaj = "R1";
+                ekran.tableAMRoMajLink322.SyGrRoMaj = "G1";
+
+                ekran.executionControl.ExecuteFlow(ekran, ekran.EdittableDokOper_KOPLink12_SyMod_Konto_anal_, ekran.ButtonO_K_);
+
+                Assert.Equal("G1", ekran.tableDokOper_KOPLink12.SyGrRoMaj.Trim());
+            }
+        }
     }
 }

@@ -13,7 +13,9 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 	/// number flag of the contract reads the form's own flag), the change events the setters raise,
 	/// the season choices of the twelve months, the constructor Provide calls and the form's layout
 	/// (InitializeComponent, placed as the transfer document's screen P_Edycja_Przesuniecie places
-	/// the same fields; the fields that screen lacks follow below it).
+	/// the same fields; the fields that screen lacks follow below it, in the tab order of the steps
+	/// PerformGUI runs as the focus passes them: the dictionary fields after the responsible person,
+	/// the type after the number of components, the season after the date of use).
 	/// </summary>
 	public partial class P_Edycja_Milaro_Rozch_DOK
 	{
@@ -858,7 +860,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Location = new Point(548, 574);
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Name = "EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_";
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Size = new Size(60, 20);
-			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).TabIndex = 40;
+			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).TabIndex = 140;
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyDostaw_Konto_anal__Enter);
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyDostaw_Konto_anal__Validated);
 			// EditEmpty_Name_4
@@ -885,7 +887,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Location = new Point(188, 598);
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Name = "EdittableDokOper_KOPLink12_SyRoMaj";
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyRoMaj).TabIndex = 43;
+			((Control)EdittableDokOper_KOPLink12_SyRoMaj).TabIndex = 143;
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRoMaj_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRoMaj_Validated);
 			// EditEmpty_Name_5
@@ -906,7 +908,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Location = new Point(368, 598);
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Name = "EdittableAMRoMajLink322_SyGrRoMaj";
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Size = new Size(160, 20);
-			((Control)EdittableAMRoMajLink322_SyGrRoMaj).TabIndex = 45;
+			((Control)EdittableAMRoMajLink322_SyGrRoMaj).TabIndex = 145;
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Enter += new System.EventHandler(EdittableAMRoMajLink322_SyGrRoMaj_Enter);
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Validated += new System.EventHandler(EdittableAMRoMajLink322_SyGrRoMaj_Validated);
 			// LabelGrupa_majatku
@@ -925,7 +927,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Location = new Point(188, 622);
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Name = "EdittableDokOper_KOPLink12_SyGoWy";
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyGoWy).TabIndex = 48;
+			((Control)EdittableDokOper_KOPLink12_SyGoWy).TabIndex = 148;
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyGoWy_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyGoWy_Validated);
 			// EditEmpty_Name_6
@@ -952,7 +954,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Location = new Point(548, 622);
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Name = "EdittableDokOper_KOPLink12_SyRodzDz";
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyRodzDz).TabIndex = 51;
+			((Control)EdittableDokOper_KOPLink12_SyRodzDz).TabIndex = 151;
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzDz_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzDz_Validated);
 			// EditEmpty_Name_7
@@ -979,7 +981,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Location = new Point(188, 646);
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Name = "EdittableDokOper_KOPLink12_SyRodzWNP";
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).TabIndex = 54;
+			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).TabIndex = 154;
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzWNP_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzWNP_Validated);
 			// EditEmpty_Name_8
@@ -1000,7 +1002,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Location = new Point(368, 646);
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Name = "EdittableAMRodzWNPLink300_SyGrWNP";
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Size = new Size(160, 20);
-			((Control)EdittableAMRodzWNPLink300_SyGrWNP).TabIndex = 56;
+			((Control)EdittableAMRodzWNPLink300_SyGrWNP).TabIndex = 156;
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Enter += new System.EventHandler(EdittableAMRodzWNPLink300_SyGrWNP_Enter);
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Validated += new System.EventHandler(EdittableAMRodzWNPLink300_SyGrWNP_Validated);
 			// LabelGrupa_WNP
@@ -1019,7 +1021,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Location = new Point(188, 670);
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Name = "EdittableDokOper_KOPLink12_SyDotac";
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyDotac).TabIndex = 59;
+			((Control)EdittableDokOper_KOPLink12_SyDotac).TabIndex = 159;
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyDotac_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyDotac_Validated);
 			// EditEmpty_Name_9
@@ -1291,14 +1293,14 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Location = new Point(368, 838);
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Name = "EdittableDokOper_KOPLink12_SyTyp";
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Size = new Size(160, 20);
-			((Control)EdittableDokOper_KOPLink12_SyTyp).TabIndex = 94;
+			((Control)EdittableDokOper_KOPLink12_SyTyp).TabIndex = 202;
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyTyp_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyTyp_Validated);
 			// EdittableAMSTypLink286_NaTyp
 			((Control)EdittableAMSTypLink286_NaTyp).Location = new Point(548, 838);
 			((Control)EdittableAMSTypLink286_NaTyp).Name = "EdittableAMSTypLink286_NaTyp";
 			((Control)EdittableAMSTypLink286_NaTyp).Size = new Size(160, 20);
-			((Control)EdittableAMSTypLink286_NaTyp).TabIndex = 95;
+			((Control)EdittableAMSTypLink286_NaTyp).TabIndex = 203;
 			((Control)EdittableAMSTypLink286_NaTyp).Enter += new System.EventHandler(EdittableAMSTypLink286_NaTyp_Enter);
 			((Control)EdittableAMSTypLink286_NaTyp).Validated += new System.EventHandler(EdittableAMSTypLink286_NaTyp_Validated);
 			// LabelData
@@ -1507,7 +1509,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Location = new Point(368, 886);
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Name = "CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P";
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Size = new Size(60, 20);
-			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).TabIndex = 114;
+			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).TabIndex = 207;
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Text = "Sezon";
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Enter += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P_Enter);
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Validated += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P_Validated);
