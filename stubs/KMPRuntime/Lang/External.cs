@@ -5,7 +5,7 @@
 // found as Windows finds it (name.exe for a name without extension, beside the program, then in the
 // working folder, then on the PATH); Mono starts a .NET exe so found under its own runtime. Modules
 // are looked up among the loaded assemblies, then as Module.dll/.exe beside the program; a module that
-// is not there is an error.
+// is not there is the runtime's error message, and the call gives no value.
 namespace KMPRuntime.Lang
 {
     using System;
@@ -13,6 +13,7 @@ namespace KMPRuntime.Lang
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Windows.Forms;
 
     public static class External
     {
@@ -51,6 +52,8 @@ namespace KMPRuntime.Lang
             string module = function.Substring(0, dot);
             string name = function.Substring(dot + 1);
             Assembly assembly = Module(module);
+            if (assembly == null)
+                return null;
             foreach (Type type in assembly.GetExportedTypes())
             {
                 MethodInfo method = type.GetMethod(name, BindingFlags.Public | BindingFlags.Static);
@@ -63,7 +66,10 @@ namespace KMPRuntime.Lang
         /// <summary>The method of the class in the assembly called with the arguments.</summary>
         public static object ExecuteUserFunction(string assemblyName, string className, string methodName, params object[] arguments)
         {
-            Type type = Module(assemblyName).GetType(className, true);
+            Assembly assembly = Module(assemblyName);
+            if (assembly == null)
+                return null;
+            Type type = assembly.GetType(className, true);
             MethodInfo method = type.GetMethod(methodName, BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
             if (method == null)
                 throw new MissingMethodException(className, methodName);
@@ -83,7 +89,9 @@ namespace KMPRuntime.Lang
                 if (File.Exists(path))
                     return Assembly.LoadFrom(path);
             }
-            throw new FileNotFoundException("The module " + name + " is not beside the program", name + ".dll");
+            MessageBox.Show("Nie znaleziono modułu " + name + " (" + name + ".dll) obok programu.", "Błąd wywołania funkcji",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return null;
         }
 
         /// <summary>
