@@ -22,6 +22,16 @@ namespace KMPRuntime.Flow
 		private bool temporaryInsert;
 		private bool inFlow;
 		private Control lastCheckedControl;
+		/// <summary>The control a move under way goes to while the flow runs (see ExecuteFlow).</summary>
+		private Control entering;
+		/// <summary>That control, once a check held the cursor elsewhere: its Enter still comes.</summary>
+		private Control refusedEnter;
+
+		/// <summary>The window whose flow runs now.</summary>
+		private Control flowForm;
+
+		/// <summary>The task whose flow runs now; a check's Runtime.Focus holds the cursor through it.</summary>
+		private static ExecutionControl running;
 
 		/// <summary>
 		/// mode is the task's starting mode: 'Q' query (select), 'M' modify (update), 'C' create,
@@ -193,7 +203,9 @@ namespace KMPRuntime.Flow
 		/// entered: forward it passes each position after the one left up to the one entered,
 		/// backward each position from the one left down to just after the one entered. With no
 		/// control left the flow starts from the first position. It stops when Flow returns false
-		/// (Flow then has put the focus where it belongs). Calls made while a flow runs are ignored.
+		/// (Flow then has put the focus where it belongs, see Hold). Calls made while a flow runs are
+		/// ignored. Under Mono a Validated handler runs the flow while the control left still has the
+		/// focus and the control entered gets it, and its Enter, only afterwards.
 		/// </summary>
 		public void ExecuteFlow(Control form, object left, Control entered)
 		{
@@ -205,6 +217,10 @@ namespace KMPRuntime.Flow
 			int from = leftControl == null ? -1 : leftControl.TabIndex;
 			int to = entered.TabIndex;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
+			entering = leftControl != null && leftControl.Focused && !entered.Focused ? entered : null;
+			ExecutionControl outer = running;
+			running = this;
+			flowForm = form;
 			inFlow = true;
 			try
 			{
@@ -228,7 +244,33 @@ namespace KMPRuntime.Flow
 			finally
 			{
 				inFlow = false;
+				running = outer;
+				entering = null;
 			}
+		}
+
+		/// <summary>
+		/// A check of the flow sends the cursor to control: it becomes the current control and
+		/// entering it is no change, so the status line keeps the check's message. While a move
+		/// still takes the focus away from it (Focus() of the control that has the focus does
+		/// nothing under Mono) it is made its container's active control again, and the Enter that
+		/// move still brings to the control it was going to is no change either. False when no flow
+		/// of the control's window runs.
+		/// </summary>
+		internal static bool Hold(Control control)
+		{
+			ExecutionControl task = running;
+			if (task == null || task.flowForm == null || !task.flowForm.Contains(control))
+				return false;
+			task.CurrentControl = control;
+			task.HasControlChanged();
+			ContainerControl container = control.GetContainerControl() as ContainerControl;
+			if (control.Focused && container != null && container.ActiveControl != control)
+				container.ActiveControl = control;
+			else
+				control.Focus();
+			task.refusedEnter = task.entering != control ? task.entering : null;
+			return true;
 		}
 
 		/// <summary>
@@ -237,6 +279,9 @@ namespace KMPRuntime.Flow
 		/// </summary>
 		public bool HasControlChanged()
 		{
+			if (refusedEnter != null && CurrentControl == refusedEnter)
+				CurrentControl = lastCheckedControl;
+			refusedEnter = null;
 			if (CurrentControl == lastCheckedControl)
 				return false;
 			lastCheckedControl = CurrentControl;

@@ -10,6 +10,10 @@ namespace KMPRuntime.Lang
 
     public static class Runtime
     {
+        /// <summary>
+        /// Puts the cursor on the control (a form is activated); a check that runs in a task's flow
+        /// holds it there (ExecutionControl.Hold).
+        /// </summary>
         public static void Focus(Control control)
         {
             if (control == null || control.IsDisposed)
@@ -17,7 +21,7 @@ namespace KMPRuntime.Lang
             Form form = control as Form;
             if (form != null)
                 form.Activate();
-            else
+            else if (!ExecutionControl.Hold(control))
                 control.Focus();
         }
 
