@@ -3,8 +3,10 @@
 // card (v_Rok, v_Mc, v_KRST, v_NrInw, v_DSP) here and set v_jestNrInw and _blokadaOk, in the shape of
 // the in-build windows (Browse_AMNKaSTra). Its plainest form: the card's year, month, KRST and
 // inventory number are typed in, Enter checks the card (SprST; in mode B, the menu entry "BO", also
-// SprBO, as its name tells) and hands it to the procedure, Esc closes. No file tells its layout, when
-// Sztuczka runs, where v_DSP comes from nor what the procedure runs after the choice.
+// SprBO, as its name tells) and hands it to the procedure, which opens the card: in modes V and Z a
+// card that is, in mode B the card SprST wrote, in the menu's mode where the check leaves it free (in
+// mode V when another user holds it); Esc closes. No file tells its layout, when Sztuczka runs nor
+// where v_DSP comes from.
 namespace ZenteNor.Kartoteka_Wybor
 {
     using System;
@@ -89,6 +91,10 @@ namespace ZenteNor.Kartoteka_Wybor
             parent.v_DSP = v_DSP;
             parent.v_NrInw = v_NrInw;
             lblWynik.Text = (jestST ? "Karta jest" : "Brak karty") + (_blokadaOk ? "" : " (zablokowana)");
+            if (Strings.StrEquals(parent.PAR_Tryb, "B") ? _blokadaOk : jestST)
+            {
+                parent.Karta(_blokadaOk ? parent.PAR_Tryb : "V");
+            }
         }
 
         public virtual void Terminate()

@@ -2,8 +2,14 @@
 // IKartoteka_Wybor (the mode the menus pass, the card's year, month, KRST and inventory number that
 // its task Usun_BO reads through its parent) and from what its reading form's checks read through it
 // (the settings row tableAMParAmorLink18, read as PlusF03_Nowy_AK_W reads it). Run reads the settings
-// and opens the reading form KartotekaWyborOdczyt, where the card is chosen and checked. No file tells
-// when the procedure runs Usun_BO nor its fields before Usun_BO's (see excluded.txt): it runs it not.
+// and opens the reading form KartotekaWyborOdczyt, where the card is chosen and checked; the checked card
+// opens in a card window with the mode, the year and the card's year, month, KRST and inventory number,
+// as this contract collects them and both windows' contracts take them. The two windows are one window
+// under two names: KartotekaEdycja (IKartotekaEdycja) edits the working copy of the card and saves it,
+// so it opens the card in modes Z and B; but without the copy, which it reads in Z and B only, its window
+// ends at once, so the card to be viewed (mode V) opens in P_Kartoteka_Edycja_V, whose window shows the
+// card itself. No file tells when the procedure runs Usun_BO nor its fields before Usun_BO's (see
+// excluded.txt): it runs it not.
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
@@ -50,6 +56,8 @@ namespace ZenteNor.Kartoteka_Wybor
 		/// <summary>The settings row: the current period (ROK, MIES), BO/BZ dates, unique inventory numbers.</summary>
 		public TableAMParAmor tableAMParAmorLink18 = new TableAMParAmor();
 		DataEngine DataSource18tableAMParAmor;
+		public ZenteNor.AllPrograms.IKartotekaEdycja ProgKartotekaEdycja;
+		public ZenteNor.AllPrograms.IP_Kartoteka_Edycja_V ProgP_Kartoteka_Edycja_V;
 
 		public Kartoteka_Wybor()
 		{
@@ -100,12 +108,31 @@ namespace ZenteNor.Kartoteka_Wybor
 			Run();
 		}
 
+		/// <summary>
+		/// Opens the chosen card (v_Rok, v_Mc, v_KRST, v_NrInw) of the year v0_Rok in its window in the mode given.
+		/// </summary>
+		public virtual void Karta(string tryb)
+		{
+			if (Strings.StrEquals(tryb, "V"))
+			{
+				ProgP_Kartoteka_Edycja_V = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_Edycja_V>(this);
+				ProgP_Kartoteka_Edycja_V.Run(tryb, v0_Rok, v_Rok, v_Mc, v_KRST, v_NrInw);
+				return;
+			}
+			ProgKartotekaEdycja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IKartotekaEdycja>(this);
+			ProgKartotekaEdycja.Run(tryb, v0_Rok, v_Rok, v_Mc, v_KRST, v_NrInw, false);
+		}
+
 		public virtual void Terminate()
 		{
+			if (ProgKartotekaEdycja != null) ProgKartotekaEdycja.Terminate();
+			if (ProgP_Kartoteka_Edycja_V != null) ProgP_Kartoteka_Edycja_V.Terminate();
 		}
 
 		public virtual void CloseForm()
 		{
+			if (ProgKartotekaEdycja != null) ProgKartotekaEdycja.CloseForm();
+			if (ProgP_Kartoteka_Edycja_V != null) ProgP_Kartoteka_Edycja_V.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
