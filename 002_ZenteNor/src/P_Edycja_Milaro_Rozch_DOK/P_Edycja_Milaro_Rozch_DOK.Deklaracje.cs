@@ -1028,7 +1028,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EditEmpty_Name_9).Location = new Point(368, 670);
 			((Control)EditEmpty_Name_9).Name = "EditEmpty_Name_9";
 			((Control)EditEmpty_Name_9).Size = new Size(160, 20);
-			((Control)EditEmpty_Name_9).TabIndex = 60;
+			((Control)EditEmpty_Name_9).TabIndex = 160;
 			((Control)EditEmpty_Name_9).Enter += new System.EventHandler(EditEmpty_Name_9_Enter);
 			((Control)EditEmpty_Name_9).Validated += new System.EventHandler(EditEmpty_Name_9_Validated);
 			// Label_1
