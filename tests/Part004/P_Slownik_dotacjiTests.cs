@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
@@ -13,8 +15,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// O.K. in the entry of a subsidy saves it through Zapisz under the dictionary's year and hands
     /// the symbol to the list, which is then opened again at it (v0_modyfikacja); a blank symbol is
-    /// not saved; F6 prints the subsidies of the dictionary's year. AMSDotac is a copy of its own
-    /// (SetSource).
+    /// not saved, nor a new subsidy under a symbol the year has already; F6 prints the subsidies of
+    /// the dictionary's year. AMSDotac is a copy of its own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class P_Slownik_dotacjiTests : IDisposable
@@ -33,6 +35,10 @@ namespace ZenteNor.Tests.Part004
         {
             Keyboard.KeyClear();
             TableAMSDotac.ResetSource();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = null;
+            // The other tests run with no one signed in.
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
         }
 
         private static ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji Save(string symbol, string name)
@@ -67,6 +73,53 @@ namespace ZenteNor.Tests.Part004
 
             Assert.False(Save("  ", "Bez symbolu").v0_modyfikacja);
             Assert.Equal(1, Rows().RowCount());
+        }
+
+        [Fact]
+        public void OkRefusesANewSubsidyUnderASymbolTheYearHasAlready()
+        {
+            Save("D1", "Dotacja UE");
+            System.Windows.Forms.ToolStripStatusLabel status = new System.Windows.Forms.ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new[] { ZenteNor.Const.AccessRights.ST_MODYKLA }, DateTime.Today });
+            ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji dictionary = new ZenteNor.P_Slownik_dotacji.P_Slownik_dotacji();
+            dictionary.v0_Rok.Rok = 2024;
+            Edycja entry = new Edycja(new Obsluga_wykazu(dictionary));
+            string message = null;
+            bool open = false, onSymbol = false;
+            int ticks = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 100)
+                    entry.Terminate();
+                if (!entry.Visible || message != null)
+                    return;
+                entry.Editv_Kod_SySlownik.Text = "D1";
+                entry.Editv_NaDotac_nazwa_1.Text = "Dubel";
+                entry.ButtonO_K_.PerformClick();
+                message = status.Text;
+                open = entry.Visible;
+                onSymbol = entry.ActiveControl == entry.Editv_Kod_SySlownik;
+                entry.ButtonAnuluj.PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                entry.Run(false);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.Equal("Dofinansowanie D1 już występuje", message);
+            Assert.True(open);
+            Assert.True(onSymbol);
+            DataEngine rows = Rows();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("Dotacja UE", rows.ReadRow(0)["NaDotac"].ToString().Trim());
         }
 
         [Fact]

@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.P_Stanowiska_kosztow;
@@ -10,8 +14,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// O.K. in the entry of a cost centre saves it through Zapisz under the year, plant and centre
     /// number, hands the centre to the list, which is then opened again at it (v_modyfikacja), and a
-    /// second save of the same centre changes its row instead of adding one. AMStanKosz is a copy of
-    /// its own (SetSource).
+    /// second save of the same centre changes its row instead of adding one; O.K. on a new centre
+    /// under a number the plant has already is refused. AMStanKosz is a copy of its own (SetSource).
     /// </summary>
     public class P_Stanowiska_kosztowTests : IDisposable
     {
@@ -28,6 +32,10 @@ namespace ZenteNor.Tests.Part004
         public void Dispose()
         {
             TableAMStanKosz.ResetSource();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = null;
+            // The other tests run with no one signed in.
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
         }
 
         private static ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow Save(string name)
@@ -56,6 +64,55 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(2024L, Convert.ToInt64(rows.ReadRow(0)["Rok"]));
             Assert.Equal(501L, Convert.ToInt64(rows.ReadRow(0)["SyStan"]));
             Assert.Equal("Warsztat 2", rows.ReadRow(0)["NaStan"].ToString().Trim());
+        }
+
+        [Fact]
+        public void OkRefusesANewCentreUnderANumberThePlantHasAlready()
+        {
+            Save("Warsztat");
+            ToolStripStatusLabel status = new ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new[] { ZenteNor.Const.AccessRights.ST_MODYIND }, DateTime.Today });
+            ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow procedure = new ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow();
+            procedure.v0_Rok.Rok = 2024;
+            Edycja entry = new Edycja(new Obsluga_wykazu(procedure));
+            string message = null;
+            bool open = false, onNumber = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 100)
+                    entry.Terminate();
+                if (!entry.Visible || message != null)
+                    return;
+                entry.Editv_SyZak_SY_zakladu_Z.Text = "3";
+                entry.Editv_SyStan_Konto_anal_.Text = "501";
+                entry.Editv_NaStan_nazwa_1.Text = "Dubel";
+                entry.ButtonO_K_.PerformClick();
+                message = status.Text;
+                open = entry.Visible;
+                onNumber = entry.ActiveControl == entry.Editv_SyStan_Konto_anal_;
+                entry.ButtonAnuluj.PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                entry.Run(false);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.Equal("Takie stanowisko już występuje w słowniku", message);
+            Assert.True(open);
+            Assert.True(onNumber);
+            DataEngine rows = new DataEngine(new TableAMStanKosz().GetDatabase(), "SELECT NaStan FROM " + DataEngine.MakeSafeName(centres));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("Warsztat", rows.ReadRow(0)["NaStan"].ToString().Trim());
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -165,8 +166,32 @@ namespace ZenteNor.P_Slownik_dotacji
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
+		/// <summary>Whether the list's year has a subsidy of that symbol.</summary>
+		private bool DotacjaJest(string symbol)
+		{
+			TableAMSDotac dotacje = new TableAMSDotac();
+			dotacje.SetFields("Rok,SyDotac");
+			dotacje.CreateTable();
+			dotacje.SetWhereFilter("(Rok = @RokMin) AND (SyDotac = @SyDotacMin)");
+			DataEngine zrodlo = dotacje.GetSource();
+			zrodlo.AddQuery("RokMin", dotacje.PrepareRok(parent.parent.v0_Rok.Rok));
+			zrodlo.AddQuery("SyDotacMin", dotacje.PrepareSyDotac(symbol));
+			zrodlo.InitSource();
+			return zrodlo.HasRow(0);
+		}
+
+		/// <summary>
+		/// O.K. saves the subsidy; a new one under a symbol the year has already keeps the window open
+		/// on the symbol, as the other dictionaries' entries refuse a repeated code.
+		/// </summary>
 		private void ButtonO_K__Click(object sender, EventArgs e)
 		{
+			if (!P_Modyfikacja && DotacjaJest(Editv_Kod_SySlownik.Text))
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("Dofinansowanie " + Editv_Kod_SySlownik.Text + " już występuje");
+				Runtime.Focus(Editv_Kod_SySlownik);
+				return;
+			}
 			RowFinalize();
 			Terminate();
 		}

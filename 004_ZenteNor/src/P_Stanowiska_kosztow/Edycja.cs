@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -197,8 +198,33 @@ namespace ZenteNor.P_Stanowiska_kosztow
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
+		/// <summary>Whether the plant has a centre of that number in the list's year.</summary>
+		private bool StanowiskoJest(int zaklad, int stanowisko)
+		{
+			TableAMStanKosz stanowiska = new TableAMStanKosz();
+			stanowiska.SetFields("Rok,SyZak,SyStan");
+			stanowiska.CreateTable();
+			stanowiska.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+			DataEngine zrodlo = stanowiska.GetSource();
+			zrodlo.AddQuery("RokMin", stanowiska.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+			zrodlo.AddQuery("SyZakMin", stanowiska.PrepareSyZak((decimal)zaklad));
+			zrodlo.AddQuery("SyStanMin", stanowiska.PrepareSyStan((decimal)stanowisko));
+			zrodlo.InitSource();
+			return zrodlo.HasRow(0);
+		}
+
+		/// <summary>
+		/// O.K. saves the centre; a new centre under a number the plant has already keeps the window
+		/// open on the number, as the plants' and the persons' entries refuse a repeated code.
+		/// </summary>
 		private void ButtonO_K__Click(object sender, EventArgs e)
 		{
+			if (!P_Modyfikacja && StanowiskoJest((int)Editv_SyZak_SY_zakladu_Z.Value, (int)Editv_SyStan_Konto_anal_.Value))
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("Takie stanowisko już występuje w słowniku");
+				Runtime.Focus(Editv_SyStan_Konto_anal_);
+				return;
+			}
 			RowFinalize();
 			Terminate();
 		}
