@@ -34,6 +34,30 @@ namespace ZenteNor.Tests.Part004
             return question.Odpowiedz;
         }
 
+        /// <summary>
+        /// The question's window, shown modally through its ExecutionControl, is disposed once answered,
+        /// on the window's own thread: one left for the finalizer was disposed later off that thread,
+        /// touching its owner, and took the program down.
+        /// </summary>
+        [Fact]
+        public void TheAnsweredWindowIsDisposed()
+        {
+            Form shown = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ZenteNor.iTN_decyzja.Okienko_v_2 && f.Visible);
+                if (shown == null) return;
+                timer.Stop();
+                shown.Controls.OfType<Button>().First(b => b.Text == "Tak").PerformClick();
+            };
+            timer.Start();
+            ClassRepository.Repository.Provide<IiTN_decyzja>(null).Run("Zapisać dokument?", false, false, true);
+            timer.Dispose();
+            Assert.NotNull(shown);
+            Assert.True(shown.IsDisposed);
+        }
+
         [Fact]
         public void TakAnswersTrueAndNieFalse()
         {

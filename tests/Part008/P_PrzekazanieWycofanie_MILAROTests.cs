@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using RalsaDex;
 using Xunit;
@@ -40,6 +41,51 @@ namespace ZenteNor.Tests.Part008
             row.SyDok = symbol;
             row.RoOper = operation;
             row.Write();
+        }
+
+        /// <summary>
+        /// The counter window of a write-off transfer (Blokada_Dokum_Kastra) ends its task while it
+        /// starts when no document of the month matches, and closes by itself, also over a window that
+        /// the window manager holds active (its Close() was dropped then and the window stayed open).
+        /// </summary>
+        [Fact]
+        public void TheCounterWindowClosesByItselfWhenNoDocumentMatches()
+        {
+            bool stayed = false;
+            using (Dialog dialog = new Dialog())
+            using (Form under = new Form())
+            {
+                dialog.PAR_PrzekazWycof = "Z";
+                Timer guard = new Timer { Interval = 10000 };
+                guard.Tick += delegate
+                {
+                    guard.Stop();
+                    stayed = true;
+                    foreach (Form window in Application.OpenForms.OfType<Blokada_Dokum_Kastra>().ToList())
+                    {
+                        window.DialogResult = DialogResult.Cancel;
+                        window.Hide();
+                    }
+                };
+                under.Shown += delegate
+                {
+                    WindowManager.Activate(under);
+                    guard.Start();
+                    Blokada_Dokum_Kastra.Provide(dialog).Run();
+                    guard.Stop();
+                    under.Close();
+                };
+                try
+                {
+                    under.ShowDialog();
+                }
+                finally
+                {
+                    WindowManager.Forget();
+                    guard.Dispose();
+                }
+            }
+            Assert.False(stayed, "the counter window stayed open");
         }
 
         [Fact]

@@ -588,13 +588,28 @@ namespace KMPRuntime.Flow
 			{
 				form.Shown -= OnShown;
 				FormStack.Stack.Remove(this);
+				// A window shown modally is its caller's to dispose once it closed (else Mono's
+				// finalizer disposes it later off the UI thread, touching its owner).
+				form.Dispose();
 			}
 		}
 
+		/// <summary>
+		/// Starts the task on its form. A task that ended while it started closes its form; Mono drops
+		/// that Close() while another modal window is still the active one (a window manager activates
+		/// the new window later), so the form is closed here and its modal loop woken to end.
+		/// </summary>
 		private void OnShown(object sender, EventArgs e)
 		{
 			if (FormInitMethod != null)
 				FormInitMethod();
+			Form form = (Form)sender;
+			if (IsTerminating && form.Visible)
+			{
+				form.DialogResult = DialogResult.Cancel;
+				form.Hide();
+				form.BeginInvoke(new MethodInvoker(delegate { }));
+			}
 		}
 
 		#endregion
