@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using RalsaDex;
 using Xunit;
@@ -33,6 +34,53 @@ namespace ZenteNor.Tests.Part004
         {
             TableAMSlDok.ResetSource();
             TableAMDokOper.ResetSource();
+        }
+
+        /// <summary>
+        /// F4 on the list runs the edit panel (a control shown in the list's window): it stands in
+        /// front of the list and whole in the window (it opened hidden behind the list, its buttons
+        /// outside the window).
+        /// </summary>
+        [Fact]
+        public void F4ShowsTheEditPanelInFrontAndWhole()
+        {
+            ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe dictionary = new ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe();
+            dictionary.v0_Rok = 2031;
+            DokumentyZrodloweLista list = new DokumentyZrodloweLista(dictionary);
+            bool sent = false, front = false, whole = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 100)
+                {
+                    timer.Stop();
+                    list.Close();
+                    return;
+                }
+                if (!list.Visible) return;
+                if (!sent)
+                {
+                    sent = true;
+                    list.BeginInvoke((MethodInvoker)delegate
+                    {
+                        typeof(DokumentyZrodloweLista).GetMethod("DokumentyZrodloweLista_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(list, new object[] { list, new KeyEventArgs(Keys.F4) });
+                    });
+                    return;
+                }
+                DokumentyZrodloweDM panel = list.Controls.OfType<DokumentyZrodloweDM>().FirstOrDefault();
+                if (panel == null) return;
+                timer.Stop();
+                front = list.Controls.GetChildIndex(panel) == 0;
+                whole = list.ClientRectangle.Contains(panel.Bounds);
+                list.BeginInvoke((MethodInvoker)list.Close);
+            };
+            timer.Start();
+            list.Run();
+            timer.Dispose();
+            Assert.True(front, "the panel is behind the list");
+            Assert.True(whole, "the panel is not whole in the window");
         }
 
         [Fact]

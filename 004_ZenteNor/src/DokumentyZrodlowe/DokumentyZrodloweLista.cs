@@ -188,6 +188,17 @@ namespace ZenteNor.DokumentyZrodlowe
 			}
 		}
 
+		/// <summary>
+		/// The edit panel stays in the window once Edytuj ran it (ShowControl); when it ends after a save
+		/// it leaves the window, and the list closes to open again at the symbol.
+		/// </summary>
+		private void DokumentyZrodloweLista_ControlRemoved(object sender, ControlEventArgs e)
+		{
+			if (!(e.Control is DokumentyZrodloweDM) || executionControl == null || executionControl.IsTerminating || !parent.v0_modyfikacja)
+				return;
+			BeginInvoke(new Action(Terminate));
+		}
+
 		/// <summary>Runs Usun on the current symbol; the F2 it queues reads the list again.</summary>
 		private void Usun()
 		{
@@ -304,6 +315,7 @@ namespace ZenteNor.DokumentyZrodlowe
 			StartPosition = FormStartPosition.CenterParent;
 			Text = "Dokumenty źródłowe  (Enter - wybór/zmiana, F4 - dopisanie, F3 - usunięcie, F6 - wydruk, Esc - koniec)";
 			KeyDown += new KeyEventHandler(DokumentyZrodloweLista_KeyDown);
+			ControlRemoved += new ControlEventHandler(DokumentyZrodloweLista_ControlRemoved);
 			ResumeLayout(false);
 		}
 	}

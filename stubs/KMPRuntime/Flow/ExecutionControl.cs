@@ -530,8 +530,9 @@ namespace KMPRuntime.Flow
 
 		/// <summary>
 		/// A task that is a control (a UserControl) is placed in its parent's window, else in the
-		/// window on top, and its form start runs there (the task checks that it has a parent);
-		/// the control stays in that window.
+		/// window on top, in front of the window's own controls (the window grows to show it whole),
+		/// and its form start runs there (the task checks that it has a parent); the control stays
+		/// in that window.
 		/// </summary>
 		public void ShowControl(Control control, object parent)
 		{
@@ -543,6 +544,12 @@ namespace KMPRuntime.Flow
 			IsOnClosed = false;
 			if (host != null && control.Parent != host)
 				host.Controls.Add(control);
+			if (host != null)
+			{
+				control.BringToFront();
+				if (host is Form)
+					host.ClientSize = new System.Drawing.Size(Math.Max(host.ClientSize.Width, control.Right), Math.Max(host.ClientSize.Height, control.Bottom));
+			}
 			if (FormInitMethod != null)
 				FormInitMethod();
 		}
