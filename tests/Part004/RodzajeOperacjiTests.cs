@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.RodzajeOperacji;
@@ -16,17 +18,22 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string kinds = "soperacji_rodzop" + salt;
+        private static readonly string documentKinds = "amsldok_rodzop" + salt;
 
         public RodzajeOperacjiTests()
         {
             TableSOperacji.SetSource(kinds);
             new TableSOperacji().CreateTable();
             new DataEngine(new TableSOperacji().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(kinds)).Execute();
+            TableAMSlDok.SetSource(documentKinds);
+            new TableAMSlDok().CreateTable();
+            new DataEngine(new TableAMSlDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(documentKinds)).Execute();
         }
 
         public void Dispose()
         {
             TableSOperacji.ResetSource();
+            TableAMSlDok.ResetSource();
         }
 
         private static void Save(string name)
@@ -39,6 +46,58 @@ namespace ZenteNor.Tests.Part004
             edycja.v_NaOper = name;
             edycja.v_Opis_1 = "przyjęcie";
             Zapisz.Provide(edycja).Run();
+        }
+
+        /// <summary>
+        /// F3 (Usun) refuses an operation kind that a source document kind of the year uses: its check
+        /// SDok reads the year's document kinds, its counter showing how many there are, and the
+        /// refusal's message is closed; the kind stays.
+        /// </summary>
+        [Fact]
+        public void F3RefusesAKindASourceDocumentUses()
+        {
+            foreach (System.Type procedure in new[] { typeof(ZenteNor.PlusiKomunikat_Plus_zabezp_.PlusiKomunikat_Plus_zabezp_), typeof(ZenteNor.PlusiCentr.PlusiCentr), typeof(ZenteNor.iTN_decyzja.iTN_decyzja) })
+                ClassRepository.Repository.Register(procedure);
+            typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { "TEST", "Test", new[] { ZenteNor.Const.AccessRights.ST_MODSLIN }, System.DateTime.Today });
+            Save("Zakup");
+            TableAMSlDok document = new TableAMSlDok();
+            document.Rok = 2031;
+            document.SyDok = "PZ1";
+            document.RoOper = "P";
+            document.SyOper = "PZ";
+            document.Insert();
+            ZenteNor.RodzajeOperacji.RodzajeOperacji dictionary = new ZenteNor.RodzajeOperacji.RodzajeOperacji();
+            dictionary.v0_Rok = 2031;
+            ObslugaWykazu list = new ObslugaWykazu(dictionary);
+            list.tableSOperacji.Rok.Rok = 2031;
+            list.tableSOperacji.SyOper.SySlownik = "PZ";
+            list.tableSOperacji.RodzOper = "P";
+            int messages = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (message == null) return;
+                messages++;
+                message.BeginInvoke((MethodInvoker)message.Close);
+            };
+            timer.Start();
+            try
+            {
+                Usun.Provide(list).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { "", "", new string[0], System.DateTime.Today });
+            }
+            DataEngine rows = new DataEngine(new TableSOperacji().GetDatabase(),
+                "SELECT NaOper FROM " + DataEngine.MakeSafeName(kinds) + " WHERE Rok = 2031");
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal(1, messages);
         }
 
         [Fact]

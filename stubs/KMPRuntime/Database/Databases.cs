@@ -2,7 +2,8 @@
 // written from its callers: TableRows(file number, database) counts the rows of a data file of
 // the platform's data dictionary. The dictionary numbers stand in no file; those the callers use
 // are named below from what the callers scan (162: the asset cards AMNKaSTra of the Spr_Kastra
-// checks, whose counter shows TableRows beside the rows read; 75: the work files whose names
+// checks, whose counter shows TableRows beside the rows read; 154: the document kinds AMSlDok that
+// Rodzaje operacji's SDok check scans, its counter likewise; 75: the work files whose names
 // PlusiNazwa_ROB_losowy draws and which the tasks open as ROB_* tables in INFRA_ROB, and which
 // PlusiKasuj_ROB drops by that name through TableDrop).
 using System;
@@ -15,6 +16,7 @@ namespace KMPRuntime.Database
         private static readonly Dictionary<int, string[]> files = new Dictionary<int, string[]>
         {
             { 162, new[] { "FKSQL", "AMNKaSTra" } },
+            { 154, new[] { "FKSQL", "AMSlDok" } },
             { 75, new[] { "INFRA_ROB", null } },
         };
 
