@@ -102,6 +102,38 @@ namespace ZenteNor.Tests.Part004
             Assert.True(ticks <= 100);
         }
 
+        /// <summary>
+        /// F6's print (Drukuj's Wydruk) shows each kind's description in its last column, under "Opis":
+        /// the line passed the kind's group symbol there a second time.
+        /// </summary>
+        [Fact]
+        public void ThePrintShowsEachKindsDescription()
+        {
+            foreach (Type procedure in new[] { typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK), typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC), typeof(ZenteNor.PlusiNazwa_operatora_w_nagl_PROC.PlusiNazwa_operatora_w_nagl_PROC), typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX), typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc) })
+                ClassRepository.Repository.Register(procedure);
+            TableAMRodzWNP kind = new TableAMRodzWNP();
+            kind.Rok = 2031;
+            kind.SyRodzWNP = "L1";
+            kind.NaRodzWNP = "Licencje";
+            kind.SyGrWNP = "G1";
+            kind.IloMies = 24;
+            kind.Opis = "Licencje na programy";
+            kind.Insert();
+            ZenteNor.PlusSRodzWNP.PlusSRodzWNP dictionary = new ZenteNor.PlusSRodzWNP.PlusSRodzWNP();
+            dictionary.v0_Rok.Rok = 2031;
+            dictionary.v0_klucz = 1;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rodzwnp_" + salt + ".txt");
+            System.IO.File.Delete(file);
+            ZenteNor.PlusSRodzWNP.Drukuj print = new ZenteNor.PlusSRodzWNP.Drukuj(new ZenteNor.PlusSRodzWNP.Obsluga_wykazu(dictionary));
+            print.v_dl_str.DL_strony_wydruku = 60;
+            print.v_szer_wydr = 136;
+            print.v_plik_wydr_.Pelny_plik = file;
+            ZenteNor.PlusSRodzWNP.Wydruk.Provide(print).Run();
+
+            string line = System.IO.File.ReadAllLines(file).First(l => l.Contains("Licencje"));
+            Assert.Contains("Licencje na programy", line);
+        }
+
         [Fact]
         public void TheListClosesOnItsExitEvent()
         {

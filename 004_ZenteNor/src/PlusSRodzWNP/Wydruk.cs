@@ -291,7 +291,7 @@ namespace ZenteNor.PlusSRodzWNP
       Language.Str(tableAMRodzWNP.SyGrWNP, new string('U', 6)),
       Language.Str(tableAMRodzWNP.IloMies, new string('#', 3)),
       Language.Str(tableAMRodzWNP.NaRodzWNP, new string('U', 1)+new string('X', 29)),
-      Language.Str(tableAMRodzWNP.SyGrWNP, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
+      Language.Str(tableAMRodzWNP.Opis, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
          },
          new object[] {
          },
