@@ -1,6 +1,6 @@
 // KMPRuntime stand-in (the converted platform's runtime is not served): the runtime's caption label,
 // written from ZenteNor's callers. Designers set AllowBreak: true lets a long caption break onto
-// the next line as a Label does, false keeps it on one line.
+// the next line, false keeps it on one line. The caption is drawn as Caption says.
 namespace KMPRuntime.UI
 {
     using System.Drawing;
@@ -22,16 +22,11 @@ namespace KMPRuntime.UI
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (allowBreak)
-            {
-                base.OnPaint(e);
-                return;
-            }
-            TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+            TextFormatFlags flags = allowBreak ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
             int column = (int)TextAlign;
             if ((column & 0x444) != 0) flags |= TextFormatFlags.Right;
             else if ((column & 0x222) != 0) flags |= TextFormatFlags.HorizontalCenter;
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+            Caption.Draw(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
     }
 }
