@@ -15,7 +15,7 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.iObsluga_wydrukow_WYDRUK {
 /// <summary>
 /// Hands a finished print file to the destination iPobr_PAR_Wydr_WYDRUK chose: E shows it on the
-/// screen (a print preview, from which it can still be printed), D sends it to the default printer,
+/// screen (its lines in a window the user closes), D sends it to the default printer,
 /// P leaves it in its file and says where. A form feed in the file starts a new page; the density
 /// picks the font size ("1" 10 pt, "3" 6 pt, any other 8 pt). Written from its callers
 /// (IiObsluga_wydrukow_WYDRUK).
@@ -62,24 +62,43 @@ MessageBox.Show(Form.ActiveForm, "Wydruk zapisany w pliku" + Environment.NewLine
 } else if(File.Exists(file)) {
 lines = new List<string>(File.ReadAllText(file, Encoding.Default).Replace("\r", "").Split('\n'));
 string gestosc = Strings.STrim(P_gestosc_wydruku.Gestosc_wydruku);
-using(Font font = new Font(FontFamily.GenericMonospace, gestosc == "1" ? 10f : gestosc == "3" ? 6f : 8f))
+using(Font font = new Font(FontFamily.GenericMonospace, gestosc == "1" ? 10f : gestosc == "3" ? 6f : 8f)) {
+if(gdzie == "D") {
 using(PrintDocument document = new PrintDocument()) {
 document.DocumentName = Path.GetFileName(file);
 document.BeginPrint += delegate { nextLine = 0; };
 document.PrintPage += delegate(object sender, PrintPageEventArgs e) { PrintPage(e, font); };
-if(gdzie == "D") {
 document.Print();
-} else {
-using(PrintPreviewDialog preview = new PrintPreviewDialog()) {
-preview.Document = document;
-preview.WindowState = FormWindowState.Maximized;
-preview.ShowDialog();
 }
+} else {
+Pokaz(Path.GetFileName(file), font);
 }
 }
 }
 Terminate();
 FormStack.Stack.Remove(executionControl);
+}
+
+/// <summary>
+/// Shows the file's lines in a window of their own until the user closes it (no printer is
+/// needed); a form feed starts the next page on a new line.
+/// </summary>
+private void Pokaz(string tytul, Font font) {
+using(Form okno = new Form())
+using(TextBox tekst = new TextBox()) {
+tekst.Multiline = true;
+tekst.ReadOnly = true;
+tekst.WordWrap = false;
+tekst.ScrollBars = ScrollBars.Both;
+tekst.Dock = DockStyle.Fill;
+tekst.Font = font;
+tekst.Text = string.Join(Environment.NewLine, lines).Replace("\f", Environment.NewLine);
+okno.Text = tytul;
+okno.Controls.Add(tekst);
+okno.WindowState = FormWindowState.Maximized;
+okno.Shown += delegate { tekst.Select(0, 0); };
+okno.ShowDialog();
+}
 }
 
 /// <summary>

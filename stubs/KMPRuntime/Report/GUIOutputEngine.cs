@@ -5,15 +5,15 @@
 // title the header and footer show), and calls Generate at the end. The layouts themselves are not
 // among the files, so a section prints as one line of its values, each already written to its
 // picture's width, and the header and footer as a line of the page values of the page's first and
-// last section. Generate lays the lines out on pages of LinesPerPage sections each (the font is fitted
-// to the page), so that the page number a section carries (Language.ReportPage, taken when it is
-// appended) is the page it prints on, and shows them in a print preview, from which they can be
-// printed.
+// last section. Generate lays the lines out on pages of LinesPerPage sections each, so that the
+// page number a section carries (Language.ReportPage, taken when it is appended) is the page it
+// prints on, and shows the pages, one after the other, in a window of their own, which the user
+// closes (no printer is needed to see them).
 namespace KMPRuntime.Report
 {
+    using System;
     using System.Collections.Generic;
     using System.Drawing;
-    using System.Drawing.Printing;
     using System.Windows.Forms;
 
     public class GUIOutputEngine
@@ -24,7 +24,6 @@ namespace KMPRuntime.Report
         private readonly string footerLayout;
         private readonly List<string> lines = new List<string>();
         private readonly List<string> pageLines = new List<string>();
-        private int printed;
         private static GUIOutputEngine current;
 
         /// <summary>The sections a page holds.</summary>
@@ -47,7 +46,7 @@ namespace KMPRuntime.Report
         }
 
         /// <param name="noSort">Kept as given: sections print in the order they were appended.</param>
-        /// <param name="creationMode">Kept as given: the preview keeps no file.</param>
+        /// <param name="creationMode">Kept as given: the window keeps no file.</param>
         public GUIOutputEngine(object owner, string layoutNamespace, string headerLayout, string footerLayout, bool noSort, bool creationMode)
             : this(owner, layoutNamespace, headerLayout, footerLayout)
         {
@@ -70,19 +69,26 @@ namespace KMPRuntime.Report
         }
 
         /// <summary>
-        /// Shows the sections appended so far on pages in a print preview.
+        /// Shows the sections appended so far on pages in a window, until the user closes it.
         /// </summary>
         public void Generate()
         {
-            using (PrintDocument document = new PrintDocument())
-            using (PrintPreviewDialog preview = new PrintPreviewDialog())
+            using (Form window = new Form())
+            using (TextBox view = new TextBox())
+            using (Font font = new Font(FontFamily.GenericMonospace, 9f))
             {
-                document.DocumentName = layoutNamespace;
-                document.BeginPrint += delegate { printed = 0; };
-                document.PrintPage += delegate (object sender, PrintPageEventArgs e) { PrintPage(e); };
-                preview.Document = document;
-                preview.WindowState = FormWindowState.Maximized;
-                preview.ShowDialog(owner as IWin32Window);
+                view.Multiline = true;
+                view.ReadOnly = true;
+                view.WordWrap = false;
+                view.ScrollBars = ScrollBars.Both;
+                view.Dock = DockStyle.Fill;
+                view.Font = font;
+                view.Text = string.Join(Environment.NewLine, Pages());
+                window.Text = layoutNamespace;
+                window.Controls.Add(view);
+                window.WindowState = FormWindowState.Maximized;
+                window.Shown += delegate { view.Select(0, 0); };
+                window.ShowDialog(owner as IWin32Window);
             }
             lines.Clear();
             pageLines.Clear();
@@ -90,28 +96,28 @@ namespace KMPRuntime.Report
                 current = null;
         }
 
-        private void PrintPage(PrintPageEventArgs e)
+        /// <summary>
+        /// The lines of the pages: on each, the header line and an empty one, its sections and the
+        /// footer line; an empty line between pages.
+        /// </summary>
+        private List<string> Pages()
         {
-            RectangleF area = e.MarginBounds;
-            int rows = LinesPerPage + (headerLayout != null ? 2 : 0) + (footerLayout != null ? 2 : 0);
-            float height = area.Height / rows;
-            using (Font font = new Font(FontFamily.GenericMonospace, height / 1.2f, GraphicsUnit.Display))
+            List<string> text = new List<string>();
+            for (int first = 0; first < lines.Count; first += LinesPerPage)
             {
-                int first = printed;
-                int last = System.Math.Min(lines.Count, first + LinesPerPage);
-                float y = area.Top;
-                if (headerLayout != null && first < lines.Count)
+                int last = Math.Min(lines.Count, first + LinesPerPage);
+                if (first > 0)
+                    text.Add("");
+                if (headerLayout != null)
                 {
-                    e.Graphics.DrawString(pageLines[first], font, Brushes.Black, area.Left, y);
-                    y += 2 * height;
+                    text.Add(pageLines[first]);
+                    text.Add("");
                 }
-                for (int i = first; i < last; i++, y += height)
-                    e.Graphics.DrawString(lines[i], font, Brushes.Black, area.Left, y);
-                if (footerLayout != null && last > first)
-                    e.Graphics.DrawString(pageLines[last - 1], font, Brushes.Black, area.Left, area.Bottom - height);
-                printed = last;
-                e.HasMorePages = printed < lines.Count;
+                text.AddRange(lines.GetRange(first, last - first));
+                if (footerLayout != null)
+                    text.Add(pageLines[last - 1]);
             }
+            return text;
         }
 
         private static string Line(object[] values)
