@@ -65,6 +65,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonZmien_rok.Name = "ButtonZmien_rok";
 			ButtonZmien_rok.Location = new Point(5, 507);
 			ButtonZmien_rok.Size = new Size(105, 28);
+			ButtonZmien_rok.Text = "Zmień rok";
 			ButtonZmien_rok.TabStop = false;
 			ButtonZmien_rok.Enter += ButtonZmien_rok_Enter;
 			ButtonZmien_rok.Validated += ButtonZmien_rok_Validated;
@@ -92,6 +93,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF5_Def_.Name = "ButtonF5_Def_";
 			ButtonF5_Def_.Location = new Point(335, 507);
 			ButtonF5_Def_.Size = new Size(105, 28);
+			ButtonF5_Def_.Text = "F5 Def.";
 			ButtonF5_Def_.TabStop = false;
 			ButtonF5_Def_.Enter += ButtonF5_Def__Enter;
 			ButtonF5_Def_.Validated += ButtonF5_Def__Validated;
@@ -101,6 +103,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF6_Druk.Name = "ButtonF6_Druk";
 			ButtonF6_Druk.Location = new Point(445, 507);
 			ButtonF6_Druk.Size = new Size(105, 28);
+			ButtonF6_Druk.Text = "F6 Druk";
 			ButtonF6_Druk.TabStop = false;
 			ButtonF6_Druk.Enter += ButtonF6_Druk_Enter;
 			ButtonF6_Druk.Validated += ButtonF6_Druk_Validated;
@@ -110,6 +113,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonSF6_Dok_.Name = "ButtonSF6_Dok_";
 			ButtonSF6_Dok_.Location = new Point(555, 507);
 			ButtonSF6_Dok_.Size = new Size(105, 28);
+			ButtonSF6_Dok_.Text = "SF6 Dok.";
 			ButtonSF6_Dok_.TabStop = false;
 			ButtonSF6_Dok_.Enter += ButtonSF6_Dok__Enter;
 			ButtonSF6_Dok_.Validated += ButtonSF6_Dok__Validated;
@@ -119,6 +123,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF7_Opis.Name = "ButtonF7_Opis";
 			ButtonF7_Opis.Location = new Point(5, 539);
 			ButtonF7_Opis.Size = new Size(105, 28);
+			ButtonF7_Opis.Text = "F7 Opis";
 			ButtonF7_Opis.TabStop = false;
 			ButtonF7_Opis.Enter += ButtonF7_Opis_Enter;
 			ButtonF7_Opis.Validated += ButtonF7_Opis_Validated;
@@ -128,6 +133,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF8_Konta.Name = "ButtonF8_Konta";
 			ButtonF8_Konta.Location = new Point(115, 539);
 			ButtonF8_Konta.Size = new Size(105, 28);
+			ButtonF8_Konta.Text = "F8 Konta";
 			ButtonF8_Konta.TabStop = false;
 			ButtonF8_Konta.Enter += ButtonF8_Konta_Enter;
 			ButtonF8_Konta.Validated += ButtonF8_Konta_Validated;
@@ -137,6 +143,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF9_Klucz.Name = "ButtonF9_Klucz";
 			ButtonF9_Klucz.Location = new Point(225, 539);
 			ButtonF9_Klucz.Size = new Size(105, 28);
+			ButtonF9_Klucz.Text = "F9 Klucz";
 			ButtonF9_Klucz.TabStop = false;
 			ButtonF9_Klucz.Enter += ButtonF9_Klucz_Enter;
 			ButtonF9_Klucz.Validated += ButtonF9_Klucz_Validated;
@@ -146,6 +153,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonSF7_Szuk_.Name = "ButtonSF7_Szuk_";
 			ButtonSF7_Szuk_.Location = new Point(335, 539);
 			ButtonSF7_Szuk_.Size = new Size(105, 28);
+			ButtonSF7_Szuk_.Text = "SF7 Szuk.";
 			ButtonSF7_Szuk_.TabStop = false;
 			ButtonSF7_Szuk_.Enter += ButtonSF7_Szuk__Enter;
 			ButtonSF7_Szuk_.Validated += ButtonSF7_Szuk__Validated;
@@ -155,6 +163,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonF3_Filtr.Name = "ButtonF3_Filtr";
 			ButtonF3_Filtr.Location = new Point(445, 539);
 			ButtonF3_Filtr.Size = new Size(105, 28);
+			ButtonF3_Filtr.Text = "F3 Filtr";
 			ButtonF3_Filtr.TabStop = false;
 			ButtonF3_Filtr.Enter += ButtonF3_Filtr_Enter;
 			ButtonF3_Filtr.Validated += ButtonF3_Filtr_Validated;
@@ -164,6 +173,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			ButtonPobierz.Name = "ButtonPobierz";
 			ButtonPobierz.Location = new Point(555, 539);
 			ButtonPobierz.Size = new Size(105, 28);
+			ButtonPobierz.Text = "Pobierz";
 			ButtonPobierz.TabStop = false;
 			ButtonPobierz.Enter += ButtonPobierz_Enter;
 			ButtonPobierz.Validated += ButtonPobierz_Validated;
