@@ -17,6 +17,13 @@ namespace System.Data.SqlClient
             "EXEC", "EXECUTE", "DECLARE", "PRINT", "RETURN", "WHILE", "COMMIT", "ROLLBACK"
         };
 
+        /// <summary>
+        /// What a NUL character of a text is kept as: SQL Server keeps NUL in char/varchar columns,
+        /// PostgreSQL refuses it in text (22021). A string parameter goes with Nul in its place and a text
+        /// read comes back with NUL, so the text is stored and given back as SQL Server would.
+        /// </summary>
+        private const char Nul = '\uFFFF';
+
         private readonly List<TSqlToken> t;
         private readonly SqlCommand command;
         private readonly NpgsqlConnection pg;
@@ -207,6 +214,9 @@ namespace System.Data.SqlClient
                     while (r.Read())
                     {
                         r.GetValues(values);
+                        for (int i = 0; i < values.Length; i++)
+                            if (values[i] is string && ((string)values[i]).IndexOf(Nul) >= 0)
+                                values[i] = ((string)values[i]).Replace(Nul, '\0');
                         table.Rows.Add(values);
                     }
                     r.Close();
@@ -236,7 +246,7 @@ namespace System.Data.SqlClient
             // SQL Server compares strings without their trailing blanks ('MT ' = 'MT'); PostgreSQL's
             // varchar doesn't, so a string goes without them.
             if (value is string)
-                value = ((string)value).TrimEnd(' ');
+                value = ((string)value).TrimEnd(' ').Replace('\0', Nul);
             if (value is string || value is char || value == DBNull.Value)
                 return new NpgsqlParameter("p_" + name, NpgsqlDbType.Unknown) { Value = value is char ? value.ToString() : value };
             return new NpgsqlParameter("p_" + name, value);

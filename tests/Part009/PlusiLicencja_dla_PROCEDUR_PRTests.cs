@@ -75,6 +75,22 @@ namespace ZenteNor.Tests.Part009
             Assert.Equal(open, FormStack.Stack.Controls.Count);
         }
 
+        /// <summary>
+        /// A code with a 0 among the others makes a NUL character in the activation text (Link.Kody);
+        /// the row keeps it and gives it back whole, as SQL Server does.
+        /// </summary>
+        [Fact]
+        public void ACodeWithAZeroInsideIsKeptAndGivenBackWhole()
+        {
+            string kod = ZenteNor.PlusiLicencja_dla_PROCEDUR_PR.Link.Kody(1, 2, 0, 3);
+            Licence("AMORTYZACJA", "Klucz główny", kod);
+
+            DataEngine rows = new TableLicen_na_PROCEDURY().GetSource();
+            rows.InitSource();
+            Assert.Equal(kod, rows.ReadRow(0)["Kod_AKTYWACJI"]);
+            Assert.Contains('\0', kod);
+        }
+
         [Fact]
         public void CodesTypedInTheActivationWindowAreRefusedAndNotKept()
         {
