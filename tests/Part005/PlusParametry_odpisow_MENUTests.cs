@@ -72,5 +72,21 @@ namespace ZenteNor.Tests.Part005
             Assert.Contains("KONTA5", text);
             Assert.DoesNotContain("KONTA9", text);
         }
+
+        /// <summary>
+        /// Dopisz with the key of a row that stands (F45.Zapisz inserts it): the data layer writes
+        /// nothing, the row that stands stays as it was, and the work goes on.
+        /// </summary>
+        [Fact]
+        public void ARowAddedUnderAKeyThatStandsLeavesTheRowThatStands()
+        {
+            Row(3, "W", "KONTA3");
+            Row(3, "W", "INNE");
+
+            DataEngine rows = new TableParPKOdpis().GetSource();
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("KONTA3", rows.ReadRow(0)["Słownik"].ToString().Trim());
+        }
     }
 }

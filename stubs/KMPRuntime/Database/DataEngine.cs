@@ -3,12 +3,15 @@
 // named parameters through System.Data.SqlClient (the SQL Server stand-in in stubs/SqlServer) and
 // keeps the rows of the last query as a DataView that ReadRow hands out one row at a time.
 // The database name ("AmorSQL", "FKSQL", "INFRA", ...) names a connection string of the
-// program's .config file.
+// program's .config file. A row written under a key that already stands is not written; the task
+// is told on the status line and goes on (Insert/Write of a Link Create task whose key stands).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using KMPRuntime.Flow;
+using Npgsql;
 
 namespace KMPRuntime.Database
 {
@@ -111,7 +114,15 @@ namespace KMPRuntime.Database
             {
                 SqlCommand command = Command(connection);
                 SqlDataAdapter adapter = new SqlDataAdapter(command);
-                adapter.Fill(result);
+                try
+                {
+                    adapter.Fill(result);
+                }
+                catch (PostgresException e) when (e.SqlState == PostgresErrorCodes.UniqueViolation)
+                {
+                    KeyStands(e);
+                    result = new DataTable();
+                }
             }
             foreach (KeyValuePair<string, string> pattern in patterns)
                 if (result.Columns.Contains(pattern.Key))
@@ -133,8 +144,25 @@ namespace KMPRuntime.Database
         {
             using (SqlConnection connection = Connect())
             {
-                return Command(connection).ExecuteNonQuery();
+                try
+                {
+                    return Command(connection).ExecuteNonQuery();
+                }
+                catch (PostgresException e) when (e.SqlState == PostgresErrorCodes.UniqueViolation)
+                {
+                    KeyStands(e);
+                    return 0;
+                }
             }
+        }
+
+        /// <summary>
+        /// A row written under a key that already stands in its table is not written: the platform
+        /// says so on the status line and the task goes on, the row that stands kept as it was.
+        /// </summary>
+        private static void KeyStands(PostgresException e)
+        {
+            FormStack.Stack.MainHandlers.SetStatusMessage("Rekord o tym kluczu już jest w tabeli " + e.TableName + " - nie zapisano go");
         }
 
         public int RowCount()

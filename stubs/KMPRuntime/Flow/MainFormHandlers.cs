@@ -1,7 +1,10 @@
 // KMPRuntime stand-in (the converted platform's runtime is not served): written from ZenteNor's callers.
 // The main window (MainForm) creates one and hands it to FormStack.Stack.MainHandlers; procedures
-// write their messages to its status line through SetStatusMessage.
+// write their messages to its status line through SetStatusMessage. From the first main window on, an
+// exception a window's handler lets out shows the framework's exception dialog, as on .NET.
+using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace KMPRuntime.Flow
@@ -14,6 +17,31 @@ namespace KMPRuntime.Flow
 		public MainFormHandlers(Form mainForm)
 		{
 			this.mainForm = mainForm;
+			if (mainForm != null && !hostHandlesExceptions)
+			{
+				hostHandlesExceptions = true;
+				Application.ThreadException += ShowException;
+			}
+		}
+
+		private static bool hostHandlesExceptions;
+
+		/// <summary>
+		/// An exception that a window's handler lets out is the framework's, as on .NET: its exception
+		/// dialog shows it, and the program goes on (Ignore) or ends (Abort). Mono's WinForms takes no
+		/// session as interactive (Environment.UserInteractive is false there), so without this it
+		/// only printed the exception and closed every window, which ended the program.
+		/// </summary>
+		private static void ShowException(object sender, ThreadExceptionEventArgs e)
+		{
+			using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+			{
+				if (dialog.ShowDialog() == DialogResult.Abort)
+				{
+					Application.Exit();
+					Environment.Exit(0);
+				}
+			}
 		}
 
 		/// <summary>Where SetStatusMessage writes (the main window's status label).</summary>
