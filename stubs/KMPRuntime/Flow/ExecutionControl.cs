@@ -222,23 +222,26 @@ namespace KMPRuntime.Flow
 			running = this;
 			flowForm = form;
 			inFlow = true;
+			bool reached = true;
 			try
 			{
 				if (to > from)
 				{
-					for (int position = from + 1; position <= to; position++)
-					{
-						if (!Flow(position, true, keyboard))
-							break;
-					}
+					for (int position = from + 1; position <= to && reached; position++)
+						reached = Flow(position, true, keyboard);
 				}
 				else
 				{
-					for (int position = from; position > to; position--)
-					{
-						if (!Flow(position, false, keyboard))
-							break;
-					}
+					for (int position = from; position > to && reached; position--)
+						reached = Flow(position, false, keyboard);
+				}
+				// A field the flow disabled on the way (a value it settled) can't take the cursor:
+				// it goes on to the next one, and the field's own Enter is no change.
+				if (reached && entering != null && !entering.CanSelect)
+				{
+					Control passed = entering;
+					form.SelectNextControl(passed, to > from, true, true, true);
+					refusedEnter = passed;
 				}
 			}
 			finally
