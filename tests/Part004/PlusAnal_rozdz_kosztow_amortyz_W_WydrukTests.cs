@@ -27,6 +27,7 @@ namespace ZenteNor.Tests.Part004
         public PlusAnal_rozdz_kosztow_amortyz_W_WydrukTests()
         {
             typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            ZenteNor.App.GlobalInit.ConfigureCulture();
             Keyboard.KeyClear();
             TableAMParAmor.SetSource(settings);
             TableAMRozKosz.SetSource(records);
@@ -91,12 +92,12 @@ namespace ZenteNor.Tests.Part004
             Selekcja.Provide(procedure).Run();
 
             string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
-            int first = Array.FindIndex(lines, l => l.Contains(" 101 ") && l.Contains("30.00"));
+            int first = Array.FindIndex(lines, l => l.Contains(" 101 ") && l.Contains("30,00"));
             Assert.True(first > 0);
             Assert.Contains(" 102 ", lines[first + 1]);
-            Assert.Contains("12.50", lines[first + 1]);
+            Assert.Contains("12,50", lines[first + 1]);
             Assert.Contains("Razem konto SKU  401", lines[first + 2]);
-            Assert.Contains("42.50", lines[first + 3]);
+            Assert.Contains("42,50", lines[first + 3]);
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ZenteNor.Tests.Part004
         public PlusSyntet_podm_zest_obr_i_stanWTests()
         {
             typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            ZenteNor.App.GlobalInit.ConfigureCulture();
             TableAMNKaSTra.SetSource(cards);
             new TableAMNKaSTra().CreateTable();
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
@@ -77,9 +78,9 @@ namespace ZenteNor.Tests.Part004
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
             string[] lines = File.ReadAllLines(file);
-            Assert.Contains(lines, l => l.Contains("001") && l.TrimEnd().EndsWith("40.00"));
-            Assert.Contains(lines, l => l.Contains("002") && l.TrimEnd().EndsWith("23.57"));
-            Assert.Contains(lines, l => l.Contains("O G Ó Ł E M") && l.TrimEnd().EndsWith("33.24"));
+            Assert.Contains(lines, l => l.Contains("001") && l.TrimEnd().EndsWith("40,00"));
+            Assert.Contains(lines, l => l.Contains("002") && l.TrimEnd().EndsWith("23,57"));
+            Assert.Contains(lines, l => l.Contains("O G Ó Ł E M") && l.TrimEnd().EndsWith("33,24"));
         }
     }
 }
