@@ -36,12 +36,21 @@ namespace KMPRuntime.Flow
 			/// </summary>
 			public static I Provide<I>(object caller)
 			{
+				return (I)Provide(typeof(I), caller);
+			}
+
+			/// <summary>
+			/// Provide&lt;I&gt; for a contract known by its type only (a module that cannot name the
+			/// program's interfaces at build time looks the type up by name).
+			/// </summary>
+			public static object Provide(Type contract, object caller)
+			{
 				Type type = null;
 				lock (registered)
 				{
 					foreach (Type candidate in registered)
 					{
-						if (typeof(I).IsAssignableFrom(candidate) && !candidate.IsAbstract)
+						if (contract.IsAssignableFrom(candidate) && !candidate.IsAbstract)
 						{
 							type = candidate;
 							break;
@@ -49,15 +58,15 @@ namespace KMPRuntime.Flow
 					}
 				}
 				if (type == null)
-					throw new InvalidOperationException("No class registered for " + typeof(I).FullName);
+					throw new InvalidOperationException("No class registered for " + contract.FullName);
 				foreach (ConstructorInfo constructor in type.GetConstructors())
 				{
 					ParameterInfo[] parameters = constructor.GetParameters();
 					if (parameters.Length == 1 && (caller == null ? !parameters[0].ParameterType.IsValueType
 						: parameters[0].ParameterType.IsInstanceOfType(caller)))
-						return (I)Create(constructor, new object[] { caller });
+						return Create(constructor, new object[] { caller });
 				}
-				return (I)Create(type.GetConstructor(Type.EmptyTypes), new object[0]);
+				return Create(type.GetConstructor(Type.EmptyTypes), new object[0]);
 			}
 
 			private static object Create(ConstructorInfo constructor, object[] arguments)
