@@ -124,7 +124,7 @@ namespace ZenteNor.Tests.Part004
                     question.Controls.OfType<Button>().First(b => b.Text == "Nie").PerformClick();
                     return;
                 }
-                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && f.v_I.Trim() != "" && f.v_XII.Trim() != "");
+                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && f.v_I.Trim() != "");
                 if (window == null || months != null) return;
                 months = window.v_I + window.v_II + window.v_III + window.v_IV + window.v_V + window.v_VI + window.v_VII + window.v_VIII + window.v_IX + window.v_X + window.v_XI + window.v_XII;
                 // The user closes the window; its end asks whether to save (posted, so that the
