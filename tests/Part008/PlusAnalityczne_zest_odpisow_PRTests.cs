@@ -130,5 +130,84 @@ namespace ZenteNor.Tests.Part008
             Assert.Equal(-15m, wydruk.v_S_21_Przeds.S_Kwota);
             Assert.Equal(-5m, wydruk.v_S_22_Przeds.S_Kwota);
         }
+
+        private static void MonthCard(int month, string number, decimal bilansowy, decimal podatkowy, decimal bilansowyRok, decimal podatkowyRok)
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2024;
+            card.Miesiac = month;
+            card.KRST = 491;
+            card.NrInw = number;
+            card.Nazwa = "Biurko " + number;
+            card.DzEkspl = new DateTime(2020, 1, 15);
+            card.SyZak = 1;
+            card.WPBOMM = 1000m;
+            card.WPBORR = 1000m;
+            card.WPBrutto = 1000m;
+            card.AmBilBiezMM = bilansowy;
+            card.AmPodBiezMM = podatkowy;
+            card.AmBilBiezRR = bilansowyRok;
+            card.AmPodBiezRR = podatkowyRok;
+            card.Insert();
+        }
+
+        /// <summary>
+        /// Cumulative ("Narastająco") through the menu's Selekcja: Tworz_rob writes a card's row of
+        /// the work file, then its group's close sums the months' book over tax (column 20) and
+        /// book under tax (column 21) into that row; Wydruk prints them.
+        /// </summary>
+        [Fact]
+        public void NarastajacoPrintsTheMonthsBookOverAndUnderTax()
+        {
+            string cards = "amnkastra_odpisy_test" + salt;
+            TableAMNKaSTra.SetSource(cards);
+            try
+            {
+                new TableAMNKaSTra().CreateTable();
+                new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+                typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                MonthCard(1, "A1", 30m, 20m, 30m, 20m);
+                MonthCard(2, "A1", 30m, 20m, 60m, 40m);
+                MonthCard(1, "A2", 10m, 25m, 10m, 25m);
+                MonthCard(2, "A2", 40m, 25m, 50m, 50m);
+                string file = Path.Combine(Path.GetTempPath(), "odpisy_narast_" + salt + ".txt");
+                File.Delete(file);
+
+                PlusAnalityczne_zest_odpisow_PR.PlusAnalityczne_zest_odpisow_PR procedure = new PlusAnalityczne_zest_odpisow_PR.PlusAnalityczne_zest_odpisow_PR(null);
+                procedure.P_rok.Rok = 2024;
+                procedure.P_mc.Miesiac = 2;
+                procedure.P_narast.Tak_Nie_P = true;
+                procedure.P_ST.Tak_Nie_P = true;
+                procedure.P_Klucz = "A";
+                procedure.P_szerokosc_wydruku = 229;
+                procedure.P_DL_strony.DL_strony_wydruku = 88;
+                procedure.P_zakl_do.SY_zakladu_Z = 999;
+                procedure.P_StanKosz_do.Konto_anal_ = 9999999;
+                procedure.P_KRST_do = 999;
+                procedure.P_GrMaj_do.SySlownik = "ZZZZZZ";
+                procedure.P_RoMaj_do.SySlownik = "ZZZZZZ";
+                procedure.P_SSGW_do.SySlownik = "ZZZZZZ";
+                procedure.P_RodzDz_do.SySlownik = "ZZZZZZ";
+                procedure.P_Typ_do.SySlownik = "ZZZZZZ";
+                procedure.P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
+                procedure.v_dl_nagl_PELNEGO = 10;
+                procedure.v_dl_nagl_KROTK_ = 6;
+                procedure.P_plik_LOS.Pelny_plik = file;
+                Selekcja selekcja = Selekcja.Provide(procedure);
+                selekcja.Run();
+
+                Wydruk wydruk = selekcja.TaskWydruk;
+                Assert.Contains("BIURKO A2", File.ReadAllText(file));
+                Assert.Equal(110m, wydruk.v_S_18_Przeds.S_Kwota);
+                Assert.Equal(90m, wydruk.v_S_19_Przeds.S_Kwota);
+                Assert.Equal(35m, wydruk.v_S_20_Przeds.S_Kwota);
+                Assert.Equal(-15m, wydruk.v_S_21_Przeds.S_Kwota);
+                Assert.Equal(20m, wydruk.v_S_22_Przeds.S_Kwota);
+            }
+            finally
+            {
+                TableAMNKaSTra.ResetSource();
+            }
+        }
     }
 }

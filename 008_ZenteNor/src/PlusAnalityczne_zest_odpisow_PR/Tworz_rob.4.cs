@@ -379,9 +379,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR {
 					ProcessKeys(true);
 				}
 				// The sums are copied into the working row only after the last month has run.
-				// Moving this above the loop would store zero or partial values.
+				// Moving this above the loop would store zero or partial values. The group's row
+				// was written before its group closed: it is read again and updated with them.
+				LoadTableRow81tableROB_KASTRA();
 				tableROB_KASTRALink81.Kol20.wartosc = v_K_20.wartosc;
 				tableROB_KASTRALink81.Kol21.wartosc = v_K_21.wartosc;
+				tableROB_KASTRALink81.Update();
 			}
 			// This runs whether or not the cumulative option is set. With the option off, Kol20
 			// and Kol21 are left as they were.

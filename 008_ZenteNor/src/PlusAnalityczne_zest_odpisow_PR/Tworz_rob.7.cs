@@ -155,6 +155,9 @@ public partial class Tworz_rob : System.Windows.Forms.Form
 				reflect.RedoRecordData();
 				if (dataRow == 0 || this.isDirty_v_ZMIANA_LICZENIA == true)
 				{
+					// The previous group's close read that group's row: this record's row is
+					// read again.
+					LoadTableRow81tableROB_KASTRA();
 					ChangeInitialize_field_v_ZMIANA_LICZENIAPREFIX();
 				}
 				ResetDirty();
@@ -191,9 +194,11 @@ public partial class Tworz_rob : System.Windows.Forms.Form
 				this.executionControl.ApplicationEvents();
 			}
 		}
-		// Closes the last open group, but only when CurrentDataRow is above zero.
+		// Closes the last open group, but only when CurrentDataRow is above zero; as in the loop,
+		// the close sees the group's last record, not the last one read.
 		if (this.executionControl.CurrentDataRow > 0)
 		{
+			reflect.UndoRecordData();
 			ChangeFinalize_field_v_ZMIANA_LICZENIASUFIX();
 		}
 		Terminate();
