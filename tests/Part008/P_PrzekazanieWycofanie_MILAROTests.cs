@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.P_PrzekazanieWycofanie_MILARO;
@@ -20,6 +22,8 @@ namespace ZenteNor.Tests.Part008
     {
         private static readonly string source = "amsldok_test"
             + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
+        private static readonly string plants = "amszakl_przekwyc"
+            + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
 
         public P_PrzekazanieWycofanie_MILAROTests()
         {
@@ -27,11 +31,16 @@ namespace ZenteNor.Tests.Part008
             TableAMSlDok table = new TableAMSlDok();
             table.CreateTable();
             new DataEngine(table.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(source)).Execute();
+            TableAMSZakl.SetSource(plants);
+            TableAMSZakl plant = new TableAMSZakl();
+            plant.CreateTable();
+            new DataEngine(plant.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(plants)).Execute();
         }
 
         public void Dispose()
         {
             TableAMSlDok.ResetSource();
+            TableAMSZakl.ResetSource();
         }
 
         private static void Kind(int year, string symbol, string operation)
@@ -113,6 +122,43 @@ namespace ZenteNor.Tests.Part008
                 Ustal_SyDoki.Provide(dialog).Run();
                 Assert.Equal("AAA", dialog.v_SyDok_od.SY_dokumentu_Z);
                 Assert.Equal("DDD", dialog.v_SyDok_do.SY_dokumentu_Z);
+            }
+        }
+
+        /// <summary>
+        /// Wycofanie dokumentów z kartotek, "Z niżej wybranego", plant 002 to 002: the plant typed
+        /// first is looked up in the year's plants as it changes, so leaving the range of that one
+        /// plant goes on to the cost centres; a plant the year lacks is still refused there ("Brak
+        /// podanego zakładu w słowniku"). The dialog's data sources and handlers as Run sets them.
+        /// </summary>
+        [Fact]
+        public void ARangeOfOnePlantLooksUpThePlantTyped()
+        {
+            TableAMSZakl plant = new TableAMSZakl();
+            plant.Rok = 2025;
+            plant.SyZak = 2;
+            plant.NaZak = "Zakład 2";
+            plant.Insert();
+
+            using (Dialog dialog = new Dialog())
+            {
+                dialog.executionControl = new ExecutionControl('M', true, true, true, true);
+                foreach (string step in new[] { "InitDatabase", "RegisterUpdateHandlers" })
+                    typeof(Dialog).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+                dialog.v_wszystkiezakres = "Z";
+                dialog.v0_rok.Rok = 2025;
+                dialog.v_SyZak_od.SY_zakladu_Z = 2;
+                dialog.v_SyZak_do.SY_zakladu_Z = 2;
+                int past = dialog.Editv_SyZak_do_SY_zakladu_Z.TabIndex + 1;
+
+                Assert.True(dialog.v_jest_Z_A_K_L_A_D);
+                Assert.Equal("Zakład 2", dialog.tableAMSZaklLink29.NaZak.TrimEnd());
+                Assert.True(dialog.PerformGUI(past, true, false));
+
+                dialog.v_SyZak_od.SY_zakladu_Z = 3;
+                dialog.v_SyZak_do.SY_zakladu_Z = 3;
+                Assert.False(dialog.v_jest_Z_A_K_L_A_D);
+                Assert.False(dialog.PerformGUI(past, true, false));
             }
         }
     }

@@ -654,6 +654,17 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
         public event EventHandler eventUpdate_vWykonacNaliczenia;
 
         /// <summary>
+        /// The year, the first plant, cost centre, document symbol and number key the dialog's five
+        /// lookups (DataInitialize): a change of one of them reads them again before the controls are
+        /// bound, so the checks of a single plant, centre, symbol or document see the one typed.
+        /// </summary>
+        private void Update_Klucze(object sender, EventArgs e)
+        {
+            DataInitialize(0);
+            BindControls();
+        }
+
+        /// <summary>
         /// Any change of a variable shown in the dialog binds the controls again.
         /// </summary>
         private void RegisterUpdateHandlers()
@@ -674,14 +685,14 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             eventUpdate_v_sa_bledy += new EventHandler(BindControls);
             eventUpdate_v_kontrole += new EventHandler(BindControls);
             eventUpdate_vWykonacNaliczenia += new EventHandler(BindControls);
-            v0_rok.eventUpdate_Rok += new EventHandler(BindControls);
-            v_SyZak_od.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
+            v0_rok.eventUpdate_Rok += new EventHandler(Update_Klucze);
+            v_SyZak_od.eventUpdate_SY_zakladu_Z += new EventHandler(Update_Klucze);
             v_SyZak_do.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-            v_SyStan_od.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
+            v_SyStan_od.eventUpdate_Konto_anal_ += new EventHandler(Update_Klucze);
             v_SyStan_do.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-            v_SyDok_od.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
+            v_SyDok_od.eventUpdate_SY_dokumentu_Z += new EventHandler(Update_Klucze);
             v_SyDok_do.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
-            v_Nr_od.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
+            v_Nr_od.eventUpdate_NR_dokumentu += new EventHandler(Update_Klucze);
             v_Nr_do.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
             v_nazwa_mies_obr_.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
             vs_MAX_SyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
@@ -708,14 +719,14 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             eventUpdate_v_sa_bledy -= new EventHandler(BindControls);
             eventUpdate_v_kontrole -= new EventHandler(BindControls);
             eventUpdate_vWykonacNaliczenia -= new EventHandler(BindControls);
-            v0_rok.eventUpdate_Rok -= new EventHandler(BindControls);
-            v_SyZak_od.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
+            v0_rok.eventUpdate_Rok -= new EventHandler(Update_Klucze);
+            v_SyZak_od.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_Klucze);
             v_SyZak_do.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
-            v_SyStan_od.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
+            v_SyStan_od.eventUpdate_Konto_anal_ -= new EventHandler(Update_Klucze);
             v_SyStan_do.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
-            v_SyDok_od.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
+            v_SyDok_od.eventUpdate_SY_dokumentu_Z -= new EventHandler(Update_Klucze);
             v_SyDok_do.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
-            v_Nr_od.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
+            v_Nr_od.eventUpdate_NR_dokumentu -= new EventHandler(Update_Klucze);
             v_Nr_do.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
             v_nazwa_mies_obr_.eventUpdate_Nazwa_miesiaca -= new EventHandler(BindControls);
             vs_MAX_SyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
