@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
@@ -29,6 +31,70 @@ namespace ZenteNor.Tests.Part005
         public void Dispose()
         {
             TablePrzegladarki.ResetSource();
+            // The other tests run with no one signed in.
+            SignIn("", new string[0]);
+        }
+
+        private static void SignIn(string login, string[] rights)
+        {
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { login, "", rights, DateTime.Today });
+        }
+
+        /// <summary>
+        /// F5 on a browser, a new description, Tab to O.K. and O.K.: the browser keeps its base, symbol
+        /// and operator and takes the description (its Zapisz reads the whole row; Edycja's own
+        /// look-up reads base and symbol only).
+        /// </summary>
+        [Fact]
+        public void OkSavesTheChangedDescriptionOfABrowser()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.NacisnietoButtonOK.NacisnietoButtonOK));
+            SignIn("ADMIN", new[] { ZenteNor.Const.AccessRights.ST_MODSLOW });
+            TablePrzegladarki row = new TablePrzegladarki();
+            row.Baza.SySlownik = "KASTRA";
+            row.Symbol.Operator = "P1";
+            row.Operator.Operator = "ADMIN";
+            row.Opis.S_Opis = "pierwsza";
+            row.Insert();
+            ZenteNor.PlusPrzegladarki_MENU.Obsluga_wykazu list = new ZenteNor.PlusPrzegladarki_MENU.Obsluga_wykazu(new ZenteNor.PlusPrzegladarki_MENU.PlusPrzegladarki_MENU(null));
+            list.tablePrzegladarki.Baza.SySlownik = "KASTRA";
+            list.tablePrzegladarki.Symbol.Operator = "P1";
+            list.tablePrzegladarki.Opis.S_Opis = "pierwsza";
+            ZenteNor.PlusPrzegladarki_MENU.Edycja entry = new ZenteNor.PlusPrzegladarki_MENU.Edycja(list);
+            int ticks = 0;
+            bool typed = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 100)
+                    entry.Terminate();
+                if (!entry.Visible || entry.executionControl.IsTerminating)
+                    return;
+                if (!typed && entry.Editv_Opis_S_Opis.Focused)
+                {
+                    entry.Editv_Opis_S_Opis.Text = "zmieniona";
+                    Message key = Message.Create(entry.ActiveControl.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    entry.ActiveControl.PreProcessMessage(ref key);
+                    typed = true;
+                }
+                else if (typed && entry.ActiveControl == entry.ButtonO_K_)
+                    entry.ButtonO_K_.PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                entry.Run(true);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            DataEngine rows = new DataEngine(new TablePrzegladarki().GetDatabase(), "SELECT Baza, Symbol, Operator, Opis FROM " + DataEngine.MakeSafeName("przegladarki_menu" + salt));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("KASTRA|P1|ADMIN|zmieniona", string.Join("|", rows.ReadRow(0).Row.ItemArray.Select(v => v.ToString().Trim())));
         }
 
         [Fact]

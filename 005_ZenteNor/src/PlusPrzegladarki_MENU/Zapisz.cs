@@ -1,18 +1,20 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 namespace ZenteNor.PlusPrzegladarki_MENU
 {
 	/// <summary>
-	/// Saves the browser Edycja shows: base, symbol and description into Edycja's
-	/// tablePrzegladarkiLink9, a new browser (one the lookup did not find) inserted for the
-	/// operator at work, a found one changed in place.
+	/// Saves the browser Edycja shows: base, symbol and description, read whole by base and symbol
+	/// (Edycja's own lookup reads base and symbol only), a new browser inserted for the operator at
+	/// work, a found one changed in place.
 	/// </summary>
 	public class Zapisz
 	{
+		public RalsaDex.TablePrzegladarki tablePrzegladarkiLink0 = new RalsaDex.TablePrzegladarki();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 
@@ -44,7 +46,16 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
-			RalsaDex.TablePrzegladarki przegladarka = parent.tablePrzegladarkiLink9;
+			RalsaDex.TablePrzegladarki przegladarka = tablePrzegladarkiLink0;
+			przegladarka.SetFields("Baza,Symbol,Operator,Opis");
+			przegladarka.CreateTable();
+			przegladarka.SetWhereFilter("(Baza = @BazaMin) AND (Symbol = @SymbolMin)");
+			DataEngine zrodlo = przegladarka.GetSource();
+			zrodlo.AddQuery("BazaMin", przegladarka.PrepareBaza(parent.v_Baza.SySlownik));
+			zrodlo.AddQuery("SymbolMin", przegladarka.PrepareSymbol(parent.v_Ident.Operator));
+			zrodlo.InitSource();
+			if (zrodlo.HasRow(0))
+				przegladarka.ReadIdentity(zrodlo.ReadRow(0));
 			przegladarka.Baza.SySlownik = parent.v_Baza.SySlownik;
 			przegladarka.Symbol.Operator = parent.v_Ident.Operator;
 			przegladarka.Opis.S_Opis = parent.v_Opis.S_Opis;
