@@ -52,7 +52,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
             lista.Columns.Add("Symbol", 80);
             lista.Columns.Add("Nazwa", 240);
             lista.Columns.Add("Opis", 360);
-            lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+            // The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+            // and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+            KeyDown += new KeyEventHandler(Lista_KeyDown);
             lista.DoubleClick += new EventHandler(Lista_DoubleClick);
             Controls.Add(lista);
             ClientSize = new Size(700, 400);

@@ -57,7 +57,10 @@ namespace ZenteNor.PlusF5_Czesci_skladowe_DOK
 			lista.Columns.Add("Ilość", 60);
 			lista.Columns.Add("Wartość", 110);
 			lista.Columns.Add("Umorzenie", 110);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			// The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+			// and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+			KeyPreview = true;
+			KeyDown += new KeyEventHandler(Lista_KeyDown);
 			lista.DoubleClick += delegate { Edytuj(true); };
 			Controls.Add(lista);
 			ClientSize = new Size(620, 320);

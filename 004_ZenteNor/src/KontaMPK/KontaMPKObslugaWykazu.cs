@@ -57,7 +57,10 @@ namespace ZenteNor.KontaMPK
 			lista.Columns.Add("Pom.", 45);
 			lista.Columns.Add("Poz.", 45);
 			lista.Columns.Add("Zlec.", 45);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			// The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+			// and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+			KeyPreview = true;
+			KeyDown += new KeyEventHandler(Lista_KeyDown);
 			lista.DoubleClick += delegate { Wybierz(); };
 			Controls.Add(lista);
 			ClientSize = new Size(660, 400);

@@ -60,7 +60,10 @@ namespace ZenteNor.PlusSRodzInw_SL
 			lista.Columns.Add("Opis", 260);
 			lista.Columns.Add("Data planowana", 90);
 			lista.Columns.Add("Data inwentaryzacji", 90);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			// The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+			// and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+			KeyPreview = true;
+			KeyDown += new KeyEventHandler(Lista_KeyDown);
 			lista.DoubleClick += delegate { Wybierz(); };
 			Controls.Add(lista);
 			ClientSize = new Size(700, 400);

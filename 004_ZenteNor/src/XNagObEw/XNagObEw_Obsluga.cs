@@ -49,7 +49,10 @@ namespace ZenteNor.XNagObEw
 			lista.Columns.Add("Symbol", 60);
 			lista.Columns.Add("Kat.", 40);
 			lista.Columns.Add("Nazwa słownika", 280);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			// The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+			// and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+			KeyPreview = true;
+			KeyDown += new KeyEventHandler(Lista_KeyDown);
 			lista.DoubleClick += delegate { Wybierz(); };
 			Controls.Add(lista);
 			ClientSize = new Size(400, 320);

@@ -49,7 +49,10 @@ namespace ZenteNor.XSlAnal
 			lista.Dock = DockStyle.Fill;
 			lista.Columns.Add("Nr ewid.", 90);
 			lista.Columns.Add("Nazwa", 280);
-			lista.KeyDown += new KeyEventHandler(Lista_KeyDown);
+			// The window takes the keys before the list: Mono's ListView reads a key's code as a letter
+			// and moves to the next row starting with it (F3 as 'r') before its KeyDown is raised.
+			KeyPreview = true;
+			KeyDown += new KeyEventHandler(Lista_KeyDown);
 			lista.DoubleClick += delegate { Wybierz(); };
 			Controls.Add(lista);
 			ClientSize = new Size(400, 320);
