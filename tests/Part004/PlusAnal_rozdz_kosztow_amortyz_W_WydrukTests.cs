@@ -12,8 +12,8 @@ namespace ZenteNor.Tests.Part004
 {
     /// <summary>
     /// The analytic cost allocation printed to a file with the procedure's defaults (its window
-    /// sets no more than the period and ranges): the period's assets print a line each under
-    /// their account, then the account's subtotal and the total. The settings row, the records
+    /// sets no more than the period and ranges): the period's assets print a line each, with
+    /// their name, under their account, then the account's subtotal and the total. The settings row, the records
     /// and the cards are copies of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
@@ -94,7 +94,9 @@ namespace ZenteNor.Tests.Part004
             string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
             int first = Array.FindIndex(lines, l => l.Contains(" 101 ") && l.Contains("30,00"));
             Assert.True(first > 0);
+            Assert.Contains("Obiekt A1", lines[first]);
             Assert.Contains(" 102 ", lines[first + 1]);
+            Assert.Contains("Obiekt A2", lines[first + 1]);
             Assert.Contains("12,50", lines[first + 1]);
             Assert.Contains("Razem konto SKU  401", lines[first + 2]);
             Assert.Contains("42,50", lines[first + 3]);

@@ -869,8 +869,10 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         /// <summary>
         /// Defaults: the current year and month of the settings row, also as the period from and
         /// to, balance depreciation (P_Amortyzacja "1") of every asset (P_Amortyzowane "A"), order
-        /// by account ("A") with the asset lines and the account's and event's subtotals (no control
-        /// of the window sets them), fixed assets (and intangibles where the settings keep them),
+        /// by account ("A") with the asset lines and the account's and event's subtotals, on the wide
+        /// print with the asset's name, as its page tops' column "Nazwa środka trwałego" and its
+        /// wide pieces print them (no control of the window sets them), fixed assets (and
+        /// intangibles where the settings keep them),
         /// every plant, cost centre, class and kind of asset; whether the company has a single plant and
         /// whether the options of automatic operations are active; the options file gets a
         /// work-file name.
@@ -891,6 +893,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             P_Druk_pozycji = true;
             P_Sum_sytetet.Tak_Nie_P = true;
             P_Sum_zdarzenia.Tak_Nie_P = true;
+            P_Szeroki.Tak_Nie_P = true;
+            P_Nazwa = true;
             P_ST.Tak_Nie_P = true;
             P_WNP.Tak_Nie_P = tableAMParAmorLink64.WNP;
             P_zakl_do.SY_zakladu_Z = 999;
