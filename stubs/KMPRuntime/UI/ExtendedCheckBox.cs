@@ -1,6 +1,7 @@
 // KMPRuntime stand-in (the converted platform's runtime is not served): the runtime's check box,
 // written from ZenteNor's callers, which use only what a WinForms CheckBox has. The box draws its
-// square as a CheckBox does and its text beside it as Caption says.
+// square as a CheckBox does and its text beside it as Caption says, in the part that no control in
+// front of it covers.
 namespace KMPRuntime.UI
 {
     using System.Drawing;
@@ -33,7 +34,7 @@ namespace KMPRuntime.UI
             {
                 paintingSquare = false;
             }
-            Rectangle place = new Rectangle(SquareWidth, 0, ClientSize.Width - SquareWidth, ClientSize.Height);
+            Rectangle place = Caption.Free(this, new Rectangle(SquareWidth, 0, ClientSize.Width - SquareWidth, ClientSize.Height));
             Caption.Draw(e.Graphics, Text, Font, place, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }

@@ -1,6 +1,7 @@
 // KMPRuntime stand-in (the converted platform's runtime is not served): the runtime's caption label,
 // written from ZenteNor's callers. Designers set AllowBreak: true lets a long caption break onto
-// the next line, false keeps it on one line. The caption is drawn as Caption says.
+// the next line, false keeps it on one line. The caption is drawn as Caption says, in the part of
+// the label that no control in front of it covers.
 namespace KMPRuntime.UI
 {
     using System.Drawing;
@@ -26,7 +27,7 @@ namespace KMPRuntime.UI
             int column = (int)TextAlign;
             if ((column & 0x444) != 0) flags |= TextFormatFlags.Right;
             else if ((column & 0x222) != 0) flags |= TextFormatFlags.HorizontalCenter;
-            Caption.Draw(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+            Caption.Draw(e.Graphics, Text, Font, Caption.Free(this, ClientRectangle), Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
     }
 }
