@@ -49,8 +49,9 @@ namespace ZenteNor.P_DokOper_PRZEG
 			Controls.Add(Editparent_v_naglowek);
 			Editparent_v_naglowek_TXT = new TextEditor();
 			Editparent_v_naglowek_TXT.Name = "Editparent_v_naglowek_TXT";
-			Editparent_v_naglowek_TXT.Location = new Point(5, 36);
-			Editparent_v_naglowek_TXT.Size = new Size(782, 20);
+			Editparent_v_naglowek_TXT.Font = new Font("Courier New", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(238)));
+			Editparent_v_naglowek_TXT.Location = new Point(149, 36);
+			Editparent_v_naglowek_TXT.Size = new Size(640, 20);
 			Editparent_v_naglowek_TXT.ReadOnly = true;
 			Editparent_v_naglowek_TXT.TabStop = false;
 			Editparent_v_naglowek_TXT.Enter += Editparent_v_naglowek_TXT_Enter;

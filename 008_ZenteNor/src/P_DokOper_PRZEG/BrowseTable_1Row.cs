@@ -9,7 +9,8 @@ namespace ZenteNor.P_DokOper_PRZEG
     /// <summary>
     /// One line of the operations browse's grid (BrowseTable_1 makes twenty): the operation's
     /// class and inventory number and the line of its defined columns (v_linia), as the browse
-    /// reads them for the data row the line shows; the selected line gets a flat border. The
+    /// reads them for the data row the line shows, the line in the header's fixed-pitch font so
+    /// that its columns stand under the header's names; the selected line gets a flat border. The
     /// row's editors write an edit back to the browse's record and run the browse's flow, as the
     /// card browse's rows do.
     /// </summary>
@@ -30,6 +31,7 @@ namespace ZenteNor.P_DokOper_PRZEG
             Uloz(EdittableAMDokOper_KRST, "EdittableAMDokOper_KRST", 0, 40);
             Uloz(EdittableAMDokOper_NrInw, "EdittableAMDokOper_NrInw", 41, 100);
             Uloz(Editv_linia_S_Opis, "Editv_linia_S_Opis", 142, 640);
+            Editv_linia_S_Opis.Font = new Font("Courier New", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(238)));
             EdittableAMDokOper_KRST.Enter += Edytor_Enter;
             EdittableAMDokOper_NrInw.Enter += Edytor_Enter;
             Editv_linia_S_Opis.Enter += Edytor_Enter;

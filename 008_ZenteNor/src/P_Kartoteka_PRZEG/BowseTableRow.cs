@@ -9,7 +9,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
     /// <summary>
     /// One line of the card browse's grid (BowseTable makes twelve): the card's class and
     /// inventory number and the line of its defined columns (v_linia), filled from the grid's
-    /// record of the data row it shows; the selected line gets a flat border. The row's editors
+    /// record of the data row it shows, each in the grid's column (its borders at 41 and 128),
+    /// the line in the header's fixed-pitch font so that its columns stand under the header's
+    /// names; the selected line gets a flat border. The row's editors
     /// write an edit back to the card and run the browse's flow, as the descriptive card
     /// browse's rows do.
     /// </summary>
@@ -28,8 +30,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG
             Editv_linia = new TextEditor();
             SuspendLayout();
             Uloz(EdittableAMNKaSTra_KRST, "EdittableAMNKaSTra_KRST", 0, 40);
-            Uloz(EdittableAMNKaSTra_NrInw, "EdittableAMNKaSTra_NrInw", 41, 100);
-            Uloz(Editv_linia, "Editv_linia", 142, 640);
+            Uloz(EdittableAMNKaSTra_NrInw, "EdittableAMNKaSTra_NrInw", 43, 85);
+            Uloz(Editv_linia, "Editv_linia", 130, 640);
+            Editv_linia.Font = new Font("Courier New", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(238)));
             EdittableAMNKaSTra_KRST.Enter += Edytor_Enter;
             EdittableAMNKaSTra_NrInw.Enter += Edytor_Enter;
             Editv_linia.Enter += Edytor_Enter;
