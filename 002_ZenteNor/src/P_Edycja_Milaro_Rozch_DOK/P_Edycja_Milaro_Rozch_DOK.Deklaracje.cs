@@ -12,10 +12,13 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 	/// values behind its parameters and variables, the contract members no piece holds (the unique
 	/// number flag of the contract reads the form's own flag), the change events the setters raise,
 	/// the season choices of the twelve months, the constructor Provide calls and the form's layout
-	/// (InitializeComponent, placed as the transfer document's screen P_Edycja_Przesuniecie places
-	/// the same fields; the fields that screen lacks follow below it, in the tab order of the steps
-	/// PerformGUI runs as the focus passes them: the dictionary fields after the responsible person,
-	/// the type after the number of components, the season after the date of use).
+	/// (InitializeComponent: the document's head as the transfer document's screen
+	/// P_Edycja_Przesuniecie places it, then one line a dictionary field with its lookup button
+	/// and its name, as the card's screen has them, the production date with the season and its
+	/// months, the factory number, the components and the type, the dates, and the function keys
+	/// beside O.K. and Anuluj, all within the window; the tab order is that of the steps
+	/// PerformGUI runs as the focus passes them: the dictionary fields after the responsible
+	/// person, the type after the number of components, the season after the date of use).
 	/// </summary>
 	public partial class P_Edycja_Milaro_Rozch_DOK
 	{
@@ -739,9 +742,9 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)LabelZaklad).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)LabelZaklad).ForeColor = SystemColors.WindowText;
 			LabelZaklad.AllowBreak = true;
-			((Control)LabelZaklad).Location = new Point(50, 221);
+			((Control)LabelZaklad).Location = new Point(30, 195);
 			((Control)LabelZaklad).Name = "LabelZaklad";
-			((Control)LabelZaklad).Size = new Size(49, 16);
+			((Control)LabelZaklad).Size = new Size(128, 16);
 			((Control)LabelZaklad).TabIndex = 0;
 			((Label)LabelZaklad).TabStop = false;
 			((Control)LabelZaklad).Text = "Zakład";
@@ -752,7 +755,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((TextEditor)EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z).ForeColor = SystemColors.WindowText;
 			EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z.HasPadding = true;
-			((Control)EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z).Location = new Point(160, 221);
+			((Control)EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z).Location = new Point(160, 195);
 			EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z).Name = "EdittableDokOper_KOPLink12_SyZak_SY_zakladu_Z";
@@ -768,20 +771,21 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_1.Enabled = false;
 			EditEmpty_Name_1.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_1.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_1).Location = new Point(500, 273);
+			((Control)EditEmpty_Name_1).Location = new Point(260, 195);
 			EditEmpty_Name_1.Mask = "XXXXXXXXXXXXXX";
 			((Control)EditEmpty_Name_1).Name = "EditEmpty_Name_1";
 			EditEmpty_Name_1.ReadOnly = true;
-			((Control)EditEmpty_Name_1).Size = new Size(122, 20);
+			((Control)EditEmpty_Name_1).Size = new Size(250, 20);
 			EditEmpty_Name_1.TabStop = false;
 			((Control)EditEmpty_Name_1).Enter += new System.EventHandler(EditEmpty_Name_1_Enter);
 			((Control)EditEmpty_Name_1).Validated += new System.EventHandler(EditEmpty_Name_1_Validated);
 			// LabelStanowisko_kosztow
-			((Control)LabelStanowisko_kosztow).Location = new Point(8, 574);
+			((Control)LabelStanowisko_kosztow).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelStanowisko_kosztow).Location = new Point(30, 221);
 			((Control)LabelStanowisko_kosztow).Name = "LabelStanowisko_kosztow";
-			((Control)LabelStanowisko_kosztow).Size = new Size(60, 20);
+			((Control)LabelStanowisko_kosztow).Size = new Size(128, 16);
 			((Control)LabelStanowisko_kosztow).TabIndex = 33;
-			((Control)LabelStanowisko_kosztow).Text = "Stanowisko kosztow";
+			((Control)LabelStanowisko_kosztow).Text = "Stanowisko kosztów";
 			// EdittableDokOper_KOPLink12_SyStan_Konto_anal_
 			((TextEditor)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).BackColor = SystemColors.ButtonFace;
 			((TextEditor)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).Border3DStyle = Border3DStyle.Sunken;
@@ -789,7 +793,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((TextEditor)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).ForeColor = SystemColors.WindowText;
 			EdittableDokOper_KOPLink12_SyStan_Konto_anal_.HasPadding = true;
-			((Control)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).Location = new Point(160, 247);
+			((Control)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).Location = new Point(160, 221);
 			EdittableDokOper_KOPLink12_SyStan_Konto_anal_.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_SyStan_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_SyStan_Konto_anal_).Name = "EdittableDokOper_KOPLink12_SyStan_Konto_anal_";
@@ -805,20 +809,21 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_2.Enabled = false;
 			EditEmpty_Name_2.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_2.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_2).Location = new Point(500, 377);
+			((Control)EditEmpty_Name_2).Location = new Point(260, 221);
 			EditEmpty_Name_2.Mask = "XXXXXXXXXXXXXX";
 			((Control)EditEmpty_Name_2).Name = "EditEmpty_Name_2";
 			EditEmpty_Name_2.ReadOnly = true;
-			((Control)EditEmpty_Name_2).Size = new Size(122, 20);
+			((Control)EditEmpty_Name_2).Size = new Size(250, 20);
 			EditEmpty_Name_2.TabStop = false;
 			((Control)EditEmpty_Name_2).Enter += new System.EventHandler(EditEmpty_Name_2_Enter);
 			((Control)EditEmpty_Name_2).Validated += new System.EventHandler(EditEmpty_Name_2_Validated);
 			// LabelMaterialnie_odpow_
-			((Control)LabelMaterialnie_odpow_).Location = new Point(188, 574);
+			((Control)LabelMaterialnie_odpow_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelMaterialnie_odpow_).Location = new Point(30, 247);
 			((Control)LabelMaterialnie_odpow_).Name = "LabelMaterialnie_odpow_";
-			((Control)LabelMaterialnie_odpow_).Size = new Size(60, 20);
+			((Control)LabelMaterialnie_odpow_).Size = new Size(128, 16);
 			((Control)LabelMaterialnie_odpow_).TabIndex = 36;
-			((Control)LabelMaterialnie_odpow_).Text = "Materialnie odpow";
+			((Control)LabelMaterialnie_odpow_).Text = "Materialnie odpow.";
 			// EdittableDokOper_KOPLink12_SyMod_Konto_anal_
 			((TextEditor)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).BackColor = SystemColors.ButtonFace;
 			((TextEditor)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).Border3DStyle = Border3DStyle.Sunken;
@@ -826,7 +831,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((TextEditor)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).ForeColor = SystemColors.WindowText;
 			EdittableDokOper_KOPLink12_SyMod_Konto_anal_.HasPadding = true;
-			((Control)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).Location = new Point(160, 273);
+			((Control)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).Location = new Point(160, 247);
 			EdittableDokOper_KOPLink12_SyMod_Konto_anal_.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_SyMod_Konto_anal_.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_SyMod_Konto_anal_).Name = "EdittableDokOper_KOPLink12_SyMod_Konto_anal_";
@@ -842,24 +847,25 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_3.Enabled = false;
 			EditEmpty_Name_3.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_3.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_3).Location = new Point(390, 416);
+			((Control)EditEmpty_Name_3).Location = new Point(260, 247);
 			EditEmpty_Name_3.Mask = "XXXXXXXXXX";
 			((Control)EditEmpty_Name_3).Name = "EditEmpty_Name_3";
 			EditEmpty_Name_3.ReadOnly = true;
-			((Control)EditEmpty_Name_3).Size = new Size(88, 16);
+			((Control)EditEmpty_Name_3).Size = new Size(250, 20);
 			EditEmpty_Name_3.TabStop = false;
 			((Control)EditEmpty_Name_3).Enter += new System.EventHandler(EditEmpty_Name_3_Enter);
 			((Control)EditEmpty_Name_3).Validated += new System.EventHandler(EditEmpty_Name_3_Validated);
 			// LabelDostawca
-			((Control)LabelDostawca).Location = new Point(368, 574);
+			((Control)LabelDostawca).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelDostawca).Location = new Point(30, 273);
 			((Control)LabelDostawca).Name = "LabelDostawca";
-			((Control)LabelDostawca).Size = new Size(60, 20);
+			((Control)LabelDostawca).Size = new Size(128, 16);
 			((Control)LabelDostawca).TabIndex = 39;
 			((Control)LabelDostawca).Text = "Dostawca";
 			// EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_
-			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Location = new Point(548, 574);
+			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Location = new Point(160, 273);
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Name = "EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_";
-			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Size = new Size(60, 20);
+			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).TabIndex = 140;
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyDostaw_Konto_anal__Enter);
 			((Control)EdittableDokOper_KOPLink12_SyDostaw_Konto_anal_).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyDostaw_Konto_anal__Validated);
@@ -869,24 +875,25 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_4.Enabled = false;
 			EditEmpty_Name_4.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_4.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_4).Location = new Point(540, 416);
+			((Control)EditEmpty_Name_4).Location = new Point(260, 273);
 			EditEmpty_Name_4.Mask = "X";
 			((Control)EditEmpty_Name_4).Name = "EditEmpty_Name_4";
 			EditEmpty_Name_4.ReadOnly = true;
-			((Control)EditEmpty_Name_4).Size = new Size(15, 16);
+			((Control)EditEmpty_Name_4).Size = new Size(250, 20);
 			EditEmpty_Name_4.TabStop = false;
 			((Control)EditEmpty_Name_4).Enter += new System.EventHandler(EditEmpty_Name_4_Enter);
 			((Control)EditEmpty_Name_4).Validated += new System.EventHandler(EditEmpty_Name_4_Validated);
 			// LabelRodzaj_majatku
-			((Control)LabelRodzaj_majatku).Location = new Point(8, 598);
+			((Control)LabelRodzaj_majatku).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelRodzaj_majatku).Location = new Point(30, 299);
 			((Control)LabelRodzaj_majatku).Name = "LabelRodzaj_majatku";
-			((Control)LabelRodzaj_majatku).Size = new Size(60, 20);
+			((Control)LabelRodzaj_majatku).Size = new Size(128, 16);
 			((Control)LabelRodzaj_majatku).TabIndex = 42;
-			((Control)LabelRodzaj_majatku).Text = "Rodzaj majatku";
+			((Control)LabelRodzaj_majatku).Text = "Rodzaj majątku";
 			// EdittableDokOper_KOPLink12_SyRoMaj
-			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Location = new Point(188, 598);
+			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Location = new Point(160, 299);
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Name = "EdittableDokOper_KOPLink12_SyRoMaj";
-			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).TabIndex = 143;
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRoMaj_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRoMaj).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRoMaj_Validated);
@@ -896,37 +903,39 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_5.Enabled = false;
 			EditEmpty_Name_5.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_5.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_5).Location = new Point(595, 416);
+			((Control)EditEmpty_Name_5).Location = new Point(260, 299);
 			EditEmpty_Name_5.Mask = "XXX";
 			((Control)EditEmpty_Name_5).Name = "EditEmpty_Name_5";
 			EditEmpty_Name_5.ReadOnly = true;
-			((Control)EditEmpty_Name_5).Size = new Size(31, 16);
+			((Control)EditEmpty_Name_5).Size = new Size(250, 20);
 			EditEmpty_Name_5.TabStop = false;
 			((Control)EditEmpty_Name_5).Enter += new System.EventHandler(EditEmpty_Name_5_Enter);
 			((Control)EditEmpty_Name_5).Validated += new System.EventHandler(EditEmpty_Name_5_Validated);
 			// EdittableAMRoMajLink322_SyGrRoMaj
-			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Location = new Point(368, 598);
+			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Location = new Point(620, 299);
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Name = "EdittableAMRoMajLink322_SyGrRoMaj";
-			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Size = new Size(160, 20);
+			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Size = new Size(50, 20);
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).TabIndex = 145;
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Enter += new System.EventHandler(EdittableAMRoMajLink322_SyGrRoMaj_Enter);
 			((Control)EdittableAMRoMajLink322_SyGrRoMaj).Validated += new System.EventHandler(EdittableAMRoMajLink322_SyGrRoMaj_Validated);
 			// LabelGrupa_majatku
-			((Control)LabelGrupa_majatku).Location = new Point(548, 598);
+			((Control)LabelGrupa_majatku).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelGrupa_majatku).Location = new Point(520, 299);
 			((Control)LabelGrupa_majatku).Name = "LabelGrupa_majatku";
-			((Control)LabelGrupa_majatku).Size = new Size(60, 20);
+			((Control)LabelGrupa_majatku).Size = new Size(95, 16);
 			((Control)LabelGrupa_majatku).TabIndex = 46;
-			((Control)LabelGrupa_majatku).Text = "Grupa majatku";
+			((Control)LabelGrupa_majatku).Text = "Grupa majątku";
 			// LabelSpos_gosp_wykorzyst_
-			((Control)LabelSpos_gosp_wykorzyst_).Location = new Point(8, 622);
+			((Control)LabelSpos_gosp_wykorzyst_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelSpos_gosp_wykorzyst_).Location = new Point(30, 325);
 			((Control)LabelSpos_gosp_wykorzyst_).Name = "LabelSpos_gosp_wykorzyst_";
-			((Control)LabelSpos_gosp_wykorzyst_).Size = new Size(60, 20);
+			((Control)LabelSpos_gosp_wykorzyst_).Size = new Size(128, 16);
 			((Control)LabelSpos_gosp_wykorzyst_).TabIndex = 47;
-			((Control)LabelSpos_gosp_wykorzyst_).Text = "Spos gosp wykorzyst";
+			((Control)LabelSpos_gosp_wykorzyst_).Text = "Spos.gosp.wykorzyst.";
 			// EdittableDokOper_KOPLink12_SyGoWy
-			((Control)EdittableDokOper_KOPLink12_SyGoWy).Location = new Point(188, 622);
+			((Control)EdittableDokOper_KOPLink12_SyGoWy).Location = new Point(160, 325);
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Name = "EdittableDokOper_KOPLink12_SyGoWy";
-			((Control)EdittableDokOper_KOPLink12_SyGoWy).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyGoWy).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).TabIndex = 148;
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyGoWy_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyGoWy).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyGoWy_Validated);
@@ -936,24 +945,25 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_6.Enabled = false;
 			EditEmpty_Name_6.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_6.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_6).Location = new Point(675, 416);
+			((Control)EditEmpty_Name_6).Location = new Point(260, 325);
 			EditEmpty_Name_6.Mask = "X";
 			((Control)EditEmpty_Name_6).Name = "EditEmpty_Name_6";
 			EditEmpty_Name_6.ReadOnly = true;
-			((Control)EditEmpty_Name_6).Size = new Size(15, 16);
+			((Control)EditEmpty_Name_6).Size = new Size(250, 20);
 			EditEmpty_Name_6.TabStop = false;
 			((Control)EditEmpty_Name_6).Enter += new System.EventHandler(EditEmpty_Name_6_Enter);
 			((Control)EditEmpty_Name_6).Validated += new System.EventHandler(EditEmpty_Name_6_Validated);
 			// LabelRodzaj_dzialalnosci
-			((Control)LabelRodzaj_dzialalnosci).Location = new Point(368, 622);
+			((Control)LabelRodzaj_dzialalnosci).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelRodzaj_dzialalnosci).Location = new Point(30, 351);
 			((Control)LabelRodzaj_dzialalnosci).Name = "LabelRodzaj_dzialalnosci";
-			((Control)LabelRodzaj_dzialalnosci).Size = new Size(60, 20);
+			((Control)LabelRodzaj_dzialalnosci).Size = new Size(128, 16);
 			((Control)LabelRodzaj_dzialalnosci).TabIndex = 50;
-			((Control)LabelRodzaj_dzialalnosci).Text = "Rodzaj dzialalnosci";
+			((Control)LabelRodzaj_dzialalnosci).Text = "Rodzaj działalności";
 			// EdittableDokOper_KOPLink12_SyRodzDz
-			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Location = new Point(548, 622);
+			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Location = new Point(160, 351);
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Name = "EdittableDokOper_KOPLink12_SyRodzDz";
-			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).TabIndex = 151;
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzDz_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRodzDz).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzDz_Validated);
@@ -963,24 +973,25 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_7.Enabled = false;
 			EditEmpty_Name_7.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_7.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_7).Location = new Point(390, 442);
+			((Control)EditEmpty_Name_7).Location = new Point(260, 351);
 			EditEmpty_Name_7.Mask = "XXXXXXX";
 			((Control)EditEmpty_Name_7).Name = "EditEmpty_Name_7";
 			EditEmpty_Name_7.ReadOnly = true;
-			((Control)EditEmpty_Name_7).Size = new Size(62, 16);
+			((Control)EditEmpty_Name_7).Size = new Size(250, 20);
 			EditEmpty_Name_7.TabStop = false;
 			((Control)EditEmpty_Name_7).Enter += new System.EventHandler(EditEmpty_Name_7_Enter);
 			((Control)EditEmpty_Name_7).Validated += new System.EventHandler(EditEmpty_Name_7_Validated);
 			// LabelRodzaj_WNP
-			((Control)LabelRodzaj_WNP).Location = new Point(8, 646);
+			((Control)LabelRodzaj_WNP).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelRodzaj_WNP).Location = new Point(30, 377);
 			((Control)LabelRodzaj_WNP).Name = "LabelRodzaj_WNP";
-			((Control)LabelRodzaj_WNP).Size = new Size(60, 20);
+			((Control)LabelRodzaj_WNP).Size = new Size(128, 16);
 			((Control)LabelRodzaj_WNP).TabIndex = 53;
 			((Control)LabelRodzaj_WNP).Text = "Rodzaj WNP";
 			// EdittableDokOper_KOPLink12_SyRodzWNP
-			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Location = new Point(188, 646);
+			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Location = new Point(160, 377);
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Name = "EdittableDokOper_KOPLink12_SyRodzWNP";
-			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).TabIndex = 154;
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzWNP_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyRodzWNP).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyRodzWNP_Validated);
@@ -990,200 +1001,214 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			EditEmpty_Name_8.Enabled = false;
 			EditEmpty_Name_8.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EditEmpty_Name_8.ForeColor = SystemColors.WindowText;
-			((Control)EditEmpty_Name_8).Location = new Point(600, 442);
+			((Control)EditEmpty_Name_8).Location = new Point(260, 377);
 			EditEmpty_Name_8.Mask = "X";
 			((Control)EditEmpty_Name_8).Name = "EditEmpty_Name_8";
 			EditEmpty_Name_8.ReadOnly = true;
-			((Control)EditEmpty_Name_8).Size = new Size(18, 18);
+			((Control)EditEmpty_Name_8).Size = new Size(250, 20);
 			EditEmpty_Name_8.TabStop = false;
 			((Control)EditEmpty_Name_8).Enter += new System.EventHandler(EditEmpty_Name_8_Enter);
 			((Control)EditEmpty_Name_8).Validated += new System.EventHandler(EditEmpty_Name_8_Validated);
 			// EdittableAMRodzWNPLink300_SyGrWNP
-			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Location = new Point(368, 646);
+			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Location = new Point(620, 377);
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Name = "EdittableAMRodzWNPLink300_SyGrWNP";
-			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Size = new Size(160, 20);
+			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Size = new Size(50, 20);
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).TabIndex = 156;
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Enter += new System.EventHandler(EdittableAMRodzWNPLink300_SyGrWNP_Enter);
 			((Control)EdittableAMRodzWNPLink300_SyGrWNP).Validated += new System.EventHandler(EdittableAMRodzWNPLink300_SyGrWNP_Validated);
 			// LabelGrupa_WNP
-			((Control)LabelGrupa_WNP).Location = new Point(548, 646);
+			((Control)LabelGrupa_WNP).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelGrupa_WNP).Location = new Point(520, 377);
 			((Control)LabelGrupa_WNP).Name = "LabelGrupa_WNP";
-			((Control)LabelGrupa_WNP).Size = new Size(60, 20);
+			((Control)LabelGrupa_WNP).Size = new Size(95, 16);
 			((Control)LabelGrupa_WNP).TabIndex = 57;
 			((Control)LabelGrupa_WNP).Text = "Grupa WNP";
 			// LabelRodzaj_dofinansowania
-			((Control)LabelRodzaj_dofinansowania).Location = new Point(8, 670);
+			((Control)LabelRodzaj_dofinansowania).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelRodzaj_dofinansowania).Location = new Point(30, 403);
 			((Control)LabelRodzaj_dofinansowania).Name = "LabelRodzaj_dofinansowania";
-			((Control)LabelRodzaj_dofinansowania).Size = new Size(60, 20);
+			((Control)LabelRodzaj_dofinansowania).Size = new Size(128, 16);
 			((Control)LabelRodzaj_dofinansowania).TabIndex = 58;
 			((Control)LabelRodzaj_dofinansowania).Text = "Rodzaj dofinansowania";
 			// EdittableDokOper_KOPLink12_SyDotac
-			((Control)EdittableDokOper_KOPLink12_SyDotac).Location = new Point(188, 670);
+			((Control)EdittableDokOper_KOPLink12_SyDotac).Location = new Point(160, 403);
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Name = "EdittableDokOper_KOPLink12_SyDotac";
-			((Control)EdittableDokOper_KOPLink12_SyDotac).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyDotac).Size = new Size(68, 20);
 			((Control)EdittableDokOper_KOPLink12_SyDotac).TabIndex = 159;
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyDotac_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyDotac).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyDotac_Validated);
 			// EditEmpty_Name_9
-			((Control)EditEmpty_Name_9).Location = new Point(368, 670);
+			((Control)EditEmpty_Name_9).Location = new Point(260, 403);
 			((Control)EditEmpty_Name_9).Name = "EditEmpty_Name_9";
-			((Control)EditEmpty_Name_9).Size = new Size(160, 20);
+			((Control)EditEmpty_Name_9).Size = new Size(250, 20);
 			((Control)EditEmpty_Name_9).TabIndex = 160;
 			((Control)EditEmpty_Name_9).Enter += new System.EventHandler(EditEmpty_Name_9_Enter);
 			((Control)EditEmpty_Name_9).Validated += new System.EventHandler(EditEmpty_Name_9_Validated);
 			// Label_1
-			((Control)Label_1).Location = new Point(548, 670);
+			((Control)Label_1).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_1).Location = new Point(378, 431);
 			((Control)Label_1).Name = "Label_1";
-			((Control)Label_1).Size = new Size(60, 20);
+			((Control)Label_1).Size = new Size(26, 16);
 			((Control)Label_1).TabIndex = 61;
 			((Control)Label_1).Text = "1";
 			// Label_2
-			((Control)Label_2).Location = new Point(8, 694);
+			((Control)Label_2).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_2).Location = new Point(406, 431);
 			((Control)Label_2).Name = "Label_2";
-			((Control)Label_2).Size = new Size(60, 20);
+			((Control)Label_2).Size = new Size(26, 16);
 			((Control)Label_2).TabIndex = 62;
 			((Control)Label_2).Text = "2";
 			// Label_3
-			((Control)Label_3).Location = new Point(188, 694);
+			((Control)Label_3).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_3).Location = new Point(434, 431);
 			((Control)Label_3).Name = "Label_3";
-			((Control)Label_3).Size = new Size(60, 20);
+			((Control)Label_3).Size = new Size(26, 16);
 			((Control)Label_3).TabIndex = 63;
 			((Control)Label_3).Text = "3";
 			// Label_4
-			((Control)Label_4).Location = new Point(368, 694);
+			((Control)Label_4).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_4).Location = new Point(462, 431);
 			((Control)Label_4).Name = "Label_4";
-			((Control)Label_4).Size = new Size(60, 20);
+			((Control)Label_4).Size = new Size(26, 16);
 			((Control)Label_4).TabIndex = 64;
 			((Control)Label_4).Text = "4";
 			// Label_5
-			((Control)Label_5).Location = new Point(548, 694);
+			((Control)Label_5).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_5).Location = new Point(490, 431);
 			((Control)Label_5).Name = "Label_5";
-			((Control)Label_5).Size = new Size(60, 20);
+			((Control)Label_5).Size = new Size(26, 16);
 			((Control)Label_5).TabIndex = 65;
 			((Control)Label_5).Text = "5";
 			// Label_6
-			((Control)Label_6).Location = new Point(8, 718);
+			((Control)Label_6).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_6).Location = new Point(518, 431);
 			((Control)Label_6).Name = "Label_6";
-			((Control)Label_6).Size = new Size(60, 20);
+			((Control)Label_6).Size = new Size(26, 16);
 			((Control)Label_6).TabIndex = 66;
 			((Control)Label_6).Text = "6";
 			// Label_7
-			((Control)Label_7).Location = new Point(188, 718);
+			((Control)Label_7).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_7).Location = new Point(546, 431);
 			((Control)Label_7).Name = "Label_7";
-			((Control)Label_7).Size = new Size(60, 20);
+			((Control)Label_7).Size = new Size(26, 16);
 			((Control)Label_7).TabIndex = 67;
 			((Control)Label_7).Text = "7";
 			// Label_8
-			((Control)Label_8).Location = new Point(368, 718);
+			((Control)Label_8).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_8).Location = new Point(574, 431);
 			((Control)Label_8).Name = "Label_8";
-			((Control)Label_8).Size = new Size(60, 20);
+			((Control)Label_8).Size = new Size(26, 16);
 			((Control)Label_8).TabIndex = 68;
 			((Control)Label_8).Text = "8";
 			// Label_9
-			((Control)Label_9).Location = new Point(548, 718);
+			((Control)Label_9).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_9).Location = new Point(602, 431);
 			((Control)Label_9).Name = "Label_9";
-			((Control)Label_9).Size = new Size(60, 20);
+			((Control)Label_9).Size = new Size(26, 16);
 			((Control)Label_9).TabIndex = 69;
 			((Control)Label_9).Text = "9";
 			// Label_10
-			((Control)Label_10).Location = new Point(8, 742);
+			((Control)Label_10).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_10).Location = new Point(630, 431);
 			((Control)Label_10).Name = "Label_10";
-			((Control)Label_10).Size = new Size(60, 20);
+			((Control)Label_10).Size = new Size(26, 16);
 			((Control)Label_10).TabIndex = 70;
 			((Control)Label_10).Text = "10";
 			// Label_11
-			((Control)Label_11).Location = new Point(188, 742);
+			((Control)Label_11).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_11).Location = new Point(658, 431);
 			((Control)Label_11).Name = "Label_11";
-			((Control)Label_11).Size = new Size(60, 20);
+			((Control)Label_11).Size = new Size(26, 16);
 			((Control)Label_11).TabIndex = 71;
 			((Control)Label_11).Text = "11";
 			// Label_12
-			((Control)Label_12).Location = new Point(368, 742);
+			((Control)Label_12).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)Label_12).Location = new Point(686, 431);
 			((Control)Label_12).Name = "Label_12";
-			((Control)Label_12).Size = new Size(60, 20);
+			((Control)Label_12).Size = new Size(26, 16);
 			((Control)Label_12).TabIndex = 72;
 			((Control)Label_12).Text = "12";
 			// Editv_01
-			((Control)Editv_01).Location = new Point(548, 742);
+			((Control)Editv_01).Location = new Point(376, 455);
 			((Control)Editv_01).Name = "Editv_01";
-			((Control)Editv_01).Size = new Size(160, 20);
+			((Control)Editv_01).Size = new Size(27, 20);
 			((Control)Editv_01).TabIndex = 73;
 			((Control)Editv_01).Enter += new System.EventHandler(Editv_01_Enter);
 			((Control)Editv_01).Validated += new System.EventHandler(Editv_01_Validated);
 			// Editv_02
-			((Control)Editv_02).Location = new Point(8, 766);
+			((Control)Editv_02).Location = new Point(404, 455);
 			((Control)Editv_02).Name = "Editv_02";
-			((Control)Editv_02).Size = new Size(160, 20);
+			((Control)Editv_02).Size = new Size(27, 20);
 			((Control)Editv_02).TabIndex = 74;
 			((Control)Editv_02).Enter += new System.EventHandler(Editv_02_Enter);
 			((Control)Editv_02).Validated += new System.EventHandler(Editv_02_Validated);
 			// Editv_03
-			((Control)Editv_03).Location = new Point(188, 766);
+			((Control)Editv_03).Location = new Point(432, 455);
 			((Control)Editv_03).Name = "Editv_03";
-			((Control)Editv_03).Size = new Size(160, 20);
+			((Control)Editv_03).Size = new Size(27, 20);
 			((Control)Editv_03).TabIndex = 75;
 			((Control)Editv_03).Enter += new System.EventHandler(Editv_03_Enter);
 			((Control)Editv_03).Validated += new System.EventHandler(Editv_03_Validated);
 			// Editv_04
-			((Control)Editv_04).Location = new Point(368, 766);
+			((Control)Editv_04).Location = new Point(460, 455);
 			((Control)Editv_04).Name = "Editv_04";
-			((Control)Editv_04).Size = new Size(160, 20);
+			((Control)Editv_04).Size = new Size(27, 20);
 			((Control)Editv_04).TabIndex = 76;
 			((Control)Editv_04).Enter += new System.EventHandler(Editv_04_Enter);
 			((Control)Editv_04).Validated += new System.EventHandler(Editv_04_Validated);
 			// Editv_05
-			((Control)Editv_05).Location = new Point(548, 766);
+			((Control)Editv_05).Location = new Point(488, 455);
 			((Control)Editv_05).Name = "Editv_05";
-			((Control)Editv_05).Size = new Size(160, 20);
+			((Control)Editv_05).Size = new Size(27, 20);
 			((Control)Editv_05).TabIndex = 77;
 			((Control)Editv_05).Enter += new System.EventHandler(Editv_05_Enter);
 			((Control)Editv_05).Validated += new System.EventHandler(Editv_05_Validated);
 			// Editv_06
-			((Control)Editv_06).Location = new Point(8, 790);
+			((Control)Editv_06).Location = new Point(516, 455);
 			((Control)Editv_06).Name = "Editv_06";
-			((Control)Editv_06).Size = new Size(160, 20);
+			((Control)Editv_06).Size = new Size(27, 20);
 			((Control)Editv_06).TabIndex = 78;
 			((Control)Editv_06).Enter += new System.EventHandler(Editv_06_Enter);
 			((Control)Editv_06).Validated += new System.EventHandler(Editv_06_Validated);
 			// Editv_07
-			((Control)Editv_07).Location = new Point(188, 790);
+			((Control)Editv_07).Location = new Point(544, 455);
 			((Control)Editv_07).Name = "Editv_07";
-			((Control)Editv_07).Size = new Size(160, 20);
+			((Control)Editv_07).Size = new Size(27, 20);
 			((Control)Editv_07).TabIndex = 79;
 			((Control)Editv_07).Enter += new System.EventHandler(Editv_07_Enter);
 			((Control)Editv_07).Validated += new System.EventHandler(Editv_07_Validated);
 			// Editv_08
-			((Control)Editv_08).Location = new Point(368, 790);
+			((Control)Editv_08).Location = new Point(572, 455);
 			((Control)Editv_08).Name = "Editv_08";
-			((Control)Editv_08).Size = new Size(160, 20);
+			((Control)Editv_08).Size = new Size(27, 20);
 			((Control)Editv_08).TabIndex = 80;
 			((Control)Editv_08).Enter += new System.EventHandler(Editv_08_Enter);
 			((Control)Editv_08).Validated += new System.EventHandler(Editv_08_Validated);
 			// Editv_09
-			((Control)Editv_09).Location = new Point(548, 790);
+			((Control)Editv_09).Location = new Point(600, 455);
 			((Control)Editv_09).Name = "Editv_09";
-			((Control)Editv_09).Size = new Size(160, 20);
+			((Control)Editv_09).Size = new Size(27, 20);
 			((Control)Editv_09).TabIndex = 81;
 			((Control)Editv_09).Enter += new System.EventHandler(Editv_09_Enter);
 			((Control)Editv_09).Validated += new System.EventHandler(Editv_09_Validated);
 			// Editv_10
-			((Control)Editv_10).Location = new Point(8, 814);
+			((Control)Editv_10).Location = new Point(628, 455);
 			((Control)Editv_10).Name = "Editv_10";
-			((Control)Editv_10).Size = new Size(160, 20);
+			((Control)Editv_10).Size = new Size(27, 20);
 			((Control)Editv_10).TabIndex = 82;
 			((Control)Editv_10).Enter += new System.EventHandler(Editv_10_Enter);
 			((Control)Editv_10).Validated += new System.EventHandler(Editv_10_Validated);
 			// Editv_11
-			((Control)Editv_11).Location = new Point(188, 814);
+			((Control)Editv_11).Location = new Point(656, 455);
 			((Control)Editv_11).Name = "Editv_11";
-			((Control)Editv_11).Size = new Size(160, 20);
+			((Control)Editv_11).Size = new Size(27, 20);
 			((Control)Editv_11).TabIndex = 83;
 			((Control)Editv_11).Enter += new System.EventHandler(Editv_11_Enter);
 			((Control)Editv_11).Validated += new System.EventHandler(Editv_11_Validated);
 			// Editv_12
-			((Control)Editv_12).Location = new Point(368, 814);
+			((Control)Editv_12).Location = new Point(684, 455);
 			((Control)Editv_12).Name = "Editv_12";
-			((Control)Editv_12).Size = new Size(160, 20);
+			((Control)Editv_12).Size = new Size(27, 20);
 			((Control)Editv_12).TabIndex = 84;
 			((Control)Editv_12).Enter += new System.EventHandler(Editv_12_Enter);
 			((Control)Editv_12).Validated += new System.EventHandler(Editv_12_Validated);
@@ -1192,9 +1217,9 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)LabelMies_rok_produkcji).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)LabelMies_rok_produkcji).ForeColor = SystemColors.WindowText;
 			LabelMies_rok_produkcji.AllowBreak = true;
-			((Control)LabelMies_rok_produkcji).Location = new Point(30, 416);
+			((Control)LabelMies_rok_produkcji).Location = new Point(30, 429);
 			((Control)LabelMies_rok_produkcji).Name = "LabelMies_rok_produkcji";
-			((Control)LabelMies_rok_produkcji).Size = new Size(122, 16);
+			((Control)LabelMies_rok_produkcji).Size = new Size(128, 16);
 			((Control)LabelMies_rok_produkcji).TabIndex = 0;
 			((Label)LabelMies_rok_produkcji).TabStop = false;
 			((Control)LabelMies_rok_produkcji).Text = "Mies./rok produkcji";
@@ -1204,7 +1229,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((TextEditor)EdittableDokOper_KOPLink12_MiesProd_Miesiac).Enabled = false;
 			((TextEditor)EdittableDokOper_KOPLink12_MiesProd_Miesiac).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_MiesProd_Miesiac).ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_MiesProd_Miesiac).Location = new Point(160, 416);
+			((Control)EdittableDokOper_KOPLink12_MiesProd_Miesiac).Location = new Point(160, 429);
 			EdittableDokOper_KOPLink12_MiesProd_Miesiac.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_MiesProd_Miesiac.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_MiesProd_Miesiac).Name = "EdittableDokOper_KOPLink12_MiesProd_Miesiac";
@@ -1219,19 +1244,19 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)LabelEmpty_Name).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)LabelEmpty_Name).ForeColor = SystemColors.WindowText;
 			LabelEmpty_Name.AllowBreak = true;
-			((Control)LabelEmpty_Name).Location = new Point(190, 39);
+			((Control)LabelEmpty_Name).Location = new Point(189, 429);
 			((Control)LabelEmpty_Name).Name = "LabelEmpty_Name";
-			((Control)LabelEmpty_Name).Size = new Size(11, 16);
+			((Control)LabelEmpty_Name).Size = new Size(8, 16);
 			((Control)LabelEmpty_Name).TabIndex = 0;
 			((Label)LabelEmpty_Name).TabStop = false;
-			((Control)LabelEmpty_Name).Text = "(";
+			((Control)LabelEmpty_Name).Text = "/";
 			// EdittableDokOper_KOPLink12_RokProd_Rok
 			((TextEditor)EdittableDokOper_KOPLink12_RokProd_Rok).BackColor = SystemColors.ButtonFace;
 			((TextEditor)EdittableDokOper_KOPLink12_RokProd_Rok).Border3DStyle = Border3DStyle.Sunken;
 			((TextEditor)EdittableDokOper_KOPLink12_RokProd_Rok).Enabled = false;
 			((TextEditor)EdittableDokOper_KOPLink12_RokProd_Rok).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_RokProd_Rok).ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_RokProd_Rok).Location = new Point(195, 416);
+			((Control)EdittableDokOper_KOPLink12_RokProd_Rok).Location = new Point(198, 429);
 			EdittableDokOper_KOPLink12_RokProd_Rok.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_RokProd_Rok.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_RokProd_Rok).Name = "EdittableDokOper_KOPLink12_RokProd_Rok";
@@ -1242,18 +1267,19 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_RokProd_Rok).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_RokProd_Rok_Enter);
 			((Control)EdittableDokOper_KOPLink12_RokProd_Rok).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_RokProd_Rok_Validated);
 			// LabelNr_fabr_
-			((Control)LabelNr_fabr_).Location = new Point(548, 814);
+			((Control)LabelNr_fabr_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelNr_fabr_).Location = new Point(30, 455);
 			((Control)LabelNr_fabr_).Name = "LabelNr_fabr_";
-			((Control)LabelNr_fabr_).Size = new Size(60, 20);
+			((Control)LabelNr_fabr_).Size = new Size(128, 16);
 			((Control)LabelNr_fabr_).TabIndex = 89;
-			((Control)LabelNr_fabr_).Text = "Nr fabr";
+			((Control)LabelNr_fabr_).Text = "Nr fabr.";
 			// EdittableDokOper_KOPLink12_NrFabr
 			EdittableDokOper_KOPLink12_NrFabr.BackColor = SystemColors.ButtonFace;
 			EdittableDokOper_KOPLink12_NrFabr.Border3DStyle = Border3DStyle.Sunken;
 			EdittableDokOper_KOPLink12_NrFabr.Enabled = false;
 			EdittableDokOper_KOPLink12_NrFabr.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			EdittableDokOper_KOPLink12_NrFabr.ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_NrFabr).Location = new Point(160, 442);
+			((Control)EdittableDokOper_KOPLink12_NrFabr).Location = new Point(160, 455);
 			EdittableDokOper_KOPLink12_NrFabr.Mask = "UUUUUUUUUUUUUUUUUUUU";
 			((Control)EdittableDokOper_KOPLink12_NrFabr).Name = "EdittableDokOper_KOPLink12_NrFabr";
 			((Control)EdittableDokOper_KOPLink12_NrFabr).Size = new Size(171, 20);
@@ -1262,18 +1288,19 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_NrFabr).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_NrFabr_Enter);
 			((Control)EdittableDokOper_KOPLink12_NrFabr).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_NrFabr_Validated);
 			// LabelIlosc_czesci_skladow_
-			((Control)LabelIlosc_czesci_skladow_).Location = new Point(8, 838);
+			((Control)LabelIlosc_czesci_skladow_).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelIlosc_czesci_skladow_).Location = new Point(30, 481);
 			((Control)LabelIlosc_czesci_skladow_).Name = "LabelIlosc_czesci_skladow_";
-			((Control)LabelIlosc_czesci_skladow_).Size = new Size(60, 20);
+			((Control)LabelIlosc_czesci_skladow_).Size = new Size(128, 16);
 			((Control)LabelIlosc_czesci_skladow_).TabIndex = 91;
-			((Control)LabelIlosc_czesci_skladow_).Text = "Ilosc czesci skladow";
+			((Control)LabelIlosc_czesci_skladow_).Text = "Ilość części skład.";
 			// EdittableDokOper_KOPLink12_IloCzSklad
 			((TextEditor)EdittableDokOper_KOPLink12_IloCzSklad).BackColor = SystemColors.ButtonFace;
 			((TextEditor)EdittableDokOper_KOPLink12_IloCzSklad).Border3DStyle = Border3DStyle.Sunken;
 			((TextEditor)EdittableDokOper_KOPLink12_IloCzSklad).Enabled = false;
 			((TextEditor)EdittableDokOper_KOPLink12_IloCzSklad).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_IloCzSklad).ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_IloCzSklad).Location = new Point(160, 468);
+			((Control)EdittableDokOper_KOPLink12_IloCzSklad).Location = new Point(160, 481);
 			EdittableDokOper_KOPLink12_IloCzSklad.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
 			EdittableDokOper_KOPLink12_IloCzSklad.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			((Control)EdittableDokOper_KOPLink12_IloCzSklad).Name = "EdittableDokOper_KOPLink12_IloCzSklad";
@@ -1284,35 +1311,37 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_IloCzSklad).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_IloCzSklad_Enter);
 			((Control)EdittableDokOper_KOPLink12_IloCzSklad).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_IloCzSklad_Validated);
 			// LabelTyp
-			((Control)LabelTyp).Location = new Point(188, 838);
+			((Control)LabelTyp).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelTyp).Location = new Point(290, 481);
 			((Control)LabelTyp).Name = "LabelTyp";
-			((Control)LabelTyp).Size = new Size(60, 20);
+			((Control)LabelTyp).Size = new Size(35, 16);
 			((Control)LabelTyp).TabIndex = 93;
 			((Control)LabelTyp).Text = "Typ";
 			// EdittableDokOper_KOPLink12_SyTyp
-			((Control)EdittableDokOper_KOPLink12_SyTyp).Location = new Point(368, 838);
+			((Control)EdittableDokOper_KOPLink12_SyTyp).Location = new Point(330, 481);
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Name = "EdittableDokOper_KOPLink12_SyTyp";
-			((Control)EdittableDokOper_KOPLink12_SyTyp).Size = new Size(160, 20);
+			((Control)EdittableDokOper_KOPLink12_SyTyp).Size = new Size(50, 20);
 			((Control)EdittableDokOper_KOPLink12_SyTyp).TabIndex = 202;
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_SyTyp_Enter);
 			((Control)EdittableDokOper_KOPLink12_SyTyp).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_SyTyp_Validated);
 			// EdittableAMSTypLink286_NaTyp
-			((Control)EdittableAMSTypLink286_NaTyp).Location = new Point(548, 838);
+			((Control)EdittableAMSTypLink286_NaTyp).Location = new Point(410, 481);
 			((Control)EdittableAMSTypLink286_NaTyp).Name = "EdittableAMSTypLink286_NaTyp";
-			((Control)EdittableAMSTypLink286_NaTyp).Size = new Size(160, 20);
+			((Control)EdittableAMSTypLink286_NaTyp).Size = new Size(300, 20);
 			((Control)EdittableAMSTypLink286_NaTyp).TabIndex = 203;
 			((Control)EdittableAMSTypLink286_NaTyp).Enter += new System.EventHandler(EdittableAMSTypLink286_NaTyp_Enter);
 			((Control)EdittableAMSTypLink286_NaTyp).Validated += new System.EventHandler(EdittableAMSTypLink286_NaTyp_Validated);
 			// LabelData
-			((Control)LabelData).Location = new Point(8, 862);
+			((Control)LabelData).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelData).Location = new Point(30, 507);
 			((Control)LabelData).Name = "LabelData";
-			((Control)LabelData).Size = new Size(60, 20);
+			((Control)LabelData).Size = new Size(36, 16);
 			((Control)LabelData).TabIndex = 96;
 			((Control)LabelData).Text = "Data";
 			// EditEmpty_Name_10
-			((Control)EditEmpty_Name_10).Location = new Point(188, 862);
+			((Control)EditEmpty_Name_10).Location = new Point(68, 507);
 			((Control)EditEmpty_Name_10).Name = "EditEmpty_Name_10";
-			((Control)EditEmpty_Name_10).Size = new Size(160, 20);
+			((Control)EditEmpty_Name_10).Size = new Size(88, 20);
 			((Control)EditEmpty_Name_10).TabIndex = 97;
 			((Control)EditEmpty_Name_10).Enter += new System.EventHandler(EditEmpty_Name_10_Enter);
 			((Control)EditEmpty_Name_10).Validated += new System.EventHandler(EditEmpty_Name_10_Validated);
@@ -1322,7 +1351,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((TextEditor)EdittableDokOper_KOPLink12_DzReal).Enabled = false;
 			((TextEditor)EdittableDokOper_KOPLink12_DzReal).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_DzReal).ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_DzReal).Location = new Point(160, 494);
+			((Control)EdittableDokOper_KOPLink12_DzReal).Location = new Point(160, 507);
 			((Control)EdittableDokOper_KOPLink12_DzReal).Name = "EdittableDokOper_KOPLink12_DzReal";
 			((Control)EdittableDokOper_KOPLink12_DzReal).Size = new Size(91, 20);
 			((Control)EdittableDokOper_KOPLink12_DzReal).TabIndex = 205;
@@ -1330,18 +1359,19 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)EdittableDokOper_KOPLink12_DzReal).Enter += new System.EventHandler(EdittableDokOper_KOPLink12_DzReal_Enter);
 			((Control)EdittableDokOper_KOPLink12_DzReal).Validated += new System.EventHandler(EdittableDokOper_KOPLink12_DzReal_Validated);
 			// LabelData_przyjecia_do_eksploatacji
-			((Control)LabelData_przyjecia_do_eksploatacji).Location = new Point(368, 862);
+			((Control)LabelData_przyjecia_do_eksploatacji).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			((Control)LabelData_przyjecia_do_eksploatacji).Location = new Point(265, 507);
 			((Control)LabelData_przyjecia_do_eksploatacji).Name = "LabelData_przyjecia_do_eksploatacji";
-			((Control)LabelData_przyjecia_do_eksploatacji).Size = new Size(60, 20);
+			((Control)LabelData_przyjecia_do_eksploatacji).Size = new Size(200, 16);
 			((Control)LabelData_przyjecia_do_eksploatacji).TabIndex = 99;
-			((Control)LabelData_przyjecia_do_eksploatacji).Text = "Data przyjecia do eksploatacji";
+			((Control)LabelData_przyjecia_do_eksploatacji).Text = "Data przyjęcia do eksploatacji";
 			// EdittableDokOper_KOPLink12_DzEksl
 			((TextEditor)EdittableDokOper_KOPLink12_DzEksl).BackColor = SystemColors.ButtonFace;
 			((TextEditor)EdittableDokOper_KOPLink12_DzEksl).Border3DStyle = Border3DStyle.Sunken;
 			((TextEditor)EdittableDokOper_KOPLink12_DzEksl).Enabled = false;
 			((TextEditor)EdittableDokOper_KOPLink12_DzEksl).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((TextEditor)EdittableDokOper_KOPLink12_DzEksl).ForeColor = SystemColors.WindowText;
-			((Control)EdittableDokOper_KOPLink12_DzEksl).Location = new Point(500, 494);
+			((Control)EdittableDokOper_KOPLink12_DzEksl).Location = new Point(470, 507);
 			((Control)EdittableDokOper_KOPLink12_DzEksl).Name = "EdittableDokOper_KOPLink12_DzEksl";
 			((Control)EdittableDokOper_KOPLink12_DzEksl).Size = new Size(91, 20);
 			((Control)EdittableDokOper_KOPLink12_DzEksl).TabIndex = 206;
@@ -1404,7 +1434,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__4).BackColor = SystemColors.Control;
 			((Control)Button__4).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__4).ForeColor = SystemColors.ControlText;
-			((Control)Button__4).Location = new Point(199, 221);
+			((Control)Button__4).Location = new Point(198, 195);
 			((Control)Button__4).Name = "Button__4";
 			((Control)Button__4).Size = new Size(22, 20);
 			((Control)Button__4).TabIndex = 0;
@@ -1417,7 +1447,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__5).BackColor = SystemColors.Control;
 			((Control)Button__5).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__5).ForeColor = SystemColors.ControlText;
-			((Control)Button__5).Location = new Point(231, 247);
+			((Control)Button__5).Location = new Point(231, 221);
 			((Control)Button__5).Name = "Button__5";
 			((Control)Button__5).Size = new Size(22, 20);
 			((Control)Button__5).TabIndex = 0;
@@ -1430,7 +1460,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__6).BackColor = SystemColors.Control;
 			((Control)Button__6).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__6).ForeColor = SystemColors.ControlText;
-			((Control)Button__6).Location = new Point(231, 273);
+			((Control)Button__6).Location = new Point(231, 247);
 			((Control)Button__6).Name = "Button__6";
 			((Control)Button__6).Size = new Size(22, 20);
 			((Control)Button__6).TabIndex = 0;
@@ -1443,7 +1473,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__7).BackColor = SystemColors.Control;
 			((Control)Button__7).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__7).ForeColor = SystemColors.ControlText;
-			((Control)Button__7).Location = new Point(202, 325);
+			((Control)Button__7).Location = new Point(231, 273);
 			((Control)Button__7).Name = "Button__7";
 			((Control)Button__7).Size = new Size(22, 20);
 			((Control)Button__7).TabIndex = 0;
@@ -1456,7 +1486,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__8).BackColor = SystemColors.Control;
 			((Control)Button__8).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__8).ForeColor = SystemColors.ControlText;
-			((Control)Button__8).Location = new Point(231, 351);
+			((Control)Button__8).Location = new Point(231, 299);
 			((Control)Button__8).Name = "Button__8";
 			((Control)Button__8).Size = new Size(22, 20);
 			((Control)Button__8).TabIndex = 0;
@@ -1469,7 +1499,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__9).BackColor = SystemColors.Control;
 			((Control)Button__9).Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((Control)Button__9).ForeColor = SystemColors.ControlText;
-			((Control)Button__9).Location = new Point(231, 377);
+			((Control)Button__9).Location = new Point(231, 325);
 			((Control)Button__9).Name = "Button__9";
 			((Control)Button__9).Size = new Size(22, 20);
 			((Control)Button__9).TabIndex = 0;
@@ -1479,119 +1509,119 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 			((Control)Button__9).Validated += new System.EventHandler(Button__9_Validated);
 			((Control)Button__9).Click += new System.EventHandler(Button__9_Click);
 			// Button__10
-			((Control)Button__10).Location = new Point(548, 862);
+			((Control)Button__10).Location = new Point(231, 351);
 			((Control)Button__10).Name = "Button__10";
-			((Control)Button__10).Size = new Size(90, 20);
+			((Control)Button__10).Size = new Size(22, 20);
 			((Control)Button__10).TabIndex = 111;
-			((Control)Button__10).Text = "10";
+			((Control)Button__10).Text = "...";
 			((Control)Button__10).Enter += new System.EventHandler(Button__10_Enter);
 			((Control)Button__10).Validated += new System.EventHandler(Button__10_Validated);
 			((Control)Button__10).Click += new System.EventHandler(Button__10_Click);
 			// Button__11
-			((Control)Button__11).Location = new Point(8, 886);
+			((Control)Button__11).Location = new Point(231, 377);
 			((Control)Button__11).Name = "Button__11";
-			((Control)Button__11).Size = new Size(90, 20);
+			((Control)Button__11).Size = new Size(22, 20);
 			((Control)Button__11).TabIndex = 112;
-			((Control)Button__11).Text = "11";
+			((Control)Button__11).Text = "...";
 			((Control)Button__11).Enter += new System.EventHandler(Button__11_Enter);
 			((Control)Button__11).Validated += new System.EventHandler(Button__11_Validated);
 			((Control)Button__11).Click += new System.EventHandler(Button__11_Click);
 			// Button__12
-			((Control)Button__12).Location = new Point(188, 886);
+			((Control)Button__12).Location = new Point(231, 403);
 			((Control)Button__12).Name = "Button__12";
-			((Control)Button__12).Size = new Size(90, 20);
+			((Control)Button__12).Size = new Size(22, 20);
 			((Control)Button__12).TabIndex = 113;
-			((Control)Button__12).Text = "12";
+			((Control)Button__12).Text = "...";
 			((Control)Button__12).Enter += new System.EventHandler(Button__12_Enter);
 			((Control)Button__12).Validated += new System.EventHandler(Button__12_Validated);
 			((Control)Button__12).Click += new System.EventHandler(Button__12_Click);
 			// CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P
-			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Location = new Point(368, 886);
+			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Location = new Point(290, 429);
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Name = "CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P";
-			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Size = new Size(60, 20);
+			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Size = new Size(80, 20);
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).TabIndex = 207;
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Text = "Sezon";
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Enter += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P_Enter);
 			((Control)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).Validated += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P_Validated);
 			((CheckBox)CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P).CheckedChanged += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_Sezon_Tak_Nie_P_CheckedChanged);
 			// ButtonWartosciOdpisy
-			((Control)ButtonWartosciOdpisy).Location = new Point(548, 886);
+			((Control)ButtonWartosciOdpisy).Location = new Point(8, 533);
 			((Control)ButtonWartosciOdpisy).Name = "ButtonWartosciOdpisy";
-			((Control)ButtonWartosciOdpisy).Size = new Size(90, 20);
+			((Control)ButtonWartosciOdpisy).Size = new Size(90, 26);
 			((Control)ButtonWartosciOdpisy).TabIndex = 115;
 			((Control)ButtonWartosciOdpisy).Text = "WartosciOdpisy";
 			((Control)ButtonWartosciOdpisy).Enter += new System.EventHandler(ButtonWartosciOdpisy_Enter);
 			((Control)ButtonWartosciOdpisy).Validated += new System.EventHandler(ButtonWartosciOdpisy_Validated);
 			((Control)ButtonWartosciOdpisy).Click += new System.EventHandler(ButtonWartosciOdpisy_Click);
 			// ButtonUsun
-			((Control)ButtonUsun).Location = new Point(8, 910);
+			((Control)ButtonUsun).Location = new Point(103, 533);
 			((Control)ButtonUsun).Name = "ButtonUsun";
-			((Control)ButtonUsun).Size = new Size(90, 20);
+			((Control)ButtonUsun).Size = new Size(90, 26);
 			((Control)ButtonUsun).TabIndex = 116;
-			((Control)ButtonUsun).Text = "Usun";
+			((Control)ButtonUsun).Text = "F3 Usuń";
 			((Control)ButtonUsun).Enter += new System.EventHandler(ButtonUsun_Enter);
 			((Control)ButtonUsun).Validated += new System.EventHandler(ButtonUsun_Validated);
 			((Control)ButtonUsun).Click += new System.EventHandler(ButtonUsun_Click);
 			// ButtonKonta_MPK
-			((Control)ButtonKonta_MPK).Location = new Point(188, 910);
+			((Control)ButtonKonta_MPK).Location = new Point(198, 533);
 			((Control)ButtonKonta_MPK).Name = "ButtonKonta_MPK";
-			((Control)ButtonKonta_MPK).Size = new Size(90, 20);
+			((Control)ButtonKonta_MPK).Size = new Size(90, 26);
 			((Control)ButtonKonta_MPK).TabIndex = 117;
 			((Control)ButtonKonta_MPK).Text = "Konta MPK";
 			((Control)ButtonKonta_MPK).Enter += new System.EventHandler(ButtonKonta_MPK_Enter);
 			((Control)ButtonKonta_MPK).Validated += new System.EventHandler(ButtonKonta_MPK_Validated);
 			((Control)ButtonKonta_MPK).Click += new System.EventHandler(ButtonKonta_MPK_Click);
 			// ButtonOpis
-			((Control)ButtonOpis).Location = new Point(368, 910);
+			((Control)ButtonOpis).Location = new Point(293, 533);
 			((Control)ButtonOpis).Name = "ButtonOpis";
-			((Control)ButtonOpis).Size = new Size(90, 20);
+			((Control)ButtonOpis).Size = new Size(90, 26);
 			((Control)ButtonOpis).TabIndex = 118;
 			((Control)ButtonOpis).Text = "Opis";
 			((Control)ButtonOpis).Enter += new System.EventHandler(ButtonOpis_Enter);
 			((Control)ButtonOpis).Validated += new System.EventHandler(ButtonOpis_Validated);
 			((Control)ButtonOpis).Click += new System.EventHandler(ButtonOpis_Click);
 			// ButtonDruk_etykiety
-			((Control)ButtonDruk_etykiety).Location = new Point(548, 910);
+			((Control)ButtonDruk_etykiety).Location = new Point(388, 533);
 			((Control)ButtonDruk_etykiety).Name = "ButtonDruk_etykiety";
-			((Control)ButtonDruk_etykiety).Size = new Size(90, 20);
+			((Control)ButtonDruk_etykiety).Size = new Size(90, 26);
 			((Control)ButtonDruk_etykiety).TabIndex = 119;
 			((Control)ButtonDruk_etykiety).Text = "Druk etykiety";
 			((Control)ButtonDruk_etykiety).Enter += new System.EventHandler(ButtonDruk_etykiety_Enter);
 			((Control)ButtonDruk_etykiety).Validated += new System.EventHandler(ButtonDruk_etykiety_Validated);
 			((Control)ButtonDruk_etykiety).Click += new System.EventHandler(ButtonDruk_etykiety_Click);
 			// Button__13
-			((Control)Button__13).Location = new Point(8, 934);
+			((Control)Button__13).Location = new Point(199, 481);
 			((Control)Button__13).Name = "Button__13";
-			((Control)Button__13).Size = new Size(90, 20);
+			((Control)Button__13).Size = new Size(22, 20);
 			((Control)Button__13).TabIndex = 120;
-			((Control)Button__13).Text = "13";
+			((Control)Button__13).Text = "...";
 			((Control)Button__13).Enter += new System.EventHandler(Button__13_Enter);
 			((Control)Button__13).Validated += new System.EventHandler(Button__13_Validated);
 			((Control)Button__13).Click += new System.EventHandler(Button__13_Click);
 			// ButtonDrukuj_dokum_
-			((Control)ButtonDrukuj_dokum_).Location = new Point(188, 934);
+			((Control)ButtonDrukuj_dokum_).Location = new Point(483, 533);
 			((Control)ButtonDrukuj_dokum_).Name = "ButtonDrukuj_dokum_";
-			((Control)ButtonDrukuj_dokum_).Size = new Size(90, 20);
+			((Control)ButtonDrukuj_dokum_).Size = new Size(90, 26);
 			((Control)ButtonDrukuj_dokum_).TabIndex = 121;
 			((Control)ButtonDrukuj_dokum_).Text = "Drukuj dokum";
 			((Control)ButtonDrukuj_dokum_).Enter += new System.EventHandler(ButtonDrukuj_dokum__Enter);
 			((Control)ButtonDrukuj_dokum_).Validated += new System.EventHandler(ButtonDrukuj_dokum__Validated);
 			((Control)ButtonDrukuj_dokum_).Click += new System.EventHandler(ButtonDrukuj_dokum__Click);
 			// Button__14
-			((Control)Button__14).Location = new Point(368, 934);
+			((Control)Button__14).Location = new Point(383, 481);
 			((Control)Button__14).Name = "Button__14";
-			((Control)Button__14).Size = new Size(90, 20);
+			((Control)Button__14).Size = new Size(22, 20);
 			((Control)Button__14).TabIndex = 122;
-			((Control)Button__14).Text = "14";
+			((Control)Button__14).Text = "...";
 			((Control)Button__14).Enter += new System.EventHandler(Button__14_Enter);
 			((Control)Button__14).Validated += new System.EventHandler(Button__14_Validated);
 			((Control)Button__14).Click += new System.EventHandler(Button__14_Click);
 			// CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P
-			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Location = new Point(548, 934);
+			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Location = new Point(575, 507);
 			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Name = "CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P";
-			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Size = new Size(60, 20);
+			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Size = new Size(135, 20);
 			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).TabIndex = 123;
-			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Text = "WskUzywania";
+			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Text = "Używany";
 			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Enter += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P_Enter);
 			((Control)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).Validated += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P_Validated);
 			((CheckBox)CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P).CheckedChanged += new System.EventHandler(CheckBoxtableDokOper_KOPLink12_WskUzywania_Tak_Nie_P_CheckedChanged);
