@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,7 +21,7 @@ namespace ZenteNor.Tests.Part004
             File.WriteAllText(file, "WYKAZ SRODKOW\r\n491 A1 Tokarka\f492 A2 Frezarka\r\n", Encoding.Default);
             string shown = null;
             int ticks = 0;
-            Timer timer = new Timer { Interval = 100 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
@@ -43,6 +44,47 @@ namespace ZenteNor.Tests.Part004
 
             string nl = Environment.NewLine;
             Assert.Equal("WYKAZ SRODKOW" + nl + "491 A1 Tokarka" + nl + "492 A2 Frezarka" + nl, shown);
+        }
+
+        /// <summary>
+        /// The message box that says where a printout sent to a file (P) was saved is disposed on the
+        /// thread that showed it once nothing holds it: Mono's MessageBox leaves its window undisposed,
+        /// and the finalizer that disposed it later off that thread laid out its owner and ended the
+        /// program with a GDI+ error.
+        /// </summary>
+        [Fact]
+        public void TheSavedFileMessageIsDisposedOnItsThread()
+        {
+            string file = Path.GetTempFileName();
+            int thread = Thread.CurrentThread.ManagedThreadId;
+            int disposedOn = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Text == "Wydruk");
+                if (box == null) return;
+                timer.Stop();
+                box.Disposed += delegate { disposedOn = Thread.CurrentThread.ManagedThreadId; };
+                box.Close();
+            };
+            timer.Start();
+            try
+            {
+                ZenteNor.iObsluga_wydrukow_WYDRUK.iObsluga_wydrukow_WYDRUK.Provide(null).Run(file, "P", "2");
+            }
+            finally
+            {
+                timer.Dispose();
+                File.Delete(file);
+            }
+            for (int i = 0; i < 20 && disposedOn == 0; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Application.DoEvents();
+            }
+
+            Assert.Equal(thread, disposedOn);
         }
     }
 }

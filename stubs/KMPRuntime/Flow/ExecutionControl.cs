@@ -42,6 +42,7 @@ namespace KMPRuntime.Flow
 		{
 			startMode = char.ToUpperInvariant(mode);
 			this.mode = startMode;
+			ClosedForms.Start();
 		}
 
 		/// <summary>

@@ -17,6 +17,7 @@ namespace KMPRuntime.Flow
 		public MainFormHandlers(Form mainForm)
 		{
 			this.mainForm = mainForm;
+			ClosedForms.Start();
 			if (mainForm != null && !hostHandlesExceptions)
 			{
 				hostHandlesExceptions = true;
