@@ -106,5 +106,70 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(1, rows.RowCount());
             Assert.Equal("Zaklad", rows.ReadRow(0)["NaZak"].ToString().Trim());
         }
+
+        /// <summary>
+        /// A press of the mouse on the entry's ground while a check holds the cursor (an empty name)
+        /// leaves the cursor and the message on the name: Mono would select the window pressed, and so
+        /// its first field, the code.
+        /// </summary>
+        [Fact]
+        public void APressOnTheWindowLeavesTheCursorOnARefusedName()
+        {
+            ToolStripStatusLabel status = new ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            SignIn(new[] { ZenteNor.Const.AccessRights.ST_MODYIND });
+            ZenteNor.P_Zaklady.P_Zaklady procedure = new ZenteNor.P_Zaklady.P_Zaklady();
+            procedure.v0_Rok.Rok = 2024;
+            Edycja entry = new Edycja(new Obsluga_wykazu(procedure));
+            int tabs = 0, ticks = 0;
+            bool pressed = false, heldOnName = false;
+            string message = null;
+            MethodInfo windowProcedure = typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 100)
+                    entry.Terminate();
+                if (!entry.Visible || tabs == 0 && !entry.Editv_SyZak_SY_zakladu_Z.Focused || message != null)
+                    return;
+                if (tabs == 0)
+                    entry.Editv_SyZak_SY_zakladu_Z.Text = "2";
+                if (pressed)
+                {
+                    message = status.Text;
+                    heldOnName = entry.ActiveControl == entry.Editv_nazwa_nazwa_1 && entry.executionControl.CurrentControl == entry.Editv_nazwa_nazwa_1;
+                    Message escape = Message.Create(entry.ActiveControl.Handle, 0x0100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                    entry.ActiveControl.PreProcessMessage(ref escape);
+                }
+                else if (status.Text == "Wprowadź nazwę zakładu" || tabs > 6)
+                {
+                    // The left button pressed and let go on the window's ground, left of its fields.
+                    foreach (int press in new[] { 0x0201, 0x0202 })
+                        windowProcedure.Invoke(entry, new object[] { Message.Create(entry.Handle, press, (IntPtr)(press == 0x0201 ? 1 : 0), (IntPtr)(5 << 16 | 5)) });
+                    pressed = true;
+                }
+                else
+                {
+                    Message tab = Message.Create(entry.ActiveControl.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    entry.ActiveControl.PreProcessMessage(ref tab);
+                    tabs++;
+                }
+            };
+            timer.Start();
+            try
+            {
+                entry.Run(false);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.Equal("Wprowadź nazwę zakładu", message);
+            Assert.True(heldOnName);
+            DataEngine rows = new DataEngine(new TableAMSZakl().GetDatabase(), "SELECT NaZak FROM " + DataEngine.MakeSafeName(plants));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+        }
     }
 }

@@ -586,6 +586,10 @@ namespace KMPRuntime.Flow
 				System.Drawing.Point origin = FormStack.Stack.MainHandlers.GetClientPosition();
 				form.Location = new System.Drawing.Point(origin.X + form.Left, origin.Y + form.Top);
 			}
+			// A press of the mouse on the window's ground (or on a field that is off) leaves the
+			// cursor where it is: Mono selects a selectable window pressed, and so its first field.
+			typeof(Control).GetMethod("SetStyle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(form, new object[] { ControlStyles.Selectable, false });
 			form.Shown += OnShown;
 			FormStack.Stack.Add(this);
 			try
