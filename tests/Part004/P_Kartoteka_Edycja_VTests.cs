@@ -15,7 +15,8 @@ namespace ZenteNor.Tests.Part004
     /// The card edit P_Kartoteka_Edycja_V: in mode Z, reached through the repository by its contract,
     /// it reads the card into the working copy Kastra_KOP (Czytaj, Przepisz and its _103, by field
     /// number), gives back the description's flags and shows its window with the card's season months
-    /// (DajSezon and MiesSez12, by field number); the card's removal (Usuwanie under the window's
+    /// (DajSezon and MiesSez12, by field number), closed with its cross without running the steps
+    /// of its fields; the card's removal (Usuwanie under the window's
     /// Usun_1, answered "yes") takes the card's rows of every table with it. Own copies of the tables
     /// (SetSource). Its exit event (Esc, Powrót) ends the task and closes the window.
     /// </summary>
@@ -107,6 +108,11 @@ namespace ZenteNor.Tests.Part004
             Card("A1");
             string months = null;
             int ticks = 0;
+            // Closing the window runs no step of its fields: an exception a step let out (the
+            // type lookup, which this test does not register) comes here and stops the close.
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler record = (sender, e) => escaped.Add(e.Exception);
+            bool exited = false;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -124,18 +130,38 @@ namespace ZenteNor.Tests.Part004
                     question.Controls.OfType<Button>().First(b => b.Text == "Nie").PerformClick();
                     return;
                 }
-                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && f.v_I.Trim() != "");
+                PlusEdycja stuck = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible);
+                if (escaped.Count > 0 && stuck != null && !exited)
+                {
+                    // The window the close left open ends through its exit event.
+                    exited = true;
+                    stuck.BeginInvoke((MethodInvoker)delegate { Keyboard.KeyPut(EventDefs.EventExit); stuck.ProcessKeys(false); });
+                    return;
+                }
+                // The window is read once its first row is initialised (its record-init control
+                // hidden): MiesSez12 fills the months one pass at a time and lets the window's
+                // events (this tick too) run between the passes.
+                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && !f.recordInitControl.Visible);
                 if (window == null || months != null) return;
                 months = window.v_I + window.v_II + window.v_III + window.v_IV + window.v_V + window.v_VI + window.v_VII + window.v_VIII + window.v_IX + window.v_X + window.v_XI + window.v_XII;
                 // The user closes the window; its end asks whether to save (posted, so that the
                 // question does not open inside the timer's tick).
                 window.BeginInvoke((MethodInvoker)window.Close);
             };
+            Application.ThreadException += record;
             timer.Start();
             IP_Kartoteka_Edycja_V program = ClassRepository.Repository.Provide<IP_Kartoteka_Edycja_V>(null);
-            program.Run("Z", 2024, 2024, 3, 491, "A1");
+            try
+            {
+                program.Run("Z", 2024, 2024, 3, 491, "A1");
+            }
+            finally
+            {
+                Application.ThreadException -= record;
+            }
             timer.Dispose();
 
+            Assert.Empty(escaped);
             Assert.Equal("NNCCCNNNNNNN", months);
             Assert.Equal("2024 3 491 A1 X1 Tokarka 7", Rows(8, "Rok,Miesiac,KRST,NrInw,DSP,Nazwa,SyZak"));
             Assert.True(program.V0_OdpisBil_BMC.Tak_Nie_P);
@@ -166,7 +192,8 @@ namespace ZenteNor.Tests.Part004
                     question.Controls.OfType<Button>().First(b => b.Text == "Nie").PerformClick();
                     return;
                 }
-                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && f.v_I.Trim() != "");
+                // Keys that come while the first row is initialised are dropped: Exit waits for it.
+                PlusEdycja window = Application.OpenForms.OfType<PlusEdycja>().FirstOrDefault(f => f.Visible && !f.recordInitControl.Visible);
                 if (window == null || posted) return;
                 posted = true;
                 // Exit (Esc, Powrót) ends the window's task, posted so that nothing modal opens inside the tick.

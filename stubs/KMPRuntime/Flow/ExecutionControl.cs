@@ -215,6 +215,11 @@ namespace KMPRuntime.Flow
 			Control leftControl = left as Control;
 			if (leftControl == entered)
 				return;
+			// Mono validates every field of a window that closes (.NET none of a dialog's): the
+			// Validated of a field the cursor is not on, while another field of the window has it,
+			// is no move.
+			if (leftControl != null && leftControl != lastCheckedControl && !leftControl.ContainsFocus && form != null && form.ContainsFocus)
+				return;
 			int from = leftControl == null ? -1 : leftControl.TabIndex;
 			int to = entered.TabIndex;
 			bool keyboard = Control.MouseButtons == MouseButtons.None;
