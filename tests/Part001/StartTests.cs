@@ -54,7 +54,10 @@ namespace ZenteNor.Tests.Part001
             {
                 ticks++;
                 MainForm main = Program.MainApp;
-                if (main == null || !main.Visible)
+                // The main window is used once its start program has ended: that runs in the
+                // window's Shown and lets the window's events (this tick too) run between its rows.
+                ZenteNor.Startowy_C_SHARP_KOM_EMU.Startowy_C_SHARP_KOM_EMU start = ZenteNor.Main_Program.Main_Program.This.ProgStartowy_C_SHARP_KOM_EMU as ZenteNor.Startowy_C_SHARP_KOM_EMU.Startowy_C_SHARP_KOM_EMU;
+                if (main == null || !main.Visible || start == null || KMPRuntime.Flow.FormStack.Stack.Controls.Contains(start.executionControl))
                 {
                     if (ticks > 100 && main != null)
                         main.Close();
