@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
@@ -75,6 +76,63 @@ namespace ZenteNor.Tests.Part004
             list.EventCustomActivationUser_Action_19();
 
             Assert.Equal(new[] { "B", "C" }, Marked());
+        }
+
+        /// <summary>
+        /// "Drukuj zaznaczone" with no label printer program (zebra.exe) here: the runtime says the
+        /// program cannot be started and the list ends its task and closes; the start's failure left
+        /// the list half-ended before, so neither Anuluj nor Esc closed it.
+        /// </summary>
+        [Fact]
+        public void PrintingWithNoPrinterProgramSaysSoAndClosesTheList()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_sciezke_TEMPSystem_PROC.Daj_sciezke_TEMPSystem_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiCentr.PlusiCentr));
+            Card(5, 100, "A");
+            Labels procedure = Labels.Provide(null);
+            procedure.vRok.Rok = 2024;
+            procedure.vMies.Miesiac = 5;
+            procedure.vKRSTOD.KRST = 0;
+            procedure.vKRSTDO.KRST = 999;
+            procedure.vNrInwOD = "";
+            procedure.vNrInwDO = "ZZZZZZZZZZ";
+            procedure.vZakOD.SY_zakladu_Z = 0;
+            procedure.vZakDO.SY_zakladu_Z = 999;
+            procedure.vPokaz.Tak_Nie_P = true;
+            LabelList list = LabelList.Provide(procedure);
+            string message = null;
+            bool printed = false;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form error = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Błąd wywołania programu");
+                if (error != null)
+                {
+                    message = error.Text;
+                    error.Close();
+                    return;
+                }
+                if (++ticks > 100)
+                    list.Close();
+                if (printed || !list.Visible || !list.executionControl.IsActive)
+                    return;
+                printed = true;
+                // Pressed from the window's loop, not from the tick: the timer ticks on to answer the message.
+                list.BeginInvoke((MethodInvoker)list.EventCustomActivationUser_Action_11);
+            };
+            timer.Start();
+            try
+            {
+                list.Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.NotNull(message);
+            Assert.True(ticks <= 100);
         }
     }
 }

@@ -5,7 +5,8 @@
 // found as Windows finds it (name.exe for a name without extension, beside the program, then in the
 // working folder, then on the PATH); Mono starts a .NET exe so found under its own runtime. Modules
 // are looked up among the loaded assemblies, then as Module.dll/.exe beside the program; a module that
-// is not there is the runtime's error message, and the call gives no value.
+// is not there is the runtime's error message, and the call gives no value; a program that cannot be
+// started is the runtime's error message, and the call gives the system's error code.
 namespace KMPRuntime.Lang
 {
     using System;
@@ -34,7 +35,20 @@ namespace KMPRuntime.Lang
                 file = space < 0 ? line : line.Substring(0, space);
                 arguments = space < 0 ? "" : line.Substring(space + 1).Trim();
             }
-            using (Process process = Process.Start(new ProcessStartInfo(Program(file), arguments) { UseShellExecute = false }))
+            Process started;
+            try
+            {
+                started = Process.Start(new ProcessStartInfo(Program(file), arguments) { UseShellExecute = false });
+            }
+            catch (System.ComponentModel.Win32Exception error)
+            {
+                // A program that cannot be started is the runtime's error message, as a missing module
+                // is; the call gives the system's error code and the task goes on.
+                MessageBox.Show("Nie można uruchomić programu " + file + " (błąd " + error.NativeErrorCode + ").", "Błąd wywołania programu",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return error.NativeErrorCode;
+            }
+            using (Process process = started)
             {
                 if (!i_bw || process == null)
                     return 0;
