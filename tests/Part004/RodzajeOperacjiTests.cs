@@ -25,6 +25,8 @@ namespace ZenteNor.Tests.Part004
             TableSOperacji.SetSource(kinds);
             new TableSOperacji().CreateTable();
             new DataEngine(new TableSOperacji().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(kinds)).Execute();
+            // SDok's counter counts the dictionary's own table (Databases.TableRows, file 154).
+            new TableAMSlDok().CreateTable();
             TableAMSlDok.SetSource(documentKinds);
             new TableAMSlDok().CreateTable();
             new DataEngine(new TableAMSlDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(documentKinds)).Execute();
