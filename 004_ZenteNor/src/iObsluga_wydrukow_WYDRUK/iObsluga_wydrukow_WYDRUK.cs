@@ -84,21 +84,7 @@ FormStack.Stack.Remove(executionControl);
 /// needed); a form feed starts the next page on a new line.
 /// </summary>
 private void Pokaz(string tytul, Font font) {
-using(Form okno = new Form())
-using(TextBox tekst = new TextBox()) {
-tekst.Multiline = true;
-tekst.ReadOnly = true;
-tekst.WordWrap = false;
-tekst.ScrollBars = ScrollBars.Both;
-tekst.Dock = DockStyle.Fill;
-tekst.Font = font;
-tekst.Text = string.Join(Environment.NewLine, lines).Replace("\f", Environment.NewLine);
-okno.Text = tytul;
-okno.Controls.Add(tekst);
-okno.WindowState = FormWindowState.Maximized;
-okno.Shown += delegate { tekst.Select(0, 0); };
-okno.ShowDialog();
-}
+KMPRuntime.Report.GUIOutputEngine.ShowText(null, tytul, string.Join(Environment.NewLine, lines).Replace("\f", Environment.NewLine), font);
 }
 
 /// <summary>

@@ -73,9 +73,22 @@ namespace KMPRuntime.Report
         /// </summary>
         public void Generate()
         {
+            using (Font font = new Font(FontFamily.GenericMonospace, 9f))
+                ShowText(owner as IWin32Window, layoutNamespace, string.Join(Environment.NewLine, Pages()), font);
+            lines.Clear();
+            pageLines.Clear();
+            if (current == this)
+                current = null;
+        }
+
+        /// <summary>
+        /// Shows a printout's text in the font in a window of its own, titled title, until the user
+        /// closes it (the screen destination of the reports and of the print files).
+        /// </summary>
+        public static void ShowText(IWin32Window owner, string title, string text, Font font)
+        {
             using (Form window = new Form())
             using (TextBox view = new TextBox())
-            using (Font font = new Font(FontFamily.GenericMonospace, 9f))
             {
                 view.Multiline = true;
                 view.ReadOnly = true;
@@ -83,17 +96,13 @@ namespace KMPRuntime.Report
                 view.ScrollBars = ScrollBars.Both;
                 view.Dock = DockStyle.Fill;
                 view.Font = font;
-                view.Text = string.Join(Environment.NewLine, Pages());
-                window.Text = layoutNamespace;
+                view.Text = text;
+                window.Text = title;
                 window.Controls.Add(view);
                 window.WindowState = FormWindowState.Maximized;
                 window.Shown += delegate { view.Select(0, 0); };
-                window.ShowDialog(owner as IWin32Window);
+                window.ShowDialog(owner);
             }
-            lines.Clear();
-            pageLines.Clear();
-            if (current == this)
-                current = null;
         }
 
         /// <summary>
