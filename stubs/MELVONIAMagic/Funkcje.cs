@@ -126,7 +126,7 @@ namespace MELVONIAMagic
         }
 
         /// <summary>Whether the table is in the database (a table no program has made yet holds no rows).</summary>
-        private static bool JestTabela(string baza, string tabela)
+        internal static bool JestTabela(string baza, string tabela)
         {
             DataEngine jest = new DataEngine(baza, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @Tabela");
             jest.AddQuery("Tabela", tabela);

@@ -90,10 +90,7 @@ namespace MELVONIAMagic
         /// </summary>
         private static DataEngine Odczyt(string tabela, string sql)
         {
-            DataEngine jest = new DataEngine("FKSQL", "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @Tabela");
-            jest.AddQuery("Tabela", tabela);
-            jest.InitSource();
-            return jest.HasRow(0) ? new DataEngine("FKSQL", sql) : null;
+            return Funkcje.JestTabela("FKSQL", tabela) ? new DataEngine("FKSQL", sql) : null;
         }
 
         /// <summary>The fields of the argument between '|', at least n of them (the missing ones empty).</summary>
