@@ -1,3 +1,9 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using RalsaDex;
 using Xunit;
 using ZenteNor.P_Analit_zest_obr_i_stBELNOREX;
 
@@ -6,10 +12,80 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The statement's totals (BELNOREX variant): Sumuj reaches the record's amounts and the totals of Wydruk by
     /// their numbers in the procedure's task chain (procedure, Selekcja, Wydruk) and adds the record
-    /// into every level, from KRST to the whole company.
+    /// into every level, from KRST to the whole company. Selekcja prints the month's asset cards
+    /// (a copy of their own, SetSource) into the print file the procedure then hands on.
     /// </summary>
-    public class P_Analit_zest_obr_i_stBELNOREXTests
+    [Collection("sequential")]
+    public class P_Analit_zest_obr_i_stBELNOREXTests : IDisposable
     {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(19, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_belnorex_test" + salt;
+
+        public P_Analit_zest_obr_i_stBELNOREXTests()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNazwa_ROB_losowy.PlusiNazwa_ROB_losowy));
+            ClassRepository.Repository.Register(typeof(ZenteNor.Daj_sciezke_TEMPSystem_PROC.Daj_sciezke_TEMPSystem_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiKasuj_ROB.PlusiKasuj_ROB));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiCentr.PlusiCentr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusCentruj_tekst_PROC.PlusCentruj_tekst_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_nazwe_miesiaca_nr.PlusiDaj_nazwe_miesiaca_nr));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiPicture_PROC.PlusiPicture_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc));
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+        }
+
+        public void Dispose()
+        {
+            TableAMNKaSTra.ResetSource();
+        }
+
+        [Fact]
+        public void SelekcjaPrintsTheNarrowStatementWithItsColumnHeadersIntoThePrintFile()
+        {
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2024;
+            card.Miesiac = 6;
+            card.KRST = 491;
+            card.NrInw = "A1";
+            card.Nazwa = "Biurko A1";
+            card.DzEkspl = new DateTime(2020, 1, 15);
+            card.SyZak = 1;
+            card.SyStan = 2;
+            card.WPBOMM = 1000m;
+            card.WPBrutto = 1000m;
+            card.Insert();
+            string file = Path.Combine(Path.GetTempPath(), "belnorex_" + salt + ".txt");
+            File.Delete(file);
+            P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX procedure = new P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX(null);
+            procedure.v0_rok.Rok = 2024;
+            procedure.P_rok.Rok = 2024;
+            procedure.P_mc.Miesiac = 6;
+            procedure.P_miesiecznie.Tak_Nie_P = true;
+            procedure.P_ST.Tak_Nie_P = true;
+            procedure.P_Klucz = "D";
+            procedure.P_zakl_do.SY_zakladu_Z = 999;
+            procedure.P_StanKosz_do.Konto_anal_ = 9999999;
+            procedure.P_KRST_do = 999;
+            procedure.P_NrInw_do.S_Indeks = "ZZZZZZZZZZ";
+            procedure.P_GrMaj_do.SySlownik = "ZZZZZZ";
+            procedure.P_RoMaj_do.SySlownik = "ZZZZZZ";
+            procedure.P_SSGW_do.SySlownik = "ZZZZZZ";
+            procedure.P_RodzDz_do.SySlownik = "ZZZZZZ";
+            procedure.P_Typ_do.SySlownik = "ZZZZZZ";
+            procedure.P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
+            procedure.P_szerokosc_wydruku = 136;
+            procedure.P_plik_LOS.Pelny_plik = file;
+            Selekcja.Provide(procedure).Run();
+            string text = File.ReadAllText(file);
+            Assert.Contains("N a z w a", text);
+            Assert.Contains("BIURKO A1", text);
+            Assert.Contains("O G Ó Ł E M   W Y D R U K", text);
+        }
+
         [Fact]
         public void SumujAddsTheRecordIntoTheTotalsOfEveryLevel()
         {

@@ -120,21 +120,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
             // be written back before it is appended, or the report gets the uncentred line.
             this.ProgPlusCentruj_tekst_PROC.Run((this.parent.parent.parent.parent.v_linia).Linia_wydruku, new Nullable<int>(this.parent.parent.parent.parent.P_szerokosc_wydruku), new Nullable<bool>(P_SZEROKI));
             (this.parent.parent.parent.parent.v_linia).Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
-            GUIOutputEngine IOF = this.parent.parent.IOWydruk;
-            // The line is passed as the body value and the six header values, symbol, date, page
-            // label, operator line, plant code and plant name, go with it, so every emitted line
-            // carries the page header fields.
-            IOF.Append("ZenteNor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Linia_17", new object[] {
-                        Language.Str((this.parent.parent.parent.parent.v_linia).Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-                    }, new object[] {
-                        Language.Str((this.parent.parent.parent.parent.v_Symbol_WYDRUKU).Symbol_wydawnictwa, "UUUUUUUUU"),
-                        Language.Str(System.DateTime.Now, "DD/MM/YYYY"),
-                        Language.Str("str.    1", "XXXXXXXX"),
-                        Language.Str((this.parent.parent.parent.parent.v_Linia_OPER).Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
-                        Language.Str((this.parent.parent.tableROB_KASTRA.SyZak).SY_zakladu_Z, "###P0Z0"),
-                        Language.Str((this.parent.parent.tableAMSZaklLink65).NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
-                    }, new object[] {
-                        });
+            TextOutputEngine IOF = this.parent.parent.parent.IODrukarkaEkranPlik;
+            IOF.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Linia), new object[] { Language.Str((this.parent.parent.parent.parent.v_linia).Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") });
             (this.parent.parent.parent.parent.v_NR_Lini) = (long)((this.parent.parent.parent.parent.v_NR_Lini + 1));
         }
 

@@ -28,7 +28,6 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 
 		public ExecutionControl executionControl;
 
-		public KMPRuntime.Report.GUIOutputEngine IOWydruk = null;
 
 
 		public FieldStack reflect;

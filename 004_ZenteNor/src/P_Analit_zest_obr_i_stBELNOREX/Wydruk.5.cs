@@ -103,7 +103,6 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
       RegisterUpdateHandlers();
-      IOWydruk = new GUIOutputEngine(this, "AMor.P_Analit_zest_obr_i_stBELNOREX", "Report_Wydruk_Naglowek_STR_krot_waski_5Header", null, false, false);
       executionControl.ShowDialog(this);
       // Runs after the dialog returns, so the shared ROB_KASTRA source is reset once the whole run
       // has finished.
@@ -151,11 +150,6 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
       tableAMSezonLink79.ResetIdentity();
       DataSource150tableDokPrzerz = null;
       tableDokPrzerzLink150.ResetIdentity();
-      // The report is generated only after every sub-task and form is closed and every data source
-      // is released. It is cleared afterwards so it cannot be generated twice.
-      if (IOWydruk != null)
-        IOWydruk.Generate();
-      IOWydruk = null;
     }
 
     protected override void OnClosed(EventArgs e)

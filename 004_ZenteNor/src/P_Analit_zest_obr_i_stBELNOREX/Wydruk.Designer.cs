@@ -251,12 +251,6 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
       Terminate();
 
       KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-    
-      if (this.IOWydruk != null) {
-        IOWydruk.Generate();
-      }
-
-      IOWydruk = null;
 
 
       executionControl.IsActive = false;
