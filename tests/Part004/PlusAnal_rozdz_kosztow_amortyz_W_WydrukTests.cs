@@ -13,7 +13,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The analytic cost allocation printed to a file with the procedure's defaults (its window
     /// sets no more than the period and ranges): the period's assets print a line each, with
-    /// their name, under their account, then the account's subtotal and the total. The settings row, the records
+    /// their name, under their account, then the account's subtotal and the total; the lines stand
+    /// under the page top's columns, inside its frame. The settings row, the records
     /// and the cards are copies of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
@@ -69,15 +70,11 @@ namespace ZenteNor.Tests.Part004
             card.Insert();
         }
 
-        [Fact]
-        public void TheAssetsPrintUnderTheirAccountWithItsSubtotal()
+        /// <summary>
+        /// Prints the settings row's month with the procedure's defaults to a file.
+        /// </summary>
+        private static string[] Print()
         {
-            TableAMParAmor year = new TableAMParAmor();
-            year.ROK = 2024;
-            year.MIES = 2;
-            year.Insert();
-            Record(101, "A1", 30m);
-            Record(102, "A2", 12.5m);
             string file = Path.Combine(Path.GetTempPath(), "rozdzw_" + salt + ".txt");
             File.Delete(file);
 
@@ -90,8 +87,20 @@ namespace ZenteNor.Tests.Part004
             procedure.v_dl_nagl_KROTK_ = 6;
             procedure.v_NR_Strony_wydruku = 1;
             Selekcja.Provide(procedure).Run();
+            return File.ReadAllLines(file);
+        }
 
-            string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
+        [Fact]
+        public void TheAssetsPrintUnderTheirAccountWithItsSubtotal()
+        {
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+            Record(101, "A1", 30m);
+            Record(102, "A2", 12.5m);
+
+            string[] lines = Print().Where(l => l.Trim().Length > 0).ToArray();
             int first = Array.FindIndex(lines, l => l.Contains(" 101 ") && l.Contains("30,00"));
             Assert.True(first > 0);
             Assert.Contains("Obiekt A1", lines[first]);
@@ -100,6 +109,26 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("12,50", lines[first + 1]);
             Assert.Contains("Razem konto SKU  401", lines[first + 2]);
             Assert.Contains("42,50", lines[first + 3]);
+        }
+
+        [Fact]
+        public void TheAssetLinesStandUnderThePageTopsColumnsInsideTheFrame()
+        {
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+            Record(101, "A1", 30m);
+
+            string[] lines = Print();
+            string head = lines.First(l => l.StartsWith("|L.p.|"));
+            int[] bars = Enumerable.Range(0, head.Length).Where(i => head[i] == '|').ToArray();
+            string line = lines.First(l => l.Contains("Obiekt A1"));
+            // "Amortyzacja Bilansowa" ends before the sixth bar, "Konto MPK" and "N a z w a" are the last two columns.
+            Assert.Equal(bars[5], line.IndexOf("30,00") + 5);
+            Assert.InRange(line.IndexOf("401"), bars[7] + 1, bars[8] - 3);
+            Assert.InRange(line.IndexOf("Obiekt A1"), bars[8] + 1, bars[9] - 9);
+            Assert.True(line.TrimEnd().Length <= bars[9]);
         }
     }
 }

@@ -42,8 +42,6 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             System.Type type = typeof(Report_Druk_rekord__Rekordy_szeroki_1);
             System.Object[] o1 = new System.Object[10];
             o1[0] = Language.Str(this.parent.parent.parent.v_LP, "#####");
-            o1[1] = Language.Str(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableROB_Rozkosz.GrZdZdarzKlucz, 1, 3), "UUU");
-            o1[2] = Language.Str(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableROB_Rozkosz.GrZdZdarzKlucz, 4, 15), "UUUUUUUUUUUUUUU");
             o1[3] = Language.Str(((this.parent.tableROB_Rozkosz.WNP.Tak_Nie_P == true) ? this.parent.tableROB_Rozkosz.SyGrWNP.SySlownik : " " + Language.Str(this.parent.tableROB_Rozkosz.KRST.KRST, "###P0Z0")), "XXXXXX");
             o1[4] = Language.Str(this.parent.tableROB_Rozkosz.NrInw.S_Indeks, KMPRuntime.Lang.Strings.STrim(this.parent.parent.parent.tableAMParAmorLink64.WzorNrInw));
             o1[5] = Language.Str(this.parent.tableROB_Rozkosz.NrKol.Numer, "##P0");
@@ -138,29 +136,33 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
             return temp;
         }
         
+        /// <summary>
+        /// The record under the page top's columns (Report_Wydruk_Naglowek_STR_pelny_szeroki_12):
+        /// L.p., KRŚT/WNP, inventory number, number, the three amounts at 30/46/62 as the totals
+        /// print them, and v_linia_rekord (the MPK account and the name) from column 78, inside
+        /// the 158-column frame. The event's group and symbol have no column there.
+        /// </summary>
         protected override void Generate(OutputRecord record)
         {
             base.TextField(0, 0, 5, 1, ((string)(((System.Object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(6, 0, 3, 1, ((string)(((System.Object[])(record.Data))[1])));
-            base.TextField(10, 0, 15, 1, ((string)(((System.Object[])(record.Data))[2])));
-            base.TextField(26, 0, 6, 1, ((string)(((System.Object[])(record.Data))[3])));
-            base.TextField(33, 0, 12, 1, ((string)(((System.Object[])(record.Data))[4])));
-            base.TextField(46, 0, 2, 1, ((string)(((System.Object[])(record.Data))[5])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(50, 0, 15, 1, ((string)(((System.Object[])(record.Data))[6])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(66, 0, 15, 1, ((string)(((System.Object[])(record.Data))[7])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(82, 0, 15, 1, ((string)(((System.Object[])(record.Data))[8])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(98, 0, 175, 1, ((string)(((System.Object[])(record.Data))[9])));
+            base.TextField(6, 0, 6, 1, ((string)(((System.Object[])(record.Data))[3])));
+            base.TextField(13, 0, 12, 1, ((string)(((System.Object[])(record.Data))[4])));
+            base.TextField(26, 0, 2, 1, ((string)(((System.Object[])(record.Data))[5])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(30, 0, 15, 1, ((string)(((System.Object[])(record.Data))[6])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 0, 15, 1, ((string)(((System.Object[])(record.Data))[7])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 0, 15, 1, ((string)(((System.Object[])(record.Data))[8])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(78, 0, 80, 1, ((string)(((System.Object[])(record.Data))[9])));
         }
         
         public override void Read()
         {
             this.parent.parent.parent.parent.v_LP_String = base.TextRead(0, 0, 5, 1);
-            this.parent.parent.tableROB_Rozkosz.NrInw.S_Indeks = Language.ValStr(base.TextRead(33, 0, 12, 1), this.parent.parent.tableROB_Rozkosz.NrInw.FormatS_Indeks);
-            this.parent.parent.tableROB_Rozkosz.NrKol.Numer_String = base.TextRead(46, 0, 2, 1);
-            this.parent.parent.tableROB_Rozkosz.AmBil.S_Kwota_String = base.TextRead(50, 0, 15, 1);
-            this.parent.parent.tableROB_Rozkosz.AmPod.S_Kwota_String = base.TextRead(66, 0, 15, 1);
-            this.parent.parent.tableROB_Rozkosz.AmNKUP.S_Kwota_String = base.TextRead(82, 0, 15, 1);
-            this.parent.parent.v_linia_rekord.Linia_wydruku = Language.ValStr(base.TextRead(98, 0, 175, 1), this.parent.parent.v_linia_rekord.FormatLinia_wydruku);
+            this.parent.parent.tableROB_Rozkosz.NrInw.S_Indeks = Language.ValStr(base.TextRead(13, 0, 12, 1), this.parent.parent.tableROB_Rozkosz.NrInw.FormatS_Indeks);
+            this.parent.parent.tableROB_Rozkosz.NrKol.Numer_String = base.TextRead(26, 0, 2, 1);
+            this.parent.parent.tableROB_Rozkosz.AmBil.S_Kwota_String = base.TextRead(30, 0, 15, 1);
+            this.parent.parent.tableROB_Rozkosz.AmPod.S_Kwota_String = base.TextRead(46, 0, 15, 1);
+            this.parent.parent.tableROB_Rozkosz.AmNKUP.S_Kwota_String = base.TextRead(62, 0, 15, 1);
+            this.parent.parent.v_linia_rekord.Linia_wydruku = Language.ValStr(base.TextRead(78, 0, 80, 1), this.parent.parent.v_linia_rekord.FormatLinia_wydruku);
         }
     }
     

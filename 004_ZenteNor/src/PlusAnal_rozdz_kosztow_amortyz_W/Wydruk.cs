@@ -910,12 +910,11 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     TaskPocz_STRONY.Run();
                     ProcessKeys(true);
                 }
-                // The total line is built from blanks the width of the descriptive columns. The
-                // MPK columns take 64 blanks (33 without the wide name column) and appear only
-                // when shown. The location column takes 20 blanks and the name column 41. The line
-                // ends with "*1" when book minus tax differs from the non-deductible total.
+                // The total line, printed from column 79, is 71 blanks (the MPK account's and the
+                // name's columns of the asset lines) and "*1" when book minus tax differs from the
+                // non-deductible total, in the column of the asset lines' "*1".
                 // Example: 1000 - 800 = 200 against 150 gives "*1".
-                v_linia_rekord.Linia_wydruku = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2") || Strings.StrEquals(parent.parent.P_Amortyzacja, "1") && parent.v_sa_AnNKUP0 ? Strings.Repeat(" ", 64 - (parent.parent.P_Szeroki.Tak_Nie_P ? 0 : 31)) : "") + Strings.Repeat(" ", 20) + (parent.parent.P_Nazwa ? Strings.Repeat(" ", 41) : "") + (v_AmBil_Wydr.S_Kwota - v_AmPod_Wydr.S_Kwota != v_AmNKUP_Wydr.S_Kwota ? "*1" : "");
+                v_linia_rekord.Linia_wydruku = Strings.Repeat(" ", 71) + (v_AmBil_Wydr.S_Kwota - v_AmPod_Wydr.S_Kwota != v_AmNKUP_Wydr.S_Kwota ? "*1" : "");
                 TaskOgolem = Ogolem.Provide(this);
                 // The level code passed to Ogolem is "W" here, "Z" for a plant, "ST" for a cost
                 // centre and "SY" for an MPK.
@@ -1003,7 +1002,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     TaskPocz_STRONY.Run();
                     ProcessKeys(true);
                 }
-                v_linia_rekord.Linia_wydruku = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2") || Strings.StrEquals(parent.parent.P_Amortyzacja, "1") && parent.v_sa_AnNKUP0 ? Strings.Repeat(" ", 64 - (parent.parent.P_Szeroki.Tak_Nie_P ? 0 : 31)) : "") + Strings.Repeat(" ", 20) + (parent.parent.P_Nazwa ? Strings.Repeat(" ", 41) : "") + (v_AmBil_Zakl.S_Kwota - v_AmPod_Zakl.S_Kwota != v_AmNKUP_Zakl.S_Kwota ? "*1" : "");
+                v_linia_rekord.Linia_wydruku = Strings.Repeat(" ", 71) + (v_AmBil_Zakl.S_Kwota - v_AmPod_Zakl.S_Kwota != v_AmNKUP_Zakl.S_Kwota ? "*1" : "");
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("Z");
                 ProcessKeys(true);
@@ -1051,7 +1050,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     TaskPocz_STRONY.Run();
                     ProcessKeys(true);
                 }
-                v_linia_rekord.Linia_wydruku = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2") || Strings.StrEquals(parent.parent.P_Amortyzacja, "1") && parent.v_sa_AnNKUP0 ? Strings.Repeat(" ", 64 - (parent.parent.P_Szeroki.Tak_Nie_P ? 0 : 31)) : "") + Strings.Repeat(" ", 20) + (parent.parent.P_Nazwa ? Strings.Repeat(" ", 41) : "") + (v_AmBil_Stan.S_Kwota - v_AmPod_Stan.S_Kwota != v_AmNKUP_Stan.S_Kwota ? "*1" : "");
+                v_linia_rekord.Linia_wydruku = Strings.Repeat(" ", 71) + (v_AmBil_Stan.S_Kwota - v_AmPod_Stan.S_Kwota != v_AmNKUP_Stan.S_Kwota ? "*1" : "");
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("ST");
                 ProcessKeys(true);
@@ -1081,7 +1080,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     TaskPocz_STRONY.Run();
                     ProcessKeys(true);
                 }
-                v_linia_rekord.Linia_wydruku = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2") || Strings.StrEquals(parent.parent.P_Amortyzacja, "1") && parent.v_sa_AnNKUP0 ? Strings.Repeat(" ", 64 - (parent.parent.P_Szeroki.Tak_Nie_P ? 0 : 31)) : "") + Strings.Repeat(" ", 20) + (parent.parent.P_Nazwa ? Strings.Repeat(" ", 41) : "") + (v_AmBil_1.S_Kwota - v_AmPod_1.S_Kwota != v_AmNKUP_1.S_Kwota ? "*1" : "");
+                v_linia_rekord.Linia_wydruku = Strings.Repeat(" ", 71) + (v_AmBil_1.S_Kwota - v_AmPod_1.S_Kwota != v_AmNKUP_1.S_Kwota ? "*1" : "");
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("SY");
                 ProcessKeys(true);
@@ -1151,11 +1150,11 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
                     TaskPocz_STRONY.Run();
                     ProcessKeys(true);
                 }
-                // && binds tighter than || and ?: binds looser than both. The MPK, group and event
-                // columns therefore appear when P_Amortyzacja is "2", or when it is "1" and
-                // v_sa_AnNKUP0 holds. The same condition recurs in every frame and total line and
-                // must stay the same everywhere for the columns to line up.
-                v_linia_rekord.Linia_wydruku = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2") || Strings.StrEquals(parent.parent.P_Amortyzacja, "1") && parent.v_sa_AnNKUP0 ? tableROB_Rozkosz.MPKNSKUP + " " + (parent.parent.P_Szeroki.Tak_Nie_P ? tableSMPKLink20.NaMPK.nazwa_1 + " " : "") + tableROB_Rozkosz.GrZdNSKUP.Symb_GRZ + " " + tableROB_Rozkosz.SyZdarzNSKUP.SYMB_Zdarzenia + " " : "") + Language.Str(tableROB_Rozkosz.SyZak.SY_zakladu_Z, "#3P0Z0") + "/" + Language.Str(tableROB_Rozkosz.SyStan.Konto_anal_, "#7P0Z0") + "/" + Language.Str(tableROB_Rozkosz.SyMod.Konto_anal_, "#7P0Z0") + " " + (parent.parent.P_Nazwa ? tableROB_Rozkosz.Nazwa.NZ_asortymentu + " " : "") + (tableROB_Rozkosz.AmBil.S_Kwota - tableROB_Rozkosz.AmPod.S_Kwota != tableROB_Rozkosz.AmNKUP.S_Kwota ? "*1" : "");
+                // From column 78, under the page top's "Konto MPK amortyzacji SKUP" the SKUP
+                // account (the key's with P_Amortyzacja "1", the row's other account with "2", as
+                // Link_Write_ROB keeps them) and under "Nazwa środka trwałego" the asset's name,
+                // then "*1" in the column of the total lines' "*1".
+                v_linia_rekord.Linia_wydruku = Language.Str(Strings.StrEquals(parent.parent.P_Amortyzacja, "1") ? tableROB_Rozkosz.MPKKlucz : tableROB_Rozkosz.MPKNSKUP, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") + " " + Language.Str(parent.parent.P_Nazwa ? tableROB_Rozkosz.Nazwa.NZ_asortymentu : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") + " " + (tableROB_Rozkosz.AmBil.S_Kwota - tableROB_Rozkosz.AmPod.S_Kwota != tableROB_Rozkosz.AmNKUP.S_Kwota ? "*1" : "");
                 TaskDruk_rekord_ = Druk_rekord_.Provide(this);
                 TaskDruk_rekord_.Run();
                 ProcessKeys(true);
