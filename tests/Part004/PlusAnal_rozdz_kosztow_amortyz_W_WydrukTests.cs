@@ -2,10 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
+using ZenteNor.AllPrograms;
 using ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W;
 
 namespace ZenteNor.Tests.Part004
@@ -14,7 +17,8 @@ namespace ZenteNor.Tests.Part004
     /// The analytic cost allocation printed to a file with the procedure's defaults (its window
     /// sets no more than the period and ranges): the period's assets print a line each, with
     /// their name, under their account, then the account's subtotal and the total; the lines stand
-    /// under the page top's columns, inside its frame. The settings row, the records
+    /// under the page top's columns, inside its frame; with the page length the print settings
+    /// propose to the procedure, which has none, the assets share a page. The settings row, the records
     /// and the cards are copies of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
@@ -71,9 +75,11 @@ namespace ZenteNor.Tests.Part004
         }
 
         /// <summary>
-        /// Prints the settings row's month with the procedure's defaults to a file.
+        /// Prints the settings row's month with the procedure's defaults to a file. With
+        /// askPageLength the page length is the one the print settings propose (O.K. on them),
+        /// handed the procedure's own, as its Run does.
         /// </summary>
-        private static string[] Print()
+        private static string[] Print(bool askPageLength)
         {
             string file = Path.Combine(Path.GetTempPath(), "rozdzw_" + salt + ".txt");
             File.Delete(file);
@@ -82,6 +88,22 @@ namespace ZenteNor.Tests.Part004
             typeof(PlusAnal_rozdz_kosztow_amortyz_W.PlusAnal_rozdz_kosztow_amortyz_W).GetMethod("TaskInitialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(procedure, null);
             procedure.P_szerokosc_wydruku = 158;
             procedure.P_DL_strony.DL_strony_wydruku = 88;
+            if (askPageLength)
+            {
+                procedure.P_DL_strony.DL_strony_wydruku = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Form settings = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Parametry wydruku");
+                    if (settings != null)
+                        settings.BeginInvoke((MethodInvoker)((Button)settings.AcceptButton).PerformClick);
+                };
+                timer.Start();
+                IiPobr_PAR_Wydr_WYDRUK dialog = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(procedure);
+                dialog.Run("", "", procedure.P_DL_strony.DL_strony_wydruku, "", "", 158, false);
+                timer.Dispose();
+                procedure.P_DL_strony.DL_strony_wydruku = dialog.RET_dlugosc_strony.DL_strony_wydruku;
+            }
             procedure.P_plik_LOS.Pelny_plik = file;
             procedure.v_dl_nagl_PELNEGO = 9;
             procedure.v_dl_nagl_KROTK_ = 6;
@@ -100,7 +122,7 @@ namespace ZenteNor.Tests.Part004
             Record(101, "A1", 30m);
             Record(102, "A2", 12.5m);
 
-            string[] lines = Print().Where(l => l.Trim().Length > 0).ToArray();
+            string[] lines = Print(false).Where(l => l.Trim().Length > 0).ToArray();
             int first = Array.FindIndex(lines, l => l.Contains(" 101 ") && l.Contains("30,00"));
             Assert.True(first > 0);
             Assert.Contains("Obiekt A1", lines[first]);
@@ -120,7 +142,7 @@ namespace ZenteNor.Tests.Part004
             year.Insert();
             Record(101, "A1", 30m);
 
-            string[] lines = Print();
+            string[] lines = Print(false);
             string head = lines.First(l => l.StartsWith("|L.p.|"));
             int[] bars = Enumerable.Range(0, head.Length).Where(i => head[i] == '|').ToArray();
             string line = lines.First(l => l.Contains("Obiekt A1"));
@@ -129,6 +151,22 @@ namespace ZenteNor.Tests.Part004
             Assert.InRange(line.IndexOf("401"), bars[7] + 1, bars[8] - 3);
             Assert.InRange(line.IndexOf("Obiekt A1"), bars[8] + 1, bars[9] - 9);
             Assert.True(line.TrimEnd().Length <= bars[9]);
+        }
+
+        [Fact]
+        public void ThePrintSettingsProposeAPageTheAssetsShare()
+        {
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+            Record(101, "A1", 30m);
+            Record(102, "A2", 12.5m);
+            Record(103, "A3", 1m);
+
+            string[] lines = Print(true);
+            Assert.Contains(lines, l => l.Contains("Obiekt A3"));
+            Assert.DoesNotContain(lines, l => l.Contains("c.d."));
         }
     }
 }

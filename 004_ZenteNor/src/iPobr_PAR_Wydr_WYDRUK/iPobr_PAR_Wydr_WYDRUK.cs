@@ -12,7 +12,8 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.iPobr_PAR_Wydr_WYDRUK {
 /// <summary>
 /// Asks where a printout goes before it is made: the destination (E screen, D printer, P file), the
-/// print density and the page length, with the caller's values as the proposal. With OK the choices
+/// print density and the page length, with the caller's values as the proposal (a page of 60 lines
+/// where the caller has no length). With OK the choices
 /// come back, and RET_Plik_LOS names the file the printout is written to: the file typed for P, a new
 /// temporary file otherwise. Esc or closing the window answers R_Czy_naci_ESC true. The width and
 /// the printer codes come back as given. Written from its callers (IiPobr_PAR_Wydr_WYDRUK).
@@ -86,7 +87,8 @@ drukarka.Checked = gdzie == "D";
 plik.Checked = gdzie == "P";
 nazwa.Text = gdzie == "P" ? Strings.STrim(RET_Plik_LOS.Pelny_plik) : "";
 gestosc.Text = Strings.STrim(RET_gestosc_wydruku.Gestosc_wydruku);
-dlugosc.Value = Math.Max(0, Math.Min(999, RET_dlugosc_strony.DL_strony_wydruku));
+// A caller without a page length of its own (0) is proposed the 60 lines a page the reports are laid out for.
+dlugosc.Value = RET_dlugosc_strony.DL_strony_wydruku > 0 ? Math.Min(999, RET_dlugosc_strony.DL_strony_wydruku) : 60;
 
 field_R_Czy_naci_ESC = form.ShowDialog() != DialogResult.OK;
 if(!field_R_Czy_naci_ESC) {
