@@ -163,5 +163,49 @@ namespace ZenteNor.Tests.Part008
                 Assert.Equal(0m, Convert.ToDecimal(rows.ReadRow(i)["AmPod"]));
             }
         }
+
+        private static DataEngine Withdraw(bool przychCz, bool rozchCz, bool rozchCa, decimal brutto, decimal odpis)
+        {
+            using (Procedure procedure = Operation(false))
+            {
+                procedure.tablePrzekazywanie.WskPrzychCz = przychCz;
+                procedure.tablePrzekazywanie.WskRozchCz = rozchCz;
+                procedure.tablePrzekazywanie.WskRozchCa = rozchCa;
+                procedure.tableAMDokOperLink14.WPBrutto = brutto;
+                procedure.tableAMDokOperLink14.OdpisBil = odpis;
+                procedure.tableAMDokOperLink14.OdpisPod = odpis;
+                Wycofywanie.Provide(procedure).Run(false);
+            }
+            DataEngine rows = new DataEngine(new TableAMNKaSTra().GetDatabase(), "SELECT WPBrutto, WPPrzychRR, WPRozOgRR, WPRozCzMM, OdpisBil, OdpisPod, WskRozchCa, DzRozch FROM " + DataEngine.MakeSafeName(cards));
+            rows.InitSource();
+            return rows;
+        }
+
+        [Fact]
+        public void WithdrawnPartialOperationsAndAFullDisposalComeBackOffTheCard()
+        {
+            // K001 of receipt PT/1 16000 (write-off 400), partial receipt PT/4 4000 (100) and
+            // partial disposal LT/2 3000 (75) passed: 17000 / 425.
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2025;
+            card.Miesiac = 3;
+            card.KRST = 491;
+            card.NrInw = "A1";
+            card.WPBrutto = 17000m;
+            card.WPPrzychRR = 20000m;
+            card.WPRozOgRR = 3000m;
+            card.WPRozCzMM = 3000m;
+            card.OdpisBil = 425m;
+            card.OdpisPod = 425m;
+            card.Insert();
+            DataEngine row = Withdraw(false, true, false, 3000m, 75m);
+            Assert.Equal(new object[] { 20000m, 20000m, 0m, 0m, 500m, 500m }, row.ReadRow(0).Row.ItemArray.Take(6).Select(v => decimal.Round((decimal)v, 2)).Cast<object>());
+            row = Withdraw(true, false, false, 4000m, 100m);
+            object[] before = row.ReadRow(0).Row.ItemArray;
+            Assert.Equal(new object[] { 16000m, 16000m, 0m, 0m, 400m, 400m }, before.Take(6).Select(v => decimal.Round((decimal)v, 2)).Cast<object>());
+            // A full disposal of it passed, then withdrawn: the card as it was before.
+            new DataEngine(card.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(cards) + " SET WPRozOgRR = WPRozOgRR + 16000, WskRozchCa = 1, DzRozch = '20250331'").Execute();
+            Assert.Equal(before, Withdraw(false, false, true, 16000m, 0m).ReadRow(0).Row.ItemArray);
+        }
     }
 }
