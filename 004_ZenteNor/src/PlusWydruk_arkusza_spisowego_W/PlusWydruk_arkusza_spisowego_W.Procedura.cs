@@ -333,6 +333,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
         public Online TaskOnline;
         public Selekcja TaskSelekcja;
         public IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 
         // Table 'AMParAmor': the current settings row (the latest period first): the year and month
         // of the stocktaking, the inventory number pattern and the highest number.
@@ -383,7 +384,8 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
         /// <summary>
         /// Online screen first; when it was left with OK, the print settings are taken (a
-        /// 136-column print) and, unless they were left with Esc, Selekcja prints.
+        /// 136-column print) and, unless they were left with Esc, Selekcja prints and the printout
+        /// goes to the output procedure.
         /// </summary>
         public virtual void Run()
         {
@@ -413,6 +415,8 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
                 {
                     TaskSelekcja = Selekcja.Provide(this);
                     TaskSelekcja.Run();
+                    ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
+                    ProgiObsluga_wydrukow_WYDRUK.Run(P_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView, v_gestosc_wydruku.Gestosc_wydruku);
                 }
             }
             Terminate();
@@ -424,6 +428,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             if (TaskSelekcja != null) TaskSelekcja.Terminate();
             if (TaskOnline != null) TaskOnline.Terminate();
             if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
+            if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.Terminate();
             CloseForm();
         }
 
@@ -432,6 +437,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             if (TaskSelekcja != null) TaskSelekcja.CloseForm();
             if (TaskOnline != null) TaskOnline.CloseForm();
             if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.CloseForm();
+            if (ProgiObsluga_wydrukow_WYDRUK != null) ProgiObsluga_wydrukow_WYDRUK.CloseForm();
         }
 
         public virtual bool ProcessKeys(bool sendKeyBack)
