@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
 using ZenteNor.RodzajeOperacji;
@@ -100,6 +101,70 @@ namespace ZenteNor.Tests.Part004
             rows.InitSource();
             Assert.Equal(1, rows.RowCount());
             Assert.Equal(1, messages);
+        }
+
+        /// <summary>
+        /// A key that a task which has ended set aside (the Esc DokumentyZrodloweDM queues after a save)
+        /// goes once the window waits for the user again: the next F3 on a kind that the year's second
+        /// document kind uses refuses it again (SDok took the Esc, stopped after the first and asked).
+        /// </summary>
+        [Fact]
+        public void F3RefusesAUsedKindAfterAnEndedTaskSetAKeyAside()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            foreach (System.Type procedure in new[] { typeof(ZenteNor.PlusiKomunikat_Plus_zabezp_.PlusiKomunikat_Plus_zabezp_), typeof(ZenteNor.PlusiCentr.PlusiCentr), typeof(ZenteNor.iTN_decyzja.iTN_decyzja) })
+                ClassRepository.Repository.Register(procedure);
+            typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { "TEST", "Test", new[] { ZenteNor.Const.AccessRights.ST_MODSLIN }, System.DateTime.Today });
+            Save("Zakup");
+            foreach (string[] kind in new[] { new[] { "LT", "LIKW" }, new[] { "PZ1", "PZ" } })
+            {
+                TableAMSlDok document = new TableAMSlDok();
+                document.Rok = 2031;
+                document.SyDok = kind[0];
+                document.SyOper = kind[1];
+                document.Insert();
+            }
+            ZenteNor.RodzajeOperacji.RodzajeOperacji dictionary = new ZenteNor.RodzajeOperacji.RodzajeOperacji();
+            dictionary.v0_Rok = 2031;
+            ObslugaWykazu list = new ObslugaWykazu(dictionary);
+            list.tableSOperacji.Rok.Rok = 2031;
+            list.tableSOperacji.SyOper.SySlownik = "PZ";
+            list.tableSOperacji.RodzOper = "P";
+            Usun first = Usun.Provide(list);
+            int messages = 0, questions = 0;
+            bool setAside = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "Okienko_v_2"));
+                if (message == null) return;
+                if (!setAside)
+                {
+                    // while the first refusal waits for the user, the ended SDok sets an Esc aside
+                    setAside = true;
+                    Keyboard.KeyPut(EventDefs.KeyEsc);
+                    first.TaskSDok.ProcessKeys(true);
+                    return;
+                }
+                if (message.GetType().Name == "Okienko_v_2") questions++;
+                else messages++;
+                message.BeginInvoke((MethodInvoker)message.Close);
+            };
+            timer.Start();
+            try
+            {
+                first.Run();
+                Usun.Provide(list).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { "", "", new string[0], System.DateTime.Today });
+            }
+            Assert.Equal(2, messages);
+            Assert.Equal(0, questions);
         }
 
         [Fact]

@@ -341,13 +341,26 @@ namespace KMPRuntime.Flow
 		private static readonly List<string> parkedKeys = new List<string>();
 
 		/// <summary>
+		/// Keys set aside that no running task took back while the key or event that set them aside
+		/// was handled go once the window waits for the user again, as the platform's KeyClear drops
+		/// them (the Esc that DokumentyZrodloweDM queues after a save for its list, which closes by
+		/// itself here, reached the next window's first ProcessKeys, e.g. SDok's).
+		/// </summary>
+		private static void DropParkedKeys(object sender, EventArgs e)
+		{
+			Application.Idle -= DropParkedKeys;
+			parkedKeys.Clear();
+		}
+
+		/// <summary>
 		/// A form takes keys while its task runs and is not loading a row or handling a key
 		/// (DisableKeys), and it is not parked on its record-init control between two rows;
 		/// otherwise its ProcessKeys drops the buffer. Every ProcessKeys asks its child tasks first,
 		/// also those whose form has closed: such a task answers false after setting the buffer
 		/// aside, so that the keys typed in the window still running reach it there (the next
-		/// running task to ask gets them back). So does a task busy with a row or a key: a key its
-		/// handler queues (the Esc that NacisnietoButtonOK puts behind O.K.) comes next.
+		/// running task to ask gets them back, until the window waits for the user again). So does
+		/// a task busy with a row or a key: a key its handler queues (the Esc that
+		/// NacisnietoButtonOK puts behind O.K.) comes next.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
@@ -355,6 +368,11 @@ namespace KMPRuntime.Flow
 			{
 				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
 					parkedKeys.Add(key);
+				if (parkedKeys.Count > 0)
+				{
+					Application.Idle -= DropParkedKeys;
+					Application.Idle += DropParkedKeys;
+				}
 				return false;
 			}
 			if (parkedKeys.Count > 0)
