@@ -130,25 +130,31 @@ namespace ZenteNor.Tests.Part004
         }
 
         /// <summary>
-        /// Runs the action while a timer closes each window of the month's repair it opens, once the
-        /// window has had the module's answer.
+        /// Runs the action while a timer closes each window of the month's repair that is still open a
+        /// second later (started with its year and month, it shows no field and ends by itself); the
+        /// number of windows it had to close.
         /// </summary>
-        private static void ClosingTheWindows(Action action)
+        private static int ClosingTheWindows(Action action)
         {
-            HashSet<Form> closing = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 100 };
+            HashSet<Form> seen = new HashSet<Form>();
+            int closed = 0;
+            Timer timer = new Timer { Interval = 1000 };
             timer.Tick += delegate
             {
                 foreach (ZenteNor.Naprawa_RozKosz_za_miesiac.Naprawa_RozKosz_za_miesiac window in Application.OpenForms.OfType<ZenteNor.Naprawa_RozKosz_za_miesiac.Naprawa_RozKosz_za_miesiac>()
-                    .Where(f => f.Visible && (f.vWynik ?? "").Trim() == "OK").ToList())
+                    .Where(f => f.Visible).ToList())
                 {
-                    if (closing.Add(window))
+                    if (!seen.Add(window))
+                    {
+                        closed++;
                         window.BeginInvoke(new Action(delegate { window.Close(); }));
+                    }
                 }
             };
             timer.Start();
             action();
             timer.Dispose();
+            return closed;
         }
 
         private static readonly string[] rebuilt = { "491 MAG1 1 " + 60m.ToString("0.00") + " " + 54m.ToString("0.00") + " 501-01",
@@ -158,7 +164,7 @@ namespace ZenteNor.Tests.Part004
         public void TheMonthsAllocationIsMadeAgainFromTheSplits()
         {
             ZenteNor.Naprawa_RozKosz_za_miesiac.Naprawa_RozKosz_za_miesiac procedure = ZenteNor.Naprawa_RozKosz_za_miesiac.Naprawa_RozKosz_za_miesiac.Provide(null);
-            ClosingTheWindows(() => procedure.Run(2037, 3));
+            Assert.Equal(0, ClosingTheWindows(() => procedure.Run(2037, 3)));
             Assert.Equal("OK", procedure.vWynik.Trim());
             Assert.Equal(rebuilt, Rows());
         }
@@ -167,7 +173,7 @@ namespace ZenteNor.Tests.Part004
         public void ThePeriodsWithSplitsAreRepaired()
         {
             ZenteNor.Naprawa_RozKosz_MelvoniaMagic_dll.Naprawa_RozKosz_MelvoniaMagic_dll procedure = ZenteNor.Naprawa_RozKosz_MelvoniaMagic_dll.Naprawa_RozKosz_MelvoniaMagic_dll.Provide(null);
-            ClosingTheWindows(() => procedure.Run());
+            Assert.Equal(0, ClosingTheWindows(() => procedure.Run()));
             Assert.NotNull(procedure.TaskPetla_po_RokMc);
             Assert.Equal(rebuilt.Take(2), Rows());
         }

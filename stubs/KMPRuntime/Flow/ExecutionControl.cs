@@ -636,12 +636,18 @@ namespace KMPRuntime.Flow
 		/// Starts the task on its form. A task that ended while it started closes its form; Mono drops
 		/// that Close() while another modal window is still the active one (a window manager activates
 		/// the new window later), so the form is closed here and its modal loop woken to end.
+		/// The platform gives the window's first field the cursor as it shows, and the start's flow
+		/// (InitializeForm's ExecuteFlow(this, null, ActiveControl)) runs to it; Mono gives it only
+		/// after Shown, so a start that left no field with the cursor gets it here, with its flow: a
+		/// window with no field to stop on reaches its record-end control and ends by itself.
 		/// </summary>
 		private void OnShown(object sender, EventArgs e)
 		{
+			Form form = (Form)sender;
 			if (FormInitMethod != null)
 				FormInitMethod();
-			Form form = (Form)sender;
+			if (IsActive && !IsTerminating && form.ActiveControl == null && form.SelectNextControl(null, true, true, true, false))
+				ExecuteFlow(form, null, form.ActiveControl);
 			if (IsTerminating && form.Visible)
 			{
 				form.DialogResult = DialogResult.Cancel;
