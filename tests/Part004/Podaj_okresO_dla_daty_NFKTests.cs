@@ -47,6 +47,8 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(1, PeriodOf(new DateTime(2024, 1, 31)));
             Assert.Equal(2, PeriodOf(new DateTime(2024, 2, 1)));
             Assert.Equal(0, PeriodOf(new DateTime(2024, 3, 1)));
+            // The date as PodajAktualnyOkresO and Przekazanie odpisów do FK build it from the year and month.
+            Assert.Equal(2, PeriodOf(KMPRuntime.Lang.Dates.Add(new DateTime(0L), 2024, 2, 1)));
         }
     }
 }
