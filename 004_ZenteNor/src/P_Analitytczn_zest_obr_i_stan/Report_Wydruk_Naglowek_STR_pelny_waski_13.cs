@@ -66,7 +66,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(94,4,9,1,"PRZYCHODY");
             TextField(106,4,1,1,"|");
             TextField(110,4,8,1,"ROZCHODY");
-            TextField(122,4,30,1,"|Umorzenie bie- | STAN KO\u0104COWY");
+            TextField(122,4,30,1,"|Umorzenie bie- | STAN KO\u0143COWY");
             // The trailing letters down column 155 on rows 4 to 8 spell a vertical word in the
             // last narrow column.
             TextField(154,4,2,1,"|U");

@@ -64,7 +64,7 @@ public class Report_Wydruk_Naglowek_STR_pelny_waski_11 : TextOutputForm
 		TextField( 94, 4, 9, 1, "PRZYCHODY");
 		TextField( 106, 4, 1, 1, "|");
 		TextField( 110, 4, 8, 1, "ROZCHODY");
-		TextField( 122, 4, 30, 1, "|Umorzenie bie- | STAN KOĄCOWY");
+		TextField( 122, 4, 30, 1, "|Umorzenie bie- | STAN KOŃCOWY");
 		TextField( 154, 4, 3, 1, "|U|");
 		TextField( 0, 5, 14, 1, "|L.p.|KR | DSP");
 		TextField( 16, 5, 1, 1, "|");
