@@ -262,7 +262,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         protected override void Generate(OutputRecord record)
         {
             base.TextField(3, 0, 11, 1, "Razem konto");
-            base.TextField(15, 0, 3, 1, ((string)(((System.Object[])(record.Data))[0])));
+            base.TextField(15, 0, 4, 1, ((string)(((System.Object[])(record.Data))[0])));
             base.TextField(20, 0, 29, 1, ((string)(((System.Object[])(record.Data))[1])));
             base.TextField(30, 1, 15, 1, ((string)(((System.Object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
             base.TextField(46, 1, 15, 1, ((string)(((System.Object[])(record.Data))[3])), TextOutputForm.HorizontalAlign.Right);
