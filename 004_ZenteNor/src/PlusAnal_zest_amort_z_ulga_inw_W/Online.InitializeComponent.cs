@@ -92,7 +92,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Size = new System.Drawing.Size(258, 16);
 			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.TabIndex = 0;
 			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.TabStop = false;
-			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Text = "Wg stanu na koniec miesiĄca obrotowego";
+			this.LabelWg_stanu_na_koniec_miesiaca_obrotowego.Text = "Wg stanu na koniec miesiąca obrotowego";
 			// 
 			// EditVE_M_c_obr_Miesiac
 			// 

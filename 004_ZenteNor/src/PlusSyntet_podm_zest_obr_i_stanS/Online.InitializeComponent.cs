@@ -96,7 +96,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
             this.LabelWg_stanu_na_koniec_miesiAca_obrotowego.Size = new System.Drawing.Size(258, 16);
             this.LabelWg_stanu_na_koniec_miesiAca_obrotowego.TabIndex = 0;
             this.LabelWg_stanu_na_koniec_miesiAca_obrotowego.TabStop = false;
-            this.LabelWg_stanu_na_koniec_miesiAca_obrotowego.Text = "Wg stanu na koniec miesiĄca obrotowego";
+            this.LabelWg_stanu_na_koniec_miesiAca_obrotowego.Text = "Wg stanu na koniec miesiąca obrotowego";
             this.EditVE_M_c_obr_Miesiac.BackColor = System.Drawing.SystemColors.ButtonFace;
             this.EditVE_M_c_obr_Miesiac.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
             this.EditVE_M_c_obr_Miesiac.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -157,7 +157,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 			TextField(84, 4, 8, 1, "ROZCHODY");
 			// This heading is cut short at 60 characters. Its last cell boundaries must still fall
 			// at 144, 152 and 155 to meet the rule rows.
-			TextField(96, 4, 60, 1, "|Umorzenie bie- | STAN NA KONIEC OKRESU OBLICZEĄ|Stopień|Uw|");
+			TextField(96, 4, 60, 1, "|Umorzenie bie- | STAN NA KONIEC OKRESU OBLICZEŃ|Stopień|Uw|");
 			TextField(0, 5, 8, 1, "|Grupa |");
 			TextField(23, 5, 9, 1, "g r u p y");
 			TextField(48, 5, 108, 1, "|-----------------------------------------------|-żące za wybra-|---------------|---------------|umorze-|ag|");

@@ -55,7 +55,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 			TextField(84, 4, 8, 1, "ROZCHODY");
 			// The caption is cut off to fit the 60-column field between the bars; widening it
 			// shifts the Stopień and Uw columns.
-			TextField(96, 4, 60, 1, "|Umorzenie bie- | STAN NA KONIEC OKRESU OBLICZEĄ|Stopień|Uw|");
+			TextField(96, 4, 60, 1, "|Umorzenie bie- | STAN NA KONIEC OKRESU OBLICZEŃ|Stopień|Uw|");
 			TextField(0, 5, 8, 1, "|Grupa |");
 			TextField(23, 5, 9, 1, "g r u p y");
 			// Continues the "bie-" caption of row 4 in the same column span.
