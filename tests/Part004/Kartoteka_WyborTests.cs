@@ -206,6 +206,38 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("rows: 0", Column(new TableKastra_KOP().GetDatabase(), work, "Nazwa"));
         }
 
+        /// <summary>
+        /// A card left in mode Z leaves its step open; the start of the next document entry
+        /// (PlusKawalek_startowego_TRANS) says once that the action must be finished and reads the step
+        /// as the card's (KST: mode, KRST, number), whose recovery frees the card (P_Odblokuj, on the
+        /// table by its own name, made here).
+        /// </summary>
+        [Fact]
+        public void TheStartOfTheNextEntryTakesTheStepOfACardLeftInEdit()
+        {
+            Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => null, "Nie");
+            TableAMNKaSTra.ResetSource();
+            new TableAMNKaSTra().CreateTable();
+            TableAMNKaSTra.SetSource(cards);
+            int messages = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (message == null) return;
+                messages++;
+                message.BeginInvoke((MethodInvoker)message.Close);
+            };
+            timer.Start();
+            var start = (ZenteNor.PlusKawalek_startowego_TRANS.PlusKawalek_startowego_TRANS)ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null);
+            start.Run();
+            timer.Dispose();
+            ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(null).Run("");
+
+            Assert.Equal(1, messages);
+            Assert.Equal("Z 491 A1", start.v_Tryb + " " + start.v_KRST.KRST + " " + start.v_NrInw.S_Indeks.Trim());
+        }
+
         [Fact]
         public void ACardAnotherUserHoldsOpensReadOnly()
         {

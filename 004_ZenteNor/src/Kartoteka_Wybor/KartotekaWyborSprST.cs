@@ -239,12 +239,12 @@ namespace ZenteNor.Kartoteka_Wybor
                Strings.StrEquals(parent.parent.PAR_Tryb, "B"))
             {
               ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS>(this);
-              // The key is "KAR", then the mode, then four digits for v0_Rok, four for the year,
+              // The key is "KST", then the mode, then four digits for v0_Rok, four for the year,
               // two for the month, three zero-padded digits for KRST, then the inventory number.
               // For example, mode Z, years 2023 and 2024, month 5, KRST 12 and number AB1 give
-              // "KARZ202320240501 2AB1" if "#2" pads the month with a space, or
-              // "KARZ2023202405012AB1" otherwise.
-              ProgP_Zapis_kroku_dokumentTRANS.Run("KAR" + parent.parent.PAR_Tryb + Language.Str(parent.parent.v0_Rok, "#4") + Language.Str(parent.v_Rok, "#4") +
+              // "KSTZ202320240501 2AB1" if "#2" pads the month with a space, or
+              // "KSTZ2023202405012AB1" otherwise.
+              ProgP_Zapis_kroku_dokumentTRANS.Run("KST" + parent.parent.PAR_Tryb + Language.Str(parent.parent.v0_Rok, "#4") + Language.Str(parent.v_Rok, "#4") +
                                                   Language.Str(parent.v_Mc, "#2") + Language.Str(parent.v_KRST, "#3Z0" )+ parent.v_NrInw);
 
             }
