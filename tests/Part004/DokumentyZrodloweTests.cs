@@ -44,10 +44,60 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void F4ShowsTheEditPanelInFrontAndWhole()
         {
+            bool front = false, whole = false;
+            OnNewPanel((list, panel) =>
+            {
+                front = list.Controls.GetChildIndex(panel) == 0;
+                whole = list.ClientRectangle.Contains(panel.Bounds);
+            });
+            Assert.True(front, "the panel is behind the list");
+            Assert.True(whole, "the panel is not whole in the window");
+        }
+
+        /// <summary>
+        /// The panel F4 opens has the cursor in its first field (it stayed in the list's first row,
+        /// and what the user typed changed that symbol).
+        /// </summary>
+        [Fact]
+        public void F4PutsTheCursorInThePanelsFirstField()
+        {
+            bool focused = false;
+            OnNewPanel((list, panel) => focused = panel.Editv_SyDok.Focused);
+            Assert.True(focused, "the symbol field has no cursor");
+        }
+
+        /// <summary>
+        /// Esc on a half-filled new symbol ends the panel without a save and the list stays (the list
+        /// took the Esc and closed, and the panel saved symbol P on its way out).
+        /// </summary>
+        [Fact]
+        public void EscOnAHalfFilledNewSymbolWritesNoRow()
+        {
+            bool ended = false, listOpen = false;
+            OnNewPanel((list, panel) =>
+            {
+                panel.v_SyDok = "P";
+                Key(list, Keys.Escape);
+                ended = panel.Parent == null;
+                listOpen = list.Visible;
+            });
+            DataEngine rows = new DataEngine(new TableAMSlDok().GetDatabase(), "SELECT SyDok FROM " + DataEngine.MakeSafeName(symbols));
+            rows.InitSource();
+            Assert.Equal(0, rows.RowCount());
+            Assert.True(listOpen, "the list closed");
+            Assert.True(ended, "the panel is still open");
+        }
+
+        /// <summary>Opens the year 2031's list, presses F4 and runs step on the new symbol's panel.</summary>
+        private static void OnNewPanel(Action<DokumentyZrodloweLista, DokumentyZrodloweDM> step)
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new[] { ZenteNor.Const.AccessRights.ST_MODYIND }, DateTime.Today });
             ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe dictionary = new ZenteNor.DokumentyZrodlowe.DokumentyZrodlowe();
             dictionary.v0_Rok = 2031;
             DokumentyZrodloweLista list = new DokumentyZrodloweLista(dictionary);
-            bool sent = false, front = false, whole = false;
+            bool sent = false;
             int ticks = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -62,25 +112,24 @@ namespace ZenteNor.Tests.Part004
                 if (!sent)
                 {
                     sent = true;
-                    list.BeginInvoke((MethodInvoker)delegate
-                    {
-                        typeof(DokumentyZrodloweLista).GetMethod("DokumentyZrodloweLista_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                            .Invoke(list, new object[] { list, new KeyEventArgs(Keys.F4) });
-                    });
+                    list.BeginInvoke((MethodInvoker)delegate { Key(list, Keys.F4); });
                     return;
                 }
                 DokumentyZrodloweDM panel = list.Controls.OfType<DokumentyZrodloweDM>().FirstOrDefault();
                 if (panel == null) return;
                 timer.Stop();
-                front = list.Controls.GetChildIndex(panel) == 0;
-                whole = list.ClientRectangle.Contains(panel.Bounds);
+                step(list, panel);
                 list.BeginInvoke((MethodInvoker)list.Close);
             };
             timer.Start();
             list.Run();
             timer.Dispose();
-            Assert.True(front, "the panel is behind the list");
-            Assert.True(whole, "the panel is not whole in the window");
+        }
+
+        private static void Key(DokumentyZrodloweLista list, Keys key)
+        {
+            typeof(DokumentyZrodloweLista).GetMethod("DokumentyZrodloweLista_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(list, new object[] { list, new KeyEventArgs(key) });
         }
 
         [Fact]

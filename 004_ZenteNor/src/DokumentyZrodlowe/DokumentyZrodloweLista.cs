@@ -190,12 +190,18 @@ namespace ZenteNor.DokumentyZrodlowe
 
 		/// <summary>
 		/// The edit panel stays in the window once Edytuj ran it (ShowControl); when it ends after a save
-		/// it leaves the window, and the list closes to open again at the symbol.
+		/// it leaves the window, and the list closes to open again at the symbol; without a save (Esc) the
+		/// list takes the cursor back (Mono leaves it on the panel's field gone).
 		/// </summary>
 		private void DokumentyZrodloweLista_ControlRemoved(object sender, ControlEventArgs e)
 		{
-			if (!(e.Control is DokumentyZrodloweDM) || executionControl == null || executionControl.IsTerminating || !parent.v0_modyfikacja)
+			if (!(e.Control is DokumentyZrodloweDM) || executionControl == null || executionControl.IsTerminating)
 				return;
+			if (!parent.v0_modyfikacja)
+			{
+				TableDokumentyZrodloweLista.Focus();
+				return;
+			}
 			BeginInvoke(new Action(Terminate));
 		}
 
@@ -234,8 +240,21 @@ namespace ZenteNor.DokumentyZrodlowe
 			TaskDrukuj.Run();
 		}
 
+		/// <summary>
+		/// The list's keys; while the edit panel stands in the window its task takes every key, as a
+		/// window hands its keys to the task it runs (Esc then ends the panel without a save). The key
+		/// goes into the buffer as a window's ProcessCmdKey and KeyDown put it (KeyPress, then KeyPut
+		/// of the same key, which it takes as put), so an earlier press no KeyDown followed drops none.
+		/// </summary>
 		private void DokumentyZrodloweLista_KeyDown(object sender, KeyEventArgs e)
 		{
+			if (TaskEdycja != null && TaskEdycja.Parent == this)
+			{
+				Keyboard.KeyPress(e.KeyData);
+				Keyboard.KeyPut(e.KeyData);
+				e.Handled = TaskEdycja.ProcessKeys(false);
+				return;
+			}
 			switch (e.KeyCode)
 			{
 				case Keys.Down: TableDokumentyZrodloweLista.NextRow(); break;

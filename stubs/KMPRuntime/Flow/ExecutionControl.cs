@@ -559,7 +559,8 @@ namespace KMPRuntime.Flow
 		/// A task that is a control (a UserControl) is placed in its parent's window, else in the
 		/// window on top, in front of the window's own controls (the window grows to show it whole),
 		/// and its form start runs there (the task checks that it has a parent); the control stays
-		/// in that window.
+		/// in that window. As on the platform its first field takes the cursor, with the flow run to it
+		/// (Focus: Mono's select alone leaves the cursor behind once a window of the start has closed).
 		/// </summary>
 		public void ShowControl(Control control, object parent)
 		{
@@ -579,6 +580,12 @@ namespace KMPRuntime.Flow
 			}
 			if (FormInitMethod != null)
 				FormInitMethod();
+			ContainerControl task = control as ContainerControl;
+			if (task != null && IsActive && !IsTerminating && !task.ContainsFocus && task.SelectNextControl(null, true, true, true, false))
+			{
+				task.ActiveControl.Focus();
+				ExecuteFlow(task, null, task.ActiveControl);
+			}
 		}
 
 		/// <summary>The form was activated again after its task ended: the task starts over on it.</summary>
