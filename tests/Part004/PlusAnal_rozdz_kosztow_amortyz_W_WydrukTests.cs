@@ -129,7 +129,7 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains(" 102 ", lines[first + 1]);
             Assert.Contains("Obiekt A2", lines[first + 1]);
             Assert.Contains("12,50", lines[first + 1]);
-            Assert.Contains("Razem konto SKU  401", lines[first + 2]);
+            Assert.Contains("Razem konto SKUP 401", lines[first + 2]);
             Assert.Contains("42,50", lines[first + 3]);
         }
 
