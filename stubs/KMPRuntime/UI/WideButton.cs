@@ -19,6 +19,20 @@ namespace KMPRuntime.UI
             set { base.Text = value; }
         }
 
+        /// <summary>
+        /// A button turned off while it is its window's current control hands the cursor on to the
+        /// next field, as on the platform. Mono leaves it on the button when the window is just
+        /// coming back from a window it opened (O.K. of P_Start_Milaro_Rozch_DOK, turned off as the
+        /// document ends with number 0), and then no field takes a key.
+        /// </summary>
+        protected override void OnEnabledChanged(System.EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            ContainerControl window = GetContainerControl() as ContainerControl;
+            if (!Enabled && window != null && window.ActiveControl == this)
+                window.SelectNextControl(this, true, true, true, true);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             paintingFace = true;
