@@ -74,6 +74,15 @@ namespace ZenteNor.Tests.Part004
             card.Insert();
         }
 
+        /// <summary>The settings row: the year 2024, month 2.</summary>
+        private static void Year()
+        {
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+        }
+
         /// <summary>
         /// Prints the settings row's month with the procedure's defaults to a file. With
         /// askPageLength the page length is the one the print settings propose (O.K. on them),
@@ -115,10 +124,7 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void TheAssetsPrintUnderTheirAccountWithItsSubtotal()
         {
-            TableAMParAmor year = new TableAMParAmor();
-            year.ROK = 2024;
-            year.MIES = 2;
-            year.Insert();
+            Year();
             Record(101, "A1", 30m);
             Record(102, "A2", 12.5m);
 
@@ -136,10 +142,7 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void TheAssetLinesStandUnderThePageTopsColumnsInsideTheFrame()
         {
-            TableAMParAmor year = new TableAMParAmor();
-            year.ROK = 2024;
-            year.MIES = 2;
-            year.Insert();
+            Year();
             Record(101, "A1", 30m);
 
             string[] lines = Print(false);
@@ -156,10 +159,7 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void ThePrintSettingsProposeAPageTheAssetsShare()
         {
-            TableAMParAmor year = new TableAMParAmor();
-            year.ROK = 2024;
-            year.MIES = 2;
-            year.Insert();
+            Year();
             Record(101, "A1", 30m);
             Record(102, "A2", 12.5m);
             Record(103, "A3", 1m);

@@ -204,7 +204,11 @@ namespace ZenteNor.Tests.Part008
             object[] before = row.ReadRow(0).Row.ItemArray;
             Assert.Equal(new object[] { 16000m, 16000m, 0m, 0m, 400m, 400m }, before.Take(6).Select(v => decimal.Round((decimal)v, 2)).Cast<object>());
             // A full disposal of it passed, then withdrawn: the card as it was before.
-            new DataEngine(card.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(cards) + " SET WPRozOgRR = WPRozOgRR + 16000, WskRozchCa = 1, DzRozch = '20250331'").Execute();
+            DataEngine disposal = new DataEngine(card.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(cards) + " SET WPRozOgRR = WPRozOgRR + @brutto, WskRozchCa = @disposed, DzRozch = @date");
+            disposal.AddKnown("brutto", 16000m);
+            disposal.AddKnown("disposed", true);
+            disposal.AddKnown("date", "20250331");
+            disposal.Execute();
             Assert.Equal(before, Withdraw(false, false, true, 16000m, 0m).ReadRow(0).Row.ItemArray);
         }
     }
