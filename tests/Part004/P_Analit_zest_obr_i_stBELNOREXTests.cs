@@ -13,7 +13,8 @@ namespace ZenteNor.Tests.Part004
     /// The statement's totals (BELNOREX variant): Sumuj reaches the record's amounts and the totals of Wydruk by
     /// their numbers in the procedure's task chain (procedure, Selekcja, Wydruk) and adds the record
     /// into every level, from KRST to the whole company. Selekcja prints the month's asset cards
-    /// (a copy of their own, SetSource) into the print file the procedure then hands on.
+    /// (a copy of their own, SetSource) into the print file the procedure then hands on, in pages of
+    /// the page length whose tops name the plant of their cards.
     /// </summary>
     [Collection("sequential")]
     public class P_Analit_zest_obr_i_stBELNOREXTests : IDisposable
@@ -35,20 +36,23 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
-        public void SelekcjaPrintsTheNarrowStatementWithItsColumnHeadersIntoThePrintFile()
+        public void SelekcjaPrintsTheNarrowStatementInPagesWhoseTopsNameThePlantOfTheirCards()
         {
-            TableAMNKaSTra card = new TableAMNKaSTra();
-            card.Rok = 2024;
-            card.Miesiac = 6;
-            card.KRST = 491;
-            card.NrInw = "A1";
-            card.Nazwa = "Biurko A1";
-            card.DzEkspl = new DateTime(2020, 1, 15);
-            card.SyZak = 1;
-            card.SyStan = 2;
-            card.WPBOMM = 1000m;
-            card.WPBrutto = 1000m;
-            card.Insert();
+            for (int i = 1; i <= 16; i++)
+            {
+                TableAMNKaSTra card = new TableAMNKaSTra();
+                card.Rok = 2024;
+                card.Miesiac = 6;
+                card.KRST = 491;
+                card.NrInw = "A" + i;
+                card.Nazwa = "Biurko Z" + (i <= 8 ? 1 : 2) + "-" + i;
+                card.DzEkspl = new DateTime(2020, 1, 15);
+                card.SyZak = i <= 8 ? 1 : 2;
+                card.SyStan = 2;
+                card.WPBOMM = 1000m;
+                card.WPBrutto = 1000m;
+                card.Insert();
+            }
             string file = Path.Combine(Path.GetTempPath(), "belnorex_" + salt + ".txt");
             File.Delete(file);
             P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX procedure = new P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX(null);
@@ -69,12 +73,31 @@ namespace ZenteNor.Tests.Part004
             procedure.P_Typ_do.SySlownik = "ZZZZZZ";
             procedure.P_DzEkspl_do.Data = new DateTime(9999, 12, 31);
             procedure.P_szerokosc_wydruku = 136;
+            procedure.P_DL_strony.DL_strony_wydruku = 40;
+            procedure.v_dl_nagl_PELNEGO = 11;
+            procedure.v_dl_nagl_KROTK_ = 6;
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
             string text = File.ReadAllText(file);
             Assert.Contains("N a z w a", text);
-            Assert.Contains("BIURKO A1", text);
             Assert.Contains("O G Ó Ł E M   W Y D R U K", text);
+            int pages = 0, lines = 0;
+            string plant = null;
+            foreach (string line in File.ReadAllLines(file))
+            {
+                Assert.True(++lines <= 40, "page " + (pages + 1) + " runs past the page length");
+                if (line.StartsWith("Zakład "))
+                    plant = line.Substring(7, 3);
+                if (line.Contains("BIURKO Z"))
+                    Assert.Equal("00" + line.Substring(line.IndexOf("BIURKO Z") + 8, 1), plant);
+                if (line.Contains("\f"))
+                {
+                    pages++;
+                    lines = 0;
+                    plant = null;
+                }
+            }
+            Assert.True(pages > 2);
         }
 
         [Fact]

@@ -167,10 +167,9 @@ public partial class Wydruk : Form
 	ProgPlusCentruj_tekst_PROC.Run(parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (int)Numbers.div(parent.parent.P_szerokosc_wydruku, 2));
 		parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
 	ProcessKeys(true);
-	// When Czy_byl_NAGL_wydruku is false the page header text is printed as an empty field, so
-	// only the symbol, operator, plant, date, page and gross/net parts show. P_Stan_brutto picks
-	// the word "brutto" when true and "netto" otherwise, padded to six characters.
-	parent.IODrukarkaEkranPlik.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Naglowek_STR_pelny_waski_13), new object[] { Language.Str((parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.v_Linia_nagl_strony.Linia_wydruku : ""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa), "UUUUUUUUU"), Language.Str((parent.parent.v_Linia_OPER.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "- Zakład-" : "-"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.P_Stan_brutto.Tak_Nie_P ? "brutto" : "netto"), "XXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "-bo -akt|" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "|   |   |" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "|21 |22 |" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX") });
+	// The page top is printed at the first card, with its plant (Pocz_STRONY); the line counter is
+	// moved past its length here, as the analytic statement's Wydruk does.
+	parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
 	executionControl.BindControls = true;
 	}
 

@@ -21,12 +21,17 @@ public virtual void TaskFinalize() {
       return;
   // Record Selection
   if (!parent.parent.v_Czy_nacis_ESC) {
+    if (parent.parent.v_NR_Lini + 5 > parent.parent.P_DL_strony.DL_strony_wydruku)
+      Pocz_STRONY(false);
     // Ogolem
     TaskOgolem = Ogolem.Provide(this);
     // Grand total ("W") is printed only when the run was not stopped with Esc; a stopped run gets
     // the interruption notice below instead.
     TaskOgolem.Run("W");
     ProcessKeys(true);
+    parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 4;
+    if (parent.parent.v_NR_Lini + 2 > parent.parent.P_DL_strony.DL_strony_wydruku)
+      Pocz_STRONY(false);
     // Process
     ProgPlusStopka_wydruku_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this);
     // The footer routine may change both the print width and the page header line; they are copied
@@ -54,11 +59,39 @@ public virtual void TaskFinalize() {
   executionControl.IsActive = false;
 }
       #endregion Task Finalize
+      #region Pocz_STRONY
+/// <summary>
+/// The analytic statement's page start (its task Pocz_STRONY) in its narrow layouts, run where its
+/// Wydruk runs it: at the first card, at a new plant (keys C and D) and before a card or a total
+/// that would run past the page length P_DL_strony. A next page closes the last one with
+/// "... c.d.", the new page number and a form feed, and opens with the short page top, or the full
+/// one with "Nagłówki na stronach" or at a new plant (PAR_Pelny_naglowek); each top names the plant
+/// of the current card.
+/// </summary>
+void Pocz_STRONY(bool PAR_Pelny_naglowek) {
+  if (parent.parent.Czy_byl_NAGL_wydruku) {
+    parent.parent.v_NR_Strony_wydruku = parent.parent.v_NR_Strony_wydruku + 1;
+    parent.IODrukarkaEkranPlik.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Koniec_STR_22), new object[] { Language.Str(parent.parent.v_NR_Strony_wydruku, "####"), Language.Str(Language.ToOldChar(12), "X") });
+    var ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
+    ProgPlusiNagl_strony_linia_2_PROC.Run(parent.parent.P_szerokosc_wydruku, parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, parent.parent.v_NR_Strony_wydruku, parent.parent.v_Linia_nagl_strony.Linia_wydruku);
+    parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
+  }
+  if (! parent.parent.Czy_byl_NAGL_wydruku || PAR_Pelny_naglowek || parent.parent.P_Nagl_na_stron_.Tak_Nie_P)
+    parent.IODrukarkaEkranPlik.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Naglowek_STR_pelny_waski_13), new object[] { Language.Str((parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.v_Linia_nagl_strony.Linia_wydruku : ""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa), "UUUUUUUUU"), Language.Str((parent.parent.v_Linia_OPER.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "- Zakład-" : "-"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.P_Stan_brutto.Tak_Nie_P ? "brutto" : "netto"), "XXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "-bo -akt|" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "|   |   |" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "|21 |22 |" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX") });
+  else
+    parent.IODrukarkaEkranPlik.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Naglowek_STR_krot_waski_13), new object[] { Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Language.Str(parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableAMSZaklLink65.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "|21 |22 |" : "|"), "XXXXXXXXX"), Language.Str((parent.parent.v_InfoPrzerz.Tak_Nie_P ? "---------" : "-"), "XXXXXXXXX") });
+  parent.parent.v_NR_Lini = ! parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO : (parent.parent.P_ST.Tak_Nie_P || parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.v_dl_nagl_PELNEGO : parent.parent.v_dl_nagl_KROTK_);
+}
+      #endregion Pocz_STRONY
       #region ChangeInitialize_field_vs_ZakladPREFIX
 /// <summary>
 /// Each cost-center subtotal starts from zero for every new cost center, whatever the grouping key.
 /// </summary>
 public virtual void ChangeInitialize_field_vs_ZakladPREFIX() {
+  // The first card opens the first page; with keys C and D each next plant opens a new one.
+  if (! parent.parent.Czy_byl_NAGL_wydruku || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D"))
+    Pocz_STRONY(parent.parent.Czy_byl_NAGL_wydruku);
+  parent.parent.Czy_byl_NAGL_wydruku = true;
     // Assignment
     v_S_WP_BO_Zakl.S_Kwota = 0;
     // Assignment
@@ -87,10 +120,13 @@ public virtual void ChangeInitialize_field_vs_ZakladPREFIX() {
 public virtual void ChangeFinalize_field_vs_ZakladSUFIX() {
     // IfBlock
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+        if (parent.parent.v_NR_Lini + 5 > parent.parent.P_DL_strony.DL_strony_wydruku)
+          Pocz_STRONY(false);
         // Ogolem
         TaskOgolem = Ogolem.Provide(this);
         TaskOgolem.Run("Z");
         ProcessKeys(true);
+        parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 4;
   }
   ProcessKeys(true);
 }
@@ -103,6 +139,8 @@ public virtual void ChangeFinalize_field_vs_ZakladSUFIX() {
 public virtual void ChangeInitialize_field_vs_StanKosztPREFIX() {
     // IfBlock
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+    if (parent.parent.v_NR_Lini + 4 > parent.parent.P_DL_strony.DL_strony_wydruku)
+      Pocz_STRONY(false);
         // IfBlock
     if (! parent.parent.P_Szeroki.Tak_Nie_P) {
             // Append
@@ -136,11 +174,14 @@ public virtual void ChangeInitialize_field_vs_StanKosztPREFIX() {
 public virtual void ChangeFinalize_field_vs_StanKosztSUFIX() {
     // IfBlock
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
+        if (parent.parent.v_NR_Lini + 5 > parent.parent.P_DL_strony.DL_strony_wydruku)
+          Pocz_STRONY(false);
         // Ogolem
         TaskOgolem = Ogolem.Provide(this);
         // The cost-center subtotal is printed only for key D.
         TaskOgolem.Run("S");
         ProcessKeys(true);
+        parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 4;
   }
   ProcessKeys(true);
 }
@@ -181,11 +222,14 @@ public virtual void ChangeFinalize_field_vs_GrupaSUFIX() {
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_grp_.Tak_Nie_P) {
+            if (parent.parent.v_NR_Lini + 5 > parent.parent.P_DL_strony.DL_strony_wydruku)
+              Pocz_STRONY(false);
             // Ogolem
             TaskOgolem = Ogolem.Provide(this);
             // The group subtotal prints only when the user asked for group sums.
             TaskOgolem.Run("G");
             ProcessKeys(true);
+            parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 4;
     }
   }
   ProcessKeys(true);
@@ -223,10 +267,13 @@ public virtual void ChangeFinalize_field_vs_PodGrpSUFIX() {
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_podgr_.Tak_Nie_P && ! tableROB_KASTRA.WskWNP.Tak_Nie_P) {
+            if (parent.parent.v_NR_Lini + 4 > parent.parent.P_DL_strony.DL_strony_wydruku)
+              Pocz_STRONY(false);
             // Ogolem
             TaskOgolem = Ogolem.Provide(this);
             TaskOgolem.Run("P");
             ProcessKeys(true);
+            parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 3;
     }
   }
   ProcessKeys(true);
@@ -264,11 +311,14 @@ public virtual void ChangeFinalize_field_vs_KRSTSUFIX() {
   if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "B") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "C") || KMPRuntime.Lang.Strings.StrEquals(parent.parent.P_Klucz , "D")) {
         // IfBlock
     if (parent.parent.P_Sum_rodzaj.Tak_Nie_P) {
+            if (parent.parent.v_NR_Lini + 4 > parent.parent.P_DL_strony.DL_strony_wydruku)
+              Pocz_STRONY(false);
             // Ogolem
             TaskOgolem = Ogolem.Provide(this);
             // The asset-class subtotal prints only when class sums were requested.
             TaskOgolem.Run("K");
             ProcessKeys(true);
+            parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 3;
     }
   }
   ProcessKeys(true);
@@ -316,8 +366,11 @@ public virtual void RowFinalize() {
     parent.parent.v_LP = parent.parent.v_LP + 1;
     // IfBlock
     if (! parent.parent.P_Szeroki.Tak_Nie_P) {
+            if (parent.parent.v_NR_Lini + 2 >= parent.parent.P_DL_strony.DL_strony_wydruku)
+              Pocz_STRONY(false);
             // Append
             parent.IODrukarkaEkranPlik.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Rekordy_waski_3), new object[] { KMPRuntime.Lang.Language.Str(parent.parent.v_LP, "#####"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.KRST.KRST, "###Z0"), KMPRuntime.Lang.Language.Str(! tableROB_KASTRA.WskWNP.Tak_Nie_P ? tableROB_KASTRA.DSP.DSP : tableROB_KASTRA.SyRodzWNP.SySlownik, "XXXXXX"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.NrInw.S_Indeks, KMPRuntime.Lang.Strings.STrim(parent.parent.tableAMParAmorLink75.WzorNrInw)), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.Nazwa.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.StopaBil.S_Procent, "###.#"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.WspPodwBil.S_Wspolczynnik_podw_, "##.#"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_, "XX", tableROB_KASTRA.LiczUmAm.range_S_Wsk_nalicz_amort_), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji, "XX", tableROB_KASTRA.MetodaBil.range_S_Metoda_amortyzacji), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.BlokadaBil.Tak_Nie_P ? "T" : "", "X"), KMPRuntime.Lang.Language.Str(tableROB_KASTRA.Sezon.Tak_Nie_P ? KMPRuntime.Lang.Language.Str(tableAMSezonLink79.IloMies, "##") : "", "XX"), KMPRuntime.Lang.Language.Str(v_WP_BO.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_WP_Przych.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_WP_Rozch.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_UmBiezZaOkres.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Wartosc_na_wydr.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Kontrola_1.S_Kwota != v_WB_BZ.S_Kwota ? "1" : "", "X"), KMPRuntime.Lang.Language.Str(v_Kontrola_2.S_Kwota != v_Um_BZ.S_Kwota ? "2" : "", "X"), KMPRuntime.Lang.Language.Str(v_dodatek, format_v_dodatek), KMPRuntime.Lang.Language.Str(v_Um_BO.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_Przych.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_Rozch.S_Kwota, "N#########.##C"), KMPRuntime.Lang.Language.Str(v_Um_BZ.S_Kwota, "N#########.##C") });
+            parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 2;
     }
     // IfBlock
   if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>")) {
