@@ -33,6 +33,7 @@ namespace ZenteNor.Tests.Part004
 
         public Kartoteka_WyborTests()
         {
+            new TableAMNKaSTra().CreateTable();
             TableAMParAmor.SetSource(settings);
             TableAMNKaSTra.SetSource(cards);
             TableKastra_KOP.SetSource(work);
@@ -207,18 +208,15 @@ namespace ZenteNor.Tests.Part004
         }
 
         /// <summary>
-        /// A card left in mode Z leaves its step open; the start of the next document entry
-        /// (PlusKawalek_startowego_TRANS) says once that the action must be finished and reads the step
-        /// as the card's (KST: mode, KRST, number), whose recovery frees the card (P_Odblokuj, on the
-        /// table by its own name, made here).
+        /// A card left in mode Z: while its window is open (as when the program is ended there) the
+        /// start of a document entry (PlusKawalek_startowego_TRANS) says that the action must be
+        /// finished and reads the step as the card's (KST: mode, KRST, number); once the window has
+        /// ended the step is ended, so the next start says nothing. P_Odblokuj frees cards in the table
+        /// by its own name, made in the constructor.
         /// </summary>
         [Fact]
-        public void TheStartOfTheNextEntryTakesTheStepOfACardLeftInEdit()
+        public void ACardLeftInEditEndsItsStep()
         {
-            Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => null, "Nie");
-            TableAMNKaSTra.ResetSource();
-            new TableAMNKaSTra().CreateTable();
-            TableAMNKaSTra.SetSource(cards);
             int messages = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -230,12 +228,13 @@ namespace ZenteNor.Tests.Part004
             };
             timer.Start();
             var start = (ZenteNor.PlusKawalek_startowego_TRANS.PlusKawalek_startowego_TRANS)ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null);
-            start.Run();
+            string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => { start.Run(); return messages.ToString(); }, "Nie");
+            ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null).Run();
             timer.Dispose();
-            ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(null).Run("");
 
-            Assert.Equal(1, messages);
+            Assert.Equal("1", shown[2]);
             Assert.Equal("Z 491 A1", start.v_Tryb + " " + start.v_KRST.KRST + " " + start.v_NrInw.S_Indeks.Trim());
+            Assert.Equal(1, messages);
         }
 
         [Fact]

@@ -109,7 +109,8 @@ namespace ZenteNor.Kartoteka_Wybor
 		}
 
 		/// <summary>
-		/// Opens the chosen card (v_Rok, v_Mc, v_KRST, v_NrInw) of the year v0_Rok in its window in the mode given.
+		/// Opens the chosen card (v_Rok, v_Mc, v_KRST, v_NrInw) of the year v0_Rok in its window in the mode given;
+		/// once the window of modes Z and B ends, frees the card (P_Odblokuj) and ends the step the check wrote.
 		/// </summary>
 		public virtual void Karta(string tryb)
 		{
@@ -121,6 +122,8 @@ namespace ZenteNor.Kartoteka_Wybor
 			}
 			ProgKartotekaEdycja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IKartotekaEdycja>(this);
 			ProgKartotekaEdycja.Run(tryb, v0_Rok, v_Rok, v_Mc, v_KRST, v_NrInw, false);
+			ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Odblokuj>(this).Run();
+			ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS>(this).Run("");
 		}
 
 		public virtual void Terminate()
