@@ -50,8 +50,8 @@ namespace ZenteNor.App
 			foreach (ConnectionStringSettings settings in ConfigurationManager.ConnectionStrings)
 			{
 				string source = settings.ElementInformation.Source;
-				if (source == null || !string.Equals(Path.GetFullPath(source), Path.GetFullPath(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), StringComparison.OrdinalIgnoreCase))
-					continue; // the machine's own entries, not this program's
+				if (!settings.ElementInformation.IsPresent || source != null && !string.Equals(Path.GetFullPath(source), Path.GetFullPath(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), StringComparison.OrdinalIgnoreCase))
+					continue; // the machine's own entries, not this program's (Mono names no source file)
 				try
 				{
 					using (SqlConnection connection = new SqlConnection(settings.ConnectionString))
