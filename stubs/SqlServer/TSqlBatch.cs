@@ -229,7 +229,8 @@ namespace System.Data.SqlClient
 
         /// <summary>
         /// The PostgreSQL parameter for @name. Strings (and NULL) go untyped, so that PostgreSQL takes the
-        /// type from where they stand, as SQL Server converts them.
+        /// type from where they stand, as SQL Server converts them; a bool goes the same way, as "1" or "0", so
+        /// that it compares with 0 and 1 as a bit does ("@flag = 1") and is written to bit columns as before.
         /// </summary>
         private NpgsqlParameter Parameter(string name)
         {
@@ -247,6 +248,8 @@ namespace System.Data.SqlClient
             // varchar doesn't, so a string goes without them.
             if (value is string)
                 value = ((string)value).TrimEnd(' ').Replace('\0', Nul);
+            if (value is bool)
+                value = (bool)value ? "1" : "0";
             if (value is string || value is char || value == DBNull.Value)
                 return new NpgsqlParameter("p_" + name, NpgsqlDbType.Unknown) { Value = value is char ? value.ToString() : value };
             return new NpgsqlParameter("p_" + name, value);

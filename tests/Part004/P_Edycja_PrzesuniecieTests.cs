@@ -33,6 +33,8 @@ namespace ZenteNor.Tests.Part004
         private static void Add(int krst, string nrInw, int rokS, string grpNum, int nr)
         {
             TableAMDokOper document = new TableAMDokOper();
+            document.Rok = 2031;
+            document.Mies = 3;
             document.KRST = krst;
             document.NrInw = nrInw;
             document.RokS = rokS;
@@ -53,6 +55,43 @@ namespace ZenteNor.Tests.Part004
             delete.v_mozna_usunac = true;
             Sprawdz_dokumenty.Provide(delete).Run();
             return delete.v_mozna_usunac;
+        }
+
+        /// <summary>
+        /// Kontrole's Przetran_Nie, run for a transfer (MM) of 03.2031, sets vs_ale_ma_dokumenty
+        /// when the asset has another document of that month not yet passed to the cards. Its filter
+        /// compares the bool v_wiele_przerz with 1; for the run the database's int-to-boolean cast is
+        /// PostgreSQL's own (explicit), as in a copy of the database made with pg_dump.
+        /// </summary>
+        [Fact]
+        public void AnotherUnpassedDocumentStopsTheTransfer()
+        {
+            Add(101, "A1", 2031, "G1", 7);
+            Cast("e");
+            ZenteNor.P_Edycja_Przesuniecie.P_Edycja_Przesuniecie window = new ZenteNor.P_Edycja_Przesuniecie.P_Edycja_Przesuniecie();
+            window.PAR_Rok_Wpr.Rok = 2031;
+            window.PAR_M_c_Wpr.Miesiac = 3;
+            window.PAR_Rok_S.Rok = 2031;
+            window.field_PAR_GrNum = "G1";
+            window.PAR_Nr.NR_dokumentu = 5;
+            window.tableDokOper_KOP.KRST = 101;
+            window.tableDokOper_KOP.NrInw = "A1";
+            try
+            {
+                Przetran_Nie.Provide(new Kontrole(window)).Run();
+            }
+            finally
+            {
+                Cast("i");
+            }
+            Assert.True(window.vs_ale_ma_dokumenty);
+        }
+
+        private static void Cast(string context)
+        {
+            DataEngine cast = new DataEngine(new TableAMDokOper().GetDatabase(), "UPDATE pg_cast SET castcontext = @context WHERE castsource = 23 AND casttarget = 16");
+            cast.AddKnown("context", context);
+            cast.Execute();
         }
 
         [Fact]
