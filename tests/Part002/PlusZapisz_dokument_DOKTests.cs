@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
@@ -20,7 +21,7 @@ namespace ZenteNor.Tests.Part002
         private static readonly string oczekujace = "dokoper_kop_zapisz_test" + salt, rejestr = "amdokoper_zapisz_test" + salt,
             liniezrodlo = "czskladok_kop_zapisz_test" + salt, linie = "czskladok_zapisz_test" + salt,
             opisy = "kaopis_zapisz_test" + salt, stany = "amnkastra_zapisz_test" + salt, parametry = "paramdod_zapisz_test" + salt,
-            stawki = "kapref_zapisz_test" + salt, zdarzenia = "defdodzdarzmpk_zapisz_test" + salt;
+            stawki = "kapref_zapisz_test" + salt, zdarzenia = "defdodzdarzmpk_zapisz_test" + salt, informacje = "infodok_zapisz_test" + salt;
 
         public PlusZapisz_dokument_DOKTests()
         {
@@ -33,6 +34,9 @@ namespace ZenteNor.Tests.Part002
             Tableparamdod.SetSource(parametry);
             TableKaPref.SetSource(stawki);
             TableDefDodZdarzMPK.SetSource(zdarzenia);
+            TableINFODOK.SetSource(informacje);
+            new TableINFODOK().CreateTable();
+            new DataEngine(new TableINFODOK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(informacje)).Execute();
             new TableKaPref().CreateTable();
             new TableDefDodZdarzMPK().CreateTable();
             new DataEngine(new TableKaPref().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(stawki)).Execute();
@@ -69,6 +73,7 @@ namespace ZenteNor.Tests.Part002
             Tableparamdod.ResetSource();
             TableKaPref.ResetSource();
             TableDefDodZdarzMPK.ResetSource();
+            TableINFODOK.ResetSource();
         }
 
         private static void Linia(int nr, string nazwa)
@@ -144,6 +149,54 @@ namespace ZenteNor.Tests.Part002
             DataEngine stawki_ = new DataEngine(new TableKaPref().GetDatabase(), "SELECT NrDok FROM " + DataEngine.MakeSafeName(stawki));
             stawki_.InitSource();
             Assert.Equal(0, stawki_.RowCount());
+        }
+
+        /// <summary>
+        /// Zmiany odpisu on a card with write-offs of earlier months (opening 100 in month 3, 100 a
+        /// month), rate 20 -> 10, saved as the change window leaves it (the operation with the
+        /// card's settings, the summary INFODOK with the new ones) and passed by the transfer step of
+        /// Przekazanie dokumentów zmiany odp.: the summary's set 2 takes the card's figures, so the
+        /// card carries the new rate and monthly write-off and its accumulated write-off is still
+        /// its opening plus the month's (the transfer's check 5).
+        /// </summary>
+        [Fact]
+        public void AWriteOffChangeOfACardWithEarlierWriteOffsPassesToTheCard()
+        {
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            TableAMNKaSTra karta = new TableAMNKaSTra();
+            karta.Rok = 2024; karta.Miesiac = 3; karta.KRST = 492; karta.NrInw = "K2"; karta.LiczUmAm = "UA"; karta.RachBilPod = "O";
+            karta.MetodaBil = "L"; karta.MetodaPod = "L"; karta.StopaBil = 20m; karta.StopaPod = 20m; karta.OdpisBil = 100m; karta.OdpisPod = 100m;
+            karta.WspSkupNskup = 1m; karta.WPBrutto = 6000m; karta.UmBOMM = 100m; karta.UmBiezMM = 100m; karta.UmBiezRR = 200m; karta.UmNarast = 200m;
+            karta.Insert();
+            TableDokOper_KOP dokument = new TableDokOper_KOP();
+            dokument.RokS.Rok = 2024; dokument.GrpNum = "ZO"; dokument.NrDumentu.NR_dokumentu = 7; dokument.Rok.Rok = 2024; dokument.Mies.Miesiac = 3;
+            dokument.SyDok.SY_dokumentu_Z = "ZO"; dokument.SyOper = "ODPISY"; dokument.KRST = 492; dokument.NrInw = "K2"; dokument.LiczUmAm = "UA";
+            dokument.MetodaBil = "L"; dokument.MetodaPod = "L"; dokument.StopaBil = 20m; dokument.StopaPod = 20m; dokument.OdpisBil = 100m; dokument.OdpisPod = 100m;
+            dokument.Insert();
+            TableINFODOK zmiana = new TableINFODOK();
+            zmiana.Rok.Rok = 2024; zmiana.RokS.Rok = 2024; zmiana.GrpNum = "ZO"; zmiana.NrDokumentu.NR_dokumentu = 7; zmiana.KRST = 492; zmiana.NrInw = "K2";
+            zmiana.LiczUmAm = "UA"; zmiana.RachBilPod = "O"; zmiana.MetodaBil = "L"; zmiana.MetodaPod = "L"; zmiana.WspSkupNkup = 1m; zmiana.MiesSezon = "CCCCCCCCCCCC";
+            zmiana.StopaBil = 10m; zmiana.StopaPod = 10m; zmiana.OdpisBil = 50m; zmiana.OdpisPod = 50m;
+            zmiana.Write();
+
+            ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(null).Run(2024, "ZO", 7, "ZO", 2024, 3, false, false, "Z");
+            using (var przekazanie = new ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO.PlusPrzekazywanie_ZM_ODP_MILARO())
+            {
+                przekazanie.executionControl = new ExecutionControl('M', true, true, true, true);
+                foreach (string krok in new[] { "InitDatabase", "RegisterUpdateHandlers" })
+                    przekazanie.GetType().GetMethod(krok, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(przekazanie, null);
+                przekazanie.v_plik_Zm_Klucza.Pelny_plik = "zmkl_zapisz_test" + salt;
+                przekazanie.tablePrzekazywanie.RokS.Rok = 2024; przekazanie.tablePrzekazywanie.GrNum = "ZO"; przekazanie.tablePrzekazywanie.NrDok.NR_dokumentu = 7;
+                Assert.Equal(200m, przekazanie.tableINFODOKLink113.UmNarast2);
+                Assert.Equal(100m, przekazanie.tableINFODOKLink113.UmBiezMM2);
+                ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO.Przekazywanie.Provide(przekazanie).Run();
+            }
+
+            DataEngine stan = new DataEngine(new TableAMNKaSTra().GetDatabase(), "SELECT StopaBil, OdpisBil, UmBOMM, UmBiezMM, UmNarast FROM " + DataEngine.MakeSafeName(stany));
+            stan.InitSource();
+            System.Data.DataRowView wiersz = stan.ReadRow(0);
+            Assert.Equal("10 50 200", Convert.ToDecimal(wiersz["StopaBil"]).ToString("0") + " " + Convert.ToDecimal(wiersz["OdpisBil"]).ToString("0") + " " + Convert.ToDecimal(wiersz["UmNarast"]).ToString("0"));
+            Assert.Equal(Convert.ToDecimal(wiersz["UmBOMM"]) + Convert.ToDecimal(wiersz["UmBiezMM"]), Convert.ToDecimal(wiersz["UmNarast"]));
         }
     }
 }

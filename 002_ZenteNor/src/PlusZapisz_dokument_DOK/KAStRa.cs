@@ -163,7 +163,6 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 
         public Sezon TaskSezon;
         public Licz_COS TaskLicz_COS;
-        public Licz_COS_kopia TaskLicz_COS_kopia;
 
         public KASTRA()
             : base()
@@ -677,10 +676,6 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             {
                 TaskLicz_COS.Terminate();
             }
-            if(null != TaskLicz_COS_kopia)
-            {
-                TaskLicz_COS_kopia.Terminate();
-            }
         }
 
         /// <summary>
@@ -695,10 +690,6 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             if(null != TaskLicz_COS)
             {
                 TaskLicz_COS.CloseForm();
-            }
-            if(null != TaskLicz_COS_kopia)
-            {
-                TaskLicz_COS_kopia.CloseForm();
             }
         }
 
@@ -984,10 +975,6 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             if(null != TaskLicz_COS)
             {
                 TaskLicz_COS.ProcessKeys(sendKeyBack);
-            }
-            if(null != TaskLicz_COS_kopia)
-            {
-                TaskLicz_COS_kopia.ProcessKeys(sendKeyBack);
             }
             return false;
         }

@@ -12,7 +12,8 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 	/// year's settings METPREF (preferential method) and WIELEPRZ (several transfers) and the PnB
 	/// setting are read first; Import_CzSklaDok then copies the component lines and counts them
 	/// (v_ile_cz_skl), and Import_Nowe_Dokumenty writes the operation into the register with its
-	/// depreciation and the document's own records.
+	/// depreciation and the document's own records; a write-off change (other document "Z") then
+	/// takes the object's card into its register row and summary (Zmina_KRst).
 	/// </summary>
 	public class PlusZapisz_dokument_DOK : IPlusZapisz_dokument_DOK {
 		public ExecutionControl executionControl; // First member!
@@ -44,6 +45,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 		public IPlusDaj_parametr_PnB_proc ProgPlusDaj_parametr_PnB_proc;
 		public Import_CzSklaDok TaskImport_CzSklaDok;
 		public Import_Nowe_Dokumenty TaskImport_Nowe_Dokumenty;
+		public Zmina_KRst TaskZmina_KRst;
 
 		public PlusZapisz_dokument_DOK() {
 			RegisterFields();
@@ -87,6 +89,11 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 			TaskImport_CzSklaDok.Run();
 			TaskImport_Nowe_Dokumenty = Import_Nowe_Dokumenty.Provide(this);
 			TaskImport_Nowe_Dokumenty.Run();
+			if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "Z"))
+			{
+				TaskZmina_KRst = Zmina_KRst.Provide(this);
+				TaskZmina_KRst.Run();
+			}
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
 		}
@@ -113,6 +120,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 			if (ProgPlusDaj_parametr_PnB_proc != null) ProgPlusDaj_parametr_PnB_proc.Terminate();
 			if (TaskImport_CzSklaDok != null) TaskImport_CzSklaDok.Terminate();
 			if (TaskImport_Nowe_Dokumenty != null) TaskImport_Nowe_Dokumenty.Terminate();
+			if (TaskZmina_KRst != null) TaskZmina_KRst.Terminate();
 		}
 
 		public virtual void CloseForm() {
@@ -120,11 +128,13 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
 			if (ProgPlusDaj_parametr_PnB_proc != null) ProgPlusDaj_parametr_PnB_proc.CloseForm();
 			if (TaskImport_CzSklaDok != null) TaskImport_CzSklaDok.CloseForm();
 			if (TaskImport_Nowe_Dokumenty != null) TaskImport_Nowe_Dokumenty.CloseForm();
+			if (TaskZmina_KRst != null) TaskZmina_KRst.CloseForm();
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack) {
 			if (TaskImport_CzSklaDok != null) TaskImport_CzSklaDok.ProcessKeys(sendKeyBack);
 			if (TaskImport_Nowe_Dokumenty != null) TaskImport_Nowe_Dokumenty.ProcessKeys(sendKeyBack);
+			if (TaskZmina_KRst != null) TaskZmina_KRst.ProcessKeys(sendKeyBack);
 			return false;
 		}
 	}
