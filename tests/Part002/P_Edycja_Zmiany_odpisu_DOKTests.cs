@@ -95,6 +95,45 @@ namespace ZenteNor.Tests.Part002
             Assert.Equal(1, zostal.RowCount());
         }
 
+        /// <summary>
+        /// A new document left without O.K. (Anuluj, as on an object another document refuses) is
+        /// discarded as an unsaved one, as the receipts do: the register row its reserved number
+        /// wrote goes, and the number goes back to the free numbers.
+        /// </summary>
+        [Fact]
+        public void ANewDocumentLeftWithoutOKLeavesNoRegisterRow()
+        {
+            string operacje = "amdokoper_zmo_anuluj" + Rok, numery = "stosynrdok_zmo_anuluj" + Rok;
+            TableAMDokOper.SetSource(operacje);
+            TableStosyNrDok.SetSource(numery);
+            try
+            {
+                new TableAMDokOper().CreateTable();
+                new TableStosyNrDok().CreateTable();
+                new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(operacje)).Execute();
+                new DataEngine(new TableStosyNrDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(numery)).Execute();
+                TableAMDokOper zarezerwowany = new TableAMDokOper();
+                zarezerwowany.RokS = Rok; zarezerwowany.GrpNum = "ZO"; zarezerwowany.NR_dokumentu = 5; zarezerwowany.Rok = Rok; zarezerwowany.Mies = 5; zarezerwowany.SyDok = "ZMO";
+                zarezerwowany.Insert();
+                var okno = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+                okno.executionControl = new ExecutionControl('M', true, true, true, true);
+                okno.PAR_Rok_S.Rok = Rok; okno.PAR_GrNum = "ZO"; okno.PAR_Nr.NR_dokumentu = 5; okno.PAR_Rok_Wpr.Rok = Rok; okno.PAR_M_c_Wpr.Miesiac = 5;
+
+                okno.TaskFinalize();
+                DataEngine wiersze = new DataEngine(new TableAMDokOper().GetDatabase(), "SELECT NR_dokumentu FROM " + DataEngine.MakeSafeName(operacje));
+                wiersze.InitSource();
+                Assert.Equal(0, wiersze.RowCount());
+                DataEngine wolne = new DataEngine(new TableStosyNrDok().GetDatabase(), "SELECT NrDok FROM " + DataEngine.MakeSafeName(numery));
+                wolne.InitSource();
+                Assert.Equal(1, wolne.RowCount());
+            }
+            finally
+            {
+                TableAMDokOper.ResetSource();
+                TableStosyNrDok.ResetSource();
+            }
+        }
+
         [Fact]
         public void KontroleFindsTheObjectsCardItsDisposalAndOtherDocuments()
         {

@@ -312,8 +312,8 @@ public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form,
     if (v_zerowy) {
       vs_usun = true;
     }
-    // Only a confirmed close (vOK) saves, deletes or prints; otherwise the form just becomes
-    // inactive and the parameters are left as they are.
+    // Only a confirmed close (vOK) asks and saves; a new document left otherwise (Anuluj) is
+    // discarded below as an unsaved one, and its number goes back, as the receipts do.
     if (vOK.Tak_Nie_P) {
       // The question asked depends on v_drukuj; the current vs_zapisz is passed as the default
       // answer. When vs_usun is set, neither question is asked and vs_zapisz keeps its earlier
@@ -418,6 +418,7 @@ public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form,
           + PAR_Inny_dok_);
         ProcessKeys(true);
       }
+    }
       // The discard branch runs when nothing is saved for a new document, or whenever a delete is
       // requested. A modified document that is left unsaved keeps its existing entries.
       if ((!(vs_zapisz) && !(PAR_MODYFIKACJA_DOK_)) || (vs_usun)) {
@@ -475,8 +476,8 @@ public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form,
           + PAR_Inny_dok_);
         ProcessKeys(true);
       }
-      // Reservations are released on every confirmed close, whether the document was saved,
-      // discarded or deleted, and the key parts may come back changed.
+      // Reservations are released on every close, whether the document was saved, discarded or
+      // deleted, and the key parts may come back changed.
       this.ProgPlusZwolnij_rezerwacje_DOK
         = KMPRuntime.Flow.ClassRepository.Repository
         .Provide<ZenteNor.AllPrograms.IPlusZwolnij_rezerwacje_DOK>(this);
@@ -517,7 +518,6 @@ public partial class P_Edycja_Zmiany_odpisu_DOK : System.Windows.Forms.Form,
       PAR_Nr.NR_dokumentu = 0;
       PAR_SyDok.SY_dokumentu_Z = "";
       PAR_MODYFIKACJA_DOK_ = false;
-    }
     executionControl.IsActive = false;
   }
 }
