@@ -209,11 +209,17 @@ namespace KMPRuntime.Lang
             Restore(memorized);
         }
 
+        /// <summary>
+        /// Puts back the current record's values of the fields its read changed; the others keep
+        /// what the group closers between UndoRecordData and this made of them (totals cleared).
+        /// </summary>
         public void RedoRecordData()
         {
             if (undone == null)
                 return;
-            Restore(undone);
+            for (int i = 0; i < undone.Length && i < fields.Count; i++)
+                if (!Equals(undone[i], memorized[i]))
+                    (fields[i].SetRaw ?? fields[i].Set)(undone[i]);
             undone = null;
         }
 
