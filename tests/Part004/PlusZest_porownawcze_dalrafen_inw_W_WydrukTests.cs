@@ -13,8 +13,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// The comparative statement of two sheets of one month printed to a file by sheet: each
     /// sheet's "Ogółem arkusz" holds that sheet's lines alone, the print's total both sheets'.
-    /// Each stocktaking field numbers its sheets from 1, as Tworzenie arkuszy makes them. The
-    /// sheet lines are a copy of their own (SetSource).
+    /// A month's sheets are numbered on across its stocktaking fields, as Tworzenie arkuszy makes
+    /// them. The sheet lines are a copy of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class PlusZest_porownawcze_dalrafen_inw_W_WydrukTests : IDisposable
@@ -61,7 +61,7 @@ namespace ZenteNor.Tests.Part004
         public void EachSheetsTotalHoldsItsOwnLines()
         {
             Line("P1", 1, "H11-002", 1, 0, 1200m);
-            Line("P2", 1, "H11-003", 1, 2, 800m);
+            Line("P2", 2, "H11-003", 1, 2, 800m);
             string file = Path.Combine(Path.GetTempPath(), "porownawcze_" + salt + ".txt");
             File.Delete(file);
 

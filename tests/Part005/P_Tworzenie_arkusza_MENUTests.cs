@@ -76,5 +76,28 @@ namespace ZenteNor.Tests.Part005
             Assert.Equal(new[] { "A1 1 1 1", "A2 1 2 1", "A3 2 1 2" }, Enumerable.Range(0, 3).Select(i => rows.ReadRow(i)["NrInw"].ToString().Trim() + " " + rows.ReadRow(i)["NrDalrafen"] + " " + rows.ReadRow(i)["LpDalrafen"] + " " + rows.ReadRow(i)["SyZak"]).ToArray());
             Assert.Equal("P1", rows.ReadRow(0)["SyPoSpis"].ToString().Trim());
         }
+
+        [Fact]
+        public void ASecondFieldsSheetsRunOnAfterTheMonthsLastSheet()
+        {
+            Card("A1", 1, false); Card("A2", 2, false);
+            ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU procedure = new ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU(null);
+            procedure.v0_Rok.Rok = 2026; procedure.v0_Mc.Miesiac = 11; procedure.v0_SyPolSpis.SySlownik = "P1";
+            procedure.v0_Zak_Do.SY_zakladu_Z = 1; procedure.v0_Stan_Do.Konto_anal_ = 9999999; procedure.v0_Mat_Do.Konto_anal_ = 9999999;
+            procedure.v0_KRST_DO.KRST = 999; procedure.v0_NrInw_Do.S_Indeks = "ZZZZZZ"; procedure.v0_ST.Tak_Nie_P = true;
+            procedure.v0_Klucz = "1"; procedure.v0_JedenWiele_Arkus = "J"; procedure.v0_Numer_narastod_1 = "O";
+            Tworzenie build = new Tworzenie(procedure);
+            build.v_plik_filtr.Pelny_plik = work;
+            Kastra_Filtr.Provide(build).Run();
+            Filtr_Arkusz.Provide(build).Run();
+            // P2 takes the cards of the month not yet on a sheet.
+            procedure.v0_SyPolSpis.SySlownik = "P2"; procedure.v0_Zak_Do.SY_zakladu_Z = 999; procedure.v0_Tworzyc_NastRek.Tak_Nie_P = true;
+            Kastra_Filtr.Provide(build).Run();
+            Filtr_Arkusz.Provide(build).Run();
+
+            DataEngine rows = new DataEngine(new TableDalrafenInw().GetDatabase(), "SELECT NrInw, NrDalrafen, SyPoSpis FROM " + DataEngine.MakeSafeName(sheets) + " ORDER BY NrInw");
+            rows.InitSource();
+            Assert.Equal(new[] { "A1 1 P1", "A2 2 P2" }, Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["NrInw"].ToString().Trim() + " " + rows.ReadRow(i)["NrDalrafen"] + " " + rows.ReadRow(i)["SyPoSpis"].ToString().Trim()).ToArray());
+        }
     }
 }

@@ -2366,8 +2366,6 @@ public class Wydruk: Form {
             data_vs_matodp.Konto_anal_ = ((Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.SyMod.Konto_anal_ : 0);
             data_vs_KRST.KRST = (Strings.StrEquals(this.parent.parent.P_Klucz, "2") || Strings.StrEquals(this.parent.parent.P_Klucz, "4") || Strings.StrEquals(this.parent.parent.P_Klucz, "5") || Strings.StrEquals(this.parent.parent.P_Klucz, "6")) ? tableDalrafenInw.KRST.KRST : 0;
             vs_Arkusz = ((Strings.StrEquals(this.parent.parent.P_Klucz, "1")) ? tableDalrafenInw.NrDalrafen : 0);
-            // Each stocktaking field numbers its sheets from 1, so a new field starts a new sheet too.
-            isDirty_vs_Arkusz |= Strings.StrEquals(this.parent.parent.P_Klucz, "1") && tableDalrafenInw.SyPoSpis.isDirty_SySlownik;
             // Link lookups run only after the main row is read, because their parameters come from
             // it.
             if (DataSource43tableNagInw != null)

@@ -74,8 +74,8 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
 
             tableDalrafenInwLink12.SetFields("Rok,Mies,SyPoSpis,NrDalrafen,LpDalrafen,KRST,NrInw");
             tableDalrafenInwLink12.CreateTable();
-            tableDalrafenInwLink12.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyPoSpis = @SyPoSpisMin)");
-            tableDalrafenInwLink12.SetOrder(tableDalrafenInwLink12.GetKey(1, false));
+            tableDalrafenInwLink12.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin)");
+            tableDalrafenInwLink12.SetOrder("NrDalrafen DESC");
             DataSource12tableDalrafenInw = tableDalrafenInwLink12.GetSource();
             tableDalrafenInwLink12.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
             tableDalrafenInwLink12.SetOrder(tableDalrafenInwLink12.GetKey(2, true));
@@ -84,7 +84,6 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
             // The first sheet follows the last one the list of the month has.
             DataSource12tableDalrafenInw.AddQuery("RokMin", tableDalrafenInwLink12.PrepareRok((decimal)p.v0_Rok.Rok));
             DataSource12tableDalrafenInw.AddQuery("MiesMin", tableDalrafenInwLink12.PrepareMies((decimal)p.v0_Mc.Miesiac));
-            DataSource12tableDalrafenInw.AddQuery("SyPoSpisMin", tableDalrafenInwLink12.PrepareSyPoSpis(p.v0_SyPolSpis.SySlownik));
             DataSource12tableDalrafenInw.InitSource();
             parent.v_nr_akrusza = DataSource12tableDalrafenInw.HasRow(0) ? (int)Storage.NumberToDecimal(DataSource12tableDalrafenInw.ReadRow(0)["NrDalrafen"]) : 0;
             parent.v_lp_arkusza = 0;
