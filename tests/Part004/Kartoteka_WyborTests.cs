@@ -210,9 +210,10 @@ namespace ZenteNor.Tests.Part004
         /// <summary>
         /// A card left in mode Z: while its window is open (as when the program is ended there) the
         /// start of a document entry (PlusKawalek_startowego_TRANS) says that the action must be
-        /// finished and reads the step as the card's (KST: mode, KRST, number); once the window has
-        /// ended the step is ended, so the next start says nothing. P_Odblokuj frees cards in the table
-        /// by its own name, made in the constructor.
+        /// finished and reads the step as the card's (KST: mode, KRST, number), whose recovery ends it, so
+        /// the start after it says nothing; once the window has ended the step is ended, so the next
+        /// start says nothing either. P_Odblokuj frees cards in the table by its own name, made in the
+        /// constructor.
         /// </summary>
         [Fact]
         public void ACardLeftInEditEndsItsStep()
@@ -228,13 +229,39 @@ namespace ZenteNor.Tests.Part004
             };
             timer.Start();
             var start = (ZenteNor.PlusKawalek_startowego_TRANS.PlusKawalek_startowego_TRANS)ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null);
-            string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => { start.Run(); return messages.ToString(); }, "Nie");
+            string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => { start.Run(); start.Run(); return messages.ToString(); }, "Nie");
             ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null).Run();
             timer.Dispose();
 
             Assert.Equal("1", shown[2]);
             Assert.Equal("Z 491 A1", start.v_Tryb + " " + start.v_KRST.KRST + " " + start.v_NrInw.S_Indeks.Trim());
             Assert.Equal(1, messages);
+        }
+
+        /// <summary>
+        /// A number not on file in mode Z: the check writes the card's step and the reading form says
+        /// "Brak karty" and opens nothing; the step is ended there, so the next start says nothing.
+        /// </summary>
+        [Fact]
+        public void ANumberNotOnFileLeavesNoStep()
+        {
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+            int messages = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (message == null) return;
+                messages++;
+                message.BeginInvoke((MethodInvoker)message.Close);
+            };
+            timer.Start();
+            string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => null, "Nie");
+            ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null).Run();
+            timer.Dispose();
+
+            Assert.Equal("Brak karty", shown[1]);
+            Assert.Equal(0, messages);
         }
 
         [Fact]

@@ -95,6 +95,10 @@ namespace ZenteNor.Kartoteka_Wybor
             {
                 parent.Karta(_blokadaOk ? parent.PAR_Tryb : "V");
             }
+            else if (_blokadaOk && Strings.StrEquals(parent.PAR_Tryb, "Z"))
+            {
+                ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Odblokuj>(parent).Run();
+            }
         }
 
         public virtual void Terminate()

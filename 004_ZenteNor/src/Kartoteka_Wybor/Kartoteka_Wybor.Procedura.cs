@@ -123,7 +123,6 @@ namespace ZenteNor.Kartoteka_Wybor
 			ProgKartotekaEdycja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IKartotekaEdycja>(this);
 			ProgKartotekaEdycja.Run(tryb, v0_Rok, v_Rok, v_Mc, v_KRST, v_NrInw, false);
 			ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Odblokuj>(this).Run();
-			ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS>(this).Run("");
 		}
 
 		public virtual void Terminate()
