@@ -141,6 +141,50 @@ namespace ZenteNor.Tests.Part002
         }
 
         [Fact]
+        public void ANumberAnotherUserHoldsIsRefusedAndADocumentTakenForModificationIsHeldTillReleased()
+        {
+            new DataEngine("INFRA", "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='uzytkownicy') CREATE TABLE uzytkownicy (Operator varchar(10) not null primary key, Nazwa varchar(30) not null, Haslo varchar(64) not null)").Execute();
+            new DataEngine("INFRA", "DELETE FROM uzytkownicy WHERE Operator = 'TESTREZ'").Execute();
+            new DataEngine("INFRA", "INSERT INTO uzytkownicy (Operator, Nazwa, Haslo) VALUES ('TESTREZ', 'Test', 'haslo')").Execute();
+            TableAMDokOper other = new TableAMDokOper();
+            other.RokS = 2024;
+            other.GrpNum = "AAA";
+            other.NR_dokumentu = 5;
+            other.SyDok = "PT";
+            other.Koment = "JAN";
+            other.Write();
+            TableAMDokOper saved = new TableAMDokOper();
+            saved.RokS = 2024;
+            saved.GrpNum = "AAA";
+            saved.NR_dokumentu = 6;
+            saved.SyDok = "PT";
+            saved.Write();
+            Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, new[] { "testrez", "haslo" }));
+            try
+            {
+                // JAN holds 5: refused, with him as the holder; his hold stays.
+                var refused = Reserve(5);
+                Assert.False(refused.RET_ok);
+                Assert.Equal("JAN", refused.RET_kto_blokuje.Operator.Trim());
+                Assert.Equal("JAN", Holder(5));
+                // The saved 6 is taken for modification and held as a new number is, till released.
+                var taken = Reserve(6);
+                Assert.True(taken.RET_ok && taken.RET_mod);
+                Assert.Equal("TESTREZ", Holder(6));
+                // The user's own hold is taken again.
+                Assert.True(Reserve(6).RET_ok);
+                ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(null).Run(2024, "AAA", 6);
+            }
+            finally
+            {
+                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
+            }
+
+            Assert.Equal("", Holder(6));
+        }
+
+        [Fact]
         public void ProposalSkipsAFreeNumberThatADocumentHolds()
         {
             Reserve(2);

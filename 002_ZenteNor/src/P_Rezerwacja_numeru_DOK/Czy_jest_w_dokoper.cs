@@ -4,6 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
+using KMPRuntime.Auth;
 using RalsaDex;
 
 namespace ZenteNor.P_Rezerwacja_numeru_DOK {
@@ -12,7 +13,9 @@ namespace ZenteNor.P_Rezerwacja_numeru_DOK {
 	/// held by a DokOper record? When it is not, Wpisz_w_DokOper writes the reservation record and
 	/// reports success. When it is, the record's user is handed back as the one who holds it; unless
 	/// the caller said not to take it for modification, the document is taken for modification
-	/// (RET_ok and RET_mod) and its symbol, entry and subsidy periods are handed back.
+	/// (RET_mod) and its symbol, entry and subsidy periods are handed back. RET_ok is false when
+	/// another user holds it; otherwise the document is held for the user as a new number is, so
+	/// the same release frees it.
 	/// </summary>
 	public class Czy_jest_w_dokoper {
 		public ExecutionControl executionControl;
@@ -72,8 +75,10 @@ namespace ZenteNor.P_Rezerwacja_numeru_DOK {
 				parent.RET_ok = false;
 				return;
 			}
-			parent.RET_ok = true;
+			parent.RET_ok = Strings.StrEquals(tableAMDokOperLink0.Koment, "") || Strings.StrEquals(tableAMDokOperLink0.Koment, Users.User(0).ToUpper());
 			parent.RET_mod = true;
+			if (parent.RET_ok) tableAMDokOperLink0.Koment = Users.User(0).ToUpper();
+			tableAMDokOperLink0.Update();
 			parent.RET_SyDok.SY_dokumentu_Z = tableAMDokOperLink0.SyDok;
 			parent.RET_Rok_Wpr.Rok = (int)tableAMDokOperLink0.Rok;
 			parent.RET_Mc_Wpr.Miesiac = (int)tableAMDokOperLink0.Mies;

@@ -310,6 +310,7 @@ namespace ZenteNor.P_Start_Specjalne_DOK {
 				parent.ve_MiesWprow.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
 				parent.v_nazwa_MiesWpow.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 				if (!parent.v_ok_numer) {
+					parent.vOK.Tak_Nie_P = false;
 					ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
 					// An empty operator after trimming means nobody holds the number, so the
 					// failure is reported as a transferred document; otherwise the message names
