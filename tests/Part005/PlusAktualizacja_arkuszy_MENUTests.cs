@@ -71,5 +71,22 @@ namespace ZenteNor.Tests.Part005
                 Assert.Equal(-1500m, list.TableBrowse.SelectedRow.EdittableDalrafenInw_WarRoznica_S_Kwota.Value);
             }
         }
+
+        /// <summary>F7_Szukaj's LP search (key 1) hands the found line on to the list opened again, by sheet and line.</summary>
+        [Fact]
+        public void TheListOpensAgainAtTheLineTheSearchFound()
+        {
+            Line("P1", 1, 1, 1, 0m); Line("P1", 2, 1, 0, -1500m); Line("P1", 3, 2, 1, -200m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1";
+            procedure.v_klucz = 1; procedure.v_Dalrafen = 1; procedure.v_LP = 2;
+            using (Browse list = new Browse(procedure))
+            {
+                list.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false);
+                typeof(Browse).GetMethod("InitDatabase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, null);
+                Assert.True(list.TableBrowse.InitializeTable(true));
+                Assert.Equal("A2", list.TableBrowse.SelectedRow.EdittableDalrafenInw_NrInw_S_Indeks.Text.Trim());
+            }
+        }
     }
 }

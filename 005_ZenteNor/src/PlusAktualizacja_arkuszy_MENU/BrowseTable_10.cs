@@ -96,6 +96,9 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 			tableDalrafenInw.ReadLpDalrafen(row);
 			tableDalrafenInw.ReadKRST(row);
 			tableDalrafenInw.ReadNrInw(row);
+			tableDalrafenInw.ReadSyZak(row);
+			tableDalrafenInw.ReadSyStan(row);
+			tableDalrafenInw.ReadSyMod(row);
 			tableDalrafenInw.ReadIloKs(row);
 			tableDalrafenInw.ReadIloSp(row);
 			tableDalrafenInw.ReadIloRoznica(row);
@@ -126,10 +129,26 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 			return true;
 		}
 
-		/// <summary>The list starts at its first record.</summary>
+		/// <summary>
+		/// The list starts at the first line that sorts, in the list's order (v_klucz), at or after
+		/// the line the procedure holds: the one F7_Szukaj found or F5 saved (none at the start:
+		/// the first line).
+		/// </summary>
 		private bool Locate()
 		{
-			return true;
+			PlusAktualizacja_arkuszy_MENU procedura = parentTask.parent;
+			int klucz = procedura.v_klucz;
+			if (klucz == 1 && (Language.ObjLess(tableDalrafenInw.NrDalrafen, procedura.v_Dalrafen) || Language.ObjLess(tableDalrafenInw.LpDalrafen, procedura.v_LP)))
+				return false;
+			if (klucz >= 5 && Language.ObjLess(tableDalrafenInw.SyZak.SY_zakladu_Z, procedura.v_Zak.SY_zakladu_Z))
+				return false;
+			if (klucz >= 6 && Language.ObjLess(tableDalrafenInw.SyStan.Konto_anal_, procedura.v_StanKosz.Konto_anal_))
+				return false;
+			if (klucz >= 7 && Language.ObjLess(tableDalrafenInw.SyMod.Konto_anal_, procedura.v_MatOdp.Konto_anal_))
+				return false;
+			if (klucz != 1 && klucz != 4 && klucz != 8 && Language.ObjLess(tableDalrafenInw.KRST.KRST, procedura.v_KRST.KRST))
+				return false;
+			return klucz == 1 || !Language.ObjLess(tableDalrafenInw.NrInw.S_Indeks, procedura.v_NrInw.S_Indeks);
 		}
 
 		public virtual bool InitializeTable(bool findRow)
