@@ -12,7 +12,8 @@ namespace ZenteNor.P_Odblokuj
     /// <summary>
     /// Unlocks the asset cards the signed-in user holds: the claim is the user's name in Komentarz of
     /// the card (AMNKaSTra), as PlusBlokada_FK, the stock-count check and the MILARO transfer write it;
-    /// it is cleared on every card this user holds, and the card's step (KST) is ended. The start
+    /// it is cleared on every card this user holds and in the cards' working copy (Kastra_KOP), which
+    /// the hold check reads, and the card's step (KST) is ended. The start
     /// (PlusKawalek_startowego_TRANS) runs it for an interrupted card edit (action KST), with no values.
     /// </summary>
     public class P_Odblokuj : IP_Odblokuj
@@ -42,6 +43,12 @@ namespace ZenteNor.P_Odblokuj
             TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
             tableAMNKaSTra.CreateTable();
             DataEngine set = new DataEngine(tableAMNKaSTra.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
+            set.AddKnown("Operator", Users.User(0).ToUpper());
+            set.Execute();
+            // The card's working copy (Kastra_KOP), whose Komentarz the hold check reads, is freed too.
+            TableKastra_KOP tableKastra_KOP = new TableKastra_KOP();
+            tableKastra_KOP.CreateTable();
+            set = new DataEngine(tableKastra_KOP.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableKastra_KOP.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
             set.AddKnown("Operator", Users.User(0).ToUpper());
             set.Execute();
             ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this).Run("");
