@@ -96,6 +96,65 @@ namespace ZenteNor.Tests.Part002
         }
 
         /// <summary>
+        /// An inventory number with no card is refused as Tab leaves Nr inw. (the check answers false
+        /// without naming a field): the cursor stays on Nr inw. and the status line keeps "Brak
+        /// obiektu na kartotece". The cards are an empty copy of their own (SetSource).
+        /// </summary>
+        [Fact]
+        public void AnInventoryNumberWithNoCardKeepsTheCursorOnItWithItsMessage()
+        {
+            string karty = "amnkastra_zmo_brak" + Rok;
+            TableAMNKaSTra.SetSource(karty);
+            ToolStripStatusLabel status = new ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            try
+            {
+                new TableAMNKaSTra().CreateTable();
+                new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(karty)).Execute();
+                TableDokOper_KOP dok = new TableDokOper_KOP();
+                dok.RokS.Rok = Rok; dok.GrpNum = "ZO"; dok.NrDumentu.NR_dokumentu = 17; dok.Rok.Rok = Rok; dok.Mies.Miesiac = 5;
+                dok.SyDok.SY_dokumentu_Z = "ZMO"; dok.DzWyst = new DateTime(Rok, 5, 10); dok.NrInw = "K999";
+                dok.Insert();
+                string message = null;
+                bool left = false, held = false;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    var window = Application.OpenForms.OfType<ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK>().FirstOrDefault(f => f.Visible && f.executionControl.CurrentDataRow != -1 && f.ActiveControl != null);
+                    if (++ticks > 100 || window != null && (left || ticks > 50))
+                    {
+                        timer.Stop();
+                        if (window != null)
+                        {
+                            message = status.Text;
+                            held = window.ActiveControl == window.EdittableDokOper_KOP_NrInw && window.executionControl.CurrentControl == window.EdittableDokOper_KOP_NrInw;
+                        }
+                        foreach (Form f in Application.OpenForms.OfType<ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK>().ToList()) f.BeginInvoke(new Action(f.Close));
+                        return;
+                    }
+                    if (window == null)
+                        return;
+                    // The month of the parameters the issue date must fall in.
+                    window.tableAMParAmorLink12.ROK = Rok; window.tableAMParAmorLink12.MIES = 5;
+                    left = window.ActiveControl == window.EdittableDokOper_KOP_NrInw;
+                    Message tab = Message.Create(window.ActiveControl.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    window.ActiveControl.PreProcessMessage(ref tab);
+                };
+                timer.Start();
+                ClassRepository.Repository.Provide<IP_Edycja_Zmiany_odpisu_DOK>(null).Run(Rok, "ZO", 17, "ZMO", true, false, Rok, 5, Rok, 5, false, "Z");
+                timer.Dispose();
+                Assert.Equal("Brak obiektu na kartotece", message);
+                Assert.True(held);
+            }
+            finally
+            {
+                TableAMNKaSTra.ResetSource();
+                FormStack.Stack.MainHandlers.MessageDisplayControl = null;
+            }
+        }
+
+        /// <summary>
         /// A new document left without O.K. (Anuluj, as on an object another document refuses) is
         /// discarded as an unsaved one, as the receipts do: the register row its reserved number
         /// wrote goes, and the number goes back to the free numbers.

@@ -26,6 +26,8 @@ namespace KMPRuntime.Flow
 		private Control entering;
 		/// <summary>That control, once a check held the cursor elsewhere: its Enter still comes.</summary>
 		private Control refusedEnter;
+		/// <summary>A check of the flow under way held the cursor (Hold).</summary>
+		private bool held;
 
 		/// <summary>The window whose flow runs now.</summary>
 		private Control flowForm;
@@ -203,8 +205,9 @@ namespace KMPRuntime.Flow
 		/// Runs the form's Flow for each tab position between the control left and the control
 		/// entered: forward it passes each position after the one left up to the one entered,
 		/// backward each position from the one left down to just after the one entered. With no
-		/// control left the flow starts from the first position. It stops when Flow returns false
-		/// (Flow then has put the focus where it belongs, see Hold). Calls made while a flow runs are
+		/// control left the flow starts from the first position. It stops when Flow returns false: a
+		/// refused move, so the cursor stays on the control left with the check's message, unless the
+		/// check put it elsewhere (see Hold). Calls made while a flow runs are
 		/// ignored. Under Mono a Validated handler runs the flow while the control left still has the
 		/// focus and the control entered gets it, and its Enter, only afterwards.
 		/// </summary>
@@ -228,6 +231,7 @@ namespace KMPRuntime.Flow
 			running = this;
 			flowForm = form;
 			inFlow = true;
+			held = false;
 			bool reached = true;
 			try
 			{
@@ -241,6 +245,8 @@ namespace KMPRuntime.Flow
 					for (int position = from; position > to && reached; position--)
 						reached = Flow(position, false, keyboard);
 				}
+				if (!reached && !held && leftControl != null && IsActive && !IsTerminating)
+					Hold(leftControl);
 				// A field the flow disabled on the way (a value it settled) can't take the cursor:
 				// it goes on to the next one, and the field's own Enter is no change.
 				if (reached && entering != null && !entering.CanSelect)
@@ -271,6 +277,7 @@ namespace KMPRuntime.Flow
 			ExecutionControl task = running;
 			if (task == null || task.flowForm == null || !task.flowForm.Contains(control))
 				return false;
+			task.held = true;
 			task.CurrentControl = control;
 			task.HasControlChanged();
 			ContainerControl container = control.GetContainerControl() as ContainerControl;
