@@ -48,6 +48,9 @@ namespace ZenteNor.Tests.Part002
         {
             new TableDokOper_KOP().CreateTable();
             new DataEngine("AmorSQL", "DELETE FROM " + DataEngine.MakeSafeName("dokoperk") + " WHERE RokS = " + Rok).Execute();
+            // A window closed on a refused card leaves the document's INFODOK row behind.
+            new TableINFODOK().CreateTable();
+            new DataEngine(new TableINFODOK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName("infodok") + " WHERE RokS = " + Rok).Execute();
         }
 
         [Fact]
