@@ -367,11 +367,13 @@ namespace KMPRuntime.Flow
 		/// aside, so that the keys typed in the window still running reach it there (the next
 		/// running task to ask gets them back, until the window waits for the user again). So does
 		/// a task busy with a row or a key: a key its handler queues (the Esc that
-		/// NacisnietoButtonOK puts behind O.K.) comes next.
+		/// NacisnietoButtonOK puts behind O.K.) comes next; and a task ending: a key its finalize
+		/// step queues for its caller (the Esc after F7 Szukaj's search in Wprowadzanie wyników,
+		/// whose list then reads its lines again from the found one) reaches the caller.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			if (!IsActive || IsOnClosed || form == null || form.IsDisposed || DisableKeys)
+			if (!IsActive || IsOnClosed || IsTerminating || form == null || form.IsDisposed || DisableKeys)
 			{
 				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
 					parkedKeys.Add(key);
@@ -392,8 +394,6 @@ namespace KMPRuntime.Flow
 					Keyboard.KeyPut(key);
 				parkedKeys.Clear();
 			}
-			if (IsTerminating)
-				return false;
 			return recordInitControl == null || !recordInitControl.Visible;
 		}
 
