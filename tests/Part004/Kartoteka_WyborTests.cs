@@ -34,6 +34,7 @@ namespace ZenteNor.Tests.Part004
         public Kartoteka_WyborTests()
         {
             new TableAMNKaSTra().CreateTable();
+            new TableKastra_KOP().CreateTable();
             TableAMParAmor.SetSource(settings);
             TableAMNKaSTra.SetSource(cards);
             TableKastra_KOP.SetSource(work);
@@ -207,18 +208,11 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("rows: 0", Column(new TableKastra_KOP().GetDatabase(), work, "Nazwa"));
         }
 
-        /// <summary>
-        /// A card left in mode Z: while its window is open (as when the program is ended there) the
-        /// start of a document entry (PlusKawalek_startowego_TRANS) says that the action must be
-        /// finished and reads the step as the card's (KST: mode, KRST, number), whose recovery ends it, so
-        /// the start after it says nothing; once the window has ended the step is ended, so the next
-        /// start says nothing either. P_Odblokuj frees cards in the table by its own name, made in the
-        /// constructor.
-        /// </summary>
-        [Fact]
-        public void ACardLeftInEditEndsItsStep()
+        /// <summary>The message boxes shown, each closed by the timer of ClosingMessages.</summary>
+        private int messages;
+
+        private Timer ClosingMessages()
         {
-            int messages = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -228,6 +222,21 @@ namespace ZenteNor.Tests.Part004
                 message.BeginInvoke((MethodInvoker)message.Close);
             };
             timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// A card left in mode Z: while its window is open (as when the program is ended there) the
+        /// start of a document entry (PlusKawalek_startowego_TRANS) says that the action must be
+        /// finished and reads the step as the card's (KST: mode, KRST, number), whose recovery ends it, so
+        /// the start after it says nothing; once the window has ended the step is ended, so the next
+        /// start says nothing either. P_Odblokuj frees cards in the tables by their own names (the card
+        /// and its working copy), made in the constructor.
+        /// </summary>
+        [Fact]
+        public void ACardLeftInEditEndsItsStep()
+        {
+            Timer timer = ClosingMessages();
             var start = (ZenteNor.PlusKawalek_startowego_TRANS.PlusKawalek_startowego_TRANS)ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null);
             string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => { start.Run(); start.Run(); return messages.ToString(); }, "Nie");
             ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null).Run();
@@ -246,16 +255,7 @@ namespace ZenteNor.Tests.Part004
         public void ANumberNotOnFileLeavesNoStep()
         {
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
-            int messages = 0;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (message == null) return;
-                messages++;
-                message.BeginInvoke((MethodInvoker)message.Close);
-            };
-            timer.Start();
+            Timer timer = ClosingMessages();
             string[] shown = Choose(ClassRepository.Repository.Provide<IKartoteka_Wybor>(null), "Z", card => null, "Nie");
             ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(null).Run();
             timer.Dispose();

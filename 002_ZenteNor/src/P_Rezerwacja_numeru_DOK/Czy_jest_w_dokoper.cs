@@ -77,8 +77,10 @@ namespace ZenteNor.P_Rezerwacja_numeru_DOK {
 			}
 			parent.RET_ok = Strings.StrEquals(tableAMDokOperLink0.Koment, "") || Strings.StrEquals(tableAMDokOperLink0.Koment, Users.User(0).ToUpper());
 			parent.RET_mod = true;
-			if (parent.RET_ok) tableAMDokOperLink0.Koment = Users.User(0).ToUpper();
-			tableAMDokOperLink0.Update();
+			if (parent.RET_ok) {
+				tableAMDokOperLink0.Koment = Users.User(0).ToUpper();
+				tableAMDokOperLink0.Update();
+			}
 			parent.RET_SyDok.SY_dokumentu_Z = tableAMDokOperLink0.SyDok;
 			parent.RET_Rok_Wpr.Rok = (int)tableAMDokOperLink0.Rok;
 			parent.RET_Mc_Wpr.Miesiac = (int)tableAMDokOperLink0.Mies;

@@ -42,16 +42,20 @@ namespace ZenteNor.P_Odblokuj
         {
             TableAMNKaSTra tableAMNKaSTra = new TableAMNKaSTra();
             tableAMNKaSTra.CreateTable();
-            DataEngine set = new DataEngine(tableAMNKaSTra.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableAMNKaSTra.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
-            set.AddKnown("Operator", Users.User(0).ToUpper());
-            set.Execute();
+            Zwolnij(tableAMNKaSTra.GetDatabase(), tableAMNKaSTra.GetName());
             // The card's working copy (Kastra_KOP), whose Komentarz the hold check reads, is freed too.
             TableKastra_KOP tableKastra_KOP = new TableKastra_KOP();
             tableKastra_KOP.CreateTable();
-            set = new DataEngine(tableKastra_KOP.GetDatabase(), "UPDATE " + DataEngine.MakeSafeName(tableKastra_KOP.GetName()) + " SET Komentarz = '' WHERE Komentarz = @Operator");
+            Zwolnij(tableKastra_KOP.GetDatabase(), tableKastra_KOP.GetName());
+            ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this).Run("");
+        }
+
+        /// <summary>Clears the signed-in user's name from Komentarz of the table.</summary>
+        private static void Zwolnij(string database, string table)
+        {
+            DataEngine set = new DataEngine(database, "UPDATE " + DataEngine.MakeSafeName(table) + " SET Komentarz = '' WHERE Komentarz = @Operator");
             set.AddKnown("Operator", Users.User(0).ToUpper());
             set.Execute();
-            ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this).Run("");
         }
 
         public virtual void Run()
