@@ -1,6 +1,11 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
 using ZenteNor.SlownikPodgrupKRST;
@@ -16,6 +21,8 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string classes = "amskrst_podgrkrst" + salt;
+        private static readonly string subgroups = "spodgr_podgrkrst" + salt;
+        private static readonly string groups = "sgrup_podgrkrst" + salt;
 
         public SlownikPodgrupKRSTTests()
         {
@@ -27,11 +34,20 @@ namespace ZenteNor.Tests.Part004
             kind.KRST = 343;
             kind.Nazwa1 = "Kotły wodne";
             kind.Insert();
+            TableSPodGr.SetSource(subgroups);
+            new TableSPodGr().CreateTable();
+            new DataEngine(new TableSPodGr().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(subgroups)).Execute();
+            TableSGrup.SetSource(groups);
+            new TableSGrup().CreateTable();
         }
 
         public void Dispose()
         {
             TableAMSKRST.ResetSource();
+            TableSPodGr.ResetSource();
+            TableSGrup.ResetSource();
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
         }
 
         private static bool HasClasses(int subgroup)
@@ -49,6 +65,60 @@ namespace ZenteNor.Tests.Part004
         {
             Assert.True(HasClasses(34));
             Assert.False(HasClasses(33));
+        }
+
+        /// <summary>
+        /// An empty list opens its edit window by itself; once the first subgroup is saved the list
+        /// ended by that window is not started over when it is activated again (a second blank edit
+        /// window opened), and the procedure shows the list again with the subgroup; Esc ends it.
+        /// </summary>
+        [Fact]
+        public void TheFirstSubgroupSavedInAnEmptyListShowsTheListWithIt()
+        {
+            foreach (Type procedure in new[] { typeof(ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST), typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR), typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR), typeof(ZenteNor.PlusiNacisnij_klawisz.PlusiNacisnij_klawisz) })
+                ClassRepository.Repository.Register(procedure);
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { "", "", new[] { ZenteNor.Const.AccessRights.ST_MODYGUS }, DateTime.Today });
+            int edits = 0, listed = -1, ticks = 0;
+            BrowseGrupKRSTDM last = null;
+            MethodInfo activated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                BrowseGrupKRSTDM entry = Application.OpenForms.OfType<BrowseGrupKRSTDM>().FirstOrDefault(f => f.Visible);
+                BrowsePodgrupKRST list = Application.OpenForms.OfType<BrowsePodgrupKRST>().FirstOrDefault(f => f.Visible && f.executionControl.IsActive);
+                if (++ticks > 100)
+                {
+                    timer.Stop();
+                    if (entry != null) entry.Close();
+                    if (list != null) list.Close();
+                    return;
+                }
+                if (entry != null && entry != last)
+                {
+                    last = entry;
+                    edits++;
+                    entry.v_sgrup = 49;
+                    entry.v_nazwa = "Maszyny ogólne";
+                    // The window system activates the list again once its edit window has closed.
+                    if (edits == 1 && list != null)
+                        list.FormClosed += delegate { list.BeginInvoke(new Action(() => activated.Invoke(list, new object[] { EventArgs.Empty }))); };
+                    // O.K. ends the window with its row saved; a second window is left as Anuluj leaves it.
+                    bool cancel = edits > 1;
+                    entry.BeginInvoke(new Action(() => { Keyboard.KeyPut(cancel ? EventDefs.KeyEsc : EventDefs.KeyEnter); Keyboard.PoolKeyBuffer(); entry.Terminate(); }));
+                }
+                else if (listed == -1 && entry == null && list != null && list.DataSourcetableSPodGr != null)
+                {
+                    listed = list.DataSourcetableSPodGr.RowCount();
+                    list.BeginInvoke(new Action(() => { Keyboard.KeyPut(EventDefs.EventExit); list.ProcessKeys(false); }));
+                }
+            };
+            timer.Start();
+            ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ISlownikPodgrupKRST>(null).Run(2031);
+            timer.Dispose();
+            Assert.Equal(1, edits);
+            Assert.Equal(1, listed);
+            Assert.True(ticks <= 100);
         }
     }
 }

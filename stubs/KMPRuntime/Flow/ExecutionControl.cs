@@ -595,9 +595,15 @@ namespace KMPRuntime.Flow
 			}
 		}
 
-		/// <summary>The form was activated again after its task ended: the task starts over on it.</summary>
+		/// <summary>
+		/// The form was activated again after its task ended: the task starts over on it. A form its
+		/// ending closed or hid is not started over (the window system activates it when a window the
+		/// ending opened closes: the empty lists' edit window opened again, blank).
+		/// </summary>
 		public void ReinitDialog(Form form)
 		{
+			if (!form.Visible)
+				return;
 			Form = form;
 			IsActive = true;
 			IsTerminating = false;
