@@ -22,6 +22,7 @@ namespace ZenteNor.Tests.Part004
     {
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(29, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string plants = "amszakl_edycja" + salt;
+        private static readonly string shared = "szakldodi_edycja" + salt;
 
         public P_ZakladyTests()
         {
@@ -29,6 +30,9 @@ namespace ZenteNor.Tests.Part004
             TableAMSZakl.SetSource(plants);
             new TableAMSZakl().CreateTable();
             new DataEngine(new TableAMSZakl().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(plants)).Execute();
+            TableSZaklDodI.SetSource(shared);
+            new TableSZaklDodI().CreateTable();
+            new DataEngine(new TableSZaklDodI().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(shared)).Execute();
             TableAMSZakl plant = new TableAMSZakl();
             plant.Rok = 2024;
             plant.SyZak = 1;
@@ -39,6 +43,7 @@ namespace ZenteNor.Tests.Part004
         public void Dispose()
         {
             TableAMSZakl.ResetSource();
+            TableSZaklDodI.ResetSource();
             FormStack.Stack.MainHandlers.MessageDisplayControl = null;
             // The other tests run with no one signed in.
             SignIn(new string[0]);
@@ -170,6 +175,76 @@ namespace ZenteNor.Tests.Part004
             DataEngine rows = new DataEngine(new TableAMSZakl().GetDatabase(), "SELECT NaZak FROM " + DataEngine.MakeSafeName(plants));
             rows.InitSource();
             Assert.Equal(1, rows.RowCount());
+        }
+
+        /// <summary>
+        /// A plant added with F4 in the list of a year with plants ends the list once O.K. saved it
+        /// (the Esc the entry queues after the save), so the procedure opens it again at the new
+        /// plant: the list stood unread until the user pressed Esc.
+        /// </summary>
+        [Fact]
+        public void AFourthKeySaveEndsTheListSoItIsReadAgain()
+        {
+            SignIn(new[] { ZenteNor.Const.AccessRights.ST_MODYIND });
+            ZenteNor.P_Zaklady.P_Zaklady procedure = new ZenteNor.P_Zaklady.P_Zaklady();
+            procedure.v0_Rok.Rok = 2024;
+            procedure.v0_Klucz = 1;
+            Obsluga_wykazu list = new Obsluga_wykazu(procedure);
+            int tabs = 0, ticks = 0;
+            bool pressed = false, saved = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Edycja entry = Application.OpenForms.OfType<Edycja>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 100)
+                {
+                    if (entry != null)
+                        entry.Terminate();
+                    list.Close();
+                }
+                if (entry != null && (tabs > 0 || entry.Editv_SyZak_SY_zakladu_Z.Focused) && tabs < 12)
+                {
+                    // Each field typed while the cursor stands in it, then Tab as the window takes it,
+                    // up to O.K. and past it: the save.
+                    if (entry.ActiveControl == entry.Editv_SyZak_SY_zakladu_Z)
+                        entry.Editv_SyZak_SY_zakladu_Z.Text = "2";
+                    if (entry.ActiveControl == entry.Editv_nazwa_nazwa_1)
+                        entry.Editv_nazwa_nazwa_1.Text = "Drugi";
+                    if (entry.ActiveControl == entry.Editv_adres_Ulica)
+                        entry.Editv_adres_Ulica.Text = "LESNA 2";
+                    // Pressed from the window's loop, as the display gives a key.
+                    entry.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Message key = Message.Create(entry.ActiveControl.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                        entry.ActiveControl.PreProcessMessage(ref key);
+                        saved = !entry.Visible;
+                    });
+                    tabs++;
+                    return;
+                }
+                if (pressed || !list.Visible)
+                    return;
+                pressed = true;
+                list.BeginInvoke((MethodInvoker)delegate
+                {
+                    Message key = Message.Create(list.Handle, 0x0100, (IntPtr)Keys.F4, IntPtr.Zero);
+                    list.PreProcessMessage(ref key);
+                });
+            };
+            timer.Start();
+            try
+            {
+                list.Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.True(saved);
+            Assert.True(ticks <= 100, "the list stood after the save");
+            Assert.True(procedure.v_modyfikacja);
+            Assert.Equal(2, procedure.v0_SyZak.SY_zakladu_Z);
         }
     }
 }

@@ -355,6 +355,12 @@ namespace KMPRuntime.Flow
 		/// </summary>
 		private static void DropParkedKeys(object sender, EventArgs e)
 		{
+			// A window closed runs its loop once more before its caller goes on to take the keys.
+			ExecutionControl top = null;
+			foreach (ExecutionControl task in FormStack.Stack.Controls)
+				top = task.Form != null ? task : top;
+			if (top != null && !top.Form.Visible)
+				return;
 			Application.Idle -= DropParkedKeys;
 			parkedKeys.Clear();
 		}
@@ -369,14 +375,15 @@ namespace KMPRuntime.Flow
 		/// a task busy with a row or a key: a key its handler queues (the Esc that
 		/// NacisnietoButtonOK puts behind O.K.) comes next; and a task ending: a key its finalize
 		/// step queues for its caller (the Esc after F7 Szukaj's search in Wprowadzanie wyników,
-		/// whose list then reads its lines again from the found one) reaches the caller.
+		/// whose list then reads its lines again from the found one) reaches the caller; and a task
+		/// between two rows (its record-init control shown): the Esc a dictionary's entry queues
+		/// after a save (P_Zaklady's Edycja) reaches the list, which the procedure then reads again.
 		/// </summary>
 		public bool CanAcceptKeys(Control form, Control recordInitControl)
 		{
-			if (!IsActive || IsOnClosed || IsTerminating || form == null || form.IsDisposed || DisableKeys)
+			if (!IsActive || IsOnClosed || IsTerminating || form == null || form.IsDisposed || DisableKeys || recordInitControl != null && recordInitControl.Visible)
 			{
-				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
-					parkedKeys.Add(key);
+				parkedKeys.AddRange(Keyboard.SetAside());
 				if (parkedKeys.Count > 0)
 				{
 					Application.Idle -= DropParkedKeys;
@@ -386,15 +393,12 @@ namespace KMPRuntime.Flow
 			}
 			if (parkedKeys.Count > 0)
 			{
-				List<string> waiting = new List<string>();
-				for (string key = Keyboard.PoolKeyBuffer(); !string.IsNullOrEmpty(key); key = Keyboard.PoolKeyBuffer())
-					waiting.Add(key);
-				parkedKeys.AddRange(waiting);
+				parkedKeys.AddRange(Keyboard.SetAside());
 				foreach (string key in parkedKeys)
 					Keyboard.KeyPut(key);
 				parkedKeys.Clear();
 			}
-			return recordInitControl == null || !recordInitControl.Visible;
+			return true;
 		}
 
 		/// <summary>

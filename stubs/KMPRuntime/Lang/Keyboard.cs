@@ -94,6 +94,14 @@ namespace KMPRuntime.Lang
 			buffer.Clear();
 		}
 
+		/// <summary>Takes the keys out of the buffer to be put back later: none of them is taken, the last key stays.</summary>
+		public static List<string> SetAside()
+		{
+			List<string> keys = new List<string>(buffer);
+			buffer.Clear();
+			return keys;
+		}
+
 		/// <summary>Binds a key to an event; one key may raise several events.</summary>
 		public static void AddEventKey(string eventName, string key)
 		{
