@@ -88,5 +88,47 @@ namespace ZenteNor.Tests.Part005
                 Assert.Equal("A2", list.TableBrowse.SelectedRow.EdittableDalrafenInw_NrInw_S_Indeks.Text.Trim());
             }
         }
+
+        /// <summary>F5 on the list's line opens its count dialog (it did nothing); the count saved there stands in the line.</summary>
+        [Fact]
+        public void FiveOpensTheLinesCountDialogWhichSavesTheCount()
+        {
+            Line("P1", 1, 1, 1, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1"; procedure.v_klucz = 1;
+            Browse list = new Browse(procedure);
+            int ticks = 0;
+            bool pressed = false, opened = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                F5 dialog = System.Windows.Forms.Application.OpenForms.OfType<F5>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 50 || (opened && dialog == null))
+                    list.Close();
+                if (dialog != null && !opened)
+                {
+                    // The count 0 and O.K. as the dialog's button leaves them, then its end.
+                    opened = true;
+                    dialog.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { dialog.v_stan_spis = 0; dialog.vOK.Tak_Nie_P = true; dialog.Terminate(); });
+                    return;
+                }
+                if (pressed || !list.Visible)
+                    return;
+                pressed = true;
+                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate
+                {
+                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.F5, IntPtr.Zero);
+                    list.PreProcessMessage(ref key);
+                });
+            };
+            timer.Start();
+            try { list.Run(); } finally { timer.Dispose(); }
+
+            Assert.True(opened, "F5 opened no dialog");
+            Assert.True(procedure.v_daj_F5);
+            DataEngine rows = new DataEngine(new TableDalrafenInw().GetDatabase(), "SELECT IloSp FROM " + DataEngine.MakeSafeName(sheets));
+            rows.InitSource();
+            Assert.Equal(0, Convert.ToInt32(rows.ReadRow(0)["IloSp"]));
+        }
     }
 }

@@ -516,17 +516,33 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 		}
 
 		/// <summary>
-		/// Returning false here and in EventCustomKeyF5_22 leaves the F5 action unhandled by this
-		/// form.
+		/// F5 (the key or user action 5) opens the dialog F5 for the line's count, as F7 opens its
+		/// search; true tells ProcessKeys the key is handled.
 		/// </summary>
 		public virtual bool EventCustomActivationUser_Action_5_22()
 		{
-			return false;
+			if (TaskF5 != null)
+			{
+				TaskF5.Terminate();
+			}
+			TaskF5 = F5.Provide(this);
+			TaskF5.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+			return true;
 		}
 
 		public virtual bool EventCustomKeyF5_22()
 		{
-			return false;
+			if (TaskF5 != null)
+			{
+				TaskF5.Terminate();
+			}
+			TaskF5 = F5.Provide(this);
+			TaskF5.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+			return true;
 		}
 
 		private void Timer5_Tick(object sender, System.EventArgs e)
