@@ -59,7 +59,13 @@ namespace ZenteNor.Tests.Part002
             TableDokOper_KOP dok = new TableDokOper_KOP();
             dok.RokS.Rok = Rok; dok.GrpNum = "ZO"; dok.NrDumentu.NR_dokumentu = 17; dok.Rok.Rok = Rok; dok.Mies.Miesiac = 5;
             dok.SyDok.SY_dokumentu_Z = "ZMO"; dok.KRST = 491; dok.NrInw = "ZM1"; dok.Tresc1 = "Zmiana stawki";
+            // A non-seasonal object's month pattern, as the window sets it while it passes its fields,
+            // on the document and on its INFODOK row (the stored side the mark compares with).
+            dok.MiesSezon = "CCCCCCCCCCCC";
             dok.Insert();
+            TableINFODOK info = new TableINFODOK();
+            info.Rok.Rok = Rok; info.RokS.Rok = Rok; info.GrpNum = "ZO"; info.NrDokumentu.NR_dokumentu = 17; info.KRST = 491; info.NrInw = "ZM1"; info.MiesSezon = dok.MiesSezon;
+            info.Insert();
             string shown = null;
             bool zmiana = false, powrot = true;
             int ticks = 0;
