@@ -534,15 +534,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 
 		public virtual bool EventCustomKeyF5_22()
 		{
-			if (TaskF5 != null)
-			{
-				TaskF5.Terminate();
-			}
-			TaskF5 = F5.Provide(this);
-			TaskF5.Run();
-			ProcessKeys(true);
-			ProcessKeys(true);
-			return true;
+			return EventCustomActivationUser_Action_5_22();
 		}
 
 		private void Timer5_Tick(object sender, System.EventArgs e)
