@@ -202,6 +202,40 @@ namespace ZenteNor.Tests.Part002
             }
         }
 
+        /// <summary>
+        /// A new document left without O.K. takes its new values (its INFODOK row) with it, as the
+        /// start's discard does: the next new document of that number shows the card's values.
+        /// </summary>
+        [Fact]
+        public void ANewDocumentLeftWithoutOKLeavesNoNewValues()
+        {
+            string operacje = "amdokoper_zmo_nowe" + Rok, numery = "stosynrdok_zmo_nowe" + Rok;
+            TableAMDokOper.SetSource(operacje);
+            TableStosyNrDok.SetSource(numery);
+            try
+            {
+                new TableAMDokOper().CreateTable();
+                new TableStosyNrDok().CreateTable();
+                new DataEngine(new TableStosyNrDok().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(numery)).Execute();
+                TableINFODOK nowe = new TableINFODOK();
+                nowe.Rok.Rok = Rok; nowe.RokS.Rok = Rok; nowe.GrpNum = "ZO"; nowe.NrDokumentu.NR_dokumentu = 6; nowe.StopaBil = 15m;
+                nowe.Insert();
+                var okno = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+                okno.executionControl = new ExecutionControl('M', true, true, true, true);
+                okno.PAR_Rok_S.Rok = Rok; okno.PAR_GrNum = "ZO"; okno.PAR_Nr.NR_dokumentu = 6; okno.PAR_Rok_Wpr.Rok = Rok; okno.PAR_M_c_Wpr.Miesiac = 5;
+
+                okno.TaskFinalize();
+                DataEngine wiersze = new DataEngine(new TableINFODOK().GetDatabase(), "SELECT NrDokumentu FROM " + DataEngine.MakeSafeName("infodok") + " WHERE RokS = " + Rok);
+                wiersze.InitSource();
+                Assert.Equal(0, wiersze.RowCount());
+            }
+            finally
+            {
+                TableAMDokOper.ResetSource();
+                TableStosyNrDok.ResetSource();
+            }
+        }
+
         [Fact]
         public void KontroleFindsTheObjectsCardItsDisposalAndOtherDocuments()
         {

@@ -11,7 +11,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
     /// Task Kasuj_Dokoper_gdy_notmod (in no file; written as P_Edycja_Przesuniecie's task of that
     /// name without its transfer and component steps, which a write-off change has not): a new
     /// document left unsaved, or one deleted, loses its operation rows (AMDokOper of the document's
-    /// year, group and number).
+    /// year, group and number) and, as the start's discard (PlusKawalek_startowego_TRANS KAStart,
+    /// Kasuj_Dokoper_1 with InfoDok) removes them, its INFODOK rows, which hold the new values.
     /// </summary>
     public class Kasuj_Dokoper_gdy_notmod
     {
@@ -21,6 +22,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
         public P_Edycja_Zmiany_odpisu_DOK parent;
         public TableAMDokOper tableAMDokOper = new TableAMDokOper();
         private DataEngine DataSourcetableAMDokOper;
+        public TableINFODOK tableINFODOK = new TableINFODOK();
+        private DataEngine DataSourcetableINFODOK;
 
         public Kasuj_Dokoper_gdy_notmod(P_Edycja_Zmiany_odpisu_DOK parentControl)
         {
@@ -37,6 +40,20 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
         {
             executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
+            tableINFODOK.SetFields("RokS,GrpNum,NrDokumentu,Rok,Mies,SyDok,KRST,NrInw");
+            tableINFODOK.CreateTable();
+            tableINFODOK.SetWhereFilter("(RokS = @RokSMin) AND ((@GrpNumMinOption = 1) OR ((GrpNum = @GrpNumMin))) AND (NrDokumentu = @NrDokumentuMin)");
+            tableINFODOK.SetOrder(tableINFODOK.GetKey(4, true));
+            DataSourcetableINFODOK = tableINFODOK.GetSource();
+            DataSourcetableINFODOK.AddQuery("RokSMin", tableINFODOK.PrepareRokS(parent.PAR_Rok_S.Rok));
+            DataSourcetableINFODOK.AddOption("GrpNumMin", tableINFODOK.PrepareGrpNum(parent.PAR_GrNum));
+            DataSourcetableINFODOK.AddQuery("NrDokumentuMin", tableINFODOK.PrepareNrDokumentu(parent.PAR_Nr.NR_dokumentu));
+            DataSourcetableINFODOK.InitSource();
+            for (int row = DataSourcetableINFODOK.RowCount() - 1; row >= 0; row--)
+            {
+                tableINFODOK.ReadIdentity(DataSourcetableINFODOK.ReadRow(row));
+                tableINFODOK.Delete();
+            }
             tableAMDokOper.SetFields("RokS,GrpNum,NR_dokumentu,NrInw,KRST,Rok,Mies,SyDok");
             tableAMDokOper.CreateTable();
             tableAMDokOper.SetWhereFilter("(RokS = @RokSMin) AND ((@GrpNumMinOption = 1) OR ((GrpNum = @GrpNumMin))) AND (NR_dokumentu = @NR_dokumentuMin)");
