@@ -130,5 +130,35 @@ namespace ZenteNor.Tests.Part005
             rows.InitSource();
             Assert.Equal(0, Convert.ToInt32(rows.ReadRow(0)["IloSp"]));
         }
+
+        /// <summary>The list opened again after a count was saved goes on from the saved line to the next and opens its count dialog (Enter and F5 queued in one string).</summary>
+        [Fact]
+        public void AfterASavedCountTheListOpensTheNextLinesCountDialog()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            Line("P1", 1, 1, 0, 0m); Line("P1", 2, 1, 1, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1"; procedure.v_klucz = 1;
+            procedure.v_daj_F5 = true; procedure.v_Dalrafen = 1; procedure.v_LP = 1; procedure.v_NrInw.S_Indeks = "A1";
+            Browse list = new Browse(procedure);
+            string opened = null;
+            int ticks = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                F5 dialog = System.Windows.Forms.Application.OpenForms.OfType<F5>().FirstOrDefault(f => f.Visible);
+                if (dialog != null && opened == null)
+                {
+                    opened = list.tableDalrafenInw.NrInw.S_Indeks.Trim();
+                    dialog.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { dialog.Terminate(); });
+                }
+                else if (++ticks > 30 || (opened != null && dialog == null))
+                    list.Close();
+            };
+            timer.Start();
+            try { list.Run(); } finally { timer.Dispose(); }
+
+            Assert.Equal("A2", opened);
+        }
     }
 }

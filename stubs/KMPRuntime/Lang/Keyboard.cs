@@ -21,11 +21,11 @@ namespace KMPRuntime.Lang
 		private static string lastKey = "";
 		private static Keys pressed = Keys.None;
 
-		/// <summary>Puts a key or event name at the end of the buffer.</summary>
+		/// <summary>Puts a key or event name at the end of the buffer; keys joined in one string ("&lt;Enter&gt;&lt;F5&gt;") each as its own.</summary>
 		public static void KeyPut(string key)
 		{
 			if (!string.IsNullOrEmpty(key))
-				buffer.Add(key);
+				buffer.AddRange(System.Text.RegularExpressions.Regex.IsMatch(key, "^(<[^<>]+>)+$") ? System.Text.RegularExpressions.Regex.Split(key, "(?<=>)(?=<)") : new[] { key });
 		}
 
 		/// <summary>
