@@ -46,8 +46,13 @@ namespace ZenteNor.Tests.Part004
             TableAMSKRST.ResetSource();
             TableSPodGr.ResetSource();
             TableSGrup.ResetSource();
+            SignIn(new string[0]);
+        }
+
+        private static void SignIn(string[] rights)
+        {
             typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
+                .Invoke(null, new object[] { "", "", rights, DateTime.Today });
         }
 
         private static bool HasClasses(int subgroup)
@@ -77,8 +82,7 @@ namespace ZenteNor.Tests.Part004
         {
             foreach (Type procedure in new[] { typeof(ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST), typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR), typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR), typeof(ZenteNor.PlusiNacisnij_klawisz.PlusiNacisnij_klawisz) })
                 ClassRepository.Repository.Register(procedure);
-            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { "", "", new[] { ZenteNor.Const.AccessRights.ST_MODYGUS }, DateTime.Today });
+            SignIn(new[] { ZenteNor.Const.AccessRights.ST_MODYGUS });
             int edits = 0, listed = -1, ticks = 0;
             BrowseGrupKRSTDM last = null;
             MethodInfo activated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);

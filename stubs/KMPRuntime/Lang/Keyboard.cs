@@ -7,6 +7,7 @@
 // focused control (SendKeys); that key then passes the next ProcessCmdKey untouched (IgnoreNextKey).
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace KMPRuntime.Lang
@@ -25,7 +26,7 @@ namespace KMPRuntime.Lang
 		public static void KeyPut(string key)
 		{
 			if (!string.IsNullOrEmpty(key))
-				buffer.AddRange(System.Text.RegularExpressions.Regex.IsMatch(key, "^(<[^<>]+>)+$") ? System.Text.RegularExpressions.Regex.Split(key, "(?<=>)(?=<)") : new[] { key });
+				buffer.AddRange(Regex.IsMatch(key, "^(<[^<>]+>)+$") ? Regex.Split(key, "(?<=>)(?=<)") : new[] { key });
 		}
 
 		/// <summary>
