@@ -84,6 +84,28 @@ namespace ZenteNor.Tests.Part008
             Assert.Equal("A1", current);
         }
 
+        /// <summary>Szukaj's mode A (step A, key 1) hands its document on to the list opened again, which stands on it.</summary>
+        [Fact]
+        public void TheListOpensAgainOnTheDocumentSzukajFound()
+        {
+            Add(2024, "A1"); Add(2024, "B2"); Add(2024, "C3");
+            P_DokOper_PRZEG.P_DokOper_PRZEG procedure = new P_DokOper_PRZEG.P_DokOper_PRZEG(null);
+            procedure.v_Rok_S.Rok = 2024; procedure.v_klucz = 4;
+            using (Browse list = Browse.Provide(procedure))
+            using (Szukaj szukaj = Szukaj.Provide(list))
+            {
+                szukaj.v_Rok.Rok = 2024; szukaj.v_Mc.Miesiac = 5; szukaj.v_KRST.KRST = 491; szukaj.v_NrInw.S_Indeks = "B2";
+                A.Provide(szukaj).Run();
+                Keyboard.KeyClear();
+                list.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false);
+                typeof(Browse).GetMethod("InitDatabase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, null);
+                BrowseTable_1 table = (BrowseTable_1)typeof(Browse).GetField("TableBrowse", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
+                Assert.True(table.InitializeTable(true));
+                Assert.Equal(1, procedure.v_klucz);
+                Assert.Equal("B2", table.SelectedRow.EdittableAMDokOper_NrInw.Text.Trim());
+            }
+        }
+
         [Fact]
         public void KluczTakesTheNextOrderAndReopensTheList()
         {

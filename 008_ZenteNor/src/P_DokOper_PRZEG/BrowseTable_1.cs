@@ -86,9 +86,25 @@ namespace ZenteNor.P_DokOper_PRZEG
 			return true;
 		}
 
+		/// <summary>
+		/// The list starts at the first line whose fields of the list's order (v_klucz) each stand at
+		/// or after the procedure's values: the document Szukaj found (A under key 1, B under key 4),
+		/// else the one Pierwszy_Link gave.
+		/// </summary>
 		private bool Locate()
 		{
-			return true;
+			P_DokOper_PRZEG procedura = parentTask.parent;
+			TableAMDokOper linia = parentTask.tableAMDokOper;
+			int klucz = procedura.v_klucz;
+			if (klucz == 4)
+				return !Language.ObjLess(linia.RokS, procedura.v_Rok_S.Rok) && !Language.ObjLess(linia.GrpNum, procedura.v_GrNum) && !Language.ObjLess(linia.NR_dokumentu, procedura.v_NrDOk.NR_dokumentu);
+			if (Language.ObjLess(linia.Rok, procedura.v_Rok.Rok) || Language.ObjLess(linia.NR_dokumentu, procedura.v_NrDOk.NR_dokumentu))
+				return false;
+			if (klucz == 3)
+				return !Language.ObjLess(linia.SyZak, procedura.v_Zakl.SY_zakladu_Z) && !Language.ObjLess(linia.SyStan, procedura.v_Stan.Konto_anal_) && !Language.ObjLess(linia.SyDok, procedura.v_SyDok.SY_dokumentu_Z);
+			if (Language.ObjLess(linia.Mies, procedura.v_Mc.Miesiac) || Language.ObjLess(linia.KRST, procedura.v_KRST.KRST) || Language.ObjLess(linia.NrInw, procedura.v_NrInw.S_Indeks))
+				return false;
+			return klucz == 2 ? !Language.ObjLess(linia.GrDok, procedura.v_GrDok.SY_dokumentu_Z) : !Language.ObjLess(linia.SyDok, procedura.v_SyDok.SY_dokumentu_Z);
 		}
 
 		private void BrowseTable_1_Wheel(object sender, MouseEventArgs e)
