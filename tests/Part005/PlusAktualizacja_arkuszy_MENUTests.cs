@@ -160,5 +160,61 @@ namespace ZenteNor.Tests.Part005
 
             Assert.Equal("A2", opened);
         }
+
+        /// <summary>After a count saved with F5, and after the list opened again passes the saved line, the totals under the list are those of the stored lines (Licz_Sumy at the next opening).</summary>
+        [Fact]
+        public void AfterASavedCountTheTotalsAreThoseOfTheStoredLines()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            Line("P1", 1, 1, 1, 0m); Line("P1", 2, 1, 1, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = Procedure(), reopened = Procedure();
+            Licz_Sumy.Provide(procedure).Run();
+            // F5 on the first line: the count 0, Tab (the difference follows it), the value 1 000, O.K.
+            InTheList(procedure, true, dialog => { dialog.v_stan_spis = 0; dialog.PerformGUI(dialog.Editv_stan_spis.TabIndex + 1, true, true); dialog.v_wartosc.S_Kwota = 1000m; dialog.vOK.Tak_Nie_P = true; });
+            // The list opened again goes on from the saved line to the next line's dialog, left without O.K.
+            InTheList(procedure, false, dialog => { });
+            Licz_Sumy.Provide(reopened).Run();
+            Assert.Equal(new object[] { 1, 1, 1000m }, new object[] { reopened.v_Suma_StanSp, reopened.v_Suma_Roznice, reopened.v_Suma_WartRoznicy.S_Kwota });
+            Assert.Equal(new object[] { 1, 1, 1000m }, new object[] { procedure.v_Suma_StanSp, procedure.v_Suma_Roznice, procedure.v_Suma_WartRoznicy.S_Kwota });
+        }
+
+        private static ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU Procedure()
+        {
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);
+            procedure.v_rok.Rok = 2026; procedure.v_mies.Miesiac = 11; procedure.v_PoleSpis.SySlownik = "P1"; procedure.v_klucz = 1;
+            return procedure;
+        }
+
+        /// <summary>Runs the procedure's list (F5 pressed on its line or not) until the first count dialog it opens has had its step and ended.</summary>
+        private static void InTheList(ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure, bool pressFive, Action<F5> inDialog)
+        {
+            Browse list = new Browse(procedure);
+            int ticks = 0;
+            bool pressed = !pressFive, opened = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                F5 dialog = System.Windows.Forms.Application.OpenForms.OfType<F5>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 50 || (opened && dialog == null))
+                    list.Close();
+                if (dialog != null && !opened)
+                {
+                    opened = true;
+                    dialog.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { inDialog(dialog); dialog.Terminate(); });
+                    return;
+                }
+                if (pressed || !list.Visible)
+                    return;
+                pressed = true;
+                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate
+                {
+                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.F5, IntPtr.Zero);
+                    list.PreProcessMessage(ref key);
+                });
+            };
+            timer.Start();
+            try { list.Run(); } finally { timer.Dispose(); }
+            Assert.True(opened, "the list opened no count dialog");
+        }
     }
 }

@@ -435,9 +435,10 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
         // on the parent's row. With a stored count of 1 and an entered 0, the total drops by 1.
         parent.parent.v_Suma_StanSp = parent.parent.v_Suma_StanSp + v_stan_spis - parent.tableDalrafenInw.IloSp;
         parent.parent.v_Suma_Roznice = parent.parent.v_Suma_StanKs - parent.parent.v_Suma_StanSp;
-        // The old shortfall value of the row is added back and the entered one subtracted. A total
-        // of 500 with a stored row value of 0 and an entered 120 becomes 500 + 0 - 120 = 380.
-        parent.parent.v_Suma_WartRoznicy.S_Kwota = parent.parent.v_Suma_WartRoznicy.S_Kwota + parent.tableDalrafenInw.WarRoznica.S_Kwota - v_wartosc.S_Kwota;
+        // The old shortfall value of the row is taken off and the entered one added, as Licz_Sumy
+        // sums the stored values. A total of 500 with a stored row value of 0 and an entered 120
+        // becomes 500 - 0 + 120 = 620.
+        parent.parent.v_Suma_WartRoznicy.S_Kwota = parent.parent.v_Suma_WartRoznicy.S_Kwota - parent.tableDalrafenInw.WarRoznica.S_Kwota + v_wartosc.S_Kwota;
         // The keys of the edited line are copied to the sheet form together with the change flags.
         parent.parent.v_modyfikacja = true;
         parent.parent.v_Dalrafen = parent.tableDalrafenInw.NrDalrafen;
@@ -892,18 +893,24 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
           Runtime.Focus(Editv_stan_spis);
           return false;
         }
-        // The difference follows the count. Counted (1) gives 0, and uncounted (0) gives -1.
-        v_roznica = v_stan_spis - 1;
+        // The difference follows the count as the list works it out. Counted (1) gives 0, and
+        // uncounted (0) gives 1.
+        v_roznica = 1 - v_stan_spis;
         ProcessKeys(true);
 
       }
       // This runs on leaving the difference field. For an uncounted item the gross value of the
       // matched record is offered as the shortfall value. With no match, that gross value is 0.
+      // A counted item has no shortfall value, as the list holds it.
       if (tabIndex == Editv_roznica.TabIndex + 1)
       {
         if (v_stan_spis == 0)
         {
           v_wartosc.S_Kwota = tableAMNKaSTraLink10.WPBrutto;
+        }
+        else
+        {
+          v_wartosc.S_Kwota = 0;
         }
         ProcessKeys(true);
 
