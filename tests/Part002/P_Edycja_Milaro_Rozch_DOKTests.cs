@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
@@ -103,6 +105,49 @@ namespace ZenteNor.Tests.Part002
 
                 Assert.Equal("G1", ekran.tableDokOper_KOPLink12.SyGrRoMaj.Trim());
             }
+        }
+
+        /// <summary>
+        /// F7 on a line with an inventory number opens Kartoteka opisowa from the window's
+        /// ProcessCmdKey, and Esc closes it for good: the window's KeyDown of the same F7, which
+        /// comes once the card's window has closed, put F7 again (the Esc taken there stood for the
+        /// key pressed), and the card opened a second time.
+        /// </summary>
+        [Fact]
+        public void F7OpensTheDescriptiveCardOnceAndEscClosesIt()
+        {
+            foreach (Type procedure in new[] { typeof(ZenteNor.KartotekaOpisowa.KartotekaOpisowa), typeof(ZenteNor.PlusiZapisz_START_pozycja_menu_PR.PlusiZapisz_START_pozycja_menu_PR), typeof(ZenteNor.PlusiZapisz_STOP_pozycja_menu_PR.PlusiZapisz_STOP_pozycja_menu_PR), typeof(ZenteNor.Daj_parametry_Wpisz_domyslne.Daj_parametry_Wpisz_domyslne) })
+                ClassRepository.Repository.Register(procedure);
+            MethodInfo processCmdKey = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            int opened = 0, ticks = 0;
+            Form last = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form card = Application.OpenForms.OfType<ZenteNor.KartotekaOpisowa.KartotekaOpisowaObslugaWykazu>().FirstOrDefault(f => f.Visible && f != last && f.executionControl.IsActive);
+                if (++ticks > 100)
+                    foreach (Form open in Application.OpenForms.OfType<ZenteNor.KartotekaOpisowa.KartotekaOpisowaObslugaWykazu>().ToList())
+                        open.Close();
+                if (card == null)
+                    return;
+                last = card;
+                opened++;
+                card.BeginInvoke(new Action(() => processCmdKey.Invoke(card, new object[] { new Message(), Keys.Escape })));
+            };
+            P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK ekran = (P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK)ClassRepository.Repository.Provide<IP_Edycja_Milaro_Rozch_DOK>(null);
+            using (ekran)
+            {
+                ekran.executionControl = new ExecutionControl('M', true, true, true, true);
+                ekran.PAR_Rok_S.Rok = 2024;
+                ekran.tableDokOper_KOPLink12.KRST = 491;
+                ekran.tableDokOper_KOPLink12.NrInw = "A1";
+                timer.Start();
+                processCmdKey.Invoke(ekran, new object[] { new Message(), Keys.F7 });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ekran, new object[] { new KeyEventArgs(Keys.F7) });
+                timer.Dispose();
+            }
+
+            Assert.Equal(1, opened);
         }
     }
 }

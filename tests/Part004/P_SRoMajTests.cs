@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using RalsaDex;
 using Xunit;
 using ZenteNor.P_SRoMaj;
@@ -142,6 +143,48 @@ namespace ZenteNor.Tests.Part004
             DataEngine left = new DataEngine(new TableAMRoMaj().GetDatabase(), "SELECT SyRoMaj FROM " + DataEngine.MakeSafeName(kinds) + " ORDER BY SyRoMaj");
             left.InitSource();
             Assert.Equal(new[] { "RM1", "RM2" }, Enumerable.Range(0, left.RowCount()).Select(i => left.ReadRow(i)["SyRoMaj"].ToString().Trim()));
+        }
+
+        /// <summary>
+        /// F6 after an Esc taken in another window: the print starts with F6 as the last key, so
+        /// its row step (Wydruk's RowFinalize) does not ask "Czy przerwać drukowanie?". The list
+        /// took F6 in its KeyDown, past the runtime, and the Esc stood as the last key. The print
+        /// settings are left with Anuluj.
+        /// </summary>
+        [Fact]
+        public void F6AfterAnEscElsewherePrintsWithF6AsTheLastKey()
+        {
+            ClassRepository.Repository.Register(typeof(ZenteNor.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK));
+            Keyboard.KeyPut(EventDefs.KeyEsc);
+            Keyboard.PoolKeyBuffer();
+            Obsluga_wykazu list = new Obsluga_wykazu(new ZenteNor.P_SRoMaj.P_SRoMaj());
+            string lastKey = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form settings = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Parametry wydruku" && f.Visible);
+                if (settings != null)
+                {
+                    lastKey = Keyboard.GetLastKey();
+                    settings.Close();
+                }
+                else if (lastKey != null || ++ticks > 100)
+                    list.Close();
+                else if (list.Visible && ticks == 5)
+                    list.BeginInvoke((MethodInvoker)delegate { Press(list.Controls.OfType<ListView>().First(), Keys.F6); });
+            };
+            timer.Start();
+            try
+            {
+                list.Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.Equal(EventDefs.KeyF6, lastKey);
         }
     }
 }

@@ -255,6 +255,7 @@ namespace ZenteNor.DokumentyZrodlowe
 				e.Handled = TaskEdycja.ProcessKeys(false);
 				return;
 			}
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Down: TableDokumentyZrodloweLista.NextRow(); break;

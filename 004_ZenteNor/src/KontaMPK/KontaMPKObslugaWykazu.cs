@@ -182,6 +182,7 @@ namespace ZenteNor.KontaMPK
 
 		private void Lista_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Enter:

@@ -221,6 +221,7 @@ namespace ZenteNor.P_SRoMaj
 
 		private void Lista_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Enter:

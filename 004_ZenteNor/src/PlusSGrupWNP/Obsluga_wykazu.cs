@@ -196,6 +196,7 @@ namespace ZenteNor.PlusSGrupWNP
 
 		private void Lista_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Enter:

@@ -203,6 +203,7 @@ namespace ZenteNor.PlusSRodzInw_SL
 
 		private void Lista_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Enter:

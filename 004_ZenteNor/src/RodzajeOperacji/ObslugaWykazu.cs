@@ -240,6 +240,7 @@ namespace ZenteNor.RodzajeOperacji
 
 		private void ObslugaWykazu_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Down: TableObslugaWykazu.NextRow(); break;

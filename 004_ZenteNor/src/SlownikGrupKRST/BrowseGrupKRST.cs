@@ -181,6 +181,7 @@ namespace ZenteNor.SlownikGrupKRST
 
 		private void Lista_KeyDown(object sender, KeyEventArgs e)
 		{
+			Keyboard.SetLastKey(e.KeyData);
 			switch (e.KeyCode)
 			{
 				case Keys.Enter: Wybierz(); break;

@@ -20,7 +20,7 @@ namespace KMPRuntime.Lang
 		private static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
 		private static readonly List<Keys> sentBack = new List<Keys>();
 		private static string lastKey = "";
-		private static Keys pressed = Keys.None;
+		private static readonly List<KeyValuePair<Keys, int>> pressed = new List<KeyValuePair<Keys, int>>();
 
 		/// <summary>Puts a key or event name at the end of the buffer; keys joined in one string ("&lt;Enter&gt;&lt;F5&gt;") each as its own.</summary>
 		public static void KeyPut(string key)
@@ -30,14 +30,18 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>
-		/// Puts a key from a KeyDown; the same key that ProcessCmdKey passed to KeyPress just
-		/// before is in the buffer already.
+		/// Puts a key from a KeyDown; the same key that ProcessCmdKey passed to KeyPress before is
+		/// in the buffer already. A window that key opened takes keys of its own (its Esc) before
+		/// the KeyDown comes, and Mono gives the KeyDown the modifiers held then: the key is known
+		/// by its code among the keys pressed last in each open window, and those pressed in the
+		/// windows it opened go with it.
 		/// </summary>
 		public static void KeyPut(Keys keyData)
 		{
-			if (keyData == pressed)
+			int index = pressed.FindLastIndex(key => key.Key == (keyData & Keys.KeyCode));
+			if (index >= 0)
 			{
-				pressed = Keys.None;
+				pressed.RemoveRange(index, pressed.Count - index);
 				return;
 			}
 			KeyPut(KeyName(keyData));
@@ -47,7 +51,10 @@ namespace KMPRuntime.Lang
 		public static void KeyPress(Keys keyData)
 		{
 			string name = KeyName(keyData);
-			pressed = name == null ? Keys.None : keyData;
+			int windows = Application.OpenForms.Count;
+			pressed.RemoveAll(key => key.Value >= windows);
+			if (name != null)
+				pressed.Add(new KeyValuePair<Keys, int>(keyData & Keys.KeyCode, windows));
 			KeyPut(name);
 		}
 
@@ -84,10 +91,16 @@ namespace KMPRuntime.Lang
 			return key;
 		}
 
-		/// <summary>The key or event taken last (PoolKeyBuffer, PoolEscKey).</summary>
+		/// <summary>The key or event taken last (PoolKeyBuffer, PoolEscKey, SetLastKey).</summary>
 		public static string GetLastKey()
 		{
 			return lastKey;
+		}
+
+		/// <summary>A key a window takes in its own KeyDown, past the buffer, is taken as well: it becomes the last key.</summary>
+		public static void SetLastKey(Keys keyData)
+		{
+			lastKey = KeyName(keyData) ?? lastKey;
 		}
 
 		public static void KeyClear()
