@@ -280,6 +280,9 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
             	Visible = true;
             	Runtime.Focus(this);
             }
+            // Else this slot takes the focus with the window (a list built again stands on the saved row).
+            else if (Visible)
+            	Table.ActiveControl = this;
 			borderLabelTop.BorderStyle = BorderStyle.FixedSingle;
 			borderLabelBottom.BorderStyle = BorderStyle.FixedSingle;
 			borderLabel20.BorderStyle = BorderStyle.FixedSingle;

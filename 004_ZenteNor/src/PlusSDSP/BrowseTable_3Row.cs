@@ -77,6 +77,9 @@ namespace ZenteNor.PlusSDSP
                 this.Visible = true;
                 Runtime.Focus(this);
             }
+            // Else this slot takes the focus with the window (a list built again stands on the saved row).
+            else if (selected && this.Visible)
+                this.Table.ActiveControl = this;
             BorderStyle style = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
             this.borderLabelTop.BorderStyle = style;
             this.borderLabelBottom.BorderStyle = style;

@@ -108,6 +108,9 @@ namespace ZenteNor.PlusSRodzWNP
     				this.Visible=true;
     				Runtime.Focus((Control)this);
     			}
+				// Else this slot takes the focus with the window (a list built again stands on the saved row).
+				else if (this.Visible)
+					this.Table.ActiveControl = this;
 
 				// The selected row is drawn with flat single-line borders and other rows with 3D
 				// ones. This list and the one below must name every border label created in

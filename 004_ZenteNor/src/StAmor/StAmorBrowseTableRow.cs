@@ -70,6 +70,9 @@ namespace ZenteNor.StAmor
 				Visible = true;
 				Runtime.Focus(this);
 			}
+			// Else this slot takes the focus with the window (a list built again stands on the saved row).
+			else if (selected && Visible)
+				Table.ActiveControl = this;
 			BorderStyle style = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
 			borderLabelTop.BorderStyle = style;
 			borderLabelBottom.BorderStyle = style;
