@@ -121,6 +121,9 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 					Visible = true;
 					Runtime.Focus(this);
 				}
+				// Else this slot takes the focus with the window (a list built again stands on the line found or saved).
+				else if (Visible)
+					Table.ActiveControl = this;
 
 				borderLabelTop.BorderStyle = BorderStyle.FixedSingle;
 				borderLabelBottom.BorderStyle = BorderStyle.FixedSingle;

@@ -95,6 +95,9 @@ namespace ZenteNor.P_DokOper_PRZEG
                 Visible = true;
                 Runtime.Focus(this);
             }
+            // Else this slot takes the focus with the window (a list built again stands on the line found).
+            else if (selected && Visible)
+                Table.ActiveControl = this;
             BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
         }
 
