@@ -178,6 +178,40 @@ namespace ZenteNor.Tests.Part005
             Assert.Equal(new object[] { 1, 1, 1000m }, new object[] { procedure.v_Suma_StanSp, procedure.v_Suma_Roznice, procedure.v_Suma_WartRoznicy.S_Kwota });
         }
 
+        /// <summary>After a count saved on the list's last line the list opened again has no next line's dialog to open: the first Esc ends it (the F5 queued for that dialog took it before).</summary>
+        [Fact]
+        public void AfterACountSavedOnTheLastLineTheFirstEscEndsTheList()
+        {
+            ZenteNor.Const.EventMap.Initialize();
+            Line("P1", 1, 1, 1, 0m);
+            ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = Procedure();
+            InTheList(procedure, true, dialog => { dialog.v_stan_spis = 0; dialog.vOK.Tak_Nie_P = true; });
+            Browse list = new Browse(procedure);
+            int ticks = 0, escAt = 0;
+            bool dialogOpened = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                dialogOpened |= System.Windows.Forms.Application.OpenForms.OfType<F5>().Any(f => f.Visible);
+                if (++ticks == 3)
+                {
+                    escAt = ticks;
+                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                    list.PreProcessMessage(ref key);
+                }
+                else if (ticks > 6)
+                {
+                    escAt = 0;
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.OfType<F5>().ToList()) form.Close();
+                    list.Close();
+                }
+            };
+            timer.Start();
+            try { list.Run(); } finally { timer.Dispose(); }
+            Assert.False(dialogOpened, "the Esc went to a count dialog");
+            Assert.Equal(3, escAt);
+        }
+
         private static ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU Procedure()
         {
             ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU procedure = new ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU(null);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
@@ -104,6 +105,44 @@ namespace ZenteNor.Tests.Part008
                 Assert.Equal(1, procedure.v_klucz);
                 Assert.Equal("B2", table.SelectedRow.EdittableAMDokOper_NrInw.Text.Trim());
             }
+        }
+
+        /// <summary>
+        /// Down in the active list moves the cursor into the next line, so the keys that follow
+        /// (Down, F7) reach the list: it went with the window Mono made anew for the line left.
+        /// </summary>
+        [Fact]
+        public void DownMovesTheCursorIntoTheNextLine()
+        {
+            Add(2024, "A1"); Add(2024, "B2"); Add(2024, "C3");
+            P_DokOper_PRZEG.P_DokOper_PRZEG procedure = new P_DokOper_PRZEG.P_DokOper_PRZEG(null);
+            procedure.v_Rok_S.Rok = 2024; procedure.v_klucz = 1;
+            ZenteNor.Const.EventMap.Initialize();
+            Browse list = Browse.Provide(procedure);
+            MethodInfo key = typeof(Browse).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            var seen = new System.Collections.Generic.List<string>();
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (!list.Visible || ++ticks < 3) return;
+                if (ticks == 3) WindowManager.Activate(list);
+                else if (ticks == 5 || ticks == 7)
+                {
+                    seen.Add(list.ActiveControl.ContainsFocus + " " + list.tableAMDokOper.NrInw.Trim());
+                    key.Invoke(list, new object[] { Message.Create(list.Handle, 0x0100, (IntPtr)Keys.Down, IntPtr.Zero), Keys.Down });
+                }
+                else if (ticks == 9)
+                {
+                    seen.Add(list.ActiveControl.ContainsFocus + " " + list.tableAMDokOper.NrInw.Trim());
+                    timer.Stop();
+                    list.Close();
+                }
+            };
+            timer.Start();
+            try { list.Run(); }
+            finally { timer.Dispose(); WindowManager.Forget(); }
+            Assert.Equal(new[] { "True A1", "True B2", "True C3" }, seen);
         }
 
         [Fact]

@@ -351,7 +351,9 @@ namespace KMPRuntime.Flow
 		/// Keys set aside that no running task took back while the key or event that set them aside
 		/// was handled go once the window waits for the user again, as the platform's KeyClear drops
 		/// them (the Esc that DokumentyZrodloweDM queues after a save for its list, which closes by
-		/// itself here, reached the next window's first ProcessKeys, e.g. SDok's).
+		/// itself here, reached the next window's first ProcessKeys, e.g. SDok's); so do keys a task
+		/// left in the buffer, which would go before the user's next key (the F5 that Wprowadzanie
+		/// wyników' list queues behind Enter for the next line's dialog, when the saved line is its last).
 		/// </summary>
 		private static void DropParkedKeys(object sender, EventArgs e)
 		{
@@ -363,6 +365,7 @@ namespace KMPRuntime.Flow
 				return;
 			Application.Idle -= DropParkedKeys;
 			parkedKeys.Clear();
+			Keyboard.KeyClear();
 		}
 
 		/// <summary>
