@@ -1,4 +1,10 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using RalsaDex;
 using Xunit;
 using ZenteNor.P_Kartoteka_PRZEG;
 
@@ -51,6 +57,53 @@ namespace ZenteNor.Tests.Part008
             {
                 Keyboard.KeyClear();
             }
+        }
+
+        /// <summary>
+        /// Down in the active card list moves the cursor into the next line, so the keys that follow
+        /// (Down, F7) reach the list: it went with the window Mono made anew for the line left.
+        /// </summary>
+        [Fact]
+        public void DownMovesTheCursorIntoTheNextCard()
+        {
+            string cards = "amnkastra_przeg" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+            foreach (string nrInw in new[] { "A1", "B2", "C3" })
+            {
+                TableAMNKaSTra card = new TableAMNKaSTra();
+                card.Rok = 2024; card.Miesiac = 5; card.KRST = 491; card.NrInw = nrInw;
+                card.Insert();
+            }
+            P_Kartoteka_PRZEG.P_Kartoteka_PRZEG procedure = new P_Kartoteka_PRZEG.P_Kartoteka_PRZEG(null);
+            procedure.v_Rok.Rok = 2024; procedure.v_Mc.Miesiac = 5; procedure.v_klucz = 1;
+            ZenteNor.Const.EventMap.Initialize();
+            Bowse list = Bowse.Provide(procedure);
+            MethodInfo key = typeof(Bowse).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            var seen = new System.Collections.Generic.List<string>();
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (!list.Visible || ++ticks < 3) return;
+                if (ticks == 3) WindowManager.Activate(list);
+                else if (ticks == 5 || ticks == 7 || ticks == 9)
+                {
+                    seen.Add(list.ActiveControl.ContainsFocus + " " + list.tableAMNKaSTra.NrInw.Trim());
+                    if (ticks < 9)
+                        key.Invoke(list, new object[] { Message.Create(list.Handle, 0x0100, (IntPtr)Keys.Down, IntPtr.Zero), Keys.Down });
+                    else
+                    {
+                        timer.Stop();
+                        list.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { list.Run(); }
+            finally { timer.Dispose(); WindowManager.Forget(); TableAMNKaSTra.ResetSource(); }
+            Assert.Equal(new[] { "True A1", "True B2", "True C3" }, seen);
         }
     }
 }

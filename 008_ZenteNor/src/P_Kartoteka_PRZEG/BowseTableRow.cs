@@ -91,12 +91,17 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 
         public virtual void SelectRow(bool selected)
         {
-            if (selected && parentTask.ContainsFocus)
+            // Mono makes a slot's window anew when its border changes, and the focus in it goes (the line
+            // left held it): the border first, then the selected slot of the active window takes the focus.
+            BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
+            if (selected && (parentTask.ContainsFocus || Form.ActiveForm == parentTask))
             {
                 Visible = true;
                 Runtime.Focus(this);
             }
-            BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
+            // Else this slot takes the focus with the window (a list built again stands on the card found).
+            else if (selected && Visible)
+                Table.ActiveControl = this;
         }
 
         private void Edytor_Enter(object sender, EventArgs e)
