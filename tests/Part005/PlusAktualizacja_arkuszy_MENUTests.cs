@@ -115,11 +115,7 @@ namespace ZenteNor.Tests.Part005
                 if (pressed || !list.Visible)
                     return;
                 pressed = true;
-                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate
-                {
-                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.F5, IntPtr.Zero);
-                    list.PreProcessMessage(ref key);
-                });
+                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { Press(list, System.Windows.Forms.Keys.F5); });
             };
             timer.Start();
             try { list.Run(); } finally { timer.Dispose(); }
@@ -196,8 +192,7 @@ namespace ZenteNor.Tests.Part005
                 if (++ticks == 3)
                 {
                     escAt = ticks;
-                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
-                    list.PreProcessMessage(ref key);
+                    Press(list, System.Windows.Forms.Keys.Escape);
                 }
                 else if (ticks > 6)
                 {
@@ -210,6 +205,13 @@ namespace ZenteNor.Tests.Part005
             try { list.Run(); } finally { timer.Dispose(); }
             Assert.False(dialogOpened, "the Esc went to a count dialog");
             Assert.Equal(3, escAt);
+        }
+
+        /// <summary>A key pressed in the list (its KeyDown message, as the window gets it).</summary>
+        private static void Press(Browse list, System.Windows.Forms.Keys pressed)
+        {
+            System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)pressed, IntPtr.Zero);
+            list.PreProcessMessage(ref key);
         }
 
         private static ZenteNor.PlusAktualizacja_arkuszy_MENU.PlusAktualizacja_arkuszy_MENU Procedure()
@@ -240,11 +242,7 @@ namespace ZenteNor.Tests.Part005
                 if (pressed || !list.Visible)
                     return;
                 pressed = true;
-                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate
-                {
-                    System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(list.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.F5, IntPtr.Zero);
-                    list.PreProcessMessage(ref key);
-                });
+                list.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { Press(list, System.Windows.Forms.Keys.F5); });
             };
             timer.Start();
             try { list.Run(); } finally { timer.Dispose(); }

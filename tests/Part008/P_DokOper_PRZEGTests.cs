@@ -99,8 +99,8 @@ namespace ZenteNor.Tests.Part008
                 A.Provide(szukaj).Run();
                 Keyboard.KeyClear();
                 list.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false);
-                typeof(Browse).GetMethod("InitDatabase", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, null);
-                BrowseTable_1 table = (BrowseTable_1)typeof(Browse).GetField("TableBrowse", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
+                typeof(Browse).GetMethod("InitDatabase", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
+                BrowseTable_1 table = (BrowseTable_1)typeof(Browse).GetField("TableBrowse", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
                 Assert.True(table.InitializeTable(true));
                 Assert.Equal(1, procedure.v_klucz);
                 Assert.Equal("B2", table.SelectedRow.EdittableAMDokOper_NrInw.Text.Trim());

@@ -18,6 +18,9 @@ namespace ZenteNor.Tests.Part008
     [Collection("sequential")]
     public class P_Kartoteka_PRZEGTests
     {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string cards = "amnkastra_przeg" + salt;
+
         [Fact]
         public void NarastajSwitchesBetweenTheMonthAndTheYearOfTheOrder()
         {
@@ -66,7 +69,6 @@ namespace ZenteNor.Tests.Part008
         [Fact]
         public void DownMovesTheCursorIntoTheNextCard()
         {
-            string cards = "amnkastra_przeg" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
             TableAMNKaSTra.SetSource(cards);
             new TableAMNKaSTra().CreateTable();
             new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
