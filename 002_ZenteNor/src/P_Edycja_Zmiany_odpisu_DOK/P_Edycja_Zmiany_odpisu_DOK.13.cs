@@ -943,7 +943,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 // accumulated depreciation.
                 if ((Strings.StrEquals(Strings.STrim(tableINFODOKLink116.MetodaBil), "K") && ((Strings.StrEquals(tableINFODOKLink116.RachBilPod, "B") || Strings.StrEquals(tableINFODOKLink116.RachBilPod, "O")) && (!tableDokOper_KOP.WskWNP.Tak_Nie_P))) || (v_edycja_Odpis_BIL))
                 {
-                    if (tableDokOper_KOP.OdpisBil > tableDokOper_KOP.WPBrutto - v_pomkor_UmBOMM.S_Kwota && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                    if (tableINFODOKLink116.OdpisBil > tableDokOper_KOP.WPBrutto - v_pomkor_UmBOMM.S_Kwota && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                     {
                         FormStack.Stack.MainHandlers.SetStatusMessage("Odpis większy od wartości netto");
                         Runtime.Focus(EdittableINFODOKLink116_OdpisBil);
@@ -981,7 +981,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 }
                 if ((Strings.StrEquals(Strings.STrim(tableINFODOKLink116.MetodaPod), "K") && ((Strings.StrEquals(tableINFODOKLink116.RachBilPod, "P") || Strings.StrEquals(tableINFODOKLink116.RachBilPod, "O")) && (!tableDokOper_KOP.WskWNP.Tak_Nie_P))) || (v_edycja_Odpis_POD))
                 {
-                    if (tableDokOper_KOP.OdpisPod > tableDokOper_KOP.WPBrutto - v_pomkor_UmBOMM.S_Kwota && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                    if (tableINFODOKLink116.OdpisPod > tableDokOper_KOP.WPBrutto - v_pomkor_UmBOMM.S_Kwota && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                     {
                         FormStack.Stack.MainHandlers.SetStatusMessage("Odpis większy od wartości netto");
                         Runtime.Focus(EdittableINFODOKLink116_OdpisPod);
@@ -1171,8 +1171,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                             {
                                 if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                 {
-                                    tableINFODOKLink116.OdpisBmcBil.Tak_Nie_P = PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && Strings.StrEquals(tableINFODOKLink116.MetodaBil, "P") && tableINFODOKLink116.OdpisBmcBil.Tak_Nie_P == false;
-                                    tableINFODOKLink116.OdpisBpcPod.Tak_Nie_P = PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && Strings.StrEquals(tableINFODOKLink116.MetodaPod, "P") && tableINFODOKLink116.OdpisBpcPod.Tak_Nie_P == false;
+                                    tableINFODOKLink116.OdpisBmcBil.Tak_Nie_P = tableINFODOKLink116.OdpisBmcBil.Tak_Nie_P || (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && Strings.StrEquals(tableINFODOKLink116.MetodaBil, "P"));
+                                    tableINFODOKLink116.OdpisBpcPod.Tak_Nie_P = tableINFODOKLink116.OdpisBpcPod.Tak_Nie_P || (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && Strings.StrEquals(tableINFODOKLink116.MetodaPod, "P"));
                                     this.ProgPlusiKomunikat_Plus_zabezp_ = Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                                     ProgPlusiKomunikat_Plus_zabezp_.Run("Odpis preferencyjny przypada na bieżący miesiąc.&Ustawiam pole \"odpisać w bieżącym miesiącu\"");
                                     ProcessKeys(true);
