@@ -904,15 +904,14 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK {
                 KL_F6 = "F6 Druk";
                 KL_F7_Opis = "F7 Opis";
                 KL_F8_Konta_MPK = "F8 Konta MPK";
-                // Both branches set the flag to true, so the book-depreciation change flag is true
-                // after every load. This holds whatever the comparison of the document against the
-                // dictionary record gives.
+                // The book-depreciation change flag is true when the document differs from the
+                // dictionary record in any compared book-depreciation field, and false otherwise.
                 if (!(!(tableDokOper_KOP.OdpisBil != tableINFODOKLink116.OdpisBil) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.RachBilPod, tableINFODOKLink116.RachBilPod) && !(tableDokOper_KOP.WspSkupNkup != tableINFODOKLink116.WspSkupNkup) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MetodaBil, tableINFODOKLink116.MetodaBil) && tableDokOper_KOP.StopaUstBil.Tak_Nie_P == tableINFODOKLink116.StopaUstBil.Tak_Nie_P && !(tableDokOper_KOP.StopaBil != tableINFODOKLink116.StopaBil) && !(tableDokOper_KOP.WspPodwBil != tableINFODOKLink116.WspPodwBil) && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon)) || tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P) vs_zm_odp_Bil_ = true;
-                else vs_zm_odp_Bil_ = true;
-                // As with the book flag, both branches set the tax-depreciation change flag to
-                // true.
+                else vs_zm_odp_Bil_ = false;
+                // As with the book flag, the tax-depreciation change flag is true only when a
+                // compared tax-depreciation field differs.
                 if (!(!(tableDokOper_KOP.OdpisPod != tableINFODOKLink116.OdpisPod) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.RachBilPod, tableINFODOKLink116.RachBilPod) && !(tableDokOper_KOP.WspSkupNkup != tableINFODOKLink116.WspSkupNkup) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MetodaPod, tableINFODOKLink116.MetodaPod) && tableDokOper_KOP.StopaUstPod.Tak_Nie_P == tableINFODOKLink116.StopaUstPod.Tak_Nie_P && !(tableDokOper_KOP.StopaPod != tableINFODOKLink116.StopaPod) && !(tableDokOper_KOP.WspPodwPod != tableINFODOKLink116.WspPodwPod) && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon)) || tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P) vs_zm_odp_Pod_ = true;
-                else vs_zm_odp_Pod_ = true;
+                else vs_zm_odp_Pod_ = false;
                 // This lookup is keyed by KRST and inventory number from the dictionary record.
                 // v_jest_pref reports whether a matching record exists for the year.
                 if (DataSource636tableKaPref != null)
@@ -1784,11 +1783,11 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK {
                 KL_F6 = "F6 Druk";
                 KL_F7_Opis = "F7 Opis";
                 KL_F8_Konta_MPK = "F8 Konta MPK";
-                // As in the edit branch, both outcomes set the flag to true.
+                // As in the edit branch, each flag is true only when a compared field differs.
                 if (!(!(tableDokOper_KOP.OdpisBil != tableINFODOKLink116.OdpisBil) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.RachBilPod, tableINFODOKLink116.RachBilPod) && !(tableDokOper_KOP.WspSkupNkup != tableINFODOKLink116.WspSkupNkup) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MetodaBil, tableINFODOKLink116.MetodaBil) && tableDokOper_KOP.StopaUstBil.Tak_Nie_P == tableINFODOKLink116.StopaUstBil.Tak_Nie_P && !(tableDokOper_KOP.StopaBil != tableINFODOKLink116.StopaBil) && !(tableDokOper_KOP.WspPodwBil != tableINFODOKLink116.WspPodwBil) && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon)) || tableDokOper_KOP.BlokadaBil.Tak_Nie_P != tableINFODOKLink116.BlokadaBil.Tak_Nie_P) vs_zm_odp_Bil_ = true;
-                else vs_zm_odp_Bil_ = true;
+                else vs_zm_odp_Bil_ = false;
                 if (!(!(tableDokOper_KOP.OdpisPod != tableINFODOKLink116.OdpisPod) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.LiczUmAm, tableINFODOKLink116.LiczUmAm) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.RachBilPod, tableINFODOKLink116.RachBilPod) && !(tableDokOper_KOP.WspSkupNkup != tableINFODOKLink116.WspSkupNkup) && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MetodaPod, tableINFODOKLink116.MetodaPod) && tableDokOper_KOP.StopaUstPod.Tak_Nie_P == tableINFODOKLink116.StopaUstPod.Tak_Nie_P && !(tableDokOper_KOP.StopaPod != tableINFODOKLink116.StopaPod) && !(tableDokOper_KOP.WspPodwPod != tableINFODOKLink116.WspPodwPod) && tableDokOper_KOP.Sezon.Tak_Nie_P == tableINFODOKLink116.Sezon.Tak_Nie_P && KMPRuntime.Lang.Strings.StrEquals(tableDokOper_KOP.MiesSezon, tableINFODOKLink116.MiesSezon)) || tableDokOper_KOP.BlokadaPod.Tak_Nie_P != tableINFODOKLink116.BlokadaPod.Tak_Nie_P) vs_zm_odp_Pod_ = true;
-                else vs_zm_odp_Pod_ = true;
+                else vs_zm_odp_Pod_ = false;
                 if (DataSource636tableKaPref != null)
                 {
                     DataSource636tableKaPref.AddQuery("RokMin", tableKaPrefLink636.PrepareRok(PAR_Rok_S.Rok));
