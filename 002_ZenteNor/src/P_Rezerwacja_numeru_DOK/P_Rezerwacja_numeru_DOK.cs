@@ -417,6 +417,7 @@ namespace ZenteNor.P_Rezerwacja_numeru_DOK
             // was loaded with.
             if (RET_ok && !RET_mod)
             {
+                v_byla_oper = false;
                 // tableStosyNrDokLink32 holds the highest stored number for this year and group,
                 // or 0 when the group has none. A request above it means the range has to be
                 // filled up to the requested number. For example, highest 12 and requested 15
