@@ -1703,10 +1703,9 @@ public class P_Start_Milaro_Rozch_DOK : System.Windows.Forms.Form, IP_Start_Mila
      }
     }
    }
-   // This compares the parameter month and year with Data_BO, not the values the user typed. It
-   // therefore refuses the step whenever the first day of the parameter period is before Data_BO,
-   // whatever month was entered.
-   if(((Language.DVal(("01." + Language.Str(tableAMParAmorLink4.MIES, format_v_kolor) + ("." + Language.Str(tableAMParAmorLink4.ROK, "####"))), "DD.MM.YYYY") < tableAMParAmorLink4.Data_BO) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))) {
+   // This compares the month and year the document concerns with Data_BO. It refuses the step
+   // whenever the first day of the entered concerns period is before Data_BO.
+   if(((Language.DVal(("01." + Language.Str(ve_MiesDot.Miesiac, format_v_kolor) + ("." + Language.Str(ve_RokDot.Rok, "####"))), "DD.MM.YYYY") < tableAMParAmorLink4.Data_BO) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))) {
     FormStack.Stack.MainHandlers.SetStatusMessage("Nie można wporwadzać dokumentu dot.ubiegłego roku obrotowego.");
     Runtime.Focus(Editve_RokDot_Rok);
     return false;
