@@ -1182,7 +1182,7 @@ executionControl.IsTerminating = true;
               }
             }
           }
-          if (Language.DVal(("01." + Language.Str(tableAMParAmorLink5.MIES, format_v_kolor)) + ("." + Language.Str(tableAMParAmorLink5.ROK, "####")), "DD.MM.YYYY") < tableAMParAmorLink5.Data_BO && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
+          if (Language.DVal(("01." + Language.Str(ve_MiesDot.Miesiac, format_v_kolor)) + ("." + Language.Str(ve_RokDot.Rok, "####")), "DD.MM.YYYY") < tableAMParAmorLink5.Data_BO && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
             FormStack.Stack.MainHandlers.SetStatusMessage("Nie można wporwadzać dokumentu dot.ubiegłego roku obrotowego.");
             return false;
           }
