@@ -144,14 +144,14 @@ namespace ZenteNor.PlusZapisz_dokument_DOK {
                                         > System.Math.Abs(parent.tableAMDokOperLink103.UlgaInw))) 
                                         ? Numbers.Min((Numbers.Min((System.Math.Abs(parent.tableAMDokOperLink103.WPBrutto) 
                                                         - (System.Math.Abs(parent.tableAMDokOperLink103.UmPrzych) 
-                                                        + System.Math.Abs(parent.tableAMDokOperLink103.AmBilKor))), parent.tableAMDokOperLink103.AmBilBiez) 
+                                                        + System.Math.Abs(parent.tableAMDokOperLink103.AmBilKor))), System.Math.Abs(parent.tableAMDokOperLink103.AmBilBiez)) 
                                                     * parent.tableAMDokOperLink103.WspSkupNkup), 
                                             ((System.Math.Abs(parent.tableAMDokOperLink103.UmPrzych) 
                                             + System.Math.Abs(parent.tableAMDokOperLink103.UmKor)) 
                                             - System.Math.Abs(parent.tableAMDokOperLink103.UlgaInw))) 
                                         : Numbers.Min((System.Math.Abs(parent.tableAMDokOperLink103.WPBrutto) 
                                                         - (System.Math.Abs(parent.tableAMDokOperLink103.UmPrzych) 
-                                                        + System.Math.Abs(parent.tableAMDokOperLink103.AmBilKor))), parent.tableAMDokOperLink103.AmBilBiez)) 
+                                                        + System.Math.Abs(parent.tableAMDokOperLink103.AmBilKor))), System.Math.Abs(parent.tableAMDokOperLink103.AmBilBiez))) 
                                         * (parent.tableAMDokOperLink103.WPBrutto > 0 ? 1 : -1));
                         }
                     }
