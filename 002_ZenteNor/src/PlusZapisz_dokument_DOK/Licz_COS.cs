@@ -269,7 +269,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
 					// of being taken in full.
 					v_POM_War = parent.parent.tableINFODOKLink70.OdpisBpcPod.Tak_Nie_P && v_Odpis_Pod.S_Kwota > 0M && Strings.StrEquals(Strings.SSubstring(parent.parent.tableINFODOKLink70.MiesSezon, parent.parent.parent.PAR_M_c_Wpr.Miesiac, 1), "C") && Strings.StrEquals(parent.parent.tableINFODOKLink70.LiczUmAm, "UA") && parent.parent.tableINFODOKLink70.WPBrutto1 < (parent.parent.parent.v_PnB ? parent.parent.tableINFODOKLink70.AmPodBOMM1 + parent.parent.tableINFODOKLink70.AmPodKorMM2 + v_Odpis_Pod.S_Kwota * parent.parent.tableAMDokOperLink0.WspSkupNkup : parent.parent.tableINFODOKLink70.UmBOMM1 + parent.parent.tableINFODOKLink70.AmBilKorMM2 + v_Odpis_Bil.S_Kwota);
 					if (v_POM_War) {
-						parent.parent.tableINFODOKLink70.AmPodBiezMM2 = parent.parent.tableINFODOKLink70.WPBrutto1 - (parent.parent.parent.v_PnB ? parent.parent.tableINFODOKLink70.AmPodBOMM1 - parent.parent.tableINFODOKLink70.AmPodKorMM2 : parent.parent.tableINFODOKLink70.UmBOMM1 - parent.parent.tableINFODOKLink70.AmBilKorMM2);
+						parent.parent.tableINFODOKLink70.AmPodBiezMM2 = parent.parent.tableINFODOKLink70.WPBrutto1 - (parent.parent.parent.v_PnB ? parent.parent.tableINFODOKLink70.AmPodBOMM1 + parent.parent.tableINFODOKLink70.AmPodKorMM2 : parent.parent.tableINFODOKLink70.UmBOMM1 + parent.parent.tableINFODOKLink70.AmBilKorMM2);
 						// Without PnB, the capped tax amount may not exceed the book amount
 						// already set for the month.
 						if (!parent.parent.parent.v_PnB && parent.parent.tableINFODOKLink70.AmPodBiezMM2 > parent.parent.tableINFODOKLink70.AmBilBiezMM2) {
