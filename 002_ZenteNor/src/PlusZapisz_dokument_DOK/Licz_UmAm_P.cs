@@ -139,16 +139,16 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 parent.tableAMDokOperLink103.AmBilBiez = 0;
             }
 
-            // The tax write-off is zeroed on the tax block and tax flag, but the amount test still
-            // checks the book odpis (v_OdpisBil), not v_OdpisPod. The section below that computes
-            // the tax value checks v_OdpisPod, so the two conditions are not exact complements.
+            // The tax write-off is zeroed on the tax block and tax flag, and the amount test
+            // checks the tax odpis (v_OdpisPod). The section below that computes the tax value
+            // also checks v_OdpisPod, so the two conditions are exact complements.
             if ((
                         (
                             (
                                 parent.tableAMDokOperLink103.BlokadaPod || !(parent.tableAMDokOperLink103.OdpisBpcPod)
                             ) || Strings.StrEquals(Strings.STrim(parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN")
                         ) || Strings.StrEquals(Strings.SSubstring(parent.tableAMDokOperLink103.MiesSezon, parent.tableAMDokOperLink103.Mies, 1), "N")
-                    ) || v_OdpisBil.S_Kwota == 0 || parent.tableAMDokOperLink103.WPBrutto == parent.tableAMDokOperLink103.UmPrzych || (global::System.Math.Abs(parent.tableAMDokOperLink103.WPBrutto) <= global::System.Math.Abs((parent.tableAMDokOperLink103.UmPrzych + parent.tableAMDokOperLink103.UmKor))))
+                    ) || v_OdpisPod.S_Kwota == 0 || parent.tableAMDokOperLink103.WPBrutto == parent.tableAMDokOperLink103.UmPrzych || (global::System.Math.Abs(parent.tableAMDokOperLink103.WPBrutto) <= global::System.Math.Abs((parent.tableAMDokOperLink103.UmPrzych + parent.tableAMDokOperLink103.UmKor))))
             {
                 parent.tableAMDokOperLink103.AmPodBiez = 0;
             }
