@@ -125,7 +125,8 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             // flag, the month flag off, LiczUmAm "NN", an "N" at position Mies of MiesSezon, no
             // write-off, or an asset already fully written off (for example WPBrutto 1000 with
             // UmPrzych 1000).
-            if (this.parent.tableAMDokOperLink103.BlokadaBil || !this.parent.tableAMDokOperLink103.OdpisBmcBil || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "N") || this.v_OdpisBil.S_Kwota == 0 || this.parent.tableAMDokOperLink103.WPBrutto == this.parent.tableAMDokOperLink103.UmPrzych || System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) <= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych + this.parent.tableAMDokOperLink103.UmKor))
+            bool blokadaOdpisuBil = this.parent.tableAMDokOperLink103.BlokadaBil || !this.parent.tableAMDokOperLink103.OdpisBmcBil || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "N") || this.v_OdpisBil.S_Kwota == 0 || this.parent.tableAMDokOperLink103.WPBrutto == this.parent.tableAMDokOperLink103.UmPrzych || System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) <= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych + this.parent.tableAMDokOperLink103.UmKor);
+            if (blokadaOdpisuBil)
             {
                 this.parent.tableAMDokOperLink103.UmBiez = 0;
                 this.parent.tableAMDokOperLink103.AmBilBiez = 0;
@@ -141,7 +142,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             
             // Exact negation of the balance-sheet zeroing condition, so either this block or that
             // zeroing runs, never both.
-            if (!this.parent.tableAMDokOperLink103.BlokadaBil && this.parent.tableAMDokOperLink103.OdpisBmcBil && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN") && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "N") && !(this.v_OdpisBil.S_Kwota == 0) && !(this.parent.tableAMDokOperLink103.WPBrutto == this.parent.tableAMDokOperLink103.UmPrzych) && !(System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) <= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych + this.parent.tableAMDokOperLink103.UmKor)))
+            if (!blokadaOdpisuBil)
             {
                 // Balance-sheet write-off for the month: the full v_OdpisBil while it still fits
                 // under WPBrutto, otherwise only the remainder WPBrutto - UmPrzych - UmKor, then
