@@ -202,9 +202,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
             new object[0]
           );
       }
-      // Line 6 uses a lower threshold than line 5 (more than 2 rows). A 3- or 4-row header
-      // therefore prints line 6 but not line 5, so the two tests must not be merged or reordered.
-      if (parent.v_dl_nagl > 2)
+      // Header line 6 is printed only when the header has more than 5 rows, so the printed rows
+      // match v_dl_nagl.
+      if (parent.v_dl_nagl > 5)
       {
         IOWydruk.Append
           (
