@@ -153,7 +153,7 @@ namespace ZenteNor.Czesci_skladowe {
           tableAMCzSkl.Update();
         }
         if (executionControl.IsDeleteMode) {
-          tableAMCzSkl.Delete();
+          tableAMCzSkl.Update();
         }
         executionControl.ApplicationEvents();
       }
