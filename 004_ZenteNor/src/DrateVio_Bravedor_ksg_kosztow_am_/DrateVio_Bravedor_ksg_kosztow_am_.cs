@@ -77,7 +77,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
                                 + ((parent.parent.parent.P_StanKosz_od.Konto_anal_ 
                                     == parent.parent.parent.P_StanKosz_do.Konto_anal_) 
                                     ? "Stanowisko kosztow " + LN.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") 
-                                    : "Stanowiska kosztow od " + LN.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#3P0Z0") + " do " + LN.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")));
+                                    : "Stanowiska kosztow od " + LN.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + LN.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")));
                 }
             }
             // Line 2 appears only when the asset-class (KRŚT) range is narrower than 0–999.
