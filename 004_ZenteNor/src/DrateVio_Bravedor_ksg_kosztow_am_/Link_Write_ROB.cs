@@ -271,7 +271,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 			{
 				tableROB_RozkoszLink4.AmBil.S_Kwota = tableROB_RozkoszLink4.AmBil.S_Kwota + parent.tableAMRozKosz.AmBil.S_Kwota;
 				tableROB_RozkoszLink4.AmPod.S_Kwota = tableROB_RozkoszLink4.AmPod.S_Kwota + parent.v_AmPod.S_Kwota;
-				tableROB_RozkoszLink4.Kol8.S_Kwota = tableROB_RozkoszLink4.Kol9.S_Kwota + parent.tableAMRozKosz.AmBil.S_Kwota - parent.v_AmPod.S_Kwota;
+				tableROB_RozkoszLink4.Kol8.S_Kwota = tableROB_RozkoszLink4.Kol8.S_Kwota + parent.tableAMRozKosz.AmBil.S_Kwota - parent.v_AmPod.S_Kwota;
 				tableROB_RozkoszLink4.WartPolis.S_Kwota = tableROB_RozkoszLink4.WartPolis.S_Kwota + parent.tableAMRozKosz.KOPFKAmPod.S_Kwota;
 			}
 			if (!(PAR_BilPlusPod))
