@@ -303,10 +303,11 @@ namespace ZenteNor.KartotekaEdycja
       EdittableKastra_KOP_NrFabr.SetTextIfDifferent(tableKastra_KOP_NrFabr);
       
       // The component count is enabled only in mode B or Z when the stored count is above zero.
-      // With a count of zero or less it cannot be edited here. Its ReadOnly state is never set in
-      // this method, so select mode does not lock it.
+      // With a count of zero or less it cannot be edited here. Like the other fields, select mode
+      // makes it read-only.
       EdittableKastra_KOP_IloCzSkl.Enabled = (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z")) && tableKastra_KOP.IloCzSkl > 0 && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"));
       EdittableKastra_KOP_IloCzSkl.TabStop = (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z")) && tableKastra_KOP.IloCzSkl > 0 && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"));
+      EdittableKastra_KOP_IloCzSkl.ReadOnly = executionControl.IsSelectMode;    
       decimal tableKastra_KOP_IloCzSkl = tableKastra_KOP.IloCzSkl;
       EdittableKastra_KOP_IloCzSkl.SetValueIfDifferent(tableKastra_KOP_IloCzSkl);
       
@@ -358,17 +359,15 @@ namespace ZenteNor.KartotekaEdycja
       Button__7.Enabled = tableKastra_KOP.WskWNP.Tak_Nie_P 
         ;
       Button__8.Enabled = Strings.StrEquals(parent.PARTryb, "B");
-      // The seasonal checkbox uses the same rule as the month fields, including the requirement
-      // that Sezon is already set. Once the box is cleared it stays disabled on the next refresh,
-      // so it can be switched off here but not back on.
+      // The seasonal checkbox uses the same rule as the month fields, except that Sezon need not
+      // already be set. It stays enabled after being cleared, so it can be switched both off and
+      // on here.
       CheckBoxtableKastra_KOP_Sezon_Tak_Nie_P.Enabled = ((Strings.StrEquals(parent.PARTryb, "B")) && !tableKastra_KOP.WskWNP.Tak_Nie_P) 
         && parent.tableAMParAmorLink15.Sezon && Strings.StrEquals(parent.PARTryb, "B") && !tableKastra_KOP.WskWNP.Tak_Nie_P && parent.tableAMParAmorLink15.Sezon 
-        && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"))
-        && tableKastra_KOP.Sezon.Tak_Nie_P;
+        && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"));
       CheckBoxtableKastra_KOP_Sezon_Tak_Nie_P.TabStop = ((Strings.StrEquals(parent.PARTryb, "B")) && !tableKastra_KOP.WskWNP.Tak_Nie_P) 
         && parent.tableAMParAmorLink15.Sezon && Strings.StrEquals(parent.PARTryb, "B") && !tableKastra_KOP.WskWNP.Tak_Nie_P && parent.tableAMParAmorLink15.Sezon 
-        && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"))
-        && tableKastra_KOP.Sezon.Tak_Nie_P;
+        && (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"));
       // Checked mirrors the record on every refresh, so a change the user makes is only kept if it
       // has already been written to tableKastra_KOP.Sezon.
       CheckBoxtableKastra_KOP_Sezon_Tak_Nie_P.Checked = tableKastra_KOP.Sezon.Tak_Nie_P;
