@@ -526,7 +526,7 @@ namespace ZenteNor.KartotekaEdycja {
       {
         if (Strings.StrEquals(parent.PARTryb, "B") || Strings.StrEquals(parent.PARTryb, "Z"))
         {
-          if (tableKastra_KOP.DzPrzych == DateTime.MinValue && Strings.StrEquals(parent.PARTryb, "B"))
+          if (tableKastra_KOP.DzEkspl == DateTime.MinValue && Strings.StrEquals(parent.PARTryb, "B"))
           {
             tableKastra_KOP.DzEkspl = tableKastra_KOP.DzPrzych;
           } // Endif
