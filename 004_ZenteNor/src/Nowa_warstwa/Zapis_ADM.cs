@@ -160,15 +160,14 @@ namespace ZenteNor.Nowa_warstwa
 			}
 			else
 			{
-				// No matching row: identity and fields are cleared so a stale record from an
-				// earlier pass is not reused.
+				// No matching row: a new one is prepared under the program and operator searched
+				// for (as P_Ustaw_rok_AMOR does), so the loop's Write creates the operator's own row.
 				tableADM_Operator_WYKAZLink0.ResetIdentity();
-				tableADM_Operator_WYKAZLink0.Program = "";
-				tableADM_Operator_WYKAZLink0.Operator.Operator = "";
+				tableADM_Operator_WYKAZLink0.Program = "AMOR";
+				tableADM_Operator_WYKAZLink0.Operator.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
 				tableADM_Operator_WYKAZLink0.Pole_1 = "";
 			}
-			// Always true, so the loop writes even when no saved row exists; in that case the
-			// fields were blanked below.
+			// Always true, so the loop writes the operator's row, found or new.
 			return true;
 		}
 		
