@@ -292,7 +292,7 @@ namespace ZenteNor.Otwarcie_mies_ {
 									// DotacNKUPNarast 2000, WspSkupNskup 0.5 gives base 5000; with
 									// UmNarast 4000 and OdpBil 800 the check is 5000 >= 4400, so
 									// AmPodBiezMM = 400.
-									if (((parent.tableAMNKaSTraLink0.WPBrutto - parent.parent.tableAMNKaSTra.DotacNKUPNarast) * parent.tableAMNKaSTraLink0.WspSkupNskup) >= (parent.parent.v_PnB ? (parent.parent.tableAMNKaSTra.AmPodNarast + (v_OdpPod.S_Kwota * parent.tableAMNKaSTraLink0.WspSkupNskup)) : (parent.tableAMNKaSTraLink0.UmNarast + (v_OdpBil.S_Kwota * parent.tableAMNKaSTraLink0.WspSkupNskup))) && !parent.tableAMNKaSTraLink0.WskRozchCa) {
+									if (((parent.tableAMNKaSTraLink0.WPBrutto - parent.parent.tableAMNKaSTra.DotacNKUPNarast) * parent.tableAMNKaSTraLink0.WspSkupNskup) >= (parent.parent.v_PnB ? (parent.tableAMNKaSTraLink0.AmPodNarast + (v_OdpPod.S_Kwota * parent.tableAMNKaSTraLink0.WspSkupNskup)) : (parent.tableAMNKaSTraLink0.UmNarast + (v_OdpBil.S_Kwota * parent.tableAMNKaSTraLink0.WspSkupNskup))) && !parent.tableAMNKaSTraLink0.WskRozchCa) {
 										parent.tableAMNKaSTraLink0.AmPodBiezMM = (v_OdpPod.S_Kwota * parent.tableAMNKaSTraLink0.WspSkupNskup);
 									}
 								}
