@@ -207,12 +207,12 @@ if (Keyboard.IsEventKey(pKey, EventDefs.EventUserAction19))
               if (executionControl.BindControls && EditqNrInwDO.Enabled && !EditqNrInwDO.ReadOnly && EditqNrInwDO.IsUserModified)
                 qNrInwDO = EditqNrInwDO.Text;
               ProgPrzegladarkahelp_AMNKaSTra_1 = ClassRepository.Repository.Provide<IPrzegladarkahelp_AMNKaSTra_1>(this);
-              // The upper inventory bound is looked up against the lower KRST bound qKRSTOD as
-              // well, and the lookup writes its KRST result into qKRSTOD, not qKRSTDO.
-              ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTOD.KRST, qNrInwDO);
+              // The upper inventory bound is looked up against the upper KRST bound qKRSTDO,
+              // and the lookup writes its KRST result into qKRSTDO.
+              ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTDO.KRST, qNrInwDO);
               VE_Rok.Rok = ProgPrzegladarkahelp_AMNKaSTra_1.PARRok.Rok;
               VE_M_c_obr.Miesiac = ProgPrzegladarkahelp_AMNKaSTra_1.PAR_Miesiac.Miesiac;
-              qKRSTOD.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
+              qKRSTDO.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
               qNrInwDO = ProgPrzegladarkahelp_AMNKaSTra_1.RET_NrInw;
               ProcessKeys(true);
               ProcessKeys(true);
