@@ -382,7 +382,7 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(95, 0, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_WP_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(111, 0, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_Um_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(127, 0, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_WP_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 0, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_Um_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 0, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_Um_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(159, 0, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_WP_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(175, 0, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(191, 0, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_UB_Okr_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
@@ -402,7 +402,7 @@ public override void Read()
 	parent.parent.v_S_WP_BO_KRST.S_Kwota_String = TextRead(95, 0, 15, 1);
 	parent.parent.v_S_Um_BO_KRST.S_Kwota_String = TextRead(111, 0, 15, 1);
 	parent.parent.v_S_WP_Milaro_KRST.S_Kwota_String = TextRead(127, 0, 15, 1);
-	parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(143, 0, 15, 1);
+	parent.parent.v_S_Um_Milaro_KRST.S_Kwota_String = TextRead(143, 0, 15, 1);
 	parent.parent.v_S_WP_Roz_KRST.S_Kwota_String = TextRead(159, 0, 15, 1);
 	parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(175, 0, 15, 1);
 	parent.parent.v_S_UB_Okr_KRST.S_Kwota_String = TextRead(191, 0, 15, 1);
