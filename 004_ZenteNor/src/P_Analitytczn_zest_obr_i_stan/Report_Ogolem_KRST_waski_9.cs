@@ -38,9 +38,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 			// The 60-column description is parsed with FormatNazwa1 into the linked table.
 			parent.tableAMSKRSTLink14 . Nazwa1 = Language.ValStr(TextRead(2, 1, 60, 1), parent.tableAMSKRSTLink14 . FormatNazwa1);
 			parent.parent. v_S_Um_BO_KRST . S_Kwota_String = TextRead(75, 1, 15, 1);
-			// The column at 91 is read into v_S_Um_Roz_KRST, and the next line overwrites that
-			// field from column 107. v_S_Um_Milaro_KRST is not set by this method.
-			parent.parent. v_S_Um_Roz_KRST . S_Kwota_String = TextRead(91, 1, 15, 1);
+			// The column at 91 is read into v_S_Um_Milaro_KRST, and the next line reads
+			// column 107 into v_S_Um_Roz_KRST.
+			parent.parent. v_S_Um_Milaro_KRST . S_Kwota_String = TextRead(91, 1, 15, 1);
 			parent.parent. v_S_Um_Roz_KRST . S_Kwota_String = TextRead(107, 1, 15, 1);
 			parent.parent. v_S_Um_BZ_KRST . S_Kwota_String = TextRead(139, 1, 15, 1);
 		}
