@@ -96,7 +96,7 @@ if (DataSource12tableAMSMOd != null) {
 DataSource12tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
-DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.Miesiac));
+DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
 DataSource12tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink12.PrepareSyMOd(tableAMNKaSTra.SyMod));
@@ -352,7 +352,7 @@ if (DataSource12tableAMSMOd != null) {
 DataSource12tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
-DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.Miesiac));
+DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
 DataSource12tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink12.PrepareSyMOd(tableAMNKaSTra.SyMod));
@@ -395,7 +395,7 @@ if (DataSource12tableAMSMOd != null) {
 DataSource12tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink12.PrepareRok(tableAMNKaSTra.Rok));
 DataSource12tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
-DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.Miesiac));
+DataSource12tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink12.PrepareSyZak(tableAMNKaSTra.SyZak));
 DataSource12tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink12.PrepareSyStan(tableAMNKaSTra.SyStan));
 DataSource12tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink12.PrepareSyMOd(tableAMNKaSTra.SyMod));
