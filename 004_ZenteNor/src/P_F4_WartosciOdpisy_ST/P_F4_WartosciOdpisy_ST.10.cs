@@ -1387,12 +1387,12 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // Each ledger on P turns the current-month write-off on when the preference
                     // month is the entry month of a full receipt, or when the entry month is not
                     // before the preference month. Otherwise the flag is off. The dates are built
-                    // as "01" + MM + YYYY but parsed with "YYYYMMDD". Both sides of each
+                    // as "01" + MM + YYYY and parsed with "DDMMYYYY". Both sides of each
                     // comparison use the same layout.
                     if (v_met_pref_ && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P"))
-                        this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "YYYYMMDD") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "YYYYMMDD")));
+                        this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
                     if (v_met_pref_ && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P"))
-                        this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "YYYYMMDD") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "YYYYMMDD")));
+                        this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
                     if (v_met_pref_)
                     {
                         // The preference month must not fall before the open period (MIES / ROK)
