@@ -147,10 +147,10 @@ namespace ZenteNor.P_F8_Konta_MPK
                 this.parent.v_udzialy_bez_000.S_Procent = (Decimal)(this.parent.v_udzialy_bez_000.S_Procent + this.tableDefKontMPK.UdzialProcent);
             }
             // This tests the flag left by the previous row, so it must run before the flag is
-            // recomputed below. The line number is taken from this row only if the previous row
-            // had accounts. Within a trailing run of blank lines, the number therefore stays at
-            // the first blank line.
-            if ((this.v_pusty_byl == false))
+            // recomputed below. The line number is taken from this row if this row has accounts
+            // or the previous row had accounts. Within a trailing run of blank lines, the number
+            // therefore stays at the first blank line.
+            if ((this.v_pusty_byl == false) || (KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(this.tableDefKontMPK.MPKSKUP) + KMPRuntime.Lang.Strings.STrim(this.tableDefKontMPK.MPKNSKUP)) != 0))
             {
                 this.parent.v_nr_kol_dod.Numer = this.tableDefKontMPK.NrKol.Numer;
             }
