@@ -456,6 +456,8 @@ namespace ZenteNor.P_Mater_odpowiedzialni {
                             KMPRuntime.Lang.Language.Str(this.tableAMSZaklLink7.AdZakUlica, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU")}, new object[] {
                             }, new object[] {
                             });
+            // The plant heading block is 3 rows high (frame, plant line, frame).
+            this.parent.v_nr_linii = (this.parent.v_nr_linii + 3);
         }
         
         /// <summary>Performing data Initialization actions for each row.
