@@ -921,10 +921,10 @@ new FieldStack.IsDirty(() => { return isDirty_v_jest_SyMod; }));
 					parent.parent.v_modyfikacja = true;
 				}
 			}
-			// Runs after the plant branch. When both lookups found rows and both pass the range
-			// check, these values overwrite the ones just written. When P_Range is on, both plant
-			// and workstation must be within their limits.
-			if ((v_SyZak.SY_zakladu_Z != 0) && (v_jest_SyStan))
+			// Runs after the plant branch. When the workstation and person lookups found rows and
+			// pass the range check, these values overwrite the ones just written. When P_Range is
+			// on, both plant and workstation must be within their limits.
+			if ((v_SyZak.SY_zakladu_Z != 0) && (v_jest_SyStan) && (v_jest_SyMod))
 			{
 				if ((!parent.parent.P_Range) || (parent.parent.P_Range && Numbers.IsInRange(tableAMSMOdLink21.SyZak, parent.parent.P_Range_Od_SyZak.SY_zakladu_Z, parent.parent.P_Range_Do_SyZak.SY_zakladu_Z) && Numbers.IsInRange(tableAMSMOdLink21.SyStan, parent.parent.P_Range_Od_SyStan.Konto_anal_, parent.parent.P_Range_Do_SyStan.Konto_anal_)))
 				{
