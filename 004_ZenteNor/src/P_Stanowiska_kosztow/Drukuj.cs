@@ -318,6 +318,8 @@ namespace ZenteNor.P_Stanowiska_kosztow
 				Language.Str(tableAMSZaklLink9.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 				Language.Str(tableAMSZaklLink9.AdZakUlica, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU")
 			}, new object[0], new object[0]);
+			// The plant heading block is 3 rows high (frame, plant line, frame).
+			parent.v_nr_linii = parent.v_nr_linii + 3;
 		}
 
 		private void RowInitialize()
