@@ -307,10 +307,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 								}
 							}
 							ProgP_Kartoteka_PRZEG = (ZenteNor.AllPrograms.IP_Kartoteka_PRZEG)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>( this));
-							ProgP_Kartoteka_PRZEG.Run( (string)( ""), (string)( ""), (int?)( (int?)( parent.tableAMParAmorLink69.ROK)), (int?)( (int?)( parent.tableAMParAmorLink69.MIES)), (int?)( (int?)( qKRSTOD.KRST)), (string)( qNrInwDO.S_Indeks), (bool?)( (bool?)( true)));
+							ProgP_Kartoteka_PRZEG.Run( (string)( ""), (string)( ""), (int?)( (int?)( parent.tableAMParAmorLink69.ROK)), (int?)( (int?)( parent.tableAMParAmorLink69.MIES)), (int?)( (int?)( qKRSTDO.KRST)), (string)( qNrInwDO.S_Indeks), (bool?)( (bool?)( true)));
 							parent.tableAMParAmorLink69.ROK = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Rok.Rok));
 							parent.tableAMParAmorLink69.MIES = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Mc.Miesiac));
-							qKRSTOD.KRST = (int)( ProgP_Kartoteka_PRZEG.RET_KRST.KRST);
+							qKRSTDO.KRST = (int)( ProgP_Kartoteka_PRZEG.RET_KRST.KRST);
 							qNrInwDO.S_Indeks = (string)( ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks);
 							ProcessKeys( (bool)( true));
 							ProcessKeys( (bool)( true));
