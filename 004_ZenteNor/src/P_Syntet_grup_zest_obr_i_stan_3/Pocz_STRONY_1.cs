@@ -329,9 +329,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				}
 
 				// This resets the line counter for the new page to the header's length. It tests
-				// P_ST rather than PAR_Pelny_naglowek, so the length counted can differ from the
+				// the same condition as the header blocks above, so the length counted matches the
 				// header actually printed.
-				parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
+				parent.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 
 			// This branch runs only on the first page of the run: it has no footer and no form
