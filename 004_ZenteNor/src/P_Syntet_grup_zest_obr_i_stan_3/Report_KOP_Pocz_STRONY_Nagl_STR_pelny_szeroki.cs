@@ -60,7 +60,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			TextField(24, 5, 5, 1, "grupy");
 			// Row 5 starts at column 48 because the group and name columns are drawn separately at
 			// 0 and 7.
-			TextField(48, 5, 172, 1, "|---------------|-------------------------------|-------------------------------|---------------|-żące za wybra-|---------------|---------------|---------------|umorze-|ag|"); //linia na tytule
+			TextField(48, 5, 172, 1, "|-------------------------------|-------------------------------|-------------------------------|-żące za wybra-|---------------|---------------|---------------|umorze-|ag|"); //linia na tytule
 			TextField(0, 6, 1, 1, "|");
 			TextField(7, 6, 1, 1, "|");
 			TextField(20, 6, 15, 1, "śr.trw. lub WNP");
