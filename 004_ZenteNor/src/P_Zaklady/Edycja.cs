@@ -507,7 +507,7 @@ namespace ZenteNor.P_Zaklady
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
 				parent.parent.v0_SyZak.SY_zakladu_Z = v_SyZak.SY_zakladu_Z;
-				parent.parent.v0_Nazwa.nazwa_1 = parent.tableAMSZakl.NaZak;
+				parent.parent.v0_Nazwa.nazwa_1 = v_nazwa.nazwa_1;
 				parent.parent.v0_GrZak.GrZakl = v_GrZakl.GrZakl;
 				parent.parent.v_modyfikacja = true;
 				TaskZapisz = Zapisz.Provide(this);
