@@ -243,10 +243,9 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W {
                         }, new Object[0], new Object[0]);
                 }
                 // The line counter is assigned, not added to, because a new page starts here. The
-                // full length is used when P_ST or the per-page header option is set.
-                // PAR_Pelny_naglowek is not part of this choice, so a full header forced only by
-                // the parameter is still counted with the short length.
-                parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+                // full length is used when PAR_Pelny_naglowek or the per-page header option is
+                // set, the same test that chose the header printed above.
+                parent.parent.parent.v_NR_Lini = (this.PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
             }
         }
         
