@@ -265,9 +265,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
 
 				}				
 				// The counter is reset here rather than added to. It becomes the full length when
-				// P_ST or P_Nagl_na_stron_ is on, and the short length otherwise. This test uses
-				// P_ST, not the parameter that chose the printed header above.
-				parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+				// PAR_Pelny_naglowek or P_Nagl_na_stron_ is on, and the short length otherwise. This test uses
+				// the same parameter that chose the printed header above.
+				parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
 			}
 		}
 
