@@ -179,10 +179,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 					parent.parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_waski_10), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), KMPRuntime.Lang.Language.Str(parent.parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(parent.parent.tableAMSZaklLink85.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.tableROB_KASTRA.SyStan.Konto_anal_, "#######P0Z0"), KMPRuntime.Lang.Language.Str(parent.parent.tableAMStanKoszLink91.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.tableROB_KASTRA.SyMod.Konto_anal_, "#######P0Z0"), KMPRuntime.Lang.Language.Str(parent.parent.tableAMSMOdLink99.NaMOd, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 				}
 				// The counter is reset, not added to, because a new page begins here. It becomes
-				// the full header length when P_ST or P_Nagl_na_stron_ is set, otherwise the short
-				// length. PAR_Pelny_naglowek is not part of this test, so it can disagree with the
-				// header that was actually printed.
-				parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
+				// the full header length when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, otherwise
+				// the short length. This is the same test that chose the header printed above.
+				parent.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 		}
 		
