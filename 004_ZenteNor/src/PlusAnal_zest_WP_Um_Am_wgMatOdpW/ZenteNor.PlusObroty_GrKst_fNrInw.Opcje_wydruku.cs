@@ -180,23 +180,24 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // been narrowed.
             if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999 || parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0 || parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999)
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
                 {
                     // The first active filter in a group assigns v_linia. Each later filter trims
                     // the buffer and appends to it with a space.
                     parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
                 }
-                // When the plant range is the default, v_linia still holds the line printed
-                // before. This part is then appended to that text.
+                // v_linia is cleared at the start of the block, so when the plant range is the
+                // default this part starts the line.
                 if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
                 {
                     // A range whose bounds are equal prints as a single value. Otherwise it prints
                     // as "od ... do ...".
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
                 }
                 if (parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0 || parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999)
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, "#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, "#7P0Z0"));
                 }
                 TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
                 TaskLinia_na_wydruk.Run();
@@ -206,11 +207,11 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // one printed line.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink82.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
                 {
                     // This assigns rather than appends, so an asset-class filter starts a fresh
-                    // line. Without it, the inventory text is appended to whatever v_linia last
-                    // held.
+                    // line. Without it, the inventory text starts the line cleared above.
                     parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0");
                 }
                 // Formatting runs whenever this block is entered, even when only the asset-class
@@ -245,6 +246,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // "ZZZZZZ". Asset group and asset type share one line.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "Grupa majątku " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
@@ -260,6 +262,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // rule.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
                 {
                     // The SSGW part assigns, so this line never carries the text of the
