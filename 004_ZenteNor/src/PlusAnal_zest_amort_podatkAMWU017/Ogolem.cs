@@ -317,7 +317,7 @@ Language.Str(
 parent.tableROB_KASTRA.WskWNP.Tak_Nie_P ? parent.tableROB_KASTRA.SyRodzWNP.SySlownik : Language.Str( 
 parent.tableROB_KASTRA.KRST.KRST,"#3P0Z0"),"XXXXXX"),
 Language.Str( 
-tableAMSKRSTLink14.Nazwa1,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
+parent.tableROB_KASTRA.WskWNP.Tak_Nie_P ? tableAMRodzWNPLink21.NaRodzWNP : tableAMSKRSTLink14.Nazwa1,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 Language.Str( 
 parent.v_S_WP_BO_KRST.S_Kwota,"N#########.##C"),
 Language.Str( 
