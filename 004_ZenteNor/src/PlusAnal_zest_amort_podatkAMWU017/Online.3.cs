@@ -261,12 +261,12 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
                                 this.qNrInwDO.S_Indeks = this.EditqNrInwDO_S_Indeks.Text;
                             }
                             this.ProgPrzegladarkahelp_AMNKaSTra_1 = ClassRepository.Repository.Provide<IPrzegladarkahelp_AMNKaSTra_1>(this);
-                            // The upper inventory lookup also reads and overwrites qKRSTOD.KRST,
-                            // the lower tax class, together with year and month.
-                            this.ProgPrzegladarkahelp_AMNKaSTra_1.Run(this.VE_Rok.Rok, this.VE_M_c_obr.Miesiac, this.qKRSTOD.KRST, this.qNrInwDO.S_Indeks);
+                            // The upper inventory lookup reads and overwrites qKRSTDO.KRST,
+                            // the upper tax class, together with year and month.
+                            this.ProgPrzegladarkahelp_AMNKaSTra_1.Run(this.VE_Rok.Rok, this.VE_M_c_obr.Miesiac, this.qKRSTDO.KRST, this.qNrInwDO.S_Indeks);
                             this.VE_Rok.Rok = this.ProgPrzegladarkahelp_AMNKaSTra_1.PARRok.Rok;
                             this.VE_M_c_obr.Miesiac = this.ProgPrzegladarkahelp_AMNKaSTra_1.PAR_Miesiac.Miesiac;
-                            this.qKRSTOD.KRST = this.ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
+                            this.qKRSTDO.KRST = this.ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
                             this.qNrInwDO.S_Indeks = this.ProgPrzegladarkahelp_AMNKaSTra_1.RET_NrInw;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
