@@ -170,16 +170,17 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
 			// Plant range 0..999 and cost-centre range 0..9999999 are the "no filter" defaults; a
 			// line is printed only when at least one bound differs from them.
 			if( ((parent.parent.parent.P_zakl_od.SY_zakladu_Z)!=0) || ((parent.parent.parent.P_zakl_do.SY_zakladu_Z)!=999) || ((parent.parent.parent.P_StanKosz_od.Konto_anal_)!=0) || ((parent.parent.parent.P_StanKosz_do.Konto_anal_)!=9999999) ) {
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ((parent.parent.parent.P_zakl_od.SY_zakladu_Z)!=0) || ((parent.parent.parent.P_zakl_do.SY_zakladu_Z)!=999) ) {
 					// A single equal bound prints the singular form, for example plant 5..5 gives
 					// "zakład" with one number; otherwise both bounds are shown.
 					parent.parent.parent.v_linia.Linia_wydruku = (((parent.parent.parent.P_zakl_od.SY_zakladu_Z)==(parent.parent.parent.P_zakl_do.SY_zakladu_Z))? ("zakład "+(Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0"))): ("zakłady od "+(Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0"))+" do "+(Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0")) ) ) ;
 				}
 				if( ((parent.parent.parent.P_StanKosz_od.Konto_anal_)!=0) || ((parent.parent.parent.P_StanKosz_do.Konto_anal_)!=9999999) ) {
-					// Appends to whatever the plant branch left in v_linia, so when only the
-					// cost-centre filter is active the previous line's text is trimmed and
-					// prefixed here.
-					parent.parent.parent.v_linia.Linia_wydruku = (Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku))+" "+(((parent.parent.parent.P_StanKosz_od.Konto_anal_)==(parent.parent.parent.P_StanKosz_do.Konto_anal_))? ("stanowisko kosztow "+(Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0"))): ("stanowiska kosztow od "+(Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#3P0Z0"))+" do "+(Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")) ) );
+					// Appends to whatever the plant branch left in v_linia, which is cleared
+					// first, so when only the cost-centre filter is active the line holds only
+					// the cost-centre text.
+					parent.parent.parent.v_linia.Linia_wydruku = (Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku))+" "+(((parent.parent.parent.P_StanKosz_od.Konto_anal_)==(parent.parent.parent.P_StanKosz_do.Konto_anal_))? ("stanowisko kosztow "+(Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0"))): ("stanowiska kosztow od "+(Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0"))+" do "+(Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")) ) );
 				}
 				Tasklinia_na_wydruk = linia_na_wydruk.Provide(this);
 				// Filter lines are printed with (false, true), unlike the title and period lines
@@ -191,6 +192,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
 			// upper bound differs from the parameter table's MaxNrInw, so the "no filter" upper
 			// value comes from the table rather than a fixed constant.
 			if( ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks)), Strings.STrim(parent.parent.parent.tableAMParAmorLink75.MaxNrInw))))   || ((parent.parent.parent.P_KRST_od)!=0)   || ((parent.parent.parent.P_KRST_do)!=999) ) {
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ((parent.parent.parent.P_KRST_od)!=0) || ((parent.parent.parent.P_KRST_do)!=999) ) {
 					parent.parent.parent.v_linia.Linia_wydruku = (((parent.parent.parent.P_KRST_od)==(parent.parent.parent.P_KRST_do))? ("KRST "+(Language.Str(parent.parent.parent.P_KRST_od, "#3Z0"))): ("KRST od "+(Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0"))+" do "+(Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0")) ) ) ;
 				}
@@ -224,6 +226,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
 			// Dictionary ranges treat blank as the open lower bound and "ZZZZZZ" as the open upper
 			// bound; either bound moved from these marks the filter as active.
 			if( ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik)), "ZZZZZZ")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik)), "ZZZZZZ"))) ) {
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik)), "ZZZZZZ"))) ) {
 					// First part of the group/kind line replaces v_linia; the asset-kind part
 					// below appends to it.
@@ -239,6 +242,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
 			// SSGW, activity type and type share one printed line; only SSGW replaces v_linia, the
 			// other two append.
 			if( ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik)), "ZZZZZZ")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik)), "ZZZZZZ")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik)), "ZZZZZZ"))) ) {
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)), "")))   || ((!Strings.StrEquals((Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik)), "ZZZZZZ"))) ) {
 					parent.parent.parent.v_linia.Linia_wydruku = ((Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik))? ("SSGW "+(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik))): ("SSGW od "+(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik))+" do "+(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik)) ) );
 				}
