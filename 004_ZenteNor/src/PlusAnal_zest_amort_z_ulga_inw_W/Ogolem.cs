@@ -236,7 +236,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 						Language.Str(parent.v_S_WP_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(parent.v_S_Um_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(parent.v_S_AmBil_KRST.S_Kwota, "N########.##C"),
-						Language.Str(parent.v_S_Ulga_KRST.S_Kwota, "N########.##C"),
+						Language.Str(parent.v_S_AmPodS_KRST.S_Kwota, "N########.##C"),
 						Language.Str(parent.v_S_AmPodN_KRST.S_Kwota, "N########.##C"),
 						Language.Str(parent.v_S_Ulga_KRST.S_Kwota, "N########.##C"),
 						Language.Str(parent.v_S_SKUP_KRST.S_Kwota, "N########.##C"),
@@ -327,7 +327,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 						Language.Str(parent.v_S_SKUP_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(tableAMSKRSTLink14.Nazwa1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 						Language.Str(parent.v_S_Um_KRST.S_Kwota, "N#########.##C"),
-						Language.Str(parent.v_S_Ulga_KRST.S_Kwota, "N#########.##C"),
+						Language.Str(parent.v_S_AmPodS_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(parent.v_S_Ulga_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(parent.v_S_NKUP_KRST.S_Kwota, "N#########.##C"),
 						Language.Str(Strings.Repeat("-  ", (int)Numbers.div(parent.parent.parent.P_szerokosc_wydruku, 3)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
