@@ -133,9 +133,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
             parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = parent.parent.parent.v_linia.Linia_wydruku;
             // A line describing plant and cost-centre filters is printed only when at least one of
             // them narrows the full range; plants 0..999 and cost centres 0..9999999 count as no
-            // filter. If only the cost-centre filter is set, the line starts from whatever title
-            // text v_linia still holds, so the order of these steps matters.
+            // filter. The line is cleared first, so the cost-centre text never follows the title
+            // text that v_linia held.
             if(!(parent.parent.parent.P_zakl_od.SY_zakladu_Z==0&&parent.parent.parent.P_zakl_do.SY_zakladu_Z==999&&parent.parent.parent.P_StanKosz_od.Konto_anal_==0&&parent.parent.parent.P_StanKosz_do.Konto_anal_==9999999)) {
+                parent.parent.parent.v_linia.Linia_wydruku = $@"";
                 if(!(parent.parent.parent.P_zakl_od.SY_zakladu_Z==0&&parent.parent.parent.P_zakl_do.SY_zakladu_Z==999)) {
                     parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z==parent.parent.parent.P_zakl_do.SY_zakladu_Z?$@"Zakład "+$"{Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, $@"#3P0Z0")}":$@"Zakłady od "+$"{Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, $@"#3P0Z0")}"+$@" do "+$"{Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, $@"#3P0Z0")}");
                 }
@@ -152,6 +153,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
             // configured maximum number and KRST is 0..999. The maximum comes from
             // tableAMParAmorLink76.MaxNrInw, not from a fixed constant.
             if(!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw))&&parent.parent.parent.P_KRST_od==0&&parent.parent.parent.P_KRST_do==999)) {
+                parent.parent.parent.v_linia.Linia_wydruku = $@"";
                 if(!(parent.parent.parent.P_KRST_od==0&&parent.parent.parent.P_KRST_do==999)) {
                     // Here a single KRST uses the #3Z0 picture while a range uses #3P0Z0, so one
                     // class and a range of classes can be padded differently.
@@ -183,6 +185,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
             // The text filters use blank and "ZZZZZZ" after trimming as their full-range bounds. A
             // line is printed only if asset group or asset type narrows that range.
             if(!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))) {
+                parent.parent.parent.v_linia.Linia_wydruku = $@"";
                 if(!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))) {
                     // Starts a new line rather than appending, because the previous filter line
                     // has already been printed.
@@ -195,9 +198,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
                 this.TaskLinia_na_wydruk.Run();
             }
             // SSGW, activity type and type share one printed line. It is emitted only when any of
-            // the three is narrowed. If SSGW is open, the next part is appended to whatever text
-            // v_linia still holds.
+            // the three is narrowed. v_linia is cleared first, so if SSGW is open the next part
+            // starts the line.
             if(!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))) {
+                parent.parent.parent.v_linia.Linia_wydruku = $@"";
                 if(!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")&&Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))) {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik)?$@"SSGW "+$"{Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)}":$@"SSGW od "+$"{Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)}"+$@" do "+$"{Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik)}";
                 }
