@@ -197,10 +197,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 					{TextOutputEngine output = parent.parent.IODrukarkaEkranPlik;Type reportType=typeof(Report_Wydruk_Naglowek_STR_krot_waski_9);object[] values=new object[5];values[0]= Language.Str((parent.parent.parent.Czy_byl_NAGL_wydruku  ?  parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : ""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");values[1]= Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU");values[2]= Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");values[3]= Language.Str(parent.tableAMNKaSTra.SyZak, "###P0Z0");values[4]= Language.Str(parent.tableAMSZaklLink58.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");output.Append(reportType, values, new object[0]{});}
 				}
 				// The counter is reset, not increased, because a new page starts. It is set to the
-				// full length when P_ST or the per-page option is set, and otherwise to the short
+				// full length when this block's parameter or the per-page option is set, and otherwise to the short
 				// length. For example, with lengths 8 and 4, the new page starts counting at 8 or
 				// at 4.
-				parent.parent.parent.v_NR_Lini = ((parent.parent.parent.P_ST.Tak_Nie_P) || (parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)  ?  parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+				parent.parent.parent.v_NR_Lini = ((this.PAR_Pelny_naglowek) || (parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)  ?  parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
 			}
 		}
 		
