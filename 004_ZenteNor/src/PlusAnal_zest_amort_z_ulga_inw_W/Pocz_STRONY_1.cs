@@ -229,7 +229,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 				//
 				// .STD._PROC. .F7. LICZ
 				//
-				parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.P_ST.Tak_Nie_P  == true  || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P  == true  ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_ ;
+				parent.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek  == true  || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P  == true  ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_ ;
 
 			} // END  -  IF (if_im.CZY)
 
