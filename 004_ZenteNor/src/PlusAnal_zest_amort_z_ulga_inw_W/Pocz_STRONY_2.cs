@@ -302,11 +302,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
             Language.Str(parent.parent.tableAMSZaklLink58.
               NaZak, @"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
             new object[0], new object[0]);
-        // Resets the line counter to the header height just printed, not to zero. Note that this
-        // test uses P_ST or P_Nagl_na_stron_, while the choice of header above uses
-        // PAR_Pelny_naglowek or P_Nagl_na_stron_, so the two can differ.
-        parent.parent.parent.parent.v_NR_Lini=parent.
-              parent.parent.parent.P_ST.Tak_Nie_P||
+        // Resets the line counter to the header height just printed, not to zero. This test uses
+        // the same PAR_Pelny_naglowek or P_Nagl_na_stron_ choice as the header above.
+        parent.parent.parent.parent.v_NR_Lini=
+              PAR_Pelny_naglowek||
               parent.parent.parent.parent.P_Nagl_na_stron_.
               Tak_Nie_P ? parent.parent.parent.parent.
               v_dl_nagl_PELNEGO : parent.parent.parent.
