@@ -237,7 +237,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 			parent.parent.v_S_SKUP_KRST.S_Kwota_String = TextRead (144, 0, 15, 1);
 			parent.tableAMSKRSTLink14.Nazwa1 = Language.ValStr (TextRead (2, 1, 60, 1), parent.tableAMSKRSTLink14.FormatNazwa1);
 			parent.parent.v_S_Um_KRST.S_Kwota_String = TextRead (76, 1, 15, 1);
-			parent.parent.v_S_Ulga_KRST.S_Kwota_String = TextRead (91, 1, 15, 1);
+			parent.parent.v_S_AmPodS_KRST.S_Kwota_String = TextRead (91, 1, 15, 1);
 			parent.parent.v_S_Ulga_KRST.S_Kwota_String = TextRead (106, 1, 15, 1);
 			parent.parent.v_S_NKUP_KRST.S_Kwota_String = TextRead (144, 1, 15, 1);
 		}
