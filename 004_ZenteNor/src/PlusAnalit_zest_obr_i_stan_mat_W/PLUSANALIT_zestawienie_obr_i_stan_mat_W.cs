@@ -607,7 +607,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					parent.parent.v_S_WP_Milaro_KRST.S_Kwota_String = base.TextRead(127, 0, 15, 1);
 
-					parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = base.TextRead(143, 0, 15, 1);
+					parent.parent.v_S_Um_Milaro_KRST.S_Kwota_String = base.TextRead(143, 0, 15, 1);
 
 					parent.parent.v_S_WP_Roz_KRST.S_Kwota_String = base.TextRead(159, 0, 15, 1);
 
