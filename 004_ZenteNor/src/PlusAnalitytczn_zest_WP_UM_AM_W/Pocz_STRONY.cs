@@ -240,10 +240,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     parent.parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_Wydruk_Naglowek_STR_krot_waski_6), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", format_T0_48), KMPRuntime.Lang.Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, format_T0_22), KMPRuntime.Lang.Language.Str((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.P_Amortyzacja, "2") ? KMPRuntime.Lang.Strings.Repeat(" ", 16) : "") + parent.parent.parent.v_Linia_OPER.Linia_wydruku, format_T0_43), KMPRuntime.Lang.Language.Str(parent.tableAMNKaSTra.SyZak, format_N0), KMPRuntime.Lang.Language.Str(parent.tableAMSZaklLink68.NaZak, format_T0_30), KMPRuntime.Lang.Language.Str(parent.v_N_Ramka_gora_cyfer, format_N1_2), KMPRuntime.Lang.Language.Str(parent.v_N_Cyferki, format_N1_2), KMPRuntime.Lang.Language.Str(parent.v_N_Ramka_dol, format_N1_2)}, new object[]{}, new object[]{});
                 }
 
-                // The counter is reset, not added to. It takes the full header length when P_ST or
-                // P_Nagl_na_stron_ is set, otherwise the short length. PAR_Pelny_naglowek plays no
-                // part in this choice.
-                parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+                // The counter is reset, not added to. It takes the full header length when
+                // PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, as the header above, otherwise the
+                // short length.
+                parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
             }
         }
 
