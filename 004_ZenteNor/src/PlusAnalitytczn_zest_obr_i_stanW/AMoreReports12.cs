@@ -189,7 +189,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			TextField(139,0,15,1,(string)record.Data[6],TextOutputForm.HorizontalAlign.Center); //v_S_WP_BZ_KRST.S_Kwota_String {done} t3 aaa TextVar
 			TextField(2,1,60,1,(string)record.Data[7]); //{done} t3 aaa TextVar
 			TextField(75,1,15,1,(string)record.Data[8],TextOutputForm.HorizontalAlign.Center); //v_S_Um_BO_KRST.S_Kwota_String {done} t3 aaa TextVar
-			TextField(91,1,15,1,(string)record.Data[9],TextOutputForm.HorizontalAlign.Center); //v_S_Um_Roz_KRST.S_Kwota_String {done} t3 aaa TextVar
+			TextField(91,1,15,1,(string)record.Data[9],TextOutputForm.HorizontalAlign.Center); //v_S_Um_Milaro_KRST.S_Kwota_String {done} t3 aaa TextVar
 			TextField(107,1,15,1,(string)record.Data[10],TextOutputForm.HorizontalAlign.Center); //v_S_Um_Roz_KRST.S_Kwota_String {done} t3 aaa TextVar
 			TextField(139,1,15,1,(string)record.Data[11],TextOutputForm.HorizontalAlign.Center); //v_S_Um_BZ_KRST.S_Kwota_String {done} t3 aaa TextVar
 			TextField(0,2,272,1,(string)record.Data[12]); //{done} t3 aaa Skip
@@ -206,7 +206,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			// table's format.
 			parent.tableAMSKRSTLink14.Nazwa1 = Language.ValStr(TextRead(2,1,60,1),parent.tableAMSKRSTLink14.FormatNazwa1); //tableAMSKRSTLink14.Nazwa1 {done} t3 aaa TextVar
 			parent.parent.v_S_Um_BO_KRST.S_Kwota_String = TextRead(75,1,15,1); //v_S_Um_BO_KRST.S_Kwota_String {done} t3 aaa TextVar
-			parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(91,1,15,1); //v_S_Um_Roz_KRST.S_Kwota_String {done} t3 aaa TextVar
+			parent.parent.v_S_Um_Milaro_KRST.S_Kwota_String = TextRead(91,1,15,1); //v_S_Um_Milaro_KRST.S_Kwota_String {done} t3 aaa TextVar
 			parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(107,1,15,1); //v_S_Um_Roz_KRST.S_Kwota_String {done} t3 aaa TextVar
 			parent.parent.v_S_Um_BZ_KRST.S_Kwota_String = TextRead(139,1,15,1); //v_S_Um_BZ_KRST.S_Kwota_String {done} t3 aaa TextVar
 		}
