@@ -192,8 +192,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
                         if (key != null) {
                             if (executionControl.BindControls && EditqNrInwDO_S_Indeks.Enabled && !EditqNrInwDO_S_Indeks.ReadOnly && EditqNrInwDO_S_Indeks.IsUserModified) qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
                             ProgPrzegladarkahelp_AMNKaSTra_1 = ClassRepository.Repository.Provide<IPrzegladarkahelp_AMNKaSTra_1>((object)this);
-                            ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks);
-                            qKRSTOD.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
+                            ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks);
+                            qKRSTDO.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
                             qNrInwDO.S_Indeks = ProgPrzegladarkahelp_AMNKaSTra_1.RET_NrInw;
                             ProcessKeys(true);
                             ProcessKeys(true);
