@@ -184,10 +184,9 @@ if(!(parent.parent.parent.P_Szeroki.Tak_Nie_P)&&!(PAR_Pelny_naglowek||parent.par
 parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_waski_14),new object[]{(parent.parent.parent.Czy_byl_NAGL_wydruku?parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku:"").Str("XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa.Str("UUUUUUUUU"),parent.parent.parent.v_Linia_OPER.Linia_wydruku.Str("XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),parent.tableROB_KASTRA.SyZak.SY_zakladu_Z.Str("###P0Z0"),parent.tableAMSZaklLink65.NaZak.Str("UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),((parent.parent.parent.v_InfoPrzerz.Tak_Nie_P?"--------":"")+(parent.parent.parent.v_ogr_wl_.Tak_Nie_P?"-"+KMPRuntime.Lang.Strings.Repeat("-",6):"")+"-").Str("XXXXXXXXXXXXXXXX"),(parent.parent.parent.v_InfoPrzerz.Tak_Nie_P?"|21 |22 "+(parent.parent.parent.v_ogr_wl_.Tak_Nie_P?"|  23  ":"")+"|":parent.parent.parent.v_ogr_wl_.Tak_Nie_P?"|  21  |":"|").Str("XXXXXXXXXXXXXXXX"),((parent.parent.parent.v_InfoPrzerz.Tak_Nie_P?"--------":"")+(parent.parent.parent.v_ogr_wl_.Tak_Nie_P?"-"+KMPRuntime.Lang.Strings.Repeat("-",6):"")+"-").Str("XXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 }
 // The line counter is assigned here, not added to, so each new page starts counting from the
-// header height. The full height is used when P_ST or P_Nagl_na_stron_ is set, and the short
-// height otherwise. PAR_Pelny_naglowek takes no part in this choice, even though it does take part
-// in choosing the layout.
-parent.parent.parent.v_NR_Lini=(parent.parent.parent.P_ST.Tak_Nie_P)||(parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)?parent.parent.parent.v_dl_nagl_PELNEGO:parent.parent.parent.v_dl_nagl_KROTK_;
+// header height. The full height is used when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, as
+// for the layout above, and the short height otherwise.
+parent.parent.parent.v_NR_Lini=PAR_Pelny_naglowek||(parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)?parent.parent.parent.v_dl_nagl_PELNEGO:parent.parent.parent.v_dl_nagl_KROTK_;
 }
 	}
 	#endregion Form methods
