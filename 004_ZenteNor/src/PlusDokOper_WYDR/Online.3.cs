@@ -402,11 +402,11 @@ namespace ZenteNor.PlusDokOper_WYDR
                                 qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
                             }
                             ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
-                            // The "to" inventory picker also reads and writes qKRSTOD.KRST, not a
-                            // "to" group. Choosing a number here therefore changes the "from"
+                            // The "to" inventory picker reads and writes the "to" group,
+                            // qKRSTDO.KRST. Choosing a number here therefore changes the "to"
                             // group field.
-                            ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok_od.Rok, parent.P_mc_od.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true);
-                            qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                            ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok_od.Rok, parent.P_mc_od.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true);
+                            qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                             qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             ProcessKeys(true);
                             ProcessKeys(true);
@@ -607,14 +607,14 @@ namespace ZenteNor.PlusDokOper_WYDR
                                 qNrDokDO = (int)EditqNrDokDO.Value;
                             }
                             ProgP_DokOper_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_DokOper_PRZEG>(this);
-                            // The "to" document-number lookup also passes and overwrites
-                            // qSymbDokOD, the "from" symbol, along with the year, the month and
+                            // The "to" document-number lookup passes and overwrites
+                            // qSymbDokDO, the "to" symbol, along with the year, the month and
                             // the parent's year.
-                            ProgP_DokOper_PRZEG.Run("", "", qRokOD.Rok, qMcDO.Miesiac, parent.v0_rok.Rok, "", qSymbDokOD.SY_dokumentu_Z, qNrDokDO, true, true, true, true, true, "A", true, true, true);
+                            ProgP_DokOper_PRZEG.Run("", "", qRokOD.Rok, qMcDO.Miesiac, parent.v0_rok.Rok, "", qSymbDokDO.SY_dokumentu_Z, qNrDokDO, true, true, true, true, true, "A", true, true, true);
                             qRokOD.Rok = ProgP_DokOper_PRZEG.P_Rok.Rok;
                             qMcDO.Miesiac = ProgP_DokOper_PRZEG.P_Mc.Miesiac;
                             parent.v0_rok.Rok = ProgP_DokOper_PRZEG.RET_Rok_S.Rok;
-                            qSymbDokOD.SY_dokumentu_Z = ProgP_DokOper_PRZEG.RET_SyDok;
+                            qSymbDokDO.SY_dokumentu_Z = ProgP_DokOper_PRZEG.RET_SyDok;
                             qNrDokDO = ProgP_DokOper_PRZEG.RET_NrDok.NR_dokumentu;
                             ProcessKeys(true);
                             ProcessKeys(true);
