@@ -219,10 +219,9 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
                                 Language.Str((Strings.StrEquals(this.parent.parent.parent.P_Klucz, "C")) ? (Language.Str(this.parent.tableROB_DokOper_Dzienik.SyStan.Konto_anal_, @"#7P0Z0") + (" " + this.parent.tableAMStanKoszLink80.NaStan)) : "", @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
                 }
                 // The line counter restarts at the header length. It takes the full length when
-                // P_ST or P_Nagl_na_stron_ is set, and the short length otherwise.
-                // PAR_Pelny_naglowek is not part of this test, even though it selects the full
-                // header above.
-                this.parent.parent.parent.v_NR_Lini = ((this.parent.parent.parent.P_ST.Tak_Nie_P || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? this.parent.parent.parent.v_dl_nagl_PELNEGO : this.parent.parent.parent.v_dl_nagl_KROTK_);
+                // PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, as for the header above, and the
+                // short length otherwise.
+                this.parent.parent.parent.v_NR_Lini = ((this.PAR_Pelny_naglowek || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? this.parent.parent.parent.v_dl_nagl_PELNEGO : this.parent.parent.parent.v_dl_nagl_KROTK_);
             }
             // This is set on every run, even when neither branch printed anything.
             this.parent.vs_byla_nowa_strona = true;
