@@ -134,12 +134,13 @@ private void RowInitialize()
  // printed only when at least one of these bounds differs from its default.
  if (((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)) || ((parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)))
  {
+  parent.parent.parent.v_linia.Linia_wydruku = "";
   if (((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)))
   {
    parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z) ? ("Zakład " + Language.Str((double)parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0")) : ("Zakłady od " + Language.Str((double)parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str((double)parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0"));
   }
 
-  // Cost-centre text is appended to whatever v_linia already holds, after trimming and one
+  // Cost-centre text is appended to the plant text or the cleared line, after trimming and one
   // separating space.
   if (((parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)))
   {
@@ -153,6 +154,7 @@ private void RowInitialize()
   // the parameter table. For KRST, the default range is 0..999.
   if (((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "")) || (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink83.MaxNrInw)))) || ((parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999)))
   {
+   parent.parent.parent.v_linia.Linia_wydruku = "";
    if (((parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999)))
    {
     // A single KRST value uses format "#3Z0", but a range uses "#3P0Z0".
@@ -197,6 +199,7 @@ private void RowInitialize()
    // replaces v_linia, and the later ones are appended with a space.
    if ((((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")) || (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))) || ((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "")) || (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ")))) || ((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "")) || (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))))
    {
+    parent.parent.parent.v_linia.Linia_wydruku = "";
     if (((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")) || (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")))) {
      parent.parent.parent.v_linia.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik)) ? ("SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)) : ("SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik));
     }
@@ -230,7 +233,7 @@ private void RowInitialize()
    if (((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SyDok_Od.SY_dokumentu_Z), "")) || (!Strings.StrEquals(parent.parent.parent.P_SyDok_Do.SY_dokumentu_Z, "ZZZ"))) || ((parent.parent.parent.P_NrDok_Od.NR_dokumentu != 0) || (parent.parent.parent.P_NrDok_Do.NR_dokumentu != 999999)))
    {
     string symbole;
-    if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SyDok_Od.SY_dokumentu_Z), "") && !Strings.StrEquals(parent.parent.parent.P_SyDok_Do.SY_dokumentu_Z, "ZZZZZZ")) symbole = "";
+    if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SyDok_Od.SY_dokumentu_Z), "") && Strings.StrEquals(parent.parent.parent.P_SyDok_Do.SY_dokumentu_Z, "ZZZ")) symbole = "";
     else symbole = "Symbole dokumentów od " + parent.parent.parent.P_SyDok_Od.SY_dokumentu_Z + " do " + parent.parent.parent.P_SyDok_Do.SY_dokumentu_Z + ",";
 
     // When symbole is empty, the line starts with a single space. The number part is empty when
