@@ -178,9 +178,9 @@ public class ROB
 			tableROB_DokOper_DzienikLink0.SyRoMaj.SySlownik = parent.tableAMDokOper.SyRoMaj;
 			tableROB_DokOper_DzienikLink0.SyGoWy.SySlownik = parent.tableAMDokOper.SyGoWy;
 			tableROB_DokOper_DzienikLink0.SyTyp.SySlownik = parent.tableAMDokOper.SyTyp;
-			// The production month and year are filled from the operation's Mies and Rok.
-			tableROB_DokOper_DzienikLink0.MiesProd.Miesiac = (int)parent.tableAMDokOper.Mies;
-			tableROB_DokOper_DzienikLink0.RokProd.Rok = (int)parent.tableAMDokOper.Rok;
+			// The production month and year are filled from the operation's MiesProd and RokProd.
+			tableROB_DokOper_DzienikLink0.MiesProd.Miesiac = (int)parent.tableAMDokOper.MiesProd;
+			tableROB_DokOper_DzienikLink0.RokProd.Rok = (int)parent.tableAMDokOper.RokProd;
 			tableROB_DokOper_DzienikLink0.IloCzSklad.NrCzSkl = (int)parent.tableAMDokOper.IloCzSklad;
 			tableROB_DokOper_DzienikLink0.WskPrzychCa.Tak_Nie_P = parent.tableAMDokOper.WskPrzychCa;
 			tableROB_DokOper_DzienikLink0.WskPrzychCz.Tak_Nie_P = parent.tableAMDokOper.WskPrzychCz;
