@@ -60,7 +60,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			parent.tableDefZdarzMPKLink11.GrZSKUP.Symb_GRZ = Language.ValStr(TextRead(111, 0, 3, 1), parent.tableDefZdarzMPKLink11.GrZSKUP.FormatSymb_GRZ);
 			parent.tableDefZdarzMPKLink11.SyZdarzSKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(115, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzSKUP.FormatSYMB_Zdarzenia);
 			parent.tableDefZdarzMPKLink11.GrZNKUP.Symb_GRZ = Language.ValStr(TextRead(131, 0, 3, 1), parent.tableDefZdarzMPKLink11.GrZNKUP.FormatSymb_GRZ);
-			parent.tableDefZdarzMPKLink11.SyZdarzSKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(135, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzSKUP.FormatSYMB_Zdarzenia);
+			parent.tableDefZdarzMPKLink11.SyZdarzNKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(135, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzNKUP.FormatSYMB_Zdarzenia);
 		}
 
 	}
