@@ -349,8 +349,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink0.ResetIdentity();
-					tableROB_Sumy_wydrukuLink0.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink0.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink0.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink0.ZnakOnChange = "K";
 					tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource0
@@ -377,8 +377,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink6.ResetIdentity();
-					tableROB_Sumy_wydrukuLink6.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink6.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink6.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink6.ZnakOnChange = "P";
 					tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource6
@@ -405,8 +405,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink12.ResetIdentity();
-					tableROB_Sumy_wydrukuLink12.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink12.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink12.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink12.ZnakOnChange = "G";
 					tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource12
@@ -433,8 +433,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink18.ResetIdentity();
-					tableROB_Sumy_wydrukuLink18.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink18.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink18.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink18.ZnakOnChange = "S";
 					tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource18
@@ -461,8 +461,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink24.ResetIdentity();
-					tableROB_Sumy_wydrukuLink24.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink24.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink24.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink24.ZnakOnChange = "Z";
 					tableROB_Sumy_wydrukuLink24.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource24
@@ -489,8 +489,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 				else
 				{ // if has no row
 					tableROB_Sumy_wydrukuLink30.ResetIdentity();
-					tableROB_Sumy_wydrukuLink30.NrSumy.Nr_kolejny = 0;
-					tableROB_Sumy_wydrukuLink30.ZnakOnChange = "";
+					tableROB_Sumy_wydrukuLink30.NrSumy.Nr_kolejny = parent.tableDefPrzegl.NrKolumny.Nr_kolejny;
+					tableROB_Sumy_wydrukuLink30.ZnakOnChange = "O";
 					tableROB_Sumy_wydrukuLink30.Wartosc.S_Kwota = 0;
 				} // if HasRow
 			} // if DataSource30
