@@ -172,7 +172,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 				                                      ? parent.tableAMNKaSTra.NrInw
 				                                      : ((parent.parent.parent.v_Druk_DzEkspl_.Tak_Nie_P && parent.parent.parent.v_Bilansowa && !(parent.parent.parent.v_Podatkowa))
 				                                          || (parent.parent.parent.v_Druk_DzEkspl_.Tak_Nie_P && parent.parent.parent.v_Podatkowa && !(parent.parent.parent.v_Bilansowa)))
-				                                        ? "Eks." + Dates.DateToString(parent.tableAMNKaSTra.DzEkspl, "DD.MM.YYYY")
+				                                        ? "Eks." + Dates.DateToString(parent.tableAMNKaSTra.DzEkspl, "DD.MM.YY")
 				                                        : "", (((parent.parent.parent.v_NKUP && !(parent.parent.parent.v_Bilansowa)) && !(parent.parent.parent.v_Podatkowa)))
 				                                               ? Strings.STrim( parent.parent.parent.tableAMParAmorLink2.WzorNrInw)
 				                                               : Strings.Repeat("X", 12)), 
