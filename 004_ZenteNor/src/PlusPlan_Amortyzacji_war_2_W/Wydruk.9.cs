@@ -267,6 +267,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
          FormStack.Stack.Add(executionControl);
          TaskInitialize();
          InitDatabase();
+         bool firstKeptRow = true;
          for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)
          {
             if (!Range())
@@ -280,51 +281,52 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
             // Footers close innermost first, from KRST_999 out to SyZak. A change at an outer
             // level also closes every level inside it, so each condition lists its own flag and
             // all outer ones.
-            if (rowNumber != 0 && (v_KRST_999.isDirty_KRST || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
+            if (!firstKeptRow && (v_KRST_999.isDirty_KRST || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
             {
                ChangeFinalize_field_v_KRST_999SUFIX();
             }
-            if (rowNumber != 0 && (v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
+            if (!firstKeptRow && (v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
             {
                ChangeFinalize_field_v_KRST_99SUFIX();
             }
-            if (rowNumber != 0 && (isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
+            if (!firstKeptRow && (isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
             {
                ChangeFinalize_field_v_KRST_9SUFIX();
             }
-            if (rowNumber != 0 && (v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
+            if (!firstKeptRow && (v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z))
             {
                ChangeFinalize_field_v_SyStanSUFIX();
             }
-            if (rowNumber != 0 && v_SyZak.isDirty_SY_zakladu_Z)
+            if (!firstKeptRow && v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeFinalize_field_v_SyZakSUFIX();
             }
             reflect.RedoRecordData();
 
             // Headers open outermost first, from SyZak in to KRST_999, which is the reverse of the
-            // footer order above. Row 0 opens every level.
-            if (rowNumber == 0 || v_SyZak.isDirty_SY_zakladu_Z)
+            // footer order above. The first kept row opens every level.
+            if (firstKeptRow || v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeInitialize_field_v_SyZakPREFIX();
             }
-            if (rowNumber == 0 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
+            if (firstKeptRow || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeInitialize_field_v_SyStanPREFIX();
             }
-            if (rowNumber == 0 || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
+            if (firstKeptRow || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeInitialize_field_v_KRST_9PREFIX();
             }
-            if (rowNumber == 0 || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
+            if (firstKeptRow || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeInitialize_field_v_KRST_99PREFIX();
             }
-            if (rowNumber == 0 || v_KRST_999.isDirty_KRST || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
+            if (firstKeptRow || v_KRST_999.isDirty_KRST || v_KRST_99.isDirty_KRST || isDirty_v_KRST_9 || v_SyStan.isDirty_Konto_anal_ || v_SyZak.isDirty_SY_zakladu_Z)
             {
                ChangeInitialize_field_v_KRST_999PREFIX();
             }
 
+            firstKeptRow = false;
             // Rows rejected by Range continue before this point. A change seen on them is still
             // pending when the next kept row arrives.
             ResetDirty();
@@ -352,12 +354,12 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
          }
 
          // After the last row, the groups still open are closed in the same inner-to-outer order.
-         // This happens only when at least one row was reached.
-         if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_v_KRST_999SUFIX();
-         if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_v_KRST_99SUFIX();
-         if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_v_KRST_9SUFIX();
-         if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_v_SyStanSUFIX();
-         if (executionControl.CurrentDataRow > 0) ChangeFinalize_field_v_SyZakSUFIX();
+         // This happens only when at least one row was kept.
+         if (!firstKeptRow) ChangeFinalize_field_v_KRST_999SUFIX();
+         if (!firstKeptRow) ChangeFinalize_field_v_KRST_99SUFIX();
+         if (!firstKeptRow) ChangeFinalize_field_v_KRST_9SUFIX();
+         if (!firstKeptRow) ChangeFinalize_field_v_SyStanSUFIX();
+         if (!firstKeptRow) ChangeFinalize_field_v_SyZakSUFIX();
 
          Terminate();
          FormStack.Stack.Remove(executionControl);
