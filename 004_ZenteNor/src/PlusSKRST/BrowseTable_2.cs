@@ -638,7 +638,6 @@ this.DataScroll.Scroll +=
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_2_Wheel);
 this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 }
 #endregion
 	}
