@@ -961,7 +961,8 @@ namespace ZenteNor.PlusSKRST
                 if (Keyboard.IsEventKey(nextKey, EventDefs.EventZoom)) {
                     // Zoom works only on the code field. A value typed but not yet validated is
                     // committed first, so the picker opens on it; the picked value is then taken
-                    // from ProgPlusSKRST.PAR_Rok.Rok.
+                    // from ProgPlusSKRST.RET_SKRST, as the picker runs on the working year in
+                    // dictionary mode.
                     if (Editv_SKRST.ContainsFocus || (this.ActiveControl == Editv_SKRST)) {
                         do {
                             if (nextKey == null) {
@@ -971,8 +972,8 @@ namespace ZenteNor.PlusSKRST
                                 v_SKRST = (int)Editv_SKRST.Value;
                             }
                             ProgPlusSKRST = PlusSKRST.Provide(this);
-                            ProgPlusSKRST.Run(v_SKRST);
-                            v_SKRST = ProgPlusSKRST.PAR_Rok.Rok;
+                            ProgPlusSKRST.Run(parent.parent.v0_Rok.Rok, v_SKRST, true);
+                            v_SKRST = ProgPlusSKRST.RET_SKRST;
                             ProcessKeys(true);
                             ProcessKeys(true);
                             nextKey = null;
