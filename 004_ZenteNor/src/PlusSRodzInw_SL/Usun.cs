@@ -253,9 +253,9 @@ namespace ZenteNor.PlusSRodzInw_SL {
                 v_odp = false;
             }
 
-            // The yes/no question is asked even after the block message, with v_odp as the
+            // The yes/no question is asked only when deletion is possible, with v_odp as the
             // default; the row is deleted only on a yes.
-            if (!v_koniec) {
+            if (!v_koniec && !v_jest_inwentaryzacj) {
                 ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
                 ProgiTN_decyzja.Run("Skasować symbol inwentaryzacji?", v_odp);
                 v_odp = ProgiTN_decyzja.Odpowiedz;
