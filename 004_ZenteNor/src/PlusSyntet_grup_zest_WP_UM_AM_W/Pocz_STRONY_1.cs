@@ -211,9 +211,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 				}
 
 				// The line counter is reset to the length of the header just printed. The full
-				// length is chosen only when P_ST or P_Nagl_na_stron_ is set. When only
-				// PAR_Pelny_naglowek asked for a full header, the short length is still used.
-				parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
+				// length is chosen when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, as for the
+				// header above. Otherwise the short length is used.
+				parent.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 
 			// This is the first header of the run. It is always full, and there is no footer or
