@@ -217,14 +217,15 @@ public class Opcje_wydruku
 		// is printed only if either range was narrowed.
 		if ( parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999 )
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "" ;
 			if ( parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 )
 			{
 				// Equal bounds print a single plant, otherwise "od ... do". The "#3P0Z0" picture
 				// is passed to Language.Str for the plant number.
 				parent.parent.parent.v_linia.Linia_wydruku = ( parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ) ? "Zakład " + Language.Str ( parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0" ) : "Zakłady od " + Language.Str ( parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0" ) + " do " + Language.Str ( parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0" ) ;
 			}
-			// If only the cost-centre range was narrowed, the previous line's text is still in
-			// v_linia when this appends to it, because the branch above did not overwrite it.
+			// If only the cost-centre range was narrowed, v_linia was cleared above, so this
+			// appends to empty text.
 			if ( parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999 )
 			{
 				parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim ( parent.parent.parent.v_linia.Linia_wydruku ) + " " + ( ( parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ) ? "Stanowisko kosztow " + Language.Str ( parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0" ) : "Stanowiska kosztow od " + Language.Str ( parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0" ) + " do " + Language.Str ( parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0" ) ) ;
@@ -236,8 +237,9 @@ public class Opcje_wydruku
 		// The KRST filter counts as set unless it spans 0..999.
 		if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_NrInw_od.S_Indeks ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_NrInw_do.S_Indeks ), Strings.STrim ( parent.parent.parent.tableAMParAmorLink69.MaxNrInw ) ) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999 )
 		{
-			// When only the inventory range was narrowed, the append below again starts from the
-			// text left in v_linia by the previous printed line.
+			parent.parent.parent.v_linia.Linia_wydruku = "" ;
+			// When only the inventory range was narrowed, the append below starts from the
+			// empty text set just above.
 			if ( parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999 )
 			{
 				parent.parent.parent.v_linia.Linia_wydruku = ( parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ) ? "KRST " + Language.Str ( parent.parent.parent.P_KRST_od, "#3Z0" ) : "KRST od " + Language.Str ( parent.parent.parent.P_KRST_od, "#3P0Z0" ) + " do " + Language.Str ( parent.parent.parent.P_KRST_do, "#3P0Z0" ) ;
@@ -279,12 +281,13 @@ public class Opcje_wydruku
 		// a change from either one counts as a filter.
 		if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_GrMaj_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_GrMaj_do.SySlownik ), "ZZZZZZ" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RoMaj_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RoMaj_do.SySlownik ), "ZZZZZZ" ) )
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "" ;
 			if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_GrMaj_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_GrMaj_do.SySlownik ), "ZZZZZZ" ) )
 			{
 				parent.parent.parent.v_linia.Linia_wydruku = ( Strings.StrEquals ( parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik ) ? "Grupa majątku " + Strings.STrim ( parent.parent.parent.P_GrMaj_od.SySlownik ) : "Grupy majątku od " + Strings.STrim ( parent.parent.parent.P_GrMaj_od.SySlownik ) + " do " + Strings.STrim ( parent.parent.parent.P_GrMaj_do.SySlownik ) ) ;
 			}
-			// This appends to v_linia, so if the asset-group test failed it adds to the text of
-			// the previously printed line.
+			// This appends to v_linia, so if the asset-group test failed it adds to the empty
+			// text set at the start of this block.
 			if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RoMaj_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RoMaj_do.SySlownik ), "ZZZZZZ" ) )
 			{
 				parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim ( parent.parent.parent.v_linia.Linia_wydruku ) + " " + ( Strings.StrEquals ( parent.parent.parent.P_RoMaj_od.SySlownik, parent.parent.parent.P_RoMaj_do.SySlownik ) ? "Rodzaj majątku " + Strings.STrim ( parent.parent.parent.P_RoMaj_od.SySlownik ) : "Rodzaj majątku od " + Strings.STrim ( parent.parent.parent.P_RoMaj_od.SySlownik ) + " do " + Strings.STrim ( parent.parent.parent.P_RoMaj_do.SySlownik ) ) ;
@@ -296,6 +299,7 @@ public class Opcje_wydruku
 		// v_linia, and the other two append.
 		if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_SSGW_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_SSGW_do.SySlownik ), "ZZZZZZ" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RodzDz_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_RodzDz_do.SySlownik ), "ZZZZZZ" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_Typ_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_Typ_do.SySlownik ), "ZZZZZZ" ) )
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "" ;
 			if ( ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_SSGW_od.SySlownik ), "" ) || ! Strings.StrEquals ( Strings.STrim ( parent.parent.parent.P_SSGW_do.SySlownik ), "ZZZZZZ" ) )
 			{
 				parent.parent.parent.v_linia.Linia_wydruku = ( Strings.StrEquals ( parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik ) ? "SSGW " + Strings.STrim ( parent.parent.parent.P_SSGW_od.SySlownik ) : "SSGW od " + Strings.STrim ( parent.parent.parent.P_SSGW_od.SySlownik ) + " do " + Strings.STrim ( parent.parent.parent.P_SSGW_do.SySlownik ) ) ;
