@@ -234,9 +234,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 					}, new object[0], new object[0]);
 				} //if
 				// The line counter restarts at the length of the header just printed for the new
-				// page. It uses the full header length when P_ST or P_Nagl_na_stron_ is set, and
+				// page. It uses the full header length when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, and
 				// the short header length otherwise.
-				parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P?parent.parent.parent.parent.v_dl_nagl_PELNEGO:parent.parent.parent.parent.v_dl_nagl_KROTK_;
+				parent.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P?parent.parent.parent.parent.v_dl_nagl_PELNEGO:parent.parent.parent.parent.v_dl_nagl_KROTK_;
 			} //if
 		}
 		public virtual void Run() {
