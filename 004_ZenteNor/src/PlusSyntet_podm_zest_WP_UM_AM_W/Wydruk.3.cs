@@ -203,7 +203,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             parent.parent.P_szerokosc_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
             parent.parent.P_kody_dla_drukarki.Kody_ster_drukarki = ProgPlusiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
             // RET_ilosc_wierszy becomes the current line count. The tests for L5 and L6 below use
-            // it after v_dl_nagl_PELNEGO has been added.
+            // the procedure's own count, without v_dl_nagl_PELNEGO.
             parent.parent.v_NR_Lini = ProgPlusiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy;
             parent.parent.v_CzasData.CzasData_wydruk = ProgPlusiNaglowek_wydruku_WYDRUK.RET_CzasData;
             parent.parent.L1.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L1.Linia_wydruku;
@@ -239,9 +239,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             }, new object[] {
             }, new object[] {
             });
-            // L5 is printed only when the line count after the addition above is greater than 4.
-            // L6 is printed only when it is greater than 5.
-            if (parent.parent.v_NR_Lini > 4)
+            // L5 is printed only when the line count returned by the header procedure is greater
+            // than 4. L6 is printed only when it is greater than 5.
+            if (ProgPlusiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > 4)
             {
                 parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W.Report_PlusSyntet_podm_zest_WP_UM_AM_W_L5), new object[] {
                     Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
@@ -249,7 +249,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
                 }, new object[] {
                 });
             }
-            if (parent.parent.v_NR_Lini > 5)
+            if (ProgPlusiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy > 5)
             {
                 parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W.Report_PlusSyntet_podm_zest_WP_UM_AM_W_L6), new object[] {
                     Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
