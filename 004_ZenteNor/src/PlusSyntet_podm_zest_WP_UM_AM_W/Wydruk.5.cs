@@ -45,9 +45,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 				v_linijka_1 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_ST_AmPod_M.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_ST_AmNKUP_M.S_Kwota, "N#9.2C") + " ":"") + (v_ZAK_ST_AmBil_M.S_Kwota - v_ZAK_ST_AmPod_M.S_Kwota != v_ZAK_ST_AmNKUP_M.S_Kwota?"1":"") + (v_ZAK_ST_AmBil_R.S_Kwota - v_ZAK_ST_AmPod_R.S_Kwota != v_ZAK_ST_AmNKUP_R.S_Kwota?"2":"") + (v_ZAK_ST_Brutto.S_Kwota - v_ZAK_ST_Umorzenie.S_Kwota != v_ZAK_ST_Netto.S_Kwota?"3":"");
 				v_linijka_2 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_ST_AmPod_R.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_ST_AmNKUP_R.S_Kwota, "N#9.2C") + " ":"");
 				v_linijka_3 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_WNP_AmPod_M.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_WNP_AmMKUP_M.S_Kwota, "N#9.2C") + " ":"") + (v_ZAK_WNP_AmBil_M.S_Kwota - v_ZAK_WNP_AmPod_M.S_Kwota != v_ZAK_WNP_AmMKUP_M.S_Kwota?"1":"") + (v_ZAK_WNP_AmBil_R.S_Kwota - v_ZAK_WNP_AmPOd_R.S_Kwota != v_ZAK_WNP_AmNKUP_R.S_Kwota?"2":"") + (v_ZAK_WNP_Brutto.S_Kwota - v_ZAK_WNP_Umorzenie.S_Kwota != v_ZAK_WNP_Netto.S_Kwota?"3":"");
-				// Unlike the other even lines, this one prints AmBil_R, the book value, in place
-				// of the tax (AmPod) value.
-				v_linijka_4 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_WNP_AmBil_R.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_WNP_AmNKUP_R.S_Kwota, "N#9.2C") + " ":"");
+				// Like the other even lines, this one prints the tax (AmPod) value.
+				v_linijka_4 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_WNP_AmPOd_R.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_WNP_AmNKUP_R.S_Kwota, "N#9.2C") + " ":"");
 				v_linijka_5 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_AmPod_M.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_AmNKUP_M.S_Kwota, "N#9.2C") + " ":"") + (v_ZAK_AmBil_M.S_Kwota - v_ZAK_AmPod_M.S_Kwota != v_ZAK_AmNKUP_M.S_Kwota?"1":"") + (v_ZAK_AmBil_R.S_Kwota - v_ZAK_AmPod_R.S_Kwota != v_ZAK_AmNKUP_R.S_Kwota?"2":"") + (v_ZAK_Brutto.S_Kwota - v_ZAK_Umorzenie.S_Kwota != v_ZAK_Netto.S_Kwota?"3":"");
 				v_linijka_6 = (Strings.StrEquals(parent.parent.P_Amortyzacja, "2")?Language.Str(v_ZAK_AmPod_R.S_Kwota, "N#9.2C") + " " + Language.Str(v_ZAK_AmNKUP_R.S_Kwota, "N#9.2C") + " ":"");
 			}
