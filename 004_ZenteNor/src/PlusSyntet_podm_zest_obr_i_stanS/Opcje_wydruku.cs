@@ -153,9 +153,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 			// prints nothing.
 			if( ( parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				// If only cost centres are narrowed, this block is skipped and the line starts
-				// from whatever v_linia still holds from the previous line before the cost-centre
-				// text is appended.
+				// empty before the cost-centre text is appended.
 				if( ( parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999))
 				{
 					// Equal bounds print a single plant, otherwise a range, both formatted with
@@ -176,6 +176,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 			// fixed literal.
 			if( ( !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_NrInw_do.S_Indeks), Lang.Strings.STrim( parent.parent.parent.tableAMParAmorLink68.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ( parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999))
 				{
 					// The single-value KRST case uses "#3Z0" while the range uses "#3P0Z0".
@@ -209,6 +210,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 			// and "ZZZZZZ" as the upper bound, compared after trimming.
 			if( ( !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ")))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ( !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ")))
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = ( Lang.Strings.StrEquals( parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik)) ? "Grupa majątku " + Lang.Strings.STrim( parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Lang.Strings.STrim( parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Lang.Strings.STrim( parent.parent.parent.P_GrMaj_do.SySlownik);
@@ -224,6 +226,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 			// rule as the asset groups.
 			if( ( !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_SSGW_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_Typ_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ")))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if( ( !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_SSGW_od.SySlownik), "") || !Lang.Strings.StrEquals( Lang.Strings.STrim( parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")))
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = ( Lang.Strings.StrEquals( parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik)) ? "SSGW " + Lang.Strings.STrim( parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Lang.Strings.STrim( parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Lang.Strings.STrim( parent.parent.parent.P_SSGW_do.SySlownik);
