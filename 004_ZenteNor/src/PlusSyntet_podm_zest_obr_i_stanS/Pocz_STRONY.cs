@@ -223,10 +223,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
                 }
 
                 // The counter is reset to the height of the header just printed. The full height
-                // is used when P_ST or P_Nagl_na_stron_ is set, and the short height otherwise. So
-                // if PAR_Pelny_naglowek alone picked the full header, the short height is still
-                // used here.
-                this.parent.parent.parent.v_NR_Lini = (this.parent.parent.parent.P_ST.Tak_Nie_P?
+                // is used when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, and the short height
+                // otherwise.
+                this.parent.parent.parent.v_NR_Lini = (this.PAR_Pelny_naglowek?
                         this.parent.parent.parent.v_dl_nagl_PELNEGO:
                         (this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P?
                           this.parent.parent.parent.v_dl_nagl_PELNEGO:
