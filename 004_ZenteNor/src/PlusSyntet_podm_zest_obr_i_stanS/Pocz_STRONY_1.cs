@@ -217,10 +217,10 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
                                 KMPRuntime.Lang.Language.Str(this.parent.parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
                 }
                 // The line counter is set, not added to, because a new page starts. It takes the
-                // full-header length when P_ST or P_Nagl_na_stron_ is set, and the short length
-                // otherwise. This test uses P_ST, not PAR_Pelny_naglowek, so the counted length
-                // can differ from the header just printed.
-                this.parent.parent.parent.parent.v_NR_Lini = (((this.parent.parent.parent.parent.P_ST.Tak_Nie_P 
+                // full-header length when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, and the
+                // short length otherwise. This test matches the header choice above, so the counted
+                // length follows the header just printed.
+                this.parent.parent.parent.parent.v_NR_Lini = (((this.PAR_Pelny_naglowek 
                                 || (true && this.parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) 
                                 ? (this.parent.parent.parent.parent.v_dl_nagl_PELNEGO)
                                 : (this.parent.parent.parent.parent.v_dl_nagl_KROTK_)));
