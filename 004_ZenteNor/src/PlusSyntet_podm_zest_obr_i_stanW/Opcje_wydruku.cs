@@ -176,11 +176,11 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			// is printed only when either range differs from those bounds.
 			if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
 				{
 					// When only the cost centre range is narrowed, this assignment is skipped and
-					// the line still holds the previous text, which the next branch trims and
-					// extends.
+					// the line cleared above stays empty for the next branch.
 					parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z) ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
 				}
 				if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
@@ -197,6 +197,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			// equals the stored maximum, both compared trimmed; KRST is unfiltered at 0 to 999.
 			if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink68.MaxNrInw)) == false || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 				{
 					// The single-value KRST uses the "#3Z0" picture while the range uses "#3P0Z0",
@@ -240,6 +241,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			// group and kind share one line.
 			if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ") == false)
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") == false)
 				{
 					// The single-value test compares untrimmed codes, while the filter test above
@@ -257,6 +259,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			// space only when its own range is narrowed.
 			if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ") == false)
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") == false || Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") == false)
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik)) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik);
