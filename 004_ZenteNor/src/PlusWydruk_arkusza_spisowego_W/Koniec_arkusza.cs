@@ -167,8 +167,8 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W {
                     parent.v_SUMA_STRONY.S_Kwota = 0;
                     parent.v_SUMA_ARKUSZAWYDR.S_Kwota = 0;
                 }
-                // Signature block: the non-value layout appends the W header; the value layout
-                // appends the PlusW header. Both then print the same Podpisy_W line.
+                // Signature block: the non-value layout appends the W header and Podpisy_W line;
+                // the value layout appends the PlusW header and Podpisy_PlusW line.
                 if ((!parent.parent.parent.P_DrukWartosc.Tak_Nie_P)) {
                     parent.parent.IODrukarkaEkranPlik.Append<Report_Koniec_arkusza_Podpis_W>();
                     // When the valuer or checker name is turned off, 30 dots leave room for a
@@ -180,7 +180,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W {
                     parent.parent.IODrukarkaEkranPlik.Append<Report_Koniec_arkusza_Podpis_PlusW>();
                 }
                 if (parent.parent.parent.P_DrukWartosc.Tak_Nie_P) {
-                    parent.parent.IODrukarkaEkranPlik.Append<Report_Koniec_arkusza_Podpisy_W>(Language.Str("Wycenił:", "XXXXXXXXXX"), Language.Str((parent.parent.parent.P_Wycenil.Tak_Nie_P ? parent.tableNagInwLink54.Wycenil.nazwa_1 : Strings.Repeat(".", 30)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.P_Wycenil.Tak_Nie_P ? Strings.Repeat(".", 13) : ""), "XXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Przewod.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str("Sprawdził:", "XXXXXXXXXX"), Language.Str((parent.parent.parent.P_Sprawdzil.Tak_Nie_P ? parent.tableNagInwLink54.Sprawdzil.nazwa_1 : Strings.Repeat(".", 30)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.P_Sprawdzil.Tak_Nie_P ? Strings.Repeat(".", 13) : ""), "XXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Czl1.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Czl2.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
+                    parent.parent.IODrukarkaEkranPlik.Append<Report_Koniec_arkusza_Podpisy_PlusW>(Language.Str("Wycenił:", "XXXXXXXXXX"), Language.Str((parent.parent.parent.P_Wycenil.Tak_Nie_P ? parent.tableNagInwLink54.Wycenil.nazwa_1 : Strings.Repeat(".", 30)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.P_Wycenil.Tak_Nie_P ? Strings.Repeat(".", 13) : ""), "XXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Przewod.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str("Sprawdził:", "XXXXXXXXXX"), Language.Str((parent.parent.parent.P_Sprawdzil.Tak_Nie_P ? parent.tableNagInwLink54.Sprawdzil.nazwa_1 : Strings.Repeat(".", 30)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.P_Sprawdzil.Tak_Nie_P ? Strings.Repeat(".", 13) : ""), "XXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Czl1.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.tableNagInwLink54.Czl2.nazwa_1, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
                 }
                 // The footer program may change the print width and heading line; both are read
                 // back before the end-of-print line uses them.
@@ -197,8 +197,9 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W {
             {
                 // Lines one blank row will take: 1 for the row, +1 when items are underlined, +2
                 // for the two frame rules when page sum or carry-over is printed, +1 more for the
-                // page-sum line. Example: underline on, both sums on gives 1+1+2+1 = 5.
-                parent.v_sl_rek = 1 + (parent.parent.parent.P_Podkreslac_pozycje.Tak_Nie_P ? 1 : 0) + ((parent.parent.parent.v_druk_sum_str.Tak_Nie_P || parent.parent.parent.v_druk_przenies.Tak_Nie_P) ? 2 : 0) + (parent.parent.parent.v_druk_sum_str.Tak_Nie_P ? 1 : 0);
+                // page-sum line, +1 for the carry-over line. Example: underline on, both sums on
+                // gives 1+1+2+1+1 = 6.
+                parent.v_sl_rek = 1 + (parent.parent.parent.P_Podkreslac_pozycje.Tak_Nie_P ? 1 : 0) + ((parent.parent.parent.v_druk_sum_str.Tak_Nie_P || parent.parent.parent.v_druk_przenies.Tak_Nie_P) ? 2 : 0) + (parent.parent.parent.v_druk_sum_str.Tak_Nie_P ? 1 : 0) + (parent.parent.parent.v_druk_przenies.Tak_Nie_P ? 1 : 0);
                 // A page break happens before the row when the row would not fit, so the row and
                 // its trailing totals never straddle a page.
                 if ((parent.parent.parent.v_NR_Lini + parent.v_sl_rek > parent.parent.parent.P_DL_strony.DL_strony_wydruku)) {
