@@ -150,10 +150,10 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             if (parent.parent.parent.Czy_byl_NAGL_wydruku)
             {
                 parent.parent.parent.v_NR_Strony_wydruku = parent.parent.parent.v_NR_Strony_wydruku + 1;
-                // The page number printed in the footer is one more than the counter just
-                // incremented, so with a counter of 2 before this step it becomes 3 and the footer
-                // reads 4; the form feed character (code 12) ends the physical page.
-                parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Koniec_STR_17), new object[] { Language.Str((parent.parent.parent.v_NR_Strony_wydruku + 1), @"####"), Language.Str(Language.ToOldChar(12), @"X") }, new object[0], new object[0]);
+                // The footer ("... c.d. str") names the next page, the counter just incremented,
+                // so with a counter of 2 before this step it becomes 3 and the footer reads 3; the
+                // form feed character (code 12) ends the physical page.
+                parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Koniec_STR_17), new object[] { Language.Str(parent.parent.parent.v_NR_Strony_wydruku, @"####"), Language.Str(Language.ToOldChar(12), @"X") }, new object[0], new object[0]);
                 // The child procedure is fetched fresh for each new page and kept in the field so
                 // Terminate, CloseForm and ProcessKeys can reach the last instance.
                 ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<Interfaces.IPlusiNagl_strony_linia_2_PROC>(this);
