@@ -218,6 +218,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
                         || (parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0)) 
                         || (parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999)))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) 
                             || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)))
                 {
@@ -233,14 +234,14 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
                     // between, so several filters share one printed line.
                     parent.parent.parent.v_linia.Linia_wydruku = (KMPRuntime.Lang.Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + (" " + (((parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_)) 
                             ? ("Stanowisko kosztow " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0")) 
-                            : ("Stanowiska kosztow od " + (KMPRuntime.Lang.Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#3P0Z0") + (" do " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")))))));
+                            : ("Stanowiska kosztow od " + (KMPRuntime.Lang.Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + (" do " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")))))));
                 }
                 if (((parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0) 
                             || (parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999)))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = (KMPRuntime.Lang.Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + (" " + (((parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_)) 
                             ? ("Mater.odp. " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0")) 
-                            : ("Mater.odp." + (KMPRuntime.Lang.Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#3P0Z0") + (" do " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, "#7P0Z0")))))));
+                            : ("Mater.odp." + (KMPRuntime.Lang.Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") + (" do " + KMPRuntime.Lang.Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, "#7P0Z0")))))));
                 }
                 parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_Linia), new object [] {
                             KMPRuntime.Lang.Language.Str(parent.parent.parent.v_linia.Linia_wydruku, format_Parwm_1)}, new object [] {
@@ -255,6 +256,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
                         || ((parent.parent.parent.P_KRST_od != 0) 
                         || (parent.parent.parent.P_KRST_do != 999))))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 // The KRST text starts a new line value. The inventory text further down is
                 // appended to it when both filters apply.
                 if (((parent.parent.parent.P_KRST_od != 0) 
@@ -302,6 +304,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
                         || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "")) 
                         || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ")))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (((!(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "")) 
                             || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))))
                 {
@@ -332,6 +335,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
                         || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "")) 
                         || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ")))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (((!(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")) 
                             || !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))))
                 {
