@@ -233,10 +233,10 @@ parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusiNagl_strony_li
      }
  }
 // The line counter is reset, not increased. It counts from the header length of the new page. The
-// choice between full and short length checks P_ST or P_Nagl_na_stron_, not PAR_Pelny_naglowek, so
-// a header forced by PAR_Pelny_naglowek alone is counted with the short length.
+// choice between full and short length checks PAR_Pelny_naglowek or P_Nagl_na_stron_, as the
+// choice of header above.
 parent.parent.parent.v_NR_Lini = 
-( parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ?  parent.parent.parent.v_dl_nagl_PELNEGO 
+( PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ?  parent.parent.parent.v_dl_nagl_PELNEGO 
                                                    : parent.parent.parent.v_dl_nagl_KROTK_ )
  ;
 }
