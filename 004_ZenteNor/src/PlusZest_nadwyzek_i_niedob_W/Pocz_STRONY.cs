@@ -167,9 +167,9 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
         if (!PAR_Pelny_naglowek && !parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) {
           parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_szeroki_16), new object[] { Language.Str(parent.parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : @"", @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, @"UUUUUUUUU"), Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.StrEquals(parent.parent.parent.P_Klucz, @"C") || Strings.StrEquals(parent.parent.parent.P_Klucz, @"D") ? @"Zakład " + Language.Str(parent.tableROB_WydrukInw.SyZak.SY_zakladu_Z, @"#3P0Z0") + @" " + parent.tableAMSZaklLink23.NaZak : @"", @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.StrEquals(parent.parent.parent.P_Klucz, @"D") ? @"Stanowisko " + Language.Str(parent.tableROB_WydrukInw.SyStan.Konto_anal_, @"#7P0Z0") + @" " + parent.tableAMStanKoszLink29.NaStan : @"", @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
         }
-        // The line counter is reset, not added to. The full length is used only when the per-page
-        // header flag is set. PAR_Pelny_naglowek does not affect this choice.
-        parent.parent.parent.v_NR_Lini = parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+        // The line counter is reset, not added to. The full length is used whenever the full
+        // header form was printed above.
+        parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
       }
     }
     public virtual void Run()
