@@ -229,9 +229,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 			executionControl.DisableKeys = true;
 			bool result;
 			// Evaluated before DataInitialize. The loop ends once the current date passes the stop
-			// date. For example, a start of 15.01 and a stop of 01.03 scan January and February
-			// only, because 15.03 is past the stop.
-			bool break_loop = v_Akt_Data.Data > v_Data_Stop.Data;
+			// month. For example, a start of 15.01 and a stop of 01.03 scan January, February
+			// and March, because 15.04 is past the stop month.
+			bool break_loop = v_Akt_Data.Data >= Dates.Add(v_Data_Stop.Data, 0, 1, 0);
 			// The first call always proceeds, so at least one month is scanned even when start is
 			// after stop.
 			if (executionControl.CurrentDataRow != -1)
