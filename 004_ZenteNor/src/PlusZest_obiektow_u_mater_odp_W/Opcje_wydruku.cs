@@ -221,21 +221,21 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // narrowed by the user.
             if ((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999) || (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999) || (parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0) || (parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if ((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999))
                 {
-                    // This assigns rather than appends, so it starts the line afresh and drops the
-                    // title text still held in v_linia. The later blocks append after a trimmed
-                    // prefix and a space. If this block is skipped, they append to whatever
-                    // v_linia still holds.
+                    // This assigns rather than appends, so it starts the line afresh. The later
+                    // blocks append after a trimmed prefix and a space. If this block is skipped,
+                    // they append to the line cleared above.
                     parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, (string)"#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, (string)"#3P0Z0"));
                 }
                 if ((parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, (string)"#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, (string)"#7P0Z0"));
                 }
                 if ((parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0) || (parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, (string)"#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, (string)"#7P0Z0"));
                 }
 
                 // v_linia must be fully built before this Run, because the printing task is run
@@ -249,11 +249,12 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // range counts as unfiltered at 0 to 999. Either one being narrowed prints this line.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)) || (parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if ((parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999))
                 {
                     // Assigned, not appended, so the classification text opens a new line. When
-                    // only the inventory range is narrowed, line 246 appends to what v_linia
-                    // already holds.
+                    // only the inventory range is narrowed, its text is appended to the line
+                    // cleared above.
                     parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, (string)"#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, (string)"#3P0Z0"));
                 }
 
@@ -298,10 +299,11 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // filter". Both are compared after trimming.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), (string)"ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), (string)"ZZZZZZ"))
                 {
                     // Starts a new line, as with sites. The asset kind part at 260 is appended to
-                    // it, or to the earlier v_linia content if the group range is open.
+                    // it, or to the line cleared above if the group range is open.
                     parent.parent.parent.v_linia.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "Grupa majątku " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik));
                 }
                 if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), (string)"ZZZZZZ"))
@@ -316,6 +318,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // "ZZZZZZ" open-range rule.
             if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), (string)"ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), (string)"ZZZZZZ"))
                 {
                     // Assigned, so the SSGW text opens the line, and the activity and type parts
@@ -334,10 +337,12 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
                 TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
                 TaskLinia_na_wydruk.Run();
             }
-            if (!parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P)
+            // Each disposal flag on lets that kind of disposed object into the listing (ROB), so
+            // the line names the kinds left out: those whose flag is off.
+            if (!parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P || !parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P)
             {
 
-                parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P || parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? "Bez obiektów rozchodowanych " : "") + (parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P ? "w ub. miesiącach " : "") + (parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P && parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? " i " : "") + (parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? "w bież.miesiącu" : "");
+                parent.parent.parent.v_linia.Linia_wydruku = (!parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P || !parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? "Bez obiektów rozchodowanych " : "") + (!parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P ? "w ub. miesiącach " : "") + (!parent.parent.parent.P_Rozchodow_Pop.Tak_Nie_P && !parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? " i " : "") + (!parent.parent.parent.P_Rozchodow_Biez.Tak_Nie_P ? "w bież.miesiącu" : "");
 
                 TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
                 TaskLinia_na_wydruk.Run();
