@@ -172,7 +172,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
                             ProcessKeys(true);
                         }
                         // Asks for confirmation only when the lock fully succeeded, no error is
-                        // pending and OK is still set; declining simply skips the transfer.
+                        // pending and OK is still set; declining skips the transfer and releases
+                        // the lock.
+                        bool transferRun = false;
                         if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && !v_Bledy && v_Blokada_OK && vOK.Tak_Nie_P)
                         {
                             ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
@@ -188,7 +190,18 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
                                 TaskPrzekazywanie = ZenteNor.Przekazanie_MPK_Do_FK.Przekazywanie.Provide(this);
                                 TaskPrzekazywanie.Run();
                                 ProcessKeys(true);
+                                transferRun = true;
                             }
+                        }
+                        if (v_Blokada_OK && !transferRun)
+                        {
+                            ProgPlusOdblokowanie_FK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusOdblokowanie_FK>(this);
+                            {
+                                ProgPlusOdblokowanie_FK.Run((int)tableAMParAmorLink2.ROK, (int)tableAMParAmorLink2.MIES);
+                                tableAMParAmorLink2.ROK = ProgPlusOdblokowanie_FK.PAR_Rok.Rok;
+                                tableAMParAmorLink2.MIES = ProgPlusOdblokowanie_FK.PAR_M_c.Miesiac;
+                            }
+                            ProcessKeys(true);
                         }
                     }
                     // Reached when checks are off and the distribution test found errors, so the
