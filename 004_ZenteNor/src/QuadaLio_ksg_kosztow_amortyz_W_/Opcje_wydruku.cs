@@ -61,9 +61,9 @@ private DataNazwa_miesiaca data_v_nazwa_mies_do = new DataNazwa_miesiaca();
          }
          if  ((parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)) {
             // The cost-centre text is appended after the trimmed plant text, so with no plant
-            // filter the line starts with a single space. The "from" bound uses the "#3P0Z0"
-            // format while the single value and the "to" bound use "#7P0Z0".
-            parent.vLinia1 = Strings.STrim(parent.vLinia1) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
+            // filter the line starts with a single space. The single value and both bounds use
+            // the "#7P0Z0" format.
+            parent.vLinia1 = Strings.STrim(parent.vLinia1) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
          }
       }
       // Asset class range 0..999 counts as unfiltered and leaves vLinia2 untouched.
