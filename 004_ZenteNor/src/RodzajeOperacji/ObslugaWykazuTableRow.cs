@@ -90,7 +90,7 @@ namespace ZenteNor.RodzajeOperacji
                 this.EdittableSOperacji_SyOper_SySlownik.SetTextIfDifferent(SY_SLOWNIK);
                 // This maps RodzOper to the label. For example, "P" gives "Milaro." and "R" gives
                 // "Roz.". Any other value, including empty, falls through to "Spec". Every result
-                // fits the four-character mask of EditEmpty_Name_3.
+                // fits the seven-character mask of EditEmpty_Name_3.
                 string DisplayText = "Spec";
                 if ((Strings.StrEquals(this.Table.tableSOperacji.RodzOper, "P") == true))
                 {
@@ -245,7 +245,7 @@ namespace ZenteNor.RodzajeOperacji
             this.EditEmpty_Name_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.EditEmpty_Name_3.ForeColor = System.Drawing.SystemColors.WindowText;
             this.EditEmpty_Name_3.Location = new System.Drawing.Point(62, 3);
-            this.EditEmpty_Name_3.Mask = "XXXX";
+            this.EditEmpty_Name_3.Mask = "XXXXXXX";
             this.EditEmpty_Name_3.Name = "EditEmpty_Name_3";
             this.EditEmpty_Name_3.ReadOnly = true;
             this.EditEmpty_Name_3.Size = new System.Drawing.Size(51, 16);
