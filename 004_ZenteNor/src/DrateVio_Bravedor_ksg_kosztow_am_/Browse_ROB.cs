@@ -80,7 +80,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
         private void InitDatabase()
         {
             TableROB_Rozkosz.SetSource(Strings.STrim(parent.parent.parent.v_plik_ROB.Pelny_plik));
-            tableROB_Rozkosz.SetFields("KRST,NrInw,NrKol,SyZak,SyStan,SyMod,AmBil,AmPod,AmNKUP,MPKKlucz,GrZdZdarzKlucz,MPKNSKUP,GrZdNSKUP,SyZdarzNSKUP,WNP,SyGrWNP,Nazwa,SaBledy,Kol8,Kol9,WartPolis");
+            tableROB_Rozkosz.SetFields("KRST,NrInw,NrKol,SyZak,SyStan,SyMod,AmBil,AmPod,AmNKUP,MPK1Klucz,GrZdZdarzKlucz,MPK1NSKUP,GrZdNSKUP,SyZdarzNSKUP,WNP,SyGrWNP,Nazwa,SaBledy,Kol8,Kol9,WartPolis");
             tableROB_Rozkosz.CreateTable();
             tableROB_Rozkosz.SetWhereFilter("");
             tableROB_Rozkosz.SetOrder(tableROB_Rozkosz.GetKey(1, true));
