@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using RalsaDex;
 using Xunit;
 using ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_;
 
@@ -68,6 +70,46 @@ namespace ZenteNor.Tests.Part004
                 Assert.Equal(120m, wydruk.v_S_AmPod_Wydr.S_Kwota);
                 Assert.Equal(0m, wydruk.v_S_AmNKUP_Zak.S_Kwota);
                 Assert.Equal(20m, wydruk.v_S_AmPB_Stan.S_Kwota);
+            }
+        }
+
+        [Fact]
+        public void TheWorkFilesBrowseReadsTheCostCentreOfARow()
+        {
+            // KONTROLER's browse of the work file Buduj_ROB built selects the cost-centre key under
+            // its column name MPK1Klucz, the name ReadMPKKlucz reads.
+            string work = "rob_rozkosz_dratevio_browse_test" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
+            TableROB_Rozkosz.SetSource(work);
+            try
+            {
+                TableROB_Rozkosz row = new TableROB_Rozkosz();
+                row.CreateTable();
+                new DataEngine(row.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(work)).Execute();
+                row.KRST.KRST = 491;
+                row.NrInw.S_Indeks = "A1";
+                row.MPKKlucz = "501-01";
+                row.Insert();
+            }
+            finally
+            {
+                TableROB_Rozkosz.ResetSource();
+            }
+
+            DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
+            procedure.v_plik_ROB.Pelny_plik = work;
+            using (Browse_ROB browse = Browse_ROB.Provide(Buduj_ROB.Provide(Selekcja.Provide(procedure))))
+            {
+                browse.executionControl = new ExecutionControl('M', false, true, true, false);
+                try
+                {
+                    typeof(Browse_ROB).GetMethod("InitDatabase", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browse, null);
+                    Assert.True(browse.RowLoadData(0));
+                    Assert.Equal("501-01", browse.tableROB_Rozkosz.MPKKlucz.Trim());
+                }
+                finally
+                {
+                    TableROB_Rozkosz.ResetSource();
+                }
             }
         }
     }
