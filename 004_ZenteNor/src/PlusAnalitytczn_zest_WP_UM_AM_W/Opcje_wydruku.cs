@@ -160,8 +160,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// 0..999, cost centres 0..9999999. Both defaults leave this block out entirely.
 			if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
 			{
-				// The plant text starts the line, so it replaces whatever the title step left in
-				// the shared line buffer; the cost-centre text is appended after it.
+				parent.parent.parent.v_linia.Linia_wydruku = "";
+				// The shared line buffer is cleared above and the plant text starts the line;
+				// the cost-centre text is appended after it.
 				if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
 				{
 					// Equal bounds print a single plant, e.g. both 5 give "Zakład " plus one
@@ -170,9 +171,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				}
 				if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
 				{
-					// When only the cost-centre range is set, the buffer still holds the title
-					// line from the previous step, so this appends to that text rather than
-					// starting fresh.
+					// When only the cost-centre range is set, the buffer was cleared above,
+					// so this text starts the line.
 					parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
 				}
 				TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
@@ -182,6 +182,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// parameter table's MaxNrInw; the classification range is open at 0..999.
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 				{
 					// The single-value form formats with "#3Z0" while the range form uses
@@ -216,10 +217,11 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// ranges that differ from that contribute text.
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
 				{
 					// The asset-group text starts a new line; the asset-kind text is appended to
-					// whatever the buffer holds, which may be the previous filter line.
+					// the group text, or to the buffer cleared at the start of the block.
 					parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "Grupa majątku " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
 				}
 				if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
@@ -233,6 +235,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// if it is SSGW, otherwise text is appended to the buffer.
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik);
