@@ -173,6 +173,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
                         || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)) 
                         || (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0)) 
                         || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999))) {
+                parent.v_linia = "";
                 if (((parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0) 
                             || (parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999))) {
                     parent.v_linia = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0"));
@@ -188,6 +189,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
                         || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink79.MaxNrInw))) 
                         || (parent.parent.parent.P_KRST_od != 0)) 
                         || (parent.parent.parent.P_KRST_do != 999))) {
+                parent.v_linia = "";
                 if (((parent.parent.parent.P_KRST_od != 0) 
                             || (parent.parent.parent.P_KRST_do != 999))) {
                     parent.v_linia = (parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0"));
@@ -224,6 +226,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
                         || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ")) 
                         || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "")) 
                         || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))) {
+                parent.v_linia = "";
                 if ((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") 
                             || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))) {
                     parent.v_linia = (Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik));
