@@ -225,11 +225,11 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			// printed only when at least one bound differs from those values.
 			if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999) 
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999) 
 				{
 					// The plant text replaces v_linia rather than appending to it. When only the
-					// cost centre is narrowed, the text from 215 is appended to whatever v_linia
-					// still holds from the previous printed line.
+					// cost centre is narrowed, its text is appended to the line cleared above.
 					parent.parent.parent.v_linia.Linia_wydruku = ((parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z)) ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
 				}
 				if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999) 
@@ -245,6 +245,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			// trimming. KRST codes count as unfiltered from 0 to 999.
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink81.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999) 
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999) 
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = ((parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do)) ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0");
@@ -284,6 +285,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			// line, while activity kind and type append to it with a space.
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ")) 
 			{
+				parent.parent.parent.v_linia.Linia_wydruku = "";
 				if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")) 
 				{
 					parent.parent.parent.v_linia.Linia_wydruku = ((Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik))) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik);
