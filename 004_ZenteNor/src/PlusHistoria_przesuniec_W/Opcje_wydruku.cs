@@ -125,10 +125,11 @@ public class Opcje_wydruku
 		// centres 0..9999999. The group line is printed only if at least one bound differs.
 		if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "";
 			if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
 				parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? $"Zakład {Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0")}" : $"Zakłady od {Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0")} do {Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0")}";
-			// The cost-centre text is appended to whatever v_linia currently holds, so it shares
-			// one printed line with the plant text.
+			// The cost-centre text is appended to the plant text (or to the line cleared above),
+			// so it shares one printed line with the plant text.
 			if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
 				parent.parent.parent.v_linia.Linia_wydruku = $"{Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku)} {(parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? $"Stanowisko kosztów {Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0")}" : $"Stanowiska kosztów od {Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0")} do {Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0")}")}";
 			TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
@@ -138,6 +139,7 @@ public class Opcje_wydruku
 		// KRST filter is inactive while it spans 0..999.
 		if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink72.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "";
 			if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 				parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? $"KRST {Language.Str(parent.parent.parent.P_KRST_od, "#3Z0")}" : $"KRST od {Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0")} do {Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0")}";
 			// The helper formats each inventory number with the pattern WzorNrInw. Its outputs are
@@ -162,6 +164,7 @@ public class Opcje_wydruku
 		// Asset group and asset kind share one printed line.
 		if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "";
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
 				parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? $"Grupa majątku {Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik)}" : $"Grupy majątku od {Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik)} do {Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik)}";
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
@@ -173,6 +176,7 @@ public class Opcje_wydruku
 		// range is narrowed.
 		if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
 		{
+			parent.parent.parent.v_linia.Linia_wydruku = "";
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
 				parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? $"SSGW {Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)}" : $"SSGW od {Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik)} do {Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik)}";
 			if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ"))
