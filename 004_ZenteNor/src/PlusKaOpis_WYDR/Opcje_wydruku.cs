@@ -142,6 +142,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
             // A change to either pair produces one line covering both.
             if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
             {
+                parent.v_linia = "";
                 if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
                 {
                     if (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z)
@@ -157,7 +158,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
                 }
                 if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
                 {
-                    // This appends to whatever v_linia already holds, so plants and cost centres
+                    // This appends to the plant text or the cleared line, so plants and cost centres
                     // share one line. It uses a single value when both bounds match, or a range
                     // when they differ.
                     parent.v_linia = Strings.STrim(parent.v_linia) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
@@ -176,6 +177,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
             // KRST 0 to 999. If any of them differs, one combined line is printed.
             if (!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink78.MaxNrInw))) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
             {
+                parent.v_linia = "";
                 if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
                 {
                     if (parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do)
@@ -218,6 +220,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
             // The kind text is appended after the group text on one line.
             if (!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ")))
             {
+                parent.v_linia = "";
                 if (!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ")))
                 {
                     parent.v_linia = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "Grupa majątku " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
@@ -233,6 +236,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
             // share one line, in that order.
             if (!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ")))
             {
+                parent.v_linia = "";
                 if (!(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "")) || !(Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ")))
                 {
                     parent.v_linia = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik);
