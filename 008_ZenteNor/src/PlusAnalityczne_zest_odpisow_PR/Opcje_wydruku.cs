@@ -184,11 +184,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             // is printed only when at least one bound differs from them.
             if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999 || parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (parent.parent.parent.P_zakl_od.SY_zakladu_Z != 0 || parent.parent.parent.P_zakl_do.SY_zakladu_Z != 999)
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0");
                 }
-                // This appends to whatever v_linia holds, so it must run after the site text.
+                // This appends to the site text (or to the line cleared above), so it must run after the site text.
                 if (parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0 || parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999)
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
@@ -200,6 +201,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             // inventory filter. KRST 0..999 means no class filter.
             if (!Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_NrInw_do.S_Indeks), STrim(parent.parent.parent.tableAMParAmorLink76.MaxNrInw)) || parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
                 {
                     // A single class uses the "#3Z0" format, while a range uses "#3P0Z0".
@@ -236,6 +238,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             // group or kind bound differs from it.
             if (!Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "grupa majątku " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "grupy majątku od " + STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + STrim(parent.parent.parent.P_GrMaj_do.SySlownik);
@@ -251,6 +254,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             // printed line, in that order.
             if (!Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
             {
+                parent.parent.parent.v_linia.Linia_wydruku = "";
                 if (!Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + STrim(parent.parent.parent.P_SSGW_do.SySlownik);
