@@ -278,6 +278,40 @@ namespace ZenteNor.Tests.Part002
             }
         }
 
+        /// <summary>
+        /// Method K: a new monthly write-off typed above the net value (gross 1000 less 500 written
+        /// off at the start of the month) is refused as the field is left, on the book and on the
+        /// tax side, whatever the card's old write-off was; one within it passes.
+        /// </summary>
+        [Fact]
+        public void AMethodKWriteOffAboveTheNetValueIsRefused()
+        {
+            ToolStripStatusLabel status = new ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            try
+            {
+                var okno = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+                okno.executionControl = new ExecutionControl('M', true, true, true, true);
+                okno.tableDokOper_KOP.WPBrutto = 1000m; okno.tableDokOper_KOP.OdpisBil = 100m; okno.tableDokOper_KOP.OdpisPod = 100m;
+                okno.v_pomkor_UmBOMM.S_Kwota = 500m;
+                okno.tableINFODOKLink116.MetodaBil = "K"; okno.tableINFODOKLink116.MetodaPod = "K"; okno.tableINFODOKLink116.RachBilPod = "O";
+                okno.tableINFODOKLink116.KRST = 491;
+                okno.tableINFODOKLink116.OdpisBil = 600m; okno.tableINFODOKLink116.OdpisPod = 600m;
+
+                Assert.False(okno.PerformGUI(okno.EdittableINFODOKLink116_OdpisBil.TabIndex + 1, true, true));
+                Assert.Equal("Odpis większy od wartości netto", status.Text);
+                status.Text = "";
+                Assert.False(okno.PerformGUI(okno.EdittableINFODOKLink116_OdpisPod.TabIndex + 1, true, true));
+                Assert.Equal("Odpis większy od wartości netto", status.Text);
+                okno.tableINFODOKLink116.OdpisBil = 400m;
+                Assert.True(okno.PerformGUI(okno.EdittableINFODOKLink116_OdpisBil.TabIndex + 1, true, true));
+            }
+            finally
+            {
+                FormStack.Stack.MainHandlers.MessageDisplayControl = null;
+            }
+        }
+
         [Fact]
         public void IleCzynnyCountsTheSeasonsActiveMonths()
         {

@@ -121,6 +121,31 @@ namespace ZenteNor.Tests.Part002
         }
 
         /// <summary>
+        /// A receipt with a book write-off of 100 a month and no tax write-off: the month's tax
+        /// amount is 0 (not what the pending row carried), so the tax total is the write-off brought
+        /// in and the non-deductible part is the whole book amount.
+        /// </summary>
+        [Fact]
+        public void AReceiptWithNoTaxWriteOffTakesNoTaxAmountForTheMonth()
+        {
+            TableDokOper_KOP dokument = new TableDokOper_KOP();
+            dokument.RokS.Rok = 2024; dokument.GrpNum = "AAA"; dokument.NrDumentu.NR_dokumentu = 7;
+            dokument.Rok.Rok = 2024; dokument.Mies.Miesiac = 4; dokument.SyDok.SY_dokumentu_Z = "PT"; dokument.SyOper = "ZAKUPK";
+            dokument.KRST = 491; dokument.NrInw = "A2"; dokument.DzReal = new DateTime(2024, 4, 5);
+            dokument.LiczUmAm = "UA"; dokument.RachBilPod = "O"; dokument.MiesSezon = "CCCCCCCCCCCC"; dokument.WspSkupNkup = 1m;
+            dokument.OdpisBmcBil.Tak_Nie_P = true; dokument.OdpisBpcPod.Tak_Nie_P = true; dokument.OdpisBil = 100m; dokument.OdpisPod = 0m;
+            dokument.WPBrutto = 1000m; dokument.UmPrzych = 200m; dokument.AmPodBiez = 40m;
+            dokument.Insert();
+
+            ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(null).Run(2024, "AAA", 7, "PT", 2024, 4, true, false, "");
+
+            DataEngine zapisane = new DataEngine(new TableAMDokOper().GetDatabase(), "SELECT AmBilBiez, AmPodBiez, AmPodNarast, AmNKUP FROM " + DataEngine.MakeSafeName(rejestr));
+            zapisane.InitSource();
+            System.Data.DataRowView wiersz = zapisane.ReadRow(0);
+            Assert.Equal("100 0 200 100", string.Join(" ", new[] { "AmBilBiez", "AmPodBiez", "AmPodNarast", "AmNKUP" }.Select(k => Convert.ToDecimal(wiersz[k]).ToString("0"))));
+        }
+
+        /// <summary>
         /// A full receipt with the year's preferential method on (METPREF) and neither method "P":
         /// the card written under the document takes the saved asset, the document's preferential
         /// rates go.
@@ -197,6 +222,58 @@ namespace ZenteNor.Tests.Part002
             System.Data.DataRowView wiersz = stan.ReadRow(0);
             Assert.Equal("10 50 200", Convert.ToDecimal(wiersz["StopaBil"]).ToString("0") + " " + Convert.ToDecimal(wiersz["OdpisBil"]).ToString("0") + " " + Convert.ToDecimal(wiersz["UmNarast"]).ToString("0"));
             Assert.Equal(Convert.ToDecimal(wiersz["UmBOMM"]) + Convert.ToDecimal(wiersz["UmBiezMM"]), Convert.ToDecimal(wiersz["UmNarast"]));
+        }
+
+        /// <summary>
+        /// Zmiany odpisu with tax kept apart from book (PNB) on a card whose tax write-off of 980 of
+        /// 1000 leaves less than a month's 100 after a tax correction of -50: the month's tax amount
+        /// is the rest, 1000 - (980 - 50) = 70, so the tax total reaches the initial value exactly.
+        /// </summary>
+        [Fact]
+        public void AWriteOffChangeCapsTheMonthsTaxAmountAtWhatIsLeftAfterTheCorrection()
+        {
+            string okresy = "amparamor_zapisz_test" + salt;
+            TableAMParAmor.SetSource(okresy);
+            try
+            {
+                new TableAMParAmor().CreateTable();
+                new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(okresy)).Execute();
+                TableAMParAmor okres = new TableAMParAmor();
+                okres.Okres_obrot = 2024;
+                okres.Insert();
+                Tableparamdod pnb = new Tableparamdod();
+                pnb.Program = "AMOR"; pnb.RokS.Rok = 2024; pnb.Parametr = "PNB"; pnb.Typ = "L"; pnb.Logiczny.Tak_Nie_P = true;
+                pnb.Insert();
+                TableAMNKaSTra karta = new TableAMNKaSTra();
+                karta.Rok = 2024; karta.Miesiac = 3; karta.KRST = 493; karta.NrInw = "K3"; karta.LiczUmAm = "UA"; karta.RachBilPod = "O";
+                karta.MetodaBil = "L"; karta.MetodaPod = "L"; karta.StopaBil = 10m; karta.StopaPod = 10m; karta.OdpisBil = 100m; karta.OdpisPod = 100m;
+                karta.WspSkupNskup = 1m; karta.WPBrutto = 1000m; karta.UmBOMM = 500m; karta.UmNarast = 500m; karta.AmBilBOMM = 500m; karta.AmBilNarast = 500m;
+                karta.AmPodBOMM = 980m; karta.AmPodNarast = 980m;
+                karta.Insert();
+                TableDokOper_KOP dokument = new TableDokOper_KOP();
+                dokument.RokS.Rok = 2024; dokument.GrpNum = "ZO"; dokument.NrDumentu.NR_dokumentu = 8; dokument.Rok.Rok = 2024; dokument.Mies.Miesiac = 3;
+                dokument.SyDok.SY_dokumentu_Z = "ZO"; dokument.SyOper = "ODPISY"; dokument.KRST = 493; dokument.NrInw = "K3"; dokument.LiczUmAm = "UA"; dokument.RachBilPod = "O";
+                dokument.MetodaBil = "L"; dokument.MetodaPod = "L"; dokument.StopaBil = 10m; dokument.StopaPod = 10m; dokument.OdpisBil = 100m; dokument.OdpisPod = 100m;
+                dokument.WspSkupNkup = 1m; dokument.MiesSezon = "CCCCCCCCCCCC";
+                dokument.Insert();
+                TableINFODOK zmiana = new TableINFODOK();
+                zmiana.Rok.Rok = 2024; zmiana.RokS.Rok = 2024; zmiana.GrpNum = "ZO"; zmiana.NrDokumentu.NR_dokumentu = 8; zmiana.KRST = 493; zmiana.NrInw = "K3";
+                zmiana.LiczUmAm = "UA"; zmiana.RachBilPod = "O"; zmiana.MetodaBil = "L"; zmiana.MetodaPod = "L"; zmiana.WspSkupNkup = 1m; zmiana.MiesSezon = "CCCCCCCCCCCC";
+                zmiana.StopaBil = 10m; zmiana.StopaPod = 10m; zmiana.OdpisBil = 100m; zmiana.OdpisPod = 100m;
+                zmiana.OdpisBmcBil.Tak_Nie_P = true; zmiana.OdpisBpcPod.Tak_Nie_P = true; zmiana.AmPodKor = -50m;
+                zmiana.Write();
+
+                ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(null).Run(2024, "ZO", 8, "ZO", 2024, 3, false, false, "Z");
+
+                DataEngine podsumowanie = new DataEngine(new TableINFODOK().GetDatabase(), "SELECT AmPodBiezMM2, AmPodNarast2 FROM " + DataEngine.MakeSafeName(informacje) + " WHERE NrDokumentu = 8");
+                podsumowanie.InitSource();
+                System.Data.DataRowView wiersz = podsumowanie.ReadRow(0);
+                Assert.Equal("70 1000", Convert.ToDecimal(wiersz["AmPodBiezMM2"]).ToString("0") + " " + Convert.ToDecimal(wiersz["AmPodNarast2"]).ToString("0"));
+            }
+            finally
+            {
+                TableAMParAmor.ResetSource();
+            }
         }
     }
 }

@@ -84,5 +84,36 @@ namespace ZenteNor.Tests.Part004
                 TableDokOper_KOP.ResetSource();
             }
         }
+
+        /// <summary>
+        /// A receipt entered in 04.2024 with the preferential method P and the preferential month
+        /// 06.2024: leaving the preferential year turns the current-month write-off off (the month
+        /// is still to come); with 03.2024, already past, it turns it on.
+        /// </summary>
+        [Fact]
+        public void AFuturePreferentialMonthTurnsTheCurrentMonthWriteOffOff()
+        {
+            using (P_F4_WartosciOdpisy_ST.P_F4_WartosciOdpisy_ST form = new P_F4_WartosciOdpisy_ST.P_F4_WartosciOdpisy_ST(null))
+            {
+                form.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                form.PAR_Inny_dokument = "";
+                form.PAR_Przychod = true;
+                form.PAR_Rok_Wpr.Rok = 2024;
+                form.PAR_M_c_Wpr.Miesiac = 4;
+                form.PAR_MiesSezon = "CCCCCCCCCCCC";
+                form.v_met_pref_ = true;
+                form.tableDokOper_KOP.MetodaBil = "P";
+                form.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = true;
+                form.v_RokPref.Rok = 2024;
+                form.v_McPref.Miesiac = 6;
+
+                form.PerformGUI(form.Editv_RokPref_Rok.TabIndex + 1, true, false);
+                Assert.False(form.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P);
+
+                form.v_McPref.Miesiac = 3;
+                form.PerformGUI(form.Editv_RokPref_Rok.TabIndex + 1, true, false);
+                Assert.True(form.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P);
+            }
+        }
     }
 }
