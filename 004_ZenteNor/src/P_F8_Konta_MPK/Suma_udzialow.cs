@@ -147,8 +147,9 @@ namespace ZenteNor.P_F8_Konta_MPK {
 				parent.v_udzialy_bez_000.S_Procent = parent.v_udzialy_bez_000.S_Procent + tableDefKontMPK.UdzialProcent;
 			} // if
 			// This reads the flag left by the previous row. The first row always passes because
-			// the flag starts false, and rows that follow a blank row are skipped.
-			if (!(v_pusty_byl)) {
+			// the flag starts false; a row that follows a blank row is taken only when it has a
+			// code, so a blank row is kept only within a trailing run of blank rows.
+			if (!(v_pusty_byl) || Strings.SLength(Strings.STrim(tableDefKontMPK.MPKSKUP) + Strings.STrim(tableDefKontMPK.MPKNSKUP)) != 0) {
 				parent.v_nr_kolejny_dod.Numer = tableDefKontMPK.NrKol.Numer;
 			} // if
 			if (!(v_pusty_byl)) {
