@@ -386,9 +386,9 @@ namespace ZenteNor.P_Kartoteka_Edycja_V {
             if (tabIndex == EdittableAMNKaSTra_DzRozch.TabIndex + 1) {
                 if (Strings.StrEquals(parent.PAR_Tryb, "B") || Strings.StrEquals(parent.PAR_Tryb, "Z")) {
                     // new DateTime(0) is DateTime.MinValue. The commissioning date is copied from
-                    // the intake date only when the intake date is that minimum value, and only in
-                    // mode "B".
-                    if (tableAMNKaSTra.DzPrzych == new DateTime(0) && Strings.StrEquals(parent.PAR_Tryb, "B")) {
+                    // the intake date only when the commissioning date is that minimum value, and
+                    // only in mode "B".
+                    if (tableAMNKaSTra.DzEkspl == new DateTime(0) && Strings.StrEquals(parent.PAR_Tryb, "B")) {
                         tableAMNKaSTra.DzEkspl = tableAMNKaSTra.DzPrzych;
                     }
                 }
