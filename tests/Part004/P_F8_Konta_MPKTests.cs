@@ -70,6 +70,55 @@ namespace ZenteNor.Tests.Part004
             account.Insert();
         }
 
+        /// <summary>Line column of the month 3/2024 of KRST 491, A1; a blank mpk is a line with no account.</summary>
+        private static void Line(int column, string mpk, decimal share)
+        {
+            TableDefKontMPK account = new TableDefKontMPK();
+            account.Rok.Rok = 2024;
+            account.Mies.Miesiac = 3;
+            account.KRST.KRST = 491;
+            account.NrInw.S_Indeks = "A1";
+            account.NrKol.Numer = column;
+            account.MPKSKUP = mpk;
+            account.UdzialProcent = share;
+            account.Insert();
+        }
+
+        private static ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK Asset()
+        {
+            ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK procedure = new ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK();
+            procedure.PAR_KRST = 491;
+            procedure.PAR_NrInw.S_Indeks = "A1";
+            return procedure;
+        }
+
+        /// <summary>
+        /// The line for the rest of the shares, after a delete (Usun's Suma_udzialow_1) and after an
+        /// edit (Edycja's Suma_udzialow), follows the last line with an account: line 3 has one after
+        /// the blank line 2, so the rest goes to line 4, not to line 3 over its account.
+        /// </summary>
+        [Fact]
+        public void TheRestOfTheSharesGoesAfterTheLastLineWithAnAccount()
+        {
+            Line(1, "501-01", 30m);
+            Line(2, "", 50m);
+            Line(3, "501-02", 20m);
+            using (Obsluga_wykazu list = new Obsluga_wykazu(Asset()))
+            {
+                list.tableDefKontMPK.Rok.Rok = 2024;
+                list.tableDefKontMPK.Mies.Miesiac = 3;
+                Usun removal = new Usun(list);
+                Suma_udzialow_1.Provide(removal).Run();
+                Assert.Equal(4, removal.v_nr_kol_dod.Numer);
+                using (Edycja entry = new Edycja(list))
+                {
+                    entry.P_Modyfikacja = true;
+                    Suma_udzialow.Provide(entry).Run();
+                    Assert.Equal(4, entry.v_nr_kolejny_dod.Numer);
+                }
+            }
+        }
+
         private static IEnumerable<T> All<T>(Control parent) where T : Control
         {
             foreach (Control c in parent.Controls)

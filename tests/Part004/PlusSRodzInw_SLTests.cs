@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.PlusSRodzInw_SL;
@@ -17,13 +19,17 @@ namespace ZenteNor.Tests.Part004
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string parameters = "amparamor_rodzinw" + salt;
         private static readonly string headers = "naginw_rodzinw" + salt;
+        private static readonly string kinds = "rodzinw_rodzinw" + salt;
 
         public PlusSRodzInw_SLTests()
         {
             TableAMParAmor.SetSource(parameters);
             TableNagInw.SetSource(headers);
+            TableRodzInw.SetSource(kinds);
             new TableAMParAmor().CreateTable();
             new TableNagInw().CreateTable();
+            new TableRodzInw().CreateTable();
+            new DataEngine(new TableRodzInw().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(kinds)).Execute();
             new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(parameters)).Execute();
             new DataEngine(new TableNagInw().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(headers)).Execute();
             TableAMParAmor period = new TableAMParAmor();
@@ -43,6 +49,7 @@ namespace ZenteNor.Tests.Part004
         {
             TableAMParAmor.ResetSource();
             TableNagInw.ResetSource();
+            TableRodzInw.ResetSource();
         }
 
         private static bool StockTakeOf(string kind)
@@ -60,6 +67,59 @@ namespace ZenteNor.Tests.Part004
         {
             Assert.True(StockTakeOf("R1"));
             Assert.False(StockTakeOf("R2"));
+        }
+
+        /// <summary>
+        /// F3 (Usun) on a kind that a stock-take of the year uses says that it cannot be deleted and
+        /// asks nothing more: the kind stays, though a question would be answered "Tak".
+        /// </summary>
+        [Fact]
+        public void AKindAStockTakeUsesStaysAfterTheRefusal()
+        {
+            foreach (System.Type procedure in new[] { typeof(ZenteNor.PlusiKomunikat_Plus_zabezp_.PlusiKomunikat_Plus_zabezp_), typeof(ZenteNor.PlusiCentr.PlusiCentr), typeof(ZenteNor.iTN_decyzja.iTN_decyzja) })
+                ClassRepository.Repository.Register(procedure);
+            typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { "TEST", "Test", new[] { ZenteNor.Const.AccessRights.ST_MODYKLA }, DateTime.Today });
+            TableRodzInw kind = new TableRodzInw();
+            kind.Rok.Rok = 2031;
+            kind.SyRoInw.SySlownik = "R1";
+            kind.Insert();
+            ZenteNor.PlusSRodzInw_SL.PlusSRodzInw_SL dictionary = new ZenteNor.PlusSRodzInw_SL.PlusSRodzInw_SL();
+            dictionary.v0_Rok.Rok = 2031;
+            Obsluga_wykazu list = new Obsluga_wykazu(dictionary);
+            list.tableRodzInw.Rok.Rok = 2031;
+            list.tableRodzInw.SyRoInw.SySlownik = "R1";
+            int messages = 0, questions = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f is ZenteNor.iTN_decyzja.Okienko_v_2));
+                if (message == null) return;
+                if (message is ZenteNor.iTN_decyzja.Okienko_v_2)
+                {
+                    questions++;
+                    message.Controls.OfType<Button>().First(b => b.Text == "Tak").PerformClick();
+                    return;
+                }
+                messages++;
+                message.BeginInvoke((MethodInvoker)message.Close);
+            };
+            timer.Start();
+            try
+            {
+                Usun.Provide(list).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
+            }
+            DataEngine rows = new DataEngine(new TableRodzInw().GetDatabase(), "SELECT SyRoInw FROM " + DataEngine.MakeSafeName(kinds));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal(1, messages);
+            Assert.Equal(0, questions);
         }
     }
 }
