@@ -77,5 +77,24 @@ namespace ZenteNor.Tests.Part004
             System.Data.DataRowView row = rows.ReadRow(0);
             Assert.Equal("2024 3 491 A1 X1 Tokarka", string.Join(" ", new[] { "Rok", "Miesiac", "KRST", "NrInw", "DSP", "Nazwa" }.Select(c => row[c].ToString().Trim())));
         }
+
+        /// <summary>
+        /// Leaving the disposal date of a new card (mode B) with no intake date keeps the
+        /// commissioning date typed: the window's step for that field (PerformGUI) fills only an
+        /// empty commissioning date from the intake date.
+        /// </summary>
+        [Fact]
+        public void LeavingTheDisposalDateKeepsTheCommissioningDate()
+        {
+            KartotekaEdycja.KartotekaEdycja procedure = KartotekaEdycja.KartotekaEdycja.Provide(null);
+            procedure.PARTryb = "B";
+            using (KEEdycja window = new KEEdycja(procedure))
+            {
+                window.executionControl = new KMPRuntime.Flow.ExecutionControl('M');
+                window.tableKastra_KOP.DzEkspl = new DateTime(2024, 3, 5);
+                window.PerformGUI(window.EdittableKastra_KOP_DzRozch.TabIndex + 1, true, true);
+                Assert.Equal(new DateTime(2024, 3, 5), window.tableKastra_KOP.DzEkspl);
+            }
+        }
     }
 }

@@ -208,6 +208,25 @@ namespace ZenteNor.Tests.Part004
             Assert.False(forced);
         }
 
+        /// <summary>
+        /// Leaving the disposal date of a new card (mode B) with no intake date keeps the
+        /// commissioning date typed: the window's step for that field (PerformGUI) fills only an
+        /// empty commissioning date from the intake date.
+        /// </summary>
+        [Fact]
+        public void LeavingTheDisposalDateKeepsTheCommissioningDate()
+        {
+            ZenteNor.P_Kartoteka_Edycja_V.P_Kartoteka_Edycja_V procedure = ZenteNor.P_Kartoteka_Edycja_V.P_Kartoteka_Edycja_V.Provide(null);
+            procedure.PAR_Tryb = "B";
+            using (PlusEdycja window = PlusEdycja.Provide(procedure))
+            {
+                window.executionControl = new KMPRuntime.Flow.ExecutionControl('M');
+                window.tableAMNKaSTra.DzEkspl = new DateTime(2024, 3, 5);
+                window.PerformGUI(window.EdittableAMNKaSTra_DzRozch.TabIndex + 1, true, true);
+                Assert.Equal(new DateTime(2024, 3, 5), window.tableAMNKaSTra.DzEkspl);
+            }
+        }
+
         [Fact]
         public void TheRemovalTakesTheCardsRowsAndLeavesAnotherCards()
         {
