@@ -46,9 +46,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
             // the direct parent.
             parent.tableAMSKRSTLink14.Nazwa1 = Language.ValStr(TextRead(2, 1, 60, 1), parent.tableAMSKRSTLink14.FormatNazwa1);
             parent.parent.v_S_Um_BO_KRST.S_Kwota_String = TextRead(75, 1, 15, 1);
-            // Both this line and the next assign v_S_Um_Roz_KRST. Only the value read from column
-            // 107 remains once Read returns.
-            parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(91, 1, 15, 1);
+            parent.parent.v_S_Um_Milaro_KRST.S_Kwota_String = TextRead(91, 1, 15, 1);
             parent.parent.v_S_Um_Roz_KRST.S_Kwota_String = TextRead(107, 1, 15, 1);
             parent.parent.v_S_Um_BZ_KRST.S_Kwota_String = TextRead(139, 1, 15, 1);
         }
