@@ -159,13 +159,9 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			tableROB_DokOper_DzienikLink0.SyRoMaj.SySlownik = parent.tableAMDokOper.SyRoMaj;
 			tableROB_DokOper_DzienikLink0.SyGoWy.SySlownik = parent.tableAMDokOper.SyGoWy;
 			tableROB_DokOper_DzienikLink0.SyTyp.SySlownik = parent.tableAMDokOper.SyTyp;
-			// MiesProd and RokProd are filled from the operation's Mies and Rok, not from separate
-			// production fields, so the production period always equals the booking period of the
-			// document.
-			tableROB_DokOper_DzienikLink0.MiesProd.Miesiac = (int)parent.tableAMDokOper.Mies;
-			// The decimal source is truncated by the int cast, so a fractional year would lose its
-			// fraction here.
-			tableROB_DokOper_DzienikLink0.RokProd.Rok = (int)parent.tableAMDokOper.Rok;
+			// The production month and year are filled from the operation's MiesProd and RokProd.
+			tableROB_DokOper_DzienikLink0.MiesProd.Miesiac = (int)parent.tableAMDokOper.MiesProd;
+			tableROB_DokOper_DzienikLink0.RokProd.Rok = (int)parent.tableAMDokOper.RokProd;
 			tableROB_DokOper_DzienikLink0.IloCzSklad.NrCzSkl = (int)parent.tableAMDokOper.IloCzSklad;
 			tableROB_DokOper_DzienikLink0.WskPrzychCa.Tak_Nie_P = parent.tableAMDokOper.WskPrzychCa;
 			tableROB_DokOper_DzienikLink0.WskPrzychCz.Tak_Nie_P = parent.tableAMDokOper.WskPrzychCz;
