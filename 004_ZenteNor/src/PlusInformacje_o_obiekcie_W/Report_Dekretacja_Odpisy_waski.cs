@@ -49,7 +49,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			parent.tableDefKontMPK.MPKNSKUP = Language.ValStr(TextRead(29, 0, 21, 1), parent.tableDefKontMPK.FormatMPKNSKUP);
 			parent.tableDefKontMPK.UdzialProcent_String = TextRead(50, 0, 6, 1);
 			parent.tableDefZdarzMPKLink11.SyZdarzSKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(57, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzSKUP.FormatSYMB_Zdarzenia);
-			parent.tableDefZdarzMPKLink11.SyZdarzSKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(73, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzSKUP.FormatSYMB_Zdarzenia);
+			parent.tableDefZdarzMPKLink11.SyZdarzNKUP.SYMB_Zdarzenia = Language.ValStr(TextRead(73, 0, 15, 1), parent.tableDefZdarzMPKLink11.SyZdarzNKUP.FormatSYMB_Zdarzenia);
 		}
 
 	}
