@@ -113,4 +113,89 @@ namespace ZenteNor.Tests.Part004
             }
         }
     }
+
+    /// <summary>
+    /// The work table of the booking order (Buduj_ROB, as its Selekcja starts it, with the
+    /// procedure's defaults): the book-over-tax difference (Kol8) of the period's AMRozKosz records
+    /// of one asset in the months of the period adds up in its row. The settings row, the records,
+    /// the cards and the work table are copies of their own (SetSource).
+    /// </summary>
+    [Collection("sequential")]
+    public class DrateVio_Bravedor_ksg_kosztow_am_Buduj_ROBTests : IDisposable
+    {
+        private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
+        private static readonly string settings = "amparamor_drate_test" + salt;
+        private static readonly string records = "amrozkosz_drate_test" + salt;
+        private static readonly string cards = "amnkastra_drate_test" + salt;
+        private static readonly string work = "rob_rozkosz_drate_test" + salt;
+
+        public DrateVio_Bravedor_ksg_kosztow_am_Buduj_ROBTests()
+        {
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            TableAMParAmor.SetSource(settings);
+            TableAMRozKosz.SetSource(records);
+            TableAMNKaSTra.SetSource(cards);
+            new TableAMParAmor().CreateTable();
+            new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(settings)).Execute();
+            new TableAMRozKosz().CreateTable();
+            new TableAMNKaSTra().CreateTable();
+            new DataEngine(new TableAMRozKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(records)).Execute();
+            new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(cards)).Execute();
+            TableROB_Rozkosz.SetSource(work);
+            new TableROB_Rozkosz().CreateTable();
+            new DataEngine(new TableROB_Rozkosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(work)).Execute();
+            TableROB_Rozkosz.ResetSource();
+        }
+
+        public void Dispose()
+        {
+            TableAMParAmor.ResetSource();
+            TableAMRozKosz.ResetSource();
+            TableAMNKaSTra.ResetSource();
+        }
+
+        private static void Record(int month, decimal bil, decimal pod)
+        {
+            TableAMRozKosz record = new TableAMRozKosz();
+            record.Rok.Rok = 2024;
+            record.Miesiac.Miesiac = month;
+            record.SyZak.SY_zakladu_Z = 1;
+            record.SyStan.Konto_anal_ = 2;
+            record.KRST.KRST = 101;
+            record.NrInw.S_Indeks = "A1";
+            record.MPKSKUP = "401-01";
+            record.AmBil.S_Kwota = bil;
+            record.AmPod.S_Kwota = pod;
+            record.Insert();
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2024;
+            card.Miesiac = month;
+            card.KRST = 101;
+            card.NrInw = "A1";
+            card.Nazwa = "Obiekt A1";
+            card.Insert();
+        }
+
+        [Fact]
+        public void TheBookOverTaxDifferencesOfTheMonthsAddUpInTheAssetsRow()
+        {
+            Record(1, 30m, 10m);
+            Record(2, 12.5m, 2.5m);
+
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+            DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
+            typeof(DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_).GetMethod("TaskInitialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(procedure, null);
+            procedure.v_plik_ROB.Pelny_plik = work;
+            Buduj_ROB.Provide(Selekcja.Provide(procedure)).Run();
+
+            DataEngine rows = new DataEngine(new TableROB_Rozkosz().GetDatabase(), "SELECT AmBil, Kol8 FROM " + DataEngine.MakeSafeName(work));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal(42.5m, Convert.ToDecimal(rows.ReadRow(0)["AmBil"]));
+            Assert.Equal(30m, Convert.ToDecimal(rows.ReadRow(0)["Kol8"]));
+        }
+    }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using RalsaDex;
 using Xunit;
 using ZenteNor.P_Analitytczn_zest_obr_i_stan;
@@ -122,6 +123,32 @@ namespace ZenteNor.Tests.Part004
             string text = File.ReadAllText(file);
             Assert.Contains("BIURKO A1", text);
             Assert.DoesNotContain("BIURKO B9", text);
+        }
+
+        /// <summary>
+        /// The narrow total row of a classification (level K) prints the increase and the decrease
+        /// of depreciation each in its own column.
+        /// </summary>
+        [Fact]
+        public void TheClassificationTotalPrintsTheIncreaseOfDepreciation()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "obrstan_krst_" + salt + ".txt");
+            P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan procedure = new P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan(null);
+            procedure.v0_rok.Rok = 2024;
+            procedure.P_szerokosc_wydruku = 136;
+            Selekcja selekcja = Selekcja.Provide(procedure);
+            selekcja.IODrukarkaEkranPlik = new TextOutputEngine(null, file);
+            using (Wydruk wydruk = Wydruk.Provide(selekcja))
+            {
+                wydruk.tableROB_KASTRA.KRST.KRST = 491;
+                wydruk.v_S_Um_Milaro_KRST.S_Kwota = 111.11m;
+                wydruk.v_S_Um_Roz_KRST.S_Kwota = 222.22m;
+                Ogolem.Provide(wydruk).Run("K");
+                selekcja.IODrukarkaEkranPlik.Generate();
+            }
+            string text = File.ReadAllText(file, System.Text.Encoding.Default);
+            Assert.Contains(Language.Str(111.11m, "N#########.##C").Trim(), text);
+            Assert.Contains(Language.Str(222.22m, "N#########.##C").Trim(), text);
         }
     }
 }

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using Xunit;
 using ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W;
 
@@ -32,6 +37,32 @@ namespace ZenteNor.Tests.Part004
                 Assert.Equal(8m, wydruk.v_S_Ulga_Stan.S_Kwota);
                 Assert.Equal(8m, wydruk.v_S_Ulga_Przeds.S_Kwota);
             }
+        }
+
+        /// <summary>
+        /// The narrow total row of a classification (level K) prints the special tax depreciation
+        /// and the relief each in its own column.
+        /// </summary>
+        [Fact]
+        public void TheClassificationTotalPrintsTheSpecialTaxDepreciation()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ulga_krst_" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF) + ".txt");
+            PlusAnal_zest_amort_z_ulga_inw_W.PlusAnal_zest_amort_z_ulga_inw_W procedure = new PlusAnal_zest_amort_z_ulga_inw_W.PlusAnal_zest_amort_z_ulga_inw_W(null);
+            procedure.v0_rok.Rok = 2024;
+            procedure.P_szerokosc_wydruku = 136;
+            Selekcja selekcja = Selekcja.Provide(procedure);
+            selekcja.IODrukarkaEkranPlik = new TextOutputEngine(null, file);
+            using (Wydruk wydruk = Wydruk.Provide(selekcja))
+            {
+                wydruk.tableAMNKaSTra.KRST = 491;
+                wydruk.v_S_AmPodS_KRST.S_Kwota = 333.33m;
+                wydruk.v_S_Ulga_KRST.S_Kwota = 444.44m;
+                Ogolem.Provide(wydruk).Run("K");
+                selekcja.IODrukarkaEkranPlik.Generate();
+            }
+            string text = File.ReadAllText(file, System.Text.Encoding.Default);
+            Assert.Contains(Language.Str(333.33m, "N#########.##C").Trim(), text);
+            Assert.Contains(Language.Str(444.44m, "N#########.##C").Trim(), text);
         }
     }
 }
