@@ -63,7 +63,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 			TextField(24, 5, 5, 1, "grupy");
 			// The hyphen in "-żące" joins the word broken on row 4 ("bie-"), so the two captions
 			// must stay in the same column span.
-			TextField(48, 5, 172, 1, "|---------------|-------------------------------|-------------------------------|---------------|-żące za wybra-|---------------|---------------|---------------|umorze-|ag|");
+			TextField(48, 5, 172, 1, "|-------------------------------|-------------------------------|-------------------------------|-żące za wybra-|---------------|---------------|---------------|umorze-|ag|");
 			TextField(0, 6, 1, 1, "|");
 			TextField(7, 6, 1, 1, "|");
 			TextField(20, 6, 15, 1, "śr.trw. lub WNP");
