@@ -98,8 +98,7 @@ public class Wydruk {
       }
     );
     // Header line 5 is printed only when the header has more than 4 lines, and line 6 only when it
-    // has more than 2. A 3- or 4-line header therefore prints lines 1 to 4 and line 6, but not
-    // line 5.
+    // has more than 5, so the printed lines match v_dl_nagl.
     if (parent.v_dl_nagl > 4) {
       IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_2), new object[] {
         Language.Str(parent.v_N5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[] {
@@ -107,7 +106,7 @@ public class Wydruk {
         }
       );
     }
-    if (parent.v_dl_nagl > 2) {
+    if (parent.v_dl_nagl > 5) {
       IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_2), new object[] {
         Language.Str(parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[] {
         }, new object[] {
