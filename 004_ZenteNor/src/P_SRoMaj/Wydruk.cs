@@ -105,7 +105,7 @@ namespace ZenteNor.P_SRoMaj {
             new object[0],
             new object[0]);
             // Header line 5 is printed only when the header is longer than 4 lines, and line 6
-            // only when it is longer than 2.
+            // only when it is longer than 5, so the printed lines match v_dl_nagl.
             if (parent.v_dl_nagl > 4) {
                 IOWydruk.Append(
                 typeof(Report_Wydruk_Naglowek_5_6), 
@@ -114,7 +114,7 @@ namespace ZenteNor.P_SRoMaj {
                 new object[0],
                 new object[0]);
             }
-            if (parent.v_dl_nagl > 2) {
+            if (parent.v_dl_nagl > 5) {
                 IOWydruk.Append(
                 typeof(Report_Wydruk_Naglowek_6_6), 
                 new Object [] {
