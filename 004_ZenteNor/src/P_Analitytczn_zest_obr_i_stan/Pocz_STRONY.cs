@@ -288,10 +288,10 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 				
 				}
 				// The counter is reset, not incremented, because a new page starts counting from
-				// its header. The length depends on P_ST or P_Nagl_na_stron_, not on
-				// PAR_Pelny_naglowek. For example, with both flags false the counter becomes
+				// its header. The length follows PAR_Pelny_naglowek or P_Nagl_na_stron_, the test
+				// that chose the header above. For example, with both flags false the counter becomes
 				// v_dl_nagl_KROTK_.
-				parent.parent.parent.v_NR_Lini = ( parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_ );
+				parent.parent.parent.v_NR_Lini = ( PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_ );
 			}
 		}
  
