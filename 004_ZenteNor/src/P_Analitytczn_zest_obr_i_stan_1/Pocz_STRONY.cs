@@ -157,9 +157,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_szeroki_7), new object[] {Language.Str((parent.parent.parent.Czy_byl_NAGL_wydruku) ? parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.tableROB_KarDok_II.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(parent.tableAMSZaklLink34.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[] {}, new object[] {});
 				}
 				// The counter is reset, not increased, so each page starts at the header length.
-				// It uses P_ST rather than PAR_Pelny_naglowek when choosing between full and short
-				// length, so it can differ from the layout just printed.
-				parent.parent.parent.v_NR_Lini = ((parent.parent.parent.P_ST.Tak_Nie_P) || (parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+				// It uses PAR_Pelny_naglowek or P_Nagl_na_stron_, as the choice of layout above, so it
+				// matches the layout just printed.
+				parent.parent.parent.v_NR_Lini = ((PAR_Pelny_naglowek) || (parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 		}
 			
