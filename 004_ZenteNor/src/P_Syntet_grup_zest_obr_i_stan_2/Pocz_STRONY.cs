@@ -323,11 +323,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Pocz_STRONY_Nagl_str_krotki_waski_2), new object[] { Language.Str(parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(((Strings.StrEquals(PAR_Poziom, "Z") || Strings.StrEquals(PAR_Poziom, "S")) ? "Zakład " + Language.Str(parent.tableROB_Ster_Zbiorowki.Zakl.SY_zakladu_Z, "#3P0Z0") + " " + parent.tableAMSZaklLink6.NaZak : "") + ((Strings.StrEquals(PAR_Poziom, "S")) ? " Stanowisko " + Language.Str(parent.tableROB_Ster_Zbiorowki.StanKosz.Konto_anal_, "#7P0Z0") + " " + parent.tableAMStanKoszLink12.NaStan : "") + ((Strings.StrEquals(PAR_Poziom, "O")) ? "Zbiorówka - " + ((parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z) ? Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " " + Strings.STrim(parent.tableAMSZaklLink6.NaZak) : "zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0")) + ((parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z && parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_) ? ", " + Strings.STrim(v_ewent_nz_stankoszz) : "") : ""), format_v_ewent_nz_stankoszz) }, new object[0], new object[0]);
 				}
 				;
-				// The line counter restarts at the full header length when P_ST or
-				// P_Nagl_na_stron_ is set, and at the short header length otherwise. The short
-				// layouts are chosen by PAR_Pelny_naglowek instead of P_ST, so the two tests may
-				// pick different header kinds.
-				parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+				// The line counter restarts at the full header length when PAR_Pelny_naglowek or
+				// P_Nagl_na_stron_ is set, and at the short header length otherwise, the same test
+				// that chose the header layouts above.
+				parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
 			}
 			;
 			// The first header is always printed in the full layout, whatever PAR_Pelny_naglowek
