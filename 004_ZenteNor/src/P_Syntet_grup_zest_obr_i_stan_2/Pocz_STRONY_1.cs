@@ -191,10 +191,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 				if (((!parent.parent.parent.parent.P_Szeroki.Tak_Nie_P && !PAR_Pelny_naglowek) && !parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) {
 					parent.parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Pocz_STRONY_Nagl_str_krotki_waski_3), new object[]{Language.Str((parent.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa), "UUUUUUUUU"), Language.Str((parent.parent.parent.parent.v_Linia_OPER.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((((Strings.StrEquals(PAR_Poziom, "Z") || Strings.StrEquals(PAR_Poziom, "S")) ? "Zakład "+Language.Str((parent.parent.tableROB_Ster_Zbiorowki.Zakl.SY_zakladu_Z), "#3P0Z0")+" "+parent.parent.tableAMSZaklLink6.NaZak : "")+((Strings.StrEquals(PAR_Poziom, "S")) ? " Stanowisko "+Language.Str((parent.parent.tableROB_Ster_Zbiorowki.StanKosz.Konto_anal_), "#7P0Z0")+" "+parent.parent.tableAMStanKoszLink12.NaStan : "")+((Strings.StrEquals(PAR_Poziom, "O")) ? "Zbiorówka - zakłady od "+Language.Str((parent.parent.parent.parent.P_zakl_od.SY_zakladu_Z), "#3P0Z0")+" do "+Language.Str((parent.parent.parent.parent.P_zakl_do.SY_zakladu_Z), "#3P0Z0") : "")), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")});
 				}
-				// Resets the line counter to the height of the header just printed. Note that this
-				// choice tests P_ST, not PAR_Pelny_naglowek, so it does not always match the
-				// header variant chosen above. The counter is assigned here, not added to.
-				parent.parent.parent.parent.v_NR_Lini = (parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
+				// Resets the line counter to the height of the header just printed, by the same
+				// PAR_Pelny_naglowek or P_Nagl_na_stron_ test as the header variant chosen above. The
+				// counter is assigned here, not added to.
+				parent.parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 			
 			// This is the first page of the print. A full header is always printed, whatever
