@@ -378,10 +378,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 					}, new object[0], new object[0]);
 				};
 				// The line counter is reset here, not added to. It is set to the full header
-				// length when P_ST or P_Nagl_na_stron_ is set, and to the short length otherwise.
-				// Note that this test uses P_ST, not PAR_Pelny_naglowek, so it can differ from the
-				// choice of header made above.
-				parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+				// length when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, and to the short length
+				// otherwise, the same test as the choice of header made above.
+				parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
 			};
 			// This is the first header of the printout. No end-of-page block is written and the
 			// helper is not called. The full variant is always used, whatever the full or short
