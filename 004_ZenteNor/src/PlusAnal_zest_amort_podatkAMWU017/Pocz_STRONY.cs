@@ -198,9 +198,9 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 					this.parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_szeroki_9), new Object[]{ Language.Str((this.parent.parent.parent.Czy_byl_NAGL_wydruku?this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku:""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"), Language.Str(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(this.parent.tableROB_KASTRA.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(this.parent.tableAMSZaklLink79.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new Object[0], new Object[0]);
 				}
 				// The line counter is reset, not added to, since a new page starts. Its value is
-				// the full-header length when P_ST or the per-page header option is set, otherwise
-				// the short length.
-				this.parent.parent.parent.v_NR_Lini = ((this.parent.parent.parent.P_ST.Tak_Nie_P || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)?this.parent.parent.parent.v_dl_nagl_PELNEGO:this.parent.parent.parent.v_dl_nagl_KROTK_);
+				// the full-header length when PAR_Pelny_naglowek or the per-page header option is set,
+				// as for the header above, otherwise the short length.
+				this.parent.parent.parent.v_NR_Lini = ((this.PAR_Pelny_naglowek || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)?this.parent.parent.parent.v_dl_nagl_PELNEGO:this.parent.parent.parent.v_dl_nagl_KROTK_);
 			}
 		}
 
