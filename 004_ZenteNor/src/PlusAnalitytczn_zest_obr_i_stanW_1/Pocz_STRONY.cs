@@ -278,7 +278,7 @@ parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusiNagl_strony_li
     				, Language.Str(((parent.parent.parent.v_InfoPrzerz.Tak_Nie_P == true ? "--------" : "")) + ((parent.parent.parent.v_OgrWlasn == true ? "-" + KMPRuntime.Lang.Strings.Repeat("-",6) : "")) + "-", "XXXXXXXXXXXXXXXX"));
     			}
     			// bl SetF
-    			parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+    			parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
     		}
     	}
     	public virtual void Run()
