@@ -222,9 +222,9 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
         Language.Str(this.parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, "UUUUUUUUU"),  Language.Str(this.parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),  Language.Str((Strings.StrEquals(this.parent.parent.parent.P_Klucz, "D") || Strings.StrEquals(this.parent.parent.parent.P_Klucz, "C")) ? "Zakład" : "", "XXXXXX"),  Language.Str((Strings.StrEquals(this.parent.parent.parent.P_Klucz, "D") || Strings.StrEquals(this.parent.parent.parent.P_Klucz, "C")) ? Language.Str(this.parent.tableROB_DokOper_Dzienik.SyZak.SY_zakladu_Z, "#3P0Z0") + " " + this.parent.tableAMSZaklLink27.NaZak : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),  Language.Str(Strings.StrEquals(this.parent.parent.parent.P_Klucz, "D") ? "Stanowisko kosztów" : "", "XXXXXXXXXXXXXXXXXX"),  Language.Str(Strings.StrEquals(this.parent.parent.parent.P_Klucz, "D") ? Language.Str(this.parent.tableROB_DokOper_Dzienik.SyStan.Konto_anal_, "#7P0Z0") + " " + this.parent.tableAMStanKoszLink33.NaStan : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
     	        }
             // Unlike the first-page branch, this resets the counter to the header length. It uses
-            // the full length when P_ST or P_Nagl_na_stron_ is set, and the short length
-            // otherwise.
-            this.parent.parent.parent.v_NR_Lini = this.parent.parent.parent.P_ST.Tak_Nie_P || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? this.parent.parent.parent.v_dl_nagl_PELNEGO : this.parent.parent.parent.v_dl_nagl_KROTK_;
+            // the full length when PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, as for the header
+            // printed above, and the short length otherwise.
+            this.parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || this.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? this.parent.parent.parent.v_dl_nagl_PELNEGO : this.parent.parent.parent.v_dl_nagl_KROTK_;
         }
         // Set on both paths, including the first header, so the caller always learns that a new
         // page was started.
