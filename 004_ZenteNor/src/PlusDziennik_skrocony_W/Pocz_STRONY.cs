@@ -177,11 +177,10 @@ namespace ZenteNor.PlusDziennik_skrocony_W {
                     }, new object[0], new object[0]);
                 }
                 // The line counter is reset here, not increased as on the first page, because a
-                // fresh page starts after the form feed. It takes the full header length when P_ST
-                // or P_Nagl_na_stron_ is set, otherwise the short length. P_ST plays no part in
-                // choosing which header is printed above, so the count and the printed header can
-                // differ in size.
-                parent.parent.parent.v_NR_Lini = parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+                // fresh page starts after the form feed. It takes the full header length when
+                // PAR_Pelny_naglowek or P_Nagl_na_stron_ is set, otherwise the short length, the same
+                // test that chose the header printed above.
+                parent.parent.parent.v_NR_Lini = PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
             }
             // The parent's flag is set on every call, on the first page as well as on later ones.
             parent.vs_byla_nowa_strona = true;
