@@ -171,9 +171,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
 					, Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				// After a page break the line counter restarts at the header height: full height
-				// when P_ST or per-page headers are set, otherwise the short height; this replaces
-				// the count instead of adding to it.
-				parent.parent.parent.v_NR_Lini = ((parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+				// when PAR_Pelny_naglowek or per-page headers are set, as for the header above,
+				// otherwise the short height; this replaces the count instead of adding to it.
+				parent.parent.parent.v_NR_Lini = ((PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P)) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
 			};
 		}
 
