@@ -242,10 +242,10 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
             Language.Str(parent.parent.parent.parent.v_Linia_OPER.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
           }, new object[]{}, new object[]{});
         }
-        // The line count is reset, not added to, for the new page. Its length depends on P_ST or
-        // P_Nagl_na_stron_, not on PAR_Pelny_naglowek, so it can differ from the heading variant
-        // just chosen.
-        parent.parent.parent.parent.v_NR_Lini = ((parent.parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_);
+        // The line count is reset, not added to, for the new page. Its length follows
+        // PAR_Pelny_naglowek or P_Nagl_na_stron_, the same test as the heading variant just
+        // chosen.
+        parent.parent.parent.parent.v_NR_Lini = ((PAR_Pelny_naglowek || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.parent.v_dl_nagl_KROTK_);
       }
     }
 
