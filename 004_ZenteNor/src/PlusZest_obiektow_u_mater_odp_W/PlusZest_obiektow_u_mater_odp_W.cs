@@ -681,7 +681,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 						new object[0]);
 				}
 				//FORM TH LINE:    OUTPUT: NR_Lin    125
-				parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+				parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
 			}
 		}
 
