@@ -197,10 +197,9 @@ parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Pocz_STRONY_Nagl_STR_peln
            if(!parent.parent.parent.P_Szeroki.Tak_Nie_P && !PAR_Pelny_naglowek && !parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) {
 parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Pocz_STRONY_Nagl_str_krotki_waski),new object[]{Language.Str(parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa,"UUUUUUUUU"),Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str((Strings.StrEquals(PAR_Poziom,"Z")) ? "Zakład "+Language.Str(parent.tableROB_Ster_Zbiorowki.Zakl.SY_zakladu_Z,"#3P0Z0")+" "+parent.tableAMSZaklLink4.NaZak : ((Strings.StrEquals(PAR_Poziom,"O")) ? "Zbiorówka - zakłady od "+Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z,"#3P0Z0")+" do "+Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z,"#3P0Z0") : "") ,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 }
-// This resets the line counter to the header height rather than adding to it. It uses P_ST, not
-// PAR_Pelny_naglowek, so the length chosen here can differ from the header just printed when
-// PAR_Pelny_naglowek is set.
-parent.parent.parent.v_NR_Lini=(parent.parent.parent.P_ST.Tak_Nie_P || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
+// This resets the line counter to the header height rather than adding to it. It uses
+// PAR_Pelny_naglowek or P_Nagl_na_stron_, the test that chose the header just printed.
+parent.parent.parent.v_NR_Lini=(this.PAR_Pelny_naglowek || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P) ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_;
 }
 
      // First page of the printout: no page end is printed and the full header is always used,
