@@ -285,12 +285,11 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
             }
             // END IF PAR - waski przed wszystkich..
             // If nie pelny..
-            if ((parent.parent.parent.parent.P_ST.Tak_Nie_P == true || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true))
+            if ((this.PAR_Pelny_naglowek == true || parent.parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true))
             {
                // Resets rather than adds: a new page starts counting from the header length. This
-               // test uses P_ST instead of PAR_Pelny_naglowek, so the length used need not match
-               // the header variant printed above. For example, with P_ST on and both header
-               // options off, a short header is printed but the full length is counted.
+               // test is the one that chose the header variant printed above, so the length used
+               // matches it.
                parent.parent.parent.parent.v_NR_Lini = parent.parent.parent.parent.v_dl_nagl_PELNEGO;
             }
             else
