@@ -135,10 +135,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_Naglowek_STR_krot_szeroki_10), new Object[] { Language.Str((parent.parent.parent.Czy_byl_NAGL_wydruku == true ? parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : ""), @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa, @"UUUUUUUUU"), Language.Str(parent.parent.parent.v_Linia_OPER.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.tableROB_KASTRA.SyZak.SY_zakladu_Z, @"###P0Z0"), Language.Str(parent.tableAMSZaklLink85.NaZak, @"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new Object[0], new Object[0]);
 				}
-				// The line counter is reset, not added to, because a new page starts. P_ST is
-				// tested here in place of PAR_Pelny_naglowek, so the count can follow the full
-				// header length even when the short header was printed, and the other way round.
-				parent.parent.parent.v_NR_Lini = (parent.parent.parent.P_ST.Tak_Nie_P == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
+				// The line counter is reset, not added to, because a new page starts. It follows
+				// PAR_Pelny_naglowek or P_Nagl_na_stron_, the same test that chose the header above.
+				parent.parent.parent.v_NR_Lini = (PAR_Pelny_naglowek == true || parent.parent.parent.P_Nagl_na_stron_.Tak_Nie_P == true ? parent.parent.parent.v_dl_nagl_PELNEGO : parent.parent.parent.v_dl_nagl_KROTK_);
 			}
 		}
 
