@@ -366,9 +366,9 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
               // header program. The same is done after the options dialog and after centring.
               ProcessKeys(true);
               // The header program has just replaced v_NR_Lini with its own row count, and the
-              // full header length is added on top of it here. The two checks below read this sum,
-              // so this addition must stay before them. For example, a returned count of 3 plus a
-              // header length of 2 gives 5, so L5 is printed but L6 is not.
+              // full header length is added on top of it here. The two checks below take the
+              // length off again, so they read the program's count. For example, a returned count
+              // of 5 prints L5 but not L6.
               parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
               // Header lines are appended to the shared printer, screen or file output in fixed
               // order, L1 to L4 first. Each line is formatted through Language.Str with the mask
@@ -377,15 +377,15 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
               parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_podatkAMWU017_L2), new object[]{(Language.Str(parent.parent.L2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))}, new object[]{}, new object[]{});
               parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_podatkAMWU017_L3), new object[]{(Language.Str(parent.parent.L3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))}, new object[]{}, new object[]{});
               parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_podatkAMWU017_L4), new object[]{(Language.Str(parent.parent.L4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))}, new object[]{}, new object[]{});
-              // L5 is printed only when the running line count is above 4. L1 to L4 are printed
-              // unconditionally.
-              if((parent.parent.v_NR_Lini > 4))
+              // L5 is printed only when the header program's count is above 4. L1 to L4 are
+              // printed unconditionally.
+              if((parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4))
               {
                   parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_podatkAMWU017_L5), new object[]{(Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))}, new object[]{}, new object[]{});
               }
-              // L6 is printed only when the running line count is above 5. A count of exactly 5
-              // stops after L5.
-              if((parent.parent.v_NR_Lini > 5))
+              // L6 is printed only when that count is above 5. A count of exactly 5 stops after
+              // L5.
+              if((parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5))
               {
                   parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_podatkAMWU017_L6), new object[]{(Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))}, new object[]{}, new object[]{});
               }
