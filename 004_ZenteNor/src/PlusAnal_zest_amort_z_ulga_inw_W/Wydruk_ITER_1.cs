@@ -43,19 +43,19 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 			parent.parent.L6.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
 			ProcessKeys(true);
 
-			// Adds the full header length to the line counter. The checks below therefore compare
-			// the combined value, not just the header's own line count.
+			// Adds the full header length to the line counter. The checks below take it off
+			// again, so they compare the header's own line count.
 			parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
 			// Lines 1 to 4 are always printed. The X mask sets the width the line is formatted to.
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L1), new object[] { Language.Str(parent.parent.L1.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L2), new object[] { Language.Str(parent.parent.L2.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L3), new object[] { Language.Str(parent.parent.L3.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L4), new object[] { Language.Str(parent.parent.L4.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-			// Lines 5 and 6 are printed only when the counter exceeds 4 or 5. With a counter of 5,
+			// Lines 5 and 6 are printed only when that count exceeds 4 or 5. With a count of 5,
 			// line 5 is printed and line 6 is not.
-			if(parent.parent.v_NR_Lini > 4)
+			if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4)
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-			if(parent.parent.v_NR_Lini > 5)
+			if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5)
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnal_zest_amort_z_ulga_inw_W_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 
 
