@@ -421,9 +421,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			// Pending keys are processed after each sub-step: after the header, after the print
 			// options and after centring.
 			ProcessKeys(true);
-			// The line count becomes the header rows plus the full header length. For example, 4
-			// rows plus a header length of 2 gives 6, so both optional lines below are printed.
-			// With 3 rows plus 1 the count is 4, and neither is printed.
+			// The line count becomes the header rows plus the full header length. The optional
+			// lines below are chosen by the header rows alone: 6 rows print both, 4 rows
+			// neither.
 			parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
 			// The first four header lines are always appended, in order. Each passes through
 			// Language.Str with its fixed picture before it is added to the output.
@@ -431,14 +431,14 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalit_zest_obr_i_stan_mat_W_L2), new object[] { Language.Str(parent.parent.L2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalit_zest_obr_i_stan_mat_W_L3), new object[] { Language.Str(parent.parent.L3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalit_zest_obr_i_stan_mat_W_L4), new object[] { Language.Str(parent.parent.L4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-			// Line L5 is appended only when the count from above exceeds 4.
-			if (parent.parent.v_NR_Lini > 4)
+			// Line L5 is appended only when the header rows exceed 4.
+			if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4)
 			{
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalit_zest_obr_i_stan_mat_W_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			}
-			// Line L6 is appended only when the count exceeds 5. It therefore never appears
-			// without L5, since a count above 5 is also above 4.
-			if (parent.parent.v_NR_Lini > 5)
+			// Line L6 is appended only when the header rows exceed 5. It therefore never
+			// appears without L5, since a count above 5 is also above 4.
+			if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5)
 			{
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalit_zest_obr_i_stan_mat_W_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			}
