@@ -134,10 +134,10 @@ public partial class Wydruk : Form {
 		this.parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L4_1), new object[]{KMPRuntime.Lang.Language.Str(this.parent.parent.L4.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 		// Lines L5 and L6 are printed only when the header reported more than 4 or 5 lines.
 		// Shorter headers do not print blank lines.
-		if ((this.parent.parent.v_NR_Lini > 4)) {
+		if ((this.parent.parent.v_NR_Lini - this.parent.parent.v_dl_nagl_PELNEGO > 4)) {
 		this.parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L5_1), new object[]{KMPRuntime.Lang.Language.Str(this.parent.parent.L5.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 		}
-		if ((this.parent.parent.v_NR_Lini > 5)) {
+		if ((this.parent.parent.v_NR_Lini - this.parent.parent.v_dl_nagl_PELNEGO > 5)) {
 		this.parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L6_1), new object[]{KMPRuntime.Lang.Language.Str(this.parent.parent.L6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 		}
 		TaskOpcje_wydruku = Opcje_wydruku.Provide(this);
