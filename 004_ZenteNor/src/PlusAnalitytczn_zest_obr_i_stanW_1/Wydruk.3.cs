@@ -134,13 +134,14 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
          parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L2),new object[]{Language.Str(parent.parent.L2.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
          parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L3),new object[]{Language.Str(parent.parent.L3.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
          parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L4),new object[]{Language.Str(parent.parent.L4.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
-         // L5 is printed only when the line counter, after adding the header length, exceeds 4. L6
-         // is printed only when it exceeds 5, so lines L1 to L4 are always printed.
-         if(parent.parent.v_NR_Lini > 4)
+         // L5 is printed only when the header program's count, the counter less the header
+         // length, exceeds 4. L6 is printed only when it exceeds 5, so lines L1 to L4 are
+         // always printed.
+         if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4)
          {
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L5),new object[]{Language.Str(parent.parent.L5.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
          }
-         if(parent.parent.v_NR_Lini > 5)
+         if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5)
          {
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalitytczn_zest_obr_i_stanW_L6),new object[]{Language.Str(parent.parent.L6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
          }
