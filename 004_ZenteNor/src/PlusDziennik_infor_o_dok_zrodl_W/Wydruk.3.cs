@@ -282,8 +282,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			// Handles pending key input between steps. The same call follows the options dialog
 			// and the title centring.
 			ProcessKeys(true);
-			// Adds the full header length to the line count returned by the header program. It
-			// must run before the L5/L6 checks below, which depend on the increased value.
+			// Adds the full header length to the line count returned by the header program.
+			// The L5/L6 checks below take it off again.
 			parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
 			// Each header line is appended as its own report section, with no extra arguments
 			// beyond the formatted text.
@@ -291,14 +291,14 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusDziennik_infor_o_dok_zrodl_W_L2), new object[] { Language.Str(parent.parent.L2.Linia_wydruku, PictureLiniaWydruku) }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusDziennik_infor_o_dok_zrodl_W_L3), new object[] { Language.Str(parent.parent.L3.Linia_wydruku, PictureLiniaWydruku) }, new object[0], new object[0]);
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusDziennik_infor_o_dok_zrodl_W_L4), new object[] { Language.Str(parent.parent.L4.Linia_wydruku, PictureLiniaWydruku) }, new object[0], new object[0]);
-			// L1 to L4 are always appended, while L5 and L6 are added only when the counter is
-			// large enough. The counter was already raised by v_dl_nagl_PELNEGO, so this compares
-			// that sum, not the bare line count returned by the header program.
-			if (parent.parent.v_NR_Lini > 4L)
+			// L1 to L4 are always appended, while L5 and L6 are added only when the header
+			// program returned that many lines: the counter less v_dl_nagl_PELNEGO is the bare
+			// line count returned by the header program.
+			if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4L)
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusDziennik_infor_o_dok_zrodl_W_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku, PictureLiniaWydruku) }, new object[0], new object[0]);
             // L6 needs a counter above 5, so when L6 is printed, L5 has always been printed before
             // it.
-            if (parent.parent.v_NR_Lini > 5L) 
+            if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5L) 
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusDziennik_infor_o_dok_zrodl_W_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku, PictureLiniaWydruku) }, new object[0], new object[0]);
             // The print-options dialog runs after the header lines have been appended, so any
             // choice made there cannot change the header already sent out.
