@@ -251,9 +251,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			// Lets the runtime handle pending key input between the header step and the printing
 			// step.
 			ProcessKeys(true);
-			// v_dl_nagl_PELNEGO is added to the returned row count, and the sum decides whether
-			// lines 5 and 6 are printed. For example, a returned count of 4 plus a length of 1
-			// gives 5. Line 5 is then printed and line 6 is not.
+			// v_dl_nagl_PELNEGO is added to the returned row count; the returned count alone
+			// decides whether lines 5 and 6 are printed. For example, a returned count of 5
+			// prints line 5 and not line 6.
 			parent.parent.v_NR_Lini = parent.parent.v_NR_Lini+parent.parent.v_dl_nagl_PELNEGO;
 			// Each header line is appended as its own report row type. The call passes the line
 			// text together with the layout string that Language.Str is given for that line.
@@ -261,14 +261,14 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_L2),new object[]{Language.Str(parent.parent.L2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_L3),new object[]{Language.Str(parent.parent.L3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
 			parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_L4),new object[]{Language.Str(parent.parent.L4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
-			// Header line 5 is printed only when the line count is above 4.
-			if(parent.parent.v_NR_Lini > 4)
+			// Header line 5 is printed only when the returned count is above 4.
+			if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4)
 			{
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_L5),new object[]{Language.Str(parent.parent.L5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
 			}
-			// Header line 6 is printed only when the line count is above 5, so line 6 never
-			// appears without line 5.
-			if(parent.parent.v_NR_Lini > 5)
+			// Header line 6 is printed only when the returned count is above 5, so line 6
+			// never appears without line 5.
+			if(parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5)
 			{
 				parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusWydruk_nowy_Odzyskany_L6),new object[]{Language.Str(parent.parent.L6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[]{},new object[]{});
 			}
