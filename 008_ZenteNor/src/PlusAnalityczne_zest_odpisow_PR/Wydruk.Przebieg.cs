@@ -702,9 +702,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalityczne_zest_odpisow_PR_L2), new object[] { Language.Str(parent.parent.L2.Linia_wydruku, Linia) }, new object[0], new object[0]);
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalityczne_zest_odpisow_PR_L3), new object[] { Language.Str(parent.parent.L3.Linia_wydruku, Linia) }, new object[0], new object[0]);
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalityczne_zest_odpisow_PR_L4), new object[] { Language.Str(parent.parent.L4.Linia_wydruku, Linia) }, new object[0], new object[0]);
-            if (parent.parent.v_NR_Lini > 4)
+            if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4)
                 parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalityczne_zest_odpisow_PR_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku, Linia) }, new object[0], new object[0]);
-            if (parent.parent.v_NR_Lini > 5)
+            if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5)
                 parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusAnalityczne_zest_odpisow_PR_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku, Linia) }, new object[0], new object[0]);
             TaskOpcje_wydruku = Opcje_wydruku.Provide(this);
             TaskOpcje_wydruku.Run();
