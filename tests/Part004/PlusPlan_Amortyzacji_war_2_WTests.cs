@@ -48,9 +48,10 @@ namespace ZenteNor.Tests.Part004
             TableAMParAmor.ResetSource();
         }
 
-        private static void Card(int krst, string nrInw, string nazwa)
+        private static void Card(int krst, string nrInw, string nazwa, bool wnp = false)
         {
             TableAMNKaSTra card = new TableAMNKaSTra();
+            card.WskWNP = wnp;
             card.Rok = 2025;
             card.Miesiac = 1;
             card.KRST = krst;
@@ -101,6 +102,50 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("PLAN-1", text);
             Assert.DoesNotContain("PLAN-2", text);
         }
+        [Fact]
+        public void AKindTotalClosesOnlyTheKindItOpenedWhenTheFirstCardIsLeftOut()
+        {
+            // The first card in key order is an intangible one (WNP), which a plan of fixed
+            // assets leaves out; the kind of the second card is opened once and closed once.
+            Card(101, "PLANW-1", "Licencja", true);
+            Card(102, "PLANS-2", "Budynek magazynu");
+            string file = Path.Combine(Path.GetTempPath(), "plan_amort_kind_" + salt + ".txt");
+            File.Delete(file);
+
+            PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W plan = PlusPlan_Amortyzacji_war_2_W.PlusPlan_Amortyzacji_war_2_W.Provide(null);
+            plan.tableAMParAmorLink2.ROK = 2025;
+            plan.tableAMParAmorLink2.MIES = 1;
+            plan.tableAMParAmorLink2.WzorNrInw = "XXXXXXXXXXXX";
+            plan.v_Rok_S.Rok = 2025;
+            plan.v_MiesOd.Miesiac = 1;
+            plan.v_Rok_Od.Rok = 2025;
+            plan.v_MiesDo.Miesiac = 12;
+            plan.v_Rok_Do.Rok = 2025;
+            plan.v_Srodki_Trwale = true;
+            plan.v_Bilansowa = true;
+            plan.v_Analitycznie = true;
+            plan.v_Sum_Rodz = true;
+            plan.v_KlA_K_B_ZK_C_ZSK = "A";
+            plan.v_Zak_Do.SY_zakladu_Z = 999;
+            plan.v_SyStanDo.Konto_anal_ = 9999999;
+            plan.v_KRST_Od.KRST = 100;
+            plan.v_KRST_Do.KRST = 199;
+            plan.v_Indeks_Do.S_Indeks = "ZZZZZZZZZZ";
+            plan.v_SyRoMaj_Do.SySlownik = "ZZZZZZ";
+            plan.v_SSGW_Do.SySlownik = "ZZZZZZ";
+            Przygotowanie preparation = Przygotowanie.Provide(plan);
+            preparation.v_plik.Pelny_plik = file;
+            preparation.v_DL_strony_wydruku.DL_strony_wydruku = 60;
+            preparation.v_Szer_Wydr = 264;
+            preparation.v_WysPoz = 1;
+            Wydruk.Provide(preparation).Run();
+
+            string text = File.ReadAllText(file);
+            Assert.Contains("PLANS-2", text);
+            Assert.DoesNotContain("PLANW-1", text);
+            Assert.Single(text.Split('\n').Where(line => line.Contains("Ogółem rodzaj   102")));
+        }
+
             [Fact]
         public void TheWindowOpensOnTheSettingsMonthToDecember()
         {
