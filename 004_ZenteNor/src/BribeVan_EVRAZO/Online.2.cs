@@ -297,10 +297,10 @@ namespace BribeVan_KASTRA
                     {
                         if(executionControl.BindControls && EditqNrInwDO_S_Indeks.Enabled && !EditqNrInwDO_S_Indeks.ReadOnly && EditqNrInwDO_S_Indeks.IsUserModified) qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
                         ProgP_Kartoteka_PRZEG = KMPRuntime.Flow.ClassRepository.Repository.Provide < ZenteNor.AllPrograms.IP_Kartoteka_PRZEG > (this);
-                        // The upper inventory field also reads and overwrites the lower class
-                        // bound qKRSTOD.
-                        ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true);
-                        qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                        // The upper inventory field reads and overwrites the upper class bound
+                        // qKRSTDO.
+                        ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true);
+                        qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                         qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                         ProcessKeys(true);
                         ProcessKeys(true);
