@@ -360,8 +360,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 							}
 
 							ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
-							ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true);
-							qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+							ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true);
+							qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
 							qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
 							ProcessKeys(true);
 							ProcessKeys(true);
