@@ -481,9 +481,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 								qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
 							}
 							ProgPrzegladarkahelp_AMNKaSTra_1 = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPrzegladarkahelp_AMNKaSTra_1>(this);
-							// Here too the returned code goes to qKRSTOD.KRST, not qKRSTDO.KRST.
-							ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks);
-							qKRSTOD.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
+							// The upper inventory field reads and writes the upper class bound, qKRSTDO.KRST.
+							ProgPrzegladarkahelp_AMNKaSTra_1.Run(VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks);
+							qKRSTDO.KRST = ProgPrzegladarkahelp_AMNKaSTra_1.RET_KRST;
 							qNrInwDO.S_Indeks = ProgPrzegladarkahelp_AMNKaSTra_1.RET_NrInw;
 							ProcessKeys(true);
 							ProcessKeys(true);
