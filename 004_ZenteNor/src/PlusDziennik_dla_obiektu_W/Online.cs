@@ -311,9 +311,9 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W {
                             }
                             ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<IP_Kartoteka_PRZEG>(this);
                             // This uses the same lookup as the "from" inventory field. The chosen
-                            // asset group is written to the "from" group variable, not a "to" one.
-                            ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok_od.Rok, parent.P_mc_od.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true);
-                            qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                            // asset group is written to the "to" group variable.
+                            ProgP_Kartoteka_PRZEG.Run("", "", parent.P_rok_od.Rok, parent.P_mc_od.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true);
+                            qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                             qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             ProcessKeys(true);
                             ProcessKeys(true);
@@ -477,14 +477,14 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W {
                                 qNrDokDO = (int)EditqNrDokDO.Value;
                             }
                             ProgP_DokOper_PRZEG = ClassRepository.Repository.Provide<IP_DokOper_PRZEG>(this);
-                            // The "to" document number lookup is filtered by the "from" document
-                            // symbol. The symbol it returns is stored in the "from" symbol
+                            // The "to" document number lookup is filtered by the "to" document
+                            // symbol. The symbol it returns is stored in the "to" symbol
                             // variable.
-                            ProgP_DokOper_PRZEG.Run("", "", qRokOD.Rok, qMcDO.Miesiac, parent.v0_rok.Rok, "", qSymbDokOD.SY_dokumentu_Z, qNrDokDO, true, true, true, true, true, "A", true, true, true);
+                            ProgP_DokOper_PRZEG.Run("", "", qRokOD.Rok, qMcDO.Miesiac, parent.v0_rok.Rok, "", qSymbDokDO.SY_dokumentu_Z, qNrDokDO, true, true, true, true, true, "A", true, true, true);
                             qRokOD.Rok = ProgP_DokOper_PRZEG.P_Rok.Rok;
                             qMcDO.Miesiac = ProgP_DokOper_PRZEG.P_Mc.Miesiac;
                             parent.v0_rok.Rok = ProgP_DokOper_PRZEG.RET_Rok_S.Rok;
-                            qSymbDokOD.SY_dokumentu_Z = ProgP_DokOper_PRZEG.RET_SyDok;
+                            qSymbDokDO.SY_dokumentu_Z = ProgP_DokOper_PRZEG.RET_SyDok;
                             qNrDokDO = ProgP_DokOper_PRZEG.RET_NrDok.NR_dokumentu;
                             ProcessKeys(true);
                             ProcessKeys(true);
