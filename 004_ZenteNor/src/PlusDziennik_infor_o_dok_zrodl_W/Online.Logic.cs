@@ -272,10 +272,10 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                                 this.qNrInwDO.S_Indeks = this.EditqNrInwDO_S_Indeks.Text;
                             }
                             this.ProgP_Kartoteka_PRZEG = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
-                            // The upper inventory field also looks up with, and writes back to,
-                            // the lower class bound, not a separate upper one.
-                            this.ProgP_Kartoteka_PRZEG.Run("", "", this.parent.P_rok_od.Rok, this.parent.P_mc_od.Miesiac, this.qKRSTOD.KRST, this.qNrInwDO.S_Indeks, true);
-                            this.qKRSTOD.KRST = this.ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                            // The upper inventory field looks up with, and writes back to, the
+                            // upper class bound.
+                            this.ProgP_Kartoteka_PRZEG.Run("", "", this.parent.P_rok_od.Rok, this.parent.P_mc_od.Miesiac, this.qKRSTDO.KRST, this.qNrInwDO.S_Indeks, true);
+                            this.qKRSTDO.KRST = this.ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                             this.qNrInwDO.S_Indeks = this.ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
