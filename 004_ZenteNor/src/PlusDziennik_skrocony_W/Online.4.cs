@@ -319,8 +319,8 @@ namespace ZenteNor.PlusDziennik_skrocony_W
                             }
 
                             this.ProgP_Kartoteka_PRZEG = Flow.ClassRepository.Repository.Provide<__ZenteNor_AllPrograms_IP_Kartoteka_PRZEG>(this);
-                            this.ProgP_Kartoteka_PRZEG.Run("", "", this.qRokOD.Rok, this.qMcOd.Miesiac, this.qKRSTOD.KRST, this.qNrInwDO.S_Indeks, true);
-                            this.qKRSTOD.KRST = this.ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                            this.ProgP_Kartoteka_PRZEG.Run("", "", this.qRokOD.Rok, this.qMcOd.Miesiac, this.qKRSTDO.KRST, this.qNrInwDO.S_Indeks, true);
+                            this.qKRSTDO.KRST = this.ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                             this.qNrInwDO.S_Indeks = this.ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -552,8 +552,8 @@ namespace ZenteNor.PlusDziennik_skrocony_W
                             }
 
                             this.ProgP_DokOper_PRZEG = Flow.ClassRepository.Repository.Provide<__ZenteNor_AllPrograms_IP_DokOper_PRZEG>(this);
-                            this.ProgP_DokOper_PRZEG.Run("", "", this.qRokOD.Rok, this.qMcOd.Miesiac, this.parent.v0_rok.Rok, "", this.qSymbDokOD.SY_dokumentu_Z, this.qNrDokDO.NR_dokumentu, true, true, true, true, true, "A", true, true, true);
-                            this.qSymbDokOD.SY_dokumentu_Z = this.ProgP_DokOper_PRZEG.RET_SyDok;
+                            this.ProgP_DokOper_PRZEG.Run("", "", this.qRokOD.Rok, this.qMcOd.Miesiac, this.parent.v0_rok.Rok, "", this.qSymbDokDO.SY_dokumentu_Z, this.qNrDokDO.NR_dokumentu, true, true, true, true, true, "A", true, true, true);
+                            this.qSymbDokDO.SY_dokumentu_Z = this.ProgP_DokOper_PRZEG.RET_SyDok;
                             this.qNrDokDO.NR_dokumentu = this.ProgP_DokOper_PRZEG.RET_NrDok.NR_dokumentu;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
