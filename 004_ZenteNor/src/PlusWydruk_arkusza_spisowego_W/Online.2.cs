@@ -331,8 +331,8 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
                             }
                             
                             ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<IP_Kartoteka_PRZEG>(this);
-                            ProgP_Kartoteka_PRZEG.Run("", "", VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true);
-                            qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                            ProgP_Kartoteka_PRZEG.Run("", "", VE_Rok.Rok, VE_M_c_obr.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true);
+                            qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                             qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             
                             ProcessKeys(true);
