@@ -232,8 +232,8 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 								qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
 							}
 							ProgP_KaOpis_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_KaOpis_PRZEG>( this );
-							ProgP_KaOpis_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTOD.KRST, qNrInwDO.S_Indeks, true );
-							qKRSTOD.KRST = ProgP_KaOpis_PRZEG.RET_KRST.KRST;
+							ProgP_KaOpis_PRZEG.Run("", "", parent.P_rok.Rok, parent.P_mc.Miesiac, qKRSTDO.KRST, qNrInwDO.S_Indeks, true );
+							qKRSTDO.KRST = ProgP_KaOpis_PRZEG.RET_KRST.KRST;
 							qNrInwDO.S_Indeks = ProgP_KaOpis_PRZEG.RET_NrInw.S_Indeks;
 							ProcessKeys( true );
 							ProcessKeys( true );
