@@ -376,8 +376,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 							}
 						ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<IP_Kartoteka_PRZEG>(this);
 						// Unlike the other pickers, this one takes its year and month from P_rok
-						// and P_mc, not from v0_rok. The chosen entry also sets qKRSTDO.KRST.
-						ProgP_Kartoteka_PRZEG.Run("", "", (Int32?)parent.P_rok.Rok, (Int32?)parent.P_mc.Miesiac, (Int32?)qKRSTDO.KRST, qNrInwOD.S_Indeks, (Boolean?)true);qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+						// and P_mc, not from v0_rok. The chosen entry also sets qKRSTOD.KRST.
+						ProgP_Kartoteka_PRZEG.Run("", "", (Int32?)parent.P_rok.Rok, (Int32?)parent.P_mc.Miesiac, (Int32?)qKRSTOD.KRST, qNrInwOD.S_Indeks, (Boolean?)true);qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
 						qNrInwOD.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
 						ProcessKeys(true);
 						ProcessKeys(true);
