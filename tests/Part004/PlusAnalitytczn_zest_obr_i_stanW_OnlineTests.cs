@@ -83,5 +83,74 @@ namespace ZenteNor.Tests.Part004
             Assert.True(clicked);
             Assert.True(settingsShown);
         }
+
+        /// <summary>The asset browser as the user leaves it: asset B9 of KRST 491 picked.</summary>
+        public class PickedAsset : IPrzegladarkahelp_AMNKaSTra_1
+        {
+            private readonly DataRok rok = new DataRok();
+            private readonly DataMiesiac miesiac = new DataMiesiac();
+            public DataRok PARRok { get { return rok; } }
+            public DataMiesiac PAR_Miesiac { get { return miesiac; } }
+            public int RET_KRST { get; set; }
+            public string RET_NrInw { get; set; }
+            public void Run() { }
+            public void Run(int? ParamPARRok, int? ParamPAR_Miesiac, int? ParamRET_KRST, string ParamRET_NrInw)
+            {
+                rok.Rok = ParamPARRok ?? 0;
+                miesiac.Miesiac = ParamPAR_Miesiac ?? 0;
+                RET_KRST = 491;
+                RET_NrInw = "B9";
+            }
+            public void Terminate() { }
+            public void CloseForm() { }
+            public bool ProcessKeys(bool sendKeyBack) { return false; }
+        }
+
+        [Fact]
+        public void ZoomOnTheUpperInventoryNumberSetsTheUpperKrstBound()
+        {
+            // The browser picked stands first among the registered classes for this start only.
+            System.Collections.Generic.List<Type> registered = (System.Collections.Generic.List<Type>)typeof(ClassRepository.Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            registered.Insert(0, typeof(PickedAsset));
+            bool zoomed = false, onField = false;
+            int lowerBefore = -1, lower = -1, upper = -1;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                ZenteNor.PlusAnalitytczn_zest_obr_i_stanW.Online online = Application.OpenForms.OfType<ZenteNor.PlusAnalitytczn_zest_obr_i_stanW.Online>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 100 && online != null)
+                    online.Terminate();
+                if (online == null || zoomed || online.executionControl.CurrentDataRow != 0)
+                    return;
+                zoomed = true;
+                online.BeginInvoke((MethodInvoker)delegate
+                {
+                    // Zoom in the "to" inventory number field, as the user presses its key there.
+                    online.EditqNrInwDO_S_Indeks.Focus();
+                    onField = online.ActiveControl == online.EditqNrInwDO_S_Indeks;
+                    lowerBefore = online.qKRSTOD.KRST;
+                    KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);
+                    online.ProcessKeys(false);
+                    lower = online.qKRSTOD.KRST;
+                    upper = online.qKRSTDO.KRST;
+                    online.Terminate();
+                });
+            };
+            timer.Start();
+            try
+            {
+                ClassRepository.Repository.Provide<IPlusAnalitytczn_zest_obr_i_stanW>(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                registered.Remove(typeof(PickedAsset));
+            }
+
+            Assert.True(onField);
+            Assert.Equal(491, upper);
+            Assert.Equal(lowerBefore, lower);
+        }
     }
 }
