@@ -55,6 +55,60 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
+        public void OKAfterTheCheckRefusedTheBoxesLeavesTheWindowOpen()
+        {
+            List<Type> registered = (List<Type>)typeof(ClassRepository.Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            List<Type> before = new List<Type>(registered);
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            ToolStripStatusLabel status = new ToolStripStatusLabel();
+            FormStack.Stack.MainHandlers.MessageDisplayControl = status;
+            bool clicked = false, confirmed = true, open = false;
+            string message = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Online online = Application.OpenForms.OfType<Online>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 100 && online != null)
+                    online.Terminate();
+                if (online == null || clicked || online.executionControl.CurrentDataRow != 0)
+                    return;
+                clicked = true;
+                online.BeginInvoke(new Action(delegate
+                {
+                    // Neither ST nor WNP ticked, then O.K. clicked as a user does: the check on
+                    // leaving the WNP box holds the cursor there, and the click confirms nothing.
+                    online.CheckBoxVE_ST_Tak_Nie_P.Checked = false;
+                    online.CheckBoxVE_WNP_Tak_Nie_P.Checked = false;
+                    online.CheckBoxVE_WNP_Tak_Nie_P.Focus();
+                    online.ButtonO_K_.Focus();
+                    online.ButtonO_K_.PerformClick();
+                    confirmed = online.vOK.Tak_Nie_P;
+                    open = online.Visible;
+                    message = status.Text;
+                    // Nothing is printed whatever the click did.
+                    online.vOK.Tak_Nie_P = false;
+                    online.Terminate();
+                }));
+            };
+            timer.Start();
+            try
+            {
+                DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                registered.Clear();
+                registered.AddRange(before);
+            }
+
+            Assert.Equal("Należy zaznaczyć ST lub WNP", message);
+            Assert.False(confirmed);
+            Assert.True(open);
+        }
+
+        [Fact]
         public void SumyKopPutsTheNonDeductibleAmountUnderTaxOverBalance()
         {
             DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
