@@ -203,8 +203,7 @@ public partial class Online : System.Windows.Forms.Form {
                      }
                     ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
                     // The inventory-number lookup is limited by the parent's year and month and by
-                    // the From classification code. The To field also passes the From code, not
-                    // the To code.
+                    // the From classification code; the To field passes the To code.
                     ProgP_Kartoteka_PRZEG.Run("", "", ((int)(parent.tableAMParAmorLink69.ROK)), ((int)(parent.tableAMParAmorLink69.MIES)), pKRSTOD.KRST, pNrInwOD.S_Indeks);
                     // The lookup can change year, month and classification code, so all of them
                     // are written back to the parent and to the From code field, as well as the
@@ -224,12 +223,12 @@ public partial class Online : System.Windows.Forms.Form {
                      pNrInwDO.S_Indeks = EditpNrInwDO_S_Indeks.Text;
                      }
                     ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
-                    // Same as the From lookup: the To inventory lookup writes its classification
-                    // result into the From classification code field.
-                    ProgP_Kartoteka_PRZEG.Run("", "", ((int)(parent.tableAMParAmorLink69.ROK)), ((int)(parent.tableAMParAmorLink69.MIES)), pKRSTOD.KRST, pNrInwDO.S_Indeks);
+                    // As the From lookup, the To inventory lookup writes its classification result
+                    // into its own (To) classification code field.
+                    ProgP_Kartoteka_PRZEG.Run("", "", ((int)(parent.tableAMParAmorLink69.ROK)), ((int)(parent.tableAMParAmorLink69.MIES)), pKRSTDO.KRST, pNrInwDO.S_Indeks);
                     parent.tableAMParAmorLink69.ROK = ProgP_Kartoteka_PRZEG.P_Rok.Rok;
                     parent.tableAMParAmorLink69.MIES = ProgP_Kartoteka_PRZEG.P_Mc.Miesiac;
-                    pKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+                    pKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
                     pNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                     ProcessKeys(true);
                     ProcessKeys(true);
