@@ -250,7 +250,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
             TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
             TaskLinia_na_wydruk.Run();
             if ((!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SyDok_od.SY_dokumentu_Z), "") 
-                        || !Strings.StrEquals(parent.parent.parent.P_SyDok_do.SY_dokumentu_Z, "ZZZZZZ"))) {
+                        || !Strings.StrEquals(parent.parent.parent.P_SyDok_do.SY_dokumentu_Z, "ZZZ"))) {
                 parent.v_linia = (("Symbol dokumentu od " + parent.parent.parent.P_SyDok_od.SY_dokumentu_Z) + (" do " + parent.parent.parent.P_SyDok_do.SY_dokumentu_Z));
                 TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
                 TaskLinia_na_wydruk.Run();
