@@ -126,53 +126,14 @@ namespace ZenteNor.Tests.Part004
                 Assert.Equal(20m, wydruk.v_S_AmPB_Stan.S_Kwota);
             }
         }
-
-        [Fact]
-        public void TheWorkFilesBrowseReadsTheCostCentreOfARow()
-        {
-            // KONTROLER's browse of the work file Buduj_ROB built selects the cost-centre key under
-            // its column name MPK1Klucz, the name ReadMPKKlucz reads.
-            string work = "rob_rozkosz_dratevio_browse_test" + (AppDomain.CurrentDomain.BaseDirectory.Aggregate(17, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF);
-            TableROB_Rozkosz.SetSource(work);
-            try
-            {
-                TableROB_Rozkosz row = new TableROB_Rozkosz();
-                row.CreateTable();
-                new DataEngine(row.GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(work)).Execute();
-                row.KRST.KRST = 491;
-                row.NrInw.S_Indeks = "A1";
-                row.MPKKlucz = "501-01";
-                row.Insert();
-            }
-            finally
-            {
-                TableROB_Rozkosz.ResetSource();
-            }
-
-            DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
-            procedure.v_plik_ROB.Pelny_plik = work;
-            using (Browse_ROB browse = Browse_ROB.Provide(Buduj_ROB.Provide(Selekcja.Provide(procedure))))
-            {
-                browse.executionControl = new ExecutionControl('M', false, true, true, false);
-                try
-                {
-                    typeof(Browse_ROB).GetMethod("InitDatabase", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browse, null);
-                    Assert.True(browse.RowLoadData(0));
-                    Assert.Equal("501-01", browse.tableROB_Rozkosz.MPKKlucz.Trim());
-                }
-                finally
-                {
-                    TableROB_Rozkosz.ResetSource();
-                }
-            }
-        }
     }
 
     /// <summary>
     /// The work table of the booking order (Buduj_ROB, as its Selekcja starts it, with the
     /// procedure's defaults): the book-over-tax difference (Kol8) of the period's AMRozKosz records
-    /// of one asset in the months of the period adds up in its row. The settings row, the records,
-    /// the cards and the work table are copies of their own (SetSource).
+    /// of one asset in the months of the period adds up in its row, and KONTROLER's browse of the
+    /// work table reads a row's cost centre. The settings row, the records, the cards and the work
+    /// table are copies of their own (SetSource).
     /// </summary>
     [Collection("sequential")]
     public class DrateVio_Bravedor_ksg_kosztow_am_Buduj_ROBTests : IDisposable
@@ -250,6 +211,43 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(1, rows.RowCount());
             Assert.Equal(42.5m, Convert.ToDecimal(rows.ReadRow(0)["AmBil"]));
             Assert.Equal(30m, Convert.ToDecimal(rows.ReadRow(0)["Kol8"]));
+        }
+
+        [Fact]
+        public void TheWorkFilesBrowseReadsTheCostCentreOfARow()
+        {
+            // KONTROLER's browse of the work file Buduj_ROB built selects the cost-centre key under
+            // its column name MPK1Klucz, the name ReadMPKKlucz reads.
+            TableROB_Rozkosz.SetSource(work);
+            try
+            {
+                TableROB_Rozkosz row = new TableROB_Rozkosz();
+                row.KRST.KRST = 491;
+                row.NrInw.S_Indeks = "A1";
+                row.MPKKlucz = "501-01";
+                row.Insert();
+            }
+            finally
+            {
+                TableROB_Rozkosz.ResetSource();
+            }
+
+            DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
+            procedure.v_plik_ROB.Pelny_plik = work;
+            using (Browse_ROB browse = Browse_ROB.Provide(Buduj_ROB.Provide(Selekcja.Provide(procedure))))
+            {
+                browse.executionControl = new ExecutionControl('M', false, true, true, false);
+                try
+                {
+                    typeof(Browse_ROB).GetMethod("InitDatabase", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browse, null);
+                    Assert.True(browse.RowLoadData(0));
+                    Assert.Equal("501-01", browse.tableROB_Rozkosz.MPKKlucz.Trim());
+                }
+                finally
+                {
+                    TableROB_Rozkosz.ResetSource();
+                }
+            }
         }
     }
 }

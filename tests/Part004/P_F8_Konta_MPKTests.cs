@@ -57,39 +57,17 @@ namespace ZenteNor.Tests.Part004
             TableDefKontMPK.ResetSource();
         }
 
-        private static void Account(int month, int krst, string number, string mpk, decimal share)
+        private static void Account(int month, int krst, string number, string mpk, decimal share, int column = 1)
         {
             TableDefKontMPK account = new TableDefKontMPK();
             account.Rok.Rok = 2024;
             account.Mies.Miesiac = month;
             account.KRST.KRST = krst;
             account.NrInw.S_Indeks = number;
-            account.NrKol.Numer = 1;
-            account.MPKSKUP = mpk;
-            account.UdzialProcent = share;
-            account.Insert();
-        }
-
-        /// <summary>Line column of the month 3/2024 of KRST 491, A1; a blank mpk is a line with no account.</summary>
-        private static void Line(int column, string mpk, decimal share)
-        {
-            TableDefKontMPK account = new TableDefKontMPK();
-            account.Rok.Rok = 2024;
-            account.Mies.Miesiac = 3;
-            account.KRST.KRST = 491;
-            account.NrInw.S_Indeks = "A1";
             account.NrKol.Numer = column;
             account.MPKSKUP = mpk;
             account.UdzialProcent = share;
             account.Insert();
-        }
-
-        private static ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK Asset()
-        {
-            ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK procedure = new ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK();
-            procedure.PAR_KRST = 491;
-            procedure.PAR_NrInw.S_Indeks = "A1";
-            return procedure;
         }
 
         /// <summary>
@@ -100,10 +78,13 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void TheRestOfTheSharesGoesAfterTheLastLineWithAnAccount()
         {
-            Line(1, "501-01", 30m);
-            Line(2, "", 50m);
-            Line(3, "501-02", 20m);
-            using (Obsluga_wykazu list = new Obsluga_wykazu(Asset()))
+            Account(3, 491, "A1", "501-01", 30m, 1);
+            Account(3, 491, "A1", "", 50m, 2);
+            Account(3, 491, "A1", "501-02", 20m, 3);
+            ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK procedure = new ZenteNor.P_F8_Konta_MPK.P_F8_Konta_MPK();
+            procedure.PAR_KRST = 491;
+            procedure.PAR_NrInw.S_Indeks = "A1";
+            using (Obsluga_wykazu list = new Obsluga_wykazu(procedure))
             {
                 list.tableDefKontMPK.Rok.Rok = 2024;
                 list.tableDefKontMPK.Mies.Miesiac = 3;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -23,7 +25,7 @@ namespace ZenteNor.Tests.Part004
         public PlusAnalitytczn_zest_obr_i_stanW_OnlineTests()
         {
             ZenteNor.Const.EventMap.Initialize();
-            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             TableAMParAmor.SetSource(source);
             TableAMParAmor table = new TableAMParAmor();
             table.CreateTable();
@@ -110,7 +112,7 @@ namespace ZenteNor.Tests.Part004
         public void ZoomOnTheUpperInventoryNumberSetsTheUpperKrstBound()
         {
             // The browser picked stands first among the registered classes for this start only.
-            System.Collections.Generic.List<Type> registered = (System.Collections.Generic.List<Type>)typeof(ClassRepository.Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            List<Type> registered = (List<Type>)typeof(ClassRepository.Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             registered.Insert(0, typeof(PickedAsset));
             bool zoomed = false, onField = false;
             int lowerBefore = -1, lower = -1, upper = -1;

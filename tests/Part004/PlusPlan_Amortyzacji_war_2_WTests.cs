@@ -102,6 +102,7 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("PLAN-1", text);
             Assert.DoesNotContain("PLAN-2", text);
         }
+
         [Fact]
         public void AKindTotalClosesOnlyTheKindItOpenedWhenTheFirstCardIsLeftOut()
         {

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using RalsaDex;
@@ -76,9 +78,9 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void AKindAStockTakeUsesStaysAfterTheRefusal()
         {
-            foreach (System.Type procedure in new[] { typeof(ZenteNor.PlusiKomunikat_Plus_zabezp_.PlusiKomunikat_Plus_zabezp_), typeof(ZenteNor.PlusiCentr.PlusiCentr), typeof(ZenteNor.iTN_decyzja.iTN_decyzja) })
+            foreach (Type procedure in new[] { typeof(ZenteNor.PlusiKomunikat_Plus_zabezp_.PlusiKomunikat_Plus_zabezp_), typeof(ZenteNor.PlusiCentr.PlusiCentr), typeof(ZenteNor.iTN_decyzja.iTN_decyzja) })
                 ClassRepository.Repository.Register(procedure);
-            typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+            typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { "TEST", "Test", new[] { ZenteNor.Const.AccessRights.ST_MODYKLA }, DateTime.Today });
             TableRodzInw kind = new TableRodzInw();
             kind.Rok.Rok = 2031;
@@ -112,7 +114,7 @@ namespace ZenteNor.Tests.Part004
             finally
             {
                 timer.Dispose();
-                typeof(KMPRuntime.Auth.Users).GetMethod("SetUser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                typeof(Users).GetMethod("SetUser", BindingFlags.NonPublic | BindingFlags.Static)
                     .Invoke(null, new object[] { "", "", new string[0], DateTime.Today });
             }
             DataEngine rows = new DataEngine(new TableRodzInw().GetDatabase(), "SELECT SyRoInw FROM " + DataEngine.MakeSafeName(kinds));
