@@ -147,7 +147,7 @@ namespace ZenteNor.SlownikGrupKRST
 			return (new Pierwszy_locate(parentControl));
 		}
 		/// <summary>
-		/// On a hit, v0_SGrup takes the requested RET_SGrup, not the SyGrupy read from the row. On
+		/// On a hit, v0_SGrup takes the SyGrupy read from the row. On
 		/// a miss, v0_SGrup keeps its prior value.
 		/// </summary>
 		void RowInitialize()
@@ -155,7 +155,7 @@ namespace ZenteNor.SlownikGrupKRST
 			if (v1_jest) {
 				
 				
-				parent.v0_SGrup = parent.RET_SGrup;
+				parent.v0_SGrup = tableSGrupLink1.SyGrupy.SyGrupy;
 				
 			}
 		}
