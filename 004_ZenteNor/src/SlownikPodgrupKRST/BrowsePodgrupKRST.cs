@@ -878,7 +878,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
         
         // Select is honoured only in lookup mode. The row is finalized first so RET_SPodGrup holds
         // the chosen subgroup before the form ends.
-        if(parent.P_Slownik && Keyboard.IsEventKey(nextKey, EventDefs.EventSelect)) {
+        if(parent.P_Slownik && (Keyboard.IsEventKey(nextKey, EventDefs.EventSelect) || Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction1))) {
           RowFinalize();
           Terminate();
           nextKey = null;
