@@ -110,7 +110,7 @@ public class Sterowanie {
         // Cost centres are printed when the from and to centres differ, or when they match within
         // a single plant that has one centre. The collective option always turns this off.
         parent.v_druk_StanKosz = (parent.P_StanKosz_od.Konto_anal_ != parent.P_StanKosz_do.Konto_anal_ || (parent.P_StanKosz_od.Konto_anal_ == parent.P_StanKosz_do.Konto_anal_ && parent.v_1_stan_ && parent.P_zakl_od.SY_zakladu_Z == parent.P_zakl_do.SY_zakladu_Z)) && !parent.P_Zbiorowka.Tak_Nie_P;
-        parent.v_druk_Zakl = parent.P_StanKosz_od.Konto_anal_ != parent.P_StanKosz_do.Konto_anal_ && !parent.P_Zbiorowka.Tak_Nie_P;
+        parent.v_druk_Zakl = parent.P_zakl_od.SY_zakladu_Z != parent.P_zakl_do.SY_zakladu_Z && !parent.P_Zbiorowka.Tak_Nie_P;
         // The collective summary prints when asked for, or whenever the plant range covers more
         // than one plant.
         parent.v_druk_Zbiorowka = parent.P_Zbiorowka.Tak_Nie_P || parent.P_zakl_od.SY_zakladu_Z != parent.P_zakl_do.SY_zakladu_Z;
