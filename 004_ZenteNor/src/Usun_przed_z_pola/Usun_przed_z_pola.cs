@@ -270,8 +270,8 @@ namespace ZenteNor.Usun_przed_z_pola
 
     /// <summary>
     /// Positions are 1-based, and a value of 0 or less means no slash. With no slash the limit
-    /// becomes 999, so every hyphen is removed. This runs once before the loop, so the limit is not
-    /// moved as hyphens before the slash are removed.
+    /// becomes 999, so every hyphen is removed. This runs once before the loop, and the limit is
+    /// moved left by one each time a hyphen before the slash is removed.
     /// </summary>
     private void TaskInitialize()
     {
@@ -290,6 +290,7 @@ namespace ZenteNor.Usun_przed_z_pola
       if ((v_PozMinus > 0) && (v_PozMinus < vPozUkosnik))
       {
         RET_Pole = (Strings.SSubstring(RET_Pole, 1, v_PozMinus - 1) + Strings.SSubstring(RET_Pole, v_PozMinus + 1, 100));
+        vPozUkosnik = vPozUkosnik - 1;
       }
     }
 
@@ -312,7 +313,7 @@ namespace ZenteNor.Usun_przed_z_pola
       TaskInitialize();
       int k;
       // Each pass removes one hyphen. Continuing the example, the hyphen at 5 goes next, giving
-      // "12345/6-7". The hyphen now at 8 is not below 8, so that pass removes nothing and the next
+      // "12345/6-7". The hyphen now at 8 is not below the slash at 6, so that pass removes nothing and the next
       // check stops the loop.
       for(k=0; RowLoadData(k); k++)
       {
