@@ -287,11 +287,11 @@ namespace ZenteNor.Wydruk_EVRAZO
         }
         else 
         { 
-          // No stored row yet, so the total starts from zero. NrSumy and ZnakOnChange are set to 0
-          // and an empty string here, not to the values used in the filter.
+          // No stored row yet, so the total starts from zero. NrSumy and ZnakOnChange are set to
+          // the values used in the filter.
           tableROB_Sumy_wydrukuLink0.ResetIdentity();
-          tableROB_Sumy_wydrukuLink0.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink0.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink0.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink0.ZnakOnChange="K";
           tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota=0;
         }
       }
@@ -318,8 +318,8 @@ namespace ZenteNor.Wydruk_EVRAZO
         else 
         { 
           tableROB_Sumy_wydrukuLink6.ResetIdentity();
-          tableROB_Sumy_wydrukuLink6.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink6.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink6.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink6.ZnakOnChange="P";
           tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota=0;
         }
       }
@@ -346,8 +346,8 @@ namespace ZenteNor.Wydruk_EVRAZO
         else 
         { 
           tableROB_Sumy_wydrukuLink12.ResetIdentity();
-          tableROB_Sumy_wydrukuLink12.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink12.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink12.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink12.ZnakOnChange="G";
           tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota=0;
         }
       }
@@ -374,8 +374,8 @@ namespace ZenteNor.Wydruk_EVRAZO
         else 
         { 
           tableROB_Sumy_wydrukuLink18.ResetIdentity();
-          tableROB_Sumy_wydrukuLink18.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink18.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink18.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink18.ZnakOnChange="S";
           tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota=0;
         }
       }
@@ -402,8 +402,8 @@ namespace ZenteNor.Wydruk_EVRAZO
         else 
         { 
           tableROB_Sumy_wydrukuLink24.ResetIdentity();
-          tableROB_Sumy_wydrukuLink24.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink24.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink24.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink24.ZnakOnChange="Z";
           tableROB_Sumy_wydrukuLink24.Wartosc.S_Kwota=0;
         }
       }
@@ -430,8 +430,8 @@ namespace ZenteNor.Wydruk_EVRAZO
         else 
         { 
           tableROB_Sumy_wydrukuLink30.ResetIdentity();
-          tableROB_Sumy_wydrukuLink30.NrSumy.Nr_kolejny=0;
-          tableROB_Sumy_wydrukuLink30.ZnakOnChange="";
+          tableROB_Sumy_wydrukuLink30.NrSumy.Nr_kolejny=parent.v_nr_kol.Nr_kolejny;
+          tableROB_Sumy_wydrukuLink30.ZnakOnChange="O";
           tableROB_Sumy_wydrukuLink30.Wartosc.S_Kwota=0;
         }
       }
