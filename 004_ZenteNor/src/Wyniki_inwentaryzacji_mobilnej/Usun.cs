@@ -184,8 +184,10 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
         private void TaskFinalize()
         {
             if (vOK.Tak_Nie_P) {
-                TaskLinkQuery_1 = LinkQuery_1.Provide(this);
-                TaskLinkQuery_1.Run();
+                if (TaskLinkQuery_1 == null) {
+                    TaskLinkQuery_1 = LinkQuery_1.Provide(this);
+                    TaskLinkQuery_1.Run();
+                }
                 Keyboard.KeyPut(EventDefs.EventViewRefresh);
             }
         }
