@@ -431,7 +431,7 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
             }
             this.parent.P_NrDalrafen_od = this.VE_NrDalrafenOd;
             this.parent.P_NrDalrafen_do = this.VE_NrDalrafenDo;
-            VE_UsunPoprzednie.Tak_Nie_P = VE_UsunPoprzednie.Tak_Nie_P;
+            this.parent.vUsunPoprzednieWpisy.Tak_Nie_P = VE_UsunPoprzednie.Tak_Nie_P;
             // Deleting old sheets and deleting old orders both depend on the same flag. Sheets are
             // always removed before orders, and both finish before Czy_mozna runs.
             if ( VE_UsunPoprzednie.Tak_Nie_P )
