@@ -630,11 +630,12 @@ namespace ZenteNor.Z_wersji_0_na_1
 			// Each pass loads a row, runs the three row phases, then writes according to the mode.
 			// The loop ends when a row fails to load. In create mode DataInitialize always returns
 			// true, so the loop does not end by running out of rows.
-			for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+			for(int RowNumber = 0; !executionControl.IsTerminating && RowLoadData(RowNumber); RowNumber++)
 			{
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if(executionControl.IsTerminating) break;
 				// The link record is written in every mode, including select, so the group record
 				// follows the main row.
 				if(executionControl.IsCreateMode) { tableSGrupRoMaj.Insert(); tableAMGrupRoMaLink5.Write(); }
