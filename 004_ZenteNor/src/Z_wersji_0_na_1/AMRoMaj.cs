@@ -666,13 +666,18 @@ namespace ZenteNor.Z_wersji_0_na_1
 
             // One pass per main row: initialize, content, finalize, then save. The loop ends when
             // RowLoadData finds no row at i.
-            for (int i = 0; RowLoadData(i); i++)
+            for (int i = 0; !executionControl.IsTerminating && RowLoadData(i); i++)
         {
                 RowInitialize();
 
                 RowContent();
 
                 RowFinalize();
+
+                if (executionControl.IsTerminating)
+                {
+                    break;
+                }
 
                 if (executionControl.IsCreateMode)
                 {
