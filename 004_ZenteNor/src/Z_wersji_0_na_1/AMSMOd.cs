@@ -357,7 +357,7 @@ namespace ZenteNor.Z_wersji_0_na_1
     {
       executionControl.DisableKeys = true;
       Boolean retVal;
-      Boolean endOfTable = false;
+      Boolean endOfTable = executionControl.IsTerminating;
       if (executionControl.CurrentDataRow != -1)
       {
         if (endOfTable)
@@ -619,6 +619,10 @@ namespace ZenteNor.Z_wersji_0_na_1
         RowInitialize ();
         RowContent ();
         RowFinalize ();
+        if (executionControl.IsTerminating)
+        {
+          break;
+        }
         if (executionControl.IsCreateMode)
         {
           // The main table is changed first and the linked record is written after it, in every
