@@ -515,11 +515,15 @@ namespace ZenteNor.Z_wersji_0_na_1
 			InitDatabase();
 			// One pass per record until RowLoadData finds no row. The mode decides which write
 			// runs on the main table, while the linked table is written in every mode.
-			for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)
+			for (int rowNumber = 0; executionControl.IsActive && RowLoadData(rowNumber); rowNumber++)
 			{
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if (!executionControl.IsActive)
+				{
+					break;
+				}
 				if (executionControl.IsCreateMode)
 				{
 					tableSSGW.Insert();
