@@ -188,18 +188,18 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		//
 		// Inicjacja danych w wierszu
 		private void RowInitialize() {
+			UnregisterUpdateHandlers();
 			if (vJest) {
 				// The cast to long is needed because AMCzSkl.KRST is assigned as a long. The new
 				// values are written into the row fields only when a conversion match was found.
 				tableAMCzSkl.KRST = (long)tableKonw2018Link5.KRSTNew;
 			}
-			// Assigning KRST raises eventUpdate_KRST, which re-runs the lookup by the new KRST and
-			// the still-old NrInw. That search normally misses, so vJest drops to false before
-			// this check and NrInw is left unchanged. Reordering these two assignments or keeping
-			// the handlers attached changes the result.
+			// The update handlers are detached while both fields are written, so assigning KRST
+			// does not re-run the lookup and vJest still holds when NrInw is written.
 			if (vJest) {
 				tableAMCzSkl.NrInw = tableKonw2018Link5.NrInwNew;
 			}
+			RegisterUpdateHandlers();
 		}
 		//
 		// Inicjacja bazy danych dla tablic i zapyta
