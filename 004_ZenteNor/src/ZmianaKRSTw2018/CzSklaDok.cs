@@ -211,8 +211,10 @@ namespace ZenteNor.ZmianaKRSTw2018
 		//User code
 		private void RowInitialize()
 		{
+			UnregisterUpdateHandlers();
 			if (vJest) tableCzSklaDok.KRST.KRST = tableKonw2018Link5.KRSTNew;
 			if (vJest) tableCzSklaDok.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
+			RegisterUpdateHandlers();
 		}
 		
 		public DataEngine DataSourcetableCzSklaDok;
