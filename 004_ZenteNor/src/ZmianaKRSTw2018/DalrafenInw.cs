@@ -162,15 +162,17 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		
 		// Executive methods
 		private void RowInitialize() {
-			// KRST is written first. If the handlers are attached, that write fires a new lookup
-			// on the new KRST with the old NrInw. The lookup may clear NrInwNew before the next
-			// line reads it.
+			// KRST is written first. If the handlers were attached, that write would fire a new
+			// lookup on the new KRST with the old NrInw, so they are detached while both keys are
+			// written.
+			UnregisterUpdateHandlers();
 			if(vJest) {
 				tableDalrafenInw.KRST.KRST = tableKonw2018Link5.KRSTNew;
 			}
 			if(vJest) {
 				tableDalrafenInw.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
 			}
+			RegisterUpdateHandlers();
 		}
 		
 		private void InitDatabase() {
