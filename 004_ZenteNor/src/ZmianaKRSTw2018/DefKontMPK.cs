@@ -301,6 +301,7 @@ namespace ZenteNor.ZmianaKRSTw2018
         private void RowInitialize()
         {
             // Ustalamy wszystkie pola po wczytaniu nowego wiersza.
+            UnregisterUpdateHandlers();
             if(vJest)
             {
               // The new code and number replace the old ones only when a mapping was found. Rows
@@ -312,6 +313,7 @@ namespace ZenteNor.ZmianaKRSTw2018
             {
               tableDefKontMPK.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
             };
+            RegisterUpdateHandlers();
 
 		}
 
