@@ -250,18 +250,19 @@ namespace ZenteNor.ZmianaKRSTw2018
         private void RowInitialize()
         {
             // Ustaw wartosc dla rekordu: AMDokOper
+            UnregisterUpdateHandlers();
             if (this.vJest == true)
             {
-                // The cast to long truncates any fractional part of KRSTNew; the assignment also
-                // re-fires the lookup through the KRST handler.
+                // The cast to long truncates any fractional part of KRSTNew; handlers are detached,
+                // so the lookup is not re-fired.
                 tableAMDokOper.KRST = (long)tableKonw2018Link5.KRSTNew;
             }
             if (this.vJest == true)
             {
-                // This runs after the KRST assignment, whose lookup now searches for the new KRST
-                // with the old NrInw.
+                // This runs after the KRST assignment, with the conversion row still loaded.
                 tableAMDokOper.NrInw = tableKonw2018Link5.NrInwNew;
             }
+            RegisterUpdateHandlers();
          }
         //***********************
         //  Inicjalizacja danych
@@ -476,7 +477,7 @@ namespace ZenteNor.ZmianaKRSTw2018
                     }
                 }
             }
-            // Re-attached now so the assignments in RowInitialize trigger the lookup.
+            // Re-attached now; RowInitialize detaches them while it writes the new values.
             RegisterUpdateHandlers();
             return true;
         }
