@@ -216,8 +216,10 @@ namespace ZenteNor.ZmianaKRSTw2018
 		//User code
 		private void RowInitialize()
 		{
+			UnregisterUpdateHandlers();
 			if (vJest) tableINFODOK.KRST = tableKonw2018Link5.KRSTNew;
 			if (vJest) tableINFODOK.NrInw = tableKonw2018Link5.NrInwNew;
+			RegisterUpdateHandlers();
 		}
 		
 		public DataEngine DataSourcetableINFODOK;
