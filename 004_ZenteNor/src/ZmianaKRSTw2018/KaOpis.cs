@@ -293,6 +293,7 @@ namespace ZenteNor.ZmianaKRSTw2018
         private void RowInitialize()
         {
             // Ustalamy wszystkie pola po wczytaniu nowego wiersza.
+            UnregisterUpdateHandlers();
             if(vJest)
             {
               // The new code and number are copied only when a mapping exists. Unmapped
@@ -304,6 +305,7 @@ namespace ZenteNor.ZmianaKRSTw2018
             {
               tableKaOpis.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
             };
+            RegisterUpdateHandlers();
 
 		}
 
