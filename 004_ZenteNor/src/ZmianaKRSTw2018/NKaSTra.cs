@@ -257,18 +257,20 @@ namespace ZenteNor.ZmianaKRSTw2018
         private void RowInitialize()
         {
             // Ustaw wartosc dla rekordu: AMNKaSTra
+            UnregisterUpdateHandlers();
             if (this.vJest == true)
             {
-                // The cast to long truncates any fractional part of KRSTNew; assigning KRST while
-                // handlers are registered fires the lookup again.
+                // The cast to long truncates any fractional part of KRSTNew; handlers are detached
+                // here, so assigning KRST does not fire the lookup again.
                 tableAMNKaSTra.KRST = (long)tableKonw2018Link5.KRSTNew;
             }
             if (this.vJest == true)
             {
-                // This runs after the KRST assignment, whose lookup now searches for the new KRST
-                // with the old NrInw.
+                // This runs after the KRST assignment; the conversion row found for the old pair
+                // is still current.
                 tableAMNKaSTra.NrInw = tableKonw2018Link5.NrInwNew;
             }
+            RegisterUpdateHandlers();
          }
         //***********************
         //  Inicjalizacja danych
@@ -490,8 +492,7 @@ namespace ZenteNor.ZmianaKRSTw2018
                     }
                 }
             }
-            // Re-attached only now, so the KRST and NrInw assignments in RowInitialize trigger the
-            // lookup.
+            // Re-attached only now, after all fields of the row have been read.
             RegisterUpdateHandlers();
             return true;
         }
