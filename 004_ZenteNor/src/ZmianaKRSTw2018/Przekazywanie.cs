@@ -168,15 +168,16 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		
 		// Executive methods
 		private void RowInitialize() {
-			// KRST is written first. If the handlers are attached, that write fires a new lookup
-			// keyed on the new KRST with the old NrInw. The lookup may miss and reset NrInwNew to
-			// "" before the next line uses it, so keep this order in mind when changing it.
+			// The handlers are detached while KRST and NrInw are written, so neither write fires
+			// a new lookup that could reset NrInwNew or vJest before they are used.
+			UnregisterUpdateHandlers();
 			if(vJest) {
 				tablePrzekazywanie.KRST.KRST = tableKonw2018Link5.KRSTNew;
 			}
 			if(vJest) {
 				tablePrzekazywanie.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
 			}
+			RegisterUpdateHandlers();
 		}
 		
 		private void InitDatabase() {
