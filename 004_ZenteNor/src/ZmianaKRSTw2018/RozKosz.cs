@@ -221,8 +221,10 @@ namespace ZenteNor.ZmianaKRSTw2018
 	/// </summary>
 	private void RowInitialize()
 	{
-		if (vJest) tableAMRozKosz.KRST.KRST = tableKonw2018Link5.KRSTNew;
-		if (vJest) tableAMRozKosz.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
+		bool jest = vJest;
+		var nrInwNew = tableKonw2018Link5.NrInwNew;
+		if (jest) tableAMRozKosz.KRST.KRST = tableKonw2018Link5.KRSTNew;
+		if (jest) tableAMRozKosz.NrInw.S_Indeks = nrInwNew;
 	}
 	private void InitDatabase()
 	{
