@@ -216,8 +216,10 @@ namespace ZenteNor.ZmianaKRSTw2018
 	/// </summary>
 	private void RowInitialize()
 	{
+		UnregisterUpdateHandlers();
 		if (vJest) tableAMSezon.KRST = (long)tableKonw2018Link5.KRSTNew;
 		if (vJest) tableAMSezon.NrInw = tableKonw2018Link5.NrInwNew;
+		RegisterUpdateHandlers();
 	}
 	private void InitDatabase()
 	{
@@ -254,8 +256,8 @@ namespace ZenteNor.ZmianaKRSTw2018
 		// The loop stops at the end of the data or when Escape is pressed.
 		for (int i=0; RowLoadData(i); ++i)
 		{
-									// Converts before writing; the KRST assignment raises
-									// eventUpdate_KRST, which repeats the lookup with the new key.
+									// Converts before writing; the handlers are detached meanwhile,
+									// so the assignments do not repeat the lookup.
 									RowInitialize();
 			if (executionControl.IsCreateMode)  { tableAMSezon   .Insert(); tableKonw2018Link5 .Update(); }
 			if (executionControl.IsUpdateMode)  { tableAMSezon   .Update(); tableKonw2018Link5 .Update(); }
