@@ -182,15 +182,16 @@ namespace ZenteNor.ZmianaKRSTw2018 {
 		//
 		// Inicjacja danych w wierszu
 		private void RowInitialize() {
+			UnregisterUpdateHandlers();
 			if (vJest) {
-				// When the handlers are attached, this assignment re-runs the lookup by the new
-				// KRST and the old S_Indeks. If that lookup misses, vJest becomes false and the
-				// next block is skipped.
+				// The handlers are detached here, so this assignment does not re-run the lookup
+				// and the conversion row read for this row stays in place.
 				tableStawkiWar.KRST.KRST = tableKonw2018Link5.KRSTNew;
 			}
 			if (vJest) {
 				tableStawkiWar.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
 			}
+			RegisterUpdateHandlers();
 		}
 		//
 		// Inicjacja bazy danych dla tablic i zapyta
