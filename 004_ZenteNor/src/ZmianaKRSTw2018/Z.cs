@@ -178,13 +178,13 @@ namespace ZenteNor.ZmianaKRSTw2018
         }
         private void RowInitialize()
         {
-            // If setting Miesiac raises eventUpdate_Miesiac, the registered handler looks up the
-            // conversion table again with the new code and the old NrInw, and may change vJest
-            // before the next line tests it.
+            // The update handlers are detached while the new values are written, so setting
+            // Miesiac does not look up the conversion table again and vJest stays as loaded.
+            UnregisterUpdateHandlers();
             if (vJest) tableDokPrzerz.Mc.Miesiac = tableKonw2018Link5.KRSTNew;
-            // vJest is tested again rather than once because the line above can change it through
-            // the update handlers.
+            // vJest is tested for each field.
             if (vJest) tableDokPrzerz.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
+            RegisterUpdateHandlers();
         }
         private void InitDatabase()
         {
@@ -522,10 +522,12 @@ namespace ZenteNor.ZmianaKRSTw2018
         }
         private void RowInitialize()
         {
-            // If setting KRST raises eventUpdate_KRST, the handler looks up again with the new
-            // code, which can change vJest before the next line.
+            // The update handlers are detached while the new values are written, so setting
+            // KRST does not look up again and vJest stays as loaded.
+            UnregisterUpdateHandlers();
             if (vJest) tableKaPref.KRST.KRST = tableKonw2018Link5.KRSTNew;
             if (vJest) tableKaPref.NrInw.S_Indeks = tableKonw2018Link5.NrInwNew;
+            RegisterUpdateHandlers();
         }
         private void InitDatabase()
         {
