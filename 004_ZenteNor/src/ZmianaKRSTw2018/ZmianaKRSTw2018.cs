@@ -83,58 +83,114 @@ namespace ZenteNor.ZmianaKRSTw2018
 			this.TaskNKaSTra.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskDokOper = global::ZenteNor.ZmianaKRSTw2018.DokOper.Provide(this);
 			this.TaskDokOper.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskInfoDok = global::ZenteNor.ZmianaKRSTw2018.InfoDok.Provide(this);
 			this.TaskInfoDok.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskCzSklaDok = global::ZenteNor.ZmianaKRSTw2018.CzSklaDok.Provide(this);
 			this.TaskCzSklaDok.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskCzSkl = global::ZenteNor.ZmianaKRSTw2018.CzSkl.Provide(this);
 			this.TaskCzSkl.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskStawkiWar = global::ZenteNor.ZmianaKRSTw2018.StawkiWar.Provide(this);
 			this.TaskStawkiWar.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskDefKontMPK = global::ZenteNor.ZmianaKRSTw2018.DefKontMPK.Provide(this);
 			this.TaskDefKontMPK.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskKaOpis = global::ZenteNor.ZmianaKRSTw2018.KaOpis.Provide(this);
 			this.TaskKaOpis.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskRozKosz = global::ZenteNor.ZmianaKRSTw2018.RozKosz.Provide(this);
 			this.TaskRozKosz.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskSezonowe = global::ZenteNor.ZmianaKRSTw2018.Sezonowe.Provide(this);
 			this.TaskSezonowe.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskPrzekazywanie = global::ZenteNor.ZmianaKRSTw2018.Przekazywanie.Provide(this);
 			this.TaskPrzekazywanie.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskDalrafenInw = global::ZenteNor.ZmianaKRSTw2018.DalrafenInw.Provide(this);
 			this.TaskDalrafenInw.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskDokPrzerz = global::ZenteNor.ZmianaKRSTw2018.DokPrzerz.Provide(this);
 			this.TaskDokPrzerz.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskKaPref = global::ZenteNor.ZmianaKRSTw2018.KaPref.Provide(this);
 			this.TaskKaPref.Run();
 			this.ProcessKeys(true);
 
+			if (this.executionControl.IsTerminating)
+			{
+				return;
+			}
 			this.TaskNotes = global::ZenteNor.ZmianaKRSTw2018.Notes.Provide(this);
 			this.TaskNotes.Run();
 			this.ProcessKeys(true);
