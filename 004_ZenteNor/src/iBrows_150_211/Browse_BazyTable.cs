@@ -788,7 +788,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_BazyTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
