@@ -765,7 +765,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_DefKontMPKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}	
 		#endregion
