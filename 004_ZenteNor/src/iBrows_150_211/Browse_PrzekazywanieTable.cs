@@ -1229,6 +1229,7 @@ namespace ZenteNor.iBrows_150_211
             
             
             SuspendLayout();
+            ResumeLayout(false);
             
         }
         
