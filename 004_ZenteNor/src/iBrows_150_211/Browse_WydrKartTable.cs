@@ -1740,6 +1740,8 @@ namespace ZenteNor.iBrows_150_211
 			// Browse_WydrKartTable
 			//
 			SuspendLayout();
+			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }
