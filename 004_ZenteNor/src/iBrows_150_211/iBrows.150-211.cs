@@ -795,6 +795,7 @@ namespace ZenteNor.iBrows_150_211
             this.ResumeLayout(false);
             this.PerformLayout();
             this.SuspendLayout();
+            this.ResumeLayout(false);
         }
     }
 }
