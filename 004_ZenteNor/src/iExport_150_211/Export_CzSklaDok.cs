@@ -598,6 +598,7 @@ namespace ZenteNor.iExport_150_211
         {
             Flow.FormStack.Stack.Add( executionControl );
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Rows are read from 0 upward until RowLoadData returns false, at the first missing
             // row or when there is no data source. With no rows the body never runs and Terminate
