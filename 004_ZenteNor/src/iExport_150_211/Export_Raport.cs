@@ -138,6 +138,8 @@ public class Export_Raport : System.Windows.Forms.Form
     public virtual void Run ()
     {
         executionControl = new ExecutionControl ('Q',true,true,true,true);
+        // No row is open until RowInitialize runs, so Terminate writes nothing before the first row.
+        executionControl.FinalizeRecord = true;
         executionControl.Flow = new GUIFlowControl (PerformGUI);
         executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod (InitializeForm);
         executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod (Terminate);
