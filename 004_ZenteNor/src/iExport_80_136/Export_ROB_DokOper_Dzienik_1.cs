@@ -536,6 +536,7 @@ namespace ZenteNor.iExport_80_136 {
         /// </summary>
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
