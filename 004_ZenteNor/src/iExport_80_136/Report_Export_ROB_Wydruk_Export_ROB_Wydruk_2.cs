@@ -5,7 +5,7 @@ namespace ZenteNor.iExport_80_136
 	using KMPRuntime.Report;
 
 	/// <summary>
-	/// One-line layout, 31 columns wide, for per-account totals; Generate writes the columns that
+	/// One-line layout, 48 columns wide, for per-account totals; Generate writes the columns that
 	/// Read parses back, so both must keep the same offsets.
 	/// </summary>
 	public class Report_Export_ROB_Wydruk_Export_ROB_Wydruk_2 : TextOutputForm
@@ -23,9 +23,9 @@ namespace ZenteNor.iExport_80_136
 
 		protected override int[] GetSize()
 		{
-			// Width 31 cuts off the last field: it starts at column 32 and is 16 wide, so it would
-			// need 48.
-			int[] result = new int[]{31, 1};
+			// The last field starts at column 32 and is 16 wide, so the line needs a width of
+			// 48.
+			int[] result = new int[]{48, 1};
 			return result;
 		}
 
