@@ -1150,7 +1150,6 @@ namespace ZenteNor.iImport_1_79
 		    this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_ROB_RozkoszTable_Wheel);
 		    this.ResumeLayout(false);
 		    this.PerformLayout();
-		    this.SuspendLayout();
 		}
 	}
 }
