@@ -796,7 +796,6 @@ public class Browse_ROB_UbezpieczeniaTable : System.Windows.Forms.UserControl
 		
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }
