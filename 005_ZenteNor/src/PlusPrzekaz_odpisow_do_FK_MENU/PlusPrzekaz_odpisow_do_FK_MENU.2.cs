@@ -298,6 +298,7 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU
 				// front consumes its keys before this form reads any.
 				if(TaskPKOdpis_jest_co != null) TaskPKOdpis_jest_co.ProcessKeys(sendKeyBack);
 				if(TaskF9 != null) TaskF9.ProcessKeys(sendKeyBack);
+				if(TaskKasuj_raport != null) TaskKasuj_raport.ProcessKeys(sendKeyBack);
 				if(TaskPrzekazywanie != null) TaskPrzekazywanie.ProcessKeys(sendKeyBack);
 				if(ProgPlusiZapisz_START_pozycja_menu_PR != null) ProgPlusiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
 				if(ProgPlusDaj_Rok_ZENREREX != null) ProgPlusDaj_Rok_ZENREREX.ProcessKeys(sendKeyBack);
