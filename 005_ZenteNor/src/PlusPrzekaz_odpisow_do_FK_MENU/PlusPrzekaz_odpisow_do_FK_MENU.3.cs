@@ -40,10 +40,10 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU {
 				v_m_c_FK_do.Miesiac = v_m_c_koszty.Miesiac;
 				v_naz_FK_do.Nazwa_miesiaca = v_nazwa_mc_koszty.Nazwa_miesiaca;
 				v_rok_FK_do.Rok = v_rok_koszty.Rok;
-				// The warning appears only when the count is above 1 and the field was left with
+				// The warning appears only when the count is at least 1 and the field was left with
 				// the keyboard. The message still goes on to name the count, so a single earlier
-				// transfer produces no warning.
-				if( v_IlePrzekazan > 1 ) {
+				// transfer also produces a warning.
+				if( v_IlePrzekazan >= 1 ) {
 					if( keyboard ) {
 						ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>( this );
 						ProgPlusiKomunikat_Plus_zabezp_.Run( "Przekazanie wykonywano już co najmniej " + Language.Str( v_IlePrzekazan, "###" ) + " razy" );
