@@ -500,11 +500,11 @@ namespace RalsaDex
         {
             get
             {
-                // While any temporary names are set, the earliest one still in the shared static
+                // While any temporary names are set, the most recent one in the shared static
                 // list is used for every instance. Otherwise the fixed table name is used.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
@@ -850,9 +850,9 @@ namespace RalsaDex
             {
                 if (tempSourceName.Count > 0)
                 {
-                    // The earliest name still in the list is used while any temporary names are
+                    // The most recent name in the list is used while any temporary names are
                     // set.
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
