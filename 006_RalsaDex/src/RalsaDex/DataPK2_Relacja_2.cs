@@ -41,12 +41,12 @@ namespace RalsaDex
 		{
 			get
 			{
-				if (PK2_Relacja_2 == 1) return "0 <";
-				if (PK2_Relacja_2 == 2) return "1 >";
-				if (PK2_Relacja_2 == 3) return "2 <=";
-				if (PK2_Relacja_2 == 4) return "3 >=";
-				if (PK2_Relacja_2 == 5) return "4 =";
-				if (PK2_Relacja_2 == 6) return "5 <>";
+				if (PK2_Relacja_2 == 0) return "0 <";
+				if (PK2_Relacja_2 == 1) return "1 >";
+				if (PK2_Relacja_2 == 2) return "2 <=";
+				if (PK2_Relacja_2 == 3) return "3 >=";
+				if (PK2_Relacja_2 == 4) return "4 =";
+				if (PK2_Relacja_2 == 5) return "5 <>";
 				return "";
 			}
 			// The text is parsed against the range list with the one-digit format, and the final
