@@ -36,11 +36,11 @@ namespace RalsaDex
 		{
 			get
 			{
-				if (PK2_Warunek_2 == 1) return "0 Brak warunku";
-				if (PK2_Warunek_2 == 2) return "1 Obroty Wn";
-				if (PK2_Warunek_2 == 3) return "2 Obroty Ma";
-				if (PK2_Warunek_2 == 4) return "3 Saldo Wn";
-				if (PK2_Warunek_2 == 5) return "4 Saldo Ma";
+				if (PK2_Warunek_2 == 0) return "0 Brak warunku";
+				if (PK2_Warunek_2 == 1) return "1 Obroty Wn";
+				if (PK2_Warunek_2 == 2) return "2 Obroty Ma";
+				if (PK2_Warunek_2 == 3) return "3 Saldo Wn";
+				if (PK2_Warunek_2 == 4) return "4 Saldo Ma";
 				return "";
 			}
 			// Parsing uses the range list, and the final argument 0 is passed as well. The result
