@@ -876,6 +876,7 @@ namespace RalsaDex {
 				engine.AddKnown("KeyNrInw", identityNrInw.Value);
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + write + " WHERE Rok=@KeyRok AND Klucz=@KeyKlucz AND NrInw=@KeyNrInw");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 
