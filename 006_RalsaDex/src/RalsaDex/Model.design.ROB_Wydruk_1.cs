@@ -20,7 +20,7 @@ namespace RalsaDex {
       static string databaseName = "INFRA_ROB";
       static string origSourceName = "a_rob17";
       /// <summary>
-      /// Static and shared by all instances: SourceName uses only the first entry pushed, and
+      /// Static and shared by all instances: SourceName uses the last entry pushed, and
       /// ResetSource removes the last one.
       /// </summary>
       static List<string> tempSourceName = new List<string>();
@@ -43,7 +43,7 @@ namespace RalsaDex {
       string SourceName {
           get {
               if (tempSourceName.Count > 0) {
-                  return tempSourceName[0];
+                  return tempSourceName[tempSourceName.Count - 1];
               } else {
                   return origSourceName;
               }
