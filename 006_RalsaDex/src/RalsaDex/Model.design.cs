@@ -15,9 +15,9 @@ namespace RalsaDex {
       static string databaseName = "INFRA_ROB";
       static string origSourceName = "a_rob16";
       /// <summary>
-      /// Shared by every instance: SetSource pushes a name and ResetSource pops the last one, but
-      /// SourceName reads only the first entry, so nested overrides do not change the table used
-      /// until the stack empties.
+      /// Shared by every instance: SetSource pushes a name and ResetSource pops the last one, and
+      /// SourceName reads the last entry, so the most recent override decides the table used
+      /// until it is popped.
       /// </summary>
       static List<string> tempSourceName = new List<string>();
       DataLinia_wydruku data_Linia = new DataLinia_wydruku();
@@ -36,7 +36,7 @@ namespace RalsaDex {
       string SourceName {
           get {
               if (tempSourceName.Count > 0) {
-                  return tempSourceName[0];
+                  return tempSourceName[tempSourceName.Count - 1];
               } else {
                   return origSourceName;
               }
