@@ -20,10 +20,9 @@ namespace RalsaDex
 		{
 			get 
 			{
-				// The first pushed override wins, not the most recent one. ResetSource removes
-				// from the end, so nested overrides only change the name once the list is empty
-				// again.
-				return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+				// The most recently pushed override wins. ResetSource removes from the end, so
+				// nested overrides restore the previous name when they are reset.
+				return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 		private string SQLSafeSourceName
@@ -398,13 +397,17 @@ namespace RalsaDex
 			// key, so changing Rok or SyGrRoMaj moves the existing row.
 			if (updates.Length > 0)
 			{
-				// The remembered key is not refreshed here, so after changing a key column the
-				// caller has to re-read the identity before the next Update or Delete.
+				// The remembered key is refreshed after the statement, so a later Update or
+				// Delete targets the row under its new key.
 				data_insert.AddKnown("KeyRok", identityRok.Value);
 				data_insert.AddKnown("KeySyGrRoMaj", Storage.StringToDbString(identitySyGrRoMaj));
 				data_insert.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Rok=@KeyRok AND SyGrRoMaj=@KeySyGrRoMaj");
 
 				data_insert.Execute();
+				if (Rok.isDirty_Rok)
+					identityRok = Rok.Rok;
+				if (SyGrRoMaj.isDirty_SySlownik)
+					identitySyGrRoMaj = SyGrRoMaj.SySlownik;
 			}
 		}
 
