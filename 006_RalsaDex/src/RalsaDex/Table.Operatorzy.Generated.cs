@@ -29,8 +29,8 @@ namespace RalsaDex {
 			get
 			{
 				// The source name is static, so it is shared by every instance. While any override
-				// is pushed, entry 0 is used; otherwise the original table name is used.
-				return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName;
+				// is pushed, the most recent one is used; otherwise the original table name is used.
+				return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 
@@ -337,6 +337,7 @@ namespace RalsaDex {
 				de.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlQuery + " WHERE Operator=@KeyOperator");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()
