@@ -121,10 +121,10 @@ public class TableAMCzSkl: ISqlTable {
 	public bool isDirty_DataCzas;
 	private string SourceName {
 		get {
-			// The first name ever pushed wins, not the latest, so nested SetSource calls have no
-			// effect until the list empties again.
+			// The most recently pushed name wins, so nested SetSource calls take effect until
+			// they are popped.
 			if(tempSourceName.Count > 0){
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			}
 			return origSourceName;
 		}
