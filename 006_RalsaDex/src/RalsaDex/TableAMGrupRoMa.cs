@@ -71,11 +71,10 @@ namespace RalsaDex {
 
 		//Attributes
 		private string SourceName {
-			// The most recently pushed temporary source is not used; the first one pushed wins
-			// while any remain.
+			// The most recently pushed temporary source is used while any remain.
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -600,6 +599,7 @@ namespace RalsaDex {
 				data.AddKnown("KeySyGrRoMaj", Storage.StringToDbString(identitySyGrRoMaj));
 				data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateStr.ToString() + " WHERE Rok=@KeyRok AND SyGrRoMaj=@KeySyGrRoMaj");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 
