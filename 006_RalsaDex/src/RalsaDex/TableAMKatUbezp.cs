@@ -23,15 +23,15 @@ namespace RalsaDex
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// The most recently pushed name does not win: index 0 is read, so the first name given to
-    /// SetSource stays in effect until the list is emptied again.
+    /// The most recently pushed name wins: the last entry is read, so the latest name given to
+    /// SetSource stays in effect until ResetSource removes it.
     /// </summary>
     private string SourceName
     {
       get
       {
         if (tempSourceName.Count > 0)
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
 
         return origSourceName;
       }
@@ -767,13 +767,14 @@ namespace RalsaDex
       // costs nothing.
       if (builder.Length > 0)
       {
-        // The WHERE clause uses the key captured at read or insert time, not the current Rok and
+        // The WHERE clause uses the key captured at read, insert or last update, not the current Rok and
         // Kod. This lets a change to either key column move the row: the old key finds it and the
         // SET writes the new values.
         dataEngine.AddKnown("KeyRok", identityRok.Value);
         dataEngine.AddKnown("KeyKod", Storage.StringToDbString(identityKod));
         dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + builder + " WHERE Rok=@KeyRok AND Kod=@KeyKod");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 
