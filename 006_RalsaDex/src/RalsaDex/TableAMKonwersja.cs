@@ -22,10 +22,10 @@ namespace RalsaDex
 		private string SourceName
 		{
 			get {
-				// The first name pushed by SetSource wins, not the most recent one. Later pushes
-				// only matter once earlier ones have been removed by ResetSource.
+				// The most recent name pushed by SetSource wins. Earlier pushes apply again once
+				// later ones have been removed by ResetSource.
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -838,6 +838,7 @@ namespace RalsaDex
 				source.SetSQL(("UPDATE " + (SQLSafeSourceName + (" SET " + (parameters + " WHERE Rok=@KeyRok AND Synt=@KeySynt AND Subs=@KeySubs AND Anal=@KeyAnal AND GrZd=@KeyGrZd AND Z"
 									+ "darz=@KeyZdarz")))));
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		
