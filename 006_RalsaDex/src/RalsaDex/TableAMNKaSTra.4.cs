@@ -183,23 +183,22 @@ namespace RalsaDex
 		public virtual void ReadWskModOpis(DataRowView dataRowView)
 			{ WskModOpis = KMPDatabase.Storage.DbBoolToBoolean(dataRowView["WskModOpis"]); }
 		/// <summary>
-		/// Unlike the other readers, the date columns cast the cell straight to string before
-		/// conversion. A database null here arrives as DBNull, so the cast throws
-		/// InvalidCastException instead of yielding an empty date. The stored text is parsed with
-		/// the pattern "YYYY/MM/DD", so the column must keep that layout.
+		/// The date columns pass the cell through DbStringToString before conversion, so a
+		/// database null is mapped by that helper rather than cast directly. The stored text is
+		/// parsed with the pattern "YYYY/MM/DD", so the column must keep that layout.
 		/// </summary>
 		public virtual void ReadDzZakup(DataRowView dataRowView)
-			{ DzZakup = KMPDatabase.Storage.DbStringToDate((string)dataRowView["DzZakup"], "YYYY/MM/DD"); }
+			{ DzZakup = KMPDatabase.Storage.DbStringToDate(KMPDatabase.Storage.DbStringToString(dataRowView["DzZakup"]), "YYYY/MM/DD"); }
 		public virtual void ReadDzPrzych(DataRowView dataRowView)
-			{ DzPrzych = KMPDatabase.Storage.DbStringToDate((string)dataRowView["DzPrzych"], "YYYY/MM/DD"); }
+			{ DzPrzych = KMPDatabase.Storage.DbStringToDate(KMPDatabase.Storage.DbStringToString(dataRowView["DzPrzych"]), "YYYY/MM/DD"); }
 		public virtual void ReadDzRozch(DataRowView dataRowView)
-			{ DzRozch = KMPDatabase.Storage.DbStringToDate((string)dataRowView["DzRozch"], "YYYY/MM/DD"); }
+			{ DzRozch = KMPDatabase.Storage.DbStringToDate(KMPDatabase.Storage.DbStringToString(dataRowView["DzRozch"]), "YYYY/MM/DD"); }
 		/// <summary>
-		/// This has the same direct string cast and "YYYY/MM/DD" pattern as DzZakup, DzPrzych and
-		/// DzRozch, so a null DzEkspl cell throws.
+		/// This has the same string conversion and "YYYY/MM/DD" pattern as DzZakup, DzPrzych and
+		/// DzRozch.
 		/// </summary>
 		public virtual void ReadDzEkspl(DataRowView dataRowView)
-			{ DzEkspl = KMPDatabase.Storage.DbStringToDate((string)dataRowView["DzEkspl"], "YYYY/MM/DD"); }
+			{ DzEkspl = KMPDatabase.Storage.DbStringToDate(KMPDatabase.Storage.DbStringToString(dataRowView["DzEkspl"]), "YYYY/MM/DD"); }
 		public virtual void ReadRokProd(DataRowView dataRowView)
 			{ RokProd = KMPDatabase.Storage.DbIntegerToLong(dataRowView["RokProd"]); }
 		public virtual void ReadMiesProd(DataRowView dataRowView)
