@@ -77,7 +77,7 @@ public bool isDirty_DataCzas;
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return (origSourceName);
 			}
 		}
@@ -1004,6 +1004,7 @@ public bool isDirty_DataCzas;
 				source.AddKnown("KeyNumerPolisy", Storage.StringToDbString(identityNumerPolisy));
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + columns + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NumerPolisy=@KeyNumerPolisy");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 
