@@ -223,12 +223,12 @@ namespace RalsaDex
         private static string databaseName = "FKSQL";
         private static string origSourceName = "AMParAmor";
         /// <summary>
-        /// Shared table name overrides for all instances. Only entry 0 is used by SourceName.
+        /// Shared table name overrides for all instances. Only the last entry is used by SourceName.
         /// </summary>
         private static List<String> tempSourceName = new List<String>();
         /// <summary>
-        /// The table name can be redirected. While SetSource entries exist, the first one added is
-        /// used; otherwise the name is AMParAmor. GetName still returns the fixed name.
+        /// The table name can be redirected. While SetSource entries exist, the most recently added
+        /// one is used; otherwise the name is AMParAmor. GetName still returns the fixed name.
         /// </summary>
         private String SourceName
         {
@@ -237,7 +237,7 @@ namespace RalsaDex
                 // The list is static, so a redirect affects every instance and every thread until
                 // ResetSource removes it.
                 if ( tempSourceName.Count > 0 )
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -948,7 +948,8 @@ namespace RalsaDex
         }
 
         /// <summary>
-        /// Takes the key from the current field after an insert, so it matches what was written.
+        /// Takes the key from the current field after an insert or a key change, so it matches what
+        /// was written.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -2197,8 +2198,8 @@ namespace RalsaDex
         }
 
         /// <summary>
-        /// Pushes a replacement table name for all instances. SourceName reads entry 0, so a second
-        /// SetSource made while one is active has no effect until the earlier entry is gone.
+        /// Pushes a replacement table name for all instances. SourceName reads the last entry, so a
+        /// second SetSource made while one is active takes effect until ResetSource removes it.
         /// </summary>
         public static void SetSource( String source )
         {
@@ -2405,7 +2406,7 @@ namespace RalsaDex
             StringBuilder setField = new StringBuilder();
             // Changing the key itself is allowed. The WHERE clause below uses identityOkres_obrot,
             // the key as read, so the existing row is moved to the new key value.
-            // identityOkres_obrot is not refreshed here.
+            // identityOkres_obrot is refreshed after the statement runs.
             if ( isDirty_Okres_obrot )
             {
                 var newVal = (System.Int32)(Okres_obrot);
@@ -2829,6 +2830,8 @@ namespace RalsaDex
                 source.AddKnown( "KeyOkres_obrot", (System.Int32)(identityOkres_obrot) );
                 source.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + setField + " WHERE [Okres_obrot.]=@KeyOkres_obrot" );
                 source.Execute();
+                if ( isDirty_Okres_obrot )
+                    UpdateIdentity();
             }
         }
 
