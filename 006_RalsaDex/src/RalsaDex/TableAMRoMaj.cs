@@ -37,11 +37,10 @@ namespace RalsaDex
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The most recently pushed override name wins over the first one only when it is the sole
-		/// entry; with several pushed, index 0 is used, so nested SetSource calls do not switch
-		/// tables.
+		/// The most recently pushed override name wins; with several pushed, the last one is used,
+		/// so nested SetSource calls switch tables.
 		/// </summary>
-		private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+		private string SourceName { get { if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else return origSourceName; } }
 		/// <summary>
 		/// The table name is concatenated into SQL, so it goes through MakeSafeName; values go in
 		/// as parameters.
@@ -488,7 +487,7 @@ namespace RalsaDex
 			// When nothing is dirty no SQL is sent at all.
 			if(cols.Length>0)
 			{
-				// The WHERE clause uses the key captured at read or insert time, not the current
+				// The WHERE clause uses the key captured at read, insert or last update time, not the current
 				// fields, so changing Rok or SyRoMaj moves the existing row to the new key instead
 				// of missing it.
 				de.AddKnown("KeyRok", (int)identityRok);
@@ -500,6 +499,7 @@ namespace RalsaDex
 				"SyRoMaj=@KeySyRoMaj"
 				);
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		
