@@ -17,8 +17,8 @@ namespace RalsaDex
         private static string origSourceName = "AMRodzDz";
         /// <summary>
         /// Works as a stack of table-name overrides; SetSource pushes and ResetSource pops the last
-        /// one, but SourceName always reads the first entry, so while overrides are nested the
-        /// outermost one stays in effect. The list is static, so an override affects every
+        /// one, and SourceName reads the last entry, so while overrides are nested the
+        /// innermost one is in effect. The list is static, so an override affects every
         /// instance.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
@@ -27,7 +27,7 @@ namespace RalsaDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -665,6 +665,7 @@ namespace RalsaDex
             // stay untouched.
             de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlSetFields.ToString() + " WHERE Rok=@KeyRok AND SyRoDz=@KeySyRoDz");
             de.Execute();
+            UpdateIdentity();
         }
         public virtual void Delete()
         {
