@@ -77,7 +77,7 @@ namespace RalsaDex
         public event EventHandler eventUpdate_DataCzas { [MethodImpl(MethodImplOptions.Synchronized)] add { updatedDataCzas += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { updatedDataCzas -= value; } }
         
         // === Properties ===
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		public virtual string FormatRok { get { return format_Rok; } }
 		/// <summary>
@@ -631,10 +631,11 @@ namespace RalsaDex
 					db_Update.AddKnown("KeySyRodzWNP", Storage.StringToDbString(identitySyRodzWNP));
 					// The WHERE uses the key remembered at read time, not the current fields, so a
 					// changed Rok or SyRodzWNP moves the existing row instead of addressing a new
-					// one. The identity fields are not refreshed here, so a second Update after a
-					// key change still looks for the old key.
+					// one. The identity fields are refreshed after the statement runs, so a second
+					// Update after a key change looks for the new key.
 					db_Update.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setField + " WHERE Rok=@KeyRok AND SyRodzWNP=@KeySyRodzWNP");
 					db_Update.Execute();
+					UpdateIdentity();
 				}
 			}
 		}
