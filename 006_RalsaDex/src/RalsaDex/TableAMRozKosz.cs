@@ -23,10 +23,10 @@ namespace RalsaDex
       {
          get
          {
-            // Overrides are kept in a list, but the name always comes from the first entry. A
-            // nested SetSource does not change the name until every earlier override has been
-            // removed. With no override, the fixed table name is used.
-            if (tempSourceName.Count > 0) return tempSourceName[0];
+            // Overrides are kept in a list, and the name comes from the most recent entry. A
+            // nested SetSource changes the name until it is removed again. With no override, the
+            // fixed table name is used.
+            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
             return origSourceName;
          }
       }
