@@ -16,8 +16,8 @@ namespace RalsaDex
 		private string fields { get; set; }
 		private string order { get; set; }
 		/// <summary>
-		/// The most recent SetSource is not used; the first pushed name wins while the stack is
-		/// non-empty, and the table name is reused only when it is empty.
+		/// The most recently pushed SetSource name is used while the stack is non-empty, and the
+		/// table name is reused only when it is empty.
 		/// </summary>
 		private string SourceName
 		{
@@ -25,7 +25,7 @@ namespace RalsaDex
 			{
 				
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				
 				return origSourceName;
 			}
@@ -659,9 +659,12 @@ namespace RalsaDex
 				data.AddKnown("KeyDSP", Storage.StringToDbString(identityDSP));
 				// The WHERE clause uses the key captured at read or insert time, so a changed Rok,
 				// KRST or DSP moves the existing row rather than missing it; the new key values
-				// only become the identity again after the next insert.
+				// then become the stored identity.
 				data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+builder.ToString()+" WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP");
 				data.Execute();
+				if(isDirty_Rok) identityRok = field_Rok;
+				if(isDirty_KRST) identityKRST = field_KRST;
+				if(isDirty_DSP) identityDSP = field_DSP;
 			}
 		}
 
