@@ -19,12 +19,12 @@ namespace RalsaDex
         private static string origSourceName = "AMSDotac";
         // Temporary table name, the list is useful for copy-operations
         private static List<string> tempSourceName = new List<string>();
-        // Returns the first temporary source-name if one is set, otherwise the original name
+        // Returns the most recent temporary source-name if one is set, otherwise the original name
         private string SourceName { get {
-                // Only the first entry is used. A nested SetSource is recorded but stays hidden
-                // until earlier entries are removed.
+                // Only the last entry is used. Earlier entries stay hidden until later ones are
+                // removed by ResetSource.
                 if (tempSourceName.Count>0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 else
                     return origSourceName;
         } }
@@ -229,8 +229,8 @@ namespace RalsaDex
         // Update Identity based on Identity-fields
         private void UpdateIdentity()
         {
-           // The key is taken from the field values just inserted, so later Update and Delete
-           // calls target the new row by Rok and SyDotac.
+           // The key is taken from the field values just written, so later Update and Delete
+           // calls target the row by Rok and SyDotac.
            identityRok = field_Rok;
            identitySyDotac = field_SyDotac;
         }
@@ -617,6 +617,7 @@ namespace RalsaDex
                 d.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fields+
                         " WHERE Rok=@KeyRok AND SyDotac=@KeySyDotac");
                 d.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()
