@@ -76,7 +76,7 @@ namespace RalsaDex {
                 // While a temporary source is registered, all SQL is built against it instead of
                 // the table's own name.
                 if (tempSourceName.Count>0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }
@@ -846,6 +846,7 @@ namespace RalsaDex {
                 db.AddKnown("KeySyGrWNP", Storage.StringToDbString(identitySyGrWNP));
                 db.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sets+" WHERE Rok=@KeyRok AND SyGrWNP=@KeySyGrWNP");
                 db.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
