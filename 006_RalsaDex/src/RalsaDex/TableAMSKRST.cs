@@ -31,13 +31,13 @@ namespace RalsaDex {
         private static string origSourceName = "AMSKRST";
         /// <summary>
         /// Static and shared by every instance and thread. While the list holds any entry, all SQL
-        /// built here targets its first entry instead of AMSKRST.
+        /// built here targets its last entry instead of AMSKRST.
         /// </summary>
         private static List<string> tempSourceName = new List<string>();
 
         private string SourceName {
             get {
-                if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+                if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
                 return origSourceName;
             }
         }
@@ -443,7 +443,7 @@ namespace RalsaDex {
 		}
 
 		public static void SetSource(string source) {
-			// Entries are added at the end, while SourceName reads entry 0. Every call must be
+			// Entries are added at the end, and SourceName reads the last entry. Every call must be
 			// paired with ResetSource.
 			tempSourceName.Add(source);
 		}
@@ -640,10 +640,12 @@ namespace RalsaDex {
 				// and @KRST when the key columns themselves are being changed.
 				eng.AddKnown("KeyRok", identityRok.Value);
 				eng.AddKnown("KeyKRST", identityKRST.Value);
-				// The identity snapshot is not refreshed after this, so a second Update that
-				// follows a key change still matches on the old key.
+				// The identity snapshot is refreshed after this, so a later Update or Delete that
+				// follows a key change matches on the new key.
 				eng.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateSet+" WHERE Rok=@KeyRok AND KRST=@KeyKRST");
 				eng.Execute();
+				if (isDirty_Rok) { identityRok = Rok; }
+				if (isDirty_KRST) { identityKRST = KRST; }
 			}
 		}
 
