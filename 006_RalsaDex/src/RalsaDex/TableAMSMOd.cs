@@ -1118,6 +1118,7 @@ namespace RalsaDex
 			// with Rok 2023 and then set to 2024 is updated WHERE Rok=2023.
 			data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setter+" WHERE Rok=@KeyRok AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND SyMOd=@KeySyMOd");
 			data.Execute();
+			UpdateIdentity();
 			}
 
 			/// <summary>
