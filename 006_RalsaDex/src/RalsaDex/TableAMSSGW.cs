@@ -44,7 +44,7 @@ public class TableAMSSGW : ISqlTable {
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -481,6 +481,7 @@ public class TableAMSSGW : ISqlTable {
 			// fields, so a changed Rok or SyGoWy moves the existing row instead of missing it.
 			source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateStr + " WHERE Rok=@KeyRok AND SyGoWy=@KeySyGoWy");
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 
