@@ -343,12 +343,13 @@ sql.Append(((sql.Length > 0) ? ", " : "") + "DataCzas=@DataCzas");
 if (dataRowView != null) dataRowView["DataCzas"] = val; }
 // If no field is dirty, no statement is executed.
 if (sql.Length > 0) {
-// The WHERE clause uses the key captured by ReadIdentity or Insert, not the current fields.
+// The WHERE clause uses the key captured by ReadIdentity, Insert or an earlier Update, not the current fields.
 // Changing Rok or SyTyp therefore rewrites the key of the row that was loaded.
 d.AddKnown("KeyRok", (int)identityRok.Value);
 d.AddKnown("KeySyTyp", Storage.StringToDbString(identitySyTyp));
 d.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND SyTyp=@KeySyTyp");
-d.Execute(); } }
+d.Execute();
+UpdateIdentity(); } }
         public virtual void Delete() {
             DataEngine d = new DataEngine(databaseName);
 d.AddKnown("KeyRok", (int)identityRok.Value);
