@@ -15,10 +15,10 @@ namespace RalsaDex
 	{
 		private string SourceName
 		{
-			// While any override is pushed with SetSource, the earliest entry in the list is the
+			// While any override is pushed with SetSource, the most recent entry in the list is the
 			// one used. Otherwise the fixed table name is used. The list is static, so this
 			// affects every instance.
-			get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } }
+			get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } }
 		}
 
 		private string SQLSafeSourceName
@@ -1392,6 +1392,7 @@ namespace RalsaDex
 				// changed, the statement is "SET M3=@M3, Oper=@Oper".
 				dataEngineWrite.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + assignments + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 				dataEngineWrite.Execute();
+				UpdateIdentity();
 			}
 		}
 
