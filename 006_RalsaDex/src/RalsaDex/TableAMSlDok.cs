@@ -36,10 +36,10 @@ namespace RalsaDex
 
         private string SourceName {
             get {
-                // While any override is pushed, the first name in the list is used, not the most
-                // recently pushed one; with none pushed the default table name applies.
+                // While any override is pushed, the most recently pushed name in the list is used;
+                // with none pushed the default table name applies.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else return origSourceName;
             }
@@ -924,6 +924,7 @@ namespace RalsaDex
                 data_engine.AddKnown("KeySyDok", Storage.StringToDbString(identitySyDok));
                 data_engine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + updateList + " WHERE Rok=@KeyRok AND SyDok=@KeySyDok");
                 data_engine.Execute();
+                UpdateIdentity();
             }
         }
 
