@@ -70,13 +70,13 @@ public class TableAMSlDost : ISqlTable
     private static string origSourceName = "AMSlDost";
     private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
     /// <summary>
-    /// A source pushed with SetSource replaces the table name for every instance; the first pushed
-    /// entry wins while any remain, and the base name is used once the list is empty.
+    /// A source pushed with SetSource replaces the table name for every instance; the most recently
+    /// pushed entry wins while any remain, and the base name is used once the list is empty.
     /// </summary>
     private string SourceName {
         get {
             if (tempSourceName.Count > 0) {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count - 1];
             } else {
                 return origSourceName;
             }
@@ -352,7 +352,7 @@ public class TableAMSlDost : ISqlTable
     
     /// <summary>
     /// Remembers the row and its key values as loaded; these stay fixed while the key fields are
-    /// edited, until the next insert or reset.
+    /// edited, until the next write or reset.
     /// </summary>
     public virtual void ReadIdentity(DataRowView dataRowView) {
         this.dataRowView = dataRowView;
@@ -361,8 +361,8 @@ public class TableAMSlDost : ISqlTable
     }
     
     /// <summary>
-    /// Copies the current key fields into the identity; called after a successful insert so later
-    /// updates and deletes target that row.
+    /// Copies the current key fields into the identity; called after a successful insert or update
+    /// so later updates and deletes target that row.
     /// </summary>
     private void UpdateIdentity() {
         identityRok = field_Rok;
@@ -713,9 +713,8 @@ public class TableAMSlDost : ISqlTable
     }
     
     /// <summary>
-    /// Removes the most recently pushed name, while SourceName reads the first. With a single push
-    /// these agree, but with nested pushes the earliest stays in effect until the list is empty. On
-    /// an empty list RemoveAt throws.
+    /// Removes the most recently pushed name, which is the one SourceName reads, so the previous
+    /// push takes effect again. On an empty list RemoveAt throws.
     /// </summary>
     public static void ResetSource() {
         tempSourceName.RemoveAt(tempSourceName.Count-1);
@@ -967,7 +966,7 @@ public class TableAMSlDost : ISqlTable
         // When nothing is dirty no statement is sent at all, so an unchanged record costs no round
         // trip.
         if (updateFields.Length > 0) {
-            // The WHERE clause uses the key remembered at read or insert time, not the current Rok
+            // The WHERE clause uses the key remembered at read or write time, not the current Rok
             // and Dostawca, so changing either key field moves the existing row instead of missing
             // it.
             engine.AddKnown("KeyRok", (int)identityRok.Value);
@@ -976,6 +975,7 @@ public class TableAMSlDost : ISqlTable
             // statement is "SET Miasto=@Miasto, Ulica=@Ulica".
             engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET "+updateFields+" WHERE Rok=@KeyRok AND Dostawca=@KeyDostawca");
             engine.Execute();
+            UpdateIdentity();
         }
     }
     
