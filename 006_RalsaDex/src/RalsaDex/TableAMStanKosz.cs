@@ -87,11 +87,11 @@ namespace RalsaDex
         public bool isDirty_DataCzas;
         private const string format_DataCzas = "##/##/####";
         /// <summary>
-        /// Only the first pushed name is used, so a second SetSource has no effect on the table
-        /// name until the entries before it are removed. With an empty list the fixed table name is
+        /// The most recently pushed name is used, so a nested SetSource takes effect until
+        /// ResetSource removes it. With an empty list the fixed table name is
         /// used.
         /// </summary>
-        private String SourceName      { get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; } }
+        private String SourceName      { get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         /// <summary>
         /// Table names are spliced into SQL text instead of being passed as parameters, so every
         /// statement goes through this escaped form.
@@ -1099,6 +1099,7 @@ namespace RalsaDex
                 cmd.AddKnown("KeySyStan", (int)identitySyStan.Value);
                 cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Rok=@KeyRok AND SyZak=@KeySyZak AND SyStan=@KeySyStan");
                 cmd.Execute();
+                UpdateIdentity();
             }
         }
 
