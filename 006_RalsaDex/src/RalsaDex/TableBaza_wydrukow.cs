@@ -83,7 +83,7 @@ namespace RalsaDex
         #region GENERAL
 
         /// <summary>
-        /// While any temporary name has been pushed, the first one pushed is used, not the latest.
+        /// While any temporary name has been pushed, the latest one pushed is used.
         /// The list is static, so this applies to every instance and thread at once.
         /// </summary>
         string SourceName
@@ -91,7 +91,7 @@ namespace RalsaDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
