@@ -43,9 +43,9 @@ namespace RalsaDex {
         private string SourceName {
 			get {
 				// Temporary names pushed by SetSource take priority over the fixed table name. The
-				// first one pushed is the one used while any remain.
+				// last one pushed is the one used while any remain.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -490,12 +490,14 @@ namespace RalsaDex {
 			// If nothing is dirty, no statement runs. The WHERE uses the held identity and not the
 			// new Nr, so changing Nr still finds the old row.
 			if (updateStr.Length > 0) {
-				// identityNr is not refreshed here, so it keeps the Nr the row had before this
-				// update.
+				// identityNr still holds the Nr the row had before this update; it is refreshed
+				// after the statement runs.
 				dbase.AddKnown("KeyNr", (int)identityNr);
 				dbase.SetSQL("UPDATE "+SQLSafeSourceName
 					+" SET "+updateStr+" WHERE Nr=@KeyNr");
 				dbase.Execute();
+				if (Nr.isDirty_Nr_kolejny)
+					UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
