@@ -322,6 +322,7 @@ namespace RalsaDex
 				// original key, so changing a key column moves the row.
 				database.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND GrNr=@KeyGrNr AND NrDokumentu=@KeyNrDokumentu");
 				database.Execute();
+				UpdateIdentity();
 			}
 		}
 
