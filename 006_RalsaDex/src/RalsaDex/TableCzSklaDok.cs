@@ -16,15 +16,15 @@ namespace RalsaDex
 		private DataRowView dataRowView;
 		#region SourceName
 		/// <summary>
-		/// The first temporary name wins, so after several nested SetSource calls the outermost one
-		/// stays in effect while the inner ones are only pushed on the list.
+		/// The last temporary name wins, so after several nested SetSource calls the innermost one
+		/// is in effect until it is removed by ResetSource.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count>0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -1066,9 +1066,8 @@ namespace RalsaDex
 		}			
 		public static void ResetSource()
 		{
-			// ResetSource removes the last name added, but SourceName reads the first, so pushes
-			// and pops must pair up fully before the original name returns; calling it on an empty
-			// list throws.
+			// ResetSource removes the last name added, which is the one SourceName reads, so each
+			// call restores the previous name; calling it on an empty list throws.
 			tempSourceName.RemoveAt(tempSourceName.Count-1);
 		}
 		#endregion
@@ -1553,6 +1552,7 @@ namespace RalsaDex
 				// SQL update
 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sqlSet.ToString()+" WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NrDok=@KeyNrDok AND NrCzSkl=@KeyNrCzSkl");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		#endregion
