@@ -1801,10 +1801,11 @@ namespace RalsaDex
 					de.AddKnown("KeySyDok", Storage.StringToDbString(this.identitySyDok));
 					de.AddKnown("KeyNrDok", this.identityNrDok.Value);
 					de.AddKnown("KeyNrCzSkl", this.identityNrCzSkl.Value);
-					// After a successful update the stored key still holds the old values. If a
-					// key column was changed, the next Update or Delete will look for the old key.
+					// After a successful update the stored key is refreshed from the fields, so the
+					// next Update or Delete looks for the key just written.
 					de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NrDok=@KeyNrDok AND NrCzSkl=@KeyNrCzSkl");
 					de.Execute();
+					this.UpdateIdentity();
 				}
 			}
 
