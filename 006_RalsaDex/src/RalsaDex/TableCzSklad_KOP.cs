@@ -1423,6 +1423,7 @@ namespace RalsaDex
                 // row instead of missing it.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrCzSkl=@KeyNrCzSkl");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
