@@ -24,15 +24,15 @@ namespace RalsaDex
 		private static string origSourceName = "czskl";
 		/// <summary>
 		/// Shared by all instances as a stack of table-name overrides. SetSource pushes,
-		/// ResetSource pops, and SourceName reads index 0, which is the first override pushed, not
-		/// the most recent one. With the list empty, every instance uses "czskl".
+		/// ResetSource pops, and SourceName reads the last entry, which is the most recent
+		/// override pushed. With the list empty, every instance uses "czskl".
 		/// </summary>
 		private static List<string> tempSourceName = new List<string> ();
 
 		private string SourceName {
-			// Index 0 is read rather than the last entry. After SetSource("a") then
-			// SetSource("b"), queries still go to "a" until both entries are removed.
-			get { return tempSourceName.Count > 0 ? tempSourceName [0] : origSourceName; }
+			// The last entry is read. After SetSource("a") then SetSource("b"), queries go to
+			// "b" until that entry is removed.
+			get { return tempSourceName.Count > 0 ? tempSourceName [tempSourceName.Count - 1] : origSourceName; }
 		}
 		private string SQLSafeSourceName {
 			// Use this form wherever the name is spliced into SQL text. The raw SourceName is used
@@ -926,7 +926,7 @@ namespace RalsaDex
 
 		public static void ResetSource ()
 		{
-			// Removes the last entry, but SourceName reads the first. Calling this with no
+			// Removes the last entry, which SourceName reads. Calling this with no
 			// override pushed throws ArgumentOutOfRangeException.
 			tempSourceName.RemoveAt (tempSourceName.Count - 1);
 		}
@@ -1349,10 +1349,11 @@ namespace RalsaDex
 				update.AddKnown ("KeyKRST", (int)identityKRST);
 				update.AddKnown ("KeyNrInw", (string)Storage.StringToDbString (identityNrInw));
 				update.AddKnown ("KeyNrCzSkl", (int)identityNrCzSkl);
-				// The stored identity is not refreshed after a key column changes here, so the
-				// next Update or Delete will look for the old key.
+				// The stored identity is refreshed after Execute, so the next Update or Delete
+				// looks for the current key.
 				update.SetSQL (@"UPDATE " + SQLSafeSourceName + @" SET " + fields + @" WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrCzSkl=@KeyNrCzSkl");
 				update.Execute ();
+				this.UpdateIdentity ();
 			}
 		}
 
