@@ -68,14 +68,13 @@ namespace RalsaDex {
     public event EventHandler eventUpdate_KRSTNew4;
 
     /// <summary>
-    /// SetSource pushes a name onto a list, but this getter reads element 0, the first one pushed,
-    /// not the most recent. Nested overrides therefore keep using the outermost name until the list
-    /// is empty.
+    /// SetSource pushes a name onto a list, and this getter reads the last element, the most recent
+    /// one pushed. Nested overrides therefore use the innermost name until it is reset.
     /// </summary>
     private string SourceName {
       get {
         if(tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
@@ -728,7 +727,7 @@ namespace RalsaDex {
     }
 
     /// <summary>
-    /// The WHERE clause uses the identity captured at read or insert time, not the current fields.
+    /// The WHERE clause uses the identity captured at read, insert or the last update, not the current fields.
     /// Changing a key column such as KRSTNew2 from 5 to 7 therefore still finds the row stored with
     /// 5 and rewrites it to 7.
     /// </summary>
@@ -816,11 +815,15 @@ namespace RalsaDex {
         updateTable.AddKnown(@"KeyKRSTNew2", (int)identityKRSTNew2);
         updateTable.AddKnown(@"KeyKRSTNew3", (int)identityKRSTNew3);
         updateTable.AddKnown(@"KeyKRSTNew4", (int)identityKRSTNew4);
-        // The identity is not refreshed and the dirty flags are not cleared after the update. A
-        // caller changing a key column must call ReadIdentity or ResetDirty itself before the next
-        // Update, or the WHERE clause still uses the old key.
+        // The dirty flags are not cleared after the update. The identity of each updated key
+        // column is refreshed, so the next Update's WHERE clause uses the new key.
         updateTable.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + setter + @" WHERE KRSTOld=@KeyKRSTOld AND KRSTNew1=@KeyKRSTNew1 AND KRSTNew2=@KeyKRSTNew2 AND KRSTNew3=@KeyKRSTNew3 AND KRSTNew4=@KeyKRSTNew4");
         updateTable.Execute();
+        if (isDirty_KRSTOld) identityKRSTOld = field_KRSTOld;
+        if (isDirty_KRSTNew1) identityKRSTNew1 = field_KRSTNew1;
+        if (isDirty_KRSTNew2) identityKRSTNew2 = field_KRSTNew2;
+        if (isDirty_KRSTNew3) identityKRSTNew3 = field_KRSTNew3;
+        if (isDirty_KRSTNew4) identityKRSTNew4 = field_KRSTNew4;
       }
     }
 
