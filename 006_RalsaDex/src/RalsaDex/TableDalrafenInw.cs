@@ -26,9 +26,8 @@ namespace RalsaDex
 
 
 		/// <summary>
-		/// This returns the entry at index 0, which is the first one pushed. ResetSource removes
-		/// the last one. With two or more entries, the first stays in effect until every later
-		/// entry has been removed.
+		/// This returns the last entry, which is the one pushed most recently. ResetSource removes
+		/// the last one, so the previous entry takes effect again.
 		/// </summary>
 		private string SourceName
 		{
@@ -36,7 +35,7 @@ namespace RalsaDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 					return origSourceName;
@@ -2529,6 +2528,7 @@ namespace RalsaDex
 				dbConn.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND SyPoSpis=@KeySyPoSpis AND NrDalrafen=@KeyNrDalrafen AND LpDalrafen=@KeyLpDalrafen AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND SyMod=@KeySyMod");
 
 				dbConn.Execute();
+				UpdateIdentity();
 			}
 
 		}
