@@ -53,9 +53,9 @@ namespace RalsaDex
 			get
 			{
 				// The list is static, so an override affects every instance. While it holds
-				// anything, the earliest pushed name wins, because index 0 is read rather than the
-				// most recent entry.
-				if(tempSourceName.Count>0) return tempSourceName[0];
+				// anything, the most recently pushed name wins, matching ResetSource, which pops the
+				// last entry.
+				if(tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -897,6 +897,7 @@ namespace RalsaDex
 				data.AddKnown("KeyNrDok",identityNrDok.Value);
 				data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb.ToString()+" WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol AND SKUPNKUP=@KeySKUPNKUP AND GRZd=@KeyGRZd AND Zd=@KeyZd AND RokS=@KeyRokS AND GrNum=@KeyGrNum AND NrDok=@KeyNrDok");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
