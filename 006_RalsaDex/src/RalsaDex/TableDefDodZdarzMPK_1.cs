@@ -1182,6 +1182,7 @@ namespace RalsaDex
 				dataEngine.AddKnown("KeyNrDok", identityNrDok.Value);
 				dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + updateFormula + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol AND SKUPNKUP=@KeySKUPNKUP AND GRZd=@KeyGRZd AND Zd=@KeyZd AND RokS=@KeyRokS AND GrNum=@KeyGrNum AND NrDok=@KeyNrDok");
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
