@@ -781,7 +781,7 @@ public class TableDefKontMPK : ISqlTable
 				dataRowView["NrDok"] = val;
 		}
 		
-		// The WHERE clause uses the key captured at read or insert time, not the current key
+		// The WHERE clause uses the key captured at read, insert or last update time, not the current key
 		// fields. A changed Rok, Mies, KRST, NrInw or NrKol therefore moves the existing row to
 		// the new key instead of creating a second one.
 		if (upd.Length > 0)
@@ -793,6 +793,7 @@ public class TableDefKontMPK : ISqlTable
 			r.AddKnown("KeyNrKol", identityNrKol.Value);
 			r.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+upd.ToString()+" WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 			r.Execute();
+			UpdateIdentity();
 		}
 	}
 	
