@@ -25,7 +25,7 @@ namespace RalsaDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// While any override is pushed, this returns the entry at index 0, the earliest one still
+        /// While any override is pushed, this returns the last entry, the newest one still
         /// on the stack. Otherwise it returns "defkont". Every SQL statement below builds its table
         /// name from this.
         /// </summary>
@@ -34,7 +34,7 @@ namespace RalsaDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -915,6 +915,11 @@ namespace RalsaDex
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields +
                     " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
                 data.Execute();
+                if(Rok.isDirty_Rok) identityRok = Rok.Rok;
+                if(Mies.isDirty_Miesiac) identityMies = Mies.Miesiac;
+                if(KRST.isDirty_KRST) identityKRST = KRST.KRST;
+                if(NrInw.isDirty_S_Indeks) identityNrInw = NrInw.S_Indeks;
+                if(NrKol.isDirty_Numer) identityNrKol = NrKol.Numer;
             }
         }
 
