@@ -17,11 +17,10 @@ namespace RalsaDex
         {
             get
             {
-                // The most recently pushed name is not the one used; as long as any entry is
-                // present, the first one pushed wins, while ResetSource removes the last.
+                // The most recently pushed name is used, matching ResetSource, which removes the last.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -675,6 +674,7 @@ namespace RalsaDex
                 // still found under its old key and moved to the new one.
                 command.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateList + " WHERE BAZA=@KeyBAZA AND Symbol=@KeySymbol AND NrKolumny=@KeyNrKolumny");
                 command.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()
