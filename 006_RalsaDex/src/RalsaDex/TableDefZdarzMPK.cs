@@ -31,14 +31,14 @@ namespace RalsaDex
     private static List<string> tempSourceName = new List<string>();
 
     /// <summary>
-    /// The most recently pushed temporary name is not the one used: index 0 is always the first
-    /// name pushed. The list is static, so the choice affects every instance in the process.
+    /// The most recently pushed temporary name is the one used. The list is static, so the choice
+    /// affects every instance in the process.
     /// </summary>
     private string SourceName {
       get {
         if (tempSourceName.Count > 0)
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         else
         {
@@ -1047,6 +1047,7 @@ namespace RalsaDex
         data.AddKnown ("KeyNrKol", identityNrKol.Value);
         data.SetSQL ("UPDATE " + SQLSafeSourceName + " SET " + updateClause + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
         data.Execute ();
+        UpdateIdentity ();
       }
     }
 
