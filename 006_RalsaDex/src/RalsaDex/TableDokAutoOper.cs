@@ -15,11 +15,11 @@ namespace RalsaDex
 
 		/// <summary>
 		/// Acts as a stack of table names shared by every instance in the process. SetSource
-		/// pushes, ResetSource pops, and only the first entry is used as the name. With nothing
+		/// pushes, ResetSource pops, and only the last entry is used as the name. With nothing
 		/// pushed, the default table is used.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
-		private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName); } }
+		private string SourceName { get { return (tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName); } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private DataRok data_Rok = new DataRok();
@@ -461,8 +461,8 @@ namespace RalsaDex
 		}
 		/// <summary>
 		/// Redirects all instances to another table until the matching ResetSource call. When calls
-		/// are nested, the first name pushed stays in effect, because SourceName reads index 0 and
-		/// not the last entry.
+		/// are nested, the most recent name pushed is in effect, because SourceName reads the last
+		/// entry.
 		/// </summary>
 		public static void SetSource(string source)
 		{
