@@ -1715,9 +1715,9 @@ namespace RalsaDex
 
 		private string SourceName
 		{
-			// The first entry pushed wins, not the latest. With "a" then "b" pushed, SourceName is
-			// "a", while ResetSource removes "b".
-			get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; }
+			// The latest entry pushed wins. With "a" then "b" pushed, SourceName is "b", and
+			// ResetSource removes "b".
+			get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; }
 		}
 
 		private string SQLSafeSourceName
@@ -2348,11 +2348,11 @@ namespace RalsaDex
 				dt.AddKnown("KeyMc", identityMc.Value);
 				dt.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
 				dt.AddKnown("KeyNrKol", identityNrKol.Value);
-				// After a successful UPDATE, neither the identity nor the dirty flags are
-				// refreshed here. A later Update that changed key columns would still target the
-				// old key values.
+				// After a successful UPDATE, the identity is refreshed from the current key fields,
+				// so a later Update targets the new key values. The dirty flags are not refreshed.
 				dt.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fieldList.ToString() + " WHERE Rok=@KeyRok AND Mc=@KeyMc AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 				dt.Execute();
+				UpdateIdentity();
 			}
 		}
 
