@@ -42,10 +42,10 @@ public class TableFKDekrety : ISqlTable
 	{
 		get
 		{
-			// Returns the first element, which is the earliest pushed name. ResetSource removes
-			// the last one, so only a single level of override behaves as a clean push and pop.
+			// Returns the last element, which is the most recently pushed name. ResetSource removes
+			// the same one, so overrides behave as a clean push and pop.
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			return origSourceName;
 		}
 	}
