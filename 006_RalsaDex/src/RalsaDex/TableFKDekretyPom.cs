@@ -94,7 +94,7 @@ public class TableFKDekretyPom :  ISqlTable {
 
 
 	/// <summary>
-	/// The active table name is the first temporary name pushed by SetSource, if any, otherwise the
+	/// The active table name is the last temporary name pushed by SetSource, if any, otherwise the
 	/// fixed name. The list is static, so the choice applies to every instance at once.
 	/// </summary>
 	private string SourceName
@@ -102,7 +102,7 @@ public class TableFKDekretyPom :  ISqlTable {
 		get
 		{
 			if (tempSourceName.Count>0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			else
 				return origSourceName;
 		}
@@ -1611,8 +1611,8 @@ public class TableFKDekretyPom :  ISqlTable {
 	}
 
 	/// <summary>
-	/// Pushes a temporary table name for all instances. SourceName reads entry 0, so while several
-	/// names are pushed, the first one stays in effect.
+	/// Pushes a temporary table name for all instances. SourceName reads the last entry, so while
+	/// several names are pushed, the newest one stays in effect.
 	/// </summary>
 	public static void SetSource(string source)
 	{
@@ -1805,8 +1805,9 @@ public class TableFKDekretyPom :  ISqlTable {
 
 	/// <summary>
 	/// Writes only the dirty columns, and finds the row by the key captured at read or insert time.
-	/// A key column can therefore be changed: the WHERE clause still matches the old values. The
-	/// stored key and the dirty flags are not changed here.
+	/// A key column can therefore be changed: the WHERE clause still matches the old values. After
+	/// the statement runs, the stored key takes the current key values; the dirty flags are not
+	/// changed here.
 	/// </summary>
 	public virtual void Update()
 	{
@@ -1860,6 +1861,7 @@ public class TableFKDekretyPom :  ISqlTable {
 			source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setStatement+" WHERE OkresO=@KeyOkresO AND Rok=@KeyRok AND Mies=@KeyMies AND DowodNr=@KeyDowodNr AND NrPozycjiKs=@KeyNrPozycjiKs"+
 				" AND NrDekretu=@KeyNrDekretu");
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 	/// <summary>
