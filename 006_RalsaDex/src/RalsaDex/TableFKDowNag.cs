@@ -25,14 +25,14 @@ private static string origSourceName = "FKDowNag";
 
 /// <summary>
 /// Static, so one list serves every instance of this class. SetSource appends and ResetSource
-/// removes the last entry, but SourceName reads entry 0. While any override is present, the
-/// earliest one still in the list names the table.
+/// removes the last entry, and SourceName reads that last entry. While any override is present,
+/// the newest one still in the list names the table.
 /// </summary>
 private static List<string> tempSourceName = new List<string>();
 private string SourceName {
 get {
     if (tempSourceName.Count > 0) {
-    return tempSourceName[0];
+    return tempSourceName[tempSourceName.Count - 1];
     }
     return origSourceName;
 }
@@ -1304,8 +1304,8 @@ public virtual void ReadIdentity(DataRowView dataRowView)    {
 
     
 /// <summary>
-/// Called only from Insert. ReadIdentity takes the key from the row instead, and Update never
-/// refreshes it.
+/// Called only from Insert. ReadIdentity takes the key from the row instead, and Update refreshes
+/// only the key parts it wrote.
 /// </summary>
 private void UpdateIdentity() {
     identityOkresO = field_OkresO;
@@ -2196,15 +2196,15 @@ isDirty_DataCzas = false;
 }
 
 public static void SetSource(string source) {
-// Redirects every instance to another table name. SourceName reads only the first entry, so a
-// second SetSource before the matching ResetSource leaves the name in use unchanged.
+// Redirects every instance to another table name. SourceName reads the newest entry, so a
+// second SetSource takes effect until its matching ResetSource.
 tempSourceName.Add(source);
 }
 
 public static void ResetSource() {
 // Must follow a SetSource. On an empty list Count - 1 is -1 and RemoveAt throws
 // ArgumentOutOfRangeException. The entry removed is the newest one, which is the one SourceName
-// reads only when a single override is present.
+// reads.
 tempSourceName.RemoveAt(tempSourceName.Count - 1);
 }
 
@@ -2348,8 +2348,8 @@ DataEngine cmd = new DataEngine(databaseName);
 // The WHERE clause uses the key captured by ReadIdentity or Insert, not the current fields.
 // Changing OkresO, Rok, Mies or DowodNr and then calling Update therefore moves the stored row to
 // the new key. Example: a row read with Mies 3, then Mies set to 4, gives SET Mies=@Mies WHERE
-// Mies=@KeyMies with 4 and 3. The identity is not refreshed afterwards, so a later Update on this
-// object still targets Mies 3.
+// Mies=@KeyMies with 4 and 3. The identity is refreshed afterwards, so a later Update on this
+// object targets Mies 4.
 if (identityOkresO == null || identityRok == null || identityMies == null || identityDowodNr == null) {
 // With no key there is no row to find. The method returns without touching the database, the row
 // view or the dirty flags. The DataEngine created above is simply dropped.
@@ -2629,6 +2629,10 @@ cmd.AddKnown("KeyDowodNr", Database.Storage.StringToDbString(identityDowodNr));
 // parameters.
 cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fieldSetList + " WHERE OkresO=@KeyOkresO AND Rok=@KeyRok AND Mies=@KeyMies AND DowodNr=@KeyDowodNr");
 cmd.Execute();
+if (isDirty_OkresO) identityOkresO = field_OkresO;
+if (isDirty_Rok) identityRok = field_Rok;
+if (isDirty_Mies) identityMies = field_Mies;
+if (isDirty_DowodNr) identityDowodNr = field_DowodNr;
 }
 public virtual void Delete() {
 DataEngine cmd = new DataEngine(databaseName);
