@@ -144,7 +144,7 @@ namespace RalsaDex
         public string field_ErrorInfo = "".ZeroStr(format_ErrorInfo);
 
         /// <summary>
-        /// When any temporary source has been pushed, the first one pushed is used. Otherwise the
+        /// When any temporary source has been pushed, the most recently pushed one is used. Otherwise the
         /// fixed table name is used. The list is static, so it affects every instance.
         /// </summary>
         private string SourceName
@@ -152,7 +152,7 @@ namespace RalsaDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }
@@ -2196,7 +2196,7 @@ namespace RalsaDex
                 updateSQL.Append("ErrorInfo=@ErrorInfo");
                 if (this.dataRowView != null) this.dataRowView["ErrorInfo"] = val;
             }
-            // The WHERE clause uses the identity values captured at read or insert, not the
+            // The WHERE clause uses the identity values captured at read, insert or update, not the
             // current properties. A dirty key column can therefore be changed: the row is found by
             // its old key and its key is rewritten to the new values.
             if (updateSQL.Length > 0)
@@ -2211,6 +2211,7 @@ namespace RalsaDex
                 // MakeSafeName. Every value goes in as a parameter.
                 update.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSQL + " WHERE OkresO=@KeyOkresO AND Rok=@KeyRok AND Mies=@KeyMies AND DowodNr=@KeyDowodNr");
                 update.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
