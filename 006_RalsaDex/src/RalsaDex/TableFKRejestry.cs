@@ -1754,9 +1754,9 @@ namespace RalsaDex {
 		
 		private string SourceName {
 			get {
-				// Index 0 is used, so the first name pushed that is still in the list wins, not
-				// the most recent one. Only when the list is empty does the real table name apply.
-				if (tempSourceName.Count > 0) return tempSourceName[0];
+				// The last entry is used, so the most recently pushed name wins. Only when the
+				// list is empty does the real table name apply.
+				if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return TableFKRejestry.origSourceName;
 			}
 		}
@@ -2248,6 +2248,7 @@ namespace RalsaDex {
 				data.AddKnown("KeySyRejestru", Storage.StringToDbString(this.identitySyRejestru));
 				data.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + sql + " WHERE OkresO=@KeyOkresO AND SyRejestru=@KeySyRejestru");
 				data.Execute();
+				this.UpdateIdentity();
 			}
 		}
 
