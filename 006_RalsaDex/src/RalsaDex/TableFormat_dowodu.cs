@@ -1298,15 +1298,15 @@ namespace RalsaDex {
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		
 		/// <summary>
-		/// While any name has been pushed, the first one pushed is used. The built-in table name is
-		/// used only when the list is empty.
+		/// While any name has been pushed, the most recently pushed one is used. The built-in table
+		/// name is used only when the list is empty.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
