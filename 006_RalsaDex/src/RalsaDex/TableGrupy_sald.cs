@@ -15,7 +15,7 @@ public class TableGrupy_sald : ISqlTable {
 	private static string databaseName = "INFRA";
 	private static string origSourceName = "grsald";
 	/// <summary>
-	/// Override stack shared by every instance. SourceName reads index 0, and ResetSource removes
+	/// Override stack shared by every instance. SourceName reads the last entry, and ResetSource removes
 	/// the last entry.
 	/// </summary>
 	private static List<string> tempSourceName = new List<string>();
@@ -38,7 +38,7 @@ public class TableGrupy_sald : ISqlTable {
 	private string SourceName {
 		get {
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 
 			return origSourceName;
