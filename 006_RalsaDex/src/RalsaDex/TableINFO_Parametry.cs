@@ -15,8 +15,8 @@ public class TableINFO_Parametry : ISqlTable {
 	private static string databaseName = "INFRA";
 	private static string origSourceName = "info_par";
 	/// <summary>
-	/// Stack of table-name overrides shared by every instance. SourceName reads the first entry
-	/// pushed, not the latest, so nested SetSource calls do not change the table in use.
+	/// Stack of table-name overrides shared by every instance. SourceName reads the latest entry
+	/// pushed, so a nested SetSource call changes the table in use until its ResetSource.
 	/// </summary>
 	private static List<string> tempSourceName = new List<string>();
 	private const string format_Typ_operacji = "UUUUUUUUUU";
@@ -47,7 +47,7 @@ public class TableINFO_Parametry : ISqlTable {
 			// Once any override has been pushed, every query, CreateTable and write goes to that
 			// table instead of origSourceName.
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 
 			return origSourceName;
@@ -370,8 +370,8 @@ public class TableINFO_Parametry : ISqlTable {
 	}
 
 	public static void ResetSource() {
-		// Removes the most recent entry, while SourceName reads the oldest one. The override
-		// therefore stays in effect until the stack is empty.
+		// Removes the most recent entry, so SourceName returns to the previous override, or to
+		// the base name once the stack is empty.
 		tempSourceName.RemoveAt(tempSourceName.Count - 1);
 	}
 
