@@ -26,11 +26,11 @@ namespace RalsaDex {
 
 		private string SourceName {
 			get {
-				// A nonempty stack of temporary names overrides the real table name, and the first
-				// pushed name wins, not the latest. The list is static, so the override applies to
+				// A nonempty stack of temporary names overrides the real table name, and the latest
+				// pushed name wins, not the first. The list is static, so the override applies to
 				// every instance in the process.
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -1122,6 +1122,7 @@ namespace RalsaDex {
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + changes
 					+ " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 
