@@ -47,11 +47,11 @@ namespace RalsaDex
         {
             get
             {
-                // The list works as a stack of overrides: the first entry pushed wins while any
-                // entry is present. The list is static, so an override applies to every
+                // The list works as a stack of overrides: the most recently pushed entry wins while
+                // any entry is present. The list is static, so an override applies to every
                 // TableKarDok instance on every thread until it is removed.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -1208,9 +1208,9 @@ namespace RalsaDex
         /// <param name="source">A string containing the new table name.</param>
         public static void SetSource(string source)
         {
-            // Each SetSource call needs a matching ResetSource. SourceName reads entry 0, so a
-            // nested SetSource does not change the active name until the earlier entries are
-            // removed.
+            // Each SetSource call needs a matching ResetSource. SourceName reads the last entry, so
+            // a nested SetSource takes effect at once and its ResetSource restores the previous
+            // name.
             TableKarDok.tempSourceName.Add(source);
         }
 
