@@ -22,7 +22,7 @@ namespace RalsaDex
                 // Any pushed source overrides the table for all instances, because the list is
                 // static. With none pushed, ak_tdstr is used.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
