@@ -21,15 +21,15 @@ namespace RalsaDex
         static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// The most recently pushed working-copy name is not used; index 0 wins while the list
-        /// holds any entry, otherwise the table name konw2018 applies.
+        /// The most recently pushed working-copy name is used while the list holds any entry,
+        /// otherwise the table name konw2018 applies.
         /// </summary>
         string SourceName
         {
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
@@ -683,6 +683,7 @@ namespace RalsaDex
 				de.AddKnown( "KeyNrInwOld", Storage.StringToDbString(identityNrInwOld) );
 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + sbUpdate+" WHERE KRSTOld=@KeyKRSTOld AND NrInwOld=@KeyNrInwOld");
 				de.Execute();
+				UpdateIdentity();
             }
         }
 
