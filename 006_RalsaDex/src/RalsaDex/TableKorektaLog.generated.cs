@@ -103,9 +103,9 @@ if(handlerUpdate_NazwaLog!=null)handlerUpdate_NazwaLog(this,null);
 /// String that denotes the alias that is given to the current source.
 /// If not source alias has been set, the original source name is returned.
 /// </summary>
-		private string SourceName{ get{ if(tempSourceName.Count>0)return tempSourceName[0];
+		private string SourceName{ get{ if(tempSourceName.Count>0)return tempSourceName[tempSourceName.Count-1];
 // The alias list is static, so an alias set by SetSource applies to every instance of this class.
-// While any alias exists, the first one added is used, not the most recent.
+// While any alias exists, the most recently added one is used.
 return origSourceName; } }
 /// <summary>
 /// String that denotes the alias that is given to the current source, and that has been sanitized for use in sql-statements.
