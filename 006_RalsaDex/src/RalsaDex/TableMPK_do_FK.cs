@@ -32,11 +32,11 @@ public class TableMPK_do_FK : ISqlTable {
 
     // required field
     private string SourceName {
-        // While any name has been pushed with SetSource, the first one pushed is used, not the
-        // most recent. With none pushed, the fixed table name is used.
+        // While any name has been pushed with SetSource, the most recent one pushed is used.
+        // With none pushed, the fixed table name is used.
         get {
             if(tempSourceName.Count>0) {
-                return tempSourceName[0];
+                return tempSourceName[tempSourceName.Count-1];
             } else {
                 return origSourceName;
             }
@@ -729,7 +729,7 @@ public class TableMPK_do_FK : ISqlTable {
             if(dataRowView!=null) { dataRowView["SKUPNKUP"] = param; }
         }
         // When no flag is set, no statement is sent. The flags stay as they are after the update,
-        // and the identity is not refreshed here.
+        // and the identity is refreshed to the key just written.
         if(sb.Length>0) {
             sql.AddKnown("KeyRokS", (int)identityRokS);
             sql.AddKnown("KeyMPK", Storage.StringToDbString(identityMPK));
@@ -737,6 +737,7 @@ public class TableMPK_do_FK : ISqlTable {
             sql.AddKnown("KeyZdarzZest10", Storage.StringToDbString(identityZdarzZest10));
             sql.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE RokS=@KeyRokS AND MPK=@KeyMPK AND GRZdarzI=@KeyGRZdarzI AND ZdarzZest10=@KeyZdarzZest10");
             sql.Execute();
+            UpdateIdentity();
         }
     }
     /// <summary>
