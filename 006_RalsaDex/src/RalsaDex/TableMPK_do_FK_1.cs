@@ -57,10 +57,10 @@ namespace RalsaDex
         {
             get
             {
-                // This reads the entry pushed first, not the one pushed last. If sources are
-                // nested, the outermost redirect stays in effect until the list has been emptied.
+                // This reads the entry pushed last. If sources are nested, the innermost redirect
+                // is in effect until ResetSource removes it.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
 
                 return origSourceName;
             }
@@ -934,8 +934,8 @@ namespace RalsaDex
                 if (dataRowView != null) dataRowView["SKUPNKUP"] = dbValue;
             }
 
-            // Nothing is sent when no column is dirty. This method does not clear the dirty flags
-            // and does not refresh the stored key, even when a key column was changed.
+            // Nothing is sent when no column is dirty. This method does not clear the dirty flags.
+            // After the statement runs, the stored key is refreshed from the current key values.
             if (assigns.Length > 0)
             {
                 engine.AddKnown("KeyRokS", identityRokS.Value);
@@ -946,6 +946,7 @@ namespace RalsaDex
                 engine.AddKnown("KeyZdarz_Zest10", Storage.StringToDbString(identityZdarz_Zest10));
                 engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + assigns + " WHERE RokS=@KeyRokS AND MPK1=@KeyMPK1 AND MPK2=@KeyMPK2 AND MPK3=@KeyMPK3 AND GRZdarzI=@KeyGRZdarzI AND [Zdarz_|Zest10]=@KeyZdarz_Zest10");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 
