@@ -257,8 +257,8 @@ namespace RalsaDex
 						dataRowView["SyRoInw"] = val;
 				}
 				// Changing SyPoSpis, Rok or Mies moves the row, because the WHERE clause still
-				// uses the previously stored key. The stored key is not refreshed afterwards, so a
-				// second Update targets the old key.
+				// uses the previously stored key. The stored key is refreshed afterwards, so a
+				// second Update targets the new key.
 				if(SyPoSpis.isDirty_SySlownik)
 				{
 					object val = Storage.StringToDbString(SyPoSpis.SySlownik);
@@ -557,6 +557,7 @@ namespace RalsaDex
 
 					de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateValues + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND SyPoSpis=@KeySyPoSpis");
 					de.Execute();
+					UpdateIdentity();
 				}
 			}
 		}
