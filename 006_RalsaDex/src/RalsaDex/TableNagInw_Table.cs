@@ -45,15 +45,15 @@ namespace RalsaDex
 		private static List<string> tempSourceName = new List<string>();
 		
 		/// <summary>
-		/// While any override is pushed, index 0 is returned, so the first source pushed wins over
-		/// later ones until the list is empty again.
+		/// While any override is pushed, the last entry is returned, so the most recently pushed
+		/// source wins until it is popped.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
