@@ -345,6 +345,7 @@ public virtual void Update() {
 		engine.AddKnown("KeyIndeks", identityIndeks.Value);
 		engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Klucz20=@KeyKlucz20 AND Indeks=@KeyIndeks");
 		engine.Execute();
+		UpdateIdentity();
 	}
 }
 
