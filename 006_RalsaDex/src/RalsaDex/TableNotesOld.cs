@@ -18,10 +18,10 @@ namespace RalsaDex {
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// SetSource pushes to this list but only its first entry is read, so nested SetSource
-		/// calls keep using the outermost override until the list is emptied.
+		/// SetSource pushes to this list and its newest entry is read, so nested SetSource
+		/// calls use the innermost override until ResetSource pops it.
 		/// </summary>
-		private string SourceName { get { if(tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if(tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(this.SourceName); } }
 
 		private string whereFilter = null;
@@ -286,13 +286,14 @@ namespace RalsaDex {
 				updateString.Append("LiniaOpisu=@LiniaOpisu");
 				if(dataRowView != null) { dataRowView["LiniaOpisu"] = LiniaOpisu; }
 			}
-			// Key parameters come from the identity captured at read or insert, so renaming
+			// Key parameters come from the identity captured at read, insert or last update, so renaming
 			// Klucz20 or Indeks updates the old row rather than looking for the new key.
 			if(updateString.Length > 0) {
 				engine.AddKnown("KeyKlucz20", Storage.StringToDbString(identityKlucz20));
 				engine.AddKnown("KeyIndeks", Storage.DecimalToDbString((decimal)identityIndeks.Value));
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateString + " WHERE Klucz20=@KeyKlucz20 AND Indeks=@KeyIndeks");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
