@@ -401,6 +401,7 @@ namespace RalsaDex
                 // still finds the original row.
                 eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Klucz20=@KeyKlucz20 AND Kod=@KeyKod AND Indeks=@KeyIndeks");
                 eng.Execute();
+                UpdateIdentity();
             }
         }
 
