@@ -2326,14 +2326,18 @@ namespace RalsaDex
 			if (assignments.Length > 0)
 			{
 				// The WHERE clause uses the key as loaded or inserted, not the current values. A
-				// renamed option set therefore updates its original row. The identity fields
-				// themselves are not changed by this method.
+				// renamed option set therefore updates its original row. Once the statement has
+				// run, any key column written here becomes the new identity.
 				task.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 				task.AddKnown("KeyNaOpcji", Storage.StringToDbString(identityNaOpcji));
 				// Both key columns are listed in the same order as the key columns in the WHERE
 				// clauses of Update and Delete.
 				task.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + assignments + " WHERE Operator=@KeyOperator AND NaOpcji=@KeyNaOpcji");
 				task.Execute();
+				if (Operator.isDirty_Operator)
+					identityOperator = Operator.field_Operator;
+				if (isDirty_NaOpcji)
+					identityNaOpcji = field_NaOpcji;
 			}
 		}
 		/// <summary>
