@@ -2335,6 +2335,7 @@ namespace RalsaDex
                 eng.AddKnown("KeyDodKlucz", Storage.StringToDbString(this.identityDodKlucz));
                 eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
                 eng.Execute();
+                UpdateIdentity();
             }
         }
 
