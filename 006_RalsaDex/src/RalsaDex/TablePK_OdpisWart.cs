@@ -98,7 +98,7 @@ namespace RalsaDex
 		}
 
 		/// <summary>
-		/// Takes the key from the raw field values. It runs after a successful insert, so those
+		/// Takes the key from the raw field values. It runs after a successful insert or update, so those
 		/// values are exactly what was written.
 		/// </summary>
 		private void UpdateIdentity()
@@ -1125,15 +1125,14 @@ namespace RalsaDex
 
 		/// <summary>
 		/// The source name is shared by every instance, because tempSourceName is static. While the
-		/// list has entries, the first one added wins over the table's own name, no matter how many
-		/// were added later.
+		/// list has entries, the last one added wins over the table's own name.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
 			}
 		}
@@ -1571,8 +1570,8 @@ namespace RalsaDex
 			if (NrDowFK.isDirty_Nr_dokumentu_1) { var v = Storage.StringToDbString(NrDowFK.Nr_dokumentu_1); q.AddKnown("NrDowFK", v); if (retval.Length > 0) { retval.Append(", "); } retval.Append("NrDowFK=@NrDowFK"); if (dataRowView != null) { dataRowView["NrDowFK"] = v; } }
 			if (Koment.isDirty_Komentarz) { var v = Storage.StringToDbString(Koment.Komentarz); q.AddKnown("Koment", v); if (retval.Length > 0) { retval.Append(", "); } retval.Append("Koment=@Koment"); if (dataRowView != null) { dataRowView["Koment"] = v; } }
 			// When no flag is set the SET list is empty and no statement runs, which avoids
-			// invalid SQL. Dirty flags and the stored key are not changed afterwards, so after a
-			// key change the next Update still uses the old key values.
+			// invalid SQL. Dirty flags are not changed afterwards. The stored key is taken from
+			// the written values, so after a key change the next Update finds the row by its new key.
 			if (retval.Length > 0)
 			{
 				q.AddKnown("KeyRok",(object)identityRok.Value);
@@ -1584,6 +1583,7 @@ namespace RalsaDex
 				// The table name comes from SQLSafeSourceName.
 				q.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + retval + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
 				q.Execute();
+				UpdateIdentity();
 			}
 		}
 
