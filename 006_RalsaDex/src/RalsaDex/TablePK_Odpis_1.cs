@@ -2131,8 +2131,8 @@ namespace RalsaDex
         }
 
         /// <summary>
-        /// Sends only the columns flagged dirty, matched on the stored identity. Dirty flags and
-        /// the stored identity are left as they were.
+        /// Sends only the columns flagged dirty, matched on the stored identity. Dirty flags are
+        /// left as they were, and the stored identity takes the written key.
         /// </summary>
         public virtual void Update()
         {
@@ -2239,6 +2239,7 @@ namespace RalsaDex
                 // changed and still find the old row.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + changes + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 
