@@ -2360,7 +2360,7 @@ namespace RalsaDex
         }
     
         /// <summary>
-        /// While SetSource overrides exist, the first one added is used. Otherwise the fixed name
+        /// While SetSource overrides exist, the most recently added one is used. Otherwise the fixed name
         /// "paramor" is used. The list is static, so an override affects every instance at once.
         /// </summary>
         private string SourceName
@@ -2369,7 +2369,7 @@ namespace RalsaDex
             {
                 if (TableParAmor_NOWY.tempSourceName.Count > 0)
                 {
-                    return TableParAmor_NOWY.tempSourceName[0];
+                    return TableParAmor_NOWY.tempSourceName[TableParAmor_NOWY.tempSourceName.Count - 1];
                 }
                 return TableParAmor_NOWY.origSourceName;
             }
