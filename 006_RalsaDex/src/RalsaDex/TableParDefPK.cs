@@ -45,9 +45,9 @@ namespace RalsaDex
         private string fields, order; // sql query
         private string SourceName
         {
-            // The first entry pushed by SetSource wins over any later ones. While the list is
+            // The most recent entry pushed by SetSource wins over earlier ones. While the list is
             // empty, the fixed table name is used.
-            get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; }
+            get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
         private string SQLSafeSourceName
         {
@@ -815,6 +815,7 @@ namespace RalsaDex
                 de.AddKnown("KeyRok", identityRok.Value);
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Rok=@KeyRok");
                 de.Execute();
+                UpdateIdentity();
             }
 	    }
 	    public virtual void Delete()
