@@ -76,8 +76,8 @@ namespace RalsaDex
 		public bool isDirty_Slownik;
 
 		/// <summary>
-		/// SetSource pushes a temporary table name and ResetSource pops the last one, but the name
-		/// used is always the first pushed, not the last. The list is static, so the redirection
+		/// SetSource pushes a temporary table name and ResetSource pops the last one, and the name
+		/// used is the last pushed. The list is static, so the redirection
 		/// affects every instance in the process.
 		/// </summary>
 		private string SourceName
@@ -85,7 +85,7 @@ namespace RalsaDex
 			get {
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -823,6 +823,7 @@ namespace RalsaDex
 				sla.AddKnown("KeyStrKonta", Storage.StringToDbString(identityStrKonta));
 				sla.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta");
 				sla.Execute();
+				UpdateIdentity();
 			}
 		}
 
