@@ -10,11 +10,10 @@ namespace RalsaDex {
 	/// </summary>
 	public class TablePola : ISqlTable {
 		private string SourceName { get {
-			// While any override is pushed, the earliest pushed name (index 0) wins, not the
-			// latest. ResetSource still pops from the end, so nested pushes do not change the
-			// active name until the list is empty again.
+			// While any override is pushed, the latest pushed name wins. ResetSource pops from
+			// the end, so the previously pushed name becomes active again.
 			if(tempSourceName.Count>0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			}
 			return origSourceName;
 		} }
