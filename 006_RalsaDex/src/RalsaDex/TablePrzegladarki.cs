@@ -17,12 +17,12 @@ public class TablePrzegladarki : ISqlTable {
 	static private List<string> tempSourceName = new List<string>();
 
 	/// <summary>
-	/// Overrides live in one static list shared by every instance; while any are set, the first one
-	/// pushed wins, and only when the list is empty is origSourceName used.
+	/// Overrides live in one static list shared by every instance; while any are set, the most
+	/// recently pushed one wins, and only when the list is empty is origSourceName used.
 	/// </summary>
 	private string SourceName {
 		get {
-			if (tempSourceName.Count > 0) return tempSourceName[0]; else
+			if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; else
 			return origSourceName;
 		}
 	}
@@ -306,12 +306,13 @@ public class TablePrzegladarki : ISqlTable {
 		}
 		// With no dirty field the SET list would be empty, so no statement is sent.
 		if (fields.Length > 0) {
-			// The WHERE clause uses the key captured at read or insert time, not the current
-			// values, so a changed Baza or Symbol still locates the stored row.
+			// The WHERE clause uses the key captured at read, insert or the last update, not the
+			// current values, so a changed Baza or Symbol still locates the stored row.
 			de.AddKnown("KeyBaza", Storage.StringToDbString(identityBaza));
 			de.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
 			de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fields+" WHERE Baza=@KeyBaza AND Symbol=@KeySymbol");
 			de.Execute();
+			UpdateIdentity();
 		}
 	}
 
@@ -319,7 +320,7 @@ public class TablePrzegladarki : ISqlTable {
 		DataEngine de = new DataEngine(databaseName);
 		de.AddKnown("KeyBaza", Storage.StringToDbString(identityBaza));
 		de.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
-		// Matches on the key captured at read or insert, the same as Update.
+		// Matches on the key captured at read, insert or the last update, the same as Update.
 		de.SetSQL("DELETE FROM "+SQLSafeSourceName+" WHERE Baza=@KeyBaza AND Symbol=@KeySymbol");
 		de.Execute();
 	}
