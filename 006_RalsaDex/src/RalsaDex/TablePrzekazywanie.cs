@@ -37,14 +37,14 @@ namespace RalsaDex
 		}
 		
 		/// <summary>
-		/// While any replacement names are pushed, this returns the first one pushed, not the
-		/// latest. Only an empty list falls back to "przekaz".
+		/// While any replacement names are pushed, this returns the latest one pushed. Only an
+		/// empty list falls back to "przekaz".
 		/// </summary>
 		private string SourceName
 		{
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1320,16 +1320,16 @@ namespace RalsaDex
 			}
 			
 			// When no column is dirty, no statement is sent. The WHERE clause uses the key
-			// captured at read or insert time, not the possibly edited key properties.
+			// captured at read, insert or last update time, not the possibly edited key properties.
 			if (stmtfieldUpdate.Length > 0) {
 				s.AddKnown("KeyRokS", identityRokS.Value);
 				s.AddKnown("KeyGrNum", Storage.StringToDbString(identityGrNum));
 				s.AddKnown("KeyNrDok", identityNrDok.Value);
-				// The identity fields are not refreshed here. After changing RokS, GrNum or NrDok,
-				// a second Update would still search by the old key unless ReadIdentity or a new
-				// Insert links it again.
+				// The identity fields are refreshed after the statement runs, so a later Update
+				// searches by the key just written.
 				s.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + stmtfieldUpdate + " WHERE RokS=@KeyRokS AND GrNum=@KeyGrNum AND NrDok=@KeyNrDok");
 				s.Execute();
+				UpdateIdentity();
 			}
 		}
 		
