@@ -25,15 +25,15 @@ namespace RalsaDex
 		private static string origSourceName = "przenum";
 		/// <summary>
 		/// Stack of source-name overrides shared by every instance; SetSource pushes and
-		/// ResetSource pops, and the table name in use is read from index 0.
+		/// ResetSource pops, and the table name in use is read from the last index.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 
 		private string SourceName
 		{
-			// Index 0 is the first pushed override, not the latest, so nested SetSource calls do
-			// not change the name until the list is emptied back to zero.
-			get {return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;}
+			// The last index is the latest pushed override, so nested SetSource calls take effect
+			// at once and ResetSource restores the previous name.
+			get {return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count-1] : origSourceName;}
 		}
 
 		private string SQLSafeSourceName
