@@ -18,10 +18,10 @@ namespace RalsaDex
 		{
 			get
 			{
-				// The most recently pushed override is not the one used here; index 0 is the first
-				// pushed, so nested overrides resolve to the outermost one.
+				// The most recently pushed override is the one used here, so nested overrides
+				// resolve to the innermost one.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -324,12 +324,13 @@ namespace RalsaDex
 			// would be invalid SQL.
 			if (concatFields.Length > 0)
 			{
-				// The WHERE clause uses the key captured when the row was read or inserted, so a
+				// The WHERE clause uses the key captured when the row was read, inserted or last updated, so a
 				// changed Mc moves the existing row to the new month instead of matching on the
 				// new value.
 				data.AddKnown("KeyMc", this.identityMc.Value);
 				data.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + concatFields + " WHERE Mc=@KeyMc");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 
