@@ -29,11 +29,10 @@ namespace RalsaDex
 		{
 			get
 			{
-				// The most recently pushed name is at the end of the list, but this reads index 0.
-				// After two SetSource calls the first name pushed stays in effect until the list
-				// is empty again.
+				// The most recently pushed name is at the end of the list, and this reads it.
+				// After two SetSource calls the last name pushed is in effect until it is reset.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1831,6 +1830,7 @@ namespace RalsaDex
 				// in the same statement.
 				db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields + " WHERE SyZak=@KeySyZak AND StanKosz=@KeyStanKosz AND WNP=@KeyWNP AND [SyGrp_WNP/ST]=@KeySyGrpWNPST");
 				db.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()
