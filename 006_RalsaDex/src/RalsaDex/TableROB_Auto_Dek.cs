@@ -19,10 +19,9 @@ namespace RalsaDex
 		{
 			get
 			{
-				// The first name pushed by SetSource wins while any are pushed; later pushes do
-				// not change SourceName until the list empties, and the list is static, so it
-				// applies to every instance.
-				if (tempSourceName.Count > 0) { return tempSourceName[0]; }
+				// The most recent name pushed by SetSource wins while any are pushed, and the
+				// list is static, so it applies to every instance.
+				if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; }
 				else { return origSourceName; }
 			}
 		}
@@ -386,7 +385,7 @@ namespace RalsaDex
 		
 		public static void ResetSource()
 		{
-		    // Pops the last pushed name, not the first one SourceName reads; calling this with
+		    // Pops the last pushed name, the one SourceName reads; calling this with
 		    // nothing pushed makes RemoveAt get -1 and throw.
 		    tempSourceName.RemoveAt(tempSourceName.Count - 1);
 		}
