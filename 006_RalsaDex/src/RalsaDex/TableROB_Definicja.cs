@@ -42,11 +42,11 @@ namespace RalsaDex
         {
             get
             {
-                // Only the first pushed source is used, not the most recent one. With
-                // SetSource("A") then SetSource("B"), SourceName stays "A" until both entries are
-                // removed. The list is static, so this override applies to every instance.
+                // The most recently pushed source is used. With SetSource("A") then
+                // SetSource("B"), SourceName is "B" until that entry is removed.
+                // The list is static, so this override applies to every instance.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -586,6 +586,7 @@ namespace RalsaDex
                 engine.AddKnown ("KeyNrKolejny", identityNrKolejny.Value);
                 engine.SetSQL ("UPDATE " + SQLSafeSourceName + " SET " + str + " WHERE NrKolejny=@KeyNrKolejny");
                 engine.Execute ();
+                UpdateIdentity ();
             }
         }
         public virtual void  Delete  ()
