@@ -30,10 +30,10 @@ private static string origSourceName = "a_rob10";
 	{
 		get
 		{
-			// While a temporary source is set, the first entry pushed is used, not the most
-			// recent. The list is static, so the override applies to every instance of this class
+			// While a temporary source is set, the most recent entry pushed is used. The list is
+			// static, so the override applies to every instance of this class
 			// at once.
-			if (tempSourceName.Count>0) return tempSourceName[0];
+			if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}
@@ -2495,7 +2495,7 @@ public virtual object PrepareDo_m_ca_Plus_2(object val)
 		// are never bound to a statement that is not executed.
 		if (sb.Length>0)
 		{
-			// The WHERE clause uses the identity captured at read or insert time, not the current
+			// The WHERE clause uses the identity captured at read, insert or last update, not the current
 			// field values. This lets a change to Rok, Miesiac, Nr_dowodu, POLE_Dodatkowe or
 			// Czy_przekazane_ still find the row as it was stored.
 			d.AddKnown("KeyRok", identityRok.Value);
@@ -2513,6 +2513,7 @@ public virtual object PrepareDo_m_ca_Plus_2(object val)
 			// concatenated after MakeSafeName, while every value travels as a parameter.
 			d.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb+" WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND Nrdowodu=@KeyNr_dowodu AND POLEDodatkowe=@KeyPOLE_Dodatkowe AND Czyprzekazane=@KeyCzy_przekazane_");
 			d.Execute();
+			UpdateIdentity();
 		}
 	}
 	
