@@ -60,12 +60,18 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             executionControl.RestoreCurrentMode();
             tableDalrafenInwWspolny.SetFields("Rok,KodKreskowy,KodInwMob,KRST,NrInw,ZakOld");
             tableDalrafenInwWspolny.CreateTable();
-            tableDalrafenInwWspolny.SetWhereFilter("");
+            tableDalrafenInwWspolny.SetWhereFilter("(Rok = @RokMin) AND (KodKreskowy = @KodKreskowyMin) AND (KodInwMob = @KodInwMobMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin) AND (ZakOld = @ZakOldMin)");
             tableDalrafenInwWspolny.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDalrafenInwWspolny.GetKey(1, true));
             DataSourcetableDalrafenInwWspolny = tableDalrafenInwWspolny.GetSource();
             // A null source is tolerated here. DataInitialize then reports no rows, so the loop in
             // Run never runs.
             if (DataSourcetableDalrafenInwWspolny != null) {
+                DataSourcetableDalrafenInwWspolny.AddQuery("RokMin", tableDalrafenInwWspolny.PrepareRok(parent.PARRok.Rok));
+                DataSourcetableDalrafenInwWspolny.AddQuery("KodKreskowyMin", tableDalrafenInwWspolny.PrepareKodKreskowy(parent.PARKodKreskowy));
+                DataSourcetableDalrafenInwWspolny.AddQuery("KodInwMobMin", tableDalrafenInwWspolny.PrepareKodInwMob(parent.PARKodInwMob));
+                DataSourcetableDalrafenInwWspolny.AddQuery("KRSTMin", tableDalrafenInwWspolny.PrepareKRST(parent.PARKRST.KRST));
+                DataSourcetableDalrafenInwWspolny.AddQuery("NrInwMin", tableDalrafenInwWspolny.PrepareNrInw(parent.PARNrInw.S_Indeks));
+                DataSourcetableDalrafenInwWspolny.AddQuery("ZakOldMin", tableDalrafenInwWspolny.PrepareZakOld(parent.PARZakOld.SY_zakladu_Z));
                 DataSourcetableDalrafenInwWspolny.InitSource();
             }
         }
