@@ -588,6 +588,7 @@ namespace ZenteNor.Z_wersji_0_na_1
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if (executionControl.IsTerminating) break;
 
 				// In every mode the linked row is written after the main table's action. Select
 				// mode writes only the linked row.
