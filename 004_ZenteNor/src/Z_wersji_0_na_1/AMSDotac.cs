@@ -580,6 +580,7 @@ namespace ZenteNor.Z_wersji_0_na_1
                 RowInitialize();
                 RowContent();
                 RowFinalize();
+                if(this.executionControl.IsTerminating) break;
                 if(this.executionControl.IsCreateMode)
                 {
                     this.tableSDotac.Insert();
