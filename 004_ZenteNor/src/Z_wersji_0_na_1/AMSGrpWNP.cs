@@ -553,6 +553,8 @@ namespace ZenteNor.Z_wersji_0_na_1
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if (executionControl.IsTerminating)
+					break;
 				if (executionControl.IsCreateMode)
 				{
 					tableSGrupWNP.Insert();
