@@ -410,6 +410,7 @@ namespace ZenteNor.Z_wersji_0_na_1 {
 				RowInitialize();
 				RowContent();
 				RowFinalize();
+				if(executionControl.IsTerminating) break;
 				if(executionControl.IsCreateMode) {
 					tableSTyp.Insert();
 					tableAMSTypLink5.Write();
