@@ -753,6 +753,10 @@ namespace ZenteNor.Z_wersji_0_na_1
                 this.RowInitialize();
                 this.RowContent();
                 this.RowFinalize();
+                if (this.executionControl.IsTerminating)
+                {
+                    break;
+                }
                 // The mode checks are separate ifs, not a chain. In every mode the linked record
                 // is written. tableSezonowe is inserted, updated or deleted according to the mode,
                 // and left alone in select mode, where BindControls makes the editors read-only.
