@@ -64,5 +64,34 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("przeniesiony", rows.ReadRow(0)["Uwagi"].ToString().Trim());
             Assert.Equal("Kocioł", rows.ReadRow(0)["Nazwa"].ToString().Trim());
         }
+
+        /// <summary>
+        /// Usun's link deletes the record the list stands on, not the table's first one.
+        /// </summary>
+        [Fact]
+        public void DeletingARecordLeavesTheOthers()
+        {
+            TableDalrafenInwWspolny sheet = new TableDalrafenInwWspolny();
+            sheet.Rok.Rok = 2031;
+            sheet.KodInwMob = "K1";
+            sheet.KRST.KRST = 101;
+            sheet.NrInw.S_Indeks = "0002";
+            sheet.KodKreskowy = "5901235";
+            sheet.ZakOld.SY_zakladu_Z = 2;
+            sheet.Insert();
+            Usun usun = new Usun();
+            usun.PARRok.Rok = 2031;
+            usun.PARKodInwMob = "K1";
+            usun.PARKRST.KRST = 101;
+            usun.PARNrInw.S_Indeks = "0002";
+            usun.PARKodKreskowy = "5901235";
+            usun.PARZakOld.SY_zakladu_Z = 2;
+            LinkQuery_1.Provide(usun).Run();
+            DataEngine rows = new DataEngine(new TableDalrafenInwWspolny().GetDatabase(),
+                "SELECT NrInw FROM " + DataEngine.MakeSafeName(sheets));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("0001", rows.ReadRow(0)["NrInw"].ToString().Trim());
+        }
     }
 }

@@ -44,5 +44,17 @@ namespace ZenteNor.Tests.Part004
 
             Assert.Equal("ABC492XYZ", change.RET_NrInw.Trim());
         }
+
+        /// <summary>
+        /// Usun_przed_z_pola, which the change runs first, takes out the hyphens before the slash only.
+        /// </summary>
+        [Fact]
+        public void AHyphenAfterTheSlashStays()
+        {
+            ZenteNor.AllPrograms.IUsun_przed_z_pola cut = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IUsun_przed_z_pola>(null);
+            cut.Run("1-2-3/-4");
+
+            Assert.Equal("123/-4", cut.RET_Pole.Trim());
+        }
     }
 }
