@@ -369,16 +369,16 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
 					tableDalrafenInwLink17.SyRoInw.SySlownik = parent.tableDalrafenInwLink3.SyRoInw.SySlownik;
 					tableDalrafenInwLink17.DSP.DSP = parent.tableAMNKaSTraLink34.DSP;
 					tableDalrafenInwLink17.Nazwa.NZ_asortymentu = parent.tableAMNKaSTraLink34.Nazwa;
-					// Book quantity 1, counted 0, difference 0 - 1 = -1.
+					// Book quantity 1, counted 0, difference book minus counted, 1 - 0 = 1.
 					tableDalrafenInwLink17.IloKs = 1;
 					tableDalrafenInwLink17.IloSp = 0;
 					// Book value is the register gross value and counted value is zero, so the
-					// value difference is its negative. For a gross value of 2500.00 this gives
-					// WarKs 2500.00, WarSp 0 and WarRoznica -2500.00.
+					// value difference is the book value. For a gross value of 2500.00 this gives
+					// WarKs 2500.00, WarSp 0 and WarRoznica 2500.00.
 					tableDalrafenInwLink17.WarKs.S_Kwota = parent.tableAMNKaSTraLink34.WPBrutto;
 					tableDalrafenInwLink17.WarSp.S_Kwota = new decimal(0);
-					tableDalrafenInwLink17.IloRoznica = -1;
-					tableDalrafenInwLink17.WarRoznica.S_Kwota = -parent.tableAMNKaSTraLink34.WPBrutto;
+					tableDalrafenInwLink17.IloRoznica = 1;
+					tableDalrafenInwLink17.WarRoznica.S_Kwota = parent.tableAMNKaSTraLink34.WPBrutto;
 					// Book and counted component counts both start at the register's component
 					// count.
 					tableDalrafenInwLink17.IloCzSklKs.NrCzSkl = (int)parent.tableAMNKaSTraLink34.IloCzSkl;
