@@ -1408,7 +1408,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_CzSklaDok_KOPTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
 
