@@ -989,7 +989,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new MouseEventHandler(this.Browse_CzSklad_NOWETable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 		
