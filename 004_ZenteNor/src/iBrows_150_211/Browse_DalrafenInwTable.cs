@@ -1295,7 +1295,6 @@ borderLabel90.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_DalrafenInwTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 	}
 }
