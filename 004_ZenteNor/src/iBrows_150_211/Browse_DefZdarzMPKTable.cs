@@ -892,7 +892,6 @@ namespace ZenteNor.iBrows_150_211
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}
