@@ -433,7 +433,6 @@ namespace ZenteNor.iBrows_150_211 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_DokOperTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		private System.Windows.Forms.Label CreateBorderLabel(string name, int x) {
