@@ -2344,7 +2344,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_DokOper_KOPTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
