@@ -1820,7 +1820,6 @@ private void InitializeComponent()
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_DokPrzerzTable_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
 }
 }
