@@ -283,7 +283,6 @@ namespace ZenteNor.iBrows_150_211
 
                 this.ResumeLayout(false);
                 this.PerformLayout();
-                this.SuspendLayout();
             }
 
             // Pionowa linia oddzielająca kolumny nagłówka
