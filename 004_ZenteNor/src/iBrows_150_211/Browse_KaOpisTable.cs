@@ -1747,7 +1747,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KaOpisTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
