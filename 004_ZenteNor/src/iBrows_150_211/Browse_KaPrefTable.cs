@@ -1060,7 +1060,6 @@ namespace ZenteNor.iBrows_150_211{
       MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KaPrefTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-	     this.SuspendLayout();
 		 }
 		}
 	}
