@@ -2659,7 +2659,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Kastra_KOPTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion
