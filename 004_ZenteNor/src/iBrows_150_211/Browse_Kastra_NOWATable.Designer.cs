@@ -2437,7 +2437,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Kastra_NOWATable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
