@@ -910,7 +910,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_NagInwTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
