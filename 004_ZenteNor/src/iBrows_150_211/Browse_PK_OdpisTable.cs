@@ -367,7 +367,6 @@ namespace ZenteNor.iBrows_150_211
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         /// <summary>
