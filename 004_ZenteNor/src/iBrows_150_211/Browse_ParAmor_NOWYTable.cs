@@ -1515,7 +1515,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ParAmor_NOWYTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 // Browse_ParAmor_NOWYTable
