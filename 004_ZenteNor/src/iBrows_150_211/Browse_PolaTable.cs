@@ -993,7 +993,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PolaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
