@@ -831,7 +831,6 @@ namespace ZenteNor.iBrows_150_211
 			this.MouseWheel += new MouseEventHandler(this.Browse_RodzInwTable_Wheel);
 			base.ResumeLayout(false);
 			base.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
