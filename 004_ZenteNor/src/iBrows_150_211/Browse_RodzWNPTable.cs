@@ -682,7 +682,6 @@ private void InitializeComponent()
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_RodzWNPTable_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
       }
    }
 }
