@@ -1407,7 +1407,6 @@ namespace ZenteNor.iBrows_150_211
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}
