@@ -543,7 +543,6 @@ namespace ZenteNor.iBrows_150_211 {
 			this.MouseWheel += new MouseEventHandler(Browse_SRoMajTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		//-------------End of Designer generated code
 
