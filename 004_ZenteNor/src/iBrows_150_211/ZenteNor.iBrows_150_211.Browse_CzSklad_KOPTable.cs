@@ -1049,7 +1049,6 @@ namespace ZenteNor.iBrows_150_211 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_CzSklad_KOPTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
