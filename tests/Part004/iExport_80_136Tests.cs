@@ -17,6 +17,7 @@ namespace ZenteNor.Tests.Part004
         private static readonly int salt = AppDomain.CurrentDomain.BaseDirectory.Aggregate(29, (h, c) => unchecked(h * 31 + c)) & 0xFFFFFF;
         private static readonly string source = "rodzub_test" + salt;
         private static readonly string f03 = "f03nowe_test" + salt;
+        private static readonly string formats = "format_dowodu_test" + salt;
         private readonly string file = Path.GetTempFileName();
 
         public iExport_80_136Tests()
@@ -30,6 +31,9 @@ namespace ZenteNor.Tests.Part004
             TableF03_Nowe.SetSource(f03);
             new TableF03_Nowe().CreateTable();
             new DataEngine(new TableF03_Nowe().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(f03)).Execute();
+            TableFormat_dowodu.SetSource(formats);
+            new TableFormat_dowodu().CreateTable();
+            new DataEngine(new TableFormat_dowodu().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(formats)).Execute();
         }
 
         public void Dispose()
@@ -37,6 +41,7 @@ namespace ZenteNor.Tests.Part004
             TableRodzUb.ResetSource();
             TableF03_Nowe.ResetSource();
             TableZestawy_zdarzen.ResetSource();
+            TableFormat_dowodu.ResetSource();
             File.Delete(file);
         }
 
@@ -134,6 +139,15 @@ namespace ZenteNor.Tests.Part004
             read.ReadKontoMPK(row);
             Assert.Equal(2024, read.Rok.Rok);
             Assert.Equal("501", read.KontoMPK.Trim());
+        }
+
+        [Fact]
+        public void AnEmptyTableExportsAnEmptyFile()
+        {
+            ZenteNor.iExport_80_136.iExport_80_136 export = ZenteNor.iExport_80_136.iExport_80_136.Provide(null);
+            export.P_Sciezka = file;
+            ZenteNor.iExport_80_136.Export_Format_dowodu.Provide(export).Run();
+            Assert.Empty(File.ReadAllLines(file));
         }
     }
 }
