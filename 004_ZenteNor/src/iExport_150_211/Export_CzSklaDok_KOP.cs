@@ -491,6 +491,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			for (int I = 0; RowLoadData(I); I++)
 			{
 				RowInitialize();
