@@ -583,6 +583,7 @@ namespace ZenteNor.iExport_150_211 {
             // Terminate.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Rows are numbered from 0. The loop stops at the first RowNumber for which
             // RowLoadData returns false.
