@@ -958,6 +958,7 @@ if (KMPRuntime.Lang.Keyboard.IsEventKey(bufferedKey, KMPRuntime.Lang.EventDefs.E
             // removed right after Terminate.
             FormStack.Stack.Add(this.executionControl); //@15-9584A923
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
 // This loop is the whole export. RowLoadData(i) returns false at the first row index with no data,
 // so an empty table or a missing data source ends the loop with no lines written. Each pass runs
 // the row steps in the fixed order Initialize, Content and Finalize, and the line is appended in
