@@ -1170,6 +1170,7 @@ namespace ZenteNor.iExport_150_211 {
       // Paired with the Remove after Terminate at the end of this method.
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
 
       // Row numbers start at 0 and rise until RowLoadData finds no row. Each record goes through
       // RowInitialize, RowContent and RowFinalize, and RowFinalize appends it to the export.
