@@ -648,6 +648,7 @@ namespace ZenteNor.iExport_150_211
         // the loop and Terminate are done.
         KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
         InitDatabase();
+        executionControl.FinalizeRecord = true;
         // RowLoadData returns false when there is no row at this index, which ends the loop. If
         // the table is empty, the body never runs, but Terminate below still runs.
         for (int iter = 0; RowLoadData(iter); iter++)
