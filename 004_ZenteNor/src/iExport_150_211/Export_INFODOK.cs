@@ -1618,6 +1618,7 @@ namespace ZenteNor.iExport_150_211 {
 			FormStack.Stack.Add(this.executionControl);
 
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord=true;
 			
 			// Rows are numbered from 0 and processed until RowLoadData fails for the first missing
 			// row. Each record in the source thus becomes one line, in the order set in
