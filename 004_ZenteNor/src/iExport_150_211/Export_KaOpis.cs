@@ -728,6 +728,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData fails, so the export stops at the
 			// first row it cannot read. Each row goes through initialize, content and finalize,
 			// and finalize appends its line.
