@@ -1165,6 +1165,7 @@ namespace ZenteNor.iExport_150_211
             // Terminate.
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Rows are read by index from 0 upward until RowLoadData reports no row. An empty or
             // missing source therefore exports nothing and goes straight to Terminate.
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber = (RowNumber + 1))
