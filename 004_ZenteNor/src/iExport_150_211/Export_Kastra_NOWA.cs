@@ -1186,6 +1186,7 @@ namespace ZenteNor.iExport_150_211
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             int rowNum = 0;
             // Post-increment means the first call reads row 0. With three records, rows 0, 1 and 2
             // are exported and RowLoadData(3) returns false, which ends the walk. An empty table
