@@ -594,6 +594,7 @@ namespace ZenteNor.iExport_150_211
 			// only after Terminate.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData fails. Each row is finalized, and so
 			// written to the export, before any mode-dependent insert, update or delete runs on
 			// it.
