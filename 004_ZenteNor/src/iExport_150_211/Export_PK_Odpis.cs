@@ -600,6 +600,7 @@ namespace ZenteNor.iExport_150_211
 			// export is running.
 			FormStack.Stack.Add(this.executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 
 			// Processes rows 0, 1, 2 and so on until RowLoadData finds no row at that index. With
 			// an empty table the body never runs, and Terminate still generates the file with no
