@@ -699,6 +699,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// One pass per row, starting at row 0, until RowLoadData finds no row. An empty or
 			// missing data source gives zero passes. Insert, Update and Delete run only when the
 			// matching mode flag of executionControl is set.
