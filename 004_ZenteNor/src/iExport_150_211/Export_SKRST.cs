@@ -375,6 +375,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// One pass per row. RowLoadData returns false once no row exists at that index or
 			// there is no data source, which ends the loop. On an empty table the body never runs,
 			// yet Terminate still produces the output file.
