@@ -416,6 +416,7 @@ namespace ZenteNor.iExport_150_211
 			#region Actions
 			#region Initialize table and main-data rows
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			#endregion
 			#region Iterate through all records and finalize operations
 			// The loop stops at the first row RowLoadData cannot load, that is, when there is no
