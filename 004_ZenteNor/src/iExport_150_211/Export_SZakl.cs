@@ -988,6 +988,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from index 0 upward until RowLoadData returns false. If the source is
 			// null or has no rows, the body never runs, Terminate is still called, and the window
 			// closes. The mode checks after RowFinalize decide whether the current row is also
