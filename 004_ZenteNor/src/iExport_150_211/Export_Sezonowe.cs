@@ -445,6 +445,7 @@ public class Export_Sezonowe: Form {
     private void InitializeForm() {
       FormStack.Stack.Add(executionControl);
       this.InitDatabase();
+      this.executionControl.FinalizeRecord = true;
       // Records are read from row 0 upward until RowLoadData returns false. That happens on a
       // missing row or a null data source, so an empty table writes no lines. Each record goes
       // through Initialize, Content and Finalize in that order, and Finalize is the step that
