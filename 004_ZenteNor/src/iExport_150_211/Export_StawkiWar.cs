@@ -614,6 +614,7 @@ namespace ZenteNor.iExport_150_211
         {
             FormStack.Stack.Add(this.executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber = (RowNumber + 1))
             {
                 this.RowInitialize();
