@@ -476,6 +476,7 @@ namespace ZenteNor.iExport_80_136 {
 		void InitializeForm() {
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			// Walks rows from 0 upward until RowLoadData reports no row. An empty table or a null
 			// source ends the loop at once, and the form terminates with no records appended.
