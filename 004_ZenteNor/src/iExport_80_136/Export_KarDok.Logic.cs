@@ -606,6 +606,7 @@ public partial class Export_KarDok : Form {
 	void InitializeForm() {
 		FormStack.Stack.Add(executionControl);
 		InitDatabase();
+		executionControl.FinalizeRecord = true;
 		// Rows are read from 0 upward until RowLoadData returns false, either past the last row or
 		// with no data source. An empty table gives zero iterations and goes straight to
 		// Terminate.
