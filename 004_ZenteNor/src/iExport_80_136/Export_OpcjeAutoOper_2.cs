@@ -1843,6 +1843,7 @@ namespace ZenteNor.iExport_80_136
             // SQL initialization of database sources
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // pipeline the read ahead of data from the database
 
