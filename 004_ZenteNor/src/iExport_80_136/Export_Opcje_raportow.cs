@@ -840,6 +840,7 @@ namespace ZenteNor.iExport_80_136
 		{
 			FormStack.Stack.Add(this.executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// The loop reads rows 0, 1, 2, … and stops at the first number RowLoadData reports as
 			// unavailable. A missing data source or an empty table therefore prints no rows.
 			for (int RowNumber=0;RowLoadData(RowNumber);RowNumber++)
