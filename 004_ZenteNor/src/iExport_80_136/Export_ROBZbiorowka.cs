@@ -609,6 +609,7 @@ namespace ZenteNor.iExport_80_136
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             for (int iterCount = 0; RowLoadData(iterCount); ++iterCount)
             {
                 RowInitialize();
