@@ -1070,6 +1070,7 @@ namespace ZenteNor.iExport_80_136
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Reads rows by index, starting at 0. The loop ends at the first index RowLoadData
 			// cannot load. With no data source or no rows, the body never runs and no record is
 			// appended. Each row goes through RowInitialize, RowContent and RowFinalize in that
