@@ -1119,6 +1119,7 @@ namespace ZenteNor.iExport_80_136
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // This is the main export loop. Rows are read from 0 upward until RowLoadData returns
             // false. With no rows, or no data source, the body never runs and the form goes
             // straight to Terminate.
