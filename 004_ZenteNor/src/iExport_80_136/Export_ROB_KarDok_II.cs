@@ -466,6 +466,7 @@ namespace ZenteNor.iExport_80_136
 			// only after Terminate has run.
 			KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			int RowNumber = 0;
 			// Row indexes start at 0 and go up by one until RowLoadData reports no row.
 			while (this.RowLoadData(RowNumber))
