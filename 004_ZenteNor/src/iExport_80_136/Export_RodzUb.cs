@@ -437,6 +437,7 @@ Language.Str(tableRodzUb.Log3, "XXXXX"),
 			FormStack.Stack.Add(executionControl);
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			int RowNumber = 0;
 			
