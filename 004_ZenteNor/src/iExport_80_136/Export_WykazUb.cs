@@ -571,6 +571,7 @@ namespace ZenteNor.iExport_80_136
 			// Register in the form stack
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData finds no row; with an empty table or
 			// no data source the body never runs and the output holds no records.
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
