@@ -123,11 +123,11 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
 			{
 				tableDalrafenInwLink0.IloRoznica = 1;
 			}
-			// The value difference is counted minus book, so it is negative. Example: WarKs
-			// 1500.00 and WarSp 0 give WarRoznica -1500.00.
+			// The value difference is book minus counted too, as the result list keeps it. Example:
+			// WarKs 1500.00 and WarSp 0 give WarRoznica 1500.00.
 			if (parent.parent.parent.vJestInwMobilna.Tak_Nie_P)
 			{
-				tableDalrafenInwLink0.WarRoznica.S_Kwota =  - (tableDalrafenInwLink0.WarKs.S_Kwota);
+				tableDalrafenInwLink0.WarRoznica.S_Kwota = tableDalrafenInwLink0.WarKs.S_Kwota;
 			}
 			// The integer cast drops any fractional part of the component count.
 			tableDalrafenInwLink0.IloCzSklKs.NrCzSkl = ((int) (parent.tableAMNKaSTraLink11.IloCzSkl));
