@@ -99,5 +99,30 @@ namespace ZenteNor.Tests.Part005
             rows.InitSource();
             Assert.Equal(new[] { "A1 1 P1", "A2 2 P2" }, Enumerable.Range(0, rows.RowCount()).Select(i => rows.ReadRow(i)["NrInw"].ToString().Trim() + " " + rows.ReadRow(i)["NrDalrafen"] + " " + rows.ReadRow(i)["SyPoSpis"].ToString().Trim()).ToArray());
         }
+
+        /// <summary>
+        /// In mobile stocktaking a card goes on the sheet as not yet counted: its quantity and
+        /// value differences are both the shortage, with the same sign (book minus counted).
+        /// </summary>
+        [Fact]
+        public void AMobileSheetLineHoldsTheShortageWithOneSign()
+        {
+            Card("A1", 1, false);
+            ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU procedure = new ZenteNor.P_Tworzenie_arkusza_MENU.P_Tworzenie_arkusza_MENU(null);
+            procedure.v0_Rok.Rok = 2026; procedure.v0_Mc.Miesiac = 11; procedure.v0_SyPolSpis.SySlownik = "P1";
+            procedure.v0_Zak_Do.SY_zakladu_Z = 999; procedure.v0_Stan_Do.Konto_anal_ = 9999999; procedure.v0_Mat_Do.Konto_anal_ = 9999999;
+            procedure.v0_KRST_DO.KRST = 999; procedure.v0_NrInw_Do.S_Indeks = "ZZZZZZ"; procedure.v0_ST.Tak_Nie_P = true;
+            procedure.v0_Klucz = "1"; procedure.v0_JedenWiele_Arkus = "J"; procedure.v0_Numer_narastod_1 = "O";
+            procedure.vJestInwMobilna.Tak_Nie_P = true;
+            Tworzenie build = new Tworzenie(procedure);
+            build.v_plik_filtr.Pelny_plik = work;
+            Kastra_Filtr.Provide(build).Run();
+            Filtr_Arkusz.Provide(build).Run();
+
+            DataEngine rows = new DataEngine(new TableDalrafenInw().GetDatabase(), "SELECT IloSp, IloRoznica, WarRoznica FROM " + DataEngine.MakeSafeName(sheets));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("0 1 1500.00", rows.ReadRow(0)["IloSp"] + " " + rows.ReadRow(0)["IloRoznica"] + " " + ((decimal)rows.ReadRow(0)["WarRoznica"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+        }
     }
 }
