@@ -65,5 +65,31 @@ namespace ZenteNor.Tests.Part009
             System.Data.DataRowView saved = source.ReadRow(0);
             Assert.Equal(new[] { 100m, 150m, 90m }, new[] { Convert.ToDecimal(saved["AmBil02"]), Convert.ToDecimal(saved["AmBil03"]), Convert.ToDecimal(saved["AmPod03"]) });
         }
+
+        [Fact]
+        public void PrzepisanieFillsItsOwnWorkFileWhileAnEarlierNameIsStillSet()
+        {
+            TableStawkiWar row = new TableStawkiWar();
+            row.Rok.Rok = 2026; row.KRST.KRST = 491; row.NrInw.S_Indeks = "F5-2"; row.GrNum = ""; row.DSP.DSP = "";
+            row.AmBil01.S_Kwota = 100m; row.AmPod01.S_Kwota = 80m;
+            row.Insert();
+
+            Stawki proc = new Stawki(null);
+            proc.PAR_Rok.Rok = 2026; proc.v0_Rok.Rok = 2026; proc.PAR_KRST = 491; proc.PAR_NrInw.S_Indeks = "F5-2";
+            proc.PAR_Seznon = "CCCCCCCCCCCC";
+            proc.v_plik_ROB.Pelny_plik = rob;
+            TableROBStawkiWar.SetSource(rob + "_old");
+            try
+            {
+                Przepisanie.Provide(proc).Run();
+            }
+            finally
+            {
+                TableROBStawkiWar.ResetSource();
+            }
+            DataEngine work = new DataEngine(new TableROBStawkiWar().GetDatabase(), "SELECT Mc FROM " + DataEngine.MakeSafeName(rob));
+            work.InitSource();
+            Assert.Equal(12, work.RowCount());
+        }
     }
 }
