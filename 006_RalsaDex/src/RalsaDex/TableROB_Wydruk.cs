@@ -55,7 +55,7 @@ namespace RalsaDex
         #endregion
 
         /// <summary>
-        /// While any name is pushed with SetSource, the first entry in the list is used. Otherwise
+        /// While any name is pushed with SetSource, the last entry in the list is used. Otherwise
         /// the default table name is used. The list is static, so the choice applies to every
         /// instance in the process at once.
         /// </summary>
@@ -64,7 +64,7 @@ namespace RalsaDex
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else
                     return origSourceName;
             }
