@@ -1091,7 +1091,6 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 		#endregion
