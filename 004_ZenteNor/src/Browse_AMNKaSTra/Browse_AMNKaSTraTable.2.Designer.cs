@@ -2437,7 +2437,6 @@ namespace ZenteNor.Browse_AMNKaSTra
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_AMNKaSTraTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
     }
