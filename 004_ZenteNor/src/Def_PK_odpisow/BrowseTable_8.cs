@@ -1638,7 +1638,6 @@ namespace ZenteNor.Def_PK_odpisow {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_8_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
