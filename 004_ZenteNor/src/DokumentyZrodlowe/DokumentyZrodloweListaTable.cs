@@ -819,7 +819,6 @@ public virtual bool ViewRefresh()
       this.MouseWheel += DokumentyZrodloweListaTable_Wheel;
       ResumeLayout(false);
       PerformLayout();
-      this.SuspendLayout();
    }
 }
 }
