@@ -565,7 +565,6 @@ namespace ZenteNor.Import_SDSP
 			this.MouseWheel += new MouseEventHandler(this.Import_SDSPTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 	}
