@@ -421,7 +421,6 @@ namespace ZenteNor.Import_SGrup
       this.MouseWheel += new MouseEventHandler(Import_SGrupTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }
