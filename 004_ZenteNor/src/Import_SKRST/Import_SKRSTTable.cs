@@ -426,7 +426,6 @@ namespace ZenteNor.Import_SKRST
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_SKRSTTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
