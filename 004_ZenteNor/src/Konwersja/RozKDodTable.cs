@@ -737,7 +737,6 @@ namespace ZenteNor.Konwersja
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.RozKDodTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
