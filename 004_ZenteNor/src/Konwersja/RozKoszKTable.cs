@@ -798,7 +798,6 @@ namespace ZenteNor.Konwersja
 			this.MouseWheel += new MouseEventHandler(this.RozKoszKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 	}
