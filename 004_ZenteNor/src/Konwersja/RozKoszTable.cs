@@ -967,7 +967,6 @@ namespace ZenteNor.Konwersja
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(RozKoszTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
