@@ -577,7 +577,6 @@ public class SKontaTable: UserControl
 		this.MouseWheel += new MouseEventHandler( SKontaTable_Wheel);
 		this.ResumeLayout( false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }
