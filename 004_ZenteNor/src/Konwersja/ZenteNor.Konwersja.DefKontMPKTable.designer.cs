@@ -168,7 +168,6 @@ namespace ZenteNor.Konwersja
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(DefKontMPKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
