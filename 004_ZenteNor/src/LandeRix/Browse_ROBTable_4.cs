@@ -843,7 +843,6 @@ namespace ZenteNor.LandeRix
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROBTable_4_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
