@@ -645,7 +645,6 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 		
 	}
