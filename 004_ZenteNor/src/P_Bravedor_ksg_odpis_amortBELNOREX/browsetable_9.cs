@@ -860,7 +860,6 @@ namespace ZenteNor.P_Bravedor_ksg_odpis_amortBELNOREX
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_9_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
