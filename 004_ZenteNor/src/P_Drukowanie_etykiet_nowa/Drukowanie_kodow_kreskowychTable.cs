@@ -773,7 +773,6 @@ parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         public Drukowanie_kodow_kreskowychTable()
