@@ -803,7 +803,6 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_14_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
