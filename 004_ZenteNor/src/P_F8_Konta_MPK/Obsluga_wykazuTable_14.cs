@@ -1423,7 +1423,6 @@ namespace ZenteNor.P_F8_Konta_MPK
 			this.MouseWheel += new MouseEventHandler(this.Obsluga_wykazuTable_14_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
