@@ -493,7 +493,6 @@ namespace ZenteNor.P_F8_Konta_MPK
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }
