@@ -95,7 +95,6 @@ public partial class Obsluga_wykazuTable_5 {
 	   this.MouseWheel += new MouseEventHandler(Obsluga_wykazuTable_5_Wheel);
 	   this.ResumeLayout(false);
 	   this.PerformLayout();
-	   this.SuspendLayout();
 	}
    #pragma warning disable 34, 93
    private System.Windows.Forms.Label borderLabel18;
