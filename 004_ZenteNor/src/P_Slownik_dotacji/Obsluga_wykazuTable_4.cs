@@ -488,7 +488,6 @@ private void InitializeComponent()
 	this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_4_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
 	}
 }
