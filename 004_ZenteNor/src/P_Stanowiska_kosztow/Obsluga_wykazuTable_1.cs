@@ -1123,7 +1123,6 @@ namespace ZenteNor.P_Stanowiska_kosztow
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
   }
