@@ -1145,7 +1145,6 @@ namespace ZenteNor.P_Zaklady
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		/// <summary>
