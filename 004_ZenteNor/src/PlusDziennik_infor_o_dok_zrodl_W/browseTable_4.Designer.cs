@@ -888,7 +888,6 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.browseTable_4_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
