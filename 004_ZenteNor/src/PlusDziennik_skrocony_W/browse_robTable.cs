@@ -1565,7 +1565,6 @@ namespace ZenteNor.PlusDziennik_skrocony_W
             this.MouseWheel += browse_robTable_Wheel;
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         private System.Windows.Forms.Label borderLabel71;
         private System.Windows.Forms.Label borderLabel72;
