@@ -548,7 +548,6 @@ this.DataScroll.Scroll +=
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_3_Wheel);
 this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 }
 #endregion
 	}
