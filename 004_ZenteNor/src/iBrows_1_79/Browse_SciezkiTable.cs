@@ -1369,7 +1369,6 @@ namespace ZenteNor.iBrows_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_SciezkiTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 // Browse_SciezkiTable
