@@ -1391,7 +1391,6 @@ namespace ZenteNor.iBrows_212_217
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_FKDowNagTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 // Browse_FKDowNagTable
