@@ -157,7 +157,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Definicja_skladniTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 // Browse_Definicja_skladniTable
