@@ -2029,7 +2029,6 @@ namespace ZenteNor.iImport_1_79 {
             this.MouseWheel += new MouseEventHandler(this.Browse_F03_NoweTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
