@@ -993,7 +993,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Format_dowoduTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 // Browse_Format_dowoduTable
