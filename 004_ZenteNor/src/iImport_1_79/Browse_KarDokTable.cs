@@ -1440,7 +1440,6 @@ public class Browse_KarDokTable : System.Windows.Forms.UserControl
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_KarDokTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }
