@@ -2042,7 +2042,6 @@ namespace ZenteNor.iImport_1_79
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Kastra_USBOTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
