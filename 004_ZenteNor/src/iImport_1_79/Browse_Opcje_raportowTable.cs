@@ -2370,7 +2370,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Opcje_raportowTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
