@@ -651,7 +651,6 @@ namespace ZenteNor.iImport_1_79
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PrzenumerowanieTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
     }
     #endregion
