@@ -1261,7 +1261,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROBZbiorowkaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
         }		
 	}
 }
