@@ -542,7 +542,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new MouseEventHandler(Browse_ROB_DefinicjaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
