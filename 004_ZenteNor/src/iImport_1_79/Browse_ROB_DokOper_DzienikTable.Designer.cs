@@ -2461,7 +2461,6 @@ namespace ZenteNor.iImport_1_79
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_DokOper_DzienikTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
     }
 }
