@@ -2084,7 +2084,6 @@ namespace ZenteNor.iImport_1_79
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }
