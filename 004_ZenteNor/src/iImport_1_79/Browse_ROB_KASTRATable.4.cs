@@ -2643,7 +2643,6 @@ namespace ZenteNor.iImport_1_79
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_KASTRATable_Wheel);
             this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
     #endregion Form Method
   }
