@@ -875,7 +875,6 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_7_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 
