@@ -790,7 +790,6 @@ namespace ZenteNor.PlusPrzegladarki_MENU
 			this.MouseWheel += new MouseEventHandler(Obsluga_wykazuTable_12_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
