@@ -931,7 +931,6 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU
    this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_5_Wheel);
    this.ResumeLayout(false);
    this.PerformLayout();
-   this.SuspendLayout();
   }
 		public KMPRuntime.UI.WideLabel LabelOperator;
 		public KMPRuntime.UI.WideLabel LabelDefinicja;
