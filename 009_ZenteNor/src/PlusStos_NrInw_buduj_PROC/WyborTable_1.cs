@@ -349,7 +349,6 @@ private System.Windows.Forms.VScrollBar DataScroll;
 	this.MouseWheel += new MouseEventHandler(WyborTable_1_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
     }
 
     #region SearchValues
