@@ -65,8 +65,6 @@ namespace ZenteNor.Import_SPodGr
 			this.ResumeLayout(false);
 			this.PerformLayout();
 			
-			this.SuspendLayout();
-			
 		}
 	}
 }
