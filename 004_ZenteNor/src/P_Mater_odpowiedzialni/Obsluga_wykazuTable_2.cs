@@ -891,8 +891,6 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_2_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-
-			this.SuspendLayout();
 		}
 		#endregion
 	}
