@@ -1254,8 +1254,6 @@ namespace ZenteNor.iImport_1_79
 			
 			ResumeLayout(false);
 			PerformLayout();
-
-			this.SuspendLayout();
 		}
 		#endregion // Table controls definition
 
