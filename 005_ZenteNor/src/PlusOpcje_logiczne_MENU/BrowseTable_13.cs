@@ -690,8 +690,6 @@ namespace ZenteNor.PlusOpcje_logiczne_MENU {
 
             this.ResumeLayout(false);
             this.PerformLayout();
-
-            this.SuspendLayout();
         }
     }
 }
