@@ -2352,8 +2352,6 @@ if( !SetupRowsPosition() ) return false;
                 new System.Windows.Forms.MouseEventHandler(BowseTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-
-            this.SuspendLayout();
         }
 
 #endregion
