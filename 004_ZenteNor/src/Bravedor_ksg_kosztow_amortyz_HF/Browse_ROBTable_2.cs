@@ -732,7 +732,6 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
       this.MouseWheel += new MouseEventHandler(this.Browse_ROBTable_2_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     } // private void InitializeComponent()
     public Browse_ROBTable_2()
     {
