@@ -504,7 +504,6 @@ namespace ZenteNor.Definicja_konwersji
 			MouseWheel += Definicja_konwersjiTable_Wheel;
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }
