@@ -732,7 +732,6 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
       this.MouseWheel += new MouseEventHandler(this.Browse_ROBTable_3_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     } // private void InitializeComponent()
     public Browse_ROBTable_3()
     {
