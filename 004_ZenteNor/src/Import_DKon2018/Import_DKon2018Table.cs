@@ -537,7 +537,6 @@ namespace ZenteNor.Import_DKon2018
 			MouseWheel += Import_DKon2018Table_Wheel;
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }
