@@ -570,7 +570,6 @@ namespace ZenteNor.Konwersja
 			this.MouseWheel += new MouseEventHandler(MPKdoFKTable_Wheel);
         	ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		} 
   }
 }
