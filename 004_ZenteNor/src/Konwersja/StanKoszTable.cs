@@ -807,7 +807,6 @@ namespace ZenteNor.Konwersja {
 		MouseWheel += new System.Windows.Forms.MouseEventHandler(StanKoszTable_Wheel);
 		ResumeLayout(false);
 		PerformLayout();
-		SuspendLayout();
 	      }
 	}
 }
