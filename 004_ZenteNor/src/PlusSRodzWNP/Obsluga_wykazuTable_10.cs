@@ -611,7 +611,6 @@ private void InitializeComponent()
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Obsluga_wykazuTable_10_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
       }
    }
 }
