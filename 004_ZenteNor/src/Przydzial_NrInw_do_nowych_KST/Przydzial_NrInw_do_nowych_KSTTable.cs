@@ -590,7 +590,6 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
 			MouseWheel += Przydzial_NrInw_do_nowych_KSTTable_Wheel;
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }
