@@ -732,7 +732,6 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
       this.MouseWheel += new MouseEventHandler(this.Browse_ROBTable_1_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     } // private void InitializeComponent()
     public Browse_ROBTable_1()
     {
