@@ -604,7 +604,6 @@ private void InitializeComponent()
 
 		ResumeLayout(false);
 		PerformLayout();
-		SuspendLayout();
 		}
 
 		private System.Windows.Forms.Panel DataPanel;
