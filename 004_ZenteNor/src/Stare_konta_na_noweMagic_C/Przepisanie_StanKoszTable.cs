@@ -634,8 +634,6 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
 
       ResumeLayout(false);
       PerformLayout();
-
-      SuspendLayout();
     }
   }
 }
