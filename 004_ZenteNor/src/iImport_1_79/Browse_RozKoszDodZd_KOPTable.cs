@@ -1565,8 +1565,6 @@ namespace ZenteNor.iImport_1_79
             this.ResumeLayout(false);
             this.PerformLayout();
 
-            SuspendLayout();
-
         }
 
     }
