@@ -963,9 +963,6 @@ private void RegisterSearchableControls ()
 		MouseWheel += new MouseEventHandler(Browse_ROB_WydrukInwTable_Wheel);
 		ResumeLayout(false);
 		PerformLayout();
-		// Layout is suspended again at the end. The constructor's own SuspendLayout and
-		// ResumeLayout pair runs after this.
-		SuspendLayout();
 	}
 #endregion // Form_Designer_Support_Code
 }
