@@ -2023,7 +2023,7 @@ this.Size = new System.Drawing.Size(7905, 294);
 this.DataScroll.Scroll+=new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_OpcjeAutoOper_2Table_Wheel);
 this.ResumeLayout(false);
-this.PerformLayout();  this.SuspendLayout();
+this.PerformLayout();
 }
 }
 }
