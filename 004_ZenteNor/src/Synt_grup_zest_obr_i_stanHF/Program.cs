@@ -54,8 +54,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 			TextField(7, 5, 1, 1, "|");
 			TextField(24, 5, 5, 1, "grupy");
 			// Under the headings, this rule closes the column groups, its bars under the group bars
-			// of the row above (80, 112, 144). The "-żące za wybra-" piece carries on the hyphenated "Umorzenie bie-" text from the row
-			// above, so the two rows must stay aligned.
+			// of the row above (80, 112, 144). The "-żące za wybra-" piece carries on the hyphenated
+			// "Umorzenie bie-" text from the row above, so the two rows must stay aligned.
 			TextField(48, 5, 172, 1, "|-------------------------------|-------------------------------|-------------------------------|-żące za wybra-|---------------|---------------|---------------|umorze-|ag|");
 			TextField(0, 6, 1, 1, "|");
 			TextField(7, 6, 1, 1, "|");

@@ -313,8 +313,8 @@ namespace ZenteNor.Usun_przed_z_pola
       TaskInitialize();
       int k;
       // Each pass removes one hyphen. Continuing the example, the hyphen at 5 goes next, giving
-      // "12345/6-7". The hyphen now at 8 is not below the slash at 6, so that pass removes nothing and the next
-      // check stops the loop.
+      // "12345/6-7". The hyphen now at 8 is not below the slash at 6, so that pass removes nothing
+      // and the next check stops the loop.
       for(k=0; RowLoadData(k); k++)
       {
         RowInitialize();

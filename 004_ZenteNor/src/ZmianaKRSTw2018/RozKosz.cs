@@ -222,7 +222,7 @@ namespace ZenteNor.ZmianaKRSTw2018
 	private void RowInitialize()
 	{
 		bool jest = vJest;
-		var nrInwNew = tableKonw2018Link5.NrInwNew;
+		string nrInwNew = tableKonw2018Link5.NrInwNew;
 		if (jest) tableAMRozKosz.KRST.KRST = tableKonw2018Link5.KRSTNew;
 		if (jest) tableAMRozKosz.NrInw.S_Indeks = nrInwNew;
 	}

@@ -603,7 +603,8 @@ namespace ZenteNor.iExport_80_136 {
    // Terminate.
    FormStack.Stack.Add(executionControl);
    InitDatabase();
-   // No row is loaded yet, so Terminate's RowFinalize must not append a record until RowInitialize runs.
+   // No row is loaded yet, so Terminate's RowFinalize must not append a record until
+   // RowInitialize runs.
    executionControl.FinalizeRecord = true;
    // The loop runs one pass per stored row and stops at the first RowLoadData that returns false.
    // Outside create mode that happens when the data source is null or the row number has no row,
