@@ -527,9 +527,9 @@ public class TableROB_DekVat_Tabela : ISqlTable
     {
         get
         {
-            // While any temporary source is pushed, the first one added is used, not the newest.
+            // While any temporary source is pushed, the newest one added is used.
             // The original table name applies only when the list is empty.
-            if (tempSourceName.Count > 0) return tempSourceName[0];
+            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
             return origSourceName;
         }
     }
