@@ -39,7 +39,7 @@ public class TableROB_Materialni : ISqlTable  {
     private String SourceName {
       get { 
         if (tempSourceName.Count > 0) 
-          return(tempSourceName[0]); 
+          return(tempSourceName[tempSourceName.Count - 1]); 
         else
           return(origSourceName); } }
 
@@ -458,6 +458,7 @@ return(list);
                       "Stan=@KeyStan AND " +
                       "MatOdp=@KeyMatOdp");
             o_.Execute();
+            UpdateIdentity();
         }
     }
 
