@@ -30,10 +30,10 @@ namespace RalsaDex {
 		
 		private string SourceName {
 			get {
-				// SetSource appends but this reads element 0, so with nested overrides the first
-				// one pushed stays active until the list is emptied.
+				// SetSource appends and this reads the last element, so with nested overrides the
+				// most recent one pushed is active.
 				if (tempSourceName.Count>0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}
