@@ -23,8 +23,8 @@ namespace RalsaDex
 		private static string origSourceName = "a_rob37";
 
 		/// <summary>
-		/// Shared by all instances; SetSource pushes and ResetSource pops, and only the first entry
-		/// is read, so a nested SetSource has no effect until the list empties.
+		/// Shared by all instances; SetSource pushes and ResetSource pops, and the last entry is
+		/// read, so a nested SetSource takes effect until its ResetSource.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 
@@ -33,8 +33,8 @@ namespace RalsaDex
 			get
 			{ 
 				// A blank name (no range chosen, so no work file named) leaves the table's own name.
-				if (tempSourceName.Count > 0 && tempSourceName[0] != "")
-					return tempSourceName[0];
+				if (tempSourceName.Count > 0 && tempSourceName[tempSourceName.Count - 1] != "")
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;				
 			}
@@ -296,6 +296,7 @@ namespace RalsaDex
 				data.AddKnown("KeyKRST", identityKRST.Value);data.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
 				data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE KRST=@KeyKRST AND NrInw=@KeyNrInw");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 
