@@ -36,9 +36,9 @@ namespace RalsaDex {
 		
 		private string SourceName {
 			get {
-				// The first pushed override wins until every SetSource has been undone.
+				// The most recently pushed override wins until it is undone by ResetSource.
 				if (tempSourceName.Count>0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}
