@@ -27,11 +27,11 @@ namespace RalsaDex {
         // Wirtualny dostêp do podstawowej nazwy tabeli
         private string SourceName {
             get {
-                // While any temporary source name has been pushed, the first pushed entry is used
-                // for every instance, because the list is static. Otherwise the fixed table name
-                // applies.
+                // While any temporary source name has been pushed, the most recently pushed entry
+                // is used for every instance, because the list is static. Otherwise the fixed table
+                // name applies.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -1462,6 +1462,7 @@ namespace RalsaDex {
                 // example moving a row from Mies 3 to Mies 4, while still finding the old row.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + exprSQL + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {
