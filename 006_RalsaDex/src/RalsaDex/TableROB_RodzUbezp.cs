@@ -18,7 +18,7 @@ namespace RalsaDex
 		{
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -294,6 +294,7 @@ delegate(object val) {
 				connection.AddKnown("KeySyRoUb",Storage.StringToDbString(identitySyRoUb));
 				connection.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlCommand + " WHERE SyRoUb=@KeySyRoUb");
 				connection.Execute();
+				UpdateIdentity();
 			}
 		}
 
