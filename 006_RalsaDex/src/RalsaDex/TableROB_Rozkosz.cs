@@ -1470,9 +1470,9 @@ namespace RalsaDex
         /// <summary>The name of the source object to be used for storage.</summary>
         private string SourceName
         {
-            // While any alternate name has been pushed, the first pushed name is used. Later
-            // pushes do not change the result until the list is empty again.
-            get { return 0 < tempSourceName.Count ? tempSourceName[0] : origSourceName; }
+            // While any alternate name has been pushed, the most recently pushed name is used.
+            // When the list is empty, the default name is used.
+            get { return 0 < tempSourceName.Count ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
         }
 
         /// <summary>Makes a database safe name of the data source for inserting into SQL queries.</summary>
@@ -1929,6 +1929,7 @@ namespace RalsaDex
                 // touches at most the one row the key describes.
                 dataE.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + statement + " WHERE SyZak=@KeySyZak AND SyStan=@KeySyStan AND MPK1Klucz=@KeyMPKKlucz AND GrZdZdarzKlucz=@KeyGrZdZdarzKlucz AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
                 dataE.Execute();
+                UpdateIdentity();
             }
         }
 
