@@ -11,14 +11,14 @@ namespace RalsaDex {
     private static string origSourceName = "a_rob25";
     /// <summary>
     /// Shared by every instance and thread. SetSource and ResetSource push and pop here, and
-    /// SourceName always reads the first entry, so while any override remains, the first one pushed
+    /// SourceName always reads the newest entry, so while any override remains, the last one pushed
     /// is the source.
     /// </summary>
     private static List<string> tempSourceName = new List<string>();
     private string SourceName {
       get {
         if (tempSourceName.Count > 0) {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
@@ -213,12 +213,13 @@ namespace RalsaDex {
       }
       // With no dirty field, no statement runs.
       if (update.Length > 0) {
-        // The WHERE clause uses the key read at load or insert, not the current fields. This lets
+        // The WHERE clause uses the key read at load, insert or last update, not the current fields. This lets
         // a changed Zakl or StanKosz move the row it was read from.
         engine.AddKnown("KeyZakl", (int)identityZakl);
         engine.AddKnown("KeyStanKosz", (int)identityStanKosz);
         engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE Zakl=@KeyZakl AND StanKosz=@KeyStanKosz");
         engine.Execute();
+        UpdateIdentity();
       }
     }
     public virtual void Delete() {
