@@ -20,10 +20,10 @@ namespace RalsaDex {
 		private static string origSourceName = @"a_rob18";
 
 		/// <summary>
-		/// While any temporary name is registered, the first one in the list is used in place of
+		/// While any temporary name is registered, the most recently added one is used in place of
 		/// the original table name.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private const string format_Symbol = @"XXXXXXXXXX";
