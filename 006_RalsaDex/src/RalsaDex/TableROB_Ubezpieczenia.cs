@@ -22,11 +22,11 @@ namespace RalsaDex
             get
             {
                 // The override list is static, so it is shared by every instance and every thread.
-                // Only the first entry is used. After SetSource("A") and SetSource("B") the name
-                // is still "A", and ResetSource removes "B".
+                // Only the last entry is used. After SetSource("A") and SetSource("B") the name
+                // is "B", and ResetSource removes "B".
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
