@@ -54,9 +54,9 @@ namespace RalsaDex{
 /// String that denotes the alias that is given to the current source.
 /// If not source alias has been set, the original source name is returned.
 /// </summary>
-		private string SourceName{ get{ if(tempSourceName.Count>0)return tempSourceName[0];
-// The alias list is static and shared by all instances. While any alias exists, the first one
-// added is used, not the most recent.
+		private string SourceName{ get{ if(tempSourceName.Count>0)return tempSourceName[tempSourceName.Count-1];
+// The alias list is static and shared by all instances. While any alias exists, the most recent
+// one added is used.
 return origSourceName; } }
 /// <summary>
 /// String that denotes the alias that is given to the current source, and that has been sanitized for use in sql-statements.
