@@ -40,10 +40,9 @@ namespace RalsaDex {
 
 		private string SourceName {
 			get {
-				// This returns the first name pushed by SetSource, while ResetSource removes the
-				// last one. With two or more overrides pushed, popping one does not change the
-				// name in use until only the first remains.
-				if(tempSourceName.Count > 0) return tempSourceName[0];
+				// This returns the name most recently pushed by SetSource, which is the one
+				// ResetSource removes.
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -1074,6 +1073,7 @@ namespace RalsaDex {
 				e.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
 				e.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 				e.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
