@@ -21,7 +21,7 @@ namespace RalsaDex
                 // The source list is static, so a pushed source replaces the table name for every
                 // instance of this class. With nothing pushed, the original table is used.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
