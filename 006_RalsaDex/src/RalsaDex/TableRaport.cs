@@ -30,11 +30,10 @@ namespace RalsaDex
 		private string SourceName
 		{
 			get {
-				// SetSource pushes onto this shared static list, but the name used is always the
-				// first entry, so a nested SetSource has no effect until every earlier one is
-				// reset.
+				// SetSource pushes onto this shared static list, and the name used is always the
+				// most recent entry, matching the one ResetSource pops.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
@@ -535,7 +534,7 @@ namespace RalsaDex
 			
 			/* Record changed */
 			if (sb.Length > 0) {
-				// The WHERE clause uses the key captured at read or insert time, not the current
+				// The WHERE clause uses the key captured at read, insert or last update, not the current
 				// field values, so a row whose Operator or Klucz was edited is still found under
 				// its old key.
 				engine.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
@@ -544,6 +543,7 @@ namespace RalsaDex
 				// all.
 				engine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb + @" WHERE Operator=@KeyOperator AND Klucz=@KeyKlucz");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()
