@@ -37,7 +37,7 @@ public class TableRodzCes : ISqlTable
 	{
 		// The last name pushed with SetSource takes priority over the default table name. This
 		// lets the same record class work against another table with the same layout.
-		get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+		get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
 	}
 
 	private string SQLSafeSourceName
@@ -520,10 +520,10 @@ public class TableRodzCes : ISqlTable
 				_db.AddKnown("KeySyCes", identitySyCes.StringToDbString());
 				// The WHERE clause uses the key saved at read or insert, not the current values.
 				// This lets RokS or SyCes themselves be changed: SET writes the new values, and
-				// the old ones still find the row. The stored key is not moved to the new values
-				// here.
+				// the old ones still find the row. The stored key is then moved to the new values.
 				_db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + _set + " WHERE RokS=@KeyRokS AND SyCes=@KeySyCes");
 				_db.Execute();
+				UpdateIdentity();
 			}
 		}
 
