@@ -18,10 +18,9 @@ namespace RalsaDex
 		{
 			get 
 			{
-				// The first pushed override wins, not the most recent one. ResetSource removes
-				// from the end, so nested overrides only change the name once the list is empty
-				// again.
-				return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+				// The most recently pushed override wins. ResetSource removes from the end, so
+				// nested overrides restore the outer name when the inner one is reset.
+				return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 		private string SQLSafeSourceName
@@ -401,13 +400,17 @@ namespace RalsaDex
 			// one.
 			if (updates.Length > 0)
 			{
-				// The remembered key is not refreshed here, so after changing a key column the
-				// caller has to re-read the identity before the next Update or Delete.
+				// After the statement runs the remembered key follows any changed key column,
+				// so the next Update or Delete targets the moved row.
 				data_insert.AddKnown("KeyRok", identityRok.Value);
 				data_insert.AddKnown("KeySyRoDz", Storage.StringToDbString(identitySyRoDz));
 				data_insert.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Rok=@KeyRok AND SyRoDz=@KeySyRoDz");
 
 				data_insert.Execute();
+				if (Rok.isDirty_Rok)
+					identityRok = (int)Rok.Rok;
+				if (SyRoDz.isDirty_SySlownik)
+					identitySyRoDz = SyRoDz.SySlownik;
 			}
 		}
 
