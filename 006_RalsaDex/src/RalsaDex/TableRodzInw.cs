@@ -20,10 +20,10 @@ namespace RalsaDex {
 		/// <summary>
 		/// This list is static, so every instance shares it across nested queries. SetSource
 		/// appends to the end and ResetSource removes the last entry, while SourceName reads the
-		/// first entry. While the list is empty, origSourceName is used.
+		/// last entry. While the list is empty, origSourceName is used.
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
-		private string SourceName { get { return (tempSourceName.Count <= 0) ? origSourceName: tempSourceName[0]; } }
+		private string SourceName { get { return (tempSourceName.Count <= 0) ? origSourceName: tempSourceName[tempSourceName.Count-1]; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		//######################################################
 		// source filters
@@ -799,12 +799,13 @@ namespace RalsaDex {
 			}
 			// If nothing is dirty, no statement is executed. The WHERE clause uses the key
 			// captured at read or insert time, so a changed Rok or SyRoInw moves the old row to
-			// the new key. The held key itself is not changed here.
+			// the new key. The held key is then moved to the new key.
 			if (strSQL.Length > 0) {
 				sql.AddKnown("KeyRok",identityRok.Value);
 				sql.AddKnown("KeySyRoInw",Storage.StringToDbString(identitySyRoInw));
 				sql.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+strSQL+" WHERE Rok=@KeyRok AND SyRoInw=@KeySyRoInw");
 				sql.Execute();
+				UpdateIdentity();
 			}
 		}
 
