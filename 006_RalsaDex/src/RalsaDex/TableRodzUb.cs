@@ -20,7 +20,7 @@ namespace RalsaDex
         {
             get
             {
-                if (tempSourceName.Count>0) return tempSourceName[0];
+                if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
                 return origSourceName;
             }
         }
@@ -748,8 +748,7 @@ namespace RalsaDex
         public static void SetSource(string source)
         {
             // The name is appended to a static list shared across all instances, and it takes
-            // effect only when the list was empty before, because SourceName reads the first
-            // entry.
+            // effect until its ResetSource, because SourceName reads the last entry.
             tempSourceName.Add(source);
         }
 
@@ -758,7 +757,7 @@ namespace RalsaDex
         /// </summary>
         public static void ResetSource()
         {
-            // This removes the most recently added entry, while SourceName reads index 0. On an
+            // This removes the most recently added entry, the one SourceName reads. On an
             // empty list RemoveAt(-1) throws ArgumentOutOfRangeException, so every call must
             // follow a SetSource.
             tempSourceName.RemoveAt(tempSourceName.Count-1);
@@ -1019,6 +1018,8 @@ namespace RalsaDex
                 // are built into the text.
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+qPairs.ToString()+" WHERE RokS=@KeyRokS AND SyRoUb=@KeySyRoUb");
                 dataEngine.Execute();
+                if (RokS.isDirty_Rok) this.identityRokS = RokS.field_Rok;
+                if (SyRoUb.isDirty_SySlownik) this.identitySyRoUb = SyRoUb.field_SySlownik;
             }
         }
 
