@@ -21,14 +21,14 @@ namespace RalsaDex
         /// </summary>
         static private List<string> tempSourceName=new List<string>();
         /// <summary>
-        /// A temporary name pushed by SetSource overrides the table name. The first pushed entry
-        /// wins, not the latest, while ResetSource removes the latest.
+        /// A temporary name pushed by SetSource overrides the table name. The latest pushed entry
+        /// wins, and ResetSource removes the latest.
         /// </summary>
         string SourceName
         { 
             get 
             { 
-                return tempSourceName.Count>0?tempSourceName[0]:origSourceName; 
+                return tempSourceName.Count>0?tempSourceName[tempSourceName.Count-1]:origSourceName; 
             } 
         }
         string  whereFilter;
@@ -612,6 +612,7 @@ namespace RalsaDex
                 dataEngine.AddKnown("KeySyRodzWNP",Storage.StringToDbString(identitySyRodzWNP));
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sb.ToString()+" WHERE Rok=@KeyRok AND SyRodzWNP=@KeySyRodzWNP");
                                 dataEngine.Execute();
+                UpdateIdentity();
                 
             }
         }
