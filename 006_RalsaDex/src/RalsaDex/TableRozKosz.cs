@@ -21,10 +21,10 @@ namespace RalsaDex
 		{
 			get
 			{
-				// The first name pushed by SetSource takes effect, while ResetSource removes the
-				// last one. With no pushed names, the fixed table name is used. The list is
+				// The last name pushed by SetSource takes effect, and ResetSource removes that
+				// same one. With no pushed names, the fixed table name is used. The list is
 				// static, so this applies to every instance in the process.
-				return ( tempSourceName.Count > 0 ? tempSourceName[ 0 ] : origSourceName );
+				return ( tempSourceName.Count > 0 ? tempSourceName[ tempSourceName.Count - 1 ] : origSourceName );
 			}
 		}
 		
@@ -1793,6 +1793,7 @@ namespace RalsaDex
 				// only AmBil and LiczFK dirty it reads "AmBil=@AmBil, LiczFK=@LiczFK".
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 				source.Execute();
+				UpdateIdentity();
 			}
 
 		}
