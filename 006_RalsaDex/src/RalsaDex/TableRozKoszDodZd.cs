@@ -151,12 +151,12 @@ namespace RalsaDex
 
       ///<summary>The source name for queries.</summary>
       private string SourceName {
-         // SetSource pushes overrides onto a shared static list, but this getter reads the first
-         // entry, not the last. With nested overrides, the earliest one stays in effect until the
-         // list is empty.
+         // SetSource pushes overrides onto a shared static list, and this getter reads the last
+         // entry. With nested overrides, the most recent one is in effect until ResetSource
+         // removes it.
          get { 
             if (tempSourceName.Count > 0) {
-               return tempSourceName[0];
+               return tempSourceName[tempSourceName.Count - 1];
             }
             return origSourceName;
          }
@@ -1728,6 +1728,7 @@ namespace RalsaDex
             // primary key created in CreateTable uses key 1, which has five columns.
             engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
             engine.Execute();
+            UpdateIdentity();
          }
       }
 
