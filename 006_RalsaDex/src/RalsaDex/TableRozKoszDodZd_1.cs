@@ -95,8 +95,8 @@ namespace RalsaDex
 		}
 
 		/// <summary>
-		/// Copies the current key values into the stored identity. This runs after Insert, so the
-		/// new row becomes the update target.
+		/// Copies the current key values into the stored identity. This runs after Insert and Update,
+		/// so the row just written becomes the update target.
 		/// </summary>
 		private void UpdateIdentity() {
 			identityRok = Rok.field_Rok;
@@ -1179,9 +1179,9 @@ namespace RalsaDex
 		private string SourceName {
 			get {
 				// The table name is a static list shared by every instance. While any override is
-				// pushed, the first entry pushed is the one used. Example: after SetSource("a")
-				// then SetSource("b"), SourceName is "a".
-				if(tempSourceName.Count > 0) return tempSourceName[0];
+				// pushed, the most recently pushed entry is the one used. Example: after SetSource("a")
+				// then SetSource("b"), SourceName is "b".
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -1724,10 +1724,10 @@ namespace RalsaDex
 				// SyStan, while the primary key created in CreateTable covers only the five
 				// columns of key 1.
 				sql.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + updateFields + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
-				// Dirty flags and the stored identity are left untouched after the statement runs.
-				// Call ResetDirty to clear the flags, and ReadIdentity or ResetIdentity to change
-				// which row later calls target.
+				// Dirty flags are left untouched after the statement runs; call ResetDirty to clear
+				// them. The stored identity takes the key just written, as after Insert.
 				sql.Execute();
+				UpdateIdentity();
 			}
 
 		}
