@@ -1254,10 +1254,10 @@ namespace RalsaDex
 		}
 		
 		/// <summary>
-		/// While any name is pushed, the first pushed entry is used, not the latest. With an empty
+		/// While any name is pushed, the latest pushed entry is used. With an empty
 		/// list the fixed name rozkdodk applies.
 		/// </summary>
-		private string SourceName{ get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName{ get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 		/// <summary>
 		/// All SQL text in this class uses this form of the name, never SourceName directly. The
 		/// exception is the parameter value in CreateTable.
