@@ -1154,13 +1154,13 @@ namespace RalsaDex {
 		}
 		
 		/// <summary>
-		/// Returns the oldest pushed name, not the newest. With nested SetSource calls the first
-		/// override is used until every push has been undone.
+		/// Returns the newest pushed name. With nested SetSource calls the innermost override is
+		/// used until it is popped by ResetSource.
 		/// </summary>
 		private string SourceName {
 			get {
 				if(tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -1612,6 +1612,7 @@ namespace RalsaDex {
 				// column set of key 2, not of key 1, which CreateTable uses as the primary key.
 				database.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+format+" WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 				database.Execute();
+				UpdateIdentity();
 			}
 		}
 		#endregion
