@@ -21,10 +21,10 @@ public class TableSDSP : ISqlTable
   private string SourceName
   {
     get{
-      // The bottom entry of the static stack wins over later pushes, and the default name is used
+      // The newest entry of the static stack wins over earlier pushes, and the default name is used
       // only when the stack is empty.
       if(tempSourceName.Count > 0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       return origSourceName;
     }
   }
@@ -89,8 +89,8 @@ public class TableSDSP : ISqlTable
   }
 
   /// <summary>
-  /// The identity is rebuilt from the field_ members after an insert, so those must hold the values
-  /// that were inserted.
+  /// The identity is rebuilt from the field_ members after an insert or update, so those must hold
+  /// the values that were written.
   /// </summary>
   private void UpdateIdentity()
   {
@@ -470,6 +470,7 @@ public class TableSDSP : ISqlTable
       dE.AddKnown("KeyDSP", identityDSP.StringToDbString());
       dE.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP");
       dE.Execute();
+      UpdateIdentity();
     }
   }
 
