@@ -17,10 +17,10 @@ public class TableSDok : ISqlTable {
     // ------ Source from String ------
     static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// The first pushed source wins while any are pushed, so nested SetSource calls do not change
-    /// the name in use until the list is emptied.
+    /// The last pushed source wins while any are pushed, so a nested SetSource call changes the
+    /// name in use until its ResetSource.
     /// </summary>
-    string SourceName { get { return ((tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName); } }
+    string SourceName { get { return ((tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName); } }
     string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 
     // ---- Formats of the fields ----
@@ -543,6 +543,9 @@ public class TableSDok : ISqlTable {
             // one.
             data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE Rok=@KeyRok AND SyDok=@KeySyDok");
             data.Execute();
+            if (Rok.isDirty_Rok || SyDok.isDirty_SY_dokumentu_Z) {
+                UpdateIdentity();
+            }
         }
     }
 
