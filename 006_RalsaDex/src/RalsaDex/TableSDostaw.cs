@@ -25,11 +25,11 @@ namespace RalsaDex {
         private int? identityRok = null;
         private int? identityDostawca = null;
         /// <summary>
-        /// The source list is static and shared by all instances. The name used is always the first
-        /// one pushed, while ResetSource removes the most recently pushed one. With no override,
+        /// The source list is static and shared by all instances. The name used is always the most
+        /// recently pushed one, which is also the one ResetSource removes. With no override,
         /// the original table name is used.
         /// </summary>
-        private string SourceName {get {return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;}}
+        private string SourceName {get {return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;}}
         private string SQLSafeSourceName {get {return DataEngine.MakeSafeName(SourceName);}}
         DataRok data_Rok = new DataRok();
         public virtual DataRok Rok {get {return data_Rok;}}
@@ -453,6 +453,7 @@ namespace RalsaDex {
                 // @Dostawca in the SET list.
                 sqlInstruction.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlSet + " WHERE Rok=@KeyRok AND Dostawca=@KeyDostawca");
                 sqlInstruction.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {
