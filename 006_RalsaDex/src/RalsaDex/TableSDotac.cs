@@ -21,10 +21,10 @@ public class TableSDotac : ISqlTable
   private string SourceName
   {
     get{
-      // Only the first pushed source name is used, so nested SetSource calls do not change the
-      // target table until the stack is emptied.
+      // The most recently pushed source name is used, so a nested SetSource call changes the
+      // target table until ResetSource pops it.
       if(tempSourceName.Count > 0)
-        return tempSourceName[0];
+        return tempSourceName[tempSourceName.Count - 1];
       return origSourceName;
     }
   }
@@ -468,6 +468,8 @@ public class TableSDotac : ISqlTable
       dE.AddKnown("KeySyDotac", identitySyDotac.StringToDbString());
       dE.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Rok=@KeyRok AND SyDotac=@KeySyDotac");
       dE.Execute();
+      if(Rok.isDirty_Rok) identityRok = Rok.Rok;
+      if(SyDotac.isDirty_SySlownik) identitySyDotac = SyDotac.SySlownik;
     }
   }
 
