@@ -25,10 +25,10 @@ namespace RalsaDex
 			get
 			{
 				// Overrides pushed by SetSource take effect only while the list is non-empty, and
-				// the first one pushed wins over any pushed later.
+				// the latest one pushed wins over any pushed earlier.
 				if(tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -428,6 +428,7 @@ namespace RalsaDex
 				source.AddKnown("KeySyGrupy", identitySyGrupy.Value);
 				source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+values.ToString()+" WHERE Rok=@KeyRok AND SyGrupy=@KeySyGrupy");
 				source.Execute();
+				this.UpdateIdentity();
 			}
 		}
 
