@@ -33,7 +33,7 @@ namespace RalsaDex {
         /// </summary>
         private String SourceName {
 	        get {
-	            if (tempSourceName.Count > 0) return tempSourceName[0];
+	            if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 	            else return origSourceName;
 	        }
         }
@@ -449,13 +449,14 @@ namespace RalsaDex {
                     dataRowView["Opis"] = val;
             }
             // The WHERE clause uses the stored key rather than the current values, so changing Rok
-            // or SyGrWNP moves the existing row. The identity is not refreshed afterwards, so a
-            // second update after a key change would look for the old key.
+            // or SyGrWNP moves the existing row. The identity is refreshed afterwards, so a
+            // second update after a key change finds the moved row.
             if (updates.Length > 0) {
                 engine.AddKnown("KeyRok", (int)identityRok);
                 engine.AddKnown("KeySyGrWNP", Storage.StringToDbString(identitySyGrWNP));
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE " + "Rok" + "=" + "@KeyRok" + " AND " + "SyGrWNP" + "=" + "@KeySyGrWNP");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 
