@@ -30,7 +30,7 @@ namespace RalsaDex
             {
                 if ((TableSKRST.tempSourceName.Count > 0))
                 {
-                    return TableSKRST.tempSourceName[0];
+                    return TableSKRST.tempSourceName[(TableSKRST.tempSourceName.Count - 1)];
                 }
                 else
                 {
@@ -565,6 +565,7 @@ namespace RalsaDex
                 thisSource.SetSQL((("UPDATE " + this.SQLSafeSourceName
                                 + (" SET " + (columns + " WHERE Rok=@KeyRok AND KRST=@KeyKRST")))));
                 thisSource.Execute();
+                this.UpdateIdentity();
             }
         }
         
