@@ -20,7 +20,7 @@ namespace RalsaDex {
         /// The most recently pushed temporary source wins; with none pushed, the table's own name
         /// is used.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         private string whereFilter;
@@ -468,6 +468,7 @@ namespace RalsaDex {
                 data.AddKnown("KeyKonto", Storage.StringToDbString(identityKonto));
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Konto=@KeyKonto");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
