@@ -16,13 +16,13 @@ namespace RalsaDex {
 		private static string origSourceName = "skonta";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// SetSource pushes a replacement table name and ResetSource pops the last one, but the
-		/// getter reads index 0, so only the first pushed name is used while any are present.
+		/// SetSource pushes a replacement table name and ResetSource pops the last one, which the
+		/// getter reads, so the latest pushed name is used while any are present.
 		/// </summary>
 		private string SourceName {
 			get {
 				if(tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
@@ -690,14 +690,15 @@ namespace RalsaDex {
 				source.AddKnown("KeyKonto1", identityKonto1.Value);
 				source.AddKnown("KeyKonto2", identityKonto2.Value);
 				source.AddKnown("KeyKonto3", identityKonto3.Value);
-				// When a key column changes, the stored identity is not refreshed here, so a
-				// second Update or Delete still matches on the old key.
+				// After the statement runs the stored identity is refreshed, so a second Update
+				// or Delete matches on the new key.
 				source.SetSQL(@"UPDATE "
 					+ SQLSafeSourceName
 					+ " SET " + values
 					+ " WHERE Rok=@KeyRok AND Konto1=@KeyKonto1 AND Konto2=@KeyKonto2 AND Konto3=@KeyKonto3"
 				);
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
