@@ -21,9 +21,9 @@ namespace RalsaDex
 		{
 			get
 			{
-				// While any override is pushed, the first pushed name is used, not the latest;
+				// While any override is pushed, the latest pushed name is used;
 				// otherwise the fixed table name applies.
-				if(tempSourceName.Count > 0) return tempSourceName[0];
+				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -580,6 +580,7 @@ namespace RalsaDex
 				conn.AddKnown("KeyKontoMPK", Storage.StringToDbString(identityKontoMPK));
 				conn.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setStatement + " WHERE Rok=@KeyRok AND KontoMPK=@KeyKontoMPK");
 				conn.Execute();
+				UpdateIdentity();
 			}
 		}
 		
