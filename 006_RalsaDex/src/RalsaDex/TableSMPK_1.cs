@@ -12,13 +12,13 @@ namespace RalsaDex {
 		private static string origSourceName = "" + "smpk";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The most recent SetSource call does not win. Index 0, the first source pushed, is used
-		/// for as long as any override remains.
+		/// The most recent SetSource call wins. The last source pushed is used for as long as any
+		/// override remains.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				} else {
 					return origSourceName;
 				}
@@ -588,6 +588,7 @@ namespace RalsaDex {
 				// parameter.
 				data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setValues + " WHERE Rok=@KeyRok AND MPK1=@KeyMPK1 AND MPK2=@KeyMPK2 AND MPK3=@KeyMPK3");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete() {
