@@ -34,9 +34,8 @@ namespace RalsaDex
 		{
 			get
 			{
-				// While any override is present, the earliest one pushed is used, not the most
-				// recent.
-				if(tempSourceName.Count > 0)return tempSourceName[0];
+				// While any override is present, the most recent one pushed is used.
+				if(tempSourceName.Count > 0)return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}
 		}
@@ -722,6 +721,7 @@ namespace RalsaDex
 				Source.AddKnown("KeySyMOd", (int)identitySyMOd);
 				Source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Rok=@KeyRok AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND SyMOd=@KeySyMOd");
 				Source.Execute();
+				UpdateIdentity();
 			}
 			
 		}
