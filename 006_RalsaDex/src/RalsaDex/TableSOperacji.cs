@@ -65,10 +65,10 @@ namespace RalsaDex
 		{
 			get
 			{
-				// The first override pushed is the one used, not the latest. The table name falls
+				// The latest override pushed is the one used. The table name falls
 				// back to the original only when the stack is empty.
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return TableSOperacji.origSourceName;
 			}
 		}
@@ -590,6 +590,7 @@ namespace RalsaDex
 				dataEngine.AddKnown("KeySyOper", KMPRuntime.Database.Storage.StringToDbString(this.identitySyOper));
 				dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Rok=@KeyRok AND RodzOper=@KeyRodzOper AND SyOper=@KeySyOper");
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 
