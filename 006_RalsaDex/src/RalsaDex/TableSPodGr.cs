@@ -24,10 +24,10 @@ namespace RalsaDex
 			get
 			{
 				// Overrides pushed by SetSource take effect only while the list is non-empty, and
-				// the first one pushed wins over any pushed later.
+				// the latest one pushed wins over any pushed earlier.
 				if(tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
@@ -437,6 +437,7 @@ namespace RalsaDex
 				source.AddKnown("KeySyPodgr", identitySyPodgr.Value);
 				source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+values.ToString()+" WHERE Rok=@KeyRok AND SyPodgr=@KeySyPodgr");
 				source.Execute();
+				this.UpdateIdentity();
 			}
 		}
 
