@@ -36,8 +36,8 @@ namespace RalsaDex
         private static List<string> tempSourceName = new List<string>();
         /// <summary>
         /// A name pushed by SetSource overrides the fixed table name, so CreateTable and every
-        /// query can target another table; the first pushed name wins, not the latest, while
-        /// ResetSource removes the latest.
+        /// query can target another table; the latest pushed name wins, the one ResetSource
+        /// removes.
         /// </summary>
         private string SourceName
         {
@@ -45,7 +45,7 @@ namespace RalsaDex
             {
                 if (TableSRoMaj.tempSourceName.Count > 0)
                 {
-                    return TableSRoMaj.tempSourceName[0];
+                    return TableSRoMaj.tempSourceName[TableSRoMaj.tempSourceName.Count - 1];
                 }
                 else
                 {
@@ -840,6 +840,7 @@ namespace RalsaDex
                 // successful save.
                 updateResult.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + where + " WHERE Rok=@KeyRok AND SyGrRoMaj=@KeySyGrRoMaj AND SyRoMaj=@KeySyRoMaj");
                 updateResult.Execute();
+                UpdateIdentity();
             }
             //else no change
         }
