@@ -90,7 +90,7 @@ namespace RalsaDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
@@ -680,6 +680,7 @@ namespace RalsaDex
 				engine.AddKnown("KeySyGoWy", identitySyGoWy.StringToDbString());
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateBackup + " WHERE Rok=@KeyRok AND SyGoWy=@KeySyGoWy");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		
