@@ -41,11 +41,11 @@ namespace RalsaDex
         {
             get
             {
-                // While any override is pending, the first override added is the one used.
+                // While any override is pending, the most recently added override is the one used.
                 // Otherwise the default "styp" is used.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
@@ -514,12 +514,13 @@ namespace RalsaDex
             {
                 // The WHERE clause uses the key as it was loaded, not the edited Rok or SyTyp.
                 // This is what lets a change to either key column still find the old row. The
-                // identity is not refreshed here afterwards.
+                // identity is refreshed here afterwards.
                 data.AddKnown("KeyRok", identityRok.Value);
                 data.AddKnown("KeySyTyp", Storage.StringToDbString(identitySyTyp));
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + SQLStatement
                     + " WHERE Rok=@KeyRok AND SyTyp=@KeySyTyp");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
