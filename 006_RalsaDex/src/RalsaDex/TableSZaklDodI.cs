@@ -15,7 +15,7 @@ namespace RalsaDex {
                 // The most recently pushed override wins; SetSource and ResetSource must be
                 // paired, and the stack is static, so it affects every instance.
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -285,6 +285,7 @@ namespace RalsaDex {
                 database6.AddKnown("KeySyZak", identitySyZak.Value);
                 database6.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause.ToString() + " WHERE Rok=@KeyRok AND SyZak=@KeySyZak");
                 database6.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {
