@@ -28,10 +28,9 @@ public class TableSZaklWspolny : ISqlTable
 	{
 		get
 		{
-			// Only the first source pushed by SetSource is used; later pushes don't change the
-			// table name until every earlier one has been removed.
+			// The most recent source pushed by SetSource is used until it is removed.
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			else
 				return origSourceName;
 		}
@@ -200,8 +199,8 @@ public class TableSZaklWspolny : ISqlTable
 	{	tempSourceName.Add(source);
 	}
 	/// <summary>
-	/// Removes the most recently added source, which is not the one SourceName reads while two or
-	/// more are stacked. Calling this with nothing pushed throws.
+	/// Removes the most recently added source, which is the one SourceName reads. Calling this
+	/// with nothing pushed throws.
 	/// </summary>
 	public static void ResetSource()
 	{	tempSourceName.RemoveAt(tempSourceName.Count-1);
@@ -303,6 +302,7 @@ public class TableSZaklWspolny : ISqlTable
 		{	update.AddKnown("KeySZaklWspolny", (Int32)identitySZaklWspolny);
 			update.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+usql+" WHERE SZaklWspolny=@KeySZaklWspolny");
 			update.Execute();
+			UpdateIdentity();
 		}
 	}
 	
