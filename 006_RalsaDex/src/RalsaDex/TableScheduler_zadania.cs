@@ -1938,7 +1938,7 @@ namespace RalsaDex
 		/// </summary>
 		static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// Pushes a table name override shared by all instances. Only the first entry in the list
+		/// Pushes a table name override shared by all instances. Only the last entry in the list
 		/// is read by SourceName.
 		/// </summary>
 		public static void SetSource(string source)
@@ -1961,7 +1961,7 @@ namespace RalsaDex
 		private string order;
 
 		/// <summary>
-		/// While any source override is pushed, the first one pushed is used, not the most recent.
+		/// While any source override is pushed, the most recent one pushed is used.
 		/// The list is static, so the override applies to every instance in the process. With no
 		/// override, the fixed table name is used.
 		/// </summary>
@@ -1970,7 +1970,7 @@ namespace RalsaDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
