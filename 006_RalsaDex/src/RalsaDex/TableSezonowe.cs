@@ -60,10 +60,10 @@ public class TableSezonowe : ISqlTable
 	{
 		get
 		{
-			// This reads index 0, the first name pushed, not the most recent one. With two nested
-			// SetSource calls, the outer name stays in effect until both are popped.
+			// This reads the most recent name pushed. With two nested SetSource calls, the inner
+			// name stays in effect until it is popped.
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			else
 				return origSourceName;
 		}
@@ -1035,6 +1035,7 @@ public class TableSezonowe : ISqlTable
 			Engine.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
 			Engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + Sets + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 			Engine.Execute();
+			UpdateIdentity();
 		}
 	}
 
