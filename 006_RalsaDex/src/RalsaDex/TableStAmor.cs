@@ -227,10 +227,10 @@ namespace RalsaDex
 		private static string origSourceName = "stamor";
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// Sources set by SetSource act as a stack shared by every instance. The first one pushed
+		/// Sources set by SetSource act as a stack shared by every instance. The last one pushed
 		/// wins, and the default name applies only when the stack is empty.
 		/// </summary>
-		private string SourceName { get { if ( tempSourceName.Count > 0 ) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if ( tempSourceName.Count > 0 ) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } } 
 		public virtual string GetName() { return origSourceName; }
 		public virtual string GetDatabase() { return databaseName; }
@@ -440,14 +440,15 @@ namespace RalsaDex
 			// When no field is dirty, no statement is sent.
 			if ( sql.Length > 0 )
 			{
-				// The WHERE clause uses the key saved at read or insert time, not the current
-				// values. Changing Rok, KRST or DSP therefore moves the existing row to the new
-				// key instead of adding a row.
+				// The WHERE clause uses the key saved at read, insert or the last update, not the
+				// current values. Changing Rok, KRST or DSP therefore moves the existing row to the
+				// new key instead of adding a row.
 				ds.AddKnown( "KeyRok", identityRok.Value );
 				ds.AddKnown( "KeyKRST", identityKRST.Value );
 				ds.AddKnown( "KeyDSP", Storage.StringToDbString( identityDSP ) );
 				ds.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP" );
 				ds.Execute();
+				UpdateIdentity();
 			}
 		}
 
