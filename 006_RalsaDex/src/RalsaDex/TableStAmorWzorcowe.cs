@@ -25,7 +25,7 @@ namespace RalsaDex
 				// The most recently pushed SetSource name wins, so nested SetSource calls redirect
 				// every instance until ResetSource pops them; with an empty stack the fixed table
 				// name is used.
-				return tempSourceName.Count>0? tempSourceName[0]: origSourceName;
+				return tempSourceName.Count>0? tempSourceName[tempSourceName.Count-1]: origSourceName;
 			}
 		}
 
@@ -403,14 +403,20 @@ namespace RalsaDex
 			// here moves the row instead of missing it.
 			if(sb.Length>0) // no update if changes don't exist
 			{
-				// The identity is not refreshed after a key change, so a second Update on the same
-				// instance still looks up the old key.
+				// The identity is refreshed after a key change, so a second Update on the same
+				// instance looks up the new key.
 				dao.AddKnown("KeyRok", (object)identityRok.Value);
 				dao.AddKnown("KeyKRST", (object)identityKRST.Value);
 				dao.AddKnown("KeyDSP", (object)Storage.StringToDbString(identityDSP)	);
 				dao.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + sb
 					+ " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP"	);
 				dao.Execute();
+				if(this.Rok.isDirty_Rok)
+					identityRok = this.Rok.Rok;
+				if(this.KRST.isDirty_KRST)
+					identityKRST = this.KRST.KRST;
+				if(this.DSP.isDirty_DSP)
+					identityDSP = this.DSP.DSP;
 			}
 		}
 		
