@@ -19,10 +19,10 @@ namespace RalsaDex
     /// </summary>
     static List<string> tempSourceName = new List<string>();
     /// <summary>
-    /// The most recent name pushed by SetSource is not used. The first pushed name wins while the
-    /// list is non-empty, and origSourceName is used once the list is empty.
+    /// The most recent name pushed by SetSource wins while the list is non-empty, and
+    /// origSourceName is used once the list is empty.
     /// </summary>
-    string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+    string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
     /// <summary>
     /// Table names pass through MakeSafeName before being put into SQL. The INFORMATION_SCHEMA
     /// checks compare against the raw SourceName instead.
@@ -676,6 +676,9 @@ namespace RalsaDex
         // must call ResetDirty themselves.
         source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause + " WHERE Rok=@KeyRok AND SyZak=@KeySyZak AND SyStan=@KeySyStan");
         source.Execute();
+        if (Rok.isDirty_Rok) { identityRok = Rok.field_Rok; }
+        if (SyZak.isDirty_SY_zakladu_Z) { identitySyZak = SyZak.field_SY_zakladu_Z; }
+        if (SyStan.isDirty_Konto_anal_) { identitySyStan = SyStan.field_Konto_anal_; }
       }
     }
 
