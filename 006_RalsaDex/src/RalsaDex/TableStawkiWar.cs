@@ -19,10 +19,10 @@ namespace RalsaDex
 		/// </summary>
 		static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// When SetSource has pushed names, the first pushed name wins, not the most recent; with
+		/// When SetSource has pushed names, the most recently pushed name wins; with
 		/// none pushed the default "stawkiwa" is used.
 		/// </summary>
-		string SourceName { get { if (tempSourceName.Count > 0)	return tempSourceName[0]; return origSourceName; } }
+		string SourceName { get { if (tempSourceName.Count > 0)	return tempSourceName[tempSourceName.Count - 1]; return origSourceName; } }
 		string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		DataRok data_Rok = new DataRok();
@@ -1480,10 +1480,11 @@ namespace RalsaDex
 					dataEngine.AddKnown("KeyRok", identityRok.Value);
 					dataEngine.AddKnown("KeyKRST", identityKRST.Value);
 					dataEngine.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
-					// The identity is not refreshed after this update, so a second Update after a
-					// key change still looks for the old key values.
+					// The identity is refreshed after this update, so a second Update after a
+					// key change looks for the new key values.
 					dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + stringBuilder + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 					dataEngine.Execute();
+					this.UpdateIdentity();
 				}
 			}
 		}
