@@ -270,9 +270,8 @@ public class TableUprOper: ISqlTable {
   private static string databaseName = "INFRA_ROB";
   private static string origSourceName = "a_rob40";
   private string SourceName { get {
-    // Returns the first override pushed, not the most recent. With no override the fixed table
-    // name is used.
-    if (tempSourceName.Count>0) return tempSourceName[0];
+    // Returns the most recent override pushed. With no override the fixed table name is used.
+    if (tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
     return origSourceName;
   } }
   private string SQLSafeSourceName { get {
@@ -457,6 +456,7 @@ public class TableUprOper: ISqlTable {
       qry.AddKnown("KeyKluczDane",Storage.StringToDbString(identityKluczDane));
       qry.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sets+" WHERE Rok=@KeyRok AND Oper=@KeyOper AND Klucz=@KeyKlucz AND Slownik=@KeySlownik AND KluczDane=@KeyKluczDane");
       qry.Execute();
+      UpdateIdentity();
     }
   }
   /// <summary>
