@@ -28,16 +28,16 @@ namespace RalsaDex
         private string identitySymbolWydr;
 
         /// <summary>
-        /// A name pushed with SetSource takes precedence over the fixed table name. Index 0 is
-        /// returned, so with several names pushed the first one stays in effect, even though
-        /// ResetSource removes the last one.
+        /// A name pushed with SetSource takes precedence over the fixed table name. The most
+        /// recently pushed name is returned, so with several names pushed the last one is in
+        /// effect, which is the one ResetSource removes.
         /// </summary>
         private string SourceName
         {
             get
             {
                 if (tempSourceName.Count > 0) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else {
                     return origSourceName;
@@ -1672,6 +1672,7 @@ namespace RalsaDex
                 // one.
                 sourceEngine.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + fields + " WHERE Operator=@KeyOperator AND SymbolWydr=@KeySymbolWydr");
                 sourceEngine.Execute();
+                this.UpdateIdentity();
             }
         }
 
