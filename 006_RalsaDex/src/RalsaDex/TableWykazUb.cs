@@ -97,7 +97,7 @@ namespace RalsaDex
         /// the alias affects every instance of this class created while it is set, not only the
         /// next one.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
         private string whereFilter = null;
@@ -354,8 +354,8 @@ namespace RalsaDex
         }
 
         /// <summary>
-        /// After an insert the current key values become the stored identity. Later Write calls
-        /// then go to Update instead of inserting a duplicate.
+        /// After an insert or update the current key values become the stored identity. Later Write
+        /// calls then go to Update, on the row just written, instead of inserting a duplicate.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -946,14 +946,14 @@ namespace RalsaDex
             if (fields.Length > 0)
             {
                 // The WHERE clause uses the stored identity, not the possibly edited key fields.
-                // This lets Update change Rok, KRST or NrInw themselves. The stored identity is
-                // not refreshed afterwards, so a second Update after a key change still looks for
-                // the old key.
+                // This lets Update change Rok, KRST or NrInw themselves. The stored identity then
+                // takes the new key, so a second Update after a key change finds the moved row.
                 source.AddKnown("KeyRok", (object)identityRok.Value);
                 source.AddKnown("KeyKRST", (object)identityKRST.Value);
                 source.AddKnown("KeyNrInw", KMPRuntime.Database.Storage.StringToDbString(identityNrInw));
                 source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
                 source.Execute();
+                UpdateIdentity();
             }
         }
 
