@@ -28,9 +28,9 @@ namespace RalsaDex
         {
             get
             {
-                // While any override from SetSource is present, the first one pushed is used.
+                // While any override from SetSource is present, the most recently pushed one is used.
                 // Otherwise the table name is origSourceName.
-                return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+                return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
             }
         }
 
@@ -764,7 +764,7 @@ namespace RalsaDex
             // When no field is dirty, no statement is built or executed.
             if (sb.Length > 0)
             {
-                // The WHERE clause uses the key captured at read or insert time, not the current
+                // The WHERE clause uses the key captured at read, insert or last update time, not the current
                 // Rok and Klucz. A changed key column therefore still finds the row by its
                 // previous key.
                 data.AddKnown("KeyRok", identityRok.Value);
@@ -773,6 +773,7 @@ namespace RalsaDex
                 // travel as parameters.
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Rok=@KeyRok AND Klucz=@KeyKlucz");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
