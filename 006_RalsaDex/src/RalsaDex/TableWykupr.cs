@@ -17,9 +17,9 @@ namespace RalsaDex
         private static List<string> tempSourceName = new List<string>();
         private String SourceName
         {
-            // While any override is set, the name added first is used. Otherwise the fixed table
-            // name is used.
-            get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } else { return origSourceName; } }
+            // While any override is set, the name added most recently is used. Otherwise the fixed
+            // table name is used.
+            get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } else { return origSourceName; } }
         }
         private String SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         #region Private Fields
