@@ -428,11 +428,11 @@ namespace RalsaDex
             get
             {
                 // The list acts as a shared, static override for every instance in the process,
-                // not per object. Only the first entry is ever used. So after several SetSource
-                // calls, the earliest one that has not been removed stays in effect.
+                // not per object. Only the last entry is ever used. So after several SetSource
+                // calls, the latest one that has not been removed stays in effect.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
@@ -1815,8 +1815,8 @@ namespace RalsaDex
         
         private void UpdateIdentity()
         {
-            // This copies the current key fields, so the key written by Insert becomes the key for
-            // later Update and Delete calls.
+            // This copies the current key fields, so the key written by Insert or Update becomes the
+            // key for later Update and Delete calls.
             identityNrEwid = field_NrEwid;
             identitySySlow = field_SySlow;
         }
@@ -3912,8 +3912,8 @@ namespace RalsaDex
         /// </summary>
         public static void SetSource(string source)
         {
-            // Entries are appended at the end of the shared list. Because SourceName reads index
-            // 0, a second SetSource made before ResetSource has no visible effect on table naming.
+            // Entries are appended at the end of the shared list. Because SourceName reads the
+            // last entry, a second SetSource made before ResetSource takes over table naming.
             tempSourceName.Add(source);
         }
 
@@ -3924,8 +3924,8 @@ namespace RalsaDex
         /// </summary>
         public static void ResetSource()
         {
-            // This removes the most recently added entry, while SourceName reads the oldest. With
-            // two pushes, "A" then "B", ResetSource removes "B" and "A" stays in use. Calling this
+            // This removes the most recently added entry, which SourceName reads. With two
+            // pushes, "A" then "B", ResetSource removes "B" and "A" is used again. Calling this
             // when the list is empty throws ArgumentOutOfRangeException from RemoveAt(-1).
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }
@@ -4744,11 +4744,11 @@ namespace RalsaDex
                 data.AddKnown("KeySySlow", KMPRuntime.Database.Storage.StringToDbString(identitySySlow));
                 // The WHERE clause uses the stored identity, not the current field values. If
                 // SySlow or NrEwid were changed and marked dirty, the row found by the old key
-                // receives the new key values in its SET list. The stored identity is not
-                // refreshed afterwards, so a later Update on this instance still looks for the old
-                // key.
+                // receives the new key values in its SET list. The stored identity then takes the
+                // new key, so a later Update on this instance finds the moved row.
                 data.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + buildSet + " WHERE NrEwid=@KeyNrEwid AND SySlow=@KeySySlow");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 
