@@ -1125,10 +1125,10 @@ namespace RalsaDex
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>();
 		private string SourceName {
-			// The first name ever pushed wins, not the latest one; SetSource calls nest only in
-			// the sense that ResetSource removes the last entry, so the active name changes only
-			// when the list empties back to the original.
-			get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; }
+			// The latest name pushed wins; SetSource calls nest, and ResetSource removes the last
+			// entry, so the previous name becomes active again until the list empties back to the
+			// original.
+			get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; }
 		}
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		
@@ -1541,10 +1541,11 @@ namespace RalsaDex
 			// Only column names fixed in this class and the name passed through MakeSafeName are
 			// concatenated; every value travels as a parameter.
 			eng.SetSQL("UPDATE "+ SQLSafeSourceName +" SET "+ sql.ToString() +" WHERE SySlow=@KeySySlow");
-			// Dirty flags and identity are left as they are after execution; a caller that wants
-			// later writes to send only new changes must call ResetDirty, and after a key change
-			// identitySySlow still holds the old key.
+			// Dirty flags are left as they are after execution; a caller that wants later writes
+			// to send only new changes must call ResetDirty. The captured key is refreshed so
+			// later updates and deletes target the key just written.
 			eng.Execute();
+			UpdateIdentity();
 		}
 		
 		/// (API) deletes a record from the database
