@@ -1299,11 +1299,10 @@ public class TableXSlAnal : ISqlTable {
 	string SourceName {
 		get {
 			// tempSourceName is static, so every instance and thread sees the same override.
-			// SetSource appends and ResetSource removes the last entry, but this getter reads
-			// entry 0. With nested SetSource calls, the first pushed name stays in effect until
-			// every push has been undone.
+			// SetSource appends and ResetSource removes the last entry, which this getter reads.
+			// With nested SetSource calls, the last pushed name is in effect until it is undone.
 			if(tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}
@@ -1652,6 +1651,7 @@ public class TableXSlAnal : ISqlTable {
 			updateEngine.AddKnown("KeySyAnal", Storage.StringToDbString(identitySyAnal));
 			updateEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields + " WHERE OkresO=@KeyOkresO AND SySlow=@KeySySlow AND SyAnal=@KeySyAnal");
 			updateEngine.Execute();
+			UpdateIdentity();
 		}
 	}
 
