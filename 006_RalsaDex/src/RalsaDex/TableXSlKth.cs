@@ -20,13 +20,13 @@ namespace RalsaDex
 		private static string origSourceName = "XSlKth";
 		private static List<string> tempSourceName = new List<string>();
 		/// <summary>
-		/// The first pushed override wins over origSourceName. Later pushes are only stacked behind
-		/// it, and with no override the default table name is used.
+		/// The most recently pushed override wins over origSourceName. Earlier pushes are stacked
+		/// behind it, and with no override the default table name is used.
 		/// </summary>
 		private string SourceName {
 			get {
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
@@ -726,7 +726,7 @@ namespace RalsaDex
 			identitySyKth = Storage.DbStringToString(dataRowView["SyKth"]);
 		}
 		/// <summary>
-		/// This is used after Insert so the snapshot matches what was just written.
+		/// This is used after Insert and Update so the snapshot matches what was just written.
 		/// </summary>
 		private void UpdateIdentity() {
 			identitySySlow = field_SySlow;
@@ -1291,10 +1291,9 @@ namespace RalsaDex
 			tempSourceName.Add(source);
 		}
 		/// <summary>
-		/// This pops the most recent SetSource entry, but SourceName reads entry 0, so with two
-		/// nested overrides the outer one stays in effect until both are removed. Calling this with
-		/// no override pushed throws ArgumentOutOfRangeException from RemoveAt(-1). Pair every
-		/// SetSource with exactly one ResetSource.
+		/// This pops the most recent SetSource entry, so the previous override, if any, takes effect
+		/// again. Calling this with no override pushed throws ArgumentOutOfRangeException from
+		/// RemoveAt(-1). Pair every SetSource with exactly one ResetSource.
 		/// </summary>
 		public static void ResetSource() {
 			tempSourceName.RemoveAt(tempSourceName.Count - 1);
@@ -1731,9 +1730,11 @@ namespace RalsaDex
 			if(set.Length > 0) {
 				ds.AddKnown("KeySySlow", Storage.StringToDbString(identitySySlow));
 				ds.AddKnown("KeySyKth", Storage.StringToDbString(identitySyKth));
-				// Neither the key snapshot nor the dirty flags are refreshed after this runs.
+				// The key snapshot takes the key just written after this runs, as after Insert; the
+				// dirty flags are left set.
 				ds.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE SySlow=@KeySySlow AND SyKth=@KeySyKth");
 				ds.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
