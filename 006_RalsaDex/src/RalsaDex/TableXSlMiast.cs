@@ -40,10 +40,10 @@ namespace RalsaDex
         {
             get
             {
-                // While any source override is registered, the first entry of the shared static
+                // While any source override is registered, the last entry of the shared static
                 // list is used instead of origSourceName. This affects every instance.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -961,6 +961,7 @@ namespace RalsaDex
                 engine.AddKnown("KeyNrMiasta", (short)identityNrMiasta);
                 engine.SetSQL(string.Concat("UPDATE ", SQLSafeSourceName, " SET ", sql, " WHERE NrMiasta=@KeyNrMiasta"));
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
