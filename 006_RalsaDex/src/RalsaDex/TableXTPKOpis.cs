@@ -114,9 +114,9 @@ namespace RalsaDex
         {
             get
             {
-                // While SetSource has pushed a name, all SQL goes to that table. The name at index
-                // 0 is used, so with nested pushes the first one pushed wins, not the last.
-                if (tempSourceName.Count > 0) return tempSourceName[0];
+                // While SetSource has pushed a name, all SQL goes to that table. The most recently
+                // pushed name is used, so with nested pushes the last one pushed wins.
+                if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -637,8 +637,8 @@ namespace RalsaDex
             identityKonto = Storage.DbStringToString(dataRowView["Konto"]);
         }
         /// <summary>
-        /// Called only after a successful insert, to make the fields just written the key for later
-        /// Updates and Deletes.
+        /// Called only after a successful insert or update, to make the fields just written the key
+        /// for later Updates and Deletes.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -1499,8 +1499,8 @@ namespace RalsaDex
                 if (sql.Length > 0) sql.Append(", ");
                 sql.Append("OkresO=@OkresO");
                 // The bound DataRowView is kept in step with what is sent, so a grid showing the
-                // row reflects the change without a reread. The identity stays on the old key
-                // until something resets or rereads it.
+                // row reflects the change without a reread. The identity moves to the new key once
+                // the update has run.
                 if (dataRowView != null) dataRowView["OkresO"] = val;
             }
             if (isDirty_Poziom)
@@ -1716,6 +1716,7 @@ namespace RalsaDex
                 source.AddKnown("KeyKonto", Storage.StringToDbString(identityKonto));
                 source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE OkresO=@KeyOkresO AND Konto=@KeyKonto");
                 source.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()
