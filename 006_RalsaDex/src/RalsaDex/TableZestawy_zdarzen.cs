@@ -35,14 +35,14 @@ namespace RalsaDex
 
 		/// <summary>
 		/// The most recently pushed override wins over the fixed table name, because tempSourceName
-		/// is read at index 0 only when the list is non-empty.
+		/// is read at its last index only when the list is non-empty.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if(tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 
 				return origSourceName;
 			}
@@ -872,6 +872,7 @@ namespace RalsaDex
 				// Klucz=@Klucz" when just those two changed.
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + changes + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KontoMPK=@KeyKontoMPK AND Zestaw=@KeyZestaw AND GrZdarz=@KeyGrZdarz AND Zdarz=@KeyZdarz");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 
