@@ -152,16 +152,15 @@ namespace RalsaDex
 		private static string origSourceName = "zestzd";
 		private static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// The newest source pushed by SetSource is the last list element, but this reads element
-		/// 0. The table name therefore stays at the first pushed source until the stack is empty
-		/// again.
+		/// The newest source pushed by SetSource is the last list element, and this reads that
+		/// element. With no pushed source, the original table name is used.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
