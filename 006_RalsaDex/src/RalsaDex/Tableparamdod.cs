@@ -158,7 +158,7 @@ namespace RalsaDex
 		}
 
 		/// <summary>
-		/// Runs after an insert, so the next Write treats the object as stored and goes to Update.
+		/// Runs after an insert or update, so the next Write treats the object as stored and goes to Update.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -365,7 +365,7 @@ namespace RalsaDex
 		private static string databaseName = "AmorSQL";
 		private static string origSourceName = "paramdod";
 		/// <summary>
-		/// The first pushed override wins, not the most recent one, and it falls back to the base
+		/// The most recently pushed override wins, and it falls back to the base
 		/// table name when none is pushed.
 		/// </summary>
 		private string SourceName
@@ -373,7 +373,7 @@ namespace RalsaDex
 			get
 			{
 				if (tempSourceName.Count > 0)
-				{ return tempSourceName[0]; }
+				{ return tempSourceName[tempSourceName.Count - 1]; }
 				else
 				{ return origSourceName; }
 			}
@@ -675,6 +675,7 @@ namespace RalsaDex
 				// therefore moves the existing row instead of adding a new one.
 				data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Program=@KeyProgram AND RokS=@KeyRokS AND Parametr=@KeyParametr");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 
