@@ -328,12 +328,12 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 				}
 				else
 				{
-					// With no row, the key fields are zeroed and are not copied from the
-					// parameters. Whatever Write stores therefore depends on this cleared state.
+					// With no row, the key fields are copied from the parameters and the rest is
+					// cleared. Whatever Write stores therefore depends on this state.
 					tableAMSezonLink1.ResetIdentity();
-					tableAMSezonLink1.Rok = 0;
-					tableAMSezonLink1.KRST = 0;
-					tableAMSezonLink1.NrInw = "";
+					tableAMSezonLink1.Rok = parent.parent.PAR_Rok_S.Rok;
+					tableAMSezonLink1.KRST = parent.parent.v_KRST.KRST;
+					tableAMSezonLink1.NrInw = parent.parent.v_NrInw.S_Indeks;
 					tableAMSezonLink1.IloMies = 0;
 					tableAMSezonLink1.M1 = false;
 					tableAMSezonLink1.M2 = false;
