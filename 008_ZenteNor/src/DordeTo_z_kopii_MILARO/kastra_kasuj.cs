@@ -175,9 +175,8 @@ public class KASTRA_kasuj
 		executionControl.DisableKeys = true;
 	
 		bool status;
-		bool isEmpty = true;
-		// isEmpty is always true, so once CurrentDataRow has been set by an earlier call the loop
-		// stops; if CurrentDataRow is not -1 on the first call, nothing is read.
+		bool isEmpty = false;
+		// isEmpty is false here, so the loop keeps reading rows until DataInitialize finds no more.
 		if ( executionControl.CurrentDataRow!= -1)
 		{
 			if ( isEmpty )
