@@ -332,10 +332,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                             }
                             if (Strings.StrEquals( v_wszystkiezakres, "Z" )) {
                                 ProgP_DokOper_PRZEG = ClassRepository.Repository.Provide<IP_DokOper_PRZEG>( this );
-                                // The upper document number is looked up against the lower
-                                // document type v_SyDok_od, and this call passes only the first
-                                // PAR_PrzekazWycof flag, unlike the lower-bound lookup.
-                                ProgP_DokOper_PRZEG.Run( "", "", (int)tableAMParAmorLink8.ROK, (int)tableAMParAmorLink8.MIES, v0_rok.Rok, tableAMSlDokLink62.GrNr, this.v_SyDok_od.SY_dokumentu_Z, this.v_Nr_do.NR_dokumentu, true, Strings.StrEquals( v_RodzOper, "P" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "P" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "R" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "R" ) || Strings.StrEquals( v_RodzOper, "W" ), "", Strings.StrEquals( PAR_PrzekazWycof, "Z" ));
+                                // The upper document number is looked up against the upper
+                                // document type v_SyDok_do, with the same PAR_PrzekazWycof
+                                // flags as the lower-bound lookup.
+                                ProgP_DokOper_PRZEG.Run( "", "", (int)tableAMParAmorLink8.ROK, (int)tableAMParAmorLink8.MIES, v0_rok.Rok, tableAMSlDokLink62.GrNr, this.v_SyDok_do.SY_dokumentu_Z, this.v_Nr_do.NR_dokumentu, true, Strings.StrEquals( v_RodzOper, "P" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "P" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "R" ) || Strings.StrEquals( v_RodzOper, "W" ), Strings.StrEquals( v_RodzOper, "R" ) || Strings.StrEquals( v_RodzOper, "W" ), "", Strings.StrEquals( PAR_PrzekazWycof, "Z" ), Strings.StrEquals( PAR_PrzekazWycof, "W" ) || Strings.StrEquals( PAR_PrzekazWycof, "O" ), Strings.StrEquals( PAR_PrzekazWycof, "P" ) || Strings.StrEquals( PAR_PrzekazWycof, "Z" ));
                                 this.v_Nr_do.NR_dokumentu = ProgP_DokOper_PRZEG.RET_NrDok.NR_dokumentu;
                                 ProcessKeys(true);
                             }
