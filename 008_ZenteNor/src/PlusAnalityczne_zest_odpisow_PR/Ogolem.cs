@@ -260,7 +260,11 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
                                 ? parent.tableROB_KASTRA.SyRodzWNP.SySlownik
                                 : Language.Str(parent.tableROB_KASTRA.KRST.KRST, "#3P0Z0"))
                             , "XXXXXX"),
-                        Language.Str(tableAMSKRSTLink14.Nazwa1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
+                        Language.Str(
+                            (parent.tableROB_KASTRA.WskWNP.Tak_Nie_P
+                                ? tableAMRodzWNPLink21.NaRodzWNP
+                                : tableAMSKRSTLink14.Nazwa1)
+                            , "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
                         Language.Str(parent.v_S_16_KRST.S_Kwota, "N#########.##C"),
                         Language.Str(parent.v_S_17_KRST.S_Kwota, "N#########.##C"),
                         Language.Str(parent.v_S_18_KRST.S_Kwota, "N#########.##C"),
