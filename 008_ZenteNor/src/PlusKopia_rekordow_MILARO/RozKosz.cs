@@ -192,12 +192,12 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 		public virtual bool RowLoadData(int RowNumber)
 		{
             bool result;
-			bool rowInitializeSetGoTo = true;
+			bool rowInitializeSetGoTo = executionControl.IsCreateMode;
 
             executionControl.DisableKeys = true;
 
-			// rowInitializeSetGoTo is always true, so once a row number has been stored in
-			// CurrentDataRow, any later call returns false without reading.
+			// rowInitializeSetGoTo is true only in create mode, where DataInitialize never runs out
+			// of rows, so there a later call returns false without reading.
 			if (executionControl.CurrentDataRow != -1)
             {
                 if (rowInitializeSetGoTo)
@@ -429,8 +429,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 		{
             tableRozKosz_KOPLink0.SetFields("Rok,Miesiac,KRST,NrInw,NrKol,SyZak,SyStan,AmBil,AmPod,AmNKUP,FKAmPOd,FKAmNKUP,KOPFKAmPod,KOPFKAmNKUP,WEdycji,MPKSKUP,GrZdSKUP,SyZdarzSKUP,MPKNSKUP,GrZdNSKUP,SyZdarzNSKUP,LiczFK,NrDowFK");
             tableRozKosz_KOPLink0.CreateTable();
-            // NrKol comes from the current source row, so together with the four chosen values it
-            // picks at most one copy row to overwrite.
+            // NrInw and NrKol come from the current source row, so together with the three chosen
+            // values they pick at most one copy row to overwrite.
             tableRozKosz_KOPLink0.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin) AND (NrKol = @NrKolMin)");
             tableRozKosz_KOPLink0.SetOrder(tableRozKosz_KOPLink0.GetKey(1, true));
             // The source is only built here. Its parameters are bound, and it is reinitialised,
@@ -544,11 +544,11 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                 DataSource0tableRozKosz_KOP.AddQuery("MiesiacMax", tableRozKosz_KOPLink0.PrepareMiesiac((decimal) parent.parent.v_mc.Miesiac));
                 DataSource0tableRozKosz_KOP.AddQuery("KRSTMin", tableRozKosz_KOPLink0.PrepareKRST((decimal) parent.parent.v_KRST.KRST));
                 DataSource0tableRozKosz_KOP.AddQuery("KRSTMax", tableRozKosz_KOPLink0.PrepareKRST((decimal) parent.parent.v_KRST.KRST));
-                // Here NrInw is a plain query value with no option flag. When the parent was run
-                // for all inventory numbers, this filter still matches on the single selected
-                // value.
-                DataSource0tableRozKosz_KOP.AddQuery("NrInwMin", tableRozKosz_KOPLink0.PrepareNrInw(parent.parent.v_NrInw.S_Indeks));
-                DataSource0tableRozKosz_KOP.AddQuery("NrInwMax", tableRozKosz_KOPLink0.PrepareNrInw(parent.parent.v_NrInw.S_Indeks));
+                // Here NrInw is a plain query value with no option flag. It is taken from the
+                // current source row, so it also fits when the parent was run for all inventory
+                // numbers.
+                DataSource0tableRozKosz_KOP.AddQuery("NrInwMin", tableRozKosz_KOPLink0.PrepareNrInw(parent.tableAMRozKosz.NrInw.S_Indeks));
+                DataSource0tableRozKosz_KOP.AddQuery("NrInwMax", tableRozKosz_KOPLink0.PrepareNrInw(parent.tableAMRozKosz.NrInw.S_Indeks));
                 DataSource0tableRozKosz_KOP.AddQuery("NrKolMin", tableRozKosz_KOPLink0.PrepareNrKol((decimal) parent.tableAMRozKosz.NrKol.Numer));
                 DataSource0tableRozKosz_KOP.AddQuery("NrKolMax", tableRozKosz_KOPLink0.PrepareNrKol((decimal) parent.tableAMRozKosz.NrKol.Numer));
                 DataSource0tableRozKosz_KOP.ReinitSource();
@@ -588,14 +588,14 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                 }
                 else
                 {
-                    // No copy exists yet. The key is built from the chosen year, month, KRST and
-                    // NrInw plus the source row's NrKol, and RowInitialize then fills in the
+                    // No copy exists yet. The key is built from the chosen year, month and KRST
+                    // plus the source row's NrInw and NrKol, and RowInitialize then fills in the
                     // values.
                     tableRozKosz_KOPLink0.ResetIdentity();
                     tableRozKosz_KOPLink0.Rok.Rok = parent.parent.v_rok.Rok; // Skopiuj
                     tableRozKosz_KOPLink0.Miesiac.Miesiac = parent.parent.v_mc.Miesiac; // Skopiuj
                     tableRozKosz_KOPLink0.KRST.KRST = parent.parent.v_KRST.KRST; // Skopiuj
-                    tableRozKosz_KOPLink0.NrInw.S_Indeks = parent.parent.v_NrInw.S_Indeks; // Skopiuj
+                    tableRozKosz_KOPLink0.NrInw.S_Indeks = parent.tableAMRozKosz.NrInw.S_Indeks; // Skopiuj
                     tableRozKosz_KOPLink0.NrKol.Numer = parent.tableAMRozKosz.NrKol.Numer; // Skopiuj
                     tableRozKosz_KOPLink0.SyZak.SY_zakladu_Z = 0;
                     tableRozKosz_KOPLink0.SyStan.Konto_anal_ = 0;
