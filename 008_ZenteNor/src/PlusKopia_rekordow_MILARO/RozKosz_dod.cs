@@ -259,9 +259,9 @@ TaskLink_Write_Kopia_3 = Link_Write_Kopia_3.Provide(this); TaskLink_Write_Kopia_
 
             // Additional code before initialize
 
-            bool NoLimitReadPrev = true;
-            // Once CurrentDataRow holds a row number, a later call returns false without reading,
-            // which ends the loop.
+            bool NoLimitReadPrev = executionControl.IsCreateMode;
+            // In create mode, once CurrentDataRow holds a row number, a later call returns false
+            // without reading, which ends the loop.
             if (executionControl.CurrentDataRow != -1) {
                 if (NoLimitReadPrev) {
                     executionControl.DisableKeys = false;
