@@ -210,10 +210,10 @@ public RalsaDex.TableAMCzSkl tableAMCzSklLink6 = new RalsaDex.TableAMCzSkl();
 		public virtual bool RowLoadData(int RowNumber) {
 			executionControl.DisableKeys = true;
 			
-			// RowLoadData returns true at most once per run: the first call stores its row number
-			// in CurrentDataRow, and any later call sees a value other than -1 and stops the loop,
-			// so Run processes only row 0 of the pending key-change records.
-			if (executionControl.CurrentDataRow != -1) {
+			// In create mode, once the first call has stored its row number in CurrentDataRow, any
+			// later call stops the loop, so only one row is created; otherwise Run goes through every
+			// pending key-change record until DataInitialize finds no more.
+			if (executionControl.IsCreateMode && executionControl.CurrentDataRow != -1) {
 				executionControl.DisableKeys = false;
 				return false;
 			}
