@@ -105,8 +105,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
-			// As in Czy_byly_dok, the CurrentDataRow check ends the loop after the first loaded
-			// row, so at most one document row is examined.
+			// In create mode the CurrentDataRow check ends the loop after the first row;
+			// otherwise every matching document row is examined.
 			for (int o = 0; RowLoadData(o); o++) {
 				if (Range()) {
 					RowInitialize();
@@ -144,7 +144,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 		{
 			executionControl.DisableKeys = true;
 			try {
-				if (executionControl.CurrentDataRow != -1) {
+				if (executionControl.IsCreateMode && executionControl.CurrentDataRow != -1) {
 					return false;
 				}
 				bool loaded = DataInitialize(RowNumber);
