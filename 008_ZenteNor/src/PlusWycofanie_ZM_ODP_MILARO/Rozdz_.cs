@@ -137,13 +137,16 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
           !Strings.StrEquals(parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ,tableAMRozKoszLink1.GrZdNSKUP.Symb_GRZ)||
           !Strings.StrEquals(parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia,tableAMRozKoszLink1.SyZdarzNSKUP.SYMB_Zdarzenia))
       {
-        // Only the plant, account and the two cost-centre codes are copied; the group and event
-        // symbols still take part in the test above but are left as read, or empty for a new
-        // record.
+        // The plant, account, the two cost-centre codes and the group and event symbols are all
+        // copied from the definitions compared in the test above.
         tableAMRozKoszLink1.SyZak.SY_zakladu_Z=parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z;
         tableAMRozKoszLink1.SyStan.Konto_anal_=parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_;
         tableAMRozKoszLink1.MPKSKUP=parent.tableDefKontMPK.MPKSKUP;
+        tableAMRozKoszLink1.GrZdSKUP.Symb_GRZ=parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ;
+        tableAMRozKoszLink1.SyZdarzSKUP.SYMB_Zdarzenia=parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia;
         tableAMRozKoszLink1.MPKNSKUP=parent.tableDefKontMPK.MPKNSKUP;
+        tableAMRozKoszLink1.GrZdNSKUP.Symb_GRZ=parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ;
+        tableAMRozKoszLink1.SyZdarzNSKUP.SYMB_Zdarzenia=parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia;
       }
       // Each share is the reversed amount times UdzialProcent divided by 100, e.g. 1234.00 at 25
       // gives 308.50; the multiply comes before the divide so a fractional percentage is not lost
@@ -156,11 +159,14 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
       parent.v_SUMA_AmBil.S_Kwota = parent.v_SUMA_AmBil.S_Kwota + Numbers.div(parent.parent.v_AmBil.S_Kwota * parent.tableDefKontMPK.UdzialProcent, 100);
       parent.v_SUMA_AmPod.S_Kwota = parent.v_SUMA_AmPod.S_Kwota + Numbers.div(parent.parent.v_AmPod.S_Kwota * parent.tableDefKontMPK.UdzialProcent, 100);
       parent.v_SUMA_AmNKUP.S_Kwota = parent.v_SUMA_AmNKUP.S_Kwota + Numbers.div(parent.parent.v_AmNKUP.S_Kwota * parent.tableDefKontMPK.UdzialProcent, 100);
-      // KRST and NrInw come from the operation document here, while the query in DataInitialize
-      // filters on the INFODOK values; both sources must agree or the stored key will differ from
-      // the one searched.
+      // Year, month and column number are those the query in DataInitialize filters on. KRST and
+      // NrInw come from the operation document, the former key: the record found under INFODOK's
+      // key goes back under it, as the card does, and Reszta_do_ostatniego_konta looks for it there.
+      tableAMRozKoszLink1.Rok.Rok = (int)parent.parent.parent.tableAMDokOperLink15.Rok;
+      tableAMRozKoszLink1.Miesiac.Miesiac = (int)parent.parent.parent.tableAMDokOperLink15.Mies;
       tableAMRozKoszLink1.KRST.KRST = (int)parent.parent.parent.tableAMDokOperLink15.KRST;
       tableAMRozKoszLink1.NrInw.S_Indeks = parent.parent.parent.tableAMDokOperLink15.NrInw;
+      tableAMRozKoszLink1.NrKol.Numer = parent.tableDefKontMPK.NrKol.Numer;
     }
 
     void InitDatabase()
