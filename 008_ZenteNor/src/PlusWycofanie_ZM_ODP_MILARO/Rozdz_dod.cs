@@ -120,8 +120,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO {
         private void RowInitialize() {
             // The key fields are overwritten when no stored record was found, or when any plant,
             // state account, MPK account, group or event symbol differs from the current
-            // definition. The group and event symbols are compared here but not assigned in this
-            // block.
+            // definition. The group and event symbols are compared and assigned here as well.
             if(((v_jest_rozkosz == false)
                         || ((parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z != tableRozKoszDodZdLink1.SyZak.SY_zakladu_Z)
                         || ((parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_ != tableRozKoszDodZdLink1.SyStan.Konto_anal_)
@@ -135,6 +134,13 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO {
                 tableRozKoszDodZdLink1.SyStan.Konto_anal_ = parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_;
                 tableRozKoszDodZdLink1.KontoMPKSKUP = parent.tableDefKontMPK.MPKSKUP;
                 tableRozKoszDodZdLink1.KontoMPKNSKUP = parent.tableDefKontMPK.MPKNSKUP;
+                tableRozKoszDodZdLink1.GrZdSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ;
+                tableRozKoszDodZdLink1.SyZdarzSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia;
+                tableRozKoszDodZdLink1.GrZdNSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ;
+                tableRozKoszDodZdLink1.SyZdarzNSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia;
+                tableRozKoszDodZdLink1.Rok.Rok = (int)(parent.parent.parent.tableAMDokOperLink15.Rok);
+                tableRozKoszDodZdLink1.Miesiac.Miesiac = (int)(parent.parent.parent.tableAMDokOperLink15.Mies);
+                tableRozKoszDodZdLink1.NrKol.Numer = parent.tableDefKontMPK.NrKol.Numer;
             }
             // Each share is amount × UdzialProcent / 100. For example, 1234.56 × 25 / 100 gives
             // 308.64. The three amounts are always recomputed, even when a stored record was
