@@ -203,10 +203,9 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO {
 		public virtual bool RowLoadData(int RowNumber) {
 			// Key handling is disabled while a row loads and re-enabled on every return path.
 			executionControl.DisableKeys = true;
-			// Once CurrentDataRow has been set to anything but -1, the loop in Run ends here
-			// without reading another row, so the value left by an earlier pass decides whether
-			// any row is loaded.
-			if (executionControl.CurrentDataRow != -1){
+			// In create mode, once CurrentDataRow has been set to anything but -1, the loop in
+			// Run ends here without reading another row, so only one row is created.
+			if (executionControl.IsCreateMode && executionControl.CurrentDataRow != -1){
 				executionControl.DisableKeys = false;
 				return false;
 			}
