@@ -131,13 +131,13 @@ public class MilaroCa_Kasuj
     }
 
     /// <summary>
-    /// The always-true clause means Keyboard.PoolEscKey is never evaluated, and any earlier row
-    /// ends the loop after the first pass.
+    /// In create mode any earlier row ends the loop after the first pass; otherwise rows load
+    /// until none is left or Esc is pressed.
     /// </summary>
     public virtual bool RowLoadData(int RowNumber)
     {
         executionControl.DisableKeys = true;
-        if (executionControl.CurrentDataRow != -1 && ((true || Keyboard.PoolEscKey())))
+        if (executionControl.CurrentDataRow != -1 && ((executionControl.IsCreateMode || Keyboard.PoolEscKey())))
         {
             executionControl.DisableKeys = false;
             return false;
@@ -320,10 +320,10 @@ public class MilaroCa_Kasuj_dod
 
     public virtual bool RowLoadData(int RowNumber)
     {
-        // CurrentDataRow is set after the first load, and the always-true check then stops any
-        // further row from being read.
+        // CurrentDataRow is set after the first load; in create mode, or when Esc is pressed, the
+        // check then stops any further row from being read.
         executionControl.DisableKeys = true;
-        if (executionControl.CurrentDataRow != -1 && ((true || Keyboard.PoolEscKey())))
+        if (executionControl.CurrentDataRow != -1 && ((executionControl.IsCreateMode || Keyboard.PoolEscKey())))
         {
             executionControl.DisableKeys = false;
             return false;
