@@ -123,15 +123,18 @@ namespace ZenteNor.PlusWycofywanie_PR_MILARO
     }
     private void RowInitialize()
     {
-      // Rewrites site, account and both cost-centre codes when the record is new or any key
-      // attribute differs from the current source. The event-group and event symbols are compared
-      // but never copied here, so a mismatch on them alone still rewrites the other four fields.
+      // Rewrites site, account, both cost-centre codes and the event-group and event symbols when
+      // the record is new or any key attribute differs from the current source.
       if (!v_jest_rozkosz || parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z != tableAMRozKoszLink1.SyZak.SY_zakladu_Z || parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_ != tableAMRozKoszLink1.SyStan.Konto_anal_ || !Strings.StrEquals(parent.tableDefKontMPK.MPKSKUP, tableAMRozKoszLink1.MPKSKUP) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ, tableAMRozKoszLink1.GrZdSKUP.Symb_GRZ) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia, tableAMRozKoszLink1.SyZdarzSKUP.SYMB_Zdarzenia) || !Strings.StrEquals(parent.tableDefKontMPK.MPKNSKUP, tableAMRozKoszLink1.MPKNSKUP) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ, tableAMRozKoszLink1.GrZdNSKUP.Symb_GRZ) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia, tableAMRozKoszLink1.SyZdarzNSKUP.SYMB_Zdarzenia))
       {
         tableAMRozKoszLink1.SyZak.SY_zakladu_Z = parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z;
         tableAMRozKoszLink1.SyStan.Konto_anal_ = parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_;
         tableAMRozKoszLink1.MPKSKUP = parent.tableDefKontMPK.MPKSKUP;
         tableAMRozKoszLink1.MPKNSKUP = parent.tableDefKontMPK.MPKNSKUP;
+        tableAMRozKoszLink1.GrZdSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ;
+        tableAMRozKoszLink1.SyZdarzSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia;
+        tableAMRozKoszLink1.GrZdNSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ;
+        tableAMRozKoszLink1.SyZdarzNSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia;
       }
       // Amounts are subtracted, not assigned, so running this step twice for the same month
       // deducts the share twice. Example: balance depreciation 1000.00 at a 25 percent share takes
