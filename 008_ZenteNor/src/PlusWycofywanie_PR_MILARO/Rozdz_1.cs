@@ -61,8 +61,9 @@ public class Rozdz_1
     }    
 
     /// <summary>
-    /// Subtracts the rounding remainder from this entry. Example: asset total 100.00, sum over
-    /// accounts 100.01, so this entry drops by 0.01. A negative remainder raises the entry instead.
+    /// Subtracts the rounding remainder from this entry, as Rozdz took each share off it. Example:
+    /// asset total 100.00, shares taken 100.01, so this entry gets 0.01 back. A positive remainder
+    /// lowers the entry instead.
     /// </summary>
     private void RowInitialize()
     {
