@@ -153,12 +153,16 @@ namespace ZenteNor.PlusWycofywanie_PR_MILARO
 private void RowInitialize() {
     // A missing row, or a row whose plant, account or cost-centre keys differ from the current
     // definition, is re-stamped with the current plant, analytic account and both cost-centre
-    // accounts. The group and event symbols take part in the comparison but are not copied here.
+    // accounts, together with the group and event symbols of both cost-centre definitions.
     if (!v_jest_rozkosz || parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z != tableRozKoszDodZdLink1.SyZak.SY_zakladu_Z || parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_ != tableRozKoszDodZdLink1.SyStan.Konto_anal_ || !Strings.StrEquals(parent.tableDefKontMPK.MPKSKUP, tableRozKoszDodZdLink1.KontoMPKSKUP) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ, tableRozKoszDodZdLink1.GrZdSKUP.Symb_GRZ) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia, tableRozKoszDodZdLink1.SyZdarzSKUP.SYMB_Zdarzenia) || !Strings.StrEquals(parent.tableDefKontMPK.MPKNSKUP, tableRozKoszDodZdLink1.KontoMPKNSKUP) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ, tableRozKoszDodZdLink1.GrZdNSKUP.Symb_GRZ) || !Strings.StrEquals(parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia, tableRozKoszDodZdLink1.SyZdarzNSKUP.SYMB_Zdarzenia)) {
         tableRozKoszDodZdLink1.SyZak.SY_zakladu_Z = parent.parent.parent.tablePrzekazywanie.SyZak.SY_zakladu_Z;
         tableRozKoszDodZdLink1.SyStan.Konto_anal_ = parent.parent.parent.tablePrzekazywanie.SyStan.Konto_anal_;
         tableRozKoszDodZdLink1.KontoMPKSKUP = parent.tableDefKontMPK.MPKSKUP;
         tableRozKoszDodZdLink1.KontoMPKNSKUP = parent.tableDefKontMPK.MPKNSKUP;
+        tableRozKoszDodZdLink1.GrZdSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZSKUP.Symb_GRZ;
+        tableRozKoszDodZdLink1.SyZdarzSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzSKUP.SYMB_Zdarzenia;
+        tableRozKoszDodZdLink1.GrZdNSKUP.Symb_GRZ = parent.tableDefZdarzMPKLink9.GrZNKUP.Symb_GRZ;
+        tableRozKoszDodZdLink1.SyZdarzNSKUP.SYMB_Zdarzenia = parent.tableDefZdarzMPKLink9.SyZdarzNKUP.SYMB_Zdarzenia;
     }
     // Backs out this definition's share of the withdrawn amount. For example, v_AmBil 1000 with
     // UdzialProcent 25 takes 1000*25/100 = 250 off the stored row. A new row starts at 0, so it
