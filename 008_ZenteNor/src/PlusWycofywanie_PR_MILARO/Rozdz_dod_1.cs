@@ -61,8 +61,9 @@ public class Rozdz_dod_1
     }    
 
     /// <summary>
-    /// Each amount is reduced by asset total minus the sum of the additional entries. Example:
-    /// total 50.00, additional sum 49.98, so this entry rises by 0.02.
+    /// Each amount is reduced by asset total minus the sum of the additional entries, as Rozdz_dod
+    /// took each share off it. Example: total 50.00, additional sum 49.98, so 0.02 more comes off
+    /// this entry.
     /// </summary>
     private void RowInitialize()
     {
