@@ -301,8 +301,8 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
 
         private bool DataInitialize(int RowNumber)
         {
-            // In create mode there is nothing to read, and a blank row is returned every time. Its
-            // empty ledger number means it never counts as transferred.
+            // In create mode there is nothing to read, and a blank row is returned on the first call
+            // only. Its empty ledger number means it never counts as transferred.
             if (!executionControl.IsCreateMode)
             {
                 tableAMRozKosz.ResetIdentity();
@@ -332,6 +332,11 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
             }
             else
             {
+                if (RowNumber > 0)
+                {
+                    return false;
+                }
+
                 tableAMRozKosz.ResetIdentity();
                 tableAMRozKosz.Rok.Rok = 0;
                 tableAMRozKosz.Miesiac.Miesiac = 0;
