@@ -85,10 +85,9 @@ public class  Dokumenty {
     }
     void  RowInitialize () {
         // The rollout flag and the other OR-ed flags only ever turn on, so they accumulate across
-        // every row of the month; v_jest_dok_milaro_ca_T alone is overwritten per row, so it reflects
-        // only the last row read.
+        // every row of the month.
         parent.parent.v_jest_dok_rozch = parent.parent.v_jest_dok_rozch || tableAMDokOper.WskRozchCa || tableAMDokOper.WskRozchCz;
-        parent.parent.v_jest_dok_milaro_ca_T = tableAMDokOper.WskPrzychCa && tableAMDokOper.PrzeTran;
+        parent.parent.v_jest_dok_milaro_ca_T = parent.parent.v_jest_dok_milaro_ca_T || tableAMDokOper.WskPrzychCa && tableAMDokOper.PrzeTran;
         parent.parent.v_jest_dok_milaro_cz = parent.parent.v_jest_dok_milaro_cz || tableAMDokOper.WskPrzychCz;
         // SyOper is trimmed before comparison, so padded values from the linked table still match;
         // when no linked row exists SyOper is empty and the flag is left unchanged.
