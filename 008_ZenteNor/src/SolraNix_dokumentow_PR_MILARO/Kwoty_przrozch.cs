@@ -828,10 +828,10 @@ Kwoty_przrozch {
            this.TaskLink_Create_Raport_1.Run(36, "Dofinansowanie narastające < 0");
          }
        }
-       // Withdrawal form of report 37. The opening relief amount is negated before the turnover is
-       // added, unlike the opening subsidy amount in report 35.
+       // Withdrawal form of report 37. The opening relief amount enters with its own sign here, as
+       // the opening subsidy amount does in report 35.
        if (Strings.StrEquals(parent.parent.PAR_PrzekazWycof, "W")) {
-         if (this.tableAMNKaSTraLink28.UlgaInwNarast - (parent.parent.tablePrzekazywanie.WskPrzychCa || parent.parent.tablePrzekazywanie.WskPrzychCz ? this.tableAMDokOperLink0.UlgaInw : (parent.parent.tablePrzekazywanie.WskRozchCz ? (- this.tableAMDokOperLink0.UlgaInw) : 0m)) != (-(parent.parent.tablePrzekazywanie.WskPrzychCa ? this.tableKaOpisLink81.UlgaBO.S_Kwota : this.tableKaOpisLink94.UlgaBO.S_Kwota)) + this.tableAMNKaSTraLink28.UlgaInwRR - (parent.parent.tablePrzekazywanie.WskPrzychCa || parent.parent.tablePrzekazywanie.WskPrzychCz ? this.tableAMDokOperLink0.UlgaInw : 0m) - (this.tableAMNKaSTraLink28.UlgaInwRozCzRR - (parent.parent.tablePrzekazywanie.WskRozchCz ? this.tableAMDokOperLink0.UlgaInw : 0m))) {
+         if (this.tableAMNKaSTraLink28.UlgaInwNarast - (parent.parent.tablePrzekazywanie.WskPrzychCa || parent.parent.tablePrzekazywanie.WskPrzychCz ? this.tableAMDokOperLink0.UlgaInw : (parent.parent.tablePrzekazywanie.WskRozchCz ? (- this.tableAMDokOperLink0.UlgaInw) : 0m)) != (parent.parent.tablePrzekazywanie.WskPrzychCa ? this.tableKaOpisLink81.UlgaBO.S_Kwota : this.tableKaOpisLink94.UlgaBO.S_Kwota) + this.tableAMNKaSTraLink28.UlgaInwRR - (parent.parent.tablePrzekazywanie.WskPrzychCa || parent.parent.tablePrzekazywanie.WskPrzychCz ? this.tableAMDokOperLink0.UlgaInw : 0m) - (this.tableAMNKaSTraLink28.UlgaInwRozCzRR - (parent.parent.tablePrzekazywanie.WskRozchCz ? this.tableAMDokOperLink0.UlgaInw : 0m))) {
            this.TaskLink_Create_Raport_1 = Link_Create_Raport_1.Provide(this);
            this.TaskLink_Create_Raport_1.Run(37, "Błędna ulga inwestycyjna narastająca");
          }
