@@ -529,8 +529,8 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                 TaskLink_Create_Raport_2 = Link_Create_Raport_2.Provide(this);
                 TaskLink_Create_Raport_2.Run(28, "Amort.bilans.(bież.+skoryg.) roczna <0");
             }
-            if ((Strings.StrEquals(parent.parent.PAR_PrzekazWycof, "Z") ? tableINFODOKLink62.AmBilKorMM2 + tableINFODOKLink62.AmBilKorRR1 + tableINFODOKLink62.AmBilBiezRR1 : tableINFODOKLink62.AmBilKorMM1 + tableINFODOKLink62.AmBilKorRR1 + tableINFODOKLink62.AmBilBiezRR1) <
-                (Strings.StrEquals(parent.parent.PAR_PrzekazWycof, "Z") ? tableINFODOKLink62.AmPodKorMM2 + tableINFODOKLink62.AmPodKorRR1 + tableINFODOKLink62.AmPodBiezRR1 : tableINFODOKLink62.AmPodKorMM1 + tableINFODOKLink62.AmPodKorRR1 + tableINFODOKLink62.AmPodBiezRR1) && !parent.parent.v_PnB)
+            if ((Strings.StrEquals(parent.parent.PAR_PrzekazWycof, "Z") ? tableINFODOKLink62.AmBilKorMM2 + tableINFODOKLink62.AmBilKorRR2 + tableINFODOKLink62.AmBilBiezRR2 : tableINFODOKLink62.AmBilKorMM1 + tableINFODOKLink62.AmBilKorRR1 + tableINFODOKLink62.AmBilBiezRR1) <
+                (Strings.StrEquals(parent.parent.PAR_PrzekazWycof, "Z") ? tableINFODOKLink62.AmPodKorMM2 + tableINFODOKLink62.AmPodKorRR2 + tableINFODOKLink62.AmPodBiezRR2 : tableINFODOKLink62.AmPodKorMM1 + tableINFODOKLink62.AmPodKorRR1 + tableINFODOKLink62.AmPodBiezRR1) && !parent.parent.v_PnB)
             {
                 TaskLink_Create_Raport_2 = Link_Create_Raport_2.Provide(this);
                 TaskLink_Create_Raport_2.Run(29, "Amort.bilans.skorygowana mies.+roczna<am.podatk.mies+roczna");
