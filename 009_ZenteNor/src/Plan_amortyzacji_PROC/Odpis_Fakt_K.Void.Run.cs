@@ -174,19 +174,19 @@ namespace ZenteNor.Plan_amortyzacji_PROC
 				// The tax base is gross value less grant deductions, multiplied by the deductible
 				// share. PAR_PNB chooses whether tax write-off so far is measured from the tax
 				// totals or from the book total scaled by that share.
-				if (!((parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup <= (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmBilBiez.S_Kwota)))
+				if (!((parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup <= (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmPodBiez.S_Kwota)))
 				{
 					parent.parent.v_AmPod_mm.S_Kwota = 0;
 				}
 			}
 			if (!parent.parent.parent.tableAMNKaSTraLink50.BlokadaPod && parent.parent.v_Odpis_Pod.S_Kwota != 0 && Strings.StrEquals(parent.parent.parent.tableAMNKaSTraLink50.LiczUmAm, "UA") && !parent.parent.parent.tableAMNKaSTraLink50.WskRozchCa && v_AKT_Czynny)
 			{
-				if (!((parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup <= (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmBilBiez.S_Kwota)))
+				if (!((parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup <= (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmPodBiez.S_Kwota)))
 				{
 					// Writes off the full planned amount times the share when it fits under the
 					// tax base. Otherwise it takes the smaller of that amount and the remaining
-					// tax base. Note that the non-PNB branch here adds the tax current-year sum,
-					// while the check above adds the book sum.
+					// tax base. The non-PNB branch here adds the tax current-year sum,
+					// as does the check above.
 					parent.parent.v_AmPod_mm.S_Kwota = (parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup >= (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota + parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmPodBiez.S_Kwota + parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup) ? parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup : Numbers.Min(parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup, (parent.parent.parent.tableAMNKaSTraLink50.WPBrutto - parent.parent.parent.tableAMNKaSTraLink50.DotacNKUPNarast) * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup - (parent.parent.parent.PAR_PNB ? parent.parent.parent.tableAMNKaSTraLink50.AmPodNarast + parent.parent.parent.v_SumAmPodBiez.S_Kwota : parent.parent.parent.tableAMNKaSTraLink50.UmNarast * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup + parent.parent.parent.v_SumAmPodBiez.S_Kwota));
 				}
 			}
