@@ -265,6 +265,8 @@ namespace ZenteNor.PlusStos_NrInw_buduj_PROC
             // nothing. Pressing Esc also ends the loop and still closes the group reached so far.
             if ( executionControl.CurrentDataRow > 0 )
             {
+                // Brings back the last processed row's values, in case a row was read but not used.
+                reflect.UndoRecordData();
                 ChangeFinalize_field_v_staleSUFIX();
             }
             Terminate() ;
