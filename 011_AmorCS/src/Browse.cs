@@ -199,7 +199,7 @@ namespace AmorCS
                     for (int i = 0; i < pola_.Count; i++)
                     {
                         string s = pola_[i].ToString();
-                        dc[i] = dataTable.Columns[s];
+                        dc[i] = dataTable.Columns["[" + s + "]"];
                     }
                     dataTable.PrimaryKey = dc;
                 }
@@ -540,7 +540,12 @@ namespace AmorCS
             for (int i = 0; i < polaDoZU.Count; i++)
             {
                 indexopPoleSQL++;
-                if (pierwszy)
+                DefPolTabeli dT = (DefPolTabeli)polaDoZU[i];
+                if (dT.isIdentity == 1)
+                {
+                    // An identity column cannot be assigned; its placeholder stays unused in SET.
+                }
+                else if (pierwszy)
                 {
                     pierwszy = false;
                 }
@@ -548,13 +553,15 @@ namespace AmorCS
                 {
                     comenda += " ,";
                 }
-                DefPolTabeli dT = (DefPolTabeli)polaDoZU[i];
                 string znak = "[" + dT.nazwa + "]";
                 if (dT.nullable)
                 {
                     znak += "(NULL)";
                 }
-                comenda += "[" + dT.nazwa + "]=@" + i.ToString();
+                if (dT.isIdentity != 1)
+                {
+                    comenda += "[" + dT.nazwa + "]=@" + i.ToString();
+                }
                 if (dT.nazwa.ToUpper() == "OPER")
                 {
                     parametry[i * 3] = "GenerSQL";
@@ -615,12 +622,22 @@ namespace AmorCS
                 {
                     znak += "(NULL)";
                 }
-                comenda += "[" + dT.nazwa + "]=@" + indexopPoleSQL.ToString();
-                if (dT.nazwa.ToUpper() == "OPER")
+                string warunek = "[" + dT.nazwa + "]=@" + indexopPoleSQL.ToString();
+                if (dT.nullable)
+                {
+                    warunek = "(" + warunek + " or ([" + dT.nazwa + "] is null and @" + indexopPoleSQL.ToString() + " is null))";
+                }
+                if ((dT.nazwa.ToUpper() == "OPER" || dT.nazwa.ToUpper() == "DATACZAS") && !wiersz.Table.Columns.Contains(znak))
+                {
+                    // An operator or timestamp not shown in the grid has no original value to match.
+                    warunek = "1=1";
+                }
+                comenda += warunek;
+                if (dT.nazwa.ToUpper() == "OPER" && !wiersz.Table.Columns.Contains(znak))
                 {
                     parametry[indexopPoleSQL * 3] = "GenerSQL";
                 }
-                else if (dT.nazwa.ToUpper() == "DATACZAS")
+                else if (dT.nazwa.ToUpper() == "DATACZAS" && !wiersz.Table.Columns.Contains(znak))
                 {
                     parametry[indexopPoleSQL * 3] = DateTime.Now;
                 }
@@ -720,7 +737,14 @@ namespace AmorCS
                 parametry[lpPoleParametruWSql * 3 + 1] = analBazy.DBtyp(dT.typ);
                 parametry[lpPoleParametruWSql * 3 + 2] = dT.rozmiar;
 
-                comenda += " " + znak + "=@" + lpPoleParametruWSql.ToString();
+                if (dT.nullable)
+                {
+                    comenda += " (" + znak + "=@" + lpPoleParametruWSql.ToString() + " or (" + znak + " is null and @" + lpPoleParametruWSql.ToString() + " is null))";
+                }
+                else
+                {
+                    comenda += " " + znak + "=@" + lpPoleParametruWSql.ToString();
+                }
                 lpPoleParametruWSql++;
             }
 
@@ -849,7 +873,7 @@ namespace AmorCS
             {
                 for (int i = 0; i < pKTabeli.Count; i++)
                 {
-                    values1Rekord[i] = grid.Rows[grid.RowSel][pKTabeli[i].ToString()];
+                    values1Rekord[i] = grid.Rows[grid.RowSel]["[" + pKTabeli[i].ToString() + "]"];
                 }
                 DataRow zaDoUsuniecia = dataTable.Rows.Find(values1Rekord);
 
