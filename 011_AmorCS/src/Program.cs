@@ -59,9 +59,13 @@ namespace AmorCS
                 System.Collections.ArrayList lstTab = new System.Collections.ArrayList();
                 lstTab = analbazy.DajNazwyTabel();
                 tabeleCmBx.DataSource = lstTab;
+                browseBtn.Enabled = true;
             }
-            catch
+            catch (System.Exception ex)
             {
+                browseBtn.Enabled = false;
+                tabeleCmBx.DataSource = null;
+                System.Windows.Forms.MessageBox.Show("Nie można otworzyć bazy " + bazyComboBox.Text + ": " + ex.Message);
             }
         }
 
