@@ -77,10 +77,10 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w DokOper:" + nx["NrInw"].ToString();
 		    			label1.Refresh();
 						 
-						// TOP(1) deletes a single row of each duplicated group, since such rows
-						// cannot be singled out by their key. A key present twice (LiczbaPowt = 2)
+						// TOP(LiczbaPowt - 1) deletes all but one row of each duplicated group,
+						// since such rows cannot be singled out by their key. Every duplicated key
 						// ends with one row.
-						polecenie = "delete top(1) from dokoper " +
+						polecenie = "delete top(@6) from dokoper " +
 							"where Rok=@0 and Mies=@1 and KRST=@2 and NrInw=@3 and Sydok=@4 and NR_dokumentu=@5";
 	    			 
 						// Values are passed as parameters. The AnsiString size is the value's own
@@ -91,7 +91,8 @@ namespace AmorCS
 							      int.Parse(nx["KRST"].ToString()) ,             System.Data.DbType.Int32, 32, 
 							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length, 
 							      nx["Sydok"].ToString()           , System.Data.DbType.AnsiString, nx["Sydok"].ToString().Length, 
-							      int.Parse(nx["NR_dokumentu"].ToString()) ,     System.Data.DbType.Int32, 32 );
+							      int.Parse(nx["NR_dokumentu"].ToString()) ,     System.Data.DbType.Int32, 32,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 	    			
 					kluczeGlowne.Clear();
@@ -131,13 +132,14 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikat pozycji w kaopis:" + nx["NrInw"].ToString();
 		    			label1.Refresh();
 
-						polecenie = "delete top(1) from kaopis " +
+						polecenie = "delete top(@3) from kaopis " +
 									"where RokS=@0 and KRST=@1 and NrInw=@2";
 	    			 
 						baza.PolBezW(polecenie,
 							   	  int.Parse(nx["RokS"].ToString()) ,  System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["KRST"].ToString()) ,  System.Data.DbType.Int32, 32, 
-							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length );
+							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}	    			
 					
 					kluczeGlowne.Clear();
@@ -167,14 +169,15 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w NKastra:" + nx["NrInw"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from nkastra " +
+						polecenie = "delete top(@4) from nkastra " +
 						      		"where Rok=@0 and Miesiac=@1 and KRST=@2 and NrInw=@3 ";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,      System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["Miesiac"].ToString()) ,  System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["KRST"].ToString()) ,     System.Data.DbType.Int32, 32, 
-							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length );
+							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
@@ -226,13 +229,14 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w Sdsp:" + nx["KRST"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from sdsp " +
+						polecenie = "delete top(@3) from sdsp " +
 						      		"where Rok=@0 and KRST=@1 and DSP=@2 ";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,      System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["KRST"].ToString()) ,     System.Data.DbType.Int32, 32, 
-							      nx["DSP"].ToString()           , System.Data.DbType.AnsiString, nx["DSP"].ToString().Length );
+							      nx["DSP"].ToString()           , System.Data.DbType.AnsiString, nx["DSP"].ToString().Length,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
@@ -261,13 +265,14 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w Sezon:" + nx["NrInw"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from sezon " +
+						polecenie = "delete top(@3) from sezon " +
 						      		"where Rok=@0 and KRST=@1 and NrInw=@2 ";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,   System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["KRST"].ToString()) ,  System.Data.DbType.Int32, 32, 
-							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length );
+							      nx["NrInw"].ToString()           , System.Data.DbType.AnsiString, nx["NrInw"].ToString().Length,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
@@ -296,12 +301,13 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w Sezon:" + nx["krst"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from skrst " +
+						polecenie = "delete top(@2) from skrst " +
 						      		"where Rok=@0 and KRST=@1";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,      System.Data.DbType.Int32, 32, 
-							      int.Parse(nx["KRST"].ToString()) ,     System.Data.DbType.Int32, 32 );
+							      int.Parse(nx["KRST"].ToString()) ,     System.Data.DbType.Int32, 32,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
@@ -329,14 +335,15 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w SMod:" + nx["SyMod"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from smod " +
+						polecenie = "delete top(@4) from smod " +
 						      		"where Rok=@0 and SyZak=@1 and SyStan=@2 and SyMod=@3 ";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,      System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["SyZak"].ToString()) ,     System.Data.DbType.Int32, 32, 
 							      int.Parse(nx["SyStan"].ToString()) ,     System.Data.DbType.Int32, 32, 
-							      int.Parse(nx["SyMod"].ToString()) ,     System.Data.DbType.Int32, 32 );
+							      int.Parse(nx["SyMod"].ToString()) ,     System.Data.DbType.Int32, 32,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
@@ -366,12 +373,13 @@ namespace AmorCS
 						label1.Text  = "Usuwam duplikaty pozycji w SZakl:" + nx["SyZak"].ToString();
 		    			label1.Refresh();
 						 
-						polecenie = "delete top(1) from szakl " +
+						polecenie = "delete top(@2) from szakl " +
 						      		"where Rok=@0 and SyZak=@1 ";
 	    			 
 						baza.PolBezW(polecenie,
 							      int.Parse(nx["Rok"].ToString()) ,      System.Data.DbType.Int32, 32, 
-							      int.Parse(nx["SyZak"].ToString()) ,     System.Data.DbType.Int32, 32 );
+							      int.Parse(nx["SyZak"].ToString()) ,     System.Data.DbType.Int32, 32,
+							      int.Parse(nx["LiczbaPowt"].ToString()) - 1 ,   System.Data.DbType.Int32, 32 );
 					}
 					
 					kluczeGlowne.Clear();
