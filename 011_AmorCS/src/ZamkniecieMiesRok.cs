@@ -213,7 +213,7 @@ namespace AmorCS
                     nkastra.kRST.Value.ToString() + nkastra.nrInw.ToString().Trim(), 26,
                     "Amort. bil. bież. mies. < 0"); return false; }
             // Skipped entirely when PnB is set.
-            if (nkastra.amBilKorMM.Value + nkastra.amBilBiezRR.Value < nkastra.amPodBiezMM.Value + nkastra.amPodKorRR)
+            if (nkastra.amBilKorRR.Value + nkastra.amBilBiezRR.Value < nkastra.amPodBiezRR.Value + nkastra.amPodKorRR)
                 if (!AmorCntrl.PnB)
                 { Raport.WpiszBlad(AmorCntrl.user,
                         nkastra.rok.Value.ToString() + nkastra.miesiac.Value.ToString() +
