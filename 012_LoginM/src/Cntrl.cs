@@ -46,10 +46,12 @@ namespace LoginM
         {
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);                
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cnn.Open();
-                cmd.ExecuteNonQuery();                
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                {
+                    cnn.Open();
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch
             {                
@@ -63,11 +65,13 @@ namespace LoginM
         {
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cmd.Parameters.AddRange(pParametry);
-                cnn.Open();
-                cmd.ExecuteNonQuery();
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                {
+                    cmd.Parameters.AddRange(pParametry);
+                    cnn.Open();
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch
             {
@@ -82,14 +86,14 @@ namespace LoginM
             DataTable dt = new DataTable();
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cnn.Open();
-                cmd.ExecuteNonQuery();
-                SqlDataAdapter adp = new SqlDataAdapter(cmd);
-                adp.Fill(dt);
-                cnn.Close();
-                adp.Dispose();
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                using (SqlDataAdapter adp = new SqlDataAdapter(cmd))
+                {
+                    cnn.Open();
+                    cmd.ExecuteNonQuery();
+                    adp.Fill(dt);
+                }
             }
             catch                
             {
@@ -103,15 +107,15 @@ namespace LoginM
             DataTable dt = new DataTable();
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cmd.Parameters.AddRange(pParametry);
-                cnn.Open();
-                cmd.ExecuteNonQuery();
-                SqlDataAdapter adp = new SqlDataAdapter(cmd);
-                adp.Fill(dt);
-                cnn.Close();
-                adp.Dispose();
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                using (SqlDataAdapter adp = new SqlDataAdapter(cmd))
+                {
+                    cmd.Parameters.AddRange(pParametry);
+                    cnn.Open();
+                    cmd.ExecuteNonQuery();
+                    adp.Fill(dt);
+                }
             }
             catch
             {
@@ -125,10 +129,12 @@ namespace LoginM
             Int32 iValue = 0;            
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cnn.Open();                
-                iValue = (Int32)cmd.ExecuteScalar();
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                {
+                    cnn.Open();
+                    iValue = (Int32)cmd.ExecuteScalar();
+                }
             }
             catch                
             {                
@@ -142,11 +148,13 @@ namespace LoginM
             Int32 iValue = 0;
             try
             {
-                SqlConnection cnn = new SqlConnection(connStr);
-                SqlCommand cmd = new SqlCommand(sSQL, cnn);
-                cmd.Parameters.AddRange(pParametry);
-                cnn.Open();
-                iValue = (Int32)cmd.ExecuteScalar();
+                using (SqlConnection cnn = new SqlConnection(connStr))
+                using (SqlCommand cmd = new SqlCommand(sSQL, cnn))
+                {
+                    cmd.Parameters.AddRange(pParametry);
+                    cnn.Open();
+                    iValue = (Int32)cmd.ExecuteScalar();
+                }
             }
             catch
             {
