@@ -257,12 +257,12 @@ namespace RalsaDex {
 		private DataS_Indeks data_Klucz = new DataS_Indeks();
 
 		/// <summary>
-		/// While any temporary source is registered, the first one pushed wins, not the latest.
-		/// SetSource appends and ResetSource removes the last entry, so nested SetSource calls do
-		/// not change the name until the list empties. The list is static, so it applies to every
+		/// While any temporary source is registered, the latest one pushed wins. SetSource appends
+		/// and ResetSource removes the last entry, so a nested SetSource call changes the name
+		/// until its ResetSource. The list is static, so it applies to every
 		/// instance of this class at once.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[0]; } return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) { return tempSourceName[tempSourceName.Count - 1]; } return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 
 		// Wrapper Rok
