@@ -9,11 +9,11 @@ namespace RalsaDex
 		static string origSourceName = @"a_rob28";
 		static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
 		/// <summary>
-		/// While any override is pushed through SetSource, the first one pushed is used; otherwise
+		/// While any override is pushed through SetSource, the last one pushed is used; otherwise
 		/// the fixed table name applies. The list is static, so an override affects every instance
 		/// of this class.
 		/// </summary>
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 		private string whereFilter = null;
 		private string fields = null;
@@ -266,6 +266,7 @@ namespace RalsaDex
 				db.AddKnown(@"KeyZnakOnChange", KMPRuntime.Database.Storage.StringToDbString(identityZnakOnChange));
 				db.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb + @" WHERE NrSumy=@KeyNrSumy AND ZnakOnChange=@KeyZnakOnChange");
 				db.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
@@ -292,7 +293,7 @@ namespace RalsaDex
 		static string databaseName = @"INFRA_ROB";
 		static string origSourceName = @"a_rob33";
 		static System.Collections.Generic.List<string> tempSourceName = new System.Collections.Generic.List<string>();
-		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; return origSourceName; } }
+		private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1]; return origSourceName; } }
 		private string SQLSafeSourceName { get { return KMPRuntime.Database.DataEngine.MakeSafeName(SourceName); } }
 		private string whereFilter = null;
 		private string fields = null;
@@ -582,6 +583,7 @@ namespace RalsaDex
 				db.AddKnown(@"KeyNrKol", identityNrKol.Value);
 				db.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb + @" WHERE Rok=@KeyRok AND Mc=@KeyMc AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 				db.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
