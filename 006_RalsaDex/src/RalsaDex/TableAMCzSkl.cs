@@ -1867,6 +1867,7 @@ public class TableAMCzSkl: ISqlTable {
 			// behind.
 			source.SetSQL("UPDATE "+ SQLSafeSourceName +" SET "+ key +" WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrCzSkl=@KeyNrCzSkl");
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 	public virtual void Delete(){
