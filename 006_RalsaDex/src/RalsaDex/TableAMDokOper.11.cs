@@ -892,9 +892,10 @@ namespace RalsaDex
                 // travels as a parameter. The WHERE clause names all six key columns, so at most
                 // the rows matching the whole old key are changed.
                 dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sets + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NR_dokumentu=@KeyNR_dokumentu");
-                // This method leaves the isDirty flags and the identity values as they are. Any
-                // reset after a save happens elsewhere.
+                // This method leaves the isDirty flags as they are; any reset after a save happens
+                // elsewhere. The identity values then take the key just written, as after Insert.
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
     }
