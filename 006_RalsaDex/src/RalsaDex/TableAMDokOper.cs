@@ -335,15 +335,15 @@ namespace RalsaDex
 
 		/// <summary>
 		/// A name pushed onto tempSourceName takes precedence over origSourceName. When the list is
-		/// empty, the original name is used. Only element 0 is ever read, so with several entries,
-		/// the first one added is the one that applies.
+		/// empty, the original name is used. The last element is read, so with several entries, the
+		/// most recent one added is the one that applies.
 		/// </summary>
 		private string SourceName
 		{
 			get
 			{
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
