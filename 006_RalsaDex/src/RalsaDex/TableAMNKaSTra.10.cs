@@ -1125,6 +1125,7 @@ namespace RalsaDex
 				// Runs the UPDATE once for this record. Whether it affects any row is not checked,
 				// so a key that no longer matches a row gives no error here.
 				de.Execute();
+				UpdateIdentity();
 			} // End if
 		} // End of Update
 
