@@ -160,14 +160,14 @@ namespace RalsaDex
 		private long? identityKRST = null;
 		private string identityNrInw = null;
 		/// <summary>
-		/// Reads a different source name when one has been pushed into tempSourceName; the first
+		/// Reads a different source name when one has been pushed into tempSourceName; the last
 		/// entry wins over origSourceName, so any query built from this row goes to that source
-		/// until the list is emptied.
+		/// until it is removed.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0) {
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
