@@ -1232,6 +1232,7 @@ namespace RalsaDex
 				// already assigned before this call, so on a failure the screen holds the new
 				// values while the database keeps the old ones.
 				operation.Execute();
+				UpdateIdentity();
 			}
 		}
 	}
