@@ -1218,11 +1218,11 @@ namespace RalsaDex
 
 		private string SourceName {
 			get {
-				// Only the first entry of tempSourceName is used while the list is non-empty. When
+				// Only the last entry of tempSourceName is used while the list is non-empty. When
 				// it is empty, the name falls back to origSourceName.
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				else
 				{
