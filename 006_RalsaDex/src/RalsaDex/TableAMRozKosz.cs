@@ -1503,6 +1503,7 @@ namespace RalsaDex
             pDb.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 
             pDb.Execute();
+            UpdateIdentity();
          }
       }
 
