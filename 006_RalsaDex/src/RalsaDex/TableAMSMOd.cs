@@ -27,7 +27,7 @@ namespace RalsaDex
 			private	const	string	format_Oper="XXXXXXXXXX";
 			private	const	string	format_DataCzas="##/##/####";
 			/// <summary>
-			/// The name pushed first by SetSource wins while any are pushed. Otherwise the fixed
+			/// The name pushed last by SetSource wins while any are pushed. Otherwise the fixed
 			/// table name is used.
 			/// </summary>
 			private	string	SourceName
@@ -35,7 +35,7 @@ namespace RalsaDex
 								get
 								{
 								if (tempSourceName.Count>0)
-									return tempSourceName[0];
+									return tempSourceName[tempSourceName.Count-1];
 								else
 									return origSourceName;
 								}
