@@ -41,11 +41,10 @@ namespace RalsaDex
 		private string identitySyTyp;
 
 		/// <summary>
-		/// Returns the first name pushed by SetSource, not the latest. Nested SetSource calls do
-		/// not change the table used until the list is emptied again. The list is static, so every
-		/// instance shares it.
+		/// Returns the latest name pushed by SetSource. A nested SetSource call changes the table
+		/// used until its ResetSource. The list is static, so every instance shares it.
 		/// </summary>
-		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return (tempSourceName.Count > 0) ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 		
 		public long field_Rok;
