@@ -751,10 +751,11 @@ namespace RalsaDex
 				// Only the table name is concatenated into the SQL text. Every value goes in as a
 				// parameter, and column names come from the fixed literals above.
 				engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updatelist+" WHERE Rok=@KeyRok AND SyZak=@KeySyZak");
-				// The dirty flags and the identity are not reset here. A second call sends the
-				// same changes again, and after a key change the row is still looked up by the old
-				// identity.
+				// The dirty flags are not reset here, so a second call sends the same changes
+				// again. The identity takes the key just written, so after a key change the row is
+				// looked up by the new one.
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		
