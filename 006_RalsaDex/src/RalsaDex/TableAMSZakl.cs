@@ -479,13 +479,13 @@ namespace RalsaDex
 		private string order = "";
 		private DataRowView dataRowView = null;
 		/// <summary>
-		/// The first entry of tempSourceName overrides origSourceName while the list is non-empty.
-		/// With two pushed names, [0] wins, not the latest one appended.
+		/// The last entry of tempSourceName overrides origSourceName while the list is non-empty.
+		/// With two pushed names, the latest one appended wins.
 		/// </summary>
 		private string SourceName {
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				return origSourceName;
 			}
 		}
