@@ -20,10 +20,10 @@ namespace RalsaDex
 		private static List<string> tempSourceName = new List<string>();
 
 		/// <summary>
-		/// While a temporary source has been pushed with SetSource, all SQL goes to the first
-		/// pushed name instead of blnrdok.
+		/// While a temporary source has been pushed with SetSource, all SQL goes to the most
+		/// recently pushed name instead of blnrdok.
 		/// </summary>
-		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+		private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
 		private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 		private const string format_GrNr = "XXX";
