@@ -105,15 +105,15 @@ namespace RalsaDex
 
 
 		/// <summary>
-		/// The first name still in the list wins, not the most recent one. So with nested SetSource
-		/// calls, the outer override stays in effect until it is the last one removed. With an
-		/// empty list the name falls back to "czskdokk".
+		/// The most recent name still in the list wins. So with nested SetSource calls, the inner
+		/// override is in effect until it is removed. With an empty list the name falls back to
+		/// "czskdokk".
 		/// </summary>
 		private string SourceName 
 		{
 			get 
 			{
-				return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName;
+				return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName;
 			}
 		}
 
