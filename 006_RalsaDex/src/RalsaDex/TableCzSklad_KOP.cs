@@ -98,11 +98,10 @@ namespace RalsaDex
         private static List<string> tempSourceName = new List<string>();
 
         /// <summary>
-        /// Only the first pushed name is used, not the most recent one, so nested SetSource calls
-        /// do not change the target until the whole list is emptied; with no pushed name the
-        /// default table name applies.
+        /// The most recent pushed name is used, so a nested SetSource call changes the target until
+        /// its ResetSource; with no pushed name the default table name applies.
         /// </summary>
-        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[0]; else return origSourceName; } }
+        private string SourceName { get { if (tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count - 1]; else return origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 
