@@ -38,11 +38,10 @@ namespace RalsaDex
             get
             {
                 // SetSource pushes a replacement table name onto a static list that all instances
-                // share. Only the first entry is ever used, even though ResetSource removes the
-                // last entry. Every instance reads from and writes to that table until the list is
-                // empty again.
+                // share. The last entry is used, the one ResetSource removes. Every instance reads
+                // from and writes to that table until it is removed.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
@@ -1191,7 +1190,7 @@ namespace RalsaDex
         public static void ResetSource()
         {
             // Throws ArgumentOutOfRangeException when no source was pushed, because the index
-            // becomes -1. This removes the last entry, while SourceName reads the first.
+            // becomes -1. This removes the last entry, the one SourceName reads.
             tempSourceName.RemoveAt(tempSourceName.Count - 1);
         }
 
@@ -1508,10 +1507,10 @@ namespace RalsaDex
                     de.SetSQL("UPDATE "
                         + this.SQLSafeSourceName
                         + " SET " + updateFields + " WHERE Rok=@KeyRok AND KodInwMob=@KeyKodInwMob AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
-                    // Neither the identity nor the dirty flags are refreshed after the update.
-                    // Once a key column is changed and written, the identity fields still hold the
-                    // old key, and the dirty flags stay set until ResetDirty is called.
+                    // After the update the identity fields take the key just written, as after
+                    // Insert; the dirty flags stay set until ResetDirty is called.
                     de.Execute();
+                    UpdateIdentity();
                 }
             }
         }
