@@ -800,7 +800,7 @@ namespace RalsaDex
 			tempSourceName.RemoveAt(tempSourceName.Count-1);
 		}
 		/// <summary>
-		/// While any override is set, the first one added wins, not the latest. Without an override
+		/// While any override is set, the latest one added wins. Without an override
 		/// the default table name is used.
 		/// </summary>
 		string SourceName
@@ -809,7 +809,7 @@ namespace RalsaDex
 			{
 				if (tempSourceName.Count>0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				return origSourceName;
 			}
