@@ -425,11 +425,10 @@ public class TableDefKontMPK : ISqlTable
 	private string SourceName
 	{
 		get {
-			// While any source override has been pushed, the first one pushed is used, not the
-			// most recent. ResetSource removes from the end, so an override counts only until
-			// every SetSource call has been undone.
+			// While any source override has been pushed, the most recent one pushed is used.
+			// ResetSource removes from the end, so an override counts until its ResetSource.
 			if (tempSourceName.Count > 0)
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count-1];
 			return origSourceName;
 		}
 	}
