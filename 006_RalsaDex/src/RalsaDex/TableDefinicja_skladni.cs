@@ -376,11 +376,11 @@ namespace RalsaDex
 		{
             get
             {
-                // The first entry in tempSourceName, when present, overrides origSourceName; an
+                // The last entry in tempSourceName, when present, overrides origSourceName; an
                 // empty list falls back to the original name.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 else
                 {
