@@ -904,6 +904,7 @@ namespace RalsaDex
 				// Only one statement runs. How many rows match is not checked here, so a key that
 				// matches no row leaves the table unchanged.
 				NKUpdate.Execute();
+				UpdateIdentity();
 			}
 		}
 		#endregion
