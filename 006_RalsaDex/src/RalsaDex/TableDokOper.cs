@@ -268,11 +268,11 @@ namespace RalsaDex
 		{
 			get 
 			{
-				// A temporary source name takes priority over origSourceName. Only the first entry
+				// A temporary source name takes priority over origSourceName. Only the last entry
 				// of tempSourceName is used, and an empty list falls back to the original name.
 				if (tempSourceName.Count > 0) // temporary source name override
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count-1];
 				}
 				else
 				{
