@@ -976,9 +976,10 @@ namespace RalsaDex
 				// parameter, so SQL is built only from known names. The WHERE clause has exactly
 				// the six key parts checked at the top.
 				_sql_eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + _sql_UPDATE_fields + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NrDumentu=@KeyNrDumentu");
-				// The identity values are not refreshed after the statement runs, so a later
-				// Update still targets the original key even if a key column was changed here.
+				// The identity values take the key just written after the statement runs, so a
+				// later Update targets the moved row when a key column was changed here.
 				_sql_eng.Execute();
+				UpdateIdentity();
 			}
 
 
