@@ -334,14 +334,14 @@ public partial class TableDokOper_KOP
 	public bool isDirty_Puste100;
 
 	/// <summary>
-	/// The first entry of tempSourceName, when there is one, takes precedence over origSourceName.
+	/// The last entry of tempSourceName, when there is one, takes precedence over origSourceName.
 	/// This lets a temporary source stand in for the usual one. An empty list falls back to the
 	/// original name.
 	/// </summary>
 	string SourceName {
 		get {
 			if (tempSourceName.Count > 0) {
-				return tempSourceName[0];
+				return tempSourceName[tempSourceName.Count - 1];
 			}
 			return origSourceName;
 		}
