@@ -17,7 +17,7 @@ namespace RalsaDex
         private static string databaseName = "AmorSQL";
         private static string origSourceName = "F03_Nowe";
         private static List<string> tempSourceName = new List<string>();
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
         private string whereFilter = null;
         private string fields = null;
