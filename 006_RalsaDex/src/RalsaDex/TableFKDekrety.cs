@@ -1924,9 +1924,8 @@ public class TableFKDekrety : ISqlTable
 		// value in the WHERE clause.
 		if (sqlSet.Length>0)
 			 {
-            // The stored identity is not refreshed after the update. After changing a key column,
-            // call ReadIdentity or UpdateIdentity before the next Update or Delete, or the
-            // statement will look for the old key.
+            // The stored identity takes the key just written after the update, so after a key
+            // column is changed the next Update or Delete looks for the new key.
             db.AddKnown("KeyOkresO", (short)identityOkresO.Value);
             db.AddKnown("KeyRok", (short)identityRok.Value);
             db.AddKnown("KeyMies", (short)identityMies.Value);
@@ -1935,6 +1934,7 @@ public class TableFKDekrety : ISqlTable
             db.AddKnown("KeyNrDekretu", (short)identityNrDekretu.Value);
 			db.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlSet + " WHERE OkresO=@KeyOkresO AND Rok=@KeyRok AND Mies=@KeyMies AND DowodNr=@KeyDowodNr AND NrPozycjiKs=@KeyNrPozycjiKs AND NrDekretu=@KeyNrDekretu");
 			db.Execute();
+			UpdateIdentity();
 			}
     	}
 
