@@ -2324,6 +2324,7 @@ namespace RalsaDex
                     object[] object_0 = new object[5] { "UPDATE ", this.SQLSafeSourceName, " SET ", builder_1, " WHERE Rok=@KeyRok AND Mies=@KeyMies AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NrDokumentu=@KeyNrDokumentu" };
                     database_1.SetSQL(string.Concat(object_0));
                     database_1.Execute();
+                    UpdateIdentity();
                 }
             }
         }
