@@ -167,13 +167,13 @@ namespace RalsaDex
         {
             get
             {
-                // The first entry of tempSourceName takes priority over origSourceName, so
-                // whatever sits at index 0 decides the table every query built from SourceName
-                // reads. An empty list falls back to origSourceName. Pushing or removing entries
-                // changes the source without touching the original name.
+                // The last entry of tempSourceName takes priority over origSourceName, so the
+                // most recent push decides the table every query built from SourceName reads. An
+                // empty list falls back to origSourceName. Pushing or removing entries changes the
+                // source without touching the original name.
                 if (tempSourceName.Count > 0)
                 {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
