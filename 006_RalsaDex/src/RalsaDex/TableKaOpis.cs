@@ -26,13 +26,12 @@ namespace RalsaDex
 		// Source name access
 		private string SourceName 
 		{
-			// While any temporary name is pushed, the first one pushed wins, because index 0 is
-			// read. ResetSource removes the most recent one. With only one push these are the same
-			// entry.
+			// While any temporary name is pushed, the most recent one pushed wins, the one
+			// ResetSource removes.
 			get
 			{
 				if(tempSourceName.Count>0)
-					return tempSourceName[0] as string;
+					return tempSourceName[tempSourceName.Count-1] as string;
 				else
 					return (string)origSourceName;
 			}
@@ -3327,9 +3326,11 @@ namespace RalsaDex
 				// The six-column match (RokS, SyZak, SyStan, SyMod, KRST, NrInw) is wider than the
 				// primary key CreateTable adds (key 1: RokS, KRST, NrInw). One call therefore
 				// changes at most the rows that agree on all six. This method leaves the dirty
-				// flags and the stored identity unchanged after the statement runs.
+				// flags unchanged after the statement runs; the stored identity takes the key just
+				// written.
 				sqlData.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+statementBuild.ToString()+" WHERE RokS=@KeyRokS AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND SyMod=@KeySyMod AND KRST=@KeyKRST AND NrInw=@KeyNrInw");
 				sqlData.Execute();
+				UpdateIdentity();
 			}
 		}
 		// Delete
