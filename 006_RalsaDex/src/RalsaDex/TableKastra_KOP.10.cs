@@ -1260,6 +1260,7 @@ namespace RalsaDex
 								// registered. Any exception it raises propagates to the caller,
 								// and the view row changes made earlier remain in place.
 								engine.Execute ();
+								UpdateIdentity();
 						}
 				}
 
