@@ -611,15 +611,15 @@ namespace RalsaDex {
 
         // Reprezentuje nazwę źródła danych w SQL. Nie wolno tej właściwości używać
         // tam, gdzie źródło obiektu jest nieznane, np. w Table= w FieldLookups. Ta
-        // właściwość zawsze zwraca pierwszą nazwę źródła z listy nazw tymczasowych,
+        // właściwość zawsze zwraca ostatnią nazwę źródła z listy nazw tymczasowych,
         // jeżeli taka istnieje - w celu poprawnego wyszukiwania rekordów wyboru/ wymaganych.
         private string SourceName {
             // A temporary source name, if one is listed, takes precedence over the original, so
-            // lookups run against the first name on that list; with an empty list the original
+            // lookups run against the last name on that list; with an empty list the original
             // name is used.
             get {
                 if ((tempSourceName.Count > 0)) {
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 }
                 return origSourceName;
             }
@@ -627,7 +627,7 @@ namespace RalsaDex {
 
         // Reprezentuje bezpieczną wersję nazwy źródła danych dla SQL. Nie wolno tej właściwości używać
         // tam, gdzie źródło obiektu jest nieznane, np. w Table= w FieldLookups. Ta
-        // właściwość zawsze używa pierwszej nazwy źródła z listy nazw tymczasowych,
+        // właściwość zawsze używa ostatniej nazwy źródła z listy nazw tymczasowych,
         // jeżeli takowa istnieje - w celu poprawnego wyszukiwania rekordów wyboru/ wymaganych.
         private string SQLSafeSourceName {
             // The name passes through DataEngine.MakeSafeName before it goes into SQL text; it
