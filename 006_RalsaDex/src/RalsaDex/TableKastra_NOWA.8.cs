@@ -1257,6 +1257,7 @@ namespace RalsaDex
 				// updated it before the statement runs. If Execute throws, the view shows values
 				// the database does not have, and the dirty flags remain set.
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 	}
