@@ -517,12 +517,12 @@ private EventHandler changed_NrProgNapr;
 private EventHandler changed_Puste111;
 private EventHandler changed_Pusste114;
 /// <summary>
-/// tempSourceName overrides origSourceName: the first entry wins when the list is not empty, so an
+/// tempSourceName overrides origSourceName: the last entry wins when the list is not empty, so an
 /// empty list falls back to the original name.
 /// </summary>
 private string SourceName {
 get {
-if(tempSourceName.Count>0) return tempSourceName[0];
+if(tempSourceName.Count>0) return tempSourceName[tempSourceName.Count-1];
 return origSourceName;
 }
 }
