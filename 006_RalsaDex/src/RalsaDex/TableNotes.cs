@@ -22,9 +22,9 @@ static List<string> tempSourceName = new List<string>();
 string whereFilter, fields, order;
 /// <summary>
 /// The override list is static, so it applies to every instance. While any override is pushed, the
-/// first one pushed is used, not the most recent.
+/// most recent one pushed is used.
 /// </summary>
-string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count-1] : origSourceName; } }
 string SQLSafeSourceName { get { return DataEngine.MakeSafeName(SourceName); } }
 
 
