@@ -21,11 +21,10 @@ namespace RalsaDex
 
         private static string databaseName = "AmorSQL";
         /// <summary>
-        /// The first name pushed by SetSource wins, so nested SetSource calls do not change the
-        /// table used until the list is emptied again. With no pushes, the fixed table name is
-        /// used.
+        /// The latest name pushed by SetSource wins, so a nested SetSource call changes the table
+        /// used until its ResetSource. With no pushes, the fixed table name is used.
         /// </summary>
-        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[0] : origSourceName; } }
+        private string SourceName { get { return tempSourceName.Count > 0 ? tempSourceName[tempSourceName.Count - 1] : origSourceName; } }
         private static string origSourceName = "notesPom";
         /// <summary>
         /// Static, so a pushed source applies to every instance of this class at once.
