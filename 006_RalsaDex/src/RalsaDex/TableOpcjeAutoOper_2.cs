@@ -183,10 +183,10 @@ namespace RalsaDex {
     /// </summary>
     private string SourceName {
       get {
-        // A temporary source name takes precedence over the original one; only the first entry of
-        // tempSourceName is used, and any later entries are ignored here.
+        // A temporary source name takes precedence over the original one; only the last entry of
+        // tempSourceName is used, and any earlier entries are ignored here.
         if (tempSourceName.Count > 0) {
-            return tempSourceName[0];
+            return tempSourceName[tempSourceName.Count - 1];
         }
         // With no temporary name registered, the record falls back to the source it was created
         // against.
