@@ -108,14 +108,14 @@ namespace RalsaDex
 		private DataTak_Nie_P data_WieleMPKNie = new DataTak_Nie_P();
 
 		/// <summary>
-		/// Returns the first entry still in the temporary list, not the most recently added one.
-		/// With two sources pushed, the earlier one stays in effect until the list is empty again.
+		/// Returns the most recently added entry still in the temporary list. With two sources
+		/// pushed, the later one is in effect until it is removed.
 		/// </summary>
 		private static string SourceName
 		{
 			get {
 				if (tempSourceName.Count > 0)
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
