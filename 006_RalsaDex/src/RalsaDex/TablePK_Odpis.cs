@@ -18,16 +18,16 @@ namespace RalsaDex
         private static string databaseName = "AmorSQL";
         private static string origSourceName = "AMPKOdpis";
         /// <summary>
-        /// The table name used for SQL. When SetSource has pushed any names, the first entry in the
-        /// list wins, not the most recent one. For example, after SetSource("A") and then
-        /// SetSource("B"), this still returns "A" until both entries are popped again.
+        /// The table name used for SQL. When SetSource has pushed any names, the most recent entry
+        /// in the list wins. For example, after SetSource("A") and then SetSource("B"), this
+        /// returns "B" until that entry is popped again.
         /// </summary>
         private string SourceName
         {
             get
             {
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 return origSourceName;
             }
         }
