@@ -295,11 +295,10 @@ namespace RalsaDex
             get
             {
                 // tempSourceName is static, so an override applies to every instance in the
-                // process. While overrides are pushed, the first one pushed (index 0) wins. Nested
-                // SetSource calls therefore do not change the name until the earlier entries are
-                // removed.
+                // process. While overrides are pushed, the last one pushed wins. A nested SetSource
+                // call therefore changes the name until its ResetSource.
                 if (tempSourceName.Count > 0)
-                    return tempSourceName[0];
+                    return tempSourceName[tempSourceName.Count - 1];
                 else return origSourceName;
             }
         }
