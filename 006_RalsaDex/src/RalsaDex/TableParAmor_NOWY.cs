@@ -3059,6 +3059,7 @@ namespace RalsaDex
                 update.AddKnown("KeyOkres_obrot_", identityOkres_obrot_.Value);
                 update.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + sqlUpdate + " WHERE [Okres_obrot.]=@KeyOkres_obrot_");
                 update.Execute();
+                UpdateIdentity();
             }
         }
     
