@@ -945,6 +945,7 @@ namespace RalsaDex {
 				data.AddKnown("KeyNrPola", identityNrPola.Value);
 				data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+set_fields+" WHERE NrBazy=@KeyNrBazy AND NrPola=@KeyNrPola");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
