@@ -1031,6 +1031,7 @@ namespace RalsaDex
                 SqlEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + SQLQuery +
                                  " WHERE KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyDok=@KeySyDok AND NRDokumentu=@KeyNRDokumentu AND SyZak=@KeySyZak AND SyStan=@KeySyStan");
                 SqlEngine.Execute();
+                UpdateIdentity();
             }
         }
 
