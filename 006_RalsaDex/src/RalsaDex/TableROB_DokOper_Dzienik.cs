@@ -66,10 +66,10 @@ namespace RalsaDex
 		{
 			get
 			{
-				// A name pushed onto tempSourceName replaces the table's own name; only the first
+				// A name pushed onto tempSourceName replaces the table's own name; only the last
 				// entry counts, and an empty list falls back to origSourceName.
 				if (tempSourceName.Count > 0)
-					return (string)tempSourceName[0];
+					return (string)tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}
