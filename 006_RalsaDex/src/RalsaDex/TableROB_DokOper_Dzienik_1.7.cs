@@ -998,6 +998,7 @@ namespace RalsaDex
 				// Execute runs once for all dirty columns, so the changes are written together in
 				// a single statement.
 				_dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 	}
