@@ -275,11 +275,11 @@ namespace RalsaDex
     {
       get
       {
-        // A pending name in tempSourceName takes precedence over origSourceName. Only the first
+        // A pending name in tempSourceName takes precedence over origSourceName. Only the last
         // entry of the list is used, and an empty list falls back to the original name.
         if ((tempSourceName.Count > 0))
         {
-          return tempSourceName[0];
+          return tempSourceName[tempSourceName.Count - 1];
         }
         return origSourceName;
       }
