@@ -1086,6 +1086,7 @@ namespace RalsaDex
                     " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyMod=@KeySyMod AND SyZak=@KeySyZak AND SyStan=@KeySyStan" +
                     " AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND SyRodzWNP=@KeySyRodzWNP AND SyGrWNP=@KeySyGrWNP");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
     }
