@@ -11,7 +11,7 @@ namespace RalsaDex
 	{
 		/// <summary>
 		/// Name used for SQL access. An entry in tempSourceName overrides origSourceName, and only
-		/// the first entry counts; with an empty list the original name is used.
+		/// the last entry counts; with an empty list the original name is used.
 		/// </summary>
 		private string SourceName
 		{
@@ -19,7 +19,7 @@ namespace RalsaDex
 			{
 				if (tempSourceName.Count > 0)
 				{
-					return tempSourceName[0];
+					return tempSourceName[tempSourceName.Count - 1];
 				}
 				return origSourceName;
 			}
