@@ -2,11 +2,10 @@ namespace RalsaDex {
 	public class TableROB_iDir : KMPRuntime.Database.ISqlTable {
 		private string SourceName {
 			get {
-				// While any override name has been added with SetSource, the first one in the list
-				// is used, not the most recently added one. With none added, the fixed name from
-				// origSourceName applies.
+				// While any override name has been added with SetSource, the most recently added one
+				// is used. With none added, the fixed name from origSourceName applies.
 				if (tempSourceName.Count > 0)
-					return (tempSourceName[0] as string);
+					return (tempSourceName[tempSourceName.Count - 1] as string);
 				return origSourceName;
 			}
 		}
