@@ -123,6 +123,37 @@ namespace ZenteNor.Tests.Part008
             Assert.False(Convert.ToBoolean(card["WskDokOper"]));
         }
 
+        /// <summary>A transferred document of month 3 of A1, numbered number of the group the procedure stands on.</summary>
+        private static void Document(Procedure procedure, long number)
+        {
+            TableAMDokOper document = new TableAMDokOper();
+            document.Rok = 2025;
+            document.Mies = 3;
+            document.KRST = 491;
+            document.NrInw = "A1";
+            document.SyDok = "ZM";
+            document.RokS = 2025;
+            document.GrpNum = procedure.tablePrzekazywanie.GrNum;
+            document.NR_dokumentu = number;
+            document.PrzeTran = true;
+            document.Insert();
+        }
+
+        [Fact]
+        public void WskDokOperStaysOnWhenAnotherTransferredDocumentFollowsTheWithdrawnOne()
+        {
+            Card(2, false);
+            Card(3, true);
+            using (Procedure procedure = Change())
+            {
+                // The withdrawn change itself comes first in the month's documents, another one after it.
+                Document(procedure, procedure.tablePrzekazywanie.NrDok.NR_dokumentu);
+                Document(procedure, procedure.tablePrzekazywanie.NrDok.NR_dokumentu + 1);
+                Przekazywanie.Provide(procedure).Run();
+            }
+            Assert.True(Convert.ToBoolean(Month(3)["WskDokOper"]));
+        }
+
         [Fact]
         public void TheCostCentreSplitIsMadeOfTheFormerDepreciationAgain()
         {
