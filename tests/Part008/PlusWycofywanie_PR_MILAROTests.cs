@@ -164,6 +164,34 @@ namespace ZenteNor.Tests.Part008
             }
         }
 
+        [Fact]
+        public void AWithdrawnShareTakesTheEventSymbolsOfItsDefinition()
+        {
+            Card("A1");
+            Share(1, 100m, 100m);
+            TableDefZdarzMPK events = new TableDefZdarzMPK();
+            events.Rok.Rok = 2025;
+            events.Mies.Miesiac = 3;
+            events.KRST.KRST = 491;
+            events.NrInw.S_Indeks = "A1";
+            events.NrKol.Numer = 1;
+            events.GrZSKUP.Symb_GRZ = "G1";
+            events.SyZdarzSKUP.SYMB_Zdarzenia = "E1";
+            events.GrZNKUP.Symb_GRZ = "G2";
+            events.SyZdarzNKUP.SYMB_Zdarzenia = "E2";
+            events.Insert();
+            using (Procedure procedure = Operation(false))
+            {
+                procedure.v_obsluga_mpk = true;
+                procedure.tableAMDokOperLink14.AmBilKor = 100m;
+                procedure.tableAMDokOperLink14.AmPodKor = 100m;
+                Wycofywanie.Provide(procedure).Run(false);
+            }
+            DataEngine rows = new DataEngine(new TableAMRozKosz().GetDatabase(), "SELECT GrZdSKUP, SyZdarzSKUP, GrZdNSKUP, SyZdarzNSKUP FROM " + DataEngine.MakeSafeName(split));
+            rows.InitSource();
+            Assert.Equal(new[] { "G1", "E1", "G2", "E2" }, rows.ReadRow(0).Row.ItemArray.Select(v => v.ToString().Trim()));
+        }
+
         private static DataEngine Withdraw(bool przychCz, bool rozchCz, bool rozchCa, decimal brutto, decimal odpis)
         {
             using (Procedure procedure = Operation(false))
