@@ -25,6 +25,8 @@ namespace ZenteNor.Tests.Part008
         private static readonly string definitions = "defkontmpk_wzm" + salt;
         private static readonly string events = "defzdarzmpk_wzm" + salt;
         private static readonly string split = "amrozkosz_wzm" + salt;
+        private static readonly string components = "amczskl_wzm" + salt;
+        private static readonly string keyChanges = "robzk_wzm" + salt;
 
         public PlusWycofanie_ZM_ODP_MILAROTests()
         {
@@ -34,12 +36,16 @@ namespace ZenteNor.Tests.Part008
             TableDefKontMPK.SetSource(definitions);
             TableDefZdarzMPK.SetSource(events);
             TableAMRozKosz.SetSource(split);
+            TableAMCzSkl.SetSource(components);
+            TableROB_Zmiana_Klucza.SetSource(keyChanges);
             Empty(new TableAMNKaSTra().GetDatabase(), cards, () => new TableAMNKaSTra().CreateTable());
             Empty(new TableAMDokOper().GetDatabase(), operations, () => new TableAMDokOper().CreateTable());
             Empty(new TableKaPref().GetDatabase(), preferences, () => new TableKaPref().CreateTable());
             Empty(new TableDefKontMPK().GetDatabase(), definitions, () => new TableDefKontMPK().CreateTable());
             Empty(new TableDefZdarzMPK().GetDatabase(), events, () => new TableDefZdarzMPK().CreateTable());
             Empty(new TableAMRozKosz().GetDatabase(), split, () => new TableAMRozKosz().CreateTable());
+            Empty(new TableAMCzSkl().GetDatabase(), components, () => new TableAMCzSkl().CreateTable());
+            Empty(new TableROB_Zmiana_Klucza().GetDatabase(), keyChanges, () => new TableROB_Zmiana_Klucza().CreateTable());
         }
 
         public void Dispose()
@@ -50,6 +56,8 @@ namespace ZenteNor.Tests.Part008
             TableDefKontMPK.ResetSource();
             TableDefZdarzMPK.ResetSource();
             TableAMRozKosz.ResetSource();
+            TableAMCzSkl.ResetSource();
+            TableROB_Zmiana_Klucza.ResetSource();
         }
 
         private static void Empty(string database, string source, Action create)
@@ -152,6 +160,38 @@ namespace ZenteNor.Tests.Part008
                 Przekazywanie.Provide(procedure).Run();
             }
             Assert.True(Convert.ToBoolean(Month(3)["WskDokOper"]));
+        }
+
+        [Fact]
+        public void EveryComponentGoesBackUnderTheFormerKey()
+        {
+            // The transfer moved A1 to B1: the card and both components stand under B1.
+            TableAMNKaSTra card = new TableAMNKaSTra();
+            card.Rok = 2025;
+            card.Miesiac = 3;
+            card.KRST = 491;
+            card.NrInw = "B1";
+            card.Insert();
+            for (int part = 1; part <= 2; part++)
+            {
+                TableAMCzSkl component = new TableAMCzSkl();
+                component.Rok = 2025;
+                component.Miesiac = 3;
+                component.KRST = 491;
+                component.NrInw = "B1";
+                component.NrCzSkl = part;
+                component.Insert();
+            }
+            using (Procedure procedure = Change())
+            {
+                procedure.tableINFODOKLink111.NrInw = "B1";
+                Przekazywanie.Provide(procedure).Run();
+            }
+            DataEngine rows = new DataEngine(new TableAMCzSkl().GetDatabase(), "SELECT NrInw FROM " + DataEngine.MakeSafeName(components) + " ORDER BY NrCzSkl");
+            rows.InitSource();
+            Assert.Equal(2, rows.RowCount());
+            Assert.Equal("A1", rows.ReadRow(0)["NrInw"].ToString().Trim());
+            Assert.Equal("A1", rows.ReadRow(1)["NrInw"].ToString().Trim());
         }
 
         [Fact]
