@@ -116,6 +116,46 @@ namespace ZenteNor.Tests.AmorCS
                 dt.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
 
+        /// <summary>A table of the test's own, made anew.</summary>
+        private void Tabela(string tabela, string pola)
+        {
+            baza.PolBezW("IF EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='" + tabela + "') DROP TABLE " + tabela);
+            baza.PolBezW("create table " + tabela + " " + pola);
+        }
+
+        /// <summary>The grid row (counting its two fixed rows) of the record whose [id] is n.</summary>
+        private static int WierszGrida(Infra.Formy.InfraFlexGrid grid, int n)
+        {
+            int id = grid.Cols.IndexOf("[id]");
+            return Enumerable.Range(2, ((BindingSource)grid.DataSource).Count).First(r => Convert.ToInt32(grid[r, id]) == n);
+        }
+
+        [Fact]
+        public void BrowseSavesEditsAndDeletesOfRowsWithANullOperatorAndTimestamp()
+        {
+            Tabela("notatki", "(Id int not null, Tekst varchar(20) not null, Opis varchar(20) null, Oper varchar(10) not null, DataCzas datetime not null)");
+            DateTime kiedy = new DateTime(2024, 3, 1, 12, 0, 0);
+            Wstaw("notatki", "Id", 1, "Tekst", "a", "Opis", "x", "Oper", "JAN", "DataCzas", kiedy);
+            Wstaw("notatki", "Id", 2, "Tekst", "b", "Opis", null, "Oper", "JAN", "DataCzas", kiedy);
+            Wstaw("notatki", "Id", 3, "Tekst", "c", "Opis", null, "Oper", "JAN", "DataCzas", kiedy);
+
+            using (Browse browse = new Browse("notatki", new AnalizaBazySql(AmorCntrl.baza), AmorCntrl.baza))
+            {
+                browse.Show();
+                Infra.Formy.InfraFlexGrid grid = (Infra.Formy.InfraFlexGrid)browse.Controls.Find("grid", true)[0];
+                int tekst = grid.Cols.IndexOf("[tekst]");
+                // Row 1 keeps the operator and time written by another program, rows 2 and 3 a NULL.
+                grid[WierszGrida(grid, 1), tekst] = "a2";
+                grid[WierszGrida(grid, 2), tekst] = "b2";
+                ((BindingSource)grid.DataSource).EndEdit();
+                ((BindingSource)grid.DataSource).RemoveAt(WierszGrida(grid, 3) - 2);
+                ((Button)browse.Controls.Find("bZapisz", true)[0]).PerformClick();
+            }
+
+            Assert.Equal(new[] { "1 a2 x GenerSQL", "2 b2  GenerSQL" },
+                Wybierz("select Id, Tekst, Opis, Oper from notatki order by Id").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " " + r[3]));
+        }
+
         [Fact]
         public void ExportWritesTheRowsAndImportReadsThemBack()
         {
