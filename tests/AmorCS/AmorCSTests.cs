@@ -211,6 +211,18 @@ namespace ZenteNor.Tests.AmorCS
         }
 
         [Fact]
+        public void CardCheckPassesACardWhoseYearlyCorrectionsBalance()
+        {
+            // Corrected in an earlier month (nothing this month): yearly book 100 + 50 equals tax 100 + 50.
+            Wstaw("nkastra", "Rok", 2024, "Miesiac", 3, "KRST", 1, "NrInw", "E5", "WPBrutto", 1000m, "WPBORR", 1000m, "WPBOMM", 1000m,
+                "UmNarast", 150m, "UmBiezRR", 100m, "UmKorRR", 50m, "UmBiezMM", 60m,
+                "AmBilBiezRR", 100m, "AmBilKorRR", 50m, "AmPodBiezRR", 100m, "AmPodKorRR", 50m, "AmBilBiezMM", 60m, "AmPodBiezMM", 60m);
+
+            Assert.Equal(0, Start("TESTKARTOTEK", "3|2024"));
+            Assert.Equal(0, Wybierz("select * from raport").Rows.Count);
+        }
+
+        [Fact]
         public void StructureCheckRenamesTheOldMonthColumnOnlyWhereMcDotIsMissing()
         {
             baza.PolBezW("drop table dokoper");
