@@ -223,6 +223,45 @@ namespace ZenteNor.Tests.AmorCS
         }
 
         [Fact]
+        public void KeyCheckLeavesOneRowOfAKeyPresentThreeTimes()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                Wstaw("dokoper", "Rok", 2024, "Mies", 3, "KRST", 1, "NrInw", "A1", "SyDok", "PT", "NR_dokumentu", 7);
+                Wstaw("skrst", "Rok", 2024, "KRST", 1, "Nazwa1", "kopia " + i);
+            }
+            // A key the check can't set ends it with a message box: it is closed, and counted.
+            int komunikaty = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form komunikat = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (komunikat != null)
+                {
+                    komunikaty++;
+                    komunikat.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Assert.Equal(0, Start("TWORZPK"));
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            Assert.Equal(0, komunikaty);
+            Assert.Equal(1, Wybierz("select * from dokoper").Rows.Count);
+            Assert.Equal(1, Wybierz("select * from skrst").Rows.Count);
+            AnalizaBazySql analiza = new AnalizaBazySql(baza);
+            Assert.Equal(6, analiza.DajPKTabeli("dokoper").Count);
+            Assert.Equal(new[] { "rok", "krst" }, analiza.DajPKTabeli("skrst").Cast<string>().Select(s => s.ToLower()));
+            Assert.Equal(new[] { "rok", "syzak" }, analiza.DajPKTabeli("szakl").Cast<string>().Select(s => s.ToLower()));
+        }
+
+        [Fact]
         public void StructureCheckRenamesTheOldMonthColumnOnlyWhereMcDotIsMissing()
         {
             baza.PolBezW("drop table dokoper");
