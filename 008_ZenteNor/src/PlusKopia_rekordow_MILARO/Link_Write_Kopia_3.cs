@@ -281,16 +281,16 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
             // Look up the copy record matching the current row
             tableRozKoszDodZd_KOPLink0.ResetIdentity();
             if (DataSource0tableRozKoszDodZd_KOP != null) {
-                // Year, month, asset class and inventory number come from the program selection,
-                // not from the source row. Only NrKol is taken from the row itself.
+                // Year, month and asset class come from the program selection, not from the
+                // source row. NrInw and NrKol are taken from the row itself.
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("RokMin", tableRozKoszDodZd_KOPLink0.PrepareRok(parent.parent.v_rok.Rok));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("RokMax", tableRozKoszDodZd_KOPLink0.PrepareRok(parent.parent.v_rok.Rok));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("MiesiacMin", tableRozKoszDodZd_KOPLink0.PrepareMiesiac(parent.parent.v_mc.Miesiac));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("MiesiacMax", tableRozKoszDodZd_KOPLink0.PrepareMiesiac(parent.parent.v_mc.Miesiac));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("KRSTMin", tableRozKoszDodZd_KOPLink0.PrepareKRST(parent.parent.v_KRST.KRST));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("KRSTMax", tableRozKoszDodZd_KOPLink0.PrepareKRST(parent.parent.v_KRST.KRST));
-                DataSource0tableRozKoszDodZd_KOP.AddQuery("NrInwMin", tableRozKoszDodZd_KOPLink0.PrepareNrInw(parent.parent.v_NrInw.S_Indeks));
-                DataSource0tableRozKoszDodZd_KOP.AddQuery("NrInwMax", tableRozKoszDodZd_KOPLink0.PrepareNrInw(parent.parent.v_NrInw.S_Indeks));
+                DataSource0tableRozKoszDodZd_KOP.AddQuery("NrInwMin", tableRozKoszDodZd_KOPLink0.PrepareNrInw(parent.tableRozKoszDodZd.NrInw.S_Indeks));
+                DataSource0tableRozKoszDodZd_KOP.AddQuery("NrInwMax", tableRozKoszDodZd_KOPLink0.PrepareNrInw(parent.tableRozKoszDodZd.NrInw.S_Indeks));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("NrKolMin", tableRozKoszDodZd_KOPLink0.PrepareNrKol(parent.tableRozKoszDodZd.NrKol.Numer));
                 DataSource0tableRozKoszDodZd_KOP.AddQuery("NrKolMax", tableRozKoszDodZd_KOPLink0.PrepareNrKol(parent.tableRozKoszDodZd.NrKol.Numer));
                 // All parameters are rebound and the query is run again for every source row;
@@ -343,7 +343,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                     tableRozKoszDodZd_KOPLink0.Rok.Rok = parent.parent.v_rok.Rok;
                     tableRozKoszDodZd_KOPLink0.Miesiac.Miesiac = parent.parent.v_mc.Miesiac;
                     tableRozKoszDodZd_KOPLink0.KRST.KRST = parent.parent.v_KRST.KRST;
-                    tableRozKoszDodZd_KOPLink0.NrInw.S_Indeks = parent.parent.v_NrInw.S_Indeks;
+                    tableRozKoszDodZd_KOPLink0.NrInw.S_Indeks = parent.tableRozKoszDodZd.NrInw.S_Indeks;
                     tableRozKoszDodZd_KOPLink0.NrKol.Numer = parent.tableRozKoszDodZd.NrKol.Numer;
                     // Non-key defaults are overwritten straight away by RowInitialize; they matter
                     // only if that copy is skipped.
