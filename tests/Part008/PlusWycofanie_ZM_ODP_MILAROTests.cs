@@ -131,7 +131,10 @@ namespace ZenteNor.Tests.Part008
             Assert.False(Convert.ToBoolean(card["WskDokOper"]));
         }
 
-        /// <summary>A transferred document of month 3 of A1, numbered number of the group the procedure stands on.</summary>
+        /// <summary>
+        /// A transferred document of month 3 of A1, numbered <paramref name="number"/> in the
+        /// group the procedure stands on.
+        /// </summary>
         private static void Document(Procedure procedure, long number)
         {
             TableAMDokOper document = new TableAMDokOper();

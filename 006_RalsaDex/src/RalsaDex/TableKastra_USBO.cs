@@ -18,9 +18,8 @@ namespace RalsaDex
 			{
 				// The last entry of tempSourceName takes precedence over origSourceName, so a
 				// pushed name redirects every later use of SourceName until it is removed. Only
-				// the last entry is read. The entry
-				// is cast to string, so a non-string entry throws InvalidCastException on read
-				// rather than falling back to origSourceName.
+				// the last entry is read. The entry is cast to string, so a non-string entry throws
+				// InvalidCastException on read rather than falling back to origSourceName.
 				if (tempSourceName.Count > 0)
 					return (string)tempSourceName[tempSourceName.Count - 1];
 				else

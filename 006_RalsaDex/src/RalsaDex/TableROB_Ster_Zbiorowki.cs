@@ -213,8 +213,8 @@ namespace RalsaDex {
       }
       // With no dirty field, no statement runs.
       if (update.Length > 0) {
-        // The WHERE clause uses the key read at load, insert or last update, not the current fields. This lets
-        // a changed Zakl or StanKosz move the row it was read from.
+        // The WHERE clause uses the key read at load, insert or last update, not the current
+        // fields. This lets a changed Zakl or StanKosz move the row it was read from.
         engine.AddKnown("KeyZakl", (int)identityZakl);
         engine.AddKnown("KeyStanKosz", (int)identityStanKosz);
         engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE Zakl=@KeyZakl AND StanKosz=@KeyStanKosz");

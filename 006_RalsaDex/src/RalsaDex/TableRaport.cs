@@ -534,9 +534,9 @@ namespace RalsaDex
 			
 			/* Record changed */
 			if (sb.Length > 0) {
-				// The WHERE clause uses the key captured at read, insert or last update, not the current
-				// field values, so a row whose Operator or Klucz was edited is still found under
-				// its old key.
+				// The WHERE clause uses the key captured at read, insert or last update, not the
+				// current field values, so a row whose Operator or Klucz was edited is still found
+				// under its old key.
 				engine.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 				engine.AddKnown("KeyKlucz", Storage.StringToDbString(identityKlucz));
 				// Only the dirty columns appear in SET; when nothing changed, no statement runs at

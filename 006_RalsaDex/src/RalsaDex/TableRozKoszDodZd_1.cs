@@ -1179,8 +1179,8 @@ namespace RalsaDex
 		private string SourceName {
 			get {
 				// The table name is a static list shared by every instance. While any override is
-				// pushed, the most recently pushed entry is the one used. Example: after SetSource("a")
-				// then SetSource("b"), SourceName is "b".
+				// pushed, the most recently pushed entry is the one used. Example: after
+				// SetSource("a") then SetSource("b"), SourceName is "b".
 				if(tempSourceName.Count > 0) return tempSourceName[tempSourceName.Count-1];
 				return origSourceName;
 			}

@@ -1425,9 +1425,9 @@ namespace RalsaDex
 				exec.AddKnown("KeyKRST", identityKRST.Value);
 				exec.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
 				exec.AddKnown("KeyNrKol", identityNrKol.Value);
-				// The WHERE clause uses the key captured at read, insert or the last update, not the current
-				// field values, so a changed Rok, NrInw or other key part moves the existing row
-				// instead of creating a new one.
+				// The WHERE clause uses the key captured at read, insert or the last update, not the
+				// current field values, so a changed Rok, NrInw or other key part moves the existing
+				// row instead of creating a new one.
 				exec.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + intro + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
 				exec.Execute();
 				UpdateIdentity();

@@ -122,7 +122,7 @@ namespace RalsaDex {
 		}
 		/// <summary>
 		/// Takes the raw field_ values instead of the property getters, so the key matches what
-		/// Insert sent.
+		/// Insert or Update sent.
 		/// </summary>
 		private void UpdateIdentity() {
 			identityRok = Rok.field_Rok;

@@ -263,7 +263,7 @@ public class TableSezonowe : ISqlTable
 	}
 
 	/// <summary>
-	/// Copies the current raw key field values into the stored identity. It is used after Insert.
+	/// Copies the current raw key field values into the stored identity. It is used after Insert and Update.
 	/// </summary>
 	private void UpdateIdentity()
 	{

@@ -764,9 +764,9 @@ namespace RalsaDex
             // When no field is dirty, no statement is built or executed.
             if (sb.Length > 0)
             {
-                // The WHERE clause uses the key captured at read, insert or last update time, not the current
-                // Rok and Klucz. A changed key column therefore still finds the row by its
-                // previous key.
+                // The WHERE clause uses the key captured at read, insert or last update time, not
+                // the current Rok and Klucz. A changed key column therefore still finds the row by
+                // its previous key.
                 data.AddKnown("KeyRok", identityRok.Value);
                 data.AddKnown("KeyKlucz", Storage.StringToDbString(identityKlucz));
                 // Only parameter placeholders are concatenated into the SET list; the values

@@ -158,7 +158,8 @@ namespace RalsaDex
 		}
 
 		/// <summary>
-		/// Runs after an insert or update, so the next Write treats the object as stored and goes to Update.
+		/// Runs after an insert or update, so the next Write treats the object as stored and goes
+		/// to Update.
 		/// </summary>
 		private void UpdateIdentity()
 		{
