@@ -85,6 +85,7 @@ namespace ZenteNor.Tests.Part004
             SignIn(new[] { ZenteNor.Const.AccessRights.ST_MODYGUS });
             int edits = 0, listed = -1, ticks = 0;
             BrowseGrupKRSTDM last = null;
+            BrowsePodgrupKRST ended = null;
             MethodInfo activated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -105,13 +106,16 @@ namespace ZenteNor.Tests.Part004
                     entry.v_sgrup = 49;
                     entry.v_nazwa = "Maszyny ogólne";
                     // The window system activates the list again once its edit window has closed.
+                    if (edits == 1)
+                        ended = list;
                     if (edits == 1 && list != null)
                         list.FormClosed += delegate { list.BeginInvoke(new Action(() => activated.Invoke(list, new object[] { EventArgs.Empty }))); };
                     // O.K. ends the window with its row saved; a second window is left as Anuluj leaves it.
                     bool cancel = edits > 1;
                     entry.BeginInvoke(new Action(() => { Keyboard.KeyPut(cancel ? EventDefs.KeyEsc : EventDefs.KeyEnter); Keyboard.PoolKeyBuffer(); entry.Terminate(); }));
                 }
-                else if (listed == -1 && entry == null && list != null && list.DataSourcetableSPodGr != null)
+                // The list the first window ended may still be up for a tick before it closes.
+                else if (listed == -1 && entry == null && list != null && list != ended && list.DataSourcetableSPodGr != null)
                 {
                     listed = list.DataSourcetableSPodGr.RowCount();
                     list.BeginInvoke(new Action(() => { Keyboard.KeyPut(EventDefs.EventExit); list.ProcessKeys(false); }));
