@@ -57,12 +57,14 @@ namespace ZenteNor.Tests.Part004
         {
             string file = Path.GetTempFileName();
             int thread = Thread.CurrentThread.ManagedThreadId;
-            int disposedOn = 0;
+            int disposedOn = 0, seen = 0;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += delegate
             {
                 Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Text == "Wydruk");
-                if (box == null) return;
+                // The box is closed at the second look, as a user does it later than the runtime's
+                // watch first looks at it (on a cold start both timers' first ticks come together).
+                if (box == null || ++seen < 2) return;
                 timer.Stop();
                 box.Disposed += delegate { disposedOn = Thread.CurrentThread.ManagedThreadId; };
                 box.Close();
