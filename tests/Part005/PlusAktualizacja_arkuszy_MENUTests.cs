@@ -203,6 +203,8 @@ namespace ZenteNor.Tests.Part005
             };
             timer.Start();
             try { list.Run(); } finally { timer.Dispose(); }
+            // A dialog the Esc opens takes that Esc and ends within the key, between two ticks.
+            dialogOpened |= list.TaskF5 != null;
             Assert.False(dialogOpened, "the Esc went to a count dialog");
             Assert.Equal(3, escAt);
         }
@@ -226,12 +228,17 @@ namespace ZenteNor.Tests.Part005
         {
             Browse list = new Browse(procedure);
             int ticks = 0;
+            int closedAt = 0;
             bool pressed = !pressFive, opened = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 F5 dialog = System.Windows.Forms.Application.OpenForms.OfType<F5>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 50 || (opened && dialog == null))
+                // The list is closed a tick after the dialog ended: the Esc its O.K. queues ends the
+                // list first (closed while it waits set aside, it went on to the next list opened).
+                if (opened && dialog == null && closedAt == 0)
+                    closedAt = ticks;
+                if (++ticks > 50 || (closedAt > 0 && ticks > closedAt + 1))
                     list.Close();
                 if (dialog != null && !opened)
                 {

@@ -353,7 +353,9 @@ namespace KMPRuntime.Flow
 		/// them (the Esc that DokumentyZrodloweDM queues after a save for its list, which closes by
 		/// itself here, reached the next window's first ProcessKeys, e.g. SDok's); so do keys a task
 		/// left in the buffer, which would go before the user's next key (the F5 that Wprowadzanie
-		/// wyników' list queues behind Enter for the next line's dialog, when the saved line is its last).
+		/// wyników' list queues behind Enter for the next line's dialog, when the saved line is its last;
+		/// CanAcceptKeys waits for this also when no key was set aside: that list sets none aside, and
+		/// only a wait left from the O.K.'s Esc, set aside and given back, dropped its F5 before).
 		/// </summary>
 		private static void DropParkedKeys(object sender, EventArgs e)
 		{
@@ -400,6 +402,13 @@ namespace KMPRuntime.Flow
 				foreach (string key in parkedKeys)
 					Keyboard.KeyPut(key);
 				parkedKeys.Clear();
+			}
+			// Keys the task leaves in the buffer go as well once the window waits for the user
+			// (the F5 behind Enter above): nothing may have been set aside to drop them with.
+			if (Keyboard.PeekKeyBuffer() != "")
+			{
+				Application.Idle -= DropParkedKeys;
+				Application.Idle += DropParkedKeys;
 			}
 			return true;
 		}
