@@ -876,8 +876,8 @@ namespace ZenteNor.SlownikPodgrupKRST {
           nextKey = null;
         }
         
-        // Select is honoured only in lookup mode. The row is finalized first so RET_SPodGrup holds
-        // the chosen subgroup before the form ends.
+        // Select, and the Pobierz button's user action 1, are honoured only in lookup mode. The row is
+        // finalized first so RET_SPodGrup holds the chosen subgroup before the form ends.
         if(parent.P_Slownik && (Keyboard.IsEventKey(nextKey, EventDefs.EventSelect) || Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction1))) {
           RowFinalize();
           Terminate();

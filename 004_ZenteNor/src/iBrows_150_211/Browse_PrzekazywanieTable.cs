@@ -1228,8 +1228,6 @@ namespace ZenteNor.iBrows_150_211
             PerformLayout();
             
             
-            SuspendLayout();
-            ResumeLayout(false);
             
         }
         

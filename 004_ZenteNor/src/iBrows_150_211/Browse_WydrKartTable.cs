@@ -1739,8 +1739,6 @@ namespace ZenteNor.iBrows_150_211
 			//
 			// Browse_WydrKartTable
 			//
-			SuspendLayout();
-			ResumeLayout(false);
 			PerformLayout();
 		}
 	}

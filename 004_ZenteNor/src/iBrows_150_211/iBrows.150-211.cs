@@ -794,8 +794,6 @@ namespace ZenteNor.iBrows_150_211
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_MPK_do_FKTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
-            this.ResumeLayout(false);
         }
     }
 }

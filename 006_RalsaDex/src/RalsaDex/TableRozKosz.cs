@@ -416,7 +416,8 @@ namespace RalsaDex
 		}
 		
 		/// <summary>
-		/// Takes the key snapshot from the raw backing fields, i.e. the values just inserted or updated.
+		/// Takes the key snapshot from the raw backing fields, i.e. the values just inserted or
+		/// updated.
 		/// </summary>
 		private void UpdateIdentity()
 		{

@@ -84,7 +84,8 @@ namespace RalsaDex {
 			identityKonto3 = Storage.DbIntegerToInt(dataRowView["Konto3"]);
 		}
 		/// <summary>
-		/// Takes the raw field values, which Insert or Update has just written, as the new stored key.
+		/// Takes the raw field values, which Insert or Update has just written, as the new stored
+		/// key.
 		/// </summary>
 		private void UpdateIdentity() {
 

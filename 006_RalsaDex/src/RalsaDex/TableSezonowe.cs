@@ -263,7 +263,8 @@ public class TableSezonowe : ISqlTable
 	}
 
 	/// <summary>
-	/// Copies the current raw key field values into the stored identity. It is used after Insert and Update.
+	/// Copies the current raw key field values into the stored identity. It is used after Insert
+	/// and Update.
 	/// </summary>
 	private void UpdateIdentity()
 	{

@@ -159,8 +159,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
             // column is loaded with the record.
             tableRozKoszDodZd_KOPLink0.SetFields("id_num,Rok,Miesiac,KRST,NrInw,NrKol,SyZak,SyStan,AmBil,AmPod,AmNKUP,FKAmPod,FKAmNKUP,KOPFKAmPod,KOPFKAmNKUP,WEdycji,KontoMPKSKUP,GrZdSKUP,SyZdarzSKUP,KontoMPKNSKUP,GrZdNSKUP,SyZdarzNSKUP,LiczFK,NrDowFK,ZestawSKUP,ZestawNKUP");
             tableRozKoszDodZd_KOPLink0.CreateTable();
-            // The five conditions together form the copy's key: selection year, month, asset class
-            // and inventory number, plus the source row's NrKol.
+            // The five conditions together form the copy's key: selection year, month and asset
+            // class, plus the source row's NrInw and NrKol.
             tableRozKoszDodZd_KOPLink0.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin) AND (NrKol = @NrKolMin)");
             // The key order makes row 0 the first match when more than one copy record shares this
             // key.
