@@ -1,4 +1,3 @@
-using CALSALORRuntime = KMPRuntime;
 using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;
@@ -24,7 +23,7 @@ namespace ZenteNor
 				// The status line is cleared only when HasControlChanged reports a change;
 				// otherwise the message already shown stays visible.
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			/// <summary>
@@ -55,7 +54,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_DSP_Validated(object sender, EventArgs e)
@@ -75,7 +74,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_NrInw_Validated(object sender, EventArgs e)
@@ -92,7 +91,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_Nazwa_NZ_asortymentu_Validated(object sender, EventArgs e)
@@ -111,7 +110,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyZak_SY_zakladu_Z_Validated(object sender, EventArgs e)
@@ -131,7 +130,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMSZaklLink16_NaZak_Validated(object sender, EventArgs e)
@@ -151,7 +150,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyStan_Konto_anal__Validated(object sender, EventArgs e)
@@ -170,7 +169,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMStanKoszLink29_NaStan_Validated(object sender, EventArgs e)
@@ -189,7 +188,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyMod_Konto_anal__Validated(object sender, EventArgs e)
@@ -206,7 +205,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMSMOdLink42_NaMOd_Validated(object sender, EventArgs e)
@@ -223,7 +222,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyDost_Konto_anal__Validated(object sender, EventArgs e)
@@ -240,7 +239,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMSlDostLink56_NaDostaw_Validated(object sender, EventArgs e)
@@ -257,7 +256,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyRoMaj_Validated(object sender, EventArgs e)
@@ -276,7 +275,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMRoMajLink68_NaRoMaj_Validated(object sender, EventArgs e)
@@ -293,7 +292,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			/// <summary>
@@ -312,7 +311,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyGoWy_Validated(object sender, EventArgs e)
@@ -329,7 +328,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMSSGWLink91_NaGoWy_Validated(object sender, EventArgs e)
@@ -346,7 +345,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyRodzDz_Validated(object sender, EventArgs e)
@@ -363,7 +362,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMRodzDzLink103_NaRoDz_Validated(object sender, EventArgs e)
@@ -380,7 +379,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyRodzWNP_Validated(object sender, EventArgs e)
@@ -397,7 +396,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMRodzWNPLink116_NaRodzWNP_Validated(object sender, EventArgs e)
@@ -414,7 +413,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			/// <summary>
@@ -432,7 +431,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableKastra_KOP_SyDotacji_Validated(object sender, EventArgs e)
@@ -449,7 +448,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EdittableAMSDotacLink138_NaDotac_Validated(object sender, EventArgs e)
@@ -466,7 +465,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			/// <summary>
@@ -482,7 +481,7 @@ namespace ZenteNor
 					// FindRangedText receives the typed text, the current vI and range_vI. Its
 					// result, not the raw input, becomes the accepted value, so what the user
 					// typed can be replaced when the field is left.
-					String text = CALSALORRuntime.Lang.Common.FindRangedText(((Control)EditvI).Text, vI, range_vI);
+					String text = KMPRuntime.Lang.Common.FindRangedText(((Control)EditvI).Text, vI, range_vI);
 					// vI is assigned before the editor's Text. Setting Text raises TextChanged
 					// synchronously, so any handler it triggers already sees the new vI.
 					// Afterwards both hold the same string.
@@ -498,7 +497,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EditvII_Validated(object sender, EventArgs e)
@@ -508,7 +507,7 @@ namespace ZenteNor
 				{
 					// Same scheme as vI, using vII and range_vII. vII is updated before the editor
 					// text so both agree.
-					String text = CALSALORRuntime.Lang.Common.FindRangedText(((Control)EditvII).Text, vII, range_vII);
+					String text = KMPRuntime.Lang.Common.FindRangedText(((Control)EditvII).Text, vII, range_vII);
 					vII = text;
 					((Control)EditvII).Text = text;
 				}
@@ -521,7 +520,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EditvIII_Validated(object sender, EventArgs e)
@@ -529,7 +528,7 @@ namespace ZenteNor
 				if (executionControl.BindControls && EditvIII.Enabled
 					&& !EditvIII.ReadOnly && EditvIII.IsUserModified)
 				{
-					String text = CALSALORRuntime.Lang.Common.FindRangedText(((Control)EditvIII).Text, vIII, range_vIII);
+					String text = KMPRuntime.Lang.Common.FindRangedText(((Control)EditvIII).Text, vIII, range_vIII);
 					vIII = text;
 					((Control)EditvIII).Text = text;
 				}
@@ -542,7 +541,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 
 			private void EditvIV_Validated(object sender, EventArgs e)
@@ -550,7 +549,7 @@ namespace ZenteNor
 				if (executionControl.BindControls && EditvIV.Enabled
 					&& !EditvIV.ReadOnly && EditvIV.IsUserModified)
 				{
-					String text = CALSALORRuntime.Lang.Common.FindRangedText(((Control)EditvIV).Text, vIV, range_vIV);
+					String text = KMPRuntime.Lang.Common.FindRangedText(((Control)EditvIV).Text, vIV, range_vIV);
 					vIV = text;
 					((Control)EditvIV).Text = text;
 				}
@@ -563,7 +562,7 @@ namespace ZenteNor
 			{
 				executionControl.CurrentControl = (Control)sender;
 				if (executionControl.HasControlChanged())
-					CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 	}

@@ -1,4 +1,3 @@
-using CALSALORRuntime = KMPRuntime;
 using System;
 using System.Collections.Generic;
 
@@ -21,15 +20,15 @@ namespace ZenteNor.KontaMPK
         private const string format_v0_Klucz = "#";
         private const string format_v_OkresO = "####";
         private const string format_vJestFK = "X";
-        public CALSALORRuntime.Flow.ExecutionControl executionControl;
-        public CALSALORRuntime.Lang.FieldStack reflect;
+        public KMPRuntime.Flow.ExecutionControl executionControl;
+        public KMPRuntime.Lang.FieldStack reflect;
         public int field_RET_Rok = 0;
         public bool isDirty_RET_Rok;
         /// <summary>
         /// The account starts as the empty string normalised to the 30-character format, so it
         /// matches what the setter stores.
         /// </summary>
-        public string field_RET_KontoMPK = CALSALORRuntime.Lang.Language.ZeroStr("", KontaMPK.format_RET_KontoMPK);
+        public string field_RET_KontoMPK = KMPRuntime.Lang.Language.ZeroStr("", KontaMPK.format_RET_KontoMPK);
         public bool isDirty_RET_KontoMPK;
         public bool field_P_CzySlownik = false;
         public bool isDirty_P_CzySlownik;
@@ -37,9 +36,9 @@ namespace ZenteNor.KontaMPK
         public bool isDirty_v0_Modyfikacja;
         public int field_v0_Rok = 0;
         public bool isDirty_v0_Rok;
-        public string field_v0_KontoMPK = CALSALORRuntime.Lang.Language.ZeroStr("", KontaMPK.format_v0_KontoMPK);
+        public string field_v0_KontoMPK = KMPRuntime.Lang.Language.ZeroStr("", KontaMPK.format_v0_KontoMPK);
         public bool isDirty_v0_KontoMPK;
-        public string field_v0_Nazwa = CALSALORRuntime.Lang.Language.ZeroStr("", KontaMPK.format_v0_Nazwa);
+        public string field_v0_Nazwa = KMPRuntime.Lang.Language.ZeroStr("", KontaMPK.format_v0_Nazwa);
         public bool isDirty_v0_Nazwa;
         public int field_v0_Klucz = 0;
         public bool isDirty_v0_Klucz;
@@ -47,7 +46,7 @@ namespace ZenteNor.KontaMPK
         public bool isDirty_v_OkresO;
         public bool field_vJestFK = false;
         public bool isDirty_vJestFK;
-        [CALSALORRuntime.Attribute.ParentProgram(true, true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public PierwszyLink TaskPierwszyLink;
         public KontaMPKObslugaWykazu TaskKontaMPKObslugaWykazu;
@@ -115,14 +114,14 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str(RET_Rok, KontaMPK.format_RET_Rok);
+                return KMPRuntime.Lang.Language.Str(RET_Rok, KontaMPK.format_RET_Rok);
             }
 
             set
             {
                 // Text is parsed with the four-digit year format, and 0 is the default passed to
                 // ValInt.
-                RET_Rok = CALSALORRuntime.Lang.Language.ValInt(value, KontaMPK.format_RET_Rok, null, 0);
+                RET_Rok = KMPRuntime.Lang.Language.ValInt(value, KontaMPK.format_RET_Rok, null, 0);
             }
         }
 
@@ -146,9 +145,9 @@ namespace ZenteNor.KontaMPK
                 // The incoming value is normalised with ZeroStr before the comparison. A value
                 // equal to the stored one after normalisation neither marks the field dirty nor
                 // raises the event.
-                if (field_RET_KontoMPK != CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_RET_KontoMPK))
+                if (field_RET_KontoMPK != KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_RET_KontoMPK))
                 {
-                    field_RET_KontoMPK = CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_RET_KontoMPK);
+                    field_RET_KontoMPK = KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_RET_KontoMPK);
                     isDirty_RET_KontoMPK = true;
                     if (handlerUpdate_RET_KontoMPK != null)
                         handlerUpdate_RET_KontoMPK(this, null);
@@ -187,14 +186,14 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str((object)P_CzySlownik, KontaMPK.format_P_CzySlownik);
+                return KMPRuntime.Lang.Language.Str((object)P_CzySlownik, KontaMPK.format_P_CzySlownik);
             }
 
             set
             {
                 // Text is parsed with the one-character flag format, and false is the default
                 // passed to ValBool.
-                P_CzySlownik = CALSALORRuntime.Lang.Language.ValBool(value, KontaMPK.format_P_CzySlownik, null, false);
+                P_CzySlownik = KMPRuntime.Lang.Language.ValBool(value, KontaMPK.format_P_CzySlownik, null, false);
             }
         }
 
@@ -229,12 +228,12 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str((object)v0_Modyfikacja, KontaMPK.format_v0_Modyfikacja);
+                return KMPRuntime.Lang.Language.Str((object)v0_Modyfikacja, KontaMPK.format_v0_Modyfikacja);
             }
 
             set
             {
-                v0_Modyfikacja = CALSALORRuntime.Lang.Language.ValBool(value, KontaMPK.format_v0_Modyfikacja, null, false);
+                v0_Modyfikacja = KMPRuntime.Lang.Language.ValBool(value, KontaMPK.format_v0_Modyfikacja, null, false);
             }
         }
 
@@ -269,12 +268,12 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str(v0_Rok, KontaMPK.format_v0_Rok);
+                return KMPRuntime.Lang.Language.Str(v0_Rok, KontaMPK.format_v0_Rok);
             }
 
             set
             {
-                v0_Rok = CALSALORRuntime.Lang.Language.ValInt(value, KontaMPK.format_v0_Rok, null, 0);
+                v0_Rok = KMPRuntime.Lang.Language.ValInt(value, KontaMPK.format_v0_Rok, null, 0);
             }
         }
 
@@ -295,9 +294,9 @@ namespace ZenteNor.KontaMPK
 
             set
             {
-                if (field_v0_KontoMPK != CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_KontoMPK))
+                if (field_v0_KontoMPK != KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_KontoMPK))
                 {
-                    field_v0_KontoMPK = CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_KontoMPK);
+                    field_v0_KontoMPK = KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_KontoMPK);
                     isDirty_v0_KontoMPK = true;
                     if (handlerUpdate_v0_KontoMPK != null)
                         handlerUpdate_v0_KontoMPK(this, null);
@@ -324,9 +323,9 @@ namespace ZenteNor.KontaMPK
             {
                 // The name uses a format whose first character differs from the account formats,
                 // so it is normalised separately from the account fields.
-                if (field_v0_Nazwa != CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_Nazwa))
+                if (field_v0_Nazwa != KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_Nazwa))
                 {
-                    field_v0_Nazwa = CALSALORRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_Nazwa);
+                    field_v0_Nazwa = KMPRuntime.Lang.Language.ZeroStr(value, KontaMPK.format_v0_Nazwa);
                     isDirty_v0_Nazwa = true;
                     if (handlerUpdate_v0_Nazwa != null)
                         handlerUpdate_v0_Nazwa(this, null);
@@ -365,13 +364,13 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str(v0_Klucz, KontaMPK.format_v0_Klucz);
+                return KMPRuntime.Lang.Language.Str(v0_Klucz, KontaMPK.format_v0_Klucz);
             }
 
             set
             {
                 // The key has a one-digit format, so its text form holds a single digit.
-                v0_Klucz = CALSALORRuntime.Lang.Language.ValInt(value, KontaMPK.format_v0_Klucz, null, 0);
+                v0_Klucz = KMPRuntime.Lang.Language.ValInt(value, KontaMPK.format_v0_Klucz, null, 0);
             }
         }
 
@@ -406,12 +405,12 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str(v_OkresO, KontaMPK.format_v_OkresO);
+                return KMPRuntime.Lang.Language.Str(v_OkresO, KontaMPK.format_v_OkresO);
             }
 
             set
             {
-                v_OkresO = CALSALORRuntime.Lang.Language.ValInt(value, KontaMPK.format_v_OkresO, null, 0);
+                v_OkresO = KMPRuntime.Lang.Language.ValInt(value, KontaMPK.format_v_OkresO, null, 0);
             }
         }
 
@@ -446,12 +445,12 @@ namespace ZenteNor.KontaMPK
         {
             get
             {
-                return CALSALORRuntime.Lang.Language.Str((object)vJestFK, KontaMPK.format_vJestFK);
+                return KMPRuntime.Lang.Language.Str((object)vJestFK, KontaMPK.format_vJestFK);
             }
 
             set
             {
-                vJestFK = CALSALORRuntime.Lang.Language.ValBool(value, KontaMPK.format_vJestFK, null, false);
+                vJestFK = KMPRuntime.Lang.Language.ValBool(value, KontaMPK.format_vJestFK, null, false);
             }
         }
 
@@ -592,7 +591,7 @@ namespace ZenteNor.KontaMPK
         /// </summary>
         private void RegisterFields()
         {
-            this.reflect = new CALSALORRuntime.Lang.FieldStack(this, true);
+            this.reflect = new KMPRuntime.Lang.FieldStack(this, true);
             // The third lambda writes field_RET_Rok directly, so a value restored this way raises
             // no update event.
             this.reflect.Register("RET_Rok", null, typeof(int), () => { return RET_Rok; }, val => { RET_Rok = (int)val; }, val => { field_RET_Rok = (int)val; }, () => { return isDirty_RET_Rok; });
@@ -638,9 +637,9 @@ namespace ZenteNor.KontaMPK
         {
             // The START menu entry is logged before anything else, so it is paired with the STOP
             // entry written in TaskFinalize.
-            ProgPlusiZapisz_START_pozycja_menu_PR = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_START_pozycja_menu_PR>(this);
+            ProgPlusiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_START_pozycja_menu_PR>(this);
             ProgPlusiZapisz_START_pozycja_menu_PR.Run();
-            ProgPodajAktualnyOkresO = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPodajAktualnyOkresO>(this);
+            ProgPodajAktualnyOkresO = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPodajAktualnyOkresO>(this);
             // The current period is passed in and then read back from RET_OkresO. Going through
             // the property raises the period update event only when the value actually changes.
             ProgPodajAktualnyOkresO.Run(v_OkresO);
@@ -650,7 +649,7 @@ namespace ZenteNor.KontaMPK
             v0_Rok = RET_Rok;
             if (RET_Rok == 0)
             {
-                ProgPlusDaj_Rok_ZENREREX = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
+                ProgPlusDaj_Rok_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
                 ProgPlusDaj_Rok_ZENREREX.Run(v0_Rok);
                 // The year is taken from the nested Rok member of the result, not from the object
                 // itself.
@@ -660,7 +659,7 @@ namespace ZenteNor.KontaMPK
             // The list starts with key 1 and with modification allowed. The loop in Run relies on
             // v0_Modyfikacja being true at this point.
             v0_Klucz = 1;
-            ProgDaj_parametry_Wpisz_domyslne = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
+            ProgDaj_parametry_Wpisz_domyslne = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
             // Reads the CZY_FK parameter of the AMOR group for the chosen year. The year may come
             // back changed, so v0_Rok is overwritten with the returned value and not kept from
             // before the call.
@@ -677,7 +676,7 @@ namespace ZenteNor.KontaMPK
 
         private void TaskFinalize()
         {
-            ProgPlusiZapisz_STOP_pozycja_menu_PR = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR>(this);
+            ProgPlusiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR>(this);
             ProgPlusiZapisz_STOP_pozycja_menu_PR.Run();
         }
 
@@ -702,8 +701,8 @@ namespace ZenteNor.KontaMPK
             // The control is pushed on the form stack before any child runs and popped only after
             // Terminate, so every child task and program started in between runs with this
             // screen's control on the stack.
-            executionControl = new CALSALORRuntime.Flow.ExecutionControl('Q', true, true, true, true);
-            CALSALORRuntime.Flow.FormStack.Stack.Add(executionControl);
+            executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+            KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             TaskInitialize();
             // Once a row has been loaded, RowLoadData ends the loop when v0_Modyfikacja is false
             // or Esc was polled. RowInitialize clears v0_Modyfikacja, so after the list returns
@@ -718,7 +717,7 @@ namespace ZenteNor.KontaMPK
             // and closes that program.
             TaskFinalize();
             Terminate();
-            CALSALORRuntime.Flow.FormStack.Stack.Remove(executionControl);
+            KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
         }
 
         public virtual void Run(int? ParamRET_Rok, string ParamRET_KontoMPK, bool? ParamP_CzySlownik)
@@ -733,7 +732,7 @@ namespace ZenteNor.KontaMPK
 
             // Unlike the year and the flag, the account is always assigned, normalised to its
             // 30-character format.
-            field_RET_KontoMPK = CALSALORRuntime.Lang.Language.ZeroStr(ParamRET_KontoMPK, FormatRET_KontoMPK);
+            field_RET_KontoMPK = KMPRuntime.Lang.Language.ZeroStr(ParamRET_KontoMPK, FormatRET_KontoMPK);
             if (ParamP_CzySlownik != null)
             {
                 field_P_CzySlownik = ParamP_CzySlownik.Value;
@@ -837,7 +836,7 @@ namespace ZenteNor.KontaMPK
         public virtual bool RowLoadData(int RowNumber)
         {
             executionControl.DisableKeys = true;
-            bool mustBreak = (!v0_Modyfikacja) || CALSALORRuntime.Lang.Keyboard.PoolEscKey();
+            bool mustBreak = (!v0_Modyfikacja) || KMPRuntime.Lang.Keyboard.PoolEscKey();
             // On the very first load, CurrentDataRow is -1, so a cleared flag or Esc cannot stop
             // the loop before any row exists.
             if (executionControl.CurrentDataRow != -1)

@@ -214,10 +214,10 @@ namespace ZenteNor.Stare_konta_na_nowe_naprawa
 
 		private void InitializeComponent()
 		{
-			this.EdittableDefKontMPK_Rok_Rok = new CALSALORRuntime.UI.NumberEditor();
-			this.EdittableDefKontMPK_Mies_Miesiac = new CALSALORRuntime.UI.NumberEditor();
-			this.EdittableDefKontMPK_KRST_KRST = new CALSALORRuntime.UI.NumberEditor();
-			this.EdittableDefKontMPK_NrInw_S_Indeks = new CALSALORRuntime.UI.TextEditor();
+			this.EdittableDefKontMPK_Rok_Rok = new KMPRuntime.UI.NumberEditor();
+			this.EdittableDefKontMPK_Mies_Miesiac = new KMPRuntime.UI.NumberEditor();
+			this.EdittableDefKontMPK_KRST_KRST = new KMPRuntime.UI.NumberEditor();
+			this.EdittableDefKontMPK_NrInw_S_Indeks = new KMPRuntime.UI.TextEditor();
 			this.SuspendLayout();
 			this.borderLabelTop = new System.Windows.Forms.Label();
 			this.borderLabelTop.Name = "borderLabelTop";
