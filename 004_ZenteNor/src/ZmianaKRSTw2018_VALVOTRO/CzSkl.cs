@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every AMCzSkl record whose Rok is 2018, passing each KRST and NrInw through the
 	/// shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table AMCzSkl</summary>
-		public Otb.TableAMCzSkl tableAMCzSkl = new Otb.TableAMCzSkl();
+		public RalsaDex.TableAMCzSkl tableAMCzSkl = new RalsaDex.TableAMCzSkl();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableAMCzSkl" is a "LocalTable"-based from "AMCzSkl"</summary>
 	public DataEngine DataSourcetableAMCzSkl = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public CzSkl()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// A new routine instance is obtained per row, and the field holds only the last one
 			// for Terminate and CloseForm.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// KRST is cast to int for the call; the results are then copied back from PAR_KRST and
 			// RET_NrInw.
 			ProgZmienNrWgKrst.Run((int)tableAMCzSkl.KRST,tableAMCzSkl.NrInw);

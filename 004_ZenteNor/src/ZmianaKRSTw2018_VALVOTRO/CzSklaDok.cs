@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every CzSklaDok record whose Rok is 2018, passing KRST.KRST and NrInw.S_Indeks
 	/// through the shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table CzSklaDok</summary>
-		public Otb.TableCzSklaDok tableCzSklaDok = new Otb.TableCzSklaDok();
+		public RalsaDex.TableCzSklaDok tableCzSklaDok = new RalsaDex.TableCzSklaDok();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableCzSklaDok" is a "LocalTable"-based from "CzSklaDok"</summary>
 	public DataEngine DataSourcetableCzSklaDok = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public CzSklaDok()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// The repository is asked for a routine on every row, and only the last instance is
 			// kept for Terminate and CloseForm.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// This table keeps its values in nested members, so the routine gets KRST.KRST and
 			// NrInw.S_Indeks and its results are written back to those same members.
 			ProgZmienNrWgKrst.Run(tableCzSklaDok.KRST.KRST,tableCzSklaDok.NrInw.S_Indeks);

@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every AMDokOper record whose Rok is 2018, passing each KRST and NrInw through the
 	/// shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table AMDokOper</summary>
-		public Otb.TableAMDokOper tableAMDokOper = new Otb.TableAMDokOper();
+		public RalsaDex.TableAMDokOper tableAMDokOper = new RalsaDex.TableAMDokOper();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableAMDokOper" is a "LocalTable"-based from "AMDokOper"</summary>
 	public DataEngine DataSourcetableAMDokOper = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public DokOper()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// The repository is asked for a routine on every row, and only the last instance stays
 			// in the field for Terminate and CloseForm.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// KRST is cast to int for the call; the converted values are then written back from
 			// PAR_KRST and RET_NrInw.
 			ProgZmienNrWgKrst.Run((int)tableAMDokOper.KRST,tableAMDokOper.NrInw);

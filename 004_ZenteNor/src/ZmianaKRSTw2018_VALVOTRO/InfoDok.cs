@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every INFODOK record whose Rok is 2018, passing each KRST and NrInw through the
 	/// shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table INFODOK</summary>
-		public Otb.TableINFODOK tableINFODOK = new Otb.TableINFODOK();
+		public RalsaDex.TableINFODOK tableINFODOK = new RalsaDex.TableINFODOK();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableINFODOK" is a "LocalTable"-based from "INFODOK"</summary>
 	public DataEngine DataSourcetableINFODOK = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public InfoDok()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// A fresh routine is provided for each row, and only the most recent one is kept for
 			// Terminate and CloseForm.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// KRST is passed as it is stored, without a cast; the results come back in PAR_KRST
 			// and RET_NrInw.
 			ProgZmienNrWgKrst.Run(tableINFODOK.KRST,tableINFODOK.NrInw);

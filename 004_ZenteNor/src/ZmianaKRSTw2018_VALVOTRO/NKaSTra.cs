@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every AMNKaSTra record whose Rok is 2018, passing each KRST and NrInw through the
 	/// shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table AMNKaSTra</summary>
-		public Otb.TableAMNKaSTra tableAMNKaSTra = new Otb.TableAMNKaSTra();
+		public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableAMNKaSTra" is a "LocalTable"-based from "AMNKaSTra"</summary>
 	public DataEngine DataSourcetableAMNKaSTra = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public NKaSTra()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// A routine instance is obtained again for every row, and the field keeps only the
 			// last one, which is the one Terminate and CloseForm reach.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// KRST is cast to int for the call; the converted class comes back in PAR_KRST and the
 			// converted inventory number in RET_NrInw.
 			ProgZmienNrWgKrst.Run((int)tableAMNKaSTra.KRST,tableAMNKaSTra.NrInw);

@@ -6,8 +6,6 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using Aba = ZenteNor.AllPrograms;
-	using Otb = RalsaDex;
 	/// <summary>
 	/// Processes every StawkiWar record whose Rok is 2018, passing KRST.KRST and NrInw.S_Indeks
 	/// through the shared conversion routine and writing the results back to the same record.
@@ -18,14 +16,14 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 
 		public FieldStack reflect;
 /// <summary>Table StawkiWar</summary>
-		public Otb.TableStawkiWar tableStawkiWar = new Otb.TableStawkiWar();
+		public RalsaDex.TableStawkiWar tableStawkiWar = new RalsaDex.TableStawkiWar();
 
 /// <summary>Program parent</summary>
 	[ParentProgram(false,true)] public ZmianaKRSTw2018_VALVOTRO parent = null;
 
 /// <summary>Data source "DataSourcetableStawkiWar" is a "LocalTable"-based from "StawkiWar"</summary>
 	public DataEngine DataSourcetableStawkiWar = null;
-	public Aba.IZmienNrWgKrst ProgZmienNrWgKrst = null;
+	public AllPrograms.IZmienNrWgKrst ProgZmienNrWgKrst = null;
 		public StawkiWar()
 		{
 			RegisterFields();
@@ -54,7 +52,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 		{
 			// The repository provides a routine on every row, and only the last instance remains
 			// for Terminate and CloseForm.
-			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<Aba.IZmienNrWgKrst>(this);
+			ProgZmienNrWgKrst = ClassRepository.Repository.Provide<AllPrograms.IZmienNrWgKrst>(this);
 			// The values live in nested members, KRST.KRST and NrInw.S_Indeks, which are both
 			// passed to the routine and overwritten with its results.
 			ProgZmienNrWgKrst.Run(tableStawkiWar.KRST.KRST,tableStawkiWar.NrInw.S_Indeks);
