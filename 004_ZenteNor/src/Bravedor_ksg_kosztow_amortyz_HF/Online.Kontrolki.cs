@@ -1,7 +1,8 @@
 namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 {
     /// <summary>
-    /// The controls of the selection screen that its InitializeComponent (Online.4.cs) lays out and
+    /// The controls of the selection screen that its InitializeComponent
+    /// (Online.InitializeComponent.cs) lays out and
     /// its handlers and BindControls use, and the update handlers that bind its values to them;
     /// the same screen as the book of depreciation costs' (QuadaLio_ksg_kosztow_amortyz_W_).
     /// </summary>
