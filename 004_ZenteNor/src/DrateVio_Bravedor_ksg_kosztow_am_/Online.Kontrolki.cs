@@ -1,7 +1,8 @@
 namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 {
     /// <summary>
-    /// The controls of the selection screen that its InitializeComponent (Online.4.cs) lays out and
+    /// The controls of the selection screen that its InitializeComponent
+    /// (Online.InitializeComponent.cs) lays out and
     /// its handlers and BindControls use, and the update handlers that bind its values to them;
     /// the same screen as Bravedor_ksg_kosztow_amortyz_HF's, with the print-ST choice (VE_Druk_ST).
     /// </summary>
