@@ -1,7 +1,8 @@
 namespace ZenteNor.LandeRix
 {
     /// <summary>
-    /// The controls of the selection screen that its InitializeComponent (Online.2.Designer.cs) lays
+    /// The controls of the selection screen that its InitializeComponent
+    /// (Online.InitializeComponent.Designer.cs) lays
     /// out and its handlers and BindControls use, its constructors, and the update handlers that
     /// bind its values to them (the same screen as the book of depreciation costs' in
     /// QuadaLio_ksg_kosztow_amortyz_W_).
