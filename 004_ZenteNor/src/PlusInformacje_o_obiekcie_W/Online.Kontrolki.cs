@@ -11,9 +11,10 @@ using RalsaDex;
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
     /// <summary>
-    /// What the object information screen's pieces (Online.cs, Online.2.cs .. Online.6.cs) use and none
+    /// What the object information screen's pieces (Online.cs, Online.ProcessKeys.cs, Online.EditHandlers.cs, Online.CheckBoxHandlers.cs,
+    /// Online.ButtonOK.cs, Online.InitializeComponent.cs) use and none
     /// of them declares: its value holders (the copies of the procedure's ranges and options it edits),
-    /// the tasks it calls, the controls Online.6's InitializeComponent lays out, the update handlers
+    /// the tasks it calls, the controls Online.InitializeComponent.cs lays out, the update handlers
     /// that UnregisterUpdateHandlers takes off again, and its constructors.
     /// </summary>
     public partial class Online
