@@ -3,7 +3,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 	/// <summary>
 	/// The amounts of Wydruk that its pieces use and none declares: the non-deductible month 01-05
 	/// amounts and the tax month 02-RR amounts with their KRST (999, 99, 9), cost centre, plant and
-	/// overall totals, over their holders in Wydruk.2.cs, as Wydruk.3.cs declares the rest.
+	/// overall totals, over their holders in Wydruk.Dane.cs, as Wydruk.Wartosci.cs declares the rest.
 	/// </summary>
 	public partial class Wydruk
 	{
