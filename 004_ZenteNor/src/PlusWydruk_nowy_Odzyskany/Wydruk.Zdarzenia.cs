@@ -3,7 +3,7 @@ using System;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
     /// <summary>
-    /// The handler lists Wydruk_Class.cs attaches to and Wydruk.2.cs's events add to under hidden
+    /// The handler lists Wydruk_Class.cs attaches to and Wydruk.UpdateHandlers.cs's events add to under hidden
     /// names (ifg..ifj), declared as they stand.
     /// </summary>
     public partial class Wydruk
