@@ -8,11 +8,12 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     /// <summary>
     /// What the window's pieces use and none declares: the delegates its setters raise (piece km's
-    /// Onv_old* and Onv_fromKlawiszNo*, piece 2's onChange_*), the update events of its own fields
-    /// that pieces 7 and 8 (un)subscribe and piece 3 does not hold (those of piece 3 keep their
-    /// delegates under the setters' names), and the contract members after vs_czytac_odpis_BMC's
-    /// format, where piece 2 stops (the form's fields of piece P_Edycja_Zmiany_odpisu_DOK.cs and km
-    /// behind them).
+    /// Onv_old* and Onv_fromKlawiszNo*, piece Properties' onChange_*), the update events of its own
+    /// fields that pieces RegisterUpdateHandlers and UnregisterUpdateHandlers (un)subscribe and
+    /// piece UpdateEvents does not hold (those of piece UpdateEvents keep their delegates under the
+    /// setters' names), and the contract members after vs_czytac_odpis_BMC's format, where piece
+    /// Properties stops (the form's fields of piece P_Edycja_Zmiany_odpisu_DOK.cs and km behind
+    /// them).
     /// </summary>
     public partial class P_Edycja_Zmiany_odpisu_DOK : Form, IP_Edycja_Zmiany_odpisu_DOK
     {

@@ -9,9 +9,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     /// <summary>
     /// Task Wczytaj_OLD_do_kor (in no file; written from its callers and the names of the values it
-    /// fills): piece 13 runs it whenever the inventory number is left, DataInitialize for a modified
+    /// fills): PerformGUI runs it whenever the inventory number is left, DataInitialize for a modified
     /// document before the preferential defaults. It reads the object's card (AMNKaSTra) of the
-    /// entered month into the helper amounts piece 13's checks of the corrections compare with
+    /// entered month into the helper amounts PerformGUI's checks of the corrections compare with
     /// (v_pom(kor)*, v_pom(pref)*, v_*RR_pom: names of the card's columns, RR+K = current plus
     /// correction of the year, OdpisBOMM chosen by PnB as KASTRA chooses it), and once per window the
     /// preferential rates, month and year Zapisz_KaPref kept with the document.

@@ -5,10 +5,10 @@ using KMPRuntime.Lang;
 namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 {
     /// <summary>
-    /// Task Wczytaj_dane (in no file; written as P_Edycja_Milaro_Rozch_DOK's Wczytaj_dane): piece 13
+    /// Task Wczytaj_dane (in no file; written as P_Edycja_Milaro_Rozch_DOK's Wczytaj_dane): PerformGUI
     /// runs it once for a new document of kind "Z" when the inventory number is left. It runs the
     /// folder's KASTRA (the asset's record of the template month Kontrole found) and marks the data
-    /// read; the season's months v_01..v_12 are shown from the new side's MiesSezon, which piece 13
+    /// read; the season's months v_01..v_12 are shown from the new side's MiesSezon, which PerformGUI
     /// builds back from them ("C" gives "Czy", anything else "Nie").
     /// </summary>
     public class Wczytaj_dane
