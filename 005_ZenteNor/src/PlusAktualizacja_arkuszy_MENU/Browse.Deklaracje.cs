@@ -13,7 +13,8 @@ using RalsaDex;
 namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 {
     /// <summary>
-    /// What the sheet lines' list (Browse.cs, Browse.2-5.cs) uses and none of its pieces declares:
+    /// What the sheet lines' list (Browse.cs, Browse.DataInitialize.cs, Browse.ProcessKeys.cs,
+    /// Browse.EditHandlers.cs, Browse.InitializeComponent.cs) uses and none of its pieces declares:
     /// the sheet line and its links (header, plant, cost centre, person materially responsible,
     /// card), the list's own values (the counted quantity, the key hints, the sums' helpers), the
     /// tasks it calls, the controls InitializeComponent lays out, the update handlers its
