@@ -9,9 +9,9 @@ namespace ZenteNor.P_DokOper_PRZEG
 	/// What the operations browse's fragments use and none declares: the shared form, the field
 	/// stack, the linked card (93) and dictionary (105) rows and the data sources, the browse's own
 	/// values (in the order RegisterFields registers them; each setter raises the store of its
-	/// update event, afj to afx, that Browse.2 subscribes to; v_ and v__1 keep Browse.6's
-	/// properties, their stores afu and afv are declared as they stand), the column and line
-	/// fields and the tasks the browse starts.
+	/// update event, afj to afx, that Browse.UpdateHandlers subscribes to; v_ and v__1 keep
+	/// Browse.ProcessKeys's properties, their stores afu and afv are declared as they stand), the
+	/// column and line fields and the tasks the browse starts.
 	/// </summary>
 	public partial class Browse
 	{

@@ -9,12 +9,12 @@ namespace ZenteNor.P_DokOper_PRZEG
 {
 	/// <summary>
 	/// The operations browse's constructors and its controls (the header lines, the grid, the
-	/// buttons and the record's cursor parks, wired to the handlers of Browse.6), and the update
-	/// handlers of the operation's fields that Browse.2 subscribes and no fragment holds: a change
-	/// of the asset's key (KRST, NrInw, Rok, Mies) reads its card row (link 93) again, a change of
-	/// the document symbol its dictionary row (link 105), as Update_RokS does; WskPrzychCa
-	/// recomputes the filter flag v_warunek as its four siblings do, PrzeTran the transfer flag
-	/// v_war_1 as DataInitialize does.
+	/// buttons and the record's cursor parks, wired to the handlers of Browse.ProcessKeys), and the
+	/// update handlers of the operation's fields that Browse.UpdateHandlers subscribes and no
+	/// fragment holds: a change of the asset's key (KRST, NrInw, Rok, Mies) reads its card row
+	/// (link 93) again, a change of the document symbol its dictionary row (link 105), as
+	/// Update_RokS does; WskPrzychCa recomputes the filter flag v_warunek as its four siblings do,
+	/// PrzeTran the transfer flag v_war_1 as DataInitialize does.
 	/// </summary>
 	public partial class Browse
 	{

@@ -4,7 +4,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 {
 	/// <summary>
 	/// What the procedure's fragments use and none declares: the stores of the update events
-	/// P_DokOper_PRZEG.2.cs declares and raises (under the names its accessors use).
+	/// P_DokOper_PRZEG.Properties.cs declares and raises (under the names its accessors use).
 	/// </summary>
 	public partial class P_DokOper_PRZEG
 	{

@@ -4,7 +4,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
 {
     /// <summary>
     /// What the card browse's fragments use and none declares: the stores of the update events
-    /// Bowse.2.cs declares (under the names its accessors use).
+    /// Bowse.Properties.cs declares (under the names its accessors use).
     /// </summary>
     public partial class Bowse
     {

@@ -14,8 +14,8 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
     /// execution state, the parent, the dialog's variables (the mode, the ranges of plants, cost
     /// centres, document symbols and numbers, the flags the lookups and tasks set), the five lookup
     /// tables with their data sources, the tasks and procedures it starts, the controls that
-    /// InitializeComponent (P_PrzekazanieWycofanie_MILARO.7.cs) lays out, the constructors and the
-    /// update handlers that bind the controls when a variable changes.
+    /// InitializeComponent (P_PrzekazanieWycofanie_MILARO.InitializeComponent.cs) lays out, the
+    /// constructors and the update handlers that bind the controls when a variable changes.
     /// </summary>
     public partial class P_PrzekazanieWycofanie_MILARO
     {

@@ -11,10 +11,11 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {
     /// <summary>
-    /// What the statement's options screen (Online.cs, Online.2.cs ... Online.6.cs) uses and none
+    /// What the statement's options screen (Online.cs, Online.ProcessKeys.cs, Online.PerformGUI.cs,
+    /// Online.Handlers.cs, Online.ButtonHandlers.cs, Online.InitializeComponent.cs) uses and none
     /// of its pieces declares: its value holders (the copies of the procedure's settings it edits),
-    /// the WNP group link, the tasks it calls, its controls (laid out by Online.6's
-    /// InitializeComponent) and its constructors.
+    /// the WNP group link, the tasks it calls, its controls (laid out by the InitializeComponent of
+    /// Online.InitializeComponent.cs) and its constructors.
     /// </summary>
     public partial class Online
     {

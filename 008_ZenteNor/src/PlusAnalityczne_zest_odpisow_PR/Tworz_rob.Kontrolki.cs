@@ -9,11 +9,13 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {
     /// <summary>
-    /// What the work-file task's pieces (Tworz_rob.cs, Tworz_rob.2.cs ... Tworz_rob.7.cs) use and
-    /// none declares: the card table it reads, the options link and the work-file row it writes,
-    /// its amounts and conditions, the task and question it calls, its controls (laid out by
-    /// Tworz_rob.7's InitializeComponent), the update handlers that recompute an amount or read a
-    /// link again when a column it comes from changes, and its constructors.
+    /// What the work-file task's pieces (Tworz_rob.cs, Tworz_rob.RegisterUpdateHandlers.cs,
+    /// Tworz_rob.UnregisterUpdateHandlers.cs, Tworz_rob.RegisterFields.cs, Tworz_rob.Run.cs,
+    /// Tworz_rob.DataInitialize.cs, Tworz_rob.Form.cs) use and none declares: the card table it
+    /// reads, the options link and the work-file row it writes, its amounts and conditions, the
+    /// task and question it calls, its controls (laid out by the InitializeComponent of
+    /// Tworz_rob.Form.cs), the update handlers that recompute an amount or read a link again when a
+    /// column it comes from changes, and its constructors.
     /// </summary>
     public partial class Tworz_rob
     {

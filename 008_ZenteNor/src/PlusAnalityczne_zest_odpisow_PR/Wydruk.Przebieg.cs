@@ -9,13 +9,14 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {
     /// <summary>
-    /// What the print task's pieces (Wydruk.cs ... Wydruk.5.cs) call and none holds: its run, end
-    /// and row loading, the work-file rows it reads in the chosen order with the plant, cost
-    /// centre, season and transfer-document links, the statement's columns 16-22 worked out per
-    /// row (value and write-offs at the end of the period, balance and tax write-offs of the
-    /// period, their difference over or under, and the balance), the page header, the group
-    /// breaks with their totals, the row line, the end of the statement and the field list whose
-    /// numbers Sumuj_Op adds the totals by.
+    /// What the print task's pieces (Wydruk.cs, Wydruk.RegisterUpdateHandlers.cs,
+    /// Wydruk.ProcessKeys.cs, Wydruk.InitializeComponent.cs, and the reports and tasks of
+    /// Report_Ogolem.cs) call and none holds: its run, end and row loading, the work-file rows it
+    /// reads in the chosen order with the plant, cost centre, season and transfer-document links,
+    /// the statement's columns 16-22 worked out per row (value and write-offs at the end of the
+    /// period, balance and tax write-offs of the period, their difference over or under, and the
+    /// balance), the page header, the group breaks with their totals, the row line, the end of the
+    /// statement and the field list whose numbers Sumuj_Op adds the totals by.
     /// </summary>
     public partial class Wydruk
     {
