@@ -1776,28 +1776,23 @@ namespace ZenteNor.P_F8_Konta_MPK
         return;
       }
       Editv_udzial_S_Procent.ReadOnly = executionControl.IsSelectMode;
-      decimal selectTempvar2006_v_udzial_S_Procent = v_udzial_.S_Procent;
-      Editv_udzial_S_Procent.SetValueIfDifferent(selectTempvar2006_v_udzial_S_Procent);
+      Editv_udzial_S_Procent.SetValueIfDifferent(v_udzial_.S_Procent);
       Editv_MPK_SKUP.Enabled = (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "B") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && ((Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "B") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && !parent.parent.v_wieleZdarzen);
       Editv_MPK_SKUP.TabStop = (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "B") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && ((Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "B") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && !parent.parent.v_wieleZdarzen);
       Editv_MPK_SKUP.EnabledLook = (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "B") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && !parent.parent.v_wieleZdarzen;
       Editv_MPK_SKUP.ReadOnly = executionControl.IsSelectMode;
-      String selectTempvar2007_v_MPK_SKUP = v_MPK_SKUP;
-      Editv_MPK_SKUP.SetTextIfDifferent(selectTempvar2007_v_MPK_SKUP);
+      Editv_MPK_SKUP.SetTextIfDifferent(v_MPK_SKUP);
       Editv_MPK_NKUP.Enabled = !parent.parent.v_wieleZdarzen && (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "P") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && (!parent.parent.v_wieleZdarzen && (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "P") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")));
       Editv_MPK_NKUP.TabStop = !parent.parent.v_wieleZdarzen && (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "P") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && (!parent.parent.v_wieleZdarzen && (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "P") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")));
       Editv_MPK_NKUP.EnabledLook = (Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "P") || Strings.StrEquals(parent.parent.v_Rach_BilPod.S_Amort_podat_bilan_, "O")) && !parent.parent.v_wieleZdarzen;
       Editv_MPK_NKUP.ReadOnly = executionControl.IsSelectMode;
-      String selectTempvar2008_v_MPK_NKUP = v_MPK_NKUP;
-      Editv_MPK_NKUP.SetTextIfDifferent(selectTempvar2008_v_MPK_NKUP);
+      Editv_MPK_NKUP.SetTextIfDifferent(v_MPK_NKUP);
       EdittableSMPKLink35_NaMPK_nazwa_1.ReadOnly = executionControl.IsSelectMode;
-      String selectTempvar2009_EdittableSMPKLink35_NaMPK_nazwa_1 = tableSMPKLink35.NaMPK.nazwa_1;
-      EdittableSMPKLink35_NaMPK_nazwa_1.SetTextIfDifferent(selectTempvar2009_EdittableSMPKLink35_NaMPK_nazwa_1);
+      EdittableSMPKLink35_NaMPK_nazwa_1.SetTextIfDifferent(tableSMPKLink35.NaMPK.nazwa_1);
       //
       //Napis "Zmiana od:"
       //
-      String selectTempvar2010_EditEmpty_Name = Users.HasRight(AccessRights.ST_MKONTBO) ? "Zmiana od:" : "";
-      EditEmpty_Name.SetTextIfDifferent(selectTempvar2010_EditEmpty_Name);
+      EditEmpty_Name.SetTextIfDifferent(Users.HasRight(AccessRights.ST_MKONTBO) ? "Zmiana od:" : "");
       //
       //Data zmiany
       //
@@ -1805,8 +1800,7 @@ namespace ZenteNor.P_F8_Konta_MPK
       Editv_od_daty_Data.TabStop = Users.HasRight(AccessRights.ST_MKONTBO);
       Editv_od_daty_Data.Visible = Users.HasRight(AccessRights.ST_MKONTBO);
       Editv_od_daty_Data.ReadOnly = executionControl.IsSelectMode;
-      DateTime selectTempvar2011_v_od_daty = v_od_daty.Data;
-      Editv_od_daty_Data.SetValueIfDifferent(selectTempvar2011_v_od_daty);
+      Editv_od_daty_Data.SetValueIfDifferent(v_od_daty.Data);
       //
       //1 konto
       //
