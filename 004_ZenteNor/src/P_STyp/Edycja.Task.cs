@@ -1013,17 +1013,11 @@ namespace ZenteNor.P_STyp
 			Editv_Kod_SySlownik.TabStop = !P_Modyfikacja && !P_Modyfikacja;
 			Editv_Kod_SySlownik.EnabledLook = !P_Modyfikacja;
 			Editv_Kod_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tmpVarEditv_Kod_SySlownik = v_Kod.SySlownik;
-			
-			Editv_Kod_SySlownik.SetTextIfDifferent(tmpVarEditv_Kod_SySlownik);
+			Editv_Kod_SySlownik.SetTextIfDifferent(v_Kod.SySlownik);
 			Editv_NaTyp_nazwa_1.ReadOnly = executionControl.IsSelectMode;
-			string tmpVarEditv_NaTyp_nazwa_1 = v_NaTyp.nazwa_1;
-			
-			Editv_NaTyp_nazwa_1.SetTextIfDifferent(tmpVarEditv_NaTyp_nazwa_1);
+			Editv_NaTyp_nazwa_1.SetTextIfDifferent(v_NaTyp.nazwa_1);
 			Editv_Opis_S_Opis.ReadOnly = executionControl.IsSelectMode;
-			string tmpVarEditv_Opis_S_Opis = KMPRuntime.Lang.Common.PrepareMultilineText(v_Opis.S_Opis);
-			
-			Editv_Opis_S_Opis.SetValueIfDifferent(tmpVarEditv_Opis_S_Opis);
+			Editv_Opis_S_Opis.SetValueIfDifferent(KMPRuntime.Lang.Common.PrepareMultilineText(v_Opis.S_Opis));
 
 
 			ButtonO_K_.Text = Builtin.Language.Str(vOK, "&O.K.");
