@@ -25,7 +25,7 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 		/// </summary>
 		private KMPRuntime.Database.DataEngine DataSource103tableDokOper_KOP;
 		private Report_Export_Nowe_Dokumenty_Export_Nowe_Dokumenty textDataExport_Nowe_Dokumenty_Export_Nowe_Dokumenty;
-		private System.EventHandler go;
+		private System.EventHandler handlerUpdate_vPrzedLinkWrite;
 
 		public RalsaDex.TableAMDokOper
 			tableAMDokOper = new RalsaDex.TableAMDokOper();
@@ -71,11 +71,11 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 				{
 					field_vPrzedLinkWrite = KMPRuntime.Lang.Language.ZeroStr(value,"X");
 					isDirty_vPrzedLinkWrite = true;
-					if (this.go!=null)
+					if (this.handlerUpdate_vPrzedLinkWrite!=null)
 				      {
 				        // Subscribers are called synchronously, inside the setter, with null event
 				        // arguments.
-				        this.go(this, null);
+				        this.handlerUpdate_vPrzedLinkWrite(this, null);
 				      }
 				}
 			}
@@ -92,14 +92,14 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 			{
 				lock(this)
 				{
-					go += value; 
+					handlerUpdate_vPrzedLinkWrite += value; 
 				}
 			}
 		    remove 
 		    {
 				lock(this)
 				{
-					go -= value;
+					handlerUpdate_vPrzedLinkWrite -= value;
 				}
 		    }
 		}

@@ -68,7 +68,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
         /// Holds the subscribers of eventUpdate_v_jest_kastra_dot_; it stays null until the first
         /// one is added.
         /// </summary>
-        private EventHandler ut;
+        private EventHandler handlerUpdate_v_jest_kastra_dot_;
         #endregion
         
         #region Constructors
@@ -111,9 +111,9 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                     this.field_v_jest_kastra_dot_ = value;
                     this.isDirty_v_jest_kastra_dot_ = true;
                     // Notify subscribers of the field update.
-                    if ((this.ut != null))
+                    if ((this.handlerUpdate_v_jest_kastra_dot_ != null))
                     {
-                        this.ut(this, null);
+                        this.handlerUpdate_v_jest_kastra_dot_(this, null);
                     }
                 }
             }
@@ -143,12 +143,12 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 		    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		    add
 		    {
-				ut += value;
+				handlerUpdate_v_jest_kastra_dot_ += value;
 			}
 		    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		    remove
 		    {
-				ut -= value;
+				handlerUpdate_v_jest_kastra_dot_ -= value;
 			}
 		}
         #endregion

@@ -16,123 +16,123 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
 		/// </summary>
 		public event EventHandler eventUpdate_v_Drukuj
 		{
-			add { iw += value; }
-			remove { iw -= value; }
+			add { handlerUpdate_v_Drukuj += value; }
+			remove { handlerUpdate_v_Drukuj -= value; }
 		}
 		public event EventHandler eventUpdate_vBtnWartOdp
 		{
-			add { ix += value; }
-			remove { ix -= value; }
+			add { handlerUpdate_vBtnWartOdp += value; }
+			remove { handlerUpdate_vBtnWartOdp -= value; }
 		}
 		public event EventHandler eventUpdate_vBtnKontaMPK
 		{
-			add { iy += value; }
-			remove { iy -= value; }
+			add { handlerUpdate_vBtnKontaMPK += value; }
+			remove { handlerUpdate_vBtnKontaMPK -= value; }
 		}
 		public event EventHandler eventUpdate_vBtnOpis
 		{
-			add { iz += value; }
-			remove { iz -= value; }
+			add { handlerUpdate_vBtnOpis += value; }
+			remove { handlerUpdate_vBtnOpis -= value; }
 		}
 		public event EventHandler eventUpdate_vButtonDrukuj
 		{
-			add { ja += value; }
-			remove { ja -= value; }
+			add { handlerUpdate_vButtonDrukuj += value; }
+			remove { handlerUpdate_vButtonDrukuj -= value; }
 		}
 		public event EventHandler eventUpdate_vButtonOK
 		{
-			add { jb += value; }
-			remove { jb -= value; }
+			add { handlerUpdate_vButtonOK += value; }
+			remove { handlerUpdate_vButtonOK -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_T_Y_P
 		{
-			add { jc += value; }
-			remove { jc -= value; }
+			add { handlerUpdate_v_jest_T_Y_P += value; }
+			remove { handlerUpdate_v_jest_T_Y_P -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_DOTACJA
 		{
-			add { jd += value; }
-			remove { jd -= value; }
+			add { handlerUpdate_v_jest_DOTACJA += value; }
+			remove { handlerUpdate_v_jest_DOTACJA -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_RODZ_WNP
 		{
-			add { je += value; }
-			remove { je -= value; }
+			add { handlerUpdate_v_jest_RODZ_WNP += value; }
+			remove { handlerUpdate_v_jest_RODZ_WNP -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_RODZ_DZIALALN
 		{
-			add { jf += value; }
-			remove { jf -= value; }
+			add { handlerUpdate_v_jest_RODZ_DZIALALN += value; }
+			remove { handlerUpdate_v_jest_RODZ_DZIALALN -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_S_S_G_W
 		{
-			add { jg += value; }
-			remove { jg -= value; }
+			add { handlerUpdate_v_jest_S_S_G_W += value; }
+			remove { handlerUpdate_v_jest_S_S_G_W -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_RODZ_MAJATKU
 		{
-			add { jh += value; }
-			remove { jh -= value; }
+			add { handlerUpdate_v_jest_RODZ_MAJATKU += value; }
+			remove { handlerUpdate_v_jest_RODZ_MAJATKU -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_DOSTAWCA
 		{
-			add { ji += value; }
-			remove { ji -= value; }
+			add { handlerUpdate_v_jest_DOSTAWCA += value; }
+			remove { handlerUpdate_v_jest_DOSTAWCA -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_MATER_ODPOW
 		{
-			add { jj += value; }
-			remove { jj -= value; }
+			add { handlerUpdate_v_jest_MATER_ODPOW += value; }
+			remove { handlerUpdate_v_jest_MATER_ODPOW -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_MATER_ODPOWBezSyStan
 		{
-			add { jk += value; }
-			remove { jk -= value; }
+			add { handlerUpdate_v_jest_MATER_ODPOWBezSyStan += value; }
+			remove { handlerUpdate_v_jest_MATER_ODPOWBezSyStan -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_STANOWISKO
 		{
-			add { jl += value; }
-			remove { jl -= value; }
+			add { handlerUpdate_v_jest_STANOWISKO += value; }
+			remove { handlerUpdate_v_jest_STANOWISKO -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_ZAKLAD
 		{
-			add { jm += value; }
-			remove { jm -= value; }
+			add { handlerUpdate_v_jest_ZAKLAD += value; }
+			remove { handlerUpdate_v_jest_ZAKLAD -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_KASTRA_Nuniq
 		{
-			add { jn += value; }
-			remove { jn -= value; }
+			add { handlerUpdate_v_jest_KASTRA_Nuniq += value; }
+			remove { handlerUpdate_v_jest_KASTRA_Nuniq -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_KASTRA_uniq
 		{
-			add { jo += value; }
-			remove { jo -= value; }
+			add { handlerUpdate_v_jest_KASTRA_uniq += value; }
+			remove { handlerUpdate_v_jest_KASTRA_uniq -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_DOKOPER_Nuniq
 		{
-			add { jp += value; }
-			remove { jp -= value; }
+			add { handlerUpdate_v_jest_DOKOPER_Nuniq += value; }
+			remove { handlerUpdate_v_jest_DOKOPER_Nuniq -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_DSP
 		{
-			add { jq += value; }
-			remove { jq -= value; }
+			add { handlerUpdate_v_jest_DSP += value; }
+			remove { handlerUpdate_v_jest_DSP -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_KRST
 		{
-			add { jr += value; }
-			remove { jr -= value; }
+			add { handlerUpdate_v_jest_KRST += value; }
+			remove { handlerUpdate_v_jest_KRST -= value; }
 		}
 		public event EventHandler eventUpdate_vNazwaPicture
 		{
-			add { js += value; }
-			remove { js -= value; }
+			add { handlerUpdate_vNazwaPicture += value; }
+			remove { handlerUpdate_vNazwaPicture -= value; }
 		}
 		public event EventHandler eventUpdate_vCzyMaterOdpBezSyStan
 		{
-			add { jt += value; }
-			remove { jt -= value; }
+			add { handlerUpdate_vCzyMaterOdpBezSyStan += value; }
+			remove { handlerUpdate_vCzyMaterOdpBezSyStan -= value; }
 		}
 		/// <summary>
 		/// A change of year affects the document row and every year-dependent dictionary, so all of

@@ -309,8 +309,8 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 	public Sprawdz_nr TaskSprawdz_nr;
 
 	// Instances of 'EventHandler'
-	private System.EventHandler ch;
-	private System.EventHandler ci;
+	private System.EventHandler handlerUpdate_PAR_GrNr;
+	private System.EventHandler handlerUpdate_v_od_pocz;
 	// Constants
 	private const string format_PAR_GrNr = "UUU";
 	private const string format_v_od_pocz = "X";
@@ -348,7 +348,7 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 			{
 				field_PAR_GrNr = KMPRuntime.Lang.Language.ZeroStr(value,format_PAR_GrNr);
 				isDirty_PAR_GrNr = true;
-				if (ch != null) ch(this, null);
+				if (handlerUpdate_PAR_GrNr != null) handlerUpdate_PAR_GrNr(this, null);
 			}
 		}
 	}
@@ -372,7 +372,7 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 			{
 				field_v_od_pocz = value;
 				isDirty_v_od_pocz = true;
-				if (ci != null) ci(this, null);
+				if (handlerUpdate_v_od_pocz != null) handlerUpdate_v_od_pocz(this, null);
 			}
 		}
 	}
@@ -386,12 +386,12 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 
 	// Events
 	public event System.EventHandler eventUpdate_PAR_GrNr {
-		[MethodImpl(MethodImplOptions.Synchronized)] add { ch += value; }
-		[MethodImpl(MethodImplOptions.Synchronized)] remove { ch -= value; }
+		[MethodImpl(MethodImplOptions.Synchronized)] add { handlerUpdate_PAR_GrNr += value; }
+		[MethodImpl(MethodImplOptions.Synchronized)] remove { handlerUpdate_PAR_GrNr -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_od_pocz {
-		[MethodImpl(MethodImplOptions.Synchronized)] add { ci += value; }
-		[MethodImpl(MethodImplOptions.Synchronized)] remove { ci -= value; }
+		[MethodImpl(MethodImplOptions.Synchronized)] add { handlerUpdate_v_od_pocz += value; }
+		[MethodImpl(MethodImplOptions.Synchronized)] remove { handlerUpdate_v_od_pocz -= value; }
 	}
 
 	// Register fields to be updated
@@ -445,12 +445,12 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 		PAR_ROK_Slownikowy.eventUpdate_Rok += new EventHandler(Update_PAR_ROK_Slownikowy);
 		// The group-change handler is attached to the private delegate behind
 		// eventUpdate_PAR_GrNr, the same one the setter invokes.
-		ch += new System.EventHandler(this.Update_PAR_GrNr);
+		handlerUpdate_PAR_GrNr += new System.EventHandler(this.Update_PAR_GrNr);
 	}
 	private void UnregisterUpdateHandlers()
 	{
 		PAR_ROK_Slownikowy.eventUpdate_Rok -= new EventHandler(Update_PAR_ROK_Slownikowy);
-		ch -= new System.EventHandler(this.Update_PAR_GrNr);
+		handlerUpdate_PAR_GrNr -= new System.EventHandler(this.Update_PAR_GrNr);
 	}
 
 	// Stack updating interface
