@@ -27,7 +27,7 @@ namespace  ZenteNor
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
 			 public  Stan_BZ parent;
 	     private DataEngine DataSource1tableKaPref;
-		 private EventHandler vti;
+		 private EventHandler handlerUpdate_v_jest;
 		 public KaPref()
          {
              this.RegisterFields();
@@ -56,9 +56,9 @@ namespace  ZenteNor
                  {
 					field_v_jest = value;
                     isDirty_v_jest = true;
-                    if (vti != null)
+                    if (handlerUpdate_v_jest != null)
                      {
-                         vti(this, null);
+                         handlerUpdate_v_jest(this, null);
                      }
                  }
              }
@@ -79,12 +79,12 @@ namespace  ZenteNor
 			 [MethodImpl(MethodImplOptions.Synchronized)]
              add
              {
-                 vti += value;
+                 handlerUpdate_v_jest += value;
              }
              [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                vti -= value;
+                handlerUpdate_v_jest -= value;
             }
          }
          private void RegisterFields()

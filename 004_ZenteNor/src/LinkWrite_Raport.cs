@@ -27,7 +27,7 @@ namespace  ZenteNor
 			 public  Stan_BZ parent;
 	     private DataS_Opis data_PAR_Opis = new DataS_Opis();
 	     private DataEngine DataSource3tableRaport;
-		 private EventHandler vtn;
+		 private EventHandler handlerUpdate_PAR_Nr;
 		 public LinkWrite_Raport()
          {
              this.RegisterFields();
@@ -56,9 +56,9 @@ namespace  ZenteNor
                  {
 					field_PAR_Nr = value;
                     isDirty_PAR_Nr = true;
-                    if (vtn != null)
+                    if (handlerUpdate_PAR_Nr != null)
                      {
-                         vtn(this, null);
+                         handlerUpdate_PAR_Nr(this, null);
                      }
                  }
              }
@@ -86,12 +86,12 @@ namespace  ZenteNor
 			 [MethodImpl(MethodImplOptions.Synchronized)]
              add
              {
-                 vtn += value;
+                 handlerUpdate_PAR_Nr += value;
              }
              [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                vtn -= value;
+                handlerUpdate_PAR_Nr -= value;
             }
          }
          private void RegisterFields()

@@ -50,45 +50,45 @@ namespace BribeVan_KASTRA
         // The plant key is the procedure's (vs_Zaklad); it is registered under "vs-Zaklad" here.
         private DataSY_zakladu_Z data_vs_Zaklad { get { return vs_Zaklad; } }
 
-        private EventHandler qmi, qmj, qmk, qml, qmm, qmn, qmo, qmp, qmq, qmr, qms, qmt;
+        private EventHandler handlerUpdate_v_ZMIENNE_START, handlerUpdate_v_ZMIENNE_STOP, handlerUpdate_vs_StanKoszt, handlerUpdate_vs_Grupa, handlerUpdate_vs_PodGrp, handlerUpdate_vs_KRST, handlerUpdate_v_linia, handlerUpdate_v_podsumowanie, handlerUpdate_v_linia_TOP_Ramka, handlerUpdate_v_linia_srodek_Ramka, handlerUpdate_v_linia_BOTTOM_Ramka, handlerUpdate_v_jest_w_opcji;
 
         public string field_v_ZMIENNE_START = Language.ZeroStr("", format_v_ZMIENNE);
         public bool isDirty_v_ZMIENNE_START;
         public virtual string v_ZMIENNE_START
         {
             get { return field_v_ZMIENNE_START; }
-            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_START = true; if (qmi != null) qmi(this, null); } }
+            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_START = true; if (handlerUpdate_v_ZMIENNE_START != null) handlerUpdate_v_ZMIENNE_START(this, null); } }
         }
         public string field_v_ZMIENNE_STOP = Language.ZeroStr("", format_v_ZMIENNE);
         public bool isDirty_v_ZMIENNE_STOP;
         public virtual string v_ZMIENNE_STOP
         {
             get { return field_v_ZMIENNE_STOP; }
-            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_STOP = true; if (qmj != null) qmj(this, null); } }
+            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE); isDirty_v_ZMIENNE_STOP = true; if (handlerUpdate_v_ZMIENNE_STOP != null) handlerUpdate_v_ZMIENNE_STOP(this, null); } }
         }
         public long field_vs_StanKoszt;
         public virtual long vs_StanKoszt
         {
             get { return field_vs_StanKoszt; }
-            set { if (field_vs_StanKoszt != value) { field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true; if (qmk != null) qmk(this, null); } }
+            set { if (field_vs_StanKoszt != value) { field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true; if (handlerUpdate_vs_StanKoszt != null) handlerUpdate_vs_StanKoszt(this, null); } }
         }
         public long field_vs_Grupa;
         public virtual long vs_Grupa
         {
             get { return field_vs_Grupa; }
-            set { if (field_vs_Grupa != value) { field_vs_Grupa = value; isDirty_vs_Grupa = true; if (qml != null) qml(this, null); } }
+            set { if (field_vs_Grupa != value) { field_vs_Grupa = value; isDirty_vs_Grupa = true; if (handlerUpdate_vs_Grupa != null) handlerUpdate_vs_Grupa(this, null); } }
         }
         public long field_vs_PodGrp;
         public virtual long vs_PodGrp
         {
             get { return field_vs_PodGrp; }
-            set { if (field_vs_PodGrp != value) { field_vs_PodGrp = value; isDirty_vs_PodGrp = true; if (qmm != null) qmm(this, null); } }
+            set { if (field_vs_PodGrp != value) { field_vs_PodGrp = value; isDirty_vs_PodGrp = true; if (handlerUpdate_vs_PodGrp != null) handlerUpdate_vs_PodGrp(this, null); } }
         }
         public long field_vs_KRST;
         public virtual long vs_KRST
         {
             get { return field_vs_KRST; }
-            set { if (field_vs_KRST != value) { field_vs_KRST = value; isDirty_vs_KRST = true; if (qmn != null) qmn(this, null); } }
+            set { if (field_vs_KRST != value) { field_vs_KRST = value; isDirty_vs_KRST = true; if (handlerUpdate_vs_KRST != null) handlerUpdate_vs_KRST(this, null); } }
         }
         public string field_v_linia = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia;
@@ -96,7 +96,7 @@ namespace BribeVan_KASTRA
         public virtual string v_linia
         {
             get { return field_v_linia; }
-            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (qmo != null) qmo(this, null); } }
+            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (handlerUpdate_v_linia != null) handlerUpdate_v_linia(this, null); } }
         }
         public string field_v_podsumowanie = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_podsumowanie;
@@ -104,7 +104,7 @@ namespace BribeVan_KASTRA
         public virtual string v_podsumowanie
         {
             get { return field_v_podsumowanie; }
-            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_linia)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_linia); isDirty_v_podsumowanie = true; if (qmp != null) qmp(this, null); } }
+            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_linia)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_linia); isDirty_v_podsumowanie = true; if (handlerUpdate_v_podsumowanie != null) handlerUpdate_v_podsumowanie(this, null); } }
         }
         public string field_v_linia_TOP_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_TOP_Ramka;
@@ -112,7 +112,7 @@ namespace BribeVan_KASTRA
         public virtual string v_linia_TOP_Ramka
         {
             get { return field_v_linia_TOP_Ramka; }
-            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_TOP_Ramka = true; if (qmq != null) qmq(this, null); } }
+            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_TOP_Ramka = true; if (handlerUpdate_v_linia_TOP_Ramka != null) handlerUpdate_v_linia_TOP_Ramka(this, null); } }
         }
         public string field_v_linia_srodek_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_srodek_Ramka;
@@ -120,7 +120,7 @@ namespace BribeVan_KASTRA
         public virtual string v_linia_srodek_Ramka
         {
             get { return field_v_linia_srodek_Ramka; }
-            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_srodek_Ramka = true; if (qmr != null) qmr(this, null); } }
+            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_srodek_Ramka = true; if (handlerUpdate_v_linia_srodek_Ramka != null) handlerUpdate_v_linia_srodek_Ramka(this, null); } }
         }
         public string field_v_linia_BOTTOM_Ramka = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia_BOTTOM_Ramka;
@@ -128,7 +128,7 @@ namespace BribeVan_KASTRA
         public virtual string v_linia_BOTTOM_Ramka
         {
             get { return field_v_linia_BOTTOM_Ramka; }
-            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_BOTTOM_Ramka = true; if (qms != null) qms(this, null); } }
+            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia); isDirty_v_linia_BOTTOM_Ramka = true; if (handlerUpdate_v_linia_BOTTOM_Ramka != null) handlerUpdate_v_linia_BOTTOM_Ramka(this, null); } }
         }
         public bool field_v_jest_w_opcji;
         public bool isDirty_v_jest_w_opcji;

@@ -23,7 +23,7 @@ namespace BribeVan_KASTRA
 			}
 		}
 
-		public virtual bool v_jest_w_opcji { get { return field_v_jest_w_opcji; } set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (qmt != null) qmt(this, null); } } }
+		public virtual bool v_jest_w_opcji { get { return field_v_jest_w_opcji; } set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (handlerUpdate_v_jest_w_opcji != null) handlerUpdate_v_jest_w_opcji(this, null); } } }
 
 			bool Range()
 			{

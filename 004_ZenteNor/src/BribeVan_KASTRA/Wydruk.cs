@@ -41,10 +41,10 @@ namespace BribeVan_KASTRA
 			// methods.
 			tableAMNKaSTra.eventUpdate_KRST += new EventHandler(Update_KRSTTableAMNKaSTra);
 			tableAMNKaSTra.eventUpdate_NrInw += new EventHandler(Update_NrInwTableAMNKaSTra);
-			// qmi and the other qm members are reached directly as members of this class rather
-			// than through a record. They follow the same pairing rule with
+			// handlerUpdate_v_ZMIENNE_START and the other handlerUpdate_ members are reached directly as members of
+			// this class rather than through a record. They follow the same pairing rule with
 			// UnregisterUpdateHandlers.
-			qmi += new EventHandler(BindControls);
+			handlerUpdate_v_ZMIENNE_START += new EventHandler(BindControls);
 			// Many events share BindControls. A change that raises several of them runs it once
 			// per raised event, because nothing here batches or coalesces the calls.
 			tableAMNKaSTra.eventUpdate_Nazwa += new EventHandler(BindControls);
@@ -156,12 +156,12 @@ namespace BribeVan_KASTRA
 			v_AktSyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
 			v_AktSyStan.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
 			v_AktSyMod.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-			qmj += new EventHandler(BindControls);
+			handlerUpdate_v_ZMIENNE_STOP += new EventHandler(BindControls);
 			vs_Zaklad.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-			qmk += new EventHandler(BindControls);
-			qml += new EventHandler(BindControls);
-			qmm += new EventHandler(BindControls);
-			qmn += new EventHandler(BindControls);
+			handlerUpdate_vs_StanKoszt += new EventHandler(BindControls);
+			handlerUpdate_vs_Grupa += new EventHandler(BindControls);
+			handlerUpdate_vs_PodGrp += new EventHandler(BindControls);
+			handlerUpdate_vs_KRST += new EventHandler(BindControls);
 			// For the linked plant, cost-centre and seasonal-use records, only the fields listed
 			// here refresh the printout. A field left out of this list will not repaint the card
 			// when it changes.
@@ -177,12 +177,12 @@ namespace BribeVan_KASTRA
 			tableAMSezonLink139.eventUpdate_KRST += new EventHandler(BindControls);
 			tableAMSezonLink139.eventUpdate_NrInw += new EventHandler(BindControls);
 			tableAMSezonLink139.eventUpdate_IloMies += new EventHandler(BindControls);
-			qmo += new EventHandler(BindControls);
-			qmp += new EventHandler(BindControls);
-			qmq += new EventHandler(BindControls);
-			qmr += new EventHandler(BindControls);
-			qms += new EventHandler(BindControls);
-			qmt += new EventHandler(BindControls);
+			handlerUpdate_v_linia += new EventHandler(BindControls);
+			handlerUpdate_v_podsumowanie += new EventHandler(BindControls);
+			handlerUpdate_v_linia_TOP_Ramka += new EventHandler(BindControls);
+			handlerUpdate_v_linia_srodek_Ramka += new EventHandler(BindControls);
+			handlerUpdate_v_linia_BOTTOM_Ramka += new EventHandler(BindControls);
+			handlerUpdate_v_jest_w_opcji += new EventHandler(BindControls);
 			// Like the transfer document, the options link is subscribed through its nested KRST
 			// and NrInw members, so the rule against replacing those members while subscribed
 			// applies here too.
@@ -216,7 +216,7 @@ namespace BribeVan_KASTRA
 			tableAMNKaSTra.eventUpdate_NrInw -= new EventHandler(Update_NrInwTableAMNKaSTra);
 			// Removal order does not matter, since each event is detached on its own. Only the
 			// one-to-one match with the += lines counts.
-			qmi -= new EventHandler(BindControls);
+			handlerUpdate_v_ZMIENNE_START -= new EventHandler(BindControls);
 			tableAMNKaSTra.eventUpdate_Nazwa -= new EventHandler(BindControls);
 			tableAMNKaSTra.eventUpdate_Rok -= new EventHandler(Update_RokTableAMNKaSTra);
 			tableAMNKaSTra.eventUpdate_Miesiac -= new EventHandler(Update_MiesiacTableAMNKaSTra);
@@ -320,12 +320,12 @@ namespace BribeVan_KASTRA
 			v_AktSyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			v_AktSyStan.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			v_AktSyMod.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
-			qmj -= new EventHandler(BindControls);
+			handlerUpdate_v_ZMIENNE_STOP -= new EventHandler(BindControls);
 			vs_Zaklad.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
-			qmk -= new EventHandler(BindControls);
-			qml -= new EventHandler(BindControls);
-			qmm -= new EventHandler(BindControls);
-			qmn -= new EventHandler(BindControls);
+			handlerUpdate_vs_StanKoszt -= new EventHandler(BindControls);
+			handlerUpdate_vs_Grupa -= new EventHandler(BindControls);
+			handlerUpdate_vs_PodGrp -= new EventHandler(BindControls);
+			handlerUpdate_vs_KRST -= new EventHandler(BindControls);
 			tableAMSZaklLink125.eventUpdate_Rok -= new EventHandler(BindControls);
 			tableAMSZaklLink125.eventUpdate_SyZak -= new EventHandler(BindControls);
 			tableAMSZaklLink125.eventUpdate_NaZak -= new EventHandler(BindControls);
@@ -338,12 +338,12 @@ namespace BribeVan_KASTRA
 			tableAMSezonLink139.eventUpdate_KRST -= new EventHandler(BindControls);
 			tableAMSezonLink139.eventUpdate_NrInw -= new EventHandler(BindControls);
 			tableAMSezonLink139.eventUpdate_IloMies -= new EventHandler(BindControls);
-			qmo -= new EventHandler(BindControls);
-			qmp -= new EventHandler(BindControls);
-			qmq -= new EventHandler(BindControls);
-			qmr -= new EventHandler(BindControls);
-			qms -= new EventHandler(BindControls);
-			qmt -= new EventHandler(BindControls);
+			handlerUpdate_v_linia -= new EventHandler(BindControls);
+			handlerUpdate_v_podsumowanie -= new EventHandler(BindControls);
+			handlerUpdate_v_linia_TOP_Ramka -= new EventHandler(BindControls);
+			handlerUpdate_v_linia_srodek_Ramka -= new EventHandler(BindControls);
+			handlerUpdate_v_linia_BOTTOM_Ramka -= new EventHandler(BindControls);
+			handlerUpdate_v_jest_w_opcji -= new EventHandler(BindControls);
 			tableROB_OpcjeLink153.KRST.eventUpdate_KRST -= new EventHandler(BindControls);
 			tableROB_OpcjeLink153.NrInw.eventUpdate_S_Indeks -= new EventHandler(BindControls);
 

@@ -23,7 +23,7 @@ namespace ZenteNor.Czy_mozna_zamknac
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		DataEngine DataSource2tableRaport;
 		public KMPRuntime.Lang.FieldStack reflect;
-		private System.EventHandler vox;
+		private System.EventHandler handlerUpdate_PAR_Nr;
 
 		public int field_PAR_Nr;
 		public bool isDirty_PAR_Nr;
@@ -51,15 +51,15 @@ namespace ZenteNor.Czy_mozna_zamknac
 				{
 					field_PAR_Nr = value;
 					isDirty_PAR_Nr = true;
-					if(vox != null) vox(this, null);
+					if(handlerUpdate_PAR_Nr != null) handlerUpdate_PAR_Nr(this, null);
 				}
 			}
 		}
 		public virtual string PAR_Nr_String { get { return Language.Str(PAR_Nr, format_PAR_Nr); } set { PAR_Nr = Language.ValInt(value, format_PAR_Nr, null, 0); } }
 		public event System.EventHandler eventUpdate_PAR_Nr
 		{
-			add { vox += value; }
-			remove { vox -= value; }
+			add { handlerUpdate_PAR_Nr += value; }
+			remove { handlerUpdate_PAR_Nr -= value; }
 		}
 
 		private void RegisterFields()

@@ -49,7 +49,7 @@ namespace ZenteNor.DajZakladDo
                 if (field_RETZakDO != value) {
                     field_RETZakDO = value;
                     isDirty_RETZakDO = true;
-                    if (szm != null) {szm(this, null);}
+                    if (handlerUpdate_RETZakDO != null) {handlerUpdate_RETZakDO(this, null);}
                 }
             }
         }
@@ -64,10 +64,10 @@ namespace ZenteNor.DajZakladDo
                 RETZakDO = Language.ValInt(value,format_RETZakDO,null,0);
             }
         }
-        private EventHandler szm;
+        private EventHandler handlerUpdate_RETZakDO;
         public event EventHandler eventUpdate_RETZakDO {
-            add { szm += value; }
-            remove { szm -= value; }
+            add { handlerUpdate_RETZakDO += value; }
+            remove { handlerUpdate_RETZakDO -= value; }
         }
 
         private void RegisterFields()

@@ -90,9 +90,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_v_Konto_SKUP = KMPRuntime.Lang.Language.ZeroStr(value, format_v_Konto_SKUP);
 	isDirty_v_Konto_SKUP = true;
-	if(luo != null)
+	if(handlerUpdate_v_Konto_SKUP != null)
 	{
-	    luo(this, null);
+	    handlerUpdate_v_Konto_SKUP(this, null);
 	}
 	}
 	}
@@ -118,9 +118,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_vs_za_I_kontem = value;
 	isDirty_vs_za_I_kontem = true;
-	if(lup != null)
+	if(handlerUpdate_vs_za_I_kontem != null)
 	{
-	    lup(this, null);
+	    handlerUpdate_vs_za_I_kontem(this, null);
 	}
 	}
 	}
@@ -159,9 +159,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_v_jest_SKUP = value;
 	isDirty_v_jest_SKUP = true;
-	if(luq != null)
+	if(handlerUpdate_v_jest_SKUP != null)
 	{
-	    luq(this, null);
+	    handlerUpdate_v_jest_SKUP(this, null);
 	}
 	}
 	}
@@ -200,9 +200,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_v_Konto_NKUP = KMPRuntime.Lang.Language.ZeroStr(value, format_v_Konto_NKUP);
 	isDirty_v_Konto_NKUP = true;
-	if(lur != null)
+	if(handlerUpdate_v_Konto_NKUP != null)
 	{
-	    lur(this, null);
+	    handlerUpdate_v_Konto_NKUP(this, null);
 	}
 	}
 	}
@@ -228,9 +228,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_v_jest_NKUP = value;
 	isDirty_v_jest_NKUP = true;
-	if(lus != null)
+	if(handlerUpdate_v_jest_NKUP != null)
 	{
-	    lus(this, null);
+	    handlerUpdate_v_jest_NKUP(this, null);
 	}
 	}
 	}
@@ -269,9 +269,9 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	field_vButtonOK = KMPRuntime.Lang.Language.ZeroStr(value, format_vButtonOK);
 	isDirty_vButtonOK = true;
-	if(lut != null)
+	if(handlerUpdate_vButtonOK != null)
 	{
-	    lut(this, null);
+	    handlerUpdate_vButtonOK(this, null);
 	}
 	}
 	}
@@ -286,11 +286,11 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        luo += value;
+	        handlerUpdate_v_Konto_SKUP += value;
 	    }
 	    remove
 	    {
-	        luo -= value;
+	        handlerUpdate_v_Konto_SKUP -= value;
 	    }
 	}
 	
@@ -298,11 +298,11 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        lup += value;
+	        handlerUpdate_vs_za_I_kontem += value;
 	    }
 	    remove
 	    {
-	        lup -= value;
+	        handlerUpdate_vs_za_I_kontem -= value;
 	    }
 	}
 	
@@ -310,11 +310,11 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        luq += value;
+	        handlerUpdate_v_jest_SKUP += value;
 	    }
 	    remove
 	    {
-	        luq -= value;
+	        handlerUpdate_v_jest_SKUP -= value;
 	    }
 	}
 	
@@ -322,11 +322,11 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        lur += value;
+	        handlerUpdate_v_Konto_NKUP += value;
 	    }
 	    remove
 	    {
-	        lur -= value;
+	        handlerUpdate_v_Konto_NKUP -= value;
 	    }
 	}
 	
@@ -334,11 +334,11 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        lus += value;
+	        handlerUpdate_v_jest_NKUP += value;
 	    }
 	    remove
 	    {
-	        lus -= value;
+	        handlerUpdate_v_jest_NKUP -= value;
 	    }
 	}
 
@@ -346,20 +346,20 @@ namespace ZenteNor.Def_PK_odpisow
 	{
 	    add
 	    {
-	        lut += value;
+	        handlerUpdate_vButtonOK += value;
 	    }
 	    remove
 	    {
-	        lut -= value;
+	        handlerUpdate_vButtonOK -= value;
 	    }
 	}
 	
-	private EventHandler luo;
-	private EventHandler lup;
-	private EventHandler luq;
-	private EventHandler lur;
-	private EventHandler lus;
-	private EventHandler lut;
+	private EventHandler handlerUpdate_v_Konto_SKUP;
+	private EventHandler handlerUpdate_vs_za_I_kontem;
+	private EventHandler handlerUpdate_v_jest_SKUP;
+	private EventHandler handlerUpdate_v_Konto_NKUP;
+	private EventHandler handlerUpdate_v_jest_NKUP;
+	private EventHandler handlerUpdate_vButtonOK;
 	
 	/// <summary>
 	/// A full rebind follows any field change, the vOK answer, and changes to v_uspr_SKUP or
@@ -367,12 +367,12 @@ namespace ZenteNor.Def_PK_odpisow
 	/// </summary>
 	private void RegisterUpdateHandlers()
 	{
-	this.luo += new System.EventHandler(this.BindControls);
-	this.lup += new System.EventHandler(this.BindControls);
-	this.luq += new System.EventHandler(this.BindControls);
-	this.lur += new System.EventHandler(this.BindControls);
-	this.lus += new System.EventHandler(this.BindControls);
-	this.lut += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_Konto_SKUP += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_vs_za_I_kontem += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_jest_SKUP += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_Konto_NKUP += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_jest_NKUP += new System.EventHandler(this.BindControls);
+	this.handlerUpdate_vButtonOK += new System.EventHandler(this.BindControls);
 	this.vOK.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
 	    this.parent.parent.eventUpdate_v_uspr_SKUP += new System.EventHandler(this.BindControls);
 	    this.parent.parent.eventUpdate_v_uspr_NKUP += new System.EventHandler(this.BindControls);
@@ -381,12 +381,12 @@ namespace ZenteNor.Def_PK_odpisow
 	
 	private void UnregisterUpdateHandlers()
 	{
-	this.luo -= new System.EventHandler(this.BindControls);
-	this.lup -= new System.EventHandler(this.BindControls);
-	this.luq -= new System.EventHandler(this.BindControls);
-	this.lur -= new System.EventHandler(this.BindControls);
-	this.lus -= new System.EventHandler(this.BindControls);
-	this.lut -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_Konto_SKUP -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_vs_za_I_kontem -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_jest_SKUP -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_Konto_NKUP -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_v_jest_NKUP -= new System.EventHandler(this.BindControls);
+	this.handlerUpdate_vButtonOK -= new System.EventHandler(this.BindControls);
 	this.vOK.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
 	    this.parent.parent.eventUpdate_v_uspr_SKUP -= new System.EventHandler(this.BindControls);
 	    this.parent.parent.eventUpdate_v_uspr_NKUP -= new System.EventHandler(this.BindControls);

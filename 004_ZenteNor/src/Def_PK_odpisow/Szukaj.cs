@@ -76,8 +76,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				if (field_v_ROK != value) {
 					field_v_ROK = value;
 					isDirty_v_ROK = true;
-					if (lxl != null) {
-						lxl(this, null);
+					if (handlerUpdate_v_ROK != null) {
+						handlerUpdate_v_ROK(this, null);
 					}
 				}
 			}
@@ -110,8 +110,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				if (field_v_ROKPlusM != value) {
 					field_v_ROKPlusM = value;
 					isDirty_v_ROKPlusM = true;
-					if (lxm != null) {
-						lxm(this, null);
+					if (handlerUpdate_v_ROKPlusM != null) {
+						handlerUpdate_v_ROKPlusM(this, null);
 					}
 				}
 			}
@@ -126,7 +126,7 @@ namespace ZenteNor.Def_PK_odpisow {
 				v_ROKPlusM = Language.ValBool(value, format_v_ROKPlusM, null, false);
 			}
 		}
-		private EventHandler lxm;
+		private EventHandler handlerUpdate_v_ROKPlusM;
 
 		public virtual string Formatv_ROKPlusMPlusMilaro {
 			get {
@@ -142,8 +142,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				if (field_v_ROKPlusMPlusMilaro != value) {
 					field_v_ROKPlusMPlusMilaro = value;
 					isDirty_v_ROKPlusMPlusMilaro = true;
-					if (lxn != null) {
-						lxn(this, null);
+					if (handlerUpdate_v_ROKPlusMPlusMilaro != null) {
+						handlerUpdate_v_ROKPlusMPlusMilaro(this, null);
 					}
 				}
 			}
@@ -158,7 +158,7 @@ namespace ZenteNor.Def_PK_odpisow {
 				v_ROKPlusMPlusMilaro = Language.ValBool(value, format_v_ROKPlusMPlusMilaro, null, false);
 			}
 		}
-		private EventHandler lxn;
+		private EventHandler handlerUpdate_v_ROKPlusMPlusMilaro;
 
 		public virtual string Formatv_ROKPlusMPlusMilaroPlusStr {
 			get {
@@ -174,8 +174,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				if (field_v_ROKPlusMPlusMilaroPlusStr != value) {
 					field_v_ROKPlusMPlusMilaroPlusStr = value;
 					isDirty_v_ROKPlusMPlusMilaroPlusStr = true;
-					if (lxo != null) {
-						lxo(this, null);
+					if (handlerUpdate_v_ROKPlusMPlusMilaroPlusStr != null) {
+						handlerUpdate_v_ROKPlusMPlusMilaroPlusStr(this, null);
 					}
 				}
 			}
@@ -190,7 +190,7 @@ namespace ZenteNor.Def_PK_odpisow {
 				v_ROKPlusMPlusMilaroPlusStr = Language.ValBool(value, format_v_ROKPlusMPlusMilaroPlusStr, null, false);
 			}
 		}
-		private EventHandler lxo;
+		private EventHandler handlerUpdate_v_ROKPlusMPlusMilaroPlusStr;
 
 		public virtual string Formatv_RokPlusMPlusMilaroPlusStrPlusDod {
 			get {
@@ -206,8 +206,8 @@ namespace ZenteNor.Def_PK_odpisow {
 				if (field_v_RokPlusMPlusMilaroPlusStrPlusDod != value) {
 					field_v_RokPlusMPlusMilaroPlusStrPlusDod = value;
 					isDirty_v_RokPlusMPlusMilaroPlusStrPlusDod = true;
-					if (lxp != null) {
-						lxp(this, null);
+					if (handlerUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod != null) {
+						handlerUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod(this, null);
 					}
 				}
 			}
@@ -222,46 +222,46 @@ namespace ZenteNor.Def_PK_odpisow {
 				v_RokPlusMPlusMilaroPlusStrPlusDod = Language.ValBool(value, format_v_RokPlusMPlusMilaroPlusStrPlusDod, null, false);
 			}
 		}
-		private EventHandler lxl;
-		private EventHandler lxp;
+		private EventHandler handlerUpdate_v_ROK;
+		private EventHandler handlerUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod;
 		public event EventHandler eventUpdate_v_ROK {
 			add {
-				lxl += value;
+				handlerUpdate_v_ROK += value;
 			}
 			remove {
-				lxl -= value;
+				handlerUpdate_v_ROK -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v_ROKPlusM {
 			add {
-				lxm += value;
+				handlerUpdate_v_ROKPlusM += value;
 			}
 			remove {
-				lxm -= value;
+				handlerUpdate_v_ROKPlusM -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v_ROKPlusMPlusMilaro {
 			add {
-				lxn += value;
+				handlerUpdate_v_ROKPlusMPlusMilaro += value;
 			}
 			remove {
-				lxn -= value;
+				handlerUpdate_v_ROKPlusMPlusMilaro -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v_ROKPlusMPlusMilaroPlusStr {
 			add {
-				lxo += value;
+				handlerUpdate_v_ROKPlusMPlusMilaroPlusStr += value;
 			}
 			remove {
-				lxo -= value;
+				handlerUpdate_v_ROKPlusMPlusMilaroPlusStr -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod {
 			add {
-				lxp += value;
+				handlerUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod += value;
 			}
 			remove {
-				lxp -= value;
+				handlerUpdate_v_RokPlusMPlusMilaroPlusStrPlusDod -= value;
 			}
 		}
 		/// <summary>

@@ -56,7 +56,7 @@ namespace ZenteNor.Definicja_konwersji {
         {
            field_v_Modyfikacja = value;
            isDirty_v_Modyfikacja=true;
-           if(piv!=null)piv(this,null);
+           if(handlerUpdate_v_Modyfikacja!=null)handlerUpdate_v_Modyfikacja(this,null);
         }
       }
     }
@@ -71,12 +71,12 @@ namespace ZenteNor.Definicja_konwersji {
       // false one.
       set { v_Modyfikacja = KMPRuntime.Lang.Language.ValBool(value, format_v_Modyfikacja,range_v_Modyfikacja,false); }
     }
-    event EventHandler piv;
+    event EventHandler handlerUpdate_v_Modyfikacja;
     public event EventHandler eventUpdate_v_Modyfikacja {
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add {piv += value;}
+      add {handlerUpdate_v_Modyfikacja += value;}
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove {piv -= value;}
+      remove {handlerUpdate_v_Modyfikacja -= value;}
     }
     void RegisterFields()
     {

@@ -22,11 +22,11 @@ namespace ZenteNor.DrukujDokument
 		private const string format_v_Ilo_mies_DOKOP = "###";
 		public int field_v_Ilo_mies_DOKOP;
 		public bool isDirty_v_Ilo_mies_DOKOP;
-		private EventHandler sgp;
+		private EventHandler handlerUpdate_v_Ilo_mies_DOKOP;
 		private const string format_v_Ilo_mies_INFOD = "###";
 		public int field_v_Ilo_mies_INFOD;
 		public bool isDirty_v_Ilo_mies_INFOD;
-		private EventHandler sgq;
+		private EventHandler handlerUpdate_v_Ilo_mies_INFOD;
 
 		public Dokument(DrukujDokument parentControl)
 		{
@@ -47,8 +47,8 @@ namespace ZenteNor.DrukujDokument
 				{
 					field_v_Ilo_mies_DOKOP = value;
 					isDirty_v_Ilo_mies_DOKOP = true;
-					if (sgp != null)
-						sgp(this, null);
+					if (handlerUpdate_v_Ilo_mies_DOKOP != null)
+						handlerUpdate_v_Ilo_mies_DOKOP(this, null);
 				}
 			}
 		}
@@ -65,8 +65,8 @@ namespace ZenteNor.DrukujDokument
 				{
 					field_v_Ilo_mies_INFOD = value;
 					isDirty_v_Ilo_mies_INFOD = true;
-					if (sgq != null)
-						sgq(this, null);
+					if (handlerUpdate_v_Ilo_mies_INFOD != null)
+						handlerUpdate_v_Ilo_mies_INFOD(this, null);
 				}
 			}
 		}

@@ -258,8 +258,8 @@ public partial class Dokument : System.Windows.Forms.Form {
     tableAMSMOdLink162.eventUpdate_SyMOd+=new EventHandler(BindControls);
     tableAMSMOdLink162.eventUpdate_NaMOd+=new EventHandler(BindControls);
 
-    sgp+=new EventHandler(BindControls);
-    sgq+=new EventHandler(BindControls);
+    handlerUpdate_v_Ilo_mies_DOKOP+=new EventHandler(BindControls);
+    handlerUpdate_v_Ilo_mies_INFOD+=new EventHandler(BindControls);
 
     tableINFODOKLink173.RokS.eventUpdate_Rok+=new EventHandler(BindControls);
     tableINFODOKLink173.eventUpdate_GrpNum+=new EventHandler(BindControls);

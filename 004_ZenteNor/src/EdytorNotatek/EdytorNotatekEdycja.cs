@@ -39,8 +39,8 @@ public class EdytorNotatekEdycja {
 	/// Text values accepted for vPowtorz: "Tak" maps to true, "Nie" to false.
 	/// </summary>
 	public string[] range_vPowtorz = new string[] {"Tak", "Nie"};
-	private EventHandler xrc;
-	private EventHandler xrd;
+	private EventHandler handlerUpdate_vIleWierszy;
+	private EventHandler handlerUpdate_vPowtorz;
 
 	public EdytorNotatekEdycja() {
 		RegisterFields();
@@ -65,8 +65,8 @@ public class EdytorNotatekEdycja {
 			if (field_vIleWierszy != value) {
 				field_vIleWierszy = value;
 				isDirty_vIleWierszy = true;
-				if (xrc != null) {
-					xrc(this, null);
+				if (handlerUpdate_vIleWierszy != null) {
+					handlerUpdate_vIleWierszy(this, null);
 				}
 			}
 		}
@@ -92,8 +92,8 @@ public class EdytorNotatekEdycja {
 			if (field_vPowtorz != value) {
 				field_vPowtorz = value;
 				isDirty_vPowtorz = true;
-				if (xrd != null) {
-					xrd(this, null);
+				if (handlerUpdate_vPowtorz != null) {
+					handlerUpdate_vPowtorz(this, null);
 				}
 			}
 		}
@@ -116,19 +116,19 @@ public class EdytorNotatekEdycja {
 
 	public event EventHandler eventUpdate_vIleWierszy {
 		add {
-			xrc = (EventHandler) System.Delegate.Combine(xrc, value);
+			handlerUpdate_vIleWierszy = (EventHandler) System.Delegate.Combine(handlerUpdate_vIleWierszy, value);
 		}
 		remove {
-			xrc = (EventHandler) System.Delegate.Remove(xrc, value);
+			handlerUpdate_vIleWierszy = (EventHandler) System.Delegate.Remove(handlerUpdate_vIleWierszy, value);
 		}
 	}
 
 	public event EventHandler eventUpdate_vPowtorz {
 		add {
-			xrd = (EventHandler) System.Delegate.Combine(xrd, value);
+			handlerUpdate_vPowtorz = (EventHandler) System.Delegate.Combine(handlerUpdate_vPowtorz, value);
 		}
 		remove {
-			xrd = (EventHandler) System.Delegate.Remove(xrd, value);
+			handlerUpdate_vPowtorz = (EventHandler) System.Delegate.Remove(handlerUpdate_vPowtorz, value);
 		}
 	}
 

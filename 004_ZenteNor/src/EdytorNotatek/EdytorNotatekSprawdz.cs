@@ -26,7 +26,7 @@ public class EdytorNotatekSprawdz {
 	public TableNotes tableNotes = new TableNotes();
 	public DataEngine DataSourcetableNotes;
 	public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-	private EventHandler xrw;
+	private EventHandler handlerUpdate_v_Ile;
 
 	public EdytorNotatekSprawdz() {
 		RegisterFields();
@@ -49,8 +49,8 @@ public class EdytorNotatekSprawdz {
 			if (field_v_Ile != value) {
 				field_v_Ile = value;
 				isDirty_v_Ile = true;
-				if (xrw != null) {
-					xrw(this, null);
+				if (handlerUpdate_v_Ile != null) {
+					handlerUpdate_v_Ile(this, null);
 				}
 			}
 		}
@@ -66,10 +66,10 @@ public class EdytorNotatekSprawdz {
 
 	public event EventHandler eventUpdate_v_Ile {
 		add {
-			xrw = (EventHandler) System.Delegate.Combine(xrw, value);
+			handlerUpdate_v_Ile = (EventHandler) System.Delegate.Combine(handlerUpdate_v_Ile, value);
 		}
 		remove {
-			xrw = (EventHandler) System.Delegate.Remove(xrw, value);
+			handlerUpdate_v_Ile = (EventHandler) System.Delegate.Remove(handlerUpdate_v_Ile, value);
 		}
 	}
 

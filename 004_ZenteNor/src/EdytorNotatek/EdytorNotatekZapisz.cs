@@ -35,8 +35,8 @@ public class EdytorNotatekZapisz {
 	private DataEngine DataSource2tableNotes;
 	private Report_EdytorNotatekZapisz_Z_txt textDataEdytorNotatekZapisz_Z_txt;
 	public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-	private EventHandler xrm;
-	private EventHandler xrn;
+	private EventHandler handlerUpdate_v_i;
+	private EventHandler handlerUpdate_v_Linia;
 
 	public EdytorNotatekZapisz() {
 		RegisterFields();
@@ -59,8 +59,8 @@ public class EdytorNotatekZapisz {
 			if (field_v_i != value) {
 				field_v_i = value;
 				isDirty_v_i = true;
-				if (xrm != null) {
-					xrm(this, null);
+				if (handlerUpdate_v_i != null) {
+					handlerUpdate_v_i(this, null);
 				}
 			}
 		}
@@ -88,8 +88,8 @@ public class EdytorNotatekZapisz {
 			if (field_v_Linia != Language.ZeroStr(value, format_v_Linia)) {
 				field_v_Linia = Language.ZeroStr(value, format_v_Linia);
 				isDirty_v_Linia = true;
-				if (xrn != null) {
-					xrn(this, null);
+				if (handlerUpdate_v_Linia != null) {
+					handlerUpdate_v_Linia(this, null);
 				}
 			}
 		}
@@ -97,19 +97,19 @@ public class EdytorNotatekZapisz {
 
 	public event EventHandler eventUpdate_v_i {
 		add {
-			xrm = (EventHandler) System.Delegate.Combine(xrm, value);
+			handlerUpdate_v_i = (EventHandler) System.Delegate.Combine(handlerUpdate_v_i, value);
 		}
 		remove {
-			xrm = (EventHandler) System.Delegate.Remove(xrm, value);
+			handlerUpdate_v_i = (EventHandler) System.Delegate.Remove(handlerUpdate_v_i, value);
 		}
 	}
 
 	public event EventHandler eventUpdate_v_Linia {
 		add {
-			xrn = (EventHandler) System.Delegate.Combine(xrn, value);
+			handlerUpdate_v_Linia = (EventHandler) System.Delegate.Combine(handlerUpdate_v_Linia, value);
 		}
 		remove {
-			xrn = (EventHandler) System.Delegate.Remove(xrn, value);
+			handlerUpdate_v_Linia = (EventHandler) System.Delegate.Remove(handlerUpdate_v_Linia, value);
 		}
 	}
 

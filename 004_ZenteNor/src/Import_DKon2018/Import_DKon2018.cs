@@ -31,7 +31,7 @@ namespace ZenteNor.Import_DKon2018
         public object parent;
         public DataEngine DataSourcetableDKon2018;
         private Report_Import_DKon2018_Import_DKon2018 textDataImport_DKon2018_Import_DKon2018;
-        private EventHandler wdc;
+        private EventHandler handlerUpdate_vPath;
         private IContainer components;
         private Import_DKon2018Table TableImport_DKon2018;
         public CursorParkControl recordInitControl;
@@ -73,9 +73,9 @@ namespace ZenteNor.Import_DKon2018
                 {
                     field_vPath = Language.ZeroStr(value, format_vPath);
                     this.isDirty_vPath = true;
-                    if (wdc != null)
+                    if (handlerUpdate_vPath != null)
                     {
-                        wdc(this, null);
+                        handlerUpdate_vPath(this, null);
                     }
                 }
             }
@@ -83,22 +83,22 @@ namespace ZenteNor.Import_DKon2018
 
         public event System.EventHandler eventUpdate_vPath
         {
-            // Synchronized accessors serialize subscription changes to wdc.
+            // Synchronized accessors serialize subscription changes to handlerUpdate_vPath.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.wdc += value;
+                this.handlerUpdate_vPath += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.wdc -= value;
+                this.handlerUpdate_vPath -= value;
             }
         }
         #endregion
         private void RegisterUpdateHandlers()
         {
-            wdc += new EventHandler(BindControls);
+            handlerUpdate_vPath += new EventHandler(BindControls);
             tableDKon2018.eventUpdate_KRSTOld += new EventHandler(BindControls);
             tableDKon2018.eventUpdate_IloscNowych += new EventHandler(BindControls);
             tableDKon2018.eventUpdate_KRSTNew1 += new EventHandler(BindControls);
@@ -111,7 +111,7 @@ namespace ZenteNor.Import_DKon2018
         {
             // Removing a newly created delegate works because delegates compare equal by target
             // and method.
-            wdc -= new EventHandler(this.BindControls);
+            handlerUpdate_vPath -= new EventHandler(this.BindControls);
             tableDKon2018.eventUpdate_KRSTOld -= new EventHandler(BindControls);
             tableDKon2018.eventUpdate_IloscNowych -= new EventHandler(BindControls);
             tableDKon2018.eventUpdate_KRSTNew1 -= new EventHandler(BindControls);

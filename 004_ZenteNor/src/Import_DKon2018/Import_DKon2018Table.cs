@@ -28,7 +28,7 @@ namespace ZenteNor.Import_DKon2018
 		public TableHandler tableHandler = null;
 		private int dataScrollPosition = 0;
 		public DataEngine DataSourcetableDKon2018 = null;
-		private EventHandler wef;
+		private EventHandler handlerUpdate_vPath;
 		public RalsaDex.TableDKon2018 tableDKon2018 = new RalsaDex.TableDKon2018();
 		private Label borderLabel7;
 		private Label borderLabel8;
@@ -89,9 +89,9 @@ namespace ZenteNor.Import_DKon2018
 				{
 					field_vPath = Language.ZeroStr(value, format_vPath);
 					isDirty_vPath = true;
-					if (wef != null)
+					if (handlerUpdate_vPath != null)
 					{
-						wef(this, null);
+						handlerUpdate_vPath(this, null);
 					}
 				}
 			}
@@ -457,12 +457,12 @@ namespace ZenteNor.Import_DKon2018
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				wef += value;
+				handlerUpdate_vPath += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				wef -= value;
+				handlerUpdate_vPath -= value;
 			}
 		}
 		

@@ -26,7 +26,7 @@ namespace ZenteNor.Import_SGrup
         public object parent;
         public DataEngine DataSourcetableSGrup;
         private Report_Import_SGrup_Import_SGrup textDataImport_SGrup_Import_SGrup;
-        private EventHandler wdc;
+        private EventHandler handlerUpdate_vPath;
         private IContainer components;
         private Import_SGrupTable TableImport_SGrup;
         public CursorParkControl recordInitControl;
@@ -68,9 +68,9 @@ namespace ZenteNor.Import_SGrup
                 {
                     field_vPath = Language.ZeroStr(value, format_vPath);
                     this.isDirty_vPath = true;
-                    if (wdc != null)
+                    if (handlerUpdate_vPath != null)
                     {
-                        wdc(this, null);
+                        handlerUpdate_vPath(this, null);
                     }
                 }
             }
@@ -78,22 +78,22 @@ namespace ZenteNor.Import_SGrup
 
         public event System.EventHandler eventUpdate_vPath
         {
-            // Synchronized accessors serialize subscription changes to wdc.
+            // Synchronized accessors serialize subscription changes to handlerUpdate_vPath.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.wdc += value;
+                this.handlerUpdate_vPath += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.wdc -= value;
+                this.handlerUpdate_vPath -= value;
             }
         }
         #endregion
         private void RegisterUpdateHandlers()
         {
-            wdc += new EventHandler(BindControls);
+            handlerUpdate_vPath += new EventHandler(BindControls);
             tableSGrup.Rok.eventUpdate_Rok += new EventHandler(BindControls);
             tableSGrup.SyGrupy.eventUpdate_SyGrupy += new EventHandler(BindControls);
             tableSGrup.Nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
@@ -103,7 +103,7 @@ namespace ZenteNor.Import_SGrup
         {
             // Removing a newly created delegate works because delegates compare equal by target
             // and method.
-            wdc -= new EventHandler(this.BindControls);
+            handlerUpdate_vPath -= new EventHandler(this.BindControls);
             tableSGrup.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
             tableSGrup.SyGrupy.eventUpdate_SyGrupy -= new EventHandler(BindControls);
             tableSGrup.Nazwa.eventUpdate_S_Opis -= new EventHandler(BindControls);

@@ -26,7 +26,7 @@ namespace ZenteNor.Import_SKRST {
 		public string field_vPath = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		Report_Import_SKRST_Import_SKRST textDataImport_SKRST_Import_SKRST;
 		public TableAMSKRST tableAMSKRST = new TableAMSKRST();
-		EventHandler wcb;
+		EventHandler handlerUpdate_vPath;
 		
 		public Import_SKRST() {
 			InitializeComponent();
@@ -58,23 +58,23 @@ namespace ZenteNor.Import_SKRST {
 				{
 					field_vPath = Language.ZeroStr(value, format_vPath);
 					isDirty_vPath = true;
-					if(wcb != null) wcb(this, null);
+					if(handlerUpdate_vPath != null) handlerUpdate_vPath(this, null);
 				}
 			}
 		} // vPath
 
 		public event EventHandler eventUpdate_vPath{
 			add{
-				wcb += value;
+				handlerUpdate_vPath += value;
 			}
 			remove{
-				wcb -= value;
+				handlerUpdate_vPath -= value;
 			}
 		}
 		
 		void RegisterUpdateHandlers()
 		{
-			wcb += new EventHandler(BindControls);
+			handlerUpdate_vPath += new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_Rok += new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_KRST += new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_Nazwa1 += new EventHandler(BindControls);
@@ -86,7 +86,7 @@ namespace ZenteNor.Import_SKRST {
 		{
 			// Removal works with a fresh delegate because delegates compare equal by target and
 			// method.
-			wcb -= new EventHandler(BindControls);
+			handlerUpdate_vPath -= new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_Rok -= new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_KRST -= new EventHandler(BindControls);
 			tableAMSKRST.eventUpdate_Nazwa1 -= new EventHandler(BindControls);

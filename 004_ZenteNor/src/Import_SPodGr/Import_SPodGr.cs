@@ -31,7 +31,7 @@ namespace ZenteNor.Import_SPodGr
         public object parent;
         public DataEngine DataSourcetableSPodGr;
         private Report_Import_SPodGr_Import_SPodGr textDataImport_SPodGr_Import_SPodGr;
-        private EventHandler wdc;
+        private EventHandler handlerUpdate_vPath;
         private IContainer components;
         private Import_SPodGrTable TableImport_SPodGr;
         public CursorParkControl recordInitControl;
@@ -73,9 +73,9 @@ namespace ZenteNor.Import_SPodGr
                 {
                     field_vPath = Language.ZeroStr(value, format_vPath);
                     this.isDirty_vPath = true;
-                    if (wdc != null)
+                    if (handlerUpdate_vPath != null)
                     {
-                        wdc(this, null);
+                        handlerUpdate_vPath(this, null);
                     }
                 }
             }
@@ -83,22 +83,22 @@ namespace ZenteNor.Import_SPodGr
 
         public event System.EventHandler eventUpdate_vPath
         {
-            // Synchronized accessors serialize subscription changes to wdc.
+            // Synchronized accessors serialize subscription changes to handlerUpdate_vPath.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.wdc += value;
+                this.handlerUpdate_vPath += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.wdc -= value;
+                this.handlerUpdate_vPath -= value;
             }
         }
         #endregion
         private void RegisterUpdateHandlers()
         {
-            wdc += new EventHandler(BindControls);
+            handlerUpdate_vPath += new EventHandler(BindControls);
             tableSPodGr.Rok.eventUpdate_Rok += new EventHandler(BindControls);
             tableSPodGr.SyPodgr.eventUpdate_SyPodgr += new EventHandler(BindControls);
             tableSPodGr.Nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
@@ -108,7 +108,7 @@ namespace ZenteNor.Import_SPodGr
         {
             // Removing a newly created delegate works because delegates compare equal by target
             // and method.
-            wdc -= new EventHandler(this.BindControls);
+            handlerUpdate_vPath -= new EventHandler(this.BindControls);
             tableSPodGr.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
             tableSPodGr.SyPodgr.eventUpdate_SyPodgr -= new EventHandler(BindControls);
             tableSPodGr.Nazwa.eventUpdate_S_Opis -= new EventHandler(BindControls);

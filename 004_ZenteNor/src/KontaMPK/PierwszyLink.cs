@@ -14,7 +14,7 @@ namespace ZenteNor.KontaMPK {
         public bool field_v_Konto;
         public bool isDirty_v_Konto;
         private KMPRuntime.Database.DataEngine DataSource1tableSMPK;
-        private EventHandler cir;
+        private EventHandler handlerUpdate_v_Konto;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public KontaMPK parent;
         public RalsaDex.TableSMPK tableSMPKLink1 = new RalsaDex.TableSMPK();
@@ -44,8 +44,8 @@ namespace ZenteNor.KontaMPK {
                 if (field_v_Konto != value) {
                     field_v_Konto = value;
                     isDirty_v_Konto = true;
-                    if (cir != null) {
-                        cir(this, null);
+                    if (handlerUpdate_v_Konto != null) {
+                        handlerUpdate_v_Konto(this, null);
                     }
                 }
             }
@@ -62,10 +62,10 @@ namespace ZenteNor.KontaMPK {
 
         public event EventHandler eventUpdate_v_Konto {
             add {
-                cir += value;
+                handlerUpdate_v_Konto += value;
             }
             remove {
-                cir -= value;
+                handlerUpdate_v_Konto -= value;
             }
         }
 

@@ -49,19 +49,19 @@ namespace ZenteNor.LandeRix
 {
           field_PAR_CO=p.ZeroStr(value,format_PAR_CO);
           isDirty_PAR_CO=true;
-          if(ozz!=null) 
+          if(handlerUpdate_PAR_CO!=null) 
 {
-            ozz(this,null);}}}}
-private event EventHandler ozz;
+            handlerUpdate_PAR_CO(this,null);}}}}
+private event EventHandler handlerUpdate_PAR_CO;
     public event EventHandler eventUpdate_PAR_CO{
       [MethodImpl(MethodImplOptions.Synchronized)]
       add 
 {
-      ozz+=value;}
+      handlerUpdate_PAR_CO+=value;}
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove 
 {
-        ozz-=value;}}
+        handlerUpdate_PAR_CO-=value;}}
     private void RegisterFields()
 {
       reflect=new FieldStack(this,false);

@@ -36,8 +36,8 @@ namespace ZenteNor.LandeRix
     public string field_PAR_Konto = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 
     // Control update handlers
-    private EventHandler pat;
-    private EventHandler pau;
+    private EventHandler handlerUpdate_PAR_Konto;
+    private EventHandler handlerUpdate_PAR_BilPlusPod;
 
     /// <summary>
     /// Without a parent, any lookup fails, because the key values are read through parent and its
@@ -78,9 +78,9 @@ namespace ZenteNor.LandeRix
         {
           field_PAR_Konto = Language.ZeroStr(value, format_PAR_Konto);
           isDirty_PAR_Konto = true;
-          if (pat != null)
+          if (handlerUpdate_PAR_Konto != null)
           {
-            pat(this, null);
+            handlerUpdate_PAR_Konto(this, null);
           }
         }
       } // PAR_Konto
@@ -106,9 +106,9 @@ namespace ZenteNor.LandeRix
         {
           field_PAR_BilPlusPod = value;
           isDirty_PAR_BilPlusPod = true;
-          if (pau != null)
+          if (handlerUpdate_PAR_BilPlusPod != null)
           {
-            pau(this, null);
+            handlerUpdate_PAR_BilPlusPod(this, null);
           }
         }
       } // PAR_BilPlusPod
@@ -136,11 +136,11 @@ namespace ZenteNor.LandeRix
     {
       add
       {
-        pat += value; // eventUpdate_PAR_Konto
+        handlerUpdate_PAR_Konto += value; // eventUpdate_PAR_Konto
       }
       remove
       {
-        pat -= value; // eventUpdate_PAR_Konto
+        handlerUpdate_PAR_Konto -= value; // eventUpdate_PAR_Konto
       }
     }
 
@@ -148,11 +148,11 @@ namespace ZenteNor.LandeRix
     {
       add
       {
-        pau += value; // eventUpdate_PAR_BilPlusPod
+        handlerUpdate_PAR_BilPlusPod += value; // eventUpdate_PAR_BilPlusPod
       }
       remove
       {
-        pau -= value; // eventUpdate_PAR_BilPlusPod
+        handlerUpdate_PAR_BilPlusPod -= value; // eventUpdate_PAR_BilPlusPod
       }
     }
 
@@ -229,12 +229,12 @@ namespace ZenteNor.LandeRix
 
     private void RegisterUpdateHandlers()
     {
-      pat += Update_PAR_Konto;
+      handlerUpdate_PAR_Konto += Update_PAR_Konto;
     } // RegisterUpdateHandlers 
 
     private void UnregisterUpdateHandlers()
     {
-      pat -= Update_PAR_Konto;
+      handlerUpdate_PAR_Konto -= Update_PAR_Konto;
     } // UnregisterUpdateHandlers 
 
     // Stack processing

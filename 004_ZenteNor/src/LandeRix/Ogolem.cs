@@ -50,19 +50,19 @@ namespace ZenteNor.LandeRix
 {
           field_PAR_Ogolem_co=p.ZeroStr(value,format_PAR_Ogolem_co);
           isDirty_PAR_Ogolem_co=true;
-          if(ozu!=null) 
+          if(handlerUpdate_PAR_Ogolem_co!=null) 
 {
-            ozu(this,null);}}}}
-private event EventHandler ozu;
+            handlerUpdate_PAR_Ogolem_co(this,null);}}}}
+private event EventHandler handlerUpdate_PAR_Ogolem_co;
     public event EventHandler eventUpdate_PAR_Ogolem_co{
       [MethodImpl(MethodImplOptions.Synchronized)]
       add 
 {
-      ozu+=value;}
+      handlerUpdate_PAR_Ogolem_co+=value;}
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove 
 {
-        ozu-=value;}}
+        handlerUpdate_PAR_Ogolem_co-=value;}}
     private void RegisterFields()
 {
       reflect=new FieldStack(this,false);

@@ -47,8 +47,8 @@ namespace ZenteNor.NaliczenieOdpisow {
 				if (this.field_v0_rok != value) {
 					this.field_v0_rok = value;
 					this.isDirty_v0_rok = true;
-					if (vio != null) {
-						vio(this, null);
+					if (handlerUpdate_v0_rok != null) {
+						handlerUpdate_v0_rok(this, null);
 					}
 				}
 			}
@@ -82,8 +82,8 @@ namespace ZenteNor.NaliczenieOdpisow {
 				if (this.field_v0Mies != value) {
 					this.field_v0Mies = value;
 					this.isDirty_v0Mies = true;
-					if (vip != null) {
-						vip(this, null);
+					if (handlerUpdate_v0Mies != null) {
+						handlerUpdate_v0Mies(this, null);
 					}
 				}
 			}
@@ -114,8 +114,8 @@ namespace ZenteNor.NaliczenieOdpisow {
 				if (this.field_vOkresO != value) {
 					this.field_vOkresO = value;
 					this.isDirty_vOkresO = true;
-					if (viq != null) {
-						viq(this, null);
+					if (handlerUpdate_vOkresO != null) {
+						handlerUpdate_vOkresO(this, null);
 					}
 				}
 			}
@@ -146,8 +146,8 @@ namespace ZenteNor.NaliczenieOdpisow {
 				if (this.field_RET_OK != value) {
 					this.field_RET_OK = value;
 					this.isDirty_RET_OK = true;
-					if (vir != null) {
-						vir(this, null);
+					if (handlerUpdate_RET_OK != null) {
+						handlerUpdate_RET_OK(this, null);
 					}
 				}
 			}
@@ -179,8 +179,8 @@ namespace ZenteNor.NaliczenieOdpisow {
 				if (this.field_vWynik != Language.ZeroStr(value, format_vWynik)) {
 					this.field_vWynik = Language.ZeroStr(value, format_vWynik);
 					this.isDirty_vWynik = true;
-					if (vis != null) {
-						vis(this, null);
+					if (handlerUpdate_vWynik != null) {
+						handlerUpdate_vWynik(this, null);
 					}
 				}
 			}
@@ -191,54 +191,54 @@ namespace ZenteNor.NaliczenieOdpisow {
 		public Zeruj_raport TaskZeruj_raport;
 		public ZenteNor.AllPrograms.IWydruk_Bledy_Nal_Odpisow ProgWydruk_Bledy_Nal_Odpisow;
 		
-		private EventHandler vio;
-		private EventHandler vip;
-		private EventHandler viq;
-		private EventHandler vir;
-		private EventHandler vis;
+		private EventHandler handlerUpdate_v0_rok;
+		private EventHandler handlerUpdate_v0Mies;
+		private EventHandler handlerUpdate_vOkresO;
+		private EventHandler handlerUpdate_RET_OK;
+		private EventHandler handlerUpdate_vWynik;
 		
 		public event EventHandler eventUpdate_v0_rok {
 			add {
-				this.vio += value;
+				this.handlerUpdate_v0_rok += value;
 			}
 			remove {
-				this.vio -= value;
+				this.handlerUpdate_v0_rok -= value;
 			}
 		}
 		
 		public event EventHandler eventUpdate_v0Mies {
 			add {
-				this.vip += value;
+				this.handlerUpdate_v0Mies += value;
 			}
 			remove {
-				this.vip -= value;
+				this.handlerUpdate_v0Mies -= value;
 			}
 		}
 		
 		public event EventHandler eventUpdate_vOkresO {
 			add {
-				this.viq += value;
+				this.handlerUpdate_vOkresO += value;
 			}
 			remove {
-				this.viq -= value;
+				this.handlerUpdate_vOkresO -= value;
 			}
 		}
 		
 		public event EventHandler eventUpdate_RET_OK {
 			add {
-				this.vir += value;
+				this.handlerUpdate_RET_OK += value;
 			}
 			remove {
-				this.vir -= value;
+				this.handlerUpdate_RET_OK -= value;
 			}
 		}
 		
 		public event EventHandler eventUpdate_vWynik {
 			add {
-				this.vis += value;
+				this.handlerUpdate_vWynik += value;
 			}
 			remove {
-				this.vis -= value;
+				this.handlerUpdate_vWynik -= value;
 			}
 		}
 		

@@ -14,7 +14,7 @@ namespace ZenteNor.Otwarcie_mies_
         //flag indicating if variable state has changed since last store
 
         public bool isDirty_v_i = false;
-        private EventHandler vst;
+        private EventHandler handlerUpdate_v_i;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Cz_skl_ parent;
         public Przepisz_16() { RegisterFields(); }
@@ -48,7 +48,7 @@ public virtual int v_i
 			//propagate value change to handlers
 			field_v_i = value;
 			isDirty_v_i = true;
-			if(vst != null) vst(this, null);
+			if(handlerUpdate_v_i != null) handlerUpdate_v_i(this, null);
 		}
 	}
 }
@@ -65,8 +65,8 @@ public virtual string v_i_String
 }
 public event EventHandler eventUpdate_v_i
 {
-	add {vst += value;}
-	remove {vst -= value;}
+	add {handlerUpdate_v_i += value;}
+	remove {handlerUpdate_v_i -= value;}
 }
 #endregion // INTEGER v_i
 

@@ -39,8 +39,8 @@ namespace ZenteNor.Otwarcie_mies_ {
 		DataS_Kwota data_v_AmPod = new DataS_Kwota();
 		DataS_Kwota data_v_OdpBil = new DataS_Kwota();
 		DataS_Kwota data_v_OdpPod = new DataS_Kwota();
-		private event EventHandler vsy;
-		private event EventHandler vsz;
+		private event EventHandler handlerUpdate_v_jest_sezon;
+		private event EventHandler handlerUpdate_v_ile_czynny;
 
 		/// <summary>Constructor of program Stan_BZ</summary>
 		public Stan_BZ() {
@@ -68,8 +68,8 @@ namespace ZenteNor.Otwarcie_mies_ {
 				if (field_v_jest_sezon != value) {
 					field_v_jest_sezon = value;
 					isDirty_v_jest_sezon = true;
-					if (vsy != null) {
-						vsy(this, null);
+					if (handlerUpdate_v_jest_sezon != null) {
+						handlerUpdate_v_jest_sezon(this, null);
 					}
 				}
 			}
@@ -106,8 +106,8 @@ namespace ZenteNor.Otwarcie_mies_ {
 				if (field_v_ile_czynny != value) {
 					field_v_ile_czynny = value;
 					isDirty_v_ile_czynny = true;
-					if (vsz != null) {
-						vsz(this, null);
+					if (handlerUpdate_v_ile_czynny != null) {
+						handlerUpdate_v_ile_czynny(this, null);
 					}
 				}
 			}
@@ -132,18 +132,18 @@ namespace ZenteNor.Otwarcie_mies_ {
 		}
 		public event EventHandler eventUpdate_v_jest_sezon {
 			add {
-				vsy += value;
+				handlerUpdate_v_jest_sezon += value;
 			}
 			remove {
-				vsy -= value;
+				handlerUpdate_v_jest_sezon -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v_ile_czynny {
 			add {
-				vsz += value;
+				handlerUpdate_v_ile_czynny += value;
 			}
 			remove {
-				vsz -= value;
+				handlerUpdate_v_ile_czynny -= value;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 
         public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
 
-        private EventHandler ftf;
+        private EventHandler handlerUpdate_P_SZEROKI;
 
         public Linia_na_wydruk()
         {
@@ -59,8 +59,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
                 {
                     field_P_SZEROKI = value;
                     isDirty_P_SZEROKI = true;
-                    if (ftf != null)
-                        ftf(this, null);
+                    if (handlerUpdate_P_SZEROKI != null)
+                        handlerUpdate_P_SZEROKI(this, null);
                 }
             }
         }
@@ -81,11 +81,11 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
         {
             add
             {
-                ftf += value;
+                handlerUpdate_P_SZEROKI += value;
             }
             remove
             {
-                ftf -= value;
+                handlerUpdate_P_SZEROKI -= value;
             }
         }
 

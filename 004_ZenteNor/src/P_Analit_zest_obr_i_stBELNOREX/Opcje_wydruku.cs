@@ -22,8 +22,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 		 public IPlusiDaj_nazwe_miesiaca_nr ProgPlusiDaj_nazwe_miesiaca_nr;
          public Linia_na_wydruk TaskLinia_na_wydruk;
         public IPlusiPicture_PROC ProgPlusiPicture_PROC;
-		private System.EventHandler fsv;
-		private System.EventHandler fsw;
+		private System.EventHandler handlerUpdate_v_index_pic_1;
+		private System.EventHandler handlerUpdate_v_index_pic_2;
 		private RalsaDex.DataNazwa_miesiaca data_v_nazwa_miesiaca = new RalsaDex.DataNazwa_miesiaca();
 		 public bool isDirty_v_index_pic_1;
 		 public bool isDirty_v_index_pic_2;
@@ -63,9 +63,9 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 				{
 					field_v_index_pic_1 = KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_1);
 					isDirty_v_index_pic_1 = true;
-					if (fsv != null)
+					if (handlerUpdate_v_index_pic_1 != null)
 					{
-						fsv(this, null);
+						handlerUpdate_v_index_pic_1(this, null);
 					}
 				}
 			}
@@ -82,14 +82,14 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 				// delegate without taking the lock.
 				lock(this)
 				{
-					fsv += value;
+					handlerUpdate_v_index_pic_1 += value;
 				}
 			}
 			remove
 			{
 				lock(this)
 				{
-					fsv -= value;
+					handlerUpdate_v_index_pic_1 -= value;
 				}
 			}
 		}
@@ -108,9 +108,9 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 				{
 					field_v_index_pic_2 = KMPRuntime.Lang.Language.ZeroStr(value, format_v_index_pic_2);
 					isDirty_v_index_pic_2 = true;
-					if (fsw != null)
+					if (handlerUpdate_v_index_pic_2 != null)
 					{
-						fsw(this, null);
+						handlerUpdate_v_index_pic_2(this, null);
 					}
 				}
 			}
@@ -125,14 +125,14 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 			{
 				lock(this)
 				{
-					fsw += value;
+					handlerUpdate_v_index_pic_2 += value;
 				}
 			}
 			remove
 			{
 				lock(this)
 				{
-					fsw -= value;
+					handlerUpdate_v_index_pic_2 -= value;
 				}
 			}
 		}

@@ -215,7 +215,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 				return field_vs_StanKoszt;
 			}
 			set {
-				// Only a real change updates the field, marks it dirty and raises frr. Reassigning
+				// Only a real change updates the field, marks it dirty and raises handlerUpdate_vs_StanKoszt. Reassigning
 				// the current value does nothing. isDirty_vs_StanKoszt therefore means the value
 				// changed since the flag was last cleared, not merely that it was written.
 				if (field_vs_StanKoszt != value) {
@@ -224,7 +224,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 
 					// Raised after both the field and the dirty flag are updated, so a handler
 					// already sees the new value. The EventArgs passed is null.
-					if (frr != null) frr(this, null);
+					if (handlerUpdate_vs_StanKoszt != null) handlerUpdate_vs_StanKoszt(this, null);
 				}
 			}
 		}
@@ -237,7 +237,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			}
 			set {
 				// The parsed value goes through the vs_StanKoszt setter. The change check, the
-				// dirty flag and frr follow the same rule as a direct numeric assignment.
+				// dirty flag and handlerUpdate_vs_StanKoszt follow the same rule as a direct numeric assignment.
 				vs_StanKoszt = Language.ValLong(value, format_vs_StanKoszt, null, 0);
 			}
 		}
@@ -245,7 +245,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 		/// <summary>
 		/// Raised with null EventArgs, so handlers may rely only on the sender.
 		/// </summary>
-		private EventHandler frr;
+		private EventHandler handlerUpdate_vs_StanKoszt;
 
 
 		/* ****************************** */
@@ -265,13 +265,13 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			set {
 				// The incoming value is normalized with Language.ZeroStr before the comparison.
 				// Two inputs that normalize alike therefore count as no change: the dirty flag
-				// stays as it is and frs is not raised. Both ZeroStr calls must use the same
+				// stays as it is and handlerUpdate_vs_Grupa is not raised. Both ZeroStr calls must use the same
 				// format, or the stored value and the compared value will disagree.
 				if (field_vs_Grupa != Language.ZeroStr(value,"XXXXXX")) {
 					field_vs_Grupa = Language.ZeroStr(value,"XXXXXX");
 					isDirty_vs_Grupa = true;
 
-					if (frs != null) frs(this, null);
+					if (handlerUpdate_vs_Grupa != null) handlerUpdate_vs_Grupa(this, null);
 				}
 			}
 		}
@@ -283,7 +283,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 		/// </summary>
 		public string field_vs_Grupa = Language.ZeroStr("","XXXXXX"); // typ lit.(6)
 
-		private EventHandler frs;
+		private EventHandler handlerUpdate_vs_Grupa;
 
 
 		/* ****************************** */
@@ -301,12 +301,12 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			}
 			set {
 				// Same normalize-then-compare rule as vs_Grupa. An input equal after ZeroStr
-				// leaves isDirty_vs_PodGrp and frt untouched.
+				// leaves isDirty_vs_PodGrp and handlerUpdate_vs_PodGrp untouched.
 				if (field_vs_PodGrp != Language.ZeroStr(value,"XXXXXX")) {
 					field_vs_PodGrp = Language.ZeroStr(value,"XXXXXX");
 					isDirty_vs_PodGrp = true;
 
-					if (frt != null) frt(this, null);
+					if (handlerUpdate_vs_PodGrp != null) handlerUpdate_vs_PodGrp(this, null);
 				}
 			}
 		}
@@ -317,7 +317,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 		/// </summary>
 		public string field_vs_PodGrp = Language.ZeroStr("","XXXXXX"); // typ lit.(6)
 
-		private EventHandler frt;
+		private EventHandler handlerUpdate_vs_PodGrp;
 
 
 		/* ****************************** */
@@ -335,12 +335,12 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			}
 			set {
 				// Same normalize-then-compare rule. Only a change after ZeroStr sets
-				// isDirty_vs_KRST and raises fru.
+				// isDirty_vs_KRST and raises handlerUpdate_vs_KRST.
 				if (field_vs_KRST != Language.ZeroStr(value,"XXXXXX")) {
 					field_vs_KRST = Language.ZeroStr(value,"XXXXXX");
 					isDirty_vs_KRST = true;
 
-					if (fru != null) fru(this, null);
+					if (handlerUpdate_vs_KRST != null) handlerUpdate_vs_KRST(this, null);
 				}
 			}
 		}
@@ -351,7 +351,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 		/// </summary>
 		public string field_vs_KRST = Language.ZeroStr("","XXXXXX"); // typ lit.(6)
 
-		private EventHandler fru;
+		private EventHandler handlerUpdate_vs_KRST;
 
 
 		/* ****************************** */

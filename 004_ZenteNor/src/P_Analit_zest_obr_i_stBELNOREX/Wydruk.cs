@@ -160,10 +160,10 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
       v_Kontrola_2.eventUpdate_S_Kwota += new System.EventHandler(this.BindControls);
       tableROB_KASTRA.WskRozchCa.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
       vs_Zaklad.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.BindControls);
-      frr += new System.EventHandler(this.BindControls);
-      frs += new System.EventHandler(this.BindControls);
-      frt += new System.EventHandler(this.BindControls);
-      fru += new System.EventHandler(this.BindControls);
+      handlerUpdate_vs_StanKoszt += new System.EventHandler(this.BindControls);
+      handlerUpdate_vs_Grupa += new System.EventHandler(this.BindControls);
+      handlerUpdate_vs_PodGrp += new System.EventHandler(this.BindControls);
+      handlerUpdate_vs_KRST += new System.EventHandler(this.BindControls);
       // The lookup links are subscribed too, so a change to a loaded lookup value refreshes the
       // report the same way a change to an asset field does.
       tableAMSZaklLink65.eventUpdate_Rok += new System.EventHandler(this.BindControls);

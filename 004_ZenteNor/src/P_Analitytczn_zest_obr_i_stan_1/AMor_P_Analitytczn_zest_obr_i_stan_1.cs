@@ -48,10 +48,10 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
       get { return format_PAR_Ogolem_co; }
     }
 
-    private System.EventHandler hrl;
+    private System.EventHandler handlerUpdate_PAR_Ogolem_co;
     public event System.EventHandler eventUpdate_PAR_Ogolem_co {
-      add { hrl += value; }
-      remove { hrl -= value; }
+      add { handlerUpdate_PAR_Ogolem_co += value; }
+      remove { handlerUpdate_PAR_Ogolem_co -= value; }
     }
     public string field_PAR_Ogolem_co = ZeroStr("", format_PAR_Ogolem_co);
     public virtual string PAR_Ogolem_co {
@@ -62,8 +62,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
         if (field_PAR_Ogolem_co != ZeroStr(value, format_PAR_Ogolem_co)) {
           field_PAR_Ogolem_co = ZeroStr(value, format_PAR_Ogolem_co);
           isDirty_PAR_Ogolem_co = true;
-          if (hrl != null)
-            hrl(this, null);
+          if (handlerUpdate_PAR_Ogolem_co != null)
+            handlerUpdate_PAR_Ogolem_co(this, null);
         }
       }
     }

@@ -55,7 +55,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 
 		public IiTN_decyzja ProgiTN_decyzja;
 
-		private EventHandler hrq;
+		private EventHandler handlerUpdate_v_juz_jest_FRST;
 
 		private IContainer components;
 
@@ -121,9 +121,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 				{
 					field_v_juz_jest_FRST = value;
 					isDirty_v_juz_jest_FRST = true;
-					if (hrq != null)
+					if (handlerUpdate_v_juz_jest_FRST != null)
 					{
-						hrq(this, null);
+						handlerUpdate_v_juz_jest_FRST(this, null);
 					}
 				}
 			}
@@ -163,12 +163,12 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				hrq = (EventHandler)Delegate.Combine(hrq, value);
+				handlerUpdate_v_juz_jest_FRST = (EventHandler)Delegate.Combine(handlerUpdate_v_juz_jest_FRST, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				hrq = (EventHandler)Delegate.Remove(hrq, value);
+				handlerUpdate_v_juz_jest_FRST = (EventHandler)Delegate.Remove(handlerUpdate_v_juz_jest_FRST, value);
 			}
 		}
 

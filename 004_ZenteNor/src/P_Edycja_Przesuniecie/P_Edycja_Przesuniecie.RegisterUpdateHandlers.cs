@@ -20,16 +20,16 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			// this list and the one in UnregisterUpdateHandlers the same entry for entry, with the
 			// same handler on each event.
 			PAR_Rok_S.eventUpdate_Rok += Update_PAR_Rok_S;
-			xsb += BindControls;
+			handlerUpdate_PAR_GrNum += BindControls;
 			PAR_Nr.eventUpdate_NR_dokumentu += BindControls;
 			PAR_SyDok.eventUpdate_SY_dokumentu_Z += Update_PAR_SyDok;
-			xsc += BindControls;
-			xsd += BindControls;
+			handlerUpdate_PAR_MODYFIKACJA_DOK_ += BindControls;
+			handlerUpdate_PAR_Calkowity += BindControls;
 			PAR_Rok_Wpr.eventUpdate_Rok += Update_PAR_Rok_Wpr;
 			PAR_M_c_Wpr.eventUpdate_Miesiac += Update_PAR_M_c_Wpr;
 			PAR_Rok_Dot.eventUpdate_Rok += BindControls;
 			PAR_M_c_Dot.eventUpdate_Miesiac += BindControls;
-			xse += BindControls;
+			handlerUpdate_PAR_Przychod += BindControls;
 			xsf += BindControls;
 			tableAMParAmorLink13.eventUpdate_Okres_obrot += BindControls;
 			tableAMParAmorLink13.eventUpdate_ROK += BindControls;
@@ -212,16 +212,16 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			// does not fail. An exception partway through, such as from a null member, leaves
 			// every later subscription attached.
 			PAR_Rok_S.eventUpdate_Rok -= Update_PAR_Rok_S;
-			xsb -= BindControls;
+			handlerUpdate_PAR_GrNum -= BindControls;
 			PAR_Nr.eventUpdate_NR_dokumentu -= BindControls;
 			PAR_SyDok.eventUpdate_SY_dokumentu_Z -= Update_PAR_SyDok;
-			xsc -= BindControls;
-			xsd -= BindControls;
+			handlerUpdate_PAR_MODYFIKACJA_DOK_ -= BindControls;
+			handlerUpdate_PAR_Calkowity -= BindControls;
 			PAR_Rok_Wpr.eventUpdate_Rok -= Update_PAR_Rok_Wpr;
 			PAR_M_c_Wpr.eventUpdate_Miesiac -= Update_PAR_M_c_Wpr;
 			PAR_Rok_Dot.eventUpdate_Rok -= BindControls;
 			PAR_M_c_Dot.eventUpdate_Miesiac -= BindControls;
-			xse -= BindControls;
+			handlerUpdate_PAR_Przychod -= BindControls;
 			xsf -= BindControls;
 			tableAMParAmorLink13.eventUpdate_Okres_obrot -= BindControls;
 			tableAMParAmorLink13.eventUpdate_ROK -= BindControls;

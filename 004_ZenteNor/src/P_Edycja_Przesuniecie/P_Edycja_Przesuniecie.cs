@@ -505,10 +505,10 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 		public IP_F4_WartosciOdpisy_ST ProgP_F4_WartosciOdpisy_ST;
 
 		// event handlers for dirty tracking
-		EventHandler xsb = null;
-		EventHandler xsc = null;
-		EventHandler xsd = null;
-		EventHandler xse = null;
+		EventHandler handlerUpdate_PAR_GrNum = null;
+		EventHandler handlerUpdate_PAR_MODYFIKACJA_DOK_ = null;
+		EventHandler handlerUpdate_PAR_Calkowity = null;
+		EventHandler handlerUpdate_PAR_Przychod = null;
 		EventHandler xsf = null;
 		EventHandler xsg = null;
 		EventHandler xsh = null;
@@ -608,18 +608,18 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			{
 				// The incoming value is normalized with ZeroStr before comparing, so a value that
 				// only differs in what ZeroStr evens out counts as unchanged: no dirty flag and no
-				// xsb call. The stored text is always in the normalized form.
+				// handlerUpdate_PAR_GrNum call. The stored text is always in the normalized form.
 				if (field_PAR_GrNum != value.ZeroStr(format_PAR_GrNum))
 				{
 					field_PAR_GrNum = value.ZeroStr(format_PAR_GrNum);
 					// The flag is set only when the stored value really changes, and the setter
 					// never clears it. Assigning the current value again leaves it as it was.
 					isDirty_PAR_GrNum = true;
-					// xsb is raised only by this setter and only after the field and flag are
+					// handlerUpdate_PAR_GrNum is raised only by this setter and only after the field and flag are
 					// updated, so a handler reads the new value. It gets null as EventArgs and
 					// must not use it.
-					if (xsb != null)
-						xsb(this, null);
+					if (handlerUpdate_PAR_GrNum != null)
+						handlerUpdate_PAR_GrNum(this, null);
 				}
 			}
 		}
@@ -670,15 +670,15 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			set
 			{
 				// Plain bool comparison: setting the current value again neither marks
-				// PAR_MODYFIKACJA_DOK_ dirty nor raises xsc.
+				// PAR_MODYFIKACJA_DOK_ dirty nor raises handlerUpdate_PAR_MODYFIKACJA_DOK_.
 				if (field_PAR_MODYFIKACJA_DOK_ != value)
 				{
 					field_PAR_MODYFIKACJA_DOK_ = value;
 					isDirty_PAR_MODYFIKACJA_DOK_ = true;
-					// xsc is the handler for this property. It stays null until something assigns
+					// handlerUpdate_PAR_MODYFIKACJA_DOK_ is the handler for this property. It stays null until something assigns
 					// it, so the null check keeps unsubscribed changes silent.
-					if (xsc != null)
-						xsc(this, null);
+					if (handlerUpdate_PAR_MODYFIKACJA_DOK_ != null)
+						handlerUpdate_PAR_MODYFIKACJA_DOK_(this, null);
 				}
 			}
 		}
@@ -698,7 +698,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			set
 			{
 				// Goes through the bool property, not the field, so text input keeps the same
-				// change detection, dirty flag and xsc call as a direct bool assignment.
+				// change detection, dirty flag and handlerUpdate_PAR_MODYFIKACJA_DOK_ call as a direct bool assignment.
 				PAR_MODYFIKACJA_DOK_ = value.ValBool(format_PAR_MODYFIKACJA_DOK_, null, false);
 			}
 		}
@@ -723,13 +723,13 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			set
 			{
 				// Same change-only rule as the other setters. Only a real change sets
-				// isDirty_PAR_Calkowity and raises xsd.
+				// isDirty_PAR_Calkowity and raises handlerUpdate_PAR_Calkowity.
 				if (field_PAR_Calkowity != value)
 				{
 					field_PAR_Calkowity = value;
 					isDirty_PAR_Calkowity = true;
-					if (xsd != null)
-						xsd(this, null);
+					if (handlerUpdate_PAR_Calkowity != null)
+						handlerUpdate_PAR_Calkowity(this, null);
 				}
 			}
 		}
@@ -811,14 +811,14 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			}
 			set
 			{
-				// Only a real change sets isDirty_PAR_Przychod and raises xse. The field starts at
+				// Only a real change sets isDirty_PAR_Przychod and raises handlerUpdate_PAR_Przychod. The field starts at
 				// false, so setting false first does nothing.
 				if (field_PAR_Przychod != value)
 				{
 					field_PAR_Przychod = value;
 					isDirty_PAR_Przychod = true;
-					if (xse != null)
-						xse(this, null);
+					if (handlerUpdate_PAR_Przychod != null)
+						handlerUpdate_PAR_Przychod(this, null);
 				}
 			}
 		}

@@ -147,21 +147,21 @@ namespace ZenteNor.P_F8_Konta_MPK
 
     public CursorParkControl recordFinalizeControl = null;
 
-    private System.EventHandler rbj;
+    private System.EventHandler handlerUpdate_P_Modyfikacja;
 
-    private System.EventHandler rbk;
+    private System.EventHandler handlerUpdate_v_MPK_SKUP;
 
-    private System.EventHandler rbl;
+    private System.EventHandler handlerUpdate_v_MPK_SKUP_istnieje;
 
-    private System.EventHandler rbm;
+    private System.EventHandler handlerUpdate__;
 
-    private System.EventHandler rbn;
+    private System.EventHandler handlerUpdate_v_za_1_kontem;
 
-    private System.EventHandler rbo;
+    private System.EventHandler handlerUpdate_v_MPK_NKUP;
 
-    private System.EventHandler rbp;
+    private System.EventHandler handlerUpdate_v_MPK_NKUP_istnieje;
 
-    private System.EventHandler rbq;
+    private System.EventHandler handlerUpdate_vOK;
 
     private System.ComponentModel.IContainer components = null;
 
@@ -201,8 +201,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_P_Modyfikacja = value;
           isDirty_P_Modyfikacja = true;
-          if (rbj != null)
-            rbj(this, null);
+          if (handlerUpdate_P_Modyfikacja != null)
+            handlerUpdate_P_Modyfikacja(this, null);
         }
       }
 
@@ -259,8 +259,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_v_MPK_SKUP = Language.ZeroStr(value, format_v_MPK_SKUP);
           isDirty_v_MPK_SKUP = true;
-          if (rbk != null)
-            rbk(this, null);
+          if (handlerUpdate_v_MPK_SKUP != null)
+            handlerUpdate_v_MPK_SKUP(this, null);
         }
       }
 
@@ -289,8 +289,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_v_MPK_SKUP_istnieje = value;
           isDirty_v_MPK_SKUP_istnieje = true;
-          if (rbl != null)
-            rbl(this, null);
+          if (handlerUpdate_v_MPK_SKUP_istnieje != null)
+            handlerUpdate_v_MPK_SKUP_istnieje(this, null);
         }
       }
 
@@ -334,8 +334,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field__ = Language.ZeroStr(value, format__);
           isDirty__ = true;
-          if (rbm != null)
-            rbm(this, null);
+          if (handlerUpdate__ != null)
+            handlerUpdate__(this, null);
         }
       }
 
@@ -364,8 +364,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_v_za_1_kontem = value;
           isDirty_v_za_1_kontem = true;
-          if (rbn != null)
-            rbn(this, null);
+          if (handlerUpdate_v_za_1_kontem != null)
+            handlerUpdate_v_za_1_kontem(this, null);
         }
       }
 
@@ -409,8 +409,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_v_MPK_NKUP = Language.ZeroStr(value, format_v_MPK_NKUP);
           isDirty_v_MPK_NKUP = true;
-          if (rbo != null)
-            rbo(this, null);
+          if (handlerUpdate_v_MPK_NKUP != null)
+            handlerUpdate_v_MPK_NKUP(this, null);
         }
       }
 
@@ -439,8 +439,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_v_MPK_NKUP_istnieje = value;
           isDirty_v_MPK_NKUP_istnieje = true;
-          if (rbp != null)
-            rbp(this, null);
+          if (handlerUpdate_v_MPK_NKUP_istnieje != null)
+            handlerUpdate_v_MPK_NKUP_istnieje(this, null);
         }
       }
 
@@ -534,8 +534,8 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
           field_vOK = Language.ZeroStr(value, format_vOK);
           isDirty_vOK = true;
-          if (rbq != null)
-            rbq(this, null);
+          if (handlerUpdate_vOK != null)
+            handlerUpdate_vOK(this, null);
         }
       }
 
@@ -546,13 +546,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbj += value;
+        handlerUpdate_P_Modyfikacja += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbj -= value;
+        handlerUpdate_P_Modyfikacja -= value;
       }
 
     }
@@ -562,13 +562,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbk += value;
+        handlerUpdate_v_MPK_SKUP += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbk -= value;
+        handlerUpdate_v_MPK_SKUP -= value;
       }
 
     }
@@ -578,13 +578,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbl += value;
+        handlerUpdate_v_MPK_SKUP_istnieje += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbl -= value;
+        handlerUpdate_v_MPK_SKUP_istnieje -= value;
       }
 
     }
@@ -594,13 +594,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbm += value;
+        handlerUpdate__ += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbm -= value;
+        handlerUpdate__ -= value;
       }
 
     }
@@ -610,13 +610,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbn += value;
+        handlerUpdate_v_za_1_kontem += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbn -= value;
+        handlerUpdate_v_za_1_kontem -= value;
       }
 
     }
@@ -626,13 +626,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbo += value;
+        handlerUpdate_v_MPK_NKUP += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbo -= value;
+        handlerUpdate_v_MPK_NKUP -= value;
       }
 
     }
@@ -642,13 +642,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbp += value;
+        handlerUpdate_v_MPK_NKUP_istnieje += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbp -= value;
+        handlerUpdate_v_MPK_NKUP_istnieje -= value;
       }
 
     }
@@ -658,13 +658,13 @@ namespace ZenteNor.P_F8_Konta_MPK
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        rbq += value;
+        handlerUpdate_vOK += value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        rbq -= value;
+        handlerUpdate_vOK -= value;
       }
 
     }
@@ -761,17 +761,17 @@ namespace ZenteNor.P_F8_Konta_MPK
     /// </summary>
     private void RegisterUpdateHandlers()
     {
-      rbj += BindControls;
+      handlerUpdate_P_Modyfikacja += BindControls;
       v_udzial_.eventUpdate_S_Procent += BindControls;
-      rbk += Update_v_MPK_SKUP;
-      rbl += BindControls;
+      handlerUpdate_v_MPK_SKUP += Update_v_MPK_SKUP;
+      handlerUpdate_v_MPK_SKUP_istnieje += BindControls;
       tableSMPKLink14.Rok.eventUpdate_Rok += BindControls;
       tableSMPKLink14.eventUpdate_KontoMPK += BindControls;
       tableSMPKLink14.NaMPK.eventUpdate_nazwa_1 += BindControls;
-      rbm += BindControls;
-      rbn += BindControls;
-      rbo += Update_v_MPK_NKUP;
-      rbp += BindControls;
+      handlerUpdate__ += BindControls;
+      handlerUpdate_v_za_1_kontem += BindControls;
+      handlerUpdate_v_MPK_NKUP += Update_v_MPK_NKUP;
+      handlerUpdate_v_MPK_NKUP_istnieje += BindControls;
       tableSMPKLink35.Rok.eventUpdate_Rok += BindControls;
       tableSMPKLink35.eventUpdate_KontoMPK += BindControls;
       tableSMPKLink35.NaMPK.eventUpdate_nazwa_1 += BindControls;
@@ -780,24 +780,24 @@ namespace ZenteNor.P_F8_Konta_MPK
       v_nr_kolejny_dod.eventUpdate_Numer += BindControls;
       v_od_daty.eventUpdate_Data += BindControls;
       v_od_daty_wiele_MPK.eventUpdate_Data += BindControls;
-      rbq += BindControls;
+      handlerUpdate_vOK += BindControls;
       parent.parent.v_Rach_BilPod.eventUpdate_S_Amort_podat_bilan_ += BindControls;
       parent.parent.eventUpdate_v_wieleZdarzen += BindControls;
     }
 
     private void UnregisterUpdateHandlers()
     {
-      rbj -= BindControls;
+      handlerUpdate_P_Modyfikacja -= BindControls;
       v_udzial_.eventUpdate_S_Procent -= BindControls;
-      rbk -= Update_v_MPK_SKUP;
-      rbl -= BindControls;
+      handlerUpdate_v_MPK_SKUP -= Update_v_MPK_SKUP;
+      handlerUpdate_v_MPK_SKUP_istnieje -= BindControls;
       tableSMPKLink14.Rok.eventUpdate_Rok -= BindControls;
       tableSMPKLink14.eventUpdate_KontoMPK -= BindControls;
       tableSMPKLink14.NaMPK.eventUpdate_nazwa_1 -= BindControls;
-      rbm -= BindControls;
-      rbn -= BindControls;
-      rbo -= Update_v_MPK_NKUP;
-      rbp -= BindControls;
+      handlerUpdate__ -= BindControls;
+      handlerUpdate_v_za_1_kontem -= BindControls;
+      handlerUpdate_v_MPK_NKUP -= Update_v_MPK_NKUP;
+      handlerUpdate_v_MPK_NKUP_istnieje -= BindControls;
       tableSMPKLink35.Rok.eventUpdate_Rok -= BindControls;
       tableSMPKLink35.eventUpdate_KontoMPK -= BindControls;
       tableSMPKLink35.NaMPK.eventUpdate_nazwa_1 -= BindControls;
@@ -806,7 +806,7 @@ namespace ZenteNor.P_F8_Konta_MPK
       v_nr_kolejny_dod.eventUpdate_Numer -= BindControls;
       v_od_daty.eventUpdate_Data -= BindControls;
       v_od_daty_wiele_MPK.eventUpdate_Data -= BindControls;
-      rbq -= BindControls;
+      handlerUpdate_vOK -= BindControls;
       parent.parent.v_Rach_BilPod.eventUpdate_S_Amort_podat_bilan_ -= BindControls;
       parent.parent.eventUpdate_v_wieleZdarzen -= BindControls;
     }

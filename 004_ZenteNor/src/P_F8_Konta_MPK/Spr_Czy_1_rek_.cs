@@ -36,7 +36,7 @@ public class Spr_Czy_1_rek_
         get { return field_v_ile;}
         set { if (field_v_ile != value) { field_v_ile = value;
             isDirty_v_ile = true;
-            if (ren != null) ren(this, null); } }
+            if (handlerUpdate_v_ile != null) handlerUpdate_v_ile(this, null); } }
     }
     public virtual String v_ile_String
     {
@@ -46,8 +46,8 @@ public class Spr_Czy_1_rek_
     public ExecutionControl executionControl;
 
     public FieldStack reflect;
-    private EventHandler ren;
-    public event EventHandler eventUpdate_v_ile { add { ren += value; } remove { ren -= value; } }
+    private EventHandler handlerUpdate_v_ile;
+    public event EventHandler eventUpdate_v_ile { add { handlerUpdate_v_ile += value; } remove { handlerUpdate_v_ile -= value; } }
 
     public RalsaDex.TableDefKontMPK tableDefKontMPK = new RalsaDex.TableDefKontMPK();
 

@@ -35,7 +35,7 @@ public class Usun
         get { return field_v_koniec;}
         set { if (field_v_koniec != value) { field_v_koniec = value;
             isDirty_v_koniec = true;
-            if (rdx != null) rdx(this, null); } }
+            if (handlerUpdate_v_koniec != null) handlerUpdate_v_koniec(this, null); } }
     }
     public virtual String v_koniec_String
     {
@@ -52,7 +52,7 @@ public class Usun
         get { return field_v_odp;}
         set { if (field_v_odp != value) { field_v_odp = value;
             isDirty_v_odp = true;
-            if (rdy != null) rdy(this, null); } }
+            if (handlerUpdate_v_odp != null) handlerUpdate_v_odp(this, null); } }
     }
     public virtual String v_odp_String
     {
@@ -69,7 +69,7 @@ public class Usun
         get { return field_v_Tylko_1_dok_;}
         set { if (field_v_Tylko_1_dok_ != value) { field_v_Tylko_1_dok_ = value;
             isDirty_v_Tylko_1_dok_ = true;
-            if (rdz != null) rdz(this, null); } }
+            if (handlerUpdate_v_Tylko_1_dok_ != null) handlerUpdate_v_Tylko_1_dok_(this, null); } }
     }
     public virtual String v_Tylko_1_dok__String
     {
@@ -89,12 +89,12 @@ public class Usun
     public ExecutionControl executionControl;
 
     public FieldStack reflect;
-    private EventHandler rdx;
-    private EventHandler rdy;
-    private EventHandler rdz;
-    public event EventHandler eventUpdate_v_koniec { add { rdx += value; } remove { rdx -= value; } }
-    public event EventHandler eventUpdate_v_odp { add { rdy += value; } remove { rdy -= value; } }
-    public event EventHandler eventUpdate_v_Tylko_1_dok_ { add { rdz += value; } remove { rdz -= value; } }
+    private EventHandler handlerUpdate_v_koniec;
+    private EventHandler handlerUpdate_v_odp;
+    private EventHandler handlerUpdate_v_Tylko_1_dok_;
+    public event EventHandler eventUpdate_v_koniec { add { handlerUpdate_v_koniec += value; } remove { handlerUpdate_v_koniec -= value; } }
+    public event EventHandler eventUpdate_v_odp { add { handlerUpdate_v_odp += value; } remove { handlerUpdate_v_odp -= value; } }
+    public event EventHandler eventUpdate_v_Tylko_1_dok_ { add { handlerUpdate_v_Tylko_1_dok_ += value; } remove { handlerUpdate_v_Tylko_1_dok_ -= value; } }
 
 
     void RegisterFields()

@@ -17,7 +17,7 @@ namespace ZenteNor.P_F8_Konta_MPK
          +---------------------------------------------------------------------------+
         */
 
-        private EventHandler rex;
+        private EventHandler handlerUpdate_v_konto_jest;
 
         /// <summary>
         /// Direct writes skip the dirty flag and the event.
@@ -52,7 +52,7 @@ namespace ZenteNor.P_F8_Konta_MPK
                     field_v_konto_jest = value;
                     isDirty_v_konto_jest = true;
                     // Handlers run synchronously with null event arguments.
-                    if (rex != null) rex(this,null);  // Register Observer
+                    if (handlerUpdate_v_konto_jest != null) handlerUpdate_v_konto_jest(this,null);  // Register Observer
                 }
             }
         }
@@ -79,12 +79,12 @@ namespace ZenteNor.P_F8_Konta_MPK
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                rex += value;
+                handlerUpdate_v_konto_jest += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                rex -= value;
+                handlerUpdate_v_konto_jest -= value;
             }
         }
 

@@ -17,7 +17,7 @@ namespace ZenteNor.P_F8_Konta_MPK
          +---------------------------------------------------------------------------+
         */
 
-        private EventHandler res;
+        private EventHandler handlerUpdate_v_konto_jest;
 
         /// <summary>
         /// Plain field; writing it directly skips the dirty flag and the change event.
@@ -53,7 +53,7 @@ namespace ZenteNor.P_F8_Konta_MPK
                                     field_v_konto_jest = value;
                                     isDirty_v_konto_jest = true;
                             // Observers are called synchronously with null event arguments.
-                            if (res != null) res(this,null);  // Register Observer
+                            if (handlerUpdate_v_konto_jest != null) handlerUpdate_v_konto_jest(this,null);  // Register Observer
                                 }
                     	}
                 }
@@ -82,12 +82,12 @@ namespace ZenteNor.P_F8_Konta_MPK
                     [MethodImpl(MethodImplOptions.Synchronized)]
                     add
                         {
-                            res += value;
+                            handlerUpdate_v_konto_jest += value;
                         }
                     [MethodImpl(MethodImplOptions.Synchronized)]
                     remove
                         {
-                            res -= value;
+                            handlerUpdate_v_konto_jest -= value;
                         }
                 }
 

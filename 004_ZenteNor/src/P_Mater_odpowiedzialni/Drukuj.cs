@@ -132,7 +132,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni {
         
         /// <summary>Registration of modification handling when changing the value of a field variable or a table field.
         /// </summary>
-        private System.EventHandler zw;
+        private System.EventHandler handlerUpdate_Ile_linii_do_druku;
         
         /// <summary>Instantiation of the Drukuj class (without a defined link to the parent control).
         /// </summary>
@@ -175,8 +175,8 @@ namespace ZenteNor.P_Mater_odpowiedzialni {
                 if ((this.field_Ile_linii_do_druku != value)) {
                     this.field_Ile_linii_do_druku = value;
                     this.isDirty_Ile_linii_do_druku = true;
-                    if ((this.zw != null)) {
-                        this.zw(this, null);
+                    if ((this.handlerUpdate_Ile_linii_do_druku != null)) {
+                        this.handlerUpdate_Ile_linii_do_druku(this, null);
                     }
                 }
             }
@@ -202,11 +202,11 @@ namespace ZenteNor.P_Mater_odpowiedzialni {
         public event System.EventHandler eventUpdate_Ile_linii_do_druku {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.zw = ((System.EventHandler)(System.Delegate.Combine(this.zw, value)));
+                this.handlerUpdate_Ile_linii_do_druku = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_Ile_linii_do_druku, value)));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.zw = ((System.EventHandler)(System.Delegate.Remove(this.zw, value)));
+                this.handlerUpdate_Ile_linii_do_druku = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_Ile_linii_do_druku, value)));
             }
         }
         

@@ -93,7 +93,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 				{
 					field_Ile_linii_do_druku = value;
 					isDirty_Ile_linii_do_druku = true;
-					if (sy != null) sy.Invoke(this, null);
+					if (handlerUpdate_Ile_linii_do_druku != null) handlerUpdate_Ile_linii_do_druku.Invoke(this, null);
 				}
 			}
 		}
@@ -119,11 +119,11 @@ namespace ZenteNor.P_Stanowiska_kosztow
 			RegisterFields();
 		}
 
-		event EventHandler sy;
+		event EventHandler handlerUpdate_Ile_linii_do_druku;
 		public event EventHandler eventUpdate_Ile_linii_do_druku
 		{
-			add { sy += value; }
-			remove { sy -= value; }
+			add { handlerUpdate_Ile_linii_do_druku += value; }
+			remove { handlerUpdate_Ile_linii_do_druku -= value; }
 		}
 		/// <summary>
 		/// Runs when SyZak changes outside DataInitialize, so the plant name and address follow the

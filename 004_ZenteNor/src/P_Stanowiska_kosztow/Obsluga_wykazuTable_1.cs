@@ -92,19 +92,19 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
     private int dataScrollPosition;
 
-    private EventHandler pb;
+    private EventHandler handlerUpdate_kl_F3_usun;
 
-    private EventHandler pc;
+    private EventHandler handlerUpdate_kl_F4_dopisz;
 
-    private EventHandler pd;
+    private EventHandler handlerUpdate_kl_F5_modyfikuj;
 
-    private EventHandler pe;
+    private EventHandler handlerUpdate_kl_F6_drukuj;
 
-    private EventHandler pf;
+    private EventHandler handlerUpdate_kl_F7_szukaj;
 
-    private EventHandler pg;
+    private EventHandler handlerUpdate_kl_F9_klucz;
 
-    private EventHandler ph;
+    private EventHandler handlerUpdate_kl_Enter;
 
     private Label borderLabel32;
 
@@ -167,9 +167,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F3_usun = Language.ZeroStr(value, "XXXXXXX");
           isDirty_kl_F3_usun = true;
-          if (pb != null)
+          if (handlerUpdate_kl_F3_usun != null)
           {
-            pb(this, null);
+            handlerUpdate_kl_F3_usun(this, null);
           }
         }
       }
@@ -196,9 +196,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F4_dopisz = Language.ZeroStr(value, "XXXXXXXXX");
           isDirty_kl_F4_dopisz = true;
-          if (pc != null)
+          if (handlerUpdate_kl_F4_dopisz != null)
           {
-            pc(this, null);
+            handlerUpdate_kl_F4_dopisz(this, null);
           }
         }
       }
@@ -225,9 +225,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F5_modyfikuj = Language.ZeroStr(value, format_kl_F5_modyfikuj);
           isDirty_kl_F5_modyfikuj = true;
-          if (pd != null)
+          if (handlerUpdate_kl_F5_modyfikuj != null)
           {
-            pd(this, null);
+            handlerUpdate_kl_F5_modyfikuj(this, null);
           }
         }
       }
@@ -254,9 +254,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F6_drukuj = Language.ZeroStr(value, "XXXXXXX");
           isDirty_kl_F6_drukuj = true;
-          if (pe != null)
+          if (handlerUpdate_kl_F6_drukuj != null)
           {
-            pe(this, null);
+            handlerUpdate_kl_F6_drukuj(this, null);
           }
         }
       }
@@ -283,9 +283,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F7_szukaj = Language.ZeroStr(value, "XXXXXXXXX");
           isDirty_kl_F7_szukaj = true;
-          if (pf != null)
+          if (handlerUpdate_kl_F7_szukaj != null)
           {
-            pf(this, null);
+            handlerUpdate_kl_F7_szukaj(this, null);
           }
         }
       }
@@ -312,9 +312,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_F9_klucz = Language.ZeroStr(value, "XXXXXXXX");
           isDirty_kl_F9_klucz = true;
-          if (pg != null)
+          if (handlerUpdate_kl_F9_klucz != null)
           {
-            pg(this, null);
+            handlerUpdate_kl_F9_klucz(this, null);
           }
         }
       }
@@ -341,9 +341,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
           field_kl_Enter = Language.ZeroStr(value, "XXXXXXXX");
           isDirty_kl_Enter = true;
-          if (ph != null)
+          if (handlerUpdate_kl_Enter != null)
           {
-            ph(this, null);
+            handlerUpdate_kl_Enter(this, null);
           }
         }
       }
@@ -363,13 +363,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pb = (EventHandler)System.Delegate.Combine(pb, value);
+          handlerUpdate_kl_F3_usun = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F3_usun, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pb = (EventHandler)System.Delegate.Remove(pb, value);
+          handlerUpdate_kl_F3_usun = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F3_usun, value);
         }
       }
     }
@@ -379,13 +379,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pc = (EventHandler)System.Delegate.Combine(pc, value);
+          handlerUpdate_kl_F4_dopisz = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F4_dopisz, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pc = (EventHandler)System.Delegate.Remove(pc, value);
+          handlerUpdate_kl_F4_dopisz = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F4_dopisz, value);
         }
       }
     }
@@ -395,13 +395,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pd = (EventHandler)System.Delegate.Combine(pd, value);
+          handlerUpdate_kl_F5_modyfikuj = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F5_modyfikuj, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pd = (EventHandler)System.Delegate.Remove(pd, value);
+          handlerUpdate_kl_F5_modyfikuj = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F5_modyfikuj, value);
         }
       }
     }
@@ -411,13 +411,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pe = (EventHandler)System.Delegate.Combine(pe, value);
+          handlerUpdate_kl_F6_drukuj = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F6_drukuj, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pe = (EventHandler)System.Delegate.Remove(pe, value);
+          handlerUpdate_kl_F6_drukuj = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F6_drukuj, value);
         }
       }
     }
@@ -427,13 +427,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pf = (EventHandler)System.Delegate.Combine(pf, value);
+          handlerUpdate_kl_F7_szukaj = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F7_szukaj, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pf = (EventHandler)System.Delegate.Remove(pf, value);
+          handlerUpdate_kl_F7_szukaj = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F7_szukaj, value);
         }
       }
     }
@@ -443,13 +443,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          pg = (EventHandler)System.Delegate.Combine(pg, value);
+          handlerUpdate_kl_F9_klucz = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_F9_klucz, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          pg = (EventHandler)System.Delegate.Remove(pg, value);
+          handlerUpdate_kl_F9_klucz = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_F9_klucz, value);
         }
       }
     }
@@ -459,13 +459,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
         {
-          ph = (EventHandler)System.Delegate.Combine(ph, value);
+          handlerUpdate_kl_Enter = (EventHandler)System.Delegate.Combine(handlerUpdate_kl_Enter, value);
         }
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
         {
-          ph = (EventHandler)System.Delegate.Remove(ph, value);
+          handlerUpdate_kl_Enter = (EventHandler)System.Delegate.Remove(handlerUpdate_kl_Enter, value);
         }
       }
     }
@@ -518,13 +518,13 @@ namespace ZenteNor.P_Stanowiska_kosztow
     private void RegisterUpdateHandlers()
     {
       tableAMStanKosz.eventUpdate_SyZak += Update_SyZakTableAMStanKosz;
-      ph += Update_kl_Enter;
+      handlerUpdate_kl_Enter += Update_kl_Enter;
     }
 
     public virtual void UnregisterUpdateHandlers()
     {
       tableAMStanKosz.eventUpdate_SyZak -= Update_SyZakTableAMStanKosz;
-      ph -= Update_kl_Enter;
+      handlerUpdate_kl_Enter -= Update_kl_Enter;
     }
 
     /// <summary>

@@ -98,17 +98,17 @@ namespace ZenteNor.P_Zaklady
 
 		public WideLabel LabelAdres;
 
-		private EventHandler hi;
+		private EventHandler handlerUpdate_kl_F3_usun;
 
-		private EventHandler hj;
+		private EventHandler handlerUpdate_kl_F4_dopisz;
 
-		private EventHandler hk;
+		private EventHandler handlerUpdate_fl_F5_modyfikuj;
 
-		private EventHandler hl;
+		private EventHandler handlerUpdate_kl_F6_drukuj;
 
-		private EventHandler hm;
+		private EventHandler handlerUpdate_kl_F7_szukaj;
 
-		private EventHandler hn;
+		private EventHandler handlerUpdate_kl_F9_klucz;
 
 		private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
@@ -133,9 +133,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_kl_F3_usun = Language.ZeroStr(value, format_kl_F3_usun);
 					isDirty_kl_F3_usun = true;
-					if (hi != null)
+					if (handlerUpdate_kl_F3_usun != null)
 					{
-						hi(this, null);
+						handlerUpdate_kl_F3_usun(this, null);
 					}
 				}
 			}
@@ -162,9 +162,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_kl_F4_dopisz = Language.ZeroStr(value, format_kl_F4_dopisz);
 					isDirty_kl_F4_dopisz = true;
-					if (hj != null)
+					if (handlerUpdate_kl_F4_dopisz != null)
 					{
-						hj(this, null);
+						handlerUpdate_kl_F4_dopisz(this, null);
 					}
 				}
 			}
@@ -191,9 +191,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_fl_F5_modyfikuj = Language.ZeroStr(value, format_fl_F5_modyfikuj);
 					isDirty_fl_F5_modyfikuj = true;
-					if (hk != null)
+					if (handlerUpdate_fl_F5_modyfikuj != null)
 					{
-						hk(this, null);
+						handlerUpdate_fl_F5_modyfikuj(this, null);
 					}
 				}
 			}
@@ -220,9 +220,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_kl_F6_drukuj = Language.ZeroStr(value, format_kl_F6_drukuj);
 					isDirty_kl_F6_drukuj = true;
-					if (hl != null)
+					if (handlerUpdate_kl_F6_drukuj != null)
 					{
-						hl(this, null);
+						handlerUpdate_kl_F6_drukuj(this, null);
 					}
 				}
 			}
@@ -249,9 +249,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_kl_F7_szukaj = Language.ZeroStr(value, format_kl_F7_szukaj);
 					isDirty_kl_F7_szukaj = true;
-					if (hm != null)
+					if (handlerUpdate_kl_F7_szukaj != null)
 					{
-						hm(this, null);
+						handlerUpdate_kl_F7_szukaj(this, null);
 					}
 				}
 			}
@@ -278,9 +278,9 @@ namespace ZenteNor.P_Zaklady
 				{
 					field_kl_F9_klucz = Language.ZeroStr(value, format_kl_F9_klucz);
 					isDirty_kl_F9_klucz = true;
-					if (hn != null)
+					if (handlerUpdate_kl_F9_klucz != null)
 					{
-						hn(this, null);
+						handlerUpdate_kl_F9_klucz(this, null);
 					}
 				}
 			}
@@ -300,12 +300,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hi += value;
+				handlerUpdate_kl_F3_usun += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hi -= value;
+				handlerUpdate_kl_F3_usun -= value;
 			}
 		}
 
@@ -314,12 +314,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hj += value;
+				handlerUpdate_kl_F4_dopisz += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hj -= value;
+				handlerUpdate_kl_F4_dopisz -= value;
 			}
 		}
 
@@ -328,12 +328,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hk += value;
+				handlerUpdate_fl_F5_modyfikuj += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hk -= value;
+				handlerUpdate_fl_F5_modyfikuj -= value;
 			}
 		}
 
@@ -342,12 +342,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hl += value;
+				handlerUpdate_kl_F6_drukuj += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hl -= value;
+				handlerUpdate_kl_F6_drukuj -= value;
 			}
 		}
 
@@ -356,12 +356,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hm += value;
+				handlerUpdate_kl_F7_szukaj += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hm -= value;
+				handlerUpdate_kl_F7_szukaj -= value;
 			}
 		}
 
@@ -370,12 +370,12 @@ namespace ZenteNor.P_Zaklady
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				hn += value;
+				handlerUpdate_kl_F9_klucz += value;
 			}
 			[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				hn -= value;
+				handlerUpdate_kl_F9_klucz -= value;
 			}
 		}
 

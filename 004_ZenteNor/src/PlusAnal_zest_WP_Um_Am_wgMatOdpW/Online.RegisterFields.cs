@@ -20,9 +20,10 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       VE_M_c_obr.eventUpdate_Miesiac +=  BindControls;
       VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca +=  BindControls;
       VE_Rok.eventUpdate_Rok +=  BindControls;
-      // kip, kiq and kir are delegates of this form itself rather than events of a value object,
+      // The handlerUpdate_ stores of VE_Klucz, v_F7_Opcje and vButtonOK are delegates of this form itself rather than
+      // events of a value object,
       // yet they are wired in the same way.
-      kip +=  BindControls;
+      handlerUpdate_VE_Klucz +=  BindControls;
       VE_S_Grupy.eventUpdate_Tak_Nie_P +=  BindControls;
       VE_S_PodGrupy.eventUpdate_Tak_Nie_P +=  BindControls;
       VE_S_Rodzaj.eventUpdate_Tak_Nie_P +=  BindControls;
@@ -65,8 +66,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       qTypDO.eventUpdate_SySlownik +=  BindControls;
       qDzOD.eventUpdate_Data +=  BindControls;
       qDzDO.eventUpdate_Data +=  BindControls;
-      kiq +=  BindControls;
-      kir +=  BindControls;
+      handlerUpdate_v_F7_Opcje +=  BindControls;
+      handlerUpdate_vButtonOK +=  BindControls;
       vOK.eventUpdate_Tak_Nie_P +=  BindControls;
       // Subscribing to the parent ties this form's lifetime to the parent's event until it is
       // unregistered.
@@ -81,7 +82,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       VE_M_c_obr.eventUpdate_Miesiac -=  BindControls;
       VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca -=  BindControls;
       VE_Rok.eventUpdate_Rok -=  BindControls;
-      kip -=  BindControls;
+      handlerUpdate_VE_Klucz -=  BindControls;
       VE_S_Grupy.eventUpdate_Tak_Nie_P -=  BindControls;
       VE_S_PodGrupy.eventUpdate_Tak_Nie_P -=  BindControls;
       VE_S_Rodzaj.eventUpdate_Tak_Nie_P -=  BindControls;
@@ -124,8 +125,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       qTypDO.eventUpdate_SySlownik -=  BindControls;
       qDzOD.eventUpdate_Data -=  BindControls;
       qDzDO.eventUpdate_Data -=  BindControls;
-      kiq -=  BindControls;
-      kir -=  BindControls;
+      handlerUpdate_v_F7_Opcje -=  BindControls;
+      handlerUpdate_vButtonOK -=  BindControls;
       vOK.eventUpdate_Tak_Nie_P -=  BindControls;
       parent.eventUpdate_v_Opcja_Aktywna -=  BindControls;
     }

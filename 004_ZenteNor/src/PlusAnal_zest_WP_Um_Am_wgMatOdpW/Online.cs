@@ -118,9 +118,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 		/// eventUpdate_vButtonOK. They are null while nothing is subscribed, which is why the
 		/// setters test them before calling.
 		/// </summary>
-		private System.EventHandler kip = null;
-		private System.EventHandler kiq = null;
-		private System.EventHandler kir = null;
+		private System.EventHandler handlerUpdate_VE_Klucz = null;
+		private System.EventHandler handlerUpdate_v_F7_Opcje = null;
+		private System.EventHandler handlerUpdate_vButtonOK = null;
 		
 		private System.ComponentModel.IContainer components;
 		
@@ -227,8 +227,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 					// Listeners run synchronously inside the setter, after the field and the dirty
 					// flag are updated, so they already see the new value. EventArgs is passed as
 					// null, so handlers must not read it.
-					if (kip != null)
-						kip(this, null);
+					if (handlerUpdate_VE_Klucz != null)
+						handlerUpdate_VE_Klucz(this, null);
 				}
 			}
 		}
@@ -638,8 +638,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 				{
 					this.field_v_F7_Opcje = Language.ZeroStr(value, format_v_F7_Opcje);
 					isDirty_v_F7_Opcje = true;
-					if (kiq != null)
-						kiq(this, null);
+					if (handlerUpdate_v_F7_Opcje != null)
+						handlerUpdate_v_F7_Opcje(this, null);
 				}
 			}
 		}
@@ -671,8 +671,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 				{
 					this.field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
 					isDirty_vButtonOK = true;
-					if (kir != null)
-						kir(this, null);
+					if (handlerUpdate_vButtonOK != null)
+						handlerUpdate_vButtonOK(this, null);
 				}
 			}
 		}
@@ -688,37 +688,37 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 
 		/// <summary>
-		/// Custom accessors over the kip delegate. Synchronized on instance methods locks this form
+		/// Custom accessors over the handlerUpdate_VE_Klucz delegate. Synchronized on instance methods locks this form
 		/// object, so concurrent subscribe and unsubscribe calls cannot lose a handler.
 		/// </summary>
 		public event System.EventHandler eventUpdate_VE_Klucz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.kip += value; }
+			add { this.handlerUpdate_VE_Klucz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.kip  -= value; }
+			remove { this.handlerUpdate_VE_Klucz  -= value; }
 		}
 		
 		/// <summary>
-		/// Same pattern over kiq, raised by the v_F7_Opcje setter.
+		/// Same pattern over handlerUpdate_v_F7_Opcje, raised by the v_F7_Opcje setter.
 		/// </summary>
 		public event System.EventHandler eventUpdate_v_F7_Opcje
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.kiq += value; }
+			add { this.handlerUpdate_v_F7_Opcje += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.kiq  -= value; }
+			remove { this.handlerUpdate_v_F7_Opcje  -= value; }
 		}
 		
 		/// <summary>
-		/// Same pattern over kir, raised by the vButtonOK setter.
+		/// Same pattern over handlerUpdate_vButtonOK, raised by the vButtonOK setter.
 		/// </summary>
 		public event System.EventHandler eventUpdate_vButtonOK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.kir += value; }
+			add { this.handlerUpdate_vButtonOK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.kir  -= value; }
+			remove { this.handlerUpdate_vButtonOK  -= value; }
 		}
 		
 		public KMPRuntime.UI.WideLabel LabelWg_stanu_na_koniec_miesiaca_obrotowego;

@@ -110,15 +110,15 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
                 if (field_PAR_Ogolem_co != Language.ZeroStr(value, format_PAR_Ogolem_co)) {
                     field_PAR_Ogolem_co = Language.ZeroStr(value, format_PAR_Ogolem_co);
                     isDirty_PAR_Ogolem_co = true;
-                    if (ipm != null) ipm(this, null);
+                    if (handlerUpdate_PAR_Ogolem_co != null) handlerUpdate_PAR_Ogolem_co(this, null);
                 }
             }
 
         }
-        private System.EventHandler ipm;
+        private System.EventHandler handlerUpdate_PAR_Ogolem_co;
         public event System.EventHandler eventUpdate_PAR_Ogolem_co {
-            add {ipm += value;}
-            remove {ipm -= value;}
+            add {handlerUpdate_PAR_Ogolem_co += value;}
+            remove {handlerUpdate_PAR_Ogolem_co -= value;}
         }
         /// <summary>
         /// The tables must register their fields here so the field stack can read and write them by

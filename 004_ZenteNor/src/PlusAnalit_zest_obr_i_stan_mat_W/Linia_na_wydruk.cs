@@ -20,7 +20,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 		[ParentProgram(false, true)]
 		public Opcje_wydruku parent;
 		public IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC;
-		private EventHandler kpi;
+		private EventHandler handlerUpdate_P_SZEROKI;
 
 		public Linia_na_wydruk ()
 		{
@@ -35,11 +35,11 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 		public virtual bool P_SZEROKI
 		{ 
 			get { return field_P_SZEROKI; }
-			set { if (field_P_SZEROKI != value) { field_P_SZEROKI = value; isDirty_P_SZEROKI = true; if (kpi != null) kpi(this, null); } }
+			set { if (field_P_SZEROKI != value) { field_P_SZEROKI = value; isDirty_P_SZEROKI = true; if (handlerUpdate_P_SZEROKI != null) handlerUpdate_P_SZEROKI(this, null); } }
 		}
 		public virtual string P_SZEROKI_String
 		{ get { return Language.Str(P_SZEROKI, "X"); } set { P_SZEROKI = Language.ValBool(value, "X", null, false); } }
-		public event EventHandler eventUpdate_P_SZEROKI { [MethodImpl(MethodImplOptions.Synchronized)] add { kpi += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { kpi -= value; } }
+		public event EventHandler eventUpdate_P_SZEROKI { [MethodImpl(MethodImplOptions.Synchronized)] add { handlerUpdate_P_SZEROKI += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { handlerUpdate_P_SZEROKI -= value; } }
 		private void RegisterFields()
 		{
 			reflect = new FieldStack(this, false);

@@ -24,7 +24,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 		[ParentProgram(false, true)]
 		public Wydruk parent;
 		public IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
-		private EventHandler kpn;
+		private EventHandler handlerUpdate_PAR_Pelny_naglowek;
 
 		public Pocz_STRONY ()
 		{
@@ -41,11 +41,11 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			get { return field_PAR_Pelny_naglowek; }
 			// Only a real change marks the field dirty and fires the update event; setting the
 			// same value does nothing.
-			set { if (field_PAR_Pelny_naglowek != value) { field_PAR_Pelny_naglowek = value; isDirty_PAR_Pelny_naglowek = true; if (kpn != null) kpn(this, null); } }
+			set { if (field_PAR_Pelny_naglowek != value) { field_PAR_Pelny_naglowek = value; isDirty_PAR_Pelny_naglowek = true; if (handlerUpdate_PAR_Pelny_naglowek != null) handlerUpdate_PAR_Pelny_naglowek(this, null); } }
 		}
 		public virtual string PAR_Pelny_naglowek_String
 		{ get { return Language.Str(PAR_Pelny_naglowek, "X"); } set { PAR_Pelny_naglowek = Language.ValBool(value, "X", null, false); } }
-		public event EventHandler eventUpdate_PAR_Pelny_naglowek { [MethodImpl(MethodImplOptions.Synchronized)] add { kpn += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { kpn -= value; } }
+		public event EventHandler eventUpdate_PAR_Pelny_naglowek { [MethodImpl(MethodImplOptions.Synchronized)] add { handlerUpdate_PAR_Pelny_naglowek += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { handlerUpdate_PAR_Pelny_naglowek -= value; } }
 		private void RegisterFields()
 		{
 			reflect = new FieldStack(this, false);

@@ -42,7 +42,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
       public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
-      EventHandler kpx;
+      EventHandler handlerUpdate_v_jest_w_opcji;
       IContainer components;
       public KMPRuntime.UI.WideLabel Label_Zakl_;
       public NumberEditor EdittableAMNKaSTra_SyZak;
@@ -90,15 +90,15 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         }
         set
         {
-          // Assigning the same value does nothing: no dirty mark and no event. kpx carries
+          // Assigning the same value does nothing: no dirty mark and no event. handlerUpdate_v_jest_w_opcji carries
           // BindControls once RegisterUpdateHandlers has run, so a real change rebinds the
           // controls.
           if (field_v_jest_w_opcji != value)
           {
             field_v_jest_w_opcji = value;
             isDirty_v_jest_w_opcji = true;
-            if (kpx != null)
-              kpx(this, null);
+            if (handlerUpdate_v_jest_w_opcji != null)
+              handlerUpdate_v_jest_w_opcji(this, null);
           }
         }
       }
@@ -122,11 +122,11 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
       {
         add
         {
-          kpx += ( value );
+          handlerUpdate_v_jest_w_opcji += ( value );
         }
         remove
         {
-          kpx -= ( value );
+          handlerUpdate_v_jest_w_opcji -= ( value );
         } 
       } 
 
@@ -259,7 +259,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         tableAMNKaSTra.eventUpdate_WPRozCzRR += new EventHandler(BindControls);
         tableAMNKaSTra.eventUpdate_UmRozCzRR += new EventHandler(BindControls);
 
-        kpx += BindControls;
+        handlerUpdate_v_jest_w_opcji += BindControls;
         tableROB_OpcjeLink68.KRST.eventUpdate_KRST += new EventHandler(BindControls);
         tableROB_OpcjeLink68.NrInw.eventUpdate_S_Indeks += new EventHandler(BindControls);
       }
@@ -339,7 +339,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         tableAMNKaSTra.eventUpdate_WPRozCzRR -= new EventHandler(BindControls);
         tableAMNKaSTra.eventUpdate_UmRozCzRR -= new EventHandler(BindControls);
 
-        kpx -= BindControls;
+        handlerUpdate_v_jest_w_opcji -= BindControls;
         tableROB_OpcjeLink68.KRST.eventUpdate_KRST -= new EventHandler(BindControls);
         tableROB_OpcjeLink68.NrInw.eventUpdate_S_Indeks -= new EventHandler(BindControls);
       }

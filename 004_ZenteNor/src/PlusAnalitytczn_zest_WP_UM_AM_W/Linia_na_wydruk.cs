@@ -16,7 +16,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		public bool isDirty_P_Szeroki;
 		[ParentProgram( false,  true)]
 		public Opcje_wydruku parent;
-		private EventHandler gdk;
+		private EventHandler handlerUpdate_P_Szeroki;
 		public ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC ProgPlusCentruj_tekst_PROC = null;
 		public 
 		Linia_na_wydruk()
@@ -47,9 +47,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				{
 					field_P_Szeroki = value;
 					isDirty_P_Szeroki = true;
-					if (gdk != null)
+					if (handlerUpdate_P_Szeroki != null)
 					{
-						gdk(this, null);
+						handlerUpdate_P_Szeroki(this, null);
 					}
 				}
 			}
@@ -68,12 +68,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.gdk = (EventHandler) System.Delegate.Combine(this.gdk, value);
+				this.handlerUpdate_P_Szeroki = (EventHandler) System.Delegate.Combine(this.handlerUpdate_P_Szeroki, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.gdk = (EventHandler) System.Delegate.Remove(this.gdk, value);
+				this.handlerUpdate_P_Szeroki = (EventHandler) System.Delegate.Remove(this.handlerUpdate_P_Szeroki, value);
 			}
 		}
 		private void RegisterFields()

@@ -41,7 +41,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
 
     public String field_PAR_Ogolem_co = Language.ZeroStr("", "X");
 
-    private EventHandler gdu;
+    private EventHandler handlerUpdate_PAR_Ogolem_co;
 
  
     #region Constructors
@@ -76,23 +76,23 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
       set { if (field_PAR_Ogolem_co != Language.ZeroStr(value, "X")) {
           field_PAR_Ogolem_co = Language.ZeroStr(value, "X");
           isDirty_PAR_Ogolem_co = true;
-          if (gdu != null) 
-            gdu(this, null);
+          if (handlerUpdate_PAR_Ogolem_co != null) 
+            handlerUpdate_PAR_Ogolem_co(this, null);
         }
       }
     }
 
     /// <summary>
-    /// Subscribers are stored in the private gdu delegate. They are called from the PAR_Ogolem_co
+    /// Subscribers are stored in the private handlerUpdate_PAR_Ogolem_co delegate. They are called from the PAR_Ogolem_co
     /// setter with a null EventArgs.
     /// </summary>
     public event EventHandler eventUpdate_PAR_Ogolem_co {
       add {
-        gdu += value;
+        handlerUpdate_PAR_Ogolem_co += value;
       }
 
       remove {
-        gdu -= value;
+        handlerUpdate_PAR_Ogolem_co -= value;
       }
     }
 

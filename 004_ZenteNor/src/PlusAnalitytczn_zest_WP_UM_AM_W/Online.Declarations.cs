@@ -168,66 +168,66 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
         public string field_VE_Porzadek = "";
         public bool isDirty_VE_Porzadek;
-        private EventHandler gdz;
+        private EventHandler handlerUpdate_VE_Porzadek;
         public virtual string VE_Porzadek {
             get { return field_VE_Porzadek; }
             set {
                 if (field_VE_Porzadek != value) {
                     field_VE_Porzadek = value;
                     isDirty_VE_Porzadek = true;
-                    if (gdz != null) gdz(this, null);
+                    if (handlerUpdate_VE_Porzadek != null) handlerUpdate_VE_Porzadek(this, null);
                 }
             }
         }
         public string field_VE_Amortyzacja = "";
         public bool isDirty_VE_Amortyzacja;
-        private EventHandler gea;
+        private EventHandler handlerUpdate_VE_Amortyzacja;
         public virtual string VE_Amortyzacja {
             get { return field_VE_Amortyzacja; }
             set {
                 if (field_VE_Amortyzacja != value) {
                     field_VE_Amortyzacja = value;
                     isDirty_VE_Amortyzacja = true;
-                    if (gea != null) gea(this, null);
+                    if (handlerUpdate_VE_Amortyzacja != null) handlerUpdate_VE_Amortyzacja(this, null);
                 }
             }
         }
         public bool field_v_jest_grupa_WNP;
         public bool isDirty_v_jest_grupa_WNP;
-        private EventHandler geb;
+        private EventHandler handlerUpdate_v_jest_grupa_WNP;
         public virtual bool v_jest_grupa_WNP {
             get { return field_v_jest_grupa_WNP; }
             set {
                 if (field_v_jest_grupa_WNP != value) {
                     field_v_jest_grupa_WNP = value;
                     isDirty_v_jest_grupa_WNP = true;
-                    if (geb != null) geb(this, null);
+                    if (handlerUpdate_v_jest_grupa_WNP != null) handlerUpdate_v_jest_grupa_WNP(this, null);
                 }
             }
         }
         public string field_v_F7_Opcje = "";
         public bool isDirty_v_F7_Opcje;
-        private EventHandler gec;
+        private EventHandler handlerUpdate_v_F7_Opcje;
         public virtual string v_F7_Opcje {
             get { return field_v_F7_Opcje; }
             set {
                 if (field_v_F7_Opcje != value) {
                     field_v_F7_Opcje = value;
                     isDirty_v_F7_Opcje = true;
-                    if (gec != null) gec(this, null);
+                    if (handlerUpdate_v_F7_Opcje != null) handlerUpdate_v_F7_Opcje(this, null);
                 }
             }
         }
         public string field_vButtonOK = "";
         public bool isDirty_vButtonOK;
-        private EventHandler ged;
+        private EventHandler handlerUpdate_vButtonOK;
         public virtual string vButtonOK {
             get { return field_vButtonOK; }
             set {
                 if (field_vButtonOK != value) {
                     field_vButtonOK = value;
                     isDirty_vButtonOK = true;
-                    if (ged != null) ged(this, null);
+                    if (handlerUpdate_vButtonOK != null) handlerUpdate_vButtonOK(this, null);
                 }
             }
         }

@@ -18,16 +18,17 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             VE_M_c_obr.eventUpdate_Miesiac += BindControls;
             VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca += BindControls;
             VE_Rok.eventUpdate_Rok += BindControls;
-            // gdz, gea, geb, gec and ged are added with the same handler as the named events, so
+            // The handlerUpdate_ stores of VE_Porzadek, VE_Amortyzacja, v_jest_grupa_WNP, v_F7_Opcje and
+            // vButtonOK are added with the same handler as the named events, so
             // they must be removed again in the same way.
-            gdz += BindControls;
-            gea += BindControls;
+            handlerUpdate_VE_Porzadek += BindControls;
+            handlerUpdate_VE_Amortyzacja += BindControls;
             VE_ST.eventUpdate_Tak_Nie_P += BindControls;
             VE_WNP.eventUpdate_Tak_Nie_P += BindControls;
             // The group selector is the only source routed to Update_VE_Grupa_WNP instead of
             // BindControls, so a change of group gets its own handling.
             VE_Grupa_WNP.eventUpdate_SySlownik += Update_VE_Grupa_WNP;
-            geb += BindControls;
+            handlerUpdate_v_jest_grupa_WNP += BindControls;
             tableAMSGrpWNPLink16.eventUpdate_Rok += BindControls;
             tableAMSGrpWNPLink16.eventUpdate_SyGrWNP += BindControls;
             tableAMSGrpWNPLink16.eventUpdate_NaGrWNP += BindControls;
@@ -55,8 +56,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             qTypDO.eventUpdate_SySlownik += BindControls;
             qDzOD.eventUpdate_Data += BindControls;
             qDzDO.eventUpdate_Data += BindControls;
-            gec += BindControls;
-            ged += BindControls;
+            handlerUpdate_v_F7_Opcje += BindControls;
+            handlerUpdate_vButtonOK += BindControls;
             // This subscribes to an event on the calling report, which outlives the dialog;
             // Terminate removes it through UnregisterUpdateHandlers.
             parent.eventUpdate_v_Opcja_Aktywna += BindControls;
@@ -71,12 +72,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             VE_M_c_obr.eventUpdate_Miesiac -= BindControls;
             VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca -= BindControls;
             VE_Rok.eventUpdate_Rok -= BindControls;
-            gdz -= BindControls;
-            gea -= BindControls;
+            handlerUpdate_VE_Porzadek -= BindControls;
+            handlerUpdate_VE_Amortyzacja -= BindControls;
             VE_ST.eventUpdate_Tak_Nie_P -= BindControls;
             VE_WNP.eventUpdate_Tak_Nie_P -= BindControls;
             VE_Grupa_WNP.eventUpdate_SySlownik -= Update_VE_Grupa_WNP;
-            geb -= BindControls;
+            handlerUpdate_v_jest_grupa_WNP -= BindControls;
             tableAMSGrpWNPLink16.eventUpdate_Rok -= BindControls;
             tableAMSGrpWNPLink16.eventUpdate_SyGrWNP -= BindControls;
             tableAMSGrpWNPLink16.eventUpdate_NaGrWNP -= BindControls;
@@ -104,8 +105,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             qTypDO.eventUpdate_SySlownik -= BindControls;
             qDzOD.eventUpdate_Data -= BindControls;
             qDzDO.eventUpdate_Data -= BindControls;
-            gec -= BindControls;
-            ged -= BindControls;
+            handlerUpdate_v_F7_Opcje -= BindControls;
+            handlerUpdate_vButtonOK -= BindControls;
             parent.eventUpdate_v_Opcja_Aktywna -= BindControls;
         }
 

@@ -21,8 +21,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		public string field_v_index_pic_2 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
 		[ParentProgram( false,  true)]
 		public Wydruk parent;
-		private EventHandler gda;
-		private EventHandler gdb;
+		private EventHandler handlerUpdate_v_index_pic_1;
+		private EventHandler handlerUpdate_v_index_pic_2;
 		public Linia_na_wydruk TaskLinia_na_wydruk;
 		public ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr ProgPlusiDaj_nazwe_miesiaca_nr = null;
 		public ZenteNor.AllPrograms.IPlusiPicture_PROC ProgPlusiPicture_PROC = null;
@@ -63,9 +63,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				{
 					field_v_index_pic_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_index_pic_1 = true;
-					if (gda != null)
+					if (handlerUpdate_v_index_pic_1 != null)
 					{
-						gda(this, null);
+						handlerUpdate_v_index_pic_1(this, null);
 					}
 				}
 			}
@@ -87,9 +87,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				{
 					field_v_index_pic_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_index_pic_2 = true;
-					if (gdb != null)
+					if (handlerUpdate_v_index_pic_2 != null)
 					{
-						gdb(this, null);
+						handlerUpdate_v_index_pic_2(this, null);
 					}
 				}
 			}
@@ -98,24 +98,24 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.gda = (EventHandler) System.Delegate.Combine(this.gda, value);
+				this.handlerUpdate_v_index_pic_1 = (EventHandler) System.Delegate.Combine(this.handlerUpdate_v_index_pic_1, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.gda = (EventHandler) System.Delegate.Remove(this.gda, value);
+				this.handlerUpdate_v_index_pic_1 = (EventHandler) System.Delegate.Remove(this.handlerUpdate_v_index_pic_1, value);
 			}
 		}public event EventHandler eventUpdate_v_index_pic_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.gdb = (EventHandler) System.Delegate.Combine(this.gdb, value);
+				this.handlerUpdate_v_index_pic_2 = (EventHandler) System.Delegate.Combine(this.handlerUpdate_v_index_pic_2, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.gdb = (EventHandler) System.Delegate.Remove(this.gdb, value);
+				this.handlerUpdate_v_index_pic_2 = (EventHandler) System.Delegate.Remove(this.handlerUpdate_v_index_pic_2, value);
 			}
 		}
 		/// <summary>

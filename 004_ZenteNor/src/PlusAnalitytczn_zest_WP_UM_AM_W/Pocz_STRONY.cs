@@ -46,7 +46,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
         public ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
 
-        private System.EventHandler gdp;
+        private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
 
         public Pocz_STRONY()
         {
@@ -85,10 +85,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                 {
                     field_PAR_Pelny_naglowek = value;
                     isDirty_PAR_Pelny_naglowek = true;
-                    if (gdp != null)
+                    if (handlerUpdate_PAR_Pelny_naglowek != null)
                     {
                         // Subscribers receive null event args.
-                        gdp(this, null);
+                        handlerUpdate_PAR_Pelny_naglowek(this, null);
                     }
                 }
             }
@@ -109,18 +109,18 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
         public event System.EventHandler eventUpdate_PAR_Pelny_naglowek
         {
-            // Synchronized locks the instance, so concurrent add and remove calls on gdp do not
+            // Synchronized locks the instance, so concurrent add and remove calls on handlerUpdate_PAR_Pelny_naglowek do not
             // lose handlers.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                gdp += value;
+                handlerUpdate_PAR_Pelny_naglowek += value;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                gdp -= value;
+                handlerUpdate_PAR_Pelny_naglowek -= value;
             }
         }
 

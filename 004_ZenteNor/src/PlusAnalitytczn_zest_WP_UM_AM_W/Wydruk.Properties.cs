@@ -42,11 +42,11 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
                     // Checking for subscribers avoids a NullReferenceException when no handler is
                     // attached.
-                    if (gag != null)
+                    if (handlerUpdate_v_N_2 != null)
                     {
                         // Handlers get this form as sender and null EventArgs. They must read the
                         // new value from the property, never from the arguments.
-                        gag(this, null);
+                        handlerUpdate_v_N_2(this, null);
                     }
                 }
             }
@@ -86,9 +86,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_3 = true;
 
-                    if (gah != null)
+                    if (handlerUpdate_v_N_3 != null)
                     {
-                        gah(this, null);
+                        handlerUpdate_v_N_3(this, null);
                     }
                 }
             }
@@ -127,9 +127,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_4 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_4 = true;
 
-                    if (gai != null)
+                    if (handlerUpdate_v_N_4 != null)
                     {
-                        gai(this, null);
+                        handlerUpdate_v_N_4(this, null);
                     }
                 }
             }
@@ -168,9 +168,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_srodek = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_srodek = true;
 
-                    if (gaj != null)
+                    if (handlerUpdate_v_N_Ramka_srodek != null)
                     {
-                        gaj(this, null);
+                        handlerUpdate_v_N_Ramka_srodek(this, null);
                     }
                 }
             }
@@ -209,9 +209,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_gora_cyfer = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_gora_cyfer = true;
 
-                    if (gak != null)
+                    if (handlerUpdate_v_N_Ramka_gora_cyfer != null)
                     {
-                        gak(this, null);
+                        handlerUpdate_v_N_Ramka_gora_cyfer(this, null);
                     }
                 }
             }
@@ -250,9 +250,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Cyferki = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Cyferki = true;
 
-                    if (gal != null)
+                    if (handlerUpdate_v_N_Cyferki != null)
                     {
-                        gal(this, null);
+                        handlerUpdate_v_N_Cyferki(this, null);
                     }
                 }
             }
@@ -291,9 +291,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_N_Ramka_dol = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_N_Ramka_dol = true;
 
-                    if (gam != null)
+                    if (handlerUpdate_v_N_Ramka_dol != null)
                     {
-                        gam(this, null);
+                        handlerUpdate_v_N_Ramka_dol(this, null);
                     }
                 }
             }
@@ -1044,9 +1044,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     field_v_jest_w_opcji = value;
                     isDirty_v_jest_w_opcji = true;
 
-                    if (gan != null)
+                    if (handlerUpdate_v_jest_w_opcji != null)
                     {
-                        gan(this, null);
+                        handlerUpdate_v_jest_w_opcji(this, null);
                     }
                 }
             }

@@ -62,8 +62,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             v_AmPod_rok.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_AmNKUP_mc.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_AmNKUP_rok.eventUpdate_S_Kwota += new EventHandler(BindControls);
-            fzy += new EventHandler(BindControls);
-            fzz += new EventHandler(BindControls);
+            handlerUpdate_v_Linijka_1 += new EventHandler(BindControls);
+            handlerUpdate_v_Linijka_2 += new EventHandler(BindControls);
             // Gross value and every write-off and depreciation column, for both month and year and
             // for both current and correction amounts, has its own handler. UlgaInwNarast and
             // DotacNKUPNarast are the exceptions and only trigger a rebind.
@@ -88,10 +88,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             // WskRozchCa also gets its own handler, although it is not an amount column.
             tableAMNKaSTra.eventUpdate_WskRozchCa += new EventHandler(Update_WskRozchCaTableAMNKaSTra);
             vs_Zaklad.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-            gaa += new EventHandler(BindControls);
-            gab += new EventHandler(BindControls);
-            gac += new EventHandler(BindControls);
-            gad += new EventHandler(BindControls);
+            handlerUpdate_vs_StanKoszt += new EventHandler(BindControls);
+            handlerUpdate_vs_Grupa += new EventHandler(BindControls);
+            handlerUpdate_vs_PodGrp += new EventHandler(BindControls);
+            handlerUpdate_vs_KRST += new EventHandler(BindControls);
             // The plant, cost-centre and season link tables are keyed by year and the asset's own
             // key columns. A change to either a key or a looked-up name only rebinds the form.
             tableAMSZaklLink68.eventUpdate_Rok += new EventHandler(BindControls);
@@ -106,15 +106,15 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             tableAMSezonLink82.eventUpdate_KRST += new EventHandler(BindControls);
             tableAMSezonLink82.eventUpdate_NrInw += new EventHandler(BindControls);
             tableAMSezonLink82.eventUpdate_IloMies += new EventHandler(BindControls);
-            gae += new EventHandler(BindControls);
-            gaf += new EventHandler(BindControls);
-            gag += new EventHandler(BindControls);
-            gah += new EventHandler(BindControls);
-            gai += new EventHandler(BindControls);
-            gaj += new EventHandler(BindControls);
-            gak += new EventHandler(BindControls);
-            gal += new EventHandler(BindControls);
-            gam += new EventHandler(BindControls);
+            handlerUpdate_v_N_Ramka_gora += new EventHandler(BindControls);
+            handlerUpdate_v_N_1 += new EventHandler(BindControls);
+            handlerUpdate_v_N_2 += new EventHandler(BindControls);
+            handlerUpdate_v_N_3 += new EventHandler(BindControls);
+            handlerUpdate_v_N_4 += new EventHandler(BindControls);
+            handlerUpdate_v_N_Ramka_srodek += new EventHandler(BindControls);
+            handlerUpdate_v_N_Ramka_gora_cyfer += new EventHandler(BindControls);
+            handlerUpdate_v_N_Cyferki += new EventHandler(BindControls);
+            handlerUpdate_v_N_Ramka_dol += new EventHandler(BindControls);
             // The frame line views for the two page layouts rebind the form whenever a frame line
             // changes.
             v_Ramka_Top.eventUpdate_Linia_wydruku += new EventHandler(BindControls);
@@ -187,7 +187,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
             v_S_AmPod_rok_Przed.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_S_AmNKUP_mc_Przed.eventUpdate_S_Kwota += new EventHandler(BindControls);
             v_S_AmNKUP_rok_Przed.eventUpdate_S_Kwota += new EventHandler(BindControls);
-            gan += new EventHandler(BindControls);
+            handlerUpdate_v_jest_w_opcji += new EventHandler(BindControls);
             // These attach to the objects that KRST and NrInw hold when this method runs. An
             // object assigned to either member later has no handler, so this method would need to
             // run again for it.

@@ -62,8 +62,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W{
 										// These events belong to the form itself rather than to a
 										// data object, so no field dereference happens on these
 										// lines. They cannot throw for a null source.
-										this.fzy -= new EventHandler(this.BindControls);
-										this.fzz -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_Linijka_1 -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_Linijka_2 -= new EventHandler(this.BindControls);
 										// The cumulative and per-period amount events below each
 										// have a dedicated handler. Every pairing has to match the
 										// one used when the handler was attached.
@@ -95,10 +95,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W{
 										// time it was added. A delegate attached twice needs two
 										// removals before BindControls stops running for it.
 										this.vs_Zaklad.eventUpdate_SY_zakladu_Z -= new EventHandler(this.BindControls);
-										this.gaa -= new EventHandler(this.BindControls);
-										this.gab -= new EventHandler(this.BindControls);
-										this.gac -= new EventHandler(this.BindControls);
-										this.gad -= new EventHandler(this.BindControls);
+										this.handlerUpdate_vs_StanKoszt -= new EventHandler(this.BindControls);
+										this.handlerUpdate_vs_Grupa -= new EventHandler(this.BindControls);
+										this.handlerUpdate_vs_PodGrp -= new EventHandler(this.BindControls);
+										this.handlerUpdate_vs_KRST -= new EventHandler(this.BindControls);
 										// The linked plant, cost-centre and season tables are
 										// detached field by field, and so are the totals bound to
 										// them. A field added to one of these tables with an event
@@ -115,15 +115,15 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W{
 										this.tableAMSezonLink82.eventUpdate_KRST -= new EventHandler(this.BindControls);
 										this.tableAMSezonLink82.eventUpdate_NrInw -= new EventHandler(this.BindControls);
 										this.tableAMSezonLink82.eventUpdate_IloMies -= new EventHandler(this.BindControls);
-										this.gae -= new EventHandler(this.BindControls);
-										this.gaf -= new EventHandler(this.BindControls);
-										this.gag -= new EventHandler(this.BindControls);
-										this.gah -= new EventHandler(this.BindControls);
-										this.gai -= new EventHandler(this.BindControls);
-										this.gaj -= new EventHandler(this.BindControls);
-										this.gak -= new EventHandler(this.BindControls);
-										this.gal -= new EventHandler(this.BindControls);
-										this.gam -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_Ramka_gora -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_1 -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_2 -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_3 -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_4 -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_Ramka_srodek -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_Ramka_gora_cyfer -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_Cyferki -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_N_Ramka_dol -= new EventHandler(this.BindControls);
 										// The frame line sources come in two sets, the plain ones
 										// and the ones suffixed _1. Both sets are attached to
 										// BindControls, so both must be detached.
@@ -202,7 +202,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W{
 										this.v_S_AmPod_rok_Przed.eventUpdate_S_Kwota -= new EventHandler(this.BindControls);
 										this.v_S_AmNKUP_mc_Przed.eventUpdate_S_Kwota -= new EventHandler(this.BindControls);
 										this.v_S_AmNKUP_rok_Przed.eventUpdate_S_Kwota -= new EventHandler(this.BindControls);
-										this.gan -= new EventHandler(this.BindControls);
+										this.handlerUpdate_v_jest_w_opcji -= new EventHandler(this.BindControls);
 										// These two removals go through a nested member on the
 										// options table. Both tableROB_OpcjeLink174 and its KRST
 										// and NrInw members must be non-null here, or the access

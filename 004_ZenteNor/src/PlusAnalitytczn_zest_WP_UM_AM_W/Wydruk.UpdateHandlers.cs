@@ -21,12 +21,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gaf += value;
+				handlerUpdate_v_N_1 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gaf -= value;
+				handlerUpdate_v_N_1 -= value;
 			}
 		}
 
@@ -35,12 +35,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gag += value;
+				handlerUpdate_v_N_2 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gag -= value;
+				handlerUpdate_v_N_2 -= value;
 			}
 		}
 
@@ -49,12 +49,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gah += value;
+				handlerUpdate_v_N_3 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gah -= value;
+				handlerUpdate_v_N_3 -= value;
 			}
 		}
 
@@ -63,12 +63,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gai += value;
+				handlerUpdate_v_N_4 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gai -= value;
+				handlerUpdate_v_N_4 -= value;
 			}
 		}
 
@@ -77,12 +77,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gaj += value;
+				handlerUpdate_v_N_Ramka_srodek += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gaj -= value;
+				handlerUpdate_v_N_Ramka_srodek -= value;
 			}
 		}
 
@@ -91,12 +91,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gak += value;
+				handlerUpdate_v_N_Ramka_gora_cyfer += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gak -= value;
+				handlerUpdate_v_N_Ramka_gora_cyfer -= value;
 			}
 		}
 
@@ -105,12 +105,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gal += value;
+				handlerUpdate_v_N_Cyferki += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gal -= value;
+				handlerUpdate_v_N_Cyferki -= value;
 			}
 		}
 
@@ -119,12 +119,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gam += value;
+				handlerUpdate_v_N_Ramka_dol += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gam -= value;
+				handlerUpdate_v_N_Ramka_dol -= value;
 			}
 		}
 
@@ -133,12 +133,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				gan += value;
+				handlerUpdate_v_jest_w_opcji += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				gan -= value;
+				handlerUpdate_v_jest_w_opcji -= value;
 			}
 		}
 

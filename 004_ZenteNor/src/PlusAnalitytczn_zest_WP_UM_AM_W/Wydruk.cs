@@ -83,25 +83,25 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
 		/// <summary>
 		/// Each observable property has its own private handler, raised by its setter with this as
-		/// sender: fzy for v_Linijka_1, fzz for v_Linijka_2, gaa to gad for vs_StanKoszt, vs_Grupa,
-		/// vs_PodGrp and vs_KRST, gae for v_N_Ramka_gora and gaf for v_N_1.
+		/// sender: handlerUpdate_<property> for v_Linijka_1, v_Linijka_2, vs_StanKoszt, vs_Grupa,
+		/// vs_PodGrp, vs_KRST, v_N_Ramka_gora and v_N_1.
 		/// </summary>
-		private EventHandler fzy;
-		private EventHandler fzz;
-		private EventHandler gaa;
-		private EventHandler gab;
-		private EventHandler gac;
-		private EventHandler gad;
-		private EventHandler gae;
-		private EventHandler gaf;
-		private EventHandler gag;
-		private EventHandler gah;
-		private EventHandler gai;
-		private EventHandler gaj;
-		private EventHandler gak;
-		private EventHandler gal;
-		private EventHandler gam;
-		private EventHandler gan;
+		private EventHandler handlerUpdate_v_Linijka_1;
+		private EventHandler handlerUpdate_v_Linijka_2;
+		private EventHandler handlerUpdate_vs_StanKoszt;
+		private EventHandler handlerUpdate_vs_Grupa;
+		private EventHandler handlerUpdate_vs_PodGrp;
+		private EventHandler handlerUpdate_vs_KRST;
+		private EventHandler handlerUpdate_v_N_Ramka_gora;
+		private EventHandler handlerUpdate_v_N_1;
+		private EventHandler handlerUpdate_v_N_2;
+		private EventHandler handlerUpdate_v_N_3;
+		private EventHandler handlerUpdate_v_N_4;
+		private EventHandler handlerUpdate_v_N_Ramka_srodek;
+		private EventHandler handlerUpdate_v_N_Ramka_gora_cyfer;
+		private EventHandler handlerUpdate_v_N_Cyferki;
+		private EventHandler handlerUpdate_v_N_Ramka_dol;
+		private EventHandler handlerUpdate_v_jest_w_opcji;
 
 		public RalsaDex.TableAMNKaSTra tableAMNKaSTra = new RalsaDex.TableAMNKaSTra();  //added by CreateParentFormLogicSource
 		public RalsaDex.TableAMSZakl tableAMSZaklLink68 = new RalsaDex.TableAMSZakl();
@@ -345,17 +345,17 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     // The incoming value goes through Language.ZeroStr with the same format before
                     // the comparison, so two inputs that normalise to the same text count as no
                     // change. In that case the field keeps its value, isDirty_v_Linijka_1 is left
-                    // as it was and fzy is not raised.
+                    // as it was and handlerUpdate_v_Linijka_1 is not raised.
                     if (field_v_Linijka_1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
                     {
                         field_v_Linijka_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-                        // The field and the dirty flag are both updated before fzy runs, so a
+                        // The field and the dirty flag are both updated before handlerUpdate_v_Linijka_1 runs, so a
                         // handler that reads v_Linijka_1 already sees the new value. Handlers
                         // always receive null as EventArgs and must not read it.
                         isDirty_v_Linijka_1 = true;
-                        if(fzy != null)
+                        if(handlerUpdate_v_Linijka_1 != null)
                         {
-                            fzy(this, null);
+                            handlerUpdate_v_Linijka_1(this, null);
                         }
                     }
             }
@@ -375,9 +375,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     {
                         field_v_Linijka_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                         isDirty_v_Linijka_2 = true;
-                        if(fzz != null)
+                        if(handlerUpdate_v_Linijka_2 != null)
                         {
-                            fzz(this, null);
+                            handlerUpdate_v_Linijka_2(this, null);
                         }
                     }
             }
@@ -402,14 +402,14 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		{
 			get { return field_vs_StanKoszt; }
             set {
-                    // Assigning the value already held does nothing: no dirty flag and no gaa
-                    // call. A different value is stored and flagged before gaa runs.
+                    // Assigning the value already held does nothing: no dirty flag and no handlerUpdate_vs_StanKoszt
+                    // call. A different value is stored and flagged before handlerUpdate_vs_StanKoszt runs.
                     if (field_vs_StanKoszt != value)
                     {
                         field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true;
-                        if(gaa != null)
+                        if(handlerUpdate_vs_StanKoszt != null)
                         {
-                            gaa(this, null);
+                            handlerUpdate_vs_StanKoszt(this, null);
                         }
                     }
             }
@@ -422,7 +422,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// alters both at once.
 			get { return Language.Str(vs_StanKoszt, format_vs_StanKoszt); }
 			// The parsed number goes through the vs_StanKoszt setter. Assigning text therefore
-			// sets the dirty flag and raises gaa exactly as a numeric assignment does, and only
+			// sets the dirty flag and raises handlerUpdate_vs_StanKoszt exactly as a numeric assignment does, and only
 			// when the parsed number differs from the current one.
 			set { vs_StanKoszt = Language.ValLong(value, format_vs_StanKoszt); }
 		}
@@ -439,9 +439,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     if (field_vs_Grupa != value)
                     {
                         field_vs_Grupa = value; isDirty_vs_Grupa = true;
-                        if(gab != null)
+                        if(handlerUpdate_vs_Grupa != null)
                         {
-                            gab(this, null);
+                            handlerUpdate_vs_Grupa(this, null);
                         }
                     }
             }
@@ -466,9 +466,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     if (field_vs_PodGrp != value)
                     {
                         field_vs_PodGrp = value; isDirty_vs_PodGrp = true;
-                        if(gac != null)
+                        if(handlerUpdate_vs_PodGrp != null)
                         {
-                            gac(this, null);
+                            handlerUpdate_vs_PodGrp(this, null);
                         }
                     }
             }
@@ -493,9 +493,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     if (field_vs_KRST != value)
                     {
                         field_vs_KRST = value; isDirty_vs_KRST = true;
-                        if(gad != null)
+                        if(handlerUpdate_vs_KRST != null)
                         {
-                            gad(this, null);
+                            handlerUpdate_vs_KRST(this, null);
                         }
                     }
             }
@@ -522,9 +522,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     {
                         field_v_N_Ramka_gora = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                         isDirty_v_N_Ramka_gora = true;
-                        if(gae != null)
+                        if(handlerUpdate_v_N_Ramka_gora != null)
                         {
-                            gae(this, null);
+                            handlerUpdate_v_N_Ramka_gora(this, null);
                         }
                     }
             }
@@ -544,9 +544,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     {
                         field_v_N_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                         isDirty_v_N_1 = true;
-                        if(gaf != null)
+                        if(handlerUpdate_v_N_1 != null)
                         {
-                            gaf(this, null);
+                            handlerUpdate_v_N_1(this, null);
                         }
                     }
             }

@@ -33,7 +33,7 @@ public class LW
 
     public IiTN_decyzja ProgiTN_decyzja;
 
-    private EventHandler tre;
+    private EventHandler handlerUpdate_v_jest;
     
     public LW()
     {
@@ -68,9 +68,9 @@ public class LW
             {
                 field_v_jest = value;
                 isDirty_v_jest = true;
-                if ((tre != null))
+                if ((handlerUpdate_v_jest != null))
                 {
-                    tre(this, null);
+                    handlerUpdate_v_jest(this, null);
                 }
             }
         }
@@ -92,11 +92,11 @@ public class LW
     {
         add
         {
-            tre = ((EventHandler)(Delegate.Combine(tre, value)));
+            handlerUpdate_v_jest = ((EventHandler)(Delegate.Combine(handlerUpdate_v_jest, value)));
         }
         remove
         {
-            tre = ((EventHandler)(Delegate.Remove(tre, value)));
+            handlerUpdate_v_jest = ((EventHandler)(Delegate.Remove(handlerUpdate_v_jest, value)));
         }
     }
 

@@ -60,17 +60,16 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 		public ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC ProgPlusWczytaj_Opcje_PROC;
 		public ZenteNor.AllPrograms.IPlusiNacisnij_klawisz ProgPlusiNacisnij_klawisz;
 		/// <summary>
-		/// The change events are backed by these delegates: trj for VE_Porzadek, trk for
-		/// VE_MiesNaraat, trl for v_jest_grupa_WNP, trm for v_F7_Opcje, trn for vButtonOK, tro for
-		/// v_kl_ok and trp for v_bylo_ok.
+		/// The change events are backed by these delegates, handlerUpdate_<property> for VE_Porzadek,
+		/// VE_MiesNaraat, v_jest_grupa_WNP, v_F7_Opcje, vButtonOK, v_kl_ok and v_bylo_ok.
 		/// </summary>
-		private System.EventHandler trj;
-		private System.EventHandler trk;
-		private System.EventHandler trl;
-		private System.EventHandler trm;
-		private System.EventHandler trn;
-		private System.EventHandler tro;
-		private System.EventHandler trp;
+		private System.EventHandler handlerUpdate_VE_Porzadek;
+		private System.EventHandler handlerUpdate_VE_MiesNaraat;
+		private System.EventHandler handlerUpdate_v_jest_grupa_WNP;
+		private System.EventHandler handlerUpdate_v_F7_Opcje;
+		private System.EventHandler handlerUpdate_vButtonOK;
+		private System.EventHandler handlerUpdate_v_kl_ok;
+		private System.EventHandler handlerUpdate_v_bylo_ok;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.WideLabel LabelWg_stanu_na_koniec_miesiaca_obrotowego;
 		public KMPRuntime.UI.NumberEditor EditVE_M_c_obr_Miesiac;
@@ -228,10 +227,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 				if (field_VE_Porzadek != KMPRuntime.Lang.Language.ZeroStr(value, format_VE_Porzadek)) {
 					field_VE_Porzadek = KMPRuntime.Lang.Language.ZeroStr(value, format_VE_Porzadek);
 					isDirty_VE_Porzadek = true;
-					if (trj != null) {
+					if (handlerUpdate_VE_Porzadek != null) {
 						// The event carries null EventArgs. Handlers must use only the sender and
 						// read the new value from the property.
-						trj(this, null);
+						handlerUpdate_VE_Porzadek(this, null);
 					}
 				}
 			}
@@ -270,12 +269,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 
 			set {
 				// This setter follows the same compare-after-normalize rule as VE_Porzadek, with
-				// trk as the event.
+				// handlerUpdate_VE_MiesNaraat as the event.
 				if (field_VE_MiesNaraat != KMPRuntime.Lang.Language.ZeroStr(value, format_VE_MiesNaraat)) {
 					field_VE_MiesNaraat = KMPRuntime.Lang.Language.ZeroStr(value, format_VE_MiesNaraat);
 					isDirty_VE_MiesNaraat = true;
-					if (trk != null) {
-						trk(this, null);
+					if (handlerUpdate_VE_MiesNaraat != null) {
+						handlerUpdate_VE_MiesNaraat(this, null);
 					}
 				}
 			}
@@ -314,12 +313,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 
 			set {
 				// A plain bool compare. Setting the value it already holds neither marks the field
-				// dirty nor raises trl.
+				// dirty nor raises handlerUpdate_v_jest_grupa_WNP.
 				if (field_v_jest_grupa_WNP != value) {
 					field_v_jest_grupa_WNP = value;
 					isDirty_v_jest_grupa_WNP = true;
-					if (trl != null) {
-						trl(this, null);
+					if (handlerUpdate_v_jest_grupa_WNP != null) {
+						handlerUpdate_v_jest_grupa_WNP(this, null);
 					}
 				}
 			}
@@ -550,13 +549,13 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// This setter follows the same normalize-then-compare rule, with trm as the event.
+				// This setter follows the same normalize-then-compare rule, with handlerUpdate_v_F7_Opcje as the event.
 				// The normalized form depends on the eight-character format.
 				if (field_v_F7_Opcje != KMPRuntime.Lang.Language.ZeroStr(value, format_v_F7_Opcje)) {
 					field_v_F7_Opcje = KMPRuntime.Lang.Language.ZeroStr(value, format_v_F7_Opcje);
 					isDirty_v_F7_Opcje = true;
-					if (trm != null) {
-						trm(this, null);
+					if (handlerUpdate_v_F7_Opcje != null) {
+						handlerUpdate_v_F7_Opcje(this, null);
 					}
 				}
 			}
@@ -575,12 +574,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// This setter follows the same rule, with trn as the event.
+				// This setter follows the same rule, with handlerUpdate_vButtonOK as the event.
 				if (field_vButtonOK != KMPRuntime.Lang.Language.ZeroStr(value, format_vButtonOK)) {
 					field_vButtonOK = KMPRuntime.Lang.Language.ZeroStr(value, format_vButtonOK);
 					isDirty_vButtonOK = true;
-					if (trn != null) {
-						trn(this, null);
+					if (handlerUpdate_vButtonOK != null) {
+						handlerUpdate_vButtonOK(this, null);
 					}
 				}
 			}
@@ -599,12 +598,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// This setter follows the same rule, with tro as the event.
+				// This setter follows the same rule, with handlerUpdate_v_kl_ok as the event.
 				if (field_v_kl_ok != KMPRuntime.Lang.Language.ZeroStr(value, format_v_kl_ok)) {
 					field_v_kl_ok = KMPRuntime.Lang.Language.ZeroStr(value, format_v_kl_ok);
 					isDirty_v_kl_ok = true;
-					if (tro != null) {
-						tro(this, null);
+					if (handlerUpdate_v_kl_ok != null) {
+						handlerUpdate_v_kl_ok(this, null);
 					}
 				}
 			}
@@ -621,13 +620,13 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// Works like v_jest_grupa_WNP but raises trp. The field starts out false, so the
+				// Works like v_jest_grupa_WNP but raises handlerUpdate_v_bylo_ok. The field starts out false, so the
 				// first assignment of true counts as a change.
 				if (field_v_bylo_ok != value) {
 					field_v_bylo_ok = value;
 					isDirty_v_bylo_ok = true;
-					if (trp != null) {
-						trp(this, null);
+					if (handlerUpdate_v_bylo_ok != null) {
+						handlerUpdate_v_bylo_ok(this, null);
 					}
 				}
 			}
@@ -641,7 +640,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 
 			set {
 				// The text is parsed through the bool property, so only a parsed value that
-				// differs from the current one marks the field dirty or raises trp.
+				// differs from the current one marks the field dirty or raises handlerUpdate_v_bylo_ok.
 				v_bylo_ok = KMPRuntime.Lang.Language.ValBool(value, format_v_bylo_ok, null, false);
 			}
 		}
@@ -653,67 +652,67 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			add {
 				// Combine accepts a null first delegate, so the first subscriber needs no special
 				// case.
-				trj = (EventHandler)
-				EventHandler.Combine(trj, value);
+				handlerUpdate_VE_Porzadek = (EventHandler)
+				EventHandler.Combine(handlerUpdate_VE_Porzadek, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				// Removing the last handler leaves trj null. That is why the setter checks for
+				// Removing the last handler leaves handlerUpdate_VE_Porzadek null. That is why the setter checks for
 				// null before invoking.
-				trj = (EventHandler)
-				EventHandler.Remove(trj, value);
+				handlerUpdate_VE_Porzadek = (EventHandler)
+				EventHandler.Remove(handlerUpdate_VE_Porzadek, value);
 			}
 		}
 
 		public event EventHandler eventUpdate_VE_MiesNaraat {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				trk = (EventHandler)
-				EventHandler.Combine(trk, value);
+				handlerUpdate_VE_MiesNaraat = (EventHandler)
+				EventHandler.Combine(handlerUpdate_VE_MiesNaraat, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				trk = (EventHandler)
-				EventHandler.Remove(trk, value);
+				handlerUpdate_VE_MiesNaraat = (EventHandler)
+				EventHandler.Remove(handlerUpdate_VE_MiesNaraat, value);
 			}
 		}
 
 		public event EventHandler eventUpdate_v_jest_grupa_WNP {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				trl = (EventHandler)
-				EventHandler.Combine(trl, value);
+				handlerUpdate_v_jest_grupa_WNP = (EventHandler)
+				EventHandler.Combine(handlerUpdate_v_jest_grupa_WNP, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				trl = (EventHandler)
-				EventHandler.Remove(trl, value);
+				handlerUpdate_v_jest_grupa_WNP = (EventHandler)
+				EventHandler.Remove(handlerUpdate_v_jest_grupa_WNP, value);
 			}
 		}
 
 		public event EventHandler eventUpdate_v_F7_Opcje {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				trm = (EventHandler)
-				EventHandler.Combine(trm, value);
+				handlerUpdate_v_F7_Opcje = (EventHandler)
+				EventHandler.Combine(handlerUpdate_v_F7_Opcje, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				trm = (EventHandler)
-				EventHandler.Remove(trm, value);
+				handlerUpdate_v_F7_Opcje = (EventHandler)
+				EventHandler.Remove(handlerUpdate_v_F7_Opcje, value);
 			}
 		}
 
 		public event EventHandler eventUpdate_vButtonOK {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				trn = (EventHandler)
-				EventHandler.Combine(trn, value);
+				handlerUpdate_vButtonOK = (EventHandler)
+				EventHandler.Combine(handlerUpdate_vButtonOK, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				trn = (EventHandler)
-				EventHandler.Remove(trn, value);
+				handlerUpdate_vButtonOK = (EventHandler)
+				EventHandler.Remove(handlerUpdate_vButtonOK, value);
 			}
 		}
 	} // Online

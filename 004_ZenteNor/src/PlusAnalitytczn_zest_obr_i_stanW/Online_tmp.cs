@@ -14,27 +14,27 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			// from another thread contends with any other code that locks the form.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				// The tro delegate list also receives BindControls in RegisterUpdateHandlers, so
+				// The handlerUpdate_v_kl_ok delegate list also receives BindControls in RegisterUpdateHandlers, so
 				// raising this event refreshes the screen as well as notifying outside
 				// subscribers.
-				tro += value;
+				handlerUpdate_v_kl_ok += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				tro -= value;
+				handlerUpdate_v_kl_ok -= value;
 			}
 		}
 
 		public event global::System.EventHandler eventUpdate_v_bylo_ok {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				// The trp delegate list also receives BindControls in RegisterUpdateHandlers, so
+				// The handlerUpdate_v_bylo_ok delegate list also receives BindControls in RegisterUpdateHandlers, so
 				// raising this event refreshes the screen too.
-				trp += value;
+				handlerUpdate_v_bylo_ok += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				trp -= value;
+				handlerUpdate_v_bylo_ok -= value;
 			}
 		}
 
@@ -95,16 +95,16 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			VE_M_c_obr.eventUpdate_Miesiac += BindControls;
 			VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca += BindControls;
 			VE_Rok.eventUpdate_Rok += BindControls;
-			trj += BindControls;
+			handlerUpdate_VE_Porzadek += BindControls;
 			VE_Miesiecznie.eventUpdate_Tak_Nie_P += BindControls;
 			VE_Narastajaco.eventUpdate_Tak_Nie_P += BindControls;
-			trk += BindControls;
+			handlerUpdate_VE_MiesNaraat += BindControls;
 			VE_ST.eventUpdate_Tak_Nie_P += BindControls;
 			VE_WNP.eventUpdate_Tak_Nie_P += BindControls;
 			// The group selector is the only field routed to Update_VE_Grupa_WNP instead of
 			// straight to BindControls, because its value drives the group lookup.
 			VE_Grupa_WNP.eventUpdate_SySlownik += Update_VE_Grupa_WNP;
-			trl += BindControls;
+			handlerUpdate_v_jest_grupa_WNP += BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_Rok += BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_SyGrWNP += BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_NaGrWNP += BindControls;
@@ -136,10 +136,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			qTypDO.eventUpdate_SySlownik += BindControls;
 			qDzOD.eventUpdate_Data += BindControls;
 			qDzDO.eventUpdate_Data += BindControls;
-			trm += BindControls;
-			trn += BindControls;
-			tro += BindControls;
-			trp += BindControls;
+			handlerUpdate_v_F7_Opcje += BindControls;
+			handlerUpdate_vButtonOK += BindControls;
+			handlerUpdate_v_kl_ok += BindControls;
+			handlerUpdate_v_bylo_ok += BindControls;
 			// These subscriptions are on the calling report, which outlives this dialog, so they
 			// are the ones that must be removed on close.
 			parent.eventUpdate_v_opcja_Aktywna += BindControls;
@@ -156,14 +156,14 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			VE_M_c_obr.eventUpdate_Miesiac -= BindControls;
 			VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca -= BindControls;
 			VE_Rok.eventUpdate_Rok -= BindControls;
-			trj -= BindControls;
+			handlerUpdate_VE_Porzadek -= BindControls;
 			VE_Miesiecznie.eventUpdate_Tak_Nie_P -= BindControls;
 			VE_Narastajaco.eventUpdate_Tak_Nie_P -= BindControls;
-			trk -= BindControls;
+			handlerUpdate_VE_MiesNaraat -= BindControls;
 			VE_ST.eventUpdate_Tak_Nie_P -= BindControls;
 			VE_WNP.eventUpdate_Tak_Nie_P -= BindControls;
 			VE_Grupa_WNP.eventUpdate_SySlownik -= Update_VE_Grupa_WNP;
-			trl -= BindControls;
+			handlerUpdate_v_jest_grupa_WNP -= BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_Rok -= BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_SyGrWNP -= BindControls;
 			tableAMSGrpWNPLink19.eventUpdate_NaGrWNP -= BindControls;
@@ -195,10 +195,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			qTypDO.eventUpdate_SySlownik -= BindControls;
 			qDzOD.eventUpdate_Data -= BindControls;
 			qDzDO.eventUpdate_Data -= BindControls;
-			trm -= BindControls;
-			trn -= BindControls;
-			tro -= BindControls;
-			trp -= BindControls;
+			handlerUpdate_v_F7_Opcje -= BindControls;
+			handlerUpdate_vButtonOK -= BindControls;
+			handlerUpdate_v_kl_ok -= BindControls;
+			handlerUpdate_v_bylo_ok -= BindControls;
 			parent.eventUpdate_v_opcja_Aktywna -= BindControls;
 			parent.eventUpdate_v_wiele_przerz -= BindControls;
 			parent.eventUpdate_v_UPR_OpcOgrPR -= BindControls;

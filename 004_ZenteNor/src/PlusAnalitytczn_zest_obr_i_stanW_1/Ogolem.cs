@@ -71,18 +71,18 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
         if (field_PAR_Ogolem_co != Language.ZeroStr(value, "X")) {
           field_PAR_Ogolem_co = Language.ZeroStr(value, "X");
           isDirty_PAR_Ogolem_co = true;
-          if (flh != null) flh(this, null);
+          if (handlerUpdate_PAR_Ogolem_co != null) handlerUpdate_PAR_Ogolem_co(this, null);
         }
       }
     }
-    private System.EventHandler flh;
+    private System.EventHandler handlerUpdate_PAR_Ogolem_co;
     public event System.EventHandler eventUpdate_PAR_Ogolem_co {
       // Adding and removing handlers are synchronized on the instance, so concurrent subscriptions
       // cannot lose a handler from the delegate chain.
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-      add { flh += value; }
+      add { handlerUpdate_PAR_Ogolem_co += value; }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-      remove { flh -= value; }
+      remove { handlerUpdate_PAR_Ogolem_co -= value; }
     }
     /// <summary>
     /// Registers the report code, then each dictionary column, with the FieldStack. The getter,

@@ -42,7 +42,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
     	/// Single delegate behind eventUpdate_PAR_Pelny_naglowek. It stays null until a handler is
     	/// added.
     	/// </summary>
-    	private System.EventHandler flc;
+    	private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
 
         /// <summary>
         /// With this constructor parent stays unset, so Run would fail in TaskFinalize unless
@@ -80,9 +80,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
     	    if (field_PAR_Pelny_naglowek != value) {
     	    	field_PAR_Pelny_naglowek = value;
     	    	isDirty_PAR_Pelny_naglowek = true;
-    	    	if (flc != null) {
+    	    	if (handlerUpdate_PAR_Pelny_naglowek != null) {
     	    		// Handlers receive null as their EventArgs.
-    	    		flc(this, null);
+    	    		handlerUpdate_PAR_Pelny_naglowek(this, null);
     	    	}
     	    }
     	    }
@@ -102,14 +102,14 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
     	public event System.EventHandler eventUpdate_PAR_Pelny_naglowek
     	{
     	    // Synchronized locks the instance while a handler is added or removed. This keeps
-    	    // concurrent += and -= on flc from losing a handler.
+    	    // concurrent += and -= on handlerUpdate_PAR_Pelny_naglowek from losing a handler.
     	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
     	    add {
-    	          flc += value;
+    	          handlerUpdate_PAR_Pelny_naglowek += value;
     	    }
     	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
     	    remove	{
-    	          flc -= value;
+    	          handlerUpdate_PAR_Pelny_naglowek -= value;
     	    }
     	}
     	private void RegisterFields() 

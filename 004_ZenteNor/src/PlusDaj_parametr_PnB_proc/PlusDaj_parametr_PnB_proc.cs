@@ -58,9 +58,9 @@ namespace ZenteNor.PlusDaj_parametr_PnB_proc
         
         public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_; //program/AMor/PlusDaj_parametr_PnB_proc#ProgPlusiKomunikat_Plus_zabezp_#0100
         
-        private System.EventHandler uzl;
+        private System.EventHandler handlerUpdate_RET_PnB;
         
-        private System.EventHandler uzm;
+        private System.EventHandler handlerUpdate_v_wersja;
         
         private RalsaDex.DataRok data_v_Rok = new RalsaDex.DataRok();
         
@@ -105,9 +105,9 @@ namespace ZenteNor.PlusDaj_parametr_PnB_proc
                 {
                     this.field_RET_PnB = value;
                     this.isDirty_RET_PnB = true;
-                    if ((this.uzl != null))
+                    if ((this.handlerUpdate_RET_PnB != null))
                     {
-                        this.uzl.Invoke(this, null);
+                        this.handlerUpdate_RET_PnB.Invoke(this, null);
                     }
                 }
             }
@@ -134,12 +134,12 @@ namespace ZenteNor.PlusDaj_parametr_PnB_proc
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add //program/AMor/PlusDaj_parametr_PnB_proc#RET_PnB#1400
             {
-                this.uzl = ((System.EventHandler)(System.Delegate.Combine(this.uzl, value)));
+                this.handlerUpdate_RET_PnB = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_RET_PnB, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove //program/AMor/PlusDaj_parametr_PnB_proc#RET_PnB#1500
             {
-                this.uzl = ((System.EventHandler)(System.Delegate.Remove(this.uzl, value)));
+                this.handlerUpdate_RET_PnB = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_RET_PnB, value)));
             }
         }
         
@@ -427,9 +427,9 @@ namespace ZenteNor.PlusDaj_parametr_PnB_proc
                 {
                     this.field_v_wersja = Numbers.Round(value, 1);
                     this.isDirty_v_wersja = true;
-                    if ((this.uzm != null))
+                    if ((this.handlerUpdate_v_wersja != null))
                     {
-                        this.uzm.Invoke(this, null);
+                        this.handlerUpdate_v_wersja.Invoke(this, null);
                     }
                 }
             }
@@ -454,12 +454,12 @@ namespace ZenteNor.PlusDaj_parametr_PnB_proc
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add //program/AMor/PlusDaj_parametr_PnB_proc#v_wersja#1400
             {
-                this.uzm = ((System.EventHandler)(System.Delegate.Combine(this.uzm, value)));
+                this.handlerUpdate_v_wersja = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_v_wersja, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove //program/AMor/PlusDaj_parametr_PnB_proc#v_wersja#1500
             {
-                this.uzm = ((System.EventHandler)(System.Delegate.Remove(this.uzm, value)));
+                this.handlerUpdate_v_wersja = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_v_wersja, value)));
             }
         }
     }

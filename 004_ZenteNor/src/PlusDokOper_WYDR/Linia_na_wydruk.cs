@@ -30,7 +30,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
         
         private const string format_P_SZEROKI = "X";
         
-        private EventHandler sdm;
+        private EventHandler handlerUpdate_P_SZEROKI;
         
         public Linia_na_wydruk() {
             RegisterFields();
@@ -55,8 +55,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_P_SZEROKI != value)) {
                     field_P_SZEROKI = value;
                     isDirty_P_SZEROKI = true;
-                    if ((sdm != null)) {
-                        sdm(this, null);
+                    if ((handlerUpdate_P_SZEROKI != null)) {
+                        handlerUpdate_P_SZEROKI(this, null);
                     }
                 }
             }
@@ -74,11 +74,11 @@ namespace ZenteNor.PlusDokOper_WYDR {
         public event EventHandler eventUpdate_P_SZEROKI {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                sdm = ((EventHandler)(Delegate.Combine(sdm, value)));
+                handlerUpdate_P_SZEROKI = ((EventHandler)(Delegate.Combine(handlerUpdate_P_SZEROKI, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                sdm = ((EventHandler)(Delegate.Remove(sdm, value)));
+                handlerUpdate_P_SZEROKI = ((EventHandler)(Delegate.Remove(handlerUpdate_P_SZEROKI, value)));
             }
         }
         

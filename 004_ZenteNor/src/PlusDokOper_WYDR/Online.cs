@@ -173,15 +173,15 @@ namespace ZenteNor.PlusDokOper_WYDR {
         //Link ProgPlusWczytaj_Opcje_PROC
         public ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC ProgPlusWczytaj_Opcje_PROC;
         //Method Update
-        private System.EventHandler sew;
+        private System.EventHandler handlerUpdate_VE_Porzadek;
         //Method Update
-        private System.EventHandler sex;
+        private System.EventHandler handlerUpdate_qNrDokOD;
         //Method Update
-        private System.EventHandler sey;
+        private System.EventHandler handlerUpdate_qNrDokDO;
         //Method Update
-        private System.EventHandler sez;
+        private System.EventHandler handlerUpdate_v_F7_Opcje;
         //Method Update
-        private System.EventHandler sfa;
+        private System.EventHandler handlerUpdate_vButtonOK;
         
         private System.ComponentModel.IContainer components;
         
@@ -357,7 +357,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
         }
         
         /// <summary>
-        /// The backing delegate is sew. The Synchronized accessors take a lock on this form
+        /// The backing delegate is handlerUpdate_VE_Porzadek. The Synchronized accessors take a lock on this form
         /// instance, so adding and removing handlers from several threads cannot lose a
         /// subscription.
         /// </summary>
@@ -366,73 +366,73 @@ namespace ZenteNor.PlusDokOper_WYDR {
             add {
                 // Delegate.Combine returns a new delegate rather than changing the old one. With
                 // no prior subscribers it simply returns the handler being added.
-                sew = ((System.EventHandler)(System.Delegate.Combine(sew, value)));
+                handlerUpdate_VE_Porzadek = ((System.EventHandler)(System.Delegate.Combine(handlerUpdate_VE_Porzadek, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                // Removing the last handler leaves sew null, which the null check before raising
+                // Removing the last handler leaves handlerUpdate_VE_Porzadek null, which the null check before raising
                 // relies on.
-                sew = ((System.EventHandler)(System.Delegate.Remove(sew, value)));
+                handlerUpdate_VE_Porzadek = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_VE_Porzadek, value)));
             }
         }
         
         /// <summary>
-        /// The backing delegate is sex. It is raised only by the qNrDokOD setter, including
+        /// The backing delegate is handlerUpdate_qNrDokOD. It is raised only by the qNrDokOD setter, including
         /// assignments made through qNrDokOD_String.
         /// </summary>
         public event System.EventHandler eventUpdate_qNrDokOD {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                sex = ((System.EventHandler)(System.Delegate.Combine(sex, value)));
+                handlerUpdate_qNrDokOD = ((System.EventHandler)(System.Delegate.Combine(handlerUpdate_qNrDokOD, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                sex = ((System.EventHandler)(System.Delegate.Remove(sex, value)));
+                handlerUpdate_qNrDokOD = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_qNrDokOD, value)));
             }
         }
         
         /// <summary>
-        /// The backing delegate is sey. It is raised only by the qNrDokDO setter, including
+        /// The backing delegate is handlerUpdate_qNrDokDO. It is raised only by the qNrDokDO setter, including
         /// assignments made through qNrDokDO_String.
         /// </summary>
         public event System.EventHandler eventUpdate_qNrDokDO {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                sey = ((System.EventHandler)(System.Delegate.Combine(sey, value)));
+                handlerUpdate_qNrDokDO = ((System.EventHandler)(System.Delegate.Combine(handlerUpdate_qNrDokDO, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                sey = ((System.EventHandler)(System.Delegate.Remove(sey, value)));
+                handlerUpdate_qNrDokDO = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_qNrDokDO, value)));
             }
         }
         
         /// <summary>
-        /// The backing delegate is sez. It is raised only by the v_F7_Opcje setter after
+        /// The backing delegate is handlerUpdate_v_F7_Opcje. It is raised only by the v_F7_Opcje setter after
         /// normalization.
         /// </summary>
         public event System.EventHandler eventUpdate_v_F7_Opcje {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                sez = ((System.EventHandler)(System.Delegate.Combine(sez, value)));
+                handlerUpdate_v_F7_Opcje = ((System.EventHandler)(System.Delegate.Combine(handlerUpdate_v_F7_Opcje, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                sez = ((System.EventHandler)(System.Delegate.Remove(sez, value)));
+                handlerUpdate_v_F7_Opcje = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_v_F7_Opcje, value)));
             }
         }
         
         /// <summary>
-        /// The backing delegate is sfa. It is raised only by the vButtonOK setter after
+        /// The backing delegate is handlerUpdate_vButtonOK. It is raised only by the vButtonOK setter after
         /// normalization.
         /// </summary>
         public event System.EventHandler eventUpdate_vButtonOK {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                sfa = ((System.EventHandler)(System.Delegate.Combine(sfa, value)));
+                handlerUpdate_vButtonOK = ((System.EventHandler)(System.Delegate.Combine(handlerUpdate_vButtonOK, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                sfa = ((System.EventHandler)(System.Delegate.Remove(sfa, value)));
+                handlerUpdate_vButtonOK = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_vButtonOK, value)));
             }
         }
         
@@ -493,10 +493,10 @@ namespace ZenteNor.PlusDokOper_WYDR {
                     isDirty_VE_Porzadek = true;
                     // The delegate field is null while nobody is subscribed, so the check is
                     // required before invoking.
-                    if ((sew != null)) {
+                    if ((handlerUpdate_VE_Porzadek != null)) {
                         // Handlers receive this form as sender and a null EventArgs, so they must
                         // not read anything from the second argument.
-                        sew(this, null);
+                        handlerUpdate_VE_Porzadek(this, null);
                     }
                 }
             }
@@ -743,8 +743,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_qNrDokOD != value)) {
                     field_qNrDokOD = value;
                     isDirty_qNrDokOD = true;
-                    if ((sex != null)) {
-                        sex(this, null);
+                    if ((handlerUpdate_qNrDokOD != null)) {
+                        handlerUpdate_qNrDokOD(this, null);
                     }
                 }
             }
@@ -783,8 +783,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_qNrDokDO != value)) {
                     field_qNrDokDO = value;
                     isDirty_qNrDokDO = true;
-                    if ((sey != null)) {
-                        sey(this, null);
+                    if ((handlerUpdate_qNrDokDO != null)) {
+                        handlerUpdate_qNrDokDO(this, null);
                     }
                 }
             }
@@ -796,7 +796,7 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 return Language.Str(qNrDokDO, format_qNrDokDO);
             }
             set {
-                // This goes through the qNrDokDO property so the dirty flag and the sey event
+                // This goes through the qNrDokDO property so the dirty flag and the handlerUpdate_qNrDokDO event
                 // behave exactly as for a direct numeric assignment.
                 qNrDokDO = Language.ValInt(value, format_qNrDokDO, null, 0);
             }
@@ -823,8 +823,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_v_F7_Opcje != Language.ZeroStr(value, format_v_F7_Opcje))) {
                     field_v_F7_Opcje = Language.ZeroStr(value, format_v_F7_Opcje);
                     isDirty_v_F7_Opcje = true;
-                    if ((sez != null)) {
-                        sez(this, null);
+                    if ((handlerUpdate_v_F7_Opcje != null)) {
+                        handlerUpdate_v_F7_Opcje(this, null);
                     }
                 }
             }
@@ -851,8 +851,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_vButtonOK != Language.ZeroStr(value, format_vButtonOK))) {
                     field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
                     isDirty_vButtonOK = true;
-                    if ((sfa != null)) {
-                        sfa(this, null);
+                    if ((handlerUpdate_vButtonOK != null)) {
+                        handlerUpdate_vButtonOK(this, null);
                     }
                 }
             }

@@ -34,9 +34,9 @@ namespace ZenteNor.PlusDokOper_WYDR {
         
         private const string format_v_index_pic_2 = "XXXXXXXXXXXXXXXXXXXX";
         
-        private EventHandler sdc;
+        private EventHandler handlerUpdate_v_index_pic_1;
         
-        private EventHandler sdd;
+        private EventHandler handlerUpdate_v_index_pic_2;
         
         private DataNazwa_miesiaca data_v_nazwa_miesiaca = new DataNazwa_miesiaca();
         
@@ -73,8 +73,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_v_index_pic_1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_v_index_pic_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_index_pic_1 = true;
-                    if ((sdc != null)) {
-                        sdc(this, null);
+                    if ((handlerUpdate_v_index_pic_1 != null)) {
+                        handlerUpdate_v_index_pic_1(this, null);
                     }
                 }
             }
@@ -94,8 +94,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 if ((field_v_index_pic_2 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_v_index_pic_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_index_pic_2 = true;
-                    if ((sdd != null)) {
-                        sdd(this, null);
+                    if ((handlerUpdate_v_index_pic_2 != null)) {
+                        handlerUpdate_v_index_pic_2(this, null);
                     }
                 }
             }
@@ -104,22 +104,22 @@ namespace ZenteNor.PlusDokOper_WYDR {
         public event EventHandler eventUpdate_v_index_pic_1 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                sdc = ((EventHandler)(Delegate.Combine(sdc, value)));
+                handlerUpdate_v_index_pic_1 = ((EventHandler)(Delegate.Combine(handlerUpdate_v_index_pic_1, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                sdc = ((EventHandler)(Delegate.Remove(sdc, value)));
+                handlerUpdate_v_index_pic_1 = ((EventHandler)(Delegate.Remove(handlerUpdate_v_index_pic_1, value)));
             }
         }
         
         public event EventHandler eventUpdate_v_index_pic_2 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                sdd = ((EventHandler)(Delegate.Combine(sdd, value)));
+                handlerUpdate_v_index_pic_2 = ((EventHandler)(Delegate.Combine(handlerUpdate_v_index_pic_2, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                sdd = ((EventHandler)(Delegate.Remove(sdd, value)));
+                handlerUpdate_v_index_pic_2 = ((EventHandler)(Delegate.Remove(handlerUpdate_v_index_pic_2, value)));
             }
         }
         

@@ -91,120 +91,120 @@ namespace ZenteNor.PlusDokOper_WYDR
 
         public string field_v_ZMIENNE_START = Language.ZeroStr("", format_v_ZMIENNE_START);
         public bool isDirty_v_ZMIENNE_START;
-        private EventHandler sap;
-        public event EventHandler eventUpdate_Local01 { add { sap += value; } remove { sap -= value; } }
+        private EventHandler handlerUpdate_Local01;
+        public event EventHandler eventUpdate_Local01 { add { handlerUpdate_Local01 += value; } remove { handlerUpdate_Local01 -= value; } }
         public virtual string Formatv_ZMIENNE_START { get { return format_v_ZMIENNE_START; } }
         public virtual string v_ZMIENNE_START {
             get { return field_v_ZMIENNE_START; }
-            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE_START)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE_START); isDirty_v_ZMIENNE_START = true; if (sap != null) sap(this, null); } }
+            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE_START)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE_START); isDirty_v_ZMIENNE_START = true; if (handlerUpdate_Local01 != null) handlerUpdate_Local01(this, null); } }
         }
         public string field_v_ZMIENNE_STOP = Language.ZeroStr("", format_v_ZMIENNE_STOP);
         public bool isDirty_v_ZMIENNE_STOP;
-        private EventHandler saq;
-        public event EventHandler eventUpdate_Local02 { add { saq += value; } remove { saq -= value; } }
+        private EventHandler handlerUpdate_Local02;
+        public event EventHandler eventUpdate_Local02 { add { handlerUpdate_Local02 += value; } remove { handlerUpdate_Local02 -= value; } }
         public virtual string Formatv_ZMIENNE_STOP { get { return format_v_ZMIENNE_STOP; } }
         public virtual string v_ZMIENNE_STOP {
             get { return field_v_ZMIENNE_STOP; }
-            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE_STOP)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE_STOP); isDirty_v_ZMIENNE_STOP = true; if (saq != null) saq(this, null); } }
+            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE_STOP)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE_STOP); isDirty_v_ZMIENNE_STOP = true; if (handlerUpdate_Local02 != null) handlerUpdate_Local02(this, null); } }
         }
         public bool field_vs_byla_nowa_strona;
         public bool isDirty_vs_byla_nowa_strona;
-        private EventHandler sar;
-        public event EventHandler eventUpdate_Local03 { add { sar += value; } remove { sar -= value; } }
+        private EventHandler handlerUpdate_Local03;
+        public event EventHandler eventUpdate_Local03 { add { handlerUpdate_Local03 += value; } remove { handlerUpdate_Local03 -= value; } }
         public virtual string Formatvs_byla_nowa_strona { get { return format_vs_byla_nowa_strona; } }
         public virtual bool vs_byla_nowa_strona {
             get { return field_vs_byla_nowa_strona; }
-            set { if (field_vs_byla_nowa_strona != value) { field_vs_byla_nowa_strona = value; isDirty_vs_byla_nowa_strona = true; if (sar != null) sar(this, null); } }
+            set { if (field_vs_byla_nowa_strona != value) { field_vs_byla_nowa_strona = value; isDirty_vs_byla_nowa_strona = true; if (handlerUpdate_Local03 != null) handlerUpdate_Local03(this, null); } }
         }
         public string field_v_linia = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia;
-        private EventHandler sas;
-        public event EventHandler eventUpdate_Local04 { add { sas += value; } remove { sas -= value; } }
+        private EventHandler handlerUpdate_Local04;
+        public event EventHandler eventUpdate_Local04 { add { handlerUpdate_Local04 += value; } remove { handlerUpdate_Local04 -= value; } }
         public virtual string Formatv_linia { get { return format_v_linia; } }
         public virtual string v_linia {
             get { return field_v_linia; }
-            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (sas != null) sas(this, null); } }
+            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (handlerUpdate_Local04 != null) handlerUpdate_Local04(this, null); } }
         }
         public string field_v_podsumowanie = Language.ZeroStr("", format_v_podsumowanie);
         public bool isDirty_v_podsumowanie;
-        private EventHandler sat;
-        public event EventHandler eventUpdate_Local05 { add { sat += value; } remove { sat -= value; } }
+        private EventHandler handlerUpdate_Local05;
+        public event EventHandler eventUpdate_Local05 { add { handlerUpdate_Local05 += value; } remove { handlerUpdate_Local05 -= value; } }
         public virtual string Formatv_podsumowanie { get { return format_v_podsumowanie; } }
         public virtual string v_podsumowanie {
             get { return field_v_podsumowanie; }
-            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_podsumowanie)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_podsumowanie); isDirty_v_podsumowanie = true; if (sat != null) sat(this, null); } }
+            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_podsumowanie)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_podsumowanie); isDirty_v_podsumowanie = true; if (handlerUpdate_Local05 != null) handlerUpdate_Local05(this, null); } }
         }
         public string field_v_linia_TOP_Ramka = Language.ZeroStr("", format_v_linia_TOP_Ramka);
         public bool isDirty_v_linia_TOP_Ramka;
-        private EventHandler sau;
-        public event EventHandler eventUpdate_Local06 { add { sau += value; } remove { sau -= value; } }
+        private EventHandler handlerUpdate_Local06;
+        public event EventHandler eventUpdate_Local06 { add { handlerUpdate_Local06 += value; } remove { handlerUpdate_Local06 -= value; } }
         public virtual string Formatv_linia_TOP_Ramka { get { return format_v_linia_TOP_Ramka; } }
         public virtual string v_linia_TOP_Ramka {
             get { return field_v_linia_TOP_Ramka; }
-            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia_TOP_Ramka)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia_TOP_Ramka); isDirty_v_linia_TOP_Ramka = true; if (sau != null) sau(this, null); } }
+            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia_TOP_Ramka)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia_TOP_Ramka); isDirty_v_linia_TOP_Ramka = true; if (handlerUpdate_Local06 != null) handlerUpdate_Local06(this, null); } }
         }
         public string field_v_linia_srodek_Ramka = Language.ZeroStr("", format_v_linia_srodek_Ramka);
         public bool isDirty_v_linia_srodek_Ramka;
-        private EventHandler sav;
-        public event EventHandler eventUpdate_Local07 { add { sav += value; } remove { sav -= value; } }
+        private EventHandler handlerUpdate_Local07;
+        public event EventHandler eventUpdate_Local07 { add { handlerUpdate_Local07 += value; } remove { handlerUpdate_Local07 -= value; } }
         public virtual string Formatv_linia_srodek_Ramka { get { return format_v_linia_srodek_Ramka; } }
         public virtual string v_linia_srodek_Ramka {
             get { return field_v_linia_srodek_Ramka; }
-            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia_srodek_Ramka)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia_srodek_Ramka); isDirty_v_linia_srodek_Ramka = true; if (sav != null) sav(this, null); } }
+            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia_srodek_Ramka)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia_srodek_Ramka); isDirty_v_linia_srodek_Ramka = true; if (handlerUpdate_Local07 != null) handlerUpdate_Local07(this, null); } }
         }
         public string field_v_linia_BOTTOM_Ramka = Language.ZeroStr("", format_v_linia_BOTTOM_Ramka);
         public bool isDirty_v_linia_BOTTOM_Ramka;
-        private EventHandler saw;
-        public event EventHandler eventUpdate_Local08 { add { saw += value; } remove { saw -= value; } }
+        private EventHandler handlerUpdate_Local08;
+        public event EventHandler eventUpdate_Local08 { add { handlerUpdate_Local08 += value; } remove { handlerUpdate_Local08 -= value; } }
         public virtual string Formatv_linia_BOTTOM_Ramka { get { return format_v_linia_BOTTOM_Ramka; } }
         public virtual string v_linia_BOTTOM_Ramka {
             get { return field_v_linia_BOTTOM_Ramka; }
-            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka); isDirty_v_linia_BOTTOM_Ramka = true; if (saw != null) saw(this, null); } }
+            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka); isDirty_v_linia_BOTTOM_Ramka = true; if (handlerUpdate_Local08 != null) handlerUpdate_Local08(this, null); } }
         }
         public bool field_v_jest_w_opcji;
         public bool isDirty_v_jest_w_opcji;
-        private EventHandler sax;
-        public event EventHandler eventUpdate_Local09 { add { sax += value; } remove { sax -= value; } }
+        private EventHandler handlerUpdate_Local09;
+        public event EventHandler eventUpdate_Local09 { add { handlerUpdate_Local09 += value; } remove { handlerUpdate_Local09 -= value; } }
         public virtual string Formatv_jest_w_opcji { get { return format_v_jest_w_opcji; } }
         public virtual bool v_jest_w_opcji {
             get { return field_v_jest_w_opcji; }
-            set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (sax != null) sax(this, null); } }
+            set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (handlerUpdate_Local09 != null) handlerUpdate_Local09(this, null); } }
         }
         public int field_v_ile_poz_cz_1;
         public bool isDirty_v_ile_poz_cz_1;
-        private EventHandler say;
-        public event EventHandler eventUpdate_Local10 { add { say += value; } remove { say -= value; } }
+        private EventHandler handlerUpdate_Local10;
+        public event EventHandler eventUpdate_Local10 { add { handlerUpdate_Local10 += value; } remove { handlerUpdate_Local10 -= value; } }
         public virtual string Formatv_ile_poz_cz_1 { get { return format_v_ile_poz_cz_1; } }
         public virtual int v_ile_poz_cz_1 {
             get { return field_v_ile_poz_cz_1; }
-            set { if (field_v_ile_poz_cz_1 != value) { field_v_ile_poz_cz_1 = value; isDirty_v_ile_poz_cz_1 = true; if (say != null) say(this, null); } }
+            set { if (field_v_ile_poz_cz_1 != value) { field_v_ile_poz_cz_1 = value; isDirty_v_ile_poz_cz_1 = true; if (handlerUpdate_Local10 != null) handlerUpdate_Local10(this, null); } }
         }
         public int field_v_ile_poz_cz_2;
         public bool isDirty_v_ile_poz_cz_2;
-        private EventHandler saz;
-        public event EventHandler eventUpdate_Local11 { add { saz += value; } remove { saz -= value; } }
+        private EventHandler handlerUpdate_Local11;
+        public event EventHandler eventUpdate_Local11 { add { handlerUpdate_Local11 += value; } remove { handlerUpdate_Local11 -= value; } }
         public virtual string Formatv_ile_poz_cz_2 { get { return format_v_ile_poz_cz_2; } }
         public virtual int v_ile_poz_cz_2 {
             get { return field_v_ile_poz_cz_2; }
-            set { if (field_v_ile_poz_cz_2 != value) { field_v_ile_poz_cz_2 = value; isDirty_v_ile_poz_cz_2 = true; if (saz != null) saz(this, null); } }
+            set { if (field_v_ile_poz_cz_2 != value) { field_v_ile_poz_cz_2 = value; isDirty_v_ile_poz_cz_2 = true; if (handlerUpdate_Local11 != null) handlerUpdate_Local11(this, null); } }
         }
         public int field_v_ile_poz_cz_3;
         public bool isDirty_v_ile_poz_cz_3;
-        private EventHandler sba;
-        public event EventHandler eventUpdate_Local12 { add { sba += value; } remove { sba -= value; } }
+        private EventHandler handlerUpdate_Local12;
+        public event EventHandler eventUpdate_Local12 { add { handlerUpdate_Local12 += value; } remove { handlerUpdate_Local12 -= value; } }
         public virtual string Formatv_ile_poz_cz_3 { get { return format_v_ile_poz_cz_3; } }
         public virtual int v_ile_poz_cz_3 {
             get { return field_v_ile_poz_cz_3; }
-            set { if (field_v_ile_poz_cz_3 != value) { field_v_ile_poz_cz_3 = value; isDirty_v_ile_poz_cz_3 = true; if (sba != null) sba(this, null); } }
+            set { if (field_v_ile_poz_cz_3 != value) { field_v_ile_poz_cz_3 = value; isDirty_v_ile_poz_cz_3 = true; if (handlerUpdate_Local12 != null) handlerUpdate_Local12(this, null); } }
         }
         public int field_v_ile_poz_rekod;
         public bool isDirty_v_ile_poz_rekod;
-        private EventHandler sbb;
-        public event EventHandler eventUpdate_Local13 { add { sbb += value; } remove { sbb -= value; } }
+        private EventHandler handlerUpdate_Local13;
+        public event EventHandler eventUpdate_Local13 { add { handlerUpdate_Local13 += value; } remove { handlerUpdate_Local13 -= value; } }
         public virtual string Formatv_ile_poz_rekod { get { return format_v_ile_poz_rekod; } }
         public virtual int v_ile_poz_rekod {
             get { return field_v_ile_poz_rekod; }
-            set { if (field_v_ile_poz_rekod != value) { field_v_ile_poz_rekod = value; isDirty_v_ile_poz_rekod = true; if (sbb != null) sbb(this, null); } }
+            set { if (field_v_ile_poz_rekod != value) { field_v_ile_poz_rekod = value; isDirty_v_ile_poz_rekod = true; if (handlerUpdate_Local13 != null) handlerUpdate_Local13(this, null); } }
         }
 
         public Wydruk_()

@@ -27,7 +27,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 			tableROB_DokOper_Dzienik.NrInw.eventUpdate_S_Indeks -= this.Update_NrInwTableROB_DokOper_Dzienik;
 			// A fresh EventHandler instance still removes the attached one, because equality
 			// compares the target and method, not the delegate object.
-			this.sap -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local01 -= new System.EventHandler(this.BindControls);
 			tableROB_DokOper_Dzienik.Nazwa.eventUpdate_NZ_asortymentu -= this.BindControls;
 			tableROB_DokOper_Dzienik.Rok.eventUpdate_Rok -= this.BindControls;
 			tableROB_DokOper_Dzienik.Mies.eventUpdate_Miesiac -= this.BindControls;
@@ -136,7 +136,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 			tableAMNKaSTraLink92.eventUpdate_UmNarast -= this.BindControls;
 			tableAMNKaSTraLink92.eventUpdate_AmPodNarast -= this.BindControls;
 			tableAMNKaSTraLink92.eventUpdate_WskRozchCa -= this.BindControls;
-			this.saq -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local02 -= new System.EventHandler(this.BindControls);
 			v_Czlon_1.eventUpdate_Tresc -= this.BindControls;
 			v_Czlon_2.eventUpdate_Tresc -= this.BindControls;
 			v_Czlon_3.eventUpdate_Tresc -= this.BindControls;
@@ -152,21 +152,21 @@ namespace ZenteNor.PlusDokOper_WYDR
 			tableAMSezonLink122.eventUpdate_KRST -= this.BindControls;
 			tableAMSezonLink122.eventUpdate_NrInw -= this.BindControls;
 			tableAMSezonLink122.eventUpdate_IloMies -= this.BindControls;
-			this.sar -= new System.EventHandler(this.BindControls);
-			this.sas -= new System.EventHandler(this.BindControls);
-			this.sat -= new System.EventHandler(this.BindControls);
-			this.sau -= new System.EventHandler(this.BindControls);
-			this.sav -= new System.EventHandler(this.BindControls);
-			this.saw -= new System.EventHandler(this.BindControls);
-			this.sax -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local03 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local04 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local05 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local06 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local07 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local08 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local09 -= new System.EventHandler(this.BindControls);
 			// On the options table, KRST and NrInw use BindControls. On the document table, the
 			// same columns use dedicated handlers.
 			tableROB_OpcjeLink138.KRST.eventUpdate_KRST -= this.BindControls;
 			tableROB_OpcjeLink138.NrInw.eventUpdate_S_Indeks -= this.BindControls;
-			this.say -= new System.EventHandler(this.BindControls);
-			this.saz -= new System.EventHandler(this.BindControls);
-			this.sba -= new System.EventHandler(this.BindControls);
-			this.sbb -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local10 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local11 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local12 -= new System.EventHandler(this.BindControls);
+			this.handlerUpdate_Local13 -= new System.EventHandler(this.BindControls);
 		}
 
 		#endregion

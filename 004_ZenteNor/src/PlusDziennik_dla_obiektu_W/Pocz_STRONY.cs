@@ -75,8 +75,8 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
             isDirty_PAR_Pelny_naglowek = true;
             
 
-            if(etp != null){
-                etp(this, null);
+            if(handlerUpdate_PAR_Pelny_naglowek != null){
+                handlerUpdate_PAR_Pelny_naglowek(this, null);
             }
           }
             }
@@ -95,15 +95,15 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
             }
         }
 
-        private event EventHandler etp; 
+        private event EventHandler handlerUpdate_PAR_Pelny_naglowek; 
 
 
         public event EventHandler eventUpdate_PAR_Pelny_naglowek {  
         add {  
-            etp += value;  
+            handlerUpdate_PAR_Pelny_naglowek += value;  
         }  
         remove {  
-            etp -= value;  
+            handlerUpdate_PAR_Pelny_naglowek -= value;  
         }  
     }     
 

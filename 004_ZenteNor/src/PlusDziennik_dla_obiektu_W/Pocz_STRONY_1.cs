@@ -39,7 +39,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 			get {	return format_PAR_Pelny_naglowek;}
 		}
 		
-		private EventHandler esv;
+		private EventHandler handlerUpdate_PAR_Pelny_naglowek;
 		
 		public virtual bool PAR_Pelny_naglowek
 		{
@@ -51,9 +51,9 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 					{
 						field_PAR_Pelny_naglowek=value;
 						isDirty_PAR_Pelny_naglowek=true;
-						if(esv!=null)
+						if(handlerUpdate_PAR_Pelny_naglowek!=null)
 						{
-							esv(this,null);
+							handlerUpdate_PAR_Pelny_naglowek(this,null);
 						}
 					}
 				}
@@ -70,13 +70,13 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 			add {
 					lock(this)
 					{
-						esv+=value;
+						handlerUpdate_PAR_Pelny_naglowek+=value;
 					}
 				}
 			remove {
 					lock(this)
 					{
-						esv-=value;
+						handlerUpdate_PAR_Pelny_naglowek-=value;
 					}
 				}
 		}

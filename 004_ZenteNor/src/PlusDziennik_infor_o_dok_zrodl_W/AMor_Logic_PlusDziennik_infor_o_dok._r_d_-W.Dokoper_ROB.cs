@@ -59,7 +59,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 		/// </summary>
 		public IiTN_decyzja ProgiTN_decyzja;
 
-		private EventHandler ecz = null;
+		private EventHandler handlerUpdate_v_jest_w_opcji = null;
 
 		private DataTak_Nie_P data_v_CzyPozostSpec = new DataTak_Nie_P();
 		#endregion
@@ -94,9 +94,9 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                 {
                     field_v_jest_w_opcji = value;
 					isDirty_v_jest_w_opcji = true;
-                    // ecz backs eventUpdate_v_jest_w_opcji, and RegisterUpdateHandlers hooks
+                    // handlerUpdate_v_jest_w_opcji backs eventUpdate_v_jest_w_opcji, and RegisterUpdateHandlers hooks
                     // BindControls to it.
-                    ecz?.Invoke(this, null);
+                    handlerUpdate_v_jest_w_opcji?.Invoke(this, null);
                 }
 			}
 		}
@@ -133,11 +133,11 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
             // a handler.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ecz += value;
+                this.handlerUpdate_v_jest_w_opcji += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ecz -= value;
+                this.handlerUpdate_v_jest_w_opcji -= value;
             }
         }
 		#endregion

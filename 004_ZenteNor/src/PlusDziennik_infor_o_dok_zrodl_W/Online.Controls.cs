@@ -15,15 +15,15 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
         public ExecutionControl executionControl;
         public FieldStack reflect;
         /// <summary>
-        /// Backing delegates for the five change events: eef for VE_Porzadek, eeg for qNrDokOD, eeh
-        /// for qNrDokDO, eei for v_F7_Opcje, eej for vButtonOK. Each stays null until a handler is
+        /// Backing delegates for the five change events, handlerUpdate_<property> for VE_Porzadek, qNrDokOD,
+        /// qNrDokDO, v_F7_Opcje and vButtonOK. Each stays null until a handler is
         /// added, which is why every raise checks for null first.
         /// </summary>
-        private EventHandler eef;
-        private EventHandler eeg;
-        private EventHandler eeh;
-        private EventHandler eei;
-        private EventHandler eej;
+        private EventHandler handlerUpdate_VE_Porzadek;
+        private EventHandler handlerUpdate_qNrDokOD;
+        private EventHandler handlerUpdate_qNrDokDO;
+        private EventHandler handlerUpdate_v_F7_Opcje;
+        private EventHandler handlerUpdate_vButtonOK;
 
         /// <summary>
         /// This constructor leaves parent null; RegisterFields still runs.
@@ -352,7 +352,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
               // The event is raised after the field and the flag are updated, so handlers read the
               // new number and see isDirty_qNrDokOD already true. Handlers receive null event
               // args.
-              if (eeg!=null) {eeg.Invoke(this,null);}
+              if (handlerUpdate_qNrDokOD!=null) {handlerUpdate_qNrDokOD.Invoke(this,null);}
             }
           }
         }
@@ -393,7 +393,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
             if (field_qNrDokDO != value) {
               field_qNrDokDO = value;
               isDirty_qNrDokDO = true;
-              if (eeh!=null) {eeh.Invoke(this,null);}
+              if (handlerUpdate_qNrDokDO!=null) {handlerUpdate_qNrDokDO.Invoke(this,null);}
             }
           }
         }
@@ -441,7 +441,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
             if (field_VE_Porzadek != Language.ZeroStr(value,format_VE_Porzadek)) {
               field_VE_Porzadek = Language.ZeroStr(value,format_VE_Porzadek);
               isDirty_VE_Porzadek = true;
-              if (eef!=null) {eef.Invoke(this,null);}
+              if (handlerUpdate_VE_Porzadek!=null) {handlerUpdate_VE_Porzadek.Invoke(this,null);}
             }
           }
         }
@@ -462,7 +462,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
             if (field_v_F7_Opcje != Language.ZeroStr(value,format_v_F7_Opcje)) {
               field_v_F7_Opcje = Language.ZeroStr(value,format_v_F7_Opcje);
               isDirty_v_F7_Opcje = true;
-              if (eei!=null) {eei.Invoke(this,null);}
+              if (handlerUpdate_v_F7_Opcje!=null) {handlerUpdate_v_F7_Opcje.Invoke(this,null);}
             }
           }
         }
@@ -484,7 +484,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
             if (field_vButtonOK != Language.ZeroStr(value,format_vButtonOK)) {
               field_vButtonOK = Language.ZeroStr(value,format_vButtonOK);
               isDirty_vButtonOK = true;
-              if (eej!=null) {eej.Invoke(this,null);}
+              if (handlerUpdate_vButtonOK!=null) {handlerUpdate_vButtonOK.Invoke(this,null);}
             }
           }
         }
@@ -518,40 +518,40 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
         public IPlusWczytaj_Opcje_PROC ProgPlusWczytaj_Opcje_PROC;
         /// <summary>
         /// MethodImplOptions.Synchronized locks this form instance, so concurrent subscribe and
-        /// unsubscribe calls cannot lose a handler from eef.
+        /// unsubscribe calls cannot lose a handler from handlerUpdate_VE_Porzadek.
         /// </summary>
         public  event EventHandler eventUpdate_VE_Porzadek {
           [MethodImpl(MethodImplOptions.Synchronized)]
-          add {eef += value;}
+          add {handlerUpdate_VE_Porzadek += value;}
           [MethodImpl(MethodImplOptions.Synchronized)]
-          remove {eef -= value;}
+          remove {handlerUpdate_VE_Porzadek -= value;}
         }
         /// <summary>
-        /// Same instance lock as eventUpdate_VE_Porzadek, here guarding eeg.
+        /// Same instance lock as eventUpdate_VE_Porzadek, here guarding handlerUpdate_qNrDokOD.
         /// </summary>
         public  event EventHandler eventUpdate_qNrDokOD {
           [MethodImpl(MethodImplOptions.Synchronized)]
-          add {eeg += value;}
+          add {handlerUpdate_qNrDokOD += value;}
           [MethodImpl(MethodImplOptions.Synchronized)]
-          remove {eeg -= value;}
+          remove {handlerUpdate_qNrDokOD -= value;}
         }
         public  event EventHandler eventUpdate_qNrDokDO {
           [MethodImpl(MethodImplOptions.Synchronized)]
-          add {eeh += value;}
+          add {handlerUpdate_qNrDokDO += value;}
           [MethodImpl(MethodImplOptions.Synchronized)]
-          remove {eeh -= value;}
+          remove {handlerUpdate_qNrDokDO -= value;}
         }
         public  event EventHandler eventUpdate_v_F7_Opcje {
           [MethodImpl(MethodImplOptions.Synchronized)]
-          add {eei += value;}
+          add {handlerUpdate_v_F7_Opcje += value;}
           [MethodImpl(MethodImplOptions.Synchronized)]
-          remove {eei -= value;}
+          remove {handlerUpdate_v_F7_Opcje -= value;}
         }
         public  event EventHandler eventUpdate_vButtonOK {
           [MethodImpl(MethodImplOptions.Synchronized)]
-          add {eej += value;}
+          add {handlerUpdate_vButtonOK += value;}
           [MethodImpl(MethodImplOptions.Synchronized)]
-          remove {eej -= value;}
+          remove {handlerUpdate_vButtonOK -= value;}
         }
         private IContainer components;
         public WideLabel LabelAktualny_okres_obrotowy;

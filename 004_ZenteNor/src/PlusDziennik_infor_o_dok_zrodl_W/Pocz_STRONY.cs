@@ -28,7 +28,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
         
         public IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
 
-        private System.EventHandler ecp;
+        private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
         
         public Pocz_STRONY() {
             RegisterFields();
@@ -55,8 +55,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
                 if ((this.field_PAR_Pelny_naglowek != value)) {
                     this.field_PAR_Pelny_naglowek = value;
                     this.isDirty_PAR_Pelny_naglowek = true;
-                    if ((this.ecp != null)) {
-                        this.ecp(this, null);
+                    if ((this.handlerUpdate_PAR_Pelny_naglowek != null)) {
+                        this.handlerUpdate_PAR_Pelny_naglowek(this, null);
                     }
                 }
             }
@@ -74,11 +74,11 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
         public event System.EventHandler eventUpdate_PAR_Pelny_naglowek {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ecp = ((System.EventHandler)(System.Delegate.Combine(this.ecp, value)));
+                this.handlerUpdate_PAR_Pelny_naglowek = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_PAR_Pelny_naglowek, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ecp = ((System.EventHandler)(System.Delegate.Remove(this.ecp, value)));
+                this.handlerUpdate_PAR_Pelny_naglowek = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_PAR_Pelny_naglowek, value)));
             }
         }
 

@@ -97,9 +97,9 @@ public virtual string v_pic_Od
 			isDirty_v_pic_Od = true;
 			// Notifies eventUpdate_v_pic_Od subscribers only on a real change, and only after the
 			// dirty flag is set.
-			if (vhp != null)
+			if (handlerUpdate_v_pic_Od != null)
 			{
-				vhp(this, null);
+				handlerUpdate_v_pic_Od(this, null);
 			}
 		}
 	}
@@ -108,14 +108,14 @@ public event EventHandler eventUpdate_v_pic_Od
 {
 	add
 	{
-		vhp += value;
+		handlerUpdate_v_pic_Od += value;
 	}
 	remove
 	{
-		vhp -= value;
+		handlerUpdate_v_pic_Od -= value;
 	}
 }
-private EventHandler vhp;
+private EventHandler handlerUpdate_v_pic_Od;
 private const string format_v_pic_Do = "XXXXXXXXXXXX";
 public virtual string Formatv_pic_Do
 {
@@ -140,9 +140,9 @@ public virtual string v_pic_Do
 		{
 			field_v_pic_Do = Language.ZeroStr(value, format_v_pic_Do);
 			isDirty_v_pic_Do = true;
-			if (vhq != null)
+			if (handlerUpdate_v_pic_Do != null)
 			{
-				vhq(this, null);
+				handlerUpdate_v_pic_Do(this, null);
 			}
 		}
 	}
@@ -151,14 +151,14 @@ public event EventHandler eventUpdate_v_pic_Do
 {
 	add
 	{
-		vhq += value;
+		handlerUpdate_v_pic_Do += value;
 	}
 	remove
 	{
-		vhq -= value;
+		handlerUpdate_v_pic_Do -= value;
 	}
 }
-private EventHandler vhq;
+private EventHandler handlerUpdate_v_pic_Do;
 
     /// <summary>
     /// Registers the print line, both picture strings and every lookup column under names in the

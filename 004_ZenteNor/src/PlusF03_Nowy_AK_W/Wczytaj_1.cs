@@ -58,7 +58,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
         
         public IPlusiNacisnij_klawisz ProgPlusiNacisnij_klawisz;
         
-        private System.EventHandler vfr;
+        private System.EventHandler handlerUpdate_vButtonOK;
         
         private System.ComponentModel.IContainer components;
         
@@ -260,8 +260,8 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
                 if ((this.field_vButtonOK != Language.ZeroStr(value, format_vButtonOK))) {
                     this.field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
                     this.isDirty_vButtonOK = true;
-                    if ((this.vfr != null)) {
-                        this.vfr(this, null);
+                    if ((this.handlerUpdate_vButtonOK != null)) {
+                        this.handlerUpdate_vButtonOK(this, null);
                     }
                 }
             }
@@ -276,14 +276,14 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
         
         public event System.EventHandler eventUpdate_vButtonOK {
             // Synchronized add and remove lock on this instance, so concurrent subscription cannot
-            // lose a handler of vfr.
+            // lose a handler of handlerUpdate_vButtonOK.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.vfr += value;
+                this.handlerUpdate_vButtonOK += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.vfr -= value;
+                this.handlerUpdate_vButtonOK -= value;
             }
         }
         
@@ -299,7 +299,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
             this.VE_1_31.eventUpdate_S_Kwota += new System.EventHandler(this.BindControls);
             this.VE_1_32.eventUpdate_S_Kwota += new System.EventHandler(this.BindControls);
             this.VE_1_33.eventUpdate_S_Kwota += new System.EventHandler(this.BindControls);
-            this.vfr += new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vButtonOK += new System.EventHandler(this.BindControls);
             this.vOK.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
             // Subscribing here lets the thousands notice follow the grandparent's rounding option
             // while the dialog is open. This line dereferences parent.parent. The parameterless
@@ -320,7 +320,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
             this.VE_1_31.eventUpdate_S_Kwota -= new System.EventHandler(this.BindControls);
             this.VE_1_32.eventUpdate_S_Kwota -= new System.EventHandler(this.BindControls);
             this.VE_1_33.eventUpdate_S_Kwota -= new System.EventHandler(this.BindControls);
-            this.vfr -= new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vButtonOK -= new System.EventHandler(this.BindControls);
             this.vOK.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
             this.parent.parent.eventUpdate_vs_W_Tysiacach -= new System.EventHandler(this.BindControls);
         }

@@ -32,7 +32,7 @@ public class Wczytaj_domyslne {
 
 	public IiTN_decyzja ProgiTN_decyzja;
 
-	private EventHandler vfm;
+	private EventHandler handlerUpdate_v_NR_KOLEJNY;
 
 	/**
 	* AK-W03-wczytywanie:O0-DOMYSLNE
@@ -71,8 +71,8 @@ public class Wczytaj_domyslne {
 			if (field_v_NR_KOLEJNY != value) {
 				field_v_NR_KOLEJNY = value;
 				isDirty_v_NR_KOLEJNY = true;
-				if (vfm != null) {
-					vfm(this, null);
+				if (handlerUpdate_v_NR_KOLEJNY != null) {
+					handlerUpdate_v_NR_KOLEJNY(this, null);
 				}
 			}
 		}
@@ -96,9 +96,9 @@ public class Wczytaj_domyslne {
 	*/
 	public event EventHandler eventUpdate_v_NR_KOLEJNY {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		add { vfm += value; }
+		add { handlerUpdate_v_NR_KOLEJNY += value; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		remove { vfm -= value; }
+		remove { handlerUpdate_v_NR_KOLEJNY -= value; }
 	}
 
 	// AK-W03-wczytywanie:O0-DOMYSLNE

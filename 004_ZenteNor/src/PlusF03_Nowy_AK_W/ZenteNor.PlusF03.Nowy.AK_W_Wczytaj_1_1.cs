@@ -160,8 +160,8 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             { if(field_vButtonOK != Language.ZeroStr(value, format_vButtonOK)) {
  			  field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
               isDirty_vButtonOK = true;
-              if(vfw != null) {
-			    vfw(this, null);
+              if(handlerUpdate_vButtonOK != null) {
+			    handlerUpdate_vButtonOK(this, null);
 			    }
               } }
 
@@ -173,7 +173,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		{
 		get { return data_vOK; }
 		}
-	private EventHandler vfw;
+	private EventHandler handlerUpdate_vButtonOK;
 	/* Event which informs about changes in vButtonOK. */
 
 	public event EventHandler eventUpdate_vButtonOK
@@ -181,9 +181,9 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		// The accessors lock on the form instance, so concurrent add and remove calls do not lose
 		// subscriptions.
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { vfw += value; }
+		add { handlerUpdate_vButtonOK += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { vfw -= value; }
+		remove { handlerUpdate_vButtonOK -= value; }
 		}
     /// <summary>
     /// Each data field's change event rebinds the whole form. The thousands flag on parent.parent
@@ -210,9 +210,9 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		VE_7_6.eventUpdate_S_Kwota += new EventHandler(BindControls);
 		VE_7_7.eventUpdate_S_Kwota += new EventHandler(BindControls);
 		VE_7_8.eventUpdate_S_Kwota += new EventHandler(BindControls);
-        // vfw backs eventUpdate_vButtonOK, so subscribing to it directly rebinds the button
+        // handlerUpdate_vButtonOK backs eventUpdate_vButtonOK, so subscribing to it directly rebinds the button
         // caption whenever vButtonOK changes.
-        vfw += new EventHandler(BindControls);
+        handlerUpdate_vButtonOK += new EventHandler(BindControls);
 		vOK.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 		// parent.parent outlives this dialog, and its handler keeps a reference to this form until
 		// Terminate removes it.
@@ -236,7 +236,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		VE_7_6.eventUpdate_S_Kwota -= new EventHandler(BindControls);
 		VE_7_7.eventUpdate_S_Kwota -= new EventHandler(BindControls);
 		VE_7_8.eventUpdate_S_Kwota -= new EventHandler(BindControls);
-		vfw -= new EventHandler(BindControls);
+		handlerUpdate_vButtonOK -= new EventHandler(BindControls);
 		vOK.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 		parent.parent.eventUpdate_vs_W_Tysiacach -= new EventHandler(BindControls);
 		}

@@ -35,7 +35,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         
         public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         
-        private System.EventHandler emm;
+        private System.EventHandler handlerUpdate_P_SZEROKI;
         
         public Linia_na_wydruk()
         {
@@ -68,9 +68,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
                 {
                     this.field_P_SZEROKI = value;
                     this.isDirty_P_SZEROKI = true;
-                    if ((this.emm != null))
+                    if ((this.handlerUpdate_P_SZEROKI != null))
                     {
-                        this.emm(this, null);
+                        this.handlerUpdate_P_SZEROKI(this, null);
                     }
                 }
             }
@@ -93,12 +93,12 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.emm = ((System.EventHandler)(System.Delegate.Combine(this.emm, value)));
+                this.handlerUpdate_P_SZEROKI = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_P_SZEROKI, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.emm = ((System.EventHandler)(System.Delegate.Remove(this.emm, value)));
+                this.handlerUpdate_P_SZEROKI = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_P_SZEROKI, value)));
             }
         }
         

@@ -59,11 +59,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 
 		public IPlusWczytaj_Opcje_PROC ProgPlusWczytaj_Opcje_PROC;
 
-		private EventHandler enb;
+		private EventHandler handlerUpdate_VE_Porzadek;
 
-		private EventHandler enc;
+		private EventHandler handlerUpdate_v_F7_Opcje;
 
-		private EventHandler end;
+		private EventHandler handlerUpdate_vButtonOK;
 
 		private System.ComponentModel.IContainer components;
 
@@ -317,9 +317,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 					isDirty_VE_Porzadek = true;
 					// Handlers run synchronously after the field and dirty flag are updated, so
 					// BindControls already sees the new value.
-					if (enb != null)
+					if (handlerUpdate_VE_Porzadek != null)
 					{
-						enb(this, null);
+						handlerUpdate_VE_Porzadek(this, null);
 					}
 				}
 			}
@@ -580,9 +580,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 				{
 					field_v_F7_Opcje = Language.ZeroStr(value, format_v_F7_Opcje);
 					isDirty_v_F7_Opcje = true;
-					if (enc != null)
+					if (handlerUpdate_v_F7_Opcje != null)
 					{
-						enc(this, null);
+						handlerUpdate_v_F7_Opcje(this, null);
 					}
 				}
 			}
@@ -609,9 +609,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 				{
 					field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
 					isDirty_vButtonOK = true;
-					if (end != null)
+					if (handlerUpdate_vButtonOK != null)
 					{
-						end(this, null);
+						handlerUpdate_vButtonOK(this, null);
 					}
 				}
 			}
@@ -627,18 +627,18 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		}
 
 		/// <summary>
-		/// Custom accessors keep the delegate in enb so the property setter and
+		/// Custom accessors keep the delegate in handlerUpdate_VE_Porzadek so the property setter and
 		/// RegisterUpdateHandlers can reach it directly.
 		/// </summary>
 		public event EventHandler eventUpdate_VE_Porzadek
 		{
 			add
 			{
-				enb = (EventHandler)Delegate.Combine(enb, value);
+				handlerUpdate_VE_Porzadek = (EventHandler)Delegate.Combine(handlerUpdate_VE_Porzadek, value);
 			}
 			remove
 			{
-				enb = (EventHandler)Delegate.Remove(enb, value);
+				handlerUpdate_VE_Porzadek = (EventHandler)Delegate.Remove(handlerUpdate_VE_Porzadek, value);
 			}
 		}
 
@@ -646,11 +646,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		{
 			add
 			{
-				enc = (EventHandler)Delegate.Combine(enc, value);
+				handlerUpdate_v_F7_Opcje = (EventHandler)Delegate.Combine(handlerUpdate_v_F7_Opcje, value);
 			}
 			remove
 			{
-				enc = (EventHandler)Delegate.Remove(enc, value);
+				handlerUpdate_v_F7_Opcje = (EventHandler)Delegate.Remove(handlerUpdate_v_F7_Opcje, value);
 			}
 		}
 
@@ -658,11 +658,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		{
 			add
 			{
-				end = (EventHandler)Delegate.Combine(end, value);
+				handlerUpdate_vButtonOK = (EventHandler)Delegate.Combine(handlerUpdate_vButtonOK, value);
 			}
 			remove
 			{
-				end = (EventHandler)Delegate.Remove(end, value);
+				handlerUpdate_vButtonOK = (EventHandler)Delegate.Remove(handlerUpdate_vButtonOK, value);
 			}
 		}
 
@@ -676,7 +676,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		{
 			// Subscribing through the private delegates rather than the public events has the same
 			// effect, since the event accessors only combine into these fields.
-			enb += BindControls;
+			handlerUpdate_VE_Porzadek += BindControls;
 			VE_M_c_obr_OD.eventUpdate_Miesiac += BindControls;
 			VE_Naz_m_ca_OD.eventUpdate_Nazwa_miesiaca += BindControls;
 			VE_Rok_OD.eventUpdate_Rok += BindControls;
@@ -703,8 +703,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 			qTypDO.eventUpdate_SySlownik += BindControls;
 			qDzOD.eventUpdate_Data += BindControls;
 			qDzDO.eventUpdate_Data += BindControls;
-			enc += BindControls;
-			end += BindControls;
+			handlerUpdate_v_F7_Opcje += BindControls;
+			handlerUpdate_vButtonOK += BindControls;
 			vOK.eventUpdate_Tak_Nie_P += BindControls;
 			// The only subscription to an object this form does not own; it outlives the form
 			// unless removed.
@@ -717,7 +717,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 		/// </summary>
 		private void UnregisterUpdateHandlers()
 		{
-			enb -= BindControls;
+			handlerUpdate_VE_Porzadek -= BindControls;
 			VE_M_c_obr_OD.eventUpdate_Miesiac -= BindControls;
 			VE_Naz_m_ca_OD.eventUpdate_Nazwa_miesiaca -= BindControls;
 			VE_Rok_OD.eventUpdate_Rok -= BindControls;
@@ -744,8 +744,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 			qTypDO.eventUpdate_SySlownik -= BindControls;
 			qDzOD.eventUpdate_Data -= BindControls;
 			qDzDO.eventUpdate_Data -= BindControls;
-			enc -= BindControls;
-			end -= BindControls;
+			handlerUpdate_v_F7_Opcje -= BindControls;
+			handlerUpdate_vButtonOK -= BindControls;
 			vOK.eventUpdate_Tak_Nie_P -= BindControls;
 			parent.eventUpdate_v_Opcja_Aktywna -= BindControls;
 		}
@@ -820,7 +820,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 			{
 				return isDirty_v_F7_Opcje;
 			});
-			// Same pattern for the OK-button field; its setter raises the event through end.
+			// Same pattern for the OK-button field; its setter raises the event through handlerUpdate_vButtonOK.
 			reflect.Register("vButtonOK", null, typeof(String), () =>
 			{
 				return vButtonOK;

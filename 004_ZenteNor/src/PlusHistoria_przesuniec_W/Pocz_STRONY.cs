@@ -36,7 +36,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         
         public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         
-        private System.EventHandler emr;
+        private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
         
         public Pocz_STRONY()
         {
@@ -69,9 +69,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
                 {
                     this.field_PAR_Pelny_naglowek = value;
                     this.isDirty_PAR_Pelny_naglowek = true;
-                    if ((this.emr != null))
+                    if ((this.handlerUpdate_PAR_Pelny_naglowek != null))
                     {
-                        this.emr(this, null);
+                        this.handlerUpdate_PAR_Pelny_naglowek(this, null);
                     }
                 }
             }
@@ -94,12 +94,12 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.emr = ((System.EventHandler)(System.Delegate.Combine(this.emr, value)));
+                this.handlerUpdate_PAR_Pelny_naglowek = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_PAR_Pelny_naglowek, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.emr = ((System.EventHandler)(System.Delegate.Remove(this.emr, value)));
+                this.handlerUpdate_PAR_Pelny_naglowek = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_PAR_Pelny_naglowek, value)));
             }
         }
         

@@ -58,9 +58,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					field_v_index_pic_1 = Language.ZeroStr(value, format_v_index_pic_1);
 					isDirty_v_index_pic_1 = true;
-					if (hfs != null)
+					if (handlerUpdate_v_index_pic_1 != null)
 					{
-						hfs(this, null);
+						handlerUpdate_v_index_pic_1(this, null);
 					}
 				}
 			}
@@ -90,9 +90,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					field_v_index_pic_2 = Language.ZeroStr(value, format_v_index_pic_2);
 					isDirty_v_index_pic_2 = true;
-					if (hft != null)
+					if (handlerUpdate_v_index_pic_2 != null)
 					{
-						hft(this, null);
+						handlerUpdate_v_index_pic_2(this, null);
 					}
 				}
 			}
@@ -100,17 +100,17 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wydruk parent;
 		
-		EventHandler hfs;
+		EventHandler handlerUpdate_v_index_pic_1;
 		public event EventHandler eventUpdate_v_index_pic_1
 		{
-			add { hfs = (EventHandler) Delegate.Combine(hfs, value); }
-			remove { hfs = (EventHandler) Delegate.Remove(hfs, value); }
+			add { handlerUpdate_v_index_pic_1 = (EventHandler) Delegate.Combine(handlerUpdate_v_index_pic_1, value); }
+			remove { handlerUpdate_v_index_pic_1 = (EventHandler) Delegate.Remove(handlerUpdate_v_index_pic_1, value); }
 		}
-		EventHandler hft;
+		EventHandler handlerUpdate_v_index_pic_2;
 		public event EventHandler eventUpdate_v_index_pic_2
 		{
-			add { hft = (EventHandler) Delegate.Combine(hft, value); }
-			remove { hft = (EventHandler) Delegate.Remove(hft, value); }
+			add { handlerUpdate_v_index_pic_2 = (EventHandler) Delegate.Combine(handlerUpdate_v_index_pic_2, value); }
+			remove { handlerUpdate_v_index_pic_2 = (EventHandler) Delegate.Remove(handlerUpdate_v_index_pic_2, value); }
 		}
 		
 		public Opcje_wydruku()

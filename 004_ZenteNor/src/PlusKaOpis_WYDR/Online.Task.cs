@@ -13,14 +13,14 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			VE_M_c_obr.eventUpdate_Miesiac += new EventHandler (BindControls);
 			VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca += new EventHandler (BindControls);
 			VE_Rok.eventUpdate_Rok += new EventHandler (BindControls);
-			rvk += new EventHandler (BindControls);
+			handlerUpdate_VE_Porzadek += new EventHandler (BindControls);
 			VE_ST.eventUpdate_Tak_Nie_P += new EventHandler (BindControls);
 			VE_WNP.eventUpdate_Tak_Nie_P += new EventHandler (BindControls);
 			// The WNP group field alone is wired to Update_VE_Grupa_WNP rather than BindControls,
 			// so edits to it go through that handler; the matching removal in
 			// UnregisterUpdateHandlers has to name the same method.
 			VE_Grupa_WNP.eventUpdate_SySlownik += new EventHandler (Update_VE_Grupa_WNP);
-			rvl += new EventHandler (BindControls);
+			handlerUpdate_v_jest_grupa_WNP += new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_Rok += new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_SyGrWNP += new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_NaGrWNP += new EventHandler (BindControls);
@@ -55,8 +55,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			qTypDO.eventUpdate_SySlownik += new EventHandler (BindControls);
 			qDzOD.eventUpdate_Data += new EventHandler (BindControls);
 			qDzDO.eventUpdate_Data += new EventHandler (BindControls);
-			rvm += new EventHandler (BindControls);
-			rvn += new EventHandler (BindControls);
+			handlerUpdate_v_F7_Opcje += new EventHandler (BindControls);
+			handlerUpdate_vButtonOK += new EventHandler (BindControls);
 			vOK.eventUpdate_Tak_Nie_P += new EventHandler (BindControls);
 			// The parent's print width and active-option flag are watched too, so changes made by
 			// the calling report refresh this form while it is open.
@@ -71,11 +71,11 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			VE_M_c_obr.eventUpdate_Miesiac -= new EventHandler (BindControls);
 			VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca -= new EventHandler (BindControls);
 			VE_Rok.eventUpdate_Rok -= new EventHandler (BindControls);
-			rvk -= new EventHandler (BindControls);
+			handlerUpdate_VE_Porzadek -= new EventHandler (BindControls);
 			VE_ST.eventUpdate_Tak_Nie_P -= new EventHandler (BindControls);
 			VE_WNP.eventUpdate_Tak_Nie_P -= new EventHandler (BindControls);
 			VE_Grupa_WNP.eventUpdate_SySlownik -= new EventHandler (Update_VE_Grupa_WNP);
-			rvl -= new EventHandler (BindControls);
+			handlerUpdate_v_jest_grupa_WNP -= new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_Rok -= new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_SyGrWNP -= new EventHandler (BindControls);
 			tableAMSGrpWNPLink14.eventUpdate_NaGrWNP -= new EventHandler (BindControls);
@@ -110,8 +110,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			qTypDO.eventUpdate_SySlownik -= new EventHandler (BindControls);
 			qDzOD.eventUpdate_Data -= new EventHandler (BindControls);
 			qDzDO.eventUpdate_Data -= new EventHandler (BindControls);
-			rvm -= new EventHandler (BindControls);
-			rvn -= new EventHandler (BindControls);
+			handlerUpdate_v_F7_Opcje -= new EventHandler (BindControls);
+			handlerUpdate_vButtonOK -= new EventHandler (BindControls);
 			vOK.eventUpdate_Tak_Nie_P -= new EventHandler (BindControls);
 			parent.eventUpdate_P_szerokosc_wydruku -= new EventHandler (BindControls);
 			parent.eventUpdate_v_Opcja_Aktywna -= new EventHandler (BindControls);

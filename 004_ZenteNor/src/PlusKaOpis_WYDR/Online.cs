@@ -82,10 +82,10 @@ public partial class Online : System.Windows.Forms.Form {
 	/// </summary>
 	public RalsaDex.TableAMSGrpWNP tableAMSGrpWNPLink14 = new RalsaDex.TableAMSGrpWNP();
 
-	private System.EventHandler rvk;
-	private System.EventHandler rvl;
-	private System.EventHandler rvm;
-	private System.EventHandler rvn;
+	private System.EventHandler handlerUpdate_VE_Porzadek;
+	private System.EventHandler handlerUpdate_v_jest_grupa_WNP;
+	private System.EventHandler handlerUpdate_v_F7_Opcje;
+	private System.EventHandler handlerUpdate_vButtonOK;
 	private System.ComponentModel.IContainer components;
 	public NumberEditor EditVE_M_c_obr_Miesiac;
 	public NumberEditor EditVE_Rok_Rok;
@@ -267,7 +267,7 @@ public partial class Online : System.Windows.Forms.Form {
 				isDirty_VE_Porzadek = true;
 				// Handlers receive null as EventArgs and must not read it. The same applies to the
 				// other update events.
-				if (rvk != null) rvk(this, null);
+				if (handlerUpdate_VE_Porzadek != null) handlerUpdate_VE_Porzadek(this, null);
 			}
 		}
 	}
@@ -299,7 +299,7 @@ public partial class Online : System.Windows.Forms.Form {
 			if (field_v_jest_grupa_WNP != value) {
 				field_v_jest_grupa_WNP = value;
 				isDirty_v_jest_grupa_WNP = true;
-				if (rvl != null) rvl(this, null);
+				if (handlerUpdate_v_jest_grupa_WNP != null) handlerUpdate_v_jest_grupa_WNP(this, null);
 			}
 		}
 	}
@@ -481,7 +481,7 @@ public partial class Online : System.Windows.Forms.Form {
 			if (field_v_F7_Opcje != Language.ZeroStr(value, format_v_F7_Opcje)) {
 				field_v_F7_Opcje = Language.ZeroStr(value, format_v_F7_Opcje);
 				isDirty_v_F7_Opcje = true;
-				if (rvm != null) rvm(this, null);
+				if (handlerUpdate_v_F7_Opcje != null) handlerUpdate_v_F7_Opcje(this, null);
 			}
 		}
 	}
@@ -500,7 +500,7 @@ public partial class Online : System.Windows.Forms.Form {
 			if (field_vButtonOK != Language.ZeroStr(value, format_vButtonOK)) {
 				field_vButtonOK = Language.ZeroStr(value, format_vButtonOK);
 				isDirty_vButtonOK = true;
-				if (rvn != null) rvn(this, null);
+				if (handlerUpdate_vButtonOK != null) handlerUpdate_vButtonOK(this, null);
 			}
 		}
 	}
@@ -516,30 +516,30 @@ public partial class Online : System.Windows.Forms.Form {
 		// Synchronized add and remove lock on this form instance. The handler is still called
 		// outside that lock, from the setter.
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { rvk += value; }
+		add { handlerUpdate_VE_Porzadek += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { rvk -= value; }
+		remove { handlerUpdate_VE_Porzadek -= value; }
 	}
 	
 	public event System.EventHandler eventUpdate_v_jest_grupa_WNP {
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { rvl += value; }
+		add { handlerUpdate_v_jest_grupa_WNP += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { rvl -= value; }
+		remove { handlerUpdate_v_jest_grupa_WNP -= value; }
 	}
 	
 	public event System.EventHandler eventUpdate_v_F7_Opcje {
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { rvm += value; }
+		add { handlerUpdate_v_F7_Opcje += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { rvm -= value; }
+		remove { handlerUpdate_v_F7_Opcje -= value; }
 	}
 	
 	public event System.EventHandler eventUpdate_vButtonOK {
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { rvn += value; }
+		add { handlerUpdate_vButtonOK += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { rvn -= value; }
+		remove { handlerUpdate_vButtonOK -= value; }
 	} 
 	#endregion Update Events 
 	

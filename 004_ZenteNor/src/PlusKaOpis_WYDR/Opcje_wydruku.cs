@@ -19,8 +19,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
         public IPlusiPicture_PROC ProgPlusiPicture_PROC;
         private const String format_v_index_pic_1 = "XXXXXXXXXXXXXXXXXXXX";
         private const String format_v_index_pic_2 = "XXXXXXXXXXXXXXXXXXXX";
-        private EventHandler rtw;
-        private EventHandler rtx;
+        private EventHandler handlerUpdate_v_index_pic_1;
+        private EventHandler handlerUpdate_v_index_pic_2;
         public bool isDirty_v_index_pic_1;
         public bool isDirty_v_index_pic_2;
         public Opcje_wydruku()
@@ -65,11 +65,11 @@ namespace ZenteNor.PlusKaOpis_WYDR
                     isDirty_v_index_pic_1 = true;
                     // The update event fires only on a real change, and after the field and dirty
                     // flag are already set.
-                    if (rtw != null) rtw(this, null);
+                    if (handlerUpdate_v_index_pic_1 != null) handlerUpdate_v_index_pic_1(this, null);
                 }
             }
         }
-        public event EventHandler eventUpdate_v_index_pic_1 { add { rtw = (EventHandler)EventHandler.Combine(rtw, value); } remove { rtw = (EventHandler)Delegate.Remove(rtw, value); } }
+        public event EventHandler eventUpdate_v_index_pic_1 { add { handlerUpdate_v_index_pic_1 = (EventHandler)EventHandler.Combine(handlerUpdate_v_index_pic_1, value); } remove { handlerUpdate_v_index_pic_1 = (EventHandler)Delegate.Remove(handlerUpdate_v_index_pic_1, value); } }
 
         public virtual String Formatv_index_pic_2
         {
@@ -91,11 +91,11 @@ namespace ZenteNor.PlusKaOpis_WYDR
                 {
                     field_v_index_pic_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_index_pic_2 = true;
-                    if (rtx != null) rtx(this, null);
+                    if (handlerUpdate_v_index_pic_2 != null) handlerUpdate_v_index_pic_2(this, null);
                 }
             }
         }
-        public event EventHandler eventUpdate_v_index_pic_2 { add { rtx = (EventHandler)EventHandler.Combine(rtx, value); } remove { rtx = (EventHandler)Delegate.Remove(rtx, value); } }
+        public event EventHandler eventUpdate_v_index_pic_2 { add { handlerUpdate_v_index_pic_2 = (EventHandler)EventHandler.Combine(handlerUpdate_v_index_pic_2, value); } remove { handlerUpdate_v_index_pic_2 = (EventHandler)Delegate.Remove(handlerUpdate_v_index_pic_2, value); } }
 
         public FieldStack reflect;
         /// <summary>

@@ -101,111 +101,111 @@ namespace ZenteNor.PlusKaOpis_WYDR
 
         public string field_v_ZMIENNE_START = Language.ZeroStr("", format_v_ZMIENNE_START);
         public bool isDirty_v_ZMIENNE_START;
-        private EventHandler rro;
-        public event EventHandler eventUpdate_v_ZMIENNE_START { add { rro += value; } remove { rro -= value; } }
+        private EventHandler handlerUpdate_v_ZMIENNE_START;
+        public event EventHandler eventUpdate_v_ZMIENNE_START { add { handlerUpdate_v_ZMIENNE_START += value; } remove { handlerUpdate_v_ZMIENNE_START -= value; } }
         public virtual string Formatv_ZMIENNE_START { get { return format_v_ZMIENNE_START; } }
         public virtual string v_ZMIENNE_START {
             get { return field_v_ZMIENNE_START; }
-            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE_START)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE_START); isDirty_v_ZMIENNE_START = true; if (rro != null) rro(this, null); } }
+            set { if (field_v_ZMIENNE_START != Language.ZeroStr(value, format_v_ZMIENNE_START)) { field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE_START); isDirty_v_ZMIENNE_START = true; if (handlerUpdate_v_ZMIENNE_START != null) handlerUpdate_v_ZMIENNE_START(this, null); } }
         }
         public string field_v_ZMIENNE_STOP = Language.ZeroStr("", format_v_ZMIENNE_STOP);
         public bool isDirty_v_ZMIENNE_STOP;
-        private EventHandler rrp;
-        public event EventHandler eventUpdate_v_ZMIENNE_STOP { add { rrp += value; } remove { rrp -= value; } }
+        private EventHandler handlerUpdate_v_ZMIENNE_STOP;
+        public event EventHandler eventUpdate_v_ZMIENNE_STOP { add { handlerUpdate_v_ZMIENNE_STOP += value; } remove { handlerUpdate_v_ZMIENNE_STOP -= value; } }
         public virtual string Formatv_ZMIENNE_STOP { get { return format_v_ZMIENNE_STOP; } }
         public virtual string v_ZMIENNE_STOP {
             get { return field_v_ZMIENNE_STOP; }
-            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE_STOP)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE_STOP); isDirty_v_ZMIENNE_STOP = true; if (rrp != null) rrp(this, null); } }
+            set { if (field_v_ZMIENNE_STOP != Language.ZeroStr(value, format_v_ZMIENNE_STOP)) { field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE_STOP); isDirty_v_ZMIENNE_STOP = true; if (handlerUpdate_v_ZMIENNE_STOP != null) handlerUpdate_v_ZMIENNE_STOP(this, null); } }
         }
         public long field_vs_StanKoszt;
         public bool isDirty_vs_StanKoszt;
-        private EventHandler rrq;
-        public event EventHandler eventUpdate_vs_StanKoszt { add { rrq += value; } remove { rrq -= value; } }
+        private EventHandler handlerUpdate_vs_StanKoszt;
+        public event EventHandler eventUpdate_vs_StanKoszt { add { handlerUpdate_vs_StanKoszt += value; } remove { handlerUpdate_vs_StanKoszt -= value; } }
         public virtual string Formatvs_StanKoszt { get { return format_vs_StanKoszt; } }
         public virtual long vs_StanKoszt {
             get { return field_vs_StanKoszt; }
-            set { if (field_vs_StanKoszt != value) { field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true; if (rrq != null) rrq(this, null); } }
+            set { if (field_vs_StanKoszt != value) { field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true; if (handlerUpdate_vs_StanKoszt != null) handlerUpdate_vs_StanKoszt(this, null); } }
         }
         public long field_vs_Grupa;
         public bool isDirty_vs_Grupa;
-        private EventHandler rrr;
-        public event EventHandler eventUpdate_vs_Grupa { add { rrr += value; } remove { rrr -= value; } }
+        private EventHandler handlerUpdate_vs_Grupa;
+        public event EventHandler eventUpdate_vs_Grupa { add { handlerUpdate_vs_Grupa += value; } remove { handlerUpdate_vs_Grupa -= value; } }
         public virtual string Formatvs_Grupa { get { return format_vs_Grupa; } }
         public virtual long vs_Grupa {
             get { return field_vs_Grupa; }
-            set { if (field_vs_Grupa != value) { field_vs_Grupa = value; isDirty_vs_Grupa = true; if (rrr != null) rrr(this, null); } }
+            set { if (field_vs_Grupa != value) { field_vs_Grupa = value; isDirty_vs_Grupa = true; if (handlerUpdate_vs_Grupa != null) handlerUpdate_vs_Grupa(this, null); } }
         }
         public long field_vs_PodGrp;
         public bool isDirty_vs_PodGrp;
-        private EventHandler rrs;
-        public event EventHandler eventUpdate_vs_PodGrp { add { rrs += value; } remove { rrs -= value; } }
+        private EventHandler handlerUpdate_vs_PodGrp;
+        public event EventHandler eventUpdate_vs_PodGrp { add { handlerUpdate_vs_PodGrp += value; } remove { handlerUpdate_vs_PodGrp -= value; } }
         public virtual string Formatvs_PodGrp { get { return format_vs_PodGrp; } }
         public virtual long vs_PodGrp {
             get { return field_vs_PodGrp; }
-            set { if (field_vs_PodGrp != value) { field_vs_PodGrp = value; isDirty_vs_PodGrp = true; if (rrs != null) rrs(this, null); } }
+            set { if (field_vs_PodGrp != value) { field_vs_PodGrp = value; isDirty_vs_PodGrp = true; if (handlerUpdate_vs_PodGrp != null) handlerUpdate_vs_PodGrp(this, null); } }
         }
         public long field_vs_KRST;
         public bool isDirty_vs_KRST;
-        private EventHandler rrt;
-        public event EventHandler eventUpdate_vs_KRST { add { rrt += value; } remove { rrt -= value; } }
+        private EventHandler handlerUpdate_vs_KRST;
+        public event EventHandler eventUpdate_vs_KRST { add { handlerUpdate_vs_KRST += value; } remove { handlerUpdate_vs_KRST -= value; } }
         public virtual string Formatvs_KRST { get { return format_vs_KRST; } }
         public virtual long vs_KRST {
             get { return field_vs_KRST; }
-            set { if (field_vs_KRST != value) { field_vs_KRST = value; isDirty_vs_KRST = true; if (rrt != null) rrt(this, null); } }
+            set { if (field_vs_KRST != value) { field_vs_KRST = value; isDirty_vs_KRST = true; if (handlerUpdate_vs_KRST != null) handlerUpdate_vs_KRST(this, null); } }
         }
         public string field_v_linia = Language.ZeroStr("", format_v_linia);
         public bool isDirty_v_linia;
-        private EventHandler rru;
-        public event EventHandler eventUpdate_v_linia { add { rru += value; } remove { rru -= value; } }
+        private EventHandler handlerUpdate_v_linia;
+        public event EventHandler eventUpdate_v_linia { add { handlerUpdate_v_linia += value; } remove { handlerUpdate_v_linia -= value; } }
         public virtual string Formatv_linia { get { return format_v_linia; } }
         public virtual string v_linia {
             get { return field_v_linia; }
-            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (rru != null) rru(this, null); } }
+            set { if (field_v_linia != Language.ZeroStr(value, format_v_linia)) { field_v_linia = Language.ZeroStr(value, format_v_linia); isDirty_v_linia = true; if (handlerUpdate_v_linia != null) handlerUpdate_v_linia(this, null); } }
         }
         public string field_v_podsumowanie = Language.ZeroStr("", format_v_podsumowanie);
         public bool isDirty_v_podsumowanie;
-        private EventHandler rrv;
-        public event EventHandler eventUpdate_v_podsumowanie { add { rrv += value; } remove { rrv -= value; } }
+        private EventHandler handlerUpdate_v_podsumowanie;
+        public event EventHandler eventUpdate_v_podsumowanie { add { handlerUpdate_v_podsumowanie += value; } remove { handlerUpdate_v_podsumowanie -= value; } }
         public virtual string Formatv_podsumowanie { get { return format_v_podsumowanie; } }
         public virtual string v_podsumowanie {
             get { return field_v_podsumowanie; }
-            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_podsumowanie)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_podsumowanie); isDirty_v_podsumowanie = true; if (rrv != null) rrv(this, null); } }
+            set { if (field_v_podsumowanie != Language.ZeroStr(value, format_v_podsumowanie)) { field_v_podsumowanie = Language.ZeroStr(value, format_v_podsumowanie); isDirty_v_podsumowanie = true; if (handlerUpdate_v_podsumowanie != null) handlerUpdate_v_podsumowanie(this, null); } }
         }
         public string field_v_linia_TOP_Ramka = Language.ZeroStr("", format_v_linia_TOP_Ramka);
         public bool isDirty_v_linia_TOP_Ramka;
-        private EventHandler rrw;
-        public event EventHandler eventUpdate_v_linia_TOP_Ramka { add { rrw += value; } remove { rrw -= value; } }
+        private EventHandler handlerUpdate_v_linia_TOP_Ramka;
+        public event EventHandler eventUpdate_v_linia_TOP_Ramka { add { handlerUpdate_v_linia_TOP_Ramka += value; } remove { handlerUpdate_v_linia_TOP_Ramka -= value; } }
         public virtual string Formatv_linia_TOP_Ramka { get { return format_v_linia_TOP_Ramka; } }
         public virtual string v_linia_TOP_Ramka {
             get { return field_v_linia_TOP_Ramka; }
-            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia_TOP_Ramka)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia_TOP_Ramka); isDirty_v_linia_TOP_Ramka = true; if (rrw != null) rrw(this, null); } }
+            set { if (field_v_linia_TOP_Ramka != Language.ZeroStr(value, format_v_linia_TOP_Ramka)) { field_v_linia_TOP_Ramka = Language.ZeroStr(value, format_v_linia_TOP_Ramka); isDirty_v_linia_TOP_Ramka = true; if (handlerUpdate_v_linia_TOP_Ramka != null) handlerUpdate_v_linia_TOP_Ramka(this, null); } }
         }
         public string field_v_linia_srodek_Ramka = Language.ZeroStr("", format_v_linia_srodek_Ramka);
         public bool isDirty_v_linia_srodek_Ramka;
-        private EventHandler rrx;
-        public event EventHandler eventUpdate_v_linia_srodek_Ramka { add { rrx += value; } remove { rrx -= value; } }
+        private EventHandler handlerUpdate_v_linia_srodek_Ramka;
+        public event EventHandler eventUpdate_v_linia_srodek_Ramka { add { handlerUpdate_v_linia_srodek_Ramka += value; } remove { handlerUpdate_v_linia_srodek_Ramka -= value; } }
         public virtual string Formatv_linia_srodek_Ramka { get { return format_v_linia_srodek_Ramka; } }
         public virtual string v_linia_srodek_Ramka {
             get { return field_v_linia_srodek_Ramka; }
-            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia_srodek_Ramka)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia_srodek_Ramka); isDirty_v_linia_srodek_Ramka = true; if (rrx != null) rrx(this, null); } }
+            set { if (field_v_linia_srodek_Ramka != Language.ZeroStr(value, format_v_linia_srodek_Ramka)) { field_v_linia_srodek_Ramka = Language.ZeroStr(value, format_v_linia_srodek_Ramka); isDirty_v_linia_srodek_Ramka = true; if (handlerUpdate_v_linia_srodek_Ramka != null) handlerUpdate_v_linia_srodek_Ramka(this, null); } }
         }
         public string field_v_linia_BOTTOM_Ramka = Language.ZeroStr("", format_v_linia_BOTTOM_Ramka);
         public bool isDirty_v_linia_BOTTOM_Ramka;
-        private EventHandler rry;
-        public event EventHandler eventUpdate_v_linia_BOTTOM_Ramka { add { rry += value; } remove { rry -= value; } }
+        private EventHandler handlerUpdate_v_linia_BOTTOM_Ramka;
+        public event EventHandler eventUpdate_v_linia_BOTTOM_Ramka { add { handlerUpdate_v_linia_BOTTOM_Ramka += value; } remove { handlerUpdate_v_linia_BOTTOM_Ramka -= value; } }
         public virtual string Formatv_linia_BOTTOM_Ramka { get { return format_v_linia_BOTTOM_Ramka; } }
         public virtual string v_linia_BOTTOM_Ramka {
             get { return field_v_linia_BOTTOM_Ramka; }
-            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka); isDirty_v_linia_BOTTOM_Ramka = true; if (rry != null) rry(this, null); } }
+            set { if (field_v_linia_BOTTOM_Ramka != Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka)) { field_v_linia_BOTTOM_Ramka = Language.ZeroStr(value, format_v_linia_BOTTOM_Ramka); isDirty_v_linia_BOTTOM_Ramka = true; if (handlerUpdate_v_linia_BOTTOM_Ramka != null) handlerUpdate_v_linia_BOTTOM_Ramka(this, null); } }
         }
         public bool field_v_jest_w_opcji;
         public bool isDirty_v_jest_w_opcji;
-        private EventHandler rrz;
-        public event EventHandler eventUpdate_v_jest_w_opcji { add { rrz += value; } remove { rrz -= value; } }
+        private EventHandler handlerUpdate_v_jest_w_opcji;
+        public event EventHandler eventUpdate_v_jest_w_opcji { add { handlerUpdate_v_jest_w_opcji += value; } remove { handlerUpdate_v_jest_w_opcji -= value; } }
         public virtual string Formatv_jest_w_opcji { get { return format_v_jest_w_opcji; } }
         public virtual bool v_jest_w_opcji {
             get { return field_v_jest_w_opcji; }
-            set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (rrz != null) rrz(this, null); } }
+            set { if (field_v_jest_w_opcji != value) { field_v_jest_w_opcji = value; isDirty_v_jest_w_opcji = true; if (handlerUpdate_v_jest_w_opcji != null) handlerUpdate_v_jest_w_opcji(this, null); } }
         }
 
         public Wydruk()

@@ -163,7 +163,7 @@ namespace ZenteNor.PlusKaOpis_WYDR {
             // above use for their lookups.
             tableAMNKaSTra.eventUpdate_KRST += new EventHandler(Update_KRSTTableAMNKaSTra);
             tableAMNKaSTra.eventUpdate_NrInw += new EventHandler(Update_NrInwTableAMNKaSTra);
-            rro += new EventHandler(BindControls);
+            handlerUpdate_v_ZMIENNE_START += new EventHandler(BindControls);
             tableAMNKaSTra.eventUpdate_Nazwa += new EventHandler(BindControls);
             tableAMNKaSTra.eventUpdate_Rok += new EventHandler(Update_RokTableAMNKaSTra);
             tableAMNKaSTra.eventUpdate_Miesiac += new EventHandler(Update_MiesiacTableAMNKaSTra);
@@ -265,12 +265,12 @@ namespace ZenteNor.PlusKaOpis_WYDR {
             tableAMNKaSTra.eventUpdate_RokProd += new EventHandler(BindControls);
             tableAMNKaSTra.eventUpdate_MiesProd += new EventHandler(BindControls);
             tableAMNKaSTra.eventUpdate_NrFabr += new EventHandler(BindControls);
-            rrp += new EventHandler(BindControls);
+            handlerUpdate_v_ZMIENNE_STOP += new EventHandler(BindControls);
             vs_Zaklad.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-            rrq += new EventHandler(BindControls);
-            rrr += new EventHandler(BindControls);
-            rrs += new EventHandler(BindControls);
-            rrt += new EventHandler(BindControls);
+            handlerUpdate_vs_StanKoszt += new EventHandler(BindControls);
+            handlerUpdate_vs_Grupa += new EventHandler(BindControls);
+            handlerUpdate_vs_PodGrp += new EventHandler(BindControls);
+            handlerUpdate_vs_KRST += new EventHandler(BindControls);
             // These subscriptions cover every field that LoadTableRow143tableAMSZakl and
             // LoadTableRow149tableAMStanKosz read or reset. Adding a field to either loader needs
             // a matching subscription here, or the printout will not refresh when it changes.
@@ -286,12 +286,12 @@ namespace ZenteNor.PlusKaOpis_WYDR {
             tableAMSezonLink157.eventUpdate_KRST += new EventHandler(BindControls);
             tableAMSezonLink157.eventUpdate_NrInw += new EventHandler(BindControls);
             tableAMSezonLink157.eventUpdate_IloMies += new EventHandler(BindControls);
-            rru += new EventHandler(BindControls);
-            rrv += new EventHandler(BindControls);
-            rrw += new EventHandler(BindControls);
-            rrx += new EventHandler(BindControls);
-            rry += new EventHandler(BindControls);
-            rrz += new EventHandler(BindControls);
+            handlerUpdate_v_linia += new EventHandler(BindControls);
+            handlerUpdate_v_podsumowanie += new EventHandler(BindControls);
+            handlerUpdate_v_linia_TOP_Ramka += new EventHandler(BindControls);
+            handlerUpdate_v_linia_srodek_Ramka += new EventHandler(BindControls);
+            handlerUpdate_v_linia_BOTTOM_Ramka += new EventHandler(BindControls);
+            handlerUpdate_v_jest_w_opcji += new EventHandler(BindControls);
             // Only KRST and the inventory number of tableROB_OpcjeLink171 are watched, so no other
             // field of that link triggers a refresh.
             tableROB_OpcjeLink171.KRST.eventUpdate_KRST += new EventHandler(BindControls);

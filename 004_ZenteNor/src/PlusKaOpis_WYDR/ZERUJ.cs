@@ -28,7 +28,7 @@ public class ZERUJ
 	private DataEngine DataSource7tableROB_Sumy_wydruku;
 	public string field_PAR_Znak_OnChange = Language.ZeroStr("", "X");
 	//Deklaracje event
-	private EventHandler sdw;
+	private EventHandler handlerUpdate_PAR_Znak_OnChange;
 
 	public ZERUJ()
 	{
@@ -56,9 +56,9 @@ public class ZERUJ
 			{
 				field_PAR_Znak_OnChange = Language.ZeroStr(value,"X");
 				isDirty_PAR_Znak_OnChange = true;
-				if (sdw != null)
+				if (handlerUpdate_PAR_Znak_OnChange != null)
 				{
-					sdw(this, null);
+					handlerUpdate_PAR_Znak_OnChange(this, null);
 				}
 			}
 	}
@@ -67,9 +67,9 @@ public class ZERUJ
 	public event EventHandler eventUpdate_PAR_Znak_OnChange
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add {sdw = (EventHandler)Delegate.Combine(sdw, value);}
+		add {handlerUpdate_PAR_Znak_OnChange = (EventHandler)Delegate.Combine(handlerUpdate_PAR_Znak_OnChange, value);}
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove {sdw = (EventHandler)Delegate.Remove(sdw, value);}
+		remove {handlerUpdate_PAR_Znak_OnChange = (EventHandler)Delegate.Remove(handlerUpdate_PAR_Znak_OnChange, value);}
 	}
 	private void Update_PAR_Znak_OnChange(object sender, EventArgs e)
 	{
@@ -120,14 +120,14 @@ public class ZERUJ
 	private void RegisterUpdateHandlers()
 	{
 		//Rejestracja eventów Update
-		sdw += new EventHandler(Update_PAR_Znak_OnChange);
+		handlerUpdate_PAR_Znak_OnChange += new EventHandler(Update_PAR_Znak_OnChange);
 		tableDefPrzegl.NrKolumny.eventUpdate_Nr_kolejny += new EventHandler(Update_NrKolumnyTableDefPrzegl);
 	}
 
 	private void UnregisterUpdateHandlers()
 	{
 		//Wyrejestrowanie wszystkich eventów Update
-		sdw -= new EventHandler(Update_PAR_Znak_OnChange);
+		handlerUpdate_PAR_Znak_OnChange -= new EventHandler(Update_PAR_Znak_OnChange);
 		tableDefPrzegl.NrKolumny.eventUpdate_Nr_kolejny -= new EventHandler(Update_NrKolumnyTableDefPrzegl);
 	}
 

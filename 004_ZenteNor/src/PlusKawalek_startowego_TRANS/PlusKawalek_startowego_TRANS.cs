@@ -114,18 +114,18 @@ public   bool   isDirty_v_program  = default;
  public IP_Odblokuj ProgP_Odblokuj = default;
  public IPlusWycofaj_awaria_INW ProgPlusWycofaj_awaria_INW = default;
  public IPlusOdblokuj_INW ProgPlusOdblokuj_INW = default;
- private EventHandler sii  = default;
- private EventHandler sij  = default;
- private EventHandler sik  = default;
- private EventHandler sil  = default;
- private EventHandler sim  = default;
- private EventHandler sin  = default;
- private EventHandler sio  = default;
- private EventHandler sip  = default;
- private EventHandler siq  = default;
- private EventHandler sir  = default;
- private EventHandler sis  = default;
- private EventHandler sit  = default;
+ private EventHandler handlerUpdate_v_akcja  = default;
+ private EventHandler handlerUpdate_v_GrNum  = default;
+ private EventHandler handlerUpdate_v_mod  = default;
+ private EventHandler handlerUpdate_v_calkowity  = default;
+ private EventHandler handlerUpdate_v_przychod  = default;
+ private EventHandler handlerUpdate_v_inny_dok  = default;
+ private EventHandler handlerUpdate_v_partner  = default;
+ private EventHandler handlerUpdate_v_przekwyczmododk  = default;
+ private EventHandler handlerUpdate_v_wroc_do_kopii  = default;
+ private EventHandler handlerUpdate_v_Tryb  = default;
+ private EventHandler handlerUpdate_v_krok_przecena  = default;
+ private EventHandler handlerUpdate_v_program  = default;
  
  public PlusKawalek_startowego_TRANS
  (
@@ -158,8 +158,8 @@ set {
 if (field_v_akcja !=  Language.ZeroStr(value, format_v_akcja)) {
 field_v_akcja = Language.ZeroStr(value, format_v_akcja);
 isDirty_v_akcja = true;
-if (sii != null) {
-sii(this, null);
+if (handlerUpdate_v_akcja != null) {
+handlerUpdate_v_akcja(this, null);
 }
 }
 }
@@ -220,8 +220,8 @@ set {
 if (field_v_GrNum !=  Language.ZeroStr(value, format_v_GrNum)) {
 field_v_GrNum = Language.ZeroStr(value, format_v_GrNum);
 isDirty_v_GrNum = true;
-if (sij != null) {
-sij(this, null);
+if (handlerUpdate_v_GrNum != null) {
+handlerUpdate_v_GrNum(this, null);
 }
 }
 }
@@ -261,8 +261,8 @@ set {
 if (field_v_mod != value) {
 field_v_mod = value;
 isDirty_v_mod = true;
-if (sik != null) {
-sik(this, null);
+if (handlerUpdate_v_mod != null) {
+handlerUpdate_v_mod(this, null);
 }
 }
 }
@@ -295,8 +295,8 @@ set {
 if (field_v_calkowity != value) {
 field_v_calkowity = value;
 isDirty_v_calkowity = true;
-if (sil != null) {
-sil(this, null);
+if (handlerUpdate_v_calkowity != null) {
+handlerUpdate_v_calkowity(this, null);
 }
 }
 }
@@ -328,8 +328,8 @@ set {
 if (field_v_przychod != value) {
 field_v_przychod = value;
 isDirty_v_przychod = true;
-if (sim != null) {
-sim(this, null);
+if (handlerUpdate_v_przychod != null) {
+handlerUpdate_v_przychod(this, null);
 }
 }
 }
@@ -361,8 +361,8 @@ set {
 if (field_v_inny_dok !=  Language.ZeroStr(value, "X")) {
 field_v_inny_dok = Language.ZeroStr(value, "X");
 isDirty_v_inny_dok = true;
-if (sin != null) {
-sin(this, null);
+if (handlerUpdate_v_inny_dok != null) {
+handlerUpdate_v_inny_dok(this, null);
 }
 }
 }
@@ -386,8 +386,8 @@ set {
 if (field_v_partner !=  Language.ZeroStr(value, "X")) {
 field_v_partner = Language.ZeroStr(value, "X");
 isDirty_v_partner = true;
-if (sio != null) {
-sio(this, null);
+if (handlerUpdate_v_partner != null) {
+handlerUpdate_v_partner(this, null);
 }
 }
 }
@@ -411,8 +411,8 @@ set {
 if (field_v_przekwyczmododk !=  Language.ZeroStr(value, "X")) {
 field_v_przekwyczmododk = Language.ZeroStr(value, "X");
 isDirty_v_przekwyczmododk = true;
-if (sip != null) {
-sip(this, null);
+if (handlerUpdate_v_przekwyczmododk != null) {
+handlerUpdate_v_przekwyczmododk(this, null);
 }
 }
 }
@@ -508,8 +508,8 @@ set {
 if (field_v_wroc_do_kopii != value) {
 field_v_wroc_do_kopii = value;
 isDirty_v_wroc_do_kopii = true;
-if (siq != null) {
-siq(this, null);
+if (handlerUpdate_v_wroc_do_kopii != null) {
+handlerUpdate_v_wroc_do_kopii(this, null);
 }
 }
 }
@@ -549,8 +549,8 @@ set {
 if (field_v_Tryb !=  Language.ZeroStr(value, "U")) {
 field_v_Tryb = Language.ZeroStr(value, "U");
 isDirty_v_Tryb = true;
-if (sir != null) {
-sir(this, null);
+if (handlerUpdate_v_Tryb != null) {
+handlerUpdate_v_Tryb(this, null);
 }
 }
 }
@@ -590,8 +590,8 @@ set {
 if (field_v_krok_przecena != value) {
 field_v_krok_przecena = value;
 isDirty_v_krok_przecena = true;
-if (sis != null) {
-sis(this, null);
+if (handlerUpdate_v_krok_przecena != null) {
+handlerUpdate_v_krok_przecena(this, null);
 }
 }
 }
@@ -624,8 +624,8 @@ set {
 if (field_v_program !=  Language.ZeroStr(value, format_v_program)) {
 field_v_program = Language.ZeroStr(value, format_v_program);
 isDirty_v_program = true;
-if (sit != null) {
-sit(this, null);
+if (handlerUpdate_v_program != null) {
+handlerUpdate_v_program(this, null);
 }
 }
 }
@@ -633,109 +633,109 @@ sit(this, null);
 public event EventHandler eventUpdate_v_akcja
  {
 add {
-sii += value;
+handlerUpdate_v_akcja += value;
 }
 remove {
-sii -= value;
+handlerUpdate_v_akcja -= value;
 }
 }
 public event EventHandler eventUpdate_v_GrNum
  {
 add {
-sij += value;
+handlerUpdate_v_GrNum += value;
 }
 remove {
-sij -= value;
+handlerUpdate_v_GrNum -= value;
 }
 }
 public event EventHandler eventUpdate_v_mod
  {
 add {
-sik += value;
+handlerUpdate_v_mod += value;
 }
 remove {
-sik -= value;
+handlerUpdate_v_mod -= value;
 }
 }
 public event EventHandler eventUpdate_v_calkowity
  {
 add {
-sil += value;
+handlerUpdate_v_calkowity += value;
 }
 remove {
-sil -= value;
+handlerUpdate_v_calkowity -= value;
 }
 }
 public event EventHandler eventUpdate_v_przychod
  {
 add {
-sim += value;
+handlerUpdate_v_przychod += value;
 }
 remove {
-sim -= value;
+handlerUpdate_v_przychod -= value;
 }
 }
 public event EventHandler eventUpdate_v_inny_dok
  {
 add {
-sin += value;
+handlerUpdate_v_inny_dok += value;
 }
 remove {
-sin -= value;
+handlerUpdate_v_inny_dok -= value;
 }
 }
 public event EventHandler eventUpdate_v_partner
  {
 add {
-sio += value;
+handlerUpdate_v_partner += value;
 }
 remove {
-sio -= value;
+handlerUpdate_v_partner -= value;
 }
 }
 public event EventHandler eventUpdate_v_przekwyczmododk
  {
 add {
-sip += value;
+handlerUpdate_v_przekwyczmododk += value;
 }
 remove {
-sip -= value;
+handlerUpdate_v_przekwyczmododk -= value;
 }
 }
 public event EventHandler eventUpdate_v_wroc_do_kopii
  {
 add {
-siq += value;
+handlerUpdate_v_wroc_do_kopii += value;
 }
 remove {
-siq -= value;
+handlerUpdate_v_wroc_do_kopii -= value;
 }
 }
 public event EventHandler eventUpdate_v_Tryb
  {
 add {
-sir += value;
+handlerUpdate_v_Tryb += value;
 }
 remove {
-sir -= value;
+handlerUpdate_v_Tryb -= value;
 }
 }
 public event EventHandler eventUpdate_v_krok_przecena
  {
 add {
-sis += value;
+handlerUpdate_v_krok_przecena += value;
 }
 remove {
-sis -= value;
+handlerUpdate_v_krok_przecena -= value;
 }
 }
 public event EventHandler eventUpdate_v_program
  {
 add {
-sit += value;
+handlerUpdate_v_program += value;
 }
 remove {
-sit -= value;
+handlerUpdate_v_program -= value;
 }
 }
  private void RegisterFields

@@ -32,8 +32,8 @@ namespace ZenteNor.PlusKsieguj_INW
 		public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
 		public IPlusWydruk_bledow_przekaz_MENU_1 ProgPlusWydruk_bledow_przekaz_MENU_1;
 		public IPlusiCentr ProgPlusiCentr;
-		EventHandler vys;
-		EventHandler vyt;
+		EventHandler handlerUpdate_v_sa_do_przekaz_;
+		EventHandler handlerUpdate_v_sa_bledy;
 		public TableAMSlDok tableAMSlDokLink9 = new TableAMSlDok();
 		DataRok data_PAR_Rok_S = new DataRok();
 		DataRok data_PAR_Rok = new DataRok();
@@ -116,8 +116,8 @@ namespace ZenteNor.PlusKsieguj_INW
 				{
 					field_v_sa_do_przekaz_ = value;
 					isDirty_v_sa_do_przekaz_ = true;
-					if (vys != null)
-						vys(this, null);
+					if (handlerUpdate_v_sa_do_przekaz_ != null)
+						handlerUpdate_v_sa_do_przekaz_(this, null);
 				}
 			}
 		}
@@ -154,8 +154,8 @@ namespace ZenteNor.PlusKsieguj_INW
 				{
 					field_v_sa_bledy = value;
 					isDirty_v_sa_bledy = true;
-					if (vyt != null)
-						vyt(this, null);
+					if (handlerUpdate_v_sa_bledy != null)
+						handlerUpdate_v_sa_bledy(this, null);
 				}
 			}
 		}
@@ -180,12 +180,12 @@ namespace ZenteNor.PlusKsieguj_INW
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				vys += value;
+				handlerUpdate_v_sa_do_przekaz_ += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				vys -= value;
+				handlerUpdate_v_sa_do_przekaz_ -= value;
 			}
 		}
 		
@@ -194,12 +194,12 @@ namespace ZenteNor.PlusKsieguj_INW
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				vyt += value;
+				handlerUpdate_v_sa_bledy += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				vyt -= value;
+				handlerUpdate_v_sa_bledy -= value;
 			}
 		}
 		

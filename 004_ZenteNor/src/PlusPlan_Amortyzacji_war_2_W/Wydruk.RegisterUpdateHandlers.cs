@@ -74,8 +74,8 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			// 7. v_KRST_99
 			v_KRST_99.eventUpdate_KRST += BindControls;
 
-			// 8. lgr
-			lgr += BindControls;
+			// 8. handlerUpdate_v_KRST_9
+			handlerUpdate_v_KRST_9 += BindControls;
 
 			// 9. v_SyStan
 			v_SyStan.eventUpdate_Konto_anal_ += BindControls;
@@ -923,8 +923,8 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			// 290. v_AMN_RR_Ogolem
 			v_AMN_RR_Ogolem.eventUpdate_wartosc += BindControls;
 
-			// 291. lgs
-			lgs += BindControls;
+			// 291. handlerUpdate_v_jest_w_opcji
+			handlerUpdate_v_jest_w_opcji += BindControls;
 
 			// 292. tableROB_OpcjeLink356.KRST
 			tableROB_OpcjeLink356.KRST.eventUpdate_KRST += BindControls;

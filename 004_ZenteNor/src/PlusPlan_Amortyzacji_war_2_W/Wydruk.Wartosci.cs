@@ -5,30 +5,30 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
 		/*Event reference: eventUpdate_v_KRST_9*/
 		public event global::System.EventHandler eventUpdate_v_KRST_9 {
 			// Both add and remove are Synchronized, so subscriptions from different threads cannot
-			// lose one another's handlers. The backing delegate lgr is the one these accessors
+			// lose one another's handlers. The backing delegate handlerUpdate_v_KRST_9 is the one these accessors
 			// maintain.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				this.lgr += value;
+				this.handlerUpdate_v_KRST_9 += value;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				this.lgr -= value;
+				this.handlerUpdate_v_KRST_9 -= value;
 			}
 		}
 		/*End reference: eventUpdate_v_KRST_9*/ 	
 		
 		/*Event reference: eventUpdate_v_jest_w_opcji*/
 		public event global::System.EventHandler eventUpdate_v_jest_w_opcji {
-			// Subscribers are stored in lgs, which the v_jest_w_opcji setter invokes whenever the
+			// Subscribers are stored in handlerUpdate_v_jest_w_opcji, which the v_jest_w_opcji setter invokes whenever the
 			// value changes.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				this.lgs += value;
+				this.handlerUpdate_v_jest_w_opcji += value;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				this.lgs -= value;
+				this.handlerUpdate_v_jest_w_opcji -= value;
 			}
 		}
 		/*End reference: eventUpdate_v_jest_w_opcji*/
@@ -474,8 +474,8 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
 				if(this.field_v_jest_w_opcji != value) {
 					field_v_jest_w_opcji = value;
 					this.isDirty_v_jest_w_opcji = true;
-					if(this.lgs != null)
-						this.lgs(this, null);
+					if(this.handlerUpdate_v_jest_w_opcji != null)
+						this.handlerUpdate_v_jest_w_opcji(this, null);
 				}
 			}
 		}

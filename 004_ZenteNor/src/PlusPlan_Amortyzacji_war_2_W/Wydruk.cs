@@ -84,9 +84,9 @@ public partial class Wydruk : System.Windows.Forms.Form {
 
 	public CursorParkControl recordFinalizeControl;
 
-	private EventHandler lgr;
+	private EventHandler handlerUpdate_v_KRST_9;
 
-	private EventHandler lgs;
+	private EventHandler handlerUpdate_v_jest_w_opcji;
 
 	private System.ComponentModel.IContainer components;
 }

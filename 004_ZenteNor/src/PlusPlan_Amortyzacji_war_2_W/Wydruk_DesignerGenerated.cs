@@ -83,13 +83,13 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 				{
 					field_v_KRST_9 = value;
 					// The dirty flag is set before the callback runs, so a handler invoked through
-					// lgr already sees v_KRST_9 as modified.
+					// handlerUpdate_v_KRST_9 already sees v_KRST_9 as modified.
 					isDirty_v_KRST_9 = true;
-					// lgr may be unassigned; the null check lets the setter run with no listener
+					// handlerUpdate_v_KRST_9 may be unassigned; the null check lets the setter run with no listener
 					// attached. It is called with this form as sender and a null argument, so
 					// handlers cannot learn from the call which property changed.
-					if (lgr != null)
-						lgr(this, null);
+					if (handlerUpdate_v_KRST_9 != null)
+						handlerUpdate_v_KRST_9(this, null);
 				}
 			}
 		}
@@ -102,7 +102,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			get { return KMPRuntime.Lang.Language.Str(v_KRST_9, format_v_KRST_9); }
 			// Parsing goes through the same format as the getter. The trailing 0L is passed as the
 			// fallback value for the parse, so this setter can store 0 and, through the v_KRST_9
-			// setter, mark the field dirty and raise lgr like any other change.
+			// setter, mark the field dirty and raise handlerUpdate_v_KRST_9 like any other change.
 			set { v_KRST_9 = Language.ValLong(value, format_v_KRST_9, null, 0L); }
 		}
 		

@@ -86,13 +86,13 @@ namespace ZenteNor.PlusSGrupWNP {
         /// <summary>
         /// Program actions.
         /// </summary>
-        private EventHandler @csz;
+        private EventHandler handlerUpdate_P_Modyfikacja;
 
-        private EventHandler @cta;
+        private EventHandler handlerUpdate_v_minilo;
 
-        private EventHandler @ctb;
+        private EventHandler handlerUpdate_v_juz_jest;
 
-        private EventHandler @ctc;
+        private EventHandler handlerUpdate_vOK;
 
         /// <summary>
         /// Program logic definitions.
@@ -180,8 +180,8 @@ namespace ZenteNor.PlusSGrupWNP {
                 if (this.field_P_Modyfikacja != value) {
                     this.field_P_Modyfikacja = value;
                     this.isDirty_P_Modyfikacja = true;
-                    if (this.@csz != null) {
-                        this.@csz(this, null);
+                    if (this.handlerUpdate_P_Modyfikacja != null) {
+                        this.handlerUpdate_P_Modyfikacja(this, null);
                     }
                 }
             }
@@ -250,8 +250,8 @@ namespace ZenteNor.PlusSGrupWNP {
                 if (this.field_v_minilo != value) {
                     this.field_v_minilo = value;
                     this.isDirty_v_minilo = true;
-                    if (this.@cta != null) {
-                        this.@cta(this, null);
+                    if (this.handlerUpdate_v_minilo != null) {
+                        this.handlerUpdate_v_minilo(this, null);
                     }
                 }
             }
@@ -290,8 +290,8 @@ namespace ZenteNor.PlusSGrupWNP {
                 if (this.field_v_juz_jest != value) {
                     this.field_v_juz_jest = value;
                     this.isDirty_v_juz_jest = true;
-                    if (this.@ctb != null) {
-                        this.@ctb(this, null);
+                    if (this.handlerUpdate_v_juz_jest != null) {
+                        this.handlerUpdate_v_juz_jest(this, null);
                     }
                 }
             }
@@ -332,8 +332,8 @@ namespace ZenteNor.PlusSGrupWNP {
                 if (this.field_vOK != Language.ZeroStr(value, format_vOK)) {
                     this.field_vOK = Language.ZeroStr(value, format_vOK);
                     this.isDirty_vOK = true;
-                    if (this.@ctc != null) {
-                        this.@ctc(this, null);
+                    if (this.handlerUpdate_vOK != null) {
+                        this.handlerUpdate_vOK(this, null);
                     }
                 }
             }
@@ -345,12 +345,12 @@ namespace ZenteNor.PlusSGrupWNP {
         public event EventHandler eventUpdate_P_Modyfikacja {
             [ MethodImpl (MethodImplOptions.Synchronized)]
             add {
-                this.@csz += value;
+                this.handlerUpdate_P_Modyfikacja += value;
             }
 
             [ MethodImpl (MethodImplOptions.Synchronized)]
             remove {
-                this.@csz -= value;
+                this.handlerUpdate_P_Modyfikacja -= value;
             }
         }
 
@@ -360,12 +360,12 @@ namespace ZenteNor.PlusSGrupWNP {
         public event EventHandler eventUpdate_v_minilo {
             [ MethodImpl (MethodImplOptions.Synchronized)]
             add {
-                this.@cta += value;
+                this.handlerUpdate_v_minilo += value;
             }
 
             [ MethodImpl (MethodImplOptions.Synchronized)]
             remove {
-                this.@cta -= value;
+                this.handlerUpdate_v_minilo -= value;
             }
         }
 
@@ -375,12 +375,12 @@ namespace ZenteNor.PlusSGrupWNP {
         public event EventHandler eventUpdate_v_juz_jest {
             [ MethodImpl (MethodImplOptions.Synchronized)]
             add {
-                this.@ctb += value;
+                this.handlerUpdate_v_juz_jest += value;
             }
 
             [ MethodImpl (MethodImplOptions.Synchronized)]
             remove {
-                this.@ctb -= value;
+                this.handlerUpdate_v_juz_jest -= value;
             }
         }
 
@@ -390,12 +390,12 @@ namespace ZenteNor.PlusSGrupWNP {
         public event EventHandler eventUpdate_vOK {
             [ MethodImpl (MethodImplOptions.Synchronized)]
             add {
-                this.@ctc += value;
+                this.handlerUpdate_vOK += value;
             }
 
             [ MethodImpl (MethodImplOptions.Synchronized)]
             remove {
-                this.@ctc -= value;
+                this.handlerUpdate_vOK -= value;
             }
         }
 
@@ -459,30 +459,30 @@ namespace ZenteNor.PlusSGrupWNP {
             // Every tracked field refreshes the controls when it changes. The symbol is the
             // exception: it first re-runs the duplicate lookup (Update_v_GrpWNP), which then
             // refreshes. Keep this list identical to UnregisterUpdateHandlers.
-            this.@csz += this.BindControls;
+            this.handlerUpdate_P_Modyfikacja += this.BindControls;
             this.v_GrpWNP.eventUpdate_SySlownik += this.Update_v_GrpWNP;
             this.v_NaWNP.eventUpdate_nazwa_1 += this.BindControls;
             this.v_Opis.eventUpdate_S_Opis += this.BindControls;
-            this.@cta += this.BindControls;
-            this.@ctb += this.BindControls;
+            this.handlerUpdate_v_minilo += this.BindControls;
+            this.handlerUpdate_v_juz_jest += this.BindControls;
             this.tableAMSGrpWNPLink9.eventUpdate_Rok += this.BindControls;
             this.tableAMSGrpWNPLink9.eventUpdate_SyGrWNP += this.BindControls;
-            this.@ctc += this.BindControls;
+            this.handlerUpdate_vOK += this.BindControls;
         }
 
         /// <summary>
         /// Unregister update handlers.
         /// </summary>
         private void UnregisterUpdateHandlers() {
-            this.@csz -= this.BindControls;
+            this.handlerUpdate_P_Modyfikacja -= this.BindControls;
             this.v_GrpWNP.eventUpdate_SySlownik -= this.Update_v_GrpWNP;
             this.v_NaWNP.eventUpdate_nazwa_1 -= this.BindControls;
             this.v_Opis.eventUpdate_S_Opis -= this.BindControls;
-            this.@cta -= this.BindControls;
-            this.@ctb -= this.BindControls;
+            this.handlerUpdate_v_minilo -= this.BindControls;
+            this.handlerUpdate_v_juz_jest -= this.BindControls;
             this.tableAMSGrpWNPLink9.eventUpdate_Rok -= this.BindControls;
             this.tableAMSGrpWNPLink9.eventUpdate_SyGrWNP -= this.BindControls;
-            this.@ctc -= this.BindControls;
+            this.handlerUpdate_vOK -= this.BindControls;
         }
 
         /// <summary>

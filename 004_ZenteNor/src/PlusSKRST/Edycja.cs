@@ -61,12 +61,12 @@ namespace ZenteNor.PlusSKRST
         public ZenteNor.AllPrograms.IPlusiNacisnij_klawisz ProgPlusiNacisnij_klawisz;
         public PlusSKRST ProgPlusSKRST;
 
-        private EventHandler dkv;
-        private EventHandler dkw;
-        private EventHandler dkx;
-        private EventHandler dky;
-        private EventHandler dkz;
-        private EventHandler dla;
+        private EventHandler handlerUpdate_P_modyfikacja;
+        private EventHandler handlerUpdate_v_SKRST;
+        private EventHandler handlerUpdate_v_jest_juz;
+        private EventHandler handlerUpdate_v_jestdsp;
+        private EventHandler handlerUpdate_v_jest_podgrupa;
+        private EventHandler handlerUpdate_vOK;
 
         private System.ComponentModel.IContainer components;
         public KMPRuntime.UI.WideLabel LabelKRST;
@@ -104,8 +104,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_P_modyfikacja != value) {
                     field_P_modyfikacja = value;
                     isDirty_P_modyfikacja = true;
-                    if (dkv != null) {
-                        dkv.Invoke(this, null);
+                    if (handlerUpdate_P_modyfikacja != null) {
+                        handlerUpdate_P_modyfikacja.Invoke(this, null);
                     }
                 }
             }
@@ -125,8 +125,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_v_SKRST != value) {
                     field_v_SKRST = value;
                     isDirty_v_SKRST = true;
-                    if (dkw != null) {
-                        dkw.Invoke(this, null);
+                    if (handlerUpdate_v_SKRST != null) {
+                        handlerUpdate_v_SKRST.Invoke(this, null);
                     }
                 }
             }
@@ -155,8 +155,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_v_jest_juz != value) {
                     field_v_jest_juz = value;
                     isDirty_v_jest_juz = true;
-                    if (dkx != null) {
-                        dkx.Invoke(this, null);
+                    if (handlerUpdate_v_jest_juz != null) {
+                        handlerUpdate_v_jest_juz.Invoke(this, null);
                     }
                 }
             }
@@ -176,8 +176,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_v_jestdsp != value) {
                     field_v_jestdsp = value;
                     isDirty_v_jestdsp = true;
-                    if (dky != null) {
-                        dky.Invoke(this, null);
+                    if (handlerUpdate_v_jestdsp != null) {
+                        handlerUpdate_v_jestdsp.Invoke(this, null);
                     }
                 }
             }
@@ -197,8 +197,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_v_jest_podgrupa != value) {
                     field_v_jest_podgrupa = value;
                     isDirty_v_jest_podgrupa = true;
-                    if (dkz != null) {
-                        dkz.Invoke(this, null);
+                    if (handlerUpdate_v_jest_podgrupa != null) {
+                        handlerUpdate_v_jest_podgrupa.Invoke(this, null);
                     }
                 }
             }
@@ -220,8 +220,8 @@ namespace ZenteNor.PlusSKRST
                 if (field_vOK != KMPRuntime.Lang.Language.ZeroStr(value, format_vOK)) {
                     field_vOK = KMPRuntime.Lang.Language.ZeroStr(value, format_vOK);
                     isDirty_vOK = true;
-                    if (dla != null) {
-                        dla.Invoke(this, null);
+                    if (handlerUpdate_vOK != null) {
+                        handlerUpdate_vOK.Invoke(this, null);
                     }
                 }
             }
@@ -233,66 +233,66 @@ namespace ZenteNor.PlusSKRST
             // Synchronized accessors lock on this instance while handlers are added or removed.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dkv += value;
+                handlerUpdate_P_modyfikacja += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dkv -= value;
+                handlerUpdate_P_modyfikacja -= value;
             }
         }
 
         public event EventHandler eventUpdate_v_SKRST {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dkw += value;
+                handlerUpdate_v_SKRST += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dkw -= value;
+                handlerUpdate_v_SKRST -= value;
             }
         }
 
         public event EventHandler eventUpdate_v_jest_juz {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dkx += value;
+                handlerUpdate_v_jest_juz += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dkx -= value;
+                handlerUpdate_v_jest_juz -= value;
             }
         }
 
         public event EventHandler eventUpdate_v_jestdsp {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dky += value;
+                handlerUpdate_v_jestdsp += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dky -= value;
+                handlerUpdate_v_jestdsp -= value;
             }
         }
 
         public event EventHandler eventUpdate_v_jest_podgrupa {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dkz += value;
+                handlerUpdate_v_jest_podgrupa += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dkz -= value;
+                handlerUpdate_v_jest_podgrupa -= value;
             }
         }
 
         public event EventHandler eventUpdate_vOK {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dla += value;
+                handlerUpdate_vOK += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dla -= value;
+                handlerUpdate_vOK -= value;
             }
         }
 
@@ -397,41 +397,41 @@ namespace ZenteNor.PlusSKRST
         /// twice would fire twice.
         /// </summary>
         private void RegisterUpdateHandlers() {
-            dkv += BindControls;
-            dkw += Update_v_SKRST;
+            handlerUpdate_P_modyfikacja += BindControls;
+            handlerUpdate_v_SKRST += Update_v_SKRST;
             v_nazwa_1.eventUpdate_S_Opis += BindControls;
             v_nazwa_2.eventUpdate_S_Opis += BindControls;
             v_WDSP.eventUpdate_Tak_Nie_P += BindControls;
-            dkx += BindControls;
+            handlerUpdate_v_jest_juz += BindControls;
             tableAMSKRSTLink12.eventUpdate_Rok += BindControls;
             tableAMSKRSTLink12.eventUpdate_KRST += BindControls;
-            dky += BindControls;
+            handlerUpdate_v_jestdsp += BindControls;
             tableAMSDSPLink18.eventUpdate_Rok += BindControls;
             tableAMSDSPLink18.eventUpdate_KRST += BindControls;
             tableAMSDSPLink18.eventUpdate_DSP += BindControls;
-            dkz += BindControls;
+            handlerUpdate_v_jest_podgrupa += BindControls;
             tableSPodGrLink25.Rok.eventUpdate_Rok += BindControls;
             tableSPodGrLink25.SyPodgr.eventUpdate_SyPodgr += BindControls;
-            dla += BindControls;
+            handlerUpdate_vOK += BindControls;
         }
 
         private void UnregisterUpdateHandlers() {
-            dkv -= BindControls;
-            dkw -= Update_v_SKRST;
+            handlerUpdate_P_modyfikacja -= BindControls;
+            handlerUpdate_v_SKRST -= Update_v_SKRST;
             v_nazwa_1.eventUpdate_S_Opis -= BindControls;
             v_nazwa_2.eventUpdate_S_Opis -= BindControls;
             v_WDSP.eventUpdate_Tak_Nie_P -= BindControls;
-            dkx -= BindControls;
+            handlerUpdate_v_jest_juz -= BindControls;
             tableAMSKRSTLink12.eventUpdate_Rok -= BindControls;
             tableAMSKRSTLink12.eventUpdate_KRST -= BindControls;
-            dky -= BindControls;
+            handlerUpdate_v_jestdsp -= BindControls;
             tableAMSDSPLink18.eventUpdate_Rok -= BindControls;
             tableAMSDSPLink18.eventUpdate_KRST -= BindControls;
             tableAMSDSPLink18.eventUpdate_DSP -= BindControls;
-            dkz -= BindControls;
+            handlerUpdate_v_jest_podgrupa -= BindControls;
             tableSPodGrLink25.Rok.eventUpdate_Rok -= BindControls;
             tableSPodGrLink25.SyPodgr.eventUpdate_SyPodgr -= BindControls;
-            dla -= BindControls;
+            handlerUpdate_vOK -= BindControls;
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace ZenteNor.PlusSKRST
     public DataEngine DataSourcetableAMSKRST;
     /// <summary>EXTERNAL PROGRAM (INITIALIZED DYNAMICALLY) IPlusiKomunikat_Plus_zabezp_</summary>
     public IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-    private EventHandler djv;
+    private EventHandler handlerUpdate_v_sa_rekordy;
 
     public Pierwszy_locate()
     {
@@ -54,8 +54,8 @@ namespace ZenteNor.PlusSKRST
         {
           field_v_sa_rekordy = value;
           isDirty_v_sa_rekordy = true;
-          if (djv != null)
-            djv(this, null);
+          if (handlerUpdate_v_sa_rekordy != null)
+            handlerUpdate_v_sa_rekordy(this, null);
         }
       }
     }
@@ -78,14 +78,14 @@ namespace ZenteNor.PlusSKRST
         // lose a subscription.
         lock (this)
         {
-          djv += value;
+          handlerUpdate_v_sa_rekordy += value;
         }
       }
       remove
       {
         lock (this)
         {
-          djv -= value;
+          handlerUpdate_v_sa_rekordy -= value;
         }
       }
     }

@@ -86,8 +86,8 @@ namespace ZenteNor.PlusSKRST {
           field_v_nazwa =
             Language.ZeroStr(value, format_v_nazwa);
           isDirty_v_nazwa = true;
-          if (dka != null) {
-            dka(this, null);
+          if (handlerUpdate_v_nazwa != null) {
+            handlerUpdate_v_nazwa(this, null);
           }
         }
       }
@@ -109,8 +109,8 @@ namespace ZenteNor.PlusSKRST {
         if (field_v_sa_rekordy != value) {
           field_v_sa_rekordy = value;
           isDirty_v_sa_rekordy = true;
-          if (dkb != null) {
-            dkb(this, null);
+          if (handlerUpdate_v_sa_rekordy != null) {
+            handlerUpdate_v_sa_rekordy(this, null);
           }
         }
       }
@@ -128,25 +128,25 @@ namespace ZenteNor.PlusSKRST {
       }
     }
 
-    private EventHandler dka;
+    private EventHandler handlerUpdate_v_nazwa;
 
     public event EventHandler eventUpdate_v_nazwa {
       add {
-        dka += value;
+        handlerUpdate_v_nazwa += value;
       }
       remove {
-        dka -= value;
+        handlerUpdate_v_nazwa -= value;
       }
     }
 
-    private EventHandler dkb;
+    private EventHandler handlerUpdate_v_sa_rekordy;
 
     public event EventHandler eventUpdate_v_sa_rekordy {
       add {
-        dkb += value;
+        handlerUpdate_v_sa_rekordy += value;
       }
       remove {
-        dkb -= value;
+        handlerUpdate_v_sa_rekordy -= value;
       }
     }
 
@@ -180,9 +180,9 @@ namespace ZenteNor.PlusSKRST {
       tableAMSKRST.eventUpdate_WDSP +=
         new EventHandler(BindControls);
       // Changes to this form's own fields also trigger a rebind through BindControls.
-      this.dka +=
+      this.handlerUpdate_v_nazwa +=
         new EventHandler(BindControls);
-      this.dkb +=
+      this.handlerUpdate_v_sa_rekordy +=
         new EventHandler(BindControls);
       parent.eventUpdate_P_Slownik +=
         new EventHandler(BindControls);
@@ -203,9 +203,9 @@ namespace ZenteNor.PlusSKRST {
         new EventHandler(Update_Nazwa2TableAMSKRST);
       tableAMSKRST.eventUpdate_WDSP -=
         new EventHandler(BindControls);
-      this.dka -=
+      this.handlerUpdate_v_nazwa -=
         new EventHandler(BindControls);
-      this.dkb -=
+      this.handlerUpdate_v_sa_rekordy -=
         new EventHandler(BindControls);
       parent.eventUpdate_P_Slownik -=
         new EventHandler(BindControls);

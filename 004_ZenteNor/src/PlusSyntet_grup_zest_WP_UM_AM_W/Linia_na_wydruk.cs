@@ -48,8 +48,8 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
 				{
 					field_P_Szeroki = value;
 					isDirty_P_Szeroki = true;
-					if (upq != null)
-						upq(this, null);
+					if (handlerUpdate_P_Szeroki != null)
+						handlerUpdate_P_Szeroki(this, null);
 				}
 			}
 		}
@@ -62,15 +62,15 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
 				this.P_Szeroki = Language.ValBool( value, this.FormatP_Szeroki, null, false);
 			}
 		}
-		private EventHandler upq;
+		private EventHandler handlerUpdate_P_Szeroki;
 		public event EventHandler eventUpdate_P_Szeroki {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				upq += value;
+				handlerUpdate_P_Szeroki += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				upq -= value;
+				handlerUpdate_P_Szeroki -= value;
 			}
 		}
 		

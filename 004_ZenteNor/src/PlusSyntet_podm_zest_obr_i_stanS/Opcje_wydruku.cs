@@ -55,20 +55,20 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 				{
 					field_v_index_pic_1 = Language.ZeroStr( value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_index_pic_1 = true;
-					if (upg != null)
-						upg(this, null);
+					if (handlerUpdate_v_index_pic_1 != null)
+						handlerUpdate_v_index_pic_1(this, null);
 				}
 			}
 		}
-		private EventHandler upg;
+		private EventHandler handlerUpdate_v_index_pic_1;
 		public event EventHandler eventUpdate_v_index_pic_1 {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				upg += value;
+				handlerUpdate_v_index_pic_1 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				upg -= value;
+				handlerUpdate_v_index_pic_1 -= value;
 			}
 		}
 		
@@ -89,20 +89,20 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
 				{
 					field_v_index_pic_2 = Language.ZeroStr( value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_index_pic_2 = true;
-					if (uph != null)
-						uph(this, null);
+					if (handlerUpdate_v_index_pic_2 != null)
+						handlerUpdate_v_index_pic_2(this, null);
 				}
 			}
 		}
-		private EventHandler uph;
+		private EventHandler handlerUpdate_v_index_pic_2;
 		public event EventHandler eventUpdate_v_index_pic_2 {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				uph += value;
+				handlerUpdate_v_index_pic_2 += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				uph -= value;
+				handlerUpdate_v_index_pic_2 -= value;
 			}
 		}
 		

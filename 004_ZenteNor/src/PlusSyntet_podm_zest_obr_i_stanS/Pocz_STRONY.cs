@@ -31,7 +31,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         
         public ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
         
-        private System.EventHandler upv;
+        private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
 
 		public Pocz_STRONY() { 
 			RegisterFields();
@@ -61,8 +61,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
                 if ((field_PAR_Pelny_naglowek != value)) {
                     field_PAR_Pelny_naglowek = value;
                     isDirty_PAR_Pelny_naglowek = true;
-                    if ((upv != null)) {
-                        upv(this, null);
+                    if ((handlerUpdate_PAR_Pelny_naglowek != null)) {
+                        handlerUpdate_PAR_Pelny_naglowek(this, null);
                     }
                 }
             }
@@ -85,11 +85,11 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
             // several threads cannot lose one.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                upv = (System.EventHandler)(System.Delegate.Combine(upv, value));
+                handlerUpdate_PAR_Pelny_naglowek = (System.EventHandler)(System.Delegate.Combine(handlerUpdate_PAR_Pelny_naglowek, value));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                upv = (System.EventHandler)(System.Delegate.Remove(upv, value));
+                handlerUpdate_PAR_Pelny_naglowek = (System.EventHandler)(System.Delegate.Remove(handlerUpdate_PAR_Pelny_naglowek, value));
             }
         }
         

@@ -27,7 +27,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
         
         public ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
         
-        private System.EventHandler uqf;
+        private System.EventHandler handlerUpdate_PAR_Pelny_naglowek;
         
         public Pocz_STRONY_1() {
             this.RegisterFields();
@@ -54,8 +54,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
                 if ((this.field_PAR_Pelny_naglowek != value)) {
                     this.field_PAR_Pelny_naglowek = value;
                     this.isDirty_PAR_Pelny_naglowek = true;
-                    if ((this.uqf != null)) {
-                        this.uqf(this, null);
+                    if ((this.handlerUpdate_PAR_Pelny_naglowek != null)) {
+                        this.handlerUpdate_PAR_Pelny_naglowek(this, null);
                     }
                 }
             }
@@ -77,11 +77,11 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS {
             // losing a handler.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.uqf += value;
+                this.handlerUpdate_PAR_Pelny_naglowek += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.uqf -= value;
+                this.handlerUpdate_PAR_Pelny_naglowek -= value;
             }
         }
         

@@ -31,7 +31,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
     public global::ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
 
-    private EventHandler uwt;
+    private EventHandler handlerUpdate_PAR_Pelny_naglowek;
 
 
     public Pocz_STRONY_1()
@@ -69,8 +69,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
         {
           field_PAR_Pelny_naglowek = value;
           isDirty_PAR_Pelny_naglowek = true;
-          if (uwt != null)
-            uwt(this, null);
+          if (handlerUpdate_PAR_Pelny_naglowek != null)
+            handlerUpdate_PAR_Pelny_naglowek(this, null);
         }
       }
     }
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
         PAR_Pelny_naglowek = Language.ValBool(value, format_PAR_Pelny_naglowek);
       }
     }
-    public event global::System.EventHandler eventUpdate_PAR_Pelny_naglowek { add { uwt += value; } remove { uwt -= value; } }
+    public event global::System.EventHandler eventUpdate_PAR_Pelny_naglowek { add { handlerUpdate_PAR_Pelny_naglowek += value; } remove { handlerUpdate_PAR_Pelny_naglowek -= value; } }
 
     /// <summary>
     /// Makes the flag reachable by name through reflect. The setField delegate writes the backing

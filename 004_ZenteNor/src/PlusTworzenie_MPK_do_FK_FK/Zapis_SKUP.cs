@@ -26,8 +26,8 @@ namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK
 		public RalsaDex.TableMPK_do_FK tableMPK_do_FKLink14 = new RalsaDex.TableMPK_do_FK();
 		private KMPRuntime.Database.DataEngine DataSource1tableMPK_do_FK;
 		private KMPRuntime.Database.DataEngine DataSource14tableMPK_do_FK;
-		private System.EventHandler svp;
-		private System.EventHandler svq;
+		private System.EventHandler handlerUpdate_v_jest;
+		private System.EventHandler handlerUpdate_v_jest_490;
 		public Zapis_SKUP()
 		{
 			RegisterFields();
@@ -62,9 +62,9 @@ namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK
 				{
 					field_v_jest = value;
 					isDirty_v_jest = true;
-					if (svp != null)
+					if (handlerUpdate_v_jest != null)
 					{
-						svp(this, null);
+						handlerUpdate_v_jest(this, null);
 					}
 				}
 			}
@@ -106,9 +106,9 @@ namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK
 				{
 					field_v_jest_490 = value;
 					isDirty_v_jest_490 = true;
-					if (svq != null)
+					if (handlerUpdate_v_jest_490 != null)
 					{
-						svq(this, null);
+						handlerUpdate_v_jest_490(this, null);
 					}
 				}
 			}
@@ -129,19 +129,19 @@ namespace ZenteNor.PlusTworzenie_MPK_do_FK_FK
 
 		public event System.EventHandler eventUpdate_v_jest {
 			add {
-				svp += value;
+				handlerUpdate_v_jest += value;
 			}
 			remove {
-				svp -= value;
+				handlerUpdate_v_jest -= value;
 			}
 		}
 		
 		public event System.EventHandler eventUpdate_v_jest_490 {
 			add {
-				svq += value;
+				handlerUpdate_v_jest_490 += value;
 			}
 			remove {
-				svq -= value;
+				handlerUpdate_v_jest_490 -= value;
 			}
 		}
 		/// <summary>

@@ -49,7 +49,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 
 
 		// Event handling internal parts
-		private EventHandler igp = null;
+		private EventHandler handlerUpdate_PAR_Ogolem_co = null;
 
 		[ParentProgram(false, true)]
 		public Wydruk parent;
@@ -94,15 +94,15 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 					this.isDirty_PAR_Ogolem_co = true;
 					// The update event is raised only on a real change, after the new value is
 					// stored, so handlers see the new value.
-					if (igp != null)
-						igp(this, null);
+					if (handlerUpdate_PAR_Ogolem_co != null)
+						handlerUpdate_PAR_Ogolem_co(this, null);
 				}
 			}
 		}
 
 		public event EventHandler eventUpdate_PAR_Ogolem_co {
-			add { igp += value; }
-			remove { igp -= value; }
+			add { handlerUpdate_PAR_Ogolem_co += value; }
+			remove { handlerUpdate_PAR_Ogolem_co -= value; }
 		}
 
 		private void RegisterFields()

@@ -45,7 +45,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
       public LW TaskLW = null;
       public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja = null;
       /* events */
-      private System.EventHandler igu;
+      private System.EventHandler handlerUpdate_v_jest_w_opcji;
       private System.ComponentModel.IContainer components;
       public KMPRuntime.UI.WideLabel Label_Zakl_;
       public KMPRuntime.UI.NumberEditor EdittableAMNKaSTra_SyZak;
@@ -105,8 +105,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
             {
                field_v_jest_w_opcji = value;
                isDirty_v_jest_w_opcji = true;
-               if (igu != null)
-                  igu(this, null);
+               if (handlerUpdate_v_jest_w_opcji != null)
+                  handlerUpdate_v_jest_w_opcji(this, null);
             }
          }
       }
@@ -157,13 +157,13 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
          [MethodImpl(MethodImplOptions.Synchronized)]
          add
          {
-            igu += value;
+            handlerUpdate_v_jest_w_opcji += value;
          }
 
          [MethodImpl(MethodImplOptions.Synchronized)]
          remove
          {
-            igu -= value;
+            handlerUpdate_v_jest_w_opcji -= value;
          }
       }
       /// <summary>
@@ -307,9 +307,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
          tableDokPrzerzLink31.PartSyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyStan.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyMod.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-         // igu is the backing field of eventUpdate_v_jest_w_opcji, so changes to the option flag
+         // handlerUpdate_v_jest_w_opcji is the backing field of eventUpdate_v_jest_w_opcji, so changes to the option flag
          // repaint the form as well.
-         igu += new System.EventHandler(BindControls);
+         handlerUpdate_v_jest_w_opcji += new System.EventHandler(BindControls);
          tableROB_OpcjeLink42.KRST.eventUpdate_KRST += new EventHandler(BindControls);
          tableROB_OpcjeLink42.NrInw.eventUpdate_S_Indeks += new EventHandler(BindControls);
          v_SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
@@ -354,7 +354,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
          tableDokPrzerzLink31.PartSyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyStan.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyMod.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
-         igu -= new System.EventHandler(BindControls);
+         handlerUpdate_v_jest_w_opcji -= new System.EventHandler(BindControls);
          tableROB_OpcjeLink42.KRST.eventUpdate_KRST -= new EventHandler(BindControls);
          tableROB_OpcjeLink42.NrInw.eventUpdate_S_Indeks -= new EventHandler(BindControls);
          v_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);

@@ -67,7 +67,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
         {
           field_v_legenda = value;
           isDirty_v_legenda = true;
-          if (ifb != null) ifb(this, null);
+          if (handlerUpdate_v_legenda != null) handlerUpdate_v_legenda(this, null);
         }
       }
     }
@@ -84,16 +84,16 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
       }
     }
     
-    private EventHandler ifb;
+    private EventHandler handlerUpdate_v_legenda;
     public event EventHandler eventUpdate_v_legenda
     {
       add
       {
-        ifb += value;
+        handlerUpdate_v_legenda += value;
       }
       remove
       {
-        ifb -= value;
+        handlerUpdate_v_legenda -= value;
       }
     }
     

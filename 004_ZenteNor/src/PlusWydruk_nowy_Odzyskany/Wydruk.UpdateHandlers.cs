@@ -10,20 +10,20 @@ using Src  = KMPRuntime.Database.DataEngine;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany {
     public partial class Wydruk : System.Windows.Forms.Form {
         /// <summary>
-        /// Exposes subscription to the ifh handler field, so subscribers are added to and removed
+        /// Exposes subscription to the handlerUpdate_vs_PodGrp handler field, so subscribers are added to and removed
         /// from that delegate.
         /// </summary>
         public event System.EventHandler eventUpdate_vs_PodGrp {
-            add { ifh += value; }
-            remove { ifh -= value; }
+            add { handlerUpdate_vs_PodGrp += value; }
+            remove { handlerUpdate_vs_PodGrp -= value; }
         }
         public event System.EventHandler eventUpdate_vs_byla {
-            add { ifi += value; }
-            remove { ifi -= value; }
+            add { handlerUpdate_vs_byla += value; }
+            remove { handlerUpdate_vs_byla -= value; }
         }
         public event System.EventHandler eventUpdate_v_NR_w_Linii {
-            add { ifj += value; }
-            remove { ifj -= value; }
+            add { handlerUpdate_v_NR_w_Linii += value; }
+            remove { handlerUpdate_v_NR_w_Linii -= value; }
         }
 
         /// <summary>

@@ -3,14 +3,14 @@ using System;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
     /// <summary>
-    /// The handler lists Wydruk_Class.cs attaches to and Wydruk.UpdateHandlers.cs's events add to under hidden
-    /// names (ifg..ifj), declared as they stand.
+    /// The handler lists Wydruk_Class.cs attaches to and Wydruk.UpdateHandlers.cs's events add to:
+    /// handlerUpdate_<property> for the ones a setter raises, and ifg (no setter raises it) under its hidden name.
     /// </summary>
     public partial class Wydruk
     {
         private EventHandler ifg;
-        private EventHandler ifh;
-        private EventHandler ifi;
-        private EventHandler ifj;
+        private EventHandler handlerUpdate_vs_PodGrp;
+        private EventHandler handlerUpdate_vs_byla;
+        private EventHandler handlerUpdate_v_NR_w_Linii;
     }
 }

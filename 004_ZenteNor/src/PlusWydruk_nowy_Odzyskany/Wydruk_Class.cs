@@ -35,7 +35,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			tableROB_Ubezpieczenia.eventUpdate_StatCesji += new System.EventHandler(BindControls);
 			tableROB_Ubezpieczenia.RodzCesji.eventUpdate_SySlownik += new System.EventHandler(BindControls);
 			ifg += new System.EventHandler(BindControls);
-			ifh += new System.EventHandler(BindControls);
+			handlerUpdate_vs_PodGrp += new System.EventHandler(BindControls);
 			// Several link tables share event names such as eventUpdate_Rok and eventUpdate_SyZak,
 			// but each is a separate publisher and needs its own subscription.
 			tableAMSZaklLink15.eventUpdate_Rok += new System.EventHandler(BindControls);
@@ -145,8 +145,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			v_StanK_AmNKUPMM.eventUpdate_S_Kwota += new System.EventHandler(BindControls);
 			v_Zak_AmNKUPMM.eventUpdate_S_Kwota += new System.EventHandler(BindControls);
 			v_Przed_AmNKUPMM.eventUpdate_S_Kwota += new System.EventHandler(BindControls);
-			ifi += new System.EventHandler(BindControls);
-			ifj += new System.EventHandler(BindControls);
+			handlerUpdate_vs_byla += new System.EventHandler(BindControls);
+			handlerUpdate_v_NR_w_Linii += new System.EventHandler(BindControls);
 		}
 		#endregion
 
@@ -176,7 +176,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			tableROB_Ubezpieczenia.eventUpdate_StatCesji -= new System.EventHandler(BindControls);
 			tableROB_Ubezpieczenia.RodzCesji.eventUpdate_SySlownik -= new System.EventHandler(BindControls);
 			ifg -= new System.EventHandler(BindControls);
-			ifh -= new System.EventHandler(BindControls);
+			handlerUpdate_vs_PodGrp -= new System.EventHandler(BindControls);
 			tableAMSZaklLink15.eventUpdate_Rok -= new System.EventHandler(BindControls);
 			tableAMSZaklLink15.eventUpdate_SyZak -= new System.EventHandler(BindControls);
 			tableAMSZaklLink15.eventUpdate_NaZak -= new System.EventHandler(BindControls);
@@ -277,8 +277,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			v_StanK_AmNKUPMM.eventUpdate_S_Kwota -= new System.EventHandler(BindControls);
 			v_Zak_AmNKUPMM.eventUpdate_S_Kwota -= new System.EventHandler(BindControls);
 			v_Przed_AmNKUPMM.eventUpdate_S_Kwota -= new System.EventHandler(BindControls);
-			ifi -= new System.EventHandler(BindControls);
-			ifj -= new System.EventHandler(BindControls);
+			handlerUpdate_vs_byla -= new System.EventHandler(BindControls);
+			handlerUpdate_v_NR_w_Linii -= new System.EventHandler(BindControls);
 		}
 	}
 }

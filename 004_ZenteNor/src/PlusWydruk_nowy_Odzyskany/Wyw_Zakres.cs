@@ -16,7 +16,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     [ParentProgram(false, true)]
     public Online parent;
     public IPlusZakres_na_wydruk_8_PROC ProgPlusZakres_na_wydruk_8_PROC;
-    private EventHandler iht;
+    private EventHandler handlerUpdate_PAR_O_CO_PYTAC;
     public string field_PAR_O_CO_PYTAC = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 
     public Wyw_Zakres()
@@ -53,9 +53,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
           return;
         this.field_PAR_O_CO_PYTAC = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
         this.isDirty_PAR_O_CO_PYTAC = true;
-        if (this.iht == null)
+        if (this.handlerUpdate_PAR_O_CO_PYTAC == null)
           return;
-        this.iht((object) this, (EventArgs) null);
+        this.handlerUpdate_PAR_O_CO_PYTAC((object) this, (EventArgs) null);
       }
     }
 
@@ -66,12 +66,12 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        this.iht += value;
+        this.handlerUpdate_PAR_O_CO_PYTAC += value;
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        this.iht -= value;
+        this.handlerUpdate_PAR_O_CO_PYTAC -= value;
       }
     }
 

@@ -18,7 +18,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 		public KMPRuntime.Lang.FieldStack reflect;
 		public int field_v_licz;
 		public bool isDirty_v_licz;
-		private System.EventHandler nrc;
+		private System.EventHandler handlerUpdate_v_licz;
 		
 		public Sumuj() 
 		{
@@ -47,7 +47,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 					isDirty_v_licz = true;
 					// The update event fires only when the value really changes. Assigning the
 					// same value again does nothing.
-					if (nrc != null) { nrc(this, null); }
+					if (handlerUpdate_v_licz != null) { handlerUpdate_v_licz(this, null); }
 				}
 			}
 		}
@@ -62,9 +62,9 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 		public event EventHandler eventUpdate_v_licz
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { nrc += value; }
+			add { handlerUpdate_v_licz += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { nrc -= value; }
+			remove { handlerUpdate_v_licz -= value; }
 		}
 		
 		private void RegisterFields()

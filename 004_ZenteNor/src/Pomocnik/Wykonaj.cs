@@ -20,7 +20,7 @@ namespace ZenteNor.Pomocnik
     [ParentProgram(false, true)]
     public Pomocnik parent;
 
-    private System.EventHandler pgh;
+    private System.EventHandler handlerUpdate_PAR_Funkcja;
 
     public Wykonaj()
     {
@@ -59,7 +59,7 @@ namespace ZenteNor.Pomocnik
                     value, 
                     format_PAR_Funkcja);
           this.isDirty_PAR_Funkcja = true;
-          this.pgh?.Invoke(this, null);
+          this.handlerUpdate_PAR_Funkcja?.Invoke(this, null);
         }
       }
     }
@@ -71,7 +71,7 @@ namespace ZenteNor.Pomocnik
                     .Synchronized)]
       add
       {
-        this.pgh += value;
+        this.handlerUpdate_PAR_Funkcja += value;
       }
 
       [System.Runtime.CompilerServices.MethodImpl(
@@ -79,7 +79,7 @@ namespace ZenteNor.Pomocnik
                     .Synchronized)]
       remove
       {
-        this.pgh -= value;
+        this.handlerUpdate_PAR_Funkcja -= value;
       }
     }
 

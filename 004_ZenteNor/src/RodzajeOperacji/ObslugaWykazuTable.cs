@@ -72,8 +72,8 @@ public virtual bool v_SaRekordy
 					{
 					field_v_SaRekordy=value;
 					isDirty_v_SaRekordy=true;
-					if(avh!=null)
-						avh(this,null);
+					if(handlerUpdate_v_SaRekordy!=null)
+						handlerUpdate_v_SaRekordy(this,null);
 					}
 				}
 		}
@@ -96,16 +96,16 @@ public virtual string v_SaRekordy_String
 				}
 		}
 
-private EventHandler avh;
+private EventHandler handlerUpdate_v_SaRekordy;
 public event EventHandler eventUpdate_v_SaRekordy
 		{
 		add
 				{
-				avh+=value;
+				handlerUpdate_v_SaRekordy+=value;
 				}
 		remove
 				{
-				avh-=value;
+				handlerUpdate_v_SaRekordy-=value;
 				}
 		}
 public virtual void UnregisterUpdateHandlers()

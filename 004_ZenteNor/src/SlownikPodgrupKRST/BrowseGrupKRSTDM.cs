@@ -59,12 +59,12 @@ namespace ZenteNor.SlownikPodgrupKRST
 		public SlownikPodgrupKRST ProgSlownikPodgrupKRST;
 
 		//-- DELEGATES
-		private EventHandler def;
-		private EventHandler deg;
-		private EventHandler deh;
-		private EventHandler dei;
-		private EventHandler dej;
-		private EventHandler dek;
+		private EventHandler handlerUpdate_P_Modyfikacja;
+		private EventHandler handlerUpdate_v_sgrup;
+		private EventHandler handlerUpdate_v_nazwa;
+		private EventHandler handlerUpdate_v_jestJuz;
+		private EventHandler handlerUpdate_v_jestGrupa;
+		private EventHandler handlerUpdate_vOK;
 
 		// FORM DESIGNER - SWF.NET
 		private System.ComponentModel.IContainer components;
@@ -96,7 +96,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_P_Modyfikacja != value ) {
 					field_P_Modyfikacja = value;
 					isDirty_P_Modyfikacja = true;
-					if ( def != null ) def( this, null );
+					if ( handlerUpdate_P_Modyfikacja != null ) handlerUpdate_P_Modyfikacja( this, null );
 				}
 			}
 		}
@@ -115,7 +115,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_v_sgrup != value ) {
 					field_v_sgrup = value;
 					isDirty_v_sgrup = true;
-					if ( deg != null ) deg( this, null );
+					if ( handlerUpdate_v_sgrup != null ) handlerUpdate_v_sgrup( this, null );
 				}
 			}
 		}
@@ -135,7 +135,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_v_nazwa != Language.ZeroStr( value, format_v_nazwa ) ) {
 					field_v_nazwa = Language.ZeroStr( value, format_v_nazwa );
 					isDirty_v_nazwa = true;
-					if ( deh != null ) deh( this, null );
+					if ( handlerUpdate_v_nazwa != null ) handlerUpdate_v_nazwa( this, null );
 				}
 			}
 		}
@@ -147,7 +147,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_v_jestJuz != value ) {
 					field_v_jestJuz = value;
 					isDirty_v_jestJuz = true;
-					if ( dei != null ) dei( this, null );
+					if ( handlerUpdate_v_jestJuz != null ) handlerUpdate_v_jestJuz( this, null );
 				}
 			}
 		}
@@ -165,7 +165,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_v_jestGrupa != value ) {
 					field_v_jestGrupa = value;
 					isDirty_v_jestGrupa = true;
-					if ( dej != null ) dej( this, null );
+					if ( handlerUpdate_v_jestGrupa != null ) handlerUpdate_v_jestGrupa( this, null );
 				}
 			}
 		}
@@ -183,7 +183,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 				if ( field_vOK != Language.ZeroStr( value, format_vOK ) ) {
 					field_vOK = Language.ZeroStr( value, format_vOK );
 					isDirty_vOK = true;
-					if ( dek != null ) dek( this, null );
+					if ( handlerUpdate_vOK != null ) handlerUpdate_vOK( this, null );
 				}
 			}
 		}
@@ -195,12 +195,12 @@ namespace ZenteNor.SlownikPodgrupKRST
 
 
 		//-- UPDATE EVENT DEFINITIONS
-		public event EventHandler eventUpdate_P_Modyfikacja { add { def += value; } remove { def -= value; } }
-		public event EventHandler eventUpdate_v_sgrup { add { deg += value; } remove { deg -= value; } }
-		public event EventHandler eventUpdate_v_nazwa { add { deh += value; } remove { deh -= value; } }
-		public event EventHandler eventUpdate_v_jestJuz { add { dei += value; } remove { dei -= value; } }
-		public event EventHandler eventUpdate_v_jestGrupa { add { dej += value; } remove { dej -= value; } }
-		public event EventHandler eventUpdate_vOK { add { dek += value; } remove { dek -= value; } }
+		public event EventHandler eventUpdate_P_Modyfikacja { add { handlerUpdate_P_Modyfikacja += value; } remove { handlerUpdate_P_Modyfikacja -= value; } }
+		public event EventHandler eventUpdate_v_sgrup { add { handlerUpdate_v_sgrup += value; } remove { handlerUpdate_v_sgrup -= value; } }
+		public event EventHandler eventUpdate_v_nazwa { add { handlerUpdate_v_nazwa += value; } remove { handlerUpdate_v_nazwa -= value; } }
+		public event EventHandler eventUpdate_v_jestJuz { add { handlerUpdate_v_jestJuz += value; } remove { handlerUpdate_v_jestJuz -= value; } }
+		public event EventHandler eventUpdate_v_jestGrupa { add { handlerUpdate_v_jestGrupa += value; } remove { handlerUpdate_v_jestGrupa -= value; } }
+		public event EventHandler eventUpdate_vOK { add { handlerUpdate_vOK += value; } remove { handlerUpdate_vOK -= value; } }
 
 		//-- UPDATE EVENT HANDLERS
 		void Update_v_sgrup( object sender, EventArgs e )
@@ -255,29 +255,29 @@ tableSGrupLink16.SyGrupy.SyGrupy = 0; v_jestGrupa = false; }
 		//-- HANDLER REGISTER AND UNREGISTER OPERATIONS
 		void RegisterUpdateHandlers()
 		{
-			def += new EventHandler( BindControls );
-			deg += new EventHandler( Update_v_sgrup );
-			deh += new EventHandler( BindControls );
-			dei += new EventHandler( BindControls );
+			handlerUpdate_P_Modyfikacja += new EventHandler( BindControls );
+			handlerUpdate_v_sgrup += new EventHandler( Update_v_sgrup );
+			handlerUpdate_v_nazwa += new EventHandler( BindControls );
+			handlerUpdate_v_jestJuz += new EventHandler( BindControls );
 			tableSPodGrLink10.Rok.eventUpdate_Rok += new EventHandler( BindControls );
 			tableSPodGrLink10.SyPodgr.eventUpdate_SyPodgr += new EventHandler( BindControls );
-			dej += new EventHandler( BindControls );
+			handlerUpdate_v_jestGrupa += new EventHandler( BindControls );
 			tableSGrupLink16.Rok.eventUpdate_Rok += new EventHandler( BindControls );
 			tableSGrupLink16.SyGrupy.eventUpdate_SyGrupy += new EventHandler( BindControls );
-			dek += new EventHandler( BindControls );
+			handlerUpdate_vOK += new EventHandler( BindControls );
 		}
 		void UnregisterUpdateHandlers()
 		{
-			def -= new EventHandler( BindControls );
-			deg -= new EventHandler( Update_v_sgrup );
-			deh -= new EventHandler( BindControls );
-			dei -= new EventHandler( BindControls );
+			handlerUpdate_P_Modyfikacja -= new EventHandler( BindControls );
+			handlerUpdate_v_sgrup -= new EventHandler( Update_v_sgrup );
+			handlerUpdate_v_nazwa -= new EventHandler( BindControls );
+			handlerUpdate_v_jestJuz -= new EventHandler( BindControls );
 			tableSPodGrLink10.Rok.eventUpdate_Rok -= new EventHandler( BindControls );
 			tableSPodGrLink10.SyPodgr.eventUpdate_SyPodgr -= new EventHandler( BindControls );
-			dej -= new EventHandler( BindControls );
+			handlerUpdate_v_jestGrupa -= new EventHandler( BindControls );
 			tableSGrupLink16.Rok.eventUpdate_Rok -= new EventHandler( BindControls );
 			tableSGrupLink16.SyGrupy.eventUpdate_SyGrupy -= new EventHandler( BindControls );
-			dek -= new EventHandler( BindControls );
+			handlerUpdate_vOK -= new EventHandler( BindControls );
 		}
 		void RegisterFields()
 		{

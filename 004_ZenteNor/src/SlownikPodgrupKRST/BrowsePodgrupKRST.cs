@@ -81,8 +81,8 @@ namespace ZenteNor.SlownikPodgrupKRST {
         if(this.field_v_saRekordy != value) {
           this.field_v_saRekordy = value;
           this.isDirty_v_saRekordy = true;
-          if(this.ddu != null) {
-            this.ddu(this, null);
+          if(this.handlerUpdate_v_saRekordy != null) {
+            this.handlerUpdate_v_saRekordy(this, null);
           }
         }
       }
@@ -100,13 +100,13 @@ namespace ZenteNor.SlownikPodgrupKRST {
       }
     }
 
-    private EventHandler ddu;
+    private EventHandler handlerUpdate_v_saRekordy;
     public event EventHandler eventUpdate_v_saRekordy {
       add {
-        ddu += value;
+        handlerUpdate_v_saRekordy += value;
       }
       remove {
-        ddu -= value;
+        handlerUpdate_v_saRekordy -= value;
       }
     }
 
@@ -119,7 +119,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
       tableSPodGr.Rok.eventUpdate_Rok += new EventHandler(this.BindControls);
       tableSPodGr.SyPodgr.eventUpdate_SyPodgr += new EventHandler(this.BindControls);
       tableSPodGr.Nazwa.eventUpdate_S_Opis += new EventHandler(this.BindControls);
-      this.ddu += new EventHandler(this.BindControls);
+      this.handlerUpdate_v_saRekordy += new EventHandler(this.BindControls);
       // The parent's flags control which buttons are shown, so their changes rebind this form.
       parent.eventUpdate_P_Slownik += new EventHandler(this.BindControls);
       parent.eventUpdate_P_Range += new EventHandler(this.BindControls);
@@ -131,7 +131,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
       tableSPodGr.SyPodgr.eventUpdate_SyPodgr -= new EventHandler(this.BindControls);
       tableSPodGr.Nazwa.eventUpdate_S_Opis -= new EventHandler(this.BindControls);
       // Removal works with a new delegate because delegates compare equal by target and method.
-      this.ddu -= new EventHandler(this.BindControls);
+      this.handlerUpdate_v_saRekordy -= new EventHandler(this.BindControls);
       parent.eventUpdate_P_Slownik -= new EventHandler(this.BindControls);
       parent.eventUpdate_P_Range -= new EventHandler(this.BindControls);
       

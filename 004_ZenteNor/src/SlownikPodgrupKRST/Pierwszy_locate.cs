@@ -12,7 +12,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 		public RalsaDex.TableSPodGr tableSPodGr = new RalsaDex.TableSPodGr();
 		public KMPRuntime.Database.DataEngine DataSourcetableSPodGr;
 		public ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_ ProgPlusiKomunikat_Plus_zabezp_;
-		private System.EventHandler ddp;
+		private System.EventHandler handlerUpdate_v_sa_rekordy;
 		public Pierwszy_locate()
 		{
 			RegisterFields();
@@ -43,9 +43,9 @@ namespace ZenteNor.SlownikPodgrupKRST
 				{
 					field_v_sa_rekordy = value;
 					isDirty_v_sa_rekordy = true;
-					if (ddp != null)
+					if (handlerUpdate_v_sa_rekordy != null)
 					{
-						ddp(this, null);
+						handlerUpdate_v_sa_rekordy(this, null);
 					}
 				}
 			}
@@ -66,12 +66,12 @@ namespace ZenteNor.SlownikPodgrupKRST
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ddp = (System.EventHandler)System.Delegate.Combine(ddp, value);
+				handlerUpdate_v_sa_rekordy = (System.EventHandler)System.Delegate.Combine(handlerUpdate_v_sa_rekordy, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				ddp = (System.EventHandler)System.Delegate.Remove(ddp, value);
+				handlerUpdate_v_sa_rekordy = (System.EventHandler)System.Delegate.Remove(handlerUpdate_v_sa_rekordy, value);
 			}
 		}
 		private void RegisterFields()

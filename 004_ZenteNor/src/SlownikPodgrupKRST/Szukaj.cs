@@ -59,10 +59,10 @@ namespace ZenteNor.SlownikPodgrupKRST
         private RalsaDex.DataS_Opis data_v_nazwa = new RalsaDex.DataS_Opis();
 
         // event handlers for range variables
-        private System.EventHandler dhh;
-        private System.EventHandler dhi;
-        private System.EventHandler dhj;
-        private System.EventHandler dhk;
+        private System.EventHandler handlerUpdate_v_SPodGrup;
+        private System.EventHandler handlerUpdate_vs_bylo_czytane;
+        private System.EventHandler handlerUpdate_v_jest_symbol;
+        private System.EventHandler handlerUpdate_v_jest_nazwa;
 
         // form controls
         private System.ComponentModel.IContainer components;
@@ -123,16 +123,16 @@ namespace ZenteNor.SlownikPodgrupKRST
 
         private void RegisterUpdateHandlers()
         {
-            // Only dhh re-queries the table, so every change of v_SPodGrup runs a new lookup. The
+            // Only handlerUpdate_v_SPodGrup re-queries the table, so every change of v_SPodGrup runs a new lookup. The
             // other events just redraw the controls.
-            dhh += new EventHandler(Update_v_SPodGrup);
-            dhi += new EventHandler(BindControls);
+            handlerUpdate_v_SPodGrup += new EventHandler(Update_v_SPodGrup);
+            handlerUpdate_vs_bylo_czytane += new EventHandler(BindControls);
             v_nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
-            dhj += new EventHandler(BindControls);
+            handlerUpdate_v_jest_symbol += new EventHandler(BindControls);
             tableSPodGrLink6.Rok.eventUpdate_Rok += new EventHandler(BindControls);
             tableSPodGrLink6.SyPodgr.eventUpdate_SyPodgr += new EventHandler(BindControls);
             tableSPodGrLink6.Nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
-            dhk += new EventHandler(BindControls);
+            handlerUpdate_v_jest_nazwa += new EventHandler(BindControls);
         }
 
         /// <summary>
@@ -141,14 +141,14 @@ namespace ZenteNor.SlownikPodgrupKRST
         /// </summary>
         private void UnregisterUpdateHandlers()
         {
-            dhh -= new EventHandler(Update_v_SPodGrup);
-            dhi -= new EventHandler(BindControls);
+            handlerUpdate_v_SPodGrup -= new EventHandler(Update_v_SPodGrup);
+            handlerUpdate_vs_bylo_czytane -= new EventHandler(BindControls);
             v_nazwa.eventUpdate_S_Opis -= new EventHandler(BindControls);
-            dhj -= new EventHandler(BindControls);
+            handlerUpdate_v_jest_symbol -= new EventHandler(BindControls);
             tableSPodGrLink6.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
             tableSPodGrLink6.SyPodgr.eventUpdate_SyPodgr -= new EventHandler(BindControls);
             tableSPodGrLink6.Nazwa.eventUpdate_S_Opis -= new EventHandler(BindControls);
-            dhk -= new EventHandler(BindControls);
+            handlerUpdate_v_jest_nazwa -= new EventHandler(BindControls);
         }
 
         // constructor
@@ -198,7 +198,7 @@ namespace ZenteNor.SlownikPodgrupKRST
                 {
                     field_v_SPodGrup = value;
                     isDirty_v_SPodGrup = true;
-                    if (dhh != null) dhh(this, null);
+                    if (handlerUpdate_v_SPodGrup != null) handlerUpdate_v_SPodGrup(this, null);
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace ZenteNor.SlownikPodgrupKRST
                 {
                     field_vs_bylo_czytane = value;
                     isDirty_vs_bylo_czytane = true;
-                    if (dhi != null) dhi(this, null);
+                    if (handlerUpdate_vs_bylo_czytane != null) handlerUpdate_vs_bylo_czytane(this, null);
                 }
             }
         }
@@ -288,7 +288,7 @@ namespace ZenteNor.SlownikPodgrupKRST
                 {
                     field_v_jest_symbol = value;
                     isDirty_v_jest_symbol = true;
-                    if (dhj != null) dhj(this, null);
+                    if (handlerUpdate_v_jest_symbol != null) handlerUpdate_v_jest_symbol(this, null);
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace ZenteNor.SlownikPodgrupKRST
                 {
                     field_v_jest_nazwa = value;
                     isDirty_v_jest_nazwa = true;
-                    if (dhk != null) dhk(this, null);
+                    if (handlerUpdate_v_jest_nazwa != null) handlerUpdate_v_jest_nazwa(this, null);
                 }
             }
         }
@@ -350,44 +350,44 @@ namespace ZenteNor.SlownikPodgrupKRST
         {
             add
             {
-                dhh += value;
+                handlerUpdate_v_SPodGrup += value;
             }
             remove
             {
-                dhh -= value;
+                handlerUpdate_v_SPodGrup -= value;
             }
         }
         public event EventHandler eventUpdate_vs_bylo_czytane
         {
             add
             {
-                dhi += value;
+                handlerUpdate_vs_bylo_czytane += value;
             }
             remove
             {
-                dhi -= value;
+                handlerUpdate_vs_bylo_czytane -= value;
             }
         }
         public event EventHandler eventUpdate_v_jest_symbol
         {
             add
             {
-                dhj += value;
+                handlerUpdate_v_jest_symbol += value;
             }
             remove
             {
-                dhj -= value;
+                handlerUpdate_v_jest_symbol -= value;
             }
         }
         public event EventHandler eventUpdate_v_jest_nazwa
         {
             add
             {
-                dhk += value;
+                handlerUpdate_v_jest_nazwa += value;
             }
             remove
             {
-                dhk -= value;
+                handlerUpdate_v_jest_nazwa -= value;
             }
         }
 
@@ -722,7 +722,7 @@ namespace ZenteNor.SlownikPodgrupKRST
         private bool DataInitialize(int RowNumber)
         {
             // Handlers are detached while loading so that setting fields here does not start a
-            // second lookup through dhh.
+            // second lookup through handlerUpdate_v_SPodGrup.
             UnregisterUpdateHandlers();
             tableSPodGrLink6.ResetIdentity();
 
@@ -849,7 +849,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 
                             ProgSlownikPodgrupKRST = SlownikPodgrupKRST.Provide(this);
                             ProgSlownikPodgrupKRST.Run(v_SPodGrup);
-                            // Assigning the dictionary's PAR_Rok to v_SPodGrup fires dhh and
+                            // Assigning the dictionary's PAR_Rok to v_SPodGrup fires handlerUpdate_v_SPodGrup and
                             // re-runs the lookup for the chosen value.
                             v_SPodGrup = ProgSlownikPodgrupKRST.PAR_Rok;
                             ProcessKeys(true);

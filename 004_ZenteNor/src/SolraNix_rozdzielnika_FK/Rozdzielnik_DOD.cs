@@ -94,9 +94,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_K_A_S_T_R_A = value;
 					isDirty_v_K_A_S_T_R_A = true;
-					if (this.spb != null)
+					if (this.handlerUpdate_v_K_A_S_T_R_A != null)
 					{
-						this.spb.Invoke(this, null);
+						this.handlerUpdate_v_K_A_S_T_R_A.Invoke(this, null);
 					}
 				}
 			}
@@ -130,9 +130,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_STAWKI_bez_DSP = value;
 					isDirty_v_STAWKI_bez_DSP = true;
-					if (this.spc != null)
+					if (this.handlerUpdate_v_STAWKI_bez_DSP != null)
 					{
-						this.spc.Invoke(this, null);
+						this.handlerUpdate_v_STAWKI_bez_DSP.Invoke(this, null);
 					}
 				}
 			}
@@ -166,9 +166,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_STAWKI_z_DSP = value;
 					isDirty_v_STAWKI_z_DSP = true;
-					if (this.spd != null)
+					if (this.handlerUpdate_v_STAWKI_z_DSP != null)
 					{
-						this.spd.Invoke(this, null);
+						this.handlerUpdate_v_STAWKI_z_DSP.Invoke(this, null);
 					}
 				}
 			}
@@ -202,9 +202,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_MPK_SKUP_T_P_K = value;
 					isDirty_v_MPK_SKUP_T_P_K = true;
-					if (this.spe != null)
+					if (this.handlerUpdate_v_MPK_SKUP_T_P_K != null)
 					{
-						this.spe.Invoke(this, null);
+						this.handlerUpdate_v_MPK_SKUP_T_P_K.Invoke(this, null);
 					}
 				}
 			}
@@ -238,9 +238,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_MPK_NKUP_T_P_K = value;
 					isDirty_v_MPK_NKUP_T_P_K = true;
-					if (this.spf != null)
+					if (this.handlerUpdate_v_MPK_NKUP_T_P_K != null)
 					{
-						this.spf.Invoke(this, null);
+						this.handlerUpdate_v_MPK_NKUP_T_P_K.Invoke(this, null);
 					}
 				}
 			}
@@ -274,9 +274,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_MPK_SKUP_MaZdarz = value;
 					isDirty_v_MPK_SKUP_MaZdarz = true;
-					if (this.spg != null)
+					if (this.handlerUpdate_v_MPK_SKUP_MaZdarz != null)
 					{
-						this.spg.Invoke(this, null);
+						this.handlerUpdate_v_MPK_SKUP_MaZdarz.Invoke(this, null);
 					}
 				}
 			}
@@ -310,9 +310,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_MPK_NKUP_MaZdarz = value;
 					isDirty_v_MPK_NKUP_MaZdarz = true;
-					if (this.sph != null)
+					if (this.handlerUpdate_v_MPK_NKUP_MaZdarz != null)
 					{
-						this.sph.Invoke(this, null);
+						this.handlerUpdate_v_MPK_NKUP_MaZdarz.Invoke(this, null);
 					}
 				}
 			}
@@ -349,9 +349,9 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 				{
 					field_v_Suma_ = Numbers.Round(value, 3);
 					isDirty_v_Suma_ = true;
-					if (this.spi != null)
+					if (this.handlerUpdate_v_Suma_ != null)
 					{
-						this.spi.Invoke(this, null);
+						this.handlerUpdate_v_Suma_.Invoke(this, null);
 					}
 				}
 			}
@@ -383,117 +383,117 @@ namespace ZenteNor.SolraNix_rozdzielnika_FK
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual RalsaDex.DataS_Kwota v_Suma_NKUP => this.data_v_Suma_NKUP;
-		private EventHandler spb;
+		private EventHandler handlerUpdate_v_K_A_S_T_R_A;
 		public event EventHandler eventUpdate_v_K_A_S_T_R_A
 		{
 			// Synchronized locks the instance while handlers are added or removed.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spb = (EventHandler)System.Delegate.Combine(this.spb, value);
+				this.handlerUpdate_v_K_A_S_T_R_A = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_K_A_S_T_R_A, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spb = (EventHandler)System.Delegate.Remove(this.spb, value);
+				this.handlerUpdate_v_K_A_S_T_R_A = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_K_A_S_T_R_A, value);
 			}
 		}
-		private EventHandler spc;
+		private EventHandler handlerUpdate_v_STAWKI_bez_DSP;
 		public event EventHandler eventUpdate_v_STAWKI_bez_DSP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spc = (EventHandler)System.Delegate.Combine(this.spc, value);
+				this.handlerUpdate_v_STAWKI_bez_DSP = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_STAWKI_bez_DSP, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spc = (EventHandler)System.Delegate.Remove(this.spc, value);
+				this.handlerUpdate_v_STAWKI_bez_DSP = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_STAWKI_bez_DSP, value);
 			}
 		}
-		private EventHandler spd;
+		private EventHandler handlerUpdate_v_STAWKI_z_DSP;
 		public event EventHandler eventUpdate_v_STAWKI_z_DSP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spd = (EventHandler)System.Delegate.Combine(this.spd, value);
+				this.handlerUpdate_v_STAWKI_z_DSP = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_STAWKI_z_DSP, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spd = (EventHandler)System.Delegate.Remove(this.spd, value);
+				this.handlerUpdate_v_STAWKI_z_DSP = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_STAWKI_z_DSP, value);
 			}
 		}
-		private EventHandler spe;
+		private EventHandler handlerUpdate_v_MPK_SKUP_T_P_K;
 		public event EventHandler eventUpdate_v_MPK_SKUP_T_P_K
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spe = (EventHandler)System.Delegate.Combine(this.spe, value);
+				this.handlerUpdate_v_MPK_SKUP_T_P_K = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_MPK_SKUP_T_P_K, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spe = (EventHandler)System.Delegate.Remove(this.spe, value);
+				this.handlerUpdate_v_MPK_SKUP_T_P_K = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_MPK_SKUP_T_P_K, value);
 			}
 		}
-		private EventHandler spf;
+		private EventHandler handlerUpdate_v_MPK_NKUP_T_P_K;
 		public event EventHandler eventUpdate_v_MPK_NKUP_T_P_K
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spf = (EventHandler)System.Delegate.Combine(this.spf, value);
+				this.handlerUpdate_v_MPK_NKUP_T_P_K = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_MPK_NKUP_T_P_K, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spf = (EventHandler)System.Delegate.Remove(this.spf, value);
+				this.handlerUpdate_v_MPK_NKUP_T_P_K = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_MPK_NKUP_T_P_K, value);
 			}
 		}
-		private EventHandler spg;
+		private EventHandler handlerUpdate_v_MPK_SKUP_MaZdarz;
 		public event EventHandler eventUpdate_v_MPK_SKUP_MaZdarz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spg = (EventHandler)System.Delegate.Combine(this.spg, value);
+				this.handlerUpdate_v_MPK_SKUP_MaZdarz = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_MPK_SKUP_MaZdarz, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spg = (EventHandler)System.Delegate.Remove(this.spg, value);
+				this.handlerUpdate_v_MPK_SKUP_MaZdarz = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_MPK_SKUP_MaZdarz, value);
 			}
 		}
-		private EventHandler sph;
+		private EventHandler handlerUpdate_v_MPK_NKUP_MaZdarz;
 		public event EventHandler eventUpdate_v_MPK_NKUP_MaZdarz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.sph = (EventHandler)System.Delegate.Combine(this.sph, value);
+				this.handlerUpdate_v_MPK_NKUP_MaZdarz = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_MPK_NKUP_MaZdarz, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.sph = (EventHandler)System.Delegate.Remove(this.sph, value);
+				this.handlerUpdate_v_MPK_NKUP_MaZdarz = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_MPK_NKUP_MaZdarz, value);
 			}
 		}
-		private EventHandler spi;
+		private EventHandler handlerUpdate_v_Suma_;
 		public event EventHandler eventUpdate_v_Suma_
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.spi = (EventHandler)System.Delegate.Combine(this.spi, value);
+				this.handlerUpdate_v_Suma_ = (EventHandler)System.Delegate.Combine(this.handlerUpdate_v_Suma_, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.spi = (EventHandler)System.Delegate.Remove(this.spi, value);
+				this.handlerUpdate_v_Suma_ = (EventHandler)System.Delegate.Remove(this.handlerUpdate_v_Suma_, value);
 			}
 		}
 		/// <summary>

@@ -66,20 +66,20 @@ namespace ZenteNor.StAmor
 		public ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR ProgPlusiZapisz_STOP_pozycja_menu_PR;
 		public ZenteNor.AllPrograms.IPlusSKRST ProgPlusSKRST;
 
-		private EventHandler bps;
-		private EventHandler bpt;
-		private EventHandler bpu;
-		private EventHandler bpv;
-		private EventHandler bpw;
-		private EventHandler bpx;
-		private EventHandler bpy;
-		private EventHandler bpz;
-		private EventHandler bqa;
-		private EventHandler bqb;
-		private EventHandler bqc;
-		private EventHandler bqd;
-		private EventHandler bqe;
-		private EventHandler bqf;
+		private EventHandler handlerUpdate_PAR_Rok;
+		private EventHandler handlerUpdate_RET_SKRST;
+		private EventHandler handlerUpdate_RET_SDSP;
+		private EventHandler handlerUpdate_RET_StAmorMin;
+		private EventHandler handlerUpdate_RET_StAmorMax;
+		private EventHandler handlerUpdate_RET_WspPodw;
+		private EventHandler handlerUpdate_P_Slownik;
+		private EventHandler handlerUpdate_P_Range;
+		private EventHandler handlerUpdate_P_RangeOd;
+		private EventHandler handlerUpdate_P_RangeDo;
+		private EventHandler handlerUpdate_v0_Modyfikacja;
+		private EventHandler handlerUpdate_v0_Rok;
+		private EventHandler handlerUpdate_v0_SKRST;
+		private EventHandler handlerUpdate_v0_SDSP;
 
 		///<summary>Konstruktor klasy programu
 		/// </summary>
@@ -124,9 +124,9 @@ namespace ZenteNor.StAmor
 				{
 					field_PAR_Rok = value;
 					isDirty_PAR_Rok = true;
-					if ( bps != null )
+					if ( handlerUpdate_PAR_Rok != null )
 					{
-						bps(this, null);
+						handlerUpdate_PAR_Rok(this, null);
 					};
 				};
 			}
@@ -162,9 +162,9 @@ namespace ZenteNor.StAmor
 				{
 					field_RET_SKRST = value;
 					isDirty_RET_SKRST = true;
-					if ( bpt != null )
+					if ( handlerUpdate_RET_SKRST != null )
 					{
-						bpt(this, null);
+						handlerUpdate_RET_SKRST(this, null);
 					};
 				};
 			}
@@ -202,9 +202,9 @@ namespace ZenteNor.StAmor
 				{
 					field_RET_SDSP = Language.ZeroStr( value, format_RET_SDSP );
 					isDirty_RET_SDSP = true;
-					if ( bpu != null )
+					if ( handlerUpdate_RET_SDSP != null )
 					{
-						bpu(this, null);
+						handlerUpdate_RET_SDSP(this, null);
 					};
 				};
 			}
@@ -231,9 +231,9 @@ namespace ZenteNor.StAmor
 				{
 					field_RET_StAmorMin = Numbers.Round(value, 2);
 					isDirty_RET_StAmorMin = true;
-					if ( bpv != null )
+					if ( handlerUpdate_RET_StAmorMin != null )
 					{
-						bpv(this, null);
+						handlerUpdate_RET_StAmorMin(this, null);
 					};
 				};
 			}
@@ -269,9 +269,9 @@ namespace ZenteNor.StAmor
 				{
 					field_RET_StAmorMax = Numbers.Round(value, 2);
 					isDirty_RET_StAmorMax = true;
-					if ( bpw != null )
+					if ( handlerUpdate_RET_StAmorMax != null )
 					{
-						bpw(this, null);
+						handlerUpdate_RET_StAmorMax(this, null);
 					};
 				};
 			}
@@ -307,9 +307,9 @@ namespace ZenteNor.StAmor
 				{
 					field_RET_WspPodw = Numbers.Round(value, 2);
 					isDirty_RET_WspPodw = true;
-					if ( bpx != null )
+					if ( handlerUpdate_RET_WspPodw != null )
 					{
-						bpx(this, null);
+						handlerUpdate_RET_WspPodw(this, null);
 					};
 				};
 			}
@@ -347,9 +347,9 @@ namespace ZenteNor.StAmor
 				{
 					field_P_Slownik = value;
 					isDirty_P_Slownik = true;
-					if ( bpy != null )
+					if ( handlerUpdate_P_Slownik != null )
 					{
-						bpy(this, null);
+						handlerUpdate_P_Slownik(this, null);
 					};
 				};
 			}
@@ -385,9 +385,9 @@ namespace ZenteNor.StAmor
 				{
 					field_P_Range = value;
 					isDirty_P_Range = true;
-					if ( bpz != null )
+					if ( handlerUpdate_P_Range != null )
 					{
-						bpz(this, null);
+						handlerUpdate_P_Range(this, null);
 					};
 				};
 			}
@@ -423,9 +423,9 @@ namespace ZenteNor.StAmor
 				{
 					field_P_RangeOd = value;
 					isDirty_P_RangeOd = true;
-					if ( bqa != null )
+					if ( handlerUpdate_P_RangeOd != null )
 					{
-						bqa(this, null);
+						handlerUpdate_P_RangeOd(this, null);
 					};
 				};
 			}
@@ -461,9 +461,9 @@ namespace ZenteNor.StAmor
 				{
 					field_P_RangeDo = value;
 					isDirty_P_RangeDo = true;
-					if ( bqb != null )
+					if ( handlerUpdate_P_RangeDo != null )
 					{
-						bqb(this, null);
+						handlerUpdate_P_RangeDo(this, null);
 					};
 				};
 			}
@@ -499,9 +499,9 @@ namespace ZenteNor.StAmor
 				{
 					field_v0_Modyfikacja = value;
 					isDirty_v0_Modyfikacja = true;
-					if ( bqc != null )
+					if ( handlerUpdate_v0_Modyfikacja != null )
 					{
-						bqc(this, null);
+						handlerUpdate_v0_Modyfikacja(this, null);
 					};
 				};
 			}
@@ -537,9 +537,9 @@ namespace ZenteNor.StAmor
 				{
 					field_v0_Rok = value;
 					isDirty_v0_Rok = true;
-					if ( bqd != null )
+					if ( handlerUpdate_v0_Rok != null )
 					{
-						bqd(this, null);
+						handlerUpdate_v0_Rok(this, null);
 					};
 				};
 			}
@@ -575,9 +575,9 @@ namespace ZenteNor.StAmor
 				{
 					field_v0_SKRST = value;
 					isDirty_v0_SKRST = true;
-					if ( bqe != null )
+					if ( handlerUpdate_v0_SKRST != null )
 					{
-						bqe(this, null);
+						handlerUpdate_v0_SKRST(this, null);
 					};
 				};
 			}
@@ -613,9 +613,9 @@ namespace ZenteNor.StAmor
 				{
 					field_v0_SDSP = Language.ZeroStr( value, format_v0_SDSP );
 					isDirty_v0_SDSP = true;
-					if ( bqf != null )
+					if ( handlerUpdate_v0_SDSP != null )
 					{
-						bqf(this, null);
+						handlerUpdate_v0_SDSP(this, null);
 					};
 				};
 			}
@@ -628,154 +628,154 @@ namespace ZenteNor.StAmor
 		{
 			add
 			{
-				bps += value;
+				handlerUpdate_PAR_Rok += value;
 			}
 			remove
 			{
-				bps -= value;
+				handlerUpdate_PAR_Rok -= value;
 			}
 		}
 		public event EventHandler eventUpdate_RET_SKRST
 		{
 			add
 			{
-				bpt += value;
+				handlerUpdate_RET_SKRST += value;
 			}
 			remove
 			{
-				bpt -= value;
+				handlerUpdate_RET_SKRST -= value;
 			}
 		}
 		public event EventHandler eventUpdate_RET_SDSP
 		{
 			add
 			{
-				bpu += value;
+				handlerUpdate_RET_SDSP += value;
 			}
 			remove
 			{
-				bpu -= value;
+				handlerUpdate_RET_SDSP -= value;
 			}
 		}
 		public event EventHandler eventUpdate_RET_StAmorMin
 		{
 			add
 			{
-				bpv += value;
+				handlerUpdate_RET_StAmorMin += value;
 			}
 			remove
 			{
-				bpv -= value;
+				handlerUpdate_RET_StAmorMin -= value;
 			}
 		}
 		public event EventHandler eventUpdate_RET_StAmorMax
 		{
 			add
 			{
-				bpw += value;
+				handlerUpdate_RET_StAmorMax += value;
 			}
 			remove
 			{
-				bpw -= value;
+				handlerUpdate_RET_StAmorMax -= value;
 			}
 		}
 		public event EventHandler eventUpdate_RET_WspPodw
 		{
 			add
 			{
-				bpx += value;
+				handlerUpdate_RET_WspPodw += value;
 			}
 			remove
 			{
-				bpx -= value;
+				handlerUpdate_RET_WspPodw -= value;
 			}
 		}
 		public event EventHandler eventUpdate_P_Slownik
 		{
 			add
 			{
-				bpy += value;
+				handlerUpdate_P_Slownik += value;
 			}
 			remove
 			{
-				bpy -= value;
+				handlerUpdate_P_Slownik -= value;
 			}
 		}
 		public event EventHandler eventUpdate_P_Range
 		{
 			add
 			{
-				bpz += value;
+				handlerUpdate_P_Range += value;
 			}
 			remove
 			{
-				bpz -= value;
+				handlerUpdate_P_Range -= value;
 			}
 		}
 		public event EventHandler eventUpdate_P_RangeOd
 		{
 			add
 			{
-				bqa += value;
+				handlerUpdate_P_RangeOd += value;
 			}
 			remove
 			{
-				bqa -= value;
+				handlerUpdate_P_RangeOd -= value;
 			}
 		}
 		public event EventHandler eventUpdate_P_RangeDo
 		{
 			add
 			{
-				bqb += value;
+				handlerUpdate_P_RangeDo += value;
 			}
 			remove
 			{
-				bqb -= value;
+				handlerUpdate_P_RangeDo -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v0_Modyfikacja
 		{
 			add
 			{
-				bqc += value;
+				handlerUpdate_v0_Modyfikacja += value;
 			}
 			remove
 			{
-				bqc -= value;
+				handlerUpdate_v0_Modyfikacja -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v0_Rok
 		{
 			add
 			{
-				bqd += value;
+				handlerUpdate_v0_Rok += value;
 			}
 			remove
 			{
-				bqd -= value;
+				handlerUpdate_v0_Rok -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v0_SKRST
 		{
 			add
 			{
-				bqe += value;
+				handlerUpdate_v0_SKRST += value;
 			}
 			remove
 			{
-				bqe -= value;
+				handlerUpdate_v0_SKRST -= value;
 			}
 		}
 		public event EventHandler eventUpdate_v0_SDSP
 		{
 			add
 			{
-				bqf += value;
+				handlerUpdate_v0_SDSP += value;
 			}
 			remove
 			{
-				bqf -= value;
+				handlerUpdate_v0_SDSP -= value;
 			}
 		}
 		private void RegisterFields()

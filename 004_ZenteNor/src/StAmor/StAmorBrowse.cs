@@ -69,7 +69,7 @@ namespace ZenteNor.StAmor
 
         public bool field_v_saRekordy;
         
-        private EventHandler bsu;
+        private EventHandler handlerUpdate_v_saRekordy;
         public bool isDirty_v_saRekordy;
 
         /// <summary>
@@ -139,9 +139,9 @@ namespace ZenteNor.StAmor
                     this.field_v_saRekordy = value;
                     isDirty_v_saRekordy = true;
                     // Invoke update handlers
-                    if (bsu != null)
+                    if (handlerUpdate_v_saRekordy != null)
                     {
-                        bsu(this, null);
+                        handlerUpdate_v_saRekordy(this, null);
                     }
                 }
             }
@@ -174,12 +174,12 @@ namespace ZenteNor.StAmor
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bsu += value;
+                handlerUpdate_v_saRekordy += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bsu -= value;
+                handlerUpdate_v_saRekordy -= value;
             }
         }
 
@@ -297,7 +297,7 @@ namespace ZenteNor.StAmor
             tableStAmor.StopaDoo.eventUpdate__Odsetek += new EventHandler(BindControls);
             tableStAmor.WspPodwLin.eventUpdate_S_Wspolczynnik_podw_ += new EventHandler(BindControls);
             tableStAmor.WspPodwDeg.eventUpdate_S_Wspolczynnik_podw_ += new EventHandler(BindControls);
-            this.bsu += new EventHandler(BindControls);
+            this.handlerUpdate_v_saRekordy += new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_Rok += new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_KRST += new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_Nazwa1 += new EventHandler(BindControls);
@@ -326,7 +326,7 @@ namespace ZenteNor.StAmor
             tableStAmor.StopaDoo.eventUpdate__Odsetek -= new EventHandler(BindControls);
             tableStAmor.WspPodwLin.eventUpdate_S_Wspolczynnik_podw_ -= new EventHandler(BindControls);
             tableStAmor.WspPodwDeg.eventUpdate_S_Wspolczynnik_podw_ -= new EventHandler(BindControls);
-            this.bsu -= new EventHandler(BindControls);
+            this.handlerUpdate_v_saRekordy -= new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_Rok -= new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_KRST -= new EventHandler(BindControls);
             tableAMSKRSTLink10.eventUpdate_Nazwa1 -= new EventHandler(BindControls);

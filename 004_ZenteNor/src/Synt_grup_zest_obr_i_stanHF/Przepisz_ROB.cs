@@ -17,7 +17,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
         public Mc_Od_Do parent;
         public KMPRuntime.Database.DataEngine DataSourcetableROBZbiorowka;
         private KMPRuntime.Database.DataEngine DataSource12tableROBZbiorowka;
-        private System.EventHandler hxt;
+        private System.EventHandler handlerUpdate_v_ZBIOROWKA_0Plus0;
         public RalsaDex.TableROBZbiorowka tableROBZbiorowka = new RalsaDex.TableROBZbiorowka();
         public RalsaDex.TableROBZbiorowka tableROBZbiorowkaLink12 = new RalsaDex.TableROBZbiorowka();
         public Przepisz_ROB() {
@@ -42,8 +42,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
                 if (field_v_ZBIOROWKA_0Plus0 != value) {
                     field_v_ZBIOROWKA_0Plus0 = value;
                     isDirty_v_ZBIOROWKA_0Plus0 = true;
-                    if (hxt != null) {
-                        hxt.Invoke((object)this, (System.EventArgs)null);
+                    if (handlerUpdate_v_ZBIOROWKA_0Plus0 != null) {
+                        handlerUpdate_v_ZBIOROWKA_0Plus0.Invoke((object)this, (System.EventArgs)null);
                     }
                 }
             }
@@ -59,11 +59,11 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
         public event System.EventHandler eventUpdate_v_ZBIOROWKA_0Plus0 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                hxt += value;
+                handlerUpdate_v_ZBIOROWKA_0Plus0 += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                hxt -= value;
+                handlerUpdate_v_ZBIOROWKA_0Plus0 -= value;
             }
         }
         private void Update_WNPTableROBZbiorowka(object sender, System.EventArgs e) {

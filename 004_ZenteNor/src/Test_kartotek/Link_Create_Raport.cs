@@ -22,7 +22,7 @@ namespace ZenteNor.Test_kartotek
 		/// <summary>
 		/// Raised only when the PAR_Nr setter actually changes the value.
 		/// </summary>
-		private event EventHandler vwp;
+		private event EventHandler handlerUpdate_PAR_Nr;
 		private DataEngine DataSource3tableRaport;
 		public RalsaDex.TableRaport tableRaportLink3 = new RalsaDex.TableRaport();
 		public ExecutionControl executionControl;
@@ -69,9 +69,9 @@ namespace ZenteNor.Test_kartotek
 					// The dirty flag is set only on a real change. Assigning the same number
 					// leaves isDirty_PAR_Nr and the event untouched.
 					isDirty_PAR_Nr = true;
-					if (vwp != null)
+					if (handlerUpdate_PAR_Nr != null)
 					{
-						vwp(this, null);
+						handlerUpdate_PAR_Nr(this, null);
 					}
 				}
 			}
@@ -109,8 +109,8 @@ namespace ZenteNor.Test_kartotek
 
 		#region Uaktualnienia_Pol_Programu
 		public event EventHandler eventUpdate_PAR_Nr {
-			add { vwp += value; }
-			remove { vwp -= value; }
+			add { handlerUpdate_PAR_Nr += value; }
+			remove { handlerUpdate_PAR_Nr -= value; }
 		}
 
 		#endregion

@@ -19,7 +19,7 @@ namespace ZenteNor.Test_kartotek
 		public bool isDirty_PAR_Nr;
 		[ParentProgram(false, true)]
 		public Sezon parent;
-		private event EventHandler vwz;
+		private event EventHandler handlerUpdate_PAR_Nr;
 		private DataEngine DataSource3tableRaport;
 		public RalsaDex.TableRaport tableRaportLink3 = new RalsaDex.TableRaport();
 		public ExecutionControl executionControl;
@@ -66,11 +66,11 @@ namespace ZenteNor.Test_kartotek
 				if (field_PAR_Nr != value)
 				{
 					field_PAR_Nr = value;
-					// The dirty flag and vwz fire only when the value differs.
+					// The dirty flag and handlerUpdate_PAR_Nr fire only when the value differs.
 					isDirty_PAR_Nr = true;
-					if (vwz != null)
+					if (handlerUpdate_PAR_Nr != null)
 					{
-						vwz(this, null);
+						handlerUpdate_PAR_Nr(this, null);
 					}
 				}
 			}
@@ -108,8 +108,8 @@ namespace ZenteNor.Test_kartotek
 
 		#region Uaktualnienia_Pol_Programu
 		public event EventHandler eventUpdate_PAR_Nr {
-			add { vwz += value; }
-			remove { vwz -= value; }
+			add { handlerUpdate_PAR_Nr += value; }
+			remove { handlerUpdate_PAR_Nr -= value; }
 		}
 
 		#endregion

@@ -18,7 +18,7 @@ namespace ZenteNor.Test_kartotek
 		public bool isDirty_v_jest_sezon;
 		[ParentProgram(false, true)]
 		public Kwoty parent;
-		private event EventHandler vwu;
+		private event EventHandler handlerUpdate_v_jest_sezon;
 		private DataEngine DataSource1tableAMSezon;
 		public RalsaDex.TableAMSezon tableAMSezonLink1 = new RalsaDex.TableAMSezon();
 		public ExecutionControl executionControl;
@@ -61,9 +61,9 @@ namespace ZenteNor.Test_kartotek
 					field_v_jest_sezon = value;
 					// The flag is set only on a real change of the value.
 					isDirty_v_jest_sezon = true;
-					if (vwu != null)
+					if (handlerUpdate_v_jest_sezon != null)
 					{
-						vwu(this, null);
+						handlerUpdate_v_jest_sezon(this, null);
 					}
 				}
 			}
@@ -85,8 +85,8 @@ namespace ZenteNor.Test_kartotek
 
 		#region Uaktualnienia_Pol_Programu
 		public event EventHandler eventUpdate_v_jest_sezon {
-			add { vwu += value; }
-			remove { vwu -= value; }
+			add { handlerUpdate_v_jest_sezon += value; }
+			remove { handlerUpdate_v_jest_sezon -= value; }
 		}
 
 		#endregion

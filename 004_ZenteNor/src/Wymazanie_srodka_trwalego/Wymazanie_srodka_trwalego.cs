@@ -153,9 +153,9 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
                 {
                     field_vRok = value;
                     isDirty_vRok = true;
-                    if ((this.pfn != null))
+                    if ((this.handlerUpdate_vRok != null))
                     {
-                        this.pfn(this, null);
+                        this.handlerUpdate_vRok(this, null);
                     }
                 }
             }
@@ -216,9 +216,9 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
                 {
                     field_vButtom_ok = Language.ZeroStr(value, format_vButtom_ok);
                     isDirty_vButtom_ok = true;
-                    if ((this.pfo != null))
+                    if ((this.handlerUpdate_vButtom_ok != null))
                     {
-                        this.pfo(this, null);
+                        this.handlerUpdate_vButtom_ok(this, null);
                     }
                 }
             }
@@ -233,7 +233,7 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
             }
         }
         
-        private event System.EventHandler pfn;
+        private event System.EventHandler handlerUpdate_vRok;
         
         public event System.EventHandler eventUpdate_vRok
         {
@@ -242,27 +242,27 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
             	        // Adding and removing handlers is serialised on the form instance, because
             	        // Combine and Remove each read the field and then write it back.
             	        lock(this){
-                this.pfn = ((System.EventHandler)(System.Delegate.Combine(this.pfn, value)));}
+                this.handlerUpdate_vRok = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_vRok, value)));}
             }
             remove
             {
             	        lock(this){
-                this.pfn = ((System.EventHandler)(System.Delegate.Remove(this.pfn, value)));}
+                this.handlerUpdate_vRok = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_vRok, value)));}
             }
         }
-        private event System.EventHandler pfo;
+        private event System.EventHandler handlerUpdate_vButtom_ok;
         
         public event System.EventHandler eventUpdate_vButtom_ok
         {
             add
             {
             	        lock(this){
-                this.pfo = ((System.EventHandler)(System.Delegate.Combine(this.pfo, value)));}
+                this.handlerUpdate_vButtom_ok = ((System.EventHandler)(System.Delegate.Combine(this.handlerUpdate_vButtom_ok, value)));}
             }
             remove
             {
             	        lock(this){
-                this.pfo = ((System.EventHandler)(System.Delegate.Remove(this.pfo, value)));}
+                this.handlerUpdate_vButtom_ok = ((System.EventHandler)(System.Delegate.Remove(this.handlerUpdate_vButtom_ok, value)));}
             }
         }
         
@@ -272,19 +272,19 @@ namespace ZenteNor.Wymazanie_srodka_trwalego
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            this.pfn += new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vRok += new System.EventHandler(this.BindControls);
             this.vKRST.eventUpdate_KRST += new System.EventHandler(this.BindControls);
             this.vNrInw.eventUpdate_S_Indeks += new System.EventHandler(this.BindControls);
-            this.pfo += new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vButtom_ok += new System.EventHandler(this.BindControls);
             this.vOK.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
         }
         
         private void UnregisterUpdateHandlers()
         {
-            this.pfn -= new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vRok -= new System.EventHandler(this.BindControls);
             this.vKRST.eventUpdate_KRST -= new System.EventHandler(this.BindControls);
             this.vNrInw.eventUpdate_S_Indeks -= new System.EventHandler(this.BindControls);
-            this.pfo -= new System.EventHandler(this.BindControls);
+            this.handlerUpdate_vButtom_ok -= new System.EventHandler(this.BindControls);
             this.vOK.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
         }
         

@@ -49,14 +49,14 @@ namespace ZenteNor.XSlAnal
                 if (field_vWynik != Language.ZeroStr(value,format_vWynik)) {
                     field_vWynik = Language.ZeroStr(value,format_vWynik);
                     isDirty_vWynik = true;
-                    if (szh != null) {szh(this, null);}
+                    if (handlerUpdate_vWynik != null) {handlerUpdate_vWynik(this, null);}
                 }
             }
         }
-        private EventHandler szh;
+        private EventHandler handlerUpdate_vWynik;
         public event EventHandler eventUpdate_vWynik {
-            add { szh += value; }
-            remove { szh -= value; }
+            add { handlerUpdate_vWynik += value; }
+            remove { handlerUpdate_vWynik -= value; }
         }
 
         private void RegisterFields()

@@ -36,7 +36,7 @@ namespace ZenteNor.ZmianaKRSTw2018
 		public ZmianaKRSTw2018 parent;
 		public DataEngine DataSourcetableNotes;
 		DataEngine DataSource3tableKonw2018;
-		EventHandler ptm;
+		EventHandler handlerUpdate_vJest;
 
 		public Notes()
 		{
@@ -71,8 +71,8 @@ namespace ZenteNor.ZmianaKRSTw2018
 				{
 					field_vJest = value;
 					isDirty_vJest = true;
-					if (ptm != null) {
-						ptm(this, null);
+					if (handlerUpdate_vJest != null) {
+						handlerUpdate_vJest(this, null);
 					}
 				}
 			}
@@ -97,12 +97,12 @@ namespace ZenteNor.ZmianaKRSTw2018
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ptm += value;
+				handlerUpdate_vJest += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ptm -= value;
+				handlerUpdate_vJest -= value;
 			}
 		}
 

@@ -33,7 +33,7 @@ namespace ZenteNor.ZmianaKRSTw2018
         public ZmianaKRSTw2018 parent;
         public DataEngine DataSourcetableDokPrzerz;
         private DataEngine DataSource5tableKonw2018;
-        private EventHandler ptc;
+        private EventHandler handlerUpdate_vJest;
         public DokPrzerz() { RegisterFields(); }
         public DokPrzerz(ZmianaKRSTw2018 parentControl) { parent = parentControl; RegisterFields(); }
         public virtual string FormatvJest { get { return format_vJest; } }
@@ -49,7 +49,7 @@ namespace ZenteNor.ZmianaKRSTw2018
                 {
                     field_vJest = value;
                     isDirty_vJest = true;
-                    if (ptc != null) ptc(this, null);
+                    if (handlerUpdate_vJest != null) handlerUpdate_vJest(this, null);
                 }
             }
             get { return field_vJest; }
@@ -61,12 +61,12 @@ namespace ZenteNor.ZmianaKRSTw2018
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ptc += value;
+                handlerUpdate_vJest += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ptc -= value;
+                handlerUpdate_vJest -= value;
             }
         }
         public virtual string vJest_String
@@ -399,7 +399,7 @@ namespace ZenteNor.ZmianaKRSTw2018
         public ZmianaKRSTw2018 parent;
         public DataEngine DataSourcetableKaPref;
         private DataEngine DataSource5tableKonw2018;
-        private EventHandler pth;
+        private EventHandler handlerUpdate_vJest;
         public KaPref() { RegisterFields(); }
         public KaPref(ZmianaKRSTw2018 parentControl) { parent = parentControl; RegisterFields(); }
         public virtual string FormatvJest { get { return format_vJest; } }
@@ -411,7 +411,7 @@ namespace ZenteNor.ZmianaKRSTw2018
                 {
                     field_vJest = value;
                     isDirty_vJest = true;
-                    if (pth != null) pth(this, null);
+                    if (handlerUpdate_vJest != null) handlerUpdate_vJest(this, null);
                 }
             }
             get { return field_vJest; }
@@ -421,12 +421,12 @@ namespace ZenteNor.ZmianaKRSTw2018
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                pth += value;
+                handlerUpdate_vJest += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                pth -= value;
+                handlerUpdate_vJest -= value;
             }
         }
         public virtual string vJest_String
