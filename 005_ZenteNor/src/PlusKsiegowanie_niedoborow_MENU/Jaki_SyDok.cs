@@ -50,7 +50,7 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
     /// <summary>
     /// Internal declaration of event handler for data field v_jest.
     /// </summary>
-    private EventHandler aiz;
+    private EventHandler handlerUpdate_v_jest;
     /// <summary>
     /// Default constructor of class Program.
     /// </summary>
@@ -86,9 +86,9 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
         {
           field_v_jest = value;
           isDirty_v_jest = true;
-          if( aiz != null )
+          if( handlerUpdate_v_jest != null )
           {
-            aiz(this, (EventArgs) null);
+            handlerUpdate_v_jest(this, (EventArgs) null);
           }
         }
       }
@@ -108,11 +108,11 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
     {
       add
       {
-        aiz = (EventHandler) System.Delegate.Combine(aiz, value);
+        handlerUpdate_v_jest = (EventHandler) System.Delegate.Combine(handlerUpdate_v_jest, value);
       } // eventUpdate_v_jest
       remove
       {
-        aiz = (EventHandler) System.Delegate.Remove(aiz, value);
+        handlerUpdate_v_jest = (EventHandler) System.Delegate.Remove(handlerUpdate_v_jest, value);
       } // eventUpdate_v_jest
     }
     /// <summary>

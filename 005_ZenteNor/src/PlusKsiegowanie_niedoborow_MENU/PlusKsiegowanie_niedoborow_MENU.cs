@@ -112,7 +112,7 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
     /// <summary>
     /// Internal declaration of event handler for data field v_ok.
     /// </summary>
-    private EventHandler aiu;
+    private EventHandler handlerUpdate_v_ok;
     /// <summary>
     /// Default constructor of class Program.
     /// </summary>
@@ -185,9 +185,9 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
         {
           field_v_ok = value;
           isDirty_v_ok = true;
-          if( aiu != null )
+          if( handlerUpdate_v_ok != null )
           {
-            aiu(this, (EventArgs) null);
+            handlerUpdate_v_ok(this, (EventArgs) null);
           }
         }
       }
@@ -216,11 +216,11 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
     {
       add
       {
-        aiu = (EventHandler) System.Delegate.Combine(aiu, value);
+        handlerUpdate_v_ok = (EventHandler) System.Delegate.Combine(handlerUpdate_v_ok, value);
       } // eventUpdate_v_ok
       remove
       {
-        aiu = (EventHandler) System.Delegate.Remove(aiu, value);
+        handlerUpdate_v_ok = (EventHandler) System.Delegate.Remove(handlerUpdate_v_ok, value);
       } // eventUpdate_v_ok
     }
     /// <summary>

@@ -43,7 +43,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 		public ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX ProgPlusStopka_wydruku_ZENREREX;
 		public ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC ProgPlusiNagl_strony_linia_2_PROC;
 		public ZenteNor.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		private EventHandler nv;
+		private EventHandler handlerUpdate_v_nowa_strona;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.NumberEditor EdittableParPKOdpis_Rok_Rok;
 		public KMPRuntime.UI.WideLabel Label_;
@@ -85,15 +85,15 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 			}
 			set
 			{
-				// Only a real change marks the field dirty and raises nv, so setting the same
+				// Only a real change marks the field dirty and raises handlerUpdate_v_nowa_strona, so setting the same
 				// value again rebinds nothing.
 				if (field_v_nowa_strona != value)
 				{
 					field_v_nowa_strona = value;
 					isDirty_v_nowa_strona = true;
-					if (nv != null)
+					if (handlerUpdate_v_nowa_strona != null)
 					{
-						nv(this, null);
+						handlerUpdate_v_nowa_strona(this, null);
 					}
 				}
 			}
@@ -121,12 +121,12 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				nv += value;
+				handlerUpdate_v_nowa_strona += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				nv -= value;
+				handlerUpdate_v_nowa_strona -= value;
 			}
 		}
 		private void RegisterUpdateHandlers()
@@ -142,7 +142,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 			tableParPKOdpis.Opis_2.eventUpdate_S_Opis += BindControls;
 			tableParPKOdpis.DodKlucz.eventUpdate_NZ_Skrocona += BindControls;
 			tableParPKOdpis.Rok_S.eventUpdate_Rok += BindControls;
-			nv += BindControls;
+			handlerUpdate_v_nowa_strona += BindControls;
 		}
 		private void UnregisterUpdateHandlers()
 		{
@@ -157,7 +157,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 			tableParPKOdpis.Opis_2.eventUpdate_S_Opis -= BindControls;
 			tableParPKOdpis.DodKlucz.eventUpdate_NZ_Skrocona -= BindControls;
 			tableParPKOdpis.Rok_S.eventUpdate_Rok -= BindControls;
-			nv -= BindControls;
+			handlerUpdate_v_nowa_strona -= BindControls;
 		}
 		private void RegisterFields()
 		{
@@ -264,7 +264,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 					IOWydruk.Append(typeof(Report_Wydruk_Str_2), new object[] {Language.Str(parent.v_nr_str, @"###"), Language.Str(Language.ToOldChar(12), @"X"), Language.Str(parent.v_czas_data.CzasData_wydruk, @"XXXXXXXXXXXXXXXXX"), Language.Str(parent.v_N6.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 					parent.v_nr_linii = 6;
 					// Suppresses the separator line right after a fresh page header and is cleared
-					// again below. Changing this value raises nv, which rebinds the controls.
+					// again below. Changing this value raises handlerUpdate_v_nowa_strona, which rebinds the controls.
 					v_nowa_strona = true;
 				}
 				if (!(v_nowa_strona)) {

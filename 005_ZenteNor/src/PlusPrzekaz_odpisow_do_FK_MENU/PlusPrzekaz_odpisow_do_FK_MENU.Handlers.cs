@@ -25,7 +25,7 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU
 			v_m_c_FK_do.eventUpdate_Miesiac += Update_klucz;
 			v_dowod.eventUpdate_Dowod += Update_klucz;
 			v_rejest.eventUpdate_Rejestr += Update_klucz;
-			pq += Update_klucz;
+			handlerUpdate_vOkresO += Update_klucz;
 			v_zaklad_do.eventUpdate_S_Kod += BindControls;
 			v_nazwa_mc_AMOR.eventUpdate_Nazwa_miesiaca += BindControls;
 			v_m_c_koszty.eventUpdate_Miesiac += BindControls;
@@ -37,10 +37,10 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU
 			v_plik_wydr.eventUpdate_Pelny_plik += BindControls;
 			v_nr_kol.eventUpdate_Nr_kolejny += BindControls;
 			vOK.eventUpdate_Tak_Nie_P += BindControls;
-			pr += BindControls; ps += BindControls; pt += BindControls; pu += BindControls;
-			pv += BindControls; pw += BindControls; px += BindControls; py += BindControls;
-			pz += BindControls; qa += BindControls; qb += BindControls; qc += BindControls;
-			qd += BindControls; qe += BindControls; qf += BindControls;
+			handlerUpdate_v_jest_zaklad += BindControls; handlerUpdate_v_jest_dekret += BindControls; handlerUpdate_v_jest_rejestr += BindControls; handlerUpdate_v_amort += BindControls;
+			handlerUpdate_v_odp += BindControls; handlerUpdate_v_naliczyc += BindControls; handlerUpdate_v_bledy_naliczenia += BindControls; handlerUpdate_v_Bledy += BindControls;
+			handlerUpdate_v_IlePrzekazan += BindControls; handlerUpdate_v_Blokada_OK += BindControls; handlerUpdate_v_1_zaklad += BindControls; handlerUpdate_v_sa_w_pkodpis_niep += BindControls;
+			handlerUpdate_v_sa_w_pkodpis += BindControls; handlerUpdate_vButtonOK += BindControls; handlerUpdate_vKontrole += BindControls;
 		}
 
 		private void UnregisterUpdateHandlers()
@@ -51,7 +51,7 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU
 			v_m_c_FK_do.eventUpdate_Miesiac -= Update_klucz;
 			v_dowod.eventUpdate_Dowod -= Update_klucz;
 			v_rejest.eventUpdate_Rejestr -= Update_klucz;
-			pq -= Update_klucz;
+			handlerUpdate_vOkresO -= Update_klucz;
 			v_zaklad_do.eventUpdate_S_Kod -= BindControls;
 			v_nazwa_mc_AMOR.eventUpdate_Nazwa_miesiaca -= BindControls;
 			v_m_c_koszty.eventUpdate_Miesiac -= BindControls;
@@ -63,10 +63,10 @@ namespace ZenteNor.PlusPrzekaz_odpisow_do_FK_MENU
 			v_plik_wydr.eventUpdate_Pelny_plik -= BindControls;
 			v_nr_kol.eventUpdate_Nr_kolejny -= BindControls;
 			vOK.eventUpdate_Tak_Nie_P -= BindControls;
-			pr -= BindControls; ps -= BindControls; pt -= BindControls; pu -= BindControls;
-			pv -= BindControls; pw -= BindControls; px -= BindControls; py -= BindControls;
-			pz -= BindControls; qa -= BindControls; qb -= BindControls; qc -= BindControls;
-			qd -= BindControls; qe -= BindControls; qf -= BindControls;
+			handlerUpdate_v_jest_zaklad -= BindControls; handlerUpdate_v_jest_dekret -= BindControls; handlerUpdate_v_jest_rejestr -= BindControls; handlerUpdate_v_amort -= BindControls;
+			handlerUpdate_v_odp -= BindControls; handlerUpdate_v_naliczyc -= BindControls; handlerUpdate_v_bledy_naliczenia -= BindControls; handlerUpdate_v_Bledy -= BindControls;
+			handlerUpdate_v_IlePrzekazan -= BindControls; handlerUpdate_v_Blokada_OK -= BindControls; handlerUpdate_v_1_zaklad -= BindControls; handlerUpdate_v_sa_w_pkodpis_niep -= BindControls;
+			handlerUpdate_v_sa_w_pkodpis -= BindControls; handlerUpdate_vButtonOK -= BindControls; handlerUpdate_vKontrole -= BindControls;
 		}
 	}
 }

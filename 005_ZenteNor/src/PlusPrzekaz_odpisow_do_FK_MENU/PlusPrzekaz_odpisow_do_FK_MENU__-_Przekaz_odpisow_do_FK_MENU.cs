@@ -152,28 +152,28 @@ public string field_vButtonOK = Language.ZeroStr("", format_vButtonOK);
 private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 const string format_vKontrole = "X";
 /// <summary>
-/// One handler per change-raising property, in the same order as the properties below: pq for
+/// One handler per change-raising property, handlerUpdate_<property>, in the same order as the properties below:
 /// vOkresO, then v_jest_zaklad, v_jest_dekret, v_jest_rejestr, v_amort, v_odp, v_naliczyc,
 /// v_bledy_naliczenia, v_Bledy, v_IlePrzekazan, v_Blokada_OK, v_1_zaklad, v_sa_w_pkodpis_niep,
-/// v_sa_w_pkodpis, vButtonOK, and qf for vKontrole. Reordering the properties does not change which
+/// v_sa_w_pkodpis, vButtonOK, and vKontrole. Reordering the properties does not change which
 /// handler each setter calls.
 /// </summary>
-private System.EventHandler pq;
-private System.EventHandler pr;
-private System.EventHandler ps;
-private System.EventHandler pt;
-private System.EventHandler pu;
-private System.EventHandler pv;
-private System.EventHandler pw;
-private System.EventHandler px;
-private System.EventHandler py;
-private System.EventHandler pz;
-private System.EventHandler qa;
-private System.EventHandler qb;
-private System.EventHandler qc;
-private System.EventHandler qd;
-private System.EventHandler qe;
-private System.EventHandler qf;
+private System.EventHandler handlerUpdate_vOkresO;
+private System.EventHandler handlerUpdate_v_jest_zaklad;
+private System.EventHandler handlerUpdate_v_jest_dekret;
+private System.EventHandler handlerUpdate_v_jest_rejestr;
+private System.EventHandler handlerUpdate_v_amort;
+private System.EventHandler handlerUpdate_v_odp;
+private System.EventHandler handlerUpdate_v_naliczyc;
+private System.EventHandler handlerUpdate_v_bledy_naliczenia;
+private System.EventHandler handlerUpdate_v_Bledy;
+private System.EventHandler handlerUpdate_v_IlePrzekazan;
+private System.EventHandler handlerUpdate_v_Blokada_OK;
+private System.EventHandler handlerUpdate_v_1_zaklad;
+private System.EventHandler handlerUpdate_v_sa_w_pkodpis_niep;
+private System.EventHandler handlerUpdate_v_sa_w_pkodpis;
+private System.EventHandler handlerUpdate_vButtonOK;
+private System.EventHandler handlerUpdate_vKontrole;
 
 private System.ComponentModel.IContainer components;
 /// <summary>
@@ -281,14 +281,14 @@ return field_vOkresO;
 set {
 // The change flag is only set when the value really differs, and these setters only ever set it to
 // true. Setting it back to the original value still leaves the flag true. For example, 5 to 6 to 5
-// invokes pq twice, and isDirty_vOkresO stays true even though the value ends unchanged.
+// invokes handlerUpdate_vOkresO twice, and isDirty_vOkresO stays true even though the value ends unchanged.
 if ( this.field_vOkresO != value)
 {
 this.field_vOkresO = value;
 isDirty_vOkresO = true;
 // The handler is invoked with null event args, so any handler attached here must not read its
 // EventArgs. The same holds for every handler invoked by the other setters.
-if ( pq != null) pq( this, null);
+if ( handlerUpdate_vOkresO != null) handlerUpdate_vOkresO( this, null);
 }
 }
 }
@@ -402,7 +402,7 @@ if ( this.field_v_jest_zaklad != value)
 {
 this.field_v_jest_zaklad = value;
 isDirty_v_jest_zaklad = true;
-if ( pr != null) pr( this, null);
+if ( handlerUpdate_v_jest_zaklad != null) handlerUpdate_v_jest_zaklad( this, null);
 }
 }
 }
@@ -415,7 +415,7 @@ return Language.Str( v_jest_zaklad, format_v_jest_zaklad);
 }
 set {
 // Parsed with the one-character format "X" and passed through the bool setter. Text that yields
-// the current value neither marks the flag nor invokes pr. The other bool string setters follow
+// the current value neither marks the flag nor invokes handlerUpdate_v_jest_zaklad. The other bool string setters follow
 // the same rule with their own handler.
 v_jest_zaklad = Language.ValBool( value, format_v_jest_zaklad);
 }
@@ -489,7 +489,7 @@ if ( this.field_v_jest_dekret != value)
 {
 this.field_v_jest_dekret = value;
 isDirty_v_jest_dekret = true;
-if ( ps != null) ps( this, null);
+if ( handlerUpdate_v_jest_dekret != null) handlerUpdate_v_jest_dekret( this, null);
 }
 }
 }
@@ -540,7 +540,7 @@ if ( this.field_v_jest_rejestr != value)
 {
 this.field_v_jest_rejestr = value;
 isDirty_v_jest_rejestr = true;
-if ( pt != null) pt( this, null);
+if ( handlerUpdate_v_jest_rejestr != null) handlerUpdate_v_jest_rejestr( this, null);
 }
 }
 }
@@ -603,13 +603,13 @@ return field_v_amort;
 }
 set {
 // The comparison uses the normalized form of the incoming value. A string that normalizes to what
-// is already stored leaves isDirty_v_amort alone and does not invoke pu. The value is normalized a
+// is already stored leaves isDirty_v_amort alone and does not invoke handlerUpdate_v_amort. The value is normalized a
 // second time for the assignment, so the stored field always has the same form as the comparison.
 if ( this.field_v_amort != Language.ZeroStr( value, format_v_amort ))
 {
 this.field_v_amort = Language.ZeroStr( value, format_v_amort);
 isDirty_v_amort = true;
-if ( pu != null) pu( this, null);
+if ( handlerUpdate_v_amort != null) handlerUpdate_v_amort( this, null);
 }
 }
 }
@@ -660,7 +660,7 @@ if ( this.field_v_odp != value)
 {
 this.field_v_odp = value;
 isDirty_v_odp = true;
-if ( pv != null) pv( this, null);
+if ( handlerUpdate_v_odp != null) handlerUpdate_v_odp( this, null);
 }
 }
 }
@@ -700,7 +700,7 @@ if ( this.field_v_naliczyc != value)
 {
 this.field_v_naliczyc = value;
 isDirty_v_naliczyc = true;
-if ( pw != null) pw( this, null);
+if ( handlerUpdate_v_naliczyc != null) handlerUpdate_v_naliczyc( this, null);
 }
 }
 }
@@ -740,7 +740,7 @@ if ( this.field_v_bledy_naliczenia != value)
 {
 this.field_v_bledy_naliczenia = value;
 isDirty_v_bledy_naliczenia = true;
-if ( px != null) px( this, null);
+if ( handlerUpdate_v_bledy_naliczenia != null) handlerUpdate_v_bledy_naliczenia( this, null);
 }
 }
 }
@@ -780,7 +780,7 @@ if ( this.field_v_Bledy != value)
 {
 this.field_v_Bledy = value;
 isDirty_v_Bledy = true;
-if ( py != null) py( this, null);
+if ( handlerUpdate_v_Bledy != null) handlerUpdate_v_Bledy( this, null);
 }
 }
 }
@@ -820,7 +820,7 @@ if ( this.field_v_IlePrzekazan != value)
 {
 this.field_v_IlePrzekazan = value;
 isDirty_v_IlePrzekazan = true;
-if ( pz != null) pz( this, null);
+if ( handlerUpdate_v_IlePrzekazan != null) handlerUpdate_v_IlePrzekazan( this, null);
 }
 }
 }
@@ -862,7 +862,7 @@ if ( this.field_v_Blokada_OK != value)
 {
 this.field_v_Blokada_OK = value;
 isDirty_v_Blokada_OK = true;
-if ( qa != null) qa( this, null);
+if ( handlerUpdate_v_Blokada_OK != null) handlerUpdate_v_Blokada_OK( this, null);
 }
 }
 }
@@ -902,7 +902,7 @@ if ( this.field_v_1_zaklad != value)
 {
 this.field_v_1_zaklad = value;
 isDirty_v_1_zaklad = true;
-if ( qb != null) qb( this, null);
+if ( handlerUpdate_v_1_zaklad != null) handlerUpdate_v_1_zaklad( this, null);
 }
 }
 }
@@ -942,7 +942,7 @@ if ( this.field_v_sa_w_pkodpis_niep != value)
 {
 this.field_v_sa_w_pkodpis_niep = value;
 isDirty_v_sa_w_pkodpis_niep = true;
-if ( qc != null) qc( this, null);
+if ( handlerUpdate_v_sa_w_pkodpis_niep != null) handlerUpdate_v_sa_w_pkodpis_niep( this, null);
 }
 }
 }
@@ -982,7 +982,7 @@ if ( this.field_v_sa_w_pkodpis != value)
 {
 this.field_v_sa_w_pkodpis = value;
 isDirty_v_sa_w_pkodpis = true;
-if ( qd != null) qd( this, null);
+if ( handlerUpdate_v_sa_w_pkodpis != null) handlerUpdate_v_sa_w_pkodpis( this, null);
 }
 }
 }
@@ -1023,12 +1023,12 @@ return field_vButtonOK;
 }
 set {
 // Works like v_amort, but with the seven-character format_vButtonOK. An assignment that normalizes
-// to the current text leaves isDirty_vButtonOK untouched and does not invoke qe.
+// to the current text leaves isDirty_vButtonOK untouched and does not invoke handlerUpdate_vButtonOK.
 if ( this.field_vButtonOK != Language.ZeroStr( value, format_vButtonOK ))
 {
 this.field_vButtonOK = Language.ZeroStr( value, format_vButtonOK);
 isDirty_vButtonOK = true;
-if ( qe != null) qe( this, null);
+if ( handlerUpdate_vButtonOK != null) handlerUpdate_vButtonOK( this, null);
 }
 }
 }
@@ -1058,7 +1058,7 @@ return format_vKontrole;
 #region Properties bool vKontrole
 
 /// <summary>
-/// The last change-raising property; its setter invokes qf.
+/// The last change-raising property; its setter invokes handlerUpdate_vKontrole.
 /// </summary>
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 public virtual bool vKontrole
@@ -1071,7 +1071,7 @@ if ( this.field_vKontrole != value)
 {
 this.field_vKontrole = value;
 isDirty_vKontrole = true;
-if ( qf != null) qf( this, null);
+if ( handlerUpdate_vKontrole != null) handlerUpdate_vKontrole( this, null);
 }
 }
 }

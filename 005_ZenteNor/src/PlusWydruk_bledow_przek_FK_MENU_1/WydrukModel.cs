@@ -54,7 +54,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
     public IPlusiNaglowek_wydruku_WYDRUK ProgPlusiNaglowek_wydruku_WYDRUK;
     /// Nested invokation
     public IiTN_decyzja ProgiTN_decyzja;
-    private EventHandler aop;
+    private EventHandler handlerUpdate_vtestblokada;
 
     /// <summary>
     /// Initializing variables declared here allocates memory during the startup time.
@@ -92,9 +92,9 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
         {
           field_vtestblokada = value;
           isDirty_vtestblokada = true;
-          if (aop != null)
+          if (handlerUpdate_vtestblokada != null)
           {
-            aop(this, null);
+            handlerUpdate_vtestblokada(this, null);
           }
         }
       }
@@ -120,14 +120,14 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
         // lose a handler.
         lock (this)
         {
-          aop += value;
+          handlerUpdate_vtestblokada += value;
         }
       }
       remove
       {
         lock (this)
         {
-          aop -= value;
+          handlerUpdate_vtestblokada -= value;
         }
       }
     }

@@ -30,7 +30,7 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
       public virtual string Formatv_odp { get { return "X"; } }
       private const string format_v_odp   = "X";
       public bool field_v_odp;
-      private EventHandler sx;
+      private EventHandler handlerUpdate_v_odp;
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
       public virtual bool v_odp
       {
@@ -43,14 +43,14 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
             {
                this.field_v_odp = value;
                this.isDirty_v_odp = true;
-               if (sx != null) sx(this, null);
+               if (handlerUpdate_v_odp != null) handlerUpdate_v_odp(this, null);
             }
          }
       }
       public bool isDirty_v_odp;
       public event EventHandler eventUpdate_v_odp
-      {  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { sx += value; }
-         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { sx -= value; }
+      {  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { handlerUpdate_v_odp += value; }
+         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { handlerUpdate_v_odp -= value; }
       }
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
       public virtual string v_odp_String
@@ -128,7 +128,7 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
          v_nazwa_mc_AMOR.eventUpdate_Nazwa_miesiaca += BindControls;
          tableAMParAmorLink1.eventUpdate_ROK                   += BindControls;
          tableAMParAmorLink1.eventUpdate_WzorNrInw             += BindControls;
-         sx += BindControls;
+         handlerUpdate_v_odp += BindControls;
       }
       private void UnregisterUpdateHandlers()
       {
@@ -138,7 +138,7 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
          v_nazwa_mc_AMOR.eventUpdate_Nazwa_miesiaca -= BindControls;
          tableAMParAmorLink1.eventUpdate_ROK                   -= BindControls;
          tableAMParAmorLink1.eventUpdate_WzorNrInw             -= BindControls;
-         sx -= BindControls;
+         handlerUpdate_v_odp -= BindControls;
       }
       private void RegisterFields()
       {
@@ -149,7 +149,7 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
          data_v_nazwa_mc_AMOR.Register(reflect, "v-nazwa mc AMOR");
          tableAMParAmorLink1.RegisterROK(reflect);
          tableAMParAmorLink1.RegisterWzorNrInw(reflect);
-         // The raw setter writes the field without marking it dirty or raising sx. The normal
+         // The raw setter writes the field without marking it dirty or raising handlerUpdate_v_odp. The normal
          // setter does both.
          reflect.Register("v-odp", null, typeof(bool), () => v_odp, v => this.v_odp = (bool) v, v => this.field_v_odp = (bool) v, () => this.isDirty_v_odp);
       }
@@ -237,7 +237,7 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
          executionControl.FinalizeRecord = true;
          this.ProgiTN_decyzja  =  ClassRepository.Repository.Provide<IiTN_decyzja>(this);
          // The current v_odp is passed in with the question, and the answer replaces it. A change
-         // raises sx, which rebinds the controls.
+         // raises handlerUpdate_v_odp, which rebinds the controls.
          ProgiTN_decyzja.Run("Wycofać?", v_odp);
          v_odp = ProgiTN_decyzja.Odpowiedz;
          ProcessKeys(true);
