@@ -16,7 +16,7 @@ namespace RalsaDex
         public int field_Konto_anal_;
         public bool isDirty_Konto_anal_;
 
-        private EventHandler aeww;
+        private EventHandler handlerUpdate_Konto_anal_;
 
         public virtual string FormatKonto_anal_ { get { return format_Konto_anal_; } }
         public virtual int Konto_anal_
@@ -29,7 +29,7 @@ namespace RalsaDex
                 {
                     field_Konto_anal_ = value;
                     isDirty_Konto_anal_ = true;
-                    if (aeww != null) aeww(this, null);
+                    if (handlerUpdate_Konto_anal_ != null) handlerUpdate_Konto_anal_(this, null);
                 }
             }
         }
@@ -39,7 +39,7 @@ namespace RalsaDex
             set { Konto_anal_ = Language.ValInt(value, format_Konto_anal_); }
         }
 
-        public event EventHandler eventUpdate_Konto_anal_ { add { aeww += value; } remove { aeww -= value; } }
+        public event EventHandler eventUpdate_Konto_anal_ { add { handlerUpdate_Konto_anal_ += value; } remove { handlerUpdate_Konto_anal_ -= value; } }
 
         public virtual void Reset()
         {

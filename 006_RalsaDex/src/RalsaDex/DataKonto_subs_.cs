@@ -16,7 +16,7 @@ namespace RalsaDex
         public int field_Konto_subs_;
         public bool isDirty_Konto_subs_;
 
-        private EventHandler aewr;
+        private EventHandler handlerUpdate_Konto_subs_;
 
         public virtual string FormatKonto_subs_ { get { return format_Konto_subs_; } }
         public virtual int Konto_subs_
@@ -29,7 +29,7 @@ namespace RalsaDex
                 {
                     field_Konto_subs_ = value;
                     isDirty_Konto_subs_ = true;
-                    if (aewr != null) aewr(this, null);
+                    if (handlerUpdate_Konto_subs_ != null) handlerUpdate_Konto_subs_(this, null);
                 }
             }
         }
@@ -39,7 +39,7 @@ namespace RalsaDex
             set { Konto_subs_ = Language.ValInt(value, format_Konto_subs_); }
         }
 
-        public event EventHandler eventUpdate_Konto_subs_ { add { aewr += value; } remove { aewr -= value; } }
+        public event EventHandler eventUpdate_Konto_subs_ { add { handlerUpdate_Konto_subs_ += value; } remove { handlerUpdate_Konto_subs_ -= value; } }
 
         public virtual void Reset()
         {

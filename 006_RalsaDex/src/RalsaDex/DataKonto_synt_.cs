@@ -16,7 +16,7 @@ namespace RalsaDex
         public int field_Konto_synt_;
         public bool isDirty_Konto_synt_;
 
-        private EventHandler aewm;
+        private EventHandler handlerUpdate_Konto_synt_;
 
         public virtual string FormatKonto_synt_ { get { return format_Konto_synt_; } }
         public virtual int Konto_synt_
@@ -29,7 +29,7 @@ namespace RalsaDex
                 {
                     field_Konto_synt_ = value;
                     isDirty_Konto_synt_ = true;
-                    if (aewm != null) aewm(this, null);
+                    if (handlerUpdate_Konto_synt_ != null) handlerUpdate_Konto_synt_(this, null);
                 }
             }
         }
@@ -39,7 +39,7 @@ namespace RalsaDex
             set { Konto_synt_ = Language.ValInt(value, format_Konto_synt_); }
         }
 
-        public event EventHandler eventUpdate_Konto_synt_ { add { aewm += value; } remove { aewm -= value; } }
+        public event EventHandler eventUpdate_Konto_synt_ { add { handlerUpdate_Konto_synt_ += value; } remove { handlerUpdate_Konto_synt_ -= value; } }
 
         public virtual void Reset()
         {

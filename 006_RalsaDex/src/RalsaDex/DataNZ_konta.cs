@@ -17,7 +17,7 @@ namespace RalsaDex
         public string field_NZ_konta = Language.ZeroStr("", format_NZ_konta);
         public bool isDirty_NZ_konta;
 
-        private EventHandler aexg;
+        private EventHandler handlerUpdate_NZ_konta;
 
         public virtual string FormatNZ_konta { get { return format_NZ_konta; } }
         public virtual string NZ_konta
@@ -31,12 +31,12 @@ namespace RalsaDex
                 {
                     field_NZ_konta = Language.ZeroStr(value, format_NZ_konta);
                     isDirty_NZ_konta = true;
-                    if (aexg != null) aexg(this, null);
+                    if (handlerUpdate_NZ_konta != null) handlerUpdate_NZ_konta(this, null);
                 }
             }
         }
 
-        public event EventHandler eventUpdate_NZ_konta { add { aexg += value; } remove { aexg -= value; } }
+        public event EventHandler eventUpdate_NZ_konta { add { handlerUpdate_NZ_konta += value; } remove { handlerUpdate_NZ_konta -= value; } }
 
         public virtual void Reset()
         {

@@ -19,7 +19,7 @@ namespace RalsaDex
         /// </summary>
         public string[] range_TP_Pola_TPK = new string[] { "1", "2", "3" };
 
-        private EventHandler aexb;
+        private EventHandler handlerUpdate_TP_Pola_TPK;
 
         public virtual string FormatTP_Pola_TPK { get { return format_TP_Pola_TPK; } }
         public virtual string TP_Pola_TPK
@@ -33,12 +33,12 @@ namespace RalsaDex
                 {
                     field_TP_Pola_TPK = Language.ZeroStr(value, format_TP_Pola_TPK);
                     isDirty_TP_Pola_TPK = true;
-                    if (aexb != null) aexb(this, null);
+                    if (handlerUpdate_TP_Pola_TPK != null) handlerUpdate_TP_Pola_TPK(this, null);
                 }
             }
         }
 
-        public event EventHandler eventUpdate_TP_Pola_TPK { add { aexb += value; } remove { aexb -= value; } }
+        public event EventHandler eventUpdate_TP_Pola_TPK { add { handlerUpdate_TP_Pola_TPK += value; } remove { handlerUpdate_TP_Pola_TPK -= value; } }
 
         public virtual void Reset()
         {

@@ -32,15 +32,15 @@ namespace RalsaDex
 		/// Handlers are added and removed under a lock on this instance; they are raised only from
 		/// the ZnakOnChange setter, after the new value is stored.
 		/// </summary>
-		public event System.EventHandler eventUpdate_ZnakOnChange { add { lock(this) swm += value; } remove { lock(this) swm -= value; } }
-		System.EventHandler swm;
+		public event System.EventHandler eventUpdate_ZnakOnChange { add { lock(this) handlerUpdate_ZnakOnChange += value; } remove { lock(this) handlerUpdate_ZnakOnChange -= value; } }
+		System.EventHandler handlerUpdate_ZnakOnChange;
 		public virtual string ZnakOnChange
 		{
 			get { return field_ZnakOnChange; }
 			// The value is normalised before the comparison, so assigning a value equal to the
 			// current one after normalising neither marks the field dirty nor raises
 			// eventUpdate_ZnakOnChange.
-			set { if (field_ZnakOnChange != KMPRuntime.Lang.Language.ZeroStr(value, @"X")) { field_ZnakOnChange = KMPRuntime.Lang.Language.ZeroStr(value, @"X"); isDirty_ZnakOnChange = true; if (swm != null) swm(this, null); } }
+			set { if (field_ZnakOnChange != KMPRuntime.Lang.Language.ZeroStr(value, @"X")) { field_ZnakOnChange = KMPRuntime.Lang.Language.ZeroStr(value, @"X"); isDirty_ZnakOnChange = true; if (handlerUpdate_ZnakOnChange != null) handlerUpdate_ZnakOnChange(this, null); } }
 		}
 		public virtual DataS_Kwota Wartosc { get { return data_Wartosc; } }
 		public virtual void ResetIdentity()

@@ -496,303 +496,303 @@ namespace RalsaDex
             // takes no fallback argument, unlike the numeric and boolean parsers.
             set { DataCzas = KMPRuntime.Lang.Language.DVal(value, format_DataCzas); }
         }
-        private System.EventHandler aavj;
+        private System.EventHandler handlerUpdate_Rok;
         /// <summary>
         /// These events keep their handlers in separately declared delegates. The accessors only
         /// combine and remove handlers, and nothing in this part raises them.
         /// </summary>
         public event System.EventHandler eventUpdate_Rok
         {
-            add { aavj += value; }
-            remove { aavj -= value; }
+            add { handlerUpdate_Rok += value; }
+            remove { handlerUpdate_Rok -= value; }
         }
-        private System.EventHandler aavk;
+        private System.EventHandler handlerUpdate_Miesiac;
         public event System.EventHandler eventUpdate_Miesiac
         {
-            add { aavk += value; }
-            remove { aavk -= value; }
+            add { handlerUpdate_Miesiac += value; }
+            remove { handlerUpdate_Miesiac -= value; }
         }
-        private System.EventHandler aavl;
+        private System.EventHandler handlerUpdate_KRST;
         public event System.EventHandler eventUpdate_KRST
         {
-            add { aavl += value; }
-            remove { aavl -= value; }
+            add { handlerUpdate_KRST += value; }
+            remove { handlerUpdate_KRST -= value; }
         }
-        private System.EventHandler aavm;
+        private System.EventHandler handlerUpdate_DSP;
         public event System.EventHandler eventUpdate_DSP
         {
-            add { aavm += value; }
-            remove { aavm -= value; }
+            add { handlerUpdate_DSP += value; }
+            remove { handlerUpdate_DSP -= value; }
         }
-        private System.EventHandler aavn;
+        private System.EventHandler handlerUpdate_SyRodzWNP;
         public event System.EventHandler eventUpdate_SyRodzWNP
         {
-            add { aavn += value; }
-            remove { aavn -= value; }
+            add { handlerUpdate_SyRodzWNP += value; }
+            remove { handlerUpdate_SyRodzWNP -= value; }
         }
-        private System.EventHandler aavo;
+        private System.EventHandler handlerUpdate_NrInw;
         public event System.EventHandler eventUpdate_NrInw
         {
-            add { aavo += value; }
-            remove { aavo -= value; }
+            add { handlerUpdate_NrInw += value; }
+            remove { handlerUpdate_NrInw -= value; }
         }
-        private System.EventHandler aavp;
+        private System.EventHandler handlerUpdate_Nazwa;
         public event System.EventHandler eventUpdate_Nazwa
         {
-            add { aavp += value; }
-            remove { aavp -= value; }
+            add { handlerUpdate_Nazwa += value; }
+            remove { handlerUpdate_Nazwa -= value; }
         }
-        private System.EventHandler aavq;
+        private System.EventHandler handlerUpdate_SyZak;
         public event System.EventHandler eventUpdate_SyZak
         {
-            add { aavq += value; }
-            remove { aavq -= value; }
+            add { handlerUpdate_SyZak += value; }
+            remove { handlerUpdate_SyZak -= value; }
         }
-        private System.EventHandler aavr;
+        private System.EventHandler handlerUpdate_SyStan;
         public event System.EventHandler eventUpdate_SyStan
         {
-            add { aavr += value; }
-            remove { aavr -= value; }
+            add { handlerUpdate_SyStan += value; }
+            remove { handlerUpdate_SyStan -= value; }
         }
-        private System.EventHandler aavs;
+        private System.EventHandler handlerUpdate_SyMod;
         public event System.EventHandler eventUpdate_SyMod
         {
-            add { aavs += value; }
-            remove { aavs -= value; }
+            add { handlerUpdate_SyMod += value; }
+            remove { handlerUpdate_SyMod -= value; }
         }
-        private System.EventHandler aavt;
+        private System.EventHandler handlerUpdate_LiczUmAm;
         public event System.EventHandler eventUpdate_LiczUmAm
         {
-            add { aavt += value; }
-            remove { aavt -= value; }
+            add { handlerUpdate_LiczUmAm += value; }
+            remove { handlerUpdate_LiczUmAm -= value; }
         }
-        private System.EventHandler aavu;
+        private System.EventHandler handlerUpdate_RachBilPod;
         public event System.EventHandler eventUpdate_RachBilPod
         {
-            add { aavu += value; }
-            remove { aavu -= value; }
+            add { handlerUpdate_RachBilPod += value; }
+            remove { handlerUpdate_RachBilPod -= value; }
         }
-        private System.EventHandler aavv;
+        private System.EventHandler handlerUpdate_MetodaBil;
         public event System.EventHandler eventUpdate_MetodaBil
         {
-            add { aavv += value; }
-            remove { aavv -= value; }
+            add { handlerUpdate_MetodaBil += value; }
+            remove { handlerUpdate_MetodaBil -= value; }
         }
-        private System.EventHandler aavw;
+        private System.EventHandler handlerUpdate_MetodaPod;
         public event System.EventHandler eventUpdate_MetodaPod
         {
-            add { aavw += value; }
-            remove { aavw -= value; }
+            add { handlerUpdate_MetodaPod += value; }
+            remove { handlerUpdate_MetodaPod -= value; }
         }
-        private System.EventHandler aavx;
+        private System.EventHandler handlerUpdate_StopaUstBil;
         public event System.EventHandler eventUpdate_StopaUstBil
         {
-            add { aavx += value; }
-            remove { aavx -= value; }
+            add { handlerUpdate_StopaUstBil += value; }
+            remove { handlerUpdate_StopaUstBil -= value; }
         }
-        private System.EventHandler aavy;
+        private System.EventHandler handlerUpdate_StopaUstPod;
         public event System.EventHandler eventUpdate_StopaUstPod
         {
-            add { aavy += value; }
-            remove { aavy -= value; }
+            add { handlerUpdate_StopaUstPod += value; }
+            remove { handlerUpdate_StopaUstPod -= value; }
         }
-        private System.EventHandler aavz;
+        private System.EventHandler handlerUpdate_StopaBil;
         public event System.EventHandler eventUpdate_StopaBil
         {
-            add { aavz += value; }
-            remove { aavz -= value; }
+            add { handlerUpdate_StopaBil += value; }
+            remove { handlerUpdate_StopaBil -= value; }
         }
-        private System.EventHandler aawa;
+        private System.EventHandler handlerUpdate_StopaPod;
         public event System.EventHandler eventUpdate_StopaPod
         {
-            add { aawa += value; }
-            remove { aawa -= value; }
+            add { handlerUpdate_StopaPod += value; }
+            remove { handlerUpdate_StopaPod -= value; }
         }
-        private System.EventHandler aawb;
+        private System.EventHandler handlerUpdate_WspPodwBil;
         public event System.EventHandler eventUpdate_WspPodwBil
         {
-            add { aawb += value; }
-            remove { aawb -= value; }
+            add { handlerUpdate_WspPodwBil += value; }
+            remove { handlerUpdate_WspPodwBil -= value; }
         }
-        private System.EventHandler aawc;
+        private System.EventHandler handlerUpdate_WspPodwPod;
         public event System.EventHandler eventUpdate_WspPodwPod
         {
-            add { aawc += value; }
-            remove { aawc -= value; }
+            add { handlerUpdate_WspPodwPod += value; }
+            remove { handlerUpdate_WspPodwPod -= value; }
         }
-        private System.EventHandler aawd;
+        private System.EventHandler handlerUpdate_WspSkupNskup;
         public event System.EventHandler eventUpdate_WspSkupNskup
         {
-            add { aawd += value; }
-            remove { aawd -= value; }
+            add { handlerUpdate_WspSkupNskup += value; }
+            remove { handlerUpdate_WspSkupNskup -= value; }
         }
-        private System.EventHandler aawe;
+        private System.EventHandler handlerUpdate_BlokadaBil;
         public event System.EventHandler eventUpdate_BlokadaBil
         {
-            add { aawe += value; }
-            remove { aawe -= value; }
+            add { handlerUpdate_BlokadaBil += value; }
+            remove { handlerUpdate_BlokadaBil -= value; }
         }
-        private System.EventHandler aawf;
+        private System.EventHandler handlerUpdate_BlokadaPod;
         public event System.EventHandler eventUpdate_BlokadaPod
         {
-            add { aawf += value; }
-            remove { aawf -= value; }
+            add { handlerUpdate_BlokadaPod += value; }
+            remove { handlerUpdate_BlokadaPod -= value; }
         }
-        private System.EventHandler aawg;
+        private System.EventHandler handlerUpdate_Sezon;
         public event System.EventHandler eventUpdate_Sezon
         {
-            add { aawg += value; }
-            remove { aawg -= value; }
+            add { handlerUpdate_Sezon += value; }
+            remove { handlerUpdate_Sezon -= value; }
         }
-        private System.EventHandler aawh;
+        private System.EventHandler handlerUpdate_OdpisBil;
         public event System.EventHandler eventUpdate_OdpisBil
         {
-            add { aawh += value; }
-            remove { aawh -= value; }
+            add { handlerUpdate_OdpisBil += value; }
+            remove { handlerUpdate_OdpisBil -= value; }
         }
-        private System.EventHandler aawi;
+        private System.EventHandler handlerUpdate_OdpisPod;
         public event System.EventHandler eventUpdate_OdpisPod
         {
-            add { aawi += value; }
-            remove { aawi -= value; }
+            add { handlerUpdate_OdpisPod += value; }
+            remove { handlerUpdate_OdpisPod -= value; }
         }
-        private System.EventHandler aawj;
+        private System.EventHandler handlerUpdate_WPBORR;
         public event System.EventHandler eventUpdate_WPBORR
         {
-            add { aawj += value; }
-            remove { aawj -= value; }
+            add { handlerUpdate_WPBORR += value; }
+            remove { handlerUpdate_WPBORR -= value; }
         }
-        private System.EventHandler aawk;
+        private System.EventHandler handlerUpdate_WPPrzychRR;
         public event System.EventHandler eventUpdate_WPPrzychRR
         {
-            add { aawk += value; }
-            remove { aawk -= value; }
+            add { handlerUpdate_WPPrzychRR += value; }
+            remove { handlerUpdate_WPPrzychRR -= value; }
         }
-        private System.EventHandler aawl;
+        private System.EventHandler handlerUpdate_WPRozOgRR;
         public event System.EventHandler eventUpdate_WPRozOgRR
         {
-            add { aawl += value; }
-            remove { aawl -= value; }
+            add { handlerUpdate_WPRozOgRR += value; }
+            remove { handlerUpdate_WPRozOgRR -= value; }
         }
-        private System.EventHandler aawm;
+        private System.EventHandler handlerUpdate_WPRozCzRR;
         public event System.EventHandler eventUpdate_WPRozCzRR
         {
-            add { aawm += value; }
-            remove { aawm -= value; }
+            add { handlerUpdate_WPRozCzRR += value; }
+            remove { handlerUpdate_WPRozCzRR -= value; }
         }
-        private System.EventHandler aawn;
+        private System.EventHandler handlerUpdate_WPBrutto;
         public event System.EventHandler eventUpdate_WPBrutto
         {
-            add { aawn += value; }
-            remove { aawn -= value; }
+            add { handlerUpdate_WPBrutto += value; }
+            remove { handlerUpdate_WPBrutto -= value; }
         }
-        private System.EventHandler aawo;
+        private System.EventHandler handlerUpdate_UmBORR;
         public event System.EventHandler eventUpdate_UmBORR
         {
-            add { aawo += value; }
-            remove { aawo -= value; }
+            add { handlerUpdate_UmBORR += value; }
+            remove { handlerUpdate_UmBORR -= value; }
         }
-        private System.EventHandler aawp;
+        private System.EventHandler handlerUpdate_UmPrzychRR;
         public event System.EventHandler eventUpdate_UmPrzychRR
         {
-            add { aawp += value; }
-            remove { aawp -= value; }
+            add { handlerUpdate_UmPrzychRR += value; }
+            remove { handlerUpdate_UmPrzychRR -= value; }
         }
-        private System.EventHandler aawq;
+        private System.EventHandler handlerUpdate_UmRozOgRR;
         public event System.EventHandler eventUpdate_UmRozOgRR
         {
-            add { aawq += value; }
-            remove { aawq -= value; }
+            add { handlerUpdate_UmRozOgRR += value; }
+            remove { handlerUpdate_UmRozOgRR -= value; }
         }
-        private System.EventHandler aawr;
+        private System.EventHandler handlerUpdate_UmRozCzRR;
         public event System.EventHandler eventUpdate_UmRozCzRR
         {
-            add { aawr += value; }
-            remove { aawr -= value; }
+            add { handlerUpdate_UmRozCzRR += value; }
+            remove { handlerUpdate_UmRozCzRR -= value; }
         }
-        private System.EventHandler aaws;
+        private System.EventHandler handlerUpdate_UmBiezRR;
         public event System.EventHandler eventUpdate_UmBiezRR
         {
-            add { aaws += value; }
-            remove { aaws -= value; }
+            add { handlerUpdate_UmBiezRR += value; }
+            remove { handlerUpdate_UmBiezRR -= value; }
         }
-        private System.EventHandler aawt;
+        private System.EventHandler handlerUpdate_UmKorRR;
         public event System.EventHandler eventUpdate_UmKorRR
         {
-            add { aawt += value; }
-            remove { aawt -= value; }
+            add { handlerUpdate_UmKorRR += value; }
+            remove { handlerUpdate_UmKorRR -= value; }
         }
-        private System.EventHandler aawu;
+        private System.EventHandler handlerUpdate_UmNarast;
         public event System.EventHandler eventUpdate_UmNarast
         {
-            add { aawu += value; }
-            remove { aawu -= value; }
+            add { handlerUpdate_UmNarast += value; }
+            remove { handlerUpdate_UmNarast -= value; }
         }
-        private System.EventHandler aawv;
+        private System.EventHandler handlerUpdate_WPBOMM;
         public event System.EventHandler eventUpdate_WPBOMM
         {
-            add { aawv += value; }
-            remove { aawv -= value; }
+            add { handlerUpdate_WPBOMM += value; }
+            remove { handlerUpdate_WPBOMM -= value; }
         }
-        private System.EventHandler aaww;
+        private System.EventHandler handlerUpdate_WPPrzychMM;
         public event System.EventHandler eventUpdate_WPPrzychMM
         {
-            add { aaww += value; }
-            remove { aaww -= value; }
+            add { handlerUpdate_WPPrzychMM += value; }
+            remove { handlerUpdate_WPPrzychMM -= value; }
         }
-        private System.EventHandler aawx;
+        private System.EventHandler handlerUpdate_WPRozOgMM;
         public event System.EventHandler eventUpdate_WPRozOgMM
         {
-            add { aawx += value; }
-            remove { aawx -= value; }
+            add { handlerUpdate_WPRozOgMM += value; }
+            remove { handlerUpdate_WPRozOgMM -= value; }
         }
-        private System.EventHandler aawy;
+        private System.EventHandler handlerUpdate_WPRozCzMM;
         public event System.EventHandler eventUpdate_WPRozCzMM
         {
-            add { aawy += value; }
-            remove { aawy -= value; }
+            add { handlerUpdate_WPRozCzMM += value; }
+            remove { handlerUpdate_WPRozCzMM -= value; }
         }
-        private System.EventHandler aawz;
+        private System.EventHandler handlerUpdate_UmBOMM;
         public event System.EventHandler eventUpdate_UmBOMM
         {
-            add { aawz += value; }
-            remove { aawz -= value; }
+            add { handlerUpdate_UmBOMM += value; }
+            remove { handlerUpdate_UmBOMM -= value; }
         }
-        private System.EventHandler aaxa;
+        private System.EventHandler handlerUpdate_UmPrzychMM;
         public event System.EventHandler eventUpdate_UmPrzychMM
         {
-            add { aaxa += value; }
-            remove { aaxa -= value; }
+            add { handlerUpdate_UmPrzychMM += value; }
+            remove { handlerUpdate_UmPrzychMM -= value; }
         }
-        private System.EventHandler aaxb;
+        private System.EventHandler handlerUpdate_UmRozOgMM;
         public event System.EventHandler eventUpdate_UmRozOgMM
         {
-            add { aaxb += value; }
-            remove { aaxb -= value; }
+            add { handlerUpdate_UmRozOgMM += value; }
+            remove { handlerUpdate_UmRozOgMM -= value; }
         }
-        private System.EventHandler aaxc;
+        private System.EventHandler handlerUpdate_UmRozCzMM;
         public event System.EventHandler eventUpdate_UmRozCzMM
         {
-            add { aaxc += value; }
-            remove { aaxc -= value; }
+            add { handlerUpdate_UmRozCzMM += value; }
+            remove { handlerUpdate_UmRozCzMM -= value; }
         }
-        private System.EventHandler aaxd;
+        private System.EventHandler handlerUpdate_UmBiezMM;
         public event System.EventHandler eventUpdate_UmBiezMM
         {
-            add { aaxd += value; }
-            remove { aaxd -= value; }
+            add { handlerUpdate_UmBiezMM += value; }
+            remove { handlerUpdate_UmBiezMM -= value; }
         }
-        private System.EventHandler aaxe;
+        private System.EventHandler handlerUpdate_UmKorMM;
         public event System.EventHandler eventUpdate_UmKorMM
         {
-            add { aaxe += value; }
-            remove { aaxe -= value; }
+            add { handlerUpdate_UmKorMM += value; }
+            remove { handlerUpdate_UmKorMM -= value; }
         }
-        private System.EventHandler aaxf;
+        private System.EventHandler handlerUpdate_AmBilBORR;
         public event System.EventHandler eventUpdate_AmBilBORR
         {
-            add { aaxf += value; }
-            remove { aaxf -= value; }
+            add { handlerUpdate_AmBilBORR += value; }
+            remove { handlerUpdate_AmBilBORR -= value; }
         }
     }
 }

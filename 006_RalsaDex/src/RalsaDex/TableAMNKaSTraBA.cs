@@ -1265,7 +1265,7 @@ namespace RalsaDex
 					// Handlers run after the field and dirty flag are updated, so a handler
 					// reading Rok sees the new value. Handlers receive null event args, so they
 					// must not dereference them.
-					if (aavj != null) { aavj(this, null); }
+					if (handlerUpdate_Rok != null) { handlerUpdate_Rok(this, null); }
 				}
 			}
 		}
@@ -1301,7 +1301,7 @@ namespace RalsaDex
 				if( field_Miesiac != value ) {
 					field_Miesiac = value;
 					isDirty_Miesiac = true;
-					if (aavk != null) { aavk(this, null); }
+					if (handlerUpdate_Miesiac != null) { handlerUpdate_Miesiac(this, null); }
 				}
 			}
 		}
@@ -1334,7 +1334,7 @@ namespace RalsaDex
 				if( field_KRST != value ) {
 					field_KRST = value;
 					isDirty_KRST = true;
-					if (aavl != null) { aavl(this, null); }
+					if (handlerUpdate_KRST != null) { handlerUpdate_KRST(this, null); }
 				}
 			}
 		}
@@ -1371,7 +1371,7 @@ namespace RalsaDex
 				if( field_DSP != Language.ZeroStr(value, format_DSP) ) {
 					field_DSP = Language.ZeroStr(value, format_DSP);
 					isDirty_DSP = true;
-					if (aavm != null) { aavm(this, null); }
+					if (handlerUpdate_DSP != null) { handlerUpdate_DSP(this, null); }
 				}
 			}
 		}
@@ -1395,7 +1395,7 @@ namespace RalsaDex
 				if( field_SyRodzWNP != Language.ZeroStr(value, format_SyRodzWNP) ) {
 					field_SyRodzWNP = Language.ZeroStr(value, format_SyRodzWNP);
 					isDirty_SyRodzWNP = true;
-					if (aavn != null) { aavn(this, null); }
+					if (handlerUpdate_SyRodzWNP != null) { handlerUpdate_SyRodzWNP(this, null); }
 				}
 			}
 		}
@@ -1420,7 +1420,7 @@ namespace RalsaDex
 				if( field_NrInw != Language.ZeroStr(value, format_NrInw) ) {
 					field_NrInw = Language.ZeroStr(value, format_NrInw);
 					isDirty_NrInw = true;
-					if (aavo != null) { aavo(this, null); }
+					if (handlerUpdate_NrInw != null) { handlerUpdate_NrInw(this, null); }
 				}
 			}
 		}
@@ -1444,7 +1444,7 @@ namespace RalsaDex
 				if( field_Nazwa != Language.ZeroStr(value, format_Nazwa) ) {
 					field_Nazwa = Language.ZeroStr(value, format_Nazwa);
 					isDirty_Nazwa = true;
-					if (aavp != null) { aavp(this, null); }
+					if (handlerUpdate_Nazwa != null) { handlerUpdate_Nazwa(this, null); }
 				}
 			}
 		}
@@ -1466,7 +1466,7 @@ namespace RalsaDex
 				if( field_SyZak != value ) {
 					field_SyZak = value;
 					isDirty_SyZak = true;
-					if (aavq != null) { aavq(this, null); }
+					if (handlerUpdate_SyZak != null) { handlerUpdate_SyZak(this, null); }
 				}
 			}
 		}
@@ -1499,7 +1499,7 @@ namespace RalsaDex
 				if( field_SyStan != value ) {
 					field_SyStan = value;
 					isDirty_SyStan = true;
-					if (aavr != null) { aavr(this, null); }
+					if (handlerUpdate_SyStan != null) { handlerUpdate_SyStan(this, null); }
 				}
 			}
 		}
@@ -1530,7 +1530,7 @@ namespace RalsaDex
 				if( field_SyMod != value ) {
 					field_SyMod = value;
 					isDirty_SyMod = true;
-					if (aavs != null) { aavs(this, null); }
+					if (handlerUpdate_SyMod != null) { handlerUpdate_SyMod(this, null); }
 				}
 			}
 		}
@@ -1565,7 +1565,7 @@ namespace RalsaDex
 				if( field_LiczUmAm != Language.ZeroStr(value, format_LiczUmAm) ) {
 					field_LiczUmAm = Language.ZeroStr(value, format_LiczUmAm);
 					isDirty_LiczUmAm = true;
-					if (aavt != null) { aavt(this, null); }
+					if (handlerUpdate_LiczUmAm != null) { handlerUpdate_LiczUmAm(this, null); }
 				}
 			}
 		}
@@ -1589,7 +1589,7 @@ namespace RalsaDex
 				if( field_RachBilPod != Language.ZeroStr(value, format_RachBilPod) ) {
 					field_RachBilPod = Language.ZeroStr(value, format_RachBilPod);
 					isDirty_RachBilPod = true;
-					if (aavu != null) { aavu(this, null); }
+					if (handlerUpdate_RachBilPod != null) { handlerUpdate_RachBilPod(this, null); }
 				}
 			}
 		}
@@ -1612,7 +1612,7 @@ namespace RalsaDex
 				if( field_MetodaBil != Language.ZeroStr(value, format_MetodaBil) ) {
 					field_MetodaBil = Language.ZeroStr(value, format_MetodaBil);
 					isDirty_MetodaBil = true;
-					if (aavv != null) { aavv(this, null); }
+					if (handlerUpdate_MetodaBil != null) { handlerUpdate_MetodaBil(this, null); }
 				}
 			}
 		}
@@ -1635,7 +1635,7 @@ namespace RalsaDex
 				if( field_MetodaPod != Language.ZeroStr(value, format_MetodaPod) ) {
 					field_MetodaPod = Language.ZeroStr(value, format_MetodaPod);
 					isDirty_MetodaPod = true;
-					if (aavw != null) { aavw(this, null); }
+					if (handlerUpdate_MetodaPod != null) { handlerUpdate_MetodaPod(this, null); }
 				}
 			}
 		}
@@ -1659,7 +1659,7 @@ namespace RalsaDex
 				if( field_StopaUstBil != value ) {
 					field_StopaUstBil = value;
 					isDirty_StopaUstBil = true;
-					if (aavx != null) { aavx(this, null); }
+					if (handlerUpdate_StopaUstBil != null) { handlerUpdate_StopaUstBil(this, null); }
 				}
 			}
 		}
@@ -1694,7 +1694,7 @@ namespace RalsaDex
 				if( field_StopaUstPod != value ) {
 					field_StopaUstPod = value;
 					isDirty_StopaUstPod = true;
-					if (aavy != null) { aavy(this, null); }
+					if (handlerUpdate_StopaUstPod != null) { handlerUpdate_StopaUstPod(this, null); }
 				}
 			}
 		}
@@ -1729,7 +1729,7 @@ namespace RalsaDex
 				if( field_StopaBil != Numbers.Round(value, 2) ) {
 					field_StopaBil = Numbers.Round(value, 2);
 					isDirty_StopaBil = true;
-					if (aavz != null) { aavz(this, null); }
+					if (handlerUpdate_StopaBil != null) { handlerUpdate_StopaBil(this, null); }
 				}
 			}
 		}
@@ -1763,7 +1763,7 @@ namespace RalsaDex
 				if( field_StopaPod != Numbers.Round(value, 2) ) {
 					field_StopaPod = Numbers.Round(value, 2);
 					isDirty_StopaPod = true;
-					if (aawa != null) { aawa(this, null); }
+					if (handlerUpdate_StopaPod != null) { handlerUpdate_StopaPod(this, null); }
 				}
 			}
 		}
@@ -1798,7 +1798,7 @@ namespace RalsaDex
 				if( field_WspPodwBil != Numbers.Round(value, 2) ) {
 					field_WspPodwBil = Numbers.Round(value, 2);
 					isDirty_WspPodwBil = true;
-					if (aawb != null) { aawb(this, null); }
+					if (handlerUpdate_WspPodwBil != null) { handlerUpdate_WspPodwBil(this, null); }
 				}
 			}
 		}

@@ -66,7 +66,7 @@ namespace RalsaDex
 				if(field_Rok!=value) {
 					field_Rok=value;
 					isDirty_Rok = true;
-					if(edn != null) {edn(this, null);}
+					if(handlerUpdate_Rok != null) {handlerUpdate_Rok(this, null);}
 				}
 			}
 		}
@@ -78,12 +78,12 @@ namespace RalsaDex
 			set { Rok = Language.ValLong(value, format_Rok, range_Rok, 0L); }
 		}
 		
-		private event EventHandler edn;
+		private event EventHandler handlerUpdate_Rok;
 		/// <summary>
 		/// Subscription is locked on the instance so concurrent add and remove do not lose
 		/// handlers.
 		/// </summary>
-		public event EventHandler eventUpdate_Rok { add{lock(this){edn += value;}} remove{lock(this){edn -= value;}} }
+		public event EventHandler eventUpdate_Rok { add{lock(this){handlerUpdate_Rok += value;}} remove{lock(this){handlerUpdate_Rok -= value;}} }
 		
 		public virtual string FormatSyRoMaj { get { return format_SyRoMaj; } }
 		/// <summary>
@@ -100,13 +100,13 @@ namespace RalsaDex
 				if(field_SyRoMaj!=(string)Language.ZeroStr(value,format_SyRoMaj)) {
 					field_SyRoMaj=(string)Language.ZeroStr(value,format_SyRoMaj);
 					isDirty_SyRoMaj = true;
-					if(edo != null) {edo(this, null);}
+					if(handlerUpdate_SyRoMaj != null) {handlerUpdate_SyRoMaj(this, null);}
 				}
 			}
 		}
 		
-		private event EventHandler edo;
-		public event EventHandler eventUpdate_SyRoMaj { add{lock(this){edo += value;}} remove{lock(this){edo -= value;}} }
+		private event EventHandler handlerUpdate_SyRoMaj;
+		public event EventHandler eventUpdate_SyRoMaj { add{lock(this){handlerUpdate_SyRoMaj += value;}} remove{lock(this){handlerUpdate_SyRoMaj -= value;}} }
 		
 		public virtual string FormatNaRoMaj { get { return format_NaRoMaj; } }
 		public string field_NaRoMaj = (string)Language.ZeroStr("",format_NaRoMaj);
@@ -118,13 +118,13 @@ namespace RalsaDex
 				if(field_NaRoMaj!=(string)Language.ZeroStr(value,format_NaRoMaj)) {
 					field_NaRoMaj=(string)Language.ZeroStr(value,format_NaRoMaj);
 					isDirty_NaRoMaj = true;
-					if(edp != null) {edp(this, null);}
+					if(handlerUpdate_NaRoMaj != null) {handlerUpdate_NaRoMaj(this, null);}
 				}
 			}
 		}
 		
-		private event EventHandler edp;
-		public event EventHandler eventUpdate_NaRoMaj { add{lock(this){edp += value;}} remove{lock(this){edp -= value;}} }
+		private event EventHandler handlerUpdate_NaRoMaj;
+		public event EventHandler eventUpdate_NaRoMaj { add{lock(this){handlerUpdate_NaRoMaj += value;}} remove{lock(this){handlerUpdate_NaRoMaj -= value;}} }
 		
 		public virtual string FormatSyGrRoMaj { get { return format_SyGrRoMaj; } }
 		public string field_SyGrRoMaj = (string)Language.ZeroStr("",format_SyGrRoMaj);
@@ -136,13 +136,13 @@ namespace RalsaDex
 				if(field_SyGrRoMaj!=(string)Language.ZeroStr(value,format_SyGrRoMaj)) {
 					field_SyGrRoMaj=(string)Language.ZeroStr(value,format_SyGrRoMaj);
 					isDirty_SyGrRoMaj = true;
-					if(edq != null) {edq(this, null);}
+					if(handlerUpdate_SyGrRoMaj != null) {handlerUpdate_SyGrRoMaj(this, null);}
 				}
 			}
 		}
 		
-		private event EventHandler edq;
-		public event EventHandler eventUpdate_SyGrRoMaj { add{lock(this){edq += value;}} remove{lock(this){edq -= value;}} }
+		private event EventHandler handlerUpdate_SyGrRoMaj;
+		public event EventHandler eventUpdate_SyGrRoMaj { add{lock(this){handlerUpdate_SyGrRoMaj += value;}} remove{lock(this){handlerUpdate_SyGrRoMaj -= value;}} }
 		
 		public virtual string FormatOpis { get { return format_Opis; } }
 		public string field_Opis = (string)Language.ZeroStr("",format_Opis);
@@ -154,13 +154,13 @@ namespace RalsaDex
 				if(field_Opis!=(string)Language.ZeroStr(value,format_Opis)) {
 					field_Opis=(string)Language.ZeroStr(value,format_Opis);
 					isDirty_Opis = true;
-					if(edr != null) {edr(this, null);}
+					if(handlerUpdate_Opis != null) {handlerUpdate_Opis(this, null);}
 				}
 			}
 		}
 		
-		private event EventHandler edr;
-		public event EventHandler eventUpdate_Opis { add{lock(this){edr += value;}} remove{lock(this){edr -= value;}} }
+		private event EventHandler handlerUpdate_Opis;
+		public event EventHandler eventUpdate_Opis { add{lock(this){handlerUpdate_Opis += value;}} remove{lock(this){handlerUpdate_Opis -= value;}} }
 		
 		public virtual string FormatOper { get { return format_Oper; } }
 		/// <summary>
@@ -175,13 +175,13 @@ namespace RalsaDex
 				if(field_Oper!=(string)Language.ZeroStr(value,format_Oper)) {
 					field_Oper=(string)Language.ZeroStr(value,format_Oper);
 					isDirty_Oper = true;
-					if(eds != null) {eds(this, null);}
+					if(handlerUpdate_Oper != null) {handlerUpdate_Oper(this, null);}
 				}
 			}
 		}
 		
-		private event EventHandler eds;
-		public event EventHandler eventUpdate_Oper { add{lock(this){eds += value;}} remove{lock(this){eds -= value;}} }
+		private event EventHandler handlerUpdate_Oper;
+		public event EventHandler eventUpdate_Oper { add{lock(this){handlerUpdate_Oper += value;}} remove{lock(this){handlerUpdate_Oper -= value;}} }
 		
 		public virtual string FormatDataCzas { get { return format_DataCzas; } }
 		/// <summary>
@@ -196,7 +196,7 @@ namespace RalsaDex
 				if(field_DataCzas!=value) {
 					field_DataCzas=value;
 					isDirty_DataCzas = true;
-					if(edt != null) {edt(this, null);}
+					if(handlerUpdate_DataCzas != null) {handlerUpdate_DataCzas(this, null);}
 				}
 			}
 		}
@@ -207,8 +207,8 @@ namespace RalsaDex
 			set { DataCzas = Language.DVal(value, format_DataCzas); }
 		}
 		
-		private event EventHandler edt;
-		public event EventHandler eventUpdate_DataCzas { add{lock(this){edt += value;}} remove{lock(this){edt -= value;}} }
+		private event EventHandler handlerUpdate_DataCzas;
+		public event EventHandler eventUpdate_DataCzas { add{lock(this){handlerUpdate_DataCzas += value;}} remove{lock(this){handlerUpdate_DataCzas -= value;}} }
 		
 
 		/// <summary>

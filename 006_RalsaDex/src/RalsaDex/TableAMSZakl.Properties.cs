@@ -8,7 +8,7 @@ public partial class TableAMSZakl : KMPRuntime.Database.ISqlTable {
 /// Comparing raw values would mark the row dirty and raise the event for changes that vanish after
 /// rounding.
 /// </summary>
-public virtual decimal WRoz08 {get {return field_WRoz08;} set {if (field_WRoz08 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz08=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz08=true;if (ccq!=null) {ccq(this,null);}}}}
+public virtual decimal WRoz08 {get {return field_WRoz08;} set {if (field_WRoz08 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz08=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz08=true;if (handlerUpdate_WRoz08!=null) {handlerUpdate_WRoz08(this,null);}}}}
 /// <summary>
 /// Text goes through the decimal setter, so parsed input gets the same two-decimal rounding, change
 /// check, dirty flag and event as a direct assignment. The 0 passed to ValDec is a fixed argument
@@ -20,57 +20,57 @@ public virtual string WRoz08_String {get {return KMPRuntime.Lang.Language.Str(WR
 /// format.
 /// </summary>
 public virtual string FormatWRoz09 {get {return "N############.##";}}
-public virtual decimal WRoz09 {get {return field_WRoz09;} set {if (field_WRoz09 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz09=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz09=true;if (ccr!=null) {ccr(this,null);}}}}
+public virtual decimal WRoz09 {get {return field_WRoz09;} set {if (field_WRoz09 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz09=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz09=true;if (handlerUpdate_WRoz09!=null) {handlerUpdate_WRoz09(this,null);}}}}
 public virtual string WRoz09_String {get {return KMPRuntime.Lang.Language.Str(WRoz09,"N############.##");}set {WRoz09=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWRoz10 {get {return "N############.##";}}
-public virtual decimal WRoz10 {get {return field_WRoz10;} set {if (field_WRoz10 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz10=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz10=true;if (ccs!=null) {ccs(this,null);}}}}
+public virtual decimal WRoz10 {get {return field_WRoz10;} set {if (field_WRoz10 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz10=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz10=true;if (handlerUpdate_WRoz10!=null) {handlerUpdate_WRoz10(this,null);}}}}
 public virtual string WRoz10_String {get {return KMPRuntime.Lang.Language.Str(WRoz10,"N############.##");}set {WRoz10=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWRoz11 {get {return "N############.##";}}
-public virtual decimal WRoz11 {get {return field_WRoz11;} set {if (field_WRoz11 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz11=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz11=true;if (cct!=null) {cct(this,null);}}}}
+public virtual decimal WRoz11 {get {return field_WRoz11;} set {if (field_WRoz11 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz11=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz11=true;if (handlerUpdate_WRoz11!=null) {handlerUpdate_WRoz11(this,null);}}}}
 public virtual string WRoz11_String {get {return KMPRuntime.Lang.Language.Str(WRoz11,"N############.##");}set {WRoz11=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWRoz12 {get {return "N############.##";}}
 /// <summary>
 /// The twelfth month is handled like every other month, with no carry-over or cross-field rule
 /// between months or groups. Each amount changes, becomes dirty and notifies on its own.
 /// </summary>
-public virtual decimal WRoz12 {get {return field_WRoz12;} set {if (field_WRoz12 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz12=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz12=true;if (ccu!=null) {ccu(this,null);}}}}
+public virtual decimal WRoz12 {get {return field_WRoz12;} set {if (field_WRoz12 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WRoz12=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WRoz12=true;if (handlerUpdate_WRoz12!=null) {handlerUpdate_WRoz12(this,null);}}}}
 public virtual string WRoz12_String {get {return KMPRuntime.Lang.Language.Str(WRoz12,"N############.##");}set {WRoz12=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak01 {get {return "N############.##";}}
 /// <summary>
 /// The WZak group follows the same rules as WRoz: two-decimal rounding before the comparison, then
 /// the dirty flag, then the event with null arguments.
 /// </summary>
-public virtual decimal WZak01 {get {return field_WZak01;} set {if (field_WZak01 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak01=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak01=true;if (ccv!=null) {ccv(this,null);}}}}
+public virtual decimal WZak01 {get {return field_WZak01;} set {if (field_WZak01 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak01=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak01=true;if (handlerUpdate_WZak01!=null) {handlerUpdate_WZak01(this,null);}}}}
 public virtual string WZak01_String {get {return KMPRuntime.Lang.Language.Str(WZak01,"N############.##");}set {WZak01=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak02 {get {return "N############.##";}}
-public virtual decimal WZak02 {get {return field_WZak02;} set {if (field_WZak02 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak02=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak02=true;if (ccw!=null) {ccw(this,null);}}}}
+public virtual decimal WZak02 {get {return field_WZak02;} set {if (field_WZak02 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak02=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak02=true;if (handlerUpdate_WZak02!=null) {handlerUpdate_WZak02(this,null);}}}}
 public virtual string WZak02_String {get {return KMPRuntime.Lang.Language.Str(WZak02,"N############.##");}set {WZak02=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak03 {get {return "N############.##";}}
-public virtual decimal WZak03 {get {return field_WZak03;} set {if (field_WZak03 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak03=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak03=true;if (ccx!=null) {ccx(this,null);}}}}
+public virtual decimal WZak03 {get {return field_WZak03;} set {if (field_WZak03 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak03=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak03=true;if (handlerUpdate_WZak03!=null) {handlerUpdate_WZak03(this,null);}}}}
 public virtual string WZak03_String {get {return KMPRuntime.Lang.Language.Str(WZak03,"N############.##");}set {WZak03=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak04 {get {return "N############.##";}}
-public virtual decimal WZak04 {get {return field_WZak04;} set {if (field_WZak04 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak04=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak04=true;if (ccy!=null) {ccy(this,null);}}}}
+public virtual decimal WZak04 {get {return field_WZak04;} set {if (field_WZak04 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak04=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak04=true;if (handlerUpdate_WZak04!=null) {handlerUpdate_WZak04(this,null);}}}}
 public virtual string WZak04_String {get {return KMPRuntime.Lang.Language.Str(WZak04,"N############.##");}set {WZak04=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak05 {get {return "N############.##";}}
-public virtual decimal WZak05 {get {return field_WZak05;} set {if (field_WZak05 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak05=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak05=true;if (ccz!=null) {ccz(this,null);}}}}
+public virtual decimal WZak05 {get {return field_WZak05;} set {if (field_WZak05 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak05=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak05=true;if (handlerUpdate_WZak05!=null) {handlerUpdate_WZak05(this,null);}}}}
 public virtual string WZak05_String {get {return KMPRuntime.Lang.Language.Str(WZak05,"N############.##");}set {WZak05=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak06 {get {return "N############.##";}}
-public virtual decimal WZak06 {get {return field_WZak06;} set {if (field_WZak06 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak06=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak06=true;if (cda!=null) {cda(this,null);}}}}
+public virtual decimal WZak06 {get {return field_WZak06;} set {if (field_WZak06 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak06=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak06=true;if (handlerUpdate_WZak06!=null) {handlerUpdate_WZak06(this,null);}}}}
 public virtual string WZak06_String {get {return KMPRuntime.Lang.Language.Str(WZak06,"N############.##");}set {WZak06=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak07 {get {return "N############.##";}}
-public virtual decimal WZak07 {get {return field_WZak07;} set {if (field_WZak07 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak07=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak07=true;if (cdb!=null) {cdb(this,null);}}}}
+public virtual decimal WZak07 {get {return field_WZak07;} set {if (field_WZak07 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak07=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak07=true;if (handlerUpdate_WZak07!=null) {handlerUpdate_WZak07(this,null);}}}}
 public virtual string WZak07_String {get {return KMPRuntime.Lang.Language.Str(WZak07,"N############.##");}set {WZak07=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak08 {get {return "N############.##";}}
-public virtual decimal WZak08 {get {return field_WZak08;} set {if (field_WZak08 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak08=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak08=true;if (cdc!=null) {cdc(this,null);}}}}
+public virtual decimal WZak08 {get {return field_WZak08;} set {if (field_WZak08 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak08=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak08=true;if (handlerUpdate_WZak08!=null) {handlerUpdate_WZak08(this,null);}}}}
 public virtual string WZak08_String {get {return KMPRuntime.Lang.Language.Str(WZak08,"N############.##");}set {WZak08=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak09 {get {return "N############.##";}}
-public virtual decimal WZak09 {get {return field_WZak09;} set {if (field_WZak09 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak09=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak09=true;if (cdd!=null) {cdd(this,null);}}}}
+public virtual decimal WZak09 {get {return field_WZak09;} set {if (field_WZak09 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak09=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak09=true;if (handlerUpdate_WZak09!=null) {handlerUpdate_WZak09(this,null);}}}}
 public virtual string WZak09_String {get {return KMPRuntime.Lang.Language.Str(WZak09,"N############.##");}set {WZak09=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak10 {get {return "N############.##";}}
-public virtual decimal WZak10 {get {return field_WZak10;} set {if (field_WZak10 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak10=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak10=true;if (cde!=null) {cde(this,null);}}}}
+public virtual decimal WZak10 {get {return field_WZak10;} set {if (field_WZak10 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak10=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak10=true;if (handlerUpdate_WZak10!=null) {handlerUpdate_WZak10(this,null);}}}}
 public virtual string WZak10_String {get {return KMPRuntime.Lang.Language.Str(WZak10,"N############.##");}set {WZak10=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak11 {get {return "N############.##";}}
-public virtual decimal WZak11 {get {return field_WZak11;} set {if (field_WZak11 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak11=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak11=true;if (cdf!=null) {cdf(this,null);}}}}
+public virtual decimal WZak11 {get {return field_WZak11;} set {if (field_WZak11 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak11=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak11=true;if (handlerUpdate_WZak11!=null) {handlerUpdate_WZak11(this,null);}}}}
 public virtual string WZak11_String {get {return KMPRuntime.Lang.Language.Str(WZak11,"N############.##");}set {WZak11=KMPRuntime.Lang.Language.ValDec(value,"N############.##",0);}}
 public virtual string FormatWZak12 {get {return "N############.##";}}
 public virtual decimal WZak12 {get {return field_WZak12;} set {if (field_WZak12 != KMPRuntime.Lang.Numbers.Round(value,2)) {field_WZak12=KMPRuntime.Lang.Numbers.Round(value,2);isDirty_WZak12=true;if (eventUpdate_WZak12!=null) {eventUpdate_WZak12(this,null);}}}}

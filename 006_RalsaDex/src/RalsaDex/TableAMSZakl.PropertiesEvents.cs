@@ -474,37 +474,37 @@ using KMPRuntime.Lang;
 		public event EventHandler eventUpdate_WRoz05 { add {onWRoz05Changed += value;} remove {onWRoz05Changed -= value;}}
 		public event EventHandler eventUpdate_WRoz06 { add {onWRoz06Changed += value;} remove {onWRoz06Changed -= value;}}
 		public event EventHandler eventUpdate_WRoz07 { add {onWRoz07Changed += value;} remove {onWRoz07Changed -= value;}}
-		private EventHandler ccq;
-		public event EventHandler eventUpdate_WRoz08 { add {ccq += value;} remove {ccq -= value;}}
-		private EventHandler ccr;
-		public event EventHandler eventUpdate_WRoz09 { add {ccr += value;} remove {ccr -= value;}}
-		private EventHandler ccs;
-		public event EventHandler eventUpdate_WRoz10 { add {ccs += value;} remove {ccs -= value;}}
-		private EventHandler cct;
-		public event EventHandler eventUpdate_WRoz11 { add {cct += value;} remove {cct -= value;}}
-		private EventHandler ccu;
-		public event EventHandler eventUpdate_WRoz12 { add {ccu += value;} remove {ccu -= value;}}
-		private EventHandler ccv;
-		public event EventHandler eventUpdate_WZak01 { add {ccv += value;} remove {ccv -= value;}}
-		private EventHandler ccw;
-		public event EventHandler eventUpdate_WZak02 { add {ccw += value;} remove {ccw -= value;}}
-		private EventHandler ccx;
-		public event EventHandler eventUpdate_WZak03 { add {ccx += value;} remove {ccx -= value;}}
-		private EventHandler ccy;
-		public event EventHandler eventUpdate_WZak04 { add {ccy += value;} remove {ccy -= value;}}
-		private EventHandler ccz;
-		public event EventHandler eventUpdate_WZak05 { add {ccz += value;} remove {ccz -= value;}}
-		private EventHandler cda;
-		public event EventHandler eventUpdate_WZak06 { add {cda += value;} remove {cda -= value;}}
-		private EventHandler cdb;
-		public event EventHandler eventUpdate_WZak07 { add {cdb += value;} remove {cdb -= value;}}
-		private EventHandler cdc;
-		public event EventHandler eventUpdate_WZak08 { add {cdc += value;} remove {cdc -= value;}}
-		private EventHandler cdd;
-		public event EventHandler eventUpdate_WZak09 { add {cdd += value;} remove {cdd -= value;}}
-		private EventHandler cde;
-		public event EventHandler eventUpdate_WZak10 { add {cde += value;} remove {cde -= value;}}
-		private EventHandler cdf;
-		public event EventHandler eventUpdate_WZak11 { add {cdf += value;} remove {cdf -= value;}}
+		private EventHandler handlerUpdate_WRoz08;
+		public event EventHandler eventUpdate_WRoz08 { add {handlerUpdate_WRoz08 += value;} remove {handlerUpdate_WRoz08 -= value;}}
+		private EventHandler handlerUpdate_WRoz09;
+		public event EventHandler eventUpdate_WRoz09 { add {handlerUpdate_WRoz09 += value;} remove {handlerUpdate_WRoz09 -= value;}}
+		private EventHandler handlerUpdate_WRoz10;
+		public event EventHandler eventUpdate_WRoz10 { add {handlerUpdate_WRoz10 += value;} remove {handlerUpdate_WRoz10 -= value;}}
+		private EventHandler handlerUpdate_WRoz11;
+		public event EventHandler eventUpdate_WRoz11 { add {handlerUpdate_WRoz11 += value;} remove {handlerUpdate_WRoz11 -= value;}}
+		private EventHandler handlerUpdate_WRoz12;
+		public event EventHandler eventUpdate_WRoz12 { add {handlerUpdate_WRoz12 += value;} remove {handlerUpdate_WRoz12 -= value;}}
+		private EventHandler handlerUpdate_WZak01;
+		public event EventHandler eventUpdate_WZak01 { add {handlerUpdate_WZak01 += value;} remove {handlerUpdate_WZak01 -= value;}}
+		private EventHandler handlerUpdate_WZak02;
+		public event EventHandler eventUpdate_WZak02 { add {handlerUpdate_WZak02 += value;} remove {handlerUpdate_WZak02 -= value;}}
+		private EventHandler handlerUpdate_WZak03;
+		public event EventHandler eventUpdate_WZak03 { add {handlerUpdate_WZak03 += value;} remove {handlerUpdate_WZak03 -= value;}}
+		private EventHandler handlerUpdate_WZak04;
+		public event EventHandler eventUpdate_WZak04 { add {handlerUpdate_WZak04 += value;} remove {handlerUpdate_WZak04 -= value;}}
+		private EventHandler handlerUpdate_WZak05;
+		public event EventHandler eventUpdate_WZak05 { add {handlerUpdate_WZak05 += value;} remove {handlerUpdate_WZak05 -= value;}}
+		private EventHandler handlerUpdate_WZak06;
+		public event EventHandler eventUpdate_WZak06 { add {handlerUpdate_WZak06 += value;} remove {handlerUpdate_WZak06 -= value;}}
+		private EventHandler handlerUpdate_WZak07;
+		public event EventHandler eventUpdate_WZak07 { add {handlerUpdate_WZak07 += value;} remove {handlerUpdate_WZak07 -= value;}}
+		private EventHandler handlerUpdate_WZak08;
+		public event EventHandler eventUpdate_WZak08 { add {handlerUpdate_WZak08 += value;} remove {handlerUpdate_WZak08 -= value;}}
+		private EventHandler handlerUpdate_WZak09;
+		public event EventHandler eventUpdate_WZak09 { add {handlerUpdate_WZak09 += value;} remove {handlerUpdate_WZak09 -= value;}}
+		private EventHandler handlerUpdate_WZak10;
+		public event EventHandler eventUpdate_WZak10 { add {handlerUpdate_WZak10 += value;} remove {handlerUpdate_WZak10 -= value;}}
+		private EventHandler handlerUpdate_WZak11;
+		public event EventHandler eventUpdate_WZak11 { add {handlerUpdate_WZak11 += value;} remove {handlerUpdate_WZak11 -= value;}}
     }
 }

@@ -125,8 +125,8 @@ namespace RalsaDex
                     isDirty_Operator = true;
                     // The handler is called only on a real change, after the field and flag are
                     // set, so a handler sees the new value.
-                    if (pjr != null)
-                        pjr.Invoke(this, null);
+                    if (handlerUpdate_Operator != null)
+                        handlerUpdate_Operator.Invoke(this, null);
                 }
             }
         }
@@ -151,8 +151,8 @@ namespace RalsaDex
                 {
                     field_Pelna_sciezka_pliku = Language.ZeroStr(value, format_Pelna_sciezka_pliku);
                     isDirty_Pelna_sciezka_pliku = true;
-                    if (pjs != null)
-                        pjs.Invoke(this, null);
+                    if (handlerUpdate_Pelna_sciezka_pliku != null)
+                        handlerUpdate_Pelna_sciezka_pliku.Invoke(this, null);
                 }
             }
         }
@@ -170,8 +170,8 @@ namespace RalsaDex
                 {
                     field_Komentarz = Language.ZeroStr(value, format_Komentarz);
                     isDirty_Komentarz = true;
-                    if (pjt != null)
-                        pjt.Invoke(this, null);
+                    if (handlerUpdate_Komentarz != null)
+                        handlerUpdate_Komentarz.Invoke(this, null);
                 }
             }
         }
@@ -193,8 +193,8 @@ namespace RalsaDex
                 {
                     field_Godzina = value;
                     isDirty_Godzina = true;
-                    if (pju != null)
-                        pju.Invoke(this, null);
+                    if (handlerUpdate_Godzina != null)
+                        handlerUpdate_Godzina.Invoke(this, null);
                 }
             }
         }
@@ -229,8 +229,8 @@ namespace RalsaDex
                 {
                     field_Wielkosc_pliku = value;
                     isDirty_Wielkosc_pliku = true;
-                    if (pjv != null)
-                        pjv.Invoke(this, null);
+                    if (handlerUpdate_Wielkosc_pliku != null)
+                        handlerUpdate_Wielkosc_pliku.Invoke(this, null);
                 }
             }
         }
@@ -290,8 +290,8 @@ namespace RalsaDex
                 {
                     field_Program = Language.ZeroStr(value, format_Program);
                     isDirty_Program = true;
-                    if (pjw != null)
-                        pjw.Invoke(this, null);
+                    if (handlerUpdate_Program != null)
+                        handlerUpdate_Program.Invoke(this, null);
                 }
             }
         }
@@ -309,8 +309,8 @@ namespace RalsaDex
                 {
                     field_Tryb = Language.ZeroStr(value, format_Tryb);
                     isDirty_Tryb = true;
-                    if (pjx != null)
-                        pjx.Invoke(this, null);
+                    if (handlerUpdate_Tryb != null)
+                        handlerUpdate_Tryb.Invoke(this, null);
                 }
             }
         }
@@ -328,8 +328,8 @@ namespace RalsaDex
                 {
                     field_Empty_Name_6 = Language.ZeroStr(value, format_Empty_Name_6);
                     isDirty_Empty_Name_6 = true;
-                    if (pjy != null)
-                        pjy.Invoke(this, null);
+                    if (handlerUpdate_Empty_Name_6 != null)
+                        handlerUpdate_Empty_Name_6.Invoke(this, null);
                 }
             }
         }
@@ -347,8 +347,8 @@ namespace RalsaDex
                 {
                     field_Empty_Name_7 = Language.ZeroStr(value, format_Empty_Name_7);
                     isDirty_Empty_Name_7 = true;
-                    if (pjz != null)
-                        pjz.Invoke(this, null);
+                    if (handlerUpdate_Empty_Name_7 != null)
+                        handlerUpdate_Empty_Name_7.Invoke(this, null);
                 }
             }
         }
@@ -366,8 +366,8 @@ namespace RalsaDex
                 {
                     field_Empty_Name_8 = Language.ZeroStr(value, format_Empty_Name_8);
                     isDirty_Empty_Name_8 = true;
-                    if (pka != null)
-                        pka.Invoke(this, null);
+                    if (handlerUpdate_Empty_Name_8 != null)
+                        handlerUpdate_Empty_Name_8.Invoke(this, null);
                 }
             }
         }
@@ -385,8 +385,8 @@ namespace RalsaDex
                 {
                     field_Empty_Name_9 = Language.ZeroStr(value, format_Empty_Name_9);
                     isDirty_Empty_Name_9 = true;
-                    if (pkb != null)
-                        pkb.Invoke(this, null);
+                    if (handlerUpdate_Empty_Name_9 != null)
+                        handlerUpdate_Empty_Name_9.Invoke(this, null);
                 }
             }
         }
@@ -394,32 +394,32 @@ namespace RalsaDex
 
         #region EVENTS
 
-        private EventHandler pjr;
+        private EventHandler handlerUpdate_Operator;
         /// <summary>
         /// Add and remove lock on this instance so two threads cannot lose a handler while
         /// combining delegates. The setters read the delegate without that lock.
         /// </summary>
-        public event EventHandler eventUpdate_Operator { add { lock(this) {pjr += value;} } remove { lock(this) {pjr -= value; } } }
-        private EventHandler pjs;
-        public event EventHandler eventUpdate_Pelna_sciezka_pliku { add { lock(this) {pjs += value;} } remove { lock(this) {pjs -= value; } } }
-        private EventHandler pjt;
-        public event EventHandler eventUpdate_Komentarz { add { lock(this) {pjt += value;} } remove { lock(this) {pjt -= value; } } }
-        private EventHandler pju;
-        public event EventHandler eventUpdate_Godzina { add { lock(this) {pju += value;} } remove { lock(this) {pju -= value; } } }
-        private EventHandler pjv;
-        public event EventHandler eventUpdate_Wielkosc_pliku { add { lock(this) {pjv += value;} } remove { lock(this) {pjv -= value; } } }
-        private EventHandler pjw;
-        public event EventHandler eventUpdate_Program { add { lock(this) {pjw += value;} } remove { lock(this) {pjw -= value; } } }
-        private EventHandler pjx;
-        public event EventHandler eventUpdate_Tryb { add { lock(this) {pjx += value;} } remove { lock(this) {pjx -= value; } } }
-        private EventHandler pjy;
-        public event EventHandler eventUpdate_Empty_Name_6 { add { lock(this) {pjy += value;} } remove { lock(this) {pjy -= value; } } }
-        private EventHandler pjz;
-        public event EventHandler eventUpdate_Empty_Name_7 { add { lock(this) {pjz += value;} } remove { lock(this) {pjz -= value; } } }
-        private EventHandler pka;
-        public event EventHandler eventUpdate_Empty_Name_8 { add { lock(this) {pka += value;} } remove { lock(this) {pka -= value; } } }
-        private EventHandler pkb;
-        public event EventHandler eventUpdate_Empty_Name_9 { add { lock(this) {pkb += value;} } remove { lock(this) {pkb -= value; } } }
+        public event EventHandler eventUpdate_Operator { add { lock(this) {handlerUpdate_Operator += value;} } remove { lock(this) {handlerUpdate_Operator -= value; } } }
+        private EventHandler handlerUpdate_Pelna_sciezka_pliku;
+        public event EventHandler eventUpdate_Pelna_sciezka_pliku { add { lock(this) {handlerUpdate_Pelna_sciezka_pliku += value;} } remove { lock(this) {handlerUpdate_Pelna_sciezka_pliku -= value; } } }
+        private EventHandler handlerUpdate_Komentarz;
+        public event EventHandler eventUpdate_Komentarz { add { lock(this) {handlerUpdate_Komentarz += value;} } remove { lock(this) {handlerUpdate_Komentarz -= value; } } }
+        private EventHandler handlerUpdate_Godzina;
+        public event EventHandler eventUpdate_Godzina { add { lock(this) {handlerUpdate_Godzina += value;} } remove { lock(this) {handlerUpdate_Godzina -= value; } } }
+        private EventHandler handlerUpdate_Wielkosc_pliku;
+        public event EventHandler eventUpdate_Wielkosc_pliku { add { lock(this) {handlerUpdate_Wielkosc_pliku += value;} } remove { lock(this) {handlerUpdate_Wielkosc_pliku -= value; } } }
+        private EventHandler handlerUpdate_Program;
+        public event EventHandler eventUpdate_Program { add { lock(this) {handlerUpdate_Program += value;} } remove { lock(this) {handlerUpdate_Program -= value; } } }
+        private EventHandler handlerUpdate_Tryb;
+        public event EventHandler eventUpdate_Tryb { add { lock(this) {handlerUpdate_Tryb += value;} } remove { lock(this) {handlerUpdate_Tryb -= value; } } }
+        private EventHandler handlerUpdate_Empty_Name_6;
+        public event EventHandler eventUpdate_Empty_Name_6 { add { lock(this) {handlerUpdate_Empty_Name_6 += value;} } remove { lock(this) {handlerUpdate_Empty_Name_6 -= value; } } }
+        private EventHandler handlerUpdate_Empty_Name_7;
+        public event EventHandler eventUpdate_Empty_Name_7 { add { lock(this) {handlerUpdate_Empty_Name_7 += value;} } remove { lock(this) {handlerUpdate_Empty_Name_7 -= value; } } }
+        private EventHandler handlerUpdate_Empty_Name_8;
+        public event EventHandler eventUpdate_Empty_Name_8 { add { lock(this) {handlerUpdate_Empty_Name_8 += value;} } remove { lock(this) {handlerUpdate_Empty_Name_8 -= value; } } }
+        private EventHandler handlerUpdate_Empty_Name_9;
+        public event EventHandler eventUpdate_Empty_Name_9 { add { lock(this) {handlerUpdate_Empty_Name_9 += value;} } remove { lock(this) {handlerUpdate_Empty_Name_9 -= value; } } }
         #endregion EVENTS
 
         #region READ/WRITE/TEST/PREP FIELDS

@@ -58,10 +58,10 @@ namespace RalsaDex
         public bool isDirty_LiniaOpisu;
         public string field_LiniaOpisu = Language.ZeroStr("", format_LiniaOpisu);
 
-        private EventHandler aevs;
-        private EventHandler aevt;
-        private EventHandler aevu;
-        private EventHandler aevv;
+        private EventHandler handlerUpdate_Klucz20;
+        private EventHandler handlerUpdate_Kod;
+        private EventHandler handlerUpdate_Indeks;
+        private EventHandler handlerUpdate_LiniaOpisu;
 
         public virtual string FormatKlucz20 { get { return format_Klucz20; } }
         public virtual string Klucz20
@@ -75,7 +75,7 @@ namespace RalsaDex
                 {
                     field_Klucz20 = Language.ZeroStr(value, format_Klucz20);
                     isDirty_Klucz20 = true;
-                    if (aevs != null) aevs(this, null);
+                    if (handlerUpdate_Klucz20 != null) handlerUpdate_Klucz20(this, null);
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace RalsaDex
                 {
                     field_Kod = Language.ZeroStr(value, format_Kod);
                     isDirty_Kod = true;
-                    if (aevt != null) aevt(this, null);
+                    if (handlerUpdate_Kod != null) handlerUpdate_Kod(this, null);
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace RalsaDex
                 {
                     field_Indeks = value;
                     isDirty_Indeks = true;
-                    if (aevu != null) aevu(this, null);
+                    if (handlerUpdate_Indeks != null) handlerUpdate_Indeks(this, null);
                 }
             }
         }
@@ -125,15 +125,15 @@ namespace RalsaDex
                 {
                     field_LiniaOpisu = Language.ZeroStr(value, format_LiniaOpisu);
                     isDirty_LiniaOpisu = true;
-                    if (aevv != null) aevv(this, null);
+                    if (handlerUpdate_LiniaOpisu != null) handlerUpdate_LiniaOpisu(this, null);
                 }
             }
         }
 
-        public event EventHandler eventUpdate_Klucz20 { add { aevs += value; } remove { aevs -= value; } }
-        public event EventHandler eventUpdate_Kod { add { aevt += value; } remove { aevt -= value; } }
-        public event EventHandler eventUpdate_Indeks { add { aevu += value; } remove { aevu -= value; } }
-        public event EventHandler eventUpdate_LiniaOpisu { add { aevv += value; } remove { aevv -= value; } }
+        public event EventHandler eventUpdate_Klucz20 { add { handlerUpdate_Klucz20 += value; } remove { handlerUpdate_Klucz20 -= value; } }
+        public event EventHandler eventUpdate_Kod { add { handlerUpdate_Kod += value; } remove { handlerUpdate_Kod -= value; } }
+        public event EventHandler eventUpdate_Indeks { add { handlerUpdate_Indeks += value; } remove { handlerUpdate_Indeks -= value; } }
+        public event EventHandler eventUpdate_LiniaOpisu { add { handlerUpdate_LiniaOpisu += value; } remove { handlerUpdate_LiniaOpisu -= value; } }
 
         // Reset identity
         // This will permanently reset identity to insert data instead of update - DO NOT USE VERY OFTEN

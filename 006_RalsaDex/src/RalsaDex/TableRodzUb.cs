@@ -132,7 +132,7 @@ namespace RalsaDex
                 {
                     this.field_Log1 = value;
                     this.isDirty_Log1 = true;
-                    if (this.wnx != null) this.wnx(this, null);
+                    if (this.handlerUpdate_Log1 != null) this.handlerUpdate_Log1(this, null);
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace RalsaDex
                 {
                     this.field_Log2 = value;
                     this.isDirty_Log2 = true;
-                    if (this.wny != null) this.wny(this, null);
+                    if (this.handlerUpdate_Log2 != null) this.handlerUpdate_Log2(this, null);
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace RalsaDex
                 {
                     this.field_Log3 = value;
                     this.isDirty_Log3 = true;
-                    if (this.wnz != null) this.wnz(this, null);
+                    if (this.handlerUpdate_Log3 != null) this.handlerUpdate_Log3(this, null);
                 }
             }
         }
@@ -1093,13 +1093,13 @@ namespace RalsaDex
         public bool isDirty_Log3;
 
         /// <summary>UI updating event delegate on change of data.</summary>
-        private EventHandler wnx;
+        private EventHandler handlerUpdate_Log1;
 
         /// <summary>UI updating event delegate on change of data.</summary>
-        private EventHandler wny;
+        private EventHandler handlerUpdate_Log2;
 
         /// <summary>UI updating event delegate on change of data.</summary>
-        private EventHandler wnz;
+        private EventHandler handlerUpdate_Log3;
 
 
         /// <summary>
@@ -1107,10 +1107,10 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log1 
         {
-            // The add and remove handlers use the private delegate wnx, which the Log1 setter
+            // The add and remove handlers use the private delegate handlerUpdate_Log1, which the Log1 setter
             // invokes with a null EventArgs.
-            add { wnx += value; }
-            remove { wnx -= value; }
+            add { handlerUpdate_Log1 += value; }
+            remove { handlerUpdate_Log1 -= value; }
         }
 
         /// <summary>
@@ -1118,10 +1118,10 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log2 
         {
-            // The add and remove handlers use the private delegate wny, which the Log2 setter
+            // The add and remove handlers use the private delegate handlerUpdate_Log2, which the Log2 setter
             // invokes.
-            add { wny += value; }
-            remove { wny -= value; }
+            add { handlerUpdate_Log2 += value; }
+            remove { handlerUpdate_Log2 -= value; }
         }
 
         /// <summary>
@@ -1129,10 +1129,10 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log3 
         {
-            // The add and remove handlers use the private delegate wnz, which the Log3 setter
+            // The add and remove handlers use the private delegate handlerUpdate_Log3, which the Log3 setter
             // invokes.
-            add { wnz += value; }
-            remove { wnz -= value; }
+            add { handlerUpdate_Log3 += value; }
+            remove { handlerUpdate_Log3 -= value; }
         }
 
         /// <summary>

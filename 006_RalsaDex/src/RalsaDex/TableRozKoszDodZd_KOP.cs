@@ -143,7 +143,7 @@ namespace RalsaDex
 		/// converted to and from text.
 		/// </summary>
 		private string format_WEdycji = "X";
-		private event EventHandler sxt;
+		private event EventHandler handlerUpdate_WEdycji;
 		public bool field_WEdycji = false;
 		public bool isDirty_WEdycji;
 		
@@ -168,8 +168,8 @@ namespace RalsaDex
 					field_WEdycji = value;
 					
 					isDirty_WEdycji = true;
-					if(sxt != null)
-						sxt(this, null);
+					if(handlerUpdate_WEdycji != null)
+						handlerUpdate_WEdycji(this, null);
 				}
 			}
 			get
@@ -200,17 +200,17 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxt += value;
+				handlerUpdate_WEdycji += value;
 			}
 			remove
 			{
-				sxt -= value;
+				handlerUpdate_WEdycji -= value;
 			}
 		}
 		
 		
 		private string format_KontoMPKSKUP = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private event EventHandler sxu;
+		private event EventHandler handlerUpdate_KontoMPKSKUP;
 		/// <summary>
 		/// The initial value is ZeroStr of an empty string for the 30-character format. This is the
 		/// same normalisation the setter applies, so a fresh object compares consistently with
@@ -238,8 +238,8 @@ namespace RalsaDex
 					field_KontoMPKSKUP = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					
 					isDirty_KontoMPKSKUP = true;
-					if(sxu != null)
-						sxu(this, null);
+					if(handlerUpdate_KontoMPKSKUP != null)
+						handlerUpdate_KontoMPKSKUP(this, null);
 				}
 			}
 			get
@@ -252,18 +252,18 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxu += value;
+				handlerUpdate_KontoMPKSKUP += value;
 			}
 			remove
 			{
-				sxu -= value;
+				handlerUpdate_KontoMPKSKUP -= value;
 			}
 		}
 		
 		private DataSymb_GRZ data_GrZdSKUP = new DataSymb_GRZ();
 		private DataSYMB_Zdarzenia data_SyZdarzSKUP = new DataSYMB_Zdarzenia();
 		private string format_KontoMPKNSKUP = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private event EventHandler sxv;
+		private event EventHandler handlerUpdate_KontoMPKNSKUP;
 		public string field_KontoMPKNSKUP = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public bool isDirty_KontoMPKNSKUP;
 		
@@ -300,8 +300,8 @@ namespace RalsaDex
 					field_KontoMPKNSKUP = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					
 					isDirty_KontoMPKNSKUP = true;
-					if(sxv != null)
-						sxv(this, null);
+					if(handlerUpdate_KontoMPKNSKUP != null)
+						handlerUpdate_KontoMPKNSKUP(this, null);
 				}
 			}
 			get
@@ -314,11 +314,11 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxv += value;
+				handlerUpdate_KontoMPKNSKUP += value;
 			}
 			remove
 			{
-				sxv -= value;
+				handlerUpdate_KontoMPKNSKUP -= value;
 			}
 		}
 		
@@ -346,7 +346,7 @@ namespace RalsaDex
 		/// value itself.
 		/// </summary>
 		private string format_LiczFK = "##";
-		private event EventHandler sxw;
+		private event EventHandler handlerUpdate_LiczFK;
 		public int field_LiczFK = 0;
 		public bool isDirty_LiczFK;
 		
@@ -371,8 +371,8 @@ namespace RalsaDex
 					field_LiczFK = value;
 					
 					isDirty_LiczFK = true;
-					if(sxw != null)
-						sxw(this, null);
+					if(handlerUpdate_LiczFK != null)
+						handlerUpdate_LiczFK(this, null);
 				}
 			}
 			get
@@ -399,11 +399,11 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxw += value;
+				handlerUpdate_LiczFK += value;
 			}
 			remove
 			{
-				sxw -= value;
+				handlerUpdate_LiczFK -= value;
 			}
 		}
 		
@@ -421,7 +421,7 @@ namespace RalsaDex
 		/// A ten-digit display format. Long values beyond ten digits still fit the bigint column.
 		/// </summary>
 		private string format_Zestaw_SKUP = "##########";
-		private event EventHandler sxx;
+		private event EventHandler handlerUpdate_Zestaw_SKUP;
 		public long field_Zestaw_SKUP = 0;
 		public bool isDirty_Zestaw_SKUP;
 		
@@ -442,8 +442,8 @@ namespace RalsaDex
 					field_Zestaw_SKUP = value;
 					
 					isDirty_Zestaw_SKUP = true;
-					if(sxx != null)
-						sxx(this, null);
+					if(handlerUpdate_Zestaw_SKUP != null)
+						handlerUpdate_Zestaw_SKUP(this, null);
 				}
 			}
 			get
@@ -470,16 +470,16 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxx += value;
+				handlerUpdate_Zestaw_SKUP += value;
 			}
 			remove
 			{
-				sxx -= value;
+				handlerUpdate_Zestaw_SKUP -= value;
 			}
 		}
 		
 		private string format_Zestaw_NKUP = "##########";
-		private event EventHandler sxy;
+		private event EventHandler handlerUpdate_Zestaw_NKUP;
 		public long field_Zestaw_NKUP = 0;
 		public bool isDirty_Zestaw_NKUP;
 		
@@ -500,8 +500,8 @@ namespace RalsaDex
 					field_Zestaw_NKUP = value;
 					
 					isDirty_Zestaw_NKUP = true;
-					if(sxy != null)
-						sxy(this, null);
+					if(handlerUpdate_Zestaw_NKUP != null)
+						handlerUpdate_Zestaw_NKUP(this, null);
 				}
 			}
 			get
@@ -526,11 +526,11 @@ namespace RalsaDex
 		{
 			add
 			{
-				sxy += value;
+				handlerUpdate_Zestaw_NKUP += value;
 			}
 			remove
 			{
-				sxy -= value;
+				handlerUpdate_Zestaw_NKUP -= value;
 			}
 		}
 		

@@ -44,7 +44,7 @@ namespace RalsaDex
 		private Datanazwa_1 data_NaOper = new Datanazwa_1();
 		public string field_RodzOper = Str.ZeroStr("", format_RodzOper);
 		public bool isDirty_RodzOper;
-		private EventHandler dzc;
+		private EventHandler handlerUpdate_RodzOper;
 		private DataS_Opis data_Opis1 = new DataS_Opis();
 		private DataS_Opis data_Opis2 = new DataS_Opis();
 
@@ -155,8 +155,8 @@ namespace RalsaDex
 				{
 					this.field_RodzOper = Str.ZeroStr(value, format_RodzOper);
 					this.isDirty_RodzOper = true;
-					if (this.dzc != null)
-						this.dzc(this, null);
+					if (this.handlerUpdate_RodzOper != null)
+						this.handlerUpdate_RodzOper(this, null);
 				}
 			}
 		}
@@ -168,12 +168,12 @@ namespace RalsaDex
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.dzc += value;
+				this.handlerUpdate_RodzOper += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.dzc -= value;
+				this.handlerUpdate_RodzOper -= value;
 			}
 		}
 		

@@ -71,22 +71,22 @@ public class TableSZaklWspolny : ISqlTable
 				// The dirty flag is set before the event fires, so handlers already see the field
 				// as changed.
 				isDirty_Nazwa = true;
-				if (lmb != null)
-				{	lmb(this, null);
+				if (handlerUpdate_Nazwa != null)
+				{	handlerUpdate_Nazwa(this, null);
 				}
 			}
 		}
 	}
 	public bool isDirty_Nazwa;
-	private EventHandler lmb;
+	private EventHandler handlerUpdate_Nazwa;
 	public event EventHandler eventUpdate_Nazwa
 	{	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		add
-		{	lmb += value;
+		{	handlerUpdate_Nazwa += value;
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		remove
-		{	lmb -= value;
+		{	handlerUpdate_Nazwa -= value;
 		}
 	}
 	

@@ -89,7 +89,7 @@ namespace RalsaDex
 			// The value is normalised with ZeroStr against "UUU" before the comparison, so setting
 			// a value that normalises to the current one neither marks the field dirty nor raises
 			// eventUpdate_GrNum.
-			set { if (field_GrNum != Language.ZeroStr(value, format_GrNum)) { field_GrNum = Language.ZeroStr(value, format_GrNum); isDirty_GrNum = true; if (mpg != null) mpg(this, null); } } }
+			set { if (field_GrNum != Language.ZeroStr(value, format_GrNum)) { field_GrNum = Language.ZeroStr(value, format_GrNum); isDirty_GrNum = true; if (handlerUpdate_GrNum != null) handlerUpdate_GrNum(this, null); } } }
 		public bool isDirty_GrNum;
 		/// <summary>
 		/// Starts with the normalised empty value, not null, so a new row writes a formatted GrNum
@@ -924,12 +924,12 @@ namespace RalsaDex
 
 
 		/// <summary>
-		/// Exposes the private mpg delegate, which the GrNum setter raises with this object as
+		/// Exposes the private handlerUpdate_GrNum delegate, which the GrNum setter raises with this object as
 		/// sender and null event args.
 		/// </summary>
-		public event EventHandler eventUpdate_GrNum { add { mpg += value; } remove { mpg -= value; } }
+		public event EventHandler eventUpdate_GrNum { add { handlerUpdate_GrNum += value; } remove { handlerUpdate_GrNum -= value; } }
 
-		EventHandler mpg;
+		EventHandler handlerUpdate_GrNum;
 		
 		/// <summary>
 		/// Describes the same thirty columns, in the same order and types, that CreateTable

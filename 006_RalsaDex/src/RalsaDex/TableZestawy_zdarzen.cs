@@ -116,7 +116,7 @@ namespace RalsaDex
 					isDirty_KontoMPK = true;
 					// Listeners are told only after the field and its dirty flag are updated, so
 					// handlers see the new value.
-					if(tbv != null) tbv(this, null);
+					if(handlerUpdate_KontoMPK != null) handlerUpdate_KontoMPK(this, null);
 				}
 			}
 		}
@@ -144,7 +144,7 @@ namespace RalsaDex
 				{
 					field_Zestaw = value;
 					isDirty_Zestaw = true;
-					if(tbw != null) tbw(this, null);
+					if(handlerUpdate_Zestaw != null) handlerUpdate_Zestaw(this, null);
 				}
 			}
 		}
@@ -204,7 +204,7 @@ namespace RalsaDex
 				{
 					field_Klucz = Language.ZeroStr(value, format_Klucz);
 					isDirty_Klucz = true;
-					if(tbx != null) tbx(this, null);
+					if(handlerUpdate_Klucz != null) handlerUpdate_Klucz(this, null);
 				}
 			}
 		}
@@ -212,40 +212,40 @@ namespace RalsaDex
 	#endregion Fields
 
 	#region events
-		private EventHandler tbv;
+		private EventHandler handlerUpdate_KontoMPK;
 		public event EventHandler eventUpdate_KontoMPK
 		{
 			add
 			{
-				tbv += value;
+				handlerUpdate_KontoMPK += value;
 			}
 			remove
 			{
-				tbv -= value;
+				handlerUpdate_KontoMPK -= value;
 			}
 		}
-		private EventHandler tbw;
+		private EventHandler handlerUpdate_Zestaw;
 		public event EventHandler eventUpdate_Zestaw
 		{
 			add
 			{
-				tbw += value;
+				handlerUpdate_Zestaw += value;
 			}
 			remove
 			{
-				tbw -= value;
+				handlerUpdate_Zestaw -= value;
 			}
 		}
-		private EventHandler tbx;
+		private EventHandler handlerUpdate_Klucz;
 		public event EventHandler eventUpdate_Klucz
 		{
 			add
 			{
-				tbx += value;
+				handlerUpdate_Klucz += value;
 			}
 			remove
 			{
-				tbx -= value;
+				handlerUpdate_Klucz -= value;
 			}
 		}
 	#endregion events
