@@ -27,13 +27,13 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP
 		public TableAMSlDok tableAMSlDokLink14 = new TableAMSlDok();
 		private DataEngine DataSource14tableAMSlDok;
 		public Link_Create_1 TaskLink_Create_1;
-		private EventHandler dp;
+		private EventHandler handlerUpdate_v_przrozch;
 		public event EventHandler eventUpdate_v_przrozch
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { dp += value; }
+			add { handlerUpdate_v_przrozch += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { dp -= value; }
+			remove { handlerUpdate_v_przrozch -= value; }
 		}
 		public Dokumenty()
 		{
@@ -138,9 +138,9 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP
 				{
 					field_v_przrozch = value;
 					isDirty_v_przrozch = true;
-					if (dp != null)
+					if (handlerUpdate_v_przrozch != null)
 					{
-						dp(this, null);
+						handlerUpdate_v_przrozch(this, null);
 					}
 				}
 			}

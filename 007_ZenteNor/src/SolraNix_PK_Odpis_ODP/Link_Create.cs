@@ -16,7 +16,7 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP {
         [ParentProgram(false, true)]
         public PKOdpis parent;
         private DataEngine DataSource3tableRaport;
-        private EventHandler dz;
+        private EventHandler handlerUpdate_PAR_Nr_Bledu;
         public ExecutionControl executionControl;
         public FieldStack reflect;
         public TableRaport tableRaportLink3 = new TableRaport();
@@ -43,7 +43,7 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP {
                 if (field_PAR_Nr_Bledu != value) {
                     field_PAR_Nr_Bledu = value;
                     isDirty_PAR_Nr_Bledu = true;
-                    if (dz != null) dz(this, null);
+                    if (handlerUpdate_PAR_Nr_Bledu != null) handlerUpdate_PAR_Nr_Bledu(this, null);
                 }
             }
         }
@@ -56,9 +56,9 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP {
         }
         public event EventHandler eventUpdate_PAR_Nr_Bledu {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { dz += value; }
+            add { handlerUpdate_PAR_Nr_Bledu += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { dz -= value; }
+            remove { handlerUpdate_PAR_Nr_Bledu -= value; }
         }
         // Field Register
         private void RegisterFields() {

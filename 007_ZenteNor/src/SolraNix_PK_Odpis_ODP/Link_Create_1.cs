@@ -24,13 +24,13 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP
 		public TableRaport tableRaportLink3 = new TableRaport();
 		private DataEngine DataSource3tableRaport;
 		private DataS_Opis data_PAR_Tresc = new DataS_Opis();
-		private EventHandler du;
+		private EventHandler handlerUpdate_PAR_Nr_Bledu;
 		public event EventHandler eventUpdate_PAR_Nr_Bledu
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { du += value; }
+			add { handlerUpdate_PAR_Nr_Bledu += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { du -= value; }
+			remove { handlerUpdate_PAR_Nr_Bledu -= value; }
 		}
 		public Link_Create_1()
 		{
@@ -60,9 +60,9 @@ namespace ZenteNor.SolraNix_PK_Odpis_ODP
 				{
 					field_PAR_Nr_Bledu = value;
 					isDirty_PAR_Nr_Bledu = true;
-					if (du != null)
+					if (handlerUpdate_PAR_Nr_Bledu != null)
 					{
-						du(this, null);
+						handlerUpdate_PAR_Nr_Bledu(this, null);
 					}
 				}
 			}

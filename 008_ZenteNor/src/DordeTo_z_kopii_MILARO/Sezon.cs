@@ -28,7 +28,7 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 		private DataEngine DataSource1tableAMSezon;
 		public TableAMSezon tableAMSezonLink1 = new TableAMSezon();
 		
-		private EventHandler bye;
+		private EventHandler handlerUpdate_v_jest;
 		
 		public Sezon()
 		{
@@ -64,9 +64,9 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 				{
 					field_v_jest = value;
 					isDirty_v_jest = true;
-					if (bye != null)
+					if (handlerUpdate_v_jest != null)
 					{
-						bye(this, null);
+						handlerUpdate_v_jest(this, null);
 					}
 				}
 			}
@@ -93,14 +93,14 @@ namespace ZenteNor.DordeTo_z_kopii_MILARO
 				// instance.
 				lock (this)
 				{
-					bye += value;
+					handlerUpdate_v_jest += value;
 				}
 			}
 			remove
 			{
 				lock (this)
 				{
-					bye -= value;
+					handlerUpdate_v_jest -= value;
 				}
 			}
 		}

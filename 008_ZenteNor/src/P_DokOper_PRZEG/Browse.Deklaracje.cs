@@ -9,7 +9,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 	/// What the operations browse's fragments use and none declares: the shared form, the field
 	/// stack, the linked card (93) and dictionary (105) rows and the data sources, the browse's own
 	/// values (in the order RegisterFields registers them; each setter raises the store of its
-	/// update event, afj to afx, that Browse.UpdateHandlers subscribes to; v_ and v__1 keep
+	/// update event, handlerUpdate_<property>, that Browse.UpdateHandlers subscribes to; v_ and v__1 keep
 	/// Browse.ProcessKeys's properties, their stores afu and afv are declared as they stand), the
 	/// column and line fields and the tasks the browse starts.
 	/// </summary>
@@ -22,7 +22,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 		public DataEngine DataSourcetableAMDokOper;
 		private DataEngine DataSource93tableAMNKaSTra;
 		private DataEngine DataSource105tableAMSlDok;
-		private EventHandler afj, afk, afl, afm, afn, afo, afp, afq, afr, afs, aft, afu, afv, afw, afx;
+		private EventHandler handlerUpdate_v_ZMIENNE_START, handlerUpdate_v_ZMIENNE_STOP, handlerUpdate_v_warunek, handlerUpdate_v_war_1, handlerUpdate_v_KL_F5_Definicja, handlerUpdate_v_KL_F6_Druk, handlerUpdate_v_kl_SF6, handlerUpdate_v_KL_F7_Opis, handlerUpdate_v_KL_F8_Konta, handlerUpdate_v_KL_F9_Klucz, handlerUpdate_v_KL_SF7_Szuk, afu, afv, handlerUpdate_v_TAB, handlerUpdate_vs_sa_rekordy;
 		public Klucz TaskKlucz;
 		public Szukaj TaskSzukaj;
 		public Rok TaskRok;
@@ -67,7 +67,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_ZMIENNE_START = Language.ZeroStr(value, format_v_ZMIENNE_START);
 					isDirty_v_ZMIENNE_START = true;
-					if (afj != null) afj(this, null);
+					if (handlerUpdate_v_ZMIENNE_START != null) handlerUpdate_v_ZMIENNE_START(this, null);
 				}
 			}
 		}
@@ -83,7 +83,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_ZMIENNE_STOP = Language.ZeroStr(value, format_v_ZMIENNE_STOP);
 					isDirty_v_ZMIENNE_STOP = true;
-					if (afk != null) afk(this, null);
+					if (handlerUpdate_v_ZMIENNE_STOP != null) handlerUpdate_v_ZMIENNE_STOP(this, null);
 				}
 			}
 		}
@@ -98,7 +98,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_warunek = value;
 					isDirty_v_warunek = true;
-					if (afl != null) afl(this, null);
+					if (handlerUpdate_v_warunek != null) handlerUpdate_v_warunek(this, null);
 				}
 			}
 		}
@@ -113,7 +113,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_war_1 = value;
 					isDirty_v_war_1 = true;
-					if (afm != null) afm(this, null);
+					if (handlerUpdate_v_war_1 != null) handlerUpdate_v_war_1(this, null);
 				}
 			}
 		}
@@ -129,7 +129,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_F5_Definicja = Language.ZeroStr(value, format_v_KL_F5_Definicja);
 					isDirty_v_KL_F5_Definicja = true;
-					if (afn != null) afn(this, null);
+					if (handlerUpdate_v_KL_F5_Definicja != null) handlerUpdate_v_KL_F5_Definicja(this, null);
 				}
 			}
 		}
@@ -145,7 +145,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_F6_Druk = Language.ZeroStr(value, format_v_KL_F6_Druk);
 					isDirty_v_KL_F6_Druk = true;
-					if (afo != null) afo(this, null);
+					if (handlerUpdate_v_KL_F6_Druk != null) handlerUpdate_v_KL_F6_Druk(this, null);
 				}
 			}
 		}
@@ -161,7 +161,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_kl_SF6 = Language.ZeroStr(value, format_v_kl_SF6);
 					isDirty_v_kl_SF6 = true;
-					if (afp != null) afp(this, null);
+					if (handlerUpdate_v_kl_SF6 != null) handlerUpdate_v_kl_SF6(this, null);
 				}
 			}
 		}
@@ -177,7 +177,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_F7_Opis = Language.ZeroStr(value, format_v_KL_F7_Opis);
 					isDirty_v_KL_F7_Opis = true;
-					if (afq != null) afq(this, null);
+					if (handlerUpdate_v_KL_F7_Opis != null) handlerUpdate_v_KL_F7_Opis(this, null);
 				}
 			}
 		}
@@ -193,7 +193,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_F8_Konta = Language.ZeroStr(value, format_v_KL_F8_Konta);
 					isDirty_v_KL_F8_Konta = true;
-					if (afr != null) afr(this, null);
+					if (handlerUpdate_v_KL_F8_Konta != null) handlerUpdate_v_KL_F8_Konta(this, null);
 				}
 			}
 		}
@@ -209,7 +209,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_F9_Klucz = Language.ZeroStr(value, format_v_KL_F9_Klucz);
 					isDirty_v_KL_F9_Klucz = true;
-					if (afs != null) afs(this, null);
+					if (handlerUpdate_v_KL_F9_Klucz != null) handlerUpdate_v_KL_F9_Klucz(this, null);
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_KL_SF7_Szuk = Language.ZeroStr(value, format_v_KL_SF7_Szuk);
 					isDirty_v_KL_SF7_Szuk = true;
-					if (aft != null) aft(this, null);
+					if (handlerUpdate_v_KL_SF7_Szuk != null) handlerUpdate_v_KL_SF7_Szuk(this, null);
 				}
 			}
 		}
@@ -241,7 +241,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_v_TAB = Language.ZeroStr(value, format_v_TAB);
 					isDirty_v_TAB = true;
-					if (afw != null) afw(this, null);
+					if (handlerUpdate_v_TAB != null) handlerUpdate_v_TAB(this, null);
 				}
 			}
 		}
@@ -256,7 +256,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				{
 					field_vs_sa_rekordy = value;
 					isDirty_vs_sa_rekordy = true;
-					if (afx != null) afx(this, null);
+					if (handlerUpdate_vs_sa_rekordy != null) handlerUpdate_vs_sa_rekordy(this, null);
 				}
 			}
 		}

@@ -23,11 +23,12 @@ namespace ZenteNor.P_DokOper_PRZEG
 			// both this method and UnregisterUpdateHandlers.
 			this.tableAMDokOper.eventUpdate_KRST += new EventHandler(this.Update_KRSTTableAMDokOper);
 			this.tableAMDokOper.eventUpdate_NrInw += new EventHandler(this.Update_NrInwTableAMDokOper);
-			// The members of this form itself, afj and afk through afx, are interleaved with the
+			// The members of this form itself, handlerUpdate_v_ZMIENNE_START through
+			// handlerUpdate_vs_sa_rekordy (and afu, afv), are interleaved with the
 			// table subscriptions, and each is undone at the same position in
 			// UnregisterUpdateHandlers. Each event appears only once in this method, so the order
 			// of these lines does not decide which of this form's handlers runs first.
-			this.afj += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_ZMIENNE_START += new EventHandler(this.BindControls);
 			this.tableAMDokOper.eventUpdate_Nazwa += new EventHandler(this.BindControls);
 			this.tableAMDokOper.eventUpdate_Rok += new EventHandler(this.Update_RokTableAMDokOper);
 			this.tableAMDokOper.eventUpdate_Mies += new EventHandler(this.Update_MiesTableAMDokOper);
@@ -132,7 +133,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			this.tableAMNKaSTraLink93.eventUpdate_UmNarast += new EventHandler(this.BindControls);
 			this.tableAMNKaSTraLink93.eventUpdate_AmPodNarast += new EventHandler(this.BindControls);
 			this.tableAMNKaSTraLink93.eventUpdate_WskRozchCa += new EventHandler(this.BindControls);
-			this.afk += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_ZMIENNE_STOP += new EventHandler(this.BindControls);
 			this.tableAMSlDokLink105.eventUpdate_Rok += new EventHandler(this.BindControls);
 			this.tableAMSlDokLink105.eventUpdate_SyDok += new EventHandler(this.BindControls);
 			// RoOper and SyOper of tableAMSlDokLink105 have their own handlers. Rok and SyDok of
@@ -140,8 +141,8 @@ namespace ZenteNor.P_DokOper_PRZEG
 			// have dedicated handlers.
 			this.tableAMSlDokLink105.eventUpdate_RoOper += new EventHandler(this.Update_RoOperTableAMSlDokLink105);
 			this.tableAMSlDokLink105.eventUpdate_SyOper += new EventHandler(this.Update_SyOperTableAMSlDokLink105);
-			this.afl += new EventHandler(this.BindControls);
-			this.afm += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_warunek += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_war_1 += new EventHandler(this.BindControls);
 			// Each of the six columns has its own handler, so a change to one column's S_Opis runs
 			// only that column's handler. v_linia, below, refreshes the whole form instead.
 			this.v_kolumna_1.eventUpdate_S_Opis += new EventHandler(this.Update_v_kolumna_1);
@@ -151,17 +152,17 @@ namespace ZenteNor.P_DokOper_PRZEG
 			this.v_kolumna_5.eventUpdate_S_Opis += new EventHandler(this.Update_v_kolumna_5);
 			this.v_kolumna_6.eventUpdate_S_Opis += new EventHandler(this.Update_v_kolumna_6);
 			this.v_linia.eventUpdate_S_Opis += new EventHandler(this.BindControls);
-			this.afn += new EventHandler(this.BindControls);
-			this.afo += new EventHandler(this.BindControls);
-			this.afp += new EventHandler(this.BindControls);
-			this.afq += new EventHandler(this.BindControls);
-			this.afr += new EventHandler(this.BindControls);
-			this.afs += new EventHandler(this.BindControls);
-			this.aft += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F5_Definicja += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F6_Druk += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_kl_SF6 += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F7_Opis += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F8_Konta += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F9_Klucz += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_SF7_Szuk += new EventHandler(this.BindControls);
 			this.afu += new EventHandler(this.BindControls);
 			this.afv += new EventHandler(this.BindControls);
-			this.afw += new EventHandler(this.BindControls);
-			this.afx += new EventHandler(this.BindControls);
+			this.handlerUpdate_v_TAB += new EventHandler(this.BindControls);
+			this.handlerUpdate_vs_sa_rekordy += new EventHandler(this.BindControls);
 			// The parent holds delegates that point at this form. Until these three are removed,
 			// the parent keeps the form reachable and keeps calling BindControls on it, even after
 			// the form is closed.
@@ -185,7 +186,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 			// spot.
 			this.tableAMDokOper.eventUpdate_KRST -= new EventHandler(this.Update_KRSTTableAMDokOper);
 			this.tableAMDokOper.eventUpdate_NrInw -= new EventHandler(this.Update_NrInwTableAMDokOper);
-			this.afj -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_ZMIENNE_START -= new EventHandler(this.BindControls);
 			this.tableAMDokOper.eventUpdate_Nazwa -= new EventHandler(this.BindControls);
 			this.tableAMDokOper.eventUpdate_Rok -= new EventHandler(this.Update_RokTableAMDokOper);
 			this.tableAMDokOper.eventUpdate_Mies -= new EventHandler(this.Update_MiesTableAMDokOper);
@@ -282,13 +283,13 @@ namespace ZenteNor.P_DokOper_PRZEG
 			this.tableAMNKaSTraLink93.eventUpdate_UmNarast -= new EventHandler(this.BindControls);
 			this.tableAMNKaSTraLink93.eventUpdate_AmPodNarast -= new EventHandler(this.BindControls);
 			this.tableAMNKaSTraLink93.eventUpdate_WskRozchCa -= new EventHandler(this.BindControls);
-			this.afk -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_ZMIENNE_STOP -= new EventHandler(this.BindControls);
 			this.tableAMSlDokLink105.eventUpdate_Rok -= new EventHandler(this.BindControls);
 			this.tableAMSlDokLink105.eventUpdate_SyDok -= new EventHandler(this.BindControls);
 			this.tableAMSlDokLink105.eventUpdate_RoOper -= new EventHandler(this.Update_RoOperTableAMSlDokLink105);
 			this.tableAMSlDokLink105.eventUpdate_SyOper -= new EventHandler(this.Update_SyOperTableAMSlDokLink105);
-			this.afl -= new EventHandler(this.BindControls);
-			this.afm -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_warunek -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_war_1 -= new EventHandler(this.BindControls);
 			// The six column handlers must be removed one by one with their own methods. Removing
 			// BindControls here would leave the column handlers attached.
 			this.v_kolumna_1.eventUpdate_S_Opis -= new EventHandler(this.Update_v_kolumna_1);
@@ -298,17 +299,17 @@ namespace ZenteNor.P_DokOper_PRZEG
 			this.v_kolumna_5.eventUpdate_S_Opis -= new EventHandler(this.Update_v_kolumna_5);
 			this.v_kolumna_6.eventUpdate_S_Opis -= new EventHandler(this.Update_v_kolumna_6);
 			this.v_linia.eventUpdate_S_Opis -= new EventHandler(this.BindControls);
-			this.afn -= new EventHandler(this.BindControls);
-			this.afo -= new EventHandler(this.BindControls);
-			this.afp -= new EventHandler(this.BindControls);
-			this.afq -= new EventHandler(this.BindControls);
-			this.afr -= new EventHandler(this.BindControls);
-			this.afs -= new EventHandler(this.BindControls);
-			this.aft -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F5_Definicja -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F6_Druk -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_kl_SF6 -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F7_Opis -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F8_Konta -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_F9_Klucz -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_KL_SF7_Szuk -= new EventHandler(this.BindControls);
 			this.afu -= new EventHandler(this.BindControls);
 			this.afv -= new EventHandler(this.BindControls);
-			this.afw -= new EventHandler(this.BindControls);
-			this.afx -= new EventHandler(this.BindControls);
+			this.handlerUpdate_v_TAB -= new EventHandler(this.BindControls);
+			this.handlerUpdate_vs_sa_rekordy -= new EventHandler(this.BindControls);
 			// These removals drop the references the parent holds to this form. Skipping them
 			// leaves the form reachable for as long as the parent is.
 			this.parent.eventUpdate_P_Czy_slownik -= new EventHandler(this.BindControls);

@@ -49,7 +49,7 @@ namespace ZenteNor.P_DokOper_PRZEG
     /// Backing delegate for eventUpdate_v_NAZWY_START. It is raised only from the v_NAZWY_START
     /// setter, and only when the value actually changes.
     /// </summary>
-    private EventHandler akr;
+    private EventHandler handlerUpdate_v_NAZWY_START;
     /// <summary>
     /// Starts from an empty string normalized with the same format the setter uses, so a first
     /// assignment of an equivalent value does not count as a change.
@@ -310,9 +310,9 @@ namespace ZenteNor.P_DokOper_PRZEG
           isDirty_v_NAZWY_START = true;
           // The delegate is copied by the caller only through this field read. With no subscribers
           // nothing is raised.
-          if (akr != null)
+          if (handlerUpdate_v_NAZWY_START != null)
           {
-            akr(this, null);
+            handlerUpdate_v_NAZWY_START(this, null);
           }
         }
       }
@@ -1871,19 +1871,19 @@ namespace ZenteNor.P_DokOper_PRZEG
 
     /// <summary>
     /// The accessors are synchronized on the instance, so adding and removing handlers from
-    /// different threads cannot lose one another's updates to akr.
+    /// different threads cannot lose one another's updates to handlerUpdate_v_NAZWY_START.
     /// </summary>
     public event System.EventHandler eventUpdate_v_NAZWY_START
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add
       {
-        akr += value;
+        handlerUpdate_v_NAZWY_START += value;
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove
       {
-        akr -= value;
+        handlerUpdate_v_NAZWY_START -= value;
       }
     }
 

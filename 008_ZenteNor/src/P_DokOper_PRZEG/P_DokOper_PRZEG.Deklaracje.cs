@@ -8,6 +8,6 @@ namespace ZenteNor.P_DokOper_PRZEG
 	/// </summary>
 	public partial class P_DokOper_PRZEG
 	{
-		private EventHandler ze, zf, zg, zh, zi, zj, zk, zl, zm, zn, zo, zp, zq, zr, zs, zt, zu, zv, zw, zx, zy, zz, aaa, aab, aac, aad, aae, aaf;
+		private EventHandler handlerUpdate_RET_GrNum, handlerUpdate_RET_SyDok, handlerUpdate_P_Czy_slownik, handlerUpdate_P_PrzychCalk, handlerUpdate_P_PrzychCz, handlerUpdate_P_RozchCalk, handlerUpdate_P_RozchCz, handlerUpdate_P_Przerzuty, handlerUpdate_P_SpecjalneODPISY, handlerUpdate_P_Przekazane, handlerUpdate_P_Nieprzekazane, handlerUpdate_P_SpecjalnePRZECENA, handlerUpdate_v_naglowek, handlerUpdate_v_klucz, handlerUpdate_v_modyfikacja, handlerUpdate_v_GrNum, handlerUpdate_v_1_, handlerUpdate_v_2_, handlerUpdate_v_3_, handlerUpdate_v_4_, handlerUpdate_v_5_, handlerUpdate_v_6_, handlerUpdate_v_naglowek_TXT, handlerUpdate_v_kreska_Top, handlerUpdate_v_kreska_Mid, handlerUpdate_v_kreska_Bottom, handlerUpdate_v_kreski_I, handlerUpdate_v_Aktywny_wydruk_dok;
 	}
 }

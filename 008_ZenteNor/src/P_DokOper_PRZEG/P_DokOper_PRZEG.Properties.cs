@@ -16,7 +16,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				if( field_v_kreska_Bottom != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ) {
 					field_v_kreska_Bottom = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_kreska_Bottom = true;
-					if( aad != null ) aad(this, null);
+					if( handlerUpdate_v_kreska_Bottom != null ) handlerUpdate_v_kreska_Bottom(this, null);
 				}
 			}
 		}
@@ -33,7 +33,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				if( field_v_kreski_I != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") ) {
 					field_v_kreski_I = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_kreski_I = true;
-					if( aae != null ) aae(this, null);
+					if( handlerUpdate_v_kreski_I != null ) handlerUpdate_v_kreski_I(this, null);
 				}
 			}
 		}
@@ -54,7 +54,7 @@ namespace ZenteNor.P_DokOper_PRZEG
 				if( field_v_Aktywny_wydruk_dok != value ) {
 					field_v_Aktywny_wydruk_dok = value;
 					isDirty_v_Aktywny_wydruk_dok = true;
-					if( aaf != null ) aaf(this, null);
+					if( handlerUpdate_v_Aktywny_wydruk_dok != null ) handlerUpdate_v_Aktywny_wydruk_dok(this, null);
 				}
 			}
 		}
@@ -75,144 +75,144 @@ namespace ZenteNor.P_DokOper_PRZEG
 		/// event only when that delegate has at least one subscriber.
 		/// </summary>
 		public event System.EventHandler eventUpdate_RET_GrNum {
-			add		{ ze += value;}
-			remove	{ ze -= value;}
+			add		{ handlerUpdate_RET_GrNum += value;}
+			remove	{ handlerUpdate_RET_GrNum -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_RET_SyDok {
-			add		{ zf += value;}
-			remove	{ zf -= value;}
+			add		{ handlerUpdate_RET_SyDok += value;}
+			remove	{ handlerUpdate_RET_SyDok -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_Czy_slownik {
-			add		{ zg += value;}
-			remove	{ zg -= value;}
+			add		{ handlerUpdate_P_Czy_slownik += value;}
+			remove	{ handlerUpdate_P_Czy_slownik -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_PrzychCalk {
-			add		{ zh += value;}
-			remove	{ zh -= value;}
+			add		{ handlerUpdate_P_PrzychCalk += value;}
+			remove	{ handlerUpdate_P_PrzychCalk -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_PrzychCz {
-			add		{ zi += value;}
-			remove	{ zi -= value;}
+			add		{ handlerUpdate_P_PrzychCz += value;}
+			remove	{ handlerUpdate_P_PrzychCz -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_RozchCalk {
-			add		{ zj += value;}
-			remove	{ zj -= value;}
+			add		{ handlerUpdate_P_RozchCalk += value;}
+			remove	{ handlerUpdate_P_RozchCalk -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_RozchCz {
-			add		{ zk += value;}
-			remove	{ zk -= value;}
+			add		{ handlerUpdate_P_RozchCz += value;}
+			remove	{ handlerUpdate_P_RozchCz -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_Przerzuty {
-			add		{ zl += value;}
-			remove	{ zl -= value;}
+			add		{ handlerUpdate_P_Przerzuty += value;}
+			remove	{ handlerUpdate_P_Przerzuty -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_SpecjalneODPISY {
-			add		{ zm += value;}
-			remove	{ zm -= value;}
+			add		{ handlerUpdate_P_SpecjalneODPISY += value;}
+			remove	{ handlerUpdate_P_SpecjalneODPISY -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_Przekazane {
-			add		{ zn += value;}
-			remove	{ zn -= value;}
+			add		{ handlerUpdate_P_Przekazane += value;}
+			remove	{ handlerUpdate_P_Przekazane -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_Nieprzekazane {
-			add		{ zo += value;}
-			remove	{ zo -= value;}
+			add		{ handlerUpdate_P_Nieprzekazane += value;}
+			remove	{ handlerUpdate_P_Nieprzekazane -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_P_SpecjalnePRZECENA {
-			add		{ zp += value;}
-			remove	{ zp -= value;}
+			add		{ handlerUpdate_P_SpecjalnePRZECENA += value;}
+			remove	{ handlerUpdate_P_SpecjalnePRZECENA -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_naglowek {
-			add		{ zq += value;}
-			remove	{ zq -= value;}
+			add		{ handlerUpdate_v_naglowek += value;}
+			remove	{ handlerUpdate_v_naglowek -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_klucz {
-			add		{ zr += value;}
-			remove	{ zr -= value;}
+			add		{ handlerUpdate_v_klucz += value;}
+			remove	{ handlerUpdate_v_klucz -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_modyfikacja {
-			add		{ zs += value;}
-			remove	{ zs -= value;}
+			add		{ handlerUpdate_v_modyfikacja += value;}
+			remove	{ handlerUpdate_v_modyfikacja -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_GrNum {
-			add		{ zt += value;}
-			remove	{ zt -= value;}
+			add		{ handlerUpdate_v_GrNum += value;}
+			remove	{ handlerUpdate_v_GrNum -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_ {
-			add		{ zu += value;}
-			remove	{ zu -= value;}
+			add		{ handlerUpdate_v_1_ += value;}
+			remove	{ handlerUpdate_v_1_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_ {
-			add		{ zv += value;}
-			remove	{ zv -= value;}
+			add		{ handlerUpdate_v_2_ += value;}
+			remove	{ handlerUpdate_v_2_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_ {
-			add		{ zw += value;}
-			remove	{ zw -= value;}
+			add		{ handlerUpdate_v_3_ += value;}
+			remove	{ handlerUpdate_v_3_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_ {
-			add		{ zx += value;}
-			remove	{ zx -= value;}
+			add		{ handlerUpdate_v_4_ += value;}
+			remove	{ handlerUpdate_v_4_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_ {
-			add		{ zy += value;}
-			remove	{ zy -= value;}
+			add		{ handlerUpdate_v_5_ += value;}
+			remove	{ handlerUpdate_v_5_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_6_ {
-			add		{ zz += value;}
-			remove	{ zz -= value;}
+			add		{ handlerUpdate_v_6_ += value;}
+			remove	{ handlerUpdate_v_6_ -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_naglowek_TXT {
-			add		{ aaa += value;}
-			remove	{ aaa -= value;}
+			add		{ handlerUpdate_v_naglowek_TXT += value;}
+			remove	{ handlerUpdate_v_naglowek_TXT -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_kreska_Top {
-			add		{ aab += value;}
-			remove	{ aab -= value;}
+			add		{ handlerUpdate_v_kreska_Top += value;}
+			remove	{ handlerUpdate_v_kreska_Top -= value;}
 		}
 
 		public event System.EventHandler eventUpdate_v_kreska_Mid {
-			add		{ aac += value;}
-			remove	{ aac -= value;}
+			add		{ handlerUpdate_v_kreska_Mid += value;}
+			remove	{ handlerUpdate_v_kreska_Mid -= value;}
 		}
 
 		/// <summary>
 		/// Raised by the v_kreska_Bottom setter after a real change, with null event args.
 		/// </summary>
 		public event System.EventHandler eventUpdate_v_kreska_Bottom {
-			add		{ aad += value;}
-			remove	{ aad -= value;}
+			add		{ handlerUpdate_v_kreska_Bottom += value;}
+			remove	{ handlerUpdate_v_kreska_Bottom -= value;}
 		}
 
 		/// <summary>
 		/// Raised by the v_kreski_I setter after a real change, with null event args.
 		/// </summary>
 		public event System.EventHandler eventUpdate_v_kreski_I {
-			add		{ aae += value;}
-			remove	{ aae -= value;}
+			add		{ handlerUpdate_v_kreski_I += value;}
+			remove	{ handlerUpdate_v_kreski_I -= value;}
 		}
 
 		/// <summary>
@@ -220,8 +220,8 @@ namespace ZenteNor.P_DokOper_PRZEG
 		/// too.
 		/// </summary>
 		public event System.EventHandler eventUpdate_v_Aktywny_wydruk_dok {
-			add		{ aaf += value;}
-			remove	{ aaf -= value;}
+			add		{ handlerUpdate_v_Aktywny_wydruk_dok += value;}
+			remove	{ handlerUpdate_v_Aktywny_wydruk_dok -= value;}
 		}
 		#endregion
 

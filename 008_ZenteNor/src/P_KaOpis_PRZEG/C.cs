@@ -39,22 +39,22 @@ namespace ZenteNor.P_KaOpis_PRZEG {
         public RalsaDex.TableAMNKaSTra tableAMNKaSTraLink21 = new RalsaDex.TableAMNKaSTra();
 
         // --- Lang Events
-        private event EventHandler ih;
+        private event EventHandler handlerUpdate_v_jest_Zaklad;
         public event EventHandler eventUpdate_v_jest_Zaklad {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { handlerUpdate_v_jest_Zaklad += value; }
+            remove { handlerUpdate_v_jest_Zaklad -= value; }
         }
 
-        private event EventHandler ii;
+        private event EventHandler handlerUpdate_v_jest_ZPlusKRST;
         public event EventHandler eventUpdate_v_jest_ZPlusKRST {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { handlerUpdate_v_jest_ZPlusKRST += value; }
+            remove { handlerUpdate_v_jest_ZPlusKRST -= value; }
         }
 
-        private event EventHandler ij;
+        private event EventHandler handlerUpdate_v_jest_ZPlusKRSTPlusNr;
         public event EventHandler eventUpdate_v_jest_ZPlusKRSTPlusNr {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { handlerUpdate_v_jest_ZPlusKRSTPlusNr += value; }
+            remove { handlerUpdate_v_jest_ZPlusKRSTPlusNr -= value; }
         }
 
         // --- New/Destroy
@@ -82,7 +82,7 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 if (this.field_v_jest_Zaklad != value) {
                     this.field_v_jest_Zaklad = value;
                     this.isDirty_v_jest_Zaklad = true;
-                    if (ih != null) ih(this, null);
+                    if (handlerUpdate_v_jest_Zaklad != null) handlerUpdate_v_jest_Zaklad(this, null);
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 if (this.field_v_jest_ZPlusKRST != value) {
                     this.field_v_jest_ZPlusKRST = value;
                     this.isDirty_v_jest_ZPlusKRST = true;
-                    if (ii != null) ii(this, null);
+                    if (handlerUpdate_v_jest_ZPlusKRST != null) handlerUpdate_v_jest_ZPlusKRST(this, null);
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 if (this.field_v_jest_ZPlusKRSTPlusNr != value) {
                     this.field_v_jest_ZPlusKRSTPlusNr = value;
                     this.isDirty_v_jest_ZPlusKRSTPlusNr = true;
-                    if (ij != null) ij(this, null);
+                    if (handlerUpdate_v_jest_ZPlusKRSTPlusNr != null) handlerUpdate_v_jest_ZPlusKRSTPlusNr(this, null);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
 		/// </summary>
 		public string[] range_v_jak = new string[4] { "A Nr inwentarzowy", "B KRŚT+Nr inwentarzowy", "C Zakład+KRŚT+Nr inw.", "D Zakł.+Stan.kosztów+KRŚT+Nr inw." };
 
-		private EventHandler xb;
+		private EventHandler handlerUpdate_v_jak;
 
 		private DataSY_zakladu_Z data_v_Zaklad = new DataSY_zakladu_Z();
 
@@ -104,9 +104,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 				{
 					field_v_jak = Language.ZeroStr(value, "U");
 					isDirty_v_jak = true;
-					if (xb != null)
+					if (handlerUpdate_v_jak != null)
 					{
-						xb(this, null);
+						handlerUpdate_v_jak(this, null);
 					}
 				}
 			}
@@ -152,11 +152,11 @@ namespace ZenteNor.P_KaOpis_PRZEG
 		{
 			add
 			{
-				xb = (EventHandler)Delegate.Combine(xb, value);
+				handlerUpdate_v_jak = (EventHandler)Delegate.Combine(handlerUpdate_v_jak, value);
 			}
 			remove
 			{
-				xb = (EventHandler)Delegate.Remove(xb, value);
+				handlerUpdate_v_jak = (EventHandler)Delegate.Remove(handlerUpdate_v_jak, value);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
 
 		private void RegisterUpdateHandlers()
 		{
-			xb = (EventHandler)Delegate.Combine(xb, new EventHandler(BindControls));
+			handlerUpdate_v_jak = (EventHandler)Delegate.Combine(handlerUpdate_v_jak, new EventHandler(BindControls));
 			v_Zaklad.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
 			v_Stanowisko.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
 			v_KRST.eventUpdate_KRST += new EventHandler(BindControls);
@@ -184,7 +184,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
 
 		private void UnregisterUpdateHandlers()
 		{
-			xb = (EventHandler)Delegate.Remove(xb, new EventHandler(BindControls));
+			handlerUpdate_v_jak = (EventHandler)Delegate.Remove(handlerUpdate_v_jak, new EventHandler(BindControls));
 			v_Zaklad.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			v_Stanowisko.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			v_KRST.eventUpdate_KRST -= new EventHandler(BindControls);

@@ -8,6 +8,6 @@ namespace ZenteNor.P_Kartoteka_PRZEG
     /// </summary>
     public partial class Bowse
     {
-        private EventHandler nt, nu, nv, nw, nx, ny, nz, oa, ob, oc, od, oe, of, og, oh, oi, oj, ok, ol, om, oo, op, oq, os;
+        private EventHandler handlerUpdate_v_ZMIENNE_START, handlerUpdate_v_netto, handlerUpdate_v_Stopa_zuzycia, handlerUpdate_v_Akt_Zak, handlerUpdate_v_Akt_StanKosz, handlerUpdate_v_Akt_SyMod, handlerUpdate_v_ZMIENNE_STOP, handlerUpdate_v_kolumna_1, handlerUpdate_v_kolumna_2, handlerUpdate_v_kolumna_3, handlerUpdate_v_kolumna_4, handlerUpdate_v_kolumna_5, handlerUpdate_v_kolumna_6, handlerUpdate_v_linia, handlerUpdate_v_KL_TAB_Mies_, handlerUpdate_v_KL_F5_Definicja, handlerUpdate_v_KL_F6_Druk, handlerUpdate_v_KL_F7_Opis, handlerUpdate_v_KL_F8_Konta, handlerUpdate_v_KL_F9_Klucz, handlerUpdate_v_KL_SF7_Szuk, handlerUpdate_v_, handlerUpdate_v__1, handlerUpdate_vs_sa_rekordy;
     }
 }

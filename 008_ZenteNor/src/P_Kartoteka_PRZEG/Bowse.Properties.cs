@@ -35,7 +35,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
                     isDirty_v_KL_SF7_Szuk = true;
                     // The event is raised only after the field and the dirty flag are set, so
                     // handlers see the new value.
-                    if (oo != null) oo(this, null);
+                    if (handlerUpdate_v_KL_SF7_Szuk != null) handlerUpdate_v_KL_SF7_Szuk(this, null);
                 }
             }
         }
@@ -55,7 +55,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
                 {
                     field_v_ = value.ZeroStr("X");
                     isDirty_v_ = true;
-                    if (op != null) op(this, null);
+                    if (handlerUpdate_v_ != null) handlerUpdate_v_(this, null);
                 }
             }
         }
@@ -75,7 +75,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
                 {
                     field_v__1 = value.ZeroStr("X");
                     isDirty_v__1 = true;
-                    if (oq != null) oq(this, null);
+                    if (handlerUpdate_v__1 != null) handlerUpdate_v__1(this, null);
                 }
             }
         }
@@ -95,7 +95,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
                 {
                     field_vs_sa_rekordy = value;
                     isDirty_vs_sa_rekordy = true;
-                    if (os != null) os(this, null);
+                    if (handlerUpdate_vs_sa_rekordy != null) handlerUpdate_vs_sa_rekordy(this, null);
                 }
             }
         }
@@ -118,170 +118,170 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         /// </summary>
         public event EventHandler eventUpdate_v_ZMIENNE_START
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nt = (EventHandler)Delegate.Combine(nt, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_ZMIENNE_START = (EventHandler)Delegate.Combine(handlerUpdate_v_ZMIENNE_START, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nt = (EventHandler)Delegate.Remove(nt, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_ZMIENNE_START = (EventHandler)Delegate.Remove(handlerUpdate_v_ZMIENNE_START, value);
         }
 
         public event EventHandler eventUpdate_v_netto
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nu = (EventHandler)Delegate.Combine(nu, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_netto = (EventHandler)Delegate.Combine(handlerUpdate_v_netto, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nu = (EventHandler)Delegate.Remove(nu, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_netto = (EventHandler)Delegate.Remove(handlerUpdate_v_netto, value);
         }
 
         public event EventHandler eventUpdate_v_Stopa_zuzycia
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nv = (EventHandler)Delegate.Combine(nv, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_Stopa_zuzycia = (EventHandler)Delegate.Combine(handlerUpdate_v_Stopa_zuzycia, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nv = (EventHandler)Delegate.Remove(nv, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_Stopa_zuzycia = (EventHandler)Delegate.Remove(handlerUpdate_v_Stopa_zuzycia, value);
         }
 
         public event EventHandler eventUpdate_v_Akt_Zak
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nw = (EventHandler)Delegate.Combine(nw, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_Akt_Zak = (EventHandler)Delegate.Combine(handlerUpdate_v_Akt_Zak, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nw = (EventHandler)Delegate.Remove(nw, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_Akt_Zak = (EventHandler)Delegate.Remove(handlerUpdate_v_Akt_Zak, value);
         }
 
         public event EventHandler eventUpdate_v_Akt_StanKosz
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nx = (EventHandler)Delegate.Combine(nx, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_Akt_StanKosz = (EventHandler)Delegate.Combine(handlerUpdate_v_Akt_StanKosz, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nx = (EventHandler)Delegate.Remove(nx, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_Akt_StanKosz = (EventHandler)Delegate.Remove(handlerUpdate_v_Akt_StanKosz, value);
         }
 
         public event EventHandler eventUpdate_v_Akt_SyMod
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => ny = (EventHandler)Delegate.Combine(ny, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_Akt_SyMod = (EventHandler)Delegate.Combine(handlerUpdate_v_Akt_SyMod, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => ny = (EventHandler)Delegate.Remove(ny, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_Akt_SyMod = (EventHandler)Delegate.Remove(handlerUpdate_v_Akt_SyMod, value);
         }
 
         public event EventHandler eventUpdate_v_ZMIENNE_STOP
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => nz = (EventHandler)Delegate.Combine(nz, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_ZMIENNE_STOP = (EventHandler)Delegate.Combine(handlerUpdate_v_ZMIENNE_STOP, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => nz = (EventHandler)Delegate.Remove(nz, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_ZMIENNE_STOP = (EventHandler)Delegate.Remove(handlerUpdate_v_ZMIENNE_STOP, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_1
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oa = (EventHandler)Delegate.Combine(oa, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_1 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_1, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oa = (EventHandler)Delegate.Remove(oa, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_1 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_1, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_2
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => ob = (EventHandler)Delegate.Combine(ob, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_2 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_2, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => ob = (EventHandler)Delegate.Remove(ob, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_2 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_2, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_3
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oc = (EventHandler)Delegate.Combine(oc, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_3 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_3, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oc = (EventHandler)Delegate.Remove(oc, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_3 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_3, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_4
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => od = (EventHandler)Delegate.Combine(od, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_4 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_4, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => od = (EventHandler)Delegate.Remove(od, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_4 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_4, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_5
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oe = (EventHandler)Delegate.Combine(oe, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_5 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_5, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oe = (EventHandler)Delegate.Remove(oe, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_5 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_5, value);
         }
 
         public event EventHandler eventUpdate_v_kolumna_6
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => of = (EventHandler)Delegate.Combine(of, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_kolumna_6 = (EventHandler)Delegate.Combine(handlerUpdate_v_kolumna_6, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => of = (EventHandler)Delegate.Remove(of, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_kolumna_6 = (EventHandler)Delegate.Remove(handlerUpdate_v_kolumna_6, value);
         }
 
         public event EventHandler eventUpdate_v_linia
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => og = (EventHandler)Delegate.Combine(og, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_linia = (EventHandler)Delegate.Combine(handlerUpdate_v_linia, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => og = (EventHandler)Delegate.Remove(og, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_linia = (EventHandler)Delegate.Remove(handlerUpdate_v_linia, value);
         }
 
         public event EventHandler eventUpdate_v_KL_TAB_Mies_
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oh = (EventHandler)Delegate.Combine(oh, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_TAB_Mies_ = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_TAB_Mies_, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oh = (EventHandler)Delegate.Remove(oh, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_TAB_Mies_ = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_TAB_Mies_, value);
         }
 
         public event EventHandler eventUpdate_v_KL_F5_Definicja
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oi = (EventHandler)Delegate.Combine(oi, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_F5_Definicja = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_F5_Definicja, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oi = (EventHandler)Delegate.Remove(oi, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_F5_Definicja = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_F5_Definicja, value);
         }
 
         public event EventHandler eventUpdate_v_KL_F6_Druk
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oj = (EventHandler)Delegate.Combine(oj, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_F6_Druk = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_F6_Druk, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oj = (EventHandler)Delegate.Remove(oj, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_F6_Druk = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_F6_Druk, value);
         }
 
         public event EventHandler eventUpdate_v_KL_F7_Opis
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => ok = (EventHandler)Delegate.Combine(ok, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_F7_Opis = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_F7_Opis, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => ok = (EventHandler)Delegate.Remove(ok, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_F7_Opis = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_F7_Opis, value);
         }
 
         public event EventHandler eventUpdate_v_KL_F8_Konta
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => ol = (EventHandler)Delegate.Combine(ol, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_F8_Konta = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_F8_Konta, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => ol = (EventHandler)Delegate.Remove(ol, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_F8_Konta = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_F8_Konta, value);
         }
 
         public event EventHandler eventUpdate_v_KL_F9_Klucz
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => om = (EventHandler)Delegate.Combine(om, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_F9_Klucz = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_F9_Klucz, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => om = (EventHandler)Delegate.Remove(om, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_F9_Klucz = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_F9_Klucz, value);
         }
 
         public event EventHandler eventUpdate_v_KL_SF7_Szuk
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oo = (EventHandler)Delegate.Combine(oo, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_KL_SF7_Szuk = (EventHandler)Delegate.Combine(handlerUpdate_v_KL_SF7_Szuk, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oo = (EventHandler)Delegate.Remove(oo, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_KL_SF7_Szuk = (EventHandler)Delegate.Remove(handlerUpdate_v_KL_SF7_Szuk, value);
         }
 
         public event EventHandler eventUpdate_v_
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => op = (EventHandler)Delegate.Combine(op, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v_ = (EventHandler)Delegate.Combine(handlerUpdate_v_, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => op = (EventHandler)Delegate.Remove(op, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v_ = (EventHandler)Delegate.Remove(handlerUpdate_v_, value);
         }
 
         public event EventHandler eventUpdate_v__1
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => oq = (EventHandler)Delegate.Combine(oq, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_v__1 = (EventHandler)Delegate.Combine(handlerUpdate_v__1, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => oq = (EventHandler)Delegate.Remove(oq, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_v__1 = (EventHandler)Delegate.Remove(handlerUpdate_v__1, value);
         }
 
         public event EventHandler eventUpdate_vs_sa_rekordy
         {
-            [MethodImpl(MethodImplOptions.Synchronized)] add => os = (EventHandler)Delegate.Combine(os, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] add => handlerUpdate_vs_sa_rekordy = (EventHandler)Delegate.Combine(handlerUpdate_vs_sa_rekordy, value);
 
-            [MethodImpl(MethodImplOptions.Synchronized)] remove => os = (EventHandler)Delegate.Remove(os, value);
+            [MethodImpl(MethodImplOptions.Synchronized)] remove => handlerUpdate_vs_sa_rekordy = (EventHandler)Delegate.Remove(handlerUpdate_vs_sa_rekordy, value);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       // This method adds exactly one handler per event. The order of these lines does not change
       // which handler runs for a given change. The order only matters for keeping the list easy to
       // compare with UnregisterUpdateHandlers.
-      nt                                                   += new EventHandler(BindControls);
+      handlerUpdate_v_ZMIENNE_START                                                   += new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_Nazwa                     += new EventHandler(BindControls);
       // Rok and Miesiac get their own handlers here. On the link record, Rok and Mc go straight to
       // BindControls.
@@ -144,8 +144,8 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       tableAMNKaSTra.eventUpdate_IloKontMPK                += new EventHandler(BindControls);
       // Subscribed the same way as the neighbouring fields. The matching -= must stay in
       // UnregisterUpdateHandlers.
-      nu                                                   += new EventHandler(BindControls);
-      nv                                                   += new EventHandler(BindControls);
+      handlerUpdate_v_netto                                                   += new EventHandler(BindControls);
+      handlerUpdate_v_Stopa_zuzycia                                                   += new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskPrzerzutu              += new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskLaczenia               += new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskPodzialu               += new EventHandler(BindControls);
@@ -154,31 +154,31 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       tableAMNKaSTra.eventUpdate_WskModerniz               += new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_SumaIloCzSkl              += new EventHandler(BindControls);
       // All of these go to BindControls except the six numbered ones that follow.
-      nw                                 += new EventHandler(BindControls);
-      nx                                 += new EventHandler(BindControls);
-      ny                                 += new EventHandler(BindControls);
-      nz                                 += new EventHandler(BindControls);
+      handlerUpdate_v_Akt_Zak                                 += new EventHandler(BindControls);
+      handlerUpdate_v_Akt_StanKosz                                 += new EventHandler(BindControls);
+      handlerUpdate_v_Akt_SyMod                                 += new EventHandler(BindControls);
+      handlerUpdate_v_ZMIENNE_STOP                                 += new EventHandler(BindControls);
       // These six events each go to their own numbered handler, not to BindControls. The
       // event-to-handler pairing must be identical in UnregisterUpdateHandlers. A swapped or
       // renumbered handler there removes nothing, because no delegate with that method was added
       // to that event.
-      oa                                 += new EventHandler(Update_v_kolumna_1);
-      ob                                 += new EventHandler(Update_v_kolumna_2);
-      oc                                 += new EventHandler(Update_v_kolumna_3);
-      od                                 += new EventHandler(Update_v_kolumna_4);
-      oe                                 += new EventHandler(Update_v_kolumna_5);
-      of                                 += new EventHandler(Update_v_kolumna_6);
-      og                                 += new EventHandler(BindControls);
-      oh                                 += new EventHandler(BindControls);
-      oi                                 += new EventHandler(BindControls);
-      oj                                 += new EventHandler(BindControls);
-      ok                                 += new EventHandler(BindControls);
-      ol                                 += new EventHandler(BindControls);
-      om                                 += new EventHandler(BindControls);
-      oo                                 += new EventHandler(BindControls);
-      op                                 += new EventHandler(BindControls);
-      oq                                 += new EventHandler(BindControls);
-      os                                 += new EventHandler(BindControls);
+      handlerUpdate_v_kolumna_1                                 += new EventHandler(Update_v_kolumna_1);
+      handlerUpdate_v_kolumna_2                                 += new EventHandler(Update_v_kolumna_2);
+      handlerUpdate_v_kolumna_3                                 += new EventHandler(Update_v_kolumna_3);
+      handlerUpdate_v_kolumna_4                                 += new EventHandler(Update_v_kolumna_4);
+      handlerUpdate_v_kolumna_5                                 += new EventHandler(Update_v_kolumna_5);
+      handlerUpdate_v_kolumna_6                                 += new EventHandler(Update_v_kolumna_6);
+      handlerUpdate_v_linia                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_TAB_Mies_                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_F5_Definicja                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_F6_Druk                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_F7_Opis                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_F8_Konta                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_F9_Klucz                                 += new EventHandler(BindControls);
+      handlerUpdate_v_KL_SF7_Szuk                                 += new EventHandler(BindControls);
+      handlerUpdate_v_                                 += new EventHandler(BindControls);
+      handlerUpdate_v__1                                 += new EventHandler(BindControls);
+      handlerUpdate_vs_sa_rekordy                                 += new EventHandler(BindControls);
       // These events live on the owning program, not on this form's own records. Until
       // UnregisterUpdateHandlers runs, the parent's delegate lists hold a reference to this form.
       // If the parent lives longer than the form, the form stays in memory and BindControls can
@@ -217,7 +217,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       tableAMNKaSTra.eventUpdate_NrInw                     -= new EventHandler(Update_NrInwTableAMNKaSTra);
       // Mirrors the subscription in RegisterUpdateHandlers. Keep both lists in the same order so a
       // missing pair is visible.
-      nt                                                   -= new EventHandler(BindControls);
+      handlerUpdate_v_ZMIENNE_START                                                   -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_Nazwa                     -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_Rok                       -= new EventHandler(Update_RokTableAMNKaSTra);
       tableAMNKaSTra.eventUpdate_Miesiac                   -= new EventHandler(Update_MiesiacTableAMNKaSTra);
@@ -310,8 +310,8 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       tableAMNKaSTra.eventUpdate_IloCzSkl                  -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_SyTyp                     -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_IloKontMPK                -= new EventHandler(BindControls);
-      nu                                                   -= new EventHandler(BindControls);
-      nv                                                   -= new EventHandler(BindControls);
+      handlerUpdate_v_netto                                                   -= new EventHandler(BindControls);
+      handlerUpdate_v_Stopa_zuzycia                                                   -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskPrzerzutu              -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskLaczenia               -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskPodzialu               -= new EventHandler(BindControls);
@@ -319,29 +319,29 @@ namespace ZenteNor.P_Kartoteka_PRZEG
       tableAMNKaSTra.eventUpdate_WskZmianKRST              -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_WskModerniz               -= new EventHandler(BindControls);
       tableAMNKaSTra.eventUpdate_SumaIloCzSkl              -= new EventHandler(BindControls);
-      nw                                 -= new EventHandler(BindControls);
-      nx                                 -= new EventHandler(BindControls);
-      ny                                 -= new EventHandler(BindControls);
-      nz                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_Akt_Zak                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_Akt_StanKosz                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_Akt_SyMod                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_ZMIENNE_STOP                                 -= new EventHandler(BindControls);
       // The numbered handlers must match RegisterUpdateHandlers one for one. A mismatch is silent:
       // the -= finds no equal delegate and the original handler stays attached.
-      oa                                 -= new EventHandler(Update_v_kolumna_1);
-      ob                                 -= new EventHandler(Update_v_kolumna_2);
-      oc                                 -= new EventHandler(Update_v_kolumna_3);
-      od                                 -= new EventHandler(Update_v_kolumna_4);
-      oe                                 -= new EventHandler(Update_v_kolumna_5);
-      of                                 -= new EventHandler(Update_v_kolumna_6);
-      og                                 -= new EventHandler(BindControls);
-      oh                                 -= new EventHandler(BindControls);
-      oi                                 -= new EventHandler(BindControls);
-      oj                                 -= new EventHandler(BindControls);
-      ok                                 -= new EventHandler(BindControls);
-      ol                                 -= new EventHandler(BindControls);
-      om                                 -= new EventHandler(BindControls);
-      oo                                 -= new EventHandler(BindControls);
-      op                                 -= new EventHandler(BindControls);
-      oq                                 -= new EventHandler(BindControls);
-      os                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_kolumna_1                                 -= new EventHandler(Update_v_kolumna_1);
+      handlerUpdate_v_kolumna_2                                 -= new EventHandler(Update_v_kolumna_2);
+      handlerUpdate_v_kolumna_3                                 -= new EventHandler(Update_v_kolumna_3);
+      handlerUpdate_v_kolumna_4                                 -= new EventHandler(Update_v_kolumna_4);
+      handlerUpdate_v_kolumna_5                                 -= new EventHandler(Update_v_kolumna_5);
+      handlerUpdate_v_kolumna_6                                 -= new EventHandler(Update_v_kolumna_6);
+      handlerUpdate_v_linia                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_TAB_Mies_                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_F5_Definicja                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_F6_Druk                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_F7_Opis                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_F8_Konta                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_F9_Klucz                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_KL_SF7_Szuk                                 -= new EventHandler(BindControls);
+      handlerUpdate_v_                                 -= new EventHandler(BindControls);
+      handlerUpdate_v__1                                 -= new EventHandler(BindControls);
+      handlerUpdate_vs_sa_rekordy                                 -= new EventHandler(BindControls);
       // Detaching from parent is what lets the form be collected when the parent outlives it.
       // These three lines must stay in step with the three parent subscriptions in
       // RegisterUpdateHandlers.

@@ -41,7 +41,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         private Report_Ogolem_PodGrp_szeroki_4 textDataOgolem_PodGrp_szeroki_4;
         private Report_Ogolem_KRST_szeroki_4 textDataOgolem_KRST_szeroki_4;
 
-        private EventHandler avh;
+        private EventHandler handlerUpdate_PAR_Ogolem_co;
 
         public Ogolem()
         {
@@ -73,16 +73,16 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
                 {
                     field_PAR_Ogolem_co = Language.ZeroStr(value, "X");
                     isDirty_PAR_Ogolem_co = true;
-                    if (avh != null)
-                        avh(this, null);
+                    if (handlerUpdate_PAR_Ogolem_co != null)
+                        handlerUpdate_PAR_Ogolem_co(this, null);
                 }
             }
         }
 
         public event EventHandler eventUpdate_PAR_Ogolem_co
         {
-            add { avh += value; }
-            remove { avh -= value; }
+            add { handlerUpdate_PAR_Ogolem_co += value; }
+            remove { handlerUpdate_PAR_Ogolem_co -= value; }
         }
 
         /// <summary>

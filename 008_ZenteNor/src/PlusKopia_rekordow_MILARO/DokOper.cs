@@ -13,7 +13,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO    // Line 36, Project KMPLanguage1
 		[KMPRuntime.Attribute.ParentProgram(false, true)]public   ZenteNor.PlusKopia_rekordow_MILARO.PlusKopia_rekordow_MILARO parent    ;// Line 121, Project KMPLanguage14, File C:\KMPDomino\PlusKopia_rekordow_MILARO\zrodla\DokOper.k
 		private   KMPRuntime.Database.DataEngine DataSource1tableAMDokOper    ;// Line 202, Project KMPLanguage14, File C:\KMPDomino\PlusKopia_rekordow_MILARO\zrodla\DokOper.k
 		public   ZenteNor.PlusKopia_rekordow_MILARO.Link_Write_Kopia TaskLink_Write_Kopia    ;// Line 542, Project KMPLanguage14, File C:\KMPDomino\PlusKopia_rekordow_MILARO\zrodla\DokOper.k
-		private System.EventHandler dmb    ;
+		private System.EventHandler handlerUpdate_v_jest    ;
 		public   DokOper()    
 		{
 			RegisterFields();
@@ -45,11 +45,11 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO    // Line 36, Project KMPLanguage1
 					// Line 572, Project KMPLanguage14, File C:\KMPDomino\K_lib14\include\Lang\StdVars.cs
 					field_v_jest = value;
 					isDirty_v_jest = true;
-					if (dmb != null)
+					if (handlerUpdate_v_jest != null)
 					{
-						// dmb is read outside any lock while add and remove are synchronized. A
+						// handlerUpdate_v_jest is read outside any lock while add and remove are synchronized. A
 						// handler removed at the same moment can still be called once.
-						dmb( this, null);
+						handlerUpdate_v_jest( this, null);
 					}
 				}
 			}
@@ -72,12 +72,12 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO    // Line 36, Project KMPLanguage1
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				dmb += value;
+				handlerUpdate_v_jest += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				dmb -= value;
+				handlerUpdate_v_jest -= value;
 			}
 		}
 		/// <summary>

@@ -30,7 +30,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO {
         /// Backing delegate for eventUpdate_v_jest. It is raised only from the v_jest setter, and
         /// only when the value actually changes.
         /// </summary>
-        private EventHandler dmg;
+        private EventHandler handlerUpdate_v_jest;
         /// <summary>
         /// Leaves parent null. DataInitialize reads the key values through parent, so Run needs an
         /// instance built with a parent.
@@ -59,8 +59,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO {
                 if (field_v_jest != value) {
                     field_v_jest = value;
                     isDirty_v_jest = true;
-                    if (dmg != null) {
-                        dmg(this, null);
+                    if (handlerUpdate_v_jest != null) {
+                        handlerUpdate_v_jest(this, null);
                     }
                 }
             }
@@ -82,10 +82,10 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO {
         /// </summary>
         public event EventHandler eventUpdate_v_jest {
             add {
-                dmg += value;
+                handlerUpdate_v_jest += value;
             }
             remove {
-                dmg -= value;
+                handlerUpdate_v_jest -= value;
             }
         }
         /// <summary>

@@ -86,10 +86,10 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 				{
 					field_PAR_GrNum = Language.ZeroStr(value, format_PAR_GrNum);
 					isDirty_PAR_GrNum = true;
-					// dlm also carries Update_PAR_GrNum while handlers are registered, so a real
+					// handlerUpdate_PAR_GrNum also carries Update_PAR_GrNum while handlers are registered, so a real
 					// change reloads both linked records.
-					if (dlm != null)
-						dlm(this, null);
+					if (handlerUpdate_PAR_GrNum != null)
+						handlerUpdate_PAR_GrNum(this, null);
 				}
 			}
 		}
@@ -122,8 +122,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 				{
 					field_PAR_PARTNER = value;
 					isDirty_PAR_PARTNER = true;
-					if (dln != null)
-						dln(this, null);
+					if (handlerUpdate_PAR_PARTNER != null)
+						handlerUpdate_PAR_PARTNER(this, null);
 				}
 			}
 		}
@@ -193,8 +193,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 				{
 					field_v_wiele_zdarzen = value;
 					isDirty_v_wiele_zdarzen = true;
-					if (dlo != null)
-						dlo(this, null);
+					if (handlerUpdate_v_wiele_zdarzen != null)
+						handlerUpdate_v_wiele_zdarzen(this, null);
 				}
 			}
 		}
@@ -215,7 +215,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 		/// Event accessors lock this instance so that adding and removing handlers from several
 		/// threads does not lose a subscription.
 		/// </summary>
-		EventHandler dlm;
+		EventHandler handlerUpdate_PAR_GrNum;
 
 		public event EventHandler eventUpdate_PAR_GrNum
 		{
@@ -223,18 +223,18 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 			{
 				lock (this)
 				{
-					dlm += value;
+					handlerUpdate_PAR_GrNum += value;
 				}
 			}
 			remove
 			{
 				lock (this)
 				{
-					dlm -= value;
+					handlerUpdate_PAR_GrNum -= value;
 				}
 			}
 		}
-		EventHandler dln;
+		EventHandler handlerUpdate_PAR_PARTNER;
 
 		public event EventHandler eventUpdate_PAR_PARTNER
 		{
@@ -242,18 +242,18 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 			{
 				lock (this)
 				{
-					dln += value;
+					handlerUpdate_PAR_PARTNER += value;
 				}
 			}
 			remove
 			{
 				lock (this)
 				{
-					dln -= value;
+					handlerUpdate_PAR_PARTNER -= value;
 				}
 			}
 		}
-		EventHandler dlo;
+		EventHandler handlerUpdate_v_wiele_zdarzen;
 
 		public event EventHandler eventUpdate_v_wiele_zdarzen
 		{
@@ -261,14 +261,14 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 			{
 				lock (this)
 				{
-					dlo += value;
+					handlerUpdate_v_wiele_zdarzen += value;
 				}
 			}
 			remove
 			{
 				lock (this)
 				{
-					dlo -= value;
+					handlerUpdate_v_wiele_zdarzen -= value;
 				}
 			}
 		}
@@ -390,14 +390,14 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 		private void RegisterUpdateHandlers()
 		{
 			PAR_Rok_S.eventUpdate_Rok += Update_PAR_Rok_S;
-			dlm += Update_PAR_GrNum;
+			handlerUpdate_PAR_GrNum += Update_PAR_GrNum;
 			PAR_NrDok.eventUpdate_NR_dokumentu += Update_PAR_NrDok;
 		}
 
 		private void UnregisterUpdateHandlers()
 		{
 			PAR_Rok_S.eventUpdate_Rok -= Update_PAR_Rok_S;
-			dlm -= Update_PAR_GrNum;
+			handlerUpdate_PAR_GrNum -= Update_PAR_GrNum;
 			PAR_NrDok.eventUpdate_NR_dokumentu -= Update_PAR_NrDok;
 		}
 

@@ -25,7 +25,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         public bool isDirty_v_i = false;
         [ParentProgram(false, true)]
         public Sezon parent;
-        private System.EventHandler bte;
+        private System.EventHandler handlerUpdate_v_i;
 
         public CzynNiecz()
         {
@@ -58,9 +58,9 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
                 {
                     this.field_v_i = value;
                     this.isDirty_v_i = true;
-                    if (this.bte != null)
+                    if (this.handlerUpdate_v_i != null)
                     {
-                        this.bte(this, null);
+                        this.handlerUpdate_v_i(this, null);
                     }
                 }
             }
@@ -83,12 +83,12 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.bte += value;
+                this.handlerUpdate_v_i += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.bte -= value;
+                this.handlerUpdate_v_i -= value;
             }
         }
 

@@ -19,7 +19,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
 		public int field_PAR_Nr;
 		public bool isDirty_PAR_Nr;
 		private KMPRuntime.Database.DataEngine DataSource3tableRaport = null;
-		private System.EventHandler dlc = null;
+		private System.EventHandler handlerUpdate_PAR_Nr = null;
 		
 		public virtual string FormatPAR_Nr {
 			get { 
@@ -35,8 +35,8 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
 				if (field_PAR_Nr != value) {
 					field_PAR_Nr = value;
 					this.isDirty_PAR_Nr = true;
-					if (this.dlc != null) {
-						dlc(this, null);
+					if (this.handlerUpdate_PAR_Nr != null) {
+						handlerUpdate_PAR_Nr(this, null);
 					}
 				}
 			}
@@ -60,11 +60,11 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
 		public event System.EventHandler eventUpdate_PAR_Nr {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				this.dlc += value;
+				this.handlerUpdate_PAR_Nr += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				this.dlc -= value;
+				this.handlerUpdate_PAR_Nr -= value;
 			}
 		}
 		

@@ -26,7 +26,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
         
         private KMPRuntime.Database.DataEngine DataSource3tableRaport;
         
-        private System.EventHandler dlh;
+        private System.EventHandler handlerUpdate_PAR_Nr;
         
         public RalsaDex.TableRaport tableRaportLink3 = new RalsaDex.TableRaport();
         
@@ -57,8 +57,8 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
                 if ((this.field_PAR_Nr != value)) {
                     this.field_PAR_Nr = value;
                     this.isDirty_PAR_Nr = true;
-                    if ((this.dlh != null)) {
-                        this.dlh(this, null);
+                    if ((this.handlerUpdate_PAR_Nr != null)) {
+                        this.handlerUpdate_PAR_Nr(this, null);
                     }
                 }
             }
@@ -82,11 +82,11 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO {
         public event System.EventHandler eventUpdate_PAR_Nr {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.dlh = (System.EventHandler)System.Delegate.Combine(this.dlh, value);
+                this.handlerUpdate_PAR_Nr = (System.EventHandler)System.Delegate.Combine(this.handlerUpdate_PAR_Nr, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.dlh = (System.EventHandler)System.Delegate.Remove(this.dlh, value);
+                this.handlerUpdate_PAR_Nr = (System.EventHandler)System.Delegate.Remove(this.handlerUpdate_PAR_Nr, value);
             }
         }
         

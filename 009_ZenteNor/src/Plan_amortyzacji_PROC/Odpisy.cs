@@ -20,7 +20,7 @@ namespace ZenteNor.Plan_amortyzacji_PROC
     public ZenteNor.Plan_amortyzacji_PROC.Licz_AmBilPod parent;
 
     public ZenteNor.AllPrograms.IOdpis_BilPod ProgOdpis_BilPod;
-    private System.EventHandler anf;
+    private System.EventHandler handlerUpdate_v_nowy_rok_obrotowy;
 
     public Odpisy()
     {
@@ -54,9 +54,9 @@ namespace ZenteNor.Plan_amortyzacji_PROC
           {
           field_v_nowy_rok_obrotowy = value;
           isDirty_v_nowy_rok_obrotowy = true;
-          if (anf != null)
+          if (handlerUpdate_v_nowy_rok_obrotowy != null)
           {
-            anf(this, null);
+            handlerUpdate_v_nowy_rok_obrotowy(this, null);
           }
         }
       }
@@ -79,12 +79,12 @@ namespace ZenteNor.Plan_amortyzacji_PROC
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       add
       {
-        anf += value;
+        handlerUpdate_v_nowy_rok_obrotowy += value;
       }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       remove
       {
-        anf -= value;
+        handlerUpdate_v_nowy_rok_obrotowy -= value;
       }
     }
 

@@ -134,7 +134,7 @@ namespace ZenteNor.Plan_amortyzacji_PROC {
         
         private DataS_Kwota data_v_AmPodBORR = new DataS_Kwota();
         
-        private System.EventHandler amp;
+        private System.EventHandler handlerUpdate_PAR_PNB;
         
         public Plan_amortyzacji_PROC() {
             RegisterFields();
@@ -414,8 +414,8 @@ namespace ZenteNor.Plan_amortyzacji_PROC {
                 if ((this.field_PAR_PNB != value)) {
                     this.field_PAR_PNB = value;
                     this.isDirty_PAR_PNB = true;
-                    if ((this.amp != null)) {
-                        this.amp(this, null);
+                    if ((this.handlerUpdate_PAR_PNB != null)) {
+                        this.handlerUpdate_PAR_PNB(this, null);
                     }
                 }
             }
@@ -479,11 +479,11 @@ namespace ZenteNor.Plan_amortyzacji_PROC {
         public event System.EventHandler eventUpdate_PAR_PNB {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.amp += value;
+                this.handlerUpdate_PAR_PNB += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.amp -= value;
+                this.handlerUpdate_PAR_PNB -= value;
             }
         }
         

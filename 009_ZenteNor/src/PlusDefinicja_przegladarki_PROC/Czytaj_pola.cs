@@ -28,7 +28,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
         public Czytaj_nazwy TaskCzytaj_nazwy;
         public Czytaj_Atrybuty TaskCzytaj_Atrybuty;
 
-        private EventHandler ys;
+        private EventHandler handlerUpdate_v_koniec;
 
         private DataNr_kolejny data_v_licznik = new DataNr_kolejny();
         private DataNr_kolejny data_v_nr_UNIQ = new DataNr_kolejny();
@@ -71,9 +71,9 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
                 {
                     field_v_koniec = value;
                     isDirty_v_koniec = true;
-                    if (ys != null)
+                    if (handlerUpdate_v_koniec != null)
                     {
-                        ys(this, null);
+                        handlerUpdate_v_koniec(this, null);
                     }
                 }
             }
@@ -105,9 +105,9 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
         public event EventHandler eventUpdate_v_koniec
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.ys += value; }
+            add { this.handlerUpdate_v_koniec += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.ys -= value; }
+            remove { this.handlerUpdate_v_koniec -= value; }
         }
 
         #endregion
@@ -116,14 +116,14 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 
         private void RegisterUpdateHandlers()
         {
-			this.ys += BindControls;
+			this.handlerUpdate_v_koniec += BindControls;
 			v_licznik.eventUpdate_Nr_kolejny += BindControls;
 			v_nr_UNIQ.eventUpdate_Nr_kolejny += BindControls;
 		}
 
 		private void UnregisterUpdateHandlers()
         {
-			this.ys -= BindControls;
+			this.handlerUpdate_v_koniec -= BindControls;
 			v_licznik.eventUpdate_Nr_kolejny -= BindControls;
 			v_nr_UNIQ.eventUpdate_Nr_kolejny -= BindControls;
 		}

@@ -36,12 +36,12 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 		public Browse parent;
 		public Zapis TaskZapis;
 		
-		private System.EventHandler zw;
+		private System.EventHandler handlerUpdate_vOK;
 		/// <summary>
 		/// Synchronized add and remove keep subscription changes from racing. The handler is called
 		/// with null EventArgs, which BindControls ignores.
 		/// </summary>
-		public event System.EventHandler eventUpdate_vOK {[MethodImpl(MethodImplOptions.Synchronized)] add {zw += value;} [MethodImpl(MethodImplOptions.Synchronized)] remove {zw -= value;} }
+		public event System.EventHandler eventUpdate_vOK {[MethodImpl(MethodImplOptions.Synchronized)] add {handlerUpdate_vOK += value;} [MethodImpl(MethodImplOptions.Synchronized)] remove {handlerUpdate_vOK -= value;} }
 		
 		private System.ComponentModel.IContainer components = null;
 		
@@ -145,7 +145,7 @@ namespace ZenteNor.PlusDefinicja_przegladarki_PROC
 				if (this.field_vOK!=Language.ZeroStr(value, format_vOK)) {
 											this.field_vOK = Language.ZeroStr(value, format_vOK);
 						this.isDirty_vOK = true;
-						if (this.zw!=null) {this.zw(this,null);}
+						if (this.handlerUpdate_vOK!=null) {this.handlerUpdate_vOK(this,null);}
 	
 				}
 			}

@@ -14,7 +14,7 @@ namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
 		{
 		public KMPRuntime.Flow.ExecutionControl executionControl; public FieldStack reflect;
 		private const string format_v_sa_rekordy = "X"; public bool field_v_sa_rekordy; public bool isDirty_v_sa_rekordy; public virtual string Formatv_sa_rekordy {get{return format_v_sa_rekordy;}}
-		public virtual bool v_sa_rekordy {get{return field_v_sa_rekordy;} set{if (field_v_sa_rekordy != value) {field_v_sa_rekordy = value; isDirty_v_sa_rekordy = true; if (can != null) can(this,null);}}}
+		public virtual bool v_sa_rekordy {get{return field_v_sa_rekordy;} set{if (field_v_sa_rekordy != value) {field_v_sa_rekordy = value; isDirty_v_sa_rekordy = true; if (handlerUpdate_v_sa_rekordy != null) handlerUpdate_v_sa_rekordy(this,null);}}}
 		public virtual string v_sa_rekordy_String {get{return Language.Str(v_sa_rekordy, format_v_sa_rekordy);} set{v_sa_rekordy = Language.ValBool(value, format_v_sa_rekordy);}}
 		[ParentProgram(external: false, report: true)] public PlusF5_Stawki_kwotowe_PROC parent;
 		public TableStawkiWar tableStawkiWar = new TableStawkiWar(); public DataEngine DataSourcetableStawkiWar; 
@@ -24,7 +24,7 @@ namespace ZenteNor.PlusF5_Stawki_kwotowe_PROC
 		public Przepisanie(PlusF5_Stawki_kwotowe_PROC parentControl)
 			{parent = parentControl;
 			RegisterFields();}
-		private event EventHandler can; public event EventHandler eventUpdate_v_sa_rekordy {add {can += value;} remove {can -= value;}}
+		private event EventHandler handlerUpdate_v_sa_rekordy; public event EventHandler eventUpdate_v_sa_rekordy {add {handlerUpdate_v_sa_rekordy += value;} remove {handlerUpdate_v_sa_rekordy -= value;}}
 
 		private void RegisterFields()
 			{reflect = new FieldStack(this,false);

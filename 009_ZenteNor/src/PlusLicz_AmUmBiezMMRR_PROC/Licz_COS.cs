@@ -14,7 +14,7 @@ public class Licz_COS {
  public FieldStack reflect;
  public bool field_v_POM_War = false;
  public bool isDirty_v_POM_War;
- private EventHandler daq;
+ private EventHandler handlerUpdate_v_POM_War;
  [ParentProgram(false, true)]
  public PlusLicz_AmUmBiezMMRR_PROC parent;
  public IOdpisy_SKUPNKUP_z_ulgaPROC ProgOdpisy_SKUPNKUP_z_ulgaPROC;
@@ -37,7 +37,7 @@ public class Licz_COS {
    return field_v_POM_War;
   }
   set {
-   if ( field_v_POM_War !=  value ) {field_v_POM_War = value; isDirty_v_POM_War = true;if ( daq != null ) {daq(this, null);};}
+   if ( field_v_POM_War !=  value ) {field_v_POM_War = value; isDirty_v_POM_War = true;if ( handlerUpdate_v_POM_War != null ) {handlerUpdate_v_POM_War(this, null);};}
   }
  }
  public virtual string v_POM_War_String {
@@ -48,7 +48,7 @@ public class Licz_COS {
    v_POM_War= (Language.ValBool(value, "X", null, false));
   }
  }
- public event EventHandler eventUpdate_v_POM_War{add{daq += value;} remove{daq -= value;}}
+ public event EventHandler eventUpdate_v_POM_War{add{handlerUpdate_v_POM_War += value;} remove{handlerUpdate_v_POM_War -= value;}}
 
  private void RegisterFields() {
   reflect = new FieldStack(this, false);

@@ -21,7 +21,7 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC {
         [ParentProgram(false, true)]
         public PlusZnajdz_zestaw_PROC parent;
         DataEngine DataSource0tableZestawy_zdarzen;
-        private EventHandler bwm;
+        private EventHandler handlerUpdate_v_zestaw;
         public Def TaskDef;
 
         public TableZestawy_zdarzen tableZestawy_zdarzenLink0 = new TableZestawy_zdarzen();
@@ -50,8 +50,8 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC {
                 if (field_v_zestaw != value) {
                     field_v_zestaw = value;
                     isDirty_v_zestaw = true;
-                    if (bwm != null) {
-                        bwm(this, null);
+                    if (handlerUpdate_v_zestaw != null) {
+                        handlerUpdate_v_zestaw(this, null);
                     }
                 }
             }
@@ -67,8 +67,8 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC {
             }
         }
         public event EventHandler eventUpdate_v_zestaw {
-            add { bwm += value; }
-            remove { bwm -= value; }
+            add { handlerUpdate_v_zestaw += value; }
+            remove { handlerUpdate_v_zestaw -= value; }
         }
         private void RegisterFields() {
             reflect = new FieldStack(this, false);
