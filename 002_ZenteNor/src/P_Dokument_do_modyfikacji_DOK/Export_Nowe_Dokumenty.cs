@@ -615,9 +615,9 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 				// of the selection. The target table binds GrpNum with AddQuery and always filters
 				// on it.
 				DataSourcetableAMDokOper.AddOption("GrpNumMin",tableAMDokOper.
-					PrepareGrpNum((string) parent.PAR_GrNum));
+					PrepareGrpNum(parent.PAR_GrNum));
 				DataSourcetableAMDokOper.AddOption("GrpNumMax",tableAMDokOper.
-					PrepareGrpNum((string) parent.PAR_GrNum));
+					PrepareGrpNum(parent.PAR_GrNum));
 				DataSourcetableAMDokOper.AddQuery("NR_dokumentuMin",tableAMDokOper.
 					PrepareNR_dokumentu((decimal) parent.PAR_Nr.
 					NR_dokumentu));
@@ -868,10 +868,10 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 						tableDokOper_KOPLink103.PrepareRokS((decimal) parent.
 						PAR_Rok_S.Rok));
 					DataSource103tableDokOper_KOP.AddQuery("GrpNumMin",
-						tableDokOper_KOPLink103.PrepareGrpNum((string) parent.
+						tableDokOper_KOPLink103.PrepareGrpNum(parent.
 						PAR_GrNum));
 					DataSource103tableDokOper_KOP.AddQuery("GrpNumMax",
-						tableDokOper_KOPLink103.PrepareGrpNum((string) parent.
+						tableDokOper_KOPLink103.PrepareGrpNum(parent.
 						PAR_GrNum));
 					DataSource103tableDokOper_KOP.AddQuery("NrDumentuMin",
 						tableDokOper_KOPLink103.PrepareNrDumentu((decimal) 
@@ -1225,10 +1225,10 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 						tableDokOper_KOPLink103.PrepareRokS((decimal) parent.
 						PAR_Rok_S.Rok));
 					DataSource103tableDokOper_KOP.AddQuery("GrpNumMin",
-						tableDokOper_KOPLink103.PrepareGrpNum((string) parent.
+						tableDokOper_KOPLink103.PrepareGrpNum(parent.
 						PAR_GrNum));
 					DataSource103tableDokOper_KOP.AddQuery("GrpNumMax",
-						tableDokOper_KOPLink103.PrepareGrpNum((string) parent.
+						tableDokOper_KOPLink103.PrepareGrpNum(parent.
 						PAR_GrNum));
 					DataSource103tableDokOper_KOP.AddQuery("NrDumentuMin",
 						tableDokOper_KOPLink103.PrepareNrDumentu((decimal) 

@@ -90,7 +90,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                     RegisterUpdateHandlers();
                     return false;
                 }
-                ReadRowView = (System.Data.DataRowView)DataSourcetableDokOper_KOP.ReadRow(RowNumber);
+                ReadRowView = DataSourcetableDokOper_KOP.ReadRow(RowNumber);
                 // Only the identity is read from the main row. The field values come from the
                 // Link12 lookup below, which is keyed by year, group and document number.
                 tableDokOper_KOP.ReadIdentity(ReadRowView);
@@ -125,7 +125,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource12tableDokOper_KOP.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource12tableDokOper_KOP.ReadRow(0);
+                    ReadRowView = DataSource12tableDokOper_KOP.ReadRow(0);
                     tableDokOper_KOPLink12.ReadIdentity(ReadRowView);
                     tableDokOper_KOPLink12.ReadRokS(ReadRowView);
                     tableDokOper_KOPLink12.ReadGrpNum(ReadRowView);
@@ -251,7 +251,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource269tableAMSlDok.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource269tableAMSlDok.ReadRow(0);
+                    ReadRowView = DataSource269tableAMSlDok.ReadRow(0);
                     tableAMSlDokLink269.ReadIdentity(ReadRowView);
                     tableAMSlDokLink269.ReadRok(ReadRowView);
                     tableAMSlDokLink269.ReadSyDok(ReadRowView);
@@ -298,7 +298,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource278tableSOperacji.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource278tableSOperacji.ReadRow(0);
+                    ReadRowView = DataSource278tableSOperacji.ReadRow(0);
                     tableSOperacjiLink278.ReadIdentity(ReadRowView);
                     tableSOperacjiLink278.ReadRok(ReadRowView);
                     tableSOperacjiLink278.ReadRodzOper(ReadRowView);
@@ -334,7 +334,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource286tableAMSTyp.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource286tableAMSTyp.ReadRow(0);
+                    ReadRowView = DataSource286tableAMSTyp.ReadRow(0);
                     tableAMSTypLink286.ReadIdentity(ReadRowView);
                     tableAMSTypLink286.ReadRok(ReadRowView);
                     tableAMSTypLink286.ReadSyTyp(ReadRowView);
@@ -374,7 +374,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource293tableAMSDotac.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource293tableAMSDotac.ReadRow(0);
+                    ReadRowView = DataSource293tableAMSDotac.ReadRow(0);
                     tableAMSDotacLink293.ReadIdentity(ReadRowView);
                     tableAMSDotacLink293.ReadRok(ReadRowView);
                     tableAMSDotacLink293.ReadSyDotac(ReadRowView);
@@ -409,7 +409,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource300tableAMRodzWNP.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource300tableAMRodzWNP.ReadRow(0);
+                    ReadRowView = DataSource300tableAMRodzWNP.ReadRow(0);
                     tableAMRodzWNPLink300.ReadIdentity(ReadRowView);
                     tableAMRodzWNPLink300.ReadRok(ReadRowView);
                     tableAMRodzWNPLink300.ReadSyRodzWNP(ReadRowView);
@@ -447,7 +447,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource308tableAMRodzDz.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource308tableAMRodzDz.ReadRow(0);
+                    ReadRowView = DataSource308tableAMRodzDz.ReadRow(0);
                     tableAMRodzDzLink308.ReadIdentity(ReadRowView);
                     tableAMRodzDzLink308.ReadRok(ReadRowView);
                     tableAMRodzDzLink308.ReadSyRoDz(ReadRowView);
@@ -482,7 +482,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource315tableAMSSGW.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource315tableAMSSGW.ReadRow(0);
+                    ReadRowView = DataSource315tableAMSSGW.ReadRow(0);
                     tableAMSSGWLink315.ReadIdentity(ReadRowView);
                     tableAMSSGWLink315.ReadRok(ReadRowView);
                     tableAMSSGWLink315.ReadSyGoWy(ReadRowView);
@@ -517,7 +517,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource322tableAMRoMaj.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource322tableAMRoMaj.ReadRow(0);
+                    ReadRowView = DataSource322tableAMRoMaj.ReadRow(0);
                     tableAMRoMajLink322.ReadIdentity(ReadRowView);
                     tableAMRoMajLink322.ReadRok(ReadRowView);
                     tableAMRoMajLink322.ReadSyRoMaj(ReadRowView);
@@ -558,7 +558,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource330tableAMSlDost.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource330tableAMSlDost.ReadRow(0);
+                    ReadRowView = DataSource330tableAMSlDost.ReadRow(0);
                     tableAMSlDostLink330.ReadIdentity(ReadRowView);
                     tableAMSlDostLink330.ReadRok(ReadRowView);
                     tableAMSlDostLink330.ReadDostawca(ReadRowView);
@@ -603,7 +603,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource337tableAMSMOd.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource337tableAMSMOd.ReadRow(0);
+                    ReadRowView = DataSource337tableAMSMOd.ReadRow(0);
                     tableAMSMOdLink337.ReadIdentity(ReadRowView);
                     tableAMSMOdLink337.ReadRok(ReadRowView);
                     tableAMSMOdLink337.ReadSyZak(ReadRowView);
@@ -644,7 +644,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource346tableAMSMOd.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource346tableAMSMOd.ReadRow(0);
+                    ReadRowView = DataSource346tableAMSMOd.ReadRow(0);
                     tableAMSMOdLink346.ReadIdentity(ReadRowView);
                     tableAMSMOdLink346.ReadRok(ReadRowView);
                     tableAMSMOdLink346.ReadSyMOd(ReadRowView);
@@ -685,7 +685,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource353tableAMStanKosz.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource353tableAMStanKosz.ReadRow(0);
+                    ReadRowView = DataSource353tableAMStanKosz.ReadRow(0);
                     tableAMStanKoszLink353.ReadIdentity(ReadRowView);
                     tableAMStanKoszLink353.ReadRok(ReadRowView);
                     tableAMStanKoszLink353.ReadSyZak(ReadRowView);
@@ -721,7 +721,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource361tableAMSZakl.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource361tableAMSZakl.ReadRow(0);
+                    ReadRowView = DataSource361tableAMSZakl.ReadRow(0);
                     tableAMSZaklLink361.ReadIdentity(ReadRowView);
                     tableAMSZaklLink361.ReadRok(ReadRowView);
                     tableAMSZaklLink361.ReadSyZak(ReadRowView);
@@ -769,7 +769,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource368tableAMNKaSTra.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource368tableAMNKaSTra.ReadRow(0);
+                    ReadRowView = DataSource368tableAMNKaSTra.ReadRow(0);
                     tableAMNKaSTraLink368.ReadIdentity(ReadRowView);
                     tableAMNKaSTraLink368.ReadRok(ReadRowView);
                     tableAMNKaSTraLink368.ReadMiesiac(ReadRowView);
@@ -815,7 +815,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource378tableAMNKaSTra.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource378tableAMNKaSTra.ReadRow(0);
+                    ReadRowView = DataSource378tableAMNKaSTra.ReadRow(0);
                     tableAMNKaSTraLink378.ReadIdentity(ReadRowView);
                     tableAMNKaSTraLink378.ReadRok(ReadRowView);
                     tableAMNKaSTraLink378.ReadMiesiac(ReadRowView);
@@ -867,7 +867,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource388tableAMDokOper.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource388tableAMDokOper.ReadRow(0);
+                    ReadRowView = DataSource388tableAMDokOper.ReadRow(0);
                     tableAMDokOperLink388.ReadIdentity(ReadRowView);
                     tableAMDokOperLink388.ReadRok(ReadRowView);
                     tableAMDokOperLink388.ReadMies(ReadRowView);
@@ -912,7 +912,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource398tableAMSDSP.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource398tableAMSDSP.ReadRow(0);
+                    ReadRowView = DataSource398tableAMSDSP.ReadRow(0);
                     tableAMSDSPLink398.ReadIdentity(ReadRowView);
                     tableAMSDSPLink398.ReadRok(ReadRowView);
                     tableAMSDSPLink398.ReadKRST(ReadRowView);
@@ -947,7 +947,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource405tableAMSKRST.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource405tableAMSKRST.ReadRow(0);
+                    ReadRowView = DataSource405tableAMSKRST.ReadRow(0);
                     tableAMSKRSTLink405.ReadIdentity(ReadRowView);
                     tableAMSKRSTLink405.ReadRok(ReadRowView);
                     tableAMSKRSTLink405.ReadKRST(ReadRowView);
@@ -983,7 +983,7 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 /// Odczytanie wiersza danych
                 if (DataSource411tableAMParAmor.HasRow(0))
                 {
-                    ReadRowView = (System.Data.DataRowView)DataSource411tableAMParAmor.ReadRow(0);
+                    ReadRowView = DataSource411tableAMParAmor.ReadRow(0);
                     tableAMParAmorLink411.ReadIdentity(ReadRowView);
                     tableAMParAmorLink411.ReadOkres_obrot(ReadRowView);
                     tableAMParAmorLink411.ReadROK(ReadRowView);

@@ -29,8 +29,8 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
                 // both year columns equal the requested year.
                 DataSource116tableINFODOK.AddQuery("RokSMin", tableINFODOKLink116.PrepareRokS((decimal)PAR_Rok_S.Rok));
                 DataSource116tableINFODOK.AddQuery("RokSMax", tableINFODOKLink116.PrepareRokS((decimal)PAR_Rok_S.Rok));
-                DataSource116tableINFODOK.AddQuery("GrpNumMin", tableINFODOKLink116.PrepareGrpNum((string)PAR_GrNum));
-                DataSource116tableINFODOK.AddQuery("GrpNumMax", tableINFODOKLink116.PrepareGrpNum((string)PAR_GrNum));
+                DataSource116tableINFODOK.AddQuery("GrpNumMin", tableINFODOKLink116.PrepareGrpNum(PAR_GrNum));
+                DataSource116tableINFODOK.AddQuery("GrpNumMax", tableINFODOKLink116.PrepareGrpNum(PAR_GrNum));
                 DataSource116tableINFODOK.AddQuery("NrDokumentuMin", tableINFODOKLink116.PrepareNrDokumentu((decimal)PAR_Nr.NR_dokumentu));
                 DataSource116tableINFODOK.AddQuery("NrDokumentuMax", tableINFODOKLink116.PrepareNrDokumentu((decimal)PAR_Nr.NR_dokumentu));
                 // The query parameters take effect only after ReinitSource. HasRow and ReadRow

@@ -39,7 +39,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 			// The preferential rates, month and year are treated as unset only when all four are
 			// zero; in that case they default to the year's STOPAPREF rate and the entry month and
 			// year, so a document loaded with any one of them non-zero keeps its own values.
-			if (v_StopaBil_Pref.S_Procent == (decimal)(0) && v_StopaPod_Pref.S_Procent == (decimal)(0) && v_McPref.Miesiac == (int)(0) && v_RokPref.Rok == (int)(0))
+			if (v_StopaBil_Pref.S_Procent == (decimal)(0) && v_StopaPod_Pref.S_Procent == (decimal)(0) && v_McPref.Miesiac == 0 && v_RokPref.Rok == 0)
 			{
 				v_StopaBil_Pref.S_Procent = v_stopapref.S_Procent;
 				v_StopaPod_Pref.S_Procent = v_stopapref.S_Procent;
@@ -129,7 +129,7 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 			#region fields
 			// A document counts as zero when it has no KRST and its inventory number is blank or
 			// only whitespace; for example, KRST 0 with NrInw "   " gives true.
-			v_zerowy = tableDokOper_KOP.KRST == (int)(0) && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableDokOper_KOP.NrInw), "");
+			v_zerowy = tableDokOper_KOP.KRST == 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableDokOper_KOP.NrInw), "");
 			ProcessKeys(true);
 
 			#endregion

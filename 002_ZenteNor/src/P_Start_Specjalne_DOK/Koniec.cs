@@ -91,11 +91,11 @@ public class Koniec {
 		// The document is opened for change first, so both the log step and the editor work on a
 		// document that is already open. The entry year is passed twice, once as the year and once
 		// as the third argument.
-		ProgP_Dokument_do_modyfikacji_DOK = (IP_Dokument_do_modyfikacji_DOK)ClassRepository.Repository.Provide<IP_Dokument_do_modyfikacji_DOK>(this);
-		ProgP_Dokument_do_modyfikacji_DOK.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>((bool)(false)), new System.Nullable<bool>((bool)(false)), parent.PAR_CoTo);
+		ProgP_Dokument_do_modyfikacji_DOK = ClassRepository.Repository.Provide<IP_Dokument_do_modyfikacji_DOK>(this);
+		ProgP_Dokument_do_modyfikacji_DOK.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>(false), new System.Nullable<bool>(false), parent.PAR_CoTo);
 #line default
 		#line 3 "Koniec2"
-		ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS)ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+		ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
 		// The step key is built by concatenating fixed-width pieces with no separators. The pieces
 		// are a prefix chosen by PAR_CoTo ("A" gives "MTM", anything else gives "MKR"), the entry
 		// year, the group, the six-digit number, the symbol, the entry year and month, the target
@@ -122,8 +122,8 @@ public class Koniec {
 			}
 #line default
 			#line 6 "Koniec2"
-			ProgP_Edycja_Przesuniecie = (IP_Edycja_Przesuniecie)ClassRepository.Repository.Provide<IP_Edycja_Przesuniecie>(this);
-			ProgP_Edycja_Przesuniecie.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>(parent.v_mod_dok), new System.Nullable<bool>((bool)(false)), new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokDot.Rok), new System.Nullable<int>(parent.ve_MiesDot.Miesiac), new System.Nullable<bool>((bool)(false)), parent.PAR_CoTo);
+			ProgP_Edycja_Przesuniecie = ClassRepository.Repository.Provide<IP_Edycja_Przesuniecie>(this);
+			ProgP_Edycja_Przesuniecie.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>(parent.v_mod_dok), new System.Nullable<bool>(false), new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokDot.Rok), new System.Nullable<int>(parent.ve_MiesDot.Miesiac), new System.Nullable<bool>(false), parent.PAR_CoTo);
 #line default
 		}
 #line default
@@ -141,8 +141,8 @@ public class Koniec {
 			}
 #line default
 			#line 9 "Koniec2"
-			ProgP_Edycja_Zmiany_odpisu_DOK = (IP_Edycja_Zmiany_odpisu_DOK)ClassRepository.Repository.Provide<IP_Edycja_Zmiany_odpisu_DOK>(this);
-			ProgP_Edycja_Zmiany_odpisu_DOK.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>(parent.v_mod_dok), new System.Nullable<bool>((bool)(false)), new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokDot.Rok), new System.Nullable<int>(parent.ve_MiesDot.Miesiac), new System.Nullable<bool>((bool)(false)), parent.PAR_CoTo);
+			ProgP_Edycja_Zmiany_odpisu_DOK = ClassRepository.Repository.Provide<IP_Edycja_Zmiany_odpisu_DOK>(this);
+			ProgP_Edycja_Zmiany_odpisu_DOK.Run(new System.Nullable<int>(parent.ve_RokWprow.Rok), parent.tableAMSlDokLink41.GrNr, new System.Nullable<int>(parent.v0_numer.NR_dokumentu), parent.v0_SyDok.SY_dokumentu_Z, new System.Nullable<bool>(parent.v_mod_dok), new System.Nullable<bool>(false), new System.Nullable<int>(parent.ve_RokWprow.Rok), new System.Nullable<int>(parent.ve_MiesWprow.Miesiac), new System.Nullable<int>(parent.ve_RokDot.Rok), new System.Nullable<int>(parent.ve_MiesDot.Miesiac), new System.Nullable<bool>(false), parent.PAR_CoTo);
 #line default
 			#line 10 "Koniec2"
 			// Only the depreciation-change editor hands a number back through PAR_Nr. The transfer
@@ -152,7 +152,7 @@ public class Koniec {
 		}
 #line default
 		#line 11 "Koniec2"
-		ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS)ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+		ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
 		// Running the step logger with an empty string follows the editor run. It is the
 		// counterpart of the detailed key written before the editor ran.
 		ProgP_Zapis_kroku_dokumentTRANS.Run("");
@@ -497,7 +497,7 @@ public class PlusPropozycja_numeru_DOK : IPlusPropozycja_numeru_DOK {
 		RET_Nr.NR_dokumentu = tableStosyNrDokLink5.NrDok.NR_dokumentu;
 #line default
 		#line 25 "PlusPropozycja_numeru_DOK"
-		TaskSprawdz_nr = (Sprawdz_nr)Sprawdz_nr.Provide(this);
+		TaskSprawdz_nr = Sprawdz_nr.Provide(this);
 		TaskSprawdz_nr.Run();
 #line default
 	}

@@ -232,14 +232,14 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink8.ResetIdentity();
                     tableAMDokOperLink8.RokS = (long)0;
-                    tableAMDokOperLink8.GrpNum = (string)"";
+                    tableAMDokOperLink8.GrpNum = "";
                     tableAMDokOperLink8.NR_dokumentu = (long)0;
                     tableAMDokOperLink8.DzWyst = Dates.InitialDate;
                     tableAMDokOperLink8.Rok = (long)0;
                     tableAMDokOperLink8.Mies = (long)0;
-                    tableAMDokOperLink8.SyDok = (string)"";
+                    tableAMDokOperLink8.SyDok = "";
                     tableAMDokOperLink8.KRST = (long)0;
-                    tableAMDokOperLink8.NrInw = (string)"";
+                    tableAMDokOperLink8.NrInw = "";
                     v_GrNr_ostatni = false;
                 }
             }
@@ -258,7 +258,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 // document number. It asks for numbers up to one below that. For example, a latest
                 // document number of 15 gives NR_dokumentu <= 14. When link 8 found nothing, its
                 // number is 0, so the bound becomes -1.
-                DataSource22tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink22.PrepareNR_dokumentu((decimal)(tableAMDokOperLink8.NR_dokumentu-(decimal)1)));
+                DataSource22tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink22.PrepareNR_dokumentu((tableAMDokOperLink8.NR_dokumentu-(decimal)1)));
                 DataSource22tableAMDokOper.ReinitSource();
             }
             if (DataSource22tableAMDokOper != null) {
@@ -274,7 +274,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink22.ResetIdentity();
                     tableAMDokOperLink22.RokS = (long)0;
-                    tableAMDokOperLink22.GrpNum = (string)"";
+                    tableAMDokOperLink22.GrpNum = "";
                     tableAMDokOperLink22.NR_dokumentu = (long)0;
                     tableAMDokOperLink22.DzWyst = Dates.InitialDate;
                     v_GrNr_przedostatni = false;
@@ -304,7 +304,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink30.ResetIdentity();
                     tableAMDokOperLink30.RokS = (long)0;
-                    tableAMDokOperLink30.GrpNum = (string)"";
+                    tableAMDokOperLink30.GrpNum = "";
                     tableAMDokOperLink30.NR_dokumentu = (long)0;
                     tableAMDokOperLink30.DzWyst = Dates.InitialDate;
                     v_W_ogole_ostatni = false;
@@ -322,7 +322,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 // This depends on link 30 already holding the year-wide latest number, so
                 // LoadTableRow30 must run before LoadTableRow38. A latest number of 15 limits this
                 // query to numbers up to 14.
-                DataSource38tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink38.PrepareNR_dokumentu((decimal)(tableAMDokOperLink30.NR_dokumentu-(decimal)1)));
+                DataSource38tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink38.PrepareNR_dokumentu((tableAMDokOperLink30.NR_dokumentu-(decimal)1)));
                 DataSource38tableAMDokOper.ReinitSource();
             }
             if (DataSource38tableAMDokOper != null) {
@@ -337,7 +337,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink38.ResetIdentity();
                     tableAMDokOperLink38.RokS = (long)0;
-                    tableAMDokOperLink38.GrpNum = (string)"";
+                    tableAMDokOperLink38.GrpNum = "";
                     tableAMDokOperLink38.NR_dokumentu = (long)0;
                     tableAMDokOperLink38.DzWyst = Dates.InitialDate;
                 }
@@ -364,7 +364,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
         public TableAMDokOper tableAMDokOperLink30 = new TableAMDokOper();
         public TableAMDokOper tableAMDokOperLink38 = new TableAMDokOper();
         DataRok data_PAR_Rok_S = new DataRok();
-        public string field_PAR_GrNum = Language.ZeroStr((string)"", "UUU");
+        public string field_PAR_GrNum = Language.ZeroStr("", "UUU");
         public bool isDirty_PAR_GrNum=false;
         DataNR_dokumentu data_PAR_Nr = new DataNR_dokumentu();
         DataRok data_PAR_Rok_Wpr = new DataRok();
@@ -689,14 +689,14 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                     // RowInitialize or the number bound in the dependent query.
                     tableAMDokOperLink8.ResetIdentity();
                     tableAMDokOperLink8.RokS = (long)0;
-                    tableAMDokOperLink8.GrpNum = (string)"";
+                    tableAMDokOperLink8.GrpNum = "";
                     tableAMDokOperLink8.NR_dokumentu = (long)0;
                     tableAMDokOperLink8.DzWyst = Dates.InitialDate;
                     tableAMDokOperLink8.Rok = (long)0;
                     tableAMDokOperLink8.Mies = (long)0;
-                    tableAMDokOperLink8.SyDok = (string)"";
+                    tableAMDokOperLink8.SyDok = "";
                     tableAMDokOperLink8.KRST = (long)0;
-                    tableAMDokOperLink8.NrInw = (string)"";
+                    tableAMDokOperLink8.NrInw = "";
                     v_GrNr_ostatni = false;
                 }
             }
@@ -707,7 +707,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 DataSource22tableAMDokOper.AddQuery("RokSMax",tableAMDokOperLink22.PrepareRokS((decimal)PAR_Rok_S.Rok));
                 DataSource22tableAMDokOper.AddQuery("GrpNumMin",tableAMDokOperLink22.PrepareGrpNum(PAR_GrNum));
                 DataSource22tableAMDokOper.AddQuery("GrpNumMax",tableAMDokOperLink22.PrepareGrpNum(PAR_GrNum));
-                DataSource22tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink22.PrepareNR_dokumentu((decimal)(tableAMDokOperLink8.NR_dokumentu-(decimal)1)));
+                DataSource22tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink22.PrepareNR_dokumentu((tableAMDokOperLink8.NR_dokumentu-(decimal)1)));
                 DataSource22tableAMDokOper.ReinitSource();
             }
             if (DataSource22tableAMDokOper != null) {
@@ -723,7 +723,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink22.ResetIdentity();
                     tableAMDokOperLink22.RokS = (long)0;
-                    tableAMDokOperLink22.GrpNum = (string)"";
+                    tableAMDokOperLink22.GrpNum = "";
                     tableAMDokOperLink22.NR_dokumentu = (long)0;
                     tableAMDokOperLink22.DzWyst = Dates.InitialDate;
                     v_GrNr_przedostatni = false;
@@ -747,7 +747,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink30.ResetIdentity();
                     tableAMDokOperLink30.RokS = (long)0;
-                    tableAMDokOperLink30.GrpNum = (string)"";
+                    tableAMDokOperLink30.GrpNum = "";
                     tableAMDokOperLink30.NR_dokumentu = (long)0;
                     tableAMDokOperLink30.DzWyst = Dates.InitialDate;
                     v_W_ogole_ostatni = false;
@@ -758,7 +758,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
             if (DataSource38tableAMDokOper != null) {
                 DataSource38tableAMDokOper.AddQuery("RokSMin",tableAMDokOperLink38.PrepareRokS((decimal)PAR_Rok_S.Rok));
                 DataSource38tableAMDokOper.AddQuery("RokSMax",tableAMDokOperLink38.PrepareRokS((decimal)PAR_Rok_S.Rok));
-                DataSource38tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink38.PrepareNR_dokumentu((decimal)(tableAMDokOperLink30.NR_dokumentu-(decimal)1)));
+                DataSource38tableAMDokOper.AddQuery("NR_dokumentuMax",tableAMDokOperLink38.PrepareNR_dokumentu((tableAMDokOperLink30.NR_dokumentu-(decimal)1)));
                 DataSource38tableAMDokOper.ReinitSource();
             }
             if (DataSource38tableAMDokOper != null) {
@@ -773,7 +773,7 @@ namespace ZenteNor.PlusDaj_date_wystwienia_DOK {
                 else {
                     tableAMDokOperLink38.ResetIdentity();
                     tableAMDokOperLink38.RokS = (long)0;
-                    tableAMDokOperLink38.GrpNum = (string)"";
+                    tableAMDokOperLink38.GrpNum = "";
                     tableAMDokOperLink38.NR_dokumentu = (long)0;
                     tableAMDokOperLink38.DzWyst = Dates.InitialDate;
                 }

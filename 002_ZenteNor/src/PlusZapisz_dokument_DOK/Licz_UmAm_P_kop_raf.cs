@@ -125,7 +125,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             // flag, the month flag off, LiczUmAm "NN", an "N" at position Mies of MiesSezon, no
             // write-off, or an asset already fully written off (for example WPBrutto 1000 with
             // UmPrzych 1000).
-            bool blokadaOdpisuBil = this.parent.tableAMDokOperLink103.BlokadaBil || !this.parent.tableAMDokOperLink103.OdpisBmcBil || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "N") || this.v_OdpisBil.S_Kwota == 0 || this.parent.tableAMDokOperLink103.WPBrutto == this.parent.tableAMDokOperLink103.UmPrzych || System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) <= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych + this.parent.tableAMDokOperLink103.UmKor);
+            bool blokadaOdpisuBil = this.parent.tableAMDokOperLink103.BlokadaBil || !this.parent.tableAMDokOperLink103.OdpisBmcBil || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "NN") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "N") || this.v_OdpisBil.S_Kwota == 0 || this.parent.tableAMDokOperLink103.WPBrutto == this.parent.tableAMDokOperLink103.UmPrzych || System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) <= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych + this.parent.tableAMDokOperLink103.UmKor);
             if (blokadaOdpisuBil)
             {
                 this.parent.tableAMDokOperLink103.UmBiez = 0;
@@ -149,15 +149,15 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 // given the sign of WPBrutto. Example: WPBrutto 1000, UmPrzych 900, UmKor 50,
                 // OdpisBil 100 gives 50 rather than 100. Here LiczUmAm is trimmed but not
                 // upper-cased, so only exact "UA" or "U" count.
-                this.parent.tableAMDokOperLink103.UmBiez = (decimal)System.Math.Abs(this.parent.tableAMDokOperLink103.OdpisBmcBil && !this.parent.tableAMDokOperLink103.BlokadaBil && ((KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm), "UA") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm), "U")) && (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && this.v_OdpisBil.S_Kwota != 0)) ? System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.UmKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? this.v_OdpisBil.S_Kwota : System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmKor) : 0) * (this.parent.tableAMDokOperLink103.WPBrutto >= 0 ? 1 : -1);
+                this.parent.tableAMDokOperLink103.UmBiez = System.Math.Abs(this.parent.tableAMDokOperLink103.OdpisBmcBil && !this.parent.tableAMDokOperLink103.BlokadaBil && ((KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm), "UA") || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm), "U")) && (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && this.v_OdpisBil.S_Kwota != 0)) ? System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.UmKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? this.v_OdpisBil.S_Kwota : System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmKor) : 0) * (this.parent.tableAMDokOperLink103.WPBrutto >= 0 ? 1 : -1);
                 this.parent.tableAMDokOperLink103.AmBilBiez = 0;
-                if (this.parent.tableAMDokOperLink103.OdpisBmcBil && !this.parent.tableAMDokOperLink103.BlokadaBil && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && this.v_OdpisBil.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C"))
+                if (this.parent.tableAMDokOperLink103.OdpisBmcBil && !this.parent.tableAMDokOperLink103.BlokadaBil && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && this.v_OdpisBil.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C"))
                 {
                     // Same capping as UmBiez but against AmBilKor instead of UmKor, and only for
                     // "UA". Example: WPBrutto 1000, UmPrzych 800, AmBilKor 0, OdpisBil 300 gives
                     // 200. The inner "<" test always holds once the ">=" test fails, so the
                     // trailing 0 is never reached.
-                    this.parent.tableAMDokOperLink103.AmBilBiez = (decimal)System.Math.Abs(System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? System.Math.Abs(this.v_OdpisBil.S_Kwota) : (System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) < System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) : 0)) * (this.parent.tableAMDokOperLink103.WPBrutto >= 0 ? 1 : -1);
+                    this.parent.tableAMDokOperLink103.AmBilBiez = System.Math.Abs(System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? System.Math.Abs(this.v_OdpisBil.S_Kwota) : (System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) < System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) ? System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) : 0)) * (this.parent.tableAMDokOperLink103.WPBrutto >= 0 ? 1 : -1);
                 }
                 
                 // AmPodBiez starts at 0 and is set only by the "UA"/"C" branches below; any other
@@ -167,7 +167,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 // The numbered messages pass the running AmPodBiez to the message program,
                 // formatted N#12.2C, after each step.
                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("1 " + KMPRuntime.Lang.Language.Str(this.parent.tableAMDokOperLink103.AmPodBiez, "N#12.2C"));
-                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA"))
+                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA"))
                 {
                     // With v_PnB the tax cap uses the tax correction AmPodKor and the tax
                     // write-off scaled by WspSkupNkup; without it the cap reuses the balance-sheet
@@ -176,7 +176,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                     {
                         // Sign uses "> 0" here, whereas UmBiez and AmBilBiez use ">= 0", so a zero
                         // WPBrutto gives a negative multiplier in this branch.
-                        this.parent.tableAMDokOperLink103.AmPodBiez = (decimal)System.Math.Abs(this.v_OdpisPod.S_Kwota * this.parent.tableAMDokOperLink103.WspSkupNkup) * (this.parent.tableAMDokOperLink103.WPBrutto > 0 ? 1 : -1);
+                        this.parent.tableAMDokOperLink103.AmPodBiez = System.Math.Abs(this.v_OdpisPod.S_Kwota * this.parent.tableAMDokOperLink103.WspSkupNkup) * (this.parent.tableAMDokOperLink103.WPBrutto > 0 ? 1 : -1);
                     }
                     
                 }
@@ -186,7 +186,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 // Investment relief is applied only on the non-capped path, i.e. when the
                 // balance-sheet sum still fits under WPBrutto, and only when UlgaInw is non-zero
                 // in either sign.
-                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) && System.Math.Abs(this.parent.tableAMDokOperLink103.UlgaInw) > 0)
+                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) >= System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) && System.Math.Abs(this.parent.tableAMDokOperLink103.UlgaInw) > 0)
                 {
                     this.ProgOdpisy_SKUPNKUP_z_ulgaPROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IOdpisy_SKUPNKUP_z_ulgaPROC>(this);
                     // The current AmPodBiez is passed in and replaced by PARRET_AmPodBiez, so this
@@ -197,7 +197,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 
                 this.ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("3 " + KMPRuntime.Lang.Language.Str(this.parent.tableAMDokOperLink103.AmPodBiez, "N#12.2C"));
-                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA"))
+                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA"))
                 {
                     // Mirror of the earlier test: when the tax sum would exceed WPBrutto,
                     // AmPodBiez takes only what is left of WPBrutto. Example: WPBrutto 1000,
@@ -206,7 +206,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                     {
                         // The remainder is always non-negative here and carries no sign, unlike
                         // the amounts above.
-                        this.parent.tableAMDokOperLink103.AmPodBiez = (decimal)System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - (this.parent.parent.v_PnB ? System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodKor) : System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor));
+                        this.parent.tableAMDokOperLink103.AmPodBiez = System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) - System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) - (this.parent.parent.v_PnB ? System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodKor) : System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor));
                         // Without v_PnB the tax write-off may not exceed the balance-sheet one,
                         // which is why AmBilBiez must be computed before this point.
                         if (this.parent.tableAMDokOperLink103.AmPodBiez > this.parent.tableAMDokOperLink103.AmBilBiez && !this.parent.parent.v_PnB)
@@ -224,7 +224,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("5 " + KMPRuntime.Lang.Language.Str(this.parent.tableAMDokOperLink103.AmPodBiez, "N#12.2C"));
                 // Relief on the capped path; its condition is the exact complement of the earlier
                 // relief block's WPBrutto test, so at most one of the two calls runs.
-                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) < System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) && System.Math.Abs(this.parent.tableAMDokOperLink103.UlgaInw) > 0)
+                if (this.parent.tableAMDokOperLink103.OdpisBpcPod && !this.parent.tableAMDokOperLink103.BlokadaPod && this.v_OdpisPod.S_Kwota != 0 && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.SSubstring(this.parent.tableAMDokOperLink103.MiesSezon, this.parent.tableAMDokOperLink103.Mies, 1), "C") && KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.LiczUmAm.ToUpper()), "UA") && System.Math.Abs(this.parent.tableAMDokOperLink103.WPBrutto) < System.Math.Abs(this.parent.tableAMDokOperLink103.UmPrzych) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) + System.Math.Abs(this.v_OdpisBil.S_Kwota) && System.Math.Abs(this.parent.tableAMDokOperLink103.UlgaInw) > 0)
                 {
                     this.ProgOdpisy_SKUPNKUP_z_ulgaPROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IOdpisy_SKUPNKUP_z_ulgaPROC>(this);
                     this.ProgOdpisy_SKUPNKUP_z_ulgaPROC.Run(this.parent.tableAMDokOperLink103.UlgaInw, this.parent.tableAMDokOperLink103.UmPrzych, this.parent.tableAMDokOperLink103.UmKor, this.parent.tableAMDokOperLink103.AmPodBiez, this.parent.tableAMDokOperLink103.WPBrutto, (decimal)this.parent.parent.PAR_Rok_S.Rok, this.parent.tableAMDokOperLink103.AmPodKor);
@@ -236,12 +236,12 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
                 // RachBilPod "P" makes the balance-sheet amount follow the tax one and "B" the
                 // reverse. These run after relief and capping so the copied value is final; with
                 // any other value both stay independent.
-                if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.RachBilPod.ToUpper()), "P"))
+                if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.RachBilPod.ToUpper()), "P"))
                 {
                     this.parent.tableAMDokOperLink103.AmBilBiez = this.parent.tableAMDokOperLink103.AmPodBiez;
                 }
                 
-                if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim((string)this.parent.tableAMDokOperLink103.RachBilPod.ToUpper()), "B"))
+                if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.parent.tableAMDokOperLink103.RachBilPod.ToUpper()), "B"))
                 {
                     this.parent.tableAMDokOperLink103.AmPodBiez = this.parent.tableAMDokOperLink103.AmBilBiez;
                 }
@@ -290,7 +290,7 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
             // AmNKUP is the balance total (current plus correction) minus the tax total, taken in
             // absolute values and then given the sign of WPBrutto. Example: 100 + 0 - 80 - 0 with
             // WPBrutto positive gives 20.
-            this.parent.tableAMDokOperLink103.AmNKUP = (decimal)(System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilBiez) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodBiez) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodKor)) * (this.parent.tableAMDokOperLink103.WPBrutto > 0 ? 1 : -1);
+            this.parent.tableAMDokOperLink103.AmNKUP = (System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilBiez) + System.Math.Abs(this.parent.tableAMDokOperLink103.AmBilKor) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodBiez) - System.Math.Abs(this.parent.tableAMDokOperLink103.AmPodKor)) * (this.parent.tableAMDokOperLink103.WPBrutto > 0 ? 1 : -1);
         }
         
         /// <summary>

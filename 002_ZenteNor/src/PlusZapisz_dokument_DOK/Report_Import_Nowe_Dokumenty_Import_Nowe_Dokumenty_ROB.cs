@@ -54,112 +54,112 @@ namespace ZenteNor.PlusZapisz_dokument_DOK
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Columns 0 to 3, then a separator at 4. The next field begins at column 5.
-            this.TextField(0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(5, 0, 2, 1, ((string)(((object[])(record.Data))[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(8, 0, 3, 1, ((string)(((object[])(record.Data))[2])));
-            this.TextField(12, 0, 3, 1, ((string)(((object[])(record.Data))[3])));
-            this.TextField(16, 0, 6, 1, ((string)(((object[])(record.Data))[4])));
-            this.TextField(23, 0, 6, 1, ((string)(((object[])(record.Data))[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(30, 0, 3, 1, ((string)(((object[])(record.Data))[6])));
-            this.TextField(34, 0, 4, 1, ((string)(((object[])(record.Data))[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(0, 0, 4, 1, ((string)(record.Data[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(5, 0, 2, 1, ((string)(record.Data[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(8, 0, 3, 1, ((string)(record.Data[2])));
+            this.TextField(12, 0, 3, 1, ((string)(record.Data[3])));
+            this.TextField(16, 0, 6, 1, ((string)(record.Data[4])));
+            this.TextField(23, 0, 6, 1, ((string)(record.Data[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(30, 0, 3, 1, ((string)(record.Data[6])));
+            this.TextField(34, 0, 4, 1, ((string)(record.Data[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Five 10-wide fields follow, each 11 columns apart: 39, 50, 61, 72, 83. In Read they
             // are the date fields.
-            this.TextField(39, 0, 10, 1, ((string)(((object[])(record.Data))[8])));
-            this.TextField(50, 0, 10, 1, ((string)(((object[])(record.Data))[9])));
-            this.TextField(61, 0, 10, 1, ((string)(((object[])(record.Data))[10])));
-            this.TextField(72, 0, 10, 1, ((string)(((object[])(record.Data))[11])));
-            this.TextField(83, 0, 10, 1, ((string)(((object[])(record.Data))[12])));
-            this.TextField(94, 0, 3, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(98, 0, 4, 1, ((string)(((object[])(record.Data))[14])));
-            this.TextField(103, 0, 10, 1, ((string)(((object[])(record.Data))[15])));
+            this.TextField(39, 0, 10, 1, ((string)(record.Data[8])));
+            this.TextField(50, 0, 10, 1, ((string)(record.Data[9])));
+            this.TextField(61, 0, 10, 1, ((string)(record.Data[10])));
+            this.TextField(72, 0, 10, 1, ((string)(record.Data[11])));
+            this.TextField(83, 0, 10, 1, ((string)(record.Data[12])));
+            this.TextField(94, 0, 3, 1, ((string)(record.Data[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(98, 0, 4, 1, ((string)(record.Data[14])));
+            this.TextField(103, 0, 10, 1, ((string)(record.Data[15])));
             // The widest text field is 40 columns, from 114 to 153. A longer value is limited by
             // the 40-column cell width set here.
-            this.TextField(114, 0, 40, 1, ((string)(((object[])(record.Data))[16])));
-            this.TextField(155, 0, 3, 1, ((string)(((object[])(record.Data))[17])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(159, 0, 7, 1, ((string)(((object[])(record.Data))[18])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(167, 0, 7, 1, ((string)(((object[])(record.Data))[19])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(175, 0, 2, 1, ((string)(((object[])(record.Data))[20])));
-            this.TextField(178, 0, 1, 1, ((string)(((object[])(record.Data))[21])));
-            this.TextField(180, 0, 2, 1, ((string)(((object[])(record.Data))[22])));
-            this.TextField(183, 0, 2, 1, ((string)(((object[])(record.Data))[23])));
-            this.TextField(186, 0, 1, 1, ((string)(((object[])(record.Data))[24])));
-            this.TextField(188, 0, 1, 1, ((string)(((object[])(record.Data))[25])));
-            this.TextField(190, 0, 6, 1, ((string)(((object[])(record.Data))[26])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(197, 0, 6, 1, ((string)(((object[])(record.Data))[27])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(204, 0, 6, 1, ((string)(((object[])(record.Data))[28])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(211, 0, 6, 1, ((string)(((object[])(record.Data))[29])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(218, 0, 6, 1, ((string)(((object[])(record.Data))[30])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(225, 0, 1, 1, ((string)(((object[])(record.Data))[31])));
-            this.TextField(227, 0, 1, 1, ((string)(((object[])(record.Data))[32])));
-            this.TextField(229, 0, 1, 1, ((string)(((object[])(record.Data))[33])));
-            this.TextField(231, 0, 1, 1, ((string)(((object[])(record.Data))[34])));
-            this.TextField(233, 0, 1, 1, ((string)(((object[])(record.Data))[35])));
-            this.TextField(235, 0, 12, 1, ((string)(((object[])(record.Data))[36])));
+            this.TextField(114, 0, 40, 1, ((string)(record.Data[16])));
+            this.TextField(155, 0, 3, 1, ((string)(record.Data[17])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(159, 0, 7, 1, ((string)(record.Data[18])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(167, 0, 7, 1, ((string)(record.Data[19])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(175, 0, 2, 1, ((string)(record.Data[20])));
+            this.TextField(178, 0, 1, 1, ((string)(record.Data[21])));
+            this.TextField(180, 0, 2, 1, ((string)(record.Data[22])));
+            this.TextField(183, 0, 2, 1, ((string)(record.Data[23])));
+            this.TextField(186, 0, 1, 1, ((string)(record.Data[24])));
+            this.TextField(188, 0, 1, 1, ((string)(record.Data[25])));
+            this.TextField(190, 0, 6, 1, ((string)(record.Data[26])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(197, 0, 6, 1, ((string)(record.Data[27])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(204, 0, 6, 1, ((string)(record.Data[28])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(211, 0, 6, 1, ((string)(record.Data[29])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(218, 0, 6, 1, ((string)(record.Data[30])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(225, 0, 1, 1, ((string)(record.Data[31])));
+            this.TextField(227, 0, 1, 1, ((string)(record.Data[32])));
+            this.TextField(229, 0, 1, 1, ((string)(record.Data[33])));
+            this.TextField(231, 0, 1, 1, ((string)(record.Data[34])));
+            this.TextField(233, 0, 1, 1, ((string)(record.Data[35])));
+            this.TextField(235, 0, 12, 1, ((string)(record.Data[36])));
             // Fifteen amount fields follow, each 14 wide and starting 15 columns after the
             // previous one: 248, 263, and so on up to 458. Changing one width shifts every later
             // start column, both here and in Read.
-            this.TextField(248, 0, 14, 1, ((string)(((object[])(record.Data))[37])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(263, 0, 14, 1, ((string)(((object[])(record.Data))[38])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(278, 0, 14, 1, ((string)(((object[])(record.Data))[39])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(293, 0, 14, 1, ((string)(((object[])(record.Data))[40])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(308, 0, 14, 1, ((string)(((object[])(record.Data))[41])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(323, 0, 14, 1, ((string)(((object[])(record.Data))[42])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(338, 0, 14, 1, ((string)(((object[])(record.Data))[43])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(353, 0, 14, 1, ((string)(((object[])(record.Data))[44])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(368, 0, 14, 1, ((string)(((object[])(record.Data))[45])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(383, 0, 14, 1, ((string)(((object[])(record.Data))[46])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(398, 0, 14, 1, ((string)(((object[])(record.Data))[47])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(413, 0, 14, 1, ((string)(((object[])(record.Data))[48])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(428, 0, 14, 1, ((string)(((object[])(record.Data))[49])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(443, 0, 14, 1, ((string)(((object[])(record.Data))[50])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(458, 0, 14, 1, ((string)(((object[])(record.Data))[51])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(248, 0, 14, 1, ((string)(record.Data[37])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(263, 0, 14, 1, ((string)(record.Data[38])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(278, 0, 14, 1, ((string)(record.Data[39])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(293, 0, 14, 1, ((string)(record.Data[40])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(308, 0, 14, 1, ((string)(record.Data[41])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(323, 0, 14, 1, ((string)(record.Data[42])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(338, 0, 14, 1, ((string)(record.Data[43])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(353, 0, 14, 1, ((string)(record.Data[44])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(368, 0, 14, 1, ((string)(record.Data[45])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(383, 0, 14, 1, ((string)(record.Data[46])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(398, 0, 14, 1, ((string)(record.Data[47])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(413, 0, 14, 1, ((string)(record.Data[48])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(428, 0, 14, 1, ((string)(record.Data[49])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(443, 0, 14, 1, ((string)(record.Data[50])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(458, 0, 14, 1, ((string)(record.Data[51])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // This field is 15 wide, covering columns 473 to 487, and the next field starts
             // directly at 488 with no separator column. A value that fills all 15 columns
             // therefore sits right against the following field in the line.
-            this.TextField(473, 0, 15, 1, ((string)(((object[])(record.Data))[52])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(488, 0, 6, 1, ((string)(((object[])(record.Data))[53])));
-            this.TextField(495, 0, 6, 1, ((string)(((object[])(record.Data))[54])));
-            this.TextField(502, 0, 6, 1, ((string)(((object[])(record.Data))[55])));
-            this.TextField(509, 0, 6, 1, ((string)(((object[])(record.Data))[56])));
-            this.TextField(516, 0, 6, 1, ((string)(((object[])(record.Data))[57])));
-            this.TextField(523, 0, 6, 1, ((string)(((object[])(record.Data))[58])));
-            this.TextField(530, 0, 6, 1, ((string)(((object[])(record.Data))[59])));
-            this.TextField(537, 0, 6, 1, ((string)(((object[])(record.Data))[60])));
-            this.TextField(544, 0, 7, 1, ((string)(((object[])(record.Data))[61])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(473, 0, 15, 1, ((string)(record.Data[52])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(488, 0, 6, 1, ((string)(record.Data[53])));
+            this.TextField(495, 0, 6, 1, ((string)(record.Data[54])));
+            this.TextField(502, 0, 6, 1, ((string)(record.Data[55])));
+            this.TextField(509, 0, 6, 1, ((string)(record.Data[56])));
+            this.TextField(516, 0, 6, 1, ((string)(record.Data[57])));
+            this.TextField(523, 0, 6, 1, ((string)(record.Data[58])));
+            this.TextField(530, 0, 6, 1, ((string)(record.Data[59])));
+            this.TextField(537, 0, 6, 1, ((string)(record.Data[60])));
+            this.TextField(544, 0, 7, 1, ((string)(record.Data[61])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Twelve one-character flag fields follow, at the even columns from 552 to 574, each
             // with one blank column after it.
-            this.TextField(552, 0, 1, 1, ((string)(((object[])(record.Data))[62])));
-            this.TextField(554, 0, 1, 1, ((string)(((object[])(record.Data))[63])));
-            this.TextField(556, 0, 1, 1, ((string)(((object[])(record.Data))[64])));
-            this.TextField(558, 0, 1, 1, ((string)(((object[])(record.Data))[65])));
-            this.TextField(560, 0, 1, 1, ((string)(((object[])(record.Data))[66])));
-            this.TextField(562, 0, 1, 1, ((string)(((object[])(record.Data))[67])));
-            this.TextField(564, 0, 1, 1, ((string)(((object[])(record.Data))[68])));
-            this.TextField(566, 0, 1, 1, ((string)(((object[])(record.Data))[69])));
-            this.TextField(568, 0, 1, 1, ((string)(((object[])(record.Data))[70])));
-            this.TextField(570, 0, 1, 1, ((string)(((object[])(record.Data))[71])));
-            this.TextField(572, 0, 1, 1, ((string)(((object[])(record.Data))[72])));
-            this.TextField(574, 0, 1, 1, ((string)(((object[])(record.Data))[73])));
-            this.TextField(576, 0, 4, 1, ((string)(((object[])(record.Data))[74])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(581, 0, 2, 1, ((string)(((object[])(record.Data))[75])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(552, 0, 1, 1, ((string)(record.Data[62])));
+            this.TextField(554, 0, 1, 1, ((string)(record.Data[63])));
+            this.TextField(556, 0, 1, 1, ((string)(record.Data[64])));
+            this.TextField(558, 0, 1, 1, ((string)(record.Data[65])));
+            this.TextField(560, 0, 1, 1, ((string)(record.Data[66])));
+            this.TextField(562, 0, 1, 1, ((string)(record.Data[67])));
+            this.TextField(564, 0, 1, 1, ((string)(record.Data[68])));
+            this.TextField(566, 0, 1, 1, ((string)(record.Data[69])));
+            this.TextField(568, 0, 1, 1, ((string)(record.Data[70])));
+            this.TextField(570, 0, 1, 1, ((string)(record.Data[71])));
+            this.TextField(572, 0, 1, 1, ((string)(record.Data[72])));
+            this.TextField(574, 0, 1, 1, ((string)(record.Data[73])));
+            this.TextField(576, 0, 4, 1, ((string)(record.Data[74])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(581, 0, 2, 1, ((string)(record.Data[75])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Three 20-column text fields follow, at 584, 605 and 626.
-            this.TextField(584, 0, 20, 1, ((string)(((object[])(record.Data))[76])));
-            this.TextField(605, 0, 20, 1, ((string)(((object[])(record.Data))[77])));
-            this.TextField(626, 0, 20, 1, ((string)(((object[])(record.Data))[78])));
-            this.TextField(647, 0, 4, 1, ((string)(((object[])(record.Data))[79])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(652, 0, 3, 1, ((string)(((object[])(record.Data))[80])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(656, 0, 4, 1, ((string)(((object[])(record.Data))[81])));
-            this.TextField(661, 0, 10, 1, ((string)(((object[])(record.Data))[82])));
-            this.TextField(672, 0, 3, 1, ((string)(((object[])(record.Data))[83])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(676, 0, 7, 1, ((string)(((object[])(record.Data))[84])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(684, 0, 7, 1, ((string)(((object[])(record.Data))[85])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(692, 0, 3, 1, ((string)(((object[])(record.Data))[86])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(696, 0, 1, 1, ((string)(((object[])(record.Data))[87])));
+            this.TextField(584, 0, 20, 1, ((string)(record.Data[76])));
+            this.TextField(605, 0, 20, 1, ((string)(record.Data[77])));
+            this.TextField(626, 0, 20, 1, ((string)(record.Data[78])));
+            this.TextField(647, 0, 4, 1, ((string)(record.Data[79])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(652, 0, 3, 1, ((string)(record.Data[80])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(656, 0, 4, 1, ((string)(record.Data[81])));
+            this.TextField(661, 0, 10, 1, ((string)(record.Data[82])));
+            this.TextField(672, 0, 3, 1, ((string)(record.Data[83])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(676, 0, 7, 1, ((string)(record.Data[84])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(684, 0, 7, 1, ((string)(record.Data[85])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(692, 0, 3, 1, ((string)(record.Data[86])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(696, 0, 1, 1, ((string)(record.Data[87])));
             // The 30-column field runs from 698 to 727. The last two fields, at 729 and 734, close
             // the 736-column line.
-            this.TextField(698, 0, 30, 1, ((string)(((object[])(record.Data))[88])));
-            this.TextField(729, 0, 4, 1, ((string)(((object[])(record.Data))[89])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(734, 0, 2, 1, ((string)(((object[])(record.Data))[90])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(698, 0, 30, 1, ((string)(record.Data[88])));
+            this.TextField(729, 0, 4, 1, ((string)(record.Data[89])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(734, 0, 2, 1, ((string)(record.Data[90])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         
         /// <summary>
