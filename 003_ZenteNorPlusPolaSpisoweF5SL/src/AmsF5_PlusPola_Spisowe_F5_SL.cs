@@ -15,7 +15,7 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
         /// </summary>
         protected override int[] GetSize() { return new int[] { 272, 1 }; }
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
         public override void Read() {
             parent.parent.v_N6.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 272, 1), parent.parent.v_N6.FormatLinia_wydruku);
@@ -30,11 +30,11 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
         }
         protected override int[] GetSize() { return new int[] { 272, 8 }; }
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 80, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
             TextField(0, 2, 6, 1, @"SYMBOL");
-            TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-            TextField(30, 2, 50, 1, (string)((object[])record.Data)[3]);
+            TextField(7, 2, 9, 1, (string)record.Data[2]);
+            TextField(30, 2, 50, 1, (string)record.Data[3]);
             // The bars fall at columns 0, 5, 12 and 79, matching the positions of "|" in the
             // caption and number rows below.
             TextField(0, 3, 80, 1, @"|----|------|------------------------------------------------------------------|");
@@ -72,10 +72,10 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
             TextField(0, 0, 13, 1, @"... c.d. str.");
             // The page number is right-aligned in three columns, so numbers up to 999 keep the
             // same width.
-            TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
-            TextField(63, 1, 17, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+            TextField(14, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(18, 0, 1, 1, (string)record.Data[1]);
+            TextField(63, 1, 17, 1, (string)record.Data[2]);
+            TextField(0, 2, 272, 1, (string)record.Data[3]);
             TextField(0, 3, 80, 1, @"|----|------|------------------------------------------------------------------|");
             TextField(0, 4, 1, 1, @"|");
             TextField(3, 4, 3, 1, @"1 |");
@@ -104,12 +104,12 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
         protected override void Generate(OutputRecord record) {
             // The item number is right-aligned in columns 1-4 so it lines up under the "L.p."
             // caption between the bars at columns 0 and 5.
-            TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(6, 0, 6, 1, (string)((object[])record.Data)[1]);
-            TextField(14, 0, 30, 1, (string)((object[])record.Data)[2]);
+            TextField(1, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(6, 0, 6, 1, (string)record.Data[1]);
+            TextField(14, 0, 30, 1, (string)record.Data[2]);
             // The description goes on a second row under the name, starting at the same column 14,
             // which is why each item takes two rows.
-            TextField(14, 1, 60, 1, (string)((object[])record.Data)[3]);
+            TextField(14, 1, 60, 1, (string)record.Data[3]);
         }
         public override void Read() {
             // The number in column 1 is not read back; only the symbol, name and description go to
@@ -128,8 +128,8 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
         }
         protected override int[] GetSize() { return new int[] { 272, 2 }; }
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
         }
         public override void Read() {
             // Only the second closing row is read back into Linia_wydruku; the first row is
@@ -147,9 +147,9 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL {
         protected override int[] GetSize() { return new int[] { 272, 3 }; }
         protected override void Generate(OutputRecord record) {
             // The three notice rows are 78 columns wide, narrower than the 80-column table.
-            TextField(0, 0, 78, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 78, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 2, 78, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 78, 1, (string)record.Data[0]);
+            TextField(0, 1, 78, 1, (string)record.Data[1]);
+            TextField(0, 2, 78, 1, (string)record.Data[2]);
         }
         /// <summary>
         /// Nothing is read back from the interrupted-printout notice.

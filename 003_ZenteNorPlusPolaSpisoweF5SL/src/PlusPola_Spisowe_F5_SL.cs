@@ -259,7 +259,7 @@ public class PlusPola_Spisowe_F5_SL : ZenteNor.AllPrograms.IPlusPola_Spisowe_F5_
     {
         // The start of the menu item is recorded before any lookup, and TaskFinalize records the
         // stop, so the two entries bracket the whole run.
-        ProgPlusiZapisz_START_pozycja_menu_PR = (ZenteNor.AllPrograms.IPlusiZapisz_START_pozycja_menu_PR)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_START_pozycja_menu_PR>(this);
+        ProgPlusiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_START_pozycja_menu_PR>(this);
         ProgPlusiZapisz_START_pozycja_menu_PR.Run();
         // Przypisz wejscich pól Task'a z zawartoœciami dogodnych pól z Programu macierzystego
         this.v0_Rok.Rok = this.PAR_Rok.Rok;
@@ -268,7 +268,7 @@ public class PlusPola_Spisowe_F5_SL : ZenteNor.AllPrograms.IPlusPola_Spisowe_F5_
         if ( // podano rok i miesiac
             this.PAR_Rok.Rok != 0
         &&  this.PAR_Mc.Miesiac != 0) {
-            ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC = (ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC>(this);
+            ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC>(this);
             ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC.Run(
                 this.PAR_Rok.Rok // Rok
                 , this.PAR_Mc.Miesiac // Miesiac
@@ -279,13 +279,13 @@ public class PlusPola_Spisowe_F5_SL : ZenteNor.AllPrograms.IPlusPola_Spisowe_F5_
         // Row 3: Wykonaj program DajRokAMOR jesli
         if ( // pole vS_Rok jest rowne: 0
             this.vS_Rok.Rok == 0) {
-            ProgPlusDaj_Rok_ZENREREX = (ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
+            ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX>(this);
             ProgPlusDaj_Rok_ZENREREX.Run(
                 this.vS_Rok.Rok // Rok
                 );
             this.vS_Rok.Rok = ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok; // Rok
             // Row 4: Wykonaj program DajRPlusMAMORdlaRokS
-            ProgPlusDaj_RPlusM_AMOR_dla_RokS_PROC = (ZenteNor.AllPrograms.IPlusDaj_RPlusM_AMOR_dla_RokS_PROC)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_RPlusM_AMOR_dla_RokS_PROC>(this);
+            ProgPlusDaj_RPlusM_AMOR_dla_RokS_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_RPlusM_AMOR_dla_RokS_PROC>(this);
             ProgPlusDaj_RPlusM_AMOR_dla_RokS_PROC.Run(
                 this.vS_Rok.Rok // Rok
                 , this.v0_Rok.Rok // Rok
@@ -308,7 +308,7 @@ public class PlusPola_Spisowe_F5_SL : ZenteNor.AllPrograms.IPlusPola_Spisowe_F5_
 
     private void TaskFinalize()
     {
-        ProgPlusiZapisz_STOP_pozycja_menu_PR = (ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR>(this);
+        ProgPlusiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiZapisz_STOP_pozycja_menu_PR>(this);
         ProgPlusiZapisz_STOP_pozycja_menu_PR.Run();
     }
 

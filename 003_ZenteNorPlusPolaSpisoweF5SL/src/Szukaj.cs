@@ -58,7 +58,7 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
             RegisterFields();
         }
 
-        private RalsaDex.DataSySlownik data_v_SyTyp = (RalsaDex.DataSySlownik) new RalsaDex.DataSySlownik();
+        private RalsaDex.DataSySlownik data_v_SyTyp = new RalsaDex.DataSySlownik();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual RalsaDex.DataSySlownik v_SyTyp
         {
@@ -102,7 +102,7 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
                 v_czytane_syTyp = Language.ValBool(value, format_v_czytane_syTyp);
             }
         }
-        private RalsaDex.Datanazwa_1 data_v_nazwa = (RalsaDex.Datanazwa_1) new RalsaDex.Datanazwa_1();
+        private RalsaDex.Datanazwa_1 data_v_nazwa = new RalsaDex.Datanazwa_1();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual RalsaDex.Datanazwa_1 v_nazwa
         {
@@ -207,7 +207,7 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
                 }
             }
         }
-        private RalsaDex.DataTak_Nie_P data_vOK = (RalsaDex.DataTak_Nie_P) new RalsaDex.DataTak_Nie_P();
+        private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual RalsaDex.DataTak_Nie_P vOK
         {
