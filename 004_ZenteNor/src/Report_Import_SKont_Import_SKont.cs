@@ -35,15 +35,15 @@ namespace ZenteNor
             {
                 // Record.Data must be an object array of at least nine strings, in the order of
                 // the columns below. Columns 8 to 21 stay blank.
-                TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-                TextField(5, 0, 3, 1, (String)((Object[])record.Data)[1]);
-                TextField(22, 0, 30, 1, (String)((Object[])record.Data)[2]);
-                TextField(53, 0, 1, 1, (String)((Object[])record.Data)[3]);
-                TextField(55, 0, 1, 1, (String)((Object[])record.Data)[4]);
-                TextField(57, 0, 1, 1, (String)((Object[])record.Data)[5]);
-                TextField(59, 0, 1, 1, (String)((Object[])record.Data)[6]);
-                TextField(61, 0, 60, 1, (String)((Object[])record.Data)[7]);
-                TextField(122, 0, 60, 1, (String)((Object[])record.Data)[8]);
+                TextField(0, 0, 4, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+                TextField(5, 0, 3, 1, (String)record.Data[1]);
+                TextField(22, 0, 30, 1, (String)record.Data[2]);
+                TextField(53, 0, 1, 1, (String)record.Data[3]);
+                TextField(55, 0, 1, 1, (String)record.Data[4]);
+                TextField(57, 0, 1, 1, (String)record.Data[5]);
+                TextField(59, 0, 1, 1, (String)record.Data[6]);
+                TextField(61, 0, 60, 1, (String)record.Data[7]);
+                TextField(122, 0, 60, 1, (String)record.Data[8]);
             }
 
             /// <summary>

@@ -2,5 +2,5 @@ using System;using System.IO;using System.ComponentModel;using System.Drawing;us
 {}public Report_Wydruk_Koniec_STR_24(Wydruk parent)
 {this.parent=parent;}protected override int[] GetSize()
 {int[] size=new int[2];size[0]=273;size[1]=1;return size;}protected override void Generate(OutputRecord record)
-{TextField(3,0,8,1,@"... c.d.");TextField(12,0,4,1,(String)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);TextField(17,0,1,1,(String)((Object[])record.Data)[1]);}public override void Read()
+{TextField(3,0,8,1,@"... c.d.");TextField(12,0,4,1,(String)record.Data[0],TextOutputForm.HorizontalAlign.RIGHT);TextField(17,0,1,1,(String)record.Data[1]);}public override void Read()
 {parent.parent.parent.v_NR_Strony_wydruku_String=TextRead(12,0,4,1);}}}

@@ -2,5 +2,5 @@ using System;using System.IO;using System.ComponentModel;using System.Drawing;us
 {}public Report_Wydruk_Kreska__2(Wydruk parent)
 {this.parent=parent;}protected override int[] GetSize()
 {int[] size=new int[2];size[0]=273;size[1]=1;return size;}protected override void Generate(OutputRecord record)
-{TextField(0,0,272,1,(String)((Object[])record.Data)[0]);}public override void Read()
+{TextField(0,0,272,1,(String)record.Data[0]);}public override void Read()
 {}}}

@@ -271,9 +271,9 @@ tableAMRozKosz.ReadAmNKUP(DataRowtableAMRozKosz);
 tableAMRozKosz.ReadFKAmNKUP(DataRowtableAMRozKosz);
 } else {
 tableAMRozKosz.ResetIdentity();
-tableAMRozKosz.Rok.Rok = (int) 0;
-tableAMRozKosz.Miesiac.Miesiac = (int) 0;
-tableAMRozKosz.KRST.KRST = (int) 0;
+tableAMRozKosz.Rok.Rok = 0;
+tableAMRozKosz.Miesiac.Miesiac = 0;
+tableAMRozKosz.KRST.KRST = 0;
 tableAMRozKosz.NrInw.S_Indeks = "";
 tableAMRozKosz.NrDowFK.Nr_dokumentu_1 = "";
 tableAMRozKosz.AmPod.S_Kwota = (decimal) 0;
@@ -439,7 +439,7 @@ decimal valueEdittableAMRozKosz_KRST_KRST = (decimal) tableAMRozKosz.KRST.KRST;
 EdittableAMRozKosz_KRST_KRST.SetValueIfDifferent(valueEdittableAMRozKosz_KRST_KRST);
 // The mask is reread from the parent chain on every bind, replacing the mask set in
 // InitializeComponent.
-EdittableAMRozKosz_NrInw_S_Indeks.Mask = Strings.STrim((string) this.parent.parent.parent.tableAMParAmorLink3.WzorNrInw);
+EdittableAMRozKosz_NrInw_S_Indeks.Mask = Strings.STrim(this.parent.parent.parent.tableAMParAmorLink3.WzorNrInw);
 EdittableAMRozKosz_NrInw_S_Indeks.ReadOnly = executionControl.IsSelectMode;
 string textEdittableAMRozKosz_NrInw_S_Indeks = tableAMRozKosz.NrInw.S_Indeks;
 EdittableAMRozKosz_NrInw_S_Indeks.SetTextIfDifferent(textEdittableAMRozKosz_NrInw_S_Indeks);

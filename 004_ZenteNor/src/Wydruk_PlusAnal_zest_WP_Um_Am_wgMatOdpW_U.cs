@@ -15,15 +15,15 @@ namespace ZenteNor
 				// The upper and lower rules, the three title lines, the column numbers and the
 				// middle rule all get a wider form only when Tak_Nie_P is set. Each form has the
 				// same width in both cases, so the columns stay lined up; change them together.
-				v_podw_gorna.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)6)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)4)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "---"}) : "---");
-				v_tyt_1.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? ((string)"|Stopa |Wsp.|Me|Bl|U|") : ((string)"|U|");
-				v_tyt_2.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? ((string)"|   %  |podw|to|ok|w|") : ((string)"|w|");
-				v_tyt_3.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? ((string)"|Podatk|Pod.|Po|Po|a|") : ((string)"|a|");
-				v_pojed_sr_.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)6)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)4)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "-g|"}) : "-g|");
-				v_cyferki_1.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? ((string)"|  21  | 22 |23|24|i|") : ((string)"|i|");
-				v_cyferki_2.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? ((string)"|  21  | 22 |23|24|U|") : ((string)"|U|");
-				v_podw_dolna.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)6)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)4)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "-", ((string)KMPRuntime.Lang.Strings.Repeat("-", (int)2)), "---"}) : "---");
-				parent.parent.v_LP = (long)(0L);
+				v_podw_gorna.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", KMPRuntime.Lang.Strings.Repeat("-", 6), "-", KMPRuntime.Lang.Strings.Repeat("-", 4), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "---"}) : "---");
+				v_tyt_1.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? "|Stopa |Wsp.|Me|Bl|U|" : "|U|";
+				v_tyt_2.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? "|   %  |podw|to|ok|w|" : "|w|";
+				v_tyt_3.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? "|Podatk|Pod.|Po|Po|a|" : "|a|";
+				v_pojed_sr_.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", KMPRuntime.Lang.Strings.Repeat("-", 6), "-", KMPRuntime.Lang.Strings.Repeat("-", 4), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "-g|"}) : "-g|");
+				v_cyferki_1.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? "|  21  | 22 |23|24|i|" : "|i|";
+				v_cyferki_2.Linia_wydruku = parent.parent.P_Cechy_odpisu.Tak_Nie_P ? "|  21  | 22 |23|24|U|" : "|U|";
+				v_podw_dolna.Linia_wydruku = (parent.parent.P_Cechy_odpisu.Tak_Nie_P ? string.Concat(new string[]{"-", KMPRuntime.Lang.Strings.Repeat("-", 6), "-", KMPRuntime.Lang.Strings.Repeat("-", 4), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "-", KMPRuntime.Lang.Strings.Repeat("-", 2), "---"}) : "---");
+				parent.parent.v_LP = 0L;
 				// The header program returns every value it may change, and each one is copied
 				// back. Leaving out a copy would keep the old width, printer codes, line count or
 				// heading text for the rest of the report.
@@ -42,7 +42,7 @@ namespace ZenteNor
 				ProcessKeys(true);
 				// The line counter is the header program's line count plus the full header length,
 				// so later page-break checks count from below the header.
-				parent.parent.v_NR_Lini = (long)(parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO);
+				parent.parent.v_NR_Lini = (parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO);
 				parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_L1), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 				parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_L2), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.L2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 				parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_L3), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.L3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
@@ -92,7 +92,7 @@ namespace ZenteNor
 							ProcessKeys(true);
 						} // if
 						parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_Wydruk_Legenda_7), new object[0], new object[0], new object[0]);
-						parent.parent.v_NR_Lini = (long)(parent.parent.v_NR_Lini + 1L);
+						parent.parent.v_NR_Lini = (parent.parent.v_NR_Lini + 1L);
 					} // if
 					// The room check must match the line advance that follows the total: with
 					// P_Szeroki set the total takes 3 lines, otherwise 4, so the check asks for
@@ -110,7 +110,7 @@ namespace ZenteNor
 					// This advance must stay in step with the room check above and with the layout
 					// Ogolem prints. Ogolem does not move v_NR_Lini itself, so a change to its
 					// height must be repeated here.
-					parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
+					parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
 					// Two lines are kept for the footer. Without this check it could run past the
 					// page length.
 					if (parent.parent.v_NR_Lini + 2L > parent.parent.P_DL_strony.DL_strony_wydruku)
@@ -124,20 +124,20 @@ namespace ZenteNor
 					ProgPlusStopka_wydruku_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this);
 					ProgPlusStopka_wydruku_ZENREREX.Run(parent.parent.P_szerokosc_wydruku, parent.parent.v_Linia_nagl_strony.Linia_wydruku);
 					parent.parent.P_szerokosc_wydruku = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
-					parent.parent.v_Linia_nagl_strony.Linia_wydruku = (string)(ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1);
+					parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
 					ProcessKeys(true);
 					// The closing rule is built to the full print width returned by the footer
 					// program, so it is built after that program has run.
-					parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_KONIEC), new object[]{KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", (int)parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
+					parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_KONIEC), new object[]{KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 				}
 				if (parent.parent.v_Czy_nacis_ESC)
 				{
 					// The notice is framed by two lines of "!" as wide as the print, with the
 					// trimmed message centred by left padding of half the free width. For example,
 					// width 80 and a 15-character message give 32 spaces.
-					parent.parent.L1.Linia_wydruku = (string)(KMPRuntime.Lang.Strings.Repeat("!", (int)parent.parent.P_szerokosc_wydruku));
-					parent.parent.L2.Linia_wydruku = (string)("Przewano wydruk");
-					parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_Przerwanie_wydruku), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" ", (int)KMPRuntime.Lang.Numbers.div(parent.parent.P_szerokosc_wydruku - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim((string)parent.parent.L2.Linia_wydruku)), 2)) + KMPRuntime.Lang.Strings.STrim((string)parent.parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
+					parent.parent.L1.Linia_wydruku = KMPRuntime.Lang.Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
+					parent.parent.L2.Linia_wydruku = "Przewano wydruk";
+					parent.IODrukarkaEkranPlik.Append(typeof(ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW.Report_PlusAnal_zest_WP_Um_Am_wgMatOdpW_Przerwanie_wydruku), new object[]{KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" ", (int)KMPRuntime.Lang.Numbers.div(parent.parent.P_szerokosc_wydruku - KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(parent.parent.L2.Linia_wydruku)), 2)) + KMPRuntime.Lang.Strings.STrim(parent.parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 				}
 				// Clearing IsActive marks the task as ended for the guard at the top of this
 				// method.
@@ -197,7 +197,7 @@ namespace ZenteNor
 				// appears in the two other SUFIX handlers; change all three together.
 				TaskOgolem.Run(parent.parent.v_klucz == 2 ? "Z" : "M");
 				ProcessKeys(true);
-				parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
+				parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
 				ProcessKeys(true);
 				return;
 			} // ChangeFinalize_field_vs_ZaklMat_SUFIX
@@ -241,7 +241,7 @@ namespace ZenteNor
 				// "S", otherwise "Z", the mirror of the plant handler.
 				TaskOgolem.Run(parent.parent.v_klucz == 2 ? "S" : "Z");
 				ProcessKeys(true);
-				parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
+				parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 3L : parent.parent.v_NR_Lini + 4L);
 				ProcessKeys(true);
 				return;
 			} // ChangeFinalize_field_vs_StanZaklSUFIX
@@ -281,7 +281,7 @@ namespace ZenteNor
 				// check and the advance here use 3/4 and 2/3 instead of 4/5 and 3/4.
 				TaskOgolem.Run(parent.parent.v_klucz == 2 ? "M" : "S");
 				ProcessKeys(true);
-				parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
+				parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
 				ProcessKeys(true);
 				return;
 			} // ChangeFinalize_field_vs_Mat_StanSUFIX
@@ -317,7 +317,7 @@ namespace ZenteNor
 					TaskOgolem = Ogolem.Provide(this);
 					TaskOgolem.Run("G");
 					ProcessKeys(true);
-					parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
+					parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
 				} // if
 				ProcessKeys(true);
 				return;
@@ -354,7 +354,7 @@ namespace ZenteNor
 					TaskOgolem = Ogolem.Provide(this);
 					TaskOgolem.Run("P");
 					ProcessKeys(true);
-					parent.parent.v_NR_Lini = (long)(parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
+					parent.parent.v_NR_Lini = (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 2L : parent.parent.v_NR_Lini + 3L);
 				} // if
 				ProcessKeys(true);
 				return;

@@ -130,8 +130,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             {
                 // The comparison calls Equals on the current field value, so the field must hold a
                 // string before the first assignment.
-                if(!isDirty_VE_Zbiorowka && !field_VE_Zbiorowka.Equals(((string)(value)))) isDirty_VE_Zbiorowka = true;
-                field_VE_Zbiorowka = ((string)(value));
+                if(!isDirty_VE_Zbiorowka && !field_VE_Zbiorowka.Equals(value)) isDirty_VE_Zbiorowka = true;
+                field_VE_Zbiorowka = value;
             }
         }
         
@@ -144,8 +144,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             set
             {
-                if(!isDirty_VE_Wartosci && !field_VE_Wartosci.Equals(((string)(value)))) isDirty_VE_Wartosci = true;
-                field_VE_Wartosci = ((string)(value));
+                if(!isDirty_VE_Wartosci && !field_VE_Wartosci.Equals(value)) isDirty_VE_Wartosci = true;
+                field_VE_Wartosci = value;
             }
         }
         
@@ -204,8 +204,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             set
             {
-                if(!isDirty_v_F7_Opcje && !field_v_F7_Opcje.Equals(((string)(value)))) isDirty_v_F7_Opcje = true;
-                field_v_F7_Opcje = ((string)(value));
+                if(!isDirty_v_F7_Opcje && !field_v_F7_Opcje.Equals(value)) isDirty_v_F7_Opcje = true;
+                field_v_F7_Opcje = value;
             }
         }
         
@@ -218,8 +218,8 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             set
             {
-                if(!isDirty_vButtonOK && !field_vButtonOK.Equals(((string)(value)))) isDirty_vButtonOK = true;
-                field_vButtonOK = ((string)(value));
+                if(!isDirty_vButtonOK && !field_vButtonOK.Equals(value)) isDirty_vButtonOK = true;
+                field_vButtonOK = value;
             }
         }
         
@@ -383,7 +383,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             // The month is passed through the month-name program, which returns both a normalized
             // month number and its name. Both are read back from its result fields.
             VE_M_c_obr.Miesiac = parent.P_mc.Miesiac;
-            ProgPlusiDaj_nazwe_miesiaca_nr = ((ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this)));
+            ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
             ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr.Miesiac, VE_Naz_m_ca.Nazwa_miesiaca, true);
             VE_M_c_obr.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
             VE_Naz_m_ca.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -494,7 +494,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         /// </summary>
         public virtual void EventCustomActivationUser_Action_20()
         {
-            ProgNacisnietoButtonOK = ((ZenteNor.AllPrograms.INacisnietoButtonOK)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this)));
+            ProgNacisnietoButtonOK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
             ProgNacisnietoButtonOK.Run(vOK.Tak_Nie_P);
             vOK.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
             ProcessKeys(true);
@@ -507,7 +507,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         /// </summary>
         public virtual void EventCustomActivationUser_Action_19()
         {
-            ProgPlusiNacisnij_klawisz = ((ZenteNor.AllPrograms.IPlusiNacisnij_klawisz)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this)));
+            ProgPlusiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this);
             ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -521,7 +521,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         {
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = ((ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this)));
+                ProgPlusWczytaj_Opcje_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
                 // The current option state is passed in, and the returned flag and option number
                 // replace the parent values.
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
@@ -541,7 +541,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
         {
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = ((ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this)));
+                ProgPlusWczytaj_Opcje_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
                 parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
                 parent.v_wybr_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;

@@ -939,11 +939,11 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             ProcessKeys(true);
 
             // Creating and running IPlusCentruj_tekst_PROC 
-            ProgPlusCentruj_tekst_PROC = (IPlusCentruj_tekst_PROC)ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>( this);
+            ProgPlusCentruj_tekst_PROC = ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>( this);
             // The title is centred on half the print width, for example 66 for a width of 132. The
             // centred text is written back into v_TYTUL_WYDRUKU before the header section below
             // uses it.
-            ProgPlusCentruj_tekst_PROC.Run(parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (int)Numbers.div(( int )parent.parent.P_szerokosc_wydruku, 2));
+            ProgPlusCentruj_tekst_PROC.Run(parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (int)Numbers.div(parent.parent.P_szerokosc_wydruku, 2));
             parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
             ProcessKeys(true);
             // Create report page header section 
@@ -988,10 +988,10 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
                 // Initialize or rebind properties of IPlusStopka_wydruku_ZENREREX 
 
                 // Creating and running IPlusStopka_wydruku_ZENREREX 
-                ProgPlusStopka_wydruku_ZENREREX = (IPlusStopka_wydruku_ZENREREX)ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>( this);
+                ProgPlusStopka_wydruku_ZENREREX = ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>( this);
                 // The footer routine returns the print width and the header line. Both are stored
                 // before the end block prints that line.
-                ProgPlusStopka_wydruku_ZENREREX.Run((int)parent.parent.P_szerokosc_wydruku, parent.parent.v_Linia_nagl_strony.Linia_wydruku);
+                ProgPlusStopka_wydruku_ZENREREX.Run(parent.parent.P_szerokosc_wydruku, parent.parent.v_Linia_nagl_strony.Linia_wydruku);
                 parent.parent.P_szerokosc_wydruku = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
                 parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
                 ProcessKeys(true);
@@ -1012,7 +1012,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             // overall totals and no footer are printed.
             if (parent.parent.v_Czy_nacis_ESC)
             {
-                parent.parent.L1.Linia_wydruku = Strings.Repeat("!", (int)parent.parent.P_szerokosc_wydruku);
+                parent.parent.L1.Linia_wydruku = Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
                 IOPrinter.Append("AMor.Bravedor_ksg_kosztow_amortyz_HF", "Report_Wydruk_Przerwanie_wydruku_2",
                     new object[] { }, new object[] { }, new object[] { Language.Str(Language.ReportPage(0, 0), "####") });
             }
@@ -1039,7 +1039,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             // A plant header is printed only in mode "Z" with P_Nagl_zakladu set. Here v_NR_Lini
             // is advanced by 3 before DrukStanZakl runs.
-            if (Strings.StrEquals(parent.parent.P_Zbiorowka, "Z") && ( bool )parent.parent.P_Nagl_zakladu.Tak_Nie_P)
+            if (Strings.StrEquals(parent.parent.P_Zbiorowka, "Z") && parent.parent.P_Nagl_zakladu.Tak_Nie_P)
             {
                 parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 3;
 
@@ -1093,7 +1093,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             if (Strings.StrEquals(parent.parent.P_Zbiorowka, "S"))
             {
                 // A workstation header is printed only in mode "S" with P_Nagl_stanowiska set.
-                if (Strings.StrEquals(parent.parent.P_Zbiorowka, "S") && ( bool )parent.parent.P_Nagl_stanowiska.Tak_Nie_P)
+                if (Strings.StrEquals(parent.parent.P_Zbiorowka, "S") && parent.parent.P_Nagl_stanowiska.Tak_Nie_P)
                 {
 
                     // Initialize or rebind properties of DrukStanZakl 
@@ -1106,7 +1106,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
                 // For workstations, v_NR_Lini is advanced by 3 after the header task, under the
                 // same condition.
-                if (Strings.StrEquals(parent.parent.P_Zbiorowka, "S") && ( bool )parent.parent.P_Nagl_stanowiska.Tak_Nie_P)
+                if (Strings.StrEquals(parent.parent.P_Zbiorowka, "S") && parent.parent.P_Nagl_stanowiska.Tak_Nie_P)
                 {
                     parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + 3;
                 }
@@ -1149,7 +1149,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             // The per-cost-centre totals are reset only when P_Sum_sytetet is set. The same flag
             // decides whether they are printed when the cost centre closes.
-            if (( bool )parent.parent.P_Sum_sytetet.Tak_Nie_P)
+            if (parent.parent.P_Sum_sytetet.Tak_Nie_P)
             {
                 v_S_AmBil_Synt.S_Kwota = ( decimal )0;
                 v_S_AmPod_Synt.S_Kwota = ( decimal )0;
@@ -1169,7 +1169,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
 
             // Uses the same flag as the cost-centre opening, so totals are printed only when they
             // were reset at the start of the group.
-            if (( bool )parent.parent.P_Sum_sytetet.Tak_Nie_P)
+            if (parent.parent.P_Sum_sytetet.Tak_Nie_P)
             {
 
                 // Initialize or rebind properties of Ogolem 
@@ -1241,7 +1241,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
                     Language.Str(tableROB_Rozkosz.AmPod.S_Kwota, "N#########.##C"),
                     Language.Str(tableROB_Rozkosz.Kol8.S_Kwota, "N#########.##C"),
                     Language.Str(tableROB_Rozkosz.Kol9.S_Kwota, "N#########.##C"),
-                    Language.Str(( bool )tableROB_Rozkosz.SaBledy ? "*" : "", "X")
+                    Language.Str(tableROB_Rozkosz.SaBledy ? "*" : "", "X")
                 }, new object[] {}, new object[] { Language.Str(Language.ReportPage(0, 0), "####") });
 
             // Initialize or rebind properties of AMor.AllPrograms.iTN_decyzja 
@@ -1249,7 +1249,7 @@ namespace ZenteNor.Bravedor_ksg_kosztow_amortyz_HF
             {
 
                 // Creating and running AMor.AllPrograms.iTN_decyzja 
-                ProgiTN_decyzja = (IiTN_decyzja)ClassRepository.Repository.Provide<IiTN_decyzja>( this);
+                ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>( this);
                 ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", parent.parent.v_Czy_nacis_ESC, false, true);
                 parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);

@@ -391,7 +391,7 @@ public partial class Online : Form
 			decimal value6 = (decimal)(VE_M_c_obr.Miesiac);
 		EditVE_M_c_obr_Miesiac.SetValueIfDifferent(value6);
 		EditVE_Naz_m_ca_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-			string value23 = (string)(VE_Naz_m_ca.Nazwa_miesiaca);
+			string value23 = VE_Naz_m_ca.Nazwa_miesiaca;
 		EditVE_Naz_m_ca_Nazwa_miesiaca.SetTextIfDifferent(value23);
 		EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 			decimal value8 = (decimal)(VE_Rok.Rok);
@@ -427,44 +427,44 @@ public partial class Online : Form
 			decimal value22 = (decimal)(qKRSTDO.KRST);
 		EditqKRSTDO_KRST.SetValueIfDifferent(value22);
 		EditqRoMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string value26 = (string)(qRoMajOD.SySlownik);
+			string value26 = qRoMajOD.SySlownik;
 		EditqRoMajOD_SySlownik.SetTextIfDifferent(value26);
 		EditqRoMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string value27 = (string)(qRoMajDO.SySlownik);
+			string value27 = qRoMajDO.SySlownik;
 		EditqRoMajDO_SySlownik.SetTextIfDifferent(value27);
-			string value5 = (string)(VE_Zbiorowka);
+			string value5 = VE_Zbiorowka;
 		RadioPanelVE_Zbiorowka.Value = value5;
 		// The values choice cannot be changed while parent.vParOLO is set.
 		RadioPanelVE_Wartosci.Enabled = !parent.vParOLO;
-			string value7 = (string)(VE_Wartosci);
+			string value7 = VE_Wartosci;
 		RadioPanelVE_Wartosci.Value = value7;
-			bool value9 = (bool)(VE_ST.Tak_Nie_P);
+			bool value9 = VE_ST.Tak_Nie_P;
 		CheckBoxVE_ST_Tak_Nie_P.Checked = value9;
 		// The WNP checkbox is enabled and in the tab order only when the parent parameter WNP is
 		// true.
 		CheckBoxVE_WNP_Tak_Nie_P.Enabled = parent.tableAMParAmorLink56.WNP && (parent.tableAMParAmorLink56.WNP ? 5 : 32) == 5;
 		CheckBoxVE_WNP_Tak_Nie_P.TabStop = parent.tableAMParAmorLink56.WNP && (parent.tableAMParAmorLink56.WNP ? 5 : 32) == 5;
-			bool value10 = (bool)(VE_WNP.Tak_Nie_P);
+			bool value10 = VE_WNP.Tak_Nie_P;
 		CheckBoxVE_WNP_Tak_Nie_P.Checked = value10;
-			bool value11 = (bool)(VE_S_Subsyntet_.Tak_Nie_P);
+			bool value11 = VE_S_Subsyntet_.Tak_Nie_P;
 		CheckBoxVE_S_Subsyntet_Tak_Nie_P.Checked = value11;
 			// The plant header option is available unless grouping is "P". The cost centre header
 			// option is available only for grouping "S".
 			CheckBoxVE_Nagl_Zaklad_Tak_Nie_P.Enabled = !Strings.StrEquals(VE_Zbiorowka, "P") && (!Strings.StrEquals(VE_Zbiorowka, "P") ? 5 : 32) == 5;
 			CheckBoxVE_Nagl_Zaklad_Tak_Nie_P.TabStop = !Strings.StrEquals(VE_Zbiorowka, "P") && (!Strings.StrEquals(VE_Zbiorowka, "P") ? 5 : 32) == 5;
-			bool value28 = (bool)(VE_Nagl_Zaklad.Tak_Nie_P);
+			bool value28 = VE_Nagl_Zaklad.Tak_Nie_P;
 		CheckBoxVE_Nagl_Zaklad_Tak_Nie_P.Checked = value28;
 		CheckBoxVE_Nagl_Stanowisko_Tak_Nie_P.Enabled = Strings.StrEquals(VE_Zbiorowka, "S") && (Strings.StrEquals(VE_Zbiorowka, "S") ? 5 : 32) == 5;
 		CheckBoxVE_Nagl_Stanowisko_Tak_Nie_P.TabStop = Strings.StrEquals(VE_Zbiorowka, "S") && (Strings.StrEquals(VE_Zbiorowka, "S") ? 5 : 32) == 5;
-			bool value29 = (bool)(VE_Nagl_Stanowisko.Tak_Nie_P);
+			bool value29 = VE_Nagl_Stanowisko.Tak_Nie_P;
 		CheckBoxVE_Nagl_Stanowisko_Tak_Nie_P.Checked = value29;
-			bool value12 = (bool)(VE_Naglowki.Tak_Nie_P);
+			bool value12 = VE_Naglowki.Tak_Nie_P;
 		CheckBoxVE_Naglowki_Tak_Nie_P.Checked = value12;
-			bool value = (bool)(VE_PB_u_m.Tak_Nie_P);
+			bool value = VE_PB_u_m.Tak_Nie_P;
 		CheckBoxVE_PB_u_m_Tak_Nie_P.Checked = value;
-			bool value24 = (bool)(VE_PB.Tak_Nie_P);
+			bool value24 = VE_PB.Tak_Nie_P;
 		CheckBoxVE_PB_Tak_Nie_P.Checked = value24;
-			bool value25 = (bool)(VE_PB_1.Tak_Nie_P);
+			bool value25 = VE_PB_1.Tak_Nie_P;
 		CheckBoxVE_PB_1_Tak_Nie_P.Checked = value25;
 		// The F7 options button is shown only when parent.v_Opcja_Aktywna is set.
 		ButtonF7_Opcje.Visible = parent.v_Opcja_Aktywna;

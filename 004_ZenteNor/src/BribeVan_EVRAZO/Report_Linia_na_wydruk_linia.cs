@@ -32,7 +32,7 @@ namespace BribeVan_EVRAZO
 		protected override void Generate(OutputRecord record)
 		{
 			// The record carries one element, the already formatted line text.
-			TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 599, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()

@@ -146,7 +146,7 @@ namespace BribeVan_KASTRA
             // The column area starts at position 27, after the LP, category and inventory-number
             // prefix that is built below.
             v_i.Nr_kolejny = 27;
-            ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+            ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
             // The procedure may change the value, the pattern and the result, so all three are
             // copied back from its output properties after the call.
             ProgPlusiPicture_PROC.Run(parent.tableAMNKaSTra.NrInw, parent.parent.parent.tableAMParAmorLink78.WzorNrInw, v_NrInw_PIC);
@@ -176,7 +176,7 @@ namespace BribeVan_KASTRA
             // new one.
             if (tableDefPrzegl.Podsumowywac.Tak_Nie_P)
             {
-                TaskSumuj_1 = (ZenteNor.Wydruk_EVRAZO.Sumuj_1)ZenteNor.Wydruk_EVRAZO.Sumuj_1.Provide(this);
+                TaskSumuj_1 = ZenteNor.Wydruk_EVRAZO.Sumuj_1.Provide(this);
                 TaskSumuj_1.Run();
             }
             

@@ -28,8 +28,8 @@ namespace BribeVan_KASTRA
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 599, 1, (string)record.Data[0]);
+			TextField(0, 1, 599, 1, (string)record.Data[1]);
 		}
 
 		public override void Read()

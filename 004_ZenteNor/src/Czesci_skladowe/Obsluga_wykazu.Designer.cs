@@ -454,7 +454,7 @@ namespace ZenteNor.Czesci_skladowe
             executionControl.FinalizeRecord = true;
             if (parent.PAR_Slownik)
             {
-                parent.RET_Numer.Nr_kolejny = (int)(Int64)tableAMCzSkl.NrCzSkl;
+                parent.RET_Numer.Nr_kolejny = (int)tableAMCzSkl.NrCzSkl;
             }
             ProcessKeys(true);
             if (executionControl.IsUpdateMode)

@@ -47,8 +47,8 @@ namespace ZenteNor.Czesci_skladowe
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_NrCzSkl));
             // ActiveControl is the control that already has focus inside this row at validation
             // time; it can be null when focus has left the row.
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_Ilo_Enter(System.Object sender, System.EventArgs e)
@@ -71,8 +71,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.Ilo = ((long)(this.EdittableAMCzSkl_Ilo.Value));
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_Ilo));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_Cena_Enter(System.Object sender, System.EventArgs e)
@@ -94,8 +94,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.Cena = this.EdittableAMCzSkl_Cena.Value;
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_Cena));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_WPBrutto_Enter(System.Object sender, System.EventArgs e)
@@ -115,8 +115,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.WPBrutto = this.EdittableAMCzSkl_WPBrutto.Value;
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_WPBrutto));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_UmNarast_Enter(System.Object sender, System.EventArgs e)
@@ -136,8 +136,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.UmNarast = this.EdittableAMCzSkl_UmNarast.Value;
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_UmNarast));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_RokProd_Enter(System.Object sender, System.EventArgs e)
@@ -159,8 +159,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.RokProd = ((long)(this.EdittableAMCzSkl_RokProd.Value));
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_RokProd));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_McProd_Enter(System.Object sender, System.EventArgs e)
@@ -182,8 +182,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.McProd = ((long)(this.EdittableAMCzSkl_McProd.Value));
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_McProd));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableAMCzSkl_SyDost_Enter(System.Object sender, System.EventArgs e)
@@ -204,8 +204,8 @@ namespace ZenteNor.Czesci_skladowe
                     parentTask.tableAMCzSkl.SyDost = ((long)(this.EdittableAMCzSkl_SyDost.Value));
                 }
             this.parentTask.executionControl.PreviousControl = ((System.Windows.Forms.Control)(this.EdittableAMCzSkl_SyDost));
-            this.parentTask.executionControl.CurrentControl = ((System.Windows.Forms.Control)(this.ActiveControl));
-            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), ((System.Windows.Forms.Control)(this.ActiveControl)));
+            this.parentTask.executionControl.CurrentControl = this.ActiveControl;
+            this.parentTask.executionControl.ExecuteFlow(((System.Windows.Forms.Control)(this.parentTask)), ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
    
         /// <summary>
@@ -643,13 +643,13 @@ namespace ZenteNor.Czesci_skladowe
                 decimal v_1 = ((decimal)(this.Table.tableAMCzSkl.Ilo));
                 this.EdittableAMCzSkl_Ilo.SetValueIfDifferent(v_1);
                 this.EdittableAMCzSkl_Cena.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal v_2 = ((decimal)(this.Table.tableAMCzSkl.Cena));
+                decimal v_2 = this.Table.tableAMCzSkl.Cena;
                 this.EdittableAMCzSkl_Cena.SetValueIfDifferent(v_2);
                 this.EdittableAMCzSkl_WPBrutto.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal v_3 = ((decimal)(this.Table.tableAMCzSkl.WPBrutto));
+                decimal v_3 = this.Table.tableAMCzSkl.WPBrutto;
                 this.EdittableAMCzSkl_WPBrutto.SetValueIfDifferent(v_3);
                 this.EdittableAMCzSkl_UmNarast.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                decimal v_4 = ((decimal)(this.Table.tableAMCzSkl.UmNarast));
+                decimal v_4 = this.Table.tableAMCzSkl.UmNarast;
                 this.EdittableAMCzSkl_UmNarast.SetValueIfDifferent(v_4);
                 this.EdittableAMCzSkl_RokProd.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 decimal v_5 = ((decimal)(this.Table.tableAMCzSkl.RokProd));

@@ -185,7 +185,7 @@ namespace ZenteNor.Czesci_skladowe {
       // total 800.00 and asset gross 1000.00 in mode "B" gives true.
       v_pytaj = (parent.parent.v0_wartosc_w_czskld.Cena < parent.parent.PAR_Brutto.Cena) && Strings.StrEquals(parent.parent.PAR_Tryb, "B");
       if (v_pytaj) {
-        ProgiTN_decyzja = (IiTN_decyzja) ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+        ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
         // The previous vs_daj_F4 value is passed in as the default answer, and the user's reply
         // overwrites it.
         ProgiTN_decyzja.Run("Wartość początkowa wszystkich części skład.&jest mniejsza od wartości początk.obiektu.&Dopisać kolejną część?", parent.parent.vs_daj_F4);
@@ -201,7 +201,7 @@ namespace ZenteNor.Czesci_skladowe {
     /// only when the answer is yes.
     /// </summary>
     private void RowInitialize() {
-      ProgiTN_decyzja = (IiTN_decyzja) ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+      ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
       ProgiTN_decyzja.Run("Skasować pozycję z listy części składowych?", v_odp);
       v_odp = ProgiTN_decyzja.Odpowiedz;
     }

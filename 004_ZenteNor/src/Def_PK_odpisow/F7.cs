@@ -625,7 +625,7 @@ namespace ZenteNor.Def_PK_odpisow {
 							ProgP_Zaklady = ClassRepository.Repository.Provide<IP_Zaklady>(this);
 							// The child may change the grandparent's working year as well as
 							// return a plant symbol. Both are copied back.
-							ProgP_Zaklady.Run((int)parent.parent.PAR_Rok_S.Rok, v_zaklad.SY_zakladu_Z, true);
+							ProgP_Zaklady.Run(parent.parent.PAR_Rok_S.Rok, v_zaklad.SY_zakladu_Z, true);
 							parent.parent.PAR_Rok_S.Rok=ProgP_Zaklady.PAR_Rok.Rok;
 							v_zaklad.SY_zakladu_Z=ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
 							this.ProcessKeys(true);
@@ -643,7 +643,7 @@ namespace ZenteNor.Def_PK_odpisow {
 							ProgP_Stanowiska_kosztow = ClassRepository.Repository.Provide<IP_Stanowiska_kosztow>(this);
 							// The cost-centre list is scoped by the current plant and may return a
 							// different plant. That is why v_zaklad is overwritten as well.
-							ProgP_Stanowiska_kosztow.Run((int)parent.parent.PAR_Rok_S.Rok, v_zaklad.SY_zakladu_Z, v_stanowisko.Konto_anal_, true);
+							ProgP_Stanowiska_kosztow.Run(parent.parent.PAR_Rok_S.Rok, v_zaklad.SY_zakladu_Z, v_stanowisko.Konto_anal_, true);
 							parent.parent.PAR_Rok_S.Rok=ProgP_Stanowiska_kosztow.PAR_Rok.Rok;
 							v_zaklad.SY_zakladu_Z=ProgP_Stanowiska_kosztow.RET_SyZak.SY_zakladu_Z;
 							v_stanowisko.Konto_anal_=ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_;
@@ -663,7 +663,7 @@ namespace ZenteNor.Def_PK_odpisow {
 							// The dictionary list gets the row's Slownik and may replace it.
 							// Writing it back into the link row changes whether the symbol editor
 							// stays enabled in BindControls.
-							ProgPozycja_ze_slownika_F5_ODP.Run((int)parent.parent.PAR_Rok_S.Rok, tableParPKOdpisLink14.Slownik, v_SySlownika.SySlownik);
+							ProgPozycja_ze_slownika_F5_ODP.Run(parent.parent.PAR_Rok_S.Rok, tableParPKOdpisLink14.Slownik, v_SySlownika.SySlownik);
 							parent.parent.PAR_Rok_S.Rok=ProgPozycja_ze_slownika_F5_ODP.PAR_Rok_S.Rok;
 							tableParPKOdpisLink14.Slownik=ProgPozycja_ze_slownika_F5_ODP.PAR_Slownik;
 							v_SySlownika.SySlownik=ProgPozycja_ze_slownika_F5_ODP.RET_Symbol.SySlownik;

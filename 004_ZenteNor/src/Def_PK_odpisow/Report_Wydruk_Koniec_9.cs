@@ -32,7 +32,7 @@ public class Report_Wydruk_Koniec_9 : KMPRuntime.Report.TextOutputForm
   {
     // Closes the table before the free-text line so that line falls outside the borders.
     TextField(0, 0, 120, 1, "|----------------------------------------------------------------------------------------------------------------------|");
-    TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[0]);
+    TextField(0, 1, 272, 1, (string) record.Data[0]);
   }
 
   public override void Read()

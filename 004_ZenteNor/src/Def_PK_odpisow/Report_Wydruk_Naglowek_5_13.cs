@@ -34,7 +34,7 @@ public class Report_Wydruk_Naglowek_5_13 : KMPRuntime.Report.TextOutputForm
   protected override void Generate(KMPRuntime.Report.OutputRecord record)
   {
     // Data must hold at least one string, cast from the record's object array.
-    TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+    TextField(0, 0, 272, 1, (string) record.Data[0]);
   }
 
   public override void Read()

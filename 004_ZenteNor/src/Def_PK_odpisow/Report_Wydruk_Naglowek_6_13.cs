@@ -33,7 +33,7 @@ public class Report_Wydruk_Naglowek_6_13 : KMPRuntime.Report.TextOutputForm
 
   protected override void Generate(KMPRuntime.Report.OutputRecord record)
   {
-    TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+    TextField(0, 0, 272, 1, (string) record.Data[0]);
   }
 
   public override void Read()

@@ -31,13 +31,13 @@ public class Report_Wydruk_Pocz_1 : KMPRuntime.Report.TextOutputForm
 
   protected override void Generate(KMPRuntime.Report.OutputRecord record)
   {
-    TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
-    TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[1]);
+    TextField(0, 0, 272, 1, (string) record.Data[0]);
+    TextField(0, 1, 272, 1, (string) record.Data[1]);
     // Data slot 2 is limited to 9 characters, matching the width read back into
     // Symbol_wydawnictwa.
-    TextField(0, 2, 9, 1, (string) ((object[]) record.Data)[2]);
+    TextField(0, 2, 9, 1, (string) record.Data[2]);
     // Slot 3 starts at column 70 and is 50 wide, ending at column 119, the legend's right edge.
-    TextField(70, 2, 50, 1, (string) ((object[]) record.Data)[3]);
+    TextField(70, 2, 50, 1, (string) record.Data[3]);
     // The legend is 120 characters wide (columns 0 to 119); field starts below must line up with
     // its bars.
     TextField(0, 3, 120, 1, "|----|----|------|----|---|-------|--------|-------------------------------------|-------------------------------------|");

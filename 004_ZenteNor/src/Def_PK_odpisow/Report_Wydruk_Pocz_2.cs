@@ -34,13 +34,13 @@ public class Report_Wydruk_Pocz_2 : KMPRuntime.Report.TextOutputForm
     TextField(0, 0, 120, 1, "|----------------------------------------------------------------------------------------------------------------------|");
     TextField(0, 1, 8, 1, "c.d. str");
     // The page number gets only 3 characters, left aligned, so pages above 999 do not fit.
-    TextField(9, 1, 3, 1, (string) ((object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+    TextField(9, 1, 3, 1, (string) record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
     // Slot 1 is one character placed right after the 3-character page number field.
-    TextField(13, 1, 1, 1, (string) ((object[]) record.Data)[1]);
+    TextField(13, 1, 1, 1, (string) record.Data[1]);
     // Slot 2 is 17 characters ending at column 119, the right border of the table.
-    TextField(103, 2, 17, 1, (string) ((object[]) record.Data)[2]);
+    TextField(103, 2, 17, 1, (string) record.Data[2]);
     // Slot 3 is the full-width line read back into v_N6.
-    TextField(0, 3, 272, 1, (string) ((object[]) record.Data)[3]);
+    TextField(0, 3, 272, 1, (string) record.Data[3]);
     // The numbered legend is repeated so a continuation page shows the same columns as the first
     // page.
     TextField(0, 4, 120, 1, "|----|----|------|----|---|-------|--------|----------------|----|---------------|----------------|----|---------------|");

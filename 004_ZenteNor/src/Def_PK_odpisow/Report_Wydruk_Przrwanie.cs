@@ -30,7 +30,7 @@ public class Report_Wydruk_Przrwanie : KMPRuntime.Report.TextOutputForm
 
   protected override void Generate(KMPRuntime.Report.OutputRecord record)
   {
-    TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+    TextField(0, 0, 272, 1, (string) record.Data[0]);
     // The width of 24 is exactly the length of the warning text.
     TextField(0, 1, 24, 1, "!!! Wydruk przerwany !!!");
   }

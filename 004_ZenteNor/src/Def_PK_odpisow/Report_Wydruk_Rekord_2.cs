@@ -32,17 +32,17 @@ public class Report_Wydruk_Rekord_2 : KMPRuntime.Report.TextOutputForm
   {
     TextField(0, 0, 1, 1, "|");
     // The first two slots are left aligned; the rest use the TextField default alignment.
-    TextField(1, 0, 5, 1, (string) ((object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-    TextField(7, 0, 2, 1, (string) ((object[]) record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-    TextField(13, 0, 2, 1, (string) ((object[]) record.Data)[2]);
-    TextField(19, 0, 2, 1, (string) ((object[]) record.Data)[3]);
-    TextField(23, 0, 3, 1, (string) ((object[]) record.Data)[4]);
-    TextField(27, 0, 7, 1, (string) ((object[]) record.Data)[5]);
-    TextField(36, 0, 6, 1, (string) ((object[]) record.Data)[6]);
+    TextField(1, 0, 5, 1, (string) record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+    TextField(7, 0, 2, 1, (string) record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+    TextField(13, 0, 2, 1, (string) record.Data[2]);
+    TextField(19, 0, 2, 1, (string) record.Data[3]);
+    TextField(23, 0, 3, 1, (string) record.Data[4]);
+    TextField(27, 0, 7, 1, (string) record.Data[5]);
+    TextField(36, 0, 6, 1, (string) record.Data[6]);
     // Slot 7 spans columns 44 to 80 and slot 8 columns 82 to 117, one under each write-off half of
     // the legend.
-    TextField(44, 0, 37, 1, (string) ((object[]) record.Data)[7]);
-    TextField(82, 0, 36, 1, (string) ((object[]) record.Data)[8]);
+    TextField(44, 0, 37, 1, (string) record.Data[7]);
+    TextField(82, 0, 36, 1, (string) record.Data[8]);
     // The closing bar at column 119 keeps the right border even when slot 8 is short.
     TextField(119, 0, 1, 1, "|");
   }

@@ -470,7 +470,7 @@ namespace ZenteNor.Definicja_konwersji
 		// EVENT CUSTOM ACTIVATION: NacisnietoButtonOK
 		public virtual void EventCustomActivationUser_Action_11()
 		{
-			ProgNacisnietoButtonOK = (INacisnietoButtonOK) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
+			ProgNacisnietoButtonOK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
 			ProgNacisnietoButtonOK.Run(vOK.Tak_Nie_P);
 			vOK.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
 			ProcessKeys(true);    // Ensure child gets terminated
@@ -847,7 +847,7 @@ namespace ZenteNor.Definicja_konwersji
 						{
 							if (executionControl.BindControls && EditvKonto.Enabled && !EditvKonto.ReadOnly && EditvKonto.IsUserModified)
 								vKonto = EditvKonto.Text;
-							ProgXTPKOpis_wybor_konta = (IXTPKOpis_wybor_konta) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IXTPKOpis_wybor_konta>(this);
+							ProgXTPKOpis_wybor_konta = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IXTPKOpis_wybor_konta>(this);
 							ProgXTPKOpis_wybor_konta.Run(PAR_Rok, vKonto);
 							// The picker's result always replaces vKonto.
 							vKonto = ProgXTPKOpis_wybor_konta.RET_Konto;
@@ -996,7 +996,7 @@ namespace ZenteNor.Definicja_konwersji
 			{
 				if (keyboard)
 				{
-					ProgCzy_jest_kontoXTPKOpisKoncowe = (ICzy_jest_kontoXTPKOpisKoncowe) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ICzy_jest_kontoXTPKOpisKoncowe>(this);
+					ProgCzy_jest_kontoXTPKOpisKoncowe = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ICzy_jest_kontoXTPKOpisKoncowe>(this);
 					ProgCzy_jest_kontoXTPKOpisKoncowe.Run(PAR_Rok, vKonto, vOK.Tak_Nie_P);
 					vOK.Tak_Nie_P = ProgCzy_jest_kontoXTPKOpisKoncowe.RET_JestKonto.Tak_Nie_P;
 					ProcessKeys(true);   // Ensure child gets terminated

@@ -23,7 +23,7 @@ namespace ZenteNor.Definicja_konwersji {
   }
 
   protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-    TextField(0,0,100,1,(string)((object[])record.Data)[0]);
+    TextField(0,0,100,1,(string)record.Data[0]);
   }
 
   public override void Read() {

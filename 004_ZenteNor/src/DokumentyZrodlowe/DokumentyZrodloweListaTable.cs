@@ -146,10 +146,10 @@ public event EventHandler eventUpdate_V_SaRekordy;
             // parameters.
             DataSource8tableSOperacji.AddQuery("RokMin", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
             DataSource8tableSOperacji.AddQuery("RokMax", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
-            DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-            DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-            DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
-            DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
+            DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+            DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+            DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
+            DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
             DataSource8tableSOperacji.ReinitSource();
          }
          // Only the first matching row is used. With no match, the linked fields are set to zero
@@ -170,12 +170,12 @@ public event EventHandler eventUpdate_V_SaRekordy;
             else
             {
                tableSOperacjiLink8.ResetIdentity();
-               tableSOperacjiLink8.Rok.Rok = (int)0;
+               tableSOperacjiLink8.Rok.Rok = 0;
                tableSOperacjiLink8.SyOper.SySlownik = "";
-               tableSOperacjiLink8.NaOper.nazwa_1 = (String)"";
+               tableSOperacjiLink8.NaOper.nazwa_1 = "";
                tableSOperacjiLink8.RodzOper = "";
-               tableSOperacjiLink8.Opis1.S_Opis = (String)"";
-               tableSOperacjiLink8.Opis2.S_Opis = (String)"";
+               tableSOperacjiLink8.Opis1.S_Opis = "";
+               tableSOperacjiLink8.Opis2.S_Opis = "";
             }
       }
    }
@@ -265,10 +265,10 @@ public virtual bool DataInitialize(int RowNumber)
             {
                DataSource8tableSOperacji.AddQuery("RokMin", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
                DataSource8tableSOperacji.AddQuery("RokMax", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
-               DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-               DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-               DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
-               DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
+               DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+               DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+               DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
+               DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
                DataSource8tableSOperacji.ReinitSource();
             }
             if ( DataSource8tableSOperacji != null )
@@ -287,12 +287,12 @@ public virtual bool DataInitialize(int RowNumber)
                else
                {
                   tableSOperacjiLink8.ResetIdentity();
-                  tableSOperacjiLink8.Rok.Rok = (int)0;
+                  tableSOperacjiLink8.Rok.Rok = 0;
                   tableSOperacjiLink8.SyOper.SySlownik = "";
-                  tableSOperacjiLink8.NaOper.nazwa_1 = (String)"";
+                  tableSOperacjiLink8.NaOper.nazwa_1 = "";
                   tableSOperacjiLink8.RodzOper = "";
-                  tableSOperacjiLink8.Opis1.S_Opis = (String)"";
-                  tableSOperacjiLink8.Opis2.S_Opis = (String)"";
+                  tableSOperacjiLink8.Opis1.S_Opis = "";
+                  tableSOperacjiLink8.Opis2.S_Opis = "";
                }
          }
          else
@@ -302,20 +302,20 @@ public virtual bool DataInitialize(int RowNumber)
             tableAMSlDok.ResetIdentity();
             tableSOperacjiLink8.ResetIdentity();
             tableAMSlDok.Rok = (long)0;
-            tableAMSlDok.SyDok = (String)"";
-            tableAMSlDok.NaDok = (String)"";
-            tableAMSlDok.GrDok = (String)"";
+            tableAMSlDok.SyDok = "";
+            tableAMSlDok.NaDok = "";
+            tableAMSlDok.GrDok = "";
             tableAMSlDok.RoOper = "";
-            tableAMSlDok.SyOper = (String)"";
+            tableAMSlDok.SyOper = "";
             tableAMSlDok.GrNr = "";
             if ( DataSource8tableSOperacji != null )
             {
                DataSource8tableSOperacji.AddQuery("RokMin", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
                DataSource8tableSOperacji.AddQuery("RokMax", tableSOperacjiLink8.PrepareRok((decimal)(parentTask.parent.v0_Rok)));
-               DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-               DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper((String)(tableAMSlDok.SyOper)));
-               DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
-               DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper((String)(tableAMSlDok.RoOper)));
+               DataSource8tableSOperacji.AddQuery("SyOperMin", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+               DataSource8tableSOperacji.AddQuery("SyOperMax", tableSOperacjiLink8.PrepareSyOper(tableAMSlDok.SyOper));
+               DataSource8tableSOperacji.AddQuery("RodzOperMin", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
+               DataSource8tableSOperacji.AddQuery("RodzOperMax", tableSOperacjiLink8.PrepareRodzOper(tableAMSlDok.RoOper));
                DataSource8tableSOperacji.ReinitSource();
             }
             if ( DataSource8tableSOperacji != null )
@@ -334,12 +334,12 @@ public virtual bool DataInitialize(int RowNumber)
                else
                {
                   tableSOperacjiLink8.ResetIdentity();
-                  tableSOperacjiLink8.Rok.Rok = (int)0;
+                  tableSOperacjiLink8.Rok.Rok = 0;
                   tableSOperacjiLink8.SyOper.SySlownik = "";
-                  tableSOperacjiLink8.NaOper.nazwa_1 = (String)"";
+                  tableSOperacjiLink8.NaOper.nazwa_1 = "";
                   tableSOperacjiLink8.RodzOper = "";
-                  tableSOperacjiLink8.Opis1.S_Opis = (String)"";
-                  tableSOperacjiLink8.Opis2.S_Opis = (String)"";
+                  tableSOperacjiLink8.Opis1.S_Opis = "";
+                  tableSOperacjiLink8.Opis2.S_Opis = "";
                }
          }
          // Set only after a successful load; this is the row that the early return above checks
@@ -395,11 +395,11 @@ public virtual bool FetchData()
    /// </summary>
    private bool Range()
    {
-      if (!Strings.StrEquals(Strings.STrim((String)(parentTask.parent.P_JakiSpecjalny)), ""))
-         if (Strings.StrEquals(Strings.STrim((String)(parentTask.parent.P_JakiSpecjalny)), "O") ? !Strings.StrEquals(Strings.STrim((String)(tableSOperacjiLink8.SyOper.SySlownik)), "ODPISY") : 
-            (Strings.StrEquals(Strings.STrim((String)(parentTask.parent.P_JakiSpecjalny)), "P") ? !Strings.StrEquals(Strings.STrim((String)(tableSOperacjiLink8.SyOper.SySlownik)), "PRZERZ") : 
-            (Strings.StrEquals(Strings.STrim((String)(parentTask.parent.P_JakiSpecjalny)), "N") ? !Strings.StrEquals(Strings.STrim((String)(tableSOperacjiLink8.SyOper.SySlownik)), "NIEDAS") : 
-            (Strings.StrEquals(Strings.STrim((String)(parentTask.parent.P_JakiSpecjalny)), "R") ? !Strings.StrEquals(Strings.STrim((String)(tableSOperacjiLink8.SyOper.SySlownik)), "PRZEC") : 
+      if (!Strings.StrEquals(Strings.STrim(parentTask.parent.P_JakiSpecjalny), ""))
+         if (Strings.StrEquals(Strings.STrim(parentTask.parent.P_JakiSpecjalny), "O") ? !Strings.StrEquals(Strings.STrim(tableSOperacjiLink8.SyOper.SySlownik), "ODPISY") : 
+            (Strings.StrEquals(Strings.STrim(parentTask.parent.P_JakiSpecjalny), "P") ? !Strings.StrEquals(Strings.STrim(tableSOperacjiLink8.SyOper.SySlownik), "PRZERZ") : 
+            (Strings.StrEquals(Strings.STrim(parentTask.parent.P_JakiSpecjalny), "N") ? !Strings.StrEquals(Strings.STrim(tableSOperacjiLink8.SyOper.SySlownik), "NIEDAS") : 
+            (Strings.StrEquals(Strings.STrim(parentTask.parent.P_JakiSpecjalny), "R") ? !Strings.StrEquals(Strings.STrim(tableSOperacjiLink8.SyOper.SySlownik), "PRZEC") : 
          false))))
             return false;
       return true;

@@ -39,12 +39,12 @@ namespace ZenteNor.DokumentyZrodlowe
 			// Ends any earlier progress window before a new one is provided, so repeated rows
 			// never leave two open.
 			if ( ProgPlusiCentr != null ) { ProgPlusiCentr.Terminate(); }
-			this.ProgPlusiCentr = ( IPlusiCentr ) ClassRepository.Repository.Provide<IPlusiCentr>(this);
+			this.ProgPlusiCentr = ClassRepository.Repository.Provide<IPlusiCentr>(this);
 			ProgPlusiCentr.Run("Proszę czekać sprawdzam dokumenty");
 			// Same rule for the document-operations step: the previous instance is terminated
 			// before it is replaced.
 			if ( TaskDokumentyZrodlowe_DokOper != null ) { TaskDokumentyZrodlowe_DokOper.Terminate(); }
-			this.TaskDokumentyZrodlowe_DokOper = DokumentyZrodlowe_DokOper.Provide((DokumentyZrodlowe_OK_SYGRP)this);
+			this.TaskDokumentyZrodlowe_DokOper = DokumentyZrodlowe_DokOper.Provide(this);
 			TaskDokumentyZrodlowe_DokOper.Run();
 			// Only an Escape left as the last key by the document step undoes the flag set above;
 			// any other way of ending keeps the group marked as modified.

@@ -31,8 +31,8 @@ namespace ZenteNor.DokumentyZrodlowe
         
         protected override void Generate(OutputRecord record)
         {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
 		}
         
         public override void Read()

@@ -33,16 +33,16 @@ namespace ZenteNor.DokumentyZrodlowe
         protected override void Generate(OutputRecord record)
         {
 			// The row number is right-aligned in columns 1 to 4, just inside the first divider.
-			TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(9, 0, 3, 1, (string)((object[])record.Data)[1]);
-			TextField(17, 0, 3, 1, (string)((object[])record.Data)[2]);
-			TextField(23, 0, 9, 1, (string)((object[])record.Data)[3]);
-			TextField(36, 0, 6, 1, (string)((object[])record.Data)[4]);
-			TextField(44, 0, 20, 1, (string)((object[])record.Data)[5]);
+			TextField(1, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(9, 0, 3, 1, (string)record.Data[1]);
+			TextField(17, 0, 3, 1, (string)record.Data[2]);
+			TextField(23, 0, 9, 1, (string)record.Data[3]);
+			TextField(36, 0, 6, 1, (string)record.Data[4]);
+			TextField(44, 0, 20, 1, (string)record.Data[5]);
 			// Item 6 is placed in 30 columns, 65 to 94. Read sends this value to the linked
 			// operation's name rather than to tableAMSlDok.
-			TextField(65, 0, 30, 1, (string)((object[])record.Data)[6]);
-			TextField(96, 0, 3, 1, (string)((object[])record.Data)[7]);
+			TextField(65, 0, 30, 1, (string)record.Data[6]);
+			TextField(96, 0, 3, 1, (string)record.Data[7]);
 		}
         
         public override void Read()

@@ -32,13 +32,13 @@ namespace ZenteNor.DokumentyZrodlowe
         
         protected override void Generate(OutputRecord record)
         {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
 			// Field starts on row 2: the "SYMBOL" label ends at column 5, the value starts at 7,
 			// and item 3 starts at 54.
 			TextField(0, 2, 6, 1, "SYMBOL");
-			TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-			TextField(54, 2, 50, 1, (string)((object[])record.Data)[3]);
+			TextField(7, 2, 9, 1, (string)record.Data[2]);
+			TextField(54, 2, 50, 1, (string)record.Data[3]);
 			// The ruled lines are 104 characters wide, columns 0 to 103. Column dividers sit at 0,
 			// 5, 14, 22, 33, 43, 64, 95 and 103.
 			TextField(0, 3, 104, 1, "|----|--------|-------|----------|---------|--------------------|------------------------------|-------|");

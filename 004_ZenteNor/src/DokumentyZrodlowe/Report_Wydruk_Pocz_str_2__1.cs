@@ -34,12 +34,12 @@ namespace ZenteNor.DokumentyZrodlowe
 			TextField(0, 0, 13, 1, "... c.d. str.");
 			// The page number is right-aligned in 3 columns, 14 to 16. Item 1 follows it at column
 			// 18.
-			TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
+			TextField(14, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(18, 0, 1, 1, (string)record.Data[1]);
 			// This 17-wide field ends at column 103, so it lines up with the right edge of the
 			// table.
-			TextField(87, 1, 17, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+			TextField(87, 1, 17, 1, (string)record.Data[2]);
+			TextField(0, 2, 272, 1, (string)record.Data[3]);
 			TextField(0, 3, 104, 1, "|----|--------|-------|----------|---------|--------------------|------------------------------|-------|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 3, 1, "1 |");

@@ -827,7 +827,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
 			// ButtonF7_Opcje
 			// 
 			ButtonF7_Opcje.BackColor = System.Drawing.SystemColors.Control;
-			ButtonF7_Opcje.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			ButtonF7_Opcje.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			ButtonF7_Opcje.ForeColor = System.Drawing.SystemColors.ControlText;
 			ButtonF7_Opcje.Location = new System.Drawing.Point(280, 426);
 			ButtonF7_Opcje.Name = "ButtonF7_Opcje";
@@ -841,7 +841,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
 			// ButtonO_K_
 			// 
 			ButtonO_K_.BackColor = System.Drawing.SystemColors.Control;
-			ButtonO_K_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			ButtonO_K_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			ButtonO_K_.ForeColor = System.Drawing.SystemColors.ControlText;
 			ButtonO_K_.Location = new System.Drawing.Point(420, 426);
 			ButtonO_K_.Name = "ButtonO_K_";
@@ -855,7 +855,7 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_ {
 			// ButtonAnuluj
 			// 
 			ButtonAnuluj.BackColor = System.Drawing.SystemColors.Control;
-			ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			ButtonAnuluj.ForeColor = System.Drawing.SystemColors.ControlText;
 			ButtonAnuluj.Location = new System.Drawing.Point(525, 426);
 			ButtonAnuluj.Name = "ButtonAnuluj";

@@ -49,7 +49,7 @@ namespace ZenteNor.Drukowanie_kodow_kreskowych
         {
             // Data must be an object array whose first element is a string, as passed by Append in
             // Druk_etykiet.TaskInitialize.
-            this.TextField(0, 0, 96, 1, ((string)(((object[])record.Data)[0])));
+            this.TextField(0, 0, 96, 1, ((string)(record.Data[0])));
         }
         
         /// <summary>

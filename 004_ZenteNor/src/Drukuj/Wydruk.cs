@@ -547,7 +547,7 @@ public class Wydruk
         // The Esc flag is read after the row has been loaded. A "yes" in RowFinalize therefore
         // stops the loop before the next row is printed. The row that was current when Esc was
         // pressed has already been printed.
-        bool stop = (bool)(this.parent.VS_Nacisnieto_ESC);
+        bool stop = this.parent.VS_Nacisnieto_ESC;
         // Dirty flags are cleared and keys re-enabled on both paths. A row loaded past the end, or
         // after an interrupt, must not leave dirty state or keys blocked.
         if ((true == (has_data && !stop)))

@@ -246,7 +246,7 @@ namespace ZenteNor.EdytorNotatek
                0,
                150,
                1,
-               (string)((object[])record.Data)[0]
+               (string)record.Data[0]
               );
         }
         /// <summary>

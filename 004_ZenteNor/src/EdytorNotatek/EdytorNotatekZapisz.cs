@@ -293,7 +293,7 @@ public class Report_EdytorNotatekZapisz_Z_txt : TextOutputForm {
 	}
 
 	protected override void Generate(OutputRecord record) {
-		TextField(0, 0, 150, 1, (string)((object[])record.Data)[0]);
+		TextField(0, 0, 150, 1, (string)record.Data[0]);
 	}
 
 	public override void Read() {

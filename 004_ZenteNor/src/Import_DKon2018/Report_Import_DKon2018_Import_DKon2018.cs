@@ -27,12 +27,12 @@ namespace ZenteNor.Import_DKon2018
 		protected override void Generate(OutputRecord record)
 		{
 			// The record data is an object array of six strings in the order of the columns.
-			TextField( 0, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Centered);
-			TextField( 4, 0, 1, 1, (string)((object[])record.Data)[1], HorizontalAlign.Centered);
-			TextField( 6, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.Centered);
-			TextField(10, 0, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.Centered);
-			TextField(14, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.Centered);
-			TextField(18, 0, 3, 1, (string)((object[])record.Data)[5], HorizontalAlign.Centered);
+			TextField( 0, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Centered);
+			TextField( 4, 0, 1, 1, (string)record.Data[1], HorizontalAlign.Centered);
+			TextField( 6, 0, 3, 1, (string)record.Data[2], HorizontalAlign.Centered);
+			TextField(10, 0, 3, 1, (string)record.Data[3], HorizontalAlign.Centered);
+			TextField(14, 0, 3, 1, (string)record.Data[4], HorizontalAlign.Centered);
+			TextField(18, 0, 3, 1, (string)record.Data[5], HorizontalAlign.Centered);
 		}
 		
 		public override void Read()

@@ -26,10 +26,10 @@ namespace ZenteNor.Import_SDSP
 		protected override void Generate(OutputRecord record)
 		{
 			// The record data is an object array of four strings: year, class, plant, name.
-			TextField( 0, 0,  4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Centered);
-			TextField( 5, 0,  3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Centered);
-			TextField( 9, 0,  4, 1, (string)((object[])record.Data)[2]);
-			TextField(14, 0, 60, 1, (string)((object[])record.Data)[3]);
+			TextField( 0, 0,  4, 1, (string)record.Data[0], HorizontalAlign.Centered);
+			TextField( 5, 0,  3, 1, (string)record.Data[1], HorizontalAlign.Centered);
+			TextField( 9, 0,  4, 1, (string)record.Data[2]);
+			TextField(14, 0, 60, 1, (string)record.Data[3]);
 		}
 		
 		public override void Read()

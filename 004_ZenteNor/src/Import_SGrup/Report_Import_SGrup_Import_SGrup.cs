@@ -26,9 +26,9 @@ namespace ZenteNor.Import_SGrup
 		protected override void Generate(OutputRecord record)
 		{
 			// The record data is an object array of three strings: year, group, name.
-			TextField(0, 0,  4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Centered);
-			TextField(5, 0,  1, 1, (string)((object[])record.Data)[1], HorizontalAlign.Centered);
-			TextField(7, 0, 60, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0,  4, 1, (string)record.Data[0], HorizontalAlign.Centered);
+			TextField(5, 0,  1, 1, (string)record.Data[1], HorizontalAlign.Centered);
+			TextField(7, 0, 60, 1, (string)record.Data[2]);
 		}
 		
 		public override void Read()

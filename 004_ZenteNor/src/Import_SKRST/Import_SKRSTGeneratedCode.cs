@@ -468,19 +468,19 @@ namespace ZenteNor.Import_SKRST
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // !Column number:0!Column name: AMSKRST.Rok
-            TextField( 0, 0, 4, 1,(string)((object[]) record.Data)[0],HorizontalAlign.Center);
+            TextField( 0, 0, 4, 1,(string)record.Data[0],HorizontalAlign.Center);
 
             // !Column number:1!Column name: AMSKRST.KRST
-            TextField( 5, 0, 3, 1,(string)((object[]) record.Data)[1],HorizontalAlign.Center);
+            TextField( 5, 0, 3, 1,(string)record.Data[1],HorizontalAlign.Center);
 
             // !Column number:2!Column name: AMSKRST.Nazwa1
-            TextField( 9, 0, 60, 1,(string)((object[]) record.Data)[2]);
+            TextField( 9, 0, 60, 1,(string)record.Data[2]);
 
             // !Column number:3!Column name: AMSKRST.Nazwa2
-            TextField( 70, 0, 60, 1,(string)((object[]) record.Data)[3]);
+            TextField( 70, 0, 60, 1,(string)record.Data[3]);
 
             // !Column number:4!Column name: AMSKRST.WDSP
-            TextField( 131, 0, 1, 1,(string)((object[]) record.Data)[4]);
+            TextField( 131, 0, 1, 1,(string)record.Data[4]);
 
         }
 

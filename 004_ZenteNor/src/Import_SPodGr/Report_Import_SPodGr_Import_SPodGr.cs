@@ -24,9 +24,9 @@ namespace ZenteNor.Import_SPodGr
 		{
 			// The record data must be an object array of three strings in the order year,
 			// subgroup, description.
-			TextField(0, 0,  4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Centered);
-			TextField(5, 0,  2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Centered);
-			TextField(8, 0, 60, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0,  4, 1, (string)record.Data[0], HorizontalAlign.Centered);
+			TextField(5, 0,  2, 1, (string)record.Data[1], HorizontalAlign.Centered);
+			TextField(8, 0, 60, 1, (string)record.Data[2]);
 		}
 		
 		public override void Read()

@@ -35,13 +35,13 @@ namespace ZenteNor.Import_StAmor {
         /// must be an object array of seven strings in this order.
         /// </summary>
         protected override void Generate(OutputRecord record) {
-            TextField( 0, 0, 4, 1, (string)(((object[])record.Data)[ 0 ]), TextOutputForm.HorizontalAlign.Center );
-            TextField( 5, 0, 3, 1, (string)(((object[])record.Data)[ 1 ]), TextOutputForm.HorizontalAlign.Center );
-            TextField( 9, 0, 4, 1, (string)(((object[])record.Data)[ 2 ]) );
-            TextField( 14, 0, 6, 1, (string)(((object[])record.Data)[ 3 ]), TextOutputForm.HorizontalAlign.Center );
-            TextField( 21, 0, 6, 1, (string)(((object[])record.Data)[ 4 ]), TextOutputForm.HorizontalAlign.Center );
-            TextField( 28, 0, 5, 1, (string)(((object[])record.Data)[ 5 ]), TextOutputForm.HorizontalAlign.Center );
-            TextField( 34, 0, 5, 1, (string)(((object[])record.Data)[ 6 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 0, 0, 4, 1, (string)(record.Data[ 0 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 5, 0, 3, 1, (string)(record.Data[ 1 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 9, 0, 4, 1, (string)(record.Data[ 2 ]) );
+            TextField( 14, 0, 6, 1, (string)(record.Data[ 3 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 21, 0, 6, 1, (string)(record.Data[ 4 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 28, 0, 5, 1, (string)(record.Data[ 5 ]), TextOutputForm.HorizontalAlign.Center );
+            TextField( 34, 0, 5, 1, (string)(record.Data[ 6 ]), TextOutputForm.HorizontalAlign.Center );
         }
 
         public override void Read() {

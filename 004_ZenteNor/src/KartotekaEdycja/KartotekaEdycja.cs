@@ -1348,11 +1348,11 @@ namespace ZenteNor.KartotekaEdycja
 		
 		private void TaskInitialize()
 		{
-			ProgPlusDaj_parametr_PnB_proc = (ZenteNor.AllPrograms.IPlusDaj_parametr_PnB_proc)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_parametr_PnB_proc>(this);
+			ProgPlusDaj_parametr_PnB_proc = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_parametr_PnB_proc>(this);
 			// The current v_PnB is passed in and replaced by what the parameter program returns.
 			ProgPlusDaj_parametr_PnB_proc.Run(new System.Nullable<bool>(v_PnB));
 			v_PnB = ProgPlusDaj_parametr_PnB_proc.RET_PnB;
-			ProgDaj_parametry_Wpisz_domyslne = (ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
+			ProgDaj_parametry_Wpisz_domyslne = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
 			// The default is looked up for the year in PARRokS, so that parameter has to be set
 			// before Run.
 			ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", new System.Nullable<int>(PARRokS), "PODPOWIEDZ", new System.Nullable<bool>(vs_podpowiadac));
@@ -1372,7 +1372,7 @@ namespace ZenteNor.KartotekaEdycja
 				{
 					V0_OdpisBil_BMC = true;
 					V0_OdpisPod_BMC = true;
-					ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
+					ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
 					// Parts of the message are separated with "&" for the message program.
 					ProgPlusiKomunikat_Plus_zabezp_.Run("UWAGA!" + "&" + "Zostało włączone liczenie odpisów" + "&" + "za bieżący miesiąc.");
 				}

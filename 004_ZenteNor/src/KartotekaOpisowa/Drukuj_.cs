@@ -136,8 +136,8 @@ namespace ZenteNor.KartotekaOpisowa
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 20, 1, (string)((object[])record.Data)[0]);
-			TextField(22, 0, 58, 1, (string)((object[])record.Data)[1]);
+			TextField(1, 0, 20, 1, (string)record.Data[0]);
+			TextField(22, 0, 58, 1, (string)record.Data[1]);
 		}
 
 		public override void Read()

@@ -37,7 +37,7 @@ namespace ZenteNor.KontaMPK
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -67,7 +67,7 @@ namespace ZenteNor.KontaMPK
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		/// <summary>
@@ -104,11 +104,11 @@ namespace ZenteNor.KontaMPK
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 80, 1, (string)((Object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((Object[])record.Data)[1]);
+			TextField(0, 0, 80, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
 			TextField(0, 2, 6, 1, "SYMBOL");
-			TextField(7, 2, 9, 1, (string)((Object[])record.Data)[2]);
-			TextField(30, 2, 50, 1, (string)((Object[])record.Data)[3]);
+			TextField(7, 2, 9, 1, (string)record.Data[2]);
+			TextField(30, 2, 50, 1, (string)record.Data[3]);
 			TextField(0, 3, 80, 1, "|----|----------------|------------------------------|------|------|------|----|");
 			TextField(0, 4, 23, 1, "|L.p.|Symbol konta MPK|");
 			TextField(34, 4, 5, 1, "Nazwa");
@@ -165,10 +165,10 @@ namespace ZenteNor.KontaMPK
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
 			TextField(0, 0, 13, 1, "... c.d. str.");
-			TextField(14, 0, 3, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(18, 0, 1, 1, (string)((Object[])record.Data)[1]);
-			TextField(63, 1, 17, 1, (string)((Object[])record.Data)[2]);
-			TextField(0, 2, 272, 1, (string)((Object[])record.Data)[3]);
+			TextField(14, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(18, 0, 1, 1, (string)record.Data[1]);
+			TextField(63, 1, 17, 1, (string)record.Data[2]);
+			TextField(0, 2, 272, 1, (string)record.Data[3]);
 			TextField(0, 3, 80, 1, "|----|----------------|------------------------------|------|------|------|----|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 3, 1, "1 |");
@@ -224,13 +224,13 @@ namespace ZenteNor.KontaMPK
 		{
 			// The row number is right-aligned in four columns, so it lines up for values up to
 			// 9999.
-			TextField(1, 0, 4, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(6, 0, 16, 1, (string)((Object[])record.Data)[1]);
-			TextField(23, 0, 30, 1, (string)((Object[])record.Data)[2]);
-			TextField(56, 0, 3, 1, (string)((Object[])record.Data)[3]);
-			TextField(63, 0, 3, 1, (string)((Object[])record.Data)[4]);
-			TextField(70, 0, 3, 1, (string)((Object[])record.Data)[5]);
-			TextField(76, 0, 3, 1, (string)((Object[])record.Data)[6]);
+			TextField(1, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(6, 0, 16, 1, (string)record.Data[1]);
+			TextField(23, 0, 30, 1, (string)record.Data[2]);
+			TextField(56, 0, 3, 1, (string)record.Data[3]);
+			TextField(63, 0, 3, 1, (string)record.Data[4]);
+			TextField(70, 0, 3, 1, (string)record.Data[5]);
+			TextField(76, 0, 3, 1, (string)record.Data[6]);
 		}
 
 		public override void Read()
@@ -270,8 +270,8 @@ namespace ZenteNor.KontaMPK
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((Object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
 		}
 
 		/// <summary>
@@ -307,9 +307,9 @@ namespace ZenteNor.KontaMPK
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 78, 1, (string)((Object[])record.Data)[0]);
-			TextField(0, 1, 78, 1, (string)((Object[])record.Data)[1]);
-			TextField(0, 2, 78, 1, (string)((Object[])record.Data)[2]);
+			TextField(0, 0, 78, 1, (string)record.Data[0]);
+			TextField(0, 1, 78, 1, (string)record.Data[1]);
+			TextField(0, 2, 78, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -433,10 +433,10 @@ namespace ZenteNor.KontaMPK
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-            base.TextField(0, 1, 272, 1, (string)(((object[])record.Data)[1]));
-            base.TextField(0, 2, 272, 1, (string)(((object[])record.Data)[2]));
-            base.TextField(0, 3, 272, 1, (string)(((object[])record.Data)[3]));
+            base.TextField(0, 0, 272, 1, (string)(record.Data[0]));
+            base.TextField(0, 1, 272, 1, (string)(record.Data[1]));
+            base.TextField(0, 2, 272, 1, (string)(record.Data[2]));
+            base.TextField(0, 3, 272, 1, (string)(record.Data[3]));
         }
 
         /// <summary>

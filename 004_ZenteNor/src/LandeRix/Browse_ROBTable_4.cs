@@ -136,15 +136,15 @@ namespace ZenteNor.LandeRix
                 // from implicit initialization
                 tableROB_Rozkosz.KRST.KRST = (short)0;
                 // from implicit initialization
-                tableROB_Rozkosz.NrInw.S_Indeks = (System.String)"";
+                tableROB_Rozkosz.NrInw.S_Indeks = "";
                 // from implicit initialization
                 tableROB_Rozkosz.NrKol.Numer = (short)0;
                 // from implicit initialization
-                tableROB_Rozkosz.SyZak.SY_zakladu_Z = (int)0;
+                tableROB_Rozkosz.SyZak.SY_zakladu_Z = 0;
                 // from implicit initialization
-                tableROB_Rozkosz.SyStan.Konto_anal_ = (int)0;
+                tableROB_Rozkosz.SyStan.Konto_anal_ = 0;
                 // from implicit initialization
-                tableROB_Rozkosz.SyMod.Konto_anal_ = (int)0;
+                tableROB_Rozkosz.SyMod.Konto_anal_ = 0;
                 // from implicit initialization
                 tableROB_Rozkosz.AmBil.S_Kwota = (decimal)0;
                 // from implicit initialization
@@ -152,23 +152,23 @@ namespace ZenteNor.LandeRix
                 // from implicit initialization
                 tableROB_Rozkosz.AmNKUP.S_Kwota = (decimal)0;
                 // from implicit initialization
-                tableROB_Rozkosz.MPKKlucz = (System.String)"";
+                tableROB_Rozkosz.MPKKlucz = "";
                 // from implicit initialization
-                tableROB_Rozkosz.GrZdZdarzKlucz = (System.String)"";
+                tableROB_Rozkosz.GrZdZdarzKlucz = "";
                 // from implicit initialization
-                tableROB_Rozkosz.MPKNSKUP = (System.String)"";
+                tableROB_Rozkosz.MPKNSKUP = "";
                 // from implicit initialization
-                tableROB_Rozkosz.GrZdNSKUP.Symb_GRZ = (System.String)"";
+                tableROB_Rozkosz.GrZdNSKUP.Symb_GRZ = "";
                 // from implicit initialization
-                tableROB_Rozkosz.SyZdarzNSKUP.SYMB_Zdarzenia = (System.String)"";
+                tableROB_Rozkosz.SyZdarzNSKUP.SYMB_Zdarzenia = "";
                 // from implicit initialization
-                tableROB_Rozkosz.WNP.Tak_Nie_P = (bool)false;
+                tableROB_Rozkosz.WNP.Tak_Nie_P = false;
                 // from implicit initialization
-                tableROB_Rozkosz.SyGrWNP.SySlownik = (System.String)"";
+                tableROB_Rozkosz.SyGrWNP.SySlownik = "";
                 // from implicit initialization
-                tableROB_Rozkosz.Nazwa.NZ_asortymentu = (System.String)"";
+                tableROB_Rozkosz.Nazwa.NZ_asortymentu = "";
                 // from implicit initialization
-                tableROB_Rozkosz.SaBledy = (bool)false;
+                tableROB_Rozkosz.SaBledy = false;
                 // from implicit initialization
                 tableROB_Rozkosz.Kol8.S_Kwota = (decimal)0;
                 // from implicit initialization

@@ -747,7 +747,7 @@ namespace ZenteNor.LandeRix
       // form does not read it back.
       if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
       {
-        this.ProgiTN_decyzja = (IiTN_decyzja)ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+        this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
         this.ProgiTN_decyzja.Run("Naciśnięto ESC. Przerwać wydruk?", parent.parent.v_Czy_nacis_ESC
         );
         parent.parent.v_Czy_nacis_ESC = this.ProgiTN_decyzja.Odpowiedz;

@@ -303,7 +303,7 @@ namespace ZenteNor.NaliczenieOdpisow {
 			TaskZeruj_raport.Run();
 			// The argument is pipe-delimited: the literal prefix "AMOR|FKSQL|", then year, month
 			// and period formatted with their masks. The result is stored in vWynik.
-			this.vWynik = (string)(object)External.ExecuteUserFunction("MELVONIAMagic.AMPKOdpisWsk", "AMOR|FKSQL|" + Language.Str(this.v0_rok, "####") + "|" + Language.Str(this.v0Mies, "##") + "|" + Language.Str(this.vOkresO, "####"));
+			this.vWynik = (string)External.ExecuteUserFunction("MELVONIAMagic.AMPKOdpisWsk", "AMOR|FKSQL|" + Language.Str(this.v0_rok, "####") + "|" + Language.Str(this.v0Mies, "##") + "|" + Language.Str(this.vOkresO, "####"));
 			// Any answer other than exactly "OK" prints the error report for the current year.
 			if (!Strings.StrEquals(this.vWynik, "OK")) {
 				ProgWydruk_Bledy_Nal_Odpisow = ClassRepository.Repository.Provide<IWydruk_Bledy_Nal_Odpisow>(this);

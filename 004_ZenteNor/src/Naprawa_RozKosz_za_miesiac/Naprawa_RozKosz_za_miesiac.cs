@@ -232,7 +232,7 @@ public class Naprawa_RozKosz_za_miesiac : Form, ZenteNor.AllPrograms.INaprawa_Ro
     // Binding stays off while the parameters are loaded, so the setters below do not redraw the
     // form through BindControls. It is switched back on at the end.
     executionControl.BindControls = false;
-    ProgDaj_parametry_Wpisz_domyslne = (ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
+    ProgDaj_parametry_Wpisz_domyslne = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IDaj_parametry_Wpisz_domyslne>(this);
     // The option is looked up per year, with the current vCZY_FK passed along; the answer comes
     // back in RET_LOG.Tak_Nie_P.
     ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PARRok, "CZY_FK", vCZY_FK);
@@ -251,7 +251,7 @@ public class Naprawa_RozKosz_za_miesiac : Form, ZenteNor.AllPrograms.INaprawa_Ro
     // the job to a single pass.
     if (!executionControl.IsActive) return;
     if (!vBezCzytania) {
-      ProgiTN_decyzja = (ZenteNor.AllPrograms.IiTN_decyzja) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
+      ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
       // The prompt's default answer is the current vWykonac, which is false unless something set
       // it earlier.
       ProgiTN_decyzja.Run("Wykonać?", vWykonac);

@@ -1154,7 +1154,7 @@ namespace ZenteNor.Nowa_warstwa
             {
                 executionControl.PreviousControl = ((Control)sender);
                 executionControl.CurrentControl = ActiveControl;
-                executionControl.ExecuteFlow(this, null, (Control)executionControl.CurrentControl);
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
             }
         }
 

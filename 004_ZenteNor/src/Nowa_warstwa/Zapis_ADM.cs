@@ -68,7 +68,7 @@ namespace ZenteNor.Nowa_warstwa
 			// Filters to one program and operator; only the first returned row is used.
 			tableADM_Operator_WYKAZLink0.SetWhereFilter("(Program = @ProgramMin) AND (Operator = @OperatorMin)");
 			tableADM_Operator_WYKAZLink0.SetOrder(tableADM_Operator_WYKAZLink0.GetKey(1, true));
-			DataSource0tableADM_Operator_WYKAZ = ((KMPRuntime.Database.DataEngine) tableADM_Operator_WYKAZLink0.GetSource());
+			DataSource0tableADM_Operator_WYKAZ = tableADM_Operator_WYKAZLink0.GetSource();
 		}
 		
 		public virtual void Run()

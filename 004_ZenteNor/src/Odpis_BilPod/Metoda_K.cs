@@ -231,8 +231,8 @@ parent.RET_OdpisPod.S_Kwota=reflect.FieldGetCurr<decimal>(reflect.FieldNum(40)+p
 				DataSource0tableStawkiWar.AddQuery("RokMax", tableStawkiWarLink0.PrepareRok((decimal)parent.PAR_Rok_S.Rok));
 				DataSource0tableStawkiWar.AddQuery("KRSTMin", tableStawkiWarLink0.PrepareKRST((decimal)parent.PAR_KRST));
 				DataSource0tableStawkiWar.AddQuery("KRSTMax", tableStawkiWarLink0.PrepareKRST((decimal)parent.PAR_KRST));
-				DataSource0tableStawkiWar.AddQuery("NrInwMin", tableStawkiWarLink0.PrepareNrInw((string)parent.PAR_NrInw.S_Indeks));
-				DataSource0tableStawkiWar.AddQuery("NrInwMax", tableStawkiWarLink0.PrepareNrInw((string)parent.PAR_NrInw.S_Indeks));
+				DataSource0tableStawkiWar.AddQuery("NrInwMin", tableStawkiWarLink0.PrepareNrInw(parent.PAR_NrInw.S_Indeks));
+				DataSource0tableStawkiWar.AddQuery("NrInwMax", tableStawkiWarLink0.PrepareNrInw(parent.PAR_NrInw.S_Indeks));
 				DataSource0tableStawkiWar.ReinitSource();
 			}
 			

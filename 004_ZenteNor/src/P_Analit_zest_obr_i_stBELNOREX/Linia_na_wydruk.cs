@@ -122,7 +122,7 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
             (this.parent.parent.parent.parent.v_linia).Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
             TextOutputEngine IOF = this.parent.parent.parent.IODrukarkaEkranPlik;
             IOF.Append(typeof(P_Analitytczn_zest_obr_i_stan.Report_Wydruk_Linia), new object[] { Language.Str((this.parent.parent.parent.parent.v_linia).Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") });
-            (this.parent.parent.parent.parent.v_NR_Lini) = (long)((this.parent.parent.parent.parent.v_NR_Lini + 1));
+            (this.parent.parent.parent.parent.v_NR_Lini) = (this.parent.parent.parent.parent.v_NR_Lini + 1);
         }
 
         public virtual void Run()

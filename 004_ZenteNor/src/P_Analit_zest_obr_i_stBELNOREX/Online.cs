@@ -131,10 +131,10 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX
 			if (DataSource19tableAMSGrpWNP != null) {
 				// Min and Max get the same value, which restricts the query to exactly this year
 				// and this group code.
-				DataSource19tableAMSGrpWNP.AddQuery("RokMin", (Object)tableAMSGrpWNPLink19.PrepareRok((Decimal)parent.v0_rok.Rok));
-				DataSource19tableAMSGrpWNP.AddQuery("RokMax", (Object)tableAMSGrpWNPLink19.PrepareRok((Decimal)parent.v0_rok.Rok));
-				DataSource19tableAMSGrpWNP.AddQuery("SyGrWNPMin", (Object)tableAMSGrpWNPLink19.PrepareSyGrWNP(VE_Grupa_WNP.SySlownik));
-				DataSource19tableAMSGrpWNP.AddQuery("SyGrWNPMax", (Object)tableAMSGrpWNPLink19.PrepareSyGrWNP(VE_Grupa_WNP.SySlownik));
+				DataSource19tableAMSGrpWNP.AddQuery("RokMin", tableAMSGrpWNPLink19.PrepareRok((Decimal)parent.v0_rok.Rok));
+				DataSource19tableAMSGrpWNP.AddQuery("RokMax", tableAMSGrpWNPLink19.PrepareRok((Decimal)parent.v0_rok.Rok));
+				DataSource19tableAMSGrpWNP.AddQuery("SyGrWNPMin", tableAMSGrpWNPLink19.PrepareSyGrWNP(VE_Grupa_WNP.SySlownik));
+				DataSource19tableAMSGrpWNP.AddQuery("SyGrWNPMax", tableAMSGrpWNPLink19.PrepareSyGrWNP(VE_Grupa_WNP.SySlownik));
 				DataSource19tableAMSGrpWNP.ReinitSource();
 			}
 			if (DataSource19tableAMSGrpWNP != null) {

@@ -42,19 +42,19 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 	TextField(16, 1, 11, 1, "Z A K Ł A D");
 	// The plant code is right-aligned in 3 characters, so it lines up with the shorter codes.
-	TextField(29, 1, 3, 1, (string) ((object[]) record.Data)[0] /* ROB_KASTRA.SY_zakladu_Z */, TextOutputForm.HorizontalAlign.Right);
-	TextField(34, 1, 30, 1, (string) ((object[]) record.Data)[1] /* AMSZakl_Link6_5.NaZak */);
+	TextField(29, 1, 3, 1, (string) record.Data[0] /* ROB_KASTRA.SY_zakladu_Z */, TextOutputForm.HorizontalAlign.Right);
+	TextField(34, 1, 30, 1, (string) record.Data[1] /* AMSZakl_Link6_5.NaZak */);
 	// The amount columns start at 95 and step by 16: 15 characters of value plus one blank
 	// separator. The ninth column runs from 223 to 237, and the closing bar sits at 240.
-	TextField(95, 1, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_Um_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 1, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_Um_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 1, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_WP_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 1, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_Um_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 1, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_UB_Okr_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 1, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_WP_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 1, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_Um_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(95, 1, 15, 1, (string) record.Data[2] /* v_S_WP_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 1, 15, 1, (string) record.Data[3] /* v_S_Um_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 1, 15, 1, (string) record.Data[4] /* v_S_WP_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 1, 15, 1, (string) record.Data[5] /* v_S_Um_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 1, 15, 1, (string) record.Data[6] /* v_S_WP_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 1, 15, 1, (string) record.Data[7] /* v_S_Um_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 1, 15, 1, (string) record.Data[8] /* v_S_UB_Okr_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 1, 15, 1, (string) record.Data[9] /* v_S_WP_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 1, 15, 1, (string) record.Data[10] /* v_S_Um_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	// The closing bar sits at 240, the last character of the 241-wide rules, so the box edges
 	// align.
 	TextField(240, 1, 1, 1, "|");
@@ -72,7 +72,7 @@ public override void Read()
 	parent.parent.tableROB_KASTRA.SyZak./*SY_zakladu*/ SY_zakladu_Z_String = TextRead(29, 1, 3, 1);
 	// Free-text names go through ValStr with the target field's own format, so the stored value
 	// follows that field's format rather than the raw text width.
-	parent.parent.tableAMSZaklLink65.NaZak = (string) KMPRuntime.Lang.Language.
+	parent.parent.tableAMSZaklLink65.NaZak = KMPRuntime.Lang.Language.
 		ValStr(TextRead(34, 1, 30, 1), parent.parent.tableAMSZaklLink65.FormatNaZak);
 	parent.parent.v_S_WP_BO_Zakl.S_Kwota_String = TextRead(95, 1, 15, 1);
 	parent.parent.v_S_Um_BO_Zakl.S_Kwota_String = TextRead(111, 1, 15, 1);
@@ -119,15 +119,15 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(16, 1, 11, 1, "W Y D R U K");
 	// The amounts keep the columns of the plant row: 95 + 16·k for k from 0 to 8. The printout
 	// total therefore lines up under the plant totals.
-	TextField(95, 1, 15, 1, (string) ((object[]) record.Data)[0] /* v_S_WP_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 1, 15, 1, (string) ((object[]) record.Data)[1] /* v_S_Um_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 1, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_Um_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 1, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_Um_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 1, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_UB_Okr_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 1, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_WP_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 1, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(95, 1, 15, 1, (string) record.Data[0] /* v_S_WP_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 1, 15, 1, (string) record.Data[1] /* v_S_Um_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 1, 15, 1, (string) record.Data[2] /* v_S_WP_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 1, 15, 1, (string) record.Data[3] /* v_S_Um_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 1, 15, 1, (string) record.Data[4] /* v_S_WP_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 1, 15, 1, (string) record.Data[5] /* v_S_Um_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 1, 15, 1, (string) record.Data[6] /* v_S_UB_Okr_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 1, 15, 1, (string) record.Data[7] /* v_S_WP_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 1, 15, 1, (string) record.Data[8] /* v_S_Um_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(240, 1, 1, 1, "|");
 	TextField(0, 2, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 	}
@@ -180,17 +180,17 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(38, 1, 13, 1, "K O S Z T Ó W");
 	// The cost-centre code is 7 characters wide and right-aligned. Its name starts at 60, so it
 	// ends before the first amount at 95.
-	TextField(52, 1, 7, 1, (string) ((object[]) record.Data)[0] /* ROB_KASTRA.SY_stanowiska.Konto_anal_ */, TextOutputForm.HorizontalAlign.Right);
-	TextField(60, 1, 30, 1, (string) ((object[]) record.Data)[1] /* AMStan_KoszLink7_1.NaStan */);
-	TextField(95, 1, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_BO_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_Um_BO_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_Milaro_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 1, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_Um_Milaro_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 1, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_WP_Roz_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 1, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_Um_Roz_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 1, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_UB_Okr_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 1, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_WP_BZ_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 1, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_Um_BZ_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(52, 1, 7, 1, (string) record.Data[0] /* ROB_KASTRA.SY_stanowiska.Konto_anal_ */, TextOutputForm.HorizontalAlign.Right);
+	TextField(60, 1, 30, 1, (string) record.Data[1] /* AMStan_KoszLink7_1.NaStan */);
+	TextField(95, 1, 15, 1, (string) record.Data[2] /* v_S_WP_BO_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 1, 15, 1, (string) record.Data[3] /* v_S_Um_BO_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 1, 15, 1, (string) record.Data[4] /* v_S_WP_Milaro_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 1, 15, 1, (string) record.Data[5] /* v_S_Um_Milaro_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 1, 15, 1, (string) record.Data[6] /* v_S_WP_Roz_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 1, 15, 1, (string) record.Data[7] /* v_S_Um_Roz_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 1, 15, 1, (string) record.Data[8] /* v_S_UB_Okr_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 1, 15, 1, (string) record.Data[9] /* v_S_WP_BZ_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 1, 15, 1, (string) record.Data[10] /* v_S_Um_BZ_Stan.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(240, 1, 1, 1, "|");
 	TextField(0, 2, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 	}
@@ -200,7 +200,7 @@ public override void Read()
 	// The code is written into SyStan of tableROB_KASTRA, which is the same field Generate's index
 	// 0 is taken from.
 	parent.parent.tableROB_KASTRA.SyStan./*SY_stanowiska.Konto_anal_*/ Konto_anal__String = TextRead(52, 1, 7, 1);
-	parent.parent.tableAMStanKoszLink71.NaStan = (string) KMPRuntime.Lang.Language.
+	parent.parent.tableAMStanKoszLink71.NaStan = KMPRuntime.Lang.Language.
 		ValStr(TextRead(60, 1, 30, 1), parent.parent.tableAMStanKoszLink71.FormatNaStan);
 	parent.parent.v_S_WP_BO_Stan.S_Kwota_String = TextRead(95, 1, 15, 1);
 	parent.parent.v_S_Um_BO_Stan.S_Kwota_String = TextRead(111, 1, 15, 1);
@@ -243,23 +243,23 @@ protected override int[] GetSize()
 protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	{
 	// The supplied line is 272 characters wide, one less than the form width of 273.
-	TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+	TextField(0, 0, 272, 1, (string) record.Data[0]);
 	TextField(1, 1, 11, 1, "O G Ó Ł E M");
 	TextField(14, 1, 9, 1, "G R U P A");
 	// The group code (6 characters) and name (60 characters) are printed but never read back in
 	// Read.
-	TextField(24, 1, 6, 1, (string) ((object[]) record.Data)[1]);
-	TextField(31, 1, 60, 1, (string) ((object[]) record.Data)[2]);
-	TextField(95, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_WP_BO_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_Um_BO_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 1, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_WP_Milaro_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 1, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_Um_Milaro_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 1, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_WP_Roz_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 1, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_Roz_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 1, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_UB_Okr_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 1, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_WP_BZ_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 1, 15, 1, (string) ((object[]) record.Data)[11] /* v_S_Um_BZ_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(0, 2, 272, 1, (string) ((object[]) record.Data)[12]);
+	TextField(24, 1, 6, 1, (string) record.Data[1]);
+	TextField(31, 1, 60, 1, (string) record.Data[2]);
+	TextField(95, 1, 15, 1, (string) record.Data[3] /* v_S_WP_BO_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 1, 15, 1, (string) record.Data[4] /* v_S_Um_BO_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 1, 15, 1, (string) record.Data[5] /* v_S_WP_Milaro_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 1, 15, 1, (string) record.Data[6] /* v_S_Um_Milaro_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 1, 15, 1, (string) record.Data[7] /* v_S_WP_Roz_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 1, 15, 1, (string) record.Data[8] /* v_S_Um_Roz_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 1, 15, 1, (string) record.Data[9] /* v_S_UB_Okr_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 1, 15, 1, (string) record.Data[10] /* v_S_WP_BZ_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 1, 15, 1, (string) record.Data[11] /* v_S_Um_BZ_Grp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(0, 2, 272, 1, (string) record.Data[12]);
 	}
 
 /// <summary>
@@ -308,19 +308,19 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(14, 0, 8, 1, "PODGRUPA");
 	// The subgroup identifier is only 2 characters wide and right-aligned. The name still starts
 	// at 31, the same column as the group name, so the name columns align.
-	TextField(24, 0, 2, 1, (string) ((object[]) record.Data)[0] /* SPodGru_Link8.Identyf */, TextOutputForm.HorizontalAlign.Right);
-	TextField(31, 0, 60, 1, (string) ((object[]) record.Data)[1] /* SPodGru_Link8.Nazwa.S_Opis */);
-	TextField(95, 0, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_BO_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 0, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_Um_BO_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 0, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_Milaro_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 0, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_Um_Milaro_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 0, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_WP_Roz_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 0, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_Um_Roz_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 0, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_UB_Okr_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 0, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_WP_BZ_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 0, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_Um_BZ_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(24, 0, 2, 1, (string) record.Data[0] /* SPodGru_Link8.Identyf */, TextOutputForm.HorizontalAlign.Right);
+	TextField(31, 0, 60, 1, (string) record.Data[1] /* SPodGru_Link8.Nazwa.S_Opis */);
+	TextField(95, 0, 15, 1, (string) record.Data[2] /* v_S_WP_BO_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 0, 15, 1, (string) record.Data[3] /* v_S_Um_BO_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 0, 15, 1, (string) record.Data[4] /* v_S_WP_Milaro_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 0, 15, 1, (string) record.Data[5] /* v_S_Um_Milaro_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 0, 15, 1, (string) record.Data[6] /* v_S_WP_Roz_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 0, 15, 1, (string) record.Data[7] /* v_S_Um_Roz_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 0, 15, 1, (string) record.Data[8] /* v_S_UB_Okr_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 0, 15, 1, (string) record.Data[9] /* v_S_WP_BZ_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 0, 15, 1, (string) record.Data[10] /* v_S_Um_BZ_PodGrp.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	// The line under the row comes from record.Data at index 11, after the nine amounts.
-	TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[11]);
+	TextField(0, 1, 272, 1, (string) record.Data[11]);
 	}
 
 /// <summary>
@@ -329,7 +329,7 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 /// </summary>
 public override void Read()
 	{
-	parent.tableSPodGrLink8.Nazwa.S_Opis = (string) KMPRuntime.Lang.Language.
+	parent.tableSPodGrLink8.Nazwa.S_Opis = KMPRuntime.Lang.Language.
 		ValStr(TextRead(31, 0, 60, 1), parent.tableSPodGrLink8.Nazwa.FormatS_Opis);
 	parent.parent.v_S_WP_BO_PodGrp.S_Kwota_String = TextRead(95, 0, 15, 1);
 	parent.parent.v_S_Um_BO_PodGrp.S_Kwota_String = TextRead(111, 0, 15, 1);
@@ -376,19 +376,19 @@ protected override int[] GetSize()
 protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	{
 	TextField(1, 0, 11, 1, "O G Ó Ł E M");
-	TextField(14, 0, 8, 1, (string) ((object[]) record.Data)[0]);
-	TextField(24, 0, 6, 1, (string) ((object[]) record.Data)[1] /* AMS_KRST_Link1_4.Identyfik_ */);
-	TextField(31, 0, 60, 1, (string) ((object[]) record.Data)[2] /* AMS_KRST_Link1_4.Nazwa1 */);
-	TextField(95, 0, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_WP_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(111, 0, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_Um_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(127, 0, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_WP_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(143, 0, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_Um_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(159, 0, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_WP_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(175, 0, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(191, 0, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_UB_Okr_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(207, 0, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_WP_BZ_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(223, 0, 15, 1, (string) ((object[]) record.Data)[11] /* v_S_Um_BZ_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[12]);
+	TextField(14, 0, 8, 1, (string) record.Data[0]);
+	TextField(24, 0, 6, 1, (string) record.Data[1] /* AMS_KRST_Link1_4.Identyfik_ */);
+	TextField(31, 0, 60, 1, (string) record.Data[2] /* AMS_KRST_Link1_4.Nazwa1 */);
+	TextField(95, 0, 15, 1, (string) record.Data[3] /* v_S_WP_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(111, 0, 15, 1, (string) record.Data[4] /* v_S_Um_BO_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(127, 0, 15, 1, (string) record.Data[5] /* v_S_WP_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(143, 0, 15, 1, (string) record.Data[6] /* v_S_Um_Milaro_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(159, 0, 15, 1, (string) record.Data[7] /* v_S_WP_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(175, 0, 15, 1, (string) record.Data[8] /* v_S_Um_Roz_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(191, 0, 15, 1, (string) record.Data[9] /* v_S_UB_Okr_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(207, 0, 15, 1, (string) record.Data[10] /* v_S_WP_BZ_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(223, 0, 15, 1, (string) record.Data[11] /* v_S_Um_BZ_KRST.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(0, 1, 272, 1, (string) record.Data[12]);
 	}
 
 /// <summary>
@@ -397,7 +397,7 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 /// </summary>
 public override void Read()
 	{
-	parent.tableAMSKRSTLink14.Nazwa1 = (string) KMPRuntime.Lang.Language.
+	parent.tableAMSKRSTLink14.Nazwa1 = KMPRuntime.Lang.Language.
 		ValStr(TextRead(31, 0, 60, 1), parent.tableAMSKRSTLink14.FormatNazwa1);
 	parent.parent.v_S_WP_BO_KRST.S_Kwota_String = TextRead(95, 0, 15, 1);
 	parent.parent.v_S_Um_BO_KRST.S_Kwota_String = TextRead(111, 0, 15, 1);
@@ -440,26 +440,26 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(0, 0, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 	TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 	TextField(16, 1, 11, 1, "Z A K Ł A D");
-	TextField(29, 1, 3, 1, (string) ((object[]) record.Data)[0] /* ROB_KASTRA.SY_zakladu_Z */, TextOutputForm.HorizontalAlign.Right);
-	TextField(34, 1, 30, 1, (string) ((object[]) record.Data)[1] /* AMSZakl_Link6_5.NaZak */);
+	TextField(29, 1, 3, 1, (string) record.Data[0] /* ROB_KASTRA.SY_zakladu_Z */, TextOutputForm.HorizontalAlign.Right);
+	TextField(34, 1, 30, 1, (string) record.Data[1] /* AMSZakl_Link6_5.NaZak */);
 	// Row 1 holds the five amounts starting with WP, at columns 75 + 16·k. The last one starts at
 	// 139 and ends at 153, just before the bar at 156.
-	TextField(75, 1, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(91, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_WP_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(107, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(75, 1, 15, 1, (string) record.Data[2] /* v_S_WP_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(91, 1, 15, 1, (string) record.Data[3] /* v_S_WP_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(107, 1, 15, 1, (string) record.Data[4] /* v_S_WP_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	// The UB_Okr amount has no counterpart on row 2, so column 123 on row 2 is left blank.
-	TextField(123, 1, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_UB_Okr_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(139, 1, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_WP_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(123, 1, 15, 1, (string) record.Data[5] /* v_S_UB_Okr_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(139, 1, 15, 1, (string) record.Data[6] /* v_S_WP_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(156, 1, 1, 1, "|");
 	// A lone bar opens row 2, because the label text on row 1 already supplies its own leading
 	// "|".
 	TextField(0, 2, 1, 1, "|");
 	// Row 2 holds the Um amounts directly under the matching WP amounts in the same columns. In
 	// record.Data they come after all the row-1 values, at indexes 7 to 10.
-	TextField(75, 2, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_Um_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(91, 2, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(107, 2, 15, 1, (string) ((object[]) record.Data)[9] /* v_S_Um_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(139, 2, 15, 1, (string) ((object[]) record.Data)[10] /* v_S_Um_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(75, 2, 15, 1, (string) record.Data[7] /* v_S_Um_BO_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(91, 2, 15, 1, (string) record.Data[8] /* v_S_Um_Milaro_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(107, 2, 15, 1, (string) record.Data[9] /* v_S_Um_Roz_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(139, 2, 15, 1, (string) record.Data[10] /* v_S_Um_BZ_Zakl.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(156, 2, 1, 1, "|");
 	TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 	}
@@ -471,7 +471,7 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 public override void Read()
 	{
 	parent.parent.tableROB_KASTRA.SyZak./*SY_zakladu*/ SY_zakladu_Z_String = TextRead(29, 1, 3, 1);
-	parent.parent.tableAMSZaklLink65.NaZak = (string) KMPRuntime.Lang.Language.
+	parent.parent.tableAMSZaklLink65.NaZak = KMPRuntime.Lang.Language.
 		ValStr(TextRead(34, 1, 30, 1), parent.parent.tableAMSZaklLink65.FormatNaZak);
 	parent.parent.v_S_WP_BO_Zakl.S_Kwota_String = TextRead(75, 1, 15, 1);
 	parent.parent.v_S_WP_Milaro_Zakl.S_Kwota_String = TextRead(91, 1, 15, 1);
@@ -515,17 +515,17 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	TextField(16, 1, 11, 1, "W Y D R U K");
 	// Indexes 0 to 4 fill row 1, and indexes 5 to 8 fill row 2 under the same columns, with column
 	// 123 empty on row 2.
-	TextField(75, 1, 15, 1, (string) ((object[]) record.Data)[0] /* v_S_WP_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(91, 1, 15, 1, (string) ((object[]) record.Data)[1] /* v_S_WP_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(107, 1, 15, 1, (string) ((object[]) record.Data)[2] /* v_S_WP_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(123, 1, 15, 1, (string) ((object[]) record.Data)[3] /* v_S_UB_Okr_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(139, 1, 15, 1, (string) ((object[]) record.Data)[4] /* v_S_WP_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(75, 1, 15, 1, (string) record.Data[0] /* v_S_WP_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(91, 1, 15, 1, (string) record.Data[1] /* v_S_WP_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(107, 1, 15, 1, (string) record.Data[2] /* v_S_WP_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(123, 1, 15, 1, (string) record.Data[3] /* v_S_UB_Okr_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(139, 1, 15, 1, (string) record.Data[4] /* v_S_WP_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(156, 1, 1, 1, "|");
 	TextField(0, 2, 1, 1, "|");
-	TextField(75, 2, 15, 1, (string) ((object[]) record.Data)[5] /* v_S_Um_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(91, 2, 15, 1, (string) ((object[]) record.Data)[6] /* v_S_Um_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(107, 2, 15, 1, (string) ((object[]) record.Data)[7] /* v_S_Um_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
-	TextField(139, 2, 15, 1, (string) ((object[]) record.Data)[8] /* v_S_Um_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(75, 2, 15, 1, (string) record.Data[5] /* v_S_Um_BO_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(91, 2, 15, 1, (string) record.Data[6] /* v_S_Um_Milaro_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(107, 2, 15, 1, (string) record.Data[7] /* v_S_Um_Roz_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
+	TextField(139, 2, 15, 1, (string) record.Data[8] /* v_S_Um_BZ_Przeds.S_Kwota */, TextOutputForm.HorizontalAlign.Right);
 	TextField(156, 2, 1, 1, "|");
 	TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 	}

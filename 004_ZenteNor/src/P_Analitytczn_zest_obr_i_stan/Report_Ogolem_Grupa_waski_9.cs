@@ -16,21 +16,21 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// The rule line comes from the data, not a literal, so the caller decides how it
 			// looks. Its width of 272 leaves the last of the 273 columns empty.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 			TextField(2, 1, 11, 1, "O G Ó Ł E M");
 			TextField(16, 1, 9, 1, "G R U P A");
-			TextField(27, 1, 6, 1, (string)((object[])record.Data)[1]);
-			TextField(75, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-			TextField(91, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-			TextField(107, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
-			TextField(123, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-			TextField(139, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
-			TextField(2, 2, 60, 1, (string)((object[])record.Data)[7]);
-			TextField(75, 2, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
-			TextField(91, 2, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
-			TextField(107, 2, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-			TextField(139, 2, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-			TextField(0, 3, 272, 1, (string)((object[])record.Data)[12]);
+			TextField(27, 1, 6, 1, (string)record.Data[1]);
+			TextField(75, 1, 15, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+			TextField(91, 1, 15, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+			TextField(107, 1, 15, 1, (string)record.Data[4], HorizontalAlign.RIGHT);
+			TextField(123, 1, 15, 1, (string)record.Data[5], HorizontalAlign.RIGHT);
+			TextField(139, 1, 15, 1, (string)record.Data[6], HorizontalAlign.RIGHT);
+			TextField(2, 2, 60, 1, (string)record.Data[7]);
+			TextField(75, 2, 15, 1, (string)record.Data[8], HorizontalAlign.RIGHT);
+			TextField(91, 2, 15, 1, (string)record.Data[9], HorizontalAlign.RIGHT);
+			TextField(107, 2, 15, 1, (string)record.Data[10], HorizontalAlign.RIGHT);
+			TextField(139, 2, 15, 1, (string)record.Data[11], HorizontalAlign.RIGHT);
+			TextField(0, 3, 272, 1, (string)record.Data[12]);
 		}
 		/// <summary>
 		/// Only the nine amounts are read back. The group code and the group description are not

@@ -15,19 +15,19 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 		protected override int[] GetSize() { return new int[]{ 273, 3 ,  }; }
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			TextField(2, 0, 11, 1, "O G Ó Ł E M");
-			TextField(16, 0, 8, 1, (string)((object[])record.Data)[0]);
-			TextField(26, 0, 6, 1, (string)((object[])record.Data)[1]);
-			TextField(75, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-			TextField(91, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-			TextField(107, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
-			TextField(123, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-			TextField(139, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
-			TextField(2, 1, 60, 1, (string)((object[])record.Data)[7]);
-			TextField(75, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
-			TextField(91, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
-			TextField(107, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-			TextField(139, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+			TextField(16, 0, 8, 1, (string)record.Data[0]);
+			TextField(26, 0, 6, 1, (string)record.Data[1]);
+			TextField(75, 0, 15, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+			TextField(91, 0, 15, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+			TextField(107, 0, 15, 1, (string)record.Data[4], HorizontalAlign.RIGHT);
+			TextField(123, 0, 15, 1, (string)record.Data[5], HorizontalAlign.RIGHT);
+			TextField(139, 0, 15, 1, (string)record.Data[6], HorizontalAlign.RIGHT);
+			TextField(2, 1, 60, 1, (string)record.Data[7]);
+			TextField(75, 1, 15, 1, (string)record.Data[8], HorizontalAlign.RIGHT);
+			TextField(91, 1, 15, 1, (string)record.Data[9], HorizontalAlign.RIGHT);
+			TextField(107, 1, 15, 1, (string)record.Data[10], HorizontalAlign.RIGHT);
+			TextField(139, 1, 15, 1, (string)record.Data[11], HorizontalAlign.RIGHT);
+			TextField(0, 2, 272, 1, (string)record.Data[12]);
 		}
 		public override void Read() {
 			parent.parent. v_S_WP_BO_KRST . S_Kwota_String = TextRead(75, 0, 15, 1);

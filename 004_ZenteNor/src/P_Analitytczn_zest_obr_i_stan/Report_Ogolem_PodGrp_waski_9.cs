@@ -18,18 +18,18 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 			TextField(16, 0, 8, 1, "PODGRUPA");
 			// The subgroup code gets 2 right-aligned columns, so a longer value does not fit in
 			// this field.
-			TextField(26, 0, 2, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-			TextField(75, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-			TextField(91, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-			TextField(107, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-			TextField(123, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
-			TextField(139, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-			TextField(2, 1, 60, 1, (string)((object[])record.Data)[6]);
-			TextField(75, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
-			TextField(91, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
-			TextField(107, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
-			TextField(139, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[11]);
+			TextField(26, 0, 2, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+			TextField(75, 0, 15, 1, (string)record.Data[1], HorizontalAlign.RIGHT);
+			TextField(91, 0, 15, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+			TextField(107, 0, 15, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+			TextField(123, 0, 15, 1, (string)record.Data[4], HorizontalAlign.RIGHT);
+			TextField(139, 0, 15, 1, (string)record.Data[5], HorizontalAlign.RIGHT);
+			TextField(2, 1, 60, 1, (string)record.Data[6]);
+			TextField(75, 1, 15, 1, (string)record.Data[7], HorizontalAlign.RIGHT);
+			TextField(91, 1, 15, 1, (string)record.Data[8], HorizontalAlign.RIGHT);
+			TextField(107, 1, 15, 1, (string)record.Data[9], HorizontalAlign.RIGHT);
+			TextField(139, 1, 15, 1, (string)record.Data[10], HorizontalAlign.RIGHT);
+			TextField(0, 2, 272, 1, (string)record.Data[11]);
 		}
 		public override void Read() {
 			parent.parent. v_S_WP_BO_PodGrp . S_Kwota_String = TextRead(75, 0, 15, 1);

@@ -25,21 +25,21 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 			TextField(38, 1, 13, 1, "K O S Z T Ó W");
 			// The five amount columns are each 15 wide and start 16 apart (75, 91, 107, 123, 139),
 			// so one space separates neighbours.
-			TextField(75, 1, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-			TextField(91, 1, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-			TextField(107, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-			TextField(123, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-			TextField(139, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
+			TextField(75, 1, 15, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+			TextField(91, 1, 15, 1, (string)record.Data[1], HorizontalAlign.RIGHT);
+			TextField(107, 1, 15, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+			TextField(123, 1, 15, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+			TextField(139, 1, 15, 1, (string)record.Data[4], HorizontalAlign.RIGHT);
 			TextField(156, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
-			TextField(16, 2, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-			TextField(24, 2, 30, 1, (string)((object[])record.Data)[6]);
-			TextField(75, 2, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
-			TextField(91, 2, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
-			TextField(107, 2, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
+			TextField(16, 2, 7, 1, (string)record.Data[5], HorizontalAlign.RIGHT);
+			TextField(24, 2, 30, 1, (string)record.Data[6]);
+			TextField(75, 2, 15, 1, (string)record.Data[7], HorizontalAlign.RIGHT);
+			TextField(91, 2, 15, 1, (string)record.Data[8], HorizontalAlign.RIGHT);
+			TextField(107, 2, 15, 1, (string)record.Data[9], HorizontalAlign.RIGHT);
 			// Line 2 has no column at 123. Period depreciation appears only on the first line, so
 			// the field numbering jumps from 9 to 10 here.
-			TextField(139, 2, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
+			TextField(139, 2, 15, 1, (string)record.Data[10], HorizontalAlign.RIGHT);
 			TextField(156, 2, 1, 1, "|");
 			TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

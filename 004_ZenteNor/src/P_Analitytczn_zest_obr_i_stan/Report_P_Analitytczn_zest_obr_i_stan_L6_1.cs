@@ -20,7 +20,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read() {

@@ -29,8 +29,8 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(3,0,8,1,"... c.d.");
             // The page number is right-aligned in 4 columns, so page 12 prints as "  12". Read
             // takes those same 4 columns back as a string.
-            TextField(12,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-            TextField(17,0,1,1,(string)((object[])record.Data)[1]);
+            TextField(12,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+            TextField(17,0,1,1,(string)record.Data[1]);
         }
 
         public override void Read()

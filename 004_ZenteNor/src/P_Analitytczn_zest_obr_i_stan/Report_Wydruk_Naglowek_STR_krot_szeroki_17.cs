@@ -27,18 +27,18 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-            TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+            TextField(0,0,272,1,(string)record.Data[0]);
+            TextField(0,1,9,1,(string)record.Data[1]);
             // The operator line sits at column 186, further right than in the full narrow header
             // (102), because this layout is wider. Read must use the same column.
-            TextField(186,1,55,1,(string)((object[])record.Data)[2]);
+            TextField(186,1,55,1,(string)record.Data[2]);
             TextField(0,2,6,1,"Zak\u0142ad");
-            TextField(7,2,3,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
-            TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+            TextField(7,2,3,1,(string)record.Data[3],HorizontalAlign.Right);
+            TextField(11,2,30,1,(string)record.Data[4]);
             // The name column is 40 wide here instead of 20. That pushes every later separator 20
             // columns to the right compared with the narrow layout.
             TextField(0,3,240,1,"|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-");
-            TextField(240,3,9,1,(string)((object[])record.Data)[5]);
+            TextField(240,3,9,1,(string)record.Data[5]);
             TextField(0,4,1,1,"|");
             TextField(3,4,7,1,"1 | 2 |");
             TextField(12,4,1,1,"3");
@@ -71,9 +71,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(229,4,2,1,"20");
             // "|U" closes the table at column 238. The side item 6 follows at column 240.
             TextField(238,4,2,1,"|U");
-            TextField(240,4,9,1,(string)((object[])record.Data)[6]);
+            TextField(240,4,9,1,(string)record.Data[6]);
             TextField(0,5,240,1,"|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-");
-            TextField(240,5,9,1,(string)((object[])record.Data)[7]);
+            TextField(240,5,9,1,(string)record.Data[7]);
         }
 
         /// <summary>

@@ -27,18 +27,18 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-            TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+            TextField(0,0,272,1,(string)record.Data[0]);
+            TextField(0,1,9,1,(string)record.Data[1]);
             // Here the operator line is placed at column 186, past the 156-wide table. Read uses
             // the same coordinates, so the round trip holds.
-            TextField(186,1,55,1,(string)((object[])record.Data)[2]);
+            TextField(186,1,55,1,(string)record.Data[2]);
             TextField(0,2,6,1,"Zak\u0142ad");
-            TextField(7,2,3,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
-            TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+            TextField(7,2,3,1,(string)record.Data[3],HorizontalAlign.Right);
+            TextField(11,2,30,1,(string)record.Data[4]);
             // This string is identical to the bottom rule of the full narrow header, so both
             // headers frame rows that use the same column grid.
             TextField(0,3,156,1,"|----|---|------|------------|--------------------|------|----|--|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
-            TextField(156,3,9,1,(string)((object[])record.Data)[5]);
+            TextField(156,3,9,1,(string)record.Data[5]);
             TextField(0,4,1,1,"|");
             TextField(3,4,7,1,"1 | 2 |");
             TextField(12,4,1,1,"3");
@@ -70,9 +70,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(146,4,1,1,"|");
             TextField(149,4,2,1,"20");
             TextField(154,4,2,1,"|U");
-            TextField(156,4,9,1,(string)((object[])record.Data)[6]);
+            TextField(156,4,9,1,(string)record.Data[6]);
             TextField(0,5,156,1,"|----|---|------|------------|--------------------|------|----|--|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
-            TextField(156,5,9,1,(string)((object[])record.Data)[7]);
+            TextField(156,5,9,1,(string)record.Data[7]);
         }
 
         /// <summary>

@@ -38,21 +38,21 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Item 0 fills the whole first row, 272 columns from column 0.
-            TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-            TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+            TextField(0,0,272,1,(string)record.Data[0]);
+            TextField(0,1,9,1,(string)record.Data[1]);
             // Read takes the operator line back from this exact position (column 102, width 55).
             // Moving it here without changing Read breaks the round trip.
-            TextField(102,1,55,1,(string)((object[])record.Data)[2]);
+            TextField(102,1,55,1,(string)record.Data[2]);
             TextField(0,2,6,1,"Zak\u0142ad");
             // The plant symbol is right-aligned in 3 columns starting at column 7, so "5" prints
             // as "  5". Read takes back the same 3 columns.
-            TextField(7,2,3,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
-            TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+            TextField(7,2,3,1,(string)record.Data[3],HorizontalAlign.Right);
+            TextField(11,2,30,1,(string)record.Data[4]);
             // The ruler is 156 characters wide and ends at column 155. Items 5 to 13 all print at
             // column 156, so they form a 9-wide side column to the right of the table on every
             // legend row.
             TextField(0,3,156,1,"|----|---|------|------------|--------------------|------|----|--|--|--|--|---------------|---------------|---------------|---------------|---------------|-");
-            TextField(156,3,9,1,(string)((object[])record.Data)[5]);
+            TextField(156,3,9,1,(string)record.Data[5]);
             TextField(0,4,1,1,"|");
             TextField(5,4,1,1,"|");
             TextField(9,4,1,1,"|");
@@ -70,14 +70,14 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             // The trailing letters down column 155 on rows 4 to 8 spell a vertical word in the
             // last narrow column.
             TextField(154,4,2,1,"|U");
-            TextField(156,4,9,1,(string)((object[])record.Data)[6]);
+            TextField(156,4,9,1,(string)record.Data[6]);
             TextField(0,5,14,1,"|L.p.|KR | DSP");
             TextField(16,5,1,1,"|");
             TextField(22,5,2,1,"Nr");
             TextField(29,5,17,1,"| \u015brodka trwa\u0142ego");
             TextField(50,5,13,1,"|podsta|pod-|");
             TextField(65,5,91,1,"|to|ok|zo|-----------------------------------------------|-\u017c\u0105ce za wybra-|---------------|w");
-            TextField(156,5,9,1,(string)((object[])record.Data)[7]);
+            TextField(156,5,9,1,(string)record.Data[7]);
             TextField(0,6,1,1,"|");
             TextField(5,6,9,1,"|\u015aT | WNP");
             TextField(16,6,14,1,"|inwentarzowy|");
@@ -85,9 +85,9 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(50,6,73,1,"|-wowa |wy\u017c-|Am|da|ad|n |Warto\u015b\u0107 pocz\u0105tk|Warto\u015b\u0107 pocz\u0105tk|Warto\u015b\u0107 pocz\u0105tk|");
             TextField(126,6,9,1,"-ny okres");
             TextField(138,6,8,1,"|Warto\u015b\u0107");
-            TextField(147,6,6,1,(string)((object[])record.Data)[8]);
+            TextField(147,6,6,1,(string)record.Data[8]);
             TextField(154,6,2,1,"|a");
-            TextField(156,6,9,1,(string)((object[])record.Data)[9]);
+            TextField(156,6,9,1,(string)record.Data[9]);
             TextField(0,7,1,1,"|");
             TextField(5,7,1,1,"|");
             TextField(9,7,1,1,"|");
@@ -99,11 +99,11 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(68,7,4,1,"|a |");
             TextField(74,7,49,1,"|Umorzenie dot. |Umorzenie dot. |Umorzenie dot. |");
             TextField(138,7,18,1,"|Umorz.narastaj.|g");
-            TextField(156,7,9,1,(string)((object[])record.Data)[10]);
+            TextField(156,7,9,1,(string)record.Data[10]);
             // This mid-rule merges the value columns into wider groups. The numbering row below
             // then splits them again into 7-wide halves, numbered 12 to 20.
             TextField(0,8,156,1,"|---------------------------------------------------------------------------------|---------------|---------------|-------------------------------|-------|i");
-            TextField(156,8,9,1,(string)((object[])record.Data)[11]);
+            TextField(156,8,9,1,(string)record.Data[11]);
             TextField(0,9,1,1,"|");
             TextField(3,9,7,1,"1 | 2 |");
             TextField(12,9,1,1,"3");
@@ -133,11 +133,11 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(146,9,1,1,"|");
             TextField(149,9,2,1,"20");
             TextField(154,9,1,1,"|");
-            TextField(156,9,9,1,(string)((object[])record.Data)[12]);
+            TextField(156,9,9,1,(string)record.Data[12]);
             // The bottom rule has 7-wide cells. The short narrow header reuses exactly this string
             // on its rows 3 and 5.
             TextField(0,10,156,1,"|----|---|------|------------|--------------------|------|----|--|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
-            TextField(156,10,9,1,(string)((object[])record.Data)[13]);
+            TextField(156,10,9,1,(string)record.Data[13]);
         }
 
         /// <summary>

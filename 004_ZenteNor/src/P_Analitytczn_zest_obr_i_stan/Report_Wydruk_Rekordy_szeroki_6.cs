@@ -28,33 +28,33 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
         {
             // Counter, group and count-like values are right-aligned so digits line up under their
             // legend columns. Text fields are left-aligned.
-            TextField(0,0,5,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-            TextField(6,0,3,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-            TextField(10,0,6,1,(string)((object[])record.Data)[2]);
-            TextField(17,0,12,1,(string)((object[])record.Data)[3]);
-            TextField(30,0,40,1,(string)((object[])record.Data)[4]);
-            TextField(71,0,5,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
-            TextField(78,0,4,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
-            TextField(83,0,2,1,(string)((object[])record.Data)[7]);
-            TextField(86,0,2,1,(string)((object[])record.Data)[8]);
-            TextField(89,0,1,1,(string)((object[])record.Data)[9]);
-            TextField(92,0,2,1,(string)((object[])record.Data)[10]);
+            TextField(0,0,5,1,(string)record.Data[0],HorizontalAlign.Right);
+            TextField(6,0,3,1,(string)record.Data[1],HorizontalAlign.Right);
+            TextField(10,0,6,1,(string)record.Data[2]);
+            TextField(17,0,12,1,(string)record.Data[3]);
+            TextField(30,0,40,1,(string)record.Data[4]);
+            TextField(71,0,5,1,(string)record.Data[5],HorizontalAlign.Right);
+            TextField(78,0,4,1,(string)record.Data[6],HorizontalAlign.Right);
+            TextField(83,0,2,1,(string)record.Data[7]);
+            TextField(86,0,2,1,(string)record.Data[8]);
+            TextField(89,0,1,1,(string)record.Data[9]);
+            TextField(92,0,2,1,(string)record.Data[10]);
             // Nine amount columns, each 15 wide and spaced 16 apart, starting at 95 (95, 111, ...,
             // 223). They line up with the 15-wide cells of the wide header ruler.
-            TextField(95,0,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
-            TextField(111,0,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
-            TextField(127,0,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
-            TextField(143,0,15,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
-            TextField(159,0,15,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
-            TextField(175,0,15,1,(string)((object[])record.Data)[16],HorizontalAlign.Right);
-            TextField(191,0,15,1,(string)((object[])record.Data)[17],HorizontalAlign.Right);
-            TextField(207,0,15,1,(string)((object[])record.Data)[18],HorizontalAlign.Right);
-            TextField(223,0,15,1,(string)((object[])record.Data)[19],HorizontalAlign.Right);
+            TextField(95,0,15,1,(string)record.Data[11],HorizontalAlign.Right);
+            TextField(111,0,15,1,(string)record.Data[12],HorizontalAlign.Right);
+            TextField(127,0,15,1,(string)record.Data[13],HorizontalAlign.Right);
+            TextField(143,0,15,1,(string)record.Data[14],HorizontalAlign.Right);
+            TextField(159,0,15,1,(string)record.Data[15],HorizontalAlign.Right);
+            TextField(175,0,15,1,(string)record.Data[16],HorizontalAlign.Right);
+            TextField(191,0,15,1,(string)record.Data[17],HorizontalAlign.Right);
+            TextField(207,0,15,1,(string)record.Data[18],HorizontalAlign.Right);
+            TextField(223,0,15,1,(string)record.Data[19],HorizontalAlign.Right);
             // Items 20 and 21 are single characters at columns 238 and 239, just before the side
             // column at 240.
-            TextField(238,0,1,1,(string)((object[])record.Data)[20]);
-            TextField(239,0,1,1,(string)((object[])record.Data)[21]);
-            TextField(240,0,9,1,(string)((object[])record.Data)[22]);
+            TextField(238,0,1,1,(string)record.Data[20]);
+            TextField(239,0,1,1,(string)record.Data[21]);
+            TextField(240,0,9,1,(string)record.Data[22]);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
 				/// the producer's array shifts every column.
 				/// </summary>
 				protected override void Generate(OutputRecord record) {
-				object[] data = (object[]) record.Data;
+				object[] data = record.Data;
 				TextField(0, 0, 5, 1, (String) data[0], TextOutputForm.HorizontalAlign.RIGHT);
 				TextField(6, 0, 3, 1, (String) data[1], TextOutputForm.HorizontalAlign.RIGHT);
 				TextField(10, 0, 6, 1, (String) data[2]);

@@ -33,16 +33,16 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             TextField(0,1,1,1,"|");
             TextField(7,1,11,1,"Z A K \u0141 A D");
             // The plant symbol is right-aligned in 3 columns. Read takes columns 19 to 21 back.
-            TextField(19,1,3,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-            TextField(23,1,30,1,(string)((object[])record.Data)[1]);
+            TextField(19,1,3,1,(string)record.Data[0],HorizontalAlign.Right);
+            TextField(23,1,30,1,(string)record.Data[1]);
             TextField(57,1,19,1,"S T A N O W I S K O");
             TextField(79,1,7,1,"K O S Z");
             TextField(88,1,5,1,"T \u00d3 W");
             // The cost-centre account is right-aligned in 7 columns. Read restores it raw into
             // Konto_anal__String.
-            TextField(95,1,7,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
-            TextField(103,1,30,1,(string)((object[])record.Data)[3]);
-            TextField(134,1,30,1,(string)((object[])record.Data)[4]);
+            TextField(95,1,7,1,(string)record.Data[2],HorizontalAlign.Right);
+            TextField(103,1,30,1,(string)record.Data[3]);
+            TextField(134,1,30,1,(string)record.Data[4]);
             TextField(240,1,1,1,"|");
             TextField(0,2,241,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

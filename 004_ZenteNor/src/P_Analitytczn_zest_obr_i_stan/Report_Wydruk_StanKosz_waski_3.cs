@@ -33,14 +33,14 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan
             // The leading '|' is part of the label text. All data positions are therefore 6
             // columns left of the wide bar: 13 instead of 19, 87 instead of 95.
             TextField(0,1,12,1,"|Z A K \u0141 A D");
-            TextField(13,1,3,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-            TextField(17,1,30,1,(string)((object[])record.Data)[1]);
+            TextField(13,1,3,1,(string)record.Data[0],HorizontalAlign.Right);
+            TextField(17,1,30,1,(string)record.Data[1]);
             TextField(49,1,19,1,"S T A N O W I S K O");
             TextField(71,1,7,1,"K O S Z");
             TextField(80,1,5,1,"T \u00d3 W");
-            TextField(87,1,7,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
-            TextField(95,1,30,1,(string)((object[])record.Data)[3]);
-            TextField(126,1,30,1,(string)((object[])record.Data)[4]);
+            TextField(87,1,7,1,(string)record.Data[2],HorizontalAlign.Right);
+            TextField(95,1,30,1,(string)record.Data[3]);
+            TextField(126,1,30,1,(string)record.Data[4]);
             TextField(156,1,1,1,"|");
             TextField(0,2,157,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

@@ -200,20 +200,20 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan {
                 this.DataSourcetableROB_KASTRA.AddQuery ("KRSTMax", this.tableROB_KASTRA.PrepareKRST ((decimal)this.parent.parent.P_KRST_do ));
                 // A blank lower bound passes a conditional value instead of the code, so the
                 // matching Min clause is not applied. The Max bound is passed as it stands.
-                this.DataSourcetableROB_KASTRA.AddOption ("SyGrRoMajMin", this.tableROB_KASTRA.PrepareSyGrRoMaj ((object)(Language.CondValue (!Strings.StrEquals(this.parent.parent.P_GrMaj_od.SySlownik , ""), this.parent.parent.P_GrMaj_od.SySlownik))));
+                this.DataSourcetableROB_KASTRA.AddOption ("SyGrRoMajMin", this.tableROB_KASTRA.PrepareSyGrRoMaj (Language.CondValue (!Strings.StrEquals(this.parent.parent.P_GrMaj_od.SySlownik , ""), this.parent.parent.P_GrMaj_od.SySlownik)));
                 this.DataSourcetableROB_KASTRA.AddOption ("SyGrRoMajMax", this.tableROB_KASTRA.PrepareSyGrRoMaj ((object)this.parent.parent.P_GrMaj_do.SySlownik ));
-                this.DataSourcetableROB_KASTRA.AddOption ("SyRoMajMin", this.tableROB_KASTRA.PrepareSyRoMaj ((object)(Language.CondValue (!Strings.StrEquals(this.parent.parent.P_RoMaj_od.SySlownik , ""), this.parent.parent.P_RoMaj_od.SySlownik))));
+                this.DataSourcetableROB_KASTRA.AddOption ("SyRoMajMin", this.tableROB_KASTRA.PrepareSyRoMaj (Language.CondValue (!Strings.StrEquals(this.parent.parent.P_RoMaj_od.SySlownik , ""), this.parent.parent.P_RoMaj_od.SySlownik)));
                 this.DataSourcetableROB_KASTRA.AddOption ("SyRoMajMax", this.tableROB_KASTRA.PrepareSyRoMaj ((object)this.parent.parent.P_RoMaj_do.SySlownik ));
-                this.DataSourcetableROB_KASTRA.AddOption ("SyGoWyMin", this.tableROB_KASTRA.PrepareSyGoWy ((object)(Language.CondValue (!Strings.StrEquals(this.parent.parent.P_SSGW_od.SySlownik , ""), this.parent.parent.P_SSGW_od.SySlownik))));
+                this.DataSourcetableROB_KASTRA.AddOption ("SyGoWyMin", this.tableROB_KASTRA.PrepareSyGoWy (Language.CondValue (!Strings.StrEquals(this.parent.parent.P_SSGW_od.SySlownik , ""), this.parent.parent.P_SSGW_od.SySlownik)));
                 this.DataSourcetableROB_KASTRA.AddOption ("SyGoWyMax", this.tableROB_KASTRA.PrepareSyGoWy ((object)this.parent.parent.P_SSGW_do.SySlownik ));
-                this.DataSourcetableROB_KASTRA.AddOption ("SyRodzDzMin", this.tableROB_KASTRA.PrepareSyRodzDz ((object)(Language.CondValue (!Strings.StrEquals(this.parent.parent.P_RodzDz_od.SySlownik , ""), this.parent.parent.P_RodzDz_od.SySlownik))));
+                this.DataSourcetableROB_KASTRA.AddOption ("SyRodzDzMin", this.tableROB_KASTRA.PrepareSyRodzDz (Language.CondValue (!Strings.StrEquals(this.parent.parent.P_RodzDz_od.SySlownik , ""), this.parent.parent.P_RodzDz_od.SySlownik)));
                 this.DataSourcetableROB_KASTRA.AddOption ("SyRodzDzMax", this.tableROB_KASTRA.PrepareSyRodzDz ((object)this.parent.parent.P_RodzDz_do.SySlownik ));
-                this.DataSourcetableROB_KASTRA.AddOption ("SyTypMin", this.tableROB_KASTRA.PrepareSyTyp ((object)(Language.CondValue (!Strings.StrEquals(this.parent.parent.P_Typ_od.SySlownik , ""), this.parent.parent.P_Typ_od.SySlownik))));
+                this.DataSourcetableROB_KASTRA.AddOption ("SyTypMin", this.tableROB_KASTRA.PrepareSyTyp (Language.CondValue (!Strings.StrEquals(this.parent.parent.P_Typ_od.SySlownik , ""), this.parent.parent.P_Typ_od.SySlownik)));
                 this.DataSourcetableROB_KASTRA.AddOption ("SyTypMax", this.tableROB_KASTRA.PrepareSyTyp ((object)this.parent.parent.P_Typ_do.SySlownik ));
                 // A DateTime with zero ticks counts as "no date", so the date bound is not
                 // applied.
-                this.DataSourcetableROB_KASTRA.AddOption ("DzEksplMin", this.tableROB_KASTRA.PrepareDzEkspl ((object)(Language.CondValue (this.parent.parent.P_DzEkspl_od.Data != new System.DateTime(0, System.DateTimeKind.Unspecified), this.parent.parent.P_DzEkspl_od.Data))));
-                this.DataSourcetableROB_KASTRA.AddOption ("DzEksplMax", this.tableROB_KASTRA.PrepareDzEkspl ((object)(Language.CondValue (this.parent.parent.P_DzEkspl_do.Data != new System.DateTime(0, System.DateTimeKind.Unspecified), this.parent.parent.P_DzEkspl_do.Data))));
+                this.DataSourcetableROB_KASTRA.AddOption ("DzEksplMin", this.tableROB_KASTRA.PrepareDzEkspl (Language.CondValue (this.parent.parent.P_DzEkspl_od.Data != new System.DateTime(0, System.DateTimeKind.Unspecified), this.parent.parent.P_DzEkspl_od.Data)));
+                this.DataSourcetableROB_KASTRA.AddOption ("DzEksplMax", this.tableROB_KASTRA.PrepareDzEkspl (Language.CondValue (this.parent.parent.P_DzEkspl_do.Data != new System.DateTime(0, System.DateTimeKind.Unspecified), this.parent.parent.P_DzEkspl_do.Data)));
                 // The pair selects rows on WskWNP. ST on gives Min=false, and WNP on gives
                 // Max=true. With both off, Min=true and Max=false, so no row can match.
                 this.DataSourcetableROB_KASTRA.AddQuery ("WskWNPMin", this.tableROB_KASTRA.PrepareWskWNP ((this.parent.parent.P_ST .Tak_Nie_P  ? 0 : 1) != 0));

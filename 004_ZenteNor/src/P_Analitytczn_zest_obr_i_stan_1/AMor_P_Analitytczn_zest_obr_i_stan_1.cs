@@ -343,17 +343,17 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
       TextField(16, 1, 11, 1, "Z A K Ł A D");
       // Column positions must match the ones in Read, or the values read back land in the wrong
       // fields.
-      TextField(29, 1, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.CenterRight);
-      TextField(34, 1, 30, 1, (string)((object[])record.Data)[1]);
-      TextField(89, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.CenterRight);
-      TextField(104, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.CenterRight);
-      TextField(133, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.CenterRight);
-      TextField(148, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.CenterRight);
-      TextField(177, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.CenterRight);
-      TextField(192, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.CenterRight);
-      TextField(207, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.CenterRight);
-      TextField(222, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.CenterRight);
-      TextField(237, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.CenterRight);
+      TextField(29, 1, 3, 1, (string)record.Data[0], HorizontalAlign.CenterRight);
+      TextField(34, 1, 30, 1, (string)record.Data[1]);
+      TextField(89, 1, 15, 1, (string)record.Data[2], HorizontalAlign.CenterRight);
+      TextField(104, 1, 15, 1, (string)record.Data[3], HorizontalAlign.CenterRight);
+      TextField(133, 1, 15, 1, (string)record.Data[4], HorizontalAlign.CenterRight);
+      TextField(148, 1, 15, 1, (string)record.Data[5], HorizontalAlign.CenterRight);
+      TextField(177, 1, 15, 1, (string)record.Data[6], HorizontalAlign.CenterRight);
+      TextField(192, 1, 15, 1, (string)record.Data[7], HorizontalAlign.CenterRight);
+      TextField(207, 1, 15, 1, (string)record.Data[8], HorizontalAlign.CenterRight);
+      TextField(222, 1, 15, 1, (string)record.Data[9], HorizontalAlign.CenterRight);
+      TextField(237, 1, 15, 1, (string)record.Data[10], HorizontalAlign.CenterRight);
       TextField(254, 1, 1, 1, "|");
       TextField(0, 2, 255, 1, "|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -396,15 +396,15 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
       TextField(16, 1, 11, 1, "W Y D R U K");
       // This line has no plant columns, so the amounts begin at item 0 but sit in the same columns
       // as in the plant line.
-      TextField(89, 1, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.CenterRight);
-      TextField(104, 1, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.CenterRight);
-      TextField(133, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.CenterRight);
-      TextField(148, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.CenterRight);
-      TextField(177, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.CenterRight);
-      TextField(192, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.CenterRight);
-      TextField(207, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.CenterRight);
-      TextField(222, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.CenterRight);
-      TextField(237, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.CenterRight);
+      TextField(89, 1, 15, 1, (string)record.Data[0], HorizontalAlign.CenterRight);
+      TextField(104, 1, 15, 1, (string)record.Data[1], HorizontalAlign.CenterRight);
+      TextField(133, 1, 15, 1, (string)record.Data[2], HorizontalAlign.CenterRight);
+      TextField(148, 1, 15, 1, (string)record.Data[3], HorizontalAlign.CenterRight);
+      TextField(177, 1, 15, 1, (string)record.Data[4], HorizontalAlign.CenterRight);
+      TextField(192, 1, 15, 1, (string)record.Data[5], HorizontalAlign.CenterRight);
+      TextField(207, 1, 15, 1, (string)record.Data[6], HorizontalAlign.CenterRight);
+      TextField(222, 1, 15, 1, (string)record.Data[7], HorizontalAlign.CenterRight);
+      TextField(237, 1, 15, 1, (string)record.Data[8], HorizontalAlign.CenterRight);
       TextField(254, 1, 1, 1, "|");
       TextField(0, 2, 255, 1, "|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -438,23 +438,23 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
     protected override void Generate(OutputRecord record) {
       // Item 0 is the top rule and item 12 the bottom rule, both built in RowInitialize from the
       // print width.
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
       TextField(1, 1, 11, 1, "O G Ó  E M");
       TextField(14, 1, 9, 1, "G R U P A");
       // The items follow the order of the array built in the "G" branch of RowInitialize: rule,
       // symbol, name, nine amounts, rule.
-      TextField(24, 1, 6, 1, (string)((object[])record.Data)[1]);
-      TextField(31, 1, 58, 1, (string)((object[])record.Data)[2]);
-      TextField(89, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.CenterRight);
-      TextField(104, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.CenterRight);
-      TextField(133, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.CenterRight);
-      TextField(148, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.CenterRight);
-      TextField(177, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.CenterRight);
-      TextField(192, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.CenterRight);
-      TextField(207, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.CenterRight);
-      TextField(222, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.CenterRight);
-      TextField(237, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.CenterRight);
-      TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+      TextField(24, 1, 6, 1, (string)record.Data[1]);
+      TextField(31, 1, 58, 1, (string)record.Data[2]);
+      TextField(89, 1, 15, 1, (string)record.Data[3], HorizontalAlign.CenterRight);
+      TextField(104, 1, 15, 1, (string)record.Data[4], HorizontalAlign.CenterRight);
+      TextField(133, 1, 15, 1, (string)record.Data[5], HorizontalAlign.CenterRight);
+      TextField(148, 1, 15, 1, (string)record.Data[6], HorizontalAlign.CenterRight);
+      TextField(177, 1, 15, 1, (string)record.Data[7], HorizontalAlign.CenterRight);
+      TextField(192, 1, 15, 1, (string)record.Data[8], HorizontalAlign.CenterRight);
+      TextField(207, 1, 15, 1, (string)record.Data[9], HorizontalAlign.CenterRight);
+      TextField(222, 1, 15, 1, (string)record.Data[10], HorizontalAlign.CenterRight);
+      TextField(237, 1, 15, 1, (string)record.Data[11], HorizontalAlign.CenterRight);
+      TextField(0, 2, 272, 1, (string)record.Data[12]);
     }
 
     /// <summary>

@@ -109,7 +109,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                             // A new lookup instance is created per zoom. Keeping it in the field
                             // lets the forwarding at the top of this method reach it.
                             ProgP_Zaklady = ClassRepository.Repository.Provide<IP_Zaklady>(this);
-                            ProgP_Zaklady.Run((int)parent.v0RokAktualny.Rok,(int)qZakOD.SY_zakladu_Z, true);
+                            ProgP_Zaklady.Run(parent.v0RokAktualny.Rok,qZakOD.SY_zakladu_Z, true);
                             // The lookup may change the year. The parent's current year is
                             // overwritten, and every later lookup on this screen starts from it.
                             parent.v0RokAktualny.Rok = ProgP_Zaklady.PAR_Rok.Rok;
@@ -127,7 +127,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qZakDO.SY_zakladu_Z = (int)EditqZakDO_SY_zakladu_Z.Value;
 
                             ProgP_Zaklady = ClassRepository.Repository.Provide<IP_Zaklady>(this);
-                            ProgP_Zaklady.Run((int)parent.v0RokAktualny.Rok,(int)qZakDO.SY_zakladu_Z, true);
+                            ProgP_Zaklady.Run(parent.v0RokAktualny.Rok,qZakDO.SY_zakladu_Z, true);
                             parent.v0RokAktualny.Rok = ProgP_Zaklady.PAR_Rok.Rok;
                             qZakDO.SY_zakladu_Z = ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
                             //Continue to process subprogram keys (if this is necessary).
@@ -145,7 +145,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qKRSTOD.KRST = (int)EditqKRSTOD_KRST.Value;
 
                             ProgPlusSKRST = ClassRepository.Repository.Provide<IPlusSKRST>(this);
-                            ProgPlusSKRST.Run((int)parent.v0RokAktualny.Rok,(int)qKRSTOD.KRST, true);
+                            ProgPlusSKRST.Run(parent.v0RokAktualny.Rok,qKRSTOD.KRST, true);
                             parent.v0RokAktualny.Rok = ProgPlusSKRST.PAR_Rok.Rok;
                             qKRSTOD.KRST = ProgPlusSKRST.RET_SKRST;
                             //Continue to process subprogram keys (if this is necessary).
@@ -161,7 +161,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qKRSTDO.KRST = (int)EditqKRSTDO_KRST.Value;
 
                             ProgPlusSKRST = ClassRepository.Repository.Provide<IPlusSKRST>(this);
-                            ProgPlusSKRST.Run((int)parent.v0RokAktualny.Rok,(int)qKRSTDO.KRST, true);
+                            ProgPlusSKRST.Run(parent.v0RokAktualny.Rok,qKRSTDO.KRST, true);
                             parent.v0RokAktualny.Rok = ProgPlusSKRST.PAR_Rok.Rok;
                             qKRSTDO.KRST = ProgPlusSKRST.RET_SKRST;
                             //Continue to process subprogram keys (if this is necessary).
@@ -177,7 +177,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qGrMajOD.SySlownik = EditqGrMajOD_SySlownik.Text;
 
                             ProgP_SGrup = ClassRepository.Repository.Provide<IP_SGrup>(this);
-                            ProgP_SGrup.Run((int)parent.v0RokAktualny.Rok,qGrMajOD.SySlownik, true);
+                            ProgP_SGrup.Run(parent.v0RokAktualny.Rok,qGrMajOD.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SGrup.PAR_Rok.Rok;
                             qGrMajOD.SySlownik = ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -193,7 +193,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qGrMajDO.SySlownik = EditqGrMajDO_SySlownik.Text;
 
                             ProgP_SGrup = ClassRepository.Repository.Provide<IP_SGrup>(this);
-                            ProgP_SGrup.Run((int)parent.v0RokAktualny.Rok,qGrMajDO.SySlownik, true);
+                            ProgP_SGrup.Run(parent.v0RokAktualny.Rok,qGrMajDO.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SGrup.PAR_Rok.Rok;
                             qGrMajDO.SySlownik = ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -209,7 +209,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qRoMajOD.SySlownik = EditqRoMajOD_SySlownik.Text;
 
                             ProgP_SRoMaj = ClassRepository.Repository.Provide<IP_SRoMaj>(this);
-                            ProgP_SRoMaj.Run((int)parent.v0RokAktualny.Rok,qRoMajOD.SySlownik, true);
+                            ProgP_SRoMaj.Run(parent.v0RokAktualny.Rok,qRoMajOD.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SRoMaj.PAR_Rok.Rok;
                             qRoMajOD.SySlownik = ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -225,7 +225,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qRoMajDO.SySlownik = EditqRoMajDO_SySlownik.Text;
 
                             ProgP_SRoMaj = ClassRepository.Repository.Provide<IP_SRoMaj>(this);
-                            ProgP_SRoMaj.Run((int)parent.v0RokAktualny.Rok,qRoMajDO.SySlownik, true);
+                            ProgP_SRoMaj.Run(parent.v0RokAktualny.Rok,qRoMajDO.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SRoMaj.PAR_Rok.Rok;
                             qRoMajDO.SySlownik = ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -241,7 +241,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qSGWOD.SySlownik = EditqSGWOD_SySlownik.Text;
 
                             ProgP_SSGW = ClassRepository.Repository.Provide<IP_SSGW>(this);
-                            ProgP_SSGW.Run((int)parent.v0RokAktualny.Rok,qSGWOD.SySlownik, true);
+                            ProgP_SSGW.Run(parent.v0RokAktualny.Rok,qSGWOD.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SSGW.PAR_Rok.Rok;
                             qSGWOD.SySlownik = ProgP_SSGW.RET_SyGoWy.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -257,7 +257,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qSGWDO.SySlownik = EditqSGWDO_SySlownik.Text;
 
                             ProgP_SSGW = ClassRepository.Repository.Provide<IP_SSGW>(this);
-                            ProgP_SSGW.Run((int)parent.v0RokAktualny.Rok,qSGWDO.SySlownik, true);
+                            ProgP_SSGW.Run(parent.v0RokAktualny.Rok,qSGWDO.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_SSGW.PAR_Rok.Rok;
                             qSGWDO.SySlownik = ProgP_SSGW.RET_SyGoWy.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -273,7 +273,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qRodzDzOD.SySlownik = EditqRodzDzOD_SySlownik.Text;
 
                             ProgP_Rodzaje_dzialalnosci = ClassRepository.Repository.Provide<IP_Rodzaje_dzialalnosci>(this);
-                            ProgP_Rodzaje_dzialalnosci.Run((int)parent.v0RokAktualny.Rok,qRodzDzOD.SySlownik, true);
+                            ProgP_Rodzaje_dzialalnosci.Run(parent.v0RokAktualny.Rok,qRodzDzOD.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_Rodzaje_dzialalnosci.PAR_Rok.Rok;
                             qRodzDzOD.SySlownik = ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -289,7 +289,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qRodzDzDO.SySlownik = EditqRodzDzDO_SySlownik.Text;
 
                             ProgP_Rodzaje_dzialalnosci = ClassRepository.Repository.Provide<IP_Rodzaje_dzialalnosci>(this);
-                            ProgP_Rodzaje_dzialalnosci.Run((int)parent.v0RokAktualny.Rok,qRodzDzDO.SySlownik, true);
+                            ProgP_Rodzaje_dzialalnosci.Run(parent.v0RokAktualny.Rok,qRodzDzDO.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_Rodzaje_dzialalnosci.PAR_Rok.Rok;
                             qRodzDzDO.SySlownik = ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -305,7 +305,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qTypOD.SySlownik = EditqTypOD_SySlownik.Text;
 
                             ProgP_STyp = ClassRepository.Repository.Provide<IP_STyp>(this);
-                            ProgP_STyp.Run((int)parent.v0RokAktualny.Rok,qTypOD.SySlownik, true);
+                            ProgP_STyp.Run(parent.v0RokAktualny.Rok,qTypOD.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_STyp.PAR_Rok.Rok;
                             qTypOD.SySlownik = ProgP_STyp.RET_SyTyp.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -321,7 +321,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                                 qTypDO.SySlownik = EditqTypDO_SySlownik.Text;
 
                             ProgP_STyp = ClassRepository.Repository.Provide<IP_STyp>(this);
-                            ProgP_STyp.Run((int)parent.v0RokAktualny.Rok,qTypDO.SySlownik, true);
+                            ProgP_STyp.Run(parent.v0RokAktualny.Rok,qTypDO.SySlownik, true);
                             parent.v0RokAktualny.Rok = ProgP_STyp.PAR_Rok.Rok;
                             qTypDO.SySlownik = ProgP_STyp.RET_SyTyp.SySlownik;
                             //Continue to process subprogram keys (if this is necessary).
@@ -418,7 +418,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
                     ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
                     // The month lookup gets both the number and the name, and both are written
                     // back. This keeps the number and the displayed name in step.
-                    ProgPlusiDaj_nazwe_miesiaca_nr.Run((int)VE_M_c_obr_Od.Miesiac,VE_Naz_m_ca_Od.Nazwa_miesiaca, true);
+                    ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr_Od.Miesiac,VE_Naz_m_ca_Od.Nazwa_miesiaca, true);
                     VE_M_c_obr_Od.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
                     VE_Naz_m_ca_Od.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
                     //Continue to process subprogram keys (if this is necessary).
@@ -431,7 +431,7 @@ namespace ZenteNor.P_Analitytczn_zest_obr_i_stan_1 {
             if (tabIndex == this.EditVE_M_c_obr_Do_Miesiac.TabIndex + 1) { //Validation control field tabindex +1
                 if (keyboard) {
                     ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
-                    ProgPlusiDaj_nazwe_miesiaca_nr.Run((int)VE_M_c_obr_Do.Miesiac,VE_Naz_m_ca_Do.Nazwa_miesiaca, true);
+                    ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr_Do.Miesiac,VE_Naz_m_ca_Do.Nazwa_miesiaca, true);
                     VE_M_c_obr_Do.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
                     VE_Naz_m_ca_Do.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
                     //Continue to process subprogram keys (if this is necessary).

@@ -23,8 +23,8 @@ protected override int[] GetSize() {
 protected override void Generate(OutputRecord record) {
     TextField(3,0,8,1,"... c.d.");
     // Page number is right-aligned in four columns; numbers over 9999 do not fit.
-    TextField(12,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.RIGHT);
-    TextField(17,0,1,1,(string)((object[])record.Data)[1]);
+    TextField(12,0,4,1,(string)record.Data[0],HorizontalAlign.RIGHT);
+    TextField(17,0,1,1,(string)record.Data[1]);
   }
 
 /// <summary>

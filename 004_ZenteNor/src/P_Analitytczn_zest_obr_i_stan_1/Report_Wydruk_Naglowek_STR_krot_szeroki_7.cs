@@ -22,12 +22,12 @@ protected override int[] GetSize() {
   }
 
 protected override void Generate(OutputRecord record) {
-    TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-    TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-    TextField(200,1,55,1,(string)((object[])record.Data)[2]);
+    TextField(0,0,272,1,(string)record.Data[0]);
+    TextField(0,1,9,1,(string)record.Data[1]);
+    TextField(200,1,55,1,(string)record.Data[2]);
     TextField(0,2,6,1,"Zakład");
-    TextField(7,2,3,1,(string)((object[])record.Data)[3],HorizontalAlign.RIGHT);
-    TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+    TextField(7,2,3,1,(string)record.Data[3],HorizontalAlign.RIGHT);
+    TextField(11,2,30,1,(string)record.Data[4]);
     // Both rules here match the final rule of the full header, so rows line up with the asset row
     // form on every page.
     TextField(0,3,255,1,"|----|--------|------------|----------------------------------------|------|---|--|--|-|-|--------------|--------------|---|------|--|--------------|--------------|---|------|--|--------------|--------------|--------------|--------------|--------------|-|");

@@ -28,14 +28,14 @@ protected override int[] GetSize() {
 protected override void Generate(OutputRecord record) {
     // Record data is an object array of at least five strings, in order: title, symbol, print
     // line, plant code, plant name.
-    TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-    TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-    TextField(200,1,55,1,(string)((object[])record.Data)[2]);
+    TextField(0,0,272,1,(string)record.Data[0]);
+    TextField(0,1,9,1,(string)record.Data[1]);
+    TextField(200,1,55,1,(string)record.Data[2]);
     TextField(0,2,6,1,"Zakład");
     // Plant code is right-aligned in three columns, so Read takes it back from the same cell at
     // column 7.
-    TextField(7,2,3,1,(string)((object[])record.Data)[3],HorizontalAlign.RIGHT);
-    TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+    TextField(7,2,3,1,(string)record.Data[3],HorizontalAlign.RIGHT);
+    TextField(11,2,30,1,(string)record.Data[4]);
     // Pipe positions in this rule match the column separators of the asset row form, so any column
     // width change must be made in both.
     TextField(0,3,255,1,"|----|--------|------------|----------------------------------------|------|---|--|--|-|-|-----------------------------|-------------------------------------------|-------------------------------------------|--------------|-----------------------------|-|");

@@ -23,28 +23,28 @@ protected override int[] GetSize() {
 
 protected override void Generate(OutputRecord record) {
     // Record data must hold 22 strings in column order; a shorter array fails on indexing.
-    TextField(0,0,5,1,(string)((object[])record.Data)[0]);
-    TextField(6,0,8,1,(string)((object[])record.Data)[1]);
-    TextField(15,0,12,1,(string)((object[])record.Data)[2]);
-    TextField(28,0,40,1,(string)((object[])record.Data)[3]);
-    TextField(69,0,6,1,(string)((object[])record.Data)[4]);
-    TextField(76,0,3,1,(string)((object[])record.Data)[5]);
-    TextField(80,0,2,1,(string)((object[])record.Data)[6]);
-    TextField(83,0,2,1,(string)((object[])record.Data)[7]);
-    TextField(86,0,1,1,(string)((object[])record.Data)[8]);
-    TextField(88,0,1,1,(string)((object[])record.Data)[9]);
-    TextField(89,0,15,1,(string)((object[])record.Data)[10]);
-    TextField(104,0,15,1,(string)((object[])record.Data)[11]);
-    TextField(120,0,13,1,(string)((object[])record.Data)[12]);
-    TextField(133,0,15,1,(string)((object[])record.Data)[13]);
-    TextField(148,0,15,1,(string)((object[])record.Data)[14]);
-    TextField(164,0,13,1,(string)((object[])record.Data)[15]);
-    TextField(177,0,15,1,(string)((object[])record.Data)[16]);
-    TextField(192,0,15,1,(string)((object[])record.Data)[17]);
-    TextField(207,0,15,1,(string)((object[])record.Data)[18]);
-    TextField(222,0,15,1,(string)((object[])record.Data)[19]);
-    TextField(237,0,15,1,(string)((object[])record.Data)[20]);
-    TextField(253,0,1,1,(string)((object[])record.Data)[21]);
+    TextField(0,0,5,1,(string)record.Data[0]);
+    TextField(6,0,8,1,(string)record.Data[1]);
+    TextField(15,0,12,1,(string)record.Data[2]);
+    TextField(28,0,40,1,(string)record.Data[3]);
+    TextField(69,0,6,1,(string)record.Data[4]);
+    TextField(76,0,3,1,(string)record.Data[5]);
+    TextField(80,0,2,1,(string)record.Data[6]);
+    TextField(83,0,2,1,(string)record.Data[7]);
+    TextField(86,0,1,1,(string)record.Data[8]);
+    TextField(88,0,1,1,(string)record.Data[9]);
+    TextField(89,0,15,1,(string)record.Data[10]);
+    TextField(104,0,15,1,(string)record.Data[11]);
+    TextField(120,0,13,1,(string)record.Data[12]);
+    TextField(133,0,15,1,(string)record.Data[13]);
+    TextField(148,0,15,1,(string)record.Data[14]);
+    TextField(164,0,13,1,(string)record.Data[15]);
+    TextField(177,0,15,1,(string)record.Data[16]);
+    TextField(192,0,15,1,(string)record.Data[17]);
+    TextField(207,0,15,1,(string)record.Data[18]);
+    TextField(222,0,15,1,(string)record.Data[19]);
+    TextField(237,0,15,1,(string)record.Data[20]);
+    TextField(253,0,1,1,(string)record.Data[21]);
   }
 
 /// <summary>

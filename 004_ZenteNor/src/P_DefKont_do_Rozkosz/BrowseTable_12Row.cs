@@ -120,39 +120,39 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
                 // Integer fields are widened to decimal because NumberEditor holds a decimal
                 // value. SetValueIfDifferent leaves an unchanged editor alone, so refreshing rows
                 // does not disturb one being edited.
-                decimal valEdittableAMRozKosz_Rok_Rok = ((System.Int32) Table.tableAMRozKosz.Rok.Rok);
+                decimal valEdittableAMRozKosz_Rok_Rok = Table.tableAMRozKosz.Rok.Rok;
                 EdittableAMRozKosz_Rok_Rok.SetValueIfDifferent(valEdittableAMRozKosz_Rok_Rok);
                 EdittableAMRozKosz_Miesiac_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_Miesiac_Miesiac = ((System.Int32) Table.tableAMRozKosz.Miesiac.Miesiac);
+                decimal valEdittableAMRozKosz_Miesiac_Miesiac = Table.tableAMRozKosz.Miesiac.Miesiac;
                 EdittableAMRozKosz_Miesiac_Miesiac.SetValueIfDifferent(valEdittableAMRozKosz_Miesiac_Miesiac);
                 EdittableAMRozKosz_KRST_KRST.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_KRST_KRST = ((System.Int32) Table.tableAMRozKosz.KRST.KRST);
+                decimal valEdittableAMRozKosz_KRST_KRST = Table.tableAMRozKosz.KRST.KRST;
                 EdittableAMRozKosz_KRST_KRST.SetValueIfDifferent(valEdittableAMRozKosz_KRST_KRST);
                 EdittableAMRozKosz_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The text field goes through SetTextIfDifferent; its editor has a ten-position
                 // mask.
-                string valEdittableAMRozKosz_NrInw_S_Indeks = ((System.String) Table.tableAMRozKosz.NrInw.S_Indeks);
+                string valEdittableAMRozKosz_NrInw_S_Indeks = Table.tableAMRozKosz.NrInw.S_Indeks;
                 EdittableAMRozKosz_NrInw_S_Indeks.SetTextIfDifferent(valEdittableAMRozKosz_NrInw_S_Indeks);
                 EdittableAMRozKosz_NrKol_Numer.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_NrKol_Numer = ((System.Int32) Table.tableAMRozKosz.NrKol.Numer);
+                decimal valEdittableAMRozKosz_NrKol_Numer = Table.tableAMRozKosz.NrKol.Numer;
                 EdittableAMRozKosz_NrKol_Numer.SetValueIfDifferent(valEdittableAMRozKosz_NrKol_Numer);
                 EdittableAMRozKosz_SyZak_SY_zakladu_Z.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_SyZak_SY_zakladu_Z = ((System.Int32) Table.tableAMRozKosz.SyZak.SY_zakladu_Z);
+                decimal valEdittableAMRozKosz_SyZak_SY_zakladu_Z = Table.tableAMRozKosz.SyZak.SY_zakladu_Z;
                 EdittableAMRozKosz_SyZak_SY_zakladu_Z.SetValueIfDifferent(valEdittableAMRozKosz_SyZak_SY_zakladu_Z);
                 EdittableAMRozKosz_SyStan_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_SyStan_Konto_anal_ = ((System.Int32) Table.tableAMRozKosz.SyStan.Konto_anal_);
+                decimal valEdittableAMRozKosz_SyStan_Konto_anal_ = Table.tableAMRozKosz.SyStan.Konto_anal_;
                 EdittableAMRozKosz_SyStan_Konto_anal_.SetValueIfDifferent(valEdittableAMRozKosz_SyStan_Konto_anal_);
                 EdittableAMRozKosz_AmBil_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_AmBil_S_Kwota = ((System.Decimal) Table.tableAMRozKosz.AmBil.S_Kwota);
+                decimal valEdittableAMRozKosz_AmBil_S_Kwota = Table.tableAMRozKosz.AmBil.S_Kwota;
                 EdittableAMRozKosz_AmBil_S_Kwota.SetValueIfDifferent(valEdittableAMRozKosz_AmBil_S_Kwota);
                 EdittableAMRozKosz_AmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_AmPod_S_Kwota = ((System.Decimal) Table.tableAMRozKosz.AmPod.S_Kwota);
+                decimal valEdittableAMRozKosz_AmPod_S_Kwota = Table.tableAMRozKosz.AmPod.S_Kwota;
                 EdittableAMRozKosz_AmPod_S_Kwota.SetValueIfDifferent(valEdittableAMRozKosz_AmPod_S_Kwota);
                 EdittableAMRozKosz_AmNKUP_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_AmNKUP_S_Kwota = ((System.Decimal) Table.tableAMRozKosz.AmNKUP.S_Kwota);
+                decimal valEdittableAMRozKosz_AmNKUP_S_Kwota = Table.tableAMRozKosz.AmNKUP.S_Kwota;
                 EdittableAMRozKosz_AmNKUP_S_Kwota.SetValueIfDifferent(valEdittableAMRozKosz_AmNKUP_S_Kwota);
                 EdittableAMRozKosz_KOPFKAmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal valEdittableAMRozKosz_KOPFKAmPod_S_Kwota = ((System.Decimal) Table.tableAMRozKosz.KOPFKAmPod.S_Kwota);
+                decimal valEdittableAMRozKosz_KOPFKAmPod_S_Kwota = Table.tableAMRozKosz.KOPFKAmPod.S_Kwota;
                 EdittableAMRozKosz_KOPFKAmPod_S_Kwota.SetValueIfDifferent(valEdittableAMRozKosz_KOPFKAmPod_S_Kwota);
                 // Visibility is set last, after all values are loaded, so a row never appears with
                 // a half-filled set of fields.
@@ -302,7 +302,7 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
         {
             if (parentTask.executionControl.BindControls && EdittableAMRozKosz_NrInw_S_Indeks.Enabled && !EdittableAMRozKosz_NrInw_S_Indeks.ReadOnly && EdittableAMRozKosz_NrInw_S_Indeks.IsUserModified)
             {
-                parentTask.tableAMRozKosz.NrInw.S_Indeks = ((System.String)EdittableAMRozKosz_NrInw_S_Indeks.Text);
+                parentTask.tableAMRozKosz.NrInw.S_Indeks = EdittableAMRozKosz_NrInw_S_Indeks.Text;
             }
             parentTask.executionControl.PreviousControl = EdittableAMRozKosz_NrInw_S_Indeks;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -386,7 +386,7 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
             {
                 // Amount fields keep two decimal places, and the decimal value is assigned without
                 // conversion, so no rounding happens here.
-                parentTask.tableAMRozKosz.AmBil.S_Kwota = ((System.Decimal)EdittableAMRozKosz_AmBil_S_Kwota.Value);
+                parentTask.tableAMRozKosz.AmBil.S_Kwota = EdittableAMRozKosz_AmBil_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableAMRozKosz_AmBil_S_Kwota;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -406,7 +406,7 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
         {
             if (parentTask.executionControl.BindControls && EdittableAMRozKosz_AmPod_S_Kwota.Enabled && !EdittableAMRozKosz_AmPod_S_Kwota.ReadOnly && EdittableAMRozKosz_AmPod_S_Kwota.IsUserModified)
             {
-                parentTask.tableAMRozKosz.AmPod.S_Kwota = ((System.Decimal)EdittableAMRozKosz_AmPod_S_Kwota.Value);
+                parentTask.tableAMRozKosz.AmPod.S_Kwota = EdittableAMRozKosz_AmPod_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableAMRozKosz_AmPod_S_Kwota;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -426,7 +426,7 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
         {
             if (parentTask.executionControl.BindControls && EdittableAMRozKosz_AmNKUP_S_Kwota.Enabled && !EdittableAMRozKosz_AmNKUP_S_Kwota.ReadOnly && EdittableAMRozKosz_AmNKUP_S_Kwota.IsUserModified)
             {
-                parentTask.tableAMRozKosz.AmNKUP.S_Kwota = ((System.Decimal)EdittableAMRozKosz_AmNKUP_S_Kwota.Value);
+                parentTask.tableAMRozKosz.AmNKUP.S_Kwota = EdittableAMRozKosz_AmNKUP_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableAMRozKosz_AmNKUP_S_Kwota;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -446,7 +446,7 @@ namespace ZenteNor.P_DefKont_do_Rozkosz
         {
             if (parentTask.executionControl.BindControls && EdittableAMRozKosz_KOPFKAmPod_S_Kwota.Enabled && !EdittableAMRozKosz_KOPFKAmPod_S_Kwota.ReadOnly && EdittableAMRozKosz_KOPFKAmPod_S_Kwota.IsUserModified)
             {
-                parentTask.tableAMRozKosz.KOPFKAmPod.S_Kwota = ((System.Decimal)EdittableAMRozKosz_KOPFKAmPod_S_Kwota.Value);
+                parentTask.tableAMRozKosz.KOPFKAmPod.S_Kwota = EdittableAMRozKosz_KOPFKAmPod_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableAMRozKosz_KOPFKAmPod_S_Kwota;
             parentTask.executionControl.CurrentControl = this.ActiveControl;

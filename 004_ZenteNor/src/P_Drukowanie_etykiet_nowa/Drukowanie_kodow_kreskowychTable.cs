@@ -504,8 +504,8 @@ v_Sciezka_TEMP.Register(reflect, "v-Sciezka TEMP");
         /// setters, so no dirty flags are set and no update events fire.
         /// </summary>
         public virtual void LoadData(){
-            this.field_vIlEgzemplarzy = (int) parentTask.vIlEgzemplarzy;
-            this.field_vOK = (string) parentTask.vOK;
+            this.field_vIlEgzemplarzy = parentTask.vIlEgzemplarzy;
+            this.field_vOK = parentTask.vOK;
             this.vZaznacz.field_Tak_Nie_P = parentTask.vZaznacz.Tak_Nie_P;
             this.v_Sciezka_TEMP.field_Pelny_plik = parentTask.v_Sciezka_TEMP.Pelny_plik;
         }

@@ -40,7 +40,7 @@ public class Report_Druk_etykiet_linia: TextOutputForm
         {
 			// Record data must be an object array whose first item is a string, or the casts
 			// throw.
-			TextField(0,0,255,1,(string)((object[]) record.Data)[0]);
+			TextField(0,0,255,1,(string)record.Data[0]);
         }
 
         public override void Read()

@@ -24,24 +24,24 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
 				return;
 			}
 			v1SymodNum.Konto_anal_ = (((Strings.StrEquals(v1SyMod, "")) ? (0) : ((Int32)Language.Val(v1SyMod, "#######"))));
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vZakOD.SY_zakladu_Z = qZakOD.SY_zakladu_Z;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vZakDO.SY_zakladu_Z = qZakDO.SY_zakladu_Z;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vKRSTOD.KRST = qKRSTOD.KRST;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vKRSTDO.KRST = qKRSTDO.KRST;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vNrInwOD = qNrInwOD;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vNrInwDO = qNrInwDO;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vGrupaMajOD.SySlownik = qGrupaMajOD.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vGrupaMajDO.SySlownik = qGrupaMajDO.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vRodzMajOD.SySlownik = qRodzMajOD.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vRodzMajDO.SySlownik = qRodzMajDO.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vSGWOD.SySlownik = qSGWOD.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vSGWDO.SySlownik = qSGWDO.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vRodzDzOD.SySlownik = qRodzDzOD.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vRodzDzDO.SySlownik = qRodzDzDO.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vTypOD.SySlownik = qTyoOD.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vTyoDO.SySlownik = qTypDO.SySlownik;
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vKoniec.Tak_Nie_P = !((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vPokaz.Tak_Nie_P &&
-			 !((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vDrukuj.Tak_Nie_P;
+			parent.vZakOD.SY_zakladu_Z = qZakOD.SY_zakladu_Z;
+			parent.vZakDO.SY_zakladu_Z = qZakDO.SY_zakladu_Z;
+			parent.vKRSTOD.KRST = qKRSTOD.KRST;
+			parent.vKRSTDO.KRST = qKRSTDO.KRST;
+			parent.vNrInwOD = qNrInwOD;
+			parent.vNrInwDO = qNrInwDO;
+			parent.vGrupaMajOD.SySlownik = qGrupaMajOD.SySlownik;
+			parent.vGrupaMajDO.SySlownik = qGrupaMajDO.SySlownik;
+			parent.vRodzMajOD.SySlownik = qRodzMajOD.SySlownik;
+			parent.vRodzMajDO.SySlownik = qRodzMajDO.SySlownik;
+			parent.vSGWOD.SySlownik = qSGWOD.SySlownik;
+			parent.vSGWDO.SySlownik = qSGWDO.SySlownik;
+			parent.vRodzDzOD.SySlownik = qRodzDzOD.SySlownik;
+			parent.vRodzDzDO.SySlownik = qRodzDzDO.SySlownik;
+			parent.vTypOD.SySlownik = qTyoOD.SySlownik;
+			parent.vTyoDO.SySlownik = qTypDO.SySlownik;
+			parent.vKoniec.Tak_Nie_P = !parent.vPokaz.Tak_Nie_P &&
+			 !parent.vDrukuj.Tak_Nie_P;
 			executionControl.IsActive = false;
 		}
 
@@ -75,8 +75,8 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
 		public virtual void EventCustomActivationUser_Action_12()
 		{
 			ProgNacisnietoButtonOK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
-			ProgNacisnietoButtonOK.Run(((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vDrukuj.Tak_Nie_P);
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vDrukuj.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
+			ProgNacisnietoButtonOK.Run(parent.vDrukuj.Tak_Nie_P);
+			parent.vDrukuj.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
@@ -84,8 +84,8 @@ namespace ZenteNor.P_Drukowanie_etykiet_nowa
 		public virtual void EventCustomActivationUser_Action_11()
 		{
 			ProgNacisnietoButtonOK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
-			ProgNacisnietoButtonOK.Run(((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vPokaz.Tak_Nie_P);
-			((ZenteNor.P_Drukowanie_etykiet_nowa.P_Drukowanie_etykiet_nowa)parent).vPokaz.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
+			ProgNacisnietoButtonOK.Run(parent.vPokaz.Tak_Nie_P);
+			parent.vPokaz.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}

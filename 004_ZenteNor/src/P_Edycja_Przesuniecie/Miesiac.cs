@@ -56,12 +56,12 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 		/// and 43 filter on NrInw alone and feed the unique check. Both sets are always queried,
 		/// whichever mode is active.
 		/// </summary>
-		public TableAMNKaSTra tableAMNKaSTraLink1 = (TableAMNKaSTra) new TableAMNKaSTra ();
-		public TableAMNKaSTra tableAMNKaSTraLink8 = (TableAMNKaSTra) new TableAMNKaSTra ();
-		public TableAMDokOper tableAMDokOperLink15 = (TableAMDokOper) new TableAMDokOper ();
-		public TableAMDokOper tableAMDokOperLink24 = (TableAMDokOper) new TableAMDokOper ();
-		public TableINFODOK tableINFODOKLink34 = (TableINFODOK) new TableINFODOK ();
-		public TableINFODOK tableINFODOKLink43 = (TableINFODOK) new TableINFODOK ();
+		public TableAMNKaSTra tableAMNKaSTraLink1 = new TableAMNKaSTra ();
+		public TableAMNKaSTra tableAMNKaSTraLink8 = new TableAMNKaSTra ();
+		public TableAMDokOper tableAMDokOperLink15 = new TableAMDokOper ();
+		public TableAMDokOper tableAMDokOperLink24 = new TableAMDokOper ();
+		public TableINFODOK tableINFODOKLink34 = new TableINFODOK ();
+		public TableINFODOK tableINFODOKLink43 = new TableINFODOK ();
 		private DataEngine DataSource1tableAMNKaSTra;
 		private DataEngine DataSource8tableAMNKaSTra;
 		private DataEngine DataSource15tableAMDokOper;

@@ -34,7 +34,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
             // is not read-only, and IsUserModified is set. If any of them fails, the record keeps
             // its value, but the focus markers and ExecuteFlow below still run.
             if (executionControl.BindControls && EdittableDokOper_KOP_DSP.Enabled && !EdittableDokOper_KOP_DSP.ReadOnly && EdittableDokOper_KOP_DSP.IsUserModified)
-                tableDokOper_KOP.DSP = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_DSP).Text;
+                tableDokOper_KOP.DSP = ((System.Windows.Forms.Control)EdittableDokOper_KOP_DSP).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_DSP;
@@ -65,7 +65,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableDokOper_KOP_NrInw_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableDokOper_KOP_NrInw.Enabled && !EdittableDokOper_KOP_NrInw.ReadOnly && EdittableDokOper_KOP_NrInw.IsUserModified)
-                tableDokOper_KOP.NrInw = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_NrInw).Text;
+                tableDokOper_KOP.NrInw = ((System.Windows.Forms.Control)EdittableDokOper_KOP_NrInw).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_NrInw;
@@ -95,7 +95,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableDokOper_KOP_Tresc1_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableDokOper_KOP_Tresc1.Enabled && !EdittableDokOper_KOP_Tresc1.ReadOnly && EdittableDokOper_KOP_Tresc1.IsUserModified)
-                tableDokOper_KOP.Tresc1 = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc1).Text;
+                tableDokOper_KOP.Tresc1 = ((System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc1).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc1;
@@ -125,7 +125,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableDokOper_KOP_Tresc2_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableDokOper_KOP_Tresc2.Enabled && !EdittableDokOper_KOP_Tresc2.ReadOnly && EdittableDokOper_KOP_Tresc2.IsUserModified)
-                tableDokOper_KOP.Tresc2 = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc2).Text;
+                tableDokOper_KOP.Tresc2 = ((System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc2).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_Tresc2;
@@ -156,7 +156,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableDokOper_KOP_Nazwa_NZ_asortymentu_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableDokOper_KOP_Nazwa_NZ_asortymentu.Enabled && !EdittableDokOper_KOP_Nazwa_NZ_asortymentu.ReadOnly && EdittableDokOper_KOP_Nazwa_NZ_asortymentu.IsUserModified)
-                tableDokOper_KOP.Nazwa.NZ_asortymentu = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_Nazwa_NZ_asortymentu).Text;
+                tableDokOper_KOP.Nazwa.NZ_asortymentu = ((System.Windows.Forms.Control)EdittableDokOper_KOP_Nazwa_NZ_asortymentu).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_Nazwa_NZ_asortymentu;
@@ -221,7 +221,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
             // This copy goes into tableAMSZaklLink113, a record apart from tableDokOper_KOP. The
             // name and the SyZak number above are therefore stored in different objects.
             if (executionControl.BindControls && EdittableAMSZaklLink113_NaZak.Enabled && !EdittableAMSZaklLink113_NaZak.ReadOnly && EdittableAMSZaklLink113_NaZak.IsUserModified)
-                tableAMSZaklLink113.NaZak = (string)((System.Windows.Forms.Control)EdittableAMSZaklLink113_NaZak).Text;
+                tableAMSZaklLink113.NaZak = ((System.Windows.Forms.Control)EdittableAMSZaklLink113_NaZak).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMSZaklLink113_NaZak;
@@ -282,7 +282,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableAMStanKoszLink123_NaStan_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableAMStanKoszLink123_NaStan.Enabled && !EdittableAMStanKoszLink123_NaStan.ReadOnly && EdittableAMStanKoszLink123_NaStan.IsUserModified)
-                tableAMStanKoszLink123.NaStan = (string)((System.Windows.Forms.Control)EdittableAMStanKoszLink123_NaStan).Text;
+                tableAMStanKoszLink123.NaStan = ((System.Windows.Forms.Control)EdittableAMStanKoszLink123_NaStan).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMStanKoszLink123_NaStan;
@@ -342,7 +342,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableAMSMOdLink134_NaMOd_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableAMSMOdLink134_NaMOd.Enabled && !EdittableAMSMOdLink134_NaMOd.ReadOnly && EdittableAMSMOdLink134_NaMOd.IsUserModified)
-                tableAMSMOdLink134.NaMOd = (string)((System.Windows.Forms.Control)EdittableAMSMOdLink134_NaMOd).Text;
+                tableAMSMOdLink134.NaMOd = ((System.Windows.Forms.Control)EdittableAMSMOdLink134_NaMOd).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMSMOdLink134_NaMOd;
@@ -466,7 +466,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableAMSZaklLink149_NaZak_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableAMSZaklLink149_NaZak.Enabled && !EdittableAMSZaklLink149_NaZak.ReadOnly && EdittableAMSZaklLink149_NaZak.IsUserModified)
-                tableAMSZaklLink149.NaZak = (string)((System.Windows.Forms.Control)EdittableAMSZaklLink149_NaZak).Text;
+                tableAMSZaklLink149.NaZak = ((System.Windows.Forms.Control)EdittableAMSZaklLink149_NaZak).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMSZaklLink149_NaZak;
@@ -527,7 +527,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableAMStanKoszLink163_NaStan_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableAMStanKoszLink163_NaStan.Enabled && !EdittableAMStanKoszLink163_NaStan.ReadOnly && EdittableAMStanKoszLink163_NaStan.IsUserModified)
-                tableAMStanKoszLink163.NaStan = (string)((System.Windows.Forms.Control)EdittableAMStanKoszLink163_NaStan).Text;
+                tableAMStanKoszLink163.NaStan = ((System.Windows.Forms.Control)EdittableAMStanKoszLink163_NaStan).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMStanKoszLink163_NaStan;
@@ -587,7 +587,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableAMSMOdLink176_NaMOd_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableAMSMOdLink176_NaMOd.Enabled && !EdittableAMSMOdLink176_NaMOd.ReadOnly && EdittableAMSMOdLink176_NaMOd.IsUserModified)
-                tableAMSMOdLink176.NaMOd = (string)((System.Windows.Forms.Control)EdittableAMSMOdLink176_NaMOd).Text;
+                tableAMSMOdLink176.NaMOd = ((System.Windows.Forms.Control)EdittableAMSMOdLink176_NaMOd).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableAMSMOdLink176_NaMOd;
@@ -850,7 +850,7 @@ namespace ZenteNor.P_Edycja_Przesuniecie
         private void EdittableDokOper_KOP_PartDSP_Validated(object sender, System.EventArgs e)
         {
             if (executionControl.BindControls && EdittableDokOper_KOP_PartDSP.Enabled && !EdittableDokOper_KOP_PartDSP.ReadOnly && EdittableDokOper_KOP_PartDSP.IsUserModified)
-                tableDokOper_KOP.PartDSP = (string)((System.Windows.Forms.Control)EdittableDokOper_KOP_PartDSP).Text;
+                tableDokOper_KOP.PartDSP = ((System.Windows.Forms.Control)EdittableDokOper_KOP_PartDSP).Text;
             
             // Update previously set control.
             executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableDokOper_KOP_PartDSP;

@@ -139,17 +139,17 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
 
                 this.EdittableDokOper_KOP_SyDok_SY_dokumentu_Z.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string value_EdittableDokOper_KOP_SyDok_SY_dokumentu_Z = (string)this.Table.tableDokOper_KOP.SyDok.SY_dokumentu_Z;
+                string value_EdittableDokOper_KOP_SyDok_SY_dokumentu_Z = this.Table.tableDokOper_KOP.SyDok.SY_dokumentu_Z;
                 this.EdittableDokOper_KOP_SyDok_SY_dokumentu_Z.SetTextIfDifferent(value_EdittableDokOper_KOP_SyDok_SY_dokumentu_Z);
 
 
                 this.EdittableDokOper_KOP_GrDok.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string value_EdittableDokOper_KOP_GrDok = (string)this.Table.tableDokOper_KOP.GrDok;
+                string value_EdittableDokOper_KOP_GrDok = this.Table.tableDokOper_KOP.GrDok;
                 this.EdittableDokOper_KOP_GrDok.SetTextIfDifferent(value_EdittableDokOper_KOP_GrDok);
 
 
                 this.EdittableDokOper_KOP_SyOper.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string value_EdittableDokOper_KOP_SyOper = (string)this.Table.tableDokOper_KOP.SyOper;
+                string value_EdittableDokOper_KOP_SyOper = this.Table.tableDokOper_KOP.SyOper;
                 this.EdittableDokOper_KOP_SyOper.SetTextIfDifferent(value_EdittableDokOper_KOP_SyOper);
 
 
@@ -161,7 +161,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
 
                 this.EdittableDokOper_KOP_GrpNum.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string value_EdittableDokOper_KOP_GrpNum = (string)this.Table.tableDokOper_KOP.GrpNum;
+                string value_EdittableDokOper_KOP_GrpNum = this.Table.tableDokOper_KOP.GrpNum;
                 this.EdittableDokOper_KOP_GrpNum.SetTextIfDifferent(value_EdittableDokOper_KOP_GrpNum);
 
 
@@ -173,17 +173,17 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 this.EdittableDokOper_KOP_DzSyst.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The date fields are cast straight to DateTime, so the record field must hold a
                 // DateTime value, not null.
-                System.DateTime value_EdittableDokOper_KOP_DzSyst = (System.DateTime)this.Table.tableDokOper_KOP.DzSyst;
+                System.DateTime value_EdittableDokOper_KOP_DzSyst = this.Table.tableDokOper_KOP.DzSyst;
                 this.EdittableDokOper_KOP_DzSyst.SetValueIfDifferent(value_EdittableDokOper_KOP_DzSyst);
 
 
                 this.EdittableDokOper_KOP_DzWyst.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime value_EdittableDokOper_KOP_DzWyst = (System.DateTime)this.Table.tableDokOper_KOP.DzWyst;
+                System.DateTime value_EdittableDokOper_KOP_DzWyst = this.Table.tableDokOper_KOP.DzWyst;
                 this.EdittableDokOper_KOP_DzWyst.SetValueIfDifferent(value_EdittableDokOper_KOP_DzWyst);
 
 
                 this.EdittableDokOper_KOP_DzReal.ReadOnly = parentTask.executionControl.IsSelectMode;
-                System.DateTime value_EdittableDokOper_KOP_DzReal = (System.DateTime)this.Table.tableDokOper_KOP.DzReal;
+                System.DateTime value_EdittableDokOper_KOP_DzReal = this.Table.tableDokOper_KOP.DzReal;
                 this.EdittableDokOper_KOP_DzReal.SetValueIfDifferent(value_EdittableDokOper_KOP_DzReal);
                 
                 // A row becomes visible again only after all eleven editors have been refreshed.
@@ -338,7 +338,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     // Text editors copy Text as is. Any length or character rule comes from the
                     // editor's mask, not from this handler.
-                    parentTask.tableDokOper_KOP.SyDok.SY_dokumentu_Z = (string)this.EdittableDokOper_KOP_SyDok_SY_dokumentu_Z.Text;
+                    parentTask.tableDokOper_KOP.SyDok.SY_dokumentu_Z = this.EdittableDokOper_KOP_SyDok_SY_dokumentu_Z.Text;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_SyDok_SY_dokumentu_Z;
@@ -361,7 +361,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_GrDok.Enabled && !this.EdittableDokOper_KOP_GrDok.ReadOnly && this.EdittableDokOper_KOP_GrDok.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.GrDok = (string)this.EdittableDokOper_KOP_GrDok.Text;
+                    parentTask.tableDokOper_KOP.GrDok = this.EdittableDokOper_KOP_GrDok.Text;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_GrDok;
@@ -384,7 +384,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_SyOper.Enabled && !this.EdittableDokOper_KOP_SyOper.ReadOnly && this.EdittableDokOper_KOP_SyOper.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.SyOper = (string)this.EdittableDokOper_KOP_SyOper.Text;
+                    parentTask.tableDokOper_KOP.SyOper = this.EdittableDokOper_KOP_SyOper.Text;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_SyOper;
@@ -430,7 +430,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_GrpNum.Enabled && !this.EdittableDokOper_KOP_GrpNum.ReadOnly && this.EdittableDokOper_KOP_GrpNum.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.GrpNum = (string)this.EdittableDokOper_KOP_GrpNum.Text;
+                    parentTask.tableDokOper_KOP.GrpNum = this.EdittableDokOper_KOP_GrpNum.Text;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_GrpNum;
@@ -477,7 +477,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_DzSyst.Enabled && !this.EdittableDokOper_KOP_DzSyst.ReadOnly && this.EdittableDokOper_KOP_DzSyst.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.DzSyst = (System.DateTime)this.EdittableDokOper_KOP_DzSyst.Value;
+                    parentTask.tableDokOper_KOP.DzSyst = this.EdittableDokOper_KOP_DzSyst.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_DzSyst;
@@ -500,7 +500,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_DzWyst.Enabled && !this.EdittableDokOper_KOP_DzWyst.ReadOnly && this.EdittableDokOper_KOP_DzWyst.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.DzWyst = (System.DateTime)this.EdittableDokOper_KOP_DzWyst.Value;
+                    parentTask.tableDokOper_KOP.DzWyst = this.EdittableDokOper_KOP_DzWyst.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_DzWyst;
@@ -523,7 +523,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             {
                 if (this.EdittableDokOper_KOP_DzReal.Enabled && !this.EdittableDokOper_KOP_DzReal.ReadOnly && this.EdittableDokOper_KOP_DzReal.IsUserModified)
                 {
-                    parentTask.tableDokOper_KOP.DzReal = (System.DateTime)this.EdittableDokOper_KOP_DzReal.Value;
+                    parentTask.tableDokOper_KOP.DzReal = this.EdittableDokOper_KOP_DzReal.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = this.EdittableDokOper_KOP_DzReal;

@@ -91,7 +91,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             + " AND (NrInw = @NrInwMin)")
                         ));
             tableKaPrefLink0.SetOrder(tableKaPrefLink0.GetKey(1, true));
-            this.DataSource0tableKaPref = (DataEngine)this.tableKaPrefLink0.GetSource();
+            this.DataSource0tableKaPref = this.tableKaPrefLink0.GetSource();
         }
         /// <summary>
         /// Implication

@@ -126,7 +126,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             + " AND (NrDok = @NrDokMin)")
                         ));
             tableKaPrefLink1.SetOrder(tableKaPrefLink1.GetKey(3, true));
-            this.DataSource1tableKaPref = (DataEngine)this.tableKaPrefLink1.GetSource();
+            this.DataSource1tableKaPref = this.tableKaPrefLink1.GetSource();
         }
         /// <summary>
         /// Implication

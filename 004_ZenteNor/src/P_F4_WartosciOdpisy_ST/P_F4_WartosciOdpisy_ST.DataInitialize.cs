@@ -38,13 +38,13 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 // fields of the document and of the links are not assigned before returning false.
                 if (this.DataSourcetableDokOper_KOP == null) {
                     this.RegisterUpdateHandlers();
-                    return (bool)(false);
+                    return false;
                 }
                 // RowNumber is checked with HasRow before ReadRow, so ReadRow below is only
                 // reached for an existing row.
                 if (!this.DataSourcetableDokOper_KOP.HasRow(RowNumber)) {
                     this.RegisterUpdateHandlers();
-                    return (bool)(false);
+                    return false;
                 }
                 // The identity is read first, then the document's fields one by one. A field added
                 // to the document needs its own Read call here and a default in the create-mode
@@ -101,7 +101,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 // The null check is repeated because the bounds and the read are separate steps.
                 // When the query yields several rows, only row 0 is used.
                 if (this.DataSource48tableAMParAmor != null) {
-                    if ((bool)(this.DataSource48tableAMParAmor.HasRow(0))) {
+                    if (this.DataSource48tableAMParAmor.HasRow(0)) {
                         DataRowView row48tableAMParAmor = this.DataSource48tableAMParAmor.ReadRow(0);
                         this.tableAMParAmorLink48.ReadIdentity(row48tableAMParAmor);
                         this.tableAMParAmorLink48.ReadOkres_obrot(row48tableAMParAmor);
@@ -120,10 +120,10 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMParAmorLink48.ResetIdentity();
                         this.tableAMParAmorLink48.Okres_obrot = (long)0;
                         this.tableAMParAmorLink48.Granica_WP = (decimal)0;
-                        this.tableAMParAmorLink48.MetodaDeg = (bool)(false);
-                        this.tableAMParAmorLink48.MetodaInd = (bool)(false);
+                        this.tableAMParAmorLink48.MetodaDeg = false;
+                        this.tableAMParAmorLink48.MetodaInd = false;
                         this.tableAMParAmorLink48.WspPodwSpec = (decimal)0;
-                        this.tableAMParAmorLink48.WprowBO = (bool)(false);
+                        this.tableAMParAmorLink48.WprowBO = false;
                         this.tableAMParAmorLink48.ROK = (long)0;
                         this.tableAMParAmorLink48.MIES = (long)0;
                     }
@@ -144,7 +144,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 }
                 // Again only row 0 of the result is read.
                 if (this.DataSource273tableStAmor != null) {
-                    if ((bool)(this.DataSource273tableStAmor.HasRow(0))) {
+                    if (this.DataSource273tableStAmor.HasRow(0)) {
                         DataRowView row273tableStAmor = this.DataSource273tableStAmor.ReadRow(0);
                         this.tableStAmorLink273.ReadIdentity(row273tableStAmor);
                         this.tableStAmorLink273.ReadRok(row273tableStAmor);
@@ -157,7 +157,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         // v_jest_STAWKA_AMORT records whether a rate row was found. The zero
                         // defaults below alone cannot distinguish a missing rate from a stored
                         // zero rate.
-                        this.v_jest_STAWKA_AMORT = (bool)(true);
+                        this.v_jest_STAWKA_AMORT = true;
                     }
                     else {
                         // Rok, KRST, DSP and the rate fields are set through their inner members,
@@ -170,7 +170,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableStAmorLink273.StopaDoo._Odsetek = (decimal)0;
                         this.tableStAmorLink273.WspPodwLin.S_Wspolczynnik_podw_ = (decimal)0;
                         this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ = (decimal)0;
-                        this.v_jest_STAWKA_AMORT = (bool)(false);
+                        this.v_jest_STAWKA_AMORT = false;
                     }
                 }
                 // The month-count lookup is keyed by year and by PAR_SyRodzWNP.SySlownik, each as
@@ -183,7 +183,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     this.DataSource284tableAMRodzWNP.ReinitSource();
                 }
                 if (this.DataSource284tableAMRodzWNP != null) {
-                    if ((bool)(this.DataSource284tableAMRodzWNP.HasRow(0))) {
+                    if (this.DataSource284tableAMRodzWNP.HasRow(0)) {
                         DataRowView row284tableAMRodzWNP = this.DataSource284tableAMRodzWNP.ReadRow(0);
                         this.tableAMRodzWNPLink284.ReadIdentity(row284tableAMRodzWNP);
                         this.tableAMRodzWNPLink284.ReadRok(row284tableAMRodzWNP);
@@ -191,14 +191,14 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMRodzWNPLink284.ReadIloMies(row284tableAMRodzWNP);
                         // v_jest_RODZAJ_WNP marks a found row, so an IloMies of 0 from the
                         // defaults below is not mistaken for a stored value.
-                        this.v_jest_RODZAJ_WNP = (bool)(true);
+                        this.v_jest_RODZAJ_WNP = true;
                     }
                     else {
                         this.tableAMRodzWNPLink284.ResetIdentity();
                         this.tableAMRodzWNPLink284.Rok = (long)0;
                         this.tableAMRodzWNPLink284.SyRodzWNP = "";
                         this.tableAMRodzWNPLink284.IloMies = (long)0;
-                        this.v_jest_RODZAJ_WNP = (bool)(false);
+                        this.v_jest_RODZAJ_WNP = false;
                     }
                 }
                 // Balances at the entry month are looked up by PAR_Rok_Wpr, PAR_M_c_Wpr, KRST and
@@ -217,7 +217,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 }
                 // Only row 0 is read, and all four keys are exact matches.
                 if (this.DataSource422tableAMNKaSTra != null) {
-                    if ((bool)(this.DataSource422tableAMNKaSTra.HasRow(0))) {
+                    if (this.DataSource422tableAMNKaSTra.HasRow(0)) {
                         DataRowView row422tableAMNKaSTra = this.DataSource422tableAMNKaSTra.ReadRow(0);
                         this.tableAMNKaSTraLink422.ReadIdentity(row422tableAMNKaSTra);
                         this.tableAMNKaSTraLink422.ReadRok(row422tableAMNKaSTra);
@@ -238,7 +238,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         // v_KASTRA_M_C_WPR_ tells whether balances exist for the entry month.
                         // Without it, the all-zero defaults below would look like a month with
                         // real zero balances.
-                        this.v_KASTRA_M_C_WPR_ = (bool)(true);
+                        this.v_KASTRA_M_C_WPR_ = true;
                     }
                     else {
                         // Every field read above gets a zero or empty default here, so no value
@@ -259,7 +259,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink422.OdpisPod = (decimal)0;
                         this.tableAMNKaSTraLink422.AmPodNarast = (decimal)0;
                         this.tableAMNKaSTraLink422.AmBilNarast = (decimal)0;
-                        this.v_KASTRA_M_C_WPR_ = (bool)(false);
+                        this.v_KASTRA_M_C_WPR_ = false;
                     }
                 }
                 // The second balance lookup differs from the first only in its year and month,
@@ -278,7 +278,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 }
                 if (this.DataSource442tableAMNKaSTra != null) {
                     // v_KASTRA_M_C_DOT_ is set only when a row exists for that month.
-                    if ((bool)(this.DataSource442tableAMNKaSTra.HasRow(0))) {
+                    if (this.DataSource442tableAMNKaSTra.HasRow(0)) {
                         DataRowView row442tableAMNKaSTra = this.DataSource442tableAMNKaSTra.ReadRow(0);
                         this.tableAMNKaSTraLink442.ReadIdentity(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadRok(row442tableAMNKaSTra);
@@ -289,7 +289,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink442.ReadUmNarast(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadDotacNKUPNarast(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadUlgaInwNarast(row442tableAMNKaSTra);
-                        this.v_KASTRA_M_C_DOT_ = (bool)(true);
+                        this.v_KASTRA_M_C_DOT_ = true;
                     }
                     else {
                         // Only the fields this link reads are reset here. Its other members are
@@ -303,7 +303,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink442.UmNarast = (decimal)0;
                         this.tableAMNKaSTraLink442.DotacNKUPNarast = (decimal)0;
                         this.tableAMNKaSTraLink442.UlgaInwNarast = (decimal)0;
-                        this.v_KASTRA_M_C_DOT_ = (bool)(false);
+                        this.v_KASTRA_M_C_DOT_ = false;
                     }
                 }
             }
@@ -335,21 +335,21 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 this.tableDokOper_KOP.WarUlepsz = (decimal)0;
                 this.tableDokOper_KOP.MetodaBil = "";
                 this.tableDokOper_KOP.MetodaPod = "";
-                this.tableDokOper_KOP.StopaUstBil.Tak_Nie_P = (bool)(false);
-                this.tableDokOper_KOP.StopaUstPod.Tak_Nie_P = (bool)(false);
+                this.tableDokOper_KOP.StopaUstBil.Tak_Nie_P = false;
+                this.tableDokOper_KOP.StopaUstPod.Tak_Nie_P = false;
                 this.tableDokOper_KOP.StopaBil = (decimal)0;
                 this.tableDokOper_KOP.StopaPod = (decimal)0;
                 this.tableDokOper_KOP.WspPodwBil = (decimal)0;
                 this.tableDokOper_KOP.WspPodwPod = (decimal)0;
                 this.tableDokOper_KOP.OdpisBil = (decimal)0;
                 this.tableDokOper_KOP.OdpisPod = (decimal)0;
-                this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P = (bool)(false);
-                this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P = (bool)(false);
-                this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = (bool)(false);
-                this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = (bool)(false);
+                this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P = false;
+                this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P = false;
+                this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = false;
+                this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = false;
                 this.tableDokOper_KOP.AmBilKor = (decimal)0;
                 this.tableDokOper_KOP.AmPodKor = (decimal)0;
-                this.tableDokOper_KOP.P2Ok = (bool)(false);
+                this.tableDokOper_KOP.P2Ok = false;
                 this.tableDokOper_KOP.Rok.Rok = 0;
                 this.tableDokOper_KOP.Mies.Miesiac = 0;
                 this.tableDokOper_KOP.KRST = 0;
@@ -364,7 +364,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     this.DataSource48tableAMParAmor.ReinitSource();
                 }
                 if (this.DataSource48tableAMParAmor != null) {
-                    if ((bool)(this.DataSource48tableAMParAmor.HasRow(0))) {
+                    if (this.DataSource48tableAMParAmor.HasRow(0)) {
                         DataRowView row48tableAMParAmor = this.DataSource48tableAMParAmor.ReadRow(0);
                         this.tableAMParAmorLink48.ReadIdentity(row48tableAMParAmor);
                         this.tableAMParAmorLink48.ReadOkres_obrot(row48tableAMParAmor);
@@ -380,10 +380,10 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMParAmorLink48.ResetIdentity();
                         this.tableAMParAmorLink48.Okres_obrot = (long)0;
                         this.tableAMParAmorLink48.Granica_WP = (decimal)0;
-                        this.tableAMParAmorLink48.MetodaDeg = (bool)(false);
-                        this.tableAMParAmorLink48.MetodaInd = (bool)(false);
+                        this.tableAMParAmorLink48.MetodaDeg = false;
+                        this.tableAMParAmorLink48.MetodaInd = false;
                         this.tableAMParAmorLink48.WspPodwSpec = (decimal)0;
-                        this.tableAMParAmorLink48.WprowBO = (bool)(false);
+                        this.tableAMParAmorLink48.WprowBO = false;
                         this.tableAMParAmorLink48.ROK = (long)0;
                         this.tableAMParAmorLink48.MIES = (long)0;
                     }
@@ -402,7 +402,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 // As above, v_jest_STAWKA_AMORT is set in both outcomes, so it never keeps a value
                 // from an earlier call when the source is present.
                 if (this.DataSource273tableStAmor != null) {
-                    if ((bool)(this.DataSource273tableStAmor.HasRow(0))) {
+                    if (this.DataSource273tableStAmor.HasRow(0)) {
                         DataRowView row273tableStAmor = this.DataSource273tableStAmor.ReadRow(0);
                         this.tableStAmorLink273.ReadIdentity(row273tableStAmor);
                         this.tableStAmorLink273.ReadRok(row273tableStAmor);
@@ -412,7 +412,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableStAmorLink273.ReadStopaDoo(row273tableStAmor);
                         this.tableStAmorLink273.ReadWspPodwLin(row273tableStAmor);
                         this.tableStAmorLink273.ReadWspPodwDeg(row273tableStAmor);
-                        this.v_jest_STAWKA_AMORT = (bool)(true);
+                        this.v_jest_STAWKA_AMORT = true;
                     }
                     else {
                         this.tableStAmorLink273.ResetIdentity();
@@ -423,7 +423,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableStAmorLink273.StopaDoo._Odsetek = (decimal)0;
                         this.tableStAmorLink273.WspPodwLin.S_Wspolczynnik_podw_ = (decimal)0;
                         this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ = (decimal)0;
-                        this.v_jest_STAWKA_AMORT = (bool)(false);
+                        this.v_jest_STAWKA_AMORT = false;
                     }
                 }
                 if (this.DataSource284tableAMRodzWNP != null) {
@@ -434,20 +434,20 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     this.DataSource284tableAMRodzWNP.ReinitSource();
                 }
                 if (this.DataSource284tableAMRodzWNP != null) {
-                    if ((bool)(this.DataSource284tableAMRodzWNP.HasRow(0))) {
+                    if (this.DataSource284tableAMRodzWNP.HasRow(0)) {
                         DataRowView row284tableAMRodzWNP = this.DataSource284tableAMRodzWNP.ReadRow(0);
                         this.tableAMRodzWNPLink284.ReadIdentity(row284tableAMRodzWNP);
                         this.tableAMRodzWNPLink284.ReadRok(row284tableAMRodzWNP);
                         this.tableAMRodzWNPLink284.ReadSyRodzWNP(row284tableAMRodzWNP);
                         this.tableAMRodzWNPLink284.ReadIloMies(row284tableAMRodzWNP);
-                        this.v_jest_RODZAJ_WNP = (bool)(true);
+                        this.v_jest_RODZAJ_WNP = true;
                     }
                     else {
                         this.tableAMRodzWNPLink284.ResetIdentity();
                         this.tableAMRodzWNPLink284.Rok = (long)0;
                         this.tableAMRodzWNPLink284.SyRodzWNP = "";
                         this.tableAMRodzWNPLink284.IloMies = (long)0;
-                        this.v_jest_RODZAJ_WNP = (bool)(false);
+                        this.v_jest_RODZAJ_WNP = false;
                     }
                 }
                 if (this.DataSource422tableAMNKaSTra != null) {
@@ -462,7 +462,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     this.DataSource422tableAMNKaSTra.ReinitSource();
                 }
                 if (this.DataSource422tableAMNKaSTra != null) {
-                    if ((bool)(this.DataSource422tableAMNKaSTra.HasRow(0))) {
+                    if (this.DataSource422tableAMNKaSTra.HasRow(0)) {
                         DataRowView row422tableAMNKaSTra = this.DataSource422tableAMNKaSTra.ReadRow(0);
                         this.tableAMNKaSTraLink422.ReadIdentity(row422tableAMNKaSTra);
                         this.tableAMNKaSTraLink422.ReadRok(row422tableAMNKaSTra);
@@ -480,7 +480,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink422.ReadOdpisPod(row422tableAMNKaSTra);
                         this.tableAMNKaSTraLink422.ReadAmPodNarast(row422tableAMNKaSTra);
                         this.tableAMNKaSTraLink422.ReadAmBilNarast(row422tableAMNKaSTra);
-                        this.v_KASTRA_M_C_WPR_ = (bool)(true);
+                        this.v_KASTRA_M_C_WPR_ = true;
                     }
                     else {
                         this.tableAMNKaSTraLink422.ResetIdentity();
@@ -499,7 +499,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink422.OdpisPod = (decimal)0;
                         this.tableAMNKaSTraLink422.AmPodNarast = (decimal)0;
                         this.tableAMNKaSTraLink422.AmBilNarast = (decimal)0;
-                        this.v_KASTRA_M_C_WPR_ = (bool)(false);
+                        this.v_KASTRA_M_C_WPR_ = false;
                     }
                 }
                 if (this.DataSource442tableAMNKaSTra != null) {
@@ -514,7 +514,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     this.DataSource442tableAMNKaSTra.ReinitSource();
                 }
                 if (this.DataSource442tableAMNKaSTra != null) {
-                    if ((bool)(this.DataSource442tableAMNKaSTra.HasRow(0))) {
+                    if (this.DataSource442tableAMNKaSTra.HasRow(0)) {
                         DataRowView row442tableAMNKaSTra = this.DataSource442tableAMNKaSTra.ReadRow(0);
                         this.tableAMNKaSTraLink442.ReadIdentity(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadRok(row442tableAMNKaSTra);
@@ -525,7 +525,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink442.ReadUmNarast(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadDotacNKUPNarast(row442tableAMNKaSTra);
                         this.tableAMNKaSTraLink442.ReadUlgaInwNarast(row442tableAMNKaSTra);
-                        this.v_KASTRA_M_C_DOT_ = (bool)(true);
+                        this.v_KASTRA_M_C_DOT_ = true;
                     }
                     else {
                         this.tableAMNKaSTraLink442.ResetIdentity();
@@ -537,7 +537,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         this.tableAMNKaSTraLink442.UmNarast = (decimal)0;
                         this.tableAMNKaSTraLink442.DotacNKUPNarast = (decimal)0;
                         this.tableAMNKaSTraLink442.UlgaInwNarast = (decimal)0;
-                        this.v_KASTRA_M_C_DOT_ = (bool)(false);
+                        this.v_KASTRA_M_C_DOT_ = false;
                     }
                 }
             }
@@ -547,7 +547,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // True is returned in both branches, even when some lookups found nothing. The v_
             // flags carry that outcome. When a data source field is null, its lookup is skipped
             // and its flag is not assigned.
-            return (bool)(true);
+            return true;
         }
     }
 }

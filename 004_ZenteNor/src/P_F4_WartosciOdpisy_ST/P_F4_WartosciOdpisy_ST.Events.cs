@@ -95,29 +95,29 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // Control binding stays off while the defaults are loaded and is turned back on at the
             // end, so the controls update only once.
             executionControl.BindControls = false;
-            ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
             // Reads whether preferential methods are used for the year. The current value is
             // passed in as the fallback.
-            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"METPREF", (bool?)v_met_pref_);
+            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "METPREF", (bool?)v_met_pref_);
             v_met_pref_=ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P ;
             ProcessKeys(true);
-            ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"STOPAPREF", (bool?)false, (decimal?)v_dom_stopa_pref_.S_Procent);
+            ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "STOPAPREF", (bool?)false, (decimal?)v_dom_stopa_pref_.S_Procent);
             v_dom_stopa_pref_.S_Procent=ProgDaj_parametry_Wpisz_domyslne.RET_NUM.S_Kwota ;
             ProcessKeys(true);
-            ProgPlusDaj_parametr_PnB_proc = (IPlusDaj_parametr_PnB_proc)ClassRepository.Repository.Provide<IPlusDaj_parametr_PnB_proc>(this);
+            ProgPlusDaj_parametr_PnB_proc = ClassRepository.Repository.Provide<IPlusDaj_parametr_PnB_proc>(this);
             ProgPlusDaj_parametr_PnB_proc.Run((bool?)v_PnB);
             v_PnB=ProgPlusDaj_parametr_PnB_proc.RET_PnB ;
             ProcessKeys(true);
-            ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"ODPISWMCP", (bool?)PAR_OdpisWMcPrzych);
+            ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "ODPISWMCP", (bool?)PAR_OdpisWMcPrzych);
             PAR_OdpisWMcPrzych=ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P ;
             ProcessKeys(true);
             // Preferences load only when the METPREF parameter is on. TaskFinalize saves them
             // under the same flag.
             if(v_met_pref_)
             {
-                TaskWczytaj_prefer_ = (Wczytaj_prefer_)Wczytaj_prefer_.Provide(this);
+                TaskWczytaj_prefer_ = Wczytaj_prefer_.Provide(this);
                 TaskWczytaj_prefer_.Run();
                 ProcessKeys(true);
             }
@@ -135,7 +135,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // condition under which they can apply.
             if(v_met_pref_&&PAR_Calkowity&&PAR_Przychod)
             {
-                TaskZapisz_KaPref = (Zapisz_KaPref)Zapisz_KaPref.Provide(this);
+                TaskZapisz_KaPref = Zapisz_KaPref.Provide(this);
                 TaskZapisz_KaPref.Run();
                 ProcessKeys(true);
             }
@@ -148,8 +148,8 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
         {
             // Cleared so that RowFinalize saves this record once.
             executionControl.FinalizeRecord = false;
-            ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"BRUTTO=0", (bool?)vs_Brutto0);
+            ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "BRUTTO=0", (bool?)vs_Brutto0);
             vs_Brutto0=ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P ;
             ProcessKeys(true);
             // All default filling below runs only when PAR_Inny_dokument is blank after trimming.
@@ -162,34 +162,34 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     if(Strings.StrEquals(Strings.STrim(tableDokOper_KOP.RachBilPod),(""))) //CASE
                     {
-                        ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                        ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
                         // The current field value is passed as the proposed default, and the
                         // returned RET_ALFA value replaces it. This branch runs only when the
                         // field is blank after trimming.
-                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"RACHBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.RachBilPod);
+                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "RACHBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.RachBilPod);
                         tableDokOper_KOP.RachBilPod=ProgDaj_parametry_Wpisz_domyslne.RET_ALFA.NazwaTresc_operacji ;
                         ProcessKeys(true);
                     }
                     if(Strings.StrEquals(Strings.STrim(tableDokOper_KOP.MetodaBil),(""))) //CASE
                     {
-                        ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"METBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.MetodaBil);
+                        ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "METBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.MetodaBil);
                         tableDokOper_KOP.MetodaBil=ProgDaj_parametry_Wpisz_domyslne.RET_ALFA.NazwaTresc_operacji ;
                         ProcessKeys(true);
                     }
                     if(Strings.StrEquals(Strings.STrim(tableDokOper_KOP.MetodaPod),(""))) //CASE
                     {
-                        ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                        ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
                         // The tax method default reads the same "METBILPOD" parameter as the
                         // balance method above, so both methods start from one shared setting.
-                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"METBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.MetodaPod);
+                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "METBILPOD", (bool?)false, (decimal?)0, tableDokOper_KOP.MetodaPod);
                         tableDokOper_KOP.MetodaPod=ProgDaj_parametry_Wpisz_domyslne.RET_ALFA.NazwaTresc_operacji ;
                         ProcessKeys(true);
                     }
                     if(Strings.StrEquals(Strings.STrim(tableDokOper_KOP.LiczUmAm),(""))) //CASE
                     {
-                        ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"LICZUMAM", (bool?)false, (decimal?)0, tableDokOper_KOP.LiczUmAm);
+                        ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "LICZUMAM", (bool?)false, (decimal?)0, tableDokOper_KOP.LiczUmAm);
                         tableDokOper_KOP.LiczUmAm=ProgDaj_parametry_Wpisz_domyslne.RET_ALFA.NazwaTresc_operacji ;
                         ProcessKeys(true);
                     }
@@ -197,8 +197,8 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // as 0 is also replaced by the parameter default.
                     if(tableDokOper_KOP.WspSkupNkup==0) //CASE
                     {
-                        ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"SKUPNKUP", (bool?)false, (decimal?)tableDokOper_KOP.WspSkupNkup);
+                        ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                        ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "SKUPNKUP", (bool?)false, (decimal?)tableDokOper_KOP.WspSkupNkup);
                         tableDokOper_KOP.WspSkupNkup=ProgDaj_parametry_Wpisz_domyslne.RET_NUM.S_Kwota ;
                         ProcessKeys(true);
                     }
@@ -209,7 +209,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 }
                 // S_CZ_SKLADOWE runs before the WPBrutto check below because it fills
                 // v_S_Wart_brutt_czskl, the value copied into WPBrutto.
-                TaskS_CZ_SKLADOWE = (S_CZ_SKLADOWE)S_CZ_SKLADOWE.Provide(this);
+                TaskS_CZ_SKLADOWE = S_CZ_SKLADOWE.Provide(this);
                 TaskS_CZ_SKLADOWE.Run();
                 ProcessKeys(true);
                 // Only an empty (zero) gross value is filled from the component total. A nonzero
@@ -224,7 +224,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     tableDokOper_KOP.DotacjaNKUP=0;
                 }
-                ProgCzytac_ulge_inw_PROC = (ICzytac_ulge_inw_PROC)ClassRepository.Repository.Provide<ICzytac_ulge_inw_PROC>(this);
+                ProgCzytac_ulge_inw_PROC = ClassRepository.Repository.Provide<ICzytac_ulge_inw_PROC>(this);
                 // The result decides whether the investment relief field is kept. For acquisitions
                 // it is zeroed when the document type does not read it.
                 ProgCzytac_ulge_inw_PROC.Run(PAR_Rok_S.Rok, (bool?)vs_czytac_UlgeInw, PAR_SyDok.SY_dokumentu_Z);
@@ -234,7 +234,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     tableDokOper_KOP.UlgaInw=0;
                 }
-                ProgCzytac_ulepszenie_PROC = (ICzytac_ulepszenie_PROC)ClassRepository.Repository.Provide<ICzytac_ulepszenie_PROC>(this);
+                ProgCzytac_ulepszenie_PROC = ClassRepository.Repository.Provide<ICzytac_ulepszenie_PROC>(this);
                 ProgCzytac_ulepszenie_PROC.Run(PAR_Rok_S.Rok, (bool?)vs_czytac_ulepszenie, PAR_SyDok.SY_dokumentu_Z);
                 vs_czytac_ulepszenie=ProgCzytac_ulepszenie_PROC.RET_Czytac ;
                 ProcessKeys(true);
@@ -244,8 +244,8 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 {
                     tableDokOper_KOP.WarUlepsz=0;
                 }
-                ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne)ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
-                ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, (string)"ODPISBMC", (bool?)vs_czytac_odpisBMC);
+                ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+                ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", PAR_Rok_S.Rok, "ODPISBMC", (bool?)vs_czytac_odpisBMC);
                 vs_czytac_odpisBMC=ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P ;
                 ProcessKeys(true);
                 // For non-WNP assets the rates come from the depreciation rate dictionary, and for
@@ -258,10 +258,10 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // holds after that.
                     if(!v_jest_STAWKA_AMORT) //CASE
                     {
-                        ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                        ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                         ProgPlusiKomunikat_Plus_zabezp_.Run("Brak stawki amortyzacji dla wybranrgo KRŚT/DSP&Uzupełnij słownik!");
                         ProcessKeys(true);
-                        ProgStAmor = (IStAmor)ClassRepository.Repository.Provide<IStAmor>(this);
+                        ProgStAmor = ClassRepository.Repository.Provide<IStAmor>(this);
                         ProgStAmor.Run(PAR_Rok_S.Rok);
                         ProcessKeys(true);
                     }
@@ -269,11 +269,11 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // tax rate, and only when a rate is zero on a new record.
                     if(tableDokOper_KOP.StopaBil == 0 && !PAR_MODYFIKACJA) //IF
                     {
-                        tableDokOper_KOP.StopaBil=(decimal) tableStAmorLink273.StopaOdd._Odsetek ;
+                        tableDokOper_KOP.StopaBil=tableStAmorLink273.StopaOdd._Odsetek ;
                     }
                     if(tableDokOper_KOP.StopaPod==0 &&!PAR_MODYFIKACJA) //IF
                     {
-                        tableDokOper_KOP.StopaPod=(decimal) tableStAmorLink273.StopaOdd._Odsetek ;
+                        tableDokOper_KOP.StopaPod=tableStAmorLink273.StopaOdd._Odsetek ;
                     }
                 }
                 if(PAR_WNP) //IF
@@ -282,10 +282,10 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // then Esc is queued to leave the dialog.
                     if(!v_jest_RODZAJ_WNP) //CASE
                     {
-                        ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                        ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                         ProgPlusiKomunikat_Plus_zabezp_.Run("Brak pozycji w słowniku rodzajów WNP.&Uzupełnij słownik.");
                         ProcessKeys(true);
-                        ProgPlusSRodzWNP = (IPlusSRodzWNP)ClassRepository.Repository.Provide<IPlusSRodzWNP>(this);
+                        ProgPlusSRodzWNP = ClassRepository.Repository.Provide<IPlusSRodzWNP>(this);
                         ProgPlusSRodzWNP.Run(PAR_Rok_S.Rok);
                         ProcessKeys(true);
                         Keyboard.KeyPut(EventDefs.KeyEsc);
@@ -372,7 +372,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
         public virtual void EventCustomActivationUser_Action_20()
         {
-            ProgNacisnietoButtonOK = (INacisnietoButtonOK)ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
+            ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
             // The dialog's OK state is passed in, and the routine's result is stored back in vOK.
             ProgNacisnietoButtonOK.Run((bool?)vOK.Tak_Nie_P);
             vOK.Tak_Nie_P=ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P ;
@@ -382,7 +382,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
 
         public virtual void EventCustomActivationUser_Action_19()
         {
-            ProgPlusiNacisnij_klawisz = (IPlusiNacisnij_klawisz)ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
+            ProgPlusiNacisnij_klawisz = ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
             // Sends Esc to close the dialog the same way the key would.
             ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
             ProcessKeys(true);

@@ -31,7 +31,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 // Checks run in a fixed order and the first failing one returns. A later check can
                 // therefore assume the earlier ones passed, for example that a full disposal
                 // already has a gross value above zero.
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     // For a full receipt, a negative gross is rejected, and so is zero unless
                     // vs_Brutto0 allows zero. Esc skips the check.
@@ -175,7 +175,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // Prior depreciation (UmPrzych) checks and dependent values.
             if (tabIndex == this.EdittableDokOper_KOP_UmPrzych.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     // The depreciation is prefilled proportionally only for a partial disposal of
                     // an object that is fully written off now (current gross equals current
@@ -331,7 +331,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // with a non-tax-deductible subsidy, an empty DotacjaNKUP is prefilled with
                     // the proportional share: entry gross × object subsidy ÷ object gross. Only
                     // zero is replaced, so a typed value survives.
-                    if (!Strings.StrEquals(Strings.STrim(((string) PAR_SyDotac.SySlownik)), "") || (!PAR_Przychod && !PAR_Calkowity && this.tableAMNKaSTraLink422.DotacNKUPNarast != 0))
+                    if (!Strings.StrEquals(Strings.STrim(PAR_SyDotac.SySlownik), "") || (!PAR_Przychod && !PAR_Calkowity && this.tableAMNKaSTraLink422.DotacNKUPNarast != 0))
                         if (this.tableDokOper_KOP.DotacjaNKUP == 0 && !PAR_Calkowity && !PAR_Przychod && this.tableAMNKaSTraLink422.DotacNKUPNarast != 0)
                             this.tableDokOper_KOP.DotacjaNKUP = Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableAMNKaSTraLink442.DotacNKUPNarast), this.tableAMNKaSTraLink442.WPBrutto);
                 }
@@ -341,7 +341,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // spaces trimmed.
             if (tabIndex == this.EdittableDokOper_KOP_LiczUmAm.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "U") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "UA") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                         if (direction)
@@ -415,9 +415,9 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the disposed object carries a subsidy. Otherwise the field is not validated at all.
             if (tabIndex == this.EdittableDokOper_KOP_DotacjaNKUP.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
-                    if (!Strings.StrEquals(Strings.STrim(((string) PAR_SyDotac.SySlownik)), "") || (!PAR_Przychod && !PAR_Calkowity && this.tableAMNKaSTraLink422.DotacNKUPNarast != 0))
+                    if (!Strings.StrEquals(Strings.STrim(PAR_SyDotac.SySlownik), "") || (!PAR_Przychod && !PAR_Calkowity && this.tableAMNKaSTraLink422.DotacNKUPNarast != 0))
                     {
                         // A full receipt needs a positive subsidy. A partial receipt only needs a
                         // non-zero one, because its sign follows gross (see below).
@@ -524,7 +524,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // copy-between-ledgers logic below branches on these letters.
             if (tabIndex == this.EdittableDokOper_KOP_RachBilPod.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                         if (direction)
@@ -546,7 +546,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // opening-balance mode). Otherwise UlgaInw was already zeroed or prorated above.
             if (tabIndex == this.EdittableDokOper_KOP_UlgaInw.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     // For a full receipt, relief may not be negative or larger than gross. The
                     // magnitude check at 423 also covers a partial receipt.
@@ -673,7 +673,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // The ratio WspSkupNkup must lie between 0 and 1 inclusive.
             if (tabIndex == this.EdittableDokOper_KOP_WspSkupNkup.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (this.tableDokOper_KOP.WspSkupNkup < 0 || this.tableDokOper_KOP.WspSkupNkup > 1)
                         if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
@@ -699,7 +699,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // partial receipt uses the sign of gross.
             if (tabIndex == this.EdittableDokOper_KOP_WarUlepsz.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (!PAR_WNP && PAR_Przychod)
                     {
@@ -739,7 +739,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the accounting ledger (B or O) and a mode other than NN.
             if (tabIndex == this.EdittableDokOper_KOP_MetodaBil.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !PAR_WNP)
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !PAR_WNP)
                 {
                     if (Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "B") || Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "O"))
                     {
@@ -772,14 +772,14 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                     }
                                 // Method P needs the preferential parameter v_met_pref_. PAR_KRST
                                 // must be in [300, 700), and the message gives this as groups 3–6.
-                                if (Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && !this.v_met_pref_ && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") && !this.v_met_pref_ && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                     if (direction)
                                     {
                                         KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P:Parametry nie pozwalają na użycie metody preferencyjnej");
                                         Runtime.Focus(this.EdittableDokOper_KOP_MetodaBil);
                                         return false;
                                     }
-                                if (Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P"))
+                                if (Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P"))
                                     if (PAR_KRST < 300 || PAR_KRST >= 700)
                                         if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                             if (direction)
@@ -792,7 +792,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                 // string, 12 characters. Method P is refused when "C" is at index
                                 // 0 of that slice. The same string is read one character per month
                                 // at 1142.
-                                if (Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && Strings.SIndexOf(Strings.SSubstring(PAR_MiesSezon, PAR_M_c_Wpr.Miesiac, 12), "C") == 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") && Strings.SIndexOf(Strings.SSubstring(PAR_MiesSezon, PAR_M_c_Wpr.Miesiac, 12), "C") == 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                     if (direction)
                                     {
                                         KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P:Obiekt sezonowy i nieczynny do końca roku.Nie można stosować metody preferencyjnej.");
@@ -801,7 +801,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                     }
                                 // Method P is refused for an object that already has prior
                                 // depreciation.
-                                if (Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && this.tableDokOper_KOP.UmPrzych != 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") && this.tableDokOper_KOP.UmPrzych != 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                     if (direction)
                                     {
                                         KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P:Obiekt jest używany.Nie można stosować metody preferencyjnej");
@@ -832,7 +832,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         }
                         // With ledger B only, the tax method copies the accounting method so both
                         // stay equal. The reverse copy for P is at 692.
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod)), "B"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod), "B"))
                             this.tableDokOper_KOP.MetodaPod = this.tableDokOper_KOP.MetodaBil;
                     }
                 }
@@ -842,7 +842,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // O. It does not repeat the mode-U and P-method limits.
             if (tabIndex == this.EdittableDokOper_KOP_MetodaPod.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !PAR_WNP)
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !PAR_WNP)
                 {
                     if (Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "P") || Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "O"))
                     {
@@ -871,13 +871,13 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                 return false;
                             }
                         }
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
                             this.tableDokOper_KOP.MetodaBil = this.tableDokOper_KOP.MetodaPod;
                     }
                     // Company parameters may ban D or K on either ledger. The check is run after
                     // both methods are known, and focus goes to the tax field.
                     if (!this.tableAMParAmorLink48.MetodaDeg)
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D"))
                             if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                 if (direction)
                                 {
@@ -886,7 +886,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                     return false;
                                 }
                     if (!this.tableAMParAmorLink48.MetodaInd)
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "K") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "K"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "K") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "K"))
                             if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                 if (direction)
                                 {
@@ -898,25 +898,25 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // multiplier: the degressive one for D and the linear one otherwise. A
                     // multiplier the user already typed (non-zero) is kept, and PAR_MODYFIKACJA
                     // skips the fill.
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwBil == 0)
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwBil == 0)
                         this.tableDokOper_KOP.WspPodwBil = this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_;
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwBil == 0)
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwBil == 0)
                         this.tableDokOper_KOP.WspPodwBil = this.tableStAmorLink273.WspPodwLin.S_Wspolczynnik_podw_;
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwPod == 0)
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwPod == 0)
                         this.tableDokOper_KOP.WspPodwPod = this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_;
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwPod == 0)
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D") && !PAR_MODYFIKACJA && this.tableDokOper_KOP.WspPodwPod == 0)
                         this.tableDokOper_KOP.WspPodwPod = this.tableStAmorLink273.WspPodwLin.S_Wspolczynnik_podw_;
                     // Method S has no correction, so its correction is zeroed.
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "S"))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "S"))
                         this.tableDokOper_KOP.AmBilKor = 0;
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "S"))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "S"))
                         this.tableDokOper_KOP.AmPodKor = 0;
                     // For mode NN, a disposal, or linear method with vs_czytac_odpisBMC off, both
                     // current-month write-off flags are cleared. Both lines test MetodaBil,
                     // including the tax-flag line.
-                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") || !PAR_Przychod || ((!vs_czytac_odpisBMC || !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") || !PAR_Przychod || ((!vs_czytac_odpisBMC || !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")) && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")))
                         this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = false;
-                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") || !PAR_Przychod || ((!vs_czytac_odpisBMC || !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")) && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") || !PAR_Przychod || ((!vs_czytac_odpisBMC || !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")) && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")))
                         this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = false;
                 }
                 ProcessKeys(true);
@@ -926,7 +926,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // must equal IloMies.
             if (tabIndex == this.EdittableDokOper_KOP_StopaBil.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
                     if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                     {
@@ -954,7 +954,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             }
             if (tabIndex == this.EdittableDokOper_KOP_StopaPod.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
                     if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                     {
@@ -1005,7 +1005,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // linear multiplier or 1.
             if (tabIndex == this.EdittableDokOper_KOP_WspPodwBil.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !PAR_WNP && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !PAR_WNP && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
                     if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                     {
@@ -1018,7 +1018,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             }
                         // A statutory degressive multiplier of 1 means D is not allowed for this
                         // object unless the multiplier entered is 1.
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") && this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ == 1 && this.tableDokOper_KOP.WspPodwBil != 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") && this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ == 1 && this.tableDokOper_KOP.WspPodwBil != 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             if (direction)
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Dla tego obiektu nie można stosować metody degresywnej");
@@ -1028,16 +1028,16 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                         // For D, the allowed multipliers are the statutory degressive one and
                         // WspPodwSpec. With the preferential option, groups 300–699 and no prior
                         // depreciation, 3 is also allowed. The message lists the same choices.
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") && this.tableDokOper_KOP.WspPodwBil != this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ && this.tableDokOper_KOP.WspPodwBil != this.tableAMParAmorLink48.WspPodwSpec)
-                            if (((this.v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0) ? (this.tableDokOper_KOP.WspPodwBil != 3) : true) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") && this.tableDokOper_KOP.WspPodwBil != this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ && this.tableDokOper_KOP.WspPodwBil != this.tableAMParAmorLink48.WspPodwSpec)
+                            if (((this.v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0) ? (this.tableDokOper_KOP.WspPodwBil != 3) : true) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                 if (direction)
                                 {
-                                    KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Wsp.podw.stopy dla met.degresywnej powinien wynosić " + Language.Str(this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_, "##.##") + " lub " + Language.Str(this.tableAMParAmorLink48.WspPodwSpec, "##.##") + (this.v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0 ? " lub 3" : ""));
+                                    KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Wsp.podw.stopy dla met.degresywnej powinien wynosić " + Language.Str(this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_, "##.##") + " lub " + Language.Str(this.tableAMParAmorLink48.WspPodwSpec, "##.##") + (this.v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0 ? " lub 3" : ""));
                                     Runtime.Focus(this.EdittableDokOper_KOP_WspPodwBil);
                                     return false;
                                 }
                         // Multiplier 1 with D only warns.
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil.ToUpper())), "D") && this.tableDokOper_KOP.WspPodwBil == 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil.ToUpper()), "D") && this.tableDokOper_KOP.WspPodwBil == 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             if (direction)
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Dla metody degresywnej powinno się stosować współczynnik >1");
@@ -1054,7 +1054,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // between the ledgers and the monthly write-off calculation.
             if (tabIndex == this.EdittableDokOper_KOP_WspPodwPod.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (PAR_Przychod && !PAR_WNP)
                     {
@@ -1069,22 +1069,22 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                         Runtime.Focus(this.EdittableDokOper_KOP_WspPodwPod);
                                         return false;
                                     }
-                                if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D") && this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ == 1 && this.tableDokOper_KOP.WspPodwPod != 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D") && this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ == 1 && this.tableDokOper_KOP.WspPodwPod != 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                     if (direction)
                                     {
                                         KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Dla tego obiektu nie można stosować metody degresywnej");
                                         Runtime.Focus(this.EdittableDokOper_KOP_WspPodwPod);
                                         return false;
                                     }
-                                if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D") && this.tableDokOper_KOP.WspPodwPod != this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ && this.tableDokOper_KOP.WspPodwPod != this.tableAMParAmorLink48.WspPodwSpec)
-                                    if (((this.v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0) ? (this.tableDokOper_KOP.WspPodwPod != 3) : true) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D") && this.tableDokOper_KOP.WspPodwPod != this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_ && this.tableDokOper_KOP.WspPodwPod != this.tableAMParAmorLink48.WspPodwSpec)
+                                    if (((this.v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0) ? (this.tableDokOper_KOP.WspPodwPod != 3) : true) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                         if (direction)
                                         {
-                                            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Wsp.podw.stopy dla met.degresywnej powinien wynosić " + Language.Str(this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_, "##.##") + " lub " + Language.Str(this.tableAMParAmorLink48.WspPodwSpec, "##.##") + (this.v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0 ? " lub 3" : ""));
+                                            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Wsp.podw.stopy dla met.degresywnej powinien wynosić " + Language.Str(this.tableStAmorLink273.WspPodwDeg.S_Wspolczynnik_podw_, "##.##") + " lub " + Language.Str(this.tableAMParAmorLink48.WspPodwSpec, "##.##") + (this.v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "D") && Numbers.IsInRange(PAR_KRST, 300, 699) && this.tableDokOper_KOP.UmPrzych == 0 ? " lub 3" : ""));
                                             Runtime.Focus(this.EdittableDokOper_KOP_WspPodwPod);
                                             return false;
                                         }
-                                if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod.ToUpper())), "D") && this.tableDokOper_KOP.WspPodwPod == 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                                if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod.ToUpper()), "D") && this.tableDokOper_KOP.WspPodwPod == 1 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                     if (direction)
                                     {
                                         KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Dla metody degresywnej powinno się stosować współczynnik >1");
@@ -1117,19 +1117,19 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // net value and the linear amount at multiplier 1. Example: (12000 − 2000) × 2
                     // × 10 ÷ 1200 = 166.67 against 100 gives 166.67. S takes the whole gross. NN
                     // and unknown methods give 0.
-                    if (!PAR_WNP && PAR_Przychod && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K"))
-                        this.tableDokOper_KOP.OdpisBil = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "D") ? Numbers.Max(Numbers.div((((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.UmPrzych) * this.tableDokOper_KOP.WspPodwBil) * this.tableDokOper_KOP.StopaBil), (100 * v_Ile_czynny)), Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny)) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "S") ? this.tableDokOper_KOP.WPBrutto : 0;
+                    if (!PAR_WNP && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K"))
+                        this.tableDokOper_KOP.OdpisBil = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "D") ? Numbers.Max(Numbers.div((((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.UmPrzych) * this.tableDokOper_KOP.WspPodwBil) * this.tableDokOper_KOP.StopaBil), (100 * v_Ile_czynny)), Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny)) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "S") ? this.tableDokOper_KOP.WPBrutto : 0;
                     // The tax write-off uses gross minus the non-deductible subsidy as its base.
                     // Example: (12000 − 3000) × 1 × 10 ÷ 1200 = 75.
-                    if (!PAR_WNP && PAR_Przychod && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K"))
-                        this.tableDokOper_KOP.OdpisPod = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "L") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "D") ? Numbers.Max(Numbers.div((((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) - this.tableDokOper_KOP.UmPrzych) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod), 100 * v_Ile_czynny), Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny)) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "S") ? this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP : 0;
+                    if (!PAR_WNP && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K"))
+                        this.tableDokOper_KOP.OdpisPod = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "L") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "D") ? Numbers.Max(Numbers.div((((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) - this.tableDokOper_KOP.UmPrzych) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod), 100 * v_Ile_czynny), Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny)) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "S") ? this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP : 0;
                     // For a partial disposal, D instead takes the object's current write-off in
                     // proportion to gross: object write-off × entry gross ÷ object gross. The
                     // other methods use the receipt formulas.
-                    if (!PAR_WNP && !PAR_Przychod && !PAR_Calkowity && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K"))
-                        this.tableDokOper_KOP.OdpisBil = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "D") ? Numbers.div((this.tableAMNKaSTraLink422.OdpisBil * this.tableDokOper_KOP.WPBrutto), this.tableAMNKaSTraLink422.WPBrutto) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "S") ? this.tableDokOper_KOP.WPBrutto : 0;
-                    if (!PAR_WNP && !PAR_Przychod && !PAR_Calkowity && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K"))
-                        this.tableDokOper_KOP.OdpisPod = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "L") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "D") ? Numbers.div((this.tableAMNKaSTraLink422.OdpisPod * this.tableDokOper_KOP.WPBrutto), this.tableAMNKaSTraLink422.WPBrutto) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "S") ? this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP : 0;
+                    if (!PAR_WNP && !PAR_Przychod && !PAR_Calkowity && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K"))
+                        this.tableDokOper_KOP.OdpisBil = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "D") ? Numbers.div((this.tableAMNKaSTraLink422.OdpisBil * this.tableDokOper_KOP.WPBrutto), this.tableAMNKaSTraLink422.WPBrutto) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto * this.tableDokOper_KOP.WspPodwBil * this.tableDokOper_KOP.StopaBil), 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "S") ? this.tableDokOper_KOP.WPBrutto : 0;
+                    if (!PAR_WNP && !PAR_Przychod && !PAR_Calkowity && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K"))
+                        this.tableDokOper_KOP.OdpisPod = Strings.StrEquals(this.tableDokOper_KOP.LiczUmAm, "NN") ? 0 : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "L") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "P") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "D") ? Numbers.div((this.tableAMNKaSTraLink422.OdpisPod * this.tableDokOper_KOP.WPBrutto), this.tableAMNKaSTraLink422.WPBrutto) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "LD") ? Numbers.div((this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP) * this.tableDokOper_KOP.WspPodwPod * this.tableDokOper_KOP.StopaPod, 100 * v_Ile_czynny) : Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "S") ? this.tableDokOper_KOP.WPBrutto - this.tableDokOper_KOP.DotacjaNKUP : 0;
                     // A full disposal takes both write-offs from the object as they stand.
                     if (!PAR_Przychod && PAR_Calkowity)
                         this.tableDokOper_KOP.OdpisBil = this.tableAMNKaSTraLink422.OdpisBil;
@@ -1138,7 +1138,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // Method K write-offs come from the Odpisy_ze_STAWKI_WAR task and are not
                     // calculated here. Keyboard only.
                     if (!PAR_WNP)
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K"))
                             if (keyboard)
                             {
                                 this.TaskOdpisy_ze_STAWKI_WAR = Odpisy_ze_STAWKI_WAR.Provide(this);
@@ -1162,7 +1162,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // ledger B only, the tax write-off copies it.
             if (tabIndex == this.EdittableDokOper_KOP_OdpisBil.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (PAR_Przychod && !PAR_Calkowity && this.tableDokOper_KOP.WPBrutto < 0 && this.tableDokOper_KOP.OdpisBil > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                         if (direction)
@@ -1178,7 +1178,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             Runtime.Focus(this.EdittableDokOper_KOP_OdpisBil);
                             return false;
                         }
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "K") && Strings.StrEquals((string) this.tableDokOper_KOP.RachBilPod, "B") && !PAR_WNP)
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "K") && Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "B") && !PAR_WNP)
                         this.tableDokOper_KOP.OdpisPod = this.tableDokOper_KOP.OdpisBil;
                 }
                 ProcessKeys(true);
@@ -1187,7 +1187,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // only, the accounting write-off copies it.
             if (tabIndex == this.EdittableDokOper_KOP_OdpisPod.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (PAR_Przychod && !PAR_Calkowity && this.tableDokOper_KOP.WPBrutto < 0 && this.tableDokOper_KOP.OdpisPod > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                         if (direction)
@@ -1203,7 +1203,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             Runtime.Focus(this.EdittableDokOper_KOP_OdpisPod);
                             return false;
                         }
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "K") && Strings.StrEquals((string) this.tableDokOper_KOP.RachBilPod, "P") && !PAR_WNP)
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "K") && Strings.StrEquals(this.tableDokOper_KOP.RachBilPod, "P") && !PAR_WNP)
                         this.tableDokOper_KOP.OdpisBil = this.tableDokOper_KOP.OdpisPod;
                     // Unless v_PnB is set, the accounting write-off may not be below the tax
                     // write-off. This runs for every document type.
@@ -1223,9 +1223,9 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the entry month.
             if (tabIndex == this.EdittableDokOper_KOP_AmBilKor.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                     {
                         if (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P)
                             if (!(PAR_Przychod && this.tableDokOper_KOP.UmPrzych == this.tableDokOper_KOP.WPBrutto))
@@ -1283,7 +1283,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                             }
                                         // With ledger B only, and without v_PnB, the tax
                                         // correction follows the accounting one.
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB)
+                                        if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !v_PnB)
                                             this.tableDokOper_KOP.AmPodKor = this.tableDokOper_KOP.AmBilKor;
                                     }
                     }
@@ -1293,9 +1293,9 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // Tax correction. Same gating as the accounting correction, for ledgers P and O.
             if (tabIndex == this.EdittableDokOper_KOP_AmPodKor.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O")))
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O")))
                         if (!this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P)
                             if (!(PAR_Przychod && this.tableDokOper_KOP.UmPrzych == this.tableDokOper_KOP.WPBrutto))
                                     if (PAR_Rok_Wpr.Rok != PAR_Rok_dot_.Rok || PAR_M_c_dot_.Miesiac != PAR_M_c_Wpr.Miesiac)
@@ -1357,7 +1357,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("Wartość korekty inna niż&naliczona za miesiące po dniu rozchodu");
                                                 ProcessKeys(true);
                                             }
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P"))
+                                        if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
                                             this.tableDokOper_KOP.AmBilKor = this.tableDokOper_KOP.AmPodKor;
                                     }
                     // A full disposal recomputes prior depreciation as the object's accumulated
@@ -1382,22 +1382,22 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the preferential method P is chosen.
             if (tabIndex == this.Editv_RokPref_Rok.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod)
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod)
                 {
                     // Each ledger on P turns the current-month write-off on when the preference
                     // month is the entry month of a full receipt, or when the entry month is not
                     // before the preference month. Otherwise the flag is off. The dates are built
                     // as "01" + MM + YYYY and parsed with "DDMMYYYY". Both sides of each
                     // comparison use the same layout.
-                    if (v_met_pref_ && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P"))
-                        this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
-                    if (v_met_pref_ && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P"))
-                        this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
+                    if (v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P"))
+                        this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
+                    if (v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P"))
+                        this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = ((v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P") && (PAR_Rok_Wpr.Rok == v_RokPref.Rok && PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Przychod && PAR_Calkowity)) || (Language.DVal(("01" + Language.Str(PAR_M_c_Wpr.Miesiac, "#2") + Language.Str(PAR_Rok_Wpr.Rok, "#4")), "DDMMYYYY") >= Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY")));
                     if (v_met_pref_)
                     {
                         // The preference month must not fall before the open period (MIES / ROK)
                         // and must not fall after the end of that period's year.
-                        if ((Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P") || Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P")))
+                        if ((Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") || Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P")))
                             if ((Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY") < Language.DVal(("01" + Language.Str(this.tableAMParAmorLink48.MIES, "#2") + Language.Str(this.tableAMParAmorLink48.ROK, "#4")), "DDMMYYYY")) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P: Nie można dokonywać odpisu w zamkniętym miesiącu");
@@ -1407,7 +1407,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     }
                     if (v_met_pref_)
                     {
-                        if ((Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P") || Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P")))
+                        if ((Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") || Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P")))
                             if ((Language.DVal(("01" + Language.Str(v_McPref.Miesiac, "#2") + Language.Str(v_RokPref.Rok, "#4")), "DDMMYYYY") > Dates.EndOfYear(Language.DVal(("01" + Language.Str(this.tableAMParAmorLink48.MIES, "#2") + Language.Str(this.tableAMParAmorLink48.ROK, "#4")), "DDMMYYYY"))) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P: Nie można dokonywać odpisu preferencyjnego po bieżącym roku obrotowym");
@@ -1419,7 +1419,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     {
                         // The preference month must be marked "C" in PAR_MiesSezon. The month
                         // number is used as the index into the string.
-                        if ((Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P") || Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P")))
+                        if ((Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") || Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P")))
                             if (!Strings.StrEquals(Strings.SSubstring(PAR_MiesSezon, v_McPref.Miesiac, 1), "C") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P: Miesiąc nieczynny - nie można dokonać odpisu preferencyjnego");
@@ -1431,7 +1431,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     {
                         // When the preference month is the entry month, the ledger on P must have
                         // its current-month write-off on.
-                        if ((Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P") && !(this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P)) || (Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P") && !(this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P)))
+                        if ((Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") && !(this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P)) || (Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P") && !(this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P)))
                             if ((PAR_M_c_Wpr.Miesiac == v_McPref.Miesiac && PAR_Rok_Wpr.Rok == v_RokPref.Rok) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                             {
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("P: Wybrałeś aktualny miesiąc-włącz liczenie odpisów w tym miesiącu");
@@ -1446,19 +1446,19 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // only one ledger (B or P) is used. Copying from B is skipped under v_PnB.
             if (tabIndex == this.CheckBoxtableDokOper_KOP_StopaUstBil_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !v_PnB))
                     this.tableDokOper_KOP.StopaUstPod.Tak_Nie_P = this.tableDokOper_KOP.StopaUstBil.Tak_Nie_P;
                 ProcessKeys(true);
             }
             if (tabIndex == this.CheckBoxtableDokOper_KOP_StopaUstPod_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
                     this.tableDokOper_KOP.StopaUstBil.Tak_Nie_P = this.tableDokOper_KOP.StopaUstPod.Tak_Nie_P;
                 ProcessKeys(true);
             }
             if (tabIndex == this.CheckBoxtableDokOper_KOP_BlokadaBil_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Calkowity && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !v_PnB)
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Calkowity && PAR_Przychod && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !v_PnB)
                     this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P = this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P;
                 ProcessKeys(true);
             }
@@ -1467,13 +1467,13 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                 // Method P never uses the calculation lock, so the lock is cleared for the ledger
                 // using it. Unless v_PnB is set, the accounting ledger may not be locked while the
                 // tax ledger is calculated.
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && PAR_Calkowity && PAR_Przychod)
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && PAR_Calkowity && PAR_Przychod)
                 {
                     if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
                         this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P = this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P;
-                    if (Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaBil), "P"))
+                    if (Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P"))
                         this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P = false;
-                    if (Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "P"))
+                    if (Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P"))
                         this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P = false;
                     if (this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && !this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && !v_PnB)
                         if (direction)
@@ -1491,13 +1491,13 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the month after receipt, and a backdated document is expected to post one now.
             if (tabIndex == this.CheckBoxtableDokOper_KOP_OdpisBmcBil_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), "") && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                 {
-                    if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
+                    if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                     {
                         if (PAR_Przychod)
-                            if (((vs_czytac_odpisBMC && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")) || !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "L")))
-                                if ((PAR_Przychod && v_met_pref_ && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaBil, "P") ? 0 : 1) != 0)
+                            if (((vs_czytac_odpisBMC && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")) || !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "L")))
+                                if ((PAR_Przychod && v_met_pref_ && Strings.StrEquals(this.tableDokOper_KOP.MetodaBil, "P") ? 0 : 1) != 0)
                                 {
                                     if (this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P && !this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && (Language.DVal(("01." + Language.Str(PAR_M_c_Wpr.Miesiac, format_v_Ile_czynny) + "." + Language.Str(PAR_Rok_Wpr.Rok, "####")), "DD.MM.YYYY") == Language.DVal(("01." + Language.Str(PAR_M_c_dot_.Miesiac, format_v_Ile_czynny) + "." + Language.Str(PAR_Rok_dot_.Rok, "####")), "DD.MM.YYYY")) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                         if (direction)
@@ -1517,7 +1517,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                             }
                                     // With ledger B only, the tax flag follows the accounting
                                     // flag.
-                                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "B") && !v_PnB)
+                                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "B") && !v_PnB)
                                         this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P = this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P;
                                 }
                     }
@@ -1528,14 +1528,14 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
             // the accounting flag.
             if (tabIndex == this.CheckBoxtableDokOper_KOP_OdpisBpcPod_Tak_Nie_P.TabIndex + 1)
             {
-                if (Strings.StrEquals(Strings.STrim(((string) PAR_Inny_dokument)), ""))
+                if (Strings.StrEquals(Strings.STrim(PAR_Inny_dokument), ""))
                 {
                     if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN"))
                     {
-                        if (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P") || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "O"))
+                        if (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P") || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "O"))
                             if (PAR_Przychod)
-                                if (((vs_czytac_odpisBMC && Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "L")) || !Strings.StrEquals(((string) this.tableDokOper_KOP.MetodaPod), "L")))
-                                    if ((PAR_Przychod && Strings.StrEquals((string) this.tableDokOper_KOP.MetodaPod, "P") && v_met_pref_ ? 0 : 1) != 0)
+                                if (((vs_czytac_odpisBMC && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "L")) || !Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "L")))
+                                    if ((PAR_Przychod && Strings.StrEquals(this.tableDokOper_KOP.MetodaPod, "P") && v_met_pref_ ? 0 : 1) != 0)
                                     {
                                         if (this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P && !this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && (Language.DVal(("01." + Language.Str(PAR_M_c_Wpr.Miesiac, format_v_Ile_czynny) + "." + Language.Str(PAR_Rok_Wpr.Rok, "####")), "DD.MM.YYYY") == Language.DVal(("01." + Language.Str(PAR_M_c_dot_.Miesiac, format_v_Ile_czynny) + "." + Language.Str(PAR_Rok_dot_.Rok, "####")), "DD.MM.YYYY")) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                             if (direction)
@@ -1553,7 +1553,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                                     this.ProgPlusiKomunikat_Plus_zabezp_.Run("Dla dokumentów dot. poprzednich miesięcy&powinno się dokonać odpisu w bieżącym miesiącu");
                                                     ProcessKeys(true);
                                                 }
-                                        if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm.ToUpper())), "NN") && Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod.ToUpper())), "P"))
+                                        if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm.ToUpper()), "NN") && Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod.ToUpper()), "P"))
                                             this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P = this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P;
                                     }
                     }
@@ -1577,16 +1577,16 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                     // correction task. Without v_PnB this is Korekta_ORG. It is told to fill the
                     // correction only when the relevant correction is still 0 and the document is
                     // new. With v_PnB, separate accounting and tax tasks run per ledger.
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm)), "NN") && (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "S")))
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm), "NN") && (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "S")))
                         if (PAR_Rok_Wpr.Rok != PAR_Rok_dot_.Rok || PAR_M_c_dot_.Miesiac != PAR_M_c_Wpr.Miesiac)
                             if (!v_PnB)
                                 if (keyboard)
                                 {
                                     this.TaskKorekta_ORG = Korekta_ORG.Provide(this);
-                                    this.TaskKorekta_ORG.Run(((Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod)), "B") && this.tableDokOper_KOP.AmBilKor == 0 || (Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod)), "P") && this.tableDokOper_KOP.AmPodKor == 0 || Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.RachBilPod)), "O") && this.tableDokOper_KOP.AmBilKor == 0 && this.tableDokOper_KOP.AmPodKor == 0))) && !PAR_MODYFIKACJA);
+                                    this.TaskKorekta_ORG.Run(((Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod), "B") && this.tableDokOper_KOP.AmBilKor == 0 || (Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod), "P") && this.tableDokOper_KOP.AmPodKor == 0 || Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.RachBilPod), "O") && this.tableDokOper_KOP.AmBilKor == 0 && this.tableDokOper_KOP.AmPodKor == 0))) && !PAR_MODYFIKACJA);
                                     ProcessKeys(true);
                                 }
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm)), "NN") && (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaBil)), "S")))
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm), "NN") && (!this.tableDokOper_KOP.BlokadaBil.Tak_Nie_P && this.tableDokOper_KOP.OdpisBmcBil.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaBil), "S")))
                         if (PAR_Rok_Wpr.Rok != PAR_Rok_dot_.Rok || PAR_M_c_dot_.Miesiac != PAR_M_c_Wpr.Miesiac)
                             if (v_PnB)
                                 if (keyboard)
@@ -1595,7 +1595,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                                     this.TaskKorekta_Bil.Run();
                                     ProcessKeys(true);
                                 }
-                    if (!Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.LiczUmAm)), "NN") && (!this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(((string) this.tableDokOper_KOP.MetodaPod)), "S")))
+                    if (!Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.LiczUmAm), "NN") && (!this.tableDokOper_KOP.BlokadaPod.Tak_Nie_P && this.tableDokOper_KOP.OdpisBpcPod.Tak_Nie_P && this.tableDokOper_KOP.UmPrzych != this.tableDokOper_KOP.WPBrutto && !Strings.StrEquals(Strings.STrim(this.tableDokOper_KOP.MetodaPod), "S")))
                         if (PAR_Rok_Wpr.Rok != PAR_Rok_dot_.Rok || PAR_M_c_dot_.Miesiac != PAR_M_c_Wpr.Miesiac)
                             if (v_PnB)
                                 if (keyboard)

@@ -107,7 +107,7 @@ namespace ZenteNor.P_F4_WartosciOdpisy_ST
                             + " AND (NrDok = @NrDokMin)")
                         ));
             tableKaPrefLink0.SetOrder(tableKaPrefLink0.GetKey(3, true));
-            this.DataSource0tableKaPref = (DataEngine)this.tableKaPrefLink0.GetSource();
+            this.DataSource0tableKaPref = this.tableKaPrefLink0.GetSource();
         }
         /// <summary>
         /// Implication

@@ -79,7 +79,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.WPBrutto = (Decimal) EdittableKastra_KOP_WPBrutto.Value;
+                tableKastra_KOP.WPBrutto = EdittableKastra_KOP_WPBrutto.Value;
             }
             // The bookkeeping and the flow come after the assignment, so the flow already sees the
             // new WPBrutto.
@@ -139,7 +139,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.UmNarast = (Decimal) EdittableKastra_KOP_UmNarast.Value;
+                tableKastra_KOP.UmNarast = EdittableKastra_KOP_UmNarast.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_UmNarast);
             executionControl.CurrentControl = this.ActiveControl;
@@ -208,7 +208,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.DotacNKUPNarast = (Decimal) EdittableKastra_KOP_DotacNKUPNarast.Value;
+                tableKastra_KOP.DotacNKUPNarast = EdittableKastra_KOP_DotacNKUPNarast.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_DotacNKUPNarast);
             executionControl.CurrentControl = this.ActiveControl;
@@ -275,7 +275,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.UlgaInwNarast = (Decimal) EdittableKastra_KOP_UlgaInwNarast.Value;
+                tableKastra_KOP.UlgaInwNarast = EdittableKastra_KOP_UlgaInwNarast.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_UlgaInwNarast);
             executionControl.CurrentControl = this.ActiveControl;
@@ -307,7 +307,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.WspSkupNskup = (Decimal) EdittableKastra_KOP_WspSkupNskup.Value;
+                tableKastra_KOP.WspSkupNskup = EdittableKastra_KOP_WspSkupNskup.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_WspSkupNskup);
             executionControl.CurrentControl = this.ActiveControl;
@@ -359,7 +359,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                VE_WAR_ULEPSZ.S_Kwota = (decimal) EditVE_WAR_ULEPSZ_S_Kwota.Value;
+                VE_WAR_ULEPSZ.S_Kwota = EditVE_WAR_ULEPSZ_S_Kwota.Value;
             }
             executionControl.PreviousControl = (Control) (EditVE_WAR_ULEPSZ_S_Kwota);
             executionControl.CurrentControl = this.ActiveControl;
@@ -521,7 +521,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.StopaBil = (Decimal) EdittableKastra_KOP_StopaBil.Value;
+                tableKastra_KOP.StopaBil = EdittableKastra_KOP_StopaBil.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_StopaBil);
             executionControl.CurrentControl = this.ActiveControl;
@@ -552,7 +552,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.StopaPod = (Decimal) EdittableKastra_KOP_StopaPod.Value;
+                tableKastra_KOP.StopaPod = EdittableKastra_KOP_StopaPod.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_StopaPod);
             executionControl.CurrentControl = this.ActiveControl;
@@ -603,7 +603,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.WspPodwBil = (Decimal) EdittableKastra_KOP_WspPodwBil.Value;
+                tableKastra_KOP.WspPodwBil = EdittableKastra_KOP_WspPodwBil.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_WspPodwBil);
             executionControl.CurrentControl = this.ActiveControl;
@@ -654,7 +654,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.WspPodwPod = (Decimal) EdittableKastra_KOP_WspPodwPod.Value;
+                tableKastra_KOP.WspPodwPod = EdittableKastra_KOP_WspPodwPod.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_WspPodwPod);
             executionControl.CurrentControl = this.ActiveControl;
@@ -840,7 +840,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.OdpisBil = (Decimal) EdittableKastra_KOP_OdpisBil.Value;
+                tableKastra_KOP.OdpisBil = EdittableKastra_KOP_OdpisBil.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_OdpisBil);
             executionControl.CurrentControl = this.ActiveControl;
@@ -892,7 +892,7 @@ namespace ZenteNor.P_F4_Wartosci_B
             {
                 /* no no range checking needed */
                 
-                tableKastra_KOP.OdpisPod = (Decimal) EdittableKastra_KOP_OdpisPod.Value;
+                tableKastra_KOP.OdpisPod = EdittableKastra_KOP_OdpisPod.Value;
             }
             executionControl.PreviousControl = (Control) (EdittableKastra_KOP_OdpisPod);
             executionControl.CurrentControl = this.ActiveControl;

@@ -228,14 +228,14 @@ public class Odpisy_ze_STAWKI_WAR {
       // adds the month minus 1, so month 3 reads the third book column. It assumes the twelve
       // AmBil fields are registered in consecutive order starting at that position.
       parent.tableKastra_KOP.OdpisBil =
-      Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(((int)((reflect.FieldNum(95) + parent.PAR_M_c_Wpr.Miesiac)) - 1)) : parent.tableKastra_KOP.OdpisBil;
+      Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(((reflect.FieldNum(95) + parent.PAR_M_c_Wpr.Miesiac) - 1)) : parent.tableKastra_KOP.OdpisBil;
     }
     if (Strings.StrEquals(parent.tableKastra_KOP.RachBilPod, "P") || Strings.StrEquals(parent.tableKastra_KOP.RachBilPod, "O")) {
       // The same month offset applies here, this time starting from field 107, which is taken as
       // the first AmPod column. The ordering of the twelve registrations in RegisterFields is what
       // keeps this index correct.
       parent.tableKastra_KOP.OdpisPod =
-      Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(((int)((reflect.FieldNum(107) + parent.PAR_M_c_Wpr.Miesiac)) - 1)) : parent.tableKastra_KOP.OdpisPod;
+      Strings.StrEquals(parent.PAR_Tryb, "B") ? reflect.FieldGetCurr<decimal>(((reflect.FieldNum(107) + parent.PAR_M_c_Wpr.Miesiac) - 1)) : parent.tableKastra_KOP.OdpisPod;
     }
   }
   void InitDatabase() {

@@ -51,7 +51,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
                         {
                             if (keyboard == true)
                             {
-                                ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                                ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                                 ProgPlusiKomunikat_Plus_zabezp_.Run(
                                 ("Suma wartości brutto części skład."
                                 + ("&równa "
@@ -81,7 +81,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
                         {
                             if (keyboard == true)
                             {
-                                ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                                ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                                 ProgPlusiKomunikat_Plus_zabezp_.Run(
                                 ("Wartość brutto jest mniejsza"
                                 + ("&niż"
@@ -136,7 +136,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
                         {
                             if (keyboard == true)
                             {
-                                ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                                ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                                 ProgPlusiKomunikat_Plus_zabezp_.Run(
                                 ("Suma umorzenia dotychczasowego części skład."
                                 + ("&równa "
@@ -179,7 +179,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
                     && !tableAMParAmorLink38.WprowBO)
                     {
                         PAR_WskUzywania.Tak_Nie_P = true;
-                        ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                        ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                         ProgPlusiKomunikat_Plus_zabezp_.Run(
                         "Wskaźnik używania zamieniam na TAK");
                         ProcessKeys(true);

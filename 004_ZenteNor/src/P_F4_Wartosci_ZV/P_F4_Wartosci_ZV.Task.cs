@@ -171,7 +171,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
             // 11 and 12 below, so the final value covers the twelve months. Example: a mask with
             // "C" at positions 1, 2 and 12 gives 3. Only an exact uppercase "C" counts; a blank or
             // shorter mask adds zero for each missing position.
-            v_Ile_czynny = (int)((Strings.StrEquals( Strings.LeftSubstring( PAR_MiesSezon, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 2, 1), "C")?1:0) + (
+            v_Ile_czynny = ((Strings.StrEquals( Strings.LeftSubstring( PAR_MiesSezon, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 2, 1), "C")?1:0) + (
                   Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 3, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 4, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 5, 1), "C")?1:0) + (
                   Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 6, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 7, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 8, 1), "C")?1:0) + (
                   Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 9, 1), "C")?1:0) + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 10, 1), "C")?1:0))
@@ -183,7 +183,7 @@ namespace ZenteNor.P_F4_Wartosci_ZV
 
             // Adds months 11 and 12 to the first ten counted above; both parts must stay in place
             // or the active-month count comes out short.
-            v_Ile_czynny = (int)(v_Ile_czynny + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 11, 1), "C")?1:0) + (
+            v_Ile_czynny = (v_Ile_czynny + (Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 11, 1), "C")?1:0) + (
                      Strings.StrEquals( Strings.SSubstring( PAR_MiesSezon, 12, 1), "C")?1:0))
             ;
             ProcessKeys( true);

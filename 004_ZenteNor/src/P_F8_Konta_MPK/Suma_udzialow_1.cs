@@ -70,7 +70,7 @@ namespace ZenteNor.P_F8_Konta_MPK
         {
             get
             {
-                return Language.Str((System.Boolean)this.v_pusty_byl, format_v_pusty_byl);
+                return Language.Str(this.v_pusty_byl, format_v_pusty_byl);
             }
             set
             {
@@ -132,19 +132,19 @@ namespace ZenteNor.P_F8_Konta_MPK
             // reused.
             if ((this.v_pusty_byl == false))
             {
-                this.parent.v_nr_kol_dod.Numer = (Int32)(this.parent.v_nr_kol_dod.Numer + 1);
+                this.parent.v_nr_kol_dod.Numer = (this.parent.v_nr_kol_dod.Numer + 1);
             }
         }
         void RowInitialize()
         {
             // Every loaded line counts toward the total share, whether or not it has cost-centre
             // accounts.
-            this.parent.v_suma_udzialow.S_Procent = (Decimal)(this.parent.v_suma_udzialow.S_Procent + this.tableDefKontMPK.UdzialProcent);
+            this.parent.v_suma_udzialow.S_Procent = (this.parent.v_suma_udzialow.S_Procent + this.tableDefKontMPK.UdzialProcent);
             // A line counts as having accounts when at least one of MPKSKUP and MPKNSKUP is
             // non-blank after trimming. Only those shares go into v_udzialy_bez_000.
             if ((KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(this.tableDefKontMPK.MPKSKUP) + KMPRuntime.Lang.Strings.STrim(this.tableDefKontMPK.MPKNSKUP)) != 0))
             {
-                this.parent.v_udzialy_bez_000.S_Procent = (Decimal)(this.parent.v_udzialy_bez_000.S_Procent + this.tableDefKontMPK.UdzialProcent);
+                this.parent.v_udzialy_bez_000.S_Procent = (this.parent.v_udzialy_bez_000.S_Procent + this.tableDefKontMPK.UdzialProcent);
             }
             // This tests the flag left by the previous row, so it must run before the flag is
             // recomputed below. The line number is taken from this row if this row has accounts

@@ -105,39 +105,39 @@ namespace ZenteNor.P_F8_Konta_MPK
                 // The value is read into a local and passed to SetValueIfDifferent, so an editor
                 // whose value has not changed is left alone.
                 decimal EdittableDefKontMPK_Rok_Rok_src = ((decimal)(Table.tableDefKontMPK.Rok.Rok));
-                EdittableDefKontMPK_Rok_Rok.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_Rok_Rok_src)));
+                EdittableDefKontMPK_Rok_Rok.SetValueIfDifferent(EdittableDefKontMPK_Rok_Rok_src);
                 ((TextEditor)(EdittableDefKontMPK_Mies_Miesiac)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal EdittableDefKontMPK_Mies_Miesiac_src = ((decimal)(Table.tableDefKontMPK.Mies.Miesiac));
-                EdittableDefKontMPK_Mies_Miesiac.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_Mies_Miesiac_src)));
+                EdittableDefKontMPK_Mies_Miesiac.SetValueIfDifferent(EdittableDefKontMPK_Mies_Miesiac_src);
                 ((TextEditor)(EdittableDefKontMPK_KRST_KRST)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal EdittableDefKontMPK_KRST_KRST_src = ((decimal)(Table.tableDefKontMPK.KRST.KRST));
-                EdittableDefKontMPK_KRST_KRST.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_KRST_KRST_src)));
-                ((TextEditor)(EdittableDefKontMPK_NrInw_S_Indeks)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                string EdittableDefKontMPK_NrInw_S_Indeks_src = ((string)(Table.tableDefKontMPK.NrInw.S_Indeks));
-                EdittableDefKontMPK_NrInw_S_Indeks.SetTextIfDifferent(((string)(EdittableDefKontMPK_NrInw_S_Indeks_src)));
+                EdittableDefKontMPK_KRST_KRST.SetValueIfDifferent(EdittableDefKontMPK_KRST_KRST_src);
+                EdittableDefKontMPK_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string EdittableDefKontMPK_NrInw_S_Indeks_src = Table.tableDefKontMPK.NrInw.S_Indeks;
+                EdittableDefKontMPK_NrInw_S_Indeks.SetTextIfDifferent(EdittableDefKontMPK_NrInw_S_Indeks_src);
                 ((TextEditor)(EdittableDefKontMPK_NrKol_Numer)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal EdittableDefKontMPK_NrKol_Numer_src = ((decimal)(Table.tableDefKontMPK.NrKol.Numer));
-                EdittableDefKontMPK_NrKol_Numer.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_NrKol_Numer_src)));
-                ((TextEditor)(EdittableDefKontMPK_MPKSKUP)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                string EdittableDefKontMPK_MPKSKUP_src = ((string)(Table.tableDefKontMPK.MPKSKUP));
-                EdittableDefKontMPK_MPKSKUP.SetTextIfDifferent(((string)(EdittableDefKontMPK_MPKSKUP_src)));
-                ((TextEditor)(EdittableDefKontMPK_MPKNSKUP)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                string EdittableDefKontMPK_MPKNSKUP_src = ((string)(Table.tableDefKontMPK.MPKNSKUP));
-                EdittableDefKontMPK_MPKNSKUP.SetTextIfDifferent(((string)(EdittableDefKontMPK_MPKNSKUP_src)));
+                EdittableDefKontMPK_NrKol_Numer.SetValueIfDifferent(EdittableDefKontMPK_NrKol_Numer_src);
+                EdittableDefKontMPK_MPKSKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string EdittableDefKontMPK_MPKSKUP_src = Table.tableDefKontMPK.MPKSKUP;
+                EdittableDefKontMPK_MPKSKUP.SetTextIfDifferent(EdittableDefKontMPK_MPKSKUP_src);
+                EdittableDefKontMPK_MPKNSKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
+                string EdittableDefKontMPK_MPKNSKUP_src = Table.tableDefKontMPK.MPKNSKUP;
+                EdittableDefKontMPK_MPKNSKUP.SetTextIfDifferent(EdittableDefKontMPK_MPKNSKUP_src);
                 ((TextEditor)(EdittableDefKontMPK_UdzialProcent)).ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal EdittableDefKontMPK_UdzialProcent_src = ((decimal)(Table.tableDefKontMPK.UdzialProcent));
-                EdittableDefKontMPK_UdzialProcent.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_UdzialProcent_src)));
+                decimal EdittableDefKontMPK_UdzialProcent_src = Table.tableDefKontMPK.UdzialProcent;
+                EdittableDefKontMPK_UdzialProcent.SetValueIfDifferent(EdittableDefKontMPK_UdzialProcent_src);
                 ((TextEditor)(EdittableDefKontMPK_RokS_Rok)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal EdittableDefKontMPK_RokS_Rok_src = ((decimal)(Table.tableDefKontMPK.RokS.Rok));
-                EdittableDefKontMPK_RokS_Rok.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_RokS_Rok_src)));
+                EdittableDefKontMPK_RokS_Rok.SetValueIfDifferent(EdittableDefKontMPK_RokS_Rok_src);
                 // This editor is declared as TextEditor, so no cast is needed here, unlike the
                 // other fields.
                 EdittableDefKontMPK_GrNum.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string EdittableDefKontMPK_GrNum_src = ((string)(Table.tableDefKontMPK.GrNum));
-                EdittableDefKontMPK_GrNum.SetTextIfDifferent(((string)(EdittableDefKontMPK_GrNum_src)));
+                string EdittableDefKontMPK_GrNum_src = Table.tableDefKontMPK.GrNum;
+                EdittableDefKontMPK_GrNum.SetTextIfDifferent(EdittableDefKontMPK_GrNum_src);
                 ((TextEditor)(EdittableDefKontMPK_NrDok_NR_dokumentu)).ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal EdittableDefKontMPK_NrDok_NR_dokumentu_src = ((decimal)(Table.tableDefKontMPK.NrDok.NR_dokumentu));
-                EdittableDefKontMPK_NrDok_NR_dokumentu.SetValueIfDifferent(((decimal)(EdittableDefKontMPK_NrDok_NR_dokumentu_src)));
+                EdittableDefKontMPK_NrDok_NR_dokumentu.SetValueIfDifferent(EdittableDefKontMPK_NrDok_NR_dokumentu_src);
                 // The row is shown only after all eleven editors hold the new record, so it never
                 // appears with a mix of old and new values.
                 this.Visible = true;
@@ -338,7 +338,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             {
                 // Text is stored as typed within the ten-character mask. An empty editor stores
                 // whatever Text returns.
-                parentTask.tableDefKontMPK.NrInw.S_Indeks = ((string)(EdittableDefKontMPK_NrInw_S_Indeks.Text));
+                parentTask.tableDefKontMPK.NrInw.S_Indeks = EdittableDefKontMPK_NrInw_S_Indeks.Text;
             }
             parentTask.executionControl.PreviousControl = EdittableDefKontMPK_NrInw_S_Indeks;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -404,7 +404,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             {
                 // The code field takes up to thirty characters under its mask, and the text is
                 // stored as it stands.
-                parentTask.tableDefKontMPK.MPKSKUP = ((string)(EdittableDefKontMPK_MPKSKUP.Text));
+                parentTask.tableDefKontMPK.MPKSKUP = EdittableDefKontMPK_MPKSKUP.Text;
             }
             parentTask.executionControl.PreviousControl = EdittableDefKontMPK_MPKSKUP;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -437,7 +437,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             {
                 // The name field has the same thirty-character mask as the code field, and the
                 // text is stored as it stands.
-                parentTask.tableDefKontMPK.MPKNSKUP = ((string)(EdittableDefKontMPK_MPKNSKUP.Text));
+                parentTask.tableDefKontMPK.MPKNSKUP = EdittableDefKontMPK_MPKNSKUP.Text;
             }
             parentTask.executionControl.PreviousControl = EdittableDefKontMPK_MPKNSKUP;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -471,7 +471,7 @@ namespace ZenteNor.P_F8_Konta_MPK
                 // The share is stored as decimal without a cast, so both of its decimal places are
                 // kept. The editor allows 0 to 999.99. Its Maximum is built as 99999 with scale 2
                 // (131072 is 2 shifted into the scale bits), which gives 99999 / 100 = 999.99.
-                parentTask.tableDefKontMPK.UdzialProcent = ((decimal)(EdittableDefKontMPK_UdzialProcent.Value));
+                parentTask.tableDefKontMPK.UdzialProcent = EdittableDefKontMPK_UdzialProcent.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableDefKontMPK_UdzialProcent;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -536,7 +536,7 @@ namespace ZenteNor.P_F8_Konta_MPK
             if (parentTask.executionControl.BindControls && EdittableDefKontMPK_GrNum.Enabled && !EdittableDefKontMPK_GrNum.ReadOnly && EdittableDefKontMPK_GrNum.IsUserModified)
             {
                 // The group field is limited to three characters by its mask.
-                parentTask.tableDefKontMPK.GrNum = ((string)(EdittableDefKontMPK_GrNum.Text));
+                parentTask.tableDefKontMPK.GrNum = EdittableDefKontMPK_GrNum.Text;
             }
             parentTask.executionControl.PreviousControl = EdittableDefKontMPK_GrNum;
             parentTask.executionControl.CurrentControl = this.ActiveControl;

@@ -1032,7 +1032,7 @@ private bool DataInitialize(int RowNumber)
                     {v_SyZak.SY_zakladu_Z = (int)Editv_SyZak_SY_zakladu_Z.Value;}
                     ProgP_Zaklady = ClassRepository.Repository.Provide<IP_Zaklady>(this);
                     ProgP_Zaklady.Run(parent.parent.PAR_Rok.Rok, v_SyZak.SY_zakladu_Z, true);
-                    v_SyZak.SY_zakladu_Z = (int)ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
+                    v_SyZak.SY_zakladu_Z = ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
                     ProcessKeys(true);
                     ProcessKeys(true);
                     key = null;}}
@@ -1042,7 +1042,7 @@ private bool DataInitialize(int RowNumber)
                     {v_SyStan.Konto_anal_ = (int)Editv_SyStan_Konto_anal_.Value;}
                     ProgP_Stanowiska_kosztow = ClassRepository.Repository.Provide<IP_Stanowiska_kosztow>(this);
                     ProgP_Stanowiska_kosztow.Run(parent.parent.PAR_Rok.Rok, v_SyZak.SY_zakladu_Z, v_SyStan.Konto_anal_, true);
-                    v_SyStan.Konto_anal_ = (int)ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_;
+                    v_SyStan.Konto_anal_ = ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_;
                     ProcessKeys(true);
                     ProcessKeys(true);
                     key = null;}}

@@ -34,8 +34,8 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,132,1,(string)((object[])record.Data)[0]); //({Linia_wydruku})
-			TextField(0,1,132,1,(string)((object[])record.Data)[1]); //({Linia_wydruku})
+			TextField(0,0,132,1,(string)record.Data[0]); //({Linia_wydruku})
+			TextField(0,1,132,1,(string)record.Data[1]); //({Linia_wydruku})
 		}
 
 		public override void Read()

@@ -36,11 +36,11 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 		protected override void Generate(OutputRecord record)
 		{
 			// Index 0 (right-aligned in columns 1 to 4) has no counterpart in Read.
-			TextField(1,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-			TextField(7,0,7,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-			TextField(15,0,7,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
-			TextField(23,0,30,1,(string)((object[])record.Data)[3]);
-			TextField(54,0,30,1,(string)((object[])record.Data)[4]);
+			TextField(1,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+			TextField(7,0,7,1,(string)record.Data[1],HorizontalAlign.Right);
+			TextField(15,0,7,1,(string)record.Data[2],HorizontalAlign.Right);
+			TextField(23,0,30,1,(string)record.Data[3]);
+			TextField(54,0,30,1,(string)record.Data[4]);
 		}
 
 		public override void Read()

@@ -34,7 +34,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,132,1,(string)((object[])record.Data)[0]); //({Linia_wydruku})
+			TextField(0,0,132,1,(string)record.Data[0]); //({Linia_wydruku})
 		}
 
 		/// <summary>

@@ -39,10 +39,10 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,132,1,(string)((object[])record.Data)[0]); //({Linia_wydruku})
-			TextField(0,1,132,1,(string)((object[])record.Data)[1]); //({Linia_wydruku})
-			TextField(0,2,132,1,(string)((object[])record.Data)[2]); //({Linia_wydruku})
-			TextField(0,3,132,1,(string)((object[])record.Data)[3]); //({Linia_wydruku})
+			TextField(0,0,132,1,(string)record.Data[0]); //({Linia_wydruku})
+			TextField(0,1,132,1,(string)record.Data[1]); //({Linia_wydruku})
+			TextField(0,2,132,1,(string)record.Data[2]); //({Linia_wydruku})
+			TextField(0,3,132,1,(string)record.Data[3]); //({Linia_wydruku})
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(23,0,60,1,(string)((object[])record.Data)[0]); //({Opis})
+			TextField(23,0,60,1,(string)record.Data[0]); //({Opis})
 		}
 
 		public override void Read()

@@ -39,10 +39,10 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,1,132,1,(string)((object[])record.Data)[0]); //({Linia_wydruku})
-			TextField(0,2,132,1,(string)((object[])record.Data)[1]); //({Linia_wydruku})
-			TextField(0,3,10,1,(string)((object[])record.Data)[2]); //({Sumbol_wydr})
-			TextField(23,3,60,1,(string)((object[])record.Data)[3]); //({operator})
+			TextField(0,1,132,1,(string)record.Data[0]); //({Linia_wydruku})
+			TextField(0,2,132,1,(string)record.Data[1]); //({Linia_wydruku})
+			TextField(0,3,10,1,(string)record.Data[2]); //({Sumbol_wydr})
+			TextField(23,3,60,1,(string)record.Data[3]); //({operator})
 			// Ruler and header rows are 85 columns wide, not 132; the separator positions here
 			// must match the pipes at columns 5, 14, 22, 53 and 84.
 			TextField(0,4,85,1,"|----|--------|-------|------------------------------|------------------------------|");

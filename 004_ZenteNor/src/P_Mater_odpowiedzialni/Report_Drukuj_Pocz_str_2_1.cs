@@ -38,12 +38,12 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 			TextField(0,0,8,1,"c.d. str");
 			// The page number goes right-aligned in 3 columns, matching the "###" format used when
 			// the record is built, so page 7 prints as "  7".
-			TextField(9,0,3,1,(string)((object[])record.Data)[0],HorizontalAlign.Right); //({nr_strony_String})
+			TextField(9,0,3,1,(string)record.Data[0],HorizontalAlign.Right); //({nr_strony_String})
 			// One-character field right after the page number; it is filled with character 12 when
 			// the record is built.
-			TextField(12,0,1,1,(string)((object[])record.Data)[1]);
-			TextField(67,1,17,1,(string)((object[])record.Data)[2]); //({czasdata.CzasData_wydruk})
-			TextField(0,2,132,1,(string)((object[])record.Data)[3]); //({Linia_wydruku})
+			TextField(12,0,1,1,(string)record.Data[1]);
+			TextField(67,1,17,1,(string)record.Data[2]); //({czasdata.CzasData_wydruk})
+			TextField(0,2,132,1,(string)record.Data[3]); //({Linia_wydruku})
 			TextField(0,3,85,1,"|----|--------|-------|------------------------------|------------------------------|");
 			TextField(0,4,3,1,"| 1");
 			TextField(5,4,1,1,"|");

@@ -40,9 +40,9 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 			TextField(3,1,6,1,"Zakład");
 			// Symbol right-aligned in 3 columns, so a one-digit symbol lines up with a three-digit
 			// one.
-			TextField(10,1,3,1,(string)((object[])record.Data)[0],HorizontalAlign.Right); //({SyZak_String})
-			TextField(16,1,30,1,(string)((object[])record.Data)[1]); //({NaZak})
-			TextField(47,1,30,1,(string)((object[])record.Data)[2]); //({AdZakUlica})
+			TextField(10,1,3,1,(string)record.Data[0],HorizontalAlign.Right); //({SyZak_String})
+			TextField(16,1,30,1,(string)record.Data[1]); //({NaZak})
+			TextField(47,1,30,1,(string)record.Data[2]); //({AdZakUlica})
 			TextField(83,1,1,1,"|");
 			TextField(0,2,84,1,"|----------------------------------------------------------------------------------|");
 		}

@@ -245,21 +245,21 @@ namespace ZenteNor.P_Naliczenia
             {
                 // обновить параметры источника
                 DataSource11tableAMNKaSTra.AddQuery("RokMin",
-                (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                 DataSource11tableAMNKaSTra.AddQuery("RokMax",
-                (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                 DataSource11tableAMNKaSTra.AddQuery("MiesiacMin",
-                (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                 DataSource11tableAMNKaSTra.AddQuery("MiesiacMax",
-                (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                 DataSource11tableAMNKaSTra.AddQuery("KRSTMin",
-                (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource11tableAMNKaSTra.AddQuery("KRSTMax",
-                (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource11tableAMNKaSTra.AddQuery("NrInwMin",
-                (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 DataSource11tableAMNKaSTra.AddQuery("NrInwMax",
-                (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 
                 // обновить источник
                 DataSource11tableAMNKaSTra.ReinitSource();
@@ -315,37 +315,37 @@ namespace ZenteNor.P_Naliczenia
             {
                 // обновить параметры источника
                 DataSource24tableKarDok.AddQuery("RokMin",
-                (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                 DataSource24tableKarDok.AddQuery("RokMax",
-                (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                 DataSource24tableKarDok.AddQuery("MiesMin",
-                (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                 DataSource24tableKarDok.AddQuery("MiesMax",
-                (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                 DataSource24tableKarDok.AddQuery("SyZakMin",
-                (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                 DataSource24tableKarDok.AddQuery("SyZakMax",
-                (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                 DataSource24tableKarDok.AddQuery("KRSTMin",
-                (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource24tableKarDok.AddQuery("KRSTMax",
-                (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource24tableKarDok.AddQuery("NrInwMin",
-                (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 DataSource24tableKarDok.AddQuery("NrInwMax",
-                (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 DataSource24tableKarDok.AddQuery("RodzOperMin",
-                (object)tableKarDokLink24.PrepareRodzOper("R"));
+                tableKarDokLink24.PrepareRodzOper("R"));
                 DataSource24tableKarDok.AddQuery("RodzOperMax",
-                (object)tableKarDokLink24.PrepareRodzOper("R"));
+                tableKarDokLink24.PrepareRodzOper("R"));
                 DataSource24tableKarDok.AddQuery("SyDokMin",
-                (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                 DataSource24tableKarDok.AddQuery("SyDokMax",
-                (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                 DataSource24tableKarDok.AddQuery("NrDokMin",
-                (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                 DataSource24tableKarDok.AddQuery("NrDokMax",
-                (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                 
                 // обновить источник
                 DataSource24tableKarDok.ReinitSource();
@@ -423,37 +423,37 @@ namespace ZenteNor.P_Naliczenia
             {
                 // обновить параметры источника
                 DataSource44tableKarDok.AddQuery("RokMin",
-                (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                 DataSource44tableKarDok.AddQuery("RokMax",
-                (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                 DataSource44tableKarDok.AddQuery("MiesMin",
-                (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                 DataSource44tableKarDok.AddQuery("MiesMax",
-                (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                 DataSource44tableKarDok.AddQuery("SyZakMin",
-                (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                 DataSource44tableKarDok.AddQuery("SyZakMax",
-                (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                 DataSource44tableKarDok.AddQuery("KRSTMin",
-                (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource44tableKarDok.AddQuery("KRSTMax",
-                (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                 DataSource44tableKarDok.AddQuery("NrInwMin",
-                (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 DataSource44tableKarDok.AddQuery("NrInwMax",
-                (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                 DataSource44tableKarDok.AddQuery("RodzOperMin",
-                (object)tableKarDokLink44.PrepareRodzOper("P"));
+                tableKarDokLink44.PrepareRodzOper("P"));
                 DataSource44tableKarDok.AddQuery("RodzOperMax",
-                (object)tableKarDokLink44.PrepareRodzOper("P"));
+                tableKarDokLink44.PrepareRodzOper("P"));
                 DataSource44tableKarDok.AddQuery("SyDokMin",
-                (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                 DataSource44tableKarDok.AddQuery("SyDokMax",
-                (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                 DataSource44tableKarDok.AddQuery("NrDokMin",
-                (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                 DataSource44tableKarDok.AddQuery("NrDokMax",
-                (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                 
                 // обновить источник
                 DataSource44tableKarDok.ReinitSource();
@@ -932,13 +932,13 @@ namespace ZenteNor.P_Naliczenia
             if (DataSourcetableDokPrzerz != null)
             {
                 DataSourcetableDokPrzerz.AddQuery("RokMin",
-                (object)tableDokPrzerz.PrepareRok(parent.PAR_Rok.Rok));
+                tableDokPrzerz.PrepareRok(parent.PAR_Rok.Rok));
                 DataSourcetableDokPrzerz.AddQuery("RokMax",
-                (object)tableDokPrzerz.PrepareRok(parent.PAR_Rok.Rok));
+                tableDokPrzerz.PrepareRok(parent.PAR_Rok.Rok));
                 DataSourcetableDokPrzerz.AddQuery("McMin",
-                (object)tableDokPrzerz.PrepareMc(parent.PAR_Mc.Miesiac));
+                tableDokPrzerz.PrepareMc(parent.PAR_Mc.Miesiac));
                 DataSourcetableDokPrzerz.AddQuery("McMax",
-                (object)tableDokPrzerz.PrepareMc(parent.PAR_Mc.Miesiac));
+                tableDokPrzerz.PrepareMc(parent.PAR_Mc.Miesiac));
                 // Only the document source is opened here. The three lookups are queried again for
                 // each row, with keys taken from that row.
                 DataSourcetableDokPrzerz.InitSource();
@@ -1197,21 +1197,21 @@ namespace ZenteNor.P_Naliczenia
                     // every row read here, because InitDatabase filters documents on the parent's
                     // year and month.
                     DataSource11tableAMNKaSTra.AddQuery("RokMin",
-                        (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                        tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                     DataSource11tableAMNKaSTra.AddQuery("RokMax",
-                        (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                        tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                     DataSource11tableAMNKaSTra.AddQuery("MiesiacMin",
-                        (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                        tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                     DataSource11tableAMNKaSTra.AddQuery("MiesiacMax",
-                        (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                        tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                     DataSource11tableAMNKaSTra.AddQuery("KRSTMin",
-                        (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource11tableAMNKaSTra.AddQuery("KRSTMax",
-                        (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource11tableAMNKaSTra.AddQuery("NrInwMin",
-                        (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource11tableAMNKaSTra.AddQuery("NrInwMax",
-                        (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource11tableAMNKaSTra.ReinitSource();
                 }
                 // The balance row has to be loaded before either card. A missing card is filled
@@ -1259,37 +1259,37 @@ namespace ZenteNor.P_Naliczenia
                     // kind "R". It is also matched on the class, the inventory number, the
                     // document series and number, and the parent's year and month.
                     DataSource24tableKarDok.AddQuery("RokMin",
-                        (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource24tableKarDok.AddQuery("RokMax",
-                        (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource24tableKarDok.AddQuery("MiesMin",
-                        (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource24tableKarDok.AddQuery("MiesMax",
-                        (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource24tableKarDok.AddQuery("SyZakMin",
-                        (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                        tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                     DataSource24tableKarDok.AddQuery("SyZakMax",
-                        (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                        tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                     DataSource24tableKarDok.AddQuery("KRSTMin",
-                        (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource24tableKarDok.AddQuery("KRSTMax",
-                        (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource24tableKarDok.AddQuery("NrInwMin",
-                        (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource24tableKarDok.AddQuery("NrInwMax",
-                        (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource24tableKarDok.AddQuery("RodzOperMin",
-                        (object)tableKarDokLink24.PrepareRodzOper("R"));
+                        tableKarDokLink24.PrepareRodzOper("R"));
                     DataSource24tableKarDok.AddQuery("RodzOperMax",
-                        (object)tableKarDokLink24.PrepareRodzOper("R"));
+                        tableKarDokLink24.PrepareRodzOper("R"));
                     DataSource24tableKarDok.AddQuery("SyDokMin",
-                        (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource24tableKarDok.AddQuery("SyDokMax",
-                        (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource24tableKarDok.AddQuery("NrDokMin",
-                        (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource24tableKarDok.AddQuery("NrDokMax",
-                        (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource24tableKarDok.ReinitSource();
                 }
                 if (DataSource24tableKarDok != null)
@@ -1364,37 +1364,37 @@ namespace ZenteNor.P_Naliczenia
                     // kind "P". All other key parts are the same as for the outgoing card, so each
                     // transfer gives one outgoing and one incoming card.
                     DataSource44tableKarDok.AddQuery("RokMin",
-                        (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource44tableKarDok.AddQuery("RokMax",
-                        (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource44tableKarDok.AddQuery("MiesMin",
-                        (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource44tableKarDok.AddQuery("MiesMax",
-                        (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource44tableKarDok.AddQuery("SyZakMin",
-                        (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                        tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                     DataSource44tableKarDok.AddQuery("SyZakMax",
-                        (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                        tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                     DataSource44tableKarDok.AddQuery("KRSTMin",
-                        (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource44tableKarDok.AddQuery("KRSTMax",
-                        (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource44tableKarDok.AddQuery("NrInwMin",
-                        (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource44tableKarDok.AddQuery("NrInwMax",
-                        (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource44tableKarDok.AddQuery("RodzOperMin",
-                        (object)tableKarDokLink44.PrepareRodzOper("P"));
+                        tableKarDokLink44.PrepareRodzOper("P"));
                     DataSource44tableKarDok.AddQuery("RodzOperMax",
-                        (object)tableKarDokLink44.PrepareRodzOper("P"));
+                        tableKarDokLink44.PrepareRodzOper("P"));
                     DataSource44tableKarDok.AddQuery("SyDokMin",
-                        (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource44tableKarDok.AddQuery("SyDokMax",
-                        (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource44tableKarDok.AddQuery("NrDokMin",
-                        (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource44tableKarDok.AddQuery("NrDokMax",
-                        (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource44tableKarDok.ReinitSource();
                 }
                 if (DataSource44tableKarDok != null)
@@ -1477,21 +1477,21 @@ namespace ZenteNor.P_Naliczenia
                 if (DataSource11tableAMNKaSTra != null)
                 {
                     DataSource11tableAMNKaSTra.AddQuery("RokMin",
-                        (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                        tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                     DataSource11tableAMNKaSTra.AddQuery("RokMax",
-                        (object)tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
+                        tableAMNKaSTraLink11.PrepareRok(tableDokPrzerz.Rok.Rok));
                     DataSource11tableAMNKaSTra.AddQuery("MiesiacMin",
-                        (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                        tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                     DataSource11tableAMNKaSTra.AddQuery("MiesiacMax",
-                        (object)tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
+                        tableAMNKaSTraLink11.PrepareMiesiac(tableDokPrzerz.Mc.Miesiac));
                     DataSource11tableAMNKaSTra.AddQuery("KRSTMin",
-                        (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource11tableAMNKaSTra.AddQuery("KRSTMax",
-                        (object)tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableAMNKaSTraLink11.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource11tableAMNKaSTra.AddQuery("NrInwMin",
-                        (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource11tableAMNKaSTra.AddQuery("NrInwMax",
-                        (object)tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableAMNKaSTraLink11.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource11tableAMNKaSTra.ReinitSource();
                 }
                 if (DataSource11tableAMNKaSTra != null)
@@ -1531,37 +1531,37 @@ namespace ZenteNor.P_Naliczenia
                 if (DataSource24tableKarDok != null)
                 {
                     DataSource24tableKarDok.AddQuery("RokMin",
-                        (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource24tableKarDok.AddQuery("RokMax",
-                        (object)tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink24.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource24tableKarDok.AddQuery("MiesMin",
-                        (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource24tableKarDok.AddQuery("MiesMax",
-                        (object)tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink24.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource24tableKarDok.AddQuery("SyZakMin",
-                        (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                        tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                     DataSource24tableKarDok.AddQuery("SyZakMax",
-                        (object)tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
+                        tableKarDokLink24.PrepareSyZak(tableDokPrzerz.SyZak.SY_zakladu_Z));
                     DataSource24tableKarDok.AddQuery("KRSTMin",
-                        (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource24tableKarDok.AddQuery("KRSTMax",
-                        (object)tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink24.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource24tableKarDok.AddQuery("NrInwMin",
-                        (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource24tableKarDok.AddQuery("NrInwMax",
-                        (object)tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink24.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource24tableKarDok.AddQuery("RodzOperMin",
-                        (object)tableKarDokLink24.PrepareRodzOper("R"));
+                        tableKarDokLink24.PrepareRodzOper("R"));
                     DataSource24tableKarDok.AddQuery("RodzOperMax",
-                        (object)tableKarDokLink24.PrepareRodzOper("R"));
+                        tableKarDokLink24.PrepareRodzOper("R"));
                     DataSource24tableKarDok.AddQuery("SyDokMin",
-                        (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource24tableKarDok.AddQuery("SyDokMax",
-                        (object)tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink24.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource24tableKarDok.AddQuery("NrDokMin",
-                        (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource24tableKarDok.AddQuery("NrDokMax",
-                        (object)tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink24.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource24tableKarDok.ReinitSource();
                 }
                 if (DataSource24tableKarDok != null)
@@ -1617,37 +1617,37 @@ namespace ZenteNor.P_Naliczenia
                 if (DataSource44tableKarDok != null)
                 {
                     DataSource44tableKarDok.AddQuery("RokMin",
-                        (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource44tableKarDok.AddQuery("RokMax",
-                        (object)tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
+                        tableKarDokLink44.PrepareRok(parent.PAR_Rok.Rok));
                     DataSource44tableKarDok.AddQuery("MiesMin",
-                        (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource44tableKarDok.AddQuery("MiesMax",
-                        (object)tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
+                        tableKarDokLink44.PrepareMies(parent.PAR_Mc.Miesiac));
                     DataSource44tableKarDok.AddQuery("SyZakMin",
-                        (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                        tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                     DataSource44tableKarDok.AddQuery("SyZakMax",
-                        (object)tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
+                        tableKarDokLink44.PrepareSyZak(tableDokPrzerz.PartSyZak.SY_zakladu_Z));
                     DataSource44tableKarDok.AddQuery("KRSTMin",
-                        (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource44tableKarDok.AddQuery("KRSTMax",
-                        (object)tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
+                        tableKarDokLink44.PrepareKRST(tableDokPrzerz.KRST.KRST));
                     DataSource44tableKarDok.AddQuery("NrInwMin",
-                        (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource44tableKarDok.AddQuery("NrInwMax",
-                        (object)tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
+                        tableKarDokLink44.PrepareNrInw(tableDokPrzerz.NrInw.S_Indeks));
                     DataSource44tableKarDok.AddQuery("RodzOperMin",
-                        (object)tableKarDokLink44.PrepareRodzOper("P"));
+                        tableKarDokLink44.PrepareRodzOper("P"));
                     DataSource44tableKarDok.AddQuery("RodzOperMax",
-                        (object)tableKarDokLink44.PrepareRodzOper("P"));
+                        tableKarDokLink44.PrepareRodzOper("P"));
                     DataSource44tableKarDok.AddQuery("SyDokMin",
-                        (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource44tableKarDok.AddQuery("SyDokMax",
-                        (object)tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
+                        tableKarDokLink44.PrepareSyDok(tableDokPrzerz.SyDok.SY_dokumentu_Z));
                     DataSource44tableKarDok.AddQuery("NrDokMin",
-                        (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource44tableKarDok.AddQuery("NrDokMax",
-                        (object)tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
+                        tableKarDokLink44.PrepareNrDok(tableDokPrzerz.NrDok.NR_dokumentu));
                     DataSource44tableKarDok.ReinitSource();
                 }
                 if (DataSource44tableKarDok != null)

@@ -51,7 +51,7 @@ public partial class Obsluga_wykazuTable_5 {
 	   this.LabelNazwa_1.Location = new System.Drawing.Point(62, 3);
 	   this.LabelNazwa_1.Name = "LabelNazwa_1";
 	   this.LabelNazwa_1.Size = new System.Drawing.Size(46, 13);
-	   this.LabelNazwa_1.TabIndex = ((int)(0));
+	   this.LabelNazwa_1.TabIndex = 0;
 	   this.LabelNazwa_1.TabStop = false;
 	   this.LabelNazwa_1.Text = "Nazwa";
 	   // 
@@ -64,7 +64,7 @@ public partial class Obsluga_wykazuTable_5 {
 	   this.LabelSymbol_1.Location = new System.Drawing.Point(4, 3);
 	   this.LabelSymbol_1.Name = "LabelSymbol_1";
 	   this.LabelSymbol_1.Size = new System.Drawing.Size(44, 13);
-	   this.LabelSymbol_1.TabIndex = ((int)(0));
+	   this.LabelSymbol_1.TabIndex = 0;
 	   this.LabelSymbol_1.TabStop = false;
 	   this.LabelSymbol_1.Text = "Symbol";
 	   // 

@@ -406,7 +406,7 @@ namespace ZenteNor.P_Rodzaje_dzialalnosci
 			{
 
 				ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>( this );
-				ProgiTN_decyzja.Run( "Skasować rodzaj działalności?" ,(bool)( v_odp ));
+				ProgiTN_decyzja.Run( "Skasować rodzaj działalności?" ,v_odp);
 
 				v_odp = ( ProgiTN_decyzja.Odpowiedz );
 

@@ -20,8 +20,8 @@ namespace ZenteNor.P_SRoMaj {
 		}
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			this.TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			this.TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			this.TextField(0, 0, 272, 1, (string)record.Data[0]);
+			this.TextField(0, 1, 272, 1, (string)record.Data[1]);
 		}
 
 		public override void Read() {

@@ -21,12 +21,12 @@ namespace ZenteNor.P_SRoMaj {
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Right-aligned ordinal in columns 1 to 4, inside the "|L.p.|" column.
-			this.TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(7, 0, 6, 1, (string)((object[])record.Data)[1]);
-			this.TextField(16, 0, 6, 1, (string)((object[])record.Data)[2]);
-			this.TextField(23, 0, 30, 1, (string)((object[])record.Data)[3]);
+			this.TextField(1, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(7, 0, 6, 1, (string)record.Data[1]);
+			this.TextField(16, 0, 6, 1, (string)record.Data[2]);
+			this.TextField(23, 0, 30, 1, (string)record.Data[3]);
 			// Only the description spans two lines; the other fields use the first line only.
-			this.TextField(54, 0, 30, 2, (string)((object[])record.Data)[4]);
+			this.TextField(54, 0, 30, 2, (string)record.Data[4]);
 		}
 
 		public override void Read() {

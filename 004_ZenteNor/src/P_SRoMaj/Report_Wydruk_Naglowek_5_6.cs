@@ -21,7 +21,7 @@ namespace ZenteNor.P_SRoMaj {
 		}
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			this.TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			this.TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read() {

@@ -22,10 +22,10 @@ public class Report_Wydruk_Naglowek_6 : TextOutputForm {
             4};
     }
     protected override void Generate(OutputRecord record) {
-        this.TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
-        this.TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[1]);
-        this.TextField(0, 2, 272, 1, (string) ((object[]) record.Data)[2]);
-        this.TextField(0, 3, 272, 1, (string) ((object[]) record.Data)[3]);
+        this.TextField(0, 0, 272, 1, (string) record.Data[0]);
+        this.TextField(0, 1, 272, 1, (string) record.Data[1]);
+        this.TextField(0, 2, 272, 1, (string) record.Data[2]);
+        this.TextField(0, 3, 272, 1, (string) record.Data[3]);
     }
     /// <summary>
     /// Reads the four lines back into header lines 1 to 4 of the program two parent levels up,

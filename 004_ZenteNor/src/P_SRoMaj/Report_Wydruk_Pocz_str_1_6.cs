@@ -24,13 +24,13 @@ namespace ZenteNor.P_SRoMaj {
 		}
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			this.TextField(0, 0, 90, 1, (string)((object[])record.Data)[0]);
-			this.TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			this.TextField(0, 0, 90, 1, (string)record.Data[0]);
+			this.TextField(0, 1, 272, 1, (string)record.Data[1]);
 			this.TextField(0, 2, 6, 1, "SYMBOL");
 			// The symbol sits at column 7, just after the six-letter "SYMBOL" label; the operator
 			// starts at column 34.
-			this.TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-			this.TextField(34, 2, 50, 1, (string)((object[])record.Data)[3]);
+			this.TextField(7, 2, 9, 1, (string)record.Data[2]);
+			this.TextField(34, 2, 50, 1, (string)record.Data[3]);
 			// The grid is 84 characters wide, column 0 through 83; row bars at 53 and 83 keep to
 			// that frame.
 			this.TextField(0, 3, 84, 1, "|----|--------|-------|------------------------------|-----------------------------|");

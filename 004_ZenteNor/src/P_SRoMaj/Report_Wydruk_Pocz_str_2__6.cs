@@ -24,11 +24,11 @@ namespace ZenteNor.P_SRoMaj {
 			// The label takes columns 0 to 12; the page number starts at 14 and is right-aligned
 			// in three characters, so page 7 prints as "  7".
 			this.TextField(0, 0, 13, 1, "... c.d. str.");
-			this.TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
+			this.TextField(14, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(18, 0, 1, 1, (string)record.Data[1]);
 			// The timestamp ends at column 83, the right edge of the 84-wide grid.
-			this.TextField(67, 1, 17, 1, (string)((object[])record.Data)[2]);
-			this.TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+			this.TextField(67, 1, 17, 1, (string)record.Data[2]);
+			this.TextField(0, 2, 272, 1, (string)record.Data[3]);
 			this.TextField(0, 3, 84, 1, "|----|--------|-------|------------------------------|-----------------------------|");
 			this.TextField(0, 4, 1, 1, "|");
 			this.TextField(3, 4, 3, 1, "1 |");

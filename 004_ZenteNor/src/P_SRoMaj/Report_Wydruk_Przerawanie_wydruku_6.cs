@@ -21,9 +21,9 @@ namespace ZenteNor.P_SRoMaj {
 		}
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			this.TextField(0, 0, 78, 1, (string)((object[])record.Data)[0]);
-			this.TextField(0, 1, 78, 1, (string)((object[])record.Data)[1]);
-			this.TextField(0, 2, 78, 1, (string)((object[])record.Data)[2]);
+			this.TextField(0, 0, 78, 1, (string)record.Data[0]);
+			this.TextField(0, 1, 78, 1, (string)record.Data[1]);
+			this.TextField(0, 2, 78, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -570,13 +570,13 @@ public class Szukaj : System.Windows.Forms.Form
    private void RegisterFields()
    {
       reflect = new FieldStack(this, false);
-      ((RalsaDex.Datanazwa_1)v_nazwa).Register(reflect, "v-nazwa");
+      v_nazwa.Register(reflect, "v-nazwa");
       // The third delegate writes the backing field directly. It sets no dirty flag and raises no
       // event.
       reflect.Register("v-czytana nazwa", null, typeof(System.Boolean), delegate() { return v_czytana_nazwa; }, delegate(Object val) { v_czytana_nazwa = (System.Boolean)val; }, delegate(Object val) { field_v_czytana_nazwa = (System.Boolean)val; }, delegate() { return isDirty_v_czytana_nazwa; });
 
-      ((RalsaDex.DataSySlownik)v_SyRodzMaj).Register(reflect, "v-SyRodzMaj");
-      ((RalsaDex.DataSySlownik)v_SyGrpRoMaj).Register(reflect, "v-SyGrpRoMaj");
+      v_SyRodzMaj.Register(reflect, "v-SyRodzMaj");
+      v_SyGrpRoMaj.Register(reflect, "v-SyGrpRoMaj");
       tableAMRoMajLink7.RegisterRok(reflect);
       tableAMRoMajLink7.RegisterSyRoMaj(reflect);
       tableAMRoMajLink7.RegisterNaRoMaj(reflect);

@@ -21,7 +21,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 272, 1, (string)data[0]);
         }
 
@@ -46,7 +46,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 272, 1, (string)data[0]);
         }
 
@@ -72,7 +72,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 96, 1, (string)data[0]);
             TextField(0, 1, 272, 1, (string)data[1]);
             TextField(0, 2, 6, 1, "SYMBOL");
@@ -108,7 +108,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 13, 1, "... c.d. str.");
             TextField(14, 0, 3, 1, (string)data[0], HorizontalAlign.RIGHT);
             TextField(18, 0, 1, 1, (string)data[1]);
@@ -143,7 +143,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 1, 1, "|");
             TextField(1, 0, 4, 1, (string)data[0], HorizontalAlign.RIGHT);
             TextField(5, 0, 1, 1, "|");
@@ -178,7 +178,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 272, 1, (string)data[0]);
             TextField(0, 1, 272, 1, (string)data[1]);
         }
@@ -204,7 +204,7 @@ namespace ZenteNor.P_SSGW
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 78, 1, (string)data[0]);
             TextField(0, 1, 78, 1, (string)data[1]);
             TextField(0, 2, 78, 1, (string)data[2]);

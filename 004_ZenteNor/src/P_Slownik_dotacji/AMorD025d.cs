@@ -339,10 +339,10 @@ namespace ZenteNor.P_Slownik_dotacji
 		{
 			// Each of the four header lines fills one full row of 272 columns, matching the size
 			// given by GetSize.
-			TextField(0,0,272,1,(string)(((object[])record.Data)[0]));
-			TextField(0,1,272,1,(string)(((object[])record.Data)[1]));
-			TextField(0,2,272,1,(string)(((object[])record.Data)[2]));
-			TextField(0,3,272,1,(string)(((object[])record.Data)[3]));
+			TextField(0,0,272,1,(string)(record.Data[0]));
+			TextField(0,1,272,1,(string)(record.Data[1]));
+			TextField(0,2,272,1,(string)(record.Data[2]));
+			TextField(0,3,272,1,(string)(record.Data[3]));
 		}
 
 		public override void Read()

@@ -160,9 +160,9 @@ namespace ZenteNor.P_Slownik_dotacji
 			{
 				// Only the first matching row is used; the filter on year and symbol is expected
 				// to match at most one.
-				if(DataSource0tableAMSDotac.HasRow((int)0))
+				if(DataSource0tableAMSDotac.HasRow(0))
 				{
-					DataRowView row = DataSource0tableAMSDotac.ReadRow((int)0);
+					DataRowView row = DataSource0tableAMSDotac.ReadRow(0);
 					tableAMSDotacLink0.ReadIdentity(row);
 					tableAMSDotacLink0.ReadRok(row);
 					tableAMSDotacLink0.ReadSyDotac(row);

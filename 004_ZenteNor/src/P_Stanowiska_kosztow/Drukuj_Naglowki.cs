@@ -32,10 +32,10 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 132, 1, (String)((object[])record.Data)[0]);
-            TextField(0, 1, 132, 1, (String)((object[])record.Data)[1]);
-            TextField(0, 2, 132, 1, (String)((object[])record.Data)[2]);
-            TextField(0, 3, 132, 1, (String)((object[])record.Data)[3]);
+            TextField(0, 0, 132, 1, (String)record.Data[0]);
+            TextField(0, 1, 132, 1, (String)record.Data[1]);
+            TextField(0, 2, 132, 1, (String)record.Data[2]);
+            TextField(0, 3, 132, 1, (String)record.Data[3]);
         }
 
         //Read fields and convert them to OLD records.
@@ -70,7 +70,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 132, 1, (String)((object[])record.Data)[0]);
+            TextField(0, 0, 132, 1, (String)record.Data[0]);
         }
 
         //Read fields and convert them to OLD records.
@@ -101,7 +101,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 132, 1, (String)((object[])record.Data)[0]);
+            TextField(0, 0, 132, 1, (String)record.Data[0]);
         }
 
         //Read fields and convert them to OLD records.
@@ -135,10 +135,10 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 1, 132, 1, (String)((object[])record.Data)[0]);
-            TextField(0, 2, 132, 1, (String)((object[])record.Data)[1]);
-            TextField(0, 3, 10, 1, (String)((object[])record.Data)[2]);
-            TextField(19, 3, 60, 1, (String)((object[])record.Data)[3]);
+            TextField(0, 1, 132, 1, (String)record.Data[0]);
+            TextField(0, 2, 132, 1, (String)record.Data[1]);
+            TextField(0, 3, 10, 1, (String)record.Data[2]);
+            TextField(19, 3, 60, 1, (String)record.Data[3]);
             // The column dividers at 0, 5, 16, 48 and 78 must match the data positions in
             // Report_Drukuj_Linia so the columns line up.
             TextField(0, 4, 79, 1, "|----|----------|-------------------------------|-----------------------------|");
@@ -194,12 +194,12 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
             TextField(0, 0, 8, 1, "c.d. str");
             // Right-aligned in 3 columns to match the "###" format used by the caller.
-            TextField(9, 0, 3, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(9, 0, 3, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
             // Record element 1 is the form-feed character appended by Nowa_Strona, which starts
             // the new page.
-            TextField(12, 0, 1, 1, (String)((object[])record.Data)[1]);
-            TextField(61, 1, 17, 1, (String)((object[])record.Data)[2]);
-            TextField(0, 2, 132, 1, (String)((object[])record.Data)[3]);
+            TextField(12, 0, 1, 1, (String)record.Data[1]);
+            TextField(61, 1, 17, 1, (String)record.Data[2]);
+            TextField(0, 2, 132, 1, (String)record.Data[3]);
             TextField(0, 3, 79, 1, "|----|----------|-------------------------------|-----------------------------|");
             TextField(0, 4, 3, 1, "| 1");
             TextField(5, 4, 1, 1, "|");
@@ -245,14 +245,14 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
             // Element 0 is right-aligned in columns 1-4 inside the "L.p." column. Read does not
             // take it back.
-            TextField(1, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(1, 0, 4, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
             // The cost-centre symbol is right-aligned in 7 columns, starting just inside the
             // divider at column 5.
-            TextField(8, 0, 7, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(18, 0, 30, 1, (String)((object[])record.Data)[2]);
+            TextField(8, 0, 7, 1, (String)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(18, 0, 30, 1, (String)record.Data[2]);
             // The address starts at 49, one column past the divider at 48, and runs for 30
             // characters up to the closing divider at 78.
-            TextField(49, 0, 30, 1, (String)((object[])record.Data)[3]);
+            TextField(49, 0, 30, 1, (String)record.Data[3]);
         }
 
         //Read fields and convert them to OLD records.
@@ -287,7 +287,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
         {
             // The description lines are indented to column 10 and cut to 70 characters. Opis_2 and
             // Opis_3 use the same layout.
-            TextField(10, 0, 70, 1, (String)((object[])record.Data)[0]);
+            TextField(10, 0, 70, 1, (String)record.Data[0]);
         }
 
         //Read fields and convert them to OLD records.
@@ -318,7 +318,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(10, 0, 70, 1, (String)((object[])record.Data)[0]);
+            TextField(10, 0, 70, 1, (String)record.Data[0]);
         }
 
         //Read fields and convert them to OLD records.
@@ -349,7 +349,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(10, 0, 70, 1, (String)((object[])record.Data)[0]);
+            TextField(10, 0, 70, 1, (String)record.Data[0]);
         }
 
         //Read fields and convert them to OLD records.
@@ -386,9 +386,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
             TextField(0, 1, 1, 1, "|");
             TextField(3, 1, 6, 1, "Zakład");
             // The plant symbol is right-aligned in 3 columns after the "Zakład" label.
-            TextField(10, 1, 3, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(16, 1, 30, 1, (String)((object[])record.Data)[1]);
-            TextField(47, 1, 30, 1, (String)((object[])record.Data)[2]);
+            TextField(10, 1, 3, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(16, 1, 30, 1, (String)record.Data[1]);
+            TextField(47, 1, 30, 1, (String)record.Data[2]);
             TextField(79, 1, 1, 1, "|");
             TextField(0, 2, 80, 1, "|------------------------------------------------------------------------------|");
         }
@@ -424,8 +424,8 @@ namespace ZenteNor.P_Stanowiska_kosztow
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 132, 1, (String)((object[])record.Data)[0]);
-            TextField(0, 1, 132, 1, (String)((object[])record.Data)[1]);
+            TextField(0, 0, 132, 1, (String)record.Data[0]);
+            TextField(0, 1, 132, 1, (String)record.Data[1]);
         }
 
         //Read fields and convert them to OLD records.

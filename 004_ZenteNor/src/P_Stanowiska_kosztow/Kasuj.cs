@@ -219,7 +219,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
       // v_koniec as a quit signal, so the loop body never runs and nothing is deleted.
       if (!Users.HasRight(AccessRights.ST_MODYIND))
       {
-        ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.
+        ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.
           Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
         ProgPlusiKomunikat_Plus_zabezp_.Run("Brak uprawnień do modyfikacji słownika");
         v_koniec.Tak_Nie_P = true;
@@ -249,7 +249,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
       // is forced to false. This blocks the guarded Delete in Run.
       if (v_Sa_mat_odp)
       {
-        ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.
+        ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.
           Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
         ProgPlusiKomunikat_Plus_zabezp_.Run("Do wybranego stanowiska kosztów są" +
           "&przypisani materialnie odpowiedzialni." +
@@ -260,7 +260,7 @@ namespace ZenteNor.P_Stanowiska_kosztow
       // checks, so exactly one branch runs.
       if (!v_Sa_mat_odp)
       {
-      	ProgiTN_decyzja = (ZenteNor.AllPrograms.IiTN_decyzja)ClassRepository.Repository.
+      	ProgiTN_decyzja = ClassRepository.Repository.
        	  Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
       	// The current v_odp is passed as the default answer, and the user's answer replaces it.
       	ProgiTN_decyzja.Run("Skasować stanowisko kosztów?", v_odp);

@@ -157,7 +157,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
             // holds its starting value.
             executionControl.BindControls = false;
             VE_M_c_obr.Miesiac = parent.P_mc.Miesiac;
-            ProgPlusiDaj_nazwe_miesiaca_nr = (ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
+            ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
             // The month is passed in and read back from the result, so the number shown comes from
             // the called program. Its name comes from RET_nazwa.
             ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr.Miesiac, VE_Naz_m_ca.Nazwa_miesiaca, true);
@@ -270,7 +270,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
         
         public virtual void EventCustomActivationUser_Action_20 ()
         {
-            ProgNacisnietoButtonOK = (ZenteNor.AllPrograms.INacisnietoButtonOK)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
+            ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
             // The current vOK is passed in and the result is stored back, so the called program
             // decides whether the dialog counts as confirmed.
             ProgNacisnietoButtonOK.Run(parent.vOK.Tak_Nie_P);
@@ -281,7 +281,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
         
         public virtual void EventCustomActivationUser_Action_19 ()
         {
-            ProgPlusiNacisnij_klawisz = (ZenteNor.AllPrograms.IPlusiNacisnij_klawisz)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this);
+            ProgPlusiNacisnij_klawisz = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this);
             // Cancel works by posting Esc. The dialog then closes through the same path as the
             // key, and TaskFinalize sees the Esc.
             ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
@@ -295,7 +295,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
             // lets the key or action be handled elsewhere.
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = (ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
+                ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
                 // The current option state and number are passed in and replaced with what the
                 // options program returns.
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_opcja);
@@ -316,7 +316,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
         {
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = (ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC)ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
+                ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_opcja);
                 parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
                 parent.v_wybr_opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;

@@ -13,10 +13,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			base.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			base.TextField(165,1,55,1,(string)((object[])record.Data)[2]);
-			base.TextField(0,2,80,1,(string)((object[])record.Data)[3]);
+			base.TextField(0,0,272,1,(string)record.Data[0]);
+			base.TextField(0,1,9,1,(string)record.Data[1]);
+			base.TextField(165,1,55,1,(string)record.Data[2]);
+			base.TextField(0,2,80,1,(string)record.Data[3]);
 			base.TextField(0,3,220,1,"|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");
 			base.TextField(0,4,8,1,"|Grupa |");
 			base.TextField(22,4,9,1,"N a z w a");
@@ -88,10 +88,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			base.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			base.TextField(101,1,55,1,(string)((object[])record.Data)[2]);
-			base.TextField(0,2,80,1,(string)((object[])record.Data)[3]);
+			base.TextField(0,0,272,1,(string)record.Data[0]);
+			base.TextField(0,1,9,1,(string)record.Data[1]);
+			base.TextField(101,1,55,1,(string)record.Data[2]);
+			base.TextField(0,2,80,1,(string)record.Data[3]);
 			base.TextField(0,3,156,1,"|------|----------------------------------------|---------------|---------------|---------------|---------------|-------------------------------|-------|--|");
 			base.TextField(0,4,1,1,"|");
 			base.TextField(7,4,1,1,"|");
@@ -172,8 +172,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			base.TextField(1,0,9,1,"c.d. str.");
-			base.TextField(11,0,6,1,(string)((object[])record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			base.TextField(18,0,1,1,(string)((object[])record.Data)[1]);
+			base.TextField(11,0,6,1,(string)record.Data[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(18,0,1,1,(string)record.Data[1]);
 		}
 		public override void Read() {
 			parent.parent.parent.parent.parent.v_NR_Strony_wydruku_String=base.TextRead(11,0,6,1);
@@ -193,10 +193,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			base.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			base.TextField(165,1,55,1,(string)((object[])record.Data)[2]);
-			base.TextField(0,2,80,1,(string)((object[])record.Data)[3]);
+			base.TextField(0,0,272,1,(string)record.Data[0]);
+			base.TextField(0,1,9,1,(string)record.Data[1]);
+			base.TextField(165,1,55,1,(string)record.Data[2]);
+			base.TextField(0,2,80,1,(string)record.Data[3]);
 			base.TextField(0,3,220,1,"|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");
 			base.TextField(0,4,1,1,"|");
 			base.TextField(3,4,1,1,"1");
@@ -247,10 +247,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2 {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			base.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			base.TextField(101,1,55,1,(string)((object[])record.Data)[2]);
-			base.TextField(0,2,80,1,(string)((object[])record.Data)[3]);
+			base.TextField(0,0,272,1,(string)record.Data[0]);
+			base.TextField(0,1,9,1,(string)record.Data[1]);
+			base.TextField(101,1,55,1,(string)record.Data[2]);
+			base.TextField(0,2,80,1,(string)record.Data[3]);
 			base.TextField(0,3,156,1,"|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");
 			base.TextField(0,4,1,1,"|");
 			base.TextField(4,4,1,1,"1");

@@ -104,15 +104,15 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
             // Each amount is added to the value already in the row, not assigned. DataInitialize
             // zeroes all seven amounts first, so the row carries only the parent's current values.
             // Calling this twice without reinitialising would double them.
-            tableROBZbiorowkaLink1.WPBO.S_Kwota = tableROBZbiorowkaLink1.WPBO.S_Kwota + (decimal)(parent.v_WP_BO.S_Kwota);
-            tableROBZbiorowkaLink1.UmBO.S_Kwota = tableROBZbiorowkaLink1.UmBO.S_Kwota + (decimal)(parent.v_Um_BO.S_Kwota);
-            tableROBZbiorowkaLink1.WPPrzych.S_Kwota = tableROBZbiorowkaLink1.WPPrzych.S_Kwota + (decimal)(parent.v_WP_Przych.S_Kwota);
-            tableROBZbiorowkaLink1.UmPrzych.S_Kwota = tableROBZbiorowkaLink1.UmPrzych.S_Kwota + (decimal)(parent.v_Um_Przych.S_Kwota);
-            tableROBZbiorowkaLink1.WPRozch.S_Kwota = tableROBZbiorowkaLink1.WPRozch.S_Kwota + (decimal)(parent.v_WP_Rozch.S_Kwota);
-            tableROBZbiorowkaLink1.UmRozch.S_Kwota = tableROBZbiorowkaLink1.UmRozch.S_Kwota + (decimal)(parent.v_Um_Rozch.S_Kwota);
+            tableROBZbiorowkaLink1.WPBO.S_Kwota = tableROBZbiorowkaLink1.WPBO.S_Kwota + parent.v_WP_BO.S_Kwota;
+            tableROBZbiorowkaLink1.UmBO.S_Kwota = tableROBZbiorowkaLink1.UmBO.S_Kwota + parent.v_Um_BO.S_Kwota;
+            tableROBZbiorowkaLink1.WPPrzych.S_Kwota = tableROBZbiorowkaLink1.WPPrzych.S_Kwota + parent.v_WP_Przych.S_Kwota;
+            tableROBZbiorowkaLink1.UmPrzych.S_Kwota = tableROBZbiorowkaLink1.UmPrzych.S_Kwota + parent.v_Um_Przych.S_Kwota;
+            tableROBZbiorowkaLink1.WPRozch.S_Kwota = tableROBZbiorowkaLink1.WPRozch.S_Kwota + parent.v_WP_Rozch.S_Kwota;
+            tableROBZbiorowkaLink1.UmRozch.S_Kwota = tableROBZbiorowkaLink1.UmRozch.S_Kwota + parent.v_Um_Rozch.S_Kwota;
             // The current depreciation for the period from the parent goes into the UmBiezUmKor
             // column, which has a different name.
-            tableROBZbiorowkaLink1.UmBiezUmKor.S_Kwota = tableROBZbiorowkaLink1.UmBiezUmKor.S_Kwota + (decimal)(parent.v_UmBiezZaOkres.S_Kwota);
+            tableROBZbiorowkaLink1.UmBiezUmKor.S_Kwota = tableROBZbiorowkaLink1.UmBiezUmKor.S_Kwota + parent.v_UmBiezZaOkres.S_Kwota;
             }
         
         private void InitDatabase()

@@ -66,7 +66,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
         /// </summary>
         public Przepisz_ROB(RobROB parentControl)
         {
-            this.parent = ((RobROB)(parentControl));
+            this.parent = parentControl;
             this.RegisterFields();
         }
         #endregion

@@ -36,12 +36,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       272,
                       1,
-                      (string)((object[])record.Data)[0]);
+                      (string)record.Data[0]);
             TextField(0,
                       1,
                       9,
                       1,
-                      (string)((object[])record.Data)[1]);
+                      (string)record.Data[1]);
             // The field starts at 165 and is 55 wide, so it ends at column 220. That is the right
             // edge of the table rules below. Read uses the same 165/55 rectangle, so change both
             // together.
@@ -49,12 +49,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       1,
                       55,
                       1,
-                      (string)((object[])record.Data)[2]);
+                      (string)record.Data[2]);
             TextField(0,
                       2,
                       80,
                       1,
-                      (string)((object[])record.Data)[3]);
+                      (string)record.Data[3]);
             // This rule is 220 characters wide, the width of the wide table. Each '|' must sit in
             // the same column as the separators drawn in rows 4 to 9.
             TextField(0,
@@ -373,24 +373,24 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       272,
                       1,
-                      (string)((object[])record.Data)[0]);
+                      (string)record.Data[0]);
             TextField(0,
                       1,
                       9,
                       1,
-                      (string)((object[])record.Data)[1]);
+                      (string)record.Data[1]);
             // The field starts at 101 and is 55 wide, so it ends at column 156. That is the right
             // edge of the narrow table. Read uses the same 101/55 rectangle.
             TextField(101,
                       1,
                       55,
                       1,
-                      (string)((object[])record.Data)[2]);
+                      (string)record.Data[2]);
             TextField(0,
                       2,
                       80,
                       1,
-                      (string)((object[])record.Data)[3]);
+                      (string)record.Data[3]);
             // This rule is 156 characters wide, the width of the narrow table. All later rows and
             // the column-number row must keep their '|' marks in these columns.
             TextField(0,
@@ -759,7 +759,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       6,
                       1,
-                      (string)((object[])record.Data)[0],
+                      (string)record.Data[0],
                       TextOutputForm.HorizontalAlign.Right);
             // data[1] is placed in one column right after the number field. Only its first
             // character fits in the width of 1.
@@ -767,7 +767,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       1,
                       1,
-                      (string)((object[])record.Data)[1]);
+                      (string)record.Data[1]);
         }
 
         /// End-Region:FormatRecord
@@ -813,23 +813,23 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       272,
                       1,
-                      (string)((object[])record.Data)[0]);
+                      (string)record.Data[0]);
             TextField(0,
                       1,
                       9,
                       1,
-                      (string)((object[])record.Data)[1]);
+                      (string)record.Data[1]);
             // This is the same 165/55 rectangle as in the full wide header. Read depends on it.
             TextField(165,
                       1,
                       55,
                       1,
-                      (string)((object[])record.Data)[2]);
+                      (string)record.Data[2]);
             TextField(0,
                       2,
                       80,
                       1,
-                      (string)((object[])record.Data)[3]);
+                      (string)record.Data[3]);
             // Unlike the full wide header, this top rule already shows the 15-character value
             // columns, because there are no title rows above the numbers.
             TextField(0,
@@ -1032,24 +1032,24 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
                       0,
                       272,
                       1,
-                      (string)((object[])record.Data)[0]);
+                      (string)record.Data[0]);
             TextField(0,
                       1,
                       9,
                       1,
-                      (string)((object[])record.Data)[1]);
+                      (string)record.Data[1]);
             // This rectangle (101/55, ending at 156) must stay in step with the matching TextRead
             // in Read.
             TextField(101,
                       1,
                       55,
                       1,
-                      (string)((object[])record.Data)[2]);
+                      (string)record.Data[2]);
             TextField(0,
                       2,
                       80,
                       1,
-                      (string)((object[])record.Data)[3]);
+                      (string)record.Data[3]);
             // The top and bottom rules are the same 156-character string. A change to the column
             // boundaries has to be made in both.
             TextField(0,

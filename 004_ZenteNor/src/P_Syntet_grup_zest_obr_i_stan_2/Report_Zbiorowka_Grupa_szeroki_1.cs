@@ -40,22 +40,22 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		{
 			// Data must hold at least 14 strings in the column order below; a shorter array or a
 			// non-string element throws when cast or indexed.
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
 			// The amount columns start every 16 characters, 49 to 193, each 15 wide with one blank
 			// between them.
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(209, 0, 7, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			TextField(217, 0, 1, 1, (string)((object[])record.Data)[13]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(209, 0, 7, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			TextField(217, 0, 1, 1, (string)record.Data[13]);
 		}
 
 		public override void Read()

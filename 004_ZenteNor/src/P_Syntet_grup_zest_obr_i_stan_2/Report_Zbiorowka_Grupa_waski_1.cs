@@ -35,24 +35,24 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		{
 			// Data holds 14 strings, but the order differs from the wide form, with elements 10 to
 			// 13 printed on the second line.
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
 			// Line 0 ends at column 153, so the narrow page is 154 characters wide against 218 for
 			// the wide one.
-			TextField(145, 0, 7, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(153, 0, 1, 1, (string)((object[])record.Data)[9]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 0, 7, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(153, 0, 1, 1, (string)record.Data[9]);
+			TextField(49, 1, 15, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
 			// The second line leaves column 97 blank, so it holds four amounts against the first
 			// line's six.
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		public override void Read()

@@ -37,18 +37,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			// amounts.
 			TextField(17, 0, 8, 1, "WNP i ST");
 			// Data holds 12 strings: ten amounts, then the two trailing short columns.
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(209, 0, 7, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(217, 0, 1, 1, (string)((object[])record.Data)[11]);
+			TextField(49, 0, 15, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(209, 0, 7, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(217, 0, 1, 1, (string)record.Data[11]);
 			// The rule comes after the totals, unlike the intangible-asset total, where the totals
 			// line sits between two rules.
 			TextField(0, 1, 220, 1, "----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");

@@ -38,21 +38,21 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			TextField(0, 0, 220, 1, "----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
 			TextField(1, 1, 11, 1, "O g ó ł e m");
 			// Element 0 goes in a 3-character slot after the label, so longer text does not fit.
-			TextField(17, 1, 3, 1, (string)((object[])record.Data)[0]);
+			TextField(17, 1, 3, 1, (string)record.Data[0]);
 			// Data holds 13 strings here; amounts start at element 1 because element 0 is the
 			// short code above.
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(97, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 1, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(161, 1, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 1, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 1, 15, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(209, 1, 7, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(217, 1, 1, 1, (string)((object[])record.Data)[12]);
+			TextField(49, 1, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 1, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 1, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 1, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 1, 15, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(209, 1, 7, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(217, 1, 1, 1, (string)record.Data[12]);
 			TextField(0, 2, 220, 1, "----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 

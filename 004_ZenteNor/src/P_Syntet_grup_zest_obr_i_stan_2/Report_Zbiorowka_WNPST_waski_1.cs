@@ -36,20 +36,20 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			// The rule is 156 characters, matching the narrow page whose last field ends at 153.
 			TextField(0, 0, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 			TextField(1, 1, 11, 1, "O g ó ł e m");
-			TextField(17, 1, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(97, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 1, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(153, 1, 1, 1, (string)((object[])record.Data)[8]);
+			TextField(17, 1, 3, 1, (string)record.Data[0]);
+			TextField(49, 1, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(97, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 1, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(153, 1, 1, 1, (string)record.Data[8]);
 			// Depreciation amounts go on line 2, beneath the gross amounts printed on line 1.
-			TextField(49, 2, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(65, 2, 15, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 2, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(113, 2, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
+			TextField(49, 2, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 2, 15, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 2, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(113, 2, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
 			TextField(0, 3, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 

@@ -43,8 +43,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 		{
 			// Field 103, offset by the iteration count, is added into the matching slot of fields
 			// 121 and 131; the first iteration uses offset 0.
-			reflect.FieldSetCurr(reflect.FieldNum(121) + Runtime.IterCount(this, 0) - 1, (object)Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(121) + Runtime.IterCount(this, 0) - 1), reflect.FieldGetCurr<object>(reflect.FieldNum(103) + Runtime.IterCount(this, 0) - 1)));
-			reflect.FieldSetCurr(reflect.FieldNum(131) + Runtime.IterCount(this, 0) - 1, (object)Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(131) + Runtime.IterCount(this, 0) - 1), reflect.FieldGetCurr<object>(reflect.FieldNum(103) + Runtime.IterCount(this, 0) - 1)));
+			reflect.FieldSetCurr(reflect.FieldNum(121) + Runtime.IterCount(this, 0) - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(121) + Runtime.IterCount(this, 0) - 1), reflect.FieldGetCurr<object>(reflect.FieldNum(103) + Runtime.IterCount(this, 0) - 1)));
+			reflect.FieldSetCurr(reflect.FieldNum(131) + Runtime.IterCount(this, 0) - 1, Language.AddObj(reflect.FieldGetCurr<object>(reflect.FieldNum(131) + Runtime.IterCount(this, 0) - 1), reflect.FieldGetCurr<object>(reflect.FieldNum(103) + Runtime.IterCount(this, 0) - 1)));
 		}
 
 		public virtual void Run()

@@ -40,22 +40,22 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		{
 			// Record.Data must be an object array of at least 14 strings, used in index order; a
 			// missing element throws and a non-string element fails the cast.
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
 			// This 7-character column and the 1-character column after it are printed but never
 			// read back, so they do not take part in the totals.
-			TextField(209, 0, 7, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(217, 0, 1, 1, (string)((object[])record.Data)[13]);
+			TextField(209, 0, 7, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(217, 0, 1, 1, (string)record.Data[13]);
 		}
 		/// <summary>
 		/// Each TextRead must use the same column, line and width as the TextField that printed the
@@ -101,24 +101,24 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		}
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
 			// In the narrow layout the 7-character and 1-character columns move to 145 and 153,
 			// straight after the sixth amount column.
-			TextField(145, 0, 7, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(153, 0, 1, 1, (string)((object[])record.Data)[9]);
+			TextField(145, 0, 7, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(153, 0, 1, 1, (string)record.Data[9]);
 			// The second line reuses columns 49, 65, 81 and 113 but leaves 97 empty, so each
 			// amount sits under the value it belongs with on the line above.
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
+			TextField(49, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// The order of the columns differs from the wide form: line 0 holds the value amounts and
@@ -169,19 +169,19 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			TextField(1, 1, 11, 1, "O g ó ł e m");
 			// Data[0] is printed in a 3-character field after the fixed label, so longer text is
 			// cut off there.
-			TextField(17, 1, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(97, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(145, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(161, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(177, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(193, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(209, 1, 7, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(217, 1, 1, 1, (string)((object[])record.Data)[12]);
+			TextField(17, 1, 3, 1, (string)record.Data[0]);
+			TextField(49, 1, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(97, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(145, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(161, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(177, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(193, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(209, 1, 7, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(217, 1, 1, 1, (string)record.Data[12]);
 			TextField(0, 2, 220, 1, "----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 		/// <summary>
@@ -230,21 +230,21 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			// column ends at 154.
 			TextField(0, 0, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 			TextField(1, 1, 11, 1, "O g ó ł e m");
-			TextField(17, 1, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(97, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(145, 1, 7, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(153, 1, 1, 1, (string)((object[])record.Data)[8]);
+			TextField(17, 1, 3, 1, (string)record.Data[0]);
+			TextField(49, 1, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(97, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(145, 1, 7, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(153, 1, 1, 1, (string)record.Data[8]);
 			// These match the second line of the narrow group row, so the totals line up under the
 			// group figures.
-			TextField(49, 2, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(65, 2, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(81, 2, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(113, 2, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
+			TextField(49, 2, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(65, 2, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(81, 2, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(113, 2, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
 			TextField(0, 3, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 		public override void Read()
@@ -291,18 +291,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			TextField(17, 0, 8, 1, "WNP i ST");
 			// Unlike the other forms, Data[0] is already the first amount, because both labels are
 			// fixed text; the indices are one lower than in the group row.
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(209, 0, 7, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(217, 0, 1, 1, (string)((object[])record.Data)[11]);
+			TextField(49, 0, 15, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(209, 0, 7, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(217, 0, 1, 1, (string)record.Data[11]);
 			TextField(0, 1, 220, 1, "----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 		/// <summary>
@@ -349,18 +349,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		{
 			TextField(1, 0, 11, 1, "O g ó ł e m");
 			TextField(17, 0, 8, 1, "WNP i ST");
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(145, 0, 7, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(153, 0, 1, 1, (string)((object[])record.Data)[7]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+			TextField(49, 0, 15, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(145, 0, 7, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(153, 0, 1, 1, (string)record.Data[7]);
+			TextField(49, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// Line 0 holds the values and line 1 the write-downs, as in the other narrow forms.

@@ -85,32 +85,32 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				}
 				// Blocks re-entrant key handling while this key is processed. The finally block
 				// always clears it, even when a handler throws.
-				executionControl.DisableKeys = (bool)( true);
+				executionControl.DisableKeys = true;
 				// The key is peeked first so that an empty buffer ends the recursion without
 				// removing anything.
-				var key = (string)( Keyboard.PeekKeyBuffer());
-				if ((string.IsNullOrEmpty((string)( key))))
+				var key = Keyboard.PeekKeyBuffer();
+				if ((string.IsNullOrEmpty(key)))
 				{
 					return false;
 				}
-				key = (string)( Keyboard.PoolKeyBuffer());
+				key = Keyboard.PoolKeyBuffer();
 				// F7 counts as consumed only when the custom handler returns true. Otherwise it
 				// falls through to the generic handling below.
-				if ((((((string)( key)) == ((string)( EventDefs.KeyF7))) && (bool)( EventCustomKeyF7_82()))))
+				if ((((key == EventDefs.KeyF7) && EventCustomKeyF7_82())))
 				{
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventUserAction20)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventUserAction20))
 				{
 					EventCustomActivationUser_Action_20();
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventUserAction19)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventUserAction19))
 				{
 					EventCustomActivationUser_Action_19();
 					key = (string)( null);
 				}
-				if ((((bool)( Keyboard.IsEventKey( key, EventDefs.EventUserAction7))) && (bool)( EventCustomActivationUser_Action_7_82())))
+				if ((Keyboard.IsEventKey( key, EventDefs.EventUserAction7) && EventCustomActivationUser_Action_7_82()))
 				{
 					key = (string)( null);
 				}
@@ -120,16 +120,16 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				{
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventClose)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventClose))
 				{
 					Terminate();
 					key = (string)( null);
 				}
 				// Cancel reloads the first row and rebinds the controls. If the reload fails, the
 				// form closes.
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventCancel)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventCancel))
 				{
-					if ((bool)( RowLoadData( (int)( 0))))
+					if (RowLoadData( 0))
 					{
 						BindControls();
 					}
@@ -139,14 +139,14 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 					}
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventExit)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventExit))
 				{
 					Terminate();
 					key = (string)( null);
 				}
 				// Zoom opens the lookup list for whichever range field has focus. Each branch
 				// first checks that key is still set, so at most one lookup runs per Zoom press.
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventZoom)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventZoom))
 				{
 					if ((EditqZakOD_SY_zakladu_Z.ContainsFocus) || (( ActiveControl) == (EditqZakOD_SY_zakladu_Z)))
 					{
@@ -156,20 +156,20 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 							// An edit the user has typed but not yet bound is copied into the
 							// query field first. The lookup then starts from the typed value
 							// instead of the stale one.
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqZakOD_SY_zakladu_Z.Enabled)) && (((bool)( !(bool)( EditqZakOD_SY_zakladu_Z.ReadOnly))) && ((bool)( EditqZakOD_SY_zakladu_Z.IsUserModified))))
+								if (EditqZakOD_SY_zakladu_Z.Enabled && (( !EditqZakOD_SY_zakladu_Z.ReadOnly) && EditqZakOD_SY_zakladu_Z.IsUserModified))
 								{
 									qZakOD.SY_zakladu_Z = (int)( EditqZakOD_SY_zakladu_Z.Value);
 								}
 							}
-							ProgP_Zaklady = (ZenteNor.AllPrograms.IP_Zaklady)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>( this));
-							ProgP_Zaklady.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( qZakOD.SY_zakladu_Z)), (bool?)( (bool?)( true)));
-							qZakOD.SY_zakladu_Z = (int)( ProgP_Zaklady.RET_Symbol.SY_zakladu_Z);
+							ProgP_Zaklady = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>( this);
+							ProgP_Zaklady.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( qZakOD.SY_zakladu_Z)), ( (bool?)( true)));
+							qZakOD.SY_zakladu_Z = ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
 							// The two calls let the lookup program and this form drain the keys
 							// that arrived while the list was open.
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqZakDO_SY_zakladu_Z.ContainsFocus) || (( ActiveControl) == (EditqZakDO_SY_zakladu_Z)))
@@ -177,18 +177,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqZakDO_SY_zakladu_Z.Enabled)) && (((bool)( !(bool)( EditqZakDO_SY_zakladu_Z.ReadOnly))) && ((bool)( EditqZakDO_SY_zakladu_Z.IsUserModified))))
+								if (EditqZakDO_SY_zakladu_Z.Enabled && (( !EditqZakDO_SY_zakladu_Z.ReadOnly) && EditqZakDO_SY_zakladu_Z.IsUserModified))
 								{
 									qZakDO.SY_zakladu_Z = (int)( EditqZakDO_SY_zakladu_Z.Value);
 								}
 							}
-							ProgP_Zaklady = (ZenteNor.AllPrograms.IP_Zaklady)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>( this));
-							ProgP_Zaklady.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( qZakDO.SY_zakladu_Z)), (bool?)( (bool?)( true)));
-							qZakDO.SY_zakladu_Z = (int)( ProgP_Zaklady.RET_Symbol.SY_zakladu_Z);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Zaklady = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>( this);
+							ProgP_Zaklady.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( qZakDO.SY_zakladu_Z)), ( (bool?)( true)));
+							qZakDO.SY_zakladu_Z = ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqStKoszOD_Konto_anal_.ContainsFocus) || (( ActiveControl) == (EditqStKoszOD_Konto_anal_)))
@@ -196,20 +196,20 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqStKoszOD_Konto_anal_.Enabled)) && (((bool)( !(bool)( EditqStKoszOD_Konto_anal_.ReadOnly))) && ((bool)( EditqStKoszOD_Konto_anal_.IsUserModified))))
+								if (EditqStKoszOD_Konto_anal_.Enabled && (( !EditqStKoszOD_Konto_anal_.ReadOnly) && EditqStKoszOD_Konto_anal_.IsUserModified))
 								{
 									qStKoszOD.Konto_anal_ = (int)( EditqStKoszOD_Konto_anal_.Value);
 								}
 							}
-							ProgP_Stanowiska_kosztow = (ZenteNor.AllPrograms.IP_Stanowiska_kosztow)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Stanowiska_kosztow>( this));
+							ProgP_Stanowiska_kosztow = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Stanowiska_kosztow>( this);
 							// The fixed arguments 1 and 999 are passed to the cost-centre lookup
 							// as the limits of its list.
-							ProgP_Stanowiska_kosztow.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( 1)), (int?)( (int?)( qStKoszOD.Konto_anal_)), (bool?)( (bool?)( true)), (bool?)( (bool?)( true)), (int?)( (int?)( 1)), (int?)( (int?)( 999)));
-							qStKoszOD.Konto_anal_ = (int)( ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Stanowiska_kosztow.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( 1)), ( (int?)( qStKoszOD.Konto_anal_)), ( (bool?)( true)), ( (bool?)( true)), ( (int?)( 1)), ( (int?)( 999)));
+							qStKoszOD.Konto_anal_ = ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqStKoszDO_Konto_anal_.ContainsFocus) || (( ActiveControl) == (EditqStKoszDO_Konto_anal_)))
@@ -217,18 +217,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqStKoszDO_Konto_anal_.Enabled)) && (((bool)( !(bool)( EditqStKoszDO_Konto_anal_.ReadOnly))) && ((bool)( EditqStKoszDO_Konto_anal_.IsUserModified))))
+								if (EditqStKoszDO_Konto_anal_.Enabled && (( !EditqStKoszDO_Konto_anal_.ReadOnly) && EditqStKoszDO_Konto_anal_.IsUserModified))
 								{
 									qStKoszDO.Konto_anal_ = (int)( EditqStKoszDO_Konto_anal_.Value);
 								}
 							}
-							ProgP_Stanowiska_kosztow = (ZenteNor.AllPrograms.IP_Stanowiska_kosztow)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Stanowiska_kosztow>( this));
-							ProgP_Stanowiska_kosztow.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( 1)), (int?)( (int?)( qStKoszDO.Konto_anal_)), (bool?)( (bool?)( true)), (bool?)( (bool?)( true)), (int?)( (int?)( 1)), (int?)( (int?)( 999)));
-							qStKoszDO.Konto_anal_ = (int)( ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Stanowiska_kosztow = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Stanowiska_kosztow>( this);
+							ProgP_Stanowiska_kosztow.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( 1)), ( (int?)( qStKoszDO.Konto_anal_)), ( (bool?)( true)), ( (bool?)( true)), ( (int?)( 1)), ( (int?)( 999)));
+							qStKoszDO.Konto_anal_ = ProgP_Stanowiska_kosztow.RET_SyStan.Konto_anal_;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqKRSTOD_KRST.ContainsFocus) || (( ActiveControl) == (EditqKRSTOD_KRST)))
@@ -236,18 +236,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqKRSTOD_KRST.Enabled)) && (((bool)( !(bool)( EditqKRSTOD_KRST.ReadOnly))) && ((bool)( EditqKRSTOD_KRST.IsUserModified))))
+								if (EditqKRSTOD_KRST.Enabled && (( !EditqKRSTOD_KRST.ReadOnly) && EditqKRSTOD_KRST.IsUserModified))
 								{
 									qKRSTOD.KRST = (int)( EditqKRSTOD_KRST.Value);
 								}
 							}
-							ProgPlusSKRST = (ZenteNor.AllPrograms.IPlusSKRST)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>( this));
-							ProgPlusSKRST.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( qKRSTOD.KRST)), (bool?)( (bool?)( true)));
-							qKRSTOD.KRST = (int)( ProgPlusSKRST.RET_SKRST);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgPlusSKRST = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>( this);
+							ProgPlusSKRST.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( qKRSTOD.KRST)), ( (bool?)( true)));
+							qKRSTOD.KRST = ProgPlusSKRST.RET_SKRST;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqKRSTDO_KRST.ContainsFocus) || (( ActiveControl) == (EditqKRSTDO_KRST)))
@@ -255,18 +255,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqKRSTDO_KRST.Enabled)) && (((bool)( !(bool)( EditqKRSTDO_KRST.ReadOnly))) && ((bool)( EditqKRSTDO_KRST.IsUserModified))))
+								if (EditqKRSTDO_KRST.Enabled && (( !EditqKRSTDO_KRST.ReadOnly) && EditqKRSTDO_KRST.IsUserModified))
 								{
 									qKRSTDO.KRST = (int)( EditqKRSTDO_KRST.Value);
 								}
 							}
-							ProgPlusSKRST = (ZenteNor.AllPrograms.IPlusSKRST)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>( this));
-							ProgPlusSKRST.Run( (int?)( (int?)( parent.v0_rok.Rok)), (int?)( (int?)( qKRSTDO.KRST)), (bool?)( (bool?)( true)));
-							qKRSTDO.KRST = (int)( ProgPlusSKRST.RET_SKRST);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgPlusSKRST = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>( this);
+							ProgPlusSKRST.Run( ( (int?)( parent.v0_rok.Rok)), ( (int?)( qKRSTDO.KRST)), ( (bool?)( true)));
+							qKRSTDO.KRST = ProgPlusSKRST.RET_SKRST;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqNrInwOD_S_Indeks.ContainsFocus) || (( ActiveControl) == (EditqNrInwOD_S_Indeks)))
@@ -274,24 +274,24 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqNrInwOD_S_Indeks.Enabled)) && (((bool)( !(bool)( EditqNrInwOD_S_Indeks.ReadOnly))) && ((bool)( EditqNrInwOD_S_Indeks.IsUserModified))))
+								if (EditqNrInwOD_S_Indeks.Enabled && (( !EditqNrInwOD_S_Indeks.ReadOnly) && EditqNrInwOD_S_Indeks.IsUserModified))
 								{
-									qNrInwOD.S_Indeks = (string)( EditqNrInwOD_S_Indeks.Text);
+									qNrInwOD.S_Indeks = EditqNrInwOD_S_Indeks.Text;
 								}
 							}
-							ProgP_Kartoteka_PRZEG = (ZenteNor.AllPrograms.IP_Kartoteka_PRZEG)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>( this));
+							ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>( this);
 							// The inventory lookup can change the year, month and classification
 							// code as well as the index. All four are written back below, so
 							// picking an item also moves the period on the parent record.
-							ProgP_Kartoteka_PRZEG.Run( (string)( ""), (string)( ""), (int?)( (int?)( parent.tableAMParAmorLink69.ROK)), (int?)( (int?)( parent.tableAMParAmorLink69.MIES)), (int?)( (int?)( qKRSTOD.KRST)), (string)( qNrInwOD.S_Indeks), (bool?)( (bool?)( true)));
-							parent.tableAMParAmorLink69.ROK = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Rok.Rok));
-							parent.tableAMParAmorLink69.MIES = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Mc.Miesiac));
-							qKRSTOD.KRST = (int)( ProgP_Kartoteka_PRZEG.RET_KRST.KRST);
-							qNrInwOD.S_Indeks = (string)( ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Kartoteka_PRZEG.Run( "", "", ( (int?)( parent.tableAMParAmorLink69.ROK)), ( (int?)( parent.tableAMParAmorLink69.MIES)), ( (int?)( qKRSTOD.KRST)), qNrInwOD.S_Indeks, ( (bool?)( true)));
+							parent.tableAMParAmorLink69.ROK = ( (long)( ProgP_Kartoteka_PRZEG.P_Rok.Rok));
+							parent.tableAMParAmorLink69.MIES = ( (long)( ProgP_Kartoteka_PRZEG.P_Mc.Miesiac));
+							qKRSTOD.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+							qNrInwOD.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqNrInwDO_S_Indeks.ContainsFocus) || (( ActiveControl) == (EditqNrInwDO_S_Indeks)))
@@ -299,21 +299,21 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqNrInwDO_S_Indeks.Enabled)) && (((bool)( !(bool)( EditqNrInwDO_S_Indeks.ReadOnly))) && ((bool)( EditqNrInwDO_S_Indeks.IsUserModified))))
+								if (EditqNrInwDO_S_Indeks.Enabled && (( !EditqNrInwDO_S_Indeks.ReadOnly) && EditqNrInwDO_S_Indeks.IsUserModified))
 								{
-									qNrInwDO.S_Indeks = (string)( EditqNrInwDO_S_Indeks.Text);
+									qNrInwDO.S_Indeks = EditqNrInwDO_S_Indeks.Text;
 								}
 							}
-							ProgP_Kartoteka_PRZEG = (ZenteNor.AllPrograms.IP_Kartoteka_PRZEG)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>( this));
-							ProgP_Kartoteka_PRZEG.Run( (string)( ""), (string)( ""), (int?)( (int?)( parent.tableAMParAmorLink69.ROK)), (int?)( (int?)( parent.tableAMParAmorLink69.MIES)), (int?)( (int?)( qKRSTDO.KRST)), (string)( qNrInwDO.S_Indeks), (bool?)( (bool?)( true)));
-							parent.tableAMParAmorLink69.ROK = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Rok.Rok));
-							parent.tableAMParAmorLink69.MIES = (long)( (long)( ProgP_Kartoteka_PRZEG.P_Mc.Miesiac));
-							qKRSTDO.KRST = (int)( ProgP_Kartoteka_PRZEG.RET_KRST.KRST);
-							qNrInwDO.S_Indeks = (string)( ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Kartoteka_PRZEG = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>( this);
+							ProgP_Kartoteka_PRZEG.Run( "", "", ( (int?)( parent.tableAMParAmorLink69.ROK)), ( (int?)( parent.tableAMParAmorLink69.MIES)), ( (int?)( qKRSTDO.KRST)), qNrInwDO.S_Indeks, ( (bool?)( true)));
+							parent.tableAMParAmorLink69.ROK = ( (long)( ProgP_Kartoteka_PRZEG.P_Rok.Rok));
+							parent.tableAMParAmorLink69.MIES = ( (long)( ProgP_Kartoteka_PRZEG.P_Mc.Miesiac));
+							qKRSTDO.KRST = ProgP_Kartoteka_PRZEG.RET_KRST.KRST;
+							qNrInwDO.S_Indeks = ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqGrMajOD_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqGrMajOD_SySlownik)))
@@ -321,18 +321,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqGrMajOD_SySlownik.Enabled)) && (((bool)( !(bool)( EditqGrMajOD_SySlownik.ReadOnly))) && ((bool)( EditqGrMajOD_SySlownik.IsUserModified))))
+								if (EditqGrMajOD_SySlownik.Enabled && (( !EditqGrMajOD_SySlownik.ReadOnly) && EditqGrMajOD_SySlownik.IsUserModified))
 								{
-									qGrMajOD.SySlownik = (string)( EditqGrMajOD_SySlownik.Text);
+									qGrMajOD.SySlownik = EditqGrMajOD_SySlownik.Text;
 								}
 							}
-							ProgP_SGrup = (ZenteNor.AllPrograms.IP_SGrup)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>( this));
-							ProgP_SGrup.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qGrMajOD.SySlownik), (bool?)( (bool?)( true)));
-							qGrMajOD.SySlownik = (string)( ProgP_SGrup.RET_SyGrpRoMaj.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SGrup = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>( this);
+							ProgP_SGrup.Run( ( (int?)( parent.v0_rok.Rok)), qGrMajOD.SySlownik, ( (bool?)( true)));
+							qGrMajOD.SySlownik = ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqGrMajDO_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqGrMajDO_SySlownik)))
@@ -340,18 +340,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqGrMajDO_SySlownik.Enabled)) && (((bool)( !(bool)( EditqGrMajDO_SySlownik.ReadOnly))) && ((bool)( EditqGrMajDO_SySlownik.IsUserModified))))
+								if (EditqGrMajDO_SySlownik.Enabled && (( !EditqGrMajDO_SySlownik.ReadOnly) && EditqGrMajDO_SySlownik.IsUserModified))
 								{
-									qGrMajDO.SySlownik = (string)( EditqGrMajDO_SySlownik.Text);
+									qGrMajDO.SySlownik = EditqGrMajDO_SySlownik.Text;
 								}
 							}
-							ProgP_SGrup = (ZenteNor.AllPrograms.IP_SGrup)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>( this));
-							ProgP_SGrup.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qGrMajDO.SySlownik), (bool?)( (bool?)( true)));
-							qGrMajDO.SySlownik = (string)( ProgP_SGrup.RET_SyGrpRoMaj.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SGrup = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>( this);
+							ProgP_SGrup.Run( ( (int?)( parent.v0_rok.Rok)), qGrMajDO.SySlownik, ( (bool?)( true)));
+							qGrMajDO.SySlownik = ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqRoMajOD_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqRoMajOD_SySlownik)))
@@ -359,18 +359,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqRoMajOD_SySlownik.Enabled)) && (((bool)( !(bool)( EditqRoMajOD_SySlownik.ReadOnly))) && ((bool)( EditqRoMajOD_SySlownik.IsUserModified))))
+								if (EditqRoMajOD_SySlownik.Enabled && (( !EditqRoMajOD_SySlownik.ReadOnly) && EditqRoMajOD_SySlownik.IsUserModified))
 								{
-									qRoMajOD.SySlownik = (string)( EditqRoMajOD_SySlownik.Text);
+									qRoMajOD.SySlownik = EditqRoMajOD_SySlownik.Text;
 								}
 							}
-							ProgP_SRoMaj = (ZenteNor.AllPrograms.IP_SRoMaj)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>( this));
-							ProgP_SRoMaj.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qRoMajOD.SySlownik), (bool?)( (bool?)( true)));
-							qRoMajOD.SySlownik = (string)( ProgP_SRoMaj.RET_SyRoMaj.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SRoMaj = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>( this);
+							ProgP_SRoMaj.Run( ( (int?)( parent.v0_rok.Rok)), qRoMajOD.SySlownik, ( (bool?)( true)));
+							qRoMajOD.SySlownik = ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqRoMajDO_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqRoMajDO_SySlownik)))
@@ -378,18 +378,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqRoMajDO_SySlownik.Enabled)) && (((bool)( !(bool)( EditqRoMajDO_SySlownik.ReadOnly))) && ((bool)( EditqRoMajDO_SySlownik.IsUserModified))))
+								if (EditqRoMajDO_SySlownik.Enabled && (( !EditqRoMajDO_SySlownik.ReadOnly) && EditqRoMajDO_SySlownik.IsUserModified))
 								{
-									qRoMajDO.SySlownik = (string)( EditqRoMajDO_SySlownik.Text);
+									qRoMajDO.SySlownik = EditqRoMajDO_SySlownik.Text;
 								}
 							}
-							ProgP_SRoMaj = (ZenteNor.AllPrograms.IP_SRoMaj)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>( this));
-							ProgP_SRoMaj.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qRoMajDO.SySlownik), (bool?)( (bool?)( true)));
-							qRoMajDO.SySlownik = (string)( ProgP_SRoMaj.RET_SyRoMaj.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SRoMaj = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>( this);
+							ProgP_SRoMaj.Run( ( (int?)( parent.v0_rok.Rok)), qRoMajDO.SySlownik, ( (bool?)( true)));
+							qRoMajDO.SySlownik = ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqSGWOD_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqSGWOD_SySlownik)))
@@ -397,18 +397,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqSGWOD_SySlownik.Enabled)) && (((bool)( !(bool)( EditqSGWOD_SySlownik.ReadOnly))) && ((bool)( EditqSGWOD_SySlownik.IsUserModified))))
+								if (EditqSGWOD_SySlownik.Enabled && (( !EditqSGWOD_SySlownik.ReadOnly) && EditqSGWOD_SySlownik.IsUserModified))
 								{
-									qSGWOD.SySlownik = (string)( EditqSGWOD_SySlownik.Text);
+									qSGWOD.SySlownik = EditqSGWOD_SySlownik.Text;
 								}
 							}
-							ProgP_SSGW = (ZenteNor.AllPrograms.IP_SSGW)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>( this));
-							ProgP_SSGW.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qSGWOD.SySlownik), (bool?)( (bool?)( true)));
-							qSGWOD.SySlownik = (string)( ProgP_SSGW.RET_SyGoWy.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SSGW = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>( this);
+							ProgP_SSGW.Run( ( (int?)( parent.v0_rok.Rok)), qSGWOD.SySlownik, ( (bool?)( true)));
+							qSGWOD.SySlownik = ProgP_SSGW.RET_SyGoWy.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqSGWDO_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqSGWDO_SySlownik)))
@@ -416,18 +416,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqSGWDO_SySlownik.Enabled)) && (((bool)( !(bool)( EditqSGWDO_SySlownik.ReadOnly))) && ((bool)( EditqSGWDO_SySlownik.IsUserModified))))
+								if (EditqSGWDO_SySlownik.Enabled && (( !EditqSGWDO_SySlownik.ReadOnly) && EditqSGWDO_SySlownik.IsUserModified))
 								{
-									qSGWDO.SySlownik = (string)( EditqSGWDO_SySlownik.Text);
+									qSGWDO.SySlownik = EditqSGWDO_SySlownik.Text;
 								}
 							}
-							ProgP_SSGW = (ZenteNor.AllPrograms.IP_SSGW)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>( this));
-							ProgP_SSGW.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qSGWDO.SySlownik), (bool?)( (bool?)( true)));
-							qSGWDO.SySlownik = (string)( ProgP_SSGW.RET_SyGoWy.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_SSGW = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>( this);
+							ProgP_SSGW.Run( ( (int?)( parent.v0_rok.Rok)), qSGWDO.SySlownik, ( (bool?)( true)));
+							qSGWDO.SySlownik = ProgP_SSGW.RET_SyGoWy.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqRodzDzOD_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqRodzDzOD_SySlownik)))
@@ -435,18 +435,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqRodzDzOD_SySlownik.Enabled)) && (((bool)( !(bool)( EditqRodzDzOD_SySlownik.ReadOnly))) && ((bool)( EditqRodzDzOD_SySlownik.IsUserModified))))
+								if (EditqRodzDzOD_SySlownik.Enabled && (( !EditqRodzDzOD_SySlownik.ReadOnly) && EditqRodzDzOD_SySlownik.IsUserModified))
 								{
-									qRodzDzOD.SySlownik = (string)( EditqRodzDzOD_SySlownik.Text);
+									qRodzDzOD.SySlownik = EditqRodzDzOD_SySlownik.Text;
 								}
 							}
-							ProgP_Rodzaje_dzialalnosci = (ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>( this));
-							ProgP_Rodzaje_dzialalnosci.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qRodzDzOD.SySlownik), (bool?)( (bool?)( true)));
-							qRodzDzOD.SySlownik = (string)( ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Rodzaje_dzialalnosci = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>( this);
+							ProgP_Rodzaje_dzialalnosci.Run( ( (int?)( parent.v0_rok.Rok)), qRodzDzOD.SySlownik, ( (bool?)( true)));
+							qRodzDzOD.SySlownik = ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqRodzDzDO_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqRodzDzDO_SySlownik)))
@@ -454,18 +454,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqRodzDzDO_SySlownik.Enabled)) && (((bool)( !(bool)( EditqRodzDzDO_SySlownik.ReadOnly))) && ((bool)( EditqRodzDzDO_SySlownik.IsUserModified))))
+								if (EditqRodzDzDO_SySlownik.Enabled && (( !EditqRodzDzDO_SySlownik.ReadOnly) && EditqRodzDzDO_SySlownik.IsUserModified))
 								{
-									qRodzDzDO.SySlownik = (string)( EditqRodzDzDO_SySlownik.Text);
+									qRodzDzDO.SySlownik = EditqRodzDzDO_SySlownik.Text;
 								}
 							}
-							ProgP_Rodzaje_dzialalnosci = (ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>( this));
-							ProgP_Rodzaje_dzialalnosci.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qRodzDzDO.SySlownik), (bool?)( (bool?)( true)));
-							qRodzDzDO.SySlownik = (string)( ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_Rodzaje_dzialalnosci = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>( this);
+							ProgP_Rodzaje_dzialalnosci.Run( ( (int?)( parent.v0_rok.Rok)), qRodzDzDO.SySlownik, ( (bool?)( true)));
+							qRodzDzDO.SySlownik = ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqTypOD_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqTypOD_SySlownik)))
@@ -473,18 +473,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqTypOD_SySlownik.Enabled)) && (((bool)( !(bool)( EditqTypOD_SySlownik.ReadOnly))) && ((bool)( EditqTypOD_SySlownik.IsUserModified))))
+								if (EditqTypOD_SySlownik.Enabled && (( !EditqTypOD_SySlownik.ReadOnly) && EditqTypOD_SySlownik.IsUserModified))
 								{
-									qTypOD.SySlownik = (string)( EditqTypOD_SySlownik.Text);
+									qTypOD.SySlownik = EditqTypOD_SySlownik.Text;
 								}
 							}
-							ProgP_STyp = (ZenteNor.AllPrograms.IP_STyp)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>( this));
-							ProgP_STyp.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qTypOD.SySlownik), (bool?)( (bool?)( true)));
-							qTypOD.SySlownik = (string)( ProgP_STyp.RET_SyTyp.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_STyp = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>( this);
+							ProgP_STyp.Run( ( (int?)( parent.v0_rok.Rok)), qTypOD.SySlownik, ( (bool?)( true)));
+							qTypOD.SySlownik = ProgP_STyp.RET_SyTyp.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					if ((EditqTyoDO_SySlownik.ContainsFocus) || (( ActiveControl) == (EditqTyoDO_SySlownik)))
@@ -492,26 +492,26 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 						if (key != null)
 						{
 							key = (string)( null);
-							if ((bool)( executionControl.BindControls))
+							if (executionControl.BindControls)
 							{
-								if (((bool)( EditqTyoDO_SySlownik.Enabled)) && (((bool)( !(bool)( EditqTyoDO_SySlownik.ReadOnly))) && ((bool)( EditqTyoDO_SySlownik.IsUserModified))))
+								if (EditqTyoDO_SySlownik.Enabled && (( !EditqTyoDO_SySlownik.ReadOnly) && EditqTyoDO_SySlownik.IsUserModified))
 								{
-									qTyoDO.SySlownik = (string)( EditqTyoDO_SySlownik.Text);
+									qTyoDO.SySlownik = EditqTyoDO_SySlownik.Text;
 								}
 							}
-							ProgP_STyp = (ZenteNor.AllPrograms.IP_STyp)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>( this));
-							ProgP_STyp.Run( (int?)( (int?)( parent.v0_rok.Rok)), (string)( qTyoDO.SySlownik), (bool?)( (bool?)( true)));
-							qTyoDO.SySlownik = (string)( ProgP_STyp.RET_SyTyp.SySlownik);
-							ProcessKeys( (bool)( true));
-							ProcessKeys( (bool)( true));
+							ProgP_STyp = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>( this);
+							ProgP_STyp.Run( ( (int?)( parent.v0_rok.Rok)), qTyoDO.SySlownik, ( (bool?)( true)));
+							qTyoDO.SySlownik = ProgP_STyp.RET_SyTyp.SySlownik;
+							ProcessKeys( true);
+							ProcessKeys( true);
 						}
 					}
 					// Zoom is always consumed, even when no lookup field had focus.
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventViewRefresh)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventViewRefresh))
 				{
-					if ((bool)( RowLoadData( (int)( 0))))
+					if (RowLoadData( 0))
 					{
 						BindControls();
 					}
@@ -523,19 +523,19 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				}
 				// Shift+Tab is sent only when the active control does not use the key itself, for
 				// example a multi-line edit.
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventPreviousField)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventPreviousField))
 				{
-					if (!(bool)( Keyboard.AcceptsKey( key, ActiveControl)))
+					if (!Keyboard.AcceptsKey( key, ActiveControl))
 					{
 						Keyboard.SendShiftTabKey();
 					}
 					key = (string)( null);
 				}
-				if ((bool)( Keyboard.IsEventKey( key, EventDefs.EventNextField)))
+				if (Keyboard.IsEventKey( key, EventDefs.EventNextField))
 				{
 					// The method returns true early only when focus actually moved and the key is
 					// not to be sent back. In that case the recursive drain below is skipped.
-					if (!(bool)( Keyboard.AcceptsKey( key, ActiveControl)) && ((bool)( SelectNextControl( (Control)( ActiveControl), (bool)( true), (bool)( true), (bool)( true), (bool)( true)))) && (!(bool)( sendKeyBack)))
+					if (!Keyboard.AcceptsKey( key, ActiveControl) && SelectNextControl( ActiveControl, true, true, true, true) && (!sendKeyBack))
 					{
 						return true;
 					}
@@ -543,18 +543,18 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				}
 				// Keys still unhandled go to the global handlers. Whatever they leave is re-sent
 				// only when sendKeyBack is set.
-				key = (string)( GlobalEventHandler.HandleGlobalEvents( (string)( key)));
-				if ((bool)( sendKeyBack) && ((object)( key) != null))
+				key = GlobalEventHandler.HandleGlobalEvents( key);
+				if (sendKeyBack && ((object)( key) != null))
 				{
-					Keyboard.SendKeys( (string)( key));
+					Keyboard.SendKeys( key);
 				}
 			}finally
 			{
-				executionControl.DisableKeys = (bool)( false);
+				executionControl.DisableKeys = false;
 			}
 			// The recursion keeps draining the buffer. It stops through the early returns above
 			// when the buffer is empty or keys are refused.
-			ProcessKeys( (bool)( sendKeyBack));
+			ProcessKeys( sendKeyBack);
 			return false;
 		}
 		#line 580 "AMor_Logic/P_/Syntet_grup/zest/obr_i_stan/P_Syntet_grup_zest_obr_i_stan_3.prg"
@@ -567,10 +567,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		{
 			TaskInitialize();
 			var init = bool.Parse("true");
-			init = RowLoadData( (int)( 0));
+			init = RowLoadData( 0);
 			executionControl.ExecuteFlow( (Control)( this), (Control)( null), ( ActiveControl));
 			BindControls();
-			if (!(bool)( init))
+			if (!init)
 			{
 				Terminate();
 			}
@@ -593,51 +593,51 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			{
 				if (keyboard)
 				{
-					ProgPlusiDaj_nazwe_miesiaca_nr = (ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr)( ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>( this));
-					ProgPlusiDaj_nazwe_miesiaca_nr.Run( (int?)( (int?)( VE_M_c_obr.Miesiac)), (string)( VE_Naz_m_ca.Nazwa_miesiaca), (bool?)( (bool?)( true)));
-					VE_M_c_obr.Miesiac = (int)( ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca);
-					VE_Naz_m_ca.Nazwa_miesiaca = (string)( ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca);
-					ProcessKeys( (bool)( true));
+					ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>( this);
+					ProgPlusiDaj_nazwe_miesiaca_nr.Run( ( (int?)( VE_M_c_obr.Miesiac)), VE_Naz_m_ca.Nazwa_miesiaca, ( (bool?)( true)));
+					VE_M_c_obr.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
+					VE_Naz_m_ca.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
+					ProcessKeys( true);
 				}
-				ProcessKeys( (bool)( true));
+				ProcessKeys( true);
 			}
 			if (tabIndex == RadioPanelVE_MiesNaraat.TabIndex + 1)
 			{
 				// The summary flag is forced on when the choice is "N" or the parent works with a
 				// single site. It is never cleared here, so a value already set stays set.
-				VE_Zbiorowka.Tak_Nie_P = (bool)( Strings.StrEquals( VE_MiesNaraat, "N")) || ((bool)( parent.v_1_zaklad)) || ((bool)( VE_Zbiorowka.Tak_Nie_P));
-				ProcessKeys( (bool)( true));
+				VE_Zbiorowka.Tak_Nie_P = Strings.StrEquals( VE_MiesNaraat, "N") || parent.v_1_zaklad || VE_Zbiorowka.Tak_Nie_P;
+				ProcessKeys( true);
 			}
 			if (tabIndex == CheckBoxVE_WNP_Tak_Nie_P.TabIndex + 1)
 			{
 				// At least one of the two asset kinds must be ticked before moving on. Esc is
 				// exempt so the user can still leave the screen.
-				if (!(bool)( VE_ST.Tak_Nie_P) && ((!(bool)( VE_WNP.Tak_Nie_P)) && (!(bool)( Strings.StrEquals( Keyboard.GetLastKey(), EventDefs.KeyEsc)))))
+				if (!VE_ST.Tak_Nie_P && ((!VE_WNP.Tak_Nie_P) && (!Strings.StrEquals( Keyboard.GetLastKey(), EventDefs.KeyEsc))))
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage( "Należy zaznaczyć ST lub WNP");
 					Runtime.Focus( (Control)( CheckBoxVE_WNP_Tak_Nie_P));
 					return false;
 				}
-				ProcessKeys( (bool)( true));
+				ProcessKeys( true);
 			}
 			if (tabIndex == CheckBoxVE_Zbiorowka_Tak_Nie_P.TabIndex + 1)
 			{
 				// When only WNP is ticked, the parent's classification range is set to 0–0.
-				if ((bool)( VE_WNP.Tak_Nie_P) && (!(bool)( VE_ST.Tak_Nie_P)))
+				if (VE_WNP.Tak_Nie_P && (!VE_ST.Tak_Nie_P))
 				{
-					parent.P_KRST_od = (int)( ((bool)( VE_WNP.Tak_Nie_P) && (!(bool)( VE_ST.Tak_Nie_P)) ? (int)( 0) : (int)( 0)));
-					parent.P_KRST_do = (int)( ((bool)( VE_WNP.Tak_Nie_P) && (!(bool)( VE_ST.Tak_Nie_P)) ? (int)( 0) : (int)( 999)));
+					parent.P_KRST_od = (VE_WNP.Tak_Nie_P && (!VE_ST.Tak_Nie_P) ? 0 : 0);
+					parent.P_KRST_do = (VE_WNP.Tak_Nie_P && (!VE_ST.Tak_Nie_P) ? 0 : 999);
 				}
-				ProcessKeys( (bool)( true));
+				ProcessKeys( true);
 			}
 			// Leaving the record-finalise control moves to the next data row. If no further row
 			// loads, the form closes.
 			if (tabIndex == recordFinalizeControl.TabIndex)
 			{
-				recordInitControl.Visible = (bool)( true);
+				recordInitControl.Visible = true;
 				executionControl.CurrentControl = recordInitControl;
-				SelectNextControl( this, (bool)( true), (bool)( true), (bool)( true), (bool)( true));
-				if (!(bool)( RowLoadData( (int)( executionControl.CurrentDataRow + 1))))
+				SelectNextControl( this, true, true, true, true);
+				if (!RowLoadData( ( executionControl.CurrentDataRow + 1)))
 				{
 					Terminate();
 				}
@@ -652,7 +652,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		private void Online_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			Keyboard.KeyPut( e.KeyData);
-			ProcessKeys( (bool)( false));
+			ProcessKeys( false);
 		}
 		#line 1138 "AMor_Logic/P_/Syntet_grup/zest/obr_i_stan/P_Syntet_grup_zest_obr_i_stan_3.prg"
 		public virtual void BindControls( object sender, System.EventArgs e)

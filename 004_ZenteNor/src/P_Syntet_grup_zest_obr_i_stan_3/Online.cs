@@ -199,7 +199,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
             // are loaded. Both the number and the name are taken from its result, so the stored
             // month may differ from the parent's.
             VE_M_c_obr.Miesiac = parent.P_mc.Miesiac;
-            ProgPlusiDaj_nazwe_miesiaca_nr = (IPlusiDaj_nazwe_miesiaca_nr) ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
+            ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
             ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr.Miesiac, VE_Naz_m_ca.Nazwa_miesiaca, true);
             VE_M_c_obr.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
             VE_Naz_m_ca.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -315,7 +315,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
         /// </summary>
         public virtual void EventCustomActivationUser_Action_20()
         {
-            ProgNacisnietoButtonOK = (INacisnietoButtonOK) ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
+            ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
             ProgNacisnietoButtonOK.Run(parent.vOK.Tak_Nie_P);
             parent.vOK.Tak_Nie_P = ProgNacisnietoButtonOK.RET_BylOK.Tak_Nie_P;
             this.ProcessKeys(true);
@@ -328,7 +328,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
         /// </summary>
         public virtual void EventCustomActivationUser_Action_19()
         {
-            ProgPlusiNacisnij_klawisz = (IPlusiNacisnij_klawisz) ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
+            ProgPlusiNacisnij_klawisz = ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
             ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -342,7 +342,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
         {
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = (IPlusWczytaj_Opcje_PROC) ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
+                ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
                 // The option flag and the option number are passed in and read back from the
                 // options program, so the parent keeps whatever that program selected.
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_opcja);
@@ -359,7 +359,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
         {
             if (parent.v_Opcja_Aktywna)
             {
-                ProgPlusWczytaj_Opcje_PROC = (IPlusWczytaj_Opcje_PROC) ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
+                ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
                 ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_opcja);
                 parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
                 parent.v_wybr_opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;

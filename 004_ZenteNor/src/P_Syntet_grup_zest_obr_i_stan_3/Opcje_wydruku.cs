@@ -121,7 +121,7 @@ public class Opcje_wydruku {
 	/// CloseForm and ProcessKeys can reach the last instance.
 	/// </summary>
 	private void RowInitialize() {
-		ProgPlusiDaj_nazwe_miesiaca_nr = (IPlusiDaj_nazwe_miesiaca_nr)ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
+		ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
 		// The month number comes from P_mc, while the year printed below comes from P_rok. The
 		// lookup queries in DataInitialize use v0_rok instead.
 		ProgPlusiDaj_nazwe_miesiaca_nr.Run(parent.parent.parent.P_mc.Miesiac, v_nazwa_miesiaca.Nazwa_miesiaca, true);
@@ -133,7 +133,7 @@ public class Opcje_wydruku {
 		TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
 		TaskLinia_na_wydruk.Run(true);
 		parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = parent.parent.parent.v_linia.Linia_wydruku;
-		ProgPlusCentruj_tekst_PROC = (IPlusCentruj_tekst_PROC)ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>(this);
+		ProgPlusCentruj_tekst_PROC = ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>(this);
 		ProgPlusCentruj_tekst_PROC.Run(parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, parent.parent.parent.P_szerokosc_wydruku);
 		parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
 		// The centring helper can hand back the width it used, so the shared width is taken from
@@ -163,7 +163,7 @@ public class Opcje_wydruku {
 			parent.parent.parent.v_linia.Linia_wydruku = "";
 			if (parent.parent.parent.P_KRST_od != 0 || parent.parent.parent.P_KRST_do != 999)
 				parent.parent.parent.v_linia.Linia_wydruku = parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0");
-			ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+			ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
 			// Both bounds are formatted with the same pattern WzorNrInw. The helper returns the
 			// value and the pattern in PAR_VAR and PAR_PIC, and both are written back before the
 			// second call uses the pattern.
@@ -173,7 +173,7 @@ public class Opcje_wydruku {
 			// The formatted text goes through the v_index_pic_1 setter, so it is normalised and
 			// can raise eventUpdate_v_index_pic_1.
 			v_index_pic_1 = ProgPlusiPicture_PROC.RET_STRING;
-			ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+			ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
 			ProgPlusiPicture_PROC.Run(parent.parent.parent.P_NrInw_do.S_Indeks, parent.parent.parent.tableAMParAmorLink69.WzorNrInw, v_index_pic_2);
 			parent.parent.parent.P_NrInw_do.S_Indeks = ProgPlusiPicture_PROC.PAR_VAR;
 			parent.parent.parent.tableAMParAmorLink69.WzorNrInw = ProgPlusiPicture_PROC.PAR_PIC;

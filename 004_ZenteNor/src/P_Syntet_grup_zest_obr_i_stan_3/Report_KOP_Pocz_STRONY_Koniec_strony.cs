@@ -31,9 +31,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			TextField(1, 0, 9, 1, "c.d. str.");
 			// The page number is right-aligned in six characters so the numbers stay in one column
 			// as the digit count grows.
-			TextField(11, 0, 6, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT); //val NR_Strony_wydruku_String
+			TextField(11, 0, 6, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT); //val NR_Strony_wydruku_String
 			// Second data item, written as one character right after the number.
-			TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]); //konstanta
+			TextField(18, 0, 1, 1, (string)record.Data[1]); //konstanta
 		}
 		
 		public override void Read()

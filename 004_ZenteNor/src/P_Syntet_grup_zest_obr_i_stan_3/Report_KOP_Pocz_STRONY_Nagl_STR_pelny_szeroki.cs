@@ -35,13 +35,13 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		{
 			// record.Data must be an object array with at least four strings: print parameters,
 			// publication symbol, operator line and system name, in that order.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]); //linia parametrów wydruku
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]); //val Symbol_wydawnictwa
+			TextField(0, 0, 272, 1, (string)record.Data[0]); //linia parametrów wydruku
+			TextField(0, 1, 9, 1, (string)record.Data[1]); //val Symbol_wydawnictwa
 			// The operator line starts at column 165 so its 55 characters end at column 220, flush
 			// with the table's right edge.
-			TextField(165, 1, 55, 1, (string)((object[])record.Data)[2]); //linia operatora
+			TextField(165, 1, 55, 1, (string)record.Data[2]); //linia operatora
 			TextField(0, 2, 1, 1, "."); //linia HP
-			TextField(1, 2, 80, 1, (string)((object[])record.Data)[3]); //val NAZWA_SYSTEMOWA
+			TextField(1, 2, 80, 1, (string)record.Data[3]); //val NAZWA_SYSTEMOWA
 			// The column boundaries on this top rule must stay aligned with the bars drawn on rows
 			// 4 to 9; moving one field means moving all of them.
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");

@@ -33,13 +33,13 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]); //linia parametrów wydruku
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]); //val Symbol_wydawnictwa
+			TextField(0, 0, 272, 1, (string)record.Data[0]); //linia parametrów wydruku
+			TextField(0, 1, 9, 1, (string)record.Data[1]); //val Symbol_wydawnictwa
 			// The operator line starts at column 101 so it ends at column 156, the narrow table's
 			// right edge.
-			TextField(101, 1, 55, 1, (string)((object[])record.Data)[2]); //linia operatora
+			TextField(101, 1, 55, 1, (string)record.Data[2]); //linia operatora
 			TextField(0, 2, 3, 1, "+ X"); //linia HP
-			TextField(3, 2, 80, 1, (string)((object[])record.Data)[3]); //val NAZWA_SYSTEMOWA
+			TextField(3, 2, 80, 1, (string)record.Data[3]); //val NAZWA_SYSTEMOWA
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|-------------------------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(7, 4, 1, 1, "|");

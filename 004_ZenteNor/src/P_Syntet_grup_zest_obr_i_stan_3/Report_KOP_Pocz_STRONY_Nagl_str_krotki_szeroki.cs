@@ -32,12 +32,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]); //linia parametrów wydruku
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]); //val Symbol_wydawnictwa
-			TextField(165, 1, 55, 1, (string)((object[])record.Data)[2]); //linia operatora
+			TextField(0, 0, 272, 1, (string)record.Data[0]); //linia parametrów wydruku
+			TextField(0, 1, 9, 1, (string)record.Data[1]); //val Symbol_wydawnictwa
+			TextField(165, 1, 55, 1, (string)record.Data[2]); //linia operatora
 			// The system name starts at column 0 here, unlike the full header, which puts a marker
 			// in front of it.
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]); //val NAZWA_SYSTEMOWA
+			TextField(0, 2, 80, 1, (string)record.Data[3]); //val NAZWA_SYSTEMOWA
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 1, 1, "1");

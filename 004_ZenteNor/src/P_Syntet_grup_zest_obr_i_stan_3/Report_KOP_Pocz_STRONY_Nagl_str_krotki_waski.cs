@@ -29,12 +29,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]); //linia parametrów wydruku
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]); //val Symbol_wydawnictwa
+			TextField(0, 0, 272, 1, (string)record.Data[0]); //linia parametrów wydruku
+			TextField(0, 1, 9, 1, (string)record.Data[1]); //val Symbol_wydawnictwa
 			// Column 101 keeps the 55-character operator line inside the 156-character narrow
 			// width.
-			TextField(101, 1, 55, 1, (string)((object[])record.Data)[2]); //linia operatora
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]); //val NAZWA_SYSTEMOWA
+			TextField(101, 1, 55, 1, (string)record.Data[2]); //linia operatora
+			TextField(0, 2, 80, 1, (string)record.Data[3]); //val NAZWA_SYSTEMOWA
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(4, 4, 1, 1, "1");

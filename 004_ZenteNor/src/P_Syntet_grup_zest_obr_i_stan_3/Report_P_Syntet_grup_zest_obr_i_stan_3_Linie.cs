@@ -39,7 +39,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
         {
             // The record data must be an object array whose element 0 is a string; any other shape
             // fails the casts here.
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L1:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L1:1:(272)
         }
 
         public override void Read()
@@ -74,7 +74,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L2:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L2:1:(272)
         }
 
         public override void Read()
@@ -107,7 +107,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L3:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L3:1:(272)
         }
 
         public override void Read()
@@ -140,7 +140,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L4:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L4:1:(272)
         }
 
         public override void Read()
@@ -173,7 +173,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L5:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L5:1:(272)
         }
 
         public override void Read()
@@ -206,7 +206,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // L6:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // L6:1:(272)
         }
 
         public override void Read()
@@ -243,7 +243,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // Linia:1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // Linia:1:(272)
         }
 
         public override void Read()
@@ -281,9 +281,9 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_1':1:(272)
-            TextField(0, 1, 272, 1, (System.String)((object[])record.Data)[1]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_2':1:(272)
-            TextField(0, 2, 272, 1, (System.String)((object[])record.Data)[2]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_3_Przerwanie___wydruku_przez_u_ytkownika':1:(272)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_1':1:(272)
+            TextField(0, 1, 272, 1, (System.String)record.Data[1]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_2':1:(272)
+            TextField(0, 2, 272, 1, (System.String)record.Data[2]); // 'P_Syntet_grup_zest_obr_i_stan_Przerwanie_wydruku':'P_Przerwanie_wydr_3_Przerwanie___wydruku_przez_u_ytkownika':1:(272)
         }
 
         public override void Read()
@@ -322,11 +322,11 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (System.String)((object[])record.Data)[0]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'P__2_P_drugaLinia':1:(272)
-            TextField(0, 1, 269, 1, (System.String)((object[])record.Data)[1]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'P__1_Komunikat':1:(269)
+            TextField(0, 0, 272, 1, (System.String)record.Data[0]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'P__2_P_drugaLinia':1:(272)
+            TextField(0, 1, 269, 1, (System.String)record.Data[1]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'P__1_Komunikat':1:(269)
             // The one-character field starts at column 270, just past the 269-character message at
             // columns 0 to 268.
-            TextField(270, 1, 1, 1, (System.String)((object[])record.Data)[2]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'Przerwanie_wydruku_wyr_9':271:(1)
+            TextField(270, 1, 1, 1, (System.String)record.Data[2]); // 'P_Syntet_grup_zest_obr_i_stan_KONIEC':'Przerwanie_wydruku_wyr_9':271:(1)
         }
 
         public override void Read()

@@ -31,8 +31,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		/// </summary>
 		protected override void Generate(OutputRecord record){
 			TextField(1, 0, 9, 1, "c.d. str.");
-			TextField(11, 0, 6, 1, (string)((object[])record.Data)[0], HorizontalAlign.LEFT);
-			TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
+			TextField(11, 0, 6, 1, (string)record.Data[0], HorizontalAlign.LEFT);
+			TextField(18, 0, 1, 1, (string)record.Data[1]);
 		}
 
 		/// <summary>

@@ -34,12 +34,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		/// is the symbol, 2 is the operator line and 3 is the subtitle.
 		/// </summary>
 		protected override void Generate(OutputRecord record){
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
 			// This field starts at 165 and is 55 wide, so it ends at 220, the right edge of the
 			// table rules.
-			TextField(165, 1, 55, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+			TextField(165, 1, 55, 1, (string)record.Data[2]);
+			TextField(0, 2, 80, 1, (string)record.Data[3]);
 			// Every '|' in the rule strings must sit at the same offset as the separators in rows
 			// 4 to 9. Moving one column means editing every row.
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");

@@ -29,12 +29,12 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		}
 
 		protected override void Generate(OutputRecord record){
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
 			// The operator line starts at 101 and runs 55 wide, ending at 156, the right edge of
 			// the narrow table. The wide form uses 165 instead.
-			TextField(101, 1, 55, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+			TextField(101, 1, 55, 1, (string)record.Data[2]);
+			TextField(0, 2, 80, 1, (string)record.Data[3]);
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|-------------------------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(7, 4, 1, 1, "|");

@@ -30,11 +30,11 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		/// 5. This lets the short and full pages line up column for column.
 		/// </summary>
 		protected override void Generate(OutputRecord record){
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
 			// The operator field is at 165, the same position that Read uses at line 291.
-			TextField(165, 1, 55, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+			TextField(165, 1, 55, 1, (string)record.Data[2]);
+			TextField(0, 2, 80, 1, (string)record.Data[3]);
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 1, 1, "1");

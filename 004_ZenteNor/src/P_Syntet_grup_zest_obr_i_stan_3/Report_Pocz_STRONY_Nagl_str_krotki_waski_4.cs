@@ -30,10 +30,10 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 		/// header, so that body rows fit under either header.
 		/// </summary>
 		protected override void Generate(OutputRecord record){
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(101, 1, 55, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(101, 1, 55, 1, (string)record.Data[2]);
+			TextField(0, 2, 80, 1, (string)record.Data[3]);
 			// The top rule here uses the per-column split with 8-column cells. The full narrow
 			// form instead opens with grouped spans.
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");

@@ -258,7 +258,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			// The batch runs inside the modal dialog. ShowDialog leads to InitializeForm through
 			// FormInitMethod, and that method holds the row loop.
 			this.executionControl = new ExecutionControl('M', true, true, true, true);
-			this.executionControl.Flow = new GUIFlowControl((int tabIndex, bool direction, bool keyboard) => {return (PerformGUI((int)tabIndex,(bool)direction,(bool)keyboard));});
+			this.executionControl.Flow = new GUIFlowControl((int tabIndex, bool direction, bool keyboard) => {return (PerformGUI(tabIndex,direction,keyboard));});
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
 			this.RegisterUpdateHandlers();

@@ -22,7 +22,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L1: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -47,7 +47,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L2: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -72,7 +72,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L3: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -97,7 +97,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L4: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -122,7 +122,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L5: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -147,7 +147,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__L6: KMPRuntime.Report.TextOutp
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -177,10 +177,10 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__Naglowek_WYDRUKU: KMPRuntime.R
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 1, 90, 1, ((string)((object[])record.Data)[0]));
-			TextField(0, 2, 250, 1, ((string)((object[])record.Data)[1]));
-			TextField(0, 3, 11, 1, ((string)((object[])record.Data)[2]));
-			TextField(106, 3, 55, 1, ((string)((object[])record.Data)[3]));
+			TextField(0, 1, 90, 1, ((string)record.Data[0]));
+			TextField(0, 2, 250, 1, ((string)record.Data[1]));
+			TextField(0, 3, 11, 1, ((string)record.Data[2]));
+			TextField(106, 3, 55, 1, ((string)record.Data[3]));
 			TextField(0, 4, 161, 1, "|------|---|------|------------|----------------------------------------|------|---|--"
 				+ "|-----------------------------------------------|----------|------|-------|");
 			TextField(0, 5, 1, 1, "|");
@@ -272,11 +272,11 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__Pocz_strony: KMPRuntime.Report
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			TextField(3, 0, 8, 1, "... c.d.");
-			TextField(12, 0, 4, 1, ((string)((object[])record.Data)[0]), HorizontalAlign.Right);
-			TextField(17, 0, 1, 1, ((string)((object[])record.Data)[1]));
-			TextField(0, 1, 9, 1, ((string)((object[])record.Data)[2]));
-			TextField(144, 1, 17, 1, ((string)((object[])record.Data)[3]));
-			TextField(0, 2, 272, 1, ((string)((object[])record.Data)[4]));
+			TextField(12, 0, 4, 1, ((string)record.Data[0]), HorizontalAlign.Right);
+			TextField(17, 0, 1, 1, ((string)record.Data[1]));
+			TextField(0, 1, 9, 1, ((string)record.Data[2]));
+			TextField(144, 1, 17, 1, ((string)record.Data[3]));
+			TextField(0, 2, 272, 1, ((string)record.Data[4]));
 			TextField(0, 3, 161, 1, "|------|---|------|------------|----------------------------------------|------|---|--"
 				+ "|---------------|---------------|---------------|----------|------|-------|");
 			TextField(0, 4, 1, 1, "|");
@@ -336,9 +336,9 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__Przerwanie_wydruku: KMPRuntime
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
-			TextField(0, 1, 272, 1, ((string)((object[])record.Data)[1]));
-			TextField(0, 2, 272, 1, ((string)((object[])record.Data)[2]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
+			TextField(0, 1, 272, 1, ((string)record.Data[1]));
+			TextField(0, 2, 272, 1, ((string)record.Data[2]));
 	}
 
 	public override void Read() {
@@ -367,7 +367,7 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__Podkreslenie: KMPRuntime.Repor
 	}
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 250, 1, ((string)((object[])record.Data)[0]));
+			TextField(0, 0, 250, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read() {
@@ -400,18 +400,18 @@ public class Report_P_Wykaz_obiekt_do_analiz_rob__KONIEC: KMPRuntime.Report.Text
 				+ "-------|---------------|---------------|---------------|-------------------------|");
 			TextField(0, 1, 19, 1, "| Ogółem na wydruku");
 			TextField(86, 1, 1, 1, "|");
-			TextField(87, 1, 15, 1, ((string)((object[])record.Data)[0]), HorizontalAlign.Right);
+			TextField(87, 1, 15, 1, ((string)record.Data[0]), HorizontalAlign.Right);
 			TextField(102, 1, 1, 1, "|");
-			TextField(103, 1, 15, 1, ((string)((object[])record.Data)[1]), HorizontalAlign.Right);
+			TextField(103, 1, 15, 1, ((string)record.Data[1]), HorizontalAlign.Right);
 			TextField(118, 1, 1, 1, "|");
-			TextField(119, 1, 15, 1, ((string)((object[])record.Data)[2]), HorizontalAlign.Right);
+			TextField(119, 1, 15, 1, ((string)record.Data[2]), HorizontalAlign.Right);
 			TextField(134, 1, 1, 1, "|");
 			TextField(160, 1, 1, 1, "|");
 			TextField(0, 2, 161, 1, "|------------------------------------------------------------------------------"
 				+ "-------|---------------|---------------|---------------|-------------------------|");
-			TextField(0, 3, 270, 1, ((string)((object[])record.Data)[3]));
+			TextField(0, 3, 270, 1, ((string)record.Data[3]));
 			TextField(0, 4, 43, 1, "Legenda: R - obiekt rozchodowany całkowicie");
-			TextField(48, 4, 1, 1, ((string)((object[])record.Data)[4]));
+			TextField(48, 4, 1, 1, ((string)record.Data[4]));
 	}
 
 	public override void Read() {

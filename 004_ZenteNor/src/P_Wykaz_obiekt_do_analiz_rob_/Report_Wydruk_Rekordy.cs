@@ -29,22 +29,22 @@ namespace ZenteNor.P_Wykaz_obiekt_do_analiz_rob_
         {
             // Record data is an object array of at least 14 strings; indexes 0 to 13 map to
             // columns in left-to-right order. A shorter array or a non-string item throws here.
-            TextField(1, 0, 5, 1, (string)((object[])record.Data)[0], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(8, 0, 3, 1, (string)((object[])record.Data)[1], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(1, 0, 5, 1, (string)record.Data[0], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(8, 0, 3, 1, (string)record.Data[1], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Columns 2 and 12 are printed but never read back in Read.
-            TextField(12, 0, 6, 1, (string)((object[])record.Data)[2]);
-            TextField(20, 0, 10, 1, (string)((object[])record.Data)[3]);
-            TextField(32, 0, 40, 1, (string)((object[])record.Data)[4]);
-            TextField(73, 0, 6, 1, (string)((object[])record.Data)[5], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(80, 0, 3, 1, (string)((object[])record.Data)[6], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(84, 0, 2, 1, (string)((object[])record.Data)[7]);
-            TextField(87, 0, 15, 1, (string)((object[])record.Data)[8], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(103, 0, 15, 1, (string)((object[])record.Data)[9], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(119, 0, 15, 1, (string)((object[])record.Data)[10], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(135, 0, 10, 1, (string)((object[])record.Data)[11]);
-            TextField(146, 0, 6, 1, (string)((object[])record.Data)[12], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(12, 0, 6, 1, (string)record.Data[2]);
+            TextField(20, 0, 10, 1, (string)record.Data[3]);
+            TextField(32, 0, 40, 1, (string)record.Data[4]);
+            TextField(73, 0, 6, 1, (string)record.Data[5], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(80, 0, 3, 1, (string)record.Data[6], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(84, 0, 2, 1, (string)record.Data[7]);
+            TextField(87, 0, 15, 1, (string)record.Data[8], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(103, 0, 15, 1, (string)record.Data[9], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(119, 0, 15, 1, (string)record.Data[10], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(135, 0, 10, 1, (string)record.Data[11]);
+            TextField(146, 0, 6, 1, (string)record.Data[12], global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Column 13 is printed at position 160 as one character and is not read back.
-            TextField(160, 0, 1, 1, (string)((object[])record.Data)[13]);
+            TextField(160, 0, 1, 1, (string)record.Data[13]);
         }
 
         /// <summary>

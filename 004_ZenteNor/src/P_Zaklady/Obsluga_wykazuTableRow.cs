@@ -125,7 +125,7 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
 	private void EdittableAMSZakl_GrZak_Validated(System.Object sender, System.EventArgs e)
 	{
 		if (parentTask.executionControl.BindControls && EdittableAMSZakl_GrZak.Enabled && ! EdittableAMSZakl_GrZak.ReadOnly && EdittableAMSZakl_GrZak.IsUserModified)
-			parentTask.tableAMSZakl.GrZak = (System.String) EdittableAMSZakl_GrZak.Text;
+			parentTask.tableAMSZakl.GrZak = EdittableAMSZakl_GrZak.Text;
 		
 		parentTask.executionControl.PreviousControl = EdittableAMSZakl_GrZak;
 		parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -142,7 +142,7 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
 	private void EdittableAMSZakl_NaZak_Validated(System.Object sender, System.EventArgs e)
 	{
 		if (parentTask.executionControl.BindControls && EdittableAMSZakl_NaZak.Enabled && ! EdittableAMSZakl_NaZak.ReadOnly && EdittableAMSZakl_NaZak.IsUserModified)
-			parentTask.tableAMSZakl.NaZak = (System.String) EdittableAMSZakl_NaZak.Text;
+			parentTask.tableAMSZakl.NaZak = EdittableAMSZakl_NaZak.Text;
 		
 		parentTask.executionControl.PreviousControl = EdittableAMSZakl_NaZak;
 		parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -159,7 +159,7 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
 	private void EdittableAMSZakl_AdZakUlica_Validated(System.Object sender, System.EventArgs e)
 	{
 		if (parentTask.executionControl.BindControls && EdittableAMSZakl_AdZakUlica.Enabled && ! EdittableAMSZakl_AdZakUlica.ReadOnly && EdittableAMSZakl_AdZakUlica.IsUserModified)
-			parentTask.tableAMSZakl.AdZakUlica = (System.String) EdittableAMSZakl_AdZakUlica.Text;
+			parentTask.tableAMSZakl.AdZakUlica = EdittableAMSZakl_AdZakUlica.Text;
 		
 		parentTask.executionControl.PreviousControl = EdittableAMSZakl_AdZakUlica;
 		parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -194,7 +194,7 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
 	private void EdittableAMSZakl_KodPoczt_Validated(System.Object sender, System.EventArgs e)
 	{
 		if (parentTask.executionControl.BindControls && EdittableAMSZakl_KodPoczt.Enabled && ! EdittableAMSZakl_KodPoczt.ReadOnly && EdittableAMSZakl_KodPoczt.IsUserModified)
-			parentTask.tableAMSZakl.KodPoczt = (System.String) EdittableAMSZakl_KodPoczt.Text;
+			parentTask.tableAMSZakl.KodPoczt = EdittableAMSZakl_KodPoczt.Text;
 		
 		parentTask.executionControl.PreviousControl = EdittableAMSZakl_KodPoczt;
 		parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -211,7 +211,7 @@ public class Obsluga_wykazuTableRow : System.Windows.Forms.UserControl
 	private void EdittableAMSZakl_Poczta_Validated(System.Object sender, System.EventArgs e)
 	{
 		if (parentTask.executionControl.BindControls && EdittableAMSZakl_Poczta.Enabled && ! EdittableAMSZakl_Poczta.ReadOnly && EdittableAMSZakl_Poczta.IsUserModified)
-			parentTask.tableAMSZakl.Poczta = (System.String) EdittableAMSZakl_Poczta.Text;
+			parentTask.tableAMSZakl.Poczta = EdittableAMSZakl_Poczta.Text;
 		
 		parentTask.executionControl.PreviousControl = EdittableAMSZakl_Poczta;
 		parentTask.executionControl.CurrentControl = this.ActiveControl;

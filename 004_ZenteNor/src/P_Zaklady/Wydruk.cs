@@ -220,36 +220,36 @@ namespace ZenteNor.P_Zaklady {
 			this.parent.v_N4.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L4.Linia_wydruku;;
 			this.parent.v_N5.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L5.Linia_wydruku;;
 			this.parent.v_N6.Linia_wydruku = this.ProgPlusiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;;
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek), (new object[] {
 						KMPRuntime.Lang.Language.Str(this.parent.v_N1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_N2.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_N3.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
-						KMPRuntime.Lang.Language.Str(this.parent.v_N4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-				})), ((object[])(new object[] {
-				})));
+						KMPRuntime.Lang.Language.Str(this.parent.v_N4.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+				}), (new object[] {
+				}));
 			// Only as many header lines are printed as the header routine reported. Lines five and
 			// six appear only when v_dl_nagl is above 4 and above 5.
 			if ((this.parent.v_dl_nagl > 4)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_5), ((object[])(new object[] {
-							KMPRuntime.Lang.Language.Str(this.parent.v_N5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_5), (new object[] {
+							KMPRuntime.Lang.Language.Str(this.parent.v_N5.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+					}), (new object[] {
+					}));
 			}
 			if ((this.parent.v_dl_nagl > 5)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_6), ((object[])(new object[] {
-							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Naglowek_6), (new object[] {
+							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+					}), (new object[] {
+					}));
 			}
 			// The title is wrapped between two printer control sequences, with the title between
 			// the ones ending in 1 and 0. Any change here must keep both sequences, so the setting
 			// switched on before the title is switched off after it.
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_1), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_1), (new object[] {
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(1) + KMPRuntime.Lang.Strings.STrim(this.parent.v_tytul.Linia_wydruku) + KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(0), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 						KMPRuntime.Lang.Language.Str(this.parent.v_Symbol_wydr_, "XXXXXXXXXX"), 
-						KMPRuntime.Lang.Language.Str(this.parent.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+						KMPRuntime.Lang.Language.Str(this.parent.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+					}), (new object[] {
+					}));
 			// The first page begins its count below the company header lines and the title block.
 			// With a four-line header, entries start counting at 14.
 			this.parent.v_nr_linii = this.parent.v_dl_nagl + 10;;
@@ -265,17 +265,17 @@ namespace ZenteNor.P_Zaklady {
 			// stopped run gets the break notice below instead, so exactly one of the two endings
 			// is printed.
 			if ((this.parent.VS_Nacisnieto_ESC.Tak_Nie_P == false)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Koniec_wydruku), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Koniec_wydruku), (new object[] {
 							KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", this.parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
-							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+					}), (new object[] {
+					}));
 			}
 			if ((this.parent.VS_Nacisnieto_ESC.Tak_Nie_P == true)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Przerawanie_wydruku), ((object[])(new object[] {
-				})), ((object[])(new object[] {
-				})), ((object[])(new object[] {
-				})));
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Przerawanie_wydruku), (new object[] {
+				}), (new object[] {
+				}), (new object[] {
+				}));
 			}
 		}
 		
@@ -299,32 +299,32 @@ namespace ZenteNor.P_Zaklady {
 				this.parent.v_N6.Linia_wydruku = this.ProgPlusiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;;
 				// The page number and the form feed go out with the continuation header, so each
 				// new page starts on a fresh sheet.
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_2_), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Pocz_str_2_), (new object[] {
 							KMPRuntime.Lang.Language.Str(this.parent.v_nr_strony, "####"), 
 							KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(12), "X"), 
 							KMPRuntime.Lang.Language.Str(this.parent.v_czasdata.CzasData_wydruk, "XXXXXXXXXXXXXXXXX"), 
-							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+							KMPRuntime.Lang.Language.Str(this.parent.v_N6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+					}), (new object[] {
+					}));
 				// Six is the line count after a continuation header. The first page starts from
 				// v_dl_nagl + 10 instead, because its header is taller.
 				this.parent.v_nr_linii = 6;;
 			}
-			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia), ((object[])(new object[] {
+			this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia), (new object[] {
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.SyZak, "###P0Z0"), 
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.GrZak, "UUUUUU"), 
 						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
-						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.AdZakUlica, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")})), ((object[])(new object[] {
-				})), ((object[])(new object[] {
-				})));
+						KMPRuntime.Lang.Language.Str(this.tableAMSZakl.AdZakUlica, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}), (new object[] {
+				}), (new object[] {
+				}));
 			if ((KMPRuntime.Lang.Strings.StrEquals((KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.KodPoczt) + KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.Poczta)) + KMPRuntime.Lang.Strings.STrim(this.tableAMSZakl.Miasto), "") == false)) {
-				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia_2), ((object[])(new object[] {
+				this.IOWydruk.Append(typeof(ZenteNor.P_Zaklady.Report_Wydruk_Linia_2), (new object[] {
 							KMPRuntime.Lang.Language.Str(this.tableSZaklDodILink11.SyZakWspolny.SY_zakladu_Z, "###P0Z0"), 
 							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.KodPoczt, "##-###"), 
 							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.Poczta, "UUUUUUUUUUUUUUUUUUUU"), 
-							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.Miasto, "UUUUUUUUUUUUUUUUUUUU")})), ((object[])(new object[] {
-					})), ((object[])(new object[] {
-					})));
+							KMPRuntime.Lang.Language.Str(this.tableAMSZakl.Miasto, "UUUUUUUUUUUUUUUUUUUU")}), (new object[] {
+					}), (new object[] {
+					}));
 			}
 			// Advances the line counter by the lines just printed. It must use the same count that
 			// the page-break test used.

@@ -262,12 +262,12 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         protected override void Generate(OutputRecord record)
         {
             base.TextField(3, 0, 11, 1, "Razem konto");
-            base.TextField(15, 0, 4, 1, ((string)(((System.Object[])(record.Data))[0])));
-            base.TextField(20, 0, 29, 1, ((string)(((System.Object[])(record.Data))[1])));
-            base.TextField(30, 1, 15, 1, ((string)(((System.Object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(46, 1, 15, 1, ((string)(((System.Object[])(record.Data))[3])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(62, 1, 15, 1, ((string)(((System.Object[])(record.Data))[4])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(0, 2, 158, 1, ((string)(((System.Object[])(record.Data))[5])));
+            base.TextField(15, 0, 4, 1, ((string)(record.Data[0])));
+            base.TextField(20, 0, 29, 1, ((string)(record.Data[1])));
+            base.TextField(30, 1, 15, 1, ((string)(record.Data[2])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 1, 15, 1, ((string)(record.Data[3])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 1, 15, 1, ((string)(record.Data[4])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(0, 2, 158, 1, ((string)(record.Data[5])));
         }
         
         public override void Read()
@@ -303,11 +303,11 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         protected override void Generate(OutputRecord record)
         {
             base.TextField(3, 0, 16, 1, "Razem stanowisko");
-            base.TextField(22, 0, 7, 1, ((string)(((System.Object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(30, 0, 15, 1, ((string)(((System.Object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(46, 0, 15, 1, ((string)(((System.Object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(62, 0, 15, 1, ((string)(((System.Object[])(record.Data))[3])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(79, 0, 79, 1, ((string)(((System.Object[])(record.Data))[4])));
+            base.TextField(22, 0, 7, 1, ((string)(record.Data[0])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(30, 0, 15, 1, ((string)(record.Data[1])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 0, 15, 1, ((string)(record.Data[2])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 0, 15, 1, ((string)(record.Data[3])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(79, 0, 79, 1, ((string)(record.Data[4])));
         }
         
         public override void Read()
@@ -343,13 +343,13 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         
         protected override void Generate(OutputRecord record)
         {
-            base.TextField(0, 0, 158, 1, ((string)(((System.Object[])(record.Data))[0])));
+            base.TextField(0, 0, 158, 1, ((string)(record.Data[0])));
             base.TextField(7, 1, 12, 1, "Razem zakład");
-            base.TextField(21, 1, 3, 1, ((string)(((System.Object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(30, 1, 15, 1, ((string)(((System.Object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(46, 1, 15, 1, ((string)(((System.Object[])(record.Data))[3])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(62, 1, 15, 1, ((string)(((System.Object[])(record.Data))[4])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(79, 1, 79, 1, ((string)(((System.Object[])(record.Data))[5])));
+            base.TextField(21, 1, 3, 1, ((string)(record.Data[1])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(30, 1, 15, 1, ((string)(record.Data[2])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 1, 15, 1, ((string)(record.Data[3])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 1, 15, 1, ((string)(record.Data[4])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(79, 1, 79, 1, ((string)(record.Data[5])));
         }
         
         public override void Read()
@@ -385,12 +385,12 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         
         protected override void Generate(OutputRecord record)
         {
-            base.TextField(0, 0, 158, 1, ((string)(((System.Object[])(record.Data))[0])));
+            base.TextField(0, 0, 158, 1, ((string)(record.Data[0])));
             base.TextField(7, 1, 14, 1, "Ogółem wydruk");
-            base.TextField(30, 1, 15, 1, ((string)(((System.Object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(46, 1, 15, 1, ((string)(((System.Object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(62, 1, 15, 1, ((string)(((System.Object[])(record.Data))[3])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(79, 1, 79, 1, ((string)(((System.Object[])(record.Data))[4])));
+            base.TextField(30, 1, 15, 1, ((string)(record.Data[1])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 1, 15, 1, ((string)(record.Data[2])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 1, 15, 1, ((string)(record.Data[3])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(79, 1, 79, 1, ((string)(record.Data[4])));
         }
         
         public override void Read()

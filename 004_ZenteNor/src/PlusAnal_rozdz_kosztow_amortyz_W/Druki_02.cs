@@ -144,14 +144,14 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            base.TextField(0, 0, 5, 1, ((string)(((System.Object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(6, 0, 6, 1, ((string)(((System.Object[])(record.Data))[3])));
-            base.TextField(13, 0, 12, 1, ((string)(((System.Object[])(record.Data))[4])));
-            base.TextField(26, 0, 2, 1, ((string)(((System.Object[])(record.Data))[5])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(30, 0, 15, 1, ((string)(((System.Object[])(record.Data))[6])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(46, 0, 15, 1, ((string)(((System.Object[])(record.Data))[7])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(62, 0, 15, 1, ((string)(((System.Object[])(record.Data))[8])), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(78, 0, 80, 1, ((string)(((System.Object[])(record.Data))[9])));
+            base.TextField(0, 0, 5, 1, ((string)(record.Data[0])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(6, 0, 6, 1, ((string)(record.Data[3])));
+            base.TextField(13, 0, 12, 1, ((string)(record.Data[4])));
+            base.TextField(26, 0, 2, 1, ((string)(record.Data[5])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(30, 0, 15, 1, ((string)(record.Data[6])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(46, 0, 15, 1, ((string)(record.Data[7])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(62, 0, 15, 1, ((string)(record.Data[8])), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(78, 0, 80, 1, ((string)(record.Data[9])));
         }
         
         public override void Read()

@@ -427,8 +427,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 	                {
 	                    // With WNP checked and ST unchecked the range is 0..0. When only the order
 	                    // is "A", it is 0..999.
-	                    parent.P_KRST_od = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P) ? (0) : ((int)(0));
-	                    parent.P_KRST_do = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P) ? (0) : ((int)(999));
+	                    parent.P_KRST_od = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P) ? (0) : 0;
+	                    parent.P_KRST_do = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P) ? (0) : 999;
 	                }
 	                // VE_Nazwa is forced off whenever VE_Szeroki is off, so it can only stay set
 	                // together with VE_Szeroki.
@@ -549,10 +549,10 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 	            CheckBoxVE_ST_Tak_Nie_P.Checked = VE_ST.Tak_Nie_P;
 	            // This is true exactly when parent.tableAMParAmorLink64.WNP is true. True gives 5
 	            // == 5. False short-circuits before the comparison.
-	            CheckBoxVE_WNP_Tak_Nie_P.Enabled = (parent.tableAMParAmorLink64.WNP && ((parent.tableAMParAmorLink64.WNP) ? ((int)(5)) : ((int)(32))) == (5));
+	            CheckBoxVE_WNP_Tak_Nie_P.Enabled = (parent.tableAMParAmorLink64.WNP && ((parent.tableAMParAmorLink64.WNP) ? 5 : 32) == (5));
 	            // The tab stop follows the same rule as Enabled, so a disabled checkbox is also
 	            // skipped by Tab.
-	            CheckBoxVE_WNP_Tak_Nie_P.TabStop = (parent.tableAMParAmorLink64.WNP && ((parent.tableAMParAmorLink64.WNP) ? ((int)(5)) : ((int)(32))) == (5));
+	            CheckBoxVE_WNP_Tak_Nie_P.TabStop = (parent.tableAMParAmorLink64.WNP && ((parent.tableAMParAmorLink64.WNP) ? 5 : 32) == (5));
 	            CheckBoxVE_WNP_Tak_Nie_P.Checked = VE_WNP.Tak_Nie_P;
 	            RadioPanelVE_Amortyzacja.Value = VE_Amortyzacja;
 	            CheckBoxVE_Naglowki_Tak_Nie_P.Checked = VE_Naglowki.Tak_Nie_P;

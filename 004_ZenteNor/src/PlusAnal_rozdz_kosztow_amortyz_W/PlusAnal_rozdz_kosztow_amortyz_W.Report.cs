@@ -33,7 +33,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		{
 			// The record data must be an object array whose first item is a string; anything else
 			// fails the cast at print time.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -65,7 +65,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -95,7 +95,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -125,7 +125,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -155,7 +155,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -185,7 +185,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -215,7 +215,7 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		public override void Read()
 		{
@@ -245,9 +245,9 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
+			TextField(0, 2, 272, 1, (string)record.Data[2]);
 		}
 		public override void Read()
 		{
@@ -280,8 +280,8 @@ namespace ZenteNor.PlusAnal_rozdz_kosztow_amortyz_W
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 270, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 270, 1, (string)record.Data[1]);
 		}
 		public override void Read()
 		{

@@ -25,15 +25,15 @@ public class Report_Wydruk_Naglowek_STR_pelny_szeroki_12 : KMPRuntime.Report.Tex
 	protected override void Generate(KMPRuntime.Report.OutputRecord record){
 		// record.Data must be an object array holding, in order, title, print symbol, period,
 		// plant code, plant name, cost-centre code and cost-centre name.
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-		TextField(78,1,175,1,(string)((object[])record.Data)[2]);
+		TextField(0,0,272,1,(string)record.Data[0]);
+		TextField(0,1,9,1,(string)record.Data[1]);
+		TextField(78,1,175,1,(string)record.Data[2]);
 		TextField(0,2,6,1,"Zakład");
-		TextField(7,2,3,1,(string)((object[])record.Data)[3],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-		TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+		TextField(7,2,3,1,(string)record.Data[3],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(11,2,30,1,(string)record.Data[4]);
 		TextField(42,2,12,1,"Stan.kosztów");
-		TextField(55,2,7,1,(string)((object[])record.Data)[5],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-		TextField(63,2,30,1,(string)((object[])record.Data)[6]);
+		TextField(55,2,7,1,(string)record.Data[5],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(63,2,30,1,(string)record.Data[6]);
 		// The rule is split into two fields of 78 and 81 columns that meet at column 78, giving a
 		// 159-column table matching rows 6 and 8.
 		TextField(0,3,78,1,"|----|------|------------|---|---------------|---------------|---------------|");
@@ -115,8 +115,8 @@ public class Report_Wydruk_Koniec_STR_13 : KMPRuntime.Report.TextOutputForm{
 	/// </summary>
 	protected override void Generate(KMPRuntime.Report.OutputRecord record){
 		TextField(3,0,8,1,"... c.d.");
-		TextField(12,0,4,1,(string)((object[])record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-		TextField(17,0,1,1,(string)((object[])record.Data)[1]);
+		TextField(12,0,4,1,(string)record.Data[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(17,0,1,1,(string)record.Data[1]);
 	}
 
 	public override void Read(){
@@ -143,10 +143,10 @@ public class Report_Wydruk_Naglowek_STR_krot_szeroki_12 : KMPRuntime.Report.Text
 	/// full header.
 	/// </summary>
 	protected override void Generate(KMPRuntime.Report.OutputRecord record){
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+		TextField(0,0,272,1,(string)record.Data[0]);
+		TextField(0,1,9,1,(string)record.Data[1]);
 		TextField(0,2,6,1,"Zakład");
-		TextField(7,2,3,1,(string)((object[])record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(7,2,3,1,(string)record.Data[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField(0,3,78,1,"|----|------|------------|---|---------------|---------------|---------------|");
 		TextField(78,3,81,1,"------------------------------|-------------------------------------------------|");
 		TextField(0,4,1,1,"|");
@@ -216,10 +216,10 @@ public class Opcje_wydruku{
 		ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
 			// The month name comes from the month number; the returned name replaces
 			// v_nazwa_mies_od so the period line shows it.
-			ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?)parent.parent.parent.P_Mc_od.Miesiac, (string)v_nazwa_mies_od.Nazwa_miesiaca, (bool?)true);
+			ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?)parent.parent.parent.P_Mc_od.Miesiac, v_nazwa_mies_od.Nazwa_miesiaca, (bool?)true);
 			v_nazwa_mies_od.Nazwa_miesiaca = ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 		ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
-			ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?)parent.parent.parent.P_Mc_do.Miesiac, (string)v_nazwa_mies_do.Nazwa_miesiaca, (bool?)true);
+			ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?)parent.parent.parent.P_Mc_do.Miesiac, v_nazwa_mies_do.Nazwa_miesiaca, (bool?)true);
 			// Unlike the start month, the end month number is written back from the helper's
 			// result, so P_Mc_do may change here before it is printed below.
 			parent.parent.parent.P_Mc_do.Miesiac = ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
@@ -417,7 +417,7 @@ public class Linia_na_wydruk{
 		ProgPlusCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC>(this);
 		// Centring uses P_szerokosc_wydruku; the wide flag returned by the helper is kept in
 		// P_Szeroki.
-		ProgPlusCentruj_tekst_PROC.Run((string)parent.parent.parent.parent.v_linia.Linia_wydruku, (int?)parent.parent.parent.parent.P_szerokosc_wydruku, (bool?)P_Szeroki);
+		ProgPlusCentruj_tekst_PROC.Run(parent.parent.parent.parent.v_linia.Linia_wydruku, (int?)parent.parent.parent.parent.P_szerokosc_wydruku, (bool?)P_Szeroki);
 		parent.parent.parent.parent.v_linia.Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
 		P_Szeroki = ProgPlusCentruj_tekst_PROC.PAR_Szeroki_Wydruk;
 		// The format mask pads or cuts the line to its fixed length before it is passed as the

@@ -282,9 +282,9 @@ public class Report_DrukStanZakl_Analityka_szeroki : KMPRuntime.Report.TextOutpu
     {
         // Row 0 holds the 20-character key, the "Konto MPK" label and the 4-character SKUP/NKUP
         // marker; row 1 holds a 112-character rule.
-        TextField(3, 0, 20, 1, (string)((object[])record.Data)[0]);
+        TextField(3, 0, 20, 1, (string)record.Data[0]);
         TextField(24, 0, 9, 1, @"Konto MPK");
-        TextField(34, 0, 4, 1, (string)((object[])record.Data)[1]);
+        TextField(34, 0, 4, 1, (string)record.Data[1]);
         TextField(3, 1, 112, 1, @"----------------------------------------------------------------------------------------------------------------");
 
     }
@@ -308,9 +308,9 @@ public class Report_DrukStanZakl_StanKosz_szeroki_1 : KMPRuntime.Report.TextOutp
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
     {
         // Each of the three frame lines is clipped to 272 columns of the 273-column form.
-        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-        TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+        TextField(0, 0, 272, 1, (string)record.Data[0]);
+        TextField(0, 1, 272, 1, (string)record.Data[1]);
+        TextField(0, 2, 272, 1, (string)record.Data[2]);
     }
 
     public override void Read()

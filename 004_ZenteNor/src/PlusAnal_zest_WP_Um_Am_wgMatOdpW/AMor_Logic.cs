@@ -24,30 +24,30 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
       return size;
     }
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-      TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(6, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(10, 0, 6, 1, (string)((object[])record.Data)[2]);
-      TextField(17, 0, 12, 1, (string)((object[])record.Data)[3]);
-      TextField(30, 0, 40, 1, (string)((object[])record.Data)[4]);
-      TextField(71, 0, 6, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(78, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(83, 0, 2, 1, (string)((object[])record.Data)[7]);
-      TextField(86, 0, 2, 1, (string)((object[])record.Data)[8]);
+      TextField(0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(6, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(10, 0, 6, 1, (string)record.Data[2]);
+      TextField(17, 0, 12, 1, (string)record.Data[3]);
+      TextField(30, 0, 40, 1, (string)record.Data[4]);
+      TextField(71, 0, 6, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(78, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(83, 0, 2, 1, (string)record.Data[7]);
+      TextField(86, 0, 2, 1, (string)record.Data[8]);
       // Slots 9 and 10 (columns 89 and 92) are printed but never read back in Read, so changing
       // them affects only the printout.
-      TextField(89, 0, 1, 1, (string)((object[])record.Data)[9]);
-      TextField(92, 0, 2, 1, (string)((object[])record.Data)[10]);
-      TextField(95, 0, 4, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-      TextField(100, 0, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 0, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 0, 15, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-      TextField(148, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-      TextField(164, 0, 15, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-      TextField(180, 0, 15, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
-      TextField(196, 0, 15, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
-      TextField(212, 0, 15, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
-      TextField(228, 0, 15, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
-      TextField(244, 0, 29, 1, (string)((object[])record.Data)[21]);
+      TextField(89, 0, 1, 1, (string)record.Data[9]);
+      TextField(92, 0, 2, 1, (string)record.Data[10]);
+      TextField(95, 0, 4, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+      TextField(100, 0, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 0, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 0, 15, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+      TextField(148, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+      TextField(164, 0, 15, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+      TextField(180, 0, 15, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
+      TextField(196, 0, 15, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Right);
+      TextField(212, 0, 15, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+      TextField(228, 0, 15, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
+      TextField(244, 0, 29, 1, (string)record.Data[21]);
     }
     /// <summary>
     /// Read takes back only the fields that map to model members, using the same column, row, width
@@ -92,36 +92,36 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
       return size;
     }
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-      TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(7, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(13, 0, 12, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(7, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(13, 0, 12, 1, (string)record.Data[2]);
       // The name field is 20 wide and 2 rows tall, so it occupies row 1 at columns 26 to 45 as
       // well; no row-1 field may start inside that range.
-      TextField(26, 0, 20, 2, (string)((object[])record.Data)[3]);
-      TextField(47, 0, 6, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(54, 0, 4, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(59, 0, 2, 1, (string)((object[])record.Data)[6]);
-      TextField(62, 0, 2, 1, (string)((object[])record.Data)[7]);
-      TextField(65, 0, 1, 1, (string)((object[])record.Data)[8]);
-      TextField(68, 0, 2, 1, (string)((object[])record.Data)[9]);
-      TextField(71, 0, 4, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-      TextField(76, 0, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-      TextField(92, 0, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-      TextField(108, 0, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-      TextField(124, 0, 15, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-      TextField(140, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-      TextField(156, 0, 2, 1, (string)((object[])record.Data)[16]);
+      TextField(26, 0, 20, 2, (string)record.Data[3]);
+      TextField(47, 0, 6, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(54, 0, 4, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(59, 0, 2, 1, (string)record.Data[6]);
+      TextField(62, 0, 2, 1, (string)record.Data[7]);
+      TextField(65, 0, 1, 1, (string)record.Data[8]);
+      TextField(68, 0, 2, 1, (string)record.Data[9]);
+      TextField(71, 0, 4, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+      TextField(76, 0, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+      TextField(92, 0, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+      TextField(108, 0, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+      TextField(124, 0, 15, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+      TextField(140, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+      TextField(156, 0, 2, 1, (string)record.Data[16]);
       // Slot 17 at column 6 of row 1 is printed only; Read has no matching assignment.
-      TextField(6, 1, 6, 1, (string)((object[])record.Data)[17]);
-      TextField(47, 1, 6, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
-      TextField(54, 1, 4, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
-      TextField(62, 1, 2, 1, (string)((object[])record.Data)[20]);
-      TextField(65, 1, 1, 1, (string)((object[])record.Data)[21]);
-      TextField(76, 1, 15, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
-      TextField(92, 1, 15, 1, (string)((object[])record.Data)[23], TextOutputForm.HorizontalAlign.Right);
-      TextField(108, 1, 15, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
-      TextField(124, 1, 15, 1, (string)((object[])record.Data)[25], TextOutputForm.HorizontalAlign.Right);
-      TextField(140, 1, 15, 1, (string)((object[])record.Data)[26], TextOutputForm.HorizontalAlign.Right);
+      TextField(6, 1, 6, 1, (string)record.Data[17]);
+      TextField(47, 1, 6, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Right);
+      TextField(54, 1, 4, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+      TextField(62, 1, 2, 1, (string)record.Data[20]);
+      TextField(65, 1, 1, 1, (string)record.Data[21]);
+      TextField(76, 1, 15, 1, (string)record.Data[22], TextOutputForm.HorizontalAlign.Right);
+      TextField(92, 1, 15, 1, (string)record.Data[23], TextOutputForm.HorizontalAlign.Right);
+      TextField(108, 1, 15, 1, (string)record.Data[24], TextOutputForm.HorizontalAlign.Right);
+      TextField(124, 1, 15, 1, (string)record.Data[25], TextOutputForm.HorizontalAlign.Right);
+      TextField(140, 1, 15, 1, (string)record.Data[26], TextOutputForm.HorizontalAlign.Right);
     }
     public override void Read() {
       parent.parent.parent.parent.v_LP_String = TextRead(0, 0, 5, 1);
@@ -169,7 +169,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
       // Only element 0 of record.Data is used, so the separator text must be supplied by the
       // caller at full length to fill the line.
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
     public override void Read() {
       parent.v_linia.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 272, 1), parent.v_linia.FormatLinia_wydruku);
@@ -194,7 +194,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
       TextField(6, 0, 7, 1, "Notatki");
-      TextField(19, 0, 120, 2, (string)((object[])record.Data)[0]);
+      TextField(19, 0, 120, 2, (string)record.Data[0]);
     }
     public override void Read() {
       // Notes go to tableKaOpisLink54, a different table from the one used by the row layouts,

@@ -42,22 +42,22 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // The five amount columns start at 76, 92, 108, 124 and 140 and are 15 wide, so each
             // gap is one space (76+15=91, the next starts at 92). All five sections use the same
             // columns, which keeps their totals aligned under each other.
-            TextField(76, 1, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 1, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 1, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(76, 1, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 1, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 1, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             TextField(157, 1, 1, 1, "|");
             TextField(0, 2, 1, 1, "|");
             // Slot 5 is the account code shown in 7 characters. Read takes it back from the same
             // place (16,2,7), so both calls must change together.
-            TextField(16, 2, 7, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(24, 2, 30, 1, (string)((object[])record.Data)[6]);
-            TextField(76, 2, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 2, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 2, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 2, 15, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 2, 15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(16, 2, 7, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(24, 2, 30, 1, (string)record.Data[6]);
+            TextField(76, 2, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 2, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 2, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 2, 15, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 2, 15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             TextField(157, 2, 1, 1, "|");
             TextField(0, 3, 158, 1, "|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }
@@ -108,19 +108,19 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             // the cost-centre block is framed.
             TextField(2, 0, 11, 1, "O G Ó Ł E M");
             TextField(16, 0, 10, 1, "Mater.odp.");
-            TextField(27, 0, 7, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(76, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(2, 1, 30, 1, (string)((object[])record.Data)[6]);
-            TextField(76, 1, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 1, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 1, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 1, 15, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 1, 15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+            TextField(27, 0, 7, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(76, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(2, 1, 30, 1, (string)record.Data[6]);
+            TextField(76, 1, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 1, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 1, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 1, 15, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 1, 15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(0, 2, 272, 1, (string)record.Data[12]);
         }
 
         public override void Read()
@@ -162,19 +162,19 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             TextField(16, 0, 9, 1, "G R U P A");
             // The group code is printed left-aligned, unlike the centred codes in the other
             // sections.
-            TextField(27, 0, 6, 1, (string)((object[])record.Data)[0]);
-            TextField(76, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(2, 1, 60, 1, (string)((object[])record.Data)[6]);
-            TextField(76, 1, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 1, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 1, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 1, 15, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 1, 15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+            TextField(27, 0, 6, 1, (string)record.Data[0]);
+            TextField(76, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(2, 1, 60, 1, (string)record.Data[6]);
+            TextField(76, 1, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 1, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 1, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 1, 15, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 1, 15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(0, 2, 272, 1, (string)record.Data[12]);
         }
 
         /// <summary>
@@ -229,19 +229,19 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(2, 0, 11, 1, "O G Ó Ł E M");
             TextField(16, 0, 8, 1, "PODGRUPA");
-            TextField(26, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(76, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(2, 1, 60, 1, (string)((object[])record.Data)[6]);
-            TextField(76, 1, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 1, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 1, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 1, 15, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 1, 15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+            TextField(26, 0, 2, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(76, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(2, 1, 60, 1, (string)record.Data[6]);
+            TextField(76, 1, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 1, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 1, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 1, 15, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 1, 15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(0, 2, 272, 1, (string)record.Data[12]);
         }
 
         /// <summary>
@@ -295,19 +295,19 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(2, 0, 11, 1, "O G Ó Ł E M");
             TextField(16, 0, 7, 1, "K R Ś T");
-            TextField(26, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(76, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(2, 1, 60, 1, (string)((object[])record.Data)[6]);
-            TextField(76, 1, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(92, 1, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(108, 1, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(124, 1, 15, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(140, 1, 15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[12]);
+            TextField(26, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(76, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(2, 1, 60, 1, (string)record.Data[6]);
+            TextField(76, 1, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(92, 1, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(108, 1, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(124, 1, 15, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(140, 1, 15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(0, 2, 272, 1, (string)record.Data[12]);
         }
 
         /// <summary>

@@ -453,7 +453,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
     /// share, account, name, caption, account, name.
     /// </summary>
     protected override void Generate(OutputRecord record) {
-      object[] data = (object[])record.Data;
+      object[] data = record.Data;
       TextField( 6,0,15,1, (string)data[0]);
       TextField( 22,0,2,1, (string)data[1], HorizontalAlign.Right);
       TextField( 25,0,1,1, "(");

@@ -280,7 +280,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         private void CheckBoxVE_S_Grupy_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
             // Checked is a bool on CheckBox, so the cast never changes the value. Tak_Nie_P ends
             // up true exactly when the box is ticked.
-            VE_S_Grupy.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_S_Grupy_Tak_Nie_P)).Checked));
+            VE_S_Grupy.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_S_Grupy_Tak_Nie_P)).Checked;
         }
         
         private void CheckBoxVE_ST_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
@@ -300,7 +300,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Same immediate copy as the grouping checkbox, into VE_ST.
         /// </summary>
         private void CheckBoxVE_ST_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_ST.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_ST_Tak_Nie_P)).Checked));
+            VE_ST.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_ST_Tak_Nie_P)).Checked;
         }
         
         /// <summary>
@@ -345,7 +345,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_S_PodGrupy. Unlike the text fields, it has no guard.
         /// </summary>
         private void CheckBoxVE_S_PodGrupy_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_S_PodGrupy.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_S_PodGrupy_Tak_Nie_P)).Checked));
+            VE_S_PodGrupy.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_S_PodGrupy_Tak_Nie_P)).Checked;
         }
         
         private void CheckBoxVE_WNP_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
@@ -365,7 +365,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_WNP.
         /// </summary>
         private void CheckBoxVE_WNP_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_WNP.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_WNP_Tak_Nie_P)).Checked));
+            VE_WNP.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_WNP_Tak_Nie_P)).Checked;
         }
         
         private void CheckBoxVE_S_Rodzaj_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
@@ -385,7 +385,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_S_Rodzaj.
         /// </summary>
         private void CheckBoxVE_S_Rodzaj_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_S_Rodzaj.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_S_Rodzaj_Tak_Nie_P)).Checked));
+            VE_S_Rodzaj.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_S_Rodzaj_Tak_Nie_P)).Checked;
         }
         
         private void CheckBoxVE_Szeroki_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
@@ -405,7 +405,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_Szeroki.
         /// </summary>
         private void CheckBoxVE_Szeroki_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_Szeroki.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_Szeroki_Tak_Nie_P)).Checked));
+            VE_Szeroki.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_Szeroki_Tak_Nie_P)).Checked;
         }
         
         private void CheckBoxVE_Naglowki_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
@@ -425,7 +425,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_Naglowki.
         /// </summary>
         private void CheckBoxVE_Naglowki_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_Naglowki.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_Naglowki_Tak_Nie_P)).Checked));
+            VE_Naglowki.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_Naglowki_Tak_Nie_P)).Checked;
         }
         
         private void Button__Enter(object sender, System.EventArgs e) {
@@ -513,7 +513,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_Opis_1.
         /// </summary>
         private void CheckBoxVE_Opis_1_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_Opis_1.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_Opis_1_Tak_Nie_P)).Checked));
+            VE_Opis_1.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_Opis_1_Tak_Nie_P)).Checked;
         }
         
         private void Button__2_Enter(object sender, System.EventArgs e) {
@@ -586,7 +586,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_Opis_2_3.
         /// </summary>
         private void CheckBoxVE_Opis_2_3_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_Opis_2_3.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_Opis_2_3_Tak_Nie_P)).Checked));
+            VE_Opis_2_3.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_Opis_2_3_Tak_Nie_P)).Checked;
         }
         
         private void Button__4_Enter(object sender, System.EventArgs e) {
@@ -658,7 +658,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
         /// Immediate copy into VE_Konstr_wyposaz.
         /// </summary>
         private void CheckBoxVE_Konstr_wyposaz_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
-            VE_Konstr_wyposaz.Tak_Nie_P = ((bool)(((System.Windows.Forms.CheckBox)(CheckBoxVE_Konstr_wyposaz_Tak_Nie_P)).Checked));
+            VE_Konstr_wyposaz.Tak_Nie_P = ((System.Windows.Forms.CheckBox)(CheckBoxVE_Konstr_wyposaz_Tak_Nie_P)).Checked;
         }
         
         private void Button__6_Enter(object sender, System.EventArgs e) {

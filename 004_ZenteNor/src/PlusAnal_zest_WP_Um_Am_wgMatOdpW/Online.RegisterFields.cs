@@ -328,7 +328,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       // The helper is fetched from the class repository on every activation, so each call of
       // TaskInitialize works with whatever instance the repository hands back. It is then run with
       // the parent's month.
-      ProgPlusiDaj_nazwe_miesiaca_nr = (ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
+      ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
 
       // The third argument is true. The month number and month name are both read back from the
       // helper's own fields afterwards, rather than trusted from the values passed in.
@@ -417,7 +417,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // 27 when the flag is true and 95 when false, so the comparison reduces to testing the
         // flag. When the option is inactive, an edited month is discarded, but the year and
         // everything else are still copied.
-        if (((((parent.v_Opcja_Aktywna)) ? (((int)(27))) : (((int)(95))))) == 27)
+        if (((((parent.v_Opcja_Aktywna)) ? 27 : 95)) == 27)
         {
           parent.P_mc.Miesiac = VE_M_c_obr.Miesiac;
         }
@@ -429,7 +429,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // This is the reverse of the mapping in TaskInitialize: "1" gives 2, and any other string
         // gives 3. An empty or unexpected key therefore falls to 3 rather than keeping the
         // parent's previous value.
-        parent.v_klucz = (Strings.StrEquals(VE_Klucz, "1")) ? (((int)(2)) ) : (((int)(3)) );
+        parent.v_klucz = (Strings.StrEquals(VE_Klucz, "1")) ? 2 : 3;
         parent.P_Sum_grp_.Tak_Nie_P = VE_S_Grupy.Tak_Nie_P;
         parent.P_Sum_podgr_.Tak_Nie_P = VE_S_PodGrupy.Tak_Nie_P;
         parent.P_Sum_rodzaj.Tak_Nie_P = VE_S_Rodzaj.Tak_Nie_P;

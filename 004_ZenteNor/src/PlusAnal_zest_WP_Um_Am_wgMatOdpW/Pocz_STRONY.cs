@@ -160,7 +160,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW {
 
 				// The line-2 procedure is fetched again on every later page. Terminate and
 				// CloseForm reach only the instance fetched last.
-				ProgPlusiNagl_strony_linia_2_PROC = (IPlusiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
+				ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
 				// This step must run after the footer, because it receives the already incremented
 				// page number and rebuilds the page header line that the header below prints.
 				ProgPlusiNagl_strony_linia_2_PROC.Run(parent.parent.parent.P_szerokosc_wydruku, parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, parent.parent.parent.v_NR_Strony_wydruku, parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);

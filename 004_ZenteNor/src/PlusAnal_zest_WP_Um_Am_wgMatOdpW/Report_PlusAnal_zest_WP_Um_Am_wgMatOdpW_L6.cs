@@ -26,7 +26,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()

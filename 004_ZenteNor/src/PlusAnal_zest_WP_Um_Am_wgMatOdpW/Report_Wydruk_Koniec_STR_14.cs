@@ -26,8 +26,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(3, 0, 8, 1, "... c.d.");
-			TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
+			TextField(12, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(17, 0, 1, 1, (string)record.Data[1]);
 		}
 
 		public override void Read()

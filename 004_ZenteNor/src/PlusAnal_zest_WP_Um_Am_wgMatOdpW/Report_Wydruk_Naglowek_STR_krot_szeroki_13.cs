@@ -27,20 +27,20 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(180, 1, 84, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(180, 1, 84, 1, (string)record.Data[2]);
 			TextField(0, 2, 6, 1, "Zakład");
-			TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 2, 30, 1, (string)record.Data[4]);
 			TextField(42, 2, 11, 1, "Stan.koszt.");
-			TextField(53, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(61, 2, 30, 1, (string)((object[])record.Data)[6]);
+			TextField(53, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(61, 2, 30, 1, (string)record.Data[6]);
 			TextField(92, 2, 10, 1, "Mater.odp.");
-			TextField(102, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(110, 2, 30, 1, (string)((object[])record.Data)[8]);
+			TextField(102, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(110, 2, 30, 1, (string)record.Data[8]);
 			TextField(0, 3, 243, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(243, 3, 30, 1, (string)((object[])record.Data)[9]);
+			TextField(243, 3, 30, 1, (string)record.Data[9]);
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 7, 1, "1 | 2 |");
 			TextField(12, 4, 1, 1, "3");
@@ -68,9 +68,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			TextField(219, 4, 2, 1, "19");
 			TextField(227, 4, 1, 1, "|");
 			TextField(235, 4, 2, 1, "20");
-			TextField(243, 4, 30, 1, (string)((object[])record.Data)[10]);
+			TextField(243, 4, 30, 1, (string)record.Data[10]);
 			TextField(0, 5, 243, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(243, 5, 30, 1, (string)((object[])record.Data)[11]);
+			TextField(243, 5, 30, 1, (string)record.Data[11]);
 		}
 
 		public override void Read()

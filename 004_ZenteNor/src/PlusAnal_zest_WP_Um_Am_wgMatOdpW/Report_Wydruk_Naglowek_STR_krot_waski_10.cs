@@ -27,18 +27,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(103, 1, 55, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(103, 1, 55, 1, (string)record.Data[2]);
 			TextField(0, 2, 6, 1, "Zakład");
-			TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 2, 30, 1, (string)record.Data[4]);
 			TextField(42, 2, 11, 1, "Stan.koszt.");
-			TextField(53, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(61, 2, 30, 1, (string)((object[])record.Data)[6]);
+			TextField(53, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(61, 2, 30, 1, (string)record.Data[6]);
 			TextField(92, 2, 10, 1, "Mater.odp.");
-			TextField(102, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(110, 2, 30, 1, (string)((object[])record.Data)[8]);
+			TextField(102, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(110, 2, 30, 1, (string)record.Data[8]);
 			TextField(0, 3, 158, 1, "|----|------|------------|--------------------|------|----|--|--|--|--|----|-------|-------|-------|-------|-------|-------|-------|-------|-------|-------|-|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 3, 1, "1 |");

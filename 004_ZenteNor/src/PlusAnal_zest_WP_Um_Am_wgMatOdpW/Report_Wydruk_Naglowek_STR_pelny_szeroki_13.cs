@@ -27,21 +27,21 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(180, 1, 84, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(180, 1, 84, 1, (string)record.Data[2]);
 			TextField(0, 2, 6, 1, "Zakład");
-			TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 2, 30, 1, (string)record.Data[4]);
 			TextField(42, 2, 11, 1, "Stan.koszt.");
-			TextField(53, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(61, 2, 30, 1, (string)((object[])record.Data)[6]);
+			TextField(53, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(61, 2, 30, 1, (string)record.Data[6]);
 			TextField(92, 2, 10, 1, "Mater.odp.");
-			TextField(102, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(110, 2, 30, 1, (string)((object[])record.Data)[8]);
+			TextField(102, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(110, 2, 30, 1, (string)record.Data[8]);
 			TextField(0, 3, 243, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|-----------------------------------------------|-------------------------------|-------------------------------|-------------------------------");
-			TextField(243, 3, 30, 1, (string)((object[])record.Data)[9]);
+			TextField(243, 3, 30, 1, (string)record.Data[9]);
 			TextField(0, 4, 14, 1, "|L.p.|KR | DSP");
 			TextField(16, 4, 1, 1, "|");
 			TextField(22, 4, 2, 1, "Nr");
@@ -55,7 +55,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			TextField(185, 4, 21, 1, "Amortyzacja bilansowa");
 			TextField(211, 4, 1, 1, "|");
 			TextField(217, 4, 21, 1, "Amortyzacja podatkowa");
-			TextField(243, 4, 30, 1, (string)((object[])record.Data)[10]);
+			TextField(243, 4, 30, 1, (string)record.Data[10]);
 			TextField(0, 5, 1, 1, "|");
 			TextField(5, 5, 9, 1, "|ŚT | WNP");
 			TextField(16, 5, 14, 1, "|inwentarzowy|");
@@ -64,7 +64,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			TextField(73, 5, 1, 1, "%");
 			TextField(77, 5, 6, 1, "|podw|");
 			TextField(85, 5, 158, 1, "|to|ok|zo|SKUP|-----------------------------------------------|-------------------------------|-------------------------------|-------------------------------");
-			TextField(243, 5, 30, 1, (string)((object[])record.Data)[11]);
+			TextField(243, 5, 30, 1, (string)record.Data[11]);
 			TextField(0, 6, 1, 1, "|");
 			TextField(5, 6, 1, 1, "|");
 			TextField(9, 6, 1, 1, "|");
@@ -80,9 +80,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			TextField(211, 6, 1, 1, "|");
 			TextField(215, 6, 10, 1, "Za miesiąc");
 			TextField(227, 6, 14, 1, "| Od pocz.roku");
-			TextField(243, 6, 30, 1, (string)((object[])record.Data)[12]);
+			TextField(243, 6, 30, 1, (string)record.Data[12]);
 			TextField(0, 7, 243, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-			TextField(243, 7, 30, 1, (string)((object[])record.Data)[13]);
+			TextField(243, 7, 30, 1, (string)record.Data[13]);
 			// The column numbers are the sibling's for the same values, so that v_cyferki_1 goes on
 			// with 21; the net value column has none.
 			TextField(0, 8, 1, 1, "|");
@@ -112,9 +112,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			TextField(219, 8, 2, 1, "19");
 			TextField(227, 8, 1, 1, "|");
 			TextField(235, 8, 2, 1, "20");
-			TextField(243, 8, 30, 1, (string)((object[])record.Data)[14]);
+			TextField(243, 8, 30, 1, (string)record.Data[14]);
 			TextField(0, 9, 243, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(243, 9, 30, 1, (string)((object[])record.Data)[15]);
+			TextField(243, 9, 30, 1, (string)record.Data[15]);
 		}
 
 		public override void Read()

@@ -43,28 +43,28 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         protected override void Generate(OutputRecord record)
         {
             TextField(0, 0, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 0, 30, 1, (string)(((object[])record.Data)[0]));
+            TextField(243, 0, 30, 1, (string)(record.Data[0]));
             TextField(0, 1, 11, 1, @"| R A Z E M");
             TextField(14, 1, 11, 1, @"Z A K Ł A D");
-            TextField(29, 1, 3, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-            TextField(34, 1, 30, 1, (string)(((object[])record.Data)[2]));
+            TextField(29, 1, 3, 1, (string)(record.Data[1]), HorizontalAlign.Right);
+            TextField(34, 1, 30, 1, (string)(record.Data[2]));
             // The nine amount columns start at 100 and step by 16 (15 wide plus one blank): 100,
             // 116, ..., 228. The last one ends at 228 + 15 = 243, exactly where the side column
             // begins. A wider amount would overlap that column.
-            TextField(100, 1, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(116, 1, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(132, 1, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(148, 1, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(164, 1, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(180, 1, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(196, 1, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(212, 1, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(228, 1, 15, 1, (string)(((object[])record.Data)[11]), HorizontalAlign.Right);
-            TextField(243, 1, 30, 1, (string)(((object[])record.Data)[12]));
+            TextField(100, 1, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(116, 1, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(132, 1, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(148, 1, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(164, 1, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(180, 1, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(196, 1, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(212, 1, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(228, 1, 15, 1, (string)(record.Data[11]), HorizontalAlign.Right);
+            TextField(243, 1, 30, 1, (string)(record.Data[12]));
             // This rule is as long as the one on row 0, so the frame lines up with the 243-column
             // body.
             TextField(0, 2, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 2, 30, 1, (string)(((object[])record.Data)[13]));
+            TextField(243, 2, 30, 1, (string)(record.Data[13]));
         }
 
         /// <summary>
@@ -116,21 +116,21 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         protected override void Generate(OutputRecord record)
         {
             TextField(0, 0, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 0, 30, 1, (string)(((object[])record.Data)[0]));
+            TextField(243, 0, 30, 1, (string)(record.Data[0]));
             TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
             TextField(16, 1, 11, 1, @"W Y D R U K");
-            TextField(100, 1, 15, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-            TextField(116, 1, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(132, 1, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(148, 1, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(164, 1, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(180, 1, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(196, 1, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(212, 1, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(228, 1, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(243, 1, 30, 1, (string)(((object[])record.Data)[10]));
+            TextField(100, 1, 15, 1, (string)(record.Data[1]), HorizontalAlign.Right);
+            TextField(116, 1, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(132, 1, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(148, 1, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(164, 1, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(180, 1, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(196, 1, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(212, 1, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(228, 1, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(243, 1, 30, 1, (string)(record.Data[10]));
             TextField(0, 2, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 2, 30, 1, (string)(((object[])record.Data)[11]));
+            TextField(243, 2, 30, 1, (string)(record.Data[11]));
         }
 
         /// <summary>
@@ -182,26 +182,26 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         protected override void Generate(OutputRecord record)
         {
             TextField(0, 0, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 0, 30, 1, (string)(((object[])record.Data)[0]));
+            TextField(243, 0, 30, 1, (string)(record.Data[0]));
             TextField(0, 1, 11, 1, @"| R A Z E M");
             TextField(14, 1, 19, 1, @"S T A N O W I S K O");
             TextField(36, 1, 13, 1, @"K O S Z T Ó W");
             // The longer label ends at column 49, so the code is pushed to 51. The name (60 to 89)
             // still ends before the amounts start at 100.
-            TextField(51, 1, 7, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-            TextField(60, 1, 30, 1, (string)(((object[])record.Data)[2]));
-            TextField(100, 1, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(116, 1, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(132, 1, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(148, 1, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(164, 1, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(180, 1, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(196, 1, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(212, 1, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(228, 1, 15, 1, (string)(((object[])record.Data)[11]), HorizontalAlign.Right);
-            TextField(243, 1, 30, 1, (string)(((object[])record.Data)[12]));
+            TextField(51, 1, 7, 1, (string)(record.Data[1]), HorizontalAlign.Right);
+            TextField(60, 1, 30, 1, (string)(record.Data[2]));
+            TextField(100, 1, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(116, 1, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(132, 1, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(148, 1, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(164, 1, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(180, 1, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(196, 1, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(212, 1, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(228, 1, 15, 1, (string)(record.Data[11]), HorizontalAlign.Right);
+            TextField(243, 1, 30, 1, (string)(record.Data[12]));
             TextField(0, 2, 243, 1, @"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(243, 2, 30, 1, (string)(((object[])record.Data)[13]));
+            TextField(243, 2, 30, 1, (string)(record.Data[13]));
         }
 
         /// <summary>
@@ -246,19 +246,19 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(1, 0, 9, 1, @"R a z e m");
             TextField(14, 0, 10, 1, @"Mater.odp.");
-            TextField(24, 0, 7, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-            TextField(32, 0, 30, 1, (string)(((object[])record.Data)[1]));
-            TextField(100, 0, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(116, 0, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(132, 0, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(148, 0, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(164, 0, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(180, 0, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(196, 0, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(212, 0, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(228, 0, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
+            TextField(24, 0, 7, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+            TextField(32, 0, 30, 1, (string)(record.Data[1]));
+            TextField(100, 0, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(116, 0, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(132, 0, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(148, 0, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(164, 0, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(180, 0, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(196, 0, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(212, 0, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(228, 0, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
             // The bottom line is 272 wide, not 273, so the last column of the block stays blank.
-            TextField(0, 1, 272, 1, (string)(((object[])record.Data)[11]));
+            TextField(0, 1, 272, 1, (string)(record.Data[11]));
         }
 
         /// <summary>
@@ -303,18 +303,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(1, 0, 9, 1, @"R a z e m");
             TextField(14, 0, 9, 1, @"G R U P A");
-            TextField(24, 0, 6, 1, (string)(((object[])record.Data)[0]));
-            TextField(32, 0, 60, 1, (string)(((object[])record.Data)[1]));
-            TextField(100, 0, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(116, 0, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(132, 0, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(148, 0, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(164, 0, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(180, 0, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(196, 0, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(212, 0, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(228, 0, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(0, 1, 272, 1, (string)(((object[])record.Data)[11]));
+            TextField(24, 0, 6, 1, (string)(record.Data[0]));
+            TextField(32, 0, 60, 1, (string)(record.Data[1]));
+            TextField(100, 0, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(116, 0, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(132, 0, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(148, 0, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(164, 0, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(180, 0, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(196, 0, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(212, 0, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(228, 0, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(0, 1, 272, 1, (string)(record.Data[11]));
         }
 
         /// <summary>
@@ -366,18 +366,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(1, 0, 9, 1, @"R a z e m");
             TextField(14, 0, 8, 1, @"PODGRUPA");
-            TextField(24, 0, 2, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-            TextField(32, 0, 60, 1, (string)(((object[])record.Data)[1]));
-            TextField(100, 0, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(116, 0, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(132, 0, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(148, 0, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(164, 0, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(180, 0, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(196, 0, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(212, 0, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(228, 0, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(0, 1, 272, 1, (string)(((object[])record.Data)[11]));
+            TextField(24, 0, 2, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+            TextField(32, 0, 60, 1, (string)(record.Data[1]));
+            TextField(100, 0, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(116, 0, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(132, 0, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(148, 0, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(164, 0, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(180, 0, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(196, 0, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(212, 0, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(228, 0, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(0, 1, 272, 1, (string)(record.Data[11]));
         }
 
         /// <summary>
@@ -430,18 +430,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         {
             TextField(1, 0, 9, 1, @"R a z e m");
             TextField(14, 0, 7, 1, @"K R Ś T");
-            TextField(24, 0, 3, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-            TextField(32, 0, 60, 1, (string)(((object[])record.Data)[1]));
-            TextField(100, 0, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(116, 0, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(132, 0, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(148, 0, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(164, 0, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(180, 0, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(196, 0, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(212, 0, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(228, 0, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(0, 1, 272, 1, (string)(((object[])record.Data)[11]));
+            TextField(24, 0, 3, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+            TextField(32, 0, 60, 1, (string)(record.Data[1]));
+            TextField(100, 0, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(116, 0, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(132, 0, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(148, 0, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(164, 0, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(180, 0, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(196, 0, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(212, 0, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(228, 0, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(0, 1, 272, 1, (string)(record.Data[11]));
         }
 
         /// <summary>
@@ -499,25 +499,25 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             TextField(0, 0, 158, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
             TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
             TextField(16, 1, 11, 1, @"Z A K Ł A D");
-            TextField(29, 1, 3, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-            TextField(34, 1, 30, 1, (string)(((object[])record.Data)[1]));
+            TextField(29, 1, 3, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+            TextField(34, 1, 30, 1, (string)(record.Data[1]));
             // The five amount columns start at 76 and step by 16: 76, 92, 108, 124, 140. The last
             // one ends at 154, and the closing bar sits at 157 inside the 158-wide rule.
-            TextField(76, 1, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(92, 1, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(108, 1, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-            TextField(124, 1, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(140, 1, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
+            TextField(76, 1, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(92, 1, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(108, 1, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+            TextField(124, 1, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(140, 1, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
             // A single-character bar closes row 1 at the last frame column.
             TextField(157, 1, 1, 1, @"|");
             // Row 2 has no label, so only the opening bar is drawn at column 0.
             TextField(0, 2, 1, 1, @"|");
             // Slots 7 to 11 fill the second amount row under slots 2 to 6, column for column.
-            TextField(76, 2, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(92, 2, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(108, 2, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
-            TextField(124, 2, 15, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
-            TextField(140, 2, 15, 1, (string)(((object[])record.Data)[11]), HorizontalAlign.Right);
+            TextField(76, 2, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(92, 2, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(108, 2, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
+            TextField(124, 2, 15, 1, (string)(record.Data[10]), HorizontalAlign.Right);
+            TextField(140, 2, 15, 1, (string)(record.Data[11]), HorizontalAlign.Right);
             TextField(157, 2, 1, 1, @"|");
             TextField(0, 3, 158, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }
@@ -564,18 +564,18 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
             TextField(0, 0, 158, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
             TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
             TextField(16, 1, 11, 1, @"W Y D R U K");
-            TextField(76, 1, 15, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-            TextField(92, 1, 15, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-            TextField(108, 1, 15, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-            TextField(124, 1, 15, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-            TextField(140, 1, 15, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
+            TextField(76, 1, 15, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+            TextField(92, 1, 15, 1, (string)(record.Data[1]), HorizontalAlign.Right);
+            TextField(108, 1, 15, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+            TextField(124, 1, 15, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+            TextField(140, 1, 15, 1, (string)(record.Data[4]), HorizontalAlign.Right);
             TextField(157, 1, 1, 1, @"|");
             TextField(0, 2, 1, 1, @"|");
-            TextField(76, 2, 15, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-            TextField(92, 2, 15, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-            TextField(108, 2, 15, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-            TextField(124, 2, 15, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-            TextField(140, 2, 15, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
+            TextField(76, 2, 15, 1, (string)(record.Data[5]), HorizontalAlign.Right);
+            TextField(92, 2, 15, 1, (string)(record.Data[6]), HorizontalAlign.Right);
+            TextField(108, 2, 15, 1, (string)(record.Data[7]), HorizontalAlign.Right);
+            TextField(124, 2, 15, 1, (string)(record.Data[8]), HorizontalAlign.Right);
+            TextField(140, 2, 15, 1, (string)(record.Data[9]), HorizontalAlign.Right);
             TextField(157, 2, 1, 1, @"|");
             TextField(0, 3, 158, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

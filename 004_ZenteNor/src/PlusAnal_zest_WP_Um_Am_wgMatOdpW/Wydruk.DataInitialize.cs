@@ -120,12 +120,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // year.
         if (DataSource54tableKaOpis != null)
         {
-          DataSource54tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
-          DataSource54tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
-          DataSource54tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource54tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource54tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
-          DataSource54tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource54tableKaOpis.AddQuery("RokSMin", tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
+          DataSource54tableKaOpis.AddQuery("RokSMax", tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
+          DataSource54tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource54tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource54tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource54tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
           // ReinitSource reruns the query with the filters just added; reading row 0 before this
           // call would return data from the previous filter.
           DataSource54tableKaOpis.ReinitSource();
@@ -210,10 +210,10 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // The plant lookup is filtered by statement year and the record's plant code.
         if (DataSource85tableAMSZakl != null)
         {
-          DataSource85tableAMSZakl.AddQuery("RokMin", (object)tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource85tableAMSZakl.AddQuery("RokMax", (object)tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource85tableAMSZakl.AddQuery("SyZakMin", (object)tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource85tableAMSZakl.AddQuery("SyZakMax", (object)tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource85tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource85tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource85tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource85tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
           DataSource85tableAMSZakl.ReinitSource();
         }
 
@@ -241,12 +241,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // centre code under another plant is a different row.
         if (DataSource91tableAMStanKosz != null)
         {
-          DataSource91tableAMStanKosz.AddQuery("RokMin", (object)tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource91tableAMStanKosz.AddQuery("RokMax", (object)tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource91tableAMStanKosz.AddQuery("SyZakMin", (object)tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource91tableAMStanKosz.AddQuery("SyZakMax", (object)tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource91tableAMStanKosz.AddQuery("SyStanMin", (object)tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource91tableAMStanKosz.AddQuery("SyStanMax", (object)tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource91tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource91tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource91tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource91tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource91tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource91tableAMStanKosz.AddQuery("SyStanMax", tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
           DataSource91tableAMStanKosz.ReinitSource();
         }
 
@@ -278,14 +278,14 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // centre; all four keys must match.
         if (DataSource99tableAMSMOd != null)
         {
-          DataSource99tableAMSMOd.AddQuery("RokMin", (object)tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource99tableAMSMOd.AddQuery("RokMax", (object)tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource99tableAMSMOd.AddQuery("SyZakMin", (object)tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource99tableAMSMOd.AddQuery("SyZakMax", (object)tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource99tableAMSMOd.AddQuery("SyStanMin", (object)tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyStanMax", (object)tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyMOdMin", (object)tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyMOdMax", (object)tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource99tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource99tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource99tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource99tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyMOdMax", tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
           DataSource99tableAMSMOd.ReinitSource();
         }
 
@@ -317,12 +317,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // number.
         if (DataSource107tableAMSezon != null)
         {
-          DataSource107tableAMSezon.AddQuery("RokMin", (object)tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource107tableAMSezon.AddQuery("RokMax", (object)tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource107tableAMSezon.AddQuery("KRSTMin", (object)tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource107tableAMSezon.AddQuery("KRSTMax", (object)tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource107tableAMSezon.AddQuery("NrInwMin", (object)tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
-          DataSource107tableAMSezon.AddQuery("NrInwMax", (object)tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource107tableAMSezon.AddQuery("RokMin", tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource107tableAMSezon.AddQuery("RokMax", tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource107tableAMSezon.AddQuery("KRSTMin", tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource107tableAMSezon.AddQuery("KRSTMax", tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource107tableAMSezon.AddQuery("NrInwMin", tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource107tableAMSezon.AddQuery("NrInwMax", tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
           DataSource107tableAMSezon.ReinitSource();
         }
 
@@ -434,12 +434,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // applies.
         if (DataSource54tableKaOpis != null)
         {
-          DataSource54tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
-          DataSource54tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
-          DataSource54tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource54tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource54tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
-          DataSource54tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource54tableKaOpis.AddQuery("RokSMin", tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
+          DataSource54tableKaOpis.AddQuery("RokSMax", tableKaOpisLink54.PrepareRokS((decimal)parent.parent.v0_rok.Rok));
+          DataSource54tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource54tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink54.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource54tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource54tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink54.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
           DataSource54tableKaOpis.ReinitSource();
         }
 
@@ -514,10 +514,10 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // In create mode this lookup uses plant 0 for the chosen year.
         if (DataSource85tableAMSZakl != null)
         {
-          DataSource85tableAMSZakl.AddQuery("RokMin", (object)tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource85tableAMSZakl.AddQuery("RokMax", (object)tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource85tableAMSZakl.AddQuery("SyZakMin", (object)tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource85tableAMSZakl.AddQuery("SyZakMax", (object)tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource85tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource85tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink85.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource85tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource85tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink85.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
           DataSource85tableAMSZakl.ReinitSource();
         }
 
@@ -543,12 +543,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // Same lookup as in the read branch, here with plant 0 and cost centre 0.
         if (DataSource91tableAMStanKosz != null)
         {
-          DataSource91tableAMStanKosz.AddQuery("RokMin", (object)tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource91tableAMStanKosz.AddQuery("RokMax", (object)tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource91tableAMStanKosz.AddQuery("SyZakMin", (object)tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource91tableAMStanKosz.AddQuery("SyZakMax", (object)tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource91tableAMStanKosz.AddQuery("SyStanMin", (object)tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource91tableAMStanKosz.AddQuery("SyStanMax", (object)tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource91tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource91tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink91.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource91tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource91tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink91.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource91tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource91tableAMStanKosz.AddQuery("SyStanMax", tableAMStanKoszLink91.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
           DataSource91tableAMStanKosz.ReinitSource();
         }
 
@@ -578,14 +578,14 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // Same lookup as in the read branch, here with every account key 0.
         if (DataSource99tableAMSMOd != null)
         {
-          DataSource99tableAMSMOd.AddQuery("RokMin", (object)tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource99tableAMSMOd.AddQuery("RokMax", (object)tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource99tableAMSMOd.AddQuery("SyZakMin", (object)tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource99tableAMSMOd.AddQuery("SyZakMax", (object)tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
-          DataSource99tableAMSMOd.AddQuery("SyStanMin", (object)tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyStanMax", (object)tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyMOdMin", (object)tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
-          DataSource99tableAMSMOd.AddQuery("SyMOdMax", (object)tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource99tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink99.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource99tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource99tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink99.PrepareSyZak((decimal)tableROB_KASTRA.SyZak.SY_zakladu_Z));
+          DataSource99tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink99.PrepareSyStan((decimal)tableROB_KASTRA.SyStan.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
+          DataSource99tableAMSMOd.AddQuery("SyMOdMax", tableAMSMOdLink99.PrepareSyMOd((decimal)tableROB_KASTRA.SyMod.Konto_anal_));
           DataSource99tableAMSMOd.ReinitSource();
         }
 
@@ -616,12 +616,12 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
         // number.
         if (DataSource107tableAMSezon != null)
         {
-          DataSource107tableAMSezon.AddQuery("RokMin", (object)tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource107tableAMSezon.AddQuery("RokMax", (object)tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
-          DataSource107tableAMSezon.AddQuery("KRSTMin", (object)tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource107tableAMSezon.AddQuery("KRSTMax", (object)tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
-          DataSource107tableAMSezon.AddQuery("NrInwMin", (object)tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
-          DataSource107tableAMSezon.AddQuery("NrInwMax", (object)tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource107tableAMSezon.AddQuery("RokMin", tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource107tableAMSezon.AddQuery("RokMax", tableAMSezonLink107.PrepareRok((decimal)parent.parent.v0_rok.Rok));
+          DataSource107tableAMSezon.AddQuery("KRSTMin", tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource107tableAMSezon.AddQuery("KRSTMax", tableAMSezonLink107.PrepareKRST((decimal)tableROB_KASTRA.KRST.KRST));
+          DataSource107tableAMSezon.AddQuery("NrInwMin", tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
+          DataSource107tableAMSezon.AddQuery("NrInwMax", tableAMSezonLink107.PrepareNrInw(tableROB_KASTRA.NrInw.S_Indeks));
           DataSource107tableAMSezon.ReinitSource();
         }
 

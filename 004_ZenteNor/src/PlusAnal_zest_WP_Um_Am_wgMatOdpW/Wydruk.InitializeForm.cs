@@ -315,7 +315,7 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 			// surrounding spaces trimmed.
 			EdittableROB_KASTRA_NrInw_S_Indeks.Mask = Strings.STrim(parent.parent.tableAMParAmorLink82.WzorNrInw);
 			EdittableROB_KASTRA_NrInw_S_Indeks.ReadOnly = executionControl.IsSelectMode;
-			string r579 = (string) tableROB_KASTRA.NrInw.S_Indeks;
+			string r579 = tableROB_KASTRA.NrInw.S_Indeks;
 			EdittableROB_KASTRA_NrInw_S_Indeks.SetTextIfDifferent(r579);
 			Runtime.UpdateActiveControl(this);
 		}

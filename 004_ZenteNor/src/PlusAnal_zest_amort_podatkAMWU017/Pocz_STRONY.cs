@@ -180,7 +180,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 				// four are copied back afterwards because the program may adjust them. The page
 				// number it returns overwrites the one just incremented.
 				this.ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
-				this.ProgPlusiNagl_strony_linia_2_PROC.Run((System.Int32?)this.parent.parent.parent.P_szerokosc_wydruku, (System.String)this.parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (System.Int32?)this.parent.parent.parent.v_NR_Strony_wydruku, (System.String)this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);
+				this.ProgPlusiNagl_strony_linia_2_PROC.Run((System.Int32?)this.parent.parent.parent.P_szerokosc_wydruku, this.parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (System.Int32?)this.parent.parent.parent.v_NR_Strony_wydruku, this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);
 				this.parent.parent.parent.P_szerokosc_wydruku = this.ProgPlusiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 				this.parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = this.ProgPlusiNagl_strony_linia_2_PROC.P_Tytul_wydruku.Linia_wydruku;
 				this.parent.parent.parent.v_NR_Strony_wydruku = this.ProgPlusiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;

@@ -34,21 +34,21 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
         {
             // Data needs 13 strings: the top line at 0, the group code and name at 1 and 2,
             // amounts at 3 to 11, and the bottom line at 12.
-            TextField(0, 0, 272, 1, (String)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (String)record.Data[0]);
             TextField(1, 1, 11, 1, @"O G Ó Ł E M");
             TextField(14, 1, 9, 1, @"G R U P A");
-            TextField(24, 1, 6, 1, (String)((object[])record.Data)[1]);
-            TextField(31, 1, 60, 1, (String)((object[])record.Data)[2]);
-            TextField(95, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(111, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(127, 1, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(143, 1, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(159, 1, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(175, 1, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(191, 1, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
-            TextField(207, 1, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
-            TextField(223, 1, 15, 1, (String)((object[])record.Data)[11], HorizontalAlign.right);
-            TextField(0, 2, 272, 1, (String)((object[])record.Data)[12]);
+            TextField(24, 1, 6, 1, (String)record.Data[1]);
+            TextField(31, 1, 60, 1, (String)record.Data[2]);
+            TextField(95, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(111, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(127, 1, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(143, 1, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(159, 1, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(175, 1, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(191, 1, 15, 1, (String)record.Data[9], HorizontalAlign.right);
+            TextField(207, 1, 15, 1, (String)record.Data[10], HorizontalAlign.right);
+            TextField(223, 1, 15, 1, (String)record.Data[11], HorizontalAlign.right);
+            TextField(0, 2, 272, 1, (String)record.Data[12]);
         }
 
         /// <summary>

@@ -33,19 +33,19 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(1, 0, 11, 1, @"O G Ó Ł E M");
             // Data needs 13 strings: label, 6-wide code, name, nine amounts, and the row 1 line at
             // index 12.
-            TextField(14, 0, 8, 1, (String)((object[])record.Data)[0]);
-            TextField(24, 0, 6, 1, (String)((object[])record.Data)[1]);
-            TextField(31, 0, 60, 1, (String)((object[])record.Data)[2]);
-            TextField(95, 0, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(111, 0, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(127, 0, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(143, 0, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(159, 0, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(175, 0, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(191, 0, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
-            TextField(207, 0, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
-            TextField(223, 0, 15, 1, (String)((object[])record.Data)[11], HorizontalAlign.right);
-            TextField(0, 1, 272, 1, (String)((object[])record.Data)[12]);
+            TextField(14, 0, 8, 1, (String)record.Data[0]);
+            TextField(24, 0, 6, 1, (String)record.Data[1]);
+            TextField(31, 0, 60, 1, (String)record.Data[2]);
+            TextField(95, 0, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(111, 0, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(127, 0, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(143, 0, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(159, 0, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(175, 0, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(191, 0, 15, 1, (String)record.Data[9], HorizontalAlign.right);
+            TextField(207, 0, 15, 1, (String)record.Data[10], HorizontalAlign.right);
+            TextField(223, 0, 15, 1, (String)record.Data[11], HorizontalAlign.right);
+            TextField(0, 1, 272, 1, (String)record.Data[12]);
         }
 
         /// <summary>

@@ -34,20 +34,20 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(14, 0, 8, 1, @"PODGRUPA");
             // The subgroup code field is only 2 wide, narrower than the 6-wide group code, yet the
             // name still starts at 31 to align.
-            TextField(24, 0, 2, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(31, 0, 60, 1, (String)((object[])record.Data)[1]);
-            TextField(95, 0, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(111, 0, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(127, 0, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(143, 0, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(159, 0, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(175, 0, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(191, 0, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(207, 0, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
-            TextField(223, 0, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
+            TextField(24, 0, 2, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(31, 0, 60, 1, (String)record.Data[1]);
+            TextField(95, 0, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(111, 0, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(127, 0, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(143, 0, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(159, 0, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(175, 0, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(191, 0, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(207, 0, 15, 1, (String)record.Data[9], HorizontalAlign.right);
+            TextField(223, 0, 15, 1, (String)record.Data[10], HorizontalAlign.right);
             // Data needs 12 strings: code, name, nine amounts, then the line for row 1 at index
             // 11.
-            TextField(0, 1, 272, 1, (String)((object[])record.Data)[11]);
+            TextField(0, 1, 272, 1, (String)record.Data[11]);
         }
 
         /// <summary>

@@ -36,19 +36,19 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(16, 1, 19, 1, @"S T A N O W I S K O");
             TextField(38, 1, 13, 1, @"K O S Z T Ó W");
             // Data needs 11 strings: a 7-wide code, a 30-wide name, then nine amounts.
-            TextField(52, 1, 7, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(60, 1, 30, 1, (String)((object[])record.Data)[1]);
+            TextField(52, 1, 7, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(60, 1, 30, 1, (String)record.Data[1]);
             // Amounts keep the shared grid at 95 + 16·n, n = 0..8, so they align with the plant
             // and grand total lines.
-            TextField(95, 1, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(111, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(127, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(143, 1, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(159, 1, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(175, 1, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(191, 1, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(207, 1, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
-            TextField(223, 1, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
+            TextField(95, 1, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(111, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(127, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(143, 1, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(159, 1, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(175, 1, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(191, 1, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(207, 1, 15, 1, (String)record.Data[9], HorizontalAlign.right);
+            TextField(223, 1, 15, 1, (String)record.Data[10], HorizontalAlign.right);
             TextField(240, 1, 1, 1, @"|");
             TextField(0, 2, 241, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

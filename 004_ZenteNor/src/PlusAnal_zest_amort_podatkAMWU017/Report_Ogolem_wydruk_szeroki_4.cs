@@ -37,15 +37,15 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(16, 1, 11, 1, @"W Y D R U K");
             // Here Data holds just the nine amounts, so index 0 is the first amount, unlike the
             // plant line where amounts start at index 2.
-            TextField(95, 1, 15, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(111, 1, 15, 1, (String)((object[])record.Data)[1], HorizontalAlign.right);
-            TextField(127, 1, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(143, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(159, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(175, 1, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(191, 1, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(207, 1, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(223, 1, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
+            TextField(95, 1, 15, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(111, 1, 15, 1, (String)record.Data[1], HorizontalAlign.right);
+            TextField(127, 1, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(143, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(159, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(175, 1, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(191, 1, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(207, 1, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(223, 1, 15, 1, (String)record.Data[8], HorizontalAlign.right);
             TextField(240, 1, 1, 1, @"|");
             TextField(0, 2, 241, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

@@ -34,17 +34,17 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(16, 1, 11, 1, @"W Y D R U K");
             // Data holds nine amounts: indices 0 to 4 on row 1 and 5 to 8 on row 2, with none at
             // column 123 on row 2.
-            TextField(75, 1, 15, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(91, 1, 15, 1, (String)((object[])record.Data)[1], HorizontalAlign.right);
-            TextField(107, 1, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(123, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(139, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
+            TextField(75, 1, 15, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(91, 1, 15, 1, (String)record.Data[1], HorizontalAlign.right);
+            TextField(107, 1, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(123, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(139, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
             TextField(156, 1, 1, 1, @"|");
             TextField(0, 2, 1, 1, @"|");
-            TextField(75, 2, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(91, 2, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(107, 2, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(139, 2, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
+            TextField(75, 2, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(91, 2, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(107, 2, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(139, 2, 15, 1, (String)record.Data[8], HorizontalAlign.right);
             TextField(156, 2, 1, 1, @"|");
             TextField(0, 3, 157, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

@@ -37,19 +37,19 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(16, 1, 11, 1, @"Z A K Ł A D");
             // Record.Data must hold at least 11 strings in this order: plant code, plant name,
             // then the nine amounts; a shorter array throws on indexing.
-            TextField(29, 1, 3, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(34, 1, 30, 1, (String)((object[])record.Data)[1]);
+            TextField(29, 1, 3, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(34, 1, 30, 1, (String)record.Data[1]);
             // Amount columns start at 95 and step by 16: a 15-wide right-aligned field plus one
             // space, so the ninth ends at 237, before the bar at 240.
-            TextField(95, 1, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(111, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(127, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(143, 1, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(159, 1, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
-            TextField(175, 1, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(191, 1, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(207, 1, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
-            TextField(223, 1, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
+            TextField(95, 1, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(111, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(127, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(143, 1, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(159, 1, 15, 1, (String)record.Data[6], HorizontalAlign.right);
+            TextField(175, 1, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(191, 1, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(207, 1, 15, 1, (String)record.Data[9], HorizontalAlign.right);
+            TextField(223, 1, 15, 1, (String)record.Data[10], HorizontalAlign.right);
             TextField(240, 1, 1, 1, @"|");
             TextField(0, 2, 241, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

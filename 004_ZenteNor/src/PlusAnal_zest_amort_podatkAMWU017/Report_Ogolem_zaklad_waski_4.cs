@@ -35,23 +35,23 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
             TextField(0, 0, 157, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
             TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
             TextField(16, 1, 11, 1, @"Z A K Ł A D");
-            TextField(29, 1, 3, 1, (String)((object[])record.Data)[0], HorizontalAlign.right);
-            TextField(34, 1, 30, 1, (String)((object[])record.Data)[1]);
+            TextField(29, 1, 3, 1, (String)record.Data[0], HorizontalAlign.right);
+            TextField(34, 1, 30, 1, (String)record.Data[1]);
             // Row 1 holds the five WP and UB amounts at 75 + 16·n; row 2 holds the four Um amounts
             // under them.
-            TextField(75, 1, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.right);
-            TextField(91, 1, 15, 1, (String)((object[])record.Data)[3], HorizontalAlign.right);
-            TextField(107, 1, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.right);
-            TextField(123, 1, 15, 1, (String)((object[])record.Data)[5], HorizontalAlign.right);
-            TextField(139, 1, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.right);
+            TextField(75, 1, 15, 1, (String)record.Data[2], HorizontalAlign.right);
+            TextField(91, 1, 15, 1, (String)record.Data[3], HorizontalAlign.right);
+            TextField(107, 1, 15, 1, (String)record.Data[4], HorizontalAlign.right);
+            TextField(123, 1, 15, 1, (String)record.Data[5], HorizontalAlign.right);
+            TextField(139, 1, 15, 1, (String)record.Data[6], HorizontalAlign.right);
             TextField(156, 1, 1, 1, @"|");
             TextField(0, 2, 1, 1, @"|");
-            TextField(75, 2, 15, 1, (String)((object[])record.Data)[7], HorizontalAlign.right);
-            TextField(91, 2, 15, 1, (String)((object[])record.Data)[8], HorizontalAlign.right);
-            TextField(107, 2, 15, 1, (String)((object[])record.Data)[9], HorizontalAlign.right);
+            TextField(75, 2, 15, 1, (String)record.Data[7], HorizontalAlign.right);
+            TextField(91, 2, 15, 1, (String)record.Data[8], HorizontalAlign.right);
+            TextField(107, 2, 15, 1, (String)record.Data[9], HorizontalAlign.right);
             // Row 2 skips column 123, which the period depreciation uses on row 1 and which has no
             // second value, so Data[10] goes under the closing value at 139.
-            TextField(139, 2, 15, 1, (String)((object[])record.Data)[10], HorizontalAlign.right);
+            TextField(139, 2, 15, 1, (String)record.Data[10], HorizontalAlign.right);
             TextField(156, 2, 1, 1, @"|");
             TextField(0, 3, 157, 1, @"|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }

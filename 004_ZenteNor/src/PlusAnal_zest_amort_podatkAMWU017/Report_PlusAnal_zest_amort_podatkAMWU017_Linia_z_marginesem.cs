@@ -20,8 +20,8 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017 {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 7, 1, (string)((object[])record.Data)[0]);
-			TextField(7, 0, 191, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 7, 1, (string)record.Data[0]);
+			TextField(7, 0, 191, 1, (string)record.Data[1]);
 		}
 
 		public override void Read() {

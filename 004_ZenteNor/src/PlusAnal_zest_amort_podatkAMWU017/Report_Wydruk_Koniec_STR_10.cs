@@ -29,8 +29,8 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 			TextField( 3, 0, 8, 1, "... c.d.");
 			// Slot 0 is the page number, right-aligned in four characters, so numbers above 9999
 			// do not fit.
-			TextField( 12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField( 17, 0, 1, 1, (string)((object[])record.Data)[1]);
+			TextField( 12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField( 17, 0, 1, 1, (string)record.Data[1]);
 		}
 
 		/// <summary>

@@ -30,12 +30,12 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField( 0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField( 0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField( 186, 1, 55, 1, (string)((object[])record.Data)[2]);
+			TextField( 0, 0, 272, 1, (string)record.Data[0]);
+			TextField( 0, 1, 9, 1, (string)record.Data[1]);
+			TextField( 186, 1, 55, 1, (string)record.Data[2]);
 			TextField( 0, 2, 6, 1, "Zakład");
-			TextField( 7, 2, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField( 11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField( 7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField( 11, 2, 30, 1, (string)record.Data[4]);
 			// The rules and column numbers copy rows 7 to 9 of the full header, so the data
 			// columns line up with pages that used the full header.
 			TextField( 0, 3, 241, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-----------------|");

@@ -36,12 +36,12 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField( 0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField( 0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField( 186, 1, 55, 1, (string)((object[])record.Data)[2]);
+			TextField( 0, 0, 272, 1, (string)record.Data[0]);
+			TextField( 0, 1, 9, 1, (string)record.Data[1]);
+			TextField( 186, 1, 55, 1, (string)record.Data[2]);
 			TextField( 0, 2, 6, 1, "Zakład");
-			TextField( 7, 2, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField( 11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField( 7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField( 11, 2, 30, 1, (string)record.Data[4]);
 			// Caption rows 3 to 9 only line up if every '|' in the fragments sits at the same
 			// column as in these 241-character rule lines; moving one field shifts the table
 			// borders.
@@ -79,7 +79,7 @@ namespace ZenteNor.PlusAnal_zest_amort_podatkAMWU017
 			TextField( 158, 6, 40, 1, "|w tym częściowo|okres obrotowy |Wartość");
 			// Data slot 5 fills a six-character gap in the closing-balance caption, so longer text
 			// is cut at width 6.
-			TextField( 199, 6, 6, 1, (string)((object[])record.Data)[5]);
+			TextField( 199, 6, 6, 1, (string)record.Data[5]);
 			TextField( 206, 6, 17, 1, "|Amortyz.narast.|");
 			TextField( 226, 6, 11, 1, "narastająca");
 			TextField( 240, 6, 1, 1, "|");

@@ -29,27 +29,27 @@ public class Report_Wydruk_Rekordy_szeroki_2 : TextOutputForm {
   /// columns; the eight 15-character amount columns step by 16, one blank column between each.
   /// </summary>
   protected override void Generate(OutputRecord record) {
-    TextField(0, 0, 5, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.RIGHT);
-    TextField(6, 0, 3, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.RIGHT);
-    TextField(10, 0, 6, 1, (string) ((object[]) record.Data)[2]);
-    TextField(17, 0, 12, 1, (string) ((object[]) record.Data)[3]);
-    TextField(30, 0, 40, 1, (string) ((object[]) record.Data)[4]);
-    TextField(71, 0, 5, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.RIGHT);
-    TextField(78, 0, 4, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.RIGHT);
-    TextField(83, 0, 2, 1, (string) ((object[]) record.Data)[7]);
-    TextField(86, 0, 2, 1, (string) ((object[]) record.Data)[8]);
-    TextField(89, 0, 1, 1, (string) ((object[]) record.Data)[9]);
-    TextField(92, 0, 1, 1, (string) ((object[]) record.Data)[10]);
-    TextField(95, 0, 15, 1, (string) ((object[]) record.Data)[11], HorizontalAlign.RIGHT);
-    TextField(111, 0, 15, 1, (string) ((object[]) record.Data)[12], HorizontalAlign.RIGHT);
-    TextField(127, 0, 15, 1, (string) ((object[]) record.Data)[13], HorizontalAlign.RIGHT);
-    TextField(143, 0, 15, 1, (string) ((object[]) record.Data)[14], HorizontalAlign.RIGHT);
-    TextField(159, 0, 15, 1, (string) ((object[]) record.Data)[15], HorizontalAlign.RIGHT);
-    TextField(175, 0, 15, 1, (string) ((object[]) record.Data)[16], HorizontalAlign.RIGHT);
-    TextField(191, 0, 15, 1, (string) ((object[]) record.Data)[17], HorizontalAlign.RIGHT);
-    TextField(207, 0, 15, 1, (string) ((object[]) record.Data)[18], HorizontalAlign.RIGHT);
-    TextField(223, 0, 15, 1, (string) ((object[]) record.Data)[19], HorizontalAlign.RIGHT);
-    TextField(238, 0, 1, 1, (string) ((object[]) record.Data)[20]);
+    TextField(0, 0, 5, 1, (string) record.Data[0], HorizontalAlign.RIGHT);
+    TextField(6, 0, 3, 1, (string) record.Data[1], HorizontalAlign.RIGHT);
+    TextField(10, 0, 6, 1, (string) record.Data[2]);
+    TextField(17, 0, 12, 1, (string) record.Data[3]);
+    TextField(30, 0, 40, 1, (string) record.Data[4]);
+    TextField(71, 0, 5, 1, (string) record.Data[5], HorizontalAlign.RIGHT);
+    TextField(78, 0, 4, 1, (string) record.Data[6], HorizontalAlign.RIGHT);
+    TextField(83, 0, 2, 1, (string) record.Data[7]);
+    TextField(86, 0, 2, 1, (string) record.Data[8]);
+    TextField(89, 0, 1, 1, (string) record.Data[9]);
+    TextField(92, 0, 1, 1, (string) record.Data[10]);
+    TextField(95, 0, 15, 1, (string) record.Data[11], HorizontalAlign.RIGHT);
+    TextField(111, 0, 15, 1, (string) record.Data[12], HorizontalAlign.RIGHT);
+    TextField(127, 0, 15, 1, (string) record.Data[13], HorizontalAlign.RIGHT);
+    TextField(143, 0, 15, 1, (string) record.Data[14], HorizontalAlign.RIGHT);
+    TextField(159, 0, 15, 1, (string) record.Data[15], HorizontalAlign.RIGHT);
+    TextField(175, 0, 15, 1, (string) record.Data[16], HorizontalAlign.RIGHT);
+    TextField(191, 0, 15, 1, (string) record.Data[17], HorizontalAlign.RIGHT);
+    TextField(207, 0, 15, 1, (string) record.Data[18], HorizontalAlign.RIGHT);
+    TextField(223, 0, 15, 1, (string) record.Data[19], HorizontalAlign.RIGHT);
+    TextField(238, 0, 1, 1, (string) record.Data[20]);
     }
 
   /// <summary>

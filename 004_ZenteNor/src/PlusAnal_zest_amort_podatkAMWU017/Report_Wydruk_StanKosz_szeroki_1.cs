@@ -34,14 +34,14 @@ public class Report_Wydruk_StanKosz_szeroki_1 : TextOutputForm {
     TextField(7, 1, 11, 1, "Z A K Ł A D");
     // Data must hold at least five strings in the order plant code, plant name, cost centre code,
     // cost centre name and the third text in the band; a shorter array fails here.
-    TextField(19, 1, 3, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.RIGHT);
-    TextField(23, 1, 30, 1, (string) ((object[]) record.Data)[1]);
+    TextField(19, 1, 3, 1, (string) record.Data[0], HorizontalAlign.RIGHT);
+    TextField(23, 1, 30, 1, (string) record.Data[1]);
     TextField(57, 1, 19, 1, "S T A N O W I S K O");
     TextField(79, 1, 7, 1, "K O S Z");
     TextField(87, 1, 5, 1, "T Ó W");
-    TextField(95, 1, 7, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.RIGHT);
-    TextField(103, 1, 30, 1, (string) ((object[]) record.Data)[3]);
-    TextField(134, 1, 30, 1, (string) ((object[]) record.Data)[4]);
+    TextField(95, 1, 7, 1, (string) record.Data[2], HorizontalAlign.RIGHT);
+    TextField(103, 1, 30, 1, (string) record.Data[3]);
+    TextField(134, 1, 30, 1, (string) record.Data[4]);
     TextField(240, 1, 1, 1, "|");
     TextField(0, 2, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }

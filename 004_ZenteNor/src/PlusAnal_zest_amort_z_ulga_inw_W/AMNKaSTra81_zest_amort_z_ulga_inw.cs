@@ -29,16 +29,16 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
       TextField(0, 0, 265, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 13, 1, "| O G Ó Ł E M");
       TextField(16, 1, 11, 1, "Z A K Ł A D");
-      TextField(29, 1, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(34, 1, 30, 1, (string)((object[])record.Data)[1]);
-      TextField(100, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 1, 14, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 1, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 1, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 1, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 1, 14, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 1, 14, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(29, 1, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(34, 1, 30, 1, (string)record.Data[1]);
+      TextField(100, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 1, 14, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 1, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 1, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 1, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 1, 14, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 1, 14, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
       TextField(264, 1, 1, 1, "|");
       TextField(0, 2, 265, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -85,14 +85,14 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
       TextField(0, 0, 265, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 13, 1, "| O G Ó Ł E M");
       TextField(16, 1, 11, 1, "W Y D R U K");
-      TextField(100, 1, 15, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 1, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 1, 14, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 1, 14, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 1, 14, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 1, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 1, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 1, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(100, 1, 15, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 1, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 1, 14, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 1, 14, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 1, 14, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 1, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 1, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 1, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
       TextField(264, 1, 1, 1, "|");
       TextField(0, 2, 265, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -135,16 +135,16 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
       TextField(0, 1, 13, 1, "| O G Ó Ł E M");
       TextField(16, 1, 19, 1, "S T A N O W I S K O");
       TextField(38, 1, 13, 1, "K O S Z T Ó W");
-      TextField(52, 1, 7, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(60, 1, 30, 1, (string)((object[])record.Data)[1]);
-      TextField(100, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 1, 14, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 1, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 1, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 1, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 1, 14, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 1, 14, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(52, 1, 7, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(60, 1, 30, 1, (string)record.Data[1]);
+      TextField(100, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 1, 14, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 1, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 1, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 1, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 1, 14, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 1, 14, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
       TextField(264, 1, 1, 1, "|");
       TextField(0, 2, 265, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -183,20 +183,20 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
     protected override void Generate(OutputRecord record) {
       // Line width 272 is the whole form width minus one, so a frame string that is longer gets
       // cut to the field.
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
       TextField(1, 1, 11, 1, "O G Ó Ł E M");
       TextField(14, 1, 9, 1, "G R U P A");
-      TextField(24, 1, 6, 1, (string)((object[])record.Data)[1]);
-      TextField(31, 1, 60, 1, (string)((object[])record.Data)[2]);
-      TextField(100, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 1, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 1, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 1, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 1, 14, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 1, 14, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 1, 14, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-      TextField(0, 2, 272, 1, (string)((object[])record.Data)[11]);
+      TextField(24, 1, 6, 1, (string)record.Data[1]);
+      TextField(31, 1, 60, 1, (string)record.Data[2]);
+      TextField(100, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 1, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 1, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 1, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 1, 14, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 1, 14, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 1, 14, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+      TextField(0, 2, 272, 1, (string)record.Data[11]);
     }
     
     /// <summary>
@@ -235,17 +235,17 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
     protected override void Generate(OutputRecord record) {
       TextField(1, 0, 11, 1, "O G Ó Ł E M");
       TextField(14, 0, 8, 1, "PODGRUPA");
-      TextField(24, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(31, 0, 60, 1, (string)((object[])record.Data)[1]);
-      TextField(100, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 0, 14, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 0, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 0, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 0, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 0, 14, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 0, 14, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[10]);
+      TextField(24, 0, 2, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(31, 0, 60, 1, (string)record.Data[1]);
+      TextField(100, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 0, 14, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 0, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 0, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 0, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 0, 14, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 0, 14, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(0, 1, 272, 1, (string)record.Data[10]);
     }
     
     public override void Read() {
@@ -283,17 +283,17 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
     protected override void Generate(OutputRecord record) {
       TextField(1, 0, 11, 1, "O G Ó Ł E M");
       TextField(14, 0, 7, 1, "K R Ś T");
-      TextField(24, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(31, 0, 60, 1, (string)((object[])record.Data)[1]);
-      TextField(100, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(116, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(132, 0, 14, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(147, 0, 14, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(162, 0, 14, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(177, 0, 14, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(215, 0, 14, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(230, 0, 14, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[10]);
+      TextField(24, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(31, 0, 60, 1, (string)record.Data[1]);
+      TextField(100, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(116, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(132, 0, 14, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(147, 0, 14, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(162, 0, 14, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(177, 0, 14, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(215, 0, 14, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(230, 0, 14, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(0, 1, 272, 1, (string)record.Data[10]);
     }
     
     public override void Read() {
@@ -340,18 +340,18 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
       TextField(0, 0, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 13, 1, "| O G Ó Ł E M");
       TextField(16, 1, 11, 1, "Z A K Ł A D");
-      TextField(29, 1, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(34, 1, 30, 1, (string)((object[])record.Data)[1]);
-      TextField(76, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(91, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-      TextField(106, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(144, 1, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(29, 1, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(34, 1, 30, 1, (string)record.Data[1]);
+      TextField(76, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(91, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(106, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(144, 1, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
       TextField(160, 1, 1, 1, "|");
       TextField(0, 2, 1, 1, "|");
-      TextField(76, 2, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(91, 2, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-      TextField(106, 2, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-      TextField(144, 2, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
+      TextField(76, 2, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(91, 2, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(106, 2, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+      TextField(144, 2, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
       TextField(160, 2, 1, 1, "|");
       TextField(0, 3, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -399,16 +399,16 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
       TextField(0, 0, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 13, 1, "| O G Ó Ł E M");
       TextField(16, 1, 11, 1, "W Y D R U K");
-      TextField(76, 1, 15, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(91, 1, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(106, 1, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(144, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(76, 1, 15, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(91, 1, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(106, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(144, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
       TextField(160, 1, 1, 1, "|");
       TextField(0, 2, 1, 1, "|");
-      TextField(76, 2, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-      TextField(91, 2, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(106, 2, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-      TextField(144, 2, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+      TextField(76, 2, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+      TextField(91, 2, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(106, 2, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+      TextField(144, 2, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
       TextField(160, 2, 1, 1, "|");
       TextField(0, 3, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }

@@ -268,7 +268,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 				return base.ProcessCmdKey(ref msg, keyData);
 			}
 			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
-			if ((bool)ProcessKeys(false))
+			if (ProcessKeys(false))
 			{
 				return true;
 			}

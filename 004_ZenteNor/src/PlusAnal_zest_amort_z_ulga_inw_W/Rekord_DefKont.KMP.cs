@@ -61,8 +61,8 @@ public class Rekord_DefKont
             DataSource11tableDefKontMPK.AddQuery("MiesMax", tableDefKontMPKLink11.PrepareMies((decimal)parent.tableAMNKaSTra.Miesiac));
             DataSource11tableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
             DataSource11tableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
-            DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
-            DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
+            DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
+            DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
             DataSource11tableDefKontMPK.AddQuery("NrKolMin", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
             DataSource11tableDefKontMPK.AddQuery("NrKolMax", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
             DataSource11tableDefKontMPK.ReinitSource();
@@ -289,8 +289,8 @@ public class Rekord_DefKont
             DataSourcetableDefKontMPK.AddQuery("MiesMax", tableDefKontMPK.PrepareMies((decimal)parent.tableAMNKaSTra.Miesiac));
             DataSourcetableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPK.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
             DataSourcetableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPK.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
-            DataSourcetableDefKontMPK.AddOption("NrInwMin", tableDefKontMPK.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
-            DataSourcetableDefKontMPK.AddOption("NrInwMax", tableDefKontMPK.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
+            DataSourcetableDefKontMPK.AddOption("NrInwMin", tableDefKontMPK.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
+            DataSourcetableDefKontMPK.AddOption("NrInwMax", tableDefKontMPK.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
             DataSourcetableDefKontMPK.InitSource();
          }
       tableDefKontMPKLink11.SetFields("Rok,Mies,KRST,NrInw,NrKol,UdzialProcent");
@@ -423,8 +423,8 @@ public class Rekord_DefKont
                   DataSource11tableDefKontMPK.AddQuery("MiesMax", tableDefKontMPKLink11.PrepareMies((decimal)parent.tableAMNKaSTra.Miesiac));
                   DataSource11tableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
                   DataSource11tableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
-                  DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
-                  DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
+                  DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
+                  DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
                   DataSource11tableDefKontMPK.AddQuery("NrKolMin", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
                   DataSource11tableDefKontMPK.AddQuery("NrKolMax", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
                   DataSource11tableDefKontMPK.ReinitSource();
@@ -474,8 +474,8 @@ public class Rekord_DefKont
                   DataSource11tableDefKontMPK.AddQuery("MiesMax", tableDefKontMPKLink11.PrepareMies((decimal)parent.tableAMNKaSTra.Miesiac));
                   DataSource11tableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
                   DataSource11tableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPKLink11.PrepareKRST((decimal)parent.tableAMNKaSTra.KRST));
-                  DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
-                  DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw((string)parent.tableAMNKaSTra.NrInw));
+                  DataSource11tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
+                  DataSource11tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink11.PrepareNrInw(parent.tableAMNKaSTra.NrInw));
                   DataSource11tableDefKontMPK.AddQuery("NrKolMin", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
                   DataSource11tableDefKontMPK.AddQuery("NrKolMax", tableDefKontMPKLink11.PrepareNrKol((decimal)tableDefKontMPK.NrKol.Numer));
                   DataSource11tableDefKontMPK.ReinitSource();

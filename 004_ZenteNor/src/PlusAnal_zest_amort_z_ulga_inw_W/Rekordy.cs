@@ -190,7 +190,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 				// Only the first split of an asset prints the asset's descriptive and amount
 				// columns. Every later split prints just the cost centre, its share and its split
 				// amounts. This keeps the asset data from repeating on each line.
-				if (Runtime.IterCount((Rekordy)this, 0) == 1)
+				if (Runtime.IterCount(this, 0) == 1)
 				{
 
 					parent.parent.IODrukarkaEkranPlik.Append
@@ -239,7 +239,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 				}
 
 
-				if (Runtime.IterCount((Rekordy)this, 0) != 1)
+				if (Runtime.IterCount(this, 0) != 1)
 				{
 
 					parent.parent.IODrukarkaEkranPlik.Append
@@ -272,7 +272,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 			if (parent.parent.parent.P_Szeroki.Tak_Nie_P == false)
 			{
 
-				if (Runtime.IterCount((Rekordy)this, 0) == 1)
+				if (Runtime.IterCount(this, 0) == 1)
 				{
 
 					parent.parent.IODrukarkaEkranPlik.Append
@@ -320,7 +320,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 				}
 
 
-				if (Runtime.IterCount((Rekordy)this, 0) != 1)
+				if (Runtime.IterCount(this, 0) != 1)
 				{
 
 					parent.parent.IODrukarkaEkranPlik.Append

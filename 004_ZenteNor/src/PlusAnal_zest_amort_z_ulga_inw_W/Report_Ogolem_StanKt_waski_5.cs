@@ -39,18 +39,18 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 			TextField (38, 1, 13, 1, "K O S Z T Ó W");
 			// The value columns start at 76, 91, 106 and 144 and are each 15 wide. Read uses the
 			// same coordinates, so moving a field here means moving it in Read too.
-			TextField (76, 1, 15, 1, (string) ((Object[]) record.Data)[0], HorizontalAlign.Right);
-			TextField (91, 1, 15, 1, (string) ((Object[]) record.Data)[1], HorizontalAlign.Right);
-			TextField (106, 1, 15, 1, (string) ((Object[]) record.Data)[2], HorizontalAlign.Right);
-			TextField (144, 1, 15, 1, (string) ((Object[]) record.Data)[3], HorizontalAlign.Right);
+			TextField (76, 1, 15, 1, (string) record.Data[0], HorizontalAlign.Right);
+			TextField (91, 1, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+			TextField (106, 1, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+			TextField (144, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
 			TextField (160, 1, 1, 1, "|");
 			TextField (0, 2, 1, 1, "|");
-			TextField (16, 2, 7, 1, (string) ((Object[]) record.Data)[4], HorizontalAlign.Right);
-			TextField (24, 2, 30, 1, (string) ((Object[]) record.Data)[5]);
-			TextField (76, 2, 15, 1, (string) ((Object[]) record.Data)[6], HorizontalAlign.Right);
-			TextField (91, 2, 15, 1, (string) ((Object[]) record.Data)[7], HorizontalAlign.Right);
-			TextField (106, 2, 15, 1, (string) ((Object[]) record.Data)[8], HorizontalAlign.Right);
-			TextField (144, 2, 15, 1, (string) ((Object[]) record.Data)[9], HorizontalAlign.Right);
+			TextField (16, 2, 7, 1, (string) record.Data[4], HorizontalAlign.Right);
+			TextField (24, 2, 30, 1, (string) record.Data[5]);
+			TextField (76, 2, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
+			TextField (91, 2, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+			TextField (106, 2, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+			TextField (144, 2, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
 			TextField (160, 2, 1, 1, "|");
 			TextField (0, 3, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -100,20 +100,20 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 		/// </summary>
 		protected override void Generate (OutputRecord record)
 		{
-			TextField (0, 0, 272, 1, (string) ((Object[]) record.Data)[0]);
+			TextField (0, 0, 272, 1, (string) record.Data[0]);
 			TextField (2, 1, 11, 1, "O G Ó Ł E M");
 			TextField (16, 1, 9, 1, "G R U P A");
-			TextField (27, 1, 6, 1, (string) ((Object[]) record.Data)[1]);
-			TextField (76, 1, 15, 1, (string) ((Object[]) record.Data)[2], HorizontalAlign.Right);
-			TextField (91, 1, 15, 1, (string) ((Object[]) record.Data)[3], HorizontalAlign.Right);
-			TextField (106, 1, 15, 1, (string) ((Object[]) record.Data)[4], HorizontalAlign.Right);
-			TextField (144, 1, 15, 1, (string) ((Object[]) record.Data)[5], HorizontalAlign.Right);
-			TextField (2, 2, 60, 1, (string) ((Object[]) record.Data)[6]);
-			TextField (76, 2, 15, 1, (string) ((Object[]) record.Data)[7], HorizontalAlign.Right);
-			TextField (91, 2, 15, 1, (string) ((Object[]) record.Data)[8], HorizontalAlign.Right);
-			TextField (106, 2, 15, 1, (string) ((Object[]) record.Data)[9], HorizontalAlign.Right);
-			TextField (144, 2, 15, 1, (string) ((Object[]) record.Data)[10], HorizontalAlign.Right);
-			TextField (0, 3, 272, 1, (string) ((Object[]) record.Data)[11]);
+			TextField (27, 1, 6, 1, (string) record.Data[1]);
+			TextField (76, 1, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+			TextField (91, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+			TextField (106, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
+			TextField (144, 1, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+			TextField (2, 2, 60, 1, (string) record.Data[6]);
+			TextField (76, 2, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+			TextField (91, 2, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+			TextField (106, 2, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
+			TextField (144, 2, 15, 1, (string) record.Data[10], HorizontalAlign.Right);
+			TextField (0, 3, 272, 1, (string) record.Data[11]);
 		}
 		/// <summary>
 		/// Only the eight amounts are read back here; the group code and the name at 2,2 are not.
@@ -159,17 +159,17 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 		{
 			TextField (2, 0, 11, 1, "O G Ó L E M");
 			TextField (16, 0, 8, 1, "PODGRUPA");
-			TextField (26, 0, 2, 1, (string) ((Object[]) record.Data)[0], HorizontalAlign.Right);
-			TextField (76, 0, 15, 1, (string) ((Object[]) record.Data)[1], HorizontalAlign.Right);
-			TextField (91, 0, 15, 1, (string) ((Object[]) record.Data)[2], HorizontalAlign.Right);
-			TextField (106, 0, 15, 1, (string) ((Object[]) record.Data)[3], HorizontalAlign.Right);
-			TextField (144, 0, 15, 1, (string) ((Object[]) record.Data)[4], HorizontalAlign.Right);
-			TextField (2, 1, 60, 1, (string) ((Object[]) record.Data)[5]);
-			TextField (76, 1, 15, 1, (string) ((Object[]) record.Data)[6], HorizontalAlign.Right);
-			TextField (91, 1, 15, 1, (string) ((Object[]) record.Data)[7], HorizontalAlign.Right);
-			TextField (106, 1, 15, 1, (string) ((Object[]) record.Data)[8], HorizontalAlign.Right);
-			TextField (144, 1, 15, 1, (string) ((Object[]) record.Data)[9], HorizontalAlign.Right);
-			TextField (0, 2, 272, 1, (string) ((Object[]) record.Data)[10]);
+			TextField (26, 0, 2, 1, (string) record.Data[0], HorizontalAlign.Right);
+			TextField (76, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+			TextField (91, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+			TextField (106, 0, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+			TextField (144, 0, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
+			TextField (2, 1, 60, 1, (string) record.Data[5]);
+			TextField (76, 1, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
+			TextField (91, 1, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+			TextField (106, 1, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+			TextField (144, 1, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
+			TextField (0, 2, 272, 1, (string) record.Data[10]);
 		}
 		public override void Read ()
 		{
@@ -213,17 +213,17 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W {
 		{
 			TextField (2, 0, 11, 1, "O G Ó Ł E M");
 			TextField (16, 0, 7, 1, "K R Ś T");
-			TextField (26, 0, 3, 1, (string) ((Object[]) record.Data)[0], HorizontalAlign.Right);
-			TextField (76, 0, 15, 1, (string) ((Object[]) record.Data)[1], HorizontalAlign.Right);
-			TextField (91, 0, 15, 1, (string) ((Object[]) record.Data)[2], HorizontalAlign.Right);
-			TextField (106, 0, 15, 1, (string) ((Object[]) record.Data)[3], HorizontalAlign.Right);
-			TextField (144, 0, 15, 1, (string) ((Object[]) record.Data)[4], HorizontalAlign.Right);
-			TextField (2, 1, 60, 1, (string) ((Object[]) record.Data)[5]);
-			TextField (76, 1, 15, 1, (string) ((Object[]) record.Data)[6], HorizontalAlign.Right);
-			TextField (91, 1, 15, 1, (string) ((Object[]) record.Data)[7], HorizontalAlign.Right);
-			TextField (106, 1, 15, 1, (string) ((Object[]) record.Data)[8], HorizontalAlign.Right);
-			TextField (144, 1, 15, 1, (string) ((Object[]) record.Data)[9], HorizontalAlign.Right);
-			TextField (0, 2, 272, 1, (string) ((Object[]) record.Data)[10]);
+			TextField (26, 0, 3, 1, (string) record.Data[0], HorizontalAlign.Right);
+			TextField (76, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+			TextField (91, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+			TextField (106, 0, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+			TextField (144, 0, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
+			TextField (2, 1, 60, 1, (string) record.Data[5]);
+			TextField (76, 1, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
+			TextField (91, 1, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+			TextField (106, 1, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+			TextField (144, 1, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
+			TextField (0, 2, 272, 1, (string) record.Data[10]);
 		}
 		/// <summary>
 		/// The class code at 26,0 is read back here, unlike the group and subgroup codes.

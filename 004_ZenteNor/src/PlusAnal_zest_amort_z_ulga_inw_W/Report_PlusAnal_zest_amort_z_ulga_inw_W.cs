@@ -18,7 +18,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -42,7 +42,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -66,7 +66,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -114,7 +114,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -138,7 +138,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -162,7 +162,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -187,8 +187,8 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 270, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 270, 1, (string)record.Data[1]);
         }
 
         public override void Read()
@@ -213,9 +213,9 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
+            TextField(0, 2, 272, 1, (string)record.Data[2]);
         }
 
         public override void Read()

@@ -34,10 +34,10 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
     {
       // Starts one column left of the full row's cost-centre field and is one wider, so both end
       // at column 207.
-      TextField(191, 0, 17, 1, (string)((object[])record.Data)[0]);
-      TextField(209, 0, 6, 1, (string)((object[])record.Data)[1],HorizontalAlign.Center );
-      TextField(215, 0, 14, 1, (string)((object[])record.Data)[2],HorizontalAlign.Center );
-      TextField(230, 0, 14, 1, (string)((object[])record.Data)[3],HorizontalAlign.Center );
+      TextField(191, 0, 17, 1, (string)record.Data[0]);
+      TextField(209, 0, 6, 1, (string)record.Data[1],HorizontalAlign.Center );
+      TextField(215, 0, 14, 1, (string)record.Data[2],HorizontalAlign.Center );
+      TextField(230, 0, 14, 1, (string)record.Data[3],HorizontalAlign.Center );
     }
 
 

@@ -39,34 +39,34 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
     /// </summary>
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 5, 1, (string)((object[])record.Data)[0],HorizontalAlign.Center );
-      TextField(6, 0, 3, 1, (string)((object[])record.Data)[1],HorizontalAlign.Center );
-      TextField(10, 0, 6, 1, (string)((object[])record.Data)[2]);
-      TextField(17, 0, 12, 1, (string)((object[])record.Data)[3]);
-      TextField(30, 0, 40, 1, (string)((object[])record.Data)[4]);
-      TextField(71, 0, 5, 1, (string)((object[])record.Data)[5],HorizontalAlign.Center );
-      TextField(78, 0, 4, 1, (string)((object[])record.Data)[6],HorizontalAlign.Center );
+      TextField(0, 0, 5, 1, (string)record.Data[0],HorizontalAlign.Center );
+      TextField(6, 0, 3, 1, (string)record.Data[1],HorizontalAlign.Center );
+      TextField(10, 0, 6, 1, (string)record.Data[2]);
+      TextField(17, 0, 12, 1, (string)record.Data[3]);
+      TextField(30, 0, 40, 1, (string)record.Data[4]);
+      TextField(71, 0, 5, 1, (string)record.Data[5],HorizontalAlign.Center );
+      TextField(78, 0, 4, 1, (string)record.Data[6],HorizontalAlign.Center );
       // Slots 7 to 10 and 25 to 26 are printed here but never read back by Read.
-      TextField(83, 0, 2, 1, (string)((object[])record.Data)[7]);
-      TextField(86, 0, 2, 1, (string)((object[])record.Data)[8]);
-      TextField(89, 0, 1, 1, (string)((object[])record.Data)[9]);
-      TextField(92, 0, 2, 1, (string)((object[])record.Data)[10]);
-      TextField(95, 0, 4, 1, (string)((object[])record.Data)[11],HorizontalAlign.Center );
-      TextField(100, 0, 15, 1, (string)((object[])record.Data)[12],HorizontalAlign.Center );
-      TextField(116, 0, 15, 1, (string)((object[])record.Data)[13],HorizontalAlign.Center );
-      TextField(132, 0, 14, 1, (string)((object[])record.Data)[14],HorizontalAlign.Center );
-      TextField(147, 0, 14, 1, (string)((object[])record.Data)[15],HorizontalAlign.Center );
-      TextField(162, 0, 14, 1, (string)((object[])record.Data)[16],HorizontalAlign.Center );
-      TextField(177, 0, 14, 1, (string)((object[])record.Data)[17],HorizontalAlign.Center );
-      TextField(192, 0, 16, 1, (string)((object[])record.Data)[18]);
-      TextField(209, 0, 6, 1, (string)((object[])record.Data)[19],HorizontalAlign.Center );
-      TextField(215, 0, 14, 1, (string)((object[])record.Data)[20],HorizontalAlign.Center );
-      TextField(230, 0, 14, 1, (string)((object[])record.Data)[21],HorizontalAlign.Center );
-      TextField(245, 0, 6, 1, (string)((object[])record.Data)[22],HorizontalAlign.Center );
-      TextField(252, 0, 4, 1, (string)((object[])record.Data)[23],HorizontalAlign.Center );
-      TextField(257, 0, 2, 1, (string)((object[])record.Data)[24]);
-      TextField(260, 0, 1, 1, (string)((object[])record.Data)[25]);
-      TextField(263, 0, 2, 1, (string)((object[])record.Data)[26]);
+      TextField(83, 0, 2, 1, (string)record.Data[7]);
+      TextField(86, 0, 2, 1, (string)record.Data[8]);
+      TextField(89, 0, 1, 1, (string)record.Data[9]);
+      TextField(92, 0, 2, 1, (string)record.Data[10]);
+      TextField(95, 0, 4, 1, (string)record.Data[11],HorizontalAlign.Center );
+      TextField(100, 0, 15, 1, (string)record.Data[12],HorizontalAlign.Center );
+      TextField(116, 0, 15, 1, (string)record.Data[13],HorizontalAlign.Center );
+      TextField(132, 0, 14, 1, (string)record.Data[14],HorizontalAlign.Center );
+      TextField(147, 0, 14, 1, (string)record.Data[15],HorizontalAlign.Center );
+      TextField(162, 0, 14, 1, (string)record.Data[16],HorizontalAlign.Center );
+      TextField(177, 0, 14, 1, (string)record.Data[17],HorizontalAlign.Center );
+      TextField(192, 0, 16, 1, (string)record.Data[18]);
+      TextField(209, 0, 6, 1, (string)record.Data[19],HorizontalAlign.Center );
+      TextField(215, 0, 14, 1, (string)record.Data[20],HorizontalAlign.Center );
+      TextField(230, 0, 14, 1, (string)record.Data[21],HorizontalAlign.Center );
+      TextField(245, 0, 6, 1, (string)record.Data[22],HorizontalAlign.Center );
+      TextField(252, 0, 4, 1, (string)record.Data[23],HorizontalAlign.Center );
+      TextField(257, 0, 2, 1, (string)record.Data[24]);
+      TextField(260, 0, 1, 1, (string)record.Data[25]);
+      TextField(263, 0, 2, 1, (string)record.Data[26]);
     }
 
 

@@ -33,12 +33,12 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
     {
       // Starts three columns left of the full row's 16-wide cost-centre field, so both end at
       // column 136.
-      TextField(118, 0, 19, 1, (string)((object[])record.Data)[0]);
-      TextField(138, 0, 6, 1, (string)((object[])record.Data)[1],HorizontalAlign.Center );
-      TextField(144, 0, 14, 1, (string)((object[])record.Data)[2],HorizontalAlign.Center );
-      TextField(159, 0, 2, 1, (string)((object[])record.Data)[3]);
-      TextField(118, 1, 19, 1, (string)((object[])record.Data)[4]);
-      TextField(144, 1, 14, 1, (string)((object[])record.Data)[5],HorizontalAlign.Center );
+      TextField(118, 0, 19, 1, (string)record.Data[0]);
+      TextField(138, 0, 6, 1, (string)record.Data[1],HorizontalAlign.Center );
+      TextField(144, 0, 14, 1, (string)record.Data[2],HorizontalAlign.Center );
+      TextField(159, 0, 2, 1, (string)record.Data[3]);
+      TextField(118, 1, 19, 1, (string)record.Data[4]);
+      TextField(144, 1, 14, 1, (string)record.Data[5],HorizontalAlign.Center );
     }
 
 

@@ -38,34 +38,34 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
     /// </summary>
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 5, 1, (string)((object[])record.Data)[0],HorizontalAlign.Center );
-      TextField(6, 0, 3, 1, (string)((object[])record.Data)[1],HorizontalAlign.Center );
-      TextField(13, 0, 12, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 5, 1, (string)record.Data[0],HorizontalAlign.Center );
+      TextField(6, 0, 3, 1, (string)record.Data[1],HorizontalAlign.Center );
+      TextField(13, 0, 12, 1, (string)record.Data[2]);
       // Name field is 20 wide and two lines high, so a longer name wraps onto the second line
       // instead of widening the row.
-      TextField(26, 0, 20, 2, (string)((object[])record.Data)[3]);
-      TextField(47, 0, 6, 1, (string)((object[])record.Data)[4],HorizontalAlign.Center );
-      TextField(54, 0, 4, 1, (string)((object[])record.Data)[5],HorizontalAlign.Center );
-      TextField(59, 0, 2, 1, (string)((object[])record.Data)[6]);
-      TextField(62, 0, 2, 1, (string)((object[])record.Data)[7]);
-      TextField(65, 0, 1, 1, (string)((object[])record.Data)[8]);
-      TextField(68, 0, 2, 1, (string)((object[])record.Data)[9]);
-      TextField(71, 0, 4, 1, (string)((object[])record.Data)[10],HorizontalAlign.Center );
-      TextField(76, 0, 14, 1, (string)((object[])record.Data)[11],HorizontalAlign.Center );
-      TextField(91, 0, 14, 1, (string)((object[])record.Data)[12],HorizontalAlign.Center );
-      TextField(106, 0, 14, 1, (string)((object[])record.Data)[13],HorizontalAlign.Center );
-      TextField(121, 0, 16, 1, (string)((object[])record.Data)[14]);
-      TextField(138, 0, 6, 1, (string)((object[])record.Data)[15],HorizontalAlign.Center );
-      TextField(144, 0, 14, 1, (string)((object[])record.Data)[16],HorizontalAlign.Center );
-      TextField(159, 0, 2, 1, (string)((object[])record.Data)[17]);
-      TextField(6, 1, 6, 1, (string)((object[])record.Data)[18]);
-      TextField(47, 1, 6, 1, (string)((object[])record.Data)[19],HorizontalAlign.Center );
-      TextField(54, 1, 4, 1, (string)((object[])record.Data)[20],HorizontalAlign.Center );
-      TextField(76, 1, 14, 1, (string)((object[])record.Data)[21],HorizontalAlign.Center );
-      TextField(91, 1, 14, 1, (string)((object[])record.Data)[22],HorizontalAlign.Center );
-      TextField(106, 1, 14, 1, (string)((object[])record.Data)[23],HorizontalAlign.Center );
-      TextField(121, 1, 16, 1, (string)((object[])record.Data)[24]);
-      TextField(144, 1, 14, 1, (string)((object[])record.Data)[25],HorizontalAlign.Center );
+      TextField(26, 0, 20, 2, (string)record.Data[3]);
+      TextField(47, 0, 6, 1, (string)record.Data[4],HorizontalAlign.Center );
+      TextField(54, 0, 4, 1, (string)record.Data[5],HorizontalAlign.Center );
+      TextField(59, 0, 2, 1, (string)record.Data[6]);
+      TextField(62, 0, 2, 1, (string)record.Data[7]);
+      TextField(65, 0, 1, 1, (string)record.Data[8]);
+      TextField(68, 0, 2, 1, (string)record.Data[9]);
+      TextField(71, 0, 4, 1, (string)record.Data[10],HorizontalAlign.Center );
+      TextField(76, 0, 14, 1, (string)record.Data[11],HorizontalAlign.Center );
+      TextField(91, 0, 14, 1, (string)record.Data[12],HorizontalAlign.Center );
+      TextField(106, 0, 14, 1, (string)record.Data[13],HorizontalAlign.Center );
+      TextField(121, 0, 16, 1, (string)record.Data[14]);
+      TextField(138, 0, 6, 1, (string)record.Data[15],HorizontalAlign.Center );
+      TextField(144, 0, 14, 1, (string)record.Data[16],HorizontalAlign.Center );
+      TextField(159, 0, 2, 1, (string)record.Data[17]);
+      TextField(6, 1, 6, 1, (string)record.Data[18]);
+      TextField(47, 1, 6, 1, (string)record.Data[19],HorizontalAlign.Center );
+      TextField(54, 1, 4, 1, (string)record.Data[20],HorizontalAlign.Center );
+      TextField(76, 1, 14, 1, (string)record.Data[21],HorizontalAlign.Center );
+      TextField(91, 1, 14, 1, (string)record.Data[22],HorizontalAlign.Center );
+      TextField(106, 1, 14, 1, (string)record.Data[23],HorizontalAlign.Center );
+      TextField(121, 1, 16, 1, (string)record.Data[24]);
+      TextField(144, 1, 14, 1, (string)record.Data[25],HorizontalAlign.Center );
     }
 
 

@@ -29,8 +29,8 @@ public class Report_Wydruk_Koniec_STR_12 : TextOutputForm
 	{
 		this.TextField(3,0,8,1,"... c.d.");
 		// Data slot 0 is right-aligned in columns 12 to 15, so page numbers up to four digits fit.
-		this.TextField(12,0,4,1,(string)((object[])record.Data)[0], HorizontalAlign.Right);
-		this.TextField(17,0,1,1,(string)((object[])record.Data)[1]);
+		this.TextField(12,0,4,1,(string)record.Data[0], HorizontalAlign.Right);
+		this.TextField(17,0,1,1,(string)record.Data[1]);
 	}
 
 	public override void Read()

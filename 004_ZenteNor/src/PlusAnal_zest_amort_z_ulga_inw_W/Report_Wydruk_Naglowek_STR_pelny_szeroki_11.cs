@@ -33,16 +33,16 @@ public class Report_Wydruk_Naglowek_STR_pelny_szeroki_11 : TextOutputForm
 		// record.Data is an object array in a fixed order: 0 title, 1 print symbol, 2 print-line
 		// text, 3 plant number, 4 plant name. Each slot is cast to string, so any other type there
 		// throws.
-		this.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-		this.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+		this.TextField(0,0,272,1,(string)record.Data[0]);
+		this.TextField(0,1,9,1,(string)record.Data[1]);
 		// Starts at column 210, so 210 + 55 = 265 ends at the right edge of the 265-column rules.
 		// The narrow header puts this same field at 106.
-		this.TextField(210,1,55,1,(string)((object[])record.Data)[2]);
+		this.TextField(210,1,55,1,(string)record.Data[2]);
 		this.TextField(0,2,6,1,"Zakład");
 		// Right-aligned in three columns so plant numbers up to 999 line up against the name field
 		// at column 11.
-		this.TextField(7,2,3,1,(string)((object[])record.Data)[3], HorizontalAlign.Right);
-		this.TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+		this.TextField(7,2,3,1,(string)record.Data[3], HorizontalAlign.Right);
+		this.TextField(11,2,30,1,(string)record.Data[4]);
 		// Each vertical bar here has to line up with the bars on rows 4 to 8 and with the row-9
 		// rule. Moving a column heading means moving its bars on every row.
 		this.TextField(0,3,265,1,"|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|--------------|--------------|--------------|--------------|----------------|-----|--------------|--------------|------|----|--|--|-|");

@@ -29,13 +29,13 @@ public class Report_Wydruk_Naglowek_STR_pelny_waski_9 : TextOutputForm
 
 	protected override void Generate(OutputRecord record)
 	{
-		this.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-		this.TextField(0,1,9,1,(string)((object[])record.Data)[1]);
+		this.TextField(0,0,272,1,(string)record.Data[0]);
+		this.TextField(0,1,9,1,(string)record.Data[1]);
 		// 106 + 55 = 161, so the print-line text ends flush with the narrow table's right edge.
-		this.TextField(106,1,55,1,(string)((object[])record.Data)[2]);
+		this.TextField(106,1,55,1,(string)record.Data[2]);
 		this.TextField(0,2,6,1,"Zakład");
-		this.TextField(7,2,3,1,(string)((object[])record.Data)[3], HorizontalAlign.Right);
-		this.TextField(11,2,30,1,(string)((object[])record.Data)[4]);
+		this.TextField(7,2,3,1,(string)record.Data[3], HorizontalAlign.Right);
+		this.TextField(11,2,30,1,(string)record.Data[4]);
 		// The bar positions in this rule, in rows 4 to 8 and in the row-9 rule must agree. The
 		// row-9 rule splits some columns more finely than this top rule does.
 		this.TextField(0,3,161,1,"|----|------|------------|--------------------|------|----|--|--|--|--|----|--------------|--------------|--------------|----------------|-----|--------------|-|");

@@ -49,16 +49,16 @@ public class Report_Wydruk_Naglowek_STR_krot_szeroki_11 : TextOutputForm
    /// </summary>
    protected override void Generate(OutputRecord record)
    {
-      TextField(0, 0, 272, 1, (String)((Object[])record.Data)[0]);
-      TextField(0, 1, 9, 1, (String)((Object[])record.Data)[1]);
+      TextField(0, 0, 272, 1, (String)record.Data[0]);
+      TextField(0, 1, 9, 1, (String)record.Data[1]);
       // The print line starts at column 210 so that it ends at 264, inside the 265-column table
       // rule.
-      TextField(210, 1, 55, 1, (String)((Object[])record.Data)[2]);
+      TextField(210, 1, 55, 1, (String)record.Data[2]);
       TextField(0, 2, 6, 1, "Zakład");
       // The plant symbol is right-aligned in three columns so that short symbols line up against
       // the name at column 11.
-      TextField(7, 2, 3, 1, (String)((Object[])record.Data)[3], HorizontalAlign.Right);
-      TextField(11, 2, 30, 1, (String)((Object[])record.Data)[4]);
+      TextField(7, 2, 3, 1, (String)record.Data[3], HorizontalAlign.Right);
+      TextField(11, 2, 30, 1, (String)record.Data[4]);
       // The column-number row below must put each "|" under a "|" of this rule; widening a column
       // here means moving every marker after it.
       TextField(0, 3, 265, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|--------------|--------------|--------------|--------------|----------------|-----|--------------|--------------|------|----|--|--|-|");
@@ -148,14 +148,14 @@ public class Report_Wydruk_Naglowek_STR_krot_waski_9 : TextOutputForm
    
    protected override void Generate(OutputRecord record)
    {
-      TextField(0, 0, 272, 1, (String)((Object[])record.Data)[0]);
-      TextField(0, 1, 9, 1, (String)((Object[])record.Data)[1]);
+      TextField(0, 0, 272, 1, (String)record.Data[0]);
+      TextField(0, 1, 9, 1, (String)record.Data[1]);
       // The print line starts at column 106 so that it ends at 160, just inside the 161-column
       // narrow rule.
-      TextField(106, 1, 55, 1, (String)((Object[])record.Data)[2]);
+      TextField(106, 1, 55, 1, (String)record.Data[2]);
       TextField(0, 2, 6, 1, "Zakład");
-      TextField(7, 2, 3, 1, (String)((Object[])record.Data)[3], HorizontalAlign.Right);
-      TextField(11, 2, 30, 1, (String)((Object[])record.Data)[4]);
+      TextField(7, 2, 3, 1, (String)record.Data[3], HorizontalAlign.Right);
+      TextField(11, 2, 30, 1, (String)record.Data[4]);
       // The narrow table merges columns and shortens the amounts, so its numbering ends at 21 plus
       // a closing "U" column. Column 21 in this layout does not match column 21 of the wide
       // layout.
@@ -246,15 +246,15 @@ public class Report_Wydruk_StanKosz_szeroki_3 : TextOutputForm
       TextField(0, 0, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 1, 1, "|");
       TextField(7, 1, 11, 1, "Z A K Ł A D");
-      TextField(19, 1, 3, 1, (String)((Object[])record.Data)[0], HorizontalAlign.Right);
-      TextField(23, 1, 30, 1, (String)((Object[])record.Data)[1]);
+      TextField(19, 1, 3, 1, (String)record.Data[0], HorizontalAlign.Right);
+      TextField(23, 1, 30, 1, (String)record.Data[1]);
       TextField(57, 1, 19, 1, "S T A N O W I S K O");
       TextField(80, 1, 13, 1, "K O S Z T Ó W");
       // The cost-centre symbol is right-aligned in seven columns (95..101) and leaves one blank
       // column before the name at 103.
-      TextField(95, 1, 7, 1, (String)((Object[])record.Data)[2], HorizontalAlign.Right);
-      TextField(103, 1, 30, 1, (String)((Object[])record.Data)[3]);
-      TextField(134, 1, 30, 1, (String)((Object[])record.Data)[4]);
+      TextField(95, 1, 7, 1, (String)record.Data[2], HorizontalAlign.Right);
+      TextField(103, 1, 30, 1, (String)record.Data[3]);
+      TextField(134, 1, 30, 1, (String)record.Data[4]);
       // Closing border at the last column of the 241-wide rule.
       TextField(240, 1, 1, 1, "|");
       TextField(0, 2, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -310,13 +310,13 @@ public class Report_Wydruk_StanKosz_waski_2 : TextOutputForm
       TextField(0, 0, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       // The left border is part of the label text here, so the symbol starts at 13 instead of 19.
       TextField(0, 1, 12, 1, "|Z A K Ł A D");
-      TextField(13, 1, 3, 1, (String)((Object[])record.Data)[0], HorizontalAlign.Right);
-      TextField(17, 1, 30, 1, (String)((Object[])record.Data)[1]);
+      TextField(13, 1, 3, 1, (String)record.Data[0], HorizontalAlign.Right);
+      TextField(17, 1, 30, 1, (String)record.Data[1]);
       TextField(49, 1, 19, 1, "S T A N O W I S K O");
       TextField(72, 1, 13, 1, "K O S Z T Ó W");
-      TextField(86, 1, 7, 1, (String)((Object[])record.Data)[2], HorizontalAlign.Right);
-      TextField(94, 1, 30, 1, (String)((Object[])record.Data)[3]);
-      TextField(125, 1, 30, 1, (String)((Object[])record.Data)[4]);
+      TextField(86, 1, 7, 1, (String)record.Data[2], HorizontalAlign.Right);
+      TextField(94, 1, 30, 1, (String)record.Data[3]);
+      TextField(125, 1, 30, 1, (String)record.Data[4]);
       // Closing border at column 160, the last column of the 161-wide narrow rule.
       TextField(160, 1, 1, 1, "|");
       TextField(0, 2, 161, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -385,32 +385,32 @@ public class Report_Wydruk_Gdy_brak_konta_szeroki : TextOutputForm
    /// </summary>
    protected override void Generate(OutputRecord record)
    {
-      TextField(0, 0, 5, 1, (String)((Object[])record.Data)[0], HorizontalAlign.Right);
-      TextField(6, 0, 3, 1, (String)((Object[])record.Data)[1], HorizontalAlign.Right);
-      TextField(17, 0, 12, 1, (String)((Object[])record.Data)[2]);
-      TextField(30, 0, 40, 1, (String)((Object[])record.Data)[3]);
-      TextField(71, 0, 6, 1, (String)((Object[])record.Data)[4], HorizontalAlign.Right);
-      TextField(78, 0, 4, 1, (String)((Object[])record.Data)[5], HorizontalAlign.Right);
+      TextField(0, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Right);
+      TextField(6, 0, 3, 1, (String)record.Data[1], HorizontalAlign.Right);
+      TextField(17, 0, 12, 1, (String)record.Data[2]);
+      TextField(30, 0, 40, 1, (String)record.Data[3]);
+      TextField(71, 0, 6, 1, (String)record.Data[4], HorizontalAlign.Right);
+      TextField(78, 0, 4, 1, (String)record.Data[5], HorizontalAlign.Right);
       // LiczUmAm and MetodaBil are left-aligned two-column codes; the numeric fields around them
       // are right-aligned.
-      TextField(83, 0, 2, 1, (String)((Object[])record.Data)[6]);
-      TextField(86, 0, 2, 1, (String)((Object[])record.Data)[7]);
-      TextField(95, 0, 4, 1, (String)((Object[])record.Data)[8], HorizontalAlign.Right);
-      TextField(100, 0, 15, 1, (String)((Object[])record.Data)[9], HorizontalAlign.Right);
-      TextField(116, 0, 15, 1, (String)((Object[])record.Data)[10], HorizontalAlign.Right);
-      TextField(132, 0, 14, 1, (String)((Object[])record.Data)[11], HorizontalAlign.Right);
-      TextField(147, 0, 14, 1, (String)((Object[])record.Data)[12], HorizontalAlign.Right);
+      TextField(83, 0, 2, 1, (String)record.Data[6]);
+      TextField(86, 0, 2, 1, (String)record.Data[7]);
+      TextField(95, 0, 4, 1, (String)record.Data[8], HorizontalAlign.Right);
+      TextField(100, 0, 15, 1, (String)record.Data[9], HorizontalAlign.Right);
+      TextField(116, 0, 15, 1, (String)record.Data[10], HorizontalAlign.Right);
+      TextField(132, 0, 14, 1, (String)record.Data[11], HorizontalAlign.Right);
+      TextField(147, 0, 14, 1, (String)record.Data[12], HorizontalAlign.Right);
       // Index 13 is read back into v_AMNKUP and index 14 into v_Ulga. The two amounts must keep
       // this order in the caller's data.
-      TextField(162, 0, 14, 1, (String)((Object[])record.Data)[13], HorizontalAlign.Right);
-      TextField(177, 0, 14, 1, (String)((Object[])record.Data)[14], HorizontalAlign.Right);
+      TextField(162, 0, 14, 1, (String)record.Data[13], HorizontalAlign.Right);
+      TextField(177, 0, 14, 1, (String)record.Data[14], HorizontalAlign.Right);
       // The two label words sit where the account columns are in the body; columns 191..244 hold
       // no data on this row.
       TextField(195, 0, 7, 1, "B r a k");
       TextField(205, 0, 7, 1, "k o n t");
-      TextField(245, 0, 6, 1, (String)((Object[])record.Data)[15], HorizontalAlign.Right);
-      TextField(252, 0, 4, 1, (String)((Object[])record.Data)[16], HorizontalAlign.Right);
-      TextField(257, 0, 2, 1, (String)((Object[])record.Data)[17]);
+      TextField(245, 0, 6, 1, (String)record.Data[15], HorizontalAlign.Right);
+      TextField(252, 0, 4, 1, (String)record.Data[16], HorizontalAlign.Right);
+      TextField(257, 0, 2, 1, (String)record.Data[17]);
    }
    
    // Read fields from the current record.
@@ -492,32 +492,32 @@ public class Report_Wydruk_Gdy_brak_konta_waski : TextOutputForm
    /// </summary>
    protected override void Generate(OutputRecord record)
    {
-      TextField(0, 0, 5, 1, (String)((Object[])record.Data)[0], HorizontalAlign.Right);
-      TextField(6, 0, 3, 1, (String)((Object[])record.Data)[1], HorizontalAlign.Right);
-      TextField(13, 0, 12, 1, (String)((Object[])record.Data)[2]);
+      TextField(0, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Right);
+      TextField(6, 0, 3, 1, (String)record.Data[1], HorizontalAlign.Right);
+      TextField(13, 0, 12, 1, (String)record.Data[2]);
       // The name is 20 columns over two rows, so a name longer than 20 characters wraps onto row 1
       // instead of being cut at the width of row 0.
-      TextField(26, 0, 20, 2, (String)((Object[])record.Data)[3]);
-      TextField(47, 0, 6, 1, (String)((Object[])record.Data)[4], HorizontalAlign.Right);
-      TextField(54, 0, 4, 1, (String)((Object[])record.Data)[5], HorizontalAlign.Right);
-      TextField(59, 0, 2, 1, (String)((Object[])record.Data)[6]);
-      TextField(62, 0, 2, 1, (String)((Object[])record.Data)[7]);
-      TextField(71, 0, 4, 1, (String)((Object[])record.Data)[8], HorizontalAlign.Right);
+      TextField(26, 0, 20, 2, (String)record.Data[3]);
+      TextField(47, 0, 6, 1, (String)record.Data[4], HorizontalAlign.Right);
+      TextField(54, 0, 4, 1, (String)record.Data[5], HorizontalAlign.Right);
+      TextField(59, 0, 2, 1, (String)record.Data[6]);
+      TextField(62, 0, 2, 1, (String)record.Data[7]);
+      TextField(71, 0, 4, 1, (String)record.Data[8], HorizontalAlign.Right);
       // Amounts are 14 columns here against 15 in the wide row, so the largest values have one
       // digit less of room.
-      TextField(76, 0, 14, 1, (String)((Object[])record.Data)[9], HorizontalAlign.Right);
-      TextField(91, 0, 14, 1, (String)((Object[])record.Data)[10], HorizontalAlign.Right);
-      TextField(106, 0, 14, 1, (String)((Object[])record.Data)[11], HorizontalAlign.Right);
+      TextField(76, 0, 14, 1, (String)record.Data[9], HorizontalAlign.Right);
+      TextField(91, 0, 14, 1, (String)record.Data[10], HorizontalAlign.Right);
+      TextField(106, 0, 14, 1, (String)record.Data[11], HorizontalAlign.Right);
       // One compact label replaces the spaced-out words of the wide layout, to fit the narrower
       // table.
       TextField(124, 0, 9, 1, "Brak kont");
-      TextField(47, 1, 6, 1, (String)((Object[])record.Data)[12], HorizontalAlign.Right);
-      TextField(54, 1, 4, 1, (String)((Object[])record.Data)[13], HorizontalAlign.Right);
+      TextField(47, 1, 6, 1, (String)record.Data[12], HorizontalAlign.Right);
+      TextField(54, 1, 4, 1, (String)record.Data[13], HorizontalAlign.Right);
       // Row 1 skips columns 59..75: the narrow layout repeats neither the LU/UF, the method nor
       // the coefficient for tax.
-      TextField(76, 1, 14, 1, (String)((Object[])record.Data)[14], HorizontalAlign.Right);
-      TextField(91, 1, 14, 1, (String)((Object[])record.Data)[15], HorizontalAlign.Right);
-      TextField(106, 1, 14, 1, (String)((Object[])record.Data)[16], HorizontalAlign.Right);
+      TextField(76, 1, 14, 1, (String)record.Data[14], HorizontalAlign.Right);
+      TextField(91, 1, 14, 1, (String)record.Data[15], HorizontalAlign.Right);
+      TextField(106, 1, 14, 1, (String)record.Data[16], HorizontalAlign.Right);
    }
    
    // Read fields from the current record.

@@ -49,7 +49,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
             get
             {
                 // The "X" marker is how the printed flag is shown as text and parsed back.
-                return KMPRuntime.Lang.Language.Str((bool)this.vs_wydrukowano, "X");
+                return KMPRuntime.Lang.Language.Str(this.vs_wydrukowano, "X");
             }
             set
             {
@@ -61,7 +61,7 @@ namespace ZenteNor.PlusAnal_zest_amort_z_ulga_inw_W
         {
             get
             {
-                return KMPRuntime.Lang.Language.Str((bool)this.v_jest_w_opcji, format_v_jest_w_opcji);
+                return KMPRuntime.Lang.Language.Str(this.v_jest_w_opcji, format_v_jest_w_opcji);
             }
             set
             {

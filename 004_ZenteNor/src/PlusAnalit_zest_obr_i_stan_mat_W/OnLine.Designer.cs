@@ -28,9 +28,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
             decimal EditVE_Rok_Rok_initial_value = VE_Rok.Rok;
             EditVE_Rok_Rok.SetValueIfDifferent( EditVE_Rok_Rok_initial_value );
-            EditVE_Grupa_WNP_SySlownik.Enabled = ((bool)(VE_WNP.Tak_Nie_P) && (bool)(parent.tableAMParAmorLink75.WNP) && ((bool)(parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5);
-            EditVE_Grupa_WNP_SySlownik.TabStop = ((bool)(VE_WNP.Tak_Nie_P) && (bool)(parent.tableAMParAmorLink75.WNP) && ((bool)(parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5);
-            EditVE_Grupa_WNP_SySlownik.EnabledLook = ((bool)(parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5;
+            EditVE_Grupa_WNP_SySlownik.Enabled = (VE_WNP.Tak_Nie_P && parent.tableAMParAmorLink75.WNP && ((parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5);
+            EditVE_Grupa_WNP_SySlownik.TabStop = (VE_WNP.Tak_Nie_P && parent.tableAMParAmorLink75.WNP && ((parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5);
+            EditVE_Grupa_WNP_SySlownik.EnabledLook = ((parent.tableAMParAmorLink75.WNP && VE_WNP.Tak_Nie_P) ? 5 : 32 ) == 5;
             EditVE_Grupa_WNP_SySlownik.ReadOnly = executionControl.IsSelectMode;
             string EditVE_Grupa_WNP_SySlownik_initial_text = VE_Grupa_WNP.SySlownik;
             EditVE_Grupa_WNP_SySlownik.SetTextIfDifferent( EditVE_Grupa_WNP_SySlownik_initial_text );
@@ -40,7 +40,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             EditqZakDO_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
             decimal EditqZakDO_SY_zakladu_Z_initial_value = qZakDO.SY_zakladu_Z;
             EditqZakDO_SY_zakladu_Z.SetValueIfDifferent( EditqZakDO_SY_zakladu_Z_initial_value );
-            string EditEmpty_Name_initial_text = ((bool)(VE_WNP.Tak_Nie_P) ? Strings.StrEquals( Strings.STrim( VE_Grupa_WNP.SySlownik ),"") ? "W s z y s t k i e" : tableAMSGrpWNPLink17.NaGrWNP : "");
+            string EditEmpty_Name_initial_text = (VE_WNP.Tak_Nie_P ? Strings.StrEquals( Strings.STrim( VE_Grupa_WNP.SySlownik ),"") ? "W s z y s t k i e" : tableAMSGrpWNPLink17.NaGrWNP : "");
             EditEmpty_Name.SetTextIfDifferent( EditEmpty_Name_initial_text );
             EditqKRSTOD_KRST.ReadOnly = executionControl.IsSelectMode;
             decimal EditqKRSTOD_KRST_initial_value = qKRSTOD.KRST;
@@ -87,8 +87,8 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
             RadioPanelVE_Porzadek.Value = VE_Porzadek;
             RadioPanelVE_MiesNaraat.Value = VE_MiesNaraat;
             CheckBoxVE_ST_Tak_Nie_P.Checked = VE_ST.Tak_Nie_P;
-            CheckBoxVE_WNP_Tak_Nie_P.Enabled = ((bool)(parent.tableAMParAmorLink75.WNP) && ((bool)(parent.tableAMParAmorLink75.WNP) ? 5 : 32 ) == 5);
-            CheckBoxVE_WNP_Tak_Nie_P.TabStop = ((bool)(parent.tableAMParAmorLink75.WNP) && ((bool)(parent.tableAMParAmorLink75.WNP) ? 5 : 32 ) == 5);
+            CheckBoxVE_WNP_Tak_Nie_P.Enabled = (parent.tableAMParAmorLink75.WNP && (parent.tableAMParAmorLink75.WNP ? 5 : 32 ) == 5);
+            CheckBoxVE_WNP_Tak_Nie_P.TabStop = (parent.tableAMParAmorLink75.WNP && (parent.tableAMParAmorLink75.WNP ? 5 : 32 ) == 5);
             CheckBoxVE_WNP_Tak_Nie_P.Checked = VE_WNP.Tak_Nie_P;
             CheckBoxVE_S_Grupy_Tak_Nie_P.Enabled = (!KMPRuntime.Lang.Strings.StrEquals(VE_Porzadek,"A") && ((!KMPRuntime.Lang.Strings.StrEquals(VE_Porzadek,"A")) ? 5 : 32 ) == 5);
             CheckBoxVE_S_Grupy_Tak_Nie_P.TabStop = (!KMPRuntime.Lang.Strings.StrEquals(VE_Porzadek,"A") && ((!KMPRuntime.Lang.Strings.StrEquals(VE_Porzadek,"A")) ? 5 : 32 ) == 5);

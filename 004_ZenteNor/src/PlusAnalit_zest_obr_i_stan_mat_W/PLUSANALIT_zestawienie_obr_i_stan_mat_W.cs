@@ -57,30 +57,30 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					// The code is right-aligned in 7 columns ending at 58, so it sits flush
 					// against the name that starts at 60.
-					base.TextField(52, 1, 7, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(52, 1, 7, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(60, 1, 30, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(60, 1, 30, 1, ((string)(record.Data[1])));
 
 					// From here on, the order is the one Read relies on: gross opening, write-off
 					// opening, gross additions, write-off additions, gross disposals, write-off
 					// disposals, period depreciation, gross closing, and write-off closing.
-					base.TextField(95, 1, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 1, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 1, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 1, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 1, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 1, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 1, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 1, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 1, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 1, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 1, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 1, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 1, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 1, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(240, 1, 1, 1, @"|");
 
@@ -152,27 +152,27 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					base.TextField(16, 1, 11, 1, @"Z A K Ł A D");
 
-					base.TextField(56, 1, 3, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(56, 1, 3, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(60, 1, 30, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(60, 1, 30, 1, ((string)(record.Data[1])));
 
-					base.TextField(95, 1, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 1, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 1, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 1, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 1, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 1, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 1, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 1, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 1, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 1, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 1, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 1, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 1, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 1, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(240, 1, 1, 1, @"|");
 
@@ -237,23 +237,23 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					base.TextField(16, 1, 11, 1, @"W Y D R U K");
 
-					base.TextField(95, 1, 15, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 1, 15, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 1, 15, 1, ((string)(((object[])record.Data)[1])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 1, 15, 1, ((string)(record.Data[1])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 1, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 1, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 1, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 1, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 1, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 1, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 1, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 1, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 1, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 1, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(240, 1, 1, 1, @"|");
 
@@ -318,27 +318,27 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					base.TextField(38, 1, 13, 1, @"K O S Z T Ó W");
 
-					base.TextField(52, 1, 7, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(52, 1, 7, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(60, 1, 30, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(60, 1, 30, 1, ((string)(record.Data[1])));
 
-					base.TextField(95, 1, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 1, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 1, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 1, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 1, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 1, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 1, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 1, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 1, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 1, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 1, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 1, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 1, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 1, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(240, 1, 1, 1, @"|");
 
@@ -399,7 +399,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 				{
 					// Width 272 covers almost the full 273-column form, so any separator text
 					// supplied by the caller is clipped there.
-					base.TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
+					base.TextField(0, 0, 272, 1, ((string)(record.Data[0])));
 
 					base.TextField(1, 1, 11, 1, @"O G Ó Ł E M");
 
@@ -407,29 +407,29 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					// The group code cell at 24 to 29 ends before the 60-wide name at 31, which in
 					// turn ends at 90, clear of the first amount at 95.
-					base.TextField(24, 1, 6, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(24, 1, 6, 1, ((string)(record.Data[1])));
 
-					base.TextField(31, 1, 60, 1, ((string)(((object[])record.Data)[2])));
+					base.TextField(31, 1, 60, 1, ((string)(record.Data[2])));
 
-					base.TextField(95, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 1, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 1, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 1, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 1, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 1, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 1, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 1, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 1, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 1, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 1, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 1, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 1, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 1, 15, 1, ((string)(((object[])record.Data)[11])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 1, 15, 1, ((string)(record.Data[11])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(0, 2, 272, 1, ((string)(((object[])record.Data)[12])));
+					base.TextField(0, 2, 272, 1, ((string)(record.Data[12])));
 				}
 				
 				/// <summary>
@@ -488,29 +488,29 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 					base.TextField(14, 0, 8, 1, @"PODGRUPA");
 
 					// The subgroup code is 2 wide and right-aligned, ending at 25.
-					base.TextField(24, 0, 2, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(24, 0, 2, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(31, 0, 60, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(31, 0, 60, 1, ((string)(record.Data[1])));
 
-					base.TextField(95, 0, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 0, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 0, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 0, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 0, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 0, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 0, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 0, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 0, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 0, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 0, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 0, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 0, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 0, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 0, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 0, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 0, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 0, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(0, 1, 272, 1, ((string)(((object[])record.Data)[11])));
+					base.TextField(0, 1, 272, 1, ((string)(record.Data[11])));
 				}
 				
 				public override void Read()
@@ -567,29 +567,29 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					base.TextField(14, 0, 7, 1, @"K R Ś T");
 
-					base.TextField(24, 0, 3, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(24, 0, 3, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(31, 0, 60, 1, ((string)(((object[])record.Data)[1])));
+					base.TextField(31, 0, 60, 1, ((string)(record.Data[1])));
 
-					base.TextField(95, 0, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(95, 0, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(111, 0, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(111, 0, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(127, 0, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(127, 0, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(143, 0, 15, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(143, 0, 15, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(159, 0, 15, 1, ((string)(((object[])record.Data)[6])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(159, 0, 15, 1, ((string)(record.Data[6])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(175, 0, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(175, 0, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(191, 0, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(191, 0, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(207, 0, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(207, 0, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(223, 0, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(223, 0, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(0, 1, 272, 1, ((string)(((object[])record.Data)[11])));
+					base.TextField(0, 1, 272, 1, ((string)(record.Data[11])));
 				}
 				
 				public override void Read()
@@ -657,17 +657,17 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					base.TextField(16, 1, 26, 1, @"MATERIALNIE ODPOWIEDZIALNY");
 
-					base.TextField(75, 1, 15, 1, ((string)(((object[])record.Data)[0])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(75, 1, 15, 1, ((string)(record.Data[0])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(91, 1, 15, 1, ((string)(((object[])record.Data)[1])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(91, 1, 15, 1, ((string)(record.Data[1])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(107, 1, 15, 1, ((string)(((object[])record.Data)[2])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(107, 1, 15, 1, ((string)(record.Data[2])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(123, 1, 15, 1, ((string)(((object[])record.Data)[3])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(123, 1, 15, 1, ((string)(record.Data[3])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					// Row 1 ends with gross closing at 139. The column at 123 holds period
 					// depreciation, which has no write-off counterpart.
-					base.TextField(139, 1, 15, 1, ((string)(((object[])record.Data)[4])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(139, 1, 15, 1, ((string)(record.Data[4])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(156, 1, 1, 1, @"|");
 
@@ -675,19 +675,19 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 
 					// On this layout the person's code and name move down to row 2, at 16 and 24,
 					// under the caption.
-					base.TextField(16, 2, 7, 1, ((string)(((object[])record.Data)[5])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(16, 2, 7, 1, ((string)(record.Data[5])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(24, 2, 30, 1, ((string)(((object[])record.Data)[6])));
+					base.TextField(24, 2, 30, 1, ((string)(record.Data[6])));
 
-					base.TextField(75, 2, 15, 1, ((string)(((object[])record.Data)[7])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(75, 2, 15, 1, ((string)(record.Data[7])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(91, 2, 15, 1, ((string)(((object[])record.Data)[8])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(91, 2, 15, 1, ((string)(record.Data[8])), Report.TextOutputForm.HorizontalAlign.Right);
 
-					base.TextField(107, 2, 15, 1, ((string)(((object[])record.Data)[9])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(107, 2, 15, 1, ((string)(record.Data[9])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					// Row 2 skips column 123, so the four write-off values use indices 7 to 10 for
 					// columns 75, 91, 107 and 139. Column 123 on this row stays blank.
-					base.TextField(139, 2, 15, 1, ((string)(((object[])record.Data)[10])), Report.TextOutputForm.HorizontalAlign.Right);
+					base.TextField(139, 2, 15, 1, ((string)(record.Data[10])), Report.TextOutputForm.HorizontalAlign.Right);
 
 					base.TextField(156, 2, 1, 1, @"|");
 

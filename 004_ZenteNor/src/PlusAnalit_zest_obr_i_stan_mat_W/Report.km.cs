@@ -41,19 +41,19 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			TextField(0, 0, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 			TextField(16, 1, 11, 1, "Z A K Ł A D");
-			TextField(29, 1, 3, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(34, 1, 30, 1, (string)(((object[])record.Data)[1]));
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 1, 15, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[6]), TextOutputForm.HorizontalAlign.Right);
+			TextField(29, 1, 3, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(34, 1, 30, 1, (string)(record.Data[1]));
+			TextField(75, 1, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 1, 15, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[6]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
-			TextField(75, 2, 15, 1, (string)(((object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 2, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 2, 15, 1, (string)(((object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 2, 15, 1, (string)(((object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 2, 15, 1, (string)(record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 2, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 2, 15, 1, (string)(record.Data[9]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 2, 15, 1, (string)(record.Data[10]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 2, 1, 1, "|");
 			TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			}
@@ -108,17 +108,17 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			TextField(0, 0, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 			TextField(16, 1, 11, 1, "W Y D R U K");
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 1, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 1, 15, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 1, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
-			TextField(75, 2, 15, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 2, 15, 1, (string)(((object[])record.Data)[6]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 2, 15, 1, (string)(((object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 2, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 2, 15, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 2, 15, 1, (string)(record.Data[6]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 2, 15, 1, (string)(record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 2, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 2, 1, 1, "|");
 			TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			}
@@ -166,19 +166,19 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 			TextField(16, 1, 19, 1, "S T A N O W I S K O");
 			TextField(38, 1, 13, 1, "K O S Z T Ó W");
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 1, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 1, 15, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 1, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
-			TextField(16, 2, 7, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(24, 2, 30, 1, (string)(((object[])record.Data)[6]));
-			TextField(75, 2, 15, 1, (string)(((object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 2, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 2, 15, 1, (string)(((object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 2, 15, 1, (string)(((object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right);
+			TextField(16, 2, 7, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(24, 2, 30, 1, (string)(record.Data[6]));
+			TextField(75, 2, 15, 1, (string)(record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 2, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 2, 15, 1, (string)(record.Data[9]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 2, 15, 1, (string)(record.Data[10]), TextOutputForm.HorizontalAlign.Right);
 			TextField(156, 2, 1, 1, "|");
 			TextField(0, 3, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			}
@@ -225,21 +225,21 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 		
 		protected override void Generate(OutputRecord record)
 			{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
 			TextField(2, 1, 11, 1, "O G Ó Ł E M");
 			TextField(16, 1, 9, 1, "G R U P A");
-			TextField(27, 1, 6, 1, (string)(((object[])record.Data)[1]));
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 1, 15, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[6]), TextOutputForm.HorizontalAlign.Right);
-			TextField(2, 2, 60, 1, (string)(((object[])record.Data)[7]));
-			TextField(75, 2, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 2, 15, 1, (string)(((object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 2, 15, 1, (string)(((object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 2, 15, 1, (string)(((object[])record.Data)[11]), TextOutputForm.HorizontalAlign.Right);
-			TextField(0, 3, 272, 1, (string)(((object[])record.Data)[12]));
+			TextField(27, 1, 6, 1, (string)(record.Data[1]));
+			TextField(75, 1, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 1, 15, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[6]), TextOutputForm.HorizontalAlign.Right);
+			TextField(2, 2, 60, 1, (string)(record.Data[7]));
+			TextField(75, 2, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 2, 15, 1, (string)(record.Data[9]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 2, 15, 1, (string)(record.Data[10]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 2, 15, 1, (string)(record.Data[11]), TextOutputForm.HorizontalAlign.Right);
+			TextField(0, 3, 272, 1, (string)(record.Data[12]));
 			}
 		
 		/// <summary>
@@ -287,18 +287,18 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			{
 			TextField(2, 0, 11, 1, "O G Ó Ł E M");
 			TextField(16, 0, 8, 1, "PODGRUPA");
-			TextField(26, 0, 2, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(75, 0, 15, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 0, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 0, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 0, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 0, 15, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(2, 1, 60, 1, (string)(((object[])record.Data)[6]));
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right);
-			TextField(0, 2, 272, 1, (string)(((object[])record.Data)[11]));
+			TextField(26, 0, 2, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 0, 15, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 0, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 0, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 0, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 0, 15, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(2, 1, 60, 1, (string)(record.Data[6]));
+			TextField(75, 1, 15, 1, (string)(record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[9]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[10]), TextOutputForm.HorizontalAlign.Right);
+			TextField(0, 2, 272, 1, (string)(record.Data[11]));
 			}
 		
 		public override void Read()
@@ -345,18 +345,18 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			{
 			TextField(2, 0, 11, 1, "O G Ó Ł E M");
 			TextField(16, 0, 7, 1, "K R Ś T");
-			TextField(26, 0, 3, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(75, 0, 15, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 0, 15, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 0, 15, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(123, 0, 15, 1, (string)(((object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 0, 15, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(2, 1, 60, 1, (string)(((object[])record.Data)[6]));
-			TextField(75, 1, 15, 1, (string)(((object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right);
-			TextField(91, 1, 15, 1, (string)(((object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right);
-			TextField(107, 1, 15, 1, (string)(((object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
-			TextField(139, 1, 15, 1, (string)(((object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right);
-			TextField(0, 2, 272, 1, (string)(((object[])record.Data)[11]));
+			TextField(26, 0, 3, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(75, 0, 15, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 0, 15, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 0, 15, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(123, 0, 15, 1, (string)(record.Data[4]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 0, 15, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(2, 1, 60, 1, (string)(record.Data[6]));
+			TextField(75, 1, 15, 1, (string)(record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+			TextField(91, 1, 15, 1, (string)(record.Data[8]), TextOutputForm.HorizontalAlign.Right);
+			TextField(107, 1, 15, 1, (string)(record.Data[9]), TextOutputForm.HorizontalAlign.Right);
+			TextField(139, 1, 15, 1, (string)(record.Data[10]), TextOutputForm.HorizontalAlign.Right);
+			TextField(0, 2, 272, 1, (string)(record.Data[11]));
 			}
 		
 		public override void Read()

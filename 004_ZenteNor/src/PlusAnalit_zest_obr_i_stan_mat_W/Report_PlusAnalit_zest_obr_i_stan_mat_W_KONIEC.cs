@@ -20,8 +20,8 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
 		}
 
 		public override void Read() {

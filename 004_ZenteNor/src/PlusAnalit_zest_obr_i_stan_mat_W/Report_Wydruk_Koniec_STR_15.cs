@@ -30,8 +30,8 @@ public class Report_Wydruk_Koniec_STR_15 : TextOutputForm
 	{
 		TextField( 3, 0, 8, 1, "... c.d.");
 		// Only the four-cell page number is read back; item 1 at column 17 is output only.
-		TextField( 12, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 17, 0, 1, 1, (string)((object[])record.Data)[1]);
+		TextField( 12, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 17, 0, 1, 1, (string)record.Data[1]);
 	}
 
 	public override void Read()

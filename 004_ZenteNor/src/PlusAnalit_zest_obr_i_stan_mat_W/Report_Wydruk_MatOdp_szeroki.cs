@@ -32,18 +32,18 @@ public class Report_Wydruk_MatOdp_szeroki : TextOutputForm
 		TextField( 0, 0, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		TextField( 0, 1, 1, 1, "|");
 		TextField( 7, 1, 11, 1, "Z A K Ł A D");
-		TextField( 19, 1, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 23, 1, 30, 1, (string)((object[])record.Data)[1]);
+		TextField( 19, 1, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 23, 1, 30, 1, (string)record.Data[1]);
 		TextField( 57, 1, 10, 1, "STANOWISKO");
 		TextField( 70, 1, 7, 1, "KOSZTÓW");
-		TextField( 79, 1, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 87, 1, 30, 1, (string)((object[])record.Data)[3]);
+		TextField( 79, 1, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 87, 1, 30, 1, (string)record.Data[3]);
 		// Item 4 holds a second cost-centre text, read back into AdStan; the narrow group header
 		// has no such field.
-		TextField( 118, 1, 30, 1, (string)((object[])record.Data)[4]);
+		TextField( 118, 1, 30, 1, (string)record.Data[4]);
 		TextField( 151, 1, 26, 1, "MATERIALNIE ODPOWIEDZIALNY");
-		TextField( 178, 1, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 186, 1, 30, 1, (string)((object[])record.Data)[6]);
+		TextField( 178, 1, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 186, 1, 30, 1, (string)record.Data[6]);
 		// The closing bar at column 240 closes the box that the 241-cell rulings draw.
 		TextField( 240, 1, 1, 1, "|");
 		TextField( 0, 2, 241, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");

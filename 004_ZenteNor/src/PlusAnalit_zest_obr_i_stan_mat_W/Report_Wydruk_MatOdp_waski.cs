@@ -31,16 +31,16 @@ public class Report_Wydruk_MatOdp_waski : TextOutputForm
 	{
 		TextField( 0, 0, 157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		TextField( 0, 1, 12, 1, "|Z A K Ł A D");
-		TextField( 13, 1, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 17, 1, 30, 1, (string)((object[])record.Data)[1]);
+		TextField( 13, 1, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 17, 1, 30, 1, (string)record.Data[1]);
 		TextField( 48, 1, 18, 1, "STANOWISKO KOSZTÓW");
-		TextField( 68, 1, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 76, 1, 30, 1, (string)((object[])record.Data)[3]);
+		TextField( 68, 1, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 76, 1, 30, 1, (string)record.Data[3]);
 		// The shortened label leaves the value at 117 and the name at 125 to 154 inside the
 		// 157-cell box.
 		TextField( 107, 1, 10, 1, "MAT.ODPOW.");
-		TextField( 117, 1, 7, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 125, 1, 30, 1, (string)((object[])record.Data)[5]);
+		TextField( 117, 1, 7, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 125, 1, 30, 1, (string)record.Data[5]);
 		// Column 156 is the last cell of the box and must stay clear of the name field, which ends
 		// at 154.
 		TextField( 156, 1, 1, 1, "|");

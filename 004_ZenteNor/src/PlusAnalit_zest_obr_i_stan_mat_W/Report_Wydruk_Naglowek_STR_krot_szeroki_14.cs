@@ -29,20 +29,20 @@ public class Report_Wydruk_Naglowek_STR_krot_szeroki_14 : TextOutputForm
 
 	override protected void Generate(OutputRecord record)
 	{
-		TextField( 0, 0, 272, 1, (string)((object[])record.Data)[0]);
-		TextField( 0, 1, 9, 1, (string)((object[])record.Data)[1]);
+		TextField( 0, 0, 272, 1, (string)record.Data[0]);
+		TextField( 0, 1, 9, 1, (string)record.Data[1]);
 		// Column 186 here, unlike 102 in the full narrow header; Read takes the same text back
 		// from 186.
-		TextField( 186, 1, 55, 1, (string)((object[])record.Data)[2]);
+		TextField( 186, 1, 55, 1, (string)record.Data[2]);
 		TextField( 0, 2, 6, 1, "Zakład");
-		TextField( 7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 11, 2, 30, 1, (string)((object[])record.Data)[4]);
+		TextField( 7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 11, 2, 30, 1, (string)record.Data[4]);
 		TextField( 42, 2, 18, 1, "Stanowisko kosztów");
-		TextField( 61, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 69, 2, 30, 1, (string)((object[])record.Data)[6]);
+		TextField( 61, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 69, 2, 30, 1, (string)record.Data[6]);
 		TextField( 100, 2, 26, 1, "Materialnie odpowiedzialny");
-		TextField( 127, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 135, 2, 30, 1, (string)((object[])record.Data)[8]);
+		TextField( 127, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 135, 2, 30, 1, (string)record.Data[8]);
 		// The rulings use the 15-cell amount columns of the wide detail line (95, 111, ... 223),
 		// so the column-number row lines up with those positions.
 		TextField( 0, 3, 241, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-|");

@@ -29,20 +29,20 @@ public class Report_Wydruk_Naglowek_STR_krot_waski_11 : TextOutputForm
 
 	override protected void Generate(OutputRecord record)
 	{
-		TextField( 0, 0, 272, 1, (string)((object[])record.Data)[0]);
-		TextField( 0, 1, 9, 1, (string)((object[])record.Data)[1]);
+		TextField( 0, 0, 272, 1, (string)record.Data[0]);
+		TextField( 0, 1, 9, 1, (string)record.Data[1]);
 		// The text field sits at column 186, past the 157-cell ruling, although the full narrow
 		// header puts it at 102.
-		TextField( 186, 1, 55, 1, (string)((object[])record.Data)[2]);
+		TextField( 186, 1, 55, 1, (string)record.Data[2]);
 		TextField( 0, 2, 6, 1, "Zakład");
-		TextField( 7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 11, 2, 30, 1, (string)((object[])record.Data)[4]);
+		TextField( 7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 11, 2, 30, 1, (string)record.Data[4]);
 		TextField( 42, 2, 12, 1, "Stan.kosztów");
-		TextField( 55, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 63, 2, 30, 1, (string)((object[])record.Data)[6]);
+		TextField( 55, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 63, 2, 30, 1, (string)record.Data[6]);
 		TextField( 94, 2, 18, 1, "Materialnie odpow.");
-		TextField( 113, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 121, 2, 30, 1, (string)((object[])record.Data)[8]);
+		TextField( 113, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 121, 2, 30, 1, (string)record.Data[8]);
 		// Top and bottom rulings are the same string, the same as the last ruling of the full
 		// narrow header.
 		TextField( 0, 3, 157, 1, "|----|---|------|------------|--------------------|------|----|--|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-|");

@@ -36,20 +36,20 @@ public class Report_Wydruk_Naglowek_STR_pelny_waski_11 : TextOutputForm
 	{
 		// The caption spans 272 cells, so it can run almost the whole layout width even though the
 		// narrow ruling ends at column 157.
-		TextField( 0, 0, 272, 1, (string)((object[])record.Data)[0]);
-		TextField( 0, 1, 9, 1, (string)((object[])record.Data)[1]);
+		TextField( 0, 0, 272, 1, (string)record.Data[0]);
+		TextField( 0, 1, 9, 1, (string)record.Data[1]);
 		// The text placed at column 102 is read back in Read from the same cell range, so moving
 		// it here means moving it there too.
-		TextField( 102, 1, 55, 1, (string)((object[])record.Data)[2]);
+		TextField( 102, 1, 55, 1, (string)record.Data[2]);
 		TextField( 0, 2, 6, 1, "Zakład");
-		TextField( 7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 11, 2, 30, 1, (string)((object[])record.Data)[4]);
+		TextField( 7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 11, 2, 30, 1, (string)record.Data[4]);
 		TextField( 42, 2, 12, 1, "Stan.kosztów");
-		TextField( 55, 2, 7, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 63, 2, 30, 1, (string)((object[])record.Data)[6]);
+		TextField( 55, 2, 7, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 63, 2, 30, 1, (string)record.Data[6]);
 		TextField( 94, 2, 18, 1, "Materialnie odpow.");
-		TextField( 113, 2, 7, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 121, 2, 30, 1, (string)((object[])record.Data)[8]);
+		TextField( 113, 2, 7, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 121, 2, 30, 1, (string)record.Data[8]);
 		// The ruling is a single 157-character string; the column separators in the rows below are
 		// placed at the same offsets (0, 5, 9, 16, 29, 50, ...), so changing one width means
 		// shifting every row.
@@ -81,7 +81,7 @@ public class Report_Wydruk_Naglowek_STR_pelny_waski_11 : TextOutputForm
 		TextField( 138, 6, 8, 1, "|Wartość");
 		// Item 9 is the only data value inside the column heading; it fills a six-cell gap in the
 		// closing-balance caption.
-		TextField( 147, 6, 6, 1, (string)((object[])record.Data)[9]);
+		TextField( 147, 6, 6, 1, (string)record.Data[9]);
 		TextField( 154, 6, 3, 1, "|a|");
 		TextField( 0, 7, 1, 1, "|");
 		TextField( 5, 7, 1, 1, "|");

@@ -30,33 +30,33 @@ public class Report_Wydruk_Rekordy_szeroki_4 : TextOutputForm
 	override protected void Generate(OutputRecord record)
 	{
 		// Short codes and rates are centred; the inventory number and the name are left-aligned.
-		TextField( 0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 6, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 6, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.CENTER);
 		// Item 2 at column 10 and items 9 and 10 at 89 and 92 are never read back in Read.
-		TextField( 10, 0, 6, 1, (string)((object[])record.Data)[2]);
-		TextField( 17, 0, 12, 1, (string)((object[])record.Data)[3]);
-		TextField( 30, 0, 40, 1, (string)((object[])record.Data)[4]);
-		TextField( 71, 0, 5, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 78, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 83, 0, 2, 1, (string)((object[])record.Data)[7]);
-		TextField( 86, 0, 2, 1, (string)((object[])record.Data)[8]);
-		TextField( 89, 0, 1, 1, (string)((object[])record.Data)[9]);
-		TextField( 92, 0, 2, 1, (string)((object[])record.Data)[10]);
+		TextField( 10, 0, 6, 1, (string)record.Data[2]);
+		TextField( 17, 0, 12, 1, (string)record.Data[3]);
+		TextField( 30, 0, 40, 1, (string)record.Data[4]);
+		TextField( 71, 0, 5, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 78, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 83, 0, 2, 1, (string)record.Data[7]);
+		TextField( 86, 0, 2, 1, (string)record.Data[8]);
+		TextField( 89, 0, 1, 1, (string)record.Data[9]);
+		TextField( 92, 0, 2, 1, (string)record.Data[10]);
 		// Amount columns follow one another at a step of 16 (15 cells and one separator), for
 		// example 95, 111, 127 ... 223.
-		TextField( 95, 0, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 111, 0, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 127, 0, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 143, 0, 15, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 159, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 175, 0, 15, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 191, 0, 15, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 207, 0, 15, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.CENTER);
-		TextField( 223, 0, 15, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 95, 0, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 111, 0, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 127, 0, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 143, 0, 15, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 159, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 175, 0, 15, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 191, 0, 15, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 207, 0, 15, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.CENTER);
+		TextField( 223, 0, 15, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.CENTER);
 		// The last two items take one cell each at 239 and 240, the edge of the 241-wide layout;
 		// they are not read back.
-		TextField( 239, 0, 1, 1, (string)((object[])record.Data)[20]);
-		TextField( 240, 0, 1, 1, (string)((object[])record.Data)[21]);
+		TextField( 239, 0, 1, 1, (string)record.Data[20]);
+		TextField( 240, 0, 1, 1, (string)record.Data[21]);
 	}
 
 	public override void Read()

@@ -268,21 +268,21 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			base.TextField(0, 0, 272, 1, (string)((System.Object[])record.Data)[0]);
-			base.TextField(0, 1, 9, 1, (string)((System.Object[])record.Data)[1]);
-			base.TextField(186, 1, 55, 1, (string)((System.Object[])record.Data)[2]);
+			base.TextField(0, 0, 272, 1, (string)record.Data[0]);
+			base.TextField(0, 1, 9, 1, (string)record.Data[1]);
+			base.TextField(186, 1, 55, 1, (string)record.Data[2]);
 			base.TextField(0, 2, 6, 1, "Zakład");
 			// Plant code is centred in 3 columns, matching the 999 limit of the plant editor.
-			base.TextField(7, 2, 3, 1, (string)((System.Object[])record.Data)[3], HorizontalAlign.HorizontalAlignCenter);
-			base.TextField(11, 2, 30, 1, (string)((System.Object[])record.Data)[4]);
+			base.TextField(7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.HorizontalAlignCenter);
+			base.TextField(11, 2, 30, 1, (string)record.Data[4]);
 			base.TextField(42, 2, 18, 1, "Stanowisko kosztów");
 			// Cost-centre code is centred in 7 columns, matching the seven-digit limit of its
 			// editor.
-			base.TextField(61, 2, 7, 1, (string)((System.Object[])record.Data)[5], HorizontalAlign.HorizontalAlignCenter);
-			base.TextField(69, 2, 30, 1, (string)((System.Object[])record.Data)[6]);
+			base.TextField(61, 2, 7, 1, (string)record.Data[5], HorizontalAlign.HorizontalAlignCenter);
+			base.TextField(69, 2, 30, 1, (string)record.Data[6]);
 			base.TextField(100, 2, 26, 1, "Materialnie odpowiedzialny");
-			base.TextField(127, 2, 7, 1, (string)((System.Object[])record.Data)[7], HorizontalAlign.HorizontalAlignCenter);
-			base.TextField(135, 2, 30, 1, (string)((System.Object[])record.Data)[8]);
+			base.TextField(127, 2, 7, 1, (string)record.Data[7], HorizontalAlign.HorizontalAlignCenter);
+			base.TextField(135, 2, 30, 1, (string)record.Data[8]);
 			// This ruler and those on rows 7 and 9 are 241 wide. The '|' marks on rows 4–8 are
 			// placed on the same columns so the box lines up.
 			base.TextField(0, 3, 241, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|-------------------------------|-------------------------------|-------------------------------|---------------|-------------------------------|-|");
@@ -313,7 +313,7 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
 			base.TextField(206, 6, 8, 1, "|Wartość");
 			// Only dynamic cell in the column captions, 6 wide, inside the "Wartość" caption of
 			// column 19.
-			base.TextField(215, 6, 6, 1, (string)((System.Object[])record.Data)[9]);
+			base.TextField(215, 6, 6, 1, (string)record.Data[9]);
 			base.TextField(222, 6, 19, 1, "|Umorz.narastaj.|a|");
 			base.TextField(0, 7, 241, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|g|");
 			base.TextField(0, 8, 1, 1, "|");

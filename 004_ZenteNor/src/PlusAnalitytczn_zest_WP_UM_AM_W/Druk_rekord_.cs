@@ -151,25 +151,25 @@ public class Report_Druk_rekord__Rekordy_szeroki : TextOutputForm  {
 	}
 
 	protected override void Generate(OutputRecord record){
-	TextField(0, 0, 5, 1, (String) ((object[])record.Data)[0], (HorizontalAlign)2);
-	TextField(6, 0, 3, 1, (String) ((object[])record.Data)[1], (HorizontalAlign)2);
-	TextField(10, 0, 6, 1, (String) ((object[])record.Data)[2]);
-	TextField(17, 0, 12, 1, (String) ((object[])record.Data)[3]);
-	TextField(30, 0, 40, 1, (String) ((object[])record.Data)[4]);
-	TextField(71, 0, 5, 1, (String) ((object[])record.Data)[5], (HorizontalAlign)2);
-	TextField(78, 0, 4, 1, (String) ((object[])record.Data)[6], (HorizontalAlign)2);
-	TextField(83, 0, 2, 1, (String) ((object[])record.Data)[7]);
-	TextField(86, 0, 2, 1, (String) ((object[])record.Data)[8]);
-	TextField(89, 0, 2, 1, (String) ((object[])record.Data)[9]);
-	TextField(92, 0, 2, 1, (String) ((object[])record.Data)[10]);
-	TextField(95, 0, 4, 1, (String) ((object[])record.Data)[11], (HorizontalAlign)2);
-	TextField(100, 0, 15, 1, (String) ((object[])record.Data)[12], (HorizontalAlign)2);
-	TextField(116, 0, 15, 1, (String) ((object[])record.Data)[13], (HorizontalAlign)2);
-	TextField(132, 0, 15, 1, (String) ((object[])record.Data)[14], (HorizontalAlign)2);
-	TextField(148, 0, 15, 1, (String) ((object[])record.Data)[15], (HorizontalAlign)2);
-	TextField(164, 0, 15, 1, (String) ((object[])record.Data)[16], (HorizontalAlign)2);
-	TextField(180, 0, 15, 1, (String) ((object[])record.Data)[17], (HorizontalAlign)2);
-	TextField(196, 0, 60, 1, (String) ((object[])record.Data)[18]);
+	TextField(0, 0, 5, 1, (String) record.Data[0], (HorizontalAlign)2);
+	TextField(6, 0, 3, 1, (String) record.Data[1], (HorizontalAlign)2);
+	TextField(10, 0, 6, 1, (String) record.Data[2]);
+	TextField(17, 0, 12, 1, (String) record.Data[3]);
+	TextField(30, 0, 40, 1, (String) record.Data[4]);
+	TextField(71, 0, 5, 1, (String) record.Data[5], (HorizontalAlign)2);
+	TextField(78, 0, 4, 1, (String) record.Data[6], (HorizontalAlign)2);
+	TextField(83, 0, 2, 1, (String) record.Data[7]);
+	TextField(86, 0, 2, 1, (String) record.Data[8]);
+	TextField(89, 0, 2, 1, (String) record.Data[9]);
+	TextField(92, 0, 2, 1, (String) record.Data[10]);
+	TextField(95, 0, 4, 1, (String) record.Data[11], (HorizontalAlign)2);
+	TextField(100, 0, 15, 1, (String) record.Data[12], (HorizontalAlign)2);
+	TextField(116, 0, 15, 1, (String) record.Data[13], (HorizontalAlign)2);
+	TextField(132, 0, 15, 1, (String) record.Data[14], (HorizontalAlign)2);
+	TextField(148, 0, 15, 1, (String) record.Data[15], (HorizontalAlign)2);
+	TextField(164, 0, 15, 1, (String) record.Data[16], (HorizontalAlign)2);
+	TextField(180, 0, 15, 1, (String) record.Data[17], (HorizontalAlign)2);
+	TextField(196, 0, 60, 1, (String) record.Data[18]);
 	}
 
 

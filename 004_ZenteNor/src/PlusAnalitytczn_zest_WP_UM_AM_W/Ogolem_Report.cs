@@ -41,22 +41,22 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(0,1,  13,1,"| O G Ó Ł E M", HorizontalAlign.Left);
        TextField(16,1, 11,1,"Z A K Ł A D", HorizontalAlign.Left);
-       TextField(29,1, 3,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-       TextField(34,1, 30,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Left);
+       TextField(29,1, 3,1,(string)(record.Data[1]), HorizontalAlign.Right);
+       TextField(34,1, 30,1,(string)(record.Data[2]), HorizontalAlign.Left);
        // The six amounts sit 16 columns apart, each 15 wide and right aligned. For example,
        // 100..114, a blank column at 115, then 116..130. Shifting one start means shifting the
        // matching TextRead in Read too.
-       TextField(100,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(116,1, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(132,1, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(148,1, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(164,1, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(180,1, 15,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-       TextField(196,1, 60,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
-       TextField(0,2, 272,1,(string)(((object[])record.Data)[10]), HorizontalAlign.Left);
+       TextField(100,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(116,1, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(132,1, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(148,1, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(164,1, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(180,1, 15,1,(string)(record.Data[8]), HorizontalAlign.Right);
+       TextField(196,1, 60,1,(string)(record.Data[9]), HorizontalAlign.Left);
+       TextField(0,2, 272,1,(string)(record.Data[10]), HorizontalAlign.Left);
      }
     public override void Read()
      {
@@ -106,19 +106,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(0,1,  13,1,"| O G Ó Ł E M", HorizontalAlign.Left);
        TextField(16,1, 11,1,"W Y D R U K", HorizontalAlign.Left);
        // Amount columns match the other wide sections, 100 to 180 in steps of 16, so the totals
        // line up vertically on the page.
-       TextField(100,1, 15,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-       TextField(116,1, 15,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-       TextField(132,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(148,1, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(164,1, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(180,1, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(196,1, 60,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Left);
-       TextField(0,2, 272,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Left);
+       TextField(100,1, 15,1,(string)(record.Data[1]), HorizontalAlign.Right);
+       TextField(116,1, 15,1,(string)(record.Data[2]), HorizontalAlign.Right);
+       TextField(132,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(148,1, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(164,1, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(180,1, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(196,1, 60,1,(string)(record.Data[7]), HorizontalAlign.Left);
+       TextField(0,2, 272,1,(string)(record.Data[8]), HorizontalAlign.Left);
      }
     public override void Read()
      {
@@ -167,20 +167,20 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(0,1,  13,1,"| O G Ó Ł E M", HorizontalAlign.Left);
        TextField(16,1, 19,1,"S T A N O W I S K O", HorizontalAlign.Left);
        TextField(38,1, 13,1,"K O S Z T Ó W", HorizontalAlign.Left);
-       TextField(52,1, 7,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-       TextField(60,1, 30,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Left);
-       TextField(100,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(116,1, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(132,1, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(148,1, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(164,1, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(180,1, 15,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-       TextField(196,1, 60,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
-       TextField(0,2, 272,1,(string)(((object[])record.Data)[10]), HorizontalAlign.Left);
+       TextField(52,1, 7,1,(string)(record.Data[1]), HorizontalAlign.Right);
+       TextField(60,1, 30,1,(string)(record.Data[2]), HorizontalAlign.Left);
+       TextField(100,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(116,1, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(132,1, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(148,1, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(164,1, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(180,1, 15,1,(string)(record.Data[8]), HorizontalAlign.Right);
+       TextField(196,1, 60,1,(string)(record.Data[9]), HorizontalAlign.Left);
+       TextField(0,2, 272,1,(string)(record.Data[10]), HorizontalAlign.Left);
      }
     public override void Read()
      {
@@ -226,19 +226,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(1,1, 11,1,"O G Ó Ł E M", HorizontalAlign.Left);
        TextField(14,1,  9,1,"G R U P A", HorizontalAlign.Left);
-       TextField(24,1,  6,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Left);
-       TextField(31,1, 60,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Left);
-       TextField(100,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(116,1, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(132,1, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(148,1, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(164,1, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(180,1, 15,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-       TextField(196,1, 60,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
-       TextField(0,2, 272,1,(string)(((object[])record.Data)[10]), HorizontalAlign.Left);
+       TextField(24,1,  6,1,(string)(record.Data[1]), HorizontalAlign.Left);
+       TextField(31,1, 60,1,(string)(record.Data[2]), HorizontalAlign.Left);
+       TextField(100,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(116,1, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(132,1, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(148,1, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(164,1, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(180,1, 15,1,(string)(record.Data[8]), HorizontalAlign.Right);
+       TextField(196,1, 60,1,(string)(record.Data[9]), HorizontalAlign.Left);
+       TextField(0,2, 272,1,(string)(record.Data[10]), HorizontalAlign.Left);
      }
     /// <summary>
     /// Read here puts back only the six amounts and the trailing text. The frame rows, group code
@@ -286,16 +286,16 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
      {
        TextField(1,0, 11,1,"O G Ó Ł E M", HorizontalAlign.Left);
        TextField(14,0,  8,1,"PODGRUPA", HorizontalAlign.Left);
-       TextField(24,0,  2,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-       TextField(31,0, 60,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Left);
-       TextField(100,0, 15,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-       TextField(116,0, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(132,0, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(148,0, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(164,0, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(180,0, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(196,0, 60,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Left);
-       TextField(0,1, 272,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
+       TextField(24,0,  2,1,(string)(record.Data[0]), HorizontalAlign.Right);
+       TextField(31,0, 60,1,(string)(record.Data[1]), HorizontalAlign.Left);
+       TextField(100,0, 15,1,(string)(record.Data[2]), HorizontalAlign.Right);
+       TextField(116,0, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(132,0, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(148,0, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(164,0, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(180,0, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(196,0, 60,1,(string)(record.Data[8]), HorizontalAlign.Left);
+       TextField(0,1, 272,1,(string)(record.Data[9]), HorizontalAlign.Left);
      }
     /// <summary>
     /// The subgroup name is read back into a table reached through this section's own parent, not
@@ -346,16 +346,16 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
      {
        TextField(1,0, 11,1,"O G Ó Ł E M", HorizontalAlign.Left);
        TextField(14,0,  7,1,"K R Ś T", HorizontalAlign.Left);
-       TextField(24,0,  3,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-       TextField(31,0, 60,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Left);
-       TextField(100,0, 15,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-       TextField(116,0, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(132,0, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(148,0, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(164,0, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(180,0, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(196,0, 60,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Left);
-       TextField(0,1, 272,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
+       TextField(24,0,  3,1,(string)(record.Data[0]), HorizontalAlign.Right);
+       TextField(31,0, 60,1,(string)(record.Data[1]), HorizontalAlign.Left);
+       TextField(100,0, 15,1,(string)(record.Data[2]), HorizontalAlign.Right);
+       TextField(116,0, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(132,0, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(148,0, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(164,0, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(180,0, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(196,0, 60,1,(string)(record.Data[8]), HorizontalAlign.Left);
+       TextField(0,1, 272,1,(string)(record.Data[9]), HorizontalAlign.Left);
      }
     public override void Read()
      {
@@ -405,27 +405,27 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(0,1,  13,1,"| O G Ó Ł E M", HorizontalAlign.Left);
        TextField(16,1, 11,1,"Z A K Ł A D", HorizontalAlign.Left);
-       TextField(29,1, 3,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-       TextField(34,1, 30,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Left);
-       TextField(76,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(92,1, 15,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
-       TextField(108,1, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(124,1, 60,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Left);
+       TextField(29,1, 3,1,(string)(record.Data[1]), HorizontalAlign.Right);
+       TextField(34,1, 30,1,(string)(record.Data[2]), HorizontalAlign.Left);
+       TextField(76,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(92,1, 15,1,(string)(record.Data[4]), HorizontalAlign.Right);
+       TextField(108,1, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(124,1, 60,1,(string)(record.Data[6]), HorizontalAlign.Left);
        // Row 2 has no label, so this single "|" carries the left frame edge down to line up with
        // the rows above and below.
        TextField(0,2, 1,1,"|", HorizontalAlign.Left);
        // Each second-row amount sits directly under its monthly counterpart in the same column, so
        // monthly and yearly values read as pairs.
-       TextField(76,2, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(92,2, 15,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Right);
-       TextField(108,2, 15,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Right);
+       TextField(76,2, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(92,2, 15,1,(string)(record.Data[8]), HorizontalAlign.Right);
+       TextField(108,2, 15,1,(string)(record.Data[9]), HorizontalAlign.Right);
        // Each amount row has its own trailing text: index 6 goes back to v_Linijka_1 and index 10
        // to v_Linijka_2.
-       TextField(124,2, 60,1,(string)(((object[])record.Data)[10]), HorizontalAlign.Left);
-       TextField(0,3, 272,1,(string)(((object[])record.Data)[11]), HorizontalAlign.Left);
+       TextField(124,2, 60,1,(string)(record.Data[10]), HorizontalAlign.Left);
+       TextField(0,3, 272,1,(string)(record.Data[11]), HorizontalAlign.Left);
      }
     /// <summary>
     /// The assignment order here follows the page, row by row, not the order of the wide layout.
@@ -480,20 +480,20 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
      {
-       TextField(0,0, 272,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Left);
+       TextField(0,0, 272,1,(string)(record.Data[0]), HorizontalAlign.Left);
        TextField(0,1,  13,1,"| O G Ó Ł E M", HorizontalAlign.Left);
        TextField(16,1, 11,1,"W Y D R U K", HorizontalAlign.Left);
-       TextField(76,1, 15,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
-       TextField(92,1, 15,1,(string)(((object[])record.Data)[2]), HorizontalAlign.Right);
-       TextField(108,1, 15,1,(string)(((object[])record.Data)[3]), HorizontalAlign.Right);
-       TextField(124,1, 60,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Left);
+       TextField(76,1, 15,1,(string)(record.Data[1]), HorizontalAlign.Right);
+       TextField(92,1, 15,1,(string)(record.Data[2]), HorizontalAlign.Right);
+       TextField(108,1, 15,1,(string)(record.Data[3]), HorizontalAlign.Right);
+       TextField(124,1, 60,1,(string)(record.Data[4]), HorizontalAlign.Left);
        // Keeps the left frame edge on the unlabelled second row.
        TextField(0,2, 1,1,"|", HorizontalAlign.Left);
-       TextField(76,2, 15,1,(string)(((object[])record.Data)[5]), HorizontalAlign.Right);
-       TextField(92,2, 15,1,(string)(((object[])record.Data)[6]), HorizontalAlign.Right);
-       TextField(108,2, 15,1,(string)(((object[])record.Data)[7]), HorizontalAlign.Right);
-       TextField(124,2, 60,1,(string)(((object[])record.Data)[8]), HorizontalAlign.Left);
-       TextField(0,3, 272,1,(string)(((object[])record.Data)[9]), HorizontalAlign.Left);
+       TextField(76,2, 15,1,(string)(record.Data[5]), HorizontalAlign.Right);
+       TextField(92,2, 15,1,(string)(record.Data[6]), HorizontalAlign.Right);
+       TextField(108,2, 15,1,(string)(record.Data[7]), HorizontalAlign.Right);
+       TextField(124,2, 60,1,(string)(record.Data[8]), HorizontalAlign.Left);
+       TextField(0,3, 272,1,(string)(record.Data[9]), HorizontalAlign.Left);
      }
     /// <summary>
     /// Targets are the _Przed totals, paired per column the same way as in the narrow plant total:

@@ -42,26 +42,26 @@ public class Report_Ogolem_StanKt_waski_2 : TextOutputForm  {
 	/// placed here. Index 0 is the top frame and index 11 the bottom frame.
 	/// </summary>
 	protected override void Generate(OutputRecord record){
-	TextField(0, 0,272, 1, (String) ((object[])record.Data)[0]);
+	TextField(0, 0,272, 1, (String) record.Data[0]);
 	TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 	TextField(16, 1, 19, 1, "S T A N O W I S K O");
 	TextField(38, 1, 13, 1, "K O S Z T Ó W");
 	// The three 15-wide amount columns start at 76, 92 and 108, one apart, so their text never
 	// runs together. The summary forms below use the same columns so their amounts line up under
 	// each other.
-	TextField(76, 1, 15, 1, (String) ((object[])record.Data)[1], (HorizontalAlign)2);
-	TextField(92, 1, 15, 1, (String) ((object[])record.Data)[2], (HorizontalAlign)2);
-	TextField(108, 1, 15, 1, (String) ((object[])record.Data)[3], (HorizontalAlign)2);
+	TextField(76, 1, 15, 1, (String) record.Data[1], (HorizontalAlign)2);
+	TextField(92, 1, 15, 1, (String) record.Data[2], (HorizontalAlign)2);
+	TextField(108, 1, 15, 1, (String) record.Data[3], (HorizontalAlign)2);
 	// Free text column, 60 wide, from column 124 to 183, which ends well inside the 273 width.
-	TextField(124, 1, 60, 1, (String) ((object[])record.Data)[4]);
+	TextField(124, 1, 60, 1, (String) record.Data[4]);
 	TextField(0, 2, 1, 1, "|");
-	TextField(16, 2, 7, 1, (String) ((object[])record.Data)[5], (HorizontalAlign)2);
-	TextField(24, 2, 30, 1, (String) ((object[])record.Data)[6]);
-	TextField(76, 2, 15, 1, (String) ((object[])record.Data)[7], (HorizontalAlign)2);
-	TextField(92, 2, 15, 1, (String) ((object[])record.Data)[8], (HorizontalAlign)2);
-	TextField(108, 2, 15, 1, (String) ((object[])record.Data)[9], (HorizontalAlign)2);
-	TextField(124, 2, 60, 1, (String) ((object[])record.Data)[10]);
-	TextField(0, 3, 272, 1, (String) ((object[])record.Data)[11]);
+	TextField(16, 2, 7, 1, (String) record.Data[5], (HorizontalAlign)2);
+	TextField(24, 2, 30, 1, (String) record.Data[6]);
+	TextField(76, 2, 15, 1, (String) record.Data[7], (HorizontalAlign)2);
+	TextField(92, 2, 15, 1, (String) record.Data[8], (HorizontalAlign)2);
+	TextField(108, 2, 15, 1, (String) record.Data[9], (HorizontalAlign)2);
+	TextField(124, 2, 60, 1, (String) record.Data[10]);
+	TextField(0, 3, 272, 1, (String) record.Data[11]);
 	}
 
 
@@ -113,20 +113,20 @@ public class Report_Ogolem_Grupa_waski_2 : TextOutputForm  {
 	}
 
 	protected override void Generate(OutputRecord record){
-	TextField(0, 0,272, 1, (String) ((object[])record.Data)[0]);
+	TextField(0, 0,272, 1, (String) record.Data[0]);
 	TextField(2, 1, 11, 1, "O G Ó Ł E M");
 	TextField(16, 1, 9, 1, "G R U P A");
-	TextField(27, 1, 6, 1, (String) ((object[])record.Data)[1]);
-	TextField(76, 1, 15, 1, (String) ((object[])record.Data)[2], (HorizontalAlign)2);
-	TextField(92, 1, 15, 1, (String) ((object[])record.Data)[3], (HorizontalAlign)2);
-	TextField(108, 1, 15, 1, (String) ((object[])record.Data)[4], (HorizontalAlign)2);
-	TextField(124, 1, 60, 1, (String) ((object[])record.Data)[5]);
-	TextField(2, 2, 60, 1, (String) ((object[])record.Data)[6]);
-	TextField(76, 2, 15, 1, (String) ((object[])record.Data)[7], (HorizontalAlign)2);
-	TextField(92, 2, 15, 1, (String) ((object[])record.Data)[8], (HorizontalAlign)2);
-	TextField(108, 2, 15, 1, (String) ((object[])record.Data)[9], (HorizontalAlign)2);
-	TextField(124, 2, 60, 1, (String) ((object[])record.Data)[10]);
-	TextField(0, 3, 272, 1, (String) ((object[])record.Data)[11]);
+	TextField(27, 1, 6, 1, (String) record.Data[1]);
+	TextField(76, 1, 15, 1, (String) record.Data[2], (HorizontalAlign)2);
+	TextField(92, 1, 15, 1, (String) record.Data[3], (HorizontalAlign)2);
+	TextField(108, 1, 15, 1, (String) record.Data[4], (HorizontalAlign)2);
+	TextField(124, 1, 60, 1, (String) record.Data[5]);
+	TextField(2, 2, 60, 1, (String) record.Data[6]);
+	TextField(76, 2, 15, 1, (String) record.Data[7], (HorizontalAlign)2);
+	TextField(92, 2, 15, 1, (String) record.Data[8], (HorizontalAlign)2);
+	TextField(108, 2, 15, 1, (String) record.Data[9], (HorizontalAlign)2);
+	TextField(124, 2, 60, 1, (String) record.Data[10]);
+	TextField(0, 3, 272, 1, (String) record.Data[11]);
 	}
 
 
@@ -172,17 +172,17 @@ public class Report_Ogolem_PodGrp_waski_2 : TextOutputForm  {
 	protected override void Generate(OutputRecord record){
 	TextField(2, 0, 11, 1, "O G Ó Ł E M");
 	TextField(16, 0, 8, 1, "PODGRUPA");
-	TextField(26, 0, 2, 1, (String) ((object[])record.Data)[0], (HorizontalAlign)2);
-	TextField(76, 0, 15, 1, (String) ((object[])record.Data)[1], (HorizontalAlign)2);
-	TextField(92, 0, 15, 1, (String) ((object[])record.Data)[2], (HorizontalAlign)2);
-	TextField(108, 0, 15, 1, (String) ((object[])record.Data)[3], (HorizontalAlign)2);
-	TextField(124, 0, 60, 1, (String) ((object[])record.Data)[4]);
-	TextField(2, 1, 60, 1, (String) ((object[])record.Data)[5]);
-	TextField(76, 1, 15, 1, (String) ((object[])record.Data)[6], (HorizontalAlign)2);
-	TextField(92, 1, 15, 1, (String) ((object[])record.Data)[7], (HorizontalAlign)2);
-	TextField(108, 1, 15, 1, (String) ((object[])record.Data)[8], (HorizontalAlign)2);
-	TextField(124, 1, 60, 1, (String) ((object[])record.Data)[9]);
-	TextField(0, 2, 272, 1, (String) ((object[])record.Data)[10]);
+	TextField(26, 0, 2, 1, (String) record.Data[0], (HorizontalAlign)2);
+	TextField(76, 0, 15, 1, (String) record.Data[1], (HorizontalAlign)2);
+	TextField(92, 0, 15, 1, (String) record.Data[2], (HorizontalAlign)2);
+	TextField(108, 0, 15, 1, (String) record.Data[3], (HorizontalAlign)2);
+	TextField(124, 0, 60, 1, (String) record.Data[4]);
+	TextField(2, 1, 60, 1, (String) record.Data[5]);
+	TextField(76, 1, 15, 1, (String) record.Data[6], (HorizontalAlign)2);
+	TextField(92, 1, 15, 1, (String) record.Data[7], (HorizontalAlign)2);
+	TextField(108, 1, 15, 1, (String) record.Data[8], (HorizontalAlign)2);
+	TextField(124, 1, 60, 1, (String) record.Data[9]);
+	TextField(0, 2, 272, 1, (String) record.Data[10]);
 	}
 
 
@@ -230,17 +230,17 @@ public class Report_Ogolem_KRST_waski_2 : TextOutputForm  {
 	protected override void Generate(OutputRecord record){
 	TextField(2, 0, 11, 1, "O G Ó Ł E M");
 	TextField(16, 0, 7, 1, "K R Ś T");
-	TextField(26, 0, 3, 1, (String) ((object[])record.Data)[0], (HorizontalAlign)2);
-	TextField(76, 0, 15, 1, (String) ((object[])record.Data)[1], (HorizontalAlign)2);
-	TextField(92, 0, 15, 1, (String) ((object[])record.Data)[2], (HorizontalAlign)2);
-	TextField(108, 0, 15, 1, (String) ((object[])record.Data)[3], (HorizontalAlign)2);
-	TextField(124, 0, 60, 1, (String) ((object[])record.Data)[4]);
-	TextField(2, 1, 60, 1, (String) ((object[])record.Data)[5]);
-	TextField(76, 1, 15, 1, (String) ((object[])record.Data)[6], (HorizontalAlign)2);
-	TextField(92, 1, 15, 1, (String) ((object[])record.Data)[7], (HorizontalAlign)2);
-	TextField(108, 1, 15, 1, (String) ((object[])record.Data)[8], (HorizontalAlign)2);
-	TextField(124, 1, 60, 1, (String) ((object[])record.Data)[9]);
-	TextField(0, 2, 272, 1, (String) ((object[])record.Data)[10]);
+	TextField(26, 0, 3, 1, (String) record.Data[0], (HorizontalAlign)2);
+	TextField(76, 0, 15, 1, (String) record.Data[1], (HorizontalAlign)2);
+	TextField(92, 0, 15, 1, (String) record.Data[2], (HorizontalAlign)2);
+	TextField(108, 0, 15, 1, (String) record.Data[3], (HorizontalAlign)2);
+	TextField(124, 0, 60, 1, (String) record.Data[4]);
+	TextField(2, 1, 60, 1, (String) record.Data[5]);
+	TextField(76, 1, 15, 1, (String) record.Data[6], (HorizontalAlign)2);
+	TextField(92, 1, 15, 1, (String) record.Data[7], (HorizontalAlign)2);
+	TextField(108, 1, 15, 1, (String) record.Data[8], (HorizontalAlign)2);
+	TextField(124, 1, 60, 1, (String) record.Data[9]);
+	TextField(0, 2, 272, 1, (String) record.Data[10]);
 	}
 
 

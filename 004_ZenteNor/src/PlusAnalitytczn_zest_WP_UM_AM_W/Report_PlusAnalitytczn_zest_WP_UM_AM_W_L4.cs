@@ -30,7 +30,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				/// </summary>
 				protected override void Generate(OutputRecord record)
 				{
-						TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+						TextField(0, 0, 272, 1, (string)record.Data[0]);
 				}
 
 				/// <summary>

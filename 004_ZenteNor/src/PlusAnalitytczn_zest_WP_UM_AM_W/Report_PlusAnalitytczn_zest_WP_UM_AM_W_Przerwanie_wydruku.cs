@@ -34,9 +34,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 				/// </summary>
 				protected override void Generate(OutputRecord record)
 				{
-						TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-						TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-						TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+						TextField(0, 0, 272, 1, (string)record.Data[0]);
+						TextField(0, 1, 272, 1, (string)record.Data[1]);
+						TextField(0, 2, 272, 1, (string)record.Data[2]);
 				}
 
 				/// <summary>

@@ -52,22 +52,22 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		{
 			// Row 0 spans the full width (0 to 271). Every other field comes from fixed slots in
 			// record.Data, which must be an object array of at least 12 strings.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
 			// The title field starts at column 146 and is 110 wide, ending at 255, the same right
 			// edge as the column-195 fields below.
-			TextField(146, 1, 110, 1, (string)((object[])record.Data)[2]);
+			TextField(146, 1, 110, 1, (string)record.Data[2]);
 			TextField(0, 2, 6, 1, "Zakład");
 			// Right-aligned in a width of 3, matching the editor range of 0 to 999, so short
 			// numbers line up under each other.
-			TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 2, 30, 1, (string)record.Data[4]);
 			// Each frame row is split into a fixed 195-column literal and a 60-column variable
 			// tail at 195. The tail is what Read returns to the v_N_* fields, so the split column
 			// must match in both methods.
 			TextField(0, 3, 195, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|-------------------------------|-------------------------------|-------------------------------");
-			TextField(195, 3, 60, 1, (string)((object[])record.Data)[5]);
+			TextField(195, 3, 60, 1, (string)record.Data[5]);
 			TextField(0, 4, 14, 1, "|L.p.|KR | DSP");
 			TextField(16, 4, 1, 1, "|");
 			TextField(22, 4, 2, 1, "Nr");
@@ -81,7 +81,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(169, 4, 21, 1, "Amortyzacja bilansowa");
 			// Data slots 6 to 11 fill the same column-195 tail on rows 4 to 9 and are read back
 			// into v_N_1 to v_N_3 and the frame and number rows.
-			TextField(195, 4, 60, 1, (string)((object[])record.Data)[6]);
+			TextField(195, 4, 60, 1, (string)record.Data[6]);
 			TextField(0, 5, 1, 1, "|");
 			TextField(5, 5, 9, 1, "|ŚT | WNP");
 			TextField(16, 5, 14, 1, "|inwentarzowy|");
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(73, 5, 1, 1, "%");
 			TextField(77, 5, 6, 1, "|podw|");
 			TextField(85, 5, 110, 1, "|to|ok|zo|SKUP|---------------|-------------------------------|-------------------------------|---------------");
-			TextField(195, 5, 60, 1, (string)((object[])record.Data)[7]);
+			TextField(195, 5, 60, 1, (string)record.Data[7]);
 			TextField(0, 6, 1, 1, "|");
 			TextField(5, 6, 1, 1, "|");
 			TextField(9, 6, 1, 1, "|");
@@ -103,9 +103,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(163, 6, 1, 1, "|");
 			TextField(167, 6, 10, 1, "Za miesiąc");
 			TextField(179, 6, 14, 1, "| Od pocz.roku");
-			TextField(195, 6, 60, 1, (string)((object[])record.Data)[8]);
+			TextField(195, 6, 60, 1, (string)record.Data[8]);
 			TextField(0, 7, 195, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
-			TextField(195, 7, 60, 1, (string)((object[])record.Data)[9]);
+			TextField(195, 7, 60, 1, (string)record.Data[9]);
 			TextField(0, 8, 1, 1, "|");
 			TextField(3, 8, 7, 1, "1 | 2 |");
 			TextField(12, 8, 1, 1, "3");
@@ -128,9 +128,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(171, 8, 2, 1, "17");
 			TextField(179, 8, 1, 1, "|");
 			TextField(186, 8, 2, 1, "18");
-			TextField(195, 8, 60, 1, (string)((object[])record.Data)[10]);
+			TextField(195, 8, 60, 1, (string)record.Data[10]);
 			TextField(0, 9, 195, 1, "|----|---|------|------------|----------------------------------------|------|----|--|--|--|--|----|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(195, 9, 60, 1, (string)((object[])record.Data)[11]);
+			TextField(195, 9, 60, 1, (string)record.Data[11]);
 		}
 		
 		/// <summary>

@@ -46,19 +46,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		/// <param name="record">Output record.</param>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
 			// The title starts at 90 and is 71 wide, ending at 161, which is past the 123 plus 60
 			// edge of the variable tails.
-			TextField(90, 1, 71, 1, (string)((object[])record.Data)[2]);
+			TextField(90, 1, 71, 1, (string)record.Data[2]);
 			TextField(0, 2, 6, 1, "Zakład");
-			TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+			TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 2, 30, 1, (string)record.Data[4]);
 			// In this layout the fixed part ends at column 123 and the variable tail starts there;
 			// Read must use 123, not the 195 of the wide header.
 			TextField(0, 3, 123, 1, "|----|------|------------|--------------------|------|----|--|--|--|--|----|---------------|---------------|---------------");
-			TextField(123, 3, 60, 1, (string)((object[])record.Data)[5]);
+			TextField(123, 3, 60, 1, (string)record.Data[5]);
 			TextField(0, 4, 1, 1, "|");
 			TextField(5, 4, 8, 1, "| KRŚT |");
 			TextField(25, 4, 1, 1, "|");
@@ -67,7 +67,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(95, 4, 9, 1, "Umorzenie");
 			TextField(107, 4, 1, 1, "|");
 			TextField(110, 4, 11, 1, "Amortyzacja");
-			TextField(123, 4, 60, 1, (string)((object[])record.Data)[6]);
+			TextField(123, 4, 60, 1, (string)record.Data[6]);
 			TextField(0, 5, 6, 1, "|L.p.|");
 			TextField(12, 5, 1, 1, "|");
 			TextField(18, 5, 2, 1, "Nr");
@@ -81,7 +81,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(96, 5, 7, 1, "bieżace");
 			TextField(107, 5, 1, 1, "|");
 			TextField(111, 5, 9, 1, "Bilansowa");
-			TextField(123, 5, 60, 1, (string)((object[])record.Data)[7]);
+			TextField(123, 5, 60, 1, (string)record.Data[7]);
 			TextField(0, 6, 1, 1, "|");
 			TextField(5, 6, 5, 1, "| DSP");
 			TextField(12, 6, 14, 1, "|inwentarzowy|");
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(94, 6, 10, 1, "Za miesiąc");
 			TextField(107, 6, 1, 1, "|");
 			TextField(110, 6, 10, 1, "Za miesiąc");
-			TextField(123, 6, 60, 1, (string)((object[])record.Data)[8]);
+			TextField(123, 6, 60, 1, (string)record.Data[8]);
 			TextField(0, 7, 1, 1, "|");
 			TextField(5, 7, 5, 1, "| WNP");
 			TextField(12, 7, 1, 1, "|");
@@ -102,9 +102,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// one compared with the wide header. It is read back into v_N_4, which the wide header
 			// does not fill.
 			TextField(75, 7, 47, 1, "|Umorz.narastaj.| Od pocz. roku | Od pocz. roku");
-			TextField(123, 7, 60, 1, (string)((object[])record.Data)[9]);
+			TextField(123, 7, 60, 1, (string)record.Data[9]);
 			TextField(0, 8, 123, 1, "|----------------------------------------------------------------------------------|---------------|---------------|-------");
-			TextField(123, 8, 60, 1, (string)((object[])record.Data)[10]);
+			TextField(123, 8, 60, 1, (string)record.Data[10]);
 			TextField(0, 9, 1, 1, "|");
 			TextField(3, 9, 3, 1, "1 |");
 			TextField(8, 9, 1, 1, "2");
@@ -127,9 +127,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			TextField(111, 9, 2, 1, "16");
 			TextField(115, 9, 1, 1, "|");
 			TextField(118, 9, 2, 1, "17");
-			TextField(123, 9, 60, 1, (string)((object[])record.Data)[11]);
+			TextField(123, 9, 60, 1, (string)record.Data[11]);
 			TextField(0, 10, 123, 1, "|----|------|------------|--------------------|------|----|--|--|--|--|----|-------|-------|-------|-------|-------|-------");
-			TextField(123, 10, 60, 1, (string)((object[])record.Data)[12]);
+			TextField(123, 10, 60, 1, (string)record.Data[12]);
 		}
 		
 		/// <summary>

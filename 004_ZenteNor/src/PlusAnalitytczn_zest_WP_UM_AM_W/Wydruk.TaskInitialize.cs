@@ -18,7 +18,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
       executionControl.BindControls = false;
       // The running item number restarts at zero for each print.
       parent.parent.v_LP = 0L;
-      if ((bool) parent.parent.P_Szeroki.Tak_Nie_P)
+      if (parent.parent.P_Szeroki.Tak_Nie_P)
       {
         // Wide paper: the tax depreciation columns (month, year to date, rate, coefficient,
         // method, flags) are prepended only when P_Amortyzacja is "2". Otherwise just the remarks
@@ -37,7 +37,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
         this.v_N_Ramka_dol = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "-" : "-" + Strings.Repeat("-", 15) + "-" + Strings.Repeat("-", 15) + "-" + Strings.Repeat("-", 6) + "-" + Strings.Repeat("-", 4) + "-" + Strings.Repeat("-", 2) + "-" + Strings.Repeat("-", 2) + "-")
         + Strings.Repeat("-", 4) + "-";
       }
-      if (!(bool) parent.parent.P_Szeroki.Tak_Nie_P)
+      if (!parent.parent.P_Szeroki.Tak_Nie_P)
       {
         // Narrow paper: the non-deductible column is always present and the tax column is added
         // before it only for P_Amortyzacja "2". Month and year are stacked in one column, so this
@@ -57,10 +57,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
       }
       // The outer frame lines are the full print width: one dash at each end plus width minus 2 in
       // between. For example, a width of 132 gives 1 + 130 + 1 = 132 characters.
-      this.v_Ramka_Top.Linia_wydruku = "-" + Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku - 2) + "-";
-      this.v_Ramka_Bottom.Linia_wydruku = "-" + Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku - 2) + "-";
-      this.v_Ramka_Top_1.Linia_wydruku = "-" + Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku - 2) + "-";
-      this.v_Ramka_Bottom_1.Linia_wydruku = "-" + Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku - 2) + "-";
+      this.v_Ramka_Top.Linia_wydruku = "-" + Strings.Repeat("-", parent.parent.P_szerokosc_wydruku - 2) + "-";
+      this.v_Ramka_Bottom.Linia_wydruku = "-" + Strings.Repeat("-", parent.parent.P_szerokosc_wydruku - 2) + "-";
+      this.v_Ramka_Top_1.Linia_wydruku = "-" + Strings.Repeat("-", parent.parent.P_szerokosc_wydruku - 2) + "-";
+      this.v_Ramka_Bottom_1.Linia_wydruku = "-" + Strings.Repeat("-", parent.parent.P_szerokosc_wydruku - 2) + "-";
       ProgPlusiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
       // The header routine gets the page state and hands it back changed. Each field it returns is
       // copied back so the line counter and the header lines L1 to L6 stay in step with what it
@@ -85,9 +85,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
       parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_L3), new object[] { Language.Str(parent.parent.L3.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
       parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_L4), new object[] { Language.Str(parent.parent.L4.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
       // L5 and L6 are printed only when the counter shows the header took more than 4 or 5 lines.
-      if ((long) parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4L)
+      if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 4L)
         parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_L5), new object[] { Language.Str(parent.parent.L5.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-      if ((long) parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5L)
+      if (parent.parent.v_NR_Lini - parent.parent.v_dl_nagl_PELNEGO > 5L)
         parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_L6), new object[] { Language.Str(parent.parent.L6.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
       this.TaskOpcje_wydruku = Opcje_wydruku.Provide(this);
       this.TaskOpcje_wydruku.Run();
@@ -109,12 +109,12 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
         return;
       // Totals and the footer are printed only when the print was not cut short with ESC. An
       // interrupted print instead gets the banner of exclamation marks.
-      if (!(bool) parent.parent.v_Czy_nacis_ESC)
+      if (!parent.parent.v_Czy_nacis_ESC)
       {
         // The footer block takes more lines on narrow paper (4 added later) than on wide (3), so
         // the page-break check reserves one line more there: 5 against 4, compared with the page
         // length.
-        if ((bool) parent.parent.P_Szeroki.Tak_Nie_P ? (long) parent.parent.v_NR_Lini + 4L > (long) parent.parent.P_DL_strony.DL_strony_wydruku : (long) parent.parent.v_NR_Lini + 5L > (long) parent.parent.P_DL_strony.DL_strony_wydruku)
+        if (parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 4L > (long) parent.parent.P_DL_strony.DL_strony_wydruku : parent.parent.v_NR_Lini + 5L > (long) parent.parent.P_DL_strony.DL_strony_wydruku)
         {
           TaskPocz_STRONY = Pocz_STRONY.Provide(this);
           TaskPocz_STRONY.Run();
@@ -123,23 +123,23 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
         // The trailing "1" or "2" flags a mismatch for the month or the year: book depreciation
         // minus tax depreciation should equal the non-deductible part. For example, book 100.00
         // minus tax 70.00 against non-deductible 25.00 differs, so the flag is printed.
-        if ((bool) parent.parent.P_Szeroki.Tak_Nie_P)
-          this.v_Linijka_1 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "  " : Language.Str((decimal) v_S_AmPod_mc_Przed.S_Kwota, "N#9.2C") + " " + Language.Str((decimal) v_S_AmPod_rok_Przed.S_Kwota, "N#9.2C") + "                     ") + ((decimal) v_S_AmBil_mc_Przed.S_Kwota - (decimal) v_S_AmPod_mc_Przed.S_Kwota != (decimal) v_S_AmNKUP_mc_Przed.S_Kwota ? "1" : " ") + ((decimal) v_S_AmBil_rok_Przed.S_Kwota - (decimal) v_S_AmPod_rok_Przed.S_Kwota != (decimal) v_S_AmNKUP_rok_Przed.S_Kwota ? "2" : " ") + "|";
+        if (parent.parent.P_Szeroki.Tak_Nie_P)
+          this.v_Linijka_1 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "  " : Language.Str(v_S_AmPod_mc_Przed.S_Kwota, "N#9.2C") + " " + Language.Str(v_S_AmPod_rok_Przed.S_Kwota, "N#9.2C") + "                     ") + (v_S_AmBil_mc_Przed.S_Kwota - v_S_AmPod_mc_Przed.S_Kwota != v_S_AmNKUP_mc_Przed.S_Kwota ? "1" : " ") + (v_S_AmBil_rok_Przed.S_Kwota - v_S_AmPod_rok_Przed.S_Kwota != v_S_AmNKUP_rok_Przed.S_Kwota ? "2" : " ") + "|";
         // On narrow paper month and year go on two lines, so the month flag and the year flag are
         // both placed on the first line and the second line only pads to the frame.
-        if (!(bool) parent.parent.P_Szeroki.Tak_Nie_P)
-          this.v_Linijka_1 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "" : Language.Str((decimal) v_S_AmPod_mc_Przed.S_Kwota, "N#9.2C") + " ") + Language.Str((decimal) v_S_AmNKUP_mc_Przed.S_Kwota, "N#9.2C") + " " + ((decimal) v_S_AmBil_mc_Przed.S_Kwota - (decimal) v_S_AmPod_mc_Przed.S_Kwota != (decimal) v_S_AmNKUP_mc_Przed.S_Kwota ? "1" : " ") + ((decimal) v_S_AmBil_rok_Przed.S_Kwota - (decimal) v_S_AmPod_rok_Przed.S_Kwota != (decimal) v_S_AmNKUP_rok_Przed.S_Kwota ? "2" : " ") + "  |";
-        if (!(bool) parent.parent.P_Szeroki.Tak_Nie_P)
-          this.v_Linijka_2 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "" : Language.Str((decimal) v_S_AmPod_rok_Przed.S_Kwota, "N#9.2C") + " ") + Language.Str((decimal) v_S_AmNKUP_rok_Przed.S_Kwota, "N#9.2C") + "     |";
+        if (!parent.parent.P_Szeroki.Tak_Nie_P)
+          this.v_Linijka_1 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "" : Language.Str(v_S_AmPod_mc_Przed.S_Kwota, "N#9.2C") + " ") + Language.Str(v_S_AmNKUP_mc_Przed.S_Kwota, "N#9.2C") + " " + (v_S_AmBil_mc_Przed.S_Kwota - v_S_AmPod_mc_Przed.S_Kwota != v_S_AmNKUP_mc_Przed.S_Kwota ? "1" : " ") + (v_S_AmBil_rok_Przed.S_Kwota - v_S_AmPod_rok_Przed.S_Kwota != v_S_AmNKUP_rok_Przed.S_Kwota ? "2" : " ") + "  |";
+        if (!parent.parent.P_Szeroki.Tak_Nie_P)
+          this.v_Linijka_2 = (!Strings.StrEquals(parent.parent.P_Amortyzacja, "2") ? "" : Language.Str(v_S_AmPod_rok_Przed.S_Kwota, "N#9.2C") + " ") + Language.Str(v_S_AmNKUP_rok_Przed.S_Kwota, "N#9.2C") + "     |";
         TaskOgolem = Ogolem.Provide(this);
         TaskOgolem.Run("W");
         ProcessKeys(true);
         // Advance the line counter by the rows the totals just printed: four on narrow paper,
         // where month and year sit on separate lines, three on wide paper.
-        parent.parent.v_NR_Lini = !(bool) parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 4L : parent.parent.v_NR_Lini + 3L;
+        parent.parent.v_NR_Lini = !parent.parent.P_Szeroki.Tak_Nie_P ? parent.parent.v_NR_Lini + 4L : parent.parent.v_NR_Lini + 3L;
         // When errors were flagged, the legend adds a line under the footer, so one more line (3
         // instead of 2) must fit before a new page is forced.
-        if (!parent.v_sa_bledy ? (long) parent.parent.v_NR_Lini + 2L > (long) parent.parent.P_DL_strony.DL_strony_wydruku : (long) parent.parent.v_NR_Lini + 3L > (long) parent.parent.P_DL_strony.DL_strony_wydruku)
+        if (!parent.v_sa_bledy ? parent.parent.v_NR_Lini + 2L > (long) parent.parent.P_DL_strony.DL_strony_wydruku : parent.parent.v_NR_Lini + 3L > (long) parent.parent.P_DL_strony.DL_strony_wydruku)
         {
           TaskPocz_STRONY = Pocz_STRONY.Provide(this);
           TaskPocz_STRONY.Run();
@@ -150,17 +150,17 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
         parent.parent.P_szerokosc_wydruku = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
         parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
         ProcessKeys(true);
-        if ((bool) parent.v_sa_bledy)
+        if (parent.v_sa_bledy)
           parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_Legenda), new object[0], new object[0], new object[0]);
-        parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_KONIEC), new object[] { Language.Str(Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku), @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+        parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_KONIEC), new object[] { Language.Str(Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
       }
-      if ((bool) parent.parent.v_Czy_nacis_ESC)
+      if (parent.parent.v_Czy_nacis_ESC)
       {
-        parent.parent.L1.Linia_wydruku = Strings.Repeat("!", (int) parent.parent.P_szerokosc_wydruku);
+        parent.parent.L1.Linia_wydruku = Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
         parent.parent.L2.Linia_wydruku = "Przewano wydruk";
         // The message is centred by padding with half the free width. For example, a width of 132
         // and a trimmed text of 15 characters give (132 - 15) / 2 = 58 spaces.
-        parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_Przerwanie_wydruku), new object[] { Language.Str(parent.parent.L1.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.Repeat(" ", (int) KMPRuntime.Lang.Numbers.div((int) parent.parent.P_szerokosc_wydruku - Strings.SLength(Strings.STrim(parent.parent.L2.Linia_wydruku)), 2)) + Strings.STrim(parent.parent.L2.Linia_wydruku), @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.L1.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+        parent.IODrukarkaEkranPlik.Append(typeof (ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W.Report_PlusAnalitytczn_zest_WP_UM_AM_W_Przerwanie_wydruku), new object[] { Language.Str(parent.parent.L1.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.Repeat(" ", (int) KMPRuntime.Lang.Numbers.div(parent.parent.P_szerokosc_wydruku - Strings.SLength(Strings.STrim(parent.parent.L2.Linia_wydruku)), 2)) + Strings.STrim(parent.parent.L2.Linia_wydruku), @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.L1.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
       }
       // Marking the task inactive makes any later finalize call return straight away.
       this.executionControl.IsActive = false;
@@ -172,7 +172,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
     /// </summary>
     public virtual void ChangeInitialize_field_vs_ZakladPREFIX ()
     {
-      if ((bool) parent.parent.Czy_byl_NAGL_wydruku)
+      if (parent.parent.Czy_byl_NAGL_wydruku)
       {
         if (Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D"))
         {
@@ -181,7 +181,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
           ProcessKeys(true);
         }
       }
-      if (!(bool) parent.parent.Czy_byl_NAGL_wydruku)
+      if (!parent.parent.Czy_byl_NAGL_wydruku)
       {
         TaskPocz_STRONY = Pocz_STRONY.Provide(this);
         TaskPocz_STRONY.Run();

@@ -25,32 +25,32 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 {
 	// Slots 0 to 14 fill line 0 and slots 15 to 23 fill line 1. Each slot is cast to string, so a
 	// non-string value throws InvalidCastException.
-	TextField(0, 0,5, 1, (string)((object[])record.Data)[ 0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(6, 0,3, 1, (string)((object[])record.Data)[ 1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(13, 0,12, 1, (string)((object[])record.Data)[ 2]);		
+	TextField(0, 0,5, 1, (string)record.Data[ 0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(6, 0,3, 1, (string)record.Data[ 1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(13, 0,12, 1, (string)record.Data[ 2]);		
 	// This field is 2 rows high, so the name can wrap onto line 1. No line-1 field uses columns 26
 	// to 45.
-	TextField(26, 0,20, 2, (string)((object[])record.Data)[ 3]);		
-	TextField(47, 0,5, 1, (string)((object[])record.Data)[ 4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(54, 0,4, 1, (string)((object[])record.Data)[ 5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(59, 0,2, 1, (string)((object[])record.Data)[ 6]);		
-	TextField(62, 0,2, 1, (string)((object[])record.Data)[ 7]);		
-	TextField(65, 0,2, 1, (string)((object[])record.Data)[ 8]);		
-	TextField(68, 0,2, 1, (string)((object[])record.Data)[ 9]);		
-	TextField(71, 0,4, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(76, 0,15, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(92, 0,15, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(108, 0,15, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(124, 0,60, 1, (string)((object[])record.Data)[14]);		
-	TextField(6, 1,6, 1, (string)((object[])record.Data)[15]);		
-	TextField(47, 1,5, 1, (string)((object[])record.Data)[16]);		
-	TextField(54, 1,4, 1, (string)((object[])record.Data)[17]);		
-	TextField(62, 1,2, 1, (string)((object[])record.Data)[18]);		
-	TextField(65, 1,2, 1, (string)((object[])record.Data)[19]);		
-	TextField(76, 1,15, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(92, 1,15, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(108, 1,15, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(124, 1,60, 1, (string)((object[])record.Data)[23]);		
+	TextField(26, 0,20, 2, (string)record.Data[ 3]);		
+	TextField(47, 0,5, 1, (string)record.Data[ 4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(54, 0,4, 1, (string)record.Data[ 5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(59, 0,2, 1, (string)record.Data[ 6]);		
+	TextField(62, 0,2, 1, (string)record.Data[ 7]);		
+	TextField(65, 0,2, 1, (string)record.Data[ 8]);		
+	TextField(68, 0,2, 1, (string)record.Data[ 9]);		
+	TextField(71, 0,4, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(76, 0,15, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(92, 0,15, 1, (string)record.Data[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(108, 0,15, 1, (string)record.Data[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(124, 0,60, 1, (string)record.Data[14]);		
+	TextField(6, 1,6, 1, (string)record.Data[15]);		
+	TextField(47, 1,5, 1, (string)record.Data[16]);		
+	TextField(54, 1,4, 1, (string)record.Data[17]);		
+	TextField(62, 1,2, 1, (string)record.Data[18]);		
+	TextField(65, 1,2, 1, (string)record.Data[19]);		
+	TextField(76, 1,15, 1, (string)record.Data[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(92, 1,15, 1, (string)record.Data[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(108, 1,15, 1, (string)record.Data[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(124, 1,60, 1, (string)record.Data[23]);		
 }
 public override void Read()
 {
@@ -220,9 +220,9 @@ protected override int[] GetSize()
 protected override void Generate(KMPRuntime.Report.OutputRecord record)
 {
 	// Each frame line takes columns 0 to 271 of the 273-column grid.
-	TextField(0, 0,272, 1, (string)((object[])record.Data)[ 0]);		
-	TextField(0, 1,272, 1, (string)((object[])record.Data)[ 1]);		
-	TextField(0, 2,272, 1, (string)((object[])record.Data)[ 2]);		
+	TextField(0, 0,272, 1, (string)record.Data[ 0]);		
+	TextField(0, 1,272, 1, (string)record.Data[ 1]);		
+	TextField(0, 2,272, 1, (string)record.Data[ 2]);		
 }
 public override void Read()
 {
@@ -259,15 +259,15 @@ protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	// characters line up with the bars at columns 0 and 156.
 	TextField(0, 0,157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");		
 	TextField(0, 1,12, 1, "|Z A K Ł A D");		
-	TextField(13, 1,3, 1, (string)((object[])record.Data)[ 0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(17, 1,30, 1, (string)((object[])record.Data)[ 1]);		
+	TextField(13, 1,3, 1, (string)record.Data[ 0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(17, 1,30, 1, (string)record.Data[ 1]);		
 	TextField(49, 1,19, 1, "S T A N O W I S K O");		
 	TextField(71, 1,7, 1, "K O S Z");		
 	TextField(79, 1,5, 1, "T Ó W");		
-	TextField(87, 1,7, 1, (string)((object[])record.Data)[ 2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
-	TextField(95, 1,30, 1, (string)((object[])record.Data)[ 3]);		
+	TextField(87, 1,7, 1, (string)record.Data[ 2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);		
+	TextField(95, 1,30, 1, (string)record.Data[ 3]);		
 	// Ends at 126 + 30 = 156, just before the closing bar written at column 156.
-	TextField(126, 1,30, 1, (string)((object[])record.Data)[ 4]);		
+	TextField(126, 1,30, 1, (string)record.Data[ 4]);		
 	TextField(156, 1,1, 1, "|");		
 	TextField(0, 2,157, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|");		
 }

@@ -280,7 +280,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 		{
 			// This control is pushed onto the shared form stack for the whole run. It must be
 			// removed after Terminate, or the stack keeps a stale entry.
-			executionControl=new ExecutionControl((char)'M',true,true,true,true);
+			executionControl=new ExecutionControl('M',true,true,true,true);
 			FormStack.Stack.Add(executionControl);
 			// RowLoadData decides when the loop ends. The row number only records which row is
 			// current.

@@ -188,7 +188,7 @@ public class LW
         // null and Terminate, CloseForm and ProcessKeys skip it.
         if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
         {
-            ProgiTN_decyzja = ((IiTN_decyzja)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this)));
+            ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
             // The current value of the top-level Escape flag is passed as the dialog's default, so
             // a repeated prompt starts from the user's last answer.
             ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk?", ((bool?)(parent.parent.parent.v_Czy_nacis_ESC)), ((bool?)(false)), ((bool?)(true)));

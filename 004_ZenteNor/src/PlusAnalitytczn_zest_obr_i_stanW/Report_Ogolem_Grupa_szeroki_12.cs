@@ -28,21 +28,21 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
  /// </summary>
  protected override void Generate(OutputRecord record) {
   // Width 272 spans the whole 273-column block except the last column.
-  TextField ( 0, 0, 272, 1 ,  (string)((object[])record.Data)[0] );
+  TextField ( 0, 0, 272, 1 ,  (string)record.Data[0] );
   TextField ( 1, 1, 11, 1,  "O G Ó Ł E M" );
   TextField ( 14, 1, 9, 1,  "G R U P A" );
-  TextField ( 24, 1, 6, 1 ,  (string)((object[])record.Data)[1] );
-  TextField ( 31, 1, 60, 1 ,  (string)((object[])record.Data)[2] );
-  TextField ( 95, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 1, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 1, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 1, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 1, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 1, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 1, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 1, 15, 1 ,  (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 0, 2, 272, 1 ,  (string)((object[])record.Data)[12] );
+  TextField ( 24, 1, 6, 1 ,  (string)record.Data[1] );
+  TextField ( 31, 1, 60, 1 ,  (string)record.Data[2] );
+  TextField ( 95, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 1, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 1, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 1, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 1, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 1, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 1, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 1, 15, 1 ,  (string)record.Data[11], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 0, 2, 272, 1 ,  (string)record.Data[12] );
  } // Generate()
  /// <summary>
  /// Only amounts are read back; the group code and name are not restored.

@@ -32,19 +32,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
  protected override void Generate(OutputRecord record) {
   TextField ( 1, 0, 11, 1,  "O G Ó Ł E M" );
   // The label next to O G Ó Ł E M comes from the data rather than fixed text.
-  TextField ( 14, 0, 8, 1 ,  (string)((object[])record.Data)[0] );
-  TextField ( 24, 0, 6, 1 ,  (string)((object[])record.Data)[1] );
-  TextField ( 31, 0, 60, 1 ,  (string)((object[])record.Data)[2] );
-  TextField ( 95, 0, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 0, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 0, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 0, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 0, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 0, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 0, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 0, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 0, 15, 1 ,  (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 0, 1, 272, 1 ,  (string)((object[])record.Data)[12] );
+  TextField ( 14, 0, 8, 1 ,  (string)record.Data[0] );
+  TextField ( 24, 0, 6, 1 ,  (string)record.Data[1] );
+  TextField ( 31, 0, 60, 1 ,  (string)record.Data[2] );
+  TextField ( 95, 0, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 0, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 0, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 0, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 0, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 0, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 0, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 0, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 0, 15, 1 ,  (string)record.Data[11], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 0, 1, 272, 1 ,  (string)record.Data[12] );
  } // Generate()
  /// <summary>
  /// Code and label are not read back; the name goes to the parent's classification table.

@@ -30,18 +30,18 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   TextField ( 1, 0, 11, 1,  "O G Ó Ł E M" );
   TextField ( 14, 0, 8, 1,  "PODGRUPA" );
   // Subgroup code is 2 wide, right-aligned, unlike the 6-wide group code at the same column.
-  TextField ( 24, 0, 2, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 31, 0, 60, 1 ,  (string)((object[])record.Data)[1] );
-  TextField ( 95, 0, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 0, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 0, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 0, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 0, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 0, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 0, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 0, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 0, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 0, 1, 272, 1 ,  (string)((object[])record.Data)[11] );
+  TextField ( 24, 0, 2, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 31, 0, 60, 1 ,  (string)record.Data[1] );
+  TextField ( 95, 0, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 0, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 0, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 0, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 0, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 0, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 0, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 0, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 0, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 0, 1, 272, 1 ,  (string)record.Data[11] );
  } // Generate()
  public override void Read() {
   // Unlike the group line, the subgroup name is also read back, through the parent's own linked

@@ -33,17 +33,17 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   // the plant line.
   TextField ( 38, 1, 13, 1,  "K O S Z T Ó W" );
   // Code field is 7 wide and right-aligned; longer values do not fit the slot between 52 and 59.
-  TextField ( 52, 1, 7, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 60, 1, 30, 1 ,  (string)((object[])record.Data)[1] );
-  TextField ( 95, 1, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 1, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 1, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 1, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 1, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 1, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 1, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 52, 1, 7, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 60, 1, 30, 1 ,  (string)record.Data[1] );
+  TextField ( 95, 1, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 1, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 1, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 1, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 1, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 1, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 1, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
   TextField ( 240, 1, 1, 1,  "|" );
   TextField ( 0, 2, 241, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|" );
  } // Generate()

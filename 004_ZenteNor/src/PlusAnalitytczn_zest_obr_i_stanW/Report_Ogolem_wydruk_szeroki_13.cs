@@ -31,15 +31,15 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   TextField ( 0, 1, 13, 1,  "| O G Ó Ł E M" );
   TextField ( 16, 1, 11, 1,  "W Y D R U K" );
   // Amount columns keep the plant-total positions 95 to 223 so all total lines stay aligned.
-  TextField ( 95, 1, 15, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 1, 15, 1 ,  (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 1, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 1, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 1, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 1, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 1, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 95, 1, 15, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 1, 15, 1 ,  (string)record.Data[1], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 1, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 1, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 1, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 1, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 1, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
   TextField ( 240, 1, 1, 1,  "|" );
   TextField ( 0, 2, 241, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|" );
  } // Generate()

@@ -32,19 +32,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   TextField ( 0, 0, 157, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|" );
   TextField ( 0, 1, 13, 1,  "| O G Ó Ł E M" );
   TextField ( 16, 1, 11, 1,  "W Y D R U K" );
-  TextField ( 75, 1, 15, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 91, 1, 15, 1 ,  (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 107, 1, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 123, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 139, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 75, 1, 15, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 91, 1, 15, 1 ,  (string)record.Data[1], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 107, 1, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 123, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 139, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
   TextField ( 156, 1, 1, 1,  "|" );
   TextField ( 0, 2, 1, 1,  "|" );
-  TextField ( 75, 2, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 91, 2, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 107, 2, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 75, 2, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 91, 2, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 107, 2, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
   // Column 123 is skipped on row 2 here too, keeping the columns aligned with the narrow plant
   // total.
-  TextField ( 139, 2, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 139, 2, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
   TextField ( 156, 2, 1, 1,  "|" );
   TextField ( 0, 3, 157, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|" );
  } // Generate()

@@ -35,19 +35,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   TextField ( 16, 1, 11, 1,  "Z A K Ł A D" );
   // Record.Data is an object array of at least 11 strings; index 0 is the plant code, 1 its name,
   // 2 to 10 the nine amounts in the column order Read uses.
-  TextField ( 29, 1, 3, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 34, 1, 30, 1 ,  (string)((object[])record.Data)[1] );
+  TextField ( 29, 1, 3, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 34, 1, 30, 1 ,  (string)record.Data[1] );
   // Amount columns are 15 wide and start 16 apart (95, 111, ... 223), leaving one blank column
   // between neighbours.
-  TextField ( 95, 1, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 111, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 127, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 143, 1, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 159, 1, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 175, 1, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 191, 1, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 207, 1, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 223, 1, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 95, 1, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 111, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 127, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 143, 1, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 159, 1, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 175, 1, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 191, 1, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 207, 1, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 223, 1, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
   // Closing border sits at column 240, the last column of the 241-wide rule.
   TextField ( 240, 1, 1, 1,  "|" );
   TextField ( 0, 2, 241, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|" );

@@ -33,23 +33,23 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
   TextField ( 0, 0, 157, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|" );
   TextField ( 0, 1, 13, 1,  "| O G Ó Ł E M" );
   TextField ( 16, 1, 11, 1,  "Z A K Ł A D" );
-  TextField ( 29, 1, 3, 1 ,  (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 34, 1, 30, 1 ,  (string)((object[])record.Data)[1] );
+  TextField ( 29, 1, 3, 1 ,  (string)record.Data[0], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 34, 1, 30, 1 ,  (string)record.Data[1] );
   // Narrow columns start at 75 and step 16, so the first row holds five amounts from 75 to 139.
-  TextField ( 75, 1, 15, 1 ,  (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 91, 1, 15, 1 ,  (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 107, 1, 15, 1 ,  (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 123, 1, 15, 1 ,  (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 139, 1, 15, 1 ,  (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 75, 1, 15, 1 ,  (string)record.Data[2], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 91, 1, 15, 1 ,  (string)record.Data[3], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 107, 1, 15, 1 ,  (string)record.Data[4], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 123, 1, 15, 1 ,  (string)record.Data[5], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 139, 1, 15, 1 ,  (string)record.Data[6], TextOutputForm.HorizontalAlign.Right );
   TextField ( 156, 1, 1, 1,  "|" );
   // Second row has only a left border; the heading is not repeated.
   TextField ( 0, 2, 1, 1,  "|" );
-  TextField ( 75, 2, 15, 1 ,  (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 91, 2, 15, 1 ,  (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right );
-  TextField ( 107, 2, 15, 1 ,  (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 75, 2, 15, 1 ,  (string)record.Data[7], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 91, 2, 15, 1 ,  (string)record.Data[8], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 107, 2, 15, 1 ,  (string)record.Data[9], TextOutputForm.HorizontalAlign.Right );
   // Column 123 is skipped in the second row, so it holds four amounts and the period write-off
   // stands alone.
-  TextField ( 139, 2, 15, 1 ,  (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right );
+  TextField ( 139, 2, 15, 1 ,  (string)record.Data[10], TextOutputForm.HorizontalAlign.Right );
   TextField ( 156, 2, 1, 1,  "|" );
   TextField ( 0, 3, 157, 1,  "|-----------------------------------------------------------------------------------------------------------------------------------------------------------|" );
  } // Generate()

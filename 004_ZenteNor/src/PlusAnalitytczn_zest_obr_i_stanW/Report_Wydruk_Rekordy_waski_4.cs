@@ -33,34 +33,34 @@ public class Report_Wydruk_Rekordy_waski_4
       /// </summary>
       protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	  {
-        TextField(0,0,5,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-        TextField(6,0,3,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-        TextField(10,0,6,1,(string)((object[])record.Data)[2]);
-        TextField(17,0,12,1,(string)((object[])record.Data)[3]);
+        TextField(0,0,5,1,(string)record.Data[0],HorizontalAlign.Right);
+        TextField(6,0,3,1,(string)record.Data[1],HorizontalAlign.Right);
+        TextField(10,0,6,1,(string)record.Data[2]);
+        TextField(17,0,12,1,(string)record.Data[3]);
         // The name gets a 20 by 2 box, so it may wrap into the second line under columns 30 to 49.
-        TextField(30,0,20,2,(string)((object[])record.Data)[4]);
-        TextField(51,0,5,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
-        TextField(58,0,4,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
-        TextField(63,0,2,1,(string)((object[])record.Data)[7]);
-        TextField(66,0,2,1,(string)((object[])record.Data)[8]);
-        TextField(69,0,1,1,(string)((object[])record.Data)[9]);
-        TextField(72,0,2,1,(string)((object[])record.Data)[10]);
-        TextField(75,0,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
-        TextField(91,0,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
-        TextField(107,0,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
-        TextField(123,0,15,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
-        TextField(139,0,15,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
+        TextField(30,0,20,2,(string)record.Data[4]);
+        TextField(51,0,5,1,(string)record.Data[5],HorizontalAlign.Right);
+        TextField(58,0,4,1,(string)record.Data[6],HorizontalAlign.Right);
+        TextField(63,0,2,1,(string)record.Data[7]);
+        TextField(66,0,2,1,(string)record.Data[8]);
+        TextField(69,0,1,1,(string)record.Data[9]);
+        TextField(72,0,2,1,(string)record.Data[10]);
+        TextField(75,0,15,1,(string)record.Data[11],HorizontalAlign.Right);
+        TextField(91,0,15,1,(string)record.Data[12],HorizontalAlign.Right);
+        TextField(107,0,15,1,(string)record.Data[13],HorizontalAlign.Right);
+        TextField(123,0,15,1,(string)record.Data[14],HorizontalAlign.Right);
+        TextField(139,0,15,1,(string)record.Data[15],HorizontalAlign.Right);
         // Items 16 and 17 take one column each right after the 15-wide field ending at 153,
         // leaving no gap before the text at 156.
-        TextField(154,0,1,1,(string)((object[])record.Data)[16]);
-        TextField(155,0,1,1,(string)((object[])record.Data)[17]);
-        TextField(156,0,16,1,(string)((object[])record.Data)[18]);
+        TextField(154,0,1,1,(string)record.Data[16]);
+        TextField(155,0,1,1,(string)record.Data[17]);
+        TextField(156,0,16,1,(string)record.Data[18]);
         // The second line repeats the amount columns for the second set of values; the column
         // starting at 123 is left empty here.
-        TextField(75,1,15,1,(string)((object[])record.Data)[19],HorizontalAlign.Right);
-        TextField(91,1,15,1,(string)((object[])record.Data)[20],HorizontalAlign.Right);
-        TextField(107,1,15,1,(string)((object[])record.Data)[21],HorizontalAlign.Right);
-        TextField(139,1,15,1,(string)((object[])record.Data)[22],HorizontalAlign.Right);
+        TextField(75,1,15,1,(string)record.Data[19],HorizontalAlign.Right);
+        TextField(91,1,15,1,(string)record.Data[20],HorizontalAlign.Right);
+        TextField(107,1,15,1,(string)record.Data[21],HorizontalAlign.Right);
+        TextField(139,1,15,1,(string)record.Data[22],HorizontalAlign.Right);
 	  }
 
       /// <summary>

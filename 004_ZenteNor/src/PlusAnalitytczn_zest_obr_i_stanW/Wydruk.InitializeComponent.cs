@@ -234,7 +234,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 		/// to string, so a shorter array throws on indexing and a non-string entry fails the cast.
 		/// </summary>
 		protected override void Generate(OutputRecord record){
-			object[] data = (object[]) record.Data;
+			object[] data = record.Data;
 			TextField(   0,  0,  272,    1, (string) data[0]);
 			TextField(   0,  1,  9,    1, (string) data[1]);
 			TextField( 186,  1,  55,    1, (string) data[2]);

@@ -33,21 +33,21 @@ protected override void Generate(OutputRecord record) {
     TextField(38,1,13,1,""+"K O S Z T Ó W");
     // Record items 0 to 4 are the opening, additions, disposals, period depreciation and closing
     // amounts of the gross line, placed at columns 85, 101, 117, 133 and 149.
-    TextField(85,1,15,1,""+((string)((Object[])record.Data)[0+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,1,15,1,""+((string)((Object[])record.Data)[1+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,1,15,1,""+((string)((Object[])record.Data)[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(133,1,15,1,""+((string)((Object[])record.Data)[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,1,15,1,""+((string)((Object[])record.Data)[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(85,1,15,1,""+((string)record.Data[0+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,1,15,1,""+((string)record.Data[1+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,1,15,1,""+((string)record.Data[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(133,1,15,1,""+((string)record.Data[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,1,15,1,""+((string)record.Data[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
     TextField(165,1,1,1,""+"|");
     TextField(0,2,1,1,""+"|");
-    TextField(16,2,7,1,""+((string)((Object[])record.Data)[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(24,2,30,1,""+((string)((Object[])record.Data)[6+0]));
-    TextField(85,2,15,1,""+((string)((Object[])record.Data)[7+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,2,15,1,""+((string)((Object[])record.Data)[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,2,15,1,""+((string)((Object[])record.Data)[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(16,2,7,1,""+((string)record.Data[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(24,2,30,1,""+((string)record.Data[6+0]));
+    TextField(85,2,15,1,""+((string)record.Data[7+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,2,15,1,""+((string)record.Data[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,2,15,1,""+((string)record.Data[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
     // Column 133 stays empty on the depreciation line, because the period depreciation appears
     // only once, on the line above.
-    TextField(149,2,15,1,""+((string)((Object[])record.Data)[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,2,15,1,""+((string)record.Data[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
     TextField(165,2,1,1,""+"|");
     TextField(0,3,166,1,""+"|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     
@@ -94,22 +94,22 @@ protected override int[] GetSize() {
     
 }
 protected override void Generate(OutputRecord record) {
-    TextField(0,0,272,1,""+((string)((Object[])record.Data)[0+0]));
+    TextField(0,0,272,1,""+((string)record.Data[0+0]));
     TextField(2,1,11,1,""+"O G Ó Ł E M");
     TextField(16,1,9,1,""+"G R U P A");
-    TextField(27,1,6,1,""+((string)((Object[])record.Data)[1+0]));
-    TextField(85,1,15,1,""+((string)((Object[])record.Data)[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,1,15,1,""+((string)((Object[])record.Data)[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,1,15,1,""+((string)((Object[])record.Data)[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(133,1,15,1,""+((string)((Object[])record.Data)[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,1,15,1,""+((string)((Object[])record.Data)[6+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(27,1,6,1,""+((string)record.Data[1+0]));
+    TextField(85,1,15,1,""+((string)record.Data[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,1,15,1,""+((string)record.Data[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,1,15,1,""+((string)record.Data[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(133,1,15,1,""+((string)record.Data[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,1,15,1,""+((string)record.Data[6+0]),TextOutputForm.HorizontalAlign.RIGHT);
     // The group name is printed at column 2 but not read back in Read.
-    TextField(2,2,60,1,""+((string)((Object[])record.Data)[7+0]));
-    TextField(85,2,15,1,""+((string)((Object[])record.Data)[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,2,15,1,""+((string)((Object[])record.Data)[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,2,15,1,""+((string)((Object[])record.Data)[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,2,15,1,""+((string)((Object[])record.Data)[11+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(0,3,272,1,""+((string)((Object[])record.Data)[12+0]));
+    TextField(2,2,60,1,""+((string)record.Data[7+0]));
+    TextField(85,2,15,1,""+((string)record.Data[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,2,15,1,""+((string)record.Data[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,2,15,1,""+((string)record.Data[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,2,15,1,""+((string)record.Data[11+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(0,3,272,1,""+((string)record.Data[12+0]));
     
 }
 public override void Read() {
@@ -148,18 +148,18 @@ protected override int[] GetSize() {
 protected override void Generate(OutputRecord record) {
     TextField(2,0,11,1,""+"O G Ó Ł E M");
     TextField(16,0,8,1,""+"PODGRUPA");
-    TextField(26,0,2,1,""+((string)((Object[])record.Data)[0+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(85,0,15,1,""+((string)((Object[])record.Data)[1+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,0,15,1,""+((string)((Object[])record.Data)[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,0,15,1,""+((string)((Object[])record.Data)[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(133,0,15,1,""+((string)((Object[])record.Data)[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,0,15,1,""+((string)((Object[])record.Data)[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(2,1,60,1,""+((string)((Object[])record.Data)[6+0]));
-    TextField(85,1,15,1,""+((string)((Object[])record.Data)[7+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,1,15,1,""+((string)((Object[])record.Data)[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,1,15,1,""+((string)((Object[])record.Data)[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,1,15,1,""+((string)((Object[])record.Data)[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(0,2,272,1,""+((string)((Object[])record.Data)[11+0]));
+    TextField(26,0,2,1,""+((string)record.Data[0+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(85,0,15,1,""+((string)record.Data[1+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,0,15,1,""+((string)record.Data[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,0,15,1,""+((string)record.Data[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(133,0,15,1,""+((string)record.Data[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,0,15,1,""+((string)record.Data[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(2,1,60,1,""+((string)record.Data[6+0]));
+    TextField(85,1,15,1,""+((string)record.Data[7+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,1,15,1,""+((string)record.Data[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,1,15,1,""+((string)record.Data[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,1,15,1,""+((string)record.Data[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(0,2,272,1,""+((string)record.Data[11+0]));
     
 }
 public override void Read() {
@@ -200,19 +200,19 @@ protected override int[] GetSize() {
 }
 protected override void Generate(OutputRecord record) {
     TextField(2,0,11,1,""+"O G Ó Ł E M");
-    TextField(16,0,8,1,""+((string)((Object[])record.Data)[0+0]));
-    TextField(26,0,6,1,""+((string)((Object[])record.Data)[1+0]));
-    TextField(85,0,15,1,""+((string)((Object[])record.Data)[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,0,15,1,""+((string)((Object[])record.Data)[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,0,15,1,""+((string)((Object[])record.Data)[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(133,0,15,1,""+((string)((Object[])record.Data)[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,0,15,1,""+((string)((Object[])record.Data)[6+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(2,1,60,1,""+((string)((Object[])record.Data)[7+0]));
-    TextField(85,1,15,1,""+((string)((Object[])record.Data)[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(101,1,15,1,""+((string)((Object[])record.Data)[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(117,1,15,1,""+((string)((Object[])record.Data)[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(149,1,15,1,""+((string)((Object[])record.Data)[11+0]),TextOutputForm.HorizontalAlign.RIGHT);
-    TextField(0,2,272,1,""+((string)((Object[])record.Data)[12+0]));
+    TextField(16,0,8,1,""+((string)record.Data[0+0]));
+    TextField(26,0,6,1,""+((string)record.Data[1+0]));
+    TextField(85,0,15,1,""+((string)record.Data[2+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,0,15,1,""+((string)record.Data[3+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,0,15,1,""+((string)record.Data[4+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(133,0,15,1,""+((string)record.Data[5+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,0,15,1,""+((string)record.Data[6+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(2,1,60,1,""+((string)record.Data[7+0]));
+    TextField(85,1,15,1,""+((string)record.Data[8+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(101,1,15,1,""+((string)record.Data[9+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(117,1,15,1,""+((string)record.Data[10+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(149,1,15,1,""+((string)record.Data[11+0]),TextOutputForm.HorizontalAlign.RIGHT);
+    TextField(0,2,272,1,""+((string)record.Data[12+0]));
     
 }
 public override void Read() {

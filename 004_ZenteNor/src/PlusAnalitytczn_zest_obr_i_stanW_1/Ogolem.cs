@@ -255,7 +255,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1 {
       int RowNumber;
       // RowLoadData both loads row RowNumber and decides whether the loop continues. RowInitialize
       // then appends the report lines built from the loaded values.
-      for (RowNumber = 0; RowLoadData((int)RowNumber); RowNumber++) {
+      for (RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
         RowInitialize();
         {
           // The same Update calls run for create, update and delete modes. If a control reports

@@ -199,7 +199,7 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 // By this point the page number has already been incremented, and the footer just printed shows
 // that new number. The called program receives the width, title, page number and current page
 // header line.
-ProgPlusiNagl_strony_linia_2_PROC.Run((System.Int32?) (parent.parent.parent.P_szerokosc_wydruku), (System.String) (parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku), (System.Int32?) (parent.parent.parent.v_NR_Strony_wydruku), (System.String) (parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku));
+ProgPlusiNagl_strony_linia_2_PROC.Run((System.Int32?) (parent.parent.parent.P_szerokosc_wydruku), parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (System.Int32?) (parent.parent.parent.v_NR_Strony_wydruku), parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);
 
 //Set automatic Receiving params
 parent.parent.parent.P_szerokosc_wydruku = ProgPlusiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;

@@ -34,21 +34,21 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 		{
 			// Row 0 spans the full 272 columns, so a caller-supplied separator can be longer than
 			// the 252-column frame of the other lines.
-			TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 			TextField(1, 1, 11, 1, "O G Ó Ł E M");
 			TextField(14, 1, 9, 1, "G R U P A");
-			TextField(24, 1, 6, 1, (string)((Object[])record.Data)[1]);
-			TextField(31, 1, 60, 1, (string)((Object[])record.Data)[2]);
-			TextField(105, 1, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 1, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(137, 1, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(153, 1, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(169, 1, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(185, 1, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(201, 1, 15, 1, (string)((Object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(217, 1, 15, 1, (string)((Object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(233, 1, 15, 1, (string)((Object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(0, 2, 272, 1, (string)((Object[])record.Data)[12]);
+			TextField(24, 1, 6, 1, (string)record.Data[1]);
+			TextField(31, 1, 60, 1, (string)record.Data[2]);
+			TextField(105, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(137, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(153, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(169, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(185, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(201, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(217, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(233, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(0, 2, 272, 1, (string)record.Data[12]);
 		}
 
 		/// <summary>

@@ -31,19 +31,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			TextField(1, 0, 11, 1, "O G Ó Ł E M");
 			// The label at 14 comes from record.Data[0] and is not a fixed text, so the array
 			// needs 13 strings.
-			TextField(14, 0, 8, 1, (string)((Object[])record.Data)[0]);
-			TextField(24, 0, 6, 1, (string)((Object[])record.Data)[1]);
-			TextField(31, 0, 60, 1, (string)((Object[])record.Data)[2]);
-			TextField(105, 0, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(137, 0, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(153, 0, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(169, 0, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(185, 0, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(201, 0, 15, 1, (string)((Object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(217, 0, 15, 1, (string)((Object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(233, 0, 15, 1, (string)((Object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(0, 1, 272, 1, (string)((Object[])record.Data)[12]);
+			TextField(14, 0, 8, 1, (string)record.Data[0]);
+			TextField(24, 0, 6, 1, (string)record.Data[1]);
+			TextField(31, 0, 60, 1, (string)record.Data[2]);
+			TextField(105, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(137, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(153, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(169, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(185, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(201, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(217, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(233, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(0, 1, 272, 1, (string)record.Data[12]);
 		}
 
 		/// <summary>

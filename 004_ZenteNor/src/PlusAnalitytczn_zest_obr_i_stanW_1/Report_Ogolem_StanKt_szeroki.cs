@@ -38,19 +38,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			TextField(38, 1, 13, 1, "K O S Z T Ó W");
 			// Seven-character right-aligned code field; Read must use the same 52/7 to get it
 			// back.
-			TextField(52, 1, 7, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(52, 1, 7, 1, (string)record.Data[0], HorizontalAlign.Right);
 			// Name field of 30 characters at column 60 ends at 89, which leaves a gap before the
 			// first amount at 105.
-			TextField(60, 1, 30, 1, (string)((Object[])record.Data)[1]);
-			TextField(105, 1, 15, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(121, 1, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(137, 1, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(153, 1, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(169, 1, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(185, 1, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(201, 1, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(217, 1, 15, 1, (string)((Object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(233, 1, 15, 1, (string)((Object[])record.Data)[10], HorizontalAlign.Right);
+			TextField(60, 1, 30, 1, (string)record.Data[1]);
+			TextField(105, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(121, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(137, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(153, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(169, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(185, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(201, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(217, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(233, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
 			TextField(251, 1, 1, 1, "|");
 			TextField(0, 2, 252, 1, "|----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

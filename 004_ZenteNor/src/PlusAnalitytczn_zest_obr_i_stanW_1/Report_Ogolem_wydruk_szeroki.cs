@@ -38,15 +38,15 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			TextField(16, 1, 11, 1, "W Y D R U K");
 			// Amounts keep the shared positions 105 to 233 so they line up under the column
 			// headings of the other total lines.
-			TextField(105, 1, 15, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(121, 1, 15, 1, (string)((Object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(137, 1, 15, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(153, 1, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(169, 1, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(185, 1, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(201, 1, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(217, 1, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(233, 1, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
+			TextField(105, 1, 15, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(121, 1, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(137, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(153, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(169, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(185, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(201, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(217, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(233, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
 			TextField(251, 1, 1, 1, "|");
 			TextField(0, 2, 252, 1, "|----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

@@ -35,19 +35,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			TextField(0, 0, 166, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 			TextField(16, 1, 11, 1, "W Y D R U K");
-			TextField(85, 1, 15, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(101, 1, 15, 1, (string)((Object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(117, 1, 15, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(133, 1, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(149, 1, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
+			TextField(85, 1, 15, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(101, 1, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(117, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(133, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(149, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
 			TextField(165, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
 			// The depreciation row has no period-depreciation cell, so index 8 goes to column 149
 			// and not 133.
-			TextField(85, 2, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(101, 2, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(117, 2, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(149, 2, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
+			TextField(85, 2, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(101, 2, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(117, 2, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(149, 2, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
 			TextField(165, 2, 1, 1, "|");
 			TextField(0, 3, 166, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

@@ -40,19 +40,19 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 			TextField(0, 1, 13, 1, "| O G Ó Ł E M");
 			TextField(16, 1, 11, 1, "Z A K Ł A D");
 			// Column 29, width 3, right-aligned; Read takes the code back from this same place.
-			TextField(29, 1, 3, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(34, 1, 30, 1, (string)((Object[])record.Data)[1]);
+			TextField(29, 1, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(34, 1, 30, 1, (string)record.Data[1]);
 			// Amount columns start at 105 and step by 16 (15 wide plus one space), so the last
 			// ends at 247, before the closing bar at 251.
-			TextField(105, 1, 15, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(121, 1, 15, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(137, 1, 15, 1, (string)((Object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(153, 1, 15, 1, (string)((Object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(169, 1, 15, 1, (string)((Object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(185, 1, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(201, 1, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(217, 1, 15, 1, (string)((Object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(233, 1, 15, 1, (string)((Object[])record.Data)[10], HorizontalAlign.Right);
+			TextField(105, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(121, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(137, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(153, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(169, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(185, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(201, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(217, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(233, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
 			TextField(251, 1, 1, 1, "|");
 			TextField(0, 2, 252, 1, "|----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

@@ -28,9 +28,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(3, 0, 8, 1, (string)("... c.d."));
-            TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-            TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
+            TextField(3, 0, 8, 1, "... c.d.");
+            TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+            TextField(17, 0, 1, 1, (string)record.Data[1]);
         }
         public override void Read()
         {

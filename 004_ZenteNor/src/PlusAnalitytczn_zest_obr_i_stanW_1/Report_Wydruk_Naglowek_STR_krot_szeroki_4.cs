@@ -28,53 +28,53 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // In the wide layout the operator line starts at column 197. The Read at the end uses
             // the same column.
-            TextField(197, 1, 55, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 6, 1, (string)("Zakład"));
-            TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-            TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+            TextField(197, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, "Zakład");
+            TextField(7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+            TextField(11, 2, 30, 1, (string)record.Data[4]);
             // The rule is 248 characters long, so it ends at column 247 and the side-strip field
             // at 248 follows it directly.
-            TextField(0, 3, 248, 1, (string)("|----|---|--------------------|------------|-------------------------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-"));
-            TextField(248, 3, 16, 1, (string)((object[])record.Data)[5]);
-            TextField(0, 4, 1, 1, (string)("|"));
-            TextField(3, 4, 7, 1, (string)("1 | 2 |"));
-            TextField(19, 4, 1, 1, (string)("3"));
-            TextField(30, 4, 1, 1, (string)("|"));
-            TextField(36, 4, 1, 1, (string)("4"));
-            TextField(43, 4, 1, 1, (string)("|"));
-            TextField(60, 4, 1, 1, (string)("5"));
-            TextField(81, 4, 1, 1, (string)("|"));
-            TextField(84, 4, 1, 1, (string)("6"));
-            TextField(88, 4, 1, 1, (string)("|"));
+            TextField(0, 3, 248, 1, "|----|---|--------------------|------------|-------------------------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-");
+            TextField(248, 3, 16, 1, (string)record.Data[5]);
+            TextField(0, 4, 1, 1, "|");
+            TextField(3, 4, 7, 1, "1 | 2 |");
+            TextField(19, 4, 1, 1, "3");
+            TextField(30, 4, 1, 1, "|");
+            TextField(36, 4, 1, 1, "4");
+            TextField(43, 4, 1, 1, "|");
+            TextField(60, 4, 1, 1, "5");
+            TextField(81, 4, 1, 1, "|");
+            TextField(84, 4, 1, 1, "6");
+            TextField(88, 4, 1, 1, "|");
             // The column numbers are centred in 16-column cells (110, 126, ... 237), following the
             // 15-digit amount columns of the wide detail line.
-            TextField(91, 4, 12, 1, (string)("7 |8 |9 |10|"));
-            TextField(110, 4, 2, 1, (string)("12"));
-            TextField(118, 4, 1, 1, (string)("|"));
-            TextField(126, 4, 2, 1, (string)("13"));
-            TextField(134, 4, 1, 1, (string)("|"));
-            TextField(142, 4, 2, 1, (string)("14"));
-            TextField(150, 4, 1, 1, (string)("|"));
-            TextField(158, 4, 2, 1, (string)("15"));
-            TextField(166, 4, 1, 1, (string)("|"));
-            TextField(174, 4, 2, 1, (string)("16"));
-            TextField(182, 4, 1, 1, (string)("|"));
-            TextField(189, 4, 2, 1, (string)("17"));
-            TextField(198, 4, 1, 1, (string)("|"));
-            TextField(205, 4, 2, 1, (string)("18"));
-            TextField(214, 4, 1, 1, (string)("|"));
-            TextField(222, 4, 2, 1, (string)("19"));
-            TextField(230, 4, 1, 1, (string)("|"));
-            TextField(237, 4, 2, 1, (string)("20"));
+            TextField(91, 4, 12, 1, "7 |8 |9 |10|");
+            TextField(110, 4, 2, 1, "12");
+            TextField(118, 4, 1, 1, "|");
+            TextField(126, 4, 2, 1, "13");
+            TextField(134, 4, 1, 1, "|");
+            TextField(142, 4, 2, 1, "14");
+            TextField(150, 4, 1, 1, "|");
+            TextField(158, 4, 2, 1, "15");
+            TextField(166, 4, 1, 1, "|");
+            TextField(174, 4, 2, 1, "16");
+            TextField(182, 4, 1, 1, "|");
+            TextField(189, 4, 2, 1, "17");
+            TextField(198, 4, 1, 1, "|");
+            TextField(205, 4, 2, 1, "18");
+            TextField(214, 4, 1, 1, "|");
+            TextField(222, 4, 2, 1, "19");
+            TextField(230, 4, 1, 1, "|");
+            TextField(237, 4, 2, 1, "20");
             // "|U" closes the table at columns 246..247, immediately before the side strip.
-            TextField(246, 4, 2, 1, (string)("|U"));
-            TextField(248, 4, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(0, 5, 248, 1, (string)("|----|---|--------------------|------------|-------------------------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-"));
-            TextField(248, 5, 16, 1, (string)((object[])record.Data)[7]);
+            TextField(246, 4, 2, 1, "|U");
+            TextField(248, 4, 16, 1, (string)record.Data[6]);
+            TextField(0, 5, 248, 1, "|----|---|--------------------|------------|-------------------------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-");
+            TextField(248, 5, 16, 1, (string)record.Data[7]);
         }
         /// <summary>
         /// Every rectangle here must match Generate in this class. The operator line is at 197, not

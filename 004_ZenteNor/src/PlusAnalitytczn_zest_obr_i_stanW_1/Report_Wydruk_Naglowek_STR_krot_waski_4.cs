@@ -28,50 +28,50 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // The operator line starts at column 186 here, while the full narrow header uses 111.
             // Read must use 186.
-            TextField(186, 1, 55, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 6, 1, (string)("Zakład"));
-            TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-            TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
-            TextField(0, 3, 165, 1, (string)("|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-"));
-            TextField(165, 3, 16, 1, (string)((object[])record.Data)[5]);
-            TextField(0, 4, 1, 1, (string)("|"));
-            TextField(3, 4, 7, 1, (string)("1 | 2 |"));
-            TextField(19, 4, 1, 1, (string)("3"));
-            TextField(28, 4, 1, 1, (string)("|"));
-            TextField(34, 4, 1, 1, (string)("4"));
-            TextField(41, 4, 1, 1, (string)("|"));
-            TextField(50, 4, 1, 1, (string)("5"));
-            TextField(62, 4, 1, 1, (string)("|"));
-            TextField(65, 4, 1, 1, (string)("6"));
-            TextField(69, 4, 1, 1, (string)("|"));
+            TextField(186, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, "Zakład");
+            TextField(7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+            TextField(11, 2, 30, 1, (string)record.Data[4]);
+            TextField(0, 3, 165, 1, "|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
+            TextField(165, 3, 16, 1, (string)record.Data[5]);
+            TextField(0, 4, 1, 1, "|");
+            TextField(3, 4, 7, 1, "1 | 2 |");
+            TextField(19, 4, 1, 1, "3");
+            TextField(28, 4, 1, 1, "|");
+            TextField(34, 4, 1, 1, "4");
+            TextField(41, 4, 1, 1, "|");
+            TextField(50, 4, 1, 1, "5");
+            TextField(62, 4, 1, 1, "|");
+            TextField(65, 4, 1, 1, "6");
+            TextField(69, 4, 1, 1, "|");
             // The column numbers and separators are identical to row 9 of the full narrow header,
             // so both narrow headers sit over the same grid.
-            TextField(72, 4, 12, 1, (string)("7 |8 |9 |10|"));
-            TextField(87, 4, 2, 1, (string)("12"));
-            TextField(91, 4, 1, 1, (string)("|"));
-            TextField(94, 4, 2, 1, (string)("13"));
-            TextField(99, 4, 1, 1, (string)("|"));
-            TextField(103, 4, 2, 1, (string)("14"));
-            TextField(107, 4, 1, 1, (string)("|"));
-            TextField(110, 4, 2, 1, (string)("15"));
-            TextField(115, 4, 1, 1, (string)("|"));
-            TextField(119, 4, 2, 1, (string)("16"));
-            TextField(123, 4, 1, 1, (string)("|"));
-            TextField(126, 4, 2, 1, (string)("17"));
-            TextField(131, 4, 1, 1, (string)("|"));
-            TextField(138, 4, 2, 1, (string)("18"));
-            TextField(147, 4, 1, 1, (string)("|"));
-            TextField(151, 4, 2, 1, (string)("19"));
-            TextField(155, 4, 1, 1, (string)("|"));
-            TextField(158, 4, 2, 1, (string)("20"));
-            TextField(163, 4, 2, 1, (string)("|U"));
-            TextField(165, 4, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(0, 5, 165, 1, (string)("|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-"));
-            TextField(165, 5, 16, 1, (string)((object[])record.Data)[7]);
+            TextField(72, 4, 12, 1, "7 |8 |9 |10|");
+            TextField(87, 4, 2, 1, "12");
+            TextField(91, 4, 1, 1, "|");
+            TextField(94, 4, 2, 1, "13");
+            TextField(99, 4, 1, 1, "|");
+            TextField(103, 4, 2, 1, "14");
+            TextField(107, 4, 1, 1, "|");
+            TextField(110, 4, 2, 1, "15");
+            TextField(115, 4, 1, 1, "|");
+            TextField(119, 4, 2, 1, "16");
+            TextField(123, 4, 1, 1, "|");
+            TextField(126, 4, 2, 1, "17");
+            TextField(131, 4, 1, 1, "|");
+            TextField(138, 4, 2, 1, "18");
+            TextField(147, 4, 1, 1, "|");
+            TextField(151, 4, 2, 1, "19");
+            TextField(155, 4, 1, 1, "|");
+            TextField(158, 4, 2, 1, "20");
+            TextField(163, 4, 2, 1, "|U");
+            TextField(165, 4, 16, 1, (string)record.Data[6]);
+            TextField(0, 5, 165, 1, "|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
+            TextField(165, 5, 16, 1, (string)record.Data[7]);
         }
         /// <summary>
         /// Rectangles mirror Generate, including the 186-column operator line.

@@ -34,106 +34,106 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         protected override void Generate(OutputRecord record)
         {
             // Spans 272 of the 273 columns, so the title can use nearly the whole form width.
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // Column 111 is the narrow variant's position. The wide short header puts this field
             // at 197 and the narrow short header at 186, and each Read must use its own class's
             // column.
-            TextField(111, 1, 55, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 6, 1, (string)("Zakład"));
+            TextField(111, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, "Zakład");
             // Right-aligned in 3 columns, so a one-digit plant code lands in column 9, just before
             // the name at 11.
-            TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-            TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
+            TextField(7, 2, 3, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+            TextField(11, 2, 30, 1, (string)record.Data[4]);
             // The rule is exactly 165 characters. It ends at column 164, so the side-strip field
             // at 165 continues the row without overlap.
-            TextField(0, 3, 165, 1, (string)("|----|---|------------------|------------|--------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|-"));
-            TextField(165, 3, 16, 1, (string)((object[])record.Data)[5]);
-            TextField(0, 4, 1, 1, (string)("|"));
-            TextField(5, 4, 1, 1, (string)("|"));
-            TextField(9, 4, 1, 1, (string)("|"));
-            TextField(28, 4, 1, 1, (string)("|"));
-            TextField(41, 4, 1, 1, (string)("|"));
-            TextField(46, 4, 9, 1, (string)("N a z w a"));
+            TextField(0, 3, 165, 1, "|----|---|------------------|------------|--------------------|------|----|--|--|--|---------------|---------------|---------------|---------------|---------------|-");
+            TextField(165, 3, 16, 1, (string)record.Data[5]);
+            TextField(0, 4, 1, 1, "|");
+            TextField(5, 4, 1, 1, "|");
+            TextField(9, 4, 1, 1, "|");
+            TextField(28, 4, 1, 1, "|");
+            TextField(41, 4, 1, 1, "|");
+            TextField(46, 4, 9, 1, "N a z w a");
             // The pipe characters inside these literals continue the column borders drawn by the
             // single "|" fields. Moving a literal's start column shifts its borders out of line
             // with the rows above and below.
-            TextField(62, 4, 38, 1, (string)("|Stopa |Wsp.|Um|Me|Bl|BILANS OTWARCIA|"));
-            TextField(103, 4, 9, 1, (string)("PRZYCHODY"));
-            TextField(115, 4, 1, 1, (string)("|"));
-            TextField(119, 4, 8, 1, (string)("ROZCHODY"));
-            TextField(131, 4, 30, 1, (string)("|Umorzenie bie- | STAN KOŃCOWY"));
-            TextField(163, 4, 2, 1, (string)("|U"));
-            TextField(165, 4, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(0, 5, 26, 1, (string)("|L.p.|KR | Numer fabryczny"));
-            TextField(28, 5, 1, 1, (string)("|"));
-            TextField(34, 5, 2, 1, (string)("Nr"));
-            TextField(41, 5, 17, 1, (string)("| środka trwałego"));
-            TextField(62, 5, 13, 1, (string)("|podsta|pod-|"));
+            TextField(62, 4, 38, 1, "|Stopa |Wsp.|Um|Me|Bl|BILANS OTWARCIA|");
+            TextField(103, 4, 9, 1, "PRZYCHODY");
+            TextField(115, 4, 1, 1, "|");
+            TextField(119, 4, 8, 1, "ROZCHODY");
+            TextField(131, 4, 30, 1, "|Umorzenie bie- | STAN KOŃCOWY");
+            TextField(163, 4, 2, 1, "|U");
+            TextField(165, 4, 16, 1, (string)record.Data[6]);
+            TextField(0, 5, 26, 1, "|L.p.|KR | Numer fabryczny");
+            TextField(28, 5, 1, 1, "|");
+            TextField(34, 5, 2, 1, "Nr");
+            TextField(41, 5, 17, 1, "| środka trwałego");
+            TextField(62, 5, 13, 1, "|podsta|pod-|");
             // The trailing "w" here, "a" on row 6 and "g"/"i" on rows 7 and 8 sit in the last
             // column before the side strip. They are single letters stacked vertically, so each
             // must stay at the same column.
-            TextField(77, 5, 88, 1, (string)("|to|ok|-----------------------------------------------|-żące za wybra-|---------------|w"));
-            TextField(165, 5, 16, 1, (string)((object[])record.Data)[7]);
-            TextField(0, 6, 1, 1, (string)("|"));
-            TextField(5, 6, 5, 1, (string)("|ŚT |"));
-            TextField(28, 6, 14, 1, (string)("|inwentarzowy|"));
-            TextField(47, 6, 7, 1, (string)("lub WNP"));
-            TextField(62, 6, 70, 1, (string)("|-wowa |wyż-|Am|da|ad|Wartość początk|Wartość początk|Wartość początk|"));
-            TextField(135, 6, 9, 1, (string)("-ny okres"));
-            TextField(147, 6, 8, 1, (string)("|Wartość"));
-            TextField(156, 6, 6, 1, (string)((object[])record.Data)[8]);
-            TextField(163, 6, 2, 1, (string)("|a"));
-            TextField(165, 6, 16, 1, (string)((object[])record.Data)[9]);
-            TextField(0, 7, 1, 1, (string)("|"));
-            TextField(5, 7, 1, 1, (string)("|"));
-            TextField(9, 7, 1, 1, (string)("|"));
-            TextField(28, 7, 1, 1, (string)("|"));
-            TextField(41, 7, 1, 1, (string)("|"));
-            TextField(62, 7, 1, 1, (string)("|"));
-            TextField(69, 7, 6, 1, (string)("|szen|"));
-            TextField(77, 7, 1, 1, (string)("|"));
-            TextField(80, 7, 52, 1, (string)("|a |Umorzenie dot. |Umorzenie dot. |Umorzenie dot. |"));
-            TextField(147, 7, 18, 1, (string)("|Umorz.narastaj.|g"));
-            TextField(165, 7, 16, 1, (string)((object[])record.Data)[10]);
-            TextField(0, 8, 165, 1, (string)("|------------------------------------------------------------------------------------------|---------------|---------------|-------------------------------|-------|i"));
-            TextField(165, 8, 16, 1, (string)((object[])record.Data)[11]);
-            TextField(0, 9, 1, 1, (string)("|"));
+            TextField(77, 5, 88, 1, "|to|ok|-----------------------------------------------|-żące za wybra-|---------------|w");
+            TextField(165, 5, 16, 1, (string)record.Data[7]);
+            TextField(0, 6, 1, 1, "|");
+            TextField(5, 6, 5, 1, "|ŚT |");
+            TextField(28, 6, 14, 1, "|inwentarzowy|");
+            TextField(47, 6, 7, 1, "lub WNP");
+            TextField(62, 6, 70, 1, "|-wowa |wyż-|Am|da|ad|Wartość początk|Wartość początk|Wartość początk|");
+            TextField(135, 6, 9, 1, "-ny okres");
+            TextField(147, 6, 8, 1, "|Wartość");
+            TextField(156, 6, 6, 1, (string)record.Data[8]);
+            TextField(163, 6, 2, 1, "|a");
+            TextField(165, 6, 16, 1, (string)record.Data[9]);
+            TextField(0, 7, 1, 1, "|");
+            TextField(5, 7, 1, 1, "|");
+            TextField(9, 7, 1, 1, "|");
+            TextField(28, 7, 1, 1, "|");
+            TextField(41, 7, 1, 1, "|");
+            TextField(62, 7, 1, 1, "|");
+            TextField(69, 7, 6, 1, "|szen|");
+            TextField(77, 7, 1, 1, "|");
+            TextField(80, 7, 52, 1, "|a |Umorzenie dot. |Umorzenie dot. |Umorzenie dot. |");
+            TextField(147, 7, 18, 1, "|Umorz.narastaj.|g");
+            TextField(165, 7, 16, 1, (string)record.Data[10]);
+            TextField(0, 8, 165, 1, "|------------------------------------------------------------------------------------------|---------------|---------------|-------------------------------|-------|i");
+            TextField(165, 8, 16, 1, (string)record.Data[11]);
+            TextField(0, 9, 1, 1, "|");
             // Row 9 numbers the columns 1..20 to match the data columns of the detail line. Number
             // 11 has no caption here, so keep the numbers as they stand.
-            TextField(3, 9, 7, 1, (string)("1 | 2 |"));
-            TextField(19, 9, 1, 1, (string)("3"));
-            TextField(28, 9, 1, 1, (string)("|"));
-            TextField(34, 9, 1, 1, (string)("4"));
-            TextField(41, 9, 1, 1, (string)("|"));
-            TextField(50, 9, 1, 1, (string)("5"));
-            TextField(62, 9, 1, 1, (string)("|"));
-            TextField(65, 9, 1, 1, (string)("6"));
-            TextField(69, 9, 1, 1, (string)("|"));
-            TextField(72, 9, 12, 1, (string)("7 |8 |9 |10|"));
-            TextField(87, 9, 2, 1, (string)("12"));
-            TextField(91, 9, 1, 1, (string)("|"));
-            TextField(94, 9, 2, 1, (string)("13"));
-            TextField(99, 9, 1, 1, (string)("|"));
-            TextField(103, 9, 2, 1, (string)("14"));
-            TextField(107, 9, 1, 1, (string)("|"));
-            TextField(110, 9, 2, 1, (string)("15"));
-            TextField(115, 9, 1, 1, (string)("|"));
-            TextField(119, 9, 2, 1, (string)("16"));
-            TextField(123, 9, 1, 1, (string)("|"));
-            TextField(126, 9, 2, 1, (string)("17"));
-            TextField(131, 9, 1, 1, (string)("|"));
-            TextField(138, 9, 2, 1, (string)("18"));
-            TextField(147, 9, 1, 1, (string)("|"));
-            TextField(151, 9, 2, 1, (string)("19"));
-            TextField(155, 9, 1, 1, (string)("|"));
-            TextField(158, 9, 2, 1, (string)("20"));
-            TextField(163, 9, 1, 1, (string)("|"));
-            TextField(165, 9, 16, 1, (string)((object[])record.Data)[12]);
+            TextField(3, 9, 7, 1, "1 | 2 |");
+            TextField(19, 9, 1, 1, "3");
+            TextField(28, 9, 1, 1, "|");
+            TextField(34, 9, 1, 1, "4");
+            TextField(41, 9, 1, 1, "|");
+            TextField(50, 9, 1, 1, "5");
+            TextField(62, 9, 1, 1, "|");
+            TextField(65, 9, 1, 1, "6");
+            TextField(69, 9, 1, 1, "|");
+            TextField(72, 9, 12, 1, "7 |8 |9 |10|");
+            TextField(87, 9, 2, 1, "12");
+            TextField(91, 9, 1, 1, "|");
+            TextField(94, 9, 2, 1, "13");
+            TextField(99, 9, 1, 1, "|");
+            TextField(103, 9, 2, 1, "14");
+            TextField(107, 9, 1, 1, "|");
+            TextField(110, 9, 2, 1, "15");
+            TextField(115, 9, 1, 1, "|");
+            TextField(119, 9, 2, 1, "16");
+            TextField(123, 9, 1, 1, "|");
+            TextField(126, 9, 2, 1, "17");
+            TextField(131, 9, 1, 1, "|");
+            TextField(138, 9, 2, 1, "18");
+            TextField(147, 9, 1, 1, "|");
+            TextField(151, 9, 2, 1, "19");
+            TextField(155, 9, 1, 1, "|");
+            TextField(158, 9, 2, 1, "20");
+            TextField(163, 9, 1, 1, "|");
+            TextField(165, 9, 16, 1, (string)record.Data[12]);
             // This closing rule uses 7-dash cells for the amount columns, unlike the 15-dash cells
             // of row 3, so it matches the tighter column grid numbered on row 9.
-            TextField(0, 10, 165, 1, (string)("|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-"));
-            TextField(165, 10, 16, 1, (string)((object[])record.Data)[13]);
+            TextField(0, 10, 165, 1, "|----|---|------------------|------------|--------------------|------|----|--|--|--|-------|-------|-------|-------|-------|-------|---------------|-------|-------|-");
+            TextField(165, 10, 16, 1, (string)record.Data[13]);
         }
         /// <summary>
         /// Read parses the printed text back into the bound fields. Every TextRead rectangle must

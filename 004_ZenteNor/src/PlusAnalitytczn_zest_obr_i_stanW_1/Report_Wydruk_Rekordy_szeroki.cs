@@ -29,32 +29,32 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-            TextField(6, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-            TextField(10, 0, 20, 1, (string)((object[])record.Data)[2]);
-            TextField(31, 0, 12, 1, (string)((object[])record.Data)[3]);
-            TextField(44, 0, 37, 1, (string)((object[])record.Data)[4]);
-            TextField(82, 0, 5, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-            TextField(89, 0, 4, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
-            TextField(94, 0, 2, 1, (string)((object[])record.Data)[7]);
-            TextField(97, 0, 2, 1, (string)((object[])record.Data)[8]);
-            TextField(100, 0, 1, 1, (string)((object[])record.Data)[9]);
+            TextField(0, 0, 5, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+            TextField(6, 0, 3, 1, (string)record.Data[1], HorizontalAlign.RIGHT);
+            TextField(10, 0, 20, 1, (string)record.Data[2]);
+            TextField(31, 0, 12, 1, (string)record.Data[3]);
+            TextField(44, 0, 37, 1, (string)record.Data[4]);
+            TextField(82, 0, 5, 1, (string)record.Data[5], HorizontalAlign.RIGHT);
+            TextField(89, 0, 4, 1, (string)record.Data[6], HorizontalAlign.RIGHT);
+            TextField(94, 0, 2, 1, (string)record.Data[7]);
+            TextField(97, 0, 2, 1, (string)record.Data[8]);
+            TextField(100, 0, 1, 1, (string)record.Data[9]);
             // Right alignment keeps the decimal places of the amounts in one column down the page,
             // provided the upstream formatting gives each amount the same number of decimals.
-            TextField(102, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-            TextField(118, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-            TextField(134, 0, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT);
-            TextField(150, 0, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.RIGHT);
-            TextField(166, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT);
-            TextField(182, 0, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.RIGHT);
-            TextField(198, 0, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.RIGHT);
-            TextField(214, 0, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.RIGHT);
-            TextField(230, 0, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.RIGHT);
-            TextField(245, 0, 1, 1, (string)((object[])record.Data)[19]);
-            TextField(246, 0, 1, 1, (string)((object[])record.Data)[20]);
+            TextField(102, 0, 15, 1, (string)record.Data[10], HorizontalAlign.RIGHT);
+            TextField(118, 0, 15, 1, (string)record.Data[11], HorizontalAlign.RIGHT);
+            TextField(134, 0, 15, 1, (string)record.Data[12], HorizontalAlign.RIGHT);
+            TextField(150, 0, 15, 1, (string)record.Data[13], HorizontalAlign.RIGHT);
+            TextField(166, 0, 15, 1, (string)record.Data[14], HorizontalAlign.RIGHT);
+            TextField(182, 0, 15, 1, (string)record.Data[15], HorizontalAlign.RIGHT);
+            TextField(198, 0, 15, 1, (string)record.Data[16], HorizontalAlign.RIGHT);
+            TextField(214, 0, 15, 1, (string)record.Data[17], HorizontalAlign.RIGHT);
+            TextField(230, 0, 15, 1, (string)record.Data[18], HorizontalAlign.RIGHT);
+            TextField(245, 0, 1, 1, (string)record.Data[19]);
+            TextField(246, 0, 1, 1, (string)record.Data[20]);
             // The 16-column tail at 247 overlaps the wide headers' side strip at 248, so it is
             // shifted one column left of it.
-            TextField(247, 0, 16, 1, (string)((object[])record.Data)[21]);
+            TextField(247, 0, 16, 1, (string)record.Data[21]);
         }
         /// <summary>
         /// Amounts are stored through the _String setters as raw text, while the text fields are

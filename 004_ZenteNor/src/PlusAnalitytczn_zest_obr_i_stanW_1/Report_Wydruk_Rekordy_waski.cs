@@ -42,54 +42,54 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(
-			          0, 0, 5, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
+			          0, 0, 5, 1, (string)record.Data[0], HorizontalAlign.Center);
 			TextField(
-			          6, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
+			          6, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Center);
 			TextField(
-			          10, 0, 20, 1, (string)((object[])record.Data)[2]);
+			          10, 0, 20, 1, (string)record.Data[2]);
 			TextField(
-			          31, 0, 12, 1, (string)((object[])record.Data)[3]);
+			          31, 0, 12, 1, (string)record.Data[3]);
 			// The name field is 20 wide and 2 lines high, so a long name wraps onto line 1 beside
 			// the depreciation amounts.
 			TextField(
-			          44, 0, 20, 2, (string)((object[])record.Data)[4]);
+			          44, 0, 20, 2, (string)record.Data[4]);
 			TextField(
-			          65, 0, 5, 1, (string)((object[])record.Data)[5], HorizontalAlign.Center);
+			          65, 0, 5, 1, (string)record.Data[5], HorizontalAlign.Center);
 			TextField(
-			          72, 0, 4, 1, (string)((object[])record.Data)[6], HorizontalAlign.Center);
+			          72, 0, 4, 1, (string)record.Data[6], HorizontalAlign.Center);
 			TextField(
-			          77, 0, 2, 1, (string)((object[])record.Data)[7]);
+			          77, 0, 2, 1, (string)record.Data[7]);
 			TextField(
-			          80, 0, 2, 1, (string)((object[])record.Data)[8]);
+			          80, 0, 2, 1, (string)record.Data[8]);
 			TextField(
-			          83, 0, 1, 1, (string)((object[])record.Data)[9]);
+			          83, 0, 1, 1, (string)record.Data[9]);
 			TextField(
-			          85, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Center);
+			          85, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Center);
 			TextField(
-			          101, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Center);
+			          101, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Center);
 			TextField(
-			          117, 0, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Center);
+			          117, 0, 15, 1, (string)record.Data[12], HorizontalAlign.Center);
 			TextField(
-			          133, 0, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Center);
+			          133, 0, 15, 1, (string)record.Data[13], HorizontalAlign.Center);
 			TextField(
-			          149, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Center);
+			          149, 0, 15, 1, (string)record.Data[14], HorizontalAlign.Center);
 			// Indexes 15 and 16 are one-character cells at 164 and 165 that Read never reads back.
 			TextField(
-			          164, 0, 1, 1, (string)((object[])record.Data)[15]);
+			          164, 0, 1, 1, (string)record.Data[15]);
 			TextField(
-			          165, 0, 1, 1, (string)((object[])record.Data)[16]);
+			          165, 0, 1, 1, (string)record.Data[16]);
 			TextField(
-			          166, 0, 16, 1, (string)((object[])record.Data)[17]);
+			          166, 0, 16, 1, (string)record.Data[17]);
 			// Line 1 reuses the amount columns 85, 101, 117 and 149; column 133 stays empty on
 			// this line, so there are only four depreciation values.
 			TextField(
-			          85, 1, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Center);
+			          85, 1, 15, 1, (string)record.Data[18], HorizontalAlign.Center);
 			TextField(
-			          101, 1, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Center);
+			          101, 1, 15, 1, (string)record.Data[19], HorizontalAlign.Center);
 			TextField(
-			          117, 1, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Center);
+			          117, 1, 15, 1, (string)record.Data[20], HorizontalAlign.Center);
 			TextField(
-			          149, 1, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Center);
+			          149, 1, 15, 1, (string)record.Data[21], HorizontalAlign.Center);
 		}
 		
 		/// <summary>

@@ -30,18 +30,18 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         {
             // The 249-character rule spans columns 0..248, so its closing pipe lines up with the
             // single "|" at column 248 on row 1.
-            TextField(0, 0, 249, 1, (string)("|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|"));
-            TextField(0, 1, 1, 1, (string)("|"));
-            TextField(7, 1, 11, 1, (string)("Z A K Ł A D"));
-            TextField(19, 1, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-            TextField(23, 1, 30, 1, (string)((object[])record.Data)[1]);
-            TextField(57, 1, 19, 1, (string)("S T A N O W I S K O"));
-            TextField(79, 1, 13, 1, (string)("K O S Z T Ó W"));
-            TextField(94, 1, 7, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-            TextField(102, 1, 30, 1, (string)((object[])record.Data)[3]);
-            TextField(133, 1, 30, 1, (string)((object[])record.Data)[4]);
-            TextField(248, 1, 1, 1, (string)("|"));
-            TextField(0, 2, 249, 1, (string)("|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|"));
+            TextField(0, 0, 249, 1, "|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
+            TextField(0, 1, 1, 1, "|");
+            TextField(7, 1, 11, 1, "Z A K Ł A D");
+            TextField(19, 1, 3, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+            TextField(23, 1, 30, 1, (string)record.Data[1]);
+            TextField(57, 1, 19, 1, "S T A N O W I S K O");
+            TextField(79, 1, 13, 1, "K O S Z T Ó W");
+            TextField(94, 1, 7, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+            TextField(102, 1, 30, 1, (string)record.Data[3]);
+            TextField(133, 1, 30, 1, (string)record.Data[4]);
+            TextField(248, 1, 1, 1, "|");
+            TextField(0, 2, 249, 1, "|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }
         /// <summary>
         /// The read-back columns (19, 23, 94, 102, 133) match Generate exactly. Moving a field in

@@ -30,18 +30,18 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1
         {
             // The 166-character rule ends at column 165, which lines up with the closing "|" on
             // row 1.
-            TextField(0, 0, 166, 1, (string)("|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|"));
-            TextField(0, 1, 12, 1, (string)("|Z A K Ł A D"));
-            TextField(13, 1, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-            TextField(17, 1, 30, 1, (string)((object[])record.Data)[1]);
-            TextField(49, 1, 19, 1, (string)("S T A N O W I S K O"));
-            TextField(71, 1, 7, 1, (string)("K O S Z"));
-            TextField(79, 1, 5, 1, (string)("T Ó W"));
-            TextField(87, 1, 7, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-            TextField(95, 1, 30, 1, (string)((object[])record.Data)[3]);
-            TextField(126, 1, 30, 1, (string)((object[])record.Data)[4]);
-            TextField(165, 1, 1, 1, (string)("|"));
-            TextField(0, 2, 166, 1, (string)("|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|"));
+            TextField(0, 0, 166, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
+            TextField(0, 1, 12, 1, "|Z A K Ł A D");
+            TextField(13, 1, 3, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+            TextField(17, 1, 30, 1, (string)record.Data[1]);
+            TextField(49, 1, 19, 1, "S T A N O W I S K O");
+            TextField(71, 1, 7, 1, "K O S Z");
+            TextField(79, 1, 5, 1, "T Ó W");
+            TextField(87, 1, 7, 1, (string)record.Data[2], HorizontalAlign.RIGHT);
+            TextField(95, 1, 30, 1, (string)record.Data[3]);
+            TextField(126, 1, 30, 1, (string)record.Data[4]);
+            TextField(165, 1, 1, 1, "|");
+            TextField(0, 2, 166, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         }
         /// <summary>
         /// These columns (13, 17, 87, 95, 126) belong to this narrow band and differ from the wide

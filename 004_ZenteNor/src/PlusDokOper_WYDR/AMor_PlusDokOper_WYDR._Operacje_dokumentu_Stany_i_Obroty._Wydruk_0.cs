@@ -219,16 +219,16 @@ public class Report_Wydruk__Naglowek_STR_pelny : TextOutputForm {
 	/// element throws.
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,599,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-		TextField(10,1,589,1,(string)((object[])record.Data)[2]);
-		TextField(0,2,6,1,(string)((object[])record.Data)[3]);
-		TextField(10,2,30,1,(string)((object[])record.Data)[4]);
-		TextField(0,3,599,1,(string)((object[])record.Data)[5]);
-		TextField(0,4,599,1,(string)((object[])record.Data)[6]);
-		TextField(0,5,599,1,(string)((object[])record.Data)[7]);
-		TextField(0,6,599,1,(string)((object[])record.Data)[8]);
-		TextField(0,7,599,1,(string)((object[])record.Data)[9]);
+		TextField(0,0,599,1,(string)record.Data[0]);
+		TextField(0,1,9,1,(string)record.Data[1]);
+		TextField(10,1,589,1,(string)record.Data[2]);
+		TextField(0,2,6,1,(string)record.Data[3]);
+		TextField(10,2,30,1,(string)record.Data[4]);
+		TextField(0,3,599,1,(string)record.Data[5]);
+		TextField(0,4,599,1,(string)record.Data[6]);
+		TextField(0,5,599,1,(string)record.Data[7]);
+		TextField(0,6,599,1,(string)record.Data[8]);
+		TextField(0,7,599,1,(string)record.Data[9]);
 	}
 	/// <summary>
 	/// Read writes back into state three parent levels up. Only row 1's symbol and frame rows 3 to
@@ -260,8 +260,8 @@ public class Report_Wydruk__Koniec_STR : TextOutputForm {
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
 		TextField(3,0,8,1,"... c.d.");
-		TextField(12,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-		TextField(17,0,1,1,(string)((object[])record.Data)[1]);
+		TextField(12,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+		TextField(17,0,1,1,(string)record.Data[1]);
 	}
 	/// <summary>
 	/// The page number is read back as raw text, with no format applied.
@@ -287,14 +287,14 @@ public class Report_Wydruk__Naglowek_STR_krot_ : TextOutputForm {
 		return f;
 	}
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,599,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-		TextField(10,1,589,1,(string)((object[])record.Data)[2]);
-		TextField(0,2,6,1,(string)((object[])record.Data)[3]);
-		TextField(11,2,30,1,(string)((object[])record.Data)[4]);
-		TextField(0,3,599,1,(string)((object[])record.Data)[5]);
-		TextField(0,4,599,1,(string)((object[])record.Data)[6]);
-		TextField(0,5,599,1,(string)((object[])record.Data)[7]);
+		TextField(0,0,599,1,(string)record.Data[0]);
+		TextField(0,1,9,1,(string)record.Data[1]);
+		TextField(10,1,589,1,(string)record.Data[2]);
+		TextField(0,2,6,1,(string)record.Data[3]);
+		TextField(11,2,30,1,(string)record.Data[4]);
+		TextField(0,3,599,1,(string)record.Data[5]);
+		TextField(0,4,599,1,(string)record.Data[6]);
+		TextField(0,5,599,1,(string)record.Data[7]);
 	}
 	/// <summary>
 	/// Frame rows 3 to 5 here map to Top, Cyferki and Bottom. In the full header those are rows 3,
@@ -323,9 +323,9 @@ public class Report_Wydruk__StanKosz : TextOutputForm {
 		return f;
 	}
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,599,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,599,1,(string)((object[])record.Data)[1]);
-		TextField(0,2,599,1,(string)((object[])record.Data)[2]);
+		TextField(0,0,599,1,(string)record.Data[0]);
+		TextField(0,1,599,1,(string)record.Data[1]);
+		TextField(0,2,599,1,(string)record.Data[2]);
 	}
 	public override void Read() {
 		parent.v_linia_TOP_Ramka = Language.ValStr(TextRead(0,0,599,1),parent.Formatv_linia_TOP_Ramka);
@@ -349,7 +349,7 @@ public class Report_Wydruk__Rekordy : TextOutputForm {
 		return f;
 	}
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,599,1,(string)((object[])record.Data)[0]);
+		TextField(0,0,599,1,(string)record.Data[0]);
 	}
 	public override void Read() {
 		parent.v_linia = Language.ValStr(TextRead(0,0,599,1),parent.Formatv_linia);

@@ -377,7 +377,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 			// the caller's value.
 			executionControl.BindControls = false;
 			VE_M_c_obr.Miesiac = parent.P_mc_od.Miesiac;
-			ProgPlusiDaj_nazwe_miesiaca_nr = (IPlusiDaj_nazwe_miesiaca_nr)ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
+			ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
 			// The month number and name are passed through the name lookup before being shown, and
 			// both are read back from its results, so the displayed number may differ from
 			// parent.P_mc_od when the lookup adjusts it.
@@ -456,7 +456,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 				// copied back, so it appears only on OK with text export selected.
 				if (VE_DoTekstu.Tak_Nie_P)
 				{
-					ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+					ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
 					ProgPlusiKomunikat_Plus_zabezp_.Run("Wybrano EKSPORT DO TEKSTU!&Jako urządzenie wyjściowe&proszę wybrać \"plik\"&i określić jego nazwę");
 					ProcessKeys(true);
 				}
@@ -525,7 +525,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 
 		public virtual void EventCustomActivationUser_Action_20()
 		{
-			ProgNacisnietoButtonOK = (INacisnietoButtonOK)ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
+			ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
 			ProgNacisnietoButtonOK.Run(vOK.Tak_Nie_P);
 			// vOK only takes the value returned by the OK-handling program, and TaskFinalize later
 			// uses it to decide whether options are copied back.
@@ -536,7 +536,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 
 		public virtual void EventCustomActivationUser_Action_19()
 		{
-			ProgPlusiNacisnij_klawisz = (IPlusiNacisnij_klawisz)ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
+			ProgPlusiNacisnij_klawisz = ClassRepository.Repository.Provide<IPlusiNacisnij_klawisz>(this);
 			// The cancel button sends an Esc key instead of closing the form directly, so it
 			// follows the same exit path as pressing Esc and leaves vOK unchanged.
 			ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
@@ -558,7 +558,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 			// key to default handling.
 			if (parent.v_Opcja_Aktywna)
 			{
-				ProgPlusWczytaj_Opcje_PROC = (IPlusWczytaj_Opcje_PROC)ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
+				ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
 				// The current choice is passed in and the returned flag and option number replace
 				// it on the caller, so the caller keeps the last selection for later use.
 				ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
@@ -585,7 +585,7 @@ namespace ZenteNor.PlusDokOper_WYDR
 		{
 			if (parent.v_Opcja_Aktywna)
 			{
-				ProgPlusWczytaj_Opcje_PROC = (IPlusWczytaj_Opcje_PROC)ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
+				ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<IPlusWczytaj_Opcje_PROC>(this);
 				ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
 				parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
 				parent.v_wybr_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;

@@ -32,7 +32,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -59,7 +59,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -86,7 +86,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -113,7 +113,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -140,7 +140,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -167,7 +167,7 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
 }
 public override void Read()
 {
@@ -227,9 +227,9 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
-TextField(0, 2, 599, 1, (string)((object[])record.Data)[2]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
+TextField(0, 1, 599, 1, (string)record.Data[1]);
+TextField(0, 2, 599, 1, (string)record.Data[2]);
 }
 public override void Read()
 {
@@ -261,8 +261,8 @@ return size;
 }
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
+TextField(0, 0, 599, 1, (string)record.Data[0]);
+TextField(0, 1, 599, 1, (string)record.Data[1]);
 }
 public override void Read()
 {

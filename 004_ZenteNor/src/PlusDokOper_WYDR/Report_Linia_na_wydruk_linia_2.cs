@@ -22,7 +22,7 @@ public class Report_Linia_na_wydruk_linia_2: TextOutputForm {
     protected override void Generate(OutputRecord record) {
         // The stored text is the first element of the record's data array, filling all 600 columns
         // (0 to 599).
-        TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+        TextField(0, 0, 599, 1, (string)record.Data[0]);
     }
     public override void Read() {
         // Writes the text back three parent levels up, converted with Formatv_linia; the chain

@@ -19,8 +19,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Generate expects record.Data to be an object[] with one string per line. A shorter
 			// array throws.
-			TextField(0, 0, 599, 1, (System.String)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (System.String)((object[])record.Data)[1]);
+			TextField(0, 0, 599, 1, (System.String)record.Data[0]);
+			TextField(0, 1, 599, 1, (System.String)record.Data[1]);
 		}
 		public override void Read() {
 			parent.parent.v_podsumowanie = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.parent.Formatv_podsumowanie);
@@ -44,8 +44,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 599, 1, (System.String)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (System.String)((object[])record.Data)[1]);
+			TextField(0, 0, 599, 1, (System.String)record.Data[0]);
+			TextField(0, 1, 599, 1, (System.String)record.Data[1]);
 		}
 		public override void Read() {
 			parent.parent.v_podsumowanie = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.parent.Formatv_podsumowanie);
@@ -66,8 +66,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 599, 1, (System.String)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (System.String)((object[])record.Data)[1]);
+			TextField(0, 0, 599, 1, (System.String)record.Data[0]);
+			TextField(0, 1, 599, 1, (System.String)record.Data[1]);
 		}
 		public override void Read() {
 			parent.parent.v_podsumowanie = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.parent.Formatv_podsumowanie);
@@ -92,9 +92,9 @@ namespace ZenteNor.PlusDokOper_WYDR {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 599, 1, (System.String)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (System.String)((object[])record.Data)[1]);
-			TextField(0, 2, 599, 1, (System.String)((object[])record.Data)[2]);
+			TextField(0, 0, 599, 1, (System.String)record.Data[0]);
+			TextField(0, 1, 599, 1, (System.String)record.Data[1]);
+			TextField(0, 2, 599, 1, (System.String)record.Data[2]);
 		}
 		public override void Read() {
 			parent.parent.v_linia_TOP_Ramka = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 599, 1), parent.parent.Formatv_linia_TOP_Ramka);
@@ -120,9 +120,9 @@ namespace ZenteNor.PlusDokOper_WYDR {
 			return size;
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(0, 0, 599, 1, (System.String)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (System.String)((object[])record.Data)[1]);
-			TextField(0, 2, 599, 1, (System.String)((object[])record.Data)[2]);
+			TextField(0, 0, 599, 1, (System.String)record.Data[0]);
+			TextField(0, 1, 599, 1, (System.String)record.Data[1]);
+			TextField(0, 2, 599, 1, (System.String)record.Data[2]);
 		}
 		/// <summary>
 		/// Here the summary is line 1, not line 0 as in the 2-line forms.

@@ -100,10 +100,10 @@ namespace ZenteNor.PlusDokOper_WYDR
 
             // This runs after DataInitialize has loaded the existing total. When no row matched,
             // the stored value is 0 and the sum starts fresh from this amount.
-            tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum((int)(97)) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
-            tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum((int)(97)) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
-            tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum((int)(97)) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
-            tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum((int)(97)) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
+            tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink0.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum(97) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
+            tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink6.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum(97) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
+            tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink12.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum(97) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
+            tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota = (tableROB_Sumy_wydrukuLink18.Wartosc.S_Kwota + reflect.FieldGetCurr<decimal>((reflect.FieldNum(97) + parent.tableDefPrzegl.PoleZBazy.Nr_kolejny) - 1));
         }
 
         private void InitDatabase()
@@ -116,25 +116,25 @@ namespace ZenteNor.PlusDokOper_WYDR
                 // break-level code set in DataInitialize. Only the first matching row is ever
                 // read.
                 tableROB_Sumy_wydrukuLink0.SetWhereFilter("(NrSumy = @NrSumyMin) AND (ZnakOnChange = @ZnakOnChangeMin)");
-                tableROB_Sumy_wydrukuLink0.SetOrder(tableROB_Sumy_wydrukuLink0.GetKey((int)(1), true));
+                tableROB_Sumy_wydrukuLink0.SetOrder(tableROB_Sumy_wydrukuLink0.GetKey(1, true));
                 DataSource0tableROB_Sumy_wydruku = tableROB_Sumy_wydrukuLink0.GetSource();
 
                 tableROB_Sumy_wydrukuLink6.SetFields("NrSumy,ZnakOnChange,Wartosc");
                 tableROB_Sumy_wydrukuLink6.CreateTable();
                 tableROB_Sumy_wydrukuLink6.SetWhereFilter("(NrSumy = @NrSumyMin) AND (ZnakOnChange = @ZnakOnChangeMin)");
-                tableROB_Sumy_wydrukuLink6.SetOrder(tableROB_Sumy_wydrukuLink6.GetKey((int)(1), true));
+                tableROB_Sumy_wydrukuLink6.SetOrder(tableROB_Sumy_wydrukuLink6.GetKey(1, true));
                 DataSource6tableROB_Sumy_wydruku = tableROB_Sumy_wydrukuLink6.GetSource();
 
                 tableROB_Sumy_wydrukuLink12.SetFields("NrSumy,ZnakOnChange,Wartosc");
                 tableROB_Sumy_wydrukuLink12.CreateTable();
                 tableROB_Sumy_wydrukuLink12.SetWhereFilter("(NrSumy = @NrSumyMin) AND (ZnakOnChange = @ZnakOnChangeMin)");
-                tableROB_Sumy_wydrukuLink12.SetOrder(tableROB_Sumy_wydrukuLink12.GetKey((int)(1), true));
+                tableROB_Sumy_wydrukuLink12.SetOrder(tableROB_Sumy_wydrukuLink12.GetKey(1, true));
                 DataSource12tableROB_Sumy_wydruku = tableROB_Sumy_wydrukuLink12.GetSource();
 
                 tableROB_Sumy_wydrukuLink18.SetFields("NrSumy,ZnakOnChange,Wartosc");
                 tableROB_Sumy_wydrukuLink18.CreateTable();
                 tableROB_Sumy_wydrukuLink18.SetWhereFilter("(NrSumy = @NrSumyMin) AND (ZnakOnChange = @ZnakOnChangeMin)");
-                tableROB_Sumy_wydrukuLink18.SetOrder(tableROB_Sumy_wydrukuLink18.GetKey((int)(1), true));
+                tableROB_Sumy_wydrukuLink18.SetOrder(tableROB_Sumy_wydrukuLink18.GetKey(1, true));
                 DataSource18tableROB_Sumy_wydruku = tableROB_Sumy_wydrukuLink18.GetSource();
 
         }
@@ -272,10 +272,10 @@ namespace ZenteNor.PlusDokOper_WYDR
 
             if(DataSource0tableROB_Sumy_wydruku != null)
             {
-                if(DataSource0tableROB_Sumy_wydruku.HasRow((int)(0)))
+                if(DataSource0tableROB_Sumy_wydruku.HasRow(0))
 
                 {
-                    System.Data.DataRowView drv = (System.Data.DataRowView)DataSource0tableROB_Sumy_wydruku.ReadRow((int)(0));
+                    System.Data.DataRowView drv = DataSource0tableROB_Sumy_wydruku.ReadRow(0);
 
                     tableROB_Sumy_wydrukuLink0.ReadIdentity(drv);
                     tableROB_Sumy_wydrukuLink0.ReadNrSumy(drv);
@@ -306,10 +306,10 @@ namespace ZenteNor.PlusDokOper_WYDR
 
             if(DataSource6tableROB_Sumy_wydruku != null)
             {
-                if(DataSource6tableROB_Sumy_wydruku.HasRow((int)(0)))
+                if(DataSource6tableROB_Sumy_wydruku.HasRow(0))
 
                 {
-                    System.Data.DataRowView drv = (System.Data.DataRowView)DataSource6tableROB_Sumy_wydruku.ReadRow((int)(0));
+                    System.Data.DataRowView drv = DataSource6tableROB_Sumy_wydruku.ReadRow(0);
 
                     tableROB_Sumy_wydrukuLink6.ReadIdentity(drv);
                     tableROB_Sumy_wydrukuLink6.ReadNrSumy(drv);
@@ -337,10 +337,10 @@ namespace ZenteNor.PlusDokOper_WYDR
 
             if(DataSource12tableROB_Sumy_wydruku != null)
             {
-                if(DataSource12tableROB_Sumy_wydruku.HasRow((int)(0)))
+                if(DataSource12tableROB_Sumy_wydruku.HasRow(0))
 
                 {
-                    System.Data.DataRowView drv = (System.Data.DataRowView)DataSource12tableROB_Sumy_wydruku.ReadRow((int)(0));
+                    System.Data.DataRowView drv = DataSource12tableROB_Sumy_wydruku.ReadRow(0);
 
                     tableROB_Sumy_wydrukuLink12.ReadIdentity(drv);
                     tableROB_Sumy_wydrukuLink12.ReadNrSumy(drv);
@@ -368,10 +368,10 @@ namespace ZenteNor.PlusDokOper_WYDR
 
             if(DataSource18tableROB_Sumy_wydruku != null)
             {
-                if(DataSource18tableROB_Sumy_wydruku.HasRow((int)(0)))
+                if(DataSource18tableROB_Sumy_wydruku.HasRow(0))
 
                 {
-                    System.Data.DataRowView drv = (System.Data.DataRowView)DataSource18tableROB_Sumy_wydruku.ReadRow((int)(0));
+                    System.Data.DataRowView drv = DataSource18tableROB_Sumy_wydruku.ReadRow(0);
 
                     tableROB_Sumy_wydrukuLink18.ReadIdentity(drv);
                     tableROB_Sumy_wydrukuLink18.ReadNrSumy(drv);

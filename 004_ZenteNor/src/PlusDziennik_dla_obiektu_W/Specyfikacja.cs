@@ -302,12 +302,12 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 		{
 			// Columns are 1-3 plant, 5-11 cost account and 13-19 material account, right-aligned
 			// and separated by slashes. The name starts at 21 and is left-aligned.
-			TextField(1,0,3,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
+			TextField(1,0,3,1,(string)record.Data[0],TextOutputForm.HorizontalAlign.Right);
 			TextField(4,0,1,1,"/");
-			TextField(5,0,7,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
+			TextField(5,0,7,1,(string)record.Data[1],TextOutputForm.HorizontalAlign.Right);
 			TextField(12,0,1,1,"/");
-			TextField(13,0,7,1,(string)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
-			TextField(21,0,30,1,(string)((object[])record.Data)[3]);
+			TextField(13,0,7,1,(string)record.Data[2],TextOutputForm.HorizontalAlign.Right);
+			TextField(21,0,30,1,(string)record.Data[3]);
 		}
 		
 		public override void Read()

@@ -35,7 +35,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -66,7 +66,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -97,7 +97,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -128,7 +128,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -159,7 +159,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -190,7 +190,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -224,7 +224,7 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -260,9 +260,9 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			TextField(0,1,272,1,(string)((object[])record.Data)[1]);
-			TextField(0,2,272,1,(string)((object[])record.Data)[2]);
+			TextField(0,0,272,1,(string)record.Data[0]);
+			TextField(0,1,272,1,(string)record.Data[1]);
+			TextField(0,2,272,1,(string)record.Data[2]);
 		}
 
 		public override void Read()
@@ -298,8 +298,8 @@ namespace ZenteNor.PlusDziennik_dla_obiektu_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			TextField(0,1,270,1,(string)((object[])record.Data)[1]);
+			TextField(0,0,272,1,(string)record.Data[0]);
+			TextField(0,1,270,1,(string)record.Data[1]);
 		}
 
 		public override void Read()

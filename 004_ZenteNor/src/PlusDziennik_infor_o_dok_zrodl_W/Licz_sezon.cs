@@ -58,7 +58,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
       // Marks the month when the character at the current iteration count is "C". Which position
       // each iteration reads depends on whether Runtime.IterCount starts from zero or one.
       if ((Strings.StrEquals(Strings.SSubstring(parent.tableINFODOKLink0.MiesSezon, Runtime.IterCount(this), 1), "C")))
-        parent.v_miessez = ((Int32)parent.v_miessez + 1);
+        parent.v_miessez = (parent.v_miessez + 1);
     }
 
     public virtual void Run()

@@ -222,19 +222,19 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 30, 1, (String)((Object[])record.Data)[0]);
+      TextField(0, 0, 30, 1, (String)record.Data[0]);
       TextField(51, 0, 15, 1, "Razem przychody");
-      TextField(161, 0, 15, 1, (String)((Object[])record.Data)[1], HorizontalAlign.Right);
-      TextField(177, 0, 15, 1, (String)((Object[])record.Data)[2], HorizontalAlign.Right);
-      TextField(193, 0, 15, 1, (String)((Object[])record.Data)[3], HorizontalAlign.Right);
+      TextField(161, 0, 15, 1, (String)record.Data[1], HorizontalAlign.Right);
+      TextField(177, 0, 15, 1, (String)record.Data[2], HorizontalAlign.Right);
+      TextField(193, 0, 15, 1, (String)record.Data[3], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(161, 1, 15, 1, (String)((Object[])record.Data)[4], HorizontalAlign.Right);
-      TextField(177, 1, 15, 1, (String)((Object[])record.Data)[5], HorizontalAlign.Right);
-      TextField(193, 1, 15, 1, (String)((Object[])record.Data)[6], HorizontalAlign.Right);
+      TextField(161, 1, 15, 1, (String)record.Data[4], HorizontalAlign.Right);
+      TextField(177, 1, 15, 1, (String)record.Data[5], HorizontalAlign.Right);
+      TextField(193, 1, 15, 1, (String)record.Data[6], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(161, 2, 15, 1, (String)((Object[])record.Data)[7], HorizontalAlign.Right);
-      TextField(177, 2, 15, 1, (String)((Object[])record.Data)[8], HorizontalAlign.Right);
-      TextField(193, 2, 15, 1, (String)((Object[])record.Data)[9], HorizontalAlign.Right);
+      TextField(161, 2, 15, 1, (String)record.Data[7], HorizontalAlign.Right);
+      TextField(177, 2, 15, 1, (String)record.Data[8], HorizontalAlign.Right);
+      TextField(193, 2, 15, 1, (String)record.Data[9], HorizontalAlign.Right);
     }
     /// <summary>
     /// Column positions must match Generate, or values read back land in the wrong totals.
@@ -272,19 +272,19 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 30, 1, (String)((Object[])record.Data)[0]);
+      TextField(0, 0, 30, 1, (String)record.Data[0]);
       TextField(51, 0, 14, 1, "Razem rozchody");
-      TextField(161, 0, 15, 1, (String)((Object[])record.Data)[1], HorizontalAlign.Right);
-      TextField(177, 0, 15, 1, (String)((Object[])record.Data)[2], HorizontalAlign.Right);
-      TextField(193, 0, 15, 1, (String)((Object[])record.Data)[3], HorizontalAlign.Right);
+      TextField(161, 0, 15, 1, (String)record.Data[1], HorizontalAlign.Right);
+      TextField(177, 0, 15, 1, (String)record.Data[2], HorizontalAlign.Right);
+      TextField(193, 0, 15, 1, (String)record.Data[3], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(161, 1, 15, 1, (String)((Object[])record.Data)[4], HorizontalAlign.Right);
-      TextField(177, 1, 15, 1, (String)((Object[])record.Data)[5], HorizontalAlign.Right);
-      TextField(193, 1, 15, 1, (String)((Object[])record.Data)[6], HorizontalAlign.Right);
+      TextField(161, 1, 15, 1, (String)record.Data[4], HorizontalAlign.Right);
+      TextField(177, 1, 15, 1, (String)record.Data[5], HorizontalAlign.Right);
+      TextField(193, 1, 15, 1, (String)record.Data[6], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(161, 2, 15, 1, (String)((Object[])record.Data)[7], HorizontalAlign.Right);
-      TextField(177, 2, 15, 1, (String)((Object[])record.Data)[8], HorizontalAlign.Right);
-      TextField(193, 2, 15, 1, (String)((Object[])record.Data)[9], HorizontalAlign.Right);
+      TextField(161, 2, 15, 1, (String)record.Data[7], HorizontalAlign.Right);
+      TextField(177, 2, 15, 1, (String)record.Data[8], HorizontalAlign.Right);
+      TextField(193, 2, 15, 1, (String)record.Data[9], HorizontalAlign.Right);
     }
     public override void Read()
     {

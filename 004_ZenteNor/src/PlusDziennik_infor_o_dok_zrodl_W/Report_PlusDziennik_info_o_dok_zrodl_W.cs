@@ -43,47 +43,47 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         {
             // Fields are separated by one blank column. This field covers columns 0 to 4, so the
             // next one starts at 6.
-            TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], HorizontalAlign._RIGHT);
-            TextField(6, 0, 6, 1, (string)((object[])record.Data)[1]);
-            TextField(13, 0, 12, 1, (string)((object[])record.Data)[2]);
-            TextField(26, 0, 40, 1, (string)((object[])record.Data)[3]);
-            TextField(67, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign._RIGHT);
-            TextField(71, 0, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign._RIGHT);
-            TextField(79, 0, 7, 1, (string)((object[])record.Data)[6], HorizontalAlign._RIGHT);
-            TextField(87, 0, 3, 1, (string)((object[])record.Data)[7]);
-            TextField(91, 0, 6, 1, (string)((object[])record.Data)[8], HorizontalAlign._RIGHT);
+            TextField(0, 0, 5, 1, (string)record.Data[0], HorizontalAlign._RIGHT);
+            TextField(6, 0, 6, 1, (string)record.Data[1]);
+            TextField(13, 0, 12, 1, (string)record.Data[2]);
+            TextField(26, 0, 40, 1, (string)record.Data[3]);
+            TextField(67, 0, 3, 1, (string)record.Data[4], HorizontalAlign._RIGHT);
+            TextField(71, 0, 7, 1, (string)record.Data[5], HorizontalAlign._RIGHT);
+            TextField(79, 0, 7, 1, (string)record.Data[6], HorizontalAlign._RIGHT);
+            TextField(87, 0, 3, 1, (string)record.Data[7]);
+            TextField(91, 0, 6, 1, (string)record.Data[8], HorizontalAlign._RIGHT);
             // The month (2 wide, right-aligned), the literal slash at column 100 and the year at
             // 101 print as one "MM/YYYY" group. A one-digit month gets a leading space, so the
             // slash always stays at column 100.
-            TextField(98, 0, 2, 1, (string)((object[])record.Data)[9], HorizontalAlign._RIGHT);
+            TextField(98, 0, 2, 1, (string)record.Data[9], HorizontalAlign._RIGHT);
             TextField(100, 0, 1, 1, "/");
-            TextField(101, 0, 4, 1, (string)((object[])record.Data)[10], HorizontalAlign._RIGHT);
-            TextField(106, 0, 10, 1, (string)((object[])record.Data)[11]);
-            TextField(117, 0, 10, 1, (string)((object[])record.Data)[12]);
-            TextField(128, 0, 5, 1, (string)((object[])record.Data)[13], HorizontalAlign._RIGHT);
-            TextField(135, 0, 4, 1, (string)((object[])record.Data)[14], HorizontalAlign._RIGHT);
-            TextField(140, 0, 2, 1, (string)((object[])record.Data)[15]);
-            TextField(143, 0, 2, 1, (string)((object[])record.Data)[16]);
+            TextField(101, 0, 4, 1, (string)record.Data[10], HorizontalAlign._RIGHT);
+            TextField(106, 0, 10, 1, (string)record.Data[11]);
+            TextField(117, 0, 10, 1, (string)record.Data[12]);
+            TextField(128, 0, 5, 1, (string)record.Data[13], HorizontalAlign._RIGHT);
+            TextField(135, 0, 4, 1, (string)record.Data[14], HorizontalAlign._RIGHT);
+            TextField(140, 0, 2, 1, (string)record.Data[15]);
+            TextField(143, 0, 2, 1, (string)record.Data[16]);
             // Elements 15 to 18 are printed but Read never takes them back. Elements 1, 20 and 22
             // are also print-only.
-            TextField(146, 0, 1, 1, (string)((object[])record.Data)[17]);
-            TextField(149, 0, 2, 1, (string)((object[])record.Data)[18]);
-            TextField(152, 0, 4, 1, (string)((object[])record.Data)[19], HorizontalAlign._RIGHT);
-            TextField(157, 0, 3, 1, (string)((object[])record.Data)[20]);
-            TextField(161, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign._RIGHT);
-            TextField(177, 0, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign._RIGHT);
-            TextField(193, 0, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign._RIGHT);
+            TextField(146, 0, 1, 1, (string)record.Data[17]);
+            TextField(149, 0, 2, 1, (string)record.Data[18]);
+            TextField(152, 0, 4, 1, (string)record.Data[19], HorizontalAlign._RIGHT);
+            TextField(157, 0, 3, 1, (string)record.Data[20]);
+            TextField(161, 0, 15, 1, (string)record.Data[21], HorizontalAlign._RIGHT);
+            TextField(177, 0, 15, 1, (string)record.Data[22], HorizontalAlign._RIGHT);
+            TextField(193, 0, 15, 1, (string)record.Data[23], HorizontalAlign._RIGHT);
             // This 16-column field is read back into v_DotUlgUl_1. Element 22 at column 177 is
             // read into UmNarast.
-            TextField(209, 0, 16, 1, (string)((object[])record.Data)[24]);
-            TextField(226, 0, 7, 1, (string)((object[])record.Data)[25], HorizontalAlign._RIGHT);
-            TextField(234, 0, 6, 1, (string)((object[])record.Data)[26]);
-            TextField(241, 0, 6, 1, (string)((object[])record.Data)[27]);
-            TextField(248, 0, 6, 1, (string)((object[])record.Data)[28]);
-            TextField(255, 0, 6, 1, (string)((object[])record.Data)[29]);
-            TextField(262, 0, 2, 1, (string)((object[])record.Data)[30], HorizontalAlign._RIGHT);
+            TextField(209, 0, 16, 1, (string)record.Data[24]);
+            TextField(226, 0, 7, 1, (string)record.Data[25], HorizontalAlign._RIGHT);
+            TextField(234, 0, 6, 1, (string)record.Data[26]);
+            TextField(241, 0, 6, 1, (string)record.Data[27]);
+            TextField(248, 0, 6, 1, (string)record.Data[28]);
+            TextField(255, 0, 6, 1, (string)record.Data[29]);
+            TextField(262, 0, 2, 1, (string)record.Data[30], HorizontalAlign._RIGHT);
             TextField(264, 0, 1, 1, "/");
-            TextField(265, 0, 4, 1, (string)((object[])record.Data)[31], HorizontalAlign._RIGHT);
+            TextField(265, 0, 4, 1, (string)record.Data[31], HorizontalAlign._RIGHT);
         }
 
         /// <summary>
@@ -152,14 +152,14 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(123, 0, 4, 1, (string)((object[])record.Data)[0]);
-            TextField(128, 0, 5, 1, (string)((object[])record.Data)[1]);
-            TextField(135, 0, 4, 1, (string)((object[])record.Data)[2]);
-            TextField(143, 0, 2, 1, (string)((object[])record.Data)[3]);
-            TextField(146, 0, 1, 1, (string)((object[])record.Data)[4]);
-            TextField(157, 0, 3, 1, (string)((object[])record.Data)[5]);
-            TextField(192, 0, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(209, 0, 16, 1, (string)((object[])record.Data)[7]);
+            TextField(123, 0, 4, 1, (string)record.Data[0]);
+            TextField(128, 0, 5, 1, (string)record.Data[1]);
+            TextField(135, 0, 4, 1, (string)record.Data[2]);
+            TextField(143, 0, 2, 1, (string)record.Data[3]);
+            TextField(146, 0, 1, 1, (string)record.Data[4]);
+            TextField(157, 0, 3, 1, (string)record.Data[5]);
+            TextField(192, 0, 16, 1, (string)record.Data[6]);
+            TextField(209, 0, 16, 1, (string)record.Data[7]);
         }
 
         /// <summary>
@@ -198,15 +198,15 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(51, 0, 15, 1, (string)((object[])record.Data)[0]);
-            TextField(67, 0, 3, 1, (string)((object[])record.Data)[1]);
-            TextField(71, 0, 7, 1, (string)((object[])record.Data)[2]);
-            TextField(79, 0, 7, 1, (string)((object[])record.Data)[3]);
-            TextField(87, 0, 10, 1, (string)((object[])record.Data)[4]);
-            TextField(98, 0, 40, 1, (string)((object[])record.Data)[5]);
-            TextField(209, 0, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(226, 0, 8, 1, (string)((object[])record.Data)[7]);
-            TextField(235, 0, 20, 1, (string)((object[])record.Data)[8]);
+            TextField(51, 0, 15, 1, (string)record.Data[0]);
+            TextField(67, 0, 3, 1, (string)record.Data[1]);
+            TextField(71, 0, 7, 1, (string)record.Data[2]);
+            TextField(79, 0, 7, 1, (string)record.Data[3]);
+            TextField(87, 0, 10, 1, (string)record.Data[4]);
+            TextField(98, 0, 40, 1, (string)record.Data[5]);
+            TextField(209, 0, 16, 1, (string)record.Data[6]);
+            TextField(226, 0, 8, 1, (string)record.Data[7]);
+            TextField(235, 0, 20, 1, (string)record.Data[8]);
         }
 
         /// <summary>
@@ -249,38 +249,38 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], HorizontalAlign._RIGHT);
-            TextField(6, 0, 6, 1, (string)((object[])record.Data)[1]);
-            TextField(13, 0, 12, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 5, 1, (string)record.Data[0], HorizontalAlign._RIGHT);
+            TextField(6, 0, 6, 1, (string)record.Data[1]);
+            TextField(13, 0, 12, 1, (string)record.Data[2]);
             // The name is 20 wide and 2 high, which holds the same 40 characters as the 40x1 name
             // field of the long layout.
-            TextField(26, 0, 20, 2, (string)((object[])record.Data)[3]);
-            TextField(47, 0, 7, 1, (string)((object[])record.Data)[4], HorizontalAlign._RIGHT);
-            TextField(55, 0, 3, 1, (string)((object[])record.Data)[5]);
-            TextField(59, 0, 6, 1, (string)((object[])record.Data)[6], HorizontalAlign._RIGHT);
-            TextField(66, 0, 2, 1, (string)((object[])record.Data)[7], HorizontalAlign._RIGHT);
+            TextField(26, 0, 20, 2, (string)record.Data[3]);
+            TextField(47, 0, 7, 1, (string)record.Data[4], HorizontalAlign._RIGHT);
+            TextField(55, 0, 3, 1, (string)record.Data[5]);
+            TextField(59, 0, 6, 1, (string)record.Data[6], HorizontalAlign._RIGHT);
+            TextField(66, 0, 2, 1, (string)record.Data[7], HorizontalAlign._RIGHT);
             TextField(68, 0, 1, 1, "/");
-            TextField(69, 0, 4, 1, (string)((object[])record.Data)[8], HorizontalAlign._RIGHT);
-            TextField(74, 0, 10, 1, (string)((object[])record.Data)[9]);
-            TextField(85, 0, 10, 1, (string)((object[])record.Data)[10]);
-            TextField(96, 0, 5, 1, (string)((object[])record.Data)[11], HorizontalAlign._RIGHT);
-            TextField(103, 0, 4, 1, (string)((object[])record.Data)[12], HorizontalAlign._RIGHT);
-            TextField(108, 0, 2, 1, (string)((object[])record.Data)[13]);
-            TextField(111, 0, 2, 1, (string)((object[])record.Data)[14]);
-            TextField(114, 0, 1, 1, (string)((object[])record.Data)[15]);
-            TextField(117, 0, 2, 1, (string)((object[])record.Data)[16]);
-            TextField(120, 0, 4, 1, (string)((object[])record.Data)[17], HorizontalAlign._RIGHT);
-            TextField(125, 0, 3, 1, (string)((object[])record.Data)[18]);
-            TextField(129, 0, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign._RIGHT);
-            TextField(145, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign._RIGHT);
+            TextField(69, 0, 4, 1, (string)record.Data[8], HorizontalAlign._RIGHT);
+            TextField(74, 0, 10, 1, (string)record.Data[9]);
+            TextField(85, 0, 10, 1, (string)record.Data[10]);
+            TextField(96, 0, 5, 1, (string)record.Data[11], HorizontalAlign._RIGHT);
+            TextField(103, 0, 4, 1, (string)record.Data[12], HorizontalAlign._RIGHT);
+            TextField(108, 0, 2, 1, (string)record.Data[13]);
+            TextField(111, 0, 2, 1, (string)record.Data[14]);
+            TextField(114, 0, 1, 1, (string)record.Data[15]);
+            TextField(117, 0, 2, 1, (string)record.Data[16]);
+            TextField(120, 0, 4, 1, (string)record.Data[17], HorizontalAlign._RIGHT);
+            TextField(125, 0, 3, 1, (string)record.Data[18]);
+            TextField(129, 0, 15, 1, (string)record.Data[19], HorizontalAlign._RIGHT);
+            TextField(145, 0, 15, 1, (string)record.Data[20], HorizontalAlign._RIGHT);
             // The row-1 fields share columns 47 and 55 with the row-0 fields SyStan and SyDok. The
             // row alone tells them apart.
-            TextField(47, 1, 7, 1, (string)((object[])record.Data)[21], HorizontalAlign._RIGHT);
-            TextField(55, 1, 3, 1, (string)((object[])record.Data)[22], HorizontalAlign._RIGHT);
-            TextField(129, 1, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign._RIGHT);
+            TextField(47, 1, 7, 1, (string)record.Data[21], HorizontalAlign._RIGHT);
+            TextField(55, 1, 3, 1, (string)record.Data[22], HorizontalAlign._RIGHT);
+            TextField(129, 1, 15, 1, (string)record.Data[23], HorizontalAlign._RIGHT);
             // This field starts at column 144, right after the 15-wide field at 129 on the same
             // row. Widening that field would overlap this one.
-            TextField(144, 1, 16, 1, (string)((object[])record.Data)[24]);
+            TextField(144, 1, 16, 1, (string)record.Data[24]);
         }
 
         /// <summary>
@@ -340,16 +340,16 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(91, 0, 4, 1, (string)((object[])record.Data)[0]);
-            TextField(96, 0, 5, 1, (string)((object[])record.Data)[1]);
-            TextField(103, 0, 4, 1, (string)((object[])record.Data)[2]);
-            TextField(111, 0, 2, 1, (string)((object[])record.Data)[3]);
-            TextField(114, 0, 1, 1, (string)((object[])record.Data)[4]);
-            TextField(125, 0, 3, 1, (string)((object[])record.Data)[5]);
+            TextField(91, 0, 4, 1, (string)record.Data[0]);
+            TextField(96, 0, 5, 1, (string)record.Data[1]);
+            TextField(103, 0, 4, 1, (string)record.Data[2]);
+            TextField(111, 0, 2, 1, (string)record.Data[3]);
+            TextField(114, 0, 1, 1, (string)record.Data[4]);
+            TextField(125, 0, 3, 1, (string)record.Data[5]);
             // The two 16-wide fields are adjacent, with no blank column between them. Column 128
             // plus a width of 16 ends at 143, and the next field starts at 144.
-            TextField(128, 0, 16, 1, (string)((object[])record.Data)[6]);
-            TextField(144, 0, 16, 1, (string)((object[])record.Data)[7]);
+            TextField(128, 0, 16, 1, (string)record.Data[6]);
+            TextField(144, 0, 16, 1, (string)record.Data[7]);
         }
 
         public override void Read()
@@ -386,19 +386,19 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(18, 0, 15, 1, (string)((object[])record.Data)[0]);
-            TextField(34, 0, 3, 1, (string)((object[])record.Data)[1]);
-            TextField(38, 0, 7, 1, (string)((object[])record.Data)[2]);
-            TextField(46, 0, 7, 1, (string)((object[])record.Data)[3]);
-            TextField(54, 0, 10, 1, (string)((object[])record.Data)[4]);
-            TextField(65, 0, 40, 1, (string)((object[])record.Data)[5]);
-            TextField(113, 0, 8, 1, (string)((object[])record.Data)[6]);
-            TextField(122, 0, 20, 1, (string)((object[])record.Data)[7]);
+            TextField(18, 0, 15, 1, (string)record.Data[0]);
+            TextField(34, 0, 3, 1, (string)record.Data[1]);
+            TextField(38, 0, 7, 1, (string)record.Data[2]);
+            TextField(46, 0, 7, 1, (string)record.Data[3]);
+            TextField(54, 0, 10, 1, (string)record.Data[4]);
+            TextField(65, 0, 40, 1, (string)record.Data[5]);
+            TextField(113, 0, 8, 1, (string)record.Data[6]);
+            TextField(122, 0, 20, 1, (string)record.Data[7]);
             // This label is fixed text printed before the month/year group.
             TextField(144, 0, 8, 1, "Dok dot.");
-            TextField(153, 0, 2, 1, (string)((object[])record.Data)[8], HorizontalAlign._RIGHT);
+            TextField(153, 0, 2, 1, (string)record.Data[8], HorizontalAlign._RIGHT);
             TextField(155, 0, 1, 1, "/");
-            TextField(156, 0, 4, 1, (string)((object[])record.Data)[9], HorizontalAlign._RIGHT);
+            TextField(156, 0, 4, 1, (string)record.Data[9], HorizontalAlign._RIGHT);
         }
 
         /// <summary>

@@ -27,13 +27,13 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 272, 1, (string)((object[])(record.Data))[0]);
+            base.TextField(0, 0, 272, 1, (string)record.Data[0]);
             // The legend text is exactly 29 characters, so the field width of 29 fits it without
             // truncation.
             base.TextField(0, 1, 29, 1, "Legenda: kol. 24 L=Ulepszenie");
             // This row uses width 270, not 272, and takes the record data's element 1, not element
             // 2.
-            base.TextField(0, 2, 270, 1, (string)((object[])(record.Data))[1]);
+            base.TextField(0, 2, 270, 1, (string)record.Data[1]);
         }
 
         public override void Read()

@@ -28,7 +28,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 272, 1, (string)((object[])(record.Data))[0]);
+            base.TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
 
         public override void Read()

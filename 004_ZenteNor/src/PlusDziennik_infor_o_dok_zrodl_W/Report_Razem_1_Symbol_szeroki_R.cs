@@ -37,20 +37,20 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 50, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 50, 1, (string)record.Data[0]);
 			TextField(51, 0, 14, 1, "Razem rozchody");
 			// Same column positions as the additions block: 161, 177, 193, 15 wide each.
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
 			TextField(57, 1, 16, 1, "w tym: Całkowite");
-			TextField(161, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 1, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 1, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 1, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 1, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
 			TextField(64, 2, 9, 1, "Częściowe");
-			TextField(161, 2, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(177, 2, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(193, 2, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(161, 2, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(177, 2, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(193, 2, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

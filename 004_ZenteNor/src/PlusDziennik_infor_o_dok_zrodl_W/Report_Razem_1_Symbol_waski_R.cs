@@ -34,17 +34,17 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 50, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 50, 1, (string)record.Data[0]);
 			TextField(51, 0, 14, 1, "Razem rozchody");
 			// Amount columns at 129 and 145, matching the narrow additions block.
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
 			TextField(57, 1, 16, 1, "w tym: Całkowite");
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 1, 15, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
 			TextField(64, 2, 9, 1, "Częściowe");
-			TextField(129, 2, 15, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 2, 15, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(129, 2, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 2, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

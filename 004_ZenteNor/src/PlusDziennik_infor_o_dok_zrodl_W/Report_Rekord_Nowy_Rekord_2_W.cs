@@ -25,7 +25,7 @@ public class Report_Rekord_Nowy_Rekord_2_W : TextOutputForm
 
 	protected override void Generate(OutputRecord record)
 	{
-	object[] data = (object[])record.Data;
+	object[] data = record.Data;
 	TextField(91, 0, 4, 1, (string)data[0]);
 	TextField(96, 0, 5, 1, (string)data[1]);
 	TextField(103, 0, 4, 1, (string)data[2]);

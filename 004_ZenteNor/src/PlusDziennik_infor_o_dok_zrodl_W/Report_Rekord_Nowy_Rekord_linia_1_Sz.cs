@@ -30,7 +30,7 @@ public class Report_Rekord_Nowy_Rekord_linia_1_Sz : TextOutputForm
 	/// </summary>
 	protected override void Generate(OutputRecord record)
 	{
-	object[] data = (object[])record.Data;
+	object[] data = record.Data;
 	TextField(6, 0, 6, 1, (string)data[0]);
 	TextField(13, 0, 12, 1, (string)data[1]);
 	TextField(26, 0, 15, 1, "Dane poprawione");

@@ -29,7 +29,7 @@ public class Report_Rekord_Nowy_Rekord_linia_2_Sz : TextOutputForm
 	/// </summary>
 	protected override void Generate(OutputRecord record)
 	{
-	object[] data = (object[])record.Data;
+	object[] data = record.Data;
 	TextField(123, 0, 4, 1, (string)data[0]);
 	TextField(128, 0, 5, 1, (string)data[1]);
 	TextField(135, 0, 4, 1, (string)data[2]);

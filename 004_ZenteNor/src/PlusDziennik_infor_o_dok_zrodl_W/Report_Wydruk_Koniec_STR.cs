@@ -33,8 +33,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
             TextField(3, 0, 8, 1, "... c.d.");
             // Element 0 is the page number, centred in 4 characters at column 12, and Read takes
             // it back from there as a string.
-            TextField(12, 0, 4, 1, (string)((object[] )(record.Data))[0], HorizontalAlign.Center);
-            TextField(17, 0, 1, 1, (string)((object[] )(record.Data))[1]);
+            TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Center);
+            TextField(17, 0, 1, 1, (string)record.Data[1]);
         }
 
         public override void Read()

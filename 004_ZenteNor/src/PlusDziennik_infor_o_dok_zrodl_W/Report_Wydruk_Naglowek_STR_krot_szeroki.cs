@@ -41,15 +41,15 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[] )(record.Data))[0]);
-            TextField(0, 1, 9, 1, (string)((object[] )(record.Data))[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // Same print-line position as the full wide layout, column 214 and width 55, which
             // Read relies on.
-            TextField(214, 1, 55, 1, (string)((object[] )(record.Data))[2]);
-            TextField(0, 2, 6, 1, (string)((object[] )(record.Data))[3]);
-            TextField(10, 2, 34, 1, (string)((object[] )(record.Data))[4]);
-            TextField(45, 2, 18, 1, (string)((object[] )(record.Data))[5]);
-            TextField(64, 2, 38, 1, (string)((object[] )(record.Data))[6]);
+            TextField(214, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, (string)record.Data[3]);
+            TextField(10, 2, 34, 1, (string)record.Data[4]);
+            TextField(45, 2, 18, 1, (string)record.Data[5]);
+            TextField(64, 2, 38, 1, (string)record.Data[6]);
             TextField(0, 3, 270, 1, "|----|------|------------|----------------------------------------|---|-------|-------|---|------|-------|----------|----------|------|----|--|--|--|--|----|---|---------------|---------------|---------------|----------------|-------|------|------|------|------|-------|");
             // Row 4 holds the column numbers 1 to 30 at the same positions as row 8 of the full
             // wide layout, so the data rows line up under either header.

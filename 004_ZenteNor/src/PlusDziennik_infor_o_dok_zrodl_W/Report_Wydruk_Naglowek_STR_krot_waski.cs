@@ -29,13 +29,13 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[] )(record.Data))[0]);
-            TextField(0, 1, 9, 1, (string)((object[] )(record.Data))[1]);
-            TextField(105, 1, 55, 1, (string)((object[] )(record.Data))[2]);
-            TextField(0, 2, 6, 1, (string)((object[] )(record.Data))[3]);
-            TextField(10, 2, 34, 1, (string)((object[] )(record.Data))[4]);
-            TextField(45, 2, 18, 1, (string)((object[] )(record.Data))[5]);
-            TextField(64, 2, 38, 1, (string)((object[] )(record.Data))[6]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(105, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, (string)record.Data[3]);
+            TextField(10, 2, 34, 1, (string)record.Data[4]);
+            TextField(45, 2, 18, 1, (string)record.Data[5]);
+            TextField(64, 2, 38, 1, (string)record.Data[6]);
             TextField(0, 3, 160, 1, "|----|------|------------|--------------------|-------|---|------|-------|----------|----------|------|----|--|--|--|--|----|---|--------------|---------------|");
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 3, 1, "1 |");

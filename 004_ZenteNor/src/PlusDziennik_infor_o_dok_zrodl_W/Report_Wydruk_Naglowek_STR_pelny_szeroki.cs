@@ -44,17 +44,17 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
         protected override void Generate(OutputRecord record)
         {
             // Element 0 fills the whole first row, 272 characters wide.
-            TextField(0, 0, 272, 1, (string)((object[])(record.Data))[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
             // Element 1 at column 0, width 9, is the field Read parses back as the document
             // symbol.
-            TextField(0, 1, 9, 1, (string)((object[])(record.Data))[1]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // Element 2 at column 214, width 55, is read back as the print line; Read uses the
             // same rectangle, so moving one means moving the other.
-            TextField(214, 1, 55, 1, (string)((object[])(record.Data))[2]);
-            TextField(0, 2, 6, 1, (string)((object[])(record.Data))[3]);
-            TextField(10, 2, 34, 1, (string)((object[])(record.Data))[4]);
-            TextField(45, 2, 18, 1, (string)((object[])(record.Data))[5]);
-            TextField(64, 2, 38, 1, (string)((object[])(record.Data))[6]);
+            TextField(214, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, (string)record.Data[3]);
+            TextField(10, 2, 34, 1, (string)record.Data[4]);
+            TextField(45, 2, 18, 1, (string)record.Data[5]);
+            TextField(64, 2, 38, 1, (string)record.Data[6]);
             // Rows 3 and 9 repeat the same separator, and each '|' marks a column boundary that
             // the header text below lines up with.
             TextField(0, 3, 270, 1, "|----|------|------------|----------------------------------------|---|-------|-------|---|------|-------|----------|----------|------|----|--|--|--|--|----|---|---------------|---------------|---------------|----------------|-------|------|------|------|------|-------|");

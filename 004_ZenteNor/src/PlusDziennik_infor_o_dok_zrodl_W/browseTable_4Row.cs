@@ -546,7 +546,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_SyDok_SY_dokumentu_Z.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_SyDok_SY_dokumentu_Z.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.SyDok.SY_dokumentu_Z = (string) this.EdittableROB_DokOper_Dzienik_SyDok_SY_dokumentu_Z.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.SyDok.SY_dokumentu_Z = this.EdittableROB_DokOper_Dzienik_SyDok_SY_dokumentu_Z.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_SyDok_SY_dokumentu_Z;
@@ -571,7 +571,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_GrDok.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_GrDok.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.GrDok = (string) this.EdittableROB_DokOper_Dzienik_GrDok.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.GrDok = this.EdittableROB_DokOper_Dzienik_GrDok.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_GrDok;
@@ -596,7 +596,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_SyOper_SySlownik.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_SyOper_SySlownik.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.SyOper.SySlownik = (string) this.EdittableROB_DokOper_Dzienik_SyOper_SySlownik.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.SyOper.SySlownik = this.EdittableROB_DokOper_Dzienik_SyOper_SySlownik.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_SyOper_SySlownik;
@@ -647,7 +647,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_GrpNum.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_GrpNum.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.GrpNum = (string) this.EdittableROB_DokOper_Dzienik_GrpNum.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.GrpNum = this.EdittableROB_DokOper_Dzienik_GrpNum.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_GrpNum;
@@ -850,7 +850,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_DSP_DSP.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_DSP_DSP.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.DSP.DSP = (string) this.EdittableROB_DokOper_Dzienik_DSP_DSP.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.DSP.DSP = this.EdittableROB_DokOper_Dzienik_DSP_DSP.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_DSP_DSP;
@@ -875,7 +875,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_NrInw_S_Indeks.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_NrInw_S_Indeks.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.NrInw.S_Indeks = (string) this.EdittableROB_DokOper_Dzienik_NrInw_S_Indeks.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.NrInw.S_Indeks = this.EdittableROB_DokOper_Dzienik_NrInw_S_Indeks.Text;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_NrInw_S_Indeks;
@@ -900,7 +900,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                         && !this.EdittableROB_DokOper_Dzienik_Nazwa_NZ_asortymentu.ReadOnly 
                         && this.EdittableROB_DokOper_Dzienik_Nazwa_NZ_asortymentu.IsUserModified)
             {
-                this.parentTask.tableROB_DokOper_Dzienik.Nazwa.NZ_asortymentu = (string) this.EdittableROB_DokOper_Dzienik_Nazwa_NZ_asortymentu.Text;    
+                this.parentTask.tableROB_DokOper_Dzienik.Nazwa.NZ_asortymentu = this.EdittableROB_DokOper_Dzienik_Nazwa_NZ_asortymentu.Text;    
             }
 
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_Nazwa_NZ_asortymentu;
@@ -1217,7 +1217,7 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
             {
                 // The value is kept as decimal. The editor allows two decimal places, and its
                 // Maximum has a scale of 2, making the upper bound 999.99.
-                this.parentTask.tableROB_DokOper_Dzienik.StopaBil.S_Procent = (decimal) this.EdittableROB_DokOper_Dzienik_StopaBil_S_Procent.Value;    
+                this.parentTask.tableROB_DokOper_Dzienik.StopaBil.S_Procent = this.EdittableROB_DokOper_Dzienik_StopaBil_S_Procent.Value;    
             }
             
             this.parentTask.executionControl.PreviousControl = this.EdittableROB_DokOper_Dzienik_StopaBil_S_Procent;

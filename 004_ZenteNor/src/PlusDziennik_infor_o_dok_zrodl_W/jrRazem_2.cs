@@ -34,21 +34,21 @@ public class Report_Razem_2_Symbol_szeroki_P : TextOutputForm {
    protected override void Generate ([NotNull] OutputRecord record) {
       // In the Razem_2 forms the label field is 50 characters wide, matching the 50-character mask
       // used when the label is built.
-      TextField(0, 0, 50, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 50, 1, (string) record.Data[0]);
       TextField(51, 0, 15, 1, "Razem przychody");
       // Amount columns are 15 wide, with one blank column between them: 161+15+1 = 177, and
       // 177+15+1 = 193.
-      TextField(161, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(177, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
-      TextField(193, 0, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
+      TextField(161, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(177, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+      TextField(193, 0, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(161, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
-      TextField(177, 1, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(193, 1, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(161, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
+      TextField(177, 1, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(193, 1, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(161, 2, 15, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Right);
-      TextField(177, 2, 15, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Right);
-      TextField(193, 2, 15, 1, (string) ((object[]) record.Data)[9], HorizontalAlign.Right);
+      TextField(161, 2, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+      TextField(177, 2, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+      TextField(193, 2, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
    }
 
    /// <summary>
@@ -91,19 +91,19 @@ public class Report_Razem_2_Symbol_szeroki_R : TextOutputForm {
    }
 
    protected override void Generate ([NotNull] OutputRecord record) {
-      TextField(0, 0, 50, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 50, 1, (string) record.Data[0]);
       TextField(51, 0, 14, 1, "Razem rozchody");
-      TextField(161, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(177, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
-      TextField(193, 0, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
+      TextField(161, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(177, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
+      TextField(193, 0, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(161, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
-      TextField(177, 1, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(193, 1, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(161, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
+      TextField(177, 1, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(193, 1, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(161, 2, 15, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Right);
-      TextField(177, 2, 15, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Right);
-      TextField(193, 2, 15, 1, (string) ((object[]) record.Data)[9], HorizontalAlign.Right);
+      TextField(161, 2, 15, 1, (string) record.Data[7], HorizontalAlign.Right);
+      TextField(177, 2, 15, 1, (string) record.Data[8], HorizontalAlign.Right);
+      TextField(193, 2, 15, 1, (string) record.Data[9], HorizontalAlign.Right);
    }
 
    public override void Read () {
@@ -142,16 +142,16 @@ public class Report_Razem_2_Symbol_waski_P : TextOutputForm {
    }
 
    protected override void Generate ([NotNull] OutputRecord record) {
-      TextField(0, 0, 50, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 50, 1, (string) record.Data[0]);
       TextField(51, 0, 15, 1, "Razem przychody");
-      TextField(129, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(145, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
+      TextField(129, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(145, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(129, 1, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
-      TextField(145, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
+      TextField(129, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+      TextField(145, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(129, 2, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(145, 2, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(129, 2, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(145, 2, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
    }
 
    public override void Read () {
@@ -187,16 +187,16 @@ public class Report_Razem_2_Symbol_waski_R : TextOutputForm {
    }
 
    protected override void Generate ([NotNull] OutputRecord record) {
-      TextField(0, 0, 50, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 50, 1, (string) record.Data[0]);
       TextField(51, 0, 14, 1, "Razem rozchody");
-      TextField(129, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(145, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
+      TextField(129, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(145, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(129, 1, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
-      TextField(145, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
+      TextField(129, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+      TextField(145, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(129, 2, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(145, 2, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(129, 2, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(145, 2, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
    }
 
    public override void Read () {

@@ -35,16 +35,16 @@ public class Report_Razem_3_Symbol_waski_P : TextOutputForm {
    /// </summary>
    protected override void Generate ([NotNull] OutputRecord record) {
       // In this form the label field is 30 characters wide. Longer text does not fit the field.
-      TextField(0, 0, 30, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 30, 1, (string) record.Data[0]);
       TextField(51, 0, 15, 1, "Razem przychody");
-      TextField(129, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(145, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
+      TextField(129, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(145, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(129, 1, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
-      TextField(145, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
+      TextField(129, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+      TextField(145, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(129, 2, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(145, 2, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(129, 2, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(145, 2, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
    }
 
    /// <summary>
@@ -86,16 +86,16 @@ public class Report_Razem_3_Symbol_waski_R : TextOutputForm {
    }
 
    protected override void Generate ([NotNull] OutputRecord record) {
-      TextField(0, 0, 30, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 30, 1, (string) record.Data[0]);
       TextField(51, 0, 14, 1, "Razem rozchody");
-      TextField(129, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right);
-      TextField(145, 0, 15, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Right);
+      TextField(129, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Right);
+      TextField(145, 0, 15, 1, (string) record.Data[2], HorizontalAlign.Right);
       TextField(57, 1, 16, 1, "w tym: Całkowite");
-      TextField(129, 1, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right);
-      TextField(145, 1, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
+      TextField(129, 1, 15, 1, (string) record.Data[3], HorizontalAlign.Right);
+      TextField(145, 1, 15, 1, (string) record.Data[4], HorizontalAlign.Right);
       TextField(64, 2, 9, 1, "Częściowe");
-      TextField(129, 2, 15, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Right);
-      TextField(145, 2, 15, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Right);
+      TextField(129, 2, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
+      TextField(145, 2, 15, 1, (string) record.Data[6], HorizontalAlign.Right);
    }
 
    /// <summary>

@@ -158,14 +158,14 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 		{
 			// Keys stay disabled while a row loads, and every return path enables them again.
 			executionControl.DisableKeys = true;
-			if (executionControl.IsEditing&&IsDirty()&&executionControl.CurrentDataRow!=(int)-1)
+			if (executionControl.IsEditing&&IsDirty()&&executionControl.CurrentDataRow!=(-1))
 			{
 				RowFinalize();
 			}
 			Boolean result;
 			Boolean cancel=true;
 			// A row is loaded only when no row is current (-1).
-			if (executionControl.CurrentDataRow!=(int)-1)
+			if (executionControl.CurrentDataRow!=(-1))
 			{
 				if (cancel)
 				{

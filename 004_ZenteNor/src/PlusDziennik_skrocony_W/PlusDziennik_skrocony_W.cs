@@ -35,7 +35,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
     {
       // record.Data must be an object array whose element 0 is a string. A different type fails
       // the cast at run time.
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -66,7 +66,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -95,7 +95,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -124,7 +124,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -153,7 +153,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -182,7 +182,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -211,7 +211,7 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -243,9 +243,9 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-      TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 272, 1, (string)record.Data[1]);
+      TextField(0, 2, 272, 1, (string)record.Data[2]);
     }
 
     public override void Read()
@@ -281,9 +281,9 @@ namespace ZenteNor.PlusDziennik_skrocony_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 270, 1, (string)((object[])record.Data)[1]);
-      TextField(270, 1, 1, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 270, 1, (string)record.Data[1]);
+      TextField(270, 1, 1, 1, (string)record.Data[2]);
     }
 
     public override void Read()

@@ -18,17 +18,17 @@ public class Report_Ogolem_KPGSZO_Grp_Sz : KMPRuntime.Report.TextOutputForm
 		TextField(1, 0, 11, 1, "Razem grupa");
 		
 		// Code field is a single character wide.
-		TextField(16, 0, 1, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(16, 0, 1, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(24, 0, 30, 1, (string)((object[])record.Data)[1]);
+		TextField(24, 0, 30, 1, (string)record.Data[1]);
 		
-		TextField(153, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(153, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(168, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(168, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(183, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(183, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(198, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(198, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	/// <summary>

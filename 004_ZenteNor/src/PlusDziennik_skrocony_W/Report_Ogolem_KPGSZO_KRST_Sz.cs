@@ -22,17 +22,17 @@ public class Report_Ogolem_KPGSZO_KRST_Sz : KMPRuntime.Report.TextOutputForm
 		TextField(1, 0, 10, 1, "Razem KRST");
 		
 		// Data holds six strings: code, name, then four amounts in the order of the columns below.
-		TextField(16, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(16, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(24, 0, 30, 1, (string)((object[])record.Data)[1]);
+		TextField(24, 0, 30, 1, (string)record.Data[1]);
 		
-		TextField(153, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(153, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(168, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(168, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(183, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(183, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(198, 0, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(198, 0, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	/// <summary>

@@ -20,27 +20,27 @@ public class Report_Ogolem_KPGSZO_KRST_W : KMPRuntime.Report.TextOutputForm
 	{
 		TextField(1, 0, 10, 1, "Razem KRST");
 		
-		TextField(16, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(16, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(24, 0, 30, 1, (string)((object[])record.Data)[1]);
+		TextField(24, 0, 30, 1, (string)record.Data[1]);
 		
 		// Label spans columns 55 to 75, so the amount starts right after it at 76.
 		TextField(55, 0, 21, 1, "Przychody:Wart.pocz.=");
 		
-		TextField(76, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 0, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		// Second row repeats the label columns; Read relies on line 1 for the disposal amounts.
 		TextField(55, 1, 21, 1, "Rozchody: Wart.pocz.=");
 		
-		TextField(76, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 1, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 1, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	public override void Read()

@@ -18,7 +18,7 @@ public class Report_Ogolem_KPGSZO_Linia : KMPRuntime.Report.TextOutputForm
 	protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	{
 		// Column 0 with width 272 fills the row, which is 273 wide.
-		TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		TextField(0, 0, 272, 1, (string)record.Data[0]);
 	}
 	
 	public override void Read()

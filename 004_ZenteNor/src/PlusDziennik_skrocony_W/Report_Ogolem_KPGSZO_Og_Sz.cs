@@ -18,13 +18,13 @@ public class Report_Ogolem_KPGSZO_Og_Sz : KMPRuntime.Report.TextOutputForm
 		TextField(1, 0, 13, 1, "Ogółem wydruk");
 		
 		// There is no code or name here, so Data holds just the four amounts, at indices 0 to 3.
-		TextField(153, 0, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(153, 0, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(168, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(168, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(183, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(183, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(198, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(198, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	/// <summary>

@@ -20,19 +20,19 @@ public class Report_Ogolem_KPGSZO_Og_W : KMPRuntime.Report.TextOutputForm
 		TextField(55, 0, 21, 1, "Przychody:Wart.pocz.=");
 		
 		// Indices start at 0 because this line has no code or name.
-		TextField(76, 0, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 0, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 0, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 0, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 0, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(55, 1, 21, 1, "Rozchody: Wart.pocz.=");
 		
-		TextField(76, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 1, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 1, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 1, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	/// <summary>

@@ -20,26 +20,26 @@ public class Report_Ogolem_KPGSZO_PGrp_W : KMPRuntime.Report.TextOutputForm
 	{
 		TextField(1, 0, 14, 1, "Razem podgrupa");
 		
-		TextField(16, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(16, 0, 2, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
-		TextField(24, 0, 30, 1, (string)((object[])record.Data)[1]);
+		TextField(24, 0, 30, 1, (string)record.Data[1]);
 		
 		// Label at 55 is 21 wide, ending at 75, just before the amount at 76.
 		TextField(55, 0, 21, 1, "Przychody:Wart.pocz.=");
 		
-		TextField(76, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 0, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(55, 1, 21, 1, "Rozchody: Wart.pocz.=");
 		
-		TextField(76, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(76, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		
 		TextField(92, 1, 21, 1, "Umorz.przych./rozch.=");
 		
-		TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField(113, 1, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 	
 	/// <summary>

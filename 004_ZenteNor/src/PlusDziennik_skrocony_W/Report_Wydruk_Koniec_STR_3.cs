@@ -29,8 +29,8 @@ namespace ZenteNor.PlusDziennik_skrocony_W
             TextField(3, 0, 8, 1, "... c.d.");
             // Right alignment in four columns keeps page numbers of different lengths ending at
             // column 15; longer text does not fit the field.
-            TextField(12, 0, 4, 1, (string)((System.Object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(17, 0, 1, 1, (string)((System.Object[])record.Data)[1]);
+            TextField(12, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(17, 0, 1, 1, (string)record.Data[1]);
         }
         public override void Read()
         {

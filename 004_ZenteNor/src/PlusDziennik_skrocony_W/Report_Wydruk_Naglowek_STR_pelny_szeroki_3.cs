@@ -30,15 +30,15 @@ namespace ZenteNor.PlusDziennik_skrocony_W
         {
             // record.Data must be an object array of at least seven strings; a shorter array
             // throws on the higher indexes, and a non-string element fails the cast.
-            TextField(0, 0, 272, 1, (string)((System.Object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((System.Object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // Column 159 and width 55 must match the TextRead in Read, or the printout line is
             // read back from the wrong cells.
-            TextField(159, 1, 55, 1, (string)((System.Object[])record.Data)[2]);
-            TextField(0, 2, 6, 1, (string)((System.Object[])record.Data)[3]);
-            TextField(7, 2, 34, 1, (string)((System.Object[])record.Data)[4]);
-            TextField(42, 2, 18, 1, (string)((System.Object[])record.Data)[5]);
-            TextField(61, 2, 38, 1, (string)((System.Object[])record.Data)[6]);
+            TextField(159, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, (string)record.Data[3]);
+            TextField(7, 2, 34, 1, (string)record.Data[4]);
+            TextField(42, 2, 18, 1, (string)record.Data[5]);
+            TextField(61, 2, 38, 1, (string)record.Data[6]);
             // The rule and the column-number row are 214 characters wide, ending at column 213
             // where the closing bars on rows 4, 6 and 8 sit; moving one column means moving its
             // bars on every row.

@@ -29,16 +29,16 @@ namespace ZenteNor.PlusDziennik_skrocony_W
         {
             // record.Data must hold at least seven strings, in the same order as the wide
             // header's.
-            TextField(0, 0, 272, 1, (string)((System.Object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((System.Object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // The printout line starts at 99 here instead of 159, so Read must use 99 as well.
-            TextField(99, 1, 55, 1, (string)((System.Object[])record.Data)[2]);
-            TextField(0, 2, 6, 1, (string)((System.Object[])record.Data)[3]);
+            TextField(99, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 6, 1, (string)record.Data[3]);
             // Data rows start three columns further right than in the wide layout: 10, 45 and 64
             // against 7, 42 and 61.
-            TextField(10, 2, 34, 1, (string)((System.Object[])record.Data)[4]);
-            TextField(45, 2, 18, 1, (string)((System.Object[])record.Data)[5]);
-            TextField(64, 2, 38, 1, (string)((System.Object[])record.Data)[6]);
+            TextField(10, 2, 34, 1, (string)record.Data[4]);
+            TextField(45, 2, 18, 1, (string)record.Data[5]);
+            TextField(64, 2, 38, 1, (string)record.Data[6]);
             // 154 characters, ending at column 153; the header ends at the rate columns 1 to 20.
             TextField(0, 3, 154, 1, @"|----|----|------------|----------------------------------------|-------------------|---|------|--|----------|----------|-----|----|--|--|---|--|----|---|");
             TextField(0, 4, 1, 1, @"|");

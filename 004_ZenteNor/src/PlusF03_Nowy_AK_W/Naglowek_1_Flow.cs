@@ -171,8 +171,8 @@ namespace ZenteNor.PlusF03_Nowy_AK_W {
          return new int[] {273,1}; //Ilość znaków
       }
       protected override void Generate(OutputRecord record) {
-         TextField(0, 0, 30, 1, (string)((Object[])record.Data)[0]);
-         TextField(31, 0, 60, 1, (string)((Object[])record.Data)[1]);
+         TextField(0, 0, 30, 1, (string)record.Data[0]);
+         TextField(31, 0, 60, 1, (string)record.Data[1]);
       }
       /// <summary>
       /// Read parses the first 30 characters back into the printer-code field, using that field's

@@ -29,7 +29,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		{
 			// Fixed heading; 19 columns exactly fits the text, so a longer heading would be cut
 			// off.
-			TextField(0, 0, 19, 1, (string)"Wydruk zawężony do:");
+			TextField(0, 0, 19, 1, "Wydruk zawężony do:");
 		}
 
 		public override void Read()

@@ -30,7 +30,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		{
 			// Expects record.Data to be an object array whose first element is a string; any other
 			// shape throws on the casts.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()

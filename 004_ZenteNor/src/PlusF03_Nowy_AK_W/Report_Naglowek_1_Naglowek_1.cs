@@ -14,7 +14,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		
 		public Report_Naglowek_1_Naglowek_1(ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1 parent)
 		{
-			this.parent = (ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1) parent;
+			this.parent = parent;
 		}
 
 		protected override int[] GetSize()
@@ -94,7 +94,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			TextField(130, 7, 1, 1, @"|");
 			// The 12 cells from 133 to 144 fit inside column 6, between the bars at 130 and 146.
 			// Element 0 of the record data is the text shown here, and it must be a string.
-			TextField(133, 7, 12, 1, (string) ((object[]) record.Data)[0]);
+			TextField(133, 7, 12, 1, (string) record.Data[0]);
 			TextField(146, 7, 17, 1, @"|oraz ulepszenie|");
 			TextField(166, 7, 8, 1, @"trwałych");
 			TextField(178, 7, 1, 1, @"|");

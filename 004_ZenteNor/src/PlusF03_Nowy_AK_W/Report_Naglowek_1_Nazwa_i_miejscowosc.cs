@@ -42,7 +42,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			TextField(0, 4, 179, 1, "|-----------------------------------------------------------------------------------------|---------------------------------------------------------------------------------------|");
 			// Expects record.Data to be an object array whose first item is a string, printed one
 			// column past the box's right edge on the bottom row.
-			TextField(179, 4, 1, 1, (string)((object[])(record.Data))[0]);
+			TextField(179, 4, 1, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()

@@ -14,7 +14,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		
 		public Report_Naglowek_1_Ramka_1(ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1 parent)
 		{
-			this.parent = (ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1) parent;
+			this.parent = parent;
 		}
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			// Record data must be an object array whose element 0 is a string; any other type
 			// makes the cast throw. Right-aligned in 4 cells, so a year such as 2023 fills them
 			// exactly.
-			TextField(73, 7, 4, 1, (string) ((object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(73, 7, 4, 1, (string) record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(98, 7, 11, 1, @"|Symbol PKD");
 			TextField(110, 7, 22, 1, @"|--|--|--|--|--|--|--|");
 			TextField(132, 7, 1, 1, @"|");
@@ -73,7 +73,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			TextField(137, 8, 9, 1, @"15 lutego");
 			// Element 1 is the deadline year printed after the fixed day and month; it uses the
 			// same 4-cell right-aligned slot as the reporting year.
-			TextField(147, 8, 4, 1, (string) ((object[]) record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(147, 8, 4, 1, (string) record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(178, 8, 1, 1, @"|");
 			TextField(0, 9, 179, 1, @"|------------------------------------------|------------------------------------------------------|---------------------------------|---------------------------------------------|");
 		}

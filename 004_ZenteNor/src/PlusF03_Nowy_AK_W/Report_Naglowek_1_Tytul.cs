@@ -10,7 +10,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		
 		public Report_Naglowek_1_Tytul(ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1 parent)
 		{
-			this.parent = (ZenteNor.PlusF03_Nowy_AK_W.Naglowek_1) parent;
+			this.parent = parent;
 		}
 
 		/// <summary>
@@ -27,7 +27,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			// Element 0 fills an 8-cell slot starting right after the 87-cell title, with the
 			// fixed suffix starting at 96; a longer value is clipped to the slot rather than
 			// pushing the suffix along.
-			TextField(88, 0, 8, 1, (string) ((object[]) record.Data)[0]);
+			TextField(88, 0, 8, 1, (string) record.Data[0]);
 			TextField(96, 0, 25, 1, @" (bez znaku po przecinku)");
 		}
 		

@@ -40,28 +40,28 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(159,1,4,1,"|15|");
 			// HorizontalAlign.Right pads each amount to the right edge of its 15-character cell,
 			// so the digits end at column 177, just before the closing border.
-			this.TextField(163,1,15,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
+			this.TextField(163,1,15,1,(string)record.Data[0],HorizontalAlign.Right);
 			this.TextField(178,1,1,1,"|");
 			this.TextField(0,2,42,1,"| Z wiersza 08 rubr. 6 przypada na wartość");
 			this.TextField(44,2,135,1,"|-------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,3,1,1,"|");
 			this.TextField(44,3,38,1,"| melioracji podstawowych (rodzaj 225)");
 			this.TextField(159,3,4,1,"|16|");
-			this.TextField(163,3,15,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
+			this.TextField(163,3,15,1,(string)record.Data[1],HorizontalAlign.Right);
 			this.TextField(178,3,1,1,"|");
 			this.TextField(0,4,179,1,"|----------|-----------|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,5,1,1,"|");
 			this.TextField(11,5,13,1,"| wiersz 10 |");
 			this.TextField(44,5,44,1,"| maszyn i urządzeń technicznych (grupy 3-6)");
 			this.TextField(159,5,4,1,"|17|");
-			this.TextField(163,5,15,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
+			this.TextField(163,5,15,1,(string)record.Data[2],HorizontalAlign.Right);
 			this.TextField(178,5,1,1,"|");
 			this.TextField(0,6,1,1,"|");
 			this.TextField(11,6,13,1,"|-----------|");
 			this.TextField(44,6,135,1,"|-------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,7,74,1,"| Z rubr.7 | wiersz 12 | przypada na import | środków transportu (grupa 7)");
 			this.TextField(159,7,4,1,"|18|");
-			this.TextField(163,7,15,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
+			this.TextField(163,7,15,1,(string)record.Data[3],HorizontalAlign.Right);
 			this.TextField(178,7,1,1,"|");
 			this.TextField(0,8,1,1,"|");
 			this.TextField(11,8,13,1,"|-----------|");
@@ -70,20 +70,20 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(11,9,13,1,"| wiersz 13 |");
 			this.TextField(44,9,58,1,"| narzędzi, przyrządów, ruchomości i wyposażenia (grupa 8)");
 			this.TextField(159,9,4,1,"|19|");
-			this.TextField(163,9,15,1,(string)((object[])record.Data)[4],HorizontalAlign.Right);
+			this.TextField(163,9,15,1,(string)record.Data[4],HorizontalAlign.Right);
 			this.TextField(178,9,1,1,"|");
 			this.TextField(0,10,179,1,"|----------|-----------|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,11,37,1,"|Wartość nowych, przyjętych do użytku");
 			this.TextField(44,11,29,1,"| budynków i lokali (grupa 1)");
 			this.TextField(159,11,4,1,"|20|");
-			this.TextField(163,11,15,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
+			this.TextField(163,11,15,1,(string)record.Data[5],HorizontalAlign.Right);
 			this.TextField(178,11,1,1,"|");
 			this.TextField(0,12,39,1,"|(do ewidencji środków trwałych) w roku");
 			this.TextField(44,12,135,1,"|-------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,13,38,1,"|sprawozdawczym (bez zakupu używanych)");
 			this.TextField(44,13,48,1,"| obiektów inżynierii lądowej i wodnej (grupa 2)");
 			this.TextField(159,13,4,1,"|21|");
-			this.TextField(163,13,15,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
+			this.TextField(163,13,15,1,(string)record.Data[6],HorizontalAlign.Right);
 			this.TextField(178,13,1,1,"|");
 			this.TextField(0,14,179,1,"|-------------------------------------------|-------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,15,143,1,"|Koszty obsługi zobowiązań zaciągniętych w celu sfinansowania zakupu, budowy lub ulepszenia środka trwałego poniesione w okresie sprawozdawczym");
@@ -94,26 +94,26 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			// column boxed, because the line-22 label was already printed on row 15.
 			this.TextField(159,16,1,1,"|");
 			this.TextField(162,16,1,1,"|");
-			this.TextField(163,16,15,1,(string)((object[])record.Data)[7],HorizontalAlign.Right);
+			this.TextField(163,16,15,1,(string)record.Data[7],HorizontalAlign.Right);
 			this.TextField(178,16,1,1,"|");
 			this.TextField(0,17,179,1,"|---------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,18,113,1,"|Pozostałe nakłady związane z budową środka trwałego, które po jej zakończeniu nie będą stanowiły środka trwałego");
 			this.TextField(159,18,4,1,"|23|");
-			this.TextField(163,18,15,1,(string)((object[])record.Data)[8],HorizontalAlign.Right);
+			this.TextField(163,18,15,1,(string)record.Data[8],HorizontalAlign.Right);
 			this.TextField(178,18,1,1,"|");
 			this.TextField(0,19,179,1,"|---------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,20,92,1,"|Wartość brutto (tj.bez potrącenia umorzeń) wartości niematerialnych i prawnych (stan w dniu");
 			// The 8-character cell at column 93 follows the text "(stan w dniu" on row 20 and
 			// holds Data[9]. It is left-aligned, unlike the amount cells.
-			this.TextField(93,20,8,1,(string)((object[])record.Data)[9]);
+			this.TextField(93,20,8,1,(string)record.Data[9]);
 			this.TextField(159,20,4,1,"|24|");
-			this.TextField(163,20,15,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
+			this.TextField(163,20,15,1,(string)record.Data[10],HorizontalAlign.Right);
 			this.TextField(178,20,1,1,"|");
 			this.TextField(0,21,179,1,"|----------|----------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,22,1,1,"|");
 			this.TextField(11,22,63,1,"|autorskie prawa majątkowe, prawa pokrewne, licencje i koncesje");
 			this.TextField(159,22,4,1,"|25|");
-			this.TextField(163,22,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
+			this.TextField(163,22,15,1,(string)record.Data[11],HorizontalAlign.Right);
 			this.TextField(178,22,1,1,"|");
 			this.TextField(0,23,1,1,"|");
 			this.TextField(11,23,168,1,"|-----------|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -121,7 +121,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(11,24,1,1,"|");
 			this.TextField(23,24,27,1,"|oprogramowanie komputerowe");
 			this.TextField(159,24,4,1,"|26|");
-			this.TextField(163,24,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
+			this.TextField(163,24,15,1,(string)record.Data[12],HorizontalAlign.Right);
 			this.TextField(178,24,1,1,"|");
 			this.TextField(0,25,1,1,"|");
 			this.TextField(3,25,5,1,"w tym");
@@ -132,7 +132,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(14,26,5,1,"w tym");
 			this.TextField(23,26,124,1,"|dokumentacja i projekty zagospodarowania złóż oraz oceny eksploatacji złóż, prawa eksploatacji gruntu związanego ze złożami");
 			this.TextField(159,26,4,1,"|27|");
-			this.TextField(163,26,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
+			this.TextField(163,26,15,1,(string)record.Data[13],HorizontalAlign.Right);
 			this.TextField(178,26,1,1,"|");
 			this.TextField(0,27,1,1,"|");
 			this.TextField(11,27,1,1,"|");
@@ -141,13 +141,13 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(11,28,1,1,"|");
 			this.TextField(23,28,55,1,"|koncesje i licencje (bez oprogramowania komputerowego)");
 			this.TextField(159,28,4,1,"|28|");
-			this.TextField(163,28,15,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
+			this.TextField(163,28,15,1,(string)record.Data[14],HorizontalAlign.Right);
 			this.TextField(178,28,1,1,"|");
 			this.TextField(0,29,179,1,"|----------------------|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,30,1,1,"|");
 			this.TextField(11,30,78,1,"|prawo do wynalazków, patentów, znaków towarowych, użytkowych oraz zdobniczych");
 			this.TextField(159,30,4,1,"|29|");
-			this.TextField(163,30,15,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
+			this.TextField(163,30,15,1,(string)record.Data[15],HorizontalAlign.Right);
 			this.TextField(178,30,1,1,"|");
 			this.TextField(0,31,1,1,"|");
 			this.TextField(11,31,168,1,"|----------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -155,7 +155,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(5,32,1,1,"Z");
 			this.TextField(11,32,37,1,"|koszty zakończonych prac rozwojowych");
 			this.TextField(159,32,4,1,"|30|");
-			this.TextField(163,32,15,1,(string)((object[])record.Data)[16],HorizontalAlign.Right);
+			this.TextField(163,32,15,1,(string)record.Data[16],HorizontalAlign.Right);
 			this.TextField(178,32,1,1,"|");
 			this.TextField(0,33,9,1,"| wiersza");
 			this.TextField(11,33,168,1,"|----------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -163,22 +163,22 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			this.TextField(5,34,2,1,"24");
 			this.TextField(11,34,61,1,"|w tym koszty prac rozwojowych związanych z eksploatacją złóż");
 			this.TextField(159,34,4,1,"|31|");
-			this.TextField(163,34,15,1,(string)((object[])record.Data)[17],HorizontalAlign.Right);
+			this.TextField(163,34,15,1,(string)record.Data[17],HorizontalAlign.Right);
 			this.TextField(178,34,1,1,"|");
 			this.TextField(0,35,1,1,"|");
 			this.TextField(11,35,168,1,"|----------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,36,1,1,"|");
 			this.TextField(11,36,14,1,"|wartość firmy");
 			this.TextField(159,36,4,1,"|32|");
-			this.TextField(163,36,15,1,(string)((object[])record.Data)[18],HorizontalAlign.Right);
+			this.TextField(163,36,15,1,(string)record.Data[18],HorizontalAlign.Right);
 			this.TextField(178,36,1,1,"|");
 			this.TextField(0,37,179,1,"|----------|----------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			this.TextField(0,38,106,1,"|Nieruchomości oraz wartości niematerialne i prawne zaliczane do inwestycji długoterminowych - stan w dniu");
 			// The date cell here starts at column 107, not 93. This caption text is longer, so the
 			// cell sits right after its end at column 106.
-			this.TextField(107,38,8,1,(string)((object[])record.Data)[19]);
+			this.TextField(107,38,8,1,(string)record.Data[19]);
 			this.TextField(159,38,4,1,"|33|");
-			this.TextField(163,38,15,1,(string)((object[])record.Data)[20],HorizontalAlign.Right);
+			this.TextField(163,38,15,1,(string)record.Data[20],HorizontalAlign.Right);
 			this.TextField(178,38,1,1,"|");
 			// The closing rule repeats the "|--|" and 15-dash segments so that the number and
 			// amount columns line up with the rows above.

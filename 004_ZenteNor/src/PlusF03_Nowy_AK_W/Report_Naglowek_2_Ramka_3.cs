@@ -107,21 +107,21 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			// The "| 1 |" label occupies columns 94 to 98, so the first amount cell must begin at
 			// 99 to sit directly after it.
 			this.TextField(94,8,5,1,"| 1 |");
-			this.TextField(99,8,15,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
+			this.TextField(99,8,15,1,(string)record.Data[0],HorizontalAlign.Right);
 			this.TextField(114,8,1,1,"|");
-			this.TextField(115,8,15,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
+			this.TextField(115,8,15,1,(string)record.Data[1],HorizontalAlign.Right);
 			this.TextField(130,8,1,1,"|");
-			this.TextField(131,8,15,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
+			this.TextField(131,8,15,1,(string)record.Data[2],HorizontalAlign.Right);
 			this.TextField(146,8,1,1,"|");
-			this.TextField(147,8,15,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
+			this.TextField(147,8,15,1,(string)record.Data[3],HorizontalAlign.Right);
 			this.TextField(162,8,1,1,"|");
-			this.TextField(163,8,15,1,(string)((object[])record.Data)[4],HorizontalAlign.Right);
+			this.TextField(163,8,15,1,(string)record.Data[4],HorizontalAlign.Right);
 			this.TextField(178,8,1,1,"|");
-			this.TextField(179,8,15,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
+			this.TextField(179,8,15,1,(string)record.Data[5],HorizontalAlign.Right);
 			this.TextField(194,8,1,1,"|");
-			this.TextField(195,8,15,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
+			this.TextField(195,8,15,1,(string)record.Data[6],HorizontalAlign.Right);
 			this.TextField(210,8,1,1,"|");
-			this.TextField(211,8,15,1,(string)((object[])record.Data)[7],HorizontalAlign.Right);
+			this.TextField(211,8,15,1,(string)record.Data[7],HorizontalAlign.Right);
 			this.TextField(226,8,1,1,"|");
 			this.TextField(0,9,14,1,"|amortyzacyjne");
 			this.TextField(21,9,206,1,"|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -130,21 +130,21 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			// The label and the "| 2 |" marker are written as one 75-character string from column
 			// 24, ending at column 98. This lets row 10's amounts start at 99 exactly as on row 8.
 			this.TextField(24,10,75,1,"w tym wartość środków trwałych całkowicie zamortyzowanych (umorzonych)| 2 |");
-			this.TextField(99,10,15,1,(string)((object[])record.Data)[8],HorizontalAlign.Right);
+			this.TextField(99,10,15,1,(string)record.Data[8],HorizontalAlign.Right);
 			this.TextField(114,10,1,1,"|");
-			this.TextField(115,10,15,1,(string)((object[])record.Data)[9],HorizontalAlign.Right);
+			this.TextField(115,10,15,1,(string)record.Data[9],HorizontalAlign.Right);
 			this.TextField(130,10,1,1,"|");
-			this.TextField(131,10,15,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
+			this.TextField(131,10,15,1,(string)record.Data[10],HorizontalAlign.Right);
 			this.TextField(146,10,1,1,"|");
-			this.TextField(147,10,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
+			this.TextField(147,10,15,1,(string)record.Data[11],HorizontalAlign.Right);
 			this.TextField(162,10,1,1,"|");
-			this.TextField(163,10,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
+			this.TextField(163,10,15,1,(string)record.Data[12],HorizontalAlign.Right);
 			this.TextField(178,10,1,1,"|");
-			this.TextField(179,10,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
+			this.TextField(179,10,15,1,(string)record.Data[13],HorizontalAlign.Right);
 			this.TextField(194,10,1,1,"|");
-			this.TextField(195,10,15,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
+			this.TextField(195,10,15,1,(string)record.Data[14],HorizontalAlign.Right);
 			this.TextField(210,10,1,1,"|");
-			this.TextField(211,10,15,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
+			this.TextField(211,10,15,1,(string)record.Data[15],HorizontalAlign.Right);
 			this.TextField(226,10,1,1,"|");
 			this.TextField(0,11,227,1,"|--------------------|------------------------------------------------------------------------|---|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|");
 		}

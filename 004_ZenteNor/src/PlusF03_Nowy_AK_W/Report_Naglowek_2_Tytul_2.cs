@@ -31,7 +31,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 			TextField(0, 0, 30, 1, "Dane uzupełniające do działu 1");
 			// Eight columns wide, matching the "XXXXXXXX" mask the caller applies to the unit
 			// label.
-			TextField(31, 0, 8, 1, (string)((object[])(record.Data))[0]);
+			TextField(31, 0, 8, 1, (string)record.Data[0]);
 			TextField(39, 0, 25, 1, " (bez znaku po przecinku)");
 		}
 

@@ -28,7 +28,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		protected override void Generate(OutputRecord record)
 		{
 			this.TextField(0,0,45,1,"Dział 1.0. Odpisy amortyzacyjne (umorzeniowe)");
-			this.TextField(46,0,8,1,(string)((object[])record.Data)[0]);
+			this.TextField(46,0,8,1,(string)record.Data[0]);
 			this.TextField(54,0,25,1," (bez znaku po przecinku)");
 		}
 		/// <summary>

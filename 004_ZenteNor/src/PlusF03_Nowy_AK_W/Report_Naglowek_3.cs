@@ -101,17 +101,17 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             // record.Data must be an object[] of at least ten strings; items 0 to 4 fill row 11
             // and 5 to 9 fill row 13, left to right by column. A shorter array or a non-string
             // item throws here.
-            TextField(99, 11, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(99, 11, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(114, 11, 1, 1, @"|");
             // Each amount cell is 15 wide, right-aligned, and starts one column after a border:
             // 99, 115, 131, 147, 163, with borders at 114, 130, 146, 162, 178.
-            TextField(115, 11, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(115, 11, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(130, 11, 1, 1, @"|");
-            TextField(131, 11, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(131, 11, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(146, 11, 1, 1, @"|");
-            TextField(147, 11, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(147, 11, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(162, 11, 1, 1, @"|");
-            TextField(163, 11, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(163, 11, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(178, 11, 1, 1, @"|");
             TextField(0, 12, 14, 1, @"|amortyzacyjne");
             TextField(21, 12, 158, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------|");
@@ -120,15 +120,15 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             // This 75-wide text ends with the line-number cell "| 2 |", so it reaches column 98
             // and the amount starts at 99, matching row 11 where "| 1 |" sits at 94.
             TextField(24, 13, 75, 1, @"w tym wartość środków trwałych całkowicie zamortyzowanych (umorzonych)| 2 |");
-            TextField(99, 13, 15, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(99, 13, 15, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(114, 13, 1, 1, @"|");
-            TextField(115, 13, 15, 1, (string)((object[])record.Data)[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(115, 13, 15, 1, (string)record.Data[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(130, 13, 1, 1, @"|");
-            TextField(131, 13, 15, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(131, 13, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(146, 13, 1, 1, @"|");
-            TextField(147, 13, 15, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(147, 13, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(162, 13, 1, 1, @"|");
-            TextField(163, 13, 15, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(163, 13, 15, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             TextField(178, 13, 1, 1, @"|");
             // Closing rule of the table; its separators line up with the borders at 94, 98, 114,
             // 130, 146, 162 and 178.
@@ -181,7 +181,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             TextField(133, 3, 35, 1, @"działającej w imieniu sprawozdawcy)");
             // Item 0 of record.Data goes to column 178 of the last row, one character wide, so
             // only its first character fits; record.Data must be an object[] with a string there.
-            TextField(178, 3, 1, 1, (string)((object[])record.Data)[0]);
+            TextField(178, 3, 1, 1, (string)record.Data[0]);
         }
 
         /// <summary>

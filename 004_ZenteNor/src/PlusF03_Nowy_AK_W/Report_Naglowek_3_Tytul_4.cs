@@ -13,7 +13,7 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
             TextField(0, 0, 30, 1, @"Dział 2. Finansowanie nakładów");
             // Item 0 of record.Data is placed in an 8-wide slot between the title and the note on
             // no decimal places.
-            TextField(31, 0, 8, 1, (string)((object[])record.Data)[0]);
+            TextField(31, 0, 8, 1, (string)record.Data[0]);
             TextField(39, 0, 25, 1, @" (bez znaku po przecinku)");
         }
 

@@ -213,7 +213,7 @@ tableROB_WydrukLink0.DzEkspl.Data = parent.tableAMNKaSTraLink16.DzEkspl;
 tableROB_WydrukLink0.SkadSyZak.SY_zakladu_Z = parent.tableDokPrzerz.SyZak.SY_zakladu_Z;
 tableROB_WydrukLink0.SkadSyStan.Konto_anal_ = parent.tableDokPrzerz.SyStan.Konto_anal_;
 tableROB_WydrukLink0.SkadSyMod.Konto_anal_ = parent.tableDokPrzerz.SyMod.Konto_anal_;
-tableROB_WydrukLink0.RokS.Rok = ((int)(0));
+tableROB_WydrukLink0.RokS.Rok = 0;
 }
 }
 // Always true, so only the branch at the top of RowLoadData ever ends the loop.

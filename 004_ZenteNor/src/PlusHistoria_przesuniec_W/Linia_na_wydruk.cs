@@ -131,7 +131,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         
         private void RowInitialize()
         {
-            this.ProgPlusCentruj_tekst_PROC = ((ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC>(this)));
+            this.ProgPlusCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC>(this);
             // The centring routine reads the shared line, the report width and the wide flag, and
             // its result replaces the shared line, so the text is centred before it is printed.
             this.ProgPlusCentruj_tekst_PROC.Run(this.parent.parent.parent.parent.v_linia.Linia_wydruku, this.parent.parent.parent.parent.P_szerokosc_wydruku, this.P_SZEROKI);
@@ -155,7 +155,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             // default.
             if (Strings.StrEquals(Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc))
             {
-                ProgiTN_decyzja = ((ZenteNor.AllPrograms.IiTN_decyzja)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this)));
+                ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
                 ProgiTN_decyzja.Run("Naciśnięto ESC.&Czy przerwać wydruk?", this.parent.parent.parent.parent.v_Czy_nacis_ESC);
                 this.parent.parent.parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
             }

@@ -225,7 +225,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			// Ordering by the first key means ReadRow(0) takes the first record in key order if
 			// the filter matches more than one.
 			tableAMSZaklLink2.SetOrder(tableAMSZaklLink2.GetKey(1, true));
-			DataSource2tableAMSZakl = (DataEngine)tableAMSZaklLink2.GetSource();
+			DataSource2tableAMSZakl = tableAMSZaklLink2.GetSource();
 
 			tableAMStanKoszLink8.SetFields(@"Rok,SyZak,SyStan,NaStan");
 			tableAMStanKoszLink8.CreateTable();
@@ -233,7 +233,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			// must match the printout row.
 			tableAMStanKoszLink8.SetWhereFilter(@"(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
 			tableAMStanKoszLink8.SetOrder(tableAMStanKoszLink8.GetKey(1, true));
-			DataSource8tableAMStanKosz = (DataEngine)tableAMStanKoszLink8.GetSource();
+			DataSource8tableAMStanKosz = tableAMStanKoszLink8.GetSource();
 
 			tableAMSMOdLink15.SetFields(@"Rok,SyZak,SyStan,SyMOd,NaMOd");
 			tableAMSMOdLink15.CreateTable();
@@ -241,7 +241,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			// person code to find a single record.
 			tableAMSMOdLink15.SetWhereFilter(@"(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin)");
 			tableAMSMOdLink15.SetOrder(tableAMSMOdLink15.GetKey(1, true));
-			DataSource15tableAMSMOd = (DataEngine)tableAMSMOdLink15.GetSource();
+			DataSource15tableAMSMOd = tableAMSMOdLink15.GetSource();
 		}
 
 		#endregion Database initialization
@@ -489,8 +489,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(103, 1, 6, 1, @"ZAKŁAD");
 			// The code is right-aligned in 3 columns, matching the "###P0Z0" format used when the
 			// record was built.
-			TextField(110, 1, 3, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(114, 1, 30, 1, (System.String)((object[])record.Data)[1]);
+			TextField(110, 1, 3, 1, (System.String)record.Data[0], HorizontalAlign.Right);
+			TextField(114, 1, 30, 1, (System.String)record.Data[1]);
 			TextField(247, 1, 1, 1, @"|");
 			TextField(0, 2, 248, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -525,8 +525,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(0, 0, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 1, 1, @"|");
 			TextField(63, 1, 6, 1, @"ZAKŁAD");
-			TextField(70, 1, 3, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(74, 1, 30, 1, (System.String)((object[])record.Data)[1]);
+			TextField(70, 1, 3, 1, (System.String)record.Data[0], HorizontalAlign.Right);
+			TextField(74, 1, 30, 1, (System.String)record.Data[1]);
 			TextField(163, 1, 1, 1, @"|");
 			TextField(0, 2, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -555,12 +555,12 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(0, 0, 248, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 1, 1, @"|");
 			TextField(93, 1, 18, 1, @"STANOWISKO KOSZTÓW");
-			TextField(112, 1, 3, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(112, 1, 3, 1, (System.String)record.Data[0], HorizontalAlign.Right);
 			// The slash sits in the one column between the 3-wide plant code, which ends at 114,
 			// and the 7-wide cost centre code, which starts at 116.
 			TextField(115, 1, 1, 1, @"/");
-			TextField(116, 1, 7, 1, (System.String)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(124, 1, 30, 1, (System.String)((object[])record.Data)[2]);
+			TextField(116, 1, 7, 1, (System.String)record.Data[1], HorizontalAlign.Right);
+			TextField(124, 1, 30, 1, (System.String)record.Data[2]);
 			TextField(247, 1, 1, 1, @"|");
 			TextField(0, 2, 248, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -592,10 +592,10 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(0, 0, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 1, 1, @"|");
 			TextField(52, 1, 18, 1, @"STANOWISKO KOSZTÓW");
-			TextField(71, 1, 3, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(71, 1, 3, 1, (System.String)record.Data[0], HorizontalAlign.Right);
 			TextField(74, 1, 1, 1, @"/");
-			TextField(75, 1, 7, 1, (System.String)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(83, 1, 30, 1, (System.String)((object[])record.Data)[2]);
+			TextField(75, 1, 7, 1, (System.String)record.Data[1], HorizontalAlign.Right);
+			TextField(83, 1, 30, 1, (System.String)record.Data[2]);
 			TextField(163, 1, 1, 1, @"|");
 			TextField(0, 2, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -629,8 +629,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(91, 1, 27, 1, @"MATERTIALNIE ODPOWIEDZIALNY");
 			// The person code is right-aligned in 7 columns, matching the "#######P0Z0" format
 			// used when the record was built.
-			TextField(119, 1, 7, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(127, 1, 30, 1, (System.String)((object[])record.Data)[1]);
+			TextField(119, 1, 7, 1, (System.String)record.Data[0], HorizontalAlign.Right);
+			TextField(127, 1, 30, 1, (System.String)record.Data[1]);
 			TextField(247, 1, 1, 1, @"|");
 			TextField(0, 2, 248, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}
@@ -662,8 +662,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 			TextField(0, 0, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 1, 1, @"|");
 			TextField(49, 1, 27, 1, @"MATERTIALNIE ODPOWIEDZIALNY");
-			TextField(77, 1, 7, 1, (System.String)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(85, 1, 30, 1, (System.String)((object[])record.Data)[1]);
+			TextField(77, 1, 7, 1, (System.String)record.Data[0], HorizontalAlign.Right);
+			TextField(85, 1, 30, 1, (System.String)record.Data[1]);
 			TextField(163, 1, 1, 1, @"|");
 			TextField(0, 2, 164, 1, @"|------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

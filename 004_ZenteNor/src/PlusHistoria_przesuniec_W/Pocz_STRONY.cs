@@ -179,7 +179,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
                 // Character 12 is the form feed that ends the page on printers and in text output.
                 @as[1] = Language.Str(Language.ToOldChar(12), "X");
                 let.Append(msg, @as, new object[0], new object[0]);
-                this.ProgPlusiNagl_strony_linia_2_PROC = ((ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this)));
+                this.ProgPlusiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
                 // The helper returns the width, title, page number and second header line, and all
                 // four are copied back because the helper may change them.
                 this.ProgPlusiNagl_strony_linia_2_PROC.Run(this.parent.parent.parent.P_szerokosc_wydruku, this.parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, this.parent.parent.parent.v_NR_Strony_wydruku, this.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);
@@ -260,7 +260,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         {
             if (Strings.StrEquals(Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc))
             {
-                ProgiTN_decyzja = ((ZenteNor.AllPrograms.IiTN_decyzja)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this)));
+                ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
                 ProgiTN_decyzja.Run("Naciśnięto ESC.&Przerwać wydruk?", this.parent.parent.parent.v_Czy_nacis_ESC);
                 this.parent.parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
             }

@@ -58,7 +58,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 				0,
 				272,
 				1,
-				(string) ((object[]) record.Data)[0]
+				(string) record.Data[0]
 			);
 		}
 

@@ -58,7 +58,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 				0,
 				272,
 				1,
-				(string) ((object[]) record.Data)[0]
+				(string) record.Data[0]
 			);
 			// optional text fields - use default printer setting for the text
 			TextField(
@@ -66,7 +66,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 				1,
 				272,
 				1,
-				(string) ((object[]) record.Data)[1]
+				(string) record.Data[1]
 			);
 			// optional text fields - use default printer setting for the text
 			TextField(
@@ -74,7 +74,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W {
 				2,
 				272,
 				1,
-				(string) ((object[]) record.Data)[2]
+				(string) record.Data[2]
 			);
 		}
 

@@ -31,11 +31,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             // fields placed below. Slots 0 to 2 here are the title line, the symbol and the
             // right-hand operator line, all cast to string. A shorter array or a slot of another
             // type fails at this cast.
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // The right-hand text ends exactly at the table's right edge: 193 + 55 = 248, the
             // width of the ruled lines below. Row 2 is left blank as a gap before the table.
-            TextField(193, 1, 55, 1, (string)((object[])record.Data)[2]);
+            TextField(193, 1, 55, 1, (string)record.Data[2]);
             // The table header spans rows 3 to 9, so GetSize reports 10 rows. The "|" positions in
             // every row must line up, column for column, with the detail line and the total forms
             // that print amounts from column 205 on.
@@ -144,11 +144,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // In the narrow layout the right-hand text is moved so it ends at column 164 (109 +
             // 55), the width of this table. The form still reports 273 columns, like the wide one.
-            TextField(109, 1, 55, 1, (string)((object[])record.Data)[2]);
+            TextField(109, 1, 55, 1, (string)record.Data[2]);
             // The narrow table has two movement groups ("Skąd" plus one "Dokąd"). It stops after
             // column 18 and leaves out the amount columns 19 to 27 of the wide layout.
             TextField(0, 3, 164, 1, "|----|------------|----------------------------------------|-------------------|-----------------------------------------|-----------------------------------------|");
@@ -236,8 +236,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             // characters at columns 12 to 15, so numbers up to 9999 keep the suffix at column 17
             // in place.
             TextField(3, 0, 8, 1, "... c.d.");
-            TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
+            TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(17, 0, 1, 1, (string)record.Data[1]);
         }
 
         public override void Read()
@@ -272,11 +272,11 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         {
             // The short headers repeat the title lines and only the column-number row, for pages
             // after the first. That is why they are 6 rows high instead of 10.
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // This uses the same 193 offset as the full wide header, so both wide headers put the
             // right-hand text in the same place.
-            TextField(193, 1, 55, 1, (string)((object[])record.Data)[2]);
+            TextField(193, 1, 55, 1, (string)record.Data[2]);
             TextField(0, 3, 248, 1, "|------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 3, 1, "1 |");
@@ -350,9 +350,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         {
             // In the short narrow header, the ruled line at row 3 repeats the column-divider
             // pattern instead of a plain dash line. It has to keep the same 164-character width.
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(109, 1, 55, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(109, 1, 55, 1, (string)record.Data[2]);
             TextField(0, 3, 164, 1, "|----|------------|----------------------------------------|---|-------|-------|---|-------|-------|---|------|----------|---|-------|-------|---|------|----------|");
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 3, 1, "1 |");
@@ -412,13 +412,13 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         {
             // The detail text is preformatted into 205 characters, columns 0 to 204. It must
             // already contain the column separators of the header, because this form adds none.
-            TextField(0, 0, 205, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 205, 1, (string)record.Data[0]);
             // The three amounts are right-aligned so their digits end at the same place on every
             // line: columns 205 to 218, 219 to 232 and 233 to 245. A value longer than its width
             // does not fit into its field.
-            TextField(205, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(219, 0, 14, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(233, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+            TextField(205, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(219, 0, 14, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(233, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
         }
 
         public override void Read()
@@ -461,10 +461,10 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             // The plant code is slot 0 and the three subtotal amounts are slots 1 to 3. They use
             // the same amount positions as the detail line, so the subtotals sit under their
             // columns.
-            TextField(15, 0, 3, 1, (string)((object[])record.Data)[0]);
-            TextField(205, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(219, 0, 14, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(233, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+            TextField(15, 0, 3, 1, (string)record.Data[0]);
+            TextField(205, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(219, 0, 14, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(233, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
         }
 
         public override void Read()
@@ -504,9 +504,9 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
             TextField(2, 1, 20, 1, "Ogółem na wydruku");
             // The grand total has no label column, so its slots start at 0. The amounts are slot 0
             // to 2, not 1 to 3 as in the detail and subtotal forms.
-            TextField(205, 1, 14, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(219, 1, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(233, 1, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+            TextField(205, 1, 14, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(219, 1, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(233, 1, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
             TextField(1, 2, 246, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------");
         }
 

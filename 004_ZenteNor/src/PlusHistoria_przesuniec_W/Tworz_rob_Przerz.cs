@@ -618,7 +618,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
         }
 
         // Copy the current row into the tables we are using as flat buffers
-        DataRowView tableDokPrzerzRow = (DataRowView)DataSourcetableDokPrzerz.ReadRow( RowNumber);
+        DataRowView tableDokPrzerzRow = DataSourcetableDokPrzerz.ReadRow( RowNumber);
         tableDokPrzerz.ReadIdentity( tableDokPrzerzRow);
         tableDokPrzerz.ReadRok( tableDokPrzerzRow);
         tableDokPrzerz.ReadMc( tableDokPrzerzRow);
@@ -996,7 +996,7 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
       EdittableDokPrzerz_Mc_Miesiac.SetValueIfDifferent(EdittableDokPrzerz_Mc_Miesiac_Value);
       // The inventory-number mask is replaced on every bind by the pattern from
       // parent.parent.parent. The designer mask only applies until the first bind.
-      this.EdittableDokPrzerz_NrInw_S_Indeks.Mask = Strings.STrim((string)parent.parent.parent.tableAMParAmorLink72.WzorNrInw);
+      this.EdittableDokPrzerz_NrInw_S_Indeks.Mask = Strings.STrim(parent.parent.parent.tableAMParAmorLink72.WzorNrInw);
       this.EdittableDokPrzerz_NrInw_S_Indeks.ReadOnly = this.executionControl.IsSelectMode;
       string EdittableDokPrzerz_NrInw_S_Indeks_Text = tableDokPrzerz.NrInw.S_Indeks;
       EdittableDokPrzerz_NrInw_S_Indeks.SetTextIfDifferent(EdittableDokPrzerz_NrInw_S_Indeks_Text);

@@ -64,9 +64,9 @@ public class Cz_1
 		{
 			// Compares against the normalised value, so assigning an equivalent string sets no
 			// dirty flag and raises no event.
-			if (field_PAR_Co != KMPRuntime.Lang.Language.ZeroStr((System.String)value, format_PAR_Co))
+			if (field_PAR_Co != KMPRuntime.Lang.Language.ZeroStr(value, format_PAR_Co))
 			{
-				field_PAR_Co = KMPRuntime.Lang.Language.ZeroStr((System.String)value, format_PAR_Co);
+				field_PAR_Co = KMPRuntime.Lang.Language.ZeroStr(value, format_PAR_Co);
 				isDirty_PAR_Co = true;
 				if (eventUpdate_PAR_Co != null)
 				{

@@ -251,11 +251,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		/// </summary>
 		private void RowInitialize()
 		{
-			if ( (bool) parent.parent.parent.P_Szeroki.Tak_Nie_P )
+			if ( parent.parent.parent.P_Szeroki.Tak_Nie_P )
 			{
 				// Comparison uses the trimmed value, so trailing padding on PAR_Co does not stop a
 				// match.
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "zaklad" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "zaklad" ) )
 				{
 					// The wide plant section also carries the material-responsible and supplier
 					// columns. The narrow layout splits these into "zaklad" and "matodp".
@@ -277,7 +277,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "majatek" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "majatek" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Majatek_Szeroki ), 
@@ -297,7 +297,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}				
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
 				{
 					// v_sezon has one character per month, M1 through M12, with "T" or "N" for
 					// each. Example: Sezon set with M1–M3 true and the rest false gives
@@ -305,10 +305,10 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					// "TTTTTTTTTTTT". Both results are twelve characters long, matching
 					// format_v_sezon. This assignment has to come before the WNP print below,
 					// which reads v_sezon.
-					v_sezon = (string) ( parent.tableAMNKaSTra.Sezon ? ( tableAMSezonLink26.M1 ? "T" : "N" ) + ( tableAMSezonLink26.M2 ? "T" : "N" ) + ( tableAMSezonLink26.M3 ? "T" : "N" ) + ( tableAMSezonLink26.M4 ? "T" : "N" ) + ( tableAMSezonLink26.M5 ? "T" : "N" ) + ( tableAMSezonLink26.M6 ? "T" : "N" ) + ( tableAMSezonLink26.M7 ? "T" : "N" ) + ( tableAMSezonLink26.M8 ? "T" : "N" ) + ( tableAMSezonLink26.M9 ? "T" : "N" ) + ( tableAMSezonLink26.M10 ? "T" : "N" ) + ( tableAMSezonLink26.M11 ? "T" : "N" ) + ( tableAMSezonLink26.M12 ? "T" : "N" ) : KMPRuntime.Lang.Strings.Repeat( "T", 12 ) );
+					v_sezon = ( parent.tableAMNKaSTra.Sezon ? ( tableAMSezonLink26.M1 ? "T" : "N" ) + ( tableAMSezonLink26.M2 ? "T" : "N" ) + ( tableAMSezonLink26.M3 ? "T" : "N" ) + ( tableAMSezonLink26.M4 ? "T" : "N" ) + ( tableAMSezonLink26.M5 ? "T" : "N" ) + ( tableAMSezonLink26.M6 ? "T" : "N" ) + ( tableAMSezonLink26.M7 ? "T" : "N" ) + ( tableAMSezonLink26.M8 ? "T" : "N" ) + ( tableAMSezonLink26.M9 ? "T" : "N" ) + ( tableAMSezonLink26.M10 ? "T" : "N" ) + ( tableAMSezonLink26.M11 ? "T" : "N" ) + ( tableAMSezonLink26.M12 ? "T" : "N" ) : KMPRuntime.Lang.Strings.Repeat( "T", 12 ) );
 				}
 
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_WNP_szeroki ), 
@@ -327,7 +327,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}					
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "daty" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "daty" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Daty_szeroki ), 
@@ -349,9 +349,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			
 			// The narrow layout splits the wide sections into smaller ones. Each Append receives
 			// only the columns its report type prints.
-			if ( !(bool) parent.parent.parent.P_Szeroki.Tak_Nie_P )
+			if ( !parent.parent.parent.P_Szeroki.Tak_Nie_P )
 			{
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "zaklad" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "zaklad" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_ZakladStan_Waski ), 
@@ -367,7 +367,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "matodp" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "matodp" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_MatOdpDostawca_Waski ), 
@@ -383,7 +383,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "majatek" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "majatek" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Majatek_Waski ), 
@@ -399,7 +399,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "typ" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "typ" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Typ_waski ), 
@@ -415,15 +415,15 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}				
 
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "sezon" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "sezon" ) )
 				{
 					// This is the same twelve-month build as in the wide layout. It must run
 					// before the "sezon" print below. In the narrow layout only "sezon" computes
 					// v_sezon, and the narrow WNP section does not print it.
-					v_sezon = (string) ( parent.tableAMNKaSTra.Sezon ? ( tableAMSezonLink26.M1 ? "T" : "N" ) + ( tableAMSezonLink26.M2 ? "T" : "N" ) + ( tableAMSezonLink26.M3 ? "T" : "N" ) + ( tableAMSezonLink26.M4 ? "T" : "N" ) + ( tableAMSezonLink26.M5 ? "T" : "N" ) + ( tableAMSezonLink26.M6 ? "T" : "N" ) + ( tableAMSezonLink26.M7 ? "T" : "N" ) + ( tableAMSezonLink26.M8 ? "T" : "N" ) + ( tableAMSezonLink26.M9 ? "T" : "N" ) + ( tableAMSezonLink26.M10 ? "T" : "N" ) + ( tableAMSezonLink26.M11 ? "T" : "N" ) + ( tableAMSezonLink26.M12 ? "T" : "N" ) : KMPRuntime.Lang.Strings.Repeat( "T", 12 ) );
+					v_sezon = ( parent.tableAMNKaSTra.Sezon ? ( tableAMSezonLink26.M1 ? "T" : "N" ) + ( tableAMSezonLink26.M2 ? "T" : "N" ) + ( tableAMSezonLink26.M3 ? "T" : "N" ) + ( tableAMSezonLink26.M4 ? "T" : "N" ) + ( tableAMSezonLink26.M5 ? "T" : "N" ) + ( tableAMSezonLink26.M6 ? "T" : "N" ) + ( tableAMSezonLink26.M7 ? "T" : "N" ) + ( tableAMSezonLink26.M8 ? "T" : "N" ) + ( tableAMSezonLink26.M9 ? "T" : "N" ) + ( tableAMSezonLink26.M10 ? "T" : "N" ) + ( tableAMSezonLink26.M11 ? "T" : "N" ) + ( tableAMSezonLink26.M12 ? "T" : "N" ) : KMPRuntime.Lang.Strings.Repeat( "T", 12 ) );
 				}	
 
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "WNP" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_WNP_waski ), 
@@ -439,7 +439,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "sezon" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "sezon" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_sezon_waski ), 
@@ -454,7 +454,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}					
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "rozchod" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "rozchod" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Rozchod_waski ), 
@@ -469,7 +469,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					);
 				}	
 				
-				if ( (bool) KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "przecena" ) )
+				if ( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Strings.STrim( PAR_Co ), "przecena" ) )
 				{
 					parent.parent.IODrukarkaEkranPlik.Append(
 						typeof( Report_Cz_2_Przecena_waski ), 
@@ -741,8 +741,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMRoMajLink2.ResetIdentity();
 					tableAMRoMajLink2.Rok = (long)0;
-					tableAMRoMajLink2.SyRoMaj = (string)"";
-					tableAMRoMajLink2.NaRoMaj = (string)"";
+					tableAMRoMajLink2.SyRoMaj = "";
+					tableAMRoMajLink2.NaRoMaj = "";
 				}
 			}
 			if ( DataSource8tableAMGrupRoMa != null )
@@ -767,8 +767,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMGrupRoMaLink8.ResetIdentity();
 					tableAMGrupRoMaLink8.Rok = (long)0;
-					tableAMGrupRoMaLink8.SyGrRoMaj = (string)"";
-					tableAMGrupRoMaLink8.NaGrRoMaj = (string)"";
+					tableAMGrupRoMaLink8.SyGrRoMaj = "";
+					tableAMGrupRoMaLink8.NaGrRoMaj = "";
 				}
 			}
 			if ( DataSource14tableAMSSGW != null )
@@ -793,8 +793,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMSSGWLink14.ResetIdentity();
 					tableAMSSGWLink14.Rok = (long)0;
-					tableAMSSGWLink14.SyGoWy = (string)"";
-					tableAMSSGWLink14.NaGoWy = (string)"";
+					tableAMSSGWLink14.SyGoWy = "";
+					tableAMSSGWLink14.NaGoWy = "";
 				}
 			}
 			if ( DataSource20tableAMSTyp != null )
@@ -819,8 +819,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMSTypLink20.ResetIdentity();
 					tableAMSTypLink20.Rok = (long)0;
-					tableAMSTypLink20.SyTyp = (string)"";
-					tableAMSTypLink20.NaTyp = (string)"";
+					tableAMSTypLink20.SyTyp = "";
+					tableAMSTypLink20.NaTyp = "";
 				}
 			}
 			if ( DataSource26tableAMSezon != null )
@@ -864,19 +864,19 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 					tableAMSezonLink26.ResetIdentity();
 					tableAMSezonLink26.Rok = (long)0;
 					tableAMSezonLink26.KRST = (long)0;
-					tableAMSezonLink26.NrInw = (string)"";
-					tableAMSezonLink26.M1 = (bool)false;
-					tableAMSezonLink26.M2 = (bool)false;
-					tableAMSezonLink26.M3 = (bool)false;
-					tableAMSezonLink26.M4 = (bool)false;
-					tableAMSezonLink26.M5 = (bool)false;
-					tableAMSezonLink26.M6 = (bool)false;
-					tableAMSezonLink26.M7 = (bool)false;
-					tableAMSezonLink26.M8 = (bool)false;
-					tableAMSezonLink26.M9 = (bool)false;
-					tableAMSezonLink26.M10 = (bool)false;
-					tableAMSezonLink26.M11 = (bool)false;
-					tableAMSezonLink26.M12 = (bool)false;
+					tableAMSezonLink26.NrInw = "";
+					tableAMSezonLink26.M1 = false;
+					tableAMSezonLink26.M2 = false;
+					tableAMSezonLink26.M3 = false;
+					tableAMSezonLink26.M4 = false;
+					tableAMSezonLink26.M5 = false;
+					tableAMSezonLink26.M6 = false;
+					tableAMSezonLink26.M7 = false;
+					tableAMSezonLink26.M8 = false;
+					tableAMSezonLink26.M9 = false;
+					tableAMSezonLink26.M10 = false;
+					tableAMSezonLink26.M11 = false;
+					tableAMSezonLink26.M12 = false;
 				}
 			}
 			if ( DataSource44tableAMRodzWNP != null )
@@ -901,8 +901,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMRodzWNPLink44.ResetIdentity();
 					tableAMRodzWNPLink44.Rok = (long)0;
-					tableAMRodzWNPLink44.SyRodzWNP = (string)"";
-					tableAMRodzWNPLink44.NaRodzWNP = (string)"";
+					tableAMRodzWNPLink44.SyRodzWNP = "";
+					tableAMRodzWNPLink44.NaRodzWNP = "";
 				}
 			}
 			if ( DataSource50tableAMSGrpWNP != null )
@@ -927,8 +927,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 				{
 					tableAMSGrpWNPLink50.ResetIdentity();
 					tableAMSGrpWNPLink50.Rok = (long)0;
-					tableAMSGrpWNPLink50.SyGrWNP = (string)"";
-					tableAMSGrpWNPLink50.NaGrWNP = (string)"";
+					tableAMSGrpWNPLink50.SyGrWNP = "";
+					tableAMSGrpWNPLink50.NaGrWNP = "";
 				}
 			}
 

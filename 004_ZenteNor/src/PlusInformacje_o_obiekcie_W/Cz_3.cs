@@ -180,7 +180,7 @@ public class Report_Cz_3_Notatki_szeroki: TextOutputForm
       }
     protected override void Generate(OutputRecord @record)
       {
-        TextField(0, 0, 120, 2, (string)(((object[])@record.Data)[0]));
+        TextField(0, 0, 120, 2, (string)(@record.Data[0]));
       }
     /// <summary>
     /// Parses the printed block back into the notes field, keeping its stored format.
@@ -213,7 +213,7 @@ public class Report_Cz_3_Notatki_waski: TextOutputForm
       }
     protected override void Generate(OutputRecord @record)
       {
-        TextField(0, 0, 60, 4, (string)(((object[])@record.Data)[0]));
+        TextField(0, 0, 60, 4, (string)(@record.Data[0]));
       }
     public override void Read()
       {

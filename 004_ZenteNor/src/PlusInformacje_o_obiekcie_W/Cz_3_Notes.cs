@@ -250,7 +250,7 @@ public class Report_Cz_3_Notes_Linia: TextOutputForm
       }
     protected override void Generate(OutputRecord @record)
       {
-        TextField(0, 0, 80, 1, (string)(((object[])@record.Data)[0]));
+        TextField(0, 0, 80, 1, (string)(@record.Data[0]));
       }
     public override void Read()
       {

@@ -501,32 +501,32 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		{
 			// The record indexes 0..22 follow the argument order built in Dokumenty.RowInitialize.
 			// The column positions here must agree with those in Read.
-			TextField( 0, 0, 4, 1, ( string )((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 5, 0, 2, 1, ( string )((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 8, 0, 3, 1, ( string )((object[])record.Data)[2] );
-			TextField( 12, 0, 3, 1, ( string )((object[])record.Data)[3] );
-			TextField( 16, 0, 6, 1, ( string )((object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 23, 0, 10, 1, ( string )((object[])record.Data)[5] );
-			TextField( 34, 0, 15, 1, ( string )((object[])record.Data)[6], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 50, 0, 15, 1, ( string )((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 66, 0, 15, 1, ( string )((object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 82, 0, 15, 1, ( string )((object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 98, 0, 15, 1, ( string )((object[])record.Data)[10], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 114, 0, 15, 1, ( string )((object[])record.Data)[11], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 132, 0, 3, 1, ( string )((object[])record.Data)[12] );
-			TextField( 138, 0, 2, 1, ( string )((object[])record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 0, 0, 4, 1, ( string )record.Data[0], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 5, 0, 2, 1, ( string )record.Data[1], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 8, 0, 3, 1, ( string )record.Data[2] );
+			TextField( 12, 0, 3, 1, ( string )record.Data[3] );
+			TextField( 16, 0, 6, 1, ( string )record.Data[4], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 23, 0, 10, 1, ( string )record.Data[5] );
+			TextField( 34, 0, 15, 1, ( string )record.Data[6], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 50, 0, 15, 1, ( string )record.Data[7], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 66, 0, 15, 1, ( string )record.Data[8], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 82, 0, 15, 1, ( string )record.Data[9], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 98, 0, 15, 1, ( string )record.Data[10], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 114, 0, 15, 1, ( string )record.Data[11], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 132, 0, 3, 1, ( string )record.Data[12] );
+			TextField( 138, 0, 2, 1, ( string )record.Data[13], TextOutputForm.HorizontalAlign.RIGHT );
 			TextField( 140, 0, 1, 1, "/" );
-			TextField( 141, 0, 4, 1, ( string )((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 146, 0, 3, 1, ( string )((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 141, 0, 4, 1, ( string )record.Data[14], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 146, 0, 3, 1, ( string )record.Data[15], TextOutputForm.HorizontalAlign.RIGHT );
 			TextField( 149, 0, 1, 1, "/" );
-			TextField( 150, 0, 7, 1, ( string )((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 150, 0, 7, 1, ( string )record.Data[16], TextOutputForm.HorizontalAlign.RIGHT );
 			TextField( 157, 0, 1, 1, "/" );
-			TextField( 158, 0, 7, 1, ( string )((object[])record.Data)[17], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 166, 0, 19, 1, ( string )((object[])record.Data)[18] );
-			TextField( 186, 0, 20, 1, ( string )((object[])record.Data)[19] );
-			TextField( 207, 0, 20, 1, ( string )((object[])record.Data)[20] );
-			TextField( 228, 0, 3, 1, ( string )((object[])record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT );
-			TextField( 232, 0, 3, 1, ( string )((object[])record.Data)[22] );
+			TextField( 158, 0, 7, 1, ( string )record.Data[17], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 166, 0, 19, 1, ( string )record.Data[18] );
+			TextField( 186, 0, 20, 1, ( string )record.Data[19] );
+			TextField( 207, 0, 20, 1, ( string )record.Data[20] );
+			TextField( 228, 0, 3, 1, ( string )record.Data[21], TextOutputForm.HorizontalAlign.RIGHT );
+			TextField( 232, 0, 3, 1, ( string )record.Data[22] );
 		}
 		
 		/// <summary>

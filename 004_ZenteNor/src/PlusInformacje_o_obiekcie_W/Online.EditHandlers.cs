@@ -158,7 +158,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             executionControl.CurrentControl = ActiveControl;
             // The flow runs even when nothing was written back. Moving through a field triggers it
             // whether or not the value changed.
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditVE_Rok_Rok_Enter(System.Object sender, System.EventArgs e)
@@ -184,7 +184,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditVE_Rok_Rok;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqZakOD_SY_zakladu_Z_Enter(System.Object sender, System.EventArgs e)
@@ -205,7 +205,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqZakOD_SY_zakladu_Z;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqZakDO_SY_zakladu_Z_Enter(System.Object sender, System.EventArgs e)
@@ -226,7 +226,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqZakDO_SY_zakladu_Z;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqKRSTOD_KRST_Enter(System.Object sender, System.EventArgs e)
@@ -247,7 +247,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqKRSTOD_KRST;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqKRSTDO_KRST_Enter(System.Object sender, System.EventArgs e)
@@ -268,7 +268,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqKRSTDO_KRST;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqNrInwOD_S_Indeks_Enter(System.Object sender, System.EventArgs e)
@@ -290,7 +290,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqNrInwOD_S_Indeks;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqNrInwDO_S_Indeks_Enter(System.Object sender, System.EventArgs e)
@@ -310,7 +310,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqNrInwDO_S_Indeks;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqGrMajOD_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -334,7 +334,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqGrMajOD_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqGrMajDO_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -354,7 +354,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqGrMajDO_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqRoMajOD_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -374,7 +374,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqRoMajOD_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqRoMajDO_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -394,7 +394,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqRoMajDO_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqSGWOD_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -414,7 +414,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqSGWOD_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqSGWDO_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -434,7 +434,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqSGWDO_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqRodzDzOD_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -454,7 +454,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqRodzDzOD_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqRodzDzDO_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -474,7 +474,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqRodzDzDO_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqTypOD_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -494,7 +494,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqTypOD_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqTypDO_SySlownik_Enter(System.Object sender, System.EventArgs e)
@@ -514,7 +514,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqTypDO_SySlownik;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqDzOD_Data_Enter(System.Object sender, System.EventArgs e)
@@ -535,7 +535,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqDzOD_Data;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void EditqDzDO_Data_Enter(System.Object sender, System.EventArgs e)
@@ -556,7 +556,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             }
             executionControl.PreviousControl = (System.Windows.Forms.Control) EditqDzDO_Data;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         private void RadioPanelVE_Porzadek_Enter(System.Object sender, System.EventArgs e)
@@ -576,7 +576,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
         {
             executionControl.PreviousControl = (System.Windows.Forms.Control) RadioPanelVE_Porzadek;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         /// <summary>
@@ -610,7 +610,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
         {
             executionControl.PreviousControl = (System.Windows.Forms.Control) CheckBoxVE_ST_Tak_Nie_P;
             executionControl.CurrentControl = ActiveControl;
-            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, (System.Windows.Forms.Control) ActiveControl);
+            executionControl.ExecuteFlow(this, (System.Windows.Forms.Control) sender, ActiveControl);
         }
         
         /// <summary>

@@ -129,7 +129,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qZakOD.SY_zakladu_Z = ((int)(this.EditqZakOD_SY_zakladu_Z.Value));
                             }
                             this.ProgP_Zaklady = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this);
-                            this.ProgP_Zaklady.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qZakOD.SY_zakladu_Z), ((bool)(true)));
+                            this.ProgP_Zaklady.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qZakOD.SY_zakladu_Z), true);
                             // The lookup result always overwrites the field, including when the
                             // user leaves the list without picking.
                             this.qZakOD.SY_zakladu_Z = this.ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
@@ -150,7 +150,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qZakDO.SY_zakladu_Z = ((int)(this.EditqZakDO_SY_zakladu_Z.Value));
                             }
                             this.ProgP_Zaklady = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this);
-                            this.ProgP_Zaklady.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qZakDO.SY_zakladu_Z), ((bool)(true)));
+                            this.ProgP_Zaklady.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qZakDO.SY_zakladu_Z), true);
                             this.qZakDO.SY_zakladu_Z = this.ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -166,7 +166,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qKRSTOD.KRST = ((int)(this.EditqKRSTOD_KRST.Value));
                             }
                             this.ProgPlusSKRST = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this);
-                            this.ProgPlusSKRST.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), ((bool)(true)));
+                            this.ProgPlusSKRST.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), true);
                             // The class lookup returns a plain value, not a record, so it is
                             // assigned directly.
                             this.qKRSTOD.KRST = this.ProgPlusSKRST.RET_SKRST;
@@ -184,7 +184,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qKRSTDO.KRST = ((int)(this.EditqKRSTDO_KRST.Value));
                             }
                             this.ProgPlusSKRST = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this);
-                            this.ProgPlusSKRST.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qKRSTDO.KRST), ((bool)(true)));
+                            this.ProgPlusSKRST.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), new System.Nullable<System.Int32>(this.qKRSTDO.KRST), true);
                             this.qKRSTDO.KRST = this.ProgPlusSKRST.RET_SKRST;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -203,7 +203,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                             // The inventory-number lookup takes its year and month from P_rok and
                             // P_mc, not from v0_rok like the other lookups. It is filtered by the
                             // from-class in qKRSTOD.
-                            this.ProgP_Kartoteka_PRZEG.Run(("" + ""), ("" + ""), new System.Nullable<System.Int32>(this.parent.P_rok.Rok), new System.Nullable<System.Int32>(this.parent.P_mc.Miesiac), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), this.qNrInwOD.S_Indeks, ((bool)(true)));
+                            this.ProgP_Kartoteka_PRZEG.Run(("" + ""), ("" + ""), new System.Nullable<System.Int32>(this.parent.P_rok.Rok), new System.Nullable<System.Int32>(this.parent.P_mc.Miesiac), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), this.qNrInwOD.S_Indeks, true);
                             this.qNrInwOD.S_Indeks = this.ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -219,7 +219,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qNrInwDO.S_Indeks = this.EditqNrInwDO_S_Indeks.Text;
                             }
                             this.ProgP_Kartoteka_PRZEG = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Kartoteka_PRZEG>(this);
-                            this.ProgP_Kartoteka_PRZEG.Run(("" + ""), ("" + ""), new System.Nullable<System.Int32>(this.parent.P_rok.Rok), new System.Nullable<System.Int32>(this.parent.P_mc.Miesiac), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), this.qNrInwDO.S_Indeks, ((bool)(true)));
+                            this.ProgP_Kartoteka_PRZEG.Run(("" + ""), ("" + ""), new System.Nullable<System.Int32>(this.parent.P_rok.Rok), new System.Nullable<System.Int32>(this.parent.P_mc.Miesiac), new System.Nullable<System.Int32>(this.qKRSTOD.KRST), this.qNrInwDO.S_Indeks, true);
                             this.qNrInwDO.S_Indeks = this.ProgP_Kartoteka_PRZEG.RET_NrInw.S_Indeks;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -235,7 +235,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qGrMajOD.SySlownik = this.EditqGrMajOD_SySlownik.Text;
                             }
                             this.ProgP_SGrup = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this);
-                            this.ProgP_SGrup.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qGrMajOD.SySlownik, ((bool)(true)));
+                            this.ProgP_SGrup.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qGrMajOD.SySlownik, true);
                             this.qGrMajOD.SySlownik = this.ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -251,7 +251,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qGrMajDO.SySlownik = this.EditqGrMajDO_SySlownik.Text;
                             }
                             this.ProgP_SGrup = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this);
-                            this.ProgP_SGrup.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qGrMajDO.SySlownik, ((bool)(true)));
+                            this.ProgP_SGrup.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qGrMajDO.SySlownik, true);
                             this.qGrMajDO.SySlownik = this.ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -267,7 +267,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qRoMajOD.SySlownik = this.EditqRoMajOD_SySlownik.Text;
                             }
                             this.ProgP_SRoMaj = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this);
-                            this.ProgP_SRoMaj.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRoMajOD.SySlownik, ((bool)(true)));
+                            this.ProgP_SRoMaj.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRoMajOD.SySlownik, true);
                             this.qRoMajOD.SySlownik = this.ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -283,7 +283,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qRoMajDO.SySlownik = this.EditqRoMajDO_SySlownik.Text;
                             }
                             this.ProgP_SRoMaj = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this);
-                            this.ProgP_SRoMaj.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRoMajDO.SySlownik, ((bool)(true)));
+                            this.ProgP_SRoMaj.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRoMajDO.SySlownik, true);
                             this.qRoMajDO.SySlownik = this.ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -299,7 +299,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qSGWOD.SySlownik = this.EditqSGWOD_SySlownik.Text;
                             }
                             this.ProgP_SSGW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this);
-                            this.ProgP_SSGW.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qSGWOD.SySlownik, ((bool)(true)));
+                            this.ProgP_SSGW.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qSGWOD.SySlownik, true);
                             this.qSGWOD.SySlownik = this.ProgP_SSGW.RET_SyGoWy.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -315,7 +315,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qSGWDO.SySlownik = this.EditqSGWDO_SySlownik.Text;
                             }
                             this.ProgP_SSGW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this);
-                            this.ProgP_SSGW.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qSGWDO.SySlownik, ((bool)(true)));
+                            this.ProgP_SSGW.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qSGWDO.SySlownik, true);
                             this.qSGWDO.SySlownik = this.ProgP_SSGW.RET_SyGoWy.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -331,7 +331,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qRodzDzOD.SySlownik = this.EditqRodzDzOD_SySlownik.Text;
                             }
                             this.ProgP_Rodzaje_dzialalnosci = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this);
-                            this.ProgP_Rodzaje_dzialalnosci.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRodzDzOD.SySlownik, ((bool)(true)));
+                            this.ProgP_Rodzaje_dzialalnosci.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRodzDzOD.SySlownik, true);
                             this.qRodzDzOD.SySlownik = this.ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -347,7 +347,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qRodzDzDO.SySlownik = this.EditqRodzDzDO_SySlownik.Text;
                             }
                             this.ProgP_Rodzaje_dzialalnosci = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this);
-                            this.ProgP_Rodzaje_dzialalnosci.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRodzDzDO.SySlownik, ((bool)(true)));
+                            this.ProgP_Rodzaje_dzialalnosci.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qRodzDzDO.SySlownik, true);
                             this.qRodzDzDO.SySlownik = this.ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -363,7 +363,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qTypOD.SySlownik = this.EditqTypOD_SySlownik.Text;
                             }
                             this.ProgP_STyp = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this);
-                            this.ProgP_STyp.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qTypOD.SySlownik, ((bool)(true)));
+                            this.ProgP_STyp.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qTypOD.SySlownik, true);
                             this.qTypOD.SySlownik = this.ProgP_STyp.RET_SyTyp.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -379,7 +379,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
                                 this.qTypDO.SySlownik = this.EditqTypDO_SySlownik.Text;
                             }
                             this.ProgP_STyp = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this);
-                            this.ProgP_STyp.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qTypDO.SySlownik, ((bool)(true)));
+                            this.ProgP_STyp.Run(new System.Nullable<System.Int32>(this.parent.v0_rok.Rok), this.qTypDO.SySlownik, true);
                             this.qTypDO.SySlownik = this.ProgP_STyp.RET_SyTyp.SySlownik;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
@@ -478,7 +478,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
             if ((tabIndex == (this.EditVE_M_c_obr_Miesiac.TabIndex + 1))) {
                 if (keyboard) {
                     this.ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
-                    this.ProgPlusiDaj_nazwe_miesiaca_nr.Run(new System.Nullable<System.Int32>(this.VE_M_c_obr.Miesiac), this.VE_Naz_m_ca.Nazwa_miesiaca, ((bool)(true)));
+                    this.ProgPlusiDaj_nazwe_miesiaca_nr.Run(new System.Nullable<System.Int32>(this.VE_M_c_obr.Miesiac), this.VE_Naz_m_ca.Nazwa_miesiaca, true);
                     // The lookup can change the month number as well as the name, so both are
                     // copied back.
                     this.VE_M_c_obr.Miesiac = this.ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;

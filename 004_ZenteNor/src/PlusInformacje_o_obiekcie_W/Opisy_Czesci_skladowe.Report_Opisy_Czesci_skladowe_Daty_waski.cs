@@ -34,20 +34,20 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(14, 0, 8, 1, "Nr fabr.");
-			TextField(22, 0, 20, 1, (string)((object[])record.Data)[0]);
+			TextField(22, 0, 20, 1, (string)record.Data[0]);
 			TextField(44, 0, 12, 1, "Mc/Rok prod.");
 			// Month (2 columns) and year (4 columns) sit either side of the "/" at column 60.
-			TextField(58, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(58, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Right);
 			TextField(60, 0, 1, 1, "/");
-			TextField(61, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+			TextField(61, 0, 4, 1, (string)record.Data[2], HorizontalAlign.Right);
 			TextField(70, 0, 11, 1, "Data zakupu");
-			TextField(91, 0, 10, 1, (string)((object[])record.Data)[3]);
+			TextField(91, 0, 10, 1, (string)record.Data[3]);
 			TextField(14, 1, 14, 1, "Data przychodu");
-			TextField(29, 1, 10, 1, (string)((object[])record.Data)[4]);
+			TextField(29, 1, 10, 1, (string)record.Data[4]);
 			TextField(44, 1, 13, 1, "Data rozchodu");
-			TextField(58, 1, 10, 1, (string)((object[])record.Data)[5]);
+			TextField(58, 1, 10, 1, (string)record.Data[5]);
 			TextField(70, 1, 20, 1, "Data przyj.do ekspl.");
-			TextField(91, 1, 10, 1, (string)((object[])record.Data)[6]);
+			TextField(91, 1, 10, 1, (string)record.Data[6]);
 		}
 
 		/// <summary>

@@ -35,9 +35,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		{
 			TextField(0, 0, 8, 1, "Część nr");
 			// The part number is right-aligned in 3 columns, matching its "###" format.
-			TextField(9, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(14, 0, 60, 1, (string)((object[])record.Data)[1]);
-			TextField(76, 0, 60, 1, (string)((object[])record.Data)[2]);
+			TextField(9, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(14, 0, 60, 1, (string)record.Data[1]);
+			TextField(76, 0, 60, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -34,9 +34,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 8, 1, "Część nr");
-			TextField(9, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(14, 0, 60, 1, (string)((object[])record.Data)[1]);
-			TextField(14, 1, 60, 1, (string)((object[])record.Data)[2]);
+			TextField(9, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(14, 0, 60, 1, (string)record.Data[1]);
+			TextField(14, 1, 60, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -107,7 +107,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
       reflect = new FieldStack(this, false);
       // The last two delegates write the backing field directly and report dirtiness. Loads
       // through them skip the setter's change event.
-      reflect.Register("PAR -Pelny naglowek", null, typeof (bool), delegate() { return (bool) PAR_Pelny_naglowek; }, delegate(object val) { PAR_Pelny_naglowek = (bool) val; }, delegate(object val) { field_PAR_Pelny_naglowek = (bool) val; }, delegate() { return isDirty_PAR_Pelny_naglowek; }); 
+      reflect.Register("PAR -Pelny naglowek", null, typeof (bool), delegate() { return PAR_Pelny_naglowek; }, delegate(object val) { PAR_Pelny_naglowek = (bool) val; }, delegate(object val) { field_PAR_Pelny_naglowek = (bool) val; }, delegate() { return isDirty_PAR_Pelny_naglowek; }); 
       #endregion field_registrations
     }
 

@@ -28,12 +28,12 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		{
 			// The 8-character label fills columns 0 to 7, so the value at 8 follows with no gap.
 			base.TextField(0, 0, 8, 1, "Wyposaż.");
-			base.TextField(8, 0, 60, 1, (string)((object[]) record.Data)[0]);
-			base.TextField(69, 0, 60, 1, (string)((object[]) record.Data)[1]);
+			base.TextField(8, 0, 60, 1, (string)record.Data[0]);
+			base.TextField(69, 0, 60, 1, (string)record.Data[1]);
 			// The second equipment field ends at 128. This label takes 130 to 137 and the
 			// inventory note runs from 138 to 197.
 			base.TextField(130, 0, 8, 1, "Kom.Inw.");
-			base.TextField(138, 0, 60, 1, (string)((object[]) record.Data)[2]);
+			base.TextField(138, 0, 60, 1, (string)record.Data[2]);
 		}
 
 		public override  void Read()

@@ -28,7 +28,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			base.TextField(0, 0, 7, 1, "Konstr.");
-			base.TextField(8, 0, 60, 1, (string)((object[]) record.Data)[0]);
+			base.TextField(8, 0, 60, 1, (string)record.Data[0]);
 		}
 
 		public override  void Read()

@@ -28,27 +28,27 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			base.TextField(0, 0, 8, 1, "Nr fabr.");
-			base.TextField(8, 0, 20, 1, (string)((object[]) record.Data)[0]);
+			base.TextField(8, 0, 20, 1, (string)record.Data[0]);
 			base.TextField(29, 0, 15, 1, "Mies./Rok prod.");
 			// Month and year are right-aligned around the "/" at 46. For example, month 3 and year
 			// 2010 print as " 3/2010" across columns 44 to 50.
-			base.TextField(44, 0, 2, 1, (string)((object[]) record.Data)[1], HorizontalAlign.Right);
+			base.TextField(44, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Right);
 			base.TextField(46, 0, 1, 1, "/");
-			base.TextField(47, 0, 4, 1, (string)((object[]) record.Data)[2], HorizontalAlign.Right);
+			base.TextField(47, 0, 4, 1, (string)record.Data[2], HorizontalAlign.Right);
 			base.TextField(52, 0, 17, 1, "Ilość części skł.");
-			base.TextField(69, 0, 3, 1, (string)((object[]) record.Data)[3], HorizontalAlign.Right);
+			base.TextField(69, 0, 3, 1, (string)record.Data[3], HorizontalAlign.Right);
 			base.TextField(73, 0, 8, 1, "Kubatura");
 			// The numeric fields are 12 columns wide, matching the "########.###" format used when
 			// the values are built.
-			base.TextField(82, 0, 12, 1, (string)((object[]) record.Data)[4], HorizontalAlign.Right);
+			base.TextField(82, 0, 12, 1, (string)record.Data[4], HorizontalAlign.Right);
 			base.TextField(95, 0, 12, 1, "Powierzchnia");
-			base.TextField(108, 0, 12, 1, (string)((object[]) record.Data)[5], HorizontalAlign.Right);
+			base.TextField(108, 0, 12, 1, (string)record.Data[5], HorizontalAlign.Right);
 			base.TextField(121, 0, 9, 1, "Pojemność");
-			base.TextField(131, 0, 12, 1, (string)((object[]) record.Data)[6], HorizontalAlign.Right);
+			base.TextField(131, 0, 12, 1, (string)record.Data[6], HorizontalAlign.Right);
 			// Entries 7 and 8 are the vehicle and insurance flag words. Read does not take them
 			// back.
-			base.TextField(144, 0, 6, 1, (string)((object[]) record.Data)[7]);
-			base.TextField(151, 0, 12, 1, (string)((object[]) record.Data)[8]);
+			base.TextField(144, 0, 6, 1, (string)record.Data[7]);
+			base.TextField(151, 0, 12, 1, (string)record.Data[8]);
 		}
 
 		public override  void Read()

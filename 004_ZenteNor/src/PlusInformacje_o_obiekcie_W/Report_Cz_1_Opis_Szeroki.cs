@@ -30,9 +30,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			base.TextField(0, 0, 4, 1, "Opis");
 			// Fields start at 5, 66 and 127. Each 60-character field leaves one blank column
 			// before the next, and the last ends at 186.
-			base.TextField(5, 0, 60, 1, (string)((object[]) record.Data)[0]);
-			base.TextField(66, 0, 60, 1, (string)((object[]) record.Data)[1]);
-			base.TextField(127, 0, 60, 1, (string)((object[]) record.Data)[2]);
+			base.TextField(5, 0, 60, 1, (string)record.Data[0]);
+			base.TextField(66, 0, 60, 1, (string)record.Data[1]);
+			base.TextField(127, 0, 60, 1, (string)record.Data[2]);
 		}
 
 		public override  void Read()

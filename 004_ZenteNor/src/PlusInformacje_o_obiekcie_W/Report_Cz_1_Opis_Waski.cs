@@ -29,8 +29,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			base.TextField(0, 0, 4, 1, "Opis");
-			base.TextField(5, 0, 60, 1, (string)((object[]) record.Data)[0]);
-			base.TextField(5, 1, 60, 1, (string)((object[]) record.Data)[1]);
+			base.TextField(5, 0, 60, 1, (string)record.Data[0]);
+			base.TextField(5, 1, 60, 1, (string)record.Data[1]);
 		}
 
 		public override  void Read()

@@ -29,9 +29,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			base.TextField(0, 0, 7, 1, "Wymiary");
 			// The dimensions field takes columns 8 to 67. The "Konstr." label sits at 69 to 75 and
 			// its value starts at 76.
-			base.TextField(8, 0, 60, 1, (string)((object[]) record.Data)[0]);
+			base.TextField(8, 0, 60, 1, (string)record.Data[0]);
 			base.TextField(69, 0, 7, 1, "Konstr.");
-			base.TextField(76, 0, 60, 1, (string)((object[]) record.Data)[1]);
+			base.TextField(76, 0, 60, 1, (string)record.Data[1]);
 		}
 
 		public override  void Read()

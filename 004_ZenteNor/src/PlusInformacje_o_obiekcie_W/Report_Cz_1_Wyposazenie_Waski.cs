@@ -28,8 +28,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			base.TextField(0, 0, 8, 1, "Wyposaż.");
-			base.TextField(8, 0, 60, 1, (string)((object[]) record.Data)[0]);
-			base.TextField(8, 1, 60, 1, (string)((object[]) record.Data)[1]);
+			base.TextField(8, 0, 60, 1, (string)record.Data[0]);
+			base.TextField(8, 1, 60, 1, (string)record.Data[1]);
 		}
 
 		public override  void Read()

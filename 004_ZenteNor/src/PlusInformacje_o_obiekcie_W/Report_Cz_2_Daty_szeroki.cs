@@ -30,17 +30,17 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 11, 1, "Data zakupu");
-			TextField(12, 0, 10, 1, (string)((object[])record.Data)[0]);
+			TextField(12, 0, 10, 1, (string)record.Data[0]);
 			TextField(29, 0, 14, 1, "Data przychodu");
-			TextField(44, 0, 10, 1, (string)((object[])record.Data)[1]);
+			TextField(44, 0, 10, 1, (string)record.Data[1]);
 			TextField(61, 0, 13, 1, "Data rozchodu");
-			TextField(75, 0, 10, 1, (string)((object[])record.Data)[2]);
+			TextField(75, 0, 10, 1, (string)record.Data[2]);
 			TextField(92, 0, 19, 1, "Data przyj.do ekpl.");
-			TextField(112, 0, 10, 1, (string)((object[])record.Data)[3]);
+			TextField(112, 0, 10, 1, (string)record.Data[3]);
 			TextField(129, 0, 14, 1, "Data inwentar.");
-			TextField(144, 0, 10, 1, (string)((object[])record.Data)[4]);
+			TextField(144, 0, 10, 1, (string)record.Data[4]);
 			TextField(161, 0, 13, 1, "Data przeceny");
-			TextField(175, 0, 10, 1, (string)((object[])record.Data)[5]);
+			TextField(175, 0, 10, 1, (string)record.Data[5]);
 		}
 
 		/// <summary>

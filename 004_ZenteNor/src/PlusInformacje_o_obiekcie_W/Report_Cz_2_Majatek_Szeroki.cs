@@ -31,17 +31,17 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 9, 1, "Rodz.maj.");
-			TextField(9, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(16, 0, 30, 1, (string)((object[])record.Data)[1]);
+			TextField(9, 0, 6, 1, (string)record.Data[0]);
+			TextField(16, 0, 30, 1, (string)record.Data[1]);
 			TextField(47, 0, 7, 1, "Gr.maj.");
-			TextField(56, 0, 6, 1, (string)((object[])record.Data)[2]);
-			TextField(64, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(56, 0, 6, 1, (string)record.Data[2]);
+			TextField(64, 0, 30, 1, (string)record.Data[3]);
 			TextField(95, 0, 9, 1, "Gosp.wyk.");
-			TextField(106, 0, 6, 1, (string)((object[])record.Data)[4]);
-			TextField(114, 0, 30, 1, (string)((object[])record.Data)[5]);
+			TextField(106, 0, 6, 1, (string)record.Data[4]);
+			TextField(114, 0, 30, 1, (string)record.Data[5]);
 			TextField(145, 0, 3, 1, "Typ");
-			TextField(154, 0, 6, 1, (string)((object[])record.Data)[6]);
-			TextField(162, 0, 30, 1, (string)((object[])record.Data)[7]);
+			TextField(154, 0, 6, 1, (string)record.Data[6]);
+			TextField(162, 0, 30, 1, (string)record.Data[7]);
 		}
 
 		/// <summary>

@@ -30,11 +30,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 11, 1, "Data zakupu");
-			TextField(15, 0, 10, 1, (string)((object[])record.Data)[0]);
+			TextField(15, 0, 10, 1, (string)record.Data[0]);
 			TextField(32, 0, 14, 1, "Data przychodu");
-			TextField(47, 0, 10, 1, (string)((object[])record.Data)[1]);
+			TextField(47, 0, 10, 1, (string)record.Data[1]);
 			TextField(64, 0, 13, 1, "Data rozchodu");
-			TextField(78, 0, 10, 1, (string)((object[])record.Data)[2]);
+			TextField(78, 0, 10, 1, (string)record.Data[2]);
 		}
 
 		public override void Read()

@@ -31,17 +31,17 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 8, 1, "Rodz.WNP");
-			TextField(9, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(16, 0, 30, 1, (string)((object[])record.Data)[1]);
+			TextField(9, 0, 6, 1, (string)record.Data[0]);
+			TextField(16, 0, 30, 1, (string)record.Data[1]);
 			TextField(47, 0, 8, 1, "GrupaWNP");
-			TextField(56, 0, 6, 1, (string)((object[])record.Data)[2]);
-			TextField(64, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(56, 0, 6, 1, (string)record.Data[2]);
+			TextField(64, 0, 30, 1, (string)record.Data[3]);
 			TextField(95, 0, 8, 1, "Sezonowy");
-			TextField(106, 0, 3, 1, (string)((object[])record.Data)[4]);
-			TextField(114, 0, 12, 1, (string)((object[])record.Data)[5]);
+			TextField(106, 0, 3, 1, (string)record.Data[4]);
+			TextField(114, 0, 12, 1, (string)record.Data[5]);
 			TextField(127, 0, 14, 1, "Ilość kont MPK");
 			// The 2-wide box holds at most two characters of the count, for example "12".
-			TextField(142, 0, 2, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
+			TextField(142, 0, 2, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Center);
 		}
 
 		/// <summary>

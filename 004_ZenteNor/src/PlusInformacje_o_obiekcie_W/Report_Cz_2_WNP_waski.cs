@@ -30,11 +30,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 8, 1, "Rodz.WNP");
-			TextField(12, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(19, 0, 30, 1, (string)((object[])record.Data)[1]);
+			TextField(12, 0, 6, 1, (string)record.Data[0]);
+			TextField(19, 0, 30, 1, (string)record.Data[1]);
 			TextField(50, 0, 9, 1, "Grupa WNP");
-			TextField(60, 0, 6, 1, (string)((object[])record.Data)[2]);
-			TextField(67, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(60, 0, 6, 1, (string)record.Data[2]);
+			TextField(67, 0, 30, 1, (string)record.Data[3]);
 		}
 
 		public override void Read()

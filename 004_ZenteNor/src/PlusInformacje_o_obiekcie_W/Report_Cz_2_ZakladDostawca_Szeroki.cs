@@ -35,17 +35,17 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(0, 0, 6, 1, "Zakład");
 			// The plant code box starts at 15 and is 3 wide, so it covers columns 15 to 17, and
 			// the name starts at 19.
-			TextField(15, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			TextField(19, 0, 30, 1, (string)((object[])record.Data)[1]);
+			TextField(15, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			TextField(19, 0, 30, 1, (string)record.Data[1]);
 			TextField(50, 0, 9, 1, "St.koszt.");
-			TextField(59, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			TextField(67, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(59, 0, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(67, 0, 30, 1, (string)record.Data[3]);
 			TextField(98, 0, 10, 1, "Mater.odp.");
-			TextField(109, 0, 7, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			TextField(117, 0, 30, 1, (string)((object[])record.Data)[5]);
+			TextField(109, 0, 7, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			TextField(117, 0, 30, 1, (string)record.Data[5]);
 			TextField(148, 0, 8, 1, "Dostawca");
-			TextField(157, 0, 7, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
-			TextField(165, 0, 30, 1, (string)((object[])record.Data)[7]);
+			TextField(157, 0, 7, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Center);
+			TextField(165, 0, 30, 1, (string)record.Data[7]);
 		}
 
 		/// <summary>

@@ -31,11 +31,11 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 6, 1, "Zakład");
-			TextField(15, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			TextField(19, 0, 30, 1, (string)((object[])record.Data)[1]);
+			TextField(15, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			TextField(19, 0, 30, 1, (string)record.Data[1]);
 			TextField(50, 0, 9, 1, "St.koszt.");
-			TextField(59, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			TextField(67, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(59, 0, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(67, 0, 30, 1, (string)record.Data[3]);
 		}
 
 		/// <summary>

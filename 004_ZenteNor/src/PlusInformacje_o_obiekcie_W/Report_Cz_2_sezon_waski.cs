@@ -30,10 +30,10 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 8, 1, "Sezonowy");
-			TextField(15, 0, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(19, 0, 12, 1, (string)((object[])record.Data)[1]);
+			TextField(15, 0, 3, 1, (string)record.Data[0]);
+			TextField(19, 0, 12, 1, (string)record.Data[1]);
 			TextField(50, 0, 14, 1, "Ilość kont MPK");
-			TextField(65, 0, 2, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(65, 0, 2, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
 		}
 
 		public override void Read()

@@ -18,8 +18,8 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 			this.TextField(6, 0, 12, 1, "Razem obiekt");
 			// The columns line up with Ilość and Wartość brutto in the data line, so the totals
 			// print under their columns.
-			this.TextField(47, 0, 5, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Advanced);
-			this.TextField(69, 0, 15, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Advanced);
+			this.TextField(47, 0, 5, 1, (string) record.Data[0], HorizontalAlign.Advanced);
+			this.TextField(69, 0, 15, 1, (string) record.Data[1], HorizontalAlign.Advanced);
 			this.TextField(0, 1, 151, 1, "-------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 		public override void Read() {

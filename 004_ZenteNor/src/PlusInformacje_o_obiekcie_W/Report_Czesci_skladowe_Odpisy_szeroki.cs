@@ -20,21 +20,21 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 		protected override void Generate(OutputRecord record) {
 			// Advanced alignment is used for the numeric columns, while the name, serial number
 			// and dates are written as plain text.
-			this.TextField(1, 0, 3, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Advanced);
-			this.TextField(6, 0, 40, 1, (string) ((object[]) record.Data)[1]);
-			this.TextField(47, 0, 5, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Advanced);
-			this.TextField(53, 0, 15, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Advanced);
-			this.TextField(69, 0, 15, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Advanced);
-			this.TextField(85, 0, 7, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Advanced);
-			this.TextField(93, 0, 20, 1, (string) ((object[]) record.Data)[6]);
+			this.TextField(1, 0, 3, 1, (string) record.Data[0], HorizontalAlign.Advanced);
+			this.TextField(6, 0, 40, 1, (string) record.Data[1]);
+			this.TextField(47, 0, 5, 1, (string) record.Data[2], HorizontalAlign.Advanced);
+			this.TextField(53, 0, 15, 1, (string) record.Data[3], HorizontalAlign.Advanced);
+			this.TextField(69, 0, 15, 1, (string) record.Data[4], HorizontalAlign.Advanced);
+			this.TextField(85, 0, 7, 1, (string) record.Data[5], HorizontalAlign.Advanced);
+			this.TextField(93, 0, 20, 1, (string) record.Data[6]);
 			// Month and year are printed as "MM/YYYY", with the slash fixed at column 117.
-			this.TextField(115, 0, 2, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Advanced);
+			this.TextField(115, 0, 2, 1, (string) record.Data[7], HorizontalAlign.Advanced);
 			this.TextField(117, 0, 1, 1, "/");
-			this.TextField(118, 0, 4, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Advanced);
-			this.TextField(124, 0, 10, 1, (string) ((object[]) record.Data)[9]);
-			this.TextField(136, 0, 10, 1, (string) ((object[]) record.Data)[10]);
-			this.TextField(148, 0, 10, 1, (string) ((object[]) record.Data)[11]);
-			this.TextField(161, 0, 10, 1, (string) ((object[]) record.Data)[12]);
+			this.TextField(118, 0, 4, 1, (string) record.Data[8], HorizontalAlign.Advanced);
+			this.TextField(124, 0, 10, 1, (string) record.Data[9]);
+			this.TextField(136, 0, 10, 1, (string) record.Data[10]);
+			this.TextField(148, 0, 10, 1, (string) record.Data[11]);
+			this.TextField(161, 0, 10, 1, (string) record.Data[12]);
 		}
 		/// <summary>
 		/// Reads the printed columns back into the table fields, using the same positions and

@@ -32,18 +32,18 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		protected override void Generate(OutputRecord record)
 		{
 			// Right-aligned in two characters, so numbers line up with the "Nrkol" column above.
-			TextField(2, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(7, 0, 27, 1, (string)((object[])record.Data)[1]);
-			TextField(35, 0, 19, 1, (string)((object[])record.Data)[2]);
-			TextField(55, 0, 24, 1, (string)((object[])record.Data)[3]);
-			TextField(79, 0, 23, 1, (string)((object[])record.Data)[4]);
+			TextField(2, 0, 2, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(7, 0, 27, 1, (string)record.Data[1]);
+			TextField(35, 0, 19, 1, (string)record.Data[2]);
+			TextField(55, 0, 24, 1, (string)record.Data[3]);
+			TextField(79, 0, 23, 1, (string)record.Data[4]);
 			// Share percentage is right-aligned in six characters, under the "Udział%" header.
-			TextField(103, 0, 6, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(103, 0, 6, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.RIGHT);
 			// Each three-character field before an event symbol holds its group symbol.
-			TextField(111, 0, 3, 1, (string)((object[])record.Data)[6]);
-			TextField(115, 0, 15, 1, (string)((object[])record.Data)[7]);
-			TextField(131, 0, 3, 1, (string)((object[])record.Data)[8]);
-			TextField(135, 0, 15, 1, (string)((object[])record.Data)[9]);
+			TextField(111, 0, 3, 1, (string)record.Data[6]);
+			TextField(115, 0, 15, 1, (string)record.Data[7]);
+			TextField(131, 0, 3, 1, (string)record.Data[8]);
+			TextField(135, 0, 15, 1, (string)record.Data[9]);
 		}
 
 		public override void Read()

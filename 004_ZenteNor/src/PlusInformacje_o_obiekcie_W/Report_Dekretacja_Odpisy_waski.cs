@@ -29,13 +29,13 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(2, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(7, 0, 21, 1, (string)((object[])record.Data)[1]);
-			TextField(29, 0, 21, 1, (string)((object[])record.Data)[2]);
+			TextField(2, 0, 2, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(7, 0, 21, 1, (string)record.Data[1]);
+			TextField(29, 0, 21, 1, (string)record.Data[2]);
 			// Right-aligned in six characters so the percentages line up under "Udział%".
-			TextField(50, 0, 6, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(57, 0, 15, 1, (string)((object[])record.Data)[4]);
-			TextField(73, 0, 15, 1, (string)((object[])record.Data)[5]);
+			TextField(50, 0, 6, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(57, 0, 15, 1, (string)record.Data[4]);
+			TextField(73, 0, 15, 1, (string)record.Data[5]);
 		}
 
 		/// <summary>

@@ -23,27 +23,27 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 #line 2 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
 			// record.Data must be an object[] of at least ten strings, in header order. A shorter
 			// array or a non-string element throws on the cast.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
 #line 3 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Right);
 #line 4 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(8, 0, 3, 1, (string)((object[])record.Data)[2]);
+			TextField(8, 0, 3, 1, (string)record.Data[2]);
 #line 5 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(12, 0, 3, 1, (string)((object[])record.Data)[3]);
+			TextField(12, 0, 3, 1, (string)record.Data[3]);
 #line 6 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
 			// Numbers and amounts are right-aligned so digits line up. Group, series and date stay
 			// left-aligned.
-			TextField(16, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+			TextField(16, 0, 6, 1, (string)record.Data[4], HorizontalAlign.Right);
 #line 7 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(23, 0, 10, 1, (string)((object[])record.Data)[5]);
+			TextField(23, 0, 10, 1, (string)record.Data[5]);
 #line 8 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(34, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
+			TextField(34, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
 #line 9 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(50, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
+			TextField(50, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
 #line 10 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(66, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
+			TextField(66, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
 #line 11 "/AMor/Aplikacje/M.Ewiden.Wart. majątk./Raporty/Report_Dokumenty_Dokumenty_waski.AMfrt"
-			TextField(82, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
+			TextField(82, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
 		}
 		public override void Read() {
 			parent.tableAMDokOper.Rok_String = TextRead(0, 0, 4, 1);

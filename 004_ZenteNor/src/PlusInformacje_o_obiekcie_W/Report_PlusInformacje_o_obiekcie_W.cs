@@ -26,7 +26,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -58,7 +58,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -119,7 +119,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -148,7 +148,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -177,7 +177,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -209,7 +209,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -242,9 +242,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 271, 1, (string)((object[])record.Data)[1]);
-      TextField(271, 1, 1, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 271, 1, (string)record.Data[1]);
+      TextField(271, 1, 1, 1, (string)record.Data[2]);
     }
 
     public override void Read()
@@ -276,9 +276,9 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-      TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 272, 1, (string)record.Data[1]);
+      TextField(0, 2, 272, 1, (string)record.Data[2]);
     }
 
     public override void Read()

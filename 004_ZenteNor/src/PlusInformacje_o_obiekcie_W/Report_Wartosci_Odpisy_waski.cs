@@ -37,7 +37,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
             // Expects at least 26 strings in a fixed order: indexes 0-5 opening balance, 6-7
             // additions, 8-9 total disposals, 10-11 partial disposals, 12-19 current charge, 20-25
             // corrections. Any other element type fails the cast.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             base.TextField(0, 0, 147, 1, "|------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
             // Ends at column 17 while the next label starts at 19, so column 18 stays blank on
             // this row.

@@ -62,10 +62,10 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(0, 3, 8, 1, "Aktualne");
 			TextField(20, 3, 1, 1, "|");
 			TextField(36, 3, 1, 1, "|");
-			TextField(37, 3, 15, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 3, 15, 1, (String)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 3, 1, 1, "|");
 			TextField(68, 3, 1, 1, "|");
-			TextField(69, 3, 15, 1, (String)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 3, 15, 1, (String)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			// The double bar at 84 to 85 splits the values block from the write-off block. Each
 			// row label on the right starts at 86 inside the same text.
 			TextField(84, 3, 2, 1, "||");
@@ -81,44 +81,44 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(20, 4, 1, 1, "|");
 			// Opening balance fills four left cells (Data 2 to 5) and six right cells (Data 6 to
 			// 11). The NKUP columns at 201 and 217 stay empty on this row.
-			TextField(21, 4, 15, 1, (String)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 4, 15, 1, (String)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 4, 1, 1, "|");
-			TextField(37, 4, 15, 1, (String)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 4, 15, 1, (String)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 4, 1, 1, "|");
-			TextField(53, 4, 15, 1, (String)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(53, 4, 15, 1, (String)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(68, 4, 1, 1, "|");
-			TextField(69, 4, 15, 1, (String)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 4, 15, 1, (String)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(84, 4, 17, 1, "||Bilans otwarcia");
 			TextField(104, 4, 1, 1, "|");
-			TextField(105, 4, 15, 1, (String)((object[])record.Data)[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 4, 15, 1, (String)record.Data[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 4, 1, 1, "|");
-			TextField(121, 4, 15, 1, (String)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 4, 15, 1, (String)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 4, 1, 1, "|");
-			TextField(137, 4, 15, 1, (String)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(137, 4, 15, 1, (String)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(152, 4, 1, 1, "|");
-			TextField(153, 4, 15, 1, (String)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(153, 4, 15, 1, (String)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(168, 4, 1, 1, "|");
-			TextField(169, 4, 15, 1, (String)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(169, 4, 15, 1, (String)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(184, 4, 1, 1, "|");
-			TextField(185, 4, 15, 1, (String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(185, 4, 15, 1, (String)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(200, 4, 1, 1, "|");
 			TextField(216, 4, 1, 1, "|");
 			TextField(0, 5, 9, 1, "Przychody");
 			TextField(20, 5, 1, 1, "|");
 			// Additions and both disposal rows show only the first two write-off columns, 105 and
 			// 121. The tax and balance amortisation columns stay blank.
-			TextField(21, 5, 15, 1, (String)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 5, 15, 1, (String)record.Data[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 5, 1, 1, "|");
-			TextField(37, 5, 15, 1, (String)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 5, 15, 1, (String)record.Data[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 5, 1, 1, "|");
-			TextField(53, 5, 15, 1, (String)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(53, 5, 15, 1, (String)record.Data[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(68, 5, 1, 1, "|");
-			TextField(69, 5, 15, 1, (String)((object[])record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 5, 15, 1, (String)record.Data[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(84, 5, 11, 1, "||Przychody");
 			TextField(104, 5, 1, 1, "|");
-			TextField(105, 5, 15, 1, (String)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 5, 15, 1, (String)record.Data[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 5, 1, 1, "|");
-			TextField(121, 5, 15, 1, (String)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 5, 15, 1, (String)record.Data[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 5, 1, 1, "|");
 			TextField(152, 5, 1, 1, "|");
 			TextField(168, 5, 1, 1, "|");
@@ -127,18 +127,18 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(216, 5, 1, 1, "|");
 			TextField(0, 6, 15, 1, "Rozchody ogółem");
 			TextField(20, 6, 1, 1, "|");
-			TextField(21, 6, 15, 1, (String)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 6, 15, 1, (String)record.Data[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 6, 1, 1, "|");
-			TextField(37, 6, 15, 1, (String)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 6, 15, 1, (String)record.Data[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 6, 1, 1, "|");
-			TextField(53, 6, 15, 1, (String)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(53, 6, 15, 1, (String)record.Data[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(68, 6, 1, 1, "|");
-			TextField(69, 6, 15, 1, (String)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 6, 15, 1, (String)record.Data[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(84, 6, 17, 1, "||Rozchody ogółem");
 			TextField(104, 6, 1, 1, "|");
-			TextField(105, 6, 15, 1, (String)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 6, 15, 1, (String)record.Data[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 6, 1, 1, "|");
-			TextField(121, 6, 15, 1, (String)((object[])record.Data)[23], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 6, 15, 1, (String)record.Data[23], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 6, 1, 1, "|");
 			TextField(152, 6, 1, 1, "|");
 			TextField(168, 6, 1, 1, "|");
@@ -147,19 +147,19 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(216, 6, 1, 1, "|");
 			TextField(0, 7, 18, 1, "Rozchody częściowe");
 			TextField(20, 7, 1, 1, "|");
-			TextField(21, 7, 15, 1, (String)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 7, 15, 1, (String)record.Data[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 7, 1, 1, "|");
-			TextField(37, 7, 15, 1, (String)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 7, 15, 1, (String)record.Data[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 7, 1, 1, "|");
-			TextField(53, 7, 15, 1, (String)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(53, 7, 15, 1, (String)record.Data[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(68, 7, 1, 1, "|");
-			TextField(69, 7, 15, 1, (String)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 7, 15, 1, (String)record.Data[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			// Here the label text itself ends with the separator at 104, which is why no separate
 			// bar is drawn at 104 on this row.
 			TextField(84, 7, 21, 1, "||Rozchody częściowe|");
-			TextField(105, 7, 15, 1, (String)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 7, 15, 1, (String)record.Data[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 7, 1, 1, "|");
-			TextField(121, 7, 15, 1, (String)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 7, 15, 1, (String)record.Data[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 7, 1, 1, "|");
 			TextField(152, 7, 1, 1, "|");
 			TextField(168, 7, 1, 1, "|");
@@ -168,57 +168,57 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
 			TextField(216, 7, 1, 1, "|");
 			TextField(0, 8, 17, 1, "Ulga inwestycyjna");
 			TextField(20, 8, 1, 1, "|");
-			TextField(21, 8, 15, 1, (String)((object[])record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 8, 15, 1, (String)record.Data[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 8, 1, 1, "|");
-			TextField(37, 8, 15, 1, (String)((object[])record.Data)[31], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 8, 15, 1, (String)record.Data[31], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 8, 1, 1, "|");
 			// On this row and the next, the third left column at 53 is replaced by the label
 			// "Narastająco" at 57 to 68. Its trailing bar stands in for the separator at 68, and
 			// the value at 69 is the cumulative amount.
 			TextField(57, 8, 12, 1, "Narastająco|");
-			TextField(69, 8, 15, 1, (String)((object[])record.Data)[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 8, 15, 1, (String)record.Data[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			// The current write-off row is the only one that fills all eight right cells,
 			// including NKUP at 201 and 217 (Data 33 to 40).
 			TextField(84, 8, 15, 1, "||Odpis bieżący");
 			TextField(104, 8, 1, 1, "|");
-			TextField(105, 8, 15, 1, (String)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 8, 15, 1, (String)record.Data[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 8, 1, 1, "|");
-			TextField(121, 8, 15, 1, (String)((object[])record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 8, 15, 1, (String)record.Data[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 8, 1, 1, "|");
-			TextField(137, 8, 15, 1, (String)((object[])record.Data)[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(137, 8, 15, 1, (String)record.Data[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(152, 8, 1, 1, "|");
-			TextField(153, 8, 15, 1, (String)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(153, 8, 15, 1, (String)record.Data[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(168, 8, 1, 1, "|");
-			TextField(169, 8, 15, 1, (String)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(169, 8, 15, 1, (String)record.Data[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(184, 8, 1, 1, "|");
-			TextField(185, 8, 15, 1, (String)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(185, 8, 15, 1, (String)record.Data[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(200, 8, 1, 1, "|");
-			TextField(201, 8, 15, 1, (String)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(201, 8, 15, 1, (String)record.Data[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(216, 8, 1, 1, "|");
-			TextField(217, 8, 15, 1, (String)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(217, 8, 15, 1, (String)record.Data[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(0, 9, 14, 1, "Dofinansowanie");
 			TextField(20, 9, 1, 1, "|");
-			TextField(21, 9, 15, 1, (String)((object[])record.Data)[41], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(21, 9, 15, 1, (String)record.Data[41], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(36, 9, 1, 1, "|");
-			TextField(37, 9, 15, 1, (String)((object[])record.Data)[42], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(37, 9, 15, 1, (String)record.Data[42], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(52, 9, 1, 1, "|");
 			TextField(57, 9, 12, 1, "Narastająco|");
-			TextField(69, 9, 15, 1, (String)((object[])record.Data)[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(69, 9, 15, 1, (String)record.Data[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			// The correction row fills six right cells (Data 44 to 49). The NKUP columns are left
 			// empty.
 			TextField(84, 9, 17, 1, "||Korekta odpisów");
 			TextField(104, 9, 1, 1, "|");
-			TextField(105, 9, 15, 1, (String)((object[])record.Data)[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(105, 9, 15, 1, (String)record.Data[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(120, 9, 1, 1, "|");
-			TextField(121, 9, 15, 1, (String)((object[])record.Data)[45], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(121, 9, 15, 1, (String)record.Data[45], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(136, 9, 1, 1, "|");
-			TextField(137, 9, 15, 1, (String)((object[])record.Data)[46], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(137, 9, 15, 1, (String)record.Data[46], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(152, 9, 1, 1, "|");
-			TextField(153, 9, 15, 1, (String)((object[])record.Data)[47], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(153, 9, 15, 1, (String)record.Data[47], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(168, 9, 1, 1, "|");
-			TextField(169, 9, 15, 1, (String)((object[])record.Data)[48], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(169, 9, 15, 1, (String)record.Data[48], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(184, 9, 1, 1, "|");
-			TextField(185, 9, 15, 1, (String)((object[])record.Data)[49], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
+			TextField(185, 9, 15, 1, (String)record.Data[49], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightJustified);
 			TextField(200, 9, 1, 1, "|");
 			TextField(216, 9, 1, 1, "|");
 			TextField(0, 10, 232, 1, "--------------------|---------------|---------------|---------------|---------------||------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");

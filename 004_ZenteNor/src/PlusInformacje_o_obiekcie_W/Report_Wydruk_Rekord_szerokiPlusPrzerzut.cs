@@ -24,29 +24,29 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
 			TextField(00, 00, 28, 01, "Miejsce pobytu: na pocz.mc-a");
-			TextField(29, 00, 03, 01, (string)((object[])record.Data)[00], HorizontalAlign.Right);
+			TextField(29, 00, 03, 01, (string)record.Data[00], HorizontalAlign.Right);
 			TextField(32, 00, 01, 01, "/");
-			TextField(33, 00, 07, 01, (string)((object[])record.Data)[01], HorizontalAlign.Right);
+			TextField(33, 00, 07, 01, (string)record.Data[01], HorizontalAlign.Right);
 			TextField(40, 00, 01, 01, "/");
-			TextField(41, 00, 07, 01, (string)((object[])record.Data)[02], HorizontalAlign.Right);
+			TextField(41, 00, 07, 01, (string)record.Data[02], HorizontalAlign.Right);
 			TextField(49, 00, 08, 01, "aktualne");
-			TextField(58, 00, 03, 01, (string)((object[])record.Data)[03], HorizontalAlign.Right);
+			TextField(58, 00, 03, 01, (string)record.Data[03], HorizontalAlign.Right);
 			TextField(61, 00, 01, 01, "/");
-			TextField(62, 00, 07, 01, (string)((object[])record.Data)[04], HorizontalAlign.Right);
+			TextField(62, 00, 07, 01, (string)record.Data[04], HorizontalAlign.Right);
 			TextField(69, 00, 01, 01, "/");
-			TextField(70, 00, 07, 01, (string)((object[])record.Data)[05], HorizontalAlign.Right);
+			TextField(70, 00, 07, 01, (string)record.Data[05], HorizontalAlign.Right);
 			TextField(79, 00, 04, 01, "KRŚT");
-			TextField(84, 00, 03, 01, (string)((object[])record.Data)[06], HorizontalAlign.Right);
+			TextField(84, 00, 03, 01, (string)record.Data[06], HorizontalAlign.Right);
 			TextField(88, 00, 07, 01, "DSP/WNP");
-			TextField(96, 00, 06, 01, (string)((object[])record.Data)[07]);
+			TextField(96, 00, 06, 01, (string)record.Data[07]);
 			TextField(103, 00, 07, 01, "Nr inw.");
-			TextField(111, 00, 12, 01, (string)((object[])record.Data)[08]);
+			TextField(111, 00, 12, 01, (string)record.Data[08]);
 			TextField(124, 00, 05, 01, "Nazwa");
-			TextField(130, 00, 40, 01, (string)((object[])record.Data)[09]);
+			TextField(130, 00, 40, 01, (string)record.Data[09]);
 			TextField(172, 00, 05, 01, "Stan/");
-			TextField(177, 00, 02, 01, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+			TextField(177, 00, 02, 01, (string)record.Data[10], HorizontalAlign.Right);
 			TextField(179, 00, 01, 01, ".");
-			TextField(180, 00, 04, 01, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+			TextField(180, 00, 04, 01, (string)record.Data[11], HorizontalAlign.Right);
 		}
 
 		/// <summary>

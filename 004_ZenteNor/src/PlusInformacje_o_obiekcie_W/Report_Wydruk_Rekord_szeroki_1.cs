@@ -23,25 +23,25 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
 			TextField(00, 00, 15, 01, "Miejsce pobytu:");
-			TextField(16, 00, 03, 01, (string)((object[])record.Data)[00], HorizontalAlign.Right);
+			TextField(16, 00, 03, 01, (string)record.Data[00], HorizontalAlign.Right);
 			TextField(19, 00, 01, 01, "/");
-			TextField(20, 00, 07, 01, (string)((object[])record.Data)[01], HorizontalAlign.Right);
+			TextField(20, 00, 07, 01, (string)record.Data[01], HorizontalAlign.Right);
 			TextField(27, 00, 01, 01, "/");
-			TextField(28, 00, 07, 01, (string)((object[])record.Data)[02], HorizontalAlign.Right);
+			TextField(28, 00, 07, 01, (string)record.Data[02], HorizontalAlign.Right);
 			TextField(36, 00, 04, 01, "KRŚT");
-			TextField(41, 00, 03, 01, (string)((object[])record.Data)[03], HorizontalAlign.Right);
+			TextField(41, 00, 03, 01, (string)record.Data[03], HorizontalAlign.Right);
 			TextField(45, 00, 07, 01, "DSP/WNP");
-			TextField(53, 00, 06, 01, (string)((object[])record.Data)[04]);
+			TextField(53, 00, 06, 01, (string)record.Data[04]);
 			TextField(60, 00, 07, 01, "Nr inw.");
-			TextField(68, 00, 12, 01, (string)((object[])record.Data)[05]);
+			TextField(68, 00, 12, 01, (string)record.Data[05]);
 			TextField(81, 00, 05, 01, "Nazwa");
-			TextField(87, 00, 40, 01, (string)((object[])record.Data)[06]);
+			TextField(87, 00, 40, 01, (string)record.Data[06]);
 			TextField(129, 00, 05, 01, "Stan/");
-			TextField(134, 00, 02, 01, (string)((object[])record.Data)[07], HorizontalAlign.Right);
+			TextField(134, 00, 02, 01, (string)record.Data[07], HorizontalAlign.Right);
 			TextField(136, 00, 01, 01, ".");
 			// Month and year sit flush around the dot, so a two-digit month prints as for example
 			// " 3.2024".
-			TextField(137, 00, 04, 01, (string)((object[])record.Data)[08], HorizontalAlign.Right);
+			TextField(137, 00, 04, 01, (string)record.Data[08], HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -24,23 +24,23 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W {
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
 			TextField(00, 00, 15, 01, "Miejsce pobytu:");
-			TextField(16, 00, 03, 01, (string)((object[])record.Data)[00], HorizontalAlign.Right);
+			TextField(16, 00, 03, 01, (string)record.Data[00], HorizontalAlign.Right);
 			TextField(19, 00, 01, 01, "/");
-			TextField(20, 00, 07, 01, (string)((object[])record.Data)[01], HorizontalAlign.Right);
+			TextField(20, 00, 07, 01, (string)record.Data[01], HorizontalAlign.Right);
 			TextField(27, 00, 01, 01, "/");
-			TextField(28, 00, 07, 01, (string)((object[])record.Data)[02], HorizontalAlign.Right);
+			TextField(28, 00, 07, 01, (string)record.Data[02], HorizontalAlign.Right);
 			TextField(79, 00, 05, 01, "Stan/");
-			TextField(84, 00, 02, 01, (string)((object[])record.Data)[03], HorizontalAlign.Right);
+			TextField(84, 00, 02, 01, (string)record.Data[03], HorizontalAlign.Right);
 			TextField(86, 00, 01, 01, ".");
-			TextField(87, 00, 04, 01, (string)((object[])record.Data)[04], HorizontalAlign.Right);
+			TextField(87, 00, 04, 01, (string)record.Data[04], HorizontalAlign.Right);
 			TextField(00, 01, 04, 01, "KRŚT");
-			TextField(05, 01, 03, 01, (string)((object[])record.Data)[05], HorizontalAlign.Right);
+			TextField(05, 01, 03, 01, (string)record.Data[05], HorizontalAlign.Right);
 			TextField(09, 01, 07, 01, "DSP/WNP");
-			TextField(17, 01, 06, 01, (string)((object[])record.Data)[06]);
+			TextField(17, 01, 06, 01, (string)record.Data[06]);
 			TextField(24, 01, 07, 01, "Nr inw.");
-			TextField(32, 01, 12, 01, (string)((object[])record.Data)[07]);
+			TextField(32, 01, 12, 01, (string)record.Data[07]);
 			TextField(45, 01, 05, 01, "Nazwa");
-			TextField(51, 01, 40, 01, (string)((object[])record.Data)[08]);
+			TextField(51, 01, 40, 01, (string)record.Data[08]);
 		}
 
 		/// <summary>

@@ -136,7 +136,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			// below. The prefix is LP (6) + space + classification block + space + inventory
 			// number (12) + space.
 			v_i.Nr_kolejny = 27;
-			ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+			ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
 			// The inventory number, the pattern and the picture field go in as parameters and come
 			// back through PAR_VAR, PAR_PIC and RET_STRING.
 			ProgPlusiPicture_PROC.Run(parent.tableAMNKaSTra.NrInw, parent.parent.parent.tableAMParAmorLink78.WzorNrInw, v_NrInw_PIC);

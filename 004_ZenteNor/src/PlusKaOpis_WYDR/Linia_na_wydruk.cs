@@ -240,7 +240,7 @@ public  class Linia_na_wydruk
     protected override void Generate(OutputRecord record)
     {
       // Column 0 through 599 on a single row matches the 600 by 1 size given in GetSize.
-      TextField(0, 0, 599, 1, (string) ((object[]) record.Data)[0]);
+      TextField(0, 0, 599, 1, (string) record.Data[0]);
       return ;
     }
     

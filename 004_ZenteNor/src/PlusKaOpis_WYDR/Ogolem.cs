@@ -317,13 +317,13 @@ namespace ZenteNor.PlusKaOpis_WYDR
 	}
 	if(KMPRuntime.Lang.Strings.StrEquals(PAR_OnChange,"G")){
 	
-			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Grupa_1),new object[] {Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str(KMPRuntime.Lang.Strings.Repeat("-",(int)parent.parent.parent.P_szerokosc_wydruku),format_wiersz)},new object[0],new object[0]);
+			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Grupa_1),new object[] {Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str(KMPRuntime.Lang.Strings.Repeat("-",parent.parent.parent.P_szerokosc_wydruku),format_wiersz)},new object[0],new object[0]);
 		
 	}
 	// The framed levels cut the summary to width-1 characters and close it with "|". A line that
 	// grew past the width loses its last columns here. Width 120 gives 119 characters plus "|".
 	if(KMPRuntime.Lang.Strings.StrEquals(PAR_OnChange,"S")){
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
 	
 			// The top and bottom frame lines come from the parent. Only the middle line is built
 			// here.
@@ -333,17 +333,17 @@ namespace ZenteNor.PlusKaOpis_WYDR
 	// The border is "-", then width-2 dashes, then "-", which is exactly the print width. Width
 	// 120 gives 120 dashes.
 	if(KMPRuntime.Lang.Strings.StrEquals(PAR_OnChange,"Z")){
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
 	
 			// The plant level and the whole-printout level share the Report_Ogolem_Zaklad_5
 			// layout.
-			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Zaklad_5),new object[] {Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(int)(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz),Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(int)(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz)},new object[0],new object[0]);
+			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Zaklad_5),new object[] {Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz),Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz)},new object[0],new object[0]);
 		
 	}
 	if(KMPRuntime.Lang.Strings.StrEquals(PAR_OnChange,"O")){
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(parent.parent.parent.P_szerokosc_wydruku-1))+"|";
 	
-			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Zaklad_5),new object[] {Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(int)(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz),Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(int)(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz)},new object[0],new object[0]);
+			parent.parent.IODrukarkaEkranPlik.Append(typeof(Report_Ogolem_Zaklad_5),new object[] {Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz),Language.Str(parent.v_podsumowanie,format_wiersz),Language.Str("-"+KMPRuntime.Lang.Strings.Repeat("-",(parent.parent.parent.P_szerokosc_wydruku-2))+"-",format_wiersz)},new object[0],new object[0]);
 		
 	}
 	}
@@ -371,7 +371,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		// picture, and an unsummed column adds width spaces. A picture wider than the column
 		// shifts every later column to the right, because vi advances by the declared width, not
 		// by the formatted length.
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMNKaSTra.WskWNP?tableAMRodzWNPLink22.NaRodzWNP:tableAMSKRSTLink16.Nazwa1,1,(int)tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMNKaSTra.WskWNP?tableAMRodzWNPLink22.NaRodzWNP:tableAMSKRSTLink16.Nazwa1,1,tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		// The position advances by the declared width plus the separator space, not by the text's
 		// real length.
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
@@ -383,7 +383,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			// (123-3)/10 = 12. The same value is used to look up the subgroup name.
 			parent.v_podsumowanie="Ogółem podgrupa "+Language.Str(KMPRuntime.Lang.Numbers.div((parent.tableAMNKaSTra.KRST-parent.tableAMNKaSTra.KRST%10),10),"#2P0Z0");
 		}
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(tableSPodGrLink28.Nazwa.S_Opis,1,(int)tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(tableSPodGrLink28.Nazwa.S_Opis,1,tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
 	
 	}
@@ -395,7 +395,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			// (123-23)/100 = 1.
 			parent.v_podsumowanie=parent.tableAMNKaSTra.WskWNP?"Ogółem WNP":"Ogółem grupa    "+Language.Str(KMPRuntime.Lang.Numbers.div((parent.tableAMNKaSTra.KRST-parent.tableAMNKaSTra.KRST%100),100),"#1P0Z0");
 		}
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1&&!(parent.tableAMNKaSTra.WskWNP)?KMPRuntime.Lang.Strings.SSubstring(tableSGrupLink34.Nazwa.S_Opis,1,(int)tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1&&!(parent.tableAMNKaSTra.WskWNP)?KMPRuntime.Lang.Strings.SSubstring(tableSGrupLink34.Nazwa.S_Opis,1,tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
 	
 	}
@@ -406,7 +406,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			parent.v_podsumowanie="|Ogółem stan.kosztów "+Language.Str(parent.tableAMNKaSTra.SyStan,"#7P0Z0");
 		}
 		// The cost-centre name comes from the parent's table, not from a lookup made here.
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMStanKoszLink149.NaStan,1,(int)tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMStanKoszLink149.NaStan,1,tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
 	
 	}
@@ -415,7 +415,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			parent.v_podsumowanie="|Ogółem zakład "+Language.Str(parent.tableAMNKaSTra.SyZak,"#3P0Z0");
 		}
 		// The plant name also comes from a parent table.
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMSZaklLink143.NaZak,1,(int)tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.PoleZBazy.Nr_kolejny==1?KMPRuntime.Lang.Strings.SSubstring(parent.tableAMSZaklLink143.NaZak,1,tableDefPrzegl.SzerKolumny.Nr_kolejny):tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
 	
 	}
@@ -425,7 +425,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 			// column is either a sum or blank.
 			parent.v_podsumowanie="|Ogółem wydruk ";
 		}
-		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,(int)(vi.Nr_kolejny))+(tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",(int)tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
+		parent.v_podsumowanie=KMPRuntime.Lang.Strings.SSubstring(parent.v_podsumowanie,1,vi.Nr_kolejny)+(tableDefPrzegl.Podsumowywac.Tak_Nie_P?Language.Str(tableROB_Sumy_wydrukuLink10.Wartosc.S_Kwota,KMPRuntime.Lang.Strings.STrim(tableDefPrzegl.Picturea.Tresc)):KMPRuntime.Lang.Strings.Repeat(" ",tableDefPrzegl.SzerKolumny.Nr_kolejny))+" ";
 		vi.Nr_kolejny=vi.Nr_kolejny+tableDefPrzegl.SzerKolumny.Nr_kolejny+1;
 	
 	}

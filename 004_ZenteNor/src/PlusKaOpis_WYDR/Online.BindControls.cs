@@ -62,7 +62,7 @@ public partial class Online: Form
 			// When WNP is switched on in the parameters and ticked, a non-blank WNP group must be
 			// found in the dictionary. v_jest_grupa_WNP holds that result. Pressing Esc skips the
 			// check so the user can still leave.
-			if (parent.tableAMParAmorLink78.WNP && parent.tableAMParAmorLink78.WNP && (bool)VE_WNP.Tak_Nie_P && !Strings.StrEquals(Strings.STrim(((string)VE_Grupa_WNP.SySlownik)), "") && (!(bool)v_jest_grupa_WNP) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+			if (parent.tableAMParAmorLink78.WNP && parent.tableAMParAmorLink78.WNP && VE_WNP.Tak_Nie_P && !Strings.StrEquals(Strings.STrim(VE_Grupa_WNP.SySlownik), "") && (!v_jest_grupa_WNP) && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("Podana grupa WNP nie występuje w słowniku");
 				Runtime.Focus(EditVE_Grupa_WNP_SySlownik);
@@ -82,14 +82,14 @@ public partial class Online: Form
 			}
 			// This sets the parent's KRST range. WNP alone (ST unticked) gives 0 to 0. Otherwise
 			// order "A" gives 0 to 999. In every other case the range is left as it was.
-			if (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P || Strings.StrEquals((string)VE_Porzadek, "A"))
+			if (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P || Strings.StrEquals(VE_Porzadek, "A"))
 			{
 				parent.P_KRST_od = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P ? 0 : 0);
 				parent.P_KRST_do = (VE_WNP.Tak_Nie_P && !VE_ST.Tak_Nie_P ? 0 : 999);
 			}
 			// Order "A" forces the group, subgroup and kind subtotals off. BindControls also
 			// disables those check boxes for "A", so the user cannot turn them back on.
-			if (Strings.StrEquals((string)VE_Porzadek, "A"))
+			if (Strings.StrEquals(VE_Porzadek, "A"))
 			{
 				VE_S_Grupy.Tak_Nie_P = false;
 				VE_S_PodGrupy.Tak_Nie_P = false;
@@ -98,8 +98,8 @@ public partial class Online: Form
 			// These two flags are recalculated every time this field is left, so any manual choice
 			// is overwritten. Orders "D" and "C" subtotal by plant, and only "D" also subtotals by
 			// workstation.
-			VE_S_Zaklad.Tak_Nie_P = Strings.StrEquals((string)VE_Porzadek, "D") || Strings.StrEquals((string)VE_Porzadek, "C");
-			VE_S_Stanowiska.Tak_Nie_P = Strings.StrEquals((string)VE_Porzadek, "D");
+			VE_S_Zaklad.Tak_Nie_P = Strings.StrEquals(VE_Porzadek, "D") || Strings.StrEquals(VE_Porzadek, "C");
+			VE_S_Stanowiska.Tak_Nie_P = Strings.StrEquals(VE_Porzadek, "D");
 			ProcessKeys(true);
 		}
 		// Reaching the finalize control ends the current record. Focus goes back to the init
@@ -142,13 +142,13 @@ public partial class Online: Form
 		}
 		// The caption is built from the trimmed base name and the operator of the print
 		// definition.
-		Text = ("Wydruk bazy " + (Strings.STrim(((string)parent.PAR_Baza.SySlownik)) + (" zgodnie z definicją " + (Strings.STrim(((string)parent.PAR_Ident_.Operator)) + ""))));
+		Text = ("Wydruk bazy " + (Strings.STrim(parent.PAR_Baza.SySlownik) + (" zgodnie z definicją " + (Strings.STrim(parent.PAR_Ident_.Operator) + ""))));
 		EditVE_M_c_obr_Miesiac.ReadOnly = executionControl.IsSelectMode;
 		decimal VE_M_c_obr_MiesiacValue = (decimal)VE_M_c_obr.Miesiac;
-		EditVE_M_c_obr_Miesiac.SetValueIfDifferent((decimal)VE_M_c_obr_MiesiacValue);
+		EditVE_M_c_obr_Miesiac.SetValueIfDifferent(VE_M_c_obr_MiesiacValue);
 		EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 		decimal VE_Rok_RokValue = (decimal)VE_Rok.Rok;
-		EditVE_Rok_Rok.SetValueIfDifferent((decimal)VE_Rok_RokValue);
+		EditVE_Rok_Rok.SetValueIfDifferent(VE_Rok_RokValue);
 		// The WNP group field can be used only when WNP is enabled in the parameters and the WNP
 		// box is ticked. TabStop and EnabledLook follow the same rule, so a disabled field is
 		// skipped by Tab.
@@ -156,78 +156,78 @@ public partial class Online: Form
 		EditVE_Grupa_WNP_SySlownik.TabStop = VE_WNP.Tak_Nie_P && parent.tableAMParAmorLink78.WNP && (parent.tableAMParAmorLink78.WNP && VE_WNP.Tak_Nie_P);
 		EditVE_Grupa_WNP_SySlownik.EnabledLook = parent.tableAMParAmorLink78.WNP && VE_WNP.Tak_Nie_P;
 		EditVE_Grupa_WNP_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string VE_Grupa_WNP_SySlownikValue = (string)VE_Grupa_WNP.SySlownik;
+		string VE_Grupa_WNP_SySlownikValue = VE_Grupa_WNP.SySlownik;
 		EditVE_Grupa_WNP_SySlownik.SetTextIfDifferent(VE_Grupa_WNP_SySlownikValue);
 		// Text beside the group field: blank when WNP is unticked, "W s z y s t k i e" when the
 		// group is blank, and otherwise the name from the WNP group dictionary row.
-		string EmptyValue = VE_WNP.Tak_Nie_P ? (Strings.StrEquals(Strings.STrim(((string)VE_Grupa_WNP.SySlownik)), "") ? "W s z y s t k i e" : tableAMSGrpWNPLink14.NaGrWNP) : "";
+		string EmptyValue = VE_WNP.Tak_Nie_P ? (Strings.StrEquals(Strings.STrim(VE_Grupa_WNP.SySlownik), "") ? "W s z y s t k i e" : tableAMSGrpWNPLink14.NaGrWNP) : "";
 		EditEmpty_Name.SetTextIfDifferent(EmptyValue);
 		EditqZakOD_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 		decimal qZakOD_SY_zakladu_ZValue = (decimal)qZakOD.SY_zakladu_Z;
-		EditqZakOD_SY_zakladu_Z.SetValueIfDifferent((decimal)qZakOD_SY_zakladu_ZValue);
+		EditqZakOD_SY_zakladu_Z.SetValueIfDifferent(qZakOD_SY_zakladu_ZValue);
 		EditqZakDO_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 		decimal qZakDO_SY_zakladu_ZValue = (decimal)qZakDO.SY_zakladu_Z;
-		EditqZakDO_SY_zakladu_Z.SetValueIfDifferent((decimal)qZakDO_SY_zakladu_ZValue);
+		EditqZakDO_SY_zakladu_Z.SetValueIfDifferent(qZakDO_SY_zakladu_ZValue);
 		EditqStKoszOD_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		decimal qStKoszOD_Konto_anal_Value = (decimal)qStKoszOD.Konto_anal_;
-		EditqStKoszOD_Konto_anal_.SetValueIfDifferent((decimal)qStKoszOD_Konto_anal_Value);
+		EditqStKoszOD_Konto_anal_.SetValueIfDifferent(qStKoszOD_Konto_anal_Value);
 		EditqStKoszDO_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		decimal qStKoszDO_Konto_anal_Value = (decimal)qStKoszDO.Konto_anal_;
-		EditqStKoszDO_Konto_anal_.SetValueIfDifferent((decimal)qStKoszDO_Konto_anal_Value);
+		EditqStKoszDO_Konto_anal_.SetValueIfDifferent(qStKoszDO_Konto_anal_Value);
 		EditqMatOdpOD_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		decimal qMatOdpOD_Konto_anal_Value = (decimal)qMatOdpOD.Konto_anal_;
-		EditqMatOdpOD_Konto_anal_.SetValueIfDifferent((decimal)qMatOdpOD_Konto_anal_Value);
+		EditqMatOdpOD_Konto_anal_.SetValueIfDifferent(qMatOdpOD_Konto_anal_Value);
 		EditqMatOdpDO_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		decimal qMatOdpDO_Konto_anal_Value = (decimal)qMatOdpDO.Konto_anal_;
-		EditqMatOdpDO_Konto_anal_.SetValueIfDifferent((decimal)qMatOdpDO_Konto_anal_Value);
+		EditqMatOdpDO_Konto_anal_.SetValueIfDifferent(qMatOdpDO_Konto_anal_Value);
 		EditqKRSTOD_KRST.ReadOnly = executionControl.IsSelectMode;
 		decimal qKRSTOD_KRSTValue = (decimal)qKRSTOD.KRST;
-		EditqKRSTOD_KRST.SetValueIfDifferent((decimal)qKRSTOD_KRSTValue);
+		EditqKRSTOD_KRST.SetValueIfDifferent(qKRSTOD_KRSTValue);
 		EditqKRSTDO_KRST.ReadOnly = executionControl.IsSelectMode;
 		decimal qKRSTDO_KRSTValue = (decimal)qKRSTDO.KRST;
-		EditqKRSTDO_KRST.SetValueIfDifferent((decimal)qKRSTDO_KRSTValue);
+		EditqKRSTDO_KRST.SetValueIfDifferent(qKRSTDO_KRSTValue);
 		EditqNrInwOD_S_Indeks.ReadOnly = executionControl.IsSelectMode;
-		string qNrInwOD_S_IndeksValue = (string)qNrInwOD.S_Indeks;
+		string qNrInwOD_S_IndeksValue = qNrInwOD.S_Indeks;
 		EditqNrInwOD_S_Indeks.SetTextIfDifferent(qNrInwOD_S_IndeksValue);
 		EditqNrInwDO_S_Indeks.ReadOnly = executionControl.IsSelectMode;
-		string qNrInwDO_S_IndeksValue = (string)qNrInwDO.S_Indeks;
+		string qNrInwDO_S_IndeksValue = qNrInwDO.S_Indeks;
 		EditqNrInwDO_S_Indeks.SetTextIfDifferent(qNrInwDO_S_IndeksValue);
 		EditqGrMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qGrMajOD_SySlownikValue = (string)qGrMajOD.SySlownik;
+		string qGrMajOD_SySlownikValue = qGrMajOD.SySlownik;
 		EditqGrMajOD_SySlownik.SetTextIfDifferent(qGrMajOD_SySlownikValue);
 		EditqGrMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qGrMajDO_SySlownikValue = (string)qGrMajDO.SySlownik;
+		string qGrMajDO_SySlownikValue = qGrMajDO.SySlownik;
 		EditqGrMajDO_SySlownik.SetTextIfDifferent(qGrMajDO_SySlownikValue);
 		EditqRoMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qRoMajOD_SySlownikValue = (string)qRoMajOD.SySlownik;
+		string qRoMajOD_SySlownikValue = qRoMajOD.SySlownik;
 		EditqRoMajOD_SySlownik.SetTextIfDifferent(qRoMajOD_SySlownikValue);
 		EditqRoMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qRoMajDO_SySlownikValue = (string)qRoMajDO.SySlownik;
+		string qRoMajDO_SySlownikValue = qRoMajDO.SySlownik;
 		EditqRoMajDO_SySlownik.SetTextIfDifferent(qRoMajDO_SySlownikValue);
 		EditqSWGOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qSWGOD_SySlownikValue = (string)qSWGOD.SySlownik;
+		string qSWGOD_SySlownikValue = qSWGOD.SySlownik;
 		EditqSWGOD_SySlownik.SetTextIfDifferent(qSWGOD_SySlownikValue);
 		EditqSWGDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qSWGDO_SySlownikValue = (string)qSWGDO.SySlownik;
+		string qSWGDO_SySlownikValue = qSWGDO.SySlownik;
 		EditqSWGDO_SySlownik.SetTextIfDifferent(qSWGDO_SySlownikValue);
 		EditqRodzDzOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qRodzDzOD_SySlownikValue = (string)qRodzDzOD.SySlownik;
+		string qRodzDzOD_SySlownikValue = qRodzDzOD.SySlownik;
 		EditqRodzDzOD_SySlownik.SetTextIfDifferent(qRodzDzOD_SySlownikValue);
 		EditqRodzDzDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qRodzDzDO_SySlownikValue = (string)qRodzDzDO.SySlownik;
+		string qRodzDzDO_SySlownikValue = qRodzDzDO.SySlownik;
 		EditqRodzDzDO_SySlownik.SetTextIfDifferent(qRodzDzDO_SySlownikValue);
 		EditqTypOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qTypOD_SySlownikValue = (string)qTypOD.SySlownik;
+		string qTypOD_SySlownikValue = qTypOD.SySlownik;
 		EditqTypOD_SySlownik.SetTextIfDifferent(qTypOD_SySlownikValue);
 		EditqTypDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-		string qTypDO_SySlownikValue = (string)qTypDO.SySlownik;
+		string qTypDO_SySlownikValue = qTypDO.SySlownik;
 		EditqTypDO_SySlownik.SetTextIfDifferent(qTypDO_SySlownikValue);
 		EditqDzOD_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime qDzOD_DataValue = (DateTime)qDzOD.Data;
-		EditqDzOD_Data.SetValueIfDifferent((DateTime)qDzOD_DataValue);
+		DateTime qDzOD_DataValue = qDzOD.Data;
+		EditqDzOD_Data.SetValueIfDifferent(qDzOD_DataValue);
 		EditqDzDO_Data.ReadOnly = executionControl.IsSelectMode;
-		DateTime qDzDO_DataValue = (DateTime)qDzDO.Data;
-		EditqDzDO_Data.SetValueIfDifferent((DateTime)qDzDO_DataValue);
+		DateTime qDzDO_DataValue = qDzDO.Data;
+		EditqDzDO_Data.SetValueIfDifferent(qDzDO_DataValue);
 		RadioPanelVE_Porzadek.Value = VE_Porzadek;
 		CheckBoxVE_ST_Tak_Nie_P.Checked = VE_ST.Tak_Nie_P;
 		// The WNP box can be used only when the parameters enable WNP.
@@ -238,14 +238,14 @@ public partial class Online: Form
 		CheckBoxVE_S_Stanowiska_Tak_Nie_P.Checked = VE_S_Stanowiska.Tak_Nie_P;
 		// Subtotal boxes for group, subgroup and kind are unavailable for order "A", which matches
 		// the reset in PerformGUI.
-		CheckBoxVE_S_Grupy_Tak_Nie_P.Enabled = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
-		CheckBoxVE_S_Grupy_Tak_Nie_P.TabStop = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
+		CheckBoxVE_S_Grupy_Tak_Nie_P.Enabled = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
+		CheckBoxVE_S_Grupy_Tak_Nie_P.TabStop = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
 		CheckBoxVE_S_Grupy_Tak_Nie_P.Checked = VE_S_Grupy.Tak_Nie_P;
-		CheckBoxVE_S_PodGrupy_Tak_Nie_P.Enabled = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
-		CheckBoxVE_S_PodGrupy_Tak_Nie_P.TabStop = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
+		CheckBoxVE_S_PodGrupy_Tak_Nie_P.Enabled = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
+		CheckBoxVE_S_PodGrupy_Tak_Nie_P.TabStop = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
 		CheckBoxVE_S_PodGrupy_Tak_Nie_P.Checked = VE_S_PodGrupy.Tak_Nie_P;
-		CheckBoxVE_S_Rodzaj_Tak_Nie_P.Enabled = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
-		CheckBoxVE_S_Rodzaj_Tak_Nie_P.TabStop = !Strings.StrEquals((string)VE_Porzadek, "A") && !Strings.StrEquals((string)VE_Porzadek, "A");
+		CheckBoxVE_S_Rodzaj_Tak_Nie_P.Enabled = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
+		CheckBoxVE_S_Rodzaj_Tak_Nie_P.TabStop = !Strings.StrEquals(VE_Porzadek, "A") && !Strings.StrEquals(VE_Porzadek, "A");
 		CheckBoxVE_S_Rodzaj_Tak_Nie_P.Checked = VE_S_Rodzaj.Tak_Nie_P;
 		CheckBoxVE_Naglowki_Tak_Nie_P.Checked = VE_Naglowki.Tak_Nie_P;
 		CheckBoxVE_Rozchodowane_Tak_Nie_P.Checked = VE_Rozchodowane.Tak_Nie_P;
@@ -255,7 +255,7 @@ public partial class Online: Form
 		CheckBoxVE_DoTekstu_Tak_Nie_P.TabStop = parent.P_szerokosc_wydruku <= 272 && parent.P_szerokosc_wydruku < 272;
 		CheckBoxVE_DoTekstu_Tak_Nie_P.Checked = VE_DoTekstu.Tak_Nie_P;
 		// F7 is enabled only while the parent's option flag is set.
-		ButtonF7_Opcje.Enabled = ((bool)parent.v_Opcja_Aktywna ? 27 : 95) == 27;
+		ButtonF7_Opcje.Enabled = (parent.v_Opcja_Aktywna ? 27 : 95) == 27;
 		// The button caption comes from the language table, with "&O.K." as the default text.
 		ButtonO_K_.Text = Language.Str(vButtonOK, "&O.K.");
 		Runtime.UpdateActiveControl(this);

@@ -124,7 +124,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		/// </param>
 		private void CheckBoxVE_Naglowki_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e)
 		{
-			VE_Naglowki.Tak_Nie_P = (Boolean) ((CheckBox) CheckBoxVE_Naglowki_Tak_Nie_P).Checked;
+			VE_Naglowki.Tak_Nie_P = ((CheckBox) CheckBoxVE_Naglowki_Tak_Nie_P).Checked;
 		}
 
 
@@ -301,7 +301,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		/// </param>
 		private void CheckBoxVE_Rozchodowane_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e)
 		{
-			VE_Rozchodowane.Tak_Nie_P = (Boolean) ((CheckBox) CheckBoxVE_Rozchodowane_Tak_Nie_P).Checked;
+			VE_Rozchodowane.Tak_Nie_P = ((CheckBox) CheckBoxVE_Rozchodowane_Tak_Nie_P).Checked;
 		}
 
 
@@ -478,7 +478,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		/// </param>
 		private void CheckBoxVE_Tylko_calk_umorz_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e)
 		{
-			VE_Tylko_calk_umorz.Tak_Nie_P = (Boolean) ((CheckBox) CheckBoxVE_Tylko_calk_umorz_Tak_Nie_P).Checked;
+			VE_Tylko_calk_umorz.Tak_Nie_P = ((CheckBox) CheckBoxVE_Tylko_calk_umorz_Tak_Nie_P).Checked;
 		}
 
 
@@ -655,7 +655,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		/// </param>
 		private void CheckBoxVE_DoTekstu_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e)
 		{
-			VE_DoTekstu.Tak_Nie_P = (Boolean) ((CheckBox) CheckBoxVE_DoTekstu_Tak_Nie_P).Checked;
+			VE_DoTekstu.Tak_Nie_P = ((CheckBox) CheckBoxVE_DoTekstu_Tak_Nie_P).Checked;
 		}
 
 
@@ -1148,14 +1148,14 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		{
 			if (Keyboard.IgnoreNextKey(keyData))
 			{
-				return base.ProcessCmdKey(ref msg, (Keys) keyData);
+				return base.ProcessCmdKey(ref msg, keyData);
 			}
-			Keyboard.KeyPress((Keys) keyData);
+			Keyboard.KeyPress(keyData);
 			if (ProcessKeys(false))
 			{
 				return true;
 			}
-			return base.ProcessCmdKey(ref msg, (Keys) keyData);
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 

@@ -30,8 +30,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		{
 			// Row 0 takes element 0 of the record data array; the array must hold at least two
 			// strings.
-			TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 599, 1, (string)record.Data[0]);
+			TextField(0, 1, 599, 1, (string)record.Data[1]);
 		}
 		
 		public override void Read()

@@ -24,8 +24,8 @@ public class Report_PlusKaOpis_WYDR_KONIEC : KMPRuntime.Report.TextOutputForm
 
 	protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	{
-		TextField(0, 0, 599, 1, ((string)((object[])record.Data)[0]));
-		TextField(0, 1, 599, 1, ((string)((object[])record.Data)[1]));
+		TextField(0, 0, 599, 1, ((string)record.Data[0]));
+		TextField(0, 1, 599, 1, ((string)record.Data[1]));
 	}
 
 	public override void Read()

@@ -26,7 +26,7 @@ public class Report_PlusKaOpis_WYDR_L1 : KMPRuntime.Report.TextOutputForm
 	protected override void Generate(KMPRuntime.Report.OutputRecord record)
 	{
 		// Data must be an object array whose element 0 is a string, or the casts throw.
-		TextField(0, 0, 599, 1, ((string)((object[])record.Data)[0]));
+		TextField(0, 0, 599, 1, ((string)record.Data[0]));
 	}
 
 	public override void Read()

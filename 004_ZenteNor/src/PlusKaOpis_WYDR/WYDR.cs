@@ -217,19 +217,19 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		{
 			// Fields are (column, row, width, height); width 599 starting at column 0 stays inside
 			// the 600-column width returned by GetSize.
-			base.TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-			base.TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			base.TextField(10, 1, 589, 1, (string)((object[])record.Data)[2]);
+			base.TextField(0, 0, 599, 1, (string)record.Data[0]);
+			base.TextField(0, 1, 9, 1, (string)record.Data[1]);
+			base.TextField(10, 1, 589, 1, (string)record.Data[2]);
 			base.TextField(0, 2, 6, 1, "Zakład");
 			// The plant number takes 3 columns (7–9), matching the 0–999 range of the plant editor
 			// on the form, and is right-aligned so shorter numbers pad on the left.
-			base.TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
-			base.TextField(0, 3, 599, 1, (string)((object[])record.Data)[5]);
-			base.TextField(0, 4, 599, 1, (string)((object[])record.Data)[6]);
-			base.TextField(0, 5, 599, 1, (string)((object[])record.Data)[7]);
-			base.TextField(0, 6, 599, 1, (string)((object[])record.Data)[8]);
-			base.TextField(0, 7, 599, 1, (string)((object[])record.Data)[9]);
+			base.TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(11, 2, 30, 1, (string)record.Data[4]);
+			base.TextField(0, 3, 599, 1, (string)record.Data[5]);
+			base.TextField(0, 4, 599, 1, (string)record.Data[6]);
+			base.TextField(0, 5, 599, 1, (string)record.Data[7]);
+			base.TextField(0, 6, 599, 1, (string)record.Data[8]);
+			base.TextField(0, 7, 599, 1, (string)record.Data[9]);
 		}
 
 		/// <summary>
@@ -273,8 +273,8 @@ namespace ZenteNor.PlusKaOpis_WYDR
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
 			base.TextField(3, 0, 8, 1, "... c.d.");
-			base.TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
+			base.TextField(12, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(17, 0, 1, 1, (string)record.Data[1]);
 		}
 
 		public override void Read()
@@ -307,15 +307,15 @@ namespace ZenteNor.PlusKaOpis_WYDR
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			base.TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-			base.TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			base.TextField(10, 1, 589, 1, (string)((object[])record.Data)[2]);
+			base.TextField(0, 0, 599, 1, (string)record.Data[0]);
+			base.TextField(0, 1, 9, 1, (string)record.Data[1]);
+			base.TextField(10, 1, 589, 1, (string)record.Data[2]);
 			base.TextField(0, 2, 6, 1, "Zakład");
-			base.TextField(7, 2, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(11, 2, 30, 1, (string)((object[])record.Data)[4]);
-			base.TextField(0, 3, 599, 1, (string)((object[])record.Data)[5]);
-			base.TextField(0, 4, 599, 1, (string)((object[])record.Data)[6]);
-			base.TextField(0, 5, 599, 1, (string)((object[])record.Data)[7]);
+			base.TextField(7, 2, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(11, 2, 30, 1, (string)record.Data[4]);
+			base.TextField(0, 3, 599, 1, (string)record.Data[5]);
+			base.TextField(0, 4, 599, 1, (string)record.Data[6]);
+			base.TextField(0, 5, 599, 1, (string)record.Data[7]);
 		}
 
 		public override void Read()
@@ -353,9 +353,9 @@ namespace ZenteNor.PlusKaOpis_WYDR
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			base.TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
-			base.TextField(0, 1, 599, 1, (string)((object[])record.Data)[1]);
-			base.TextField(0, 2, 599, 1, (string)((object[])record.Data)[2]);
+			base.TextField(0, 0, 599, 1, (string)record.Data[0]);
+			base.TextField(0, 1, 599, 1, (string)record.Data[1]);
+			base.TextField(0, 2, 599, 1, (string)record.Data[2]);
 		}
 
 		public override void Read()
@@ -387,7 +387,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			base.TextField(0, 0, 599, 1, (string)((object[])record.Data)[0]);
+			base.TextField(0, 0, 599, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()

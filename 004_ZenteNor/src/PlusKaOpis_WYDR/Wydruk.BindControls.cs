@@ -186,7 +186,7 @@ namespace ZenteNor.PlusKaOpis_WYDR {
 			EdittableAMNKaSTra_KRST.SetValueIfDifferent(value115);
 			// The inventory-number mask comes from the trimmed WzorNrInw parameter pattern.
 			EdittableAMNKaSTra_NrInw.Mask = Strings.STrim(parent.parent.tableAMParAmorLink78.WzorNrInw); EdittableAMNKaSTra_NrInw.ReadOnly = executionControl.IsSelectMode;
-			var value116 = (string)(tableAMNKaSTra.NrInw);
+			var value116 = tableAMNKaSTra.NrInw;
 			EdittableAMNKaSTra_NrInw.SetTextIfDifferent(value116);
 			Runtime.UpdateActiveControl(this);
 		}

@@ -35,24 +35,24 @@ namespace ZenteNor.PlusKaOpis_WYDR
                 // The lower bound is passed only when the selection compares greater than the
                 // empty string; otherwise CondValue gets no value, and that empty value is what
                 // turns the open-ended option on.
-                DataSourcetableAMNKaSTra.AddOption("SyRoMajMin", tableAMNKaSTra.PrepareSyRoMaj((object)Language.CondValue(Language.ObjCompare((object)parent.parent.P_RoMaj_od.SySlownik, (object)"") > 0, (object)parent.parent.P_RoMaj_od.SySlownik)));
+                DataSourcetableAMNKaSTra.AddOption("SyRoMajMin", tableAMNKaSTra.PrepareSyRoMaj(Language.CondValue(Language.ObjCompare((object)parent.parent.P_RoMaj_od.SySlownik, (object)"") > 0, (object)parent.parent.P_RoMaj_od.SySlownik)));
                 // Upper bounds get no such test and pass the selection as it stands, so only the
                 // lower side of these ranges is guarded against an empty entry.
                 DataSourcetableAMNKaSTra.AddOption("SyRoMajMax", tableAMNKaSTra.PrepareSyRoMaj(parent.parent.P_RoMaj_do.SySlownik));
-                DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMin", tableAMNKaSTra.PrepareSyGrRoMaj((object)Language.CondValue(Language.ObjCompare((object)parent.parent.P_GrMaj_od.SySlownik, (object)"") > 0, (object)parent.parent.P_GrMaj_od.SySlownik)));
+                DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMin", tableAMNKaSTra.PrepareSyGrRoMaj(Language.CondValue(Language.ObjCompare((object)parent.parent.P_GrMaj_od.SySlownik, (object)"") > 0, (object)parent.parent.P_GrMaj_od.SySlownik)));
                 DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMax", tableAMNKaSTra.PrepareSyGrRoMaj(parent.parent.P_GrMaj_do.SySlownik));
-                DataSourcetableAMNKaSTra.AddOption("SyRodzDzMin", tableAMNKaSTra.PrepareSyRodzDz((object)Language.CondValue(Language.ObjCompare((object)parent.parent.P_RodzDz_od.SySlownik, (object)"") > 0, (object)parent.parent.P_RodzDz_od.SySlownik)));
+                DataSourcetableAMNKaSTra.AddOption("SyRodzDzMin", tableAMNKaSTra.PrepareSyRodzDz(Language.CondValue(Language.ObjCompare((object)parent.parent.P_RodzDz_od.SySlownik, (object)"") > 0, (object)parent.parent.P_RodzDz_od.SySlownik)));
                 DataSourcetableAMNKaSTra.AddOption("SyRodzDzMax", tableAMNKaSTra.PrepareSyRodzDz(parent.parent.P_RodzDz_do.SySlownik));
                 // WskWNP is bounded by two flags. The minimum is the negated P_ST flag and the
                 // maximum is the P_WNP flag, so the two checkboxes together decide which of the
                 // two WskWNP values fall inside the range.
                 DataSourcetableAMNKaSTra.AddQuery("WskWNPMin", tableAMNKaSTra.PrepareWskWNP(!parent.parent.P_ST.Tak_Nie_P));
                 DataSourcetableAMNKaSTra.AddQuery("WskWNPMax", tableAMNKaSTra.PrepareWskWNP(parent.parent.P_WNP.Tak_Nie_P));
-                DataSourcetableAMNKaSTra.AddOption("SyTypMin", tableAMNKaSTra.PrepareSyTyp((object)Language.CondValue(Language.ObjCompare((object)parent.parent.P_Typ_od.SySlownik, (object)"") > 0, (object)parent.parent.P_Typ_od.SySlownik)));
+                DataSourcetableAMNKaSTra.AddOption("SyTypMin", tableAMNKaSTra.PrepareSyTyp(Language.CondValue(Language.ObjCompare((object)parent.parent.P_Typ_od.SySlownik, (object)"") > 0, (object)parent.parent.P_Typ_od.SySlownik)));
                 DataSourcetableAMNKaSTra.AddOption("SyTypMax", tableAMNKaSTra.PrepareSyTyp(parent.parent.P_Typ_do.SySlownik));
                 DataSourcetableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTra.PrepareKRST((decimal)parent.parent.P_KRST_od));
                 DataSourcetableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTra.PrepareKRST((decimal)parent.parent.P_KRST_do));
-                DataSourcetableAMNKaSTra.AddOption("NrInwMin", tableAMNKaSTra.PrepareNrInw((object)Language.CondValue(Language.ObjCompare((object)parent.parent.P_NrInw_od.S_Indeks, (object)"") > 0, (object)parent.parent.P_NrInw_od.S_Indeks)));
+                DataSourcetableAMNKaSTra.AddOption("NrInwMin", tableAMNKaSTra.PrepareNrInw(Language.CondValue(Language.ObjCompare((object)parent.parent.P_NrInw_od.S_Indeks, (object)"") > 0, (object)parent.parent.P_NrInw_od.S_Indeks)));
                 DataSourcetableAMNKaSTra.AddOption("NrInwMax", tableAMNKaSTra.PrepareNrInw(parent.parent.P_NrInw_do.S_Indeks));
                 DataSourcetableAMNKaSTra.AddQuery("RokMin", tableAMNKaSTra.PrepareRok((decimal)parent.parent.P_rok.Rok));
                 // RokMax and MiesiacMax get the same value as their minimums, but the filter reads
@@ -69,7 +69,7 @@ namespace ZenteNor.PlusKaOpis_WYDR
                 // A commissioning-date lower bound counts only when it is later than DateTime(0L),
                 // the minimum DateTime. An unset date therefore leaves the lower side open, while
                 // the upper date bound always applies.
-                DataSourcetableAMNKaSTra.AddOption("DzEksplMin", tableAMNKaSTra.PrepareDzEkspl((object)Language.CondValue(parent.parent.P_DzEkspl_od.Data > new DateTime(0L), (object)parent.parent.P_DzEkspl_od.Data)));
+                DataSourcetableAMNKaSTra.AddOption("DzEksplMin", tableAMNKaSTra.PrepareDzEkspl(Language.CondValue(parent.parent.P_DzEkspl_od.Data > new DateTime(0L), (object)parent.parent.P_DzEkspl_od.Data)));
                 DataSourcetableAMNKaSTra.AddQuery("DzEksplMax", tableAMNKaSTra.PrepareDzEkspl(parent.parent.P_DzEkspl_do.Data));
                 DataSourcetableAMNKaSTra.AddQuery("SyGoWyMin", tableAMNKaSTra.PrepareSyGoWy(parent.parent.P_SSGW_od.SySlownik));
                 DataSourcetableAMNKaSTra.AddQuery("SyGoWyMax", tableAMNKaSTra.PrepareSyGoWy(parent.parent.P_SSGW_do.SySlownik));

@@ -394,19 +394,19 @@ namespace ZenteNor.PlusKaOpis_WYDR  {
 				// computed in long arithmetic.
 				vs_Zaklad.SY_zakladu_Z = (int) ((Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) ? (tableAMNKaSTra.SyZak) : ((long) 0));
 				// Key "D" only. Example: SyZak 3 and SyStan 12 give 3*10000000+12 = 30000012.
-				vs_StanKoszt = (long) (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000 + tableAMNKaSTra.SyStan) : ((long) 0));
+				vs_StanKoszt = (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000 + tableAMNKaSTra.SyStan) : ((long) 0));
 				// The group is KRST with its last two digits dropped. Example with KRST 491, SyZak
 				// 3, SyStan 12: B gives (491-91)/100 = 4; C gives 300000000+4 = 300000004; D gives
 				// 300000000+120+4 = 300000124. The class part fills one digit beside SyStan*10
 				// only while KRST is below 1000.
-				vs_Grupa = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 100000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 100000000 + tableAMNKaSTra.SyStan * 10 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : ((long) 0))));
+				vs_Grupa = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 100000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 100000000 + tableAMNKaSTra.SyStan * 10 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : ((long) 0))));
 				// The subgroup is KRST with its last digit dropped. With the same values: B gives
 				// (491-1)/10 = 49; C gives 3000000000+49 = 3000000049; D gives 3000000000+1200+49
 				// = 3000001249.
-				vs_PodGrp = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 1000000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 1000000000 + tableAMNKaSTra.SyStan * 100 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : ((long) 0))));
+				vs_PodGrp = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 1000000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 1000000000 + tableAMNKaSTra.SyStan * 100 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : ((long) 0))));
 				// The full class number. With the same values: B gives 491; C gives 30000000491; D
 				// gives 30000000000+12000+491 = 30000012491.
-				vs_KRST = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.SyStan * 1000 + tableAMNKaSTra.KRST) : ((long) 0))));
+				vs_KRST = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.SyStan * 1000 + tableAMNKaSTra.KRST) : ((long) 0))));
 				// Plant names are looked up by the asset's own SyZak, not by the relocated plant
 				// in v_AktSyZAk.
 				if ((DataSource143tableAMSZakl != null))
@@ -560,19 +560,19 @@ namespace ZenteNor.PlusKaOpis_WYDR  {
 					// These blanks become the lookup keys below: year and month 0, class 0 and an
 					// empty inventory number.
 					tableAMNKaSTra.IloCzSkl = (long) 0;
-					tableAMNKaSTra.SyRoMaj = (string) "";
-					tableAMNKaSTra.SyGrRoMaj = (string) "";
-					tableAMNKaSTra.SyRodzDz = (string) "";
+					tableAMNKaSTra.SyRoMaj = "";
+					tableAMNKaSTra.SyGrRoMaj = "";
+					tableAMNKaSTra.SyRodzDz = "";
 					tableAMNKaSTra.WskWNP = false;
-					tableAMNKaSTra.SyTyp = (string) "";
-					tableAMNKaSTra.SyGrWNP = (string) "";
+					tableAMNKaSTra.SyTyp = "";
+					tableAMNKaSTra.SyGrWNP = "";
 					tableAMNKaSTra.KRST = (long) 0;
-					tableAMNKaSTra.NrInw = (string) "";
-					tableAMNKaSTra.Nazwa = (string) "";
+					tableAMNKaSTra.NrInw = "";
+					tableAMNKaSTra.Nazwa = "";
 					tableAMNKaSTra.Rok = (long) 0;
 					tableAMNKaSTra.Miesiac = (long) 0;
-					tableAMNKaSTra.DSP = (string) "";
-					tableAMNKaSTra.SyRodzWNP = (string) "";
+					tableAMNKaSTra.DSP = "";
+					tableAMNKaSTra.SyRodzWNP = "";
 					tableAMNKaSTra.SyZak = (long) 0;
 					tableAMNKaSTra.SyStan = (long) 0;
 					tableAMNKaSTra.SyMod = (long) 0;
@@ -582,10 +582,10 @@ namespace ZenteNor.PlusKaOpis_WYDR  {
 					tableAMNKaSTra.UmNarast = (decimal) 0;
 					tableAMNKaSTra.WPPrzychMM = (decimal) 0;
 					tableAMNKaSTra.WPRozOgMM = (decimal) 0;
-					tableAMNKaSTra.LiczUmAm = (string) "";
-					tableAMNKaSTra.RachBilPod = (string) "";
-					tableAMNKaSTra.MetodaBil = (string) "";
-					tableAMNKaSTra.MetodaPod = (string) "";
+					tableAMNKaSTra.LiczUmAm = "";
+					tableAMNKaSTra.RachBilPod = "";
+					tableAMNKaSTra.MetodaBil = "";
+					tableAMNKaSTra.MetodaPod = "";
 					tableAMNKaSTra.StopaUstBil = false;
 					tableAMNKaSTra.StopaUstPod = false;
 					tableAMNKaSTra.StopaBil = (decimal) 0;
@@ -612,11 +612,11 @@ namespace ZenteNor.PlusKaOpis_WYDR  {
 					tableAMNKaSTra.UmBiezRR = (decimal) 0;
 					tableAMNKaSTra.UmKorRR = (decimal) 0;
 					tableAMNKaSTra.UmRozCzRR = (decimal) 0;
-					tableAMNKaSTra.SyGoWy = (string) "";
+					tableAMNKaSTra.SyGoWy = "";
 					tableAMNKaSTra.WskRozchCa = false;
 					tableAMNKaSTra.RokProd = (long) 0;
 					tableAMNKaSTra.MiesProd = (long) 0;
-					tableAMNKaSTra.NrFabr = (string) "";
+					tableAMNKaSTra.NrFabr = "";
 				if ((DataSource0tableDokPrzerz != null))
 				{
 					DataSource0tableDokPrzerz.AddQuery("RokMin", tableDokPrzerzLink0.PrepareRok(tableAMNKaSTra.Rok));
@@ -876,10 +876,10 @@ namespace ZenteNor.PlusKaOpis_WYDR  {
 				// With P_Klucz "C" or "D" the keys still fall to their prefix-free forms, because
 				// SyZak and SyStan are 0 here.
 				vs_Zaklad.SY_zakladu_Z = (int) ((Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) ? (tableAMNKaSTra.SyZak) : ((long) 0));
-				vs_StanKoszt = (long) (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000 + tableAMNKaSTra.SyStan) : ((long) 0));
-				vs_Grupa = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 100000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 100000000 + tableAMNKaSTra.SyStan * 10 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : ((long) 0))));
-				vs_PodGrp = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 1000000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 1000000000 + tableAMNKaSTra.SyStan * 100 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : ((long) 0))));
-				vs_KRST = (long) (Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.SyStan * 1000 + tableAMNKaSTra.KRST) : ((long) 0))));
+				vs_StanKoszt = (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000 + tableAMNKaSTra.SyStan) : ((long) 0));
+				vs_Grupa = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 100000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 100000000 + tableAMNKaSTra.SyStan * 10 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 100, 100)) : ((long) 0))));
+				vs_PodGrp = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? ((long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 1000000000 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 1000000000 + tableAMNKaSTra.SyStan * 100 + (long) Numbers.div(tableAMNKaSTra.KRST - tableAMNKaSTra.KRST % 10, 10)) : ((long) 0))));
+				vs_KRST = (Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "C") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.KRST) : (Strings.StrEquals(parent.parent.P_Klucz, "D") ? (tableAMNKaSTra.SyZak * 10000000000 + tableAMNKaSTra.SyStan * 1000 + tableAMNKaSTra.KRST) : ((long) 0))));
 				if ((DataSource143tableAMSZakl != null))
 				{
 					DataSource143tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink143.PrepareRok(parent.parent.v0_rok.Rok));

@@ -50,13 +50,13 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
             if(ProgPlusOdblokowanie_MILARO != null) {
                 ProgPlusOdblokowanie_MILARO.Terminate();
             }
-            ProgPlusOdblokowanie_MILARO = (IPlusOdblokowanie_MILARO) ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
+            ProgPlusOdblokowanie_MILARO = ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
             ProgPlusOdblokowanie_MILARO.Run();
-            ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS) ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+            ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
             ProgP_Zapis_kroku_dokumentTRANS.Run("");
         }
         private void RowInitialize() {
-            ProgPlusKasowanie_kopii_MILARO = (IPlusKasowanie_kopii_MILARO) ClassRepository.Repository.Provide<IPlusKasowanie_kopii_MILARO>(this);
+            ProgPlusKasowanie_kopii_MILARO = ClassRepository.Repository.Provide<IPlusKasowanie_kopii_MILARO>(this);
             // The delete receives the row's key, and the returned parameters are written back so
             // any change they make reaches the row before it is saved.
             ProgPlusKasowanie_kopii_MILARO.Run(tablePrzekazywanie.RokS.Rok,tablePrzekazywanie.GrNum,tablePrzekazywanie.NrDok.NR_dokumentu);

@@ -29,11 +29,11 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
             return new KAKoniec(parentControl);
         }
         private void RowInitialize() {
-            ProgPlusZwolnij_rezerwacje_DOK = (IPlusZwolnij_rezerwacje_DOK) ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(this);
+            ProgPlusZwolnij_rezerwacje_DOK = ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(this);
             // Reservations are released for the parent's current year, group and number, so those
             // must still hold the transferred document here.
             ProgPlusZwolnij_rezerwacje_DOK.Run(parent.v_Rok_S.Rok,parent.v_GrNum,parent.v_nr.NR_dokumentu);
-            ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS) ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+            ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
             // An empty step code is logged after the release, following the release in order.
             ProgP_Zapis_kroku_dokumentTRANS.Run("");
         }

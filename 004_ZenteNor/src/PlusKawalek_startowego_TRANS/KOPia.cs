@@ -33,7 +33,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
             return new KOPia(parentControl);
         }
         private void RowInitialize() {
-            ProgDordeTo_z_kopii_MILARO = (IDordeTo_z_kopii_MILARO) ClassRepository.Repository.Provide<IDordeTo_z_kopii_MILARO>(this);
+            ProgDordeTo_z_kopii_MILARO = ClassRepository.Repository.Provide<IDordeTo_z_kopii_MILARO>(this);
             // The restore may change any of the five values, so all are copied back to the parent
             // before the following calls use them.
             ProgDordeTo_z_kopii_MILARO.Run(parent.v_Rok_S.Rok,parent.v_GrNum,parent.v_nr.NR_dokumentu,parent.v_partner,parent.v_przekwyczmododk);
@@ -42,11 +42,11 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
             parent.v_nr.NR_dokumentu = ProgDordeTo_z_kopii_MILARO.PAR_NrDok.NR_dokumentu;
             parent.v_partner = ProgDordeTo_z_kopii_MILARO.PAR_Partner;
             parent.v_przekwyczmododk = ProgDordeTo_z_kopii_MILARO.PAR_Akcja;
-            ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS) ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+            ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
             // "BL2" is logged after the restore and before the copy is deleted; the second log
             // call below records an empty step.
             ProgP_Zapis_kroku_dokumentTRANS.Run("BL2");
-            ProgPlusKasowanie_kopii_MILARO = (IPlusKasowanie_kopii_MILARO) ClassRepository.Repository.Provide<IPlusKasowanie_kopii_MILARO>(this);
+            ProgPlusKasowanie_kopii_MILARO = ClassRepository.Repository.Provide<IPlusKasowanie_kopii_MILARO>(this);
             // The copy is deleted with the values returned by the restore, so the order of these
             // two calls matters.
             ProgPlusKasowanie_kopii_MILARO.Run(parent.v_Rok_S.Rok,parent.v_GrNum,parent.v_nr.NR_dokumentu);
@@ -54,11 +54,11 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS {
             if(ProgPlusOdblokowanie_MILARO != null) {
                 ProgPlusOdblokowanie_MILARO.Terminate();
             }
-            ProgPlusOdblokowanie_MILARO = (IPlusOdblokowanie_MILARO) ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
+            ProgPlusOdblokowanie_MILARO = ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
             ProgPlusOdblokowanie_MILARO.Run();
             // Replaces the logging program created above; only this last instance is ended in
             // Terminate.
-            ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS) ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+            ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
             ProgP_Zapis_kroku_dokumentTRANS.Run("");
         }
         public virtual void Run() {

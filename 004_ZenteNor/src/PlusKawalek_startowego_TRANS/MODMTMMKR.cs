@@ -64,7 +64,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS
 				ProgP_Edycja_Milaro_Rozch_DOK = ClassRepository.Repository.Provide<IP_Edycja_Milaro_Rozch_DOK>(this);
 				// The MOD editor takes no v_inny_dok argument, unlike the MTM and MKR editors
 				// below.
-				ProgP_Edycja_Milaro_Rozch_DOK.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, (bool)parent.v_mod, (bool)parent.v_calkowity, (int)parent.v_Rok_wprow.Rok, (int)parent.v_Mc_wprow.Miesiac, (int)parent.v_Rok_Dot.Rok, (int)parent.v_M_c_Dot.Miesiac, (bool)parent.v_przychod);
+				ProgP_Edycja_Milaro_Rozch_DOK.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, parent.v_mod, parent.v_calkowity, parent.v_Rok_wprow.Rok, parent.v_Mc_wprow.Miesiac, parent.v_Rok_Dot.Rok, parent.v_M_c_Dot.Miesiac, parent.v_przychod);
 			}
 			if (Strings.StrEquals(parent.v_akcja, "MTM"))
 			{
@@ -73,7 +73,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS
 					ProgP_Edycja_Przesuniecie.Terminate();
 				}
 				ProgP_Edycja_Przesuniecie = ClassRepository.Repository.Provide<IP_Edycja_Przesuniecie>(this);
-				ProgP_Edycja_Przesuniecie.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, (bool)parent.v_mod, (bool)parent.v_calkowity, (int)parent.v_Rok_wprow.Rok, (int)parent.v_Mc_wprow.Miesiac, (int)parent.v_Rok_Dot.Rok, (int)parent.v_M_c_Dot.Miesiac, (bool)parent.v_przychod, parent.v_inny_dok);
+				ProgP_Edycja_Przesuniecie.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, parent.v_mod, parent.v_calkowity, parent.v_Rok_wprow.Rok, parent.v_Mc_wprow.Miesiac, parent.v_Rok_Dot.Rok, parent.v_M_c_Dot.Miesiac, parent.v_przychod, parent.v_inny_dok);
 			}
 			if (Strings.StrEquals(parent.v_akcja, "MKR"))
 			{
@@ -82,7 +82,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS
 					ProgP_Edycja_Zmiany_odpisu_DOK.Terminate();
 				}
 				ProgP_Edycja_Zmiany_odpisu_DOK = ClassRepository.Repository.Provide<IP_Edycja_Zmiany_odpisu_DOK>(this);
-				ProgP_Edycja_Zmiany_odpisu_DOK.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, (bool)parent.v_mod, (bool)parent.v_calkowity, (int)parent.v_Rok_wprow.Rok, (int)parent.v_Mc_wprow.Miesiac, (int)parent.v_Rok_Dot.Rok, (int)parent.v_M_c_Dot.Miesiac, (bool)parent.v_przychod, parent.v_inny_dok);
+				ProgP_Edycja_Zmiany_odpisu_DOK.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, parent.v_mod, parent.v_calkowity, parent.v_Rok_wprow.Rok, parent.v_Mc_wprow.Miesiac, parent.v_Rok_Dot.Rok, parent.v_M_c_Dot.Miesiac, parent.v_przychod, parent.v_inny_dok);
 			}
 			// The step is logged with empty text after whichever edit ran, including when none
 			// matched.

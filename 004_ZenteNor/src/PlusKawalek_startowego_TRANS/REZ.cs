@@ -71,7 +71,7 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS
 			ProgPlusZwolnij_rezerwacje_DOK = ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(this);
 			// Year and number are cast to int here and read back below, so the parent afterwards
 			// holds whatever the release program left in its PAR_ fields.
-			ProgPlusZwolnij_rezerwacje_DOK.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu);
+			ProgPlusZwolnij_rezerwacje_DOK.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu);
 			parent.v_Rok_S.Rok = ProgPlusZwolnij_rezerwacje_DOK.PAR_Rok.Rok;
 			parent.v_GrNum = ProgPlusZwolnij_rezerwacje_DOK.PAR_GrNum;
 			parent.v_nr.NR_dokumentu = ProgPlusZwolnij_rezerwacje_DOK.PAR_Nr.NR_dokumentu;

@@ -51,14 +51,14 @@ namespace ZenteNor.PlusKawalek_startowego_TRANS
 		private void TaskInitialize()
 		{
 			ProgPlusZapisz_dokument_DOK = ClassRepository.Repository.Provide<IPlusZapisz_dokument_DOK>(this);
-			ProgPlusZapisz_dokument_DOK.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, (int)parent.v_Rok_wprow.Rok, (int)parent.v_Mc_wprow.Miesiac, (bool)parent.v_przychod, (bool)parent.v_calkowity, parent.v_inny_dok);
+			ProgPlusZapisz_dokument_DOK.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu, parent.v_SyDok.SY_dokumentu_Z, parent.v_Rok_wprow.Rok, parent.v_Mc_wprow.Miesiac, parent.v_przychod, parent.v_calkowity, parent.v_inny_dok);
 			ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
 			// The log text is "ZAK" followed by up to 47 characters of Pole_2 from position 4.
 			ProgP_Zapis_kroku_dokumentTRANS.Run("ZAK" + Strings.SSubstring(parent.tableADM_Operator_WYKAZ.Pole_2, 4, 47));
 			// The reservation is released only after the save, so the number stays held while the
 			// document is written.
 			ProgPlusZwolnij_rezerwacje_DOK = ClassRepository.Repository.Provide<IPlusZwolnij_rezerwacje_DOK>(this);
-			ProgPlusZwolnij_rezerwacje_DOK.Run((int)parent.v_Rok_S.Rok, parent.v_GrNum, (int)parent.v_nr.NR_dokumentu);
+			ProgPlusZwolnij_rezerwacje_DOK.Run(parent.v_Rok_S.Rok, parent.v_GrNum, parent.v_nr.NR_dokumentu);
 			// The field is overwritten with a second log instance, so Terminate and CloseForm
 			// reach only this one, not the instance created above.
 			ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);

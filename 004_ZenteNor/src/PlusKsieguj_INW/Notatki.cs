@@ -106,7 +106,7 @@ namespace ZenteNor.PlusKsieguj_INW {
 
 		private void RowInitialize() {
 			// START UNTOUCHED SECTION 2
-			this.v_nr = (int)tableNotesLink0.Indeks;
+			this.v_nr = tableNotesLink0.Indeks;
 
 			#region  Uwagi
 

@@ -317,7 +317,7 @@ namespace ZenteNor.PlusKsieguj_INW
 			// The shortage check receives the current flags but its results are read back from its
 			// own parameters below, so the two flags hold the check's outcome, not the values
 			// passed in.
-			ProgPlusSpr_niedoborowPlusBlok_INW.Run((int)PAR_Rok_S.Rok, (int)PAR_Rok.Rok, (int)PAR_Mc.Miesiac, (bool)v_sa_do_przekaz_, (bool)v_sa_bledy);
+			ProgPlusSpr_niedoborowPlusBlok_INW.Run(PAR_Rok_S.Rok, PAR_Rok.Rok, PAR_Mc.Miesiac, v_sa_do_przekaz_, v_sa_bledy);
 			// Copying back years and month means RowInitialize and TaskFinalize work with whatever
 			// period the check left, which may differ from the caller's arguments.
 			PAR_Rok_S.Rok = ProgPlusSpr_niedoborowPlusBlok_INW.PAR_Rok_S.Rok;

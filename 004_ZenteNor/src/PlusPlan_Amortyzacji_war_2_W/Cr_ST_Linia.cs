@@ -31,38 +31,38 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
         protected override void Generate(OutputRecord record) {
             // Column starts and widths must stay in step with Read, which reads back by the same
             // positions on a 272-wide line.
-            TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
-            TextField(4, 0, 7, 1, (string)((object[])record.Data)[1]);
-            TextField(12, 0, 3, 1, (string)((object[])record.Data)[2]);
-            TextField(16, 0, 12, 1, (string)((object[])record.Data)[3]);
-            TextField(29, 0, 30, 1, (string)((object[])record.Data)[4]);
+            TextField(0, 0, 3, 1, (string)record.Data[0]);
+            TextField(4, 0, 7, 1, (string)record.Data[1]);
+            TextField(12, 0, 3, 1, (string)record.Data[2]);
+            TextField(16, 0, 12, 1, (string)record.Data[3]);
+            TextField(29, 0, 30, 1, (string)record.Data[4]);
             // The two rate columns are right-aligned in 6 characters so they line up with Read's
             // TextRead(59, 0, 6, 1) and TextRead(67, 0, 6, 1).
-            TextField(59, 0, 6, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-            TextField(67, 0, 6, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-            TextField(73, 0, 2, 1, (string)((object[])record.Data)[7]);
+            TextField(59, 0, 6, 1, (string)record.Data[5], HorizontalAlign.Right);
+            TextField(67, 0, 6, 1, (string)record.Data[6], HorizontalAlign.Right);
+            TextField(73, 0, 2, 1, (string)record.Data[7]);
             // A fixed "N" marks this as the non-deductible variant; Read never parses it back.
             TextField(76, 0, 1, 1, "N");
-            TextField(78, 0, 1, 1, (string)((object[])record.Data)[8]);
-            TextField(80, 0, 1, 1, (string)((object[])record.Data)[9]);
-            TextField(82, 0, 13, 1, (string)((object[])record.Data)[10]);
+            TextField(78, 0, 1, 1, (string)record.Data[8]);
+            TextField(80, 0, 1, 1, (string)record.Data[9]);
+            TextField(82, 0, 13, 1, (string)record.Data[10]);
             // The twelve monthly amounts take 13 characters each, starting at 95 and stepping by
             // 13 (95, 108, ... 238).
-            TextField(95, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-            TextField(108, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-            TextField(121, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-            TextField(134, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-            TextField(147, 0, 13, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
-            TextField(160, 0, 13, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-            TextField(173, 0, 13, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-            TextField(186, 0, 13, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-            TextField(199, 0, 13, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-            TextField(212, 0, 13, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-            TextField(225, 0, 13, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-            TextField(238, 0, 13, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
+            TextField(95, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+            TextField(108, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+            TextField(121, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+            TextField(134, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
+            TextField(147, 0, 13, 1, (string)record.Data[15], HorizontalAlign.Right);
+            TextField(160, 0, 13, 1, (string)record.Data[16], HorizontalAlign.Right);
+            TextField(173, 0, 13, 1, (string)record.Data[17], HorizontalAlign.Right);
+            TextField(186, 0, 13, 1, (string)record.Data[18], HorizontalAlign.Right);
+            TextField(199, 0, 13, 1, (string)record.Data[19], HorizontalAlign.Right);
+            TextField(212, 0, 13, 1, (string)record.Data[20], HorizontalAlign.Right);
+            TextField(225, 0, 13, 1, (string)record.Data[21], HorizontalAlign.Right);
+            TextField(238, 0, 13, 1, (string)record.Data[22], HorizontalAlign.Right);
             // The yearly total is one character wider than the monthly amounts: it is 14 wide at
             // 251, ending at 265.
-            TextField(251, 0, 14, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
+            TextField(251, 0, 14, 1, (string)record.Data[23], HorizontalAlign.Right);
         }
         
         /// <summary>
@@ -116,7 +116,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
         /// </summary>
         protected override void Generate(OutputRecord record) {
             TextField(16, 0, 4, 1, "Eks.");
-            TextField(20, 0, 8, 1, (string)((object[])record.Data)[0]);
+            TextField(20, 0, 8, 1, (string)record.Data[0]);
         }
         
         public override void Read() {

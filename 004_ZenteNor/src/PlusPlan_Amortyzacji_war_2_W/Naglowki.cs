@@ -33,10 +33,10 @@ public class Report_Naglowki_Naglowek_1_4 : KMPRuntime.Report.TextOutputForm {
 
 			// Each line takes the whole 272-cell width at x = 0. Data is cast to object[] and each
 			// item to string, so another element type makes this throw InvalidCastException.
-			TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
-			TextField(0, 1, 272, 1, ((string)(((object[])record.Data)[1])));
-			TextField(0, 2, 272, 1, ((string)(((object[])record.Data)[2])));
-			TextField(0, 3, 272, 1, ((string)(((object[])record.Data)[3])));
+			TextField(0, 0, 272, 1, ((string)(record.Data[0])));
+			TextField(0, 1, 272, 1, ((string)(record.Data[1])));
+			TextField(0, 2, 272, 1, ((string)(record.Data[2])));
+			TextField(0, 3, 272, 1, ((string)(record.Data[3])));
 		}
 
 		public override void Read() 
@@ -75,7 +75,7 @@ public class Report_Naglowki_Naglowek_5 : KMPRuntime.Report.TextOutputForm {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 
-			TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
+			TextField(0, 0, 272, 1, ((string)(record.Data[0])));
 		}
 
 		public override void Read() 
@@ -106,7 +106,7 @@ public class Report_Naglowki_Naglowek_6 : KMPRuntime.Report.TextOutputForm {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 
-			TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
+			TextField(0, 0, 272, 1, ((string)(record.Data[0])));
 		}
 
 		public override void Read() 
@@ -138,10 +138,10 @@ public class Report_Naglowki_Tytul : KMPRuntime.Report.TextOutputForm {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 
-			TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
-			TextField(0, 1, 272, 1, ((string)(((object[])record.Data)[1])));
-			TextField(0, 2, 272, 1, ((string)(((object[])record.Data)[2])));
-			TextField(0, 3, 272, 1, ((string)(((object[])record.Data)[3])));
+			TextField(0, 0, 272, 1, ((string)(record.Data[0])));
+			TextField(0, 1, 272, 1, ((string)(record.Data[1])));
+			TextField(0, 2, 272, 1, ((string)(record.Data[2])));
+			TextField(0, 3, 272, 1, ((string)(record.Data[3])));
 		}
 
 		public override void Read() 
@@ -201,29 +201,29 @@ public class Report_Naglowki_Poczatek_1 : KMPRuntime.Report.TextOutputForm {
 			// Data[0..11] are the twelve month labels, each written 11 cells wide at x = 96 + 13*k
 			// (96, 109, ... 239). The 13-cell step is the 11-cell text plus a one-cell gap and the
 			// "|" placed 11 cells after it.
-			TextField(96, 3, 11, 1, ((string)(((object[])record.Data)[0])));
+			TextField(96, 3, 11, 1, ((string)(record.Data[0])));
 			TextField(107, 3, 1, 1, "|");
-			TextField(109, 3, 11, 1, ((string)(((object[])record.Data)[1])));
+			TextField(109, 3, 11, 1, ((string)(record.Data[1])));
 			TextField(120, 3, 1, 1, "|");
-			TextField(122, 3, 11, 1, ((string)(((object[])record.Data)[2])));
+			TextField(122, 3, 11, 1, ((string)(record.Data[2])));
 			TextField(133, 3, 1, 1, "|");
-			TextField(135, 3, 11, 1, ((string)(((object[])record.Data)[3])));
+			TextField(135, 3, 11, 1, ((string)(record.Data[3])));
 			TextField(146, 3, 1, 1, "|");
-			TextField(148, 3, 11, 1, ((string)(((object[])record.Data)[4])));
+			TextField(148, 3, 11, 1, ((string)(record.Data[4])));
 			TextField(159, 3, 1, 1, "|");
-			TextField(161, 3, 11, 1, ((string)(((object[])record.Data)[5])));
+			TextField(161, 3, 11, 1, ((string)(record.Data[5])));
 			TextField(172, 3, 1, 1, "|");
-			TextField(174, 3, 11, 1, ((string)(((object[])record.Data)[6])));
+			TextField(174, 3, 11, 1, ((string)(record.Data[6])));
 			TextField(185, 3, 1, 1, "|");
-			TextField(187, 3, 11, 1, ((string)(((object[])record.Data)[7])));
+			TextField(187, 3, 11, 1, ((string)(record.Data[7])));
 			TextField(198, 3, 1, 1, "|");
-			TextField(200, 3, 11, 1, ((string)(((object[])record.Data)[8])));
+			TextField(200, 3, 11, 1, ((string)(record.Data[8])));
 			TextField(211, 3, 1, 1, "|");
-			TextField(213, 3, 11, 1, ((string)(((object[])record.Data)[9])));
+			TextField(213, 3, 11, 1, ((string)(record.Data[9])));
 			TextField(224, 3, 1, 1, "|");
-			TextField(226, 3, 11, 1, ((string)(((object[])record.Data)[10])));
+			TextField(226, 3, 11, 1, ((string)(record.Data[10])));
 			TextField(237, 3, 1, 1, "|");
-			TextField(239, 3, 11, 1, ((string)(((object[])record.Data)[11])));
+			TextField(239, 3, 11, 1, ((string)(record.Data[11])));
 			TextField(250, 3, 1, 1, "|");
 			TextField(253, 3, 9, 1, "wszystkie");
 			TextField(264, 3, 1, 1, "|");
@@ -240,29 +240,29 @@ public class Report_Naglowki_Poczatek_1 : KMPRuntime.Report.TextOutputForm {
 			// the right of the label above. Data[12] belongs under Data[0], and so on, so the
 			// record must hold at least 24 strings; a shorter array throws
 			// IndexOutOfRangeException.
-			TextField(99, 4, 4, 1, ((string)(((object[])record.Data)[12])));
+			TextField(99, 4, 4, 1, ((string)(record.Data[12])));
 			TextField(107, 4, 1, 1, "|");
-			TextField(112, 4, 4, 1, ((string)(((object[])record.Data)[13])));
+			TextField(112, 4, 4, 1, ((string)(record.Data[13])));
 			TextField(120, 4, 1, 1, "|");
-			TextField(125, 4, 4, 1, ((string)(((object[])record.Data)[14])));
+			TextField(125, 4, 4, 1, ((string)(record.Data[14])));
 			TextField(133, 4, 1, 1, "|");
-			TextField(138, 4, 4, 1, ((string)(((object[])record.Data)[15])));
+			TextField(138, 4, 4, 1, ((string)(record.Data[15])));
 			TextField(146, 4, 1, 1, "|");
-			TextField(151, 4, 4, 1, ((string)(((object[])record.Data)[16])));
+			TextField(151, 4, 4, 1, ((string)(record.Data[16])));
 			TextField(159, 4, 1, 1, "|");
-			TextField(164, 4, 4, 1, ((string)(((object[])record.Data)[17])));
+			TextField(164, 4, 4, 1, ((string)(record.Data[17])));
 			TextField(172, 4, 1, 1, "|");
-			TextField(177, 4, 4, 1, ((string)(((object[])record.Data)[18])));
+			TextField(177, 4, 4, 1, ((string)(record.Data[18])));
 			TextField(185, 4, 1, 1, "|");
-			TextField(190, 4, 4, 1, ((string)(((object[])record.Data)[19])));
+			TextField(190, 4, 4, 1, ((string)(record.Data[19])));
 			TextField(198, 4, 1, 1, "|");
-			TextField(203, 4, 4, 1, ((string)(((object[])record.Data)[20])));
+			TextField(203, 4, 4, 1, ((string)(record.Data[20])));
 			TextField(211, 4, 1, 1, "|");
-			TextField(216, 4, 4, 1, ((string)(((object[])record.Data)[21])));
+			TextField(216, 4, 4, 1, ((string)(record.Data[21])));
 			TextField(224, 4, 1, 1, "|");
-			TextField(229, 4, 4, 1, ((string)(((object[])record.Data)[22])));
+			TextField(229, 4, 4, 1, ((string)(record.Data[22])));
 			TextField(237, 4, 1, 1, "|");
-			TextField(242, 4, 4, 1, ((string)(((object[])record.Data)[23])));
+			TextField(242, 4, 4, 1, ((string)(record.Data[23])));
 			TextField(250, 4, 1, 1, "|");
 			TextField(253, 4, 8, 1, "miesiące");
 			TextField(264, 4, 1, 1, "|");
@@ -367,7 +367,7 @@ public class Report_Naglowki_Linia : KMPRuntime.Report.TextOutputForm {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 
-			TextField(0, 0, 272, 1, ((string)(((object[])record.Data)[0])));
+			TextField(0, 0, 272, 1, ((string)(record.Data[0])));
 		}
 
 		public override void Read() 

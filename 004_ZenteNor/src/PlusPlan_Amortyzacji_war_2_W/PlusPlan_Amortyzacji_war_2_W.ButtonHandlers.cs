@@ -292,7 +292,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
         /// </summary>
         private void CheckBoxv_Sum_Rodz_CheckedChanged(object sender, EventArgs e)
         {
-            this.v_Sum_Rodz = ((ExtendedCheckBox)this.CheckBoxv_Sum_Rodz).Checked;
+            this.v_Sum_Rodz = this.CheckBoxv_Sum_Rodz.Checked;
         }
 
         private void CheckBoxv_Sum_Rodz_Enter(object sender, EventArgs e)
@@ -314,7 +314,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
         private void CheckBoxv_Sum_Podg_CheckedChanged(object sender, EventArgs e)
         {
-            this.v_Sum_Podg = ((ExtendedCheckBox)this.CheckBoxv_Sum_Podg).Checked;
+            this.v_Sum_Podg = this.CheckBoxv_Sum_Podg.Checked;
         }
 
         private void CheckBoxv_Sum_Podg_Enter(object sender, EventArgs e)
@@ -336,7 +336,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
         private void CheckBoxv_Sum_Grup_CheckedChanged(object sender, EventArgs e)
         {
-            this.v_Sum_Grup = ((ExtendedCheckBox)this.CheckBoxv_Sum_Grup).Checked;
+            this.v_Sum_Grup = this.CheckBoxv_Sum_Grup.Checked;
         }
 
         private void CheckBoxv_Sum_Grup_Enter(object sender, EventArgs e)

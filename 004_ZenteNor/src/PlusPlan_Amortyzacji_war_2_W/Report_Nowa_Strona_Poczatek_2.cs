@@ -31,10 +31,10 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
             TextField(2, 0, 6, 1, "cd str");
             // The seven-character right-aligned field matches the "#######" picture used for the
             // page number in Nowa_Strona.
-            TextField(9, 0, 7, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(17, 0, 3, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+            TextField(9, 0, 7, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(17, 0, 3, 1, (string)record.Data[1]);
+            TextField(0, 1, 272, 1, (string)record.Data[2]);
+            TextField(0, 2, 272, 1, (string)record.Data[3]);
             // The separator positions in the ruler line up with the "|" fields on row 4; moving a
             // column means changing both rulers and row 4 together.
             TextField(0, 3, 265, 1, "|---|-----|----|-----------|------------------------------|------|-----|--|-|-|-|-------------|------------|------------|------------|------------|------------|------------|------------|------------|------------|------------|------------|------------|-------------|");

@@ -39,25 +39,25 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
             // The description takes columns 0–59. Columns 60–80 are left blank before the code.
-            this.TextField(0, 0, 60, 1, ((string)(((object[])(record.Data))[0])));
-            this.TextField(81, 0, 14, 1, ((string)(((object[])(record.Data))[1])));
+            this.TextField(0, 0, 60, 1, ((string)(record.Data[0])));
+            this.TextField(81, 0, 14, 1, ((string)(record.Data[1])));
             // The twelve monthly amounts start at 95 and step by 13 (95, 108, …, 238), each 13
             // wide and right-aligned so the digits line up.
-            this.TextField(95, 0, 13, 1, ((string)(((object[])(record.Data))[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(108, 0, 13, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(121, 0, 13, 1, ((string)(((object[])(record.Data))[4])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(134, 0, 13, 1, ((string)(((object[])(record.Data))[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(147, 0, 13, 1, ((string)(((object[])(record.Data))[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(160, 0, 13, 1, ((string)(((object[])(record.Data))[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(173, 0, 13, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(186, 0, 13, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(199, 0, 13, 1, ((string)(((object[])(record.Data))[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(212, 0, 13, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(225, 0, 13, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(238, 0, 13, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(95, 0, 13, 1, ((string)(record.Data[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(108, 0, 13, 1, ((string)(record.Data[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(121, 0, 13, 1, ((string)(record.Data[4])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(134, 0, 13, 1, ((string)(record.Data[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(147, 0, 13, 1, ((string)(record.Data[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(160, 0, 13, 1, ((string)(record.Data[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(173, 0, 13, 1, ((string)(record.Data[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(186, 0, 13, 1, ((string)(record.Data[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(199, 0, 13, 1, ((string)(record.Data[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(212, 0, 13, 1, ((string)(record.Data[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(225, 0, 13, 1, ((string)(record.Data[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(238, 0, 13, 1, ((string)(record.Data[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // The year total starts at 252, not 251, which leaves one blank column between it and
             // the December amount.
-            this.TextField(252, 0, 13, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(252, 0, 13, 1, ((string)(record.Data[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         
         /// <summary>
@@ -116,21 +116,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
         /// column.
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-            this.TextField(0, 0, 60, 1, ((string)(((object[])(record.Data))[0])));
-            this.TextField(81, 0, 14, 1, ((string)(((object[])(record.Data))[1])));
-            this.TextField(95, 0, 13, 1, ((string)(((object[])(record.Data))[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(108, 0, 13, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(121, 0, 13, 1, ((string)(((object[])(record.Data))[4])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(134, 0, 13, 1, ((string)(((object[])(record.Data))[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(147, 0, 13, 1, ((string)(((object[])(record.Data))[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(160, 0, 13, 1, ((string)(((object[])(record.Data))[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(173, 0, 13, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(186, 0, 13, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(199, 0, 13, 1, ((string)(((object[])(record.Data))[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(212, 0, 13, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(225, 0, 13, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(238, 0, 13, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(252, 0, 13, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(0, 0, 60, 1, ((string)(record.Data[0])));
+            this.TextField(81, 0, 14, 1, ((string)(record.Data[1])));
+            this.TextField(95, 0, 13, 1, ((string)(record.Data[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(108, 0, 13, 1, ((string)(record.Data[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(121, 0, 13, 1, ((string)(record.Data[4])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(134, 0, 13, 1, ((string)(record.Data[5])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(147, 0, 13, 1, ((string)(record.Data[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(160, 0, 13, 1, ((string)(record.Data[7])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(173, 0, 13, 1, ((string)(record.Data[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(186, 0, 13, 1, ((string)(record.Data[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(199, 0, 13, 1, ((string)(record.Data[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(212, 0, 13, 1, ((string)(record.Data[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(225, 0, 13, 1, ((string)(record.Data[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(238, 0, 13, 1, ((string)(record.Data[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(252, 0, 13, 1, ((string)(record.Data[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         
         /// <summary>

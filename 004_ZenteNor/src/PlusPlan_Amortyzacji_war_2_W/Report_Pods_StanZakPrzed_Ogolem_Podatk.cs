@@ -30,23 +30,23 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
     /// code and 2 to 14 the right-aligned amounts.
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-      base.TextField(0, 0, 76, 1, (string) ((object[]) record.Data)[0]);
-      base.TextField(81, 0, 14, 1, (string) ((object[]) record.Data)[1]);
+      base.TextField(0, 0, 76, 1, (string) record.Data[0]);
+      base.TextField(81, 0, 14, 1, (string) record.Data[1]);
       // Amount columns are 13 wide and step by 13 from 95, so 95+13=108 begins the next one.
-      base.TextField(95, 0, 13, 1, (string) ((object[]) record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(108, 0, 13, 1, (string) ((object[]) record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(121, 0, 13, 1, (string) ((object[]) record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(134, 0, 13, 1, (string) ((object[]) record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(147, 0, 13, 1, (string) ((object[]) record.Data)[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(160, 0, 13, 1, (string) ((object[]) record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(173, 0, 13, 1, (string) ((object[]) record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(186, 0, 13, 1, (string) ((object[]) record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(199, 0, 13, 1, (string) ((object[]) record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(212, 0, 13, 1, (string) ((object[]) record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(225, 0, 13, 1, (string) ((object[]) record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(238, 0, 13, 1, (string) ((object[]) record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(95, 0, 13, 1, (string) record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(108, 0, 13, 1, (string) record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(121, 0, 13, 1, (string) record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(134, 0, 13, 1, (string) record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(147, 0, 13, 1, (string) record.Data[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(160, 0, 13, 1, (string) record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(173, 0, 13, 1, (string) record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(186, 0, 13, 1, (string) record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(199, 0, 13, 1, (string) record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(212, 0, 13, 1, (string) record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(225, 0, 13, 1, (string) record.Data[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(238, 0, 13, 1, (string) record.Data[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       // This last column starts at 252, not 251, leaving one blank column before it.
-      base.TextField(252, 0, 13, 1, (string) ((object[]) record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(252, 0, 13, 1, (string) record.Data[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
     }
     
     /// <summary>

@@ -25,7 +25,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
     }
     
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-      base.TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+      base.TextField(0, 0, 272, 1, (string) record.Data[0]);
     }
     
     /// <summary>

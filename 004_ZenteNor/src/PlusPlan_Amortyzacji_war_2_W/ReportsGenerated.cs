@@ -39,27 +39,27 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			// Record.Data must be an object array of at least 15 strings, in display order:
 			// comment, gross, months 1 to 12, yearly total. A shorter array throws
 			// IndexOutOfRangeException, and a non-string element throws InvalidCastException.
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
 			// The gross field is 14 wide, while every write-off field after it is 13, so the next
 			// field starts at 81 + 14 = 95. Columns 76 to 80 are left as a gap between comment and
 			// gross.
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
+			TextField(81, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
 			// Spacing breaks here: 238 + 13 = 251, but this field starts at 252, so one blank
 			// column precedes the yearly total. A copied offset of 251 would misalign it with the
 			// headings.
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -115,21 +115,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1]);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1]);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -177,21 +177,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1]);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1]);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -239,21 +239,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		public override void Read()
@@ -303,21 +303,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1]);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1]);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -365,21 +365,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1]);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1]);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -427,21 +427,21 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 76, 1, (string)((object[])record.Data)[0]);
-			TextField(81, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(95, 0, 13, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(108, 0, 13, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(121, 0, 13, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(134, 0, 13, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(147, 0, 13, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(160, 0, 13, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(173, 0, 13, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(186, 0, 13, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(199, 0, 13, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(212, 0, 13, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(225, 0, 13, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(238, 0, 13, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(252, 0, 13, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(0, 0, 76, 1, (string)record.Data[0]);
+			TextField(81, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(95, 0, 13, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(108, 0, 13, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(121, 0, 13, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(134, 0, 13, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(147, 0, 13, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(160, 0, 13, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(173, 0, 13, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(186, 0, 13, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(199, 0, 13, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(212, 0, 13, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(225, 0, 13, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(238, 0, 13, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(252, 0, 13, 1, (string)record.Data[14], HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -70,7 +70,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 				parent.IODrukraka.Append(typeof(ZenteNor.PlusPlan_Amortyzacji_war_2_W.Report_ST_Linia_Bilansowa), new object[] { Language.Str(parent.tableAMNKaSTra.SyZak, "###P0Z0"), 
 				                         Language.Str(parent.tableAMNKaSTra.SyStan, "#######P0Z0"), 
 				                         Language.Str(parent.tableAMNKaSTra.KRST, "###Z0"), Language.Str(parent.tableAMNKaSTra.NrInw, Strings.STrim( parent.parent.parent.tableAMParAmorLink2.WzorNrInw)), 
-				                         Language.Str(Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, (int) 1, (int) 30), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
+				                         Language.Str(Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, 1, 30), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 				                         Language.Str(parent.tableAMNKaSTra.StopaBil, "###.##"), 
 				                         Language.Str(Strings.StrEquals(parent.parent.parent.v_wsppodwskupnkup, "S")
 				                                      ? Language.Str(parent.tableAMNKaSTra.WspSkupNskup, " #.####")
@@ -118,9 +118,9 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 				                                               ? Strings.STrim( parent.parent.parent.tableAMParAmorLink2.WzorNrInw)
 				                                               : Strings.Repeat("X", 12)), 
 				                         Language.Str((parent.parent.parent.v_Bilansowa && parent.parent.parent.v_Podatkowa)
-				                                      ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, (int) 31, (int) 30)
+				                                      ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, 31, 30)
 				                                      : (!parent.parent.parent.v_Bilansowa)
-				                                        ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, (int) 1, (int) 30)
+				                                        ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, 1, 30)
 				                                        : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 				                         Language.Str(parent.tableAMNKaSTra.StopaPod, "###.##"), 
 				                         Language.Str(Strings.StrEquals(parent.parent.parent.v_wsppodwskupnkup, "S")
@@ -177,9 +177,9 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 				                                               ? Strings.STrim( parent.parent.parent.tableAMParAmorLink2.WzorNrInw)
 				                                               : Strings.Repeat("X", 12)), 
 				                         Language.Str((parent.parent.parent.v_Bilansowa && !(parent.parent.parent.v_Podatkowa))
-				                                      ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, (int) 31, (int) 30)
+				                                      ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, 31, 30)
 				                                      : ((!(parent.parent.parent.v_Bilansowa) && !(parent.parent.parent.v_Podatkowa)))
-				                                        ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, (int) 1, (int) 30)
+				                                        ? Strings.SSubstring(parent.tableAMNKaSTra.Nazwa, 1, 30)
 				                                        : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), 
 				                         Language.Str(parent.tableAMNKaSTra.StopaPod, "###.##"), Language.Str(parent.tableAMNKaSTra.WspSkupNskup, "#.####"), 
 				                         Language.Str(parent.v_MetPod.S_Metoda_amortyzacji, "XX", parent.v_MetPod.range_S_Metoda_amortyzacji), 
@@ -332,34 +332,34 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			base.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(12, 0, 3, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(16, 0, 12, 1, (string)((object[])record.Data)[3]);
-			base.TextField(29, 0, 30, 1, (string)((object[])record.Data)[4]);
-			base.TextField(59, 0, 6, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(66, 0, 7, 1, (string)((object[])record.Data)[6]);
-			base.TextField(73, 0, 2, 1, (string)((object[])record.Data)[7]);
+			base.TextField(0, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(4, 0, 7, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(12, 0, 3, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(16, 0, 12, 1, (string)record.Data[3]);
+			base.TextField(29, 0, 30, 1, (string)record.Data[4]);
+			base.TextField(59, 0, 6, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(66, 0, 7, 1, (string)record.Data[6]);
+			base.TextField(73, 0, 2, 1, (string)record.Data[7]);
 			// Column 76 holds a constant marker showing which view the line belongs to.
 			base.TextField(76, 0, 1, 1, "B");
-			base.TextField(78, 0, 1, 1, (string)((object[])record.Data)[8]);
-			base.TextField(80, 0, 1, 1, (string)((object[])record.Data)[9]);
-			base.TextField(82, 0, 13, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(95, 0, 13, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(108, 0, 13, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(121, 0, 13, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(134, 0, 13, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(147, 0, 13, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(160, 0, 13, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(173, 0, 13, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(186, 0, 13, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(199, 0, 13, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(212, 0, 13, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(225, 0, 13, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(238, 0, 13, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(78, 0, 1, 1, (string)record.Data[8]);
+			base.TextField(80, 0, 1, 1, (string)record.Data[9]);
+			base.TextField(82, 0, 13, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(95, 0, 13, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(108, 0, 13, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(121, 0, 13, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(134, 0, 13, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(147, 0, 13, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(160, 0, 13, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(173, 0, 13, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(186, 0, 13, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(199, 0, 13, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(212, 0, 13, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(225, 0, 13, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(238, 0, 13, 1, (string)record.Data[22], TextOutputForm.HorizontalAlign.Right);
 			// The yearly total is one character wider than a monthly amount (14 against 13),
 			// matching its wider numeric format, so it ends at column 264.
-			base.TextField(251, 0, 14, 1, (string)((object[])record.Data)[23], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(251, 0, 14, 1, (string)record.Data[23], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>
@@ -372,7 +372,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 			parent.parent.tableAMNKaSTra.SyZak_String = base.TextRead(0, 0, 3, 1);
 			parent.parent.tableAMNKaSTra.SyStan_String = base.TextRead(4, 0, 7, 1);
 			parent.parent.tableAMNKaSTra.KRST_String = base.TextRead(12, 0, 3, 1);
-			parent.parent.tableAMNKaSTra.NrInw = (string)Language.ValStr(base.TextRead(16, 0, 12, 1), parent.parent.tableAMNKaSTra.FormatNrInw);
+			parent.parent.tableAMNKaSTra.NrInw = Language.ValStr(base.TextRead(16, 0, 12, 1), parent.parent.tableAMNKaSTra.FormatNrInw);
 			parent.parent.tableAMNKaSTra.StopaBil_String = base.TextRead(59, 0, 6, 1);
 			parent.parent.v_MetBil.S_Metoda_amortyzacji = Language.ValStr(base.TextRead(73, 0, 2, 1), parent.parent.v_MetBil.FormatS_Metoda_amortyzacji);
 			parent.parent.tableAMNKaSTra.Sezon_String = base.TextRead(78, 0, 1, 1);
@@ -418,32 +418,32 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			base.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
-			base.TextField(4, 0, 7, 1, (string)((object[])record.Data)[1]);
-			base.TextField(12, 0, 3, 1, (string)((object[])record.Data)[2]);
-			base.TextField(16, 0, 12, 1, (string)((object[])record.Data)[3]);
-			base.TextField(29, 0, 30, 1, (string)((object[])record.Data)[4]);
-			base.TextField(59, 0, 6, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(66, 0, 7, 1, (string)((object[])record.Data)[6]);
-			base.TextField(73, 0, 2, 1, (string)((object[])record.Data)[7]);
+			base.TextField(0, 0, 3, 1, (string)record.Data[0]);
+			base.TextField(4, 0, 7, 1, (string)record.Data[1]);
+			base.TextField(12, 0, 3, 1, (string)record.Data[2]);
+			base.TextField(16, 0, 12, 1, (string)record.Data[3]);
+			base.TextField(29, 0, 30, 1, (string)record.Data[4]);
+			base.TextField(59, 0, 6, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(66, 0, 7, 1, (string)record.Data[6]);
+			base.TextField(73, 0, 2, 1, (string)record.Data[7]);
 			// Marker for the tax view in the same column as the balance-sheet marker.
 			base.TextField(76, 0, 1, 1, "P");
-			base.TextField(78, 0, 1, 1, (string)((object[])record.Data)[8]);
-			base.TextField(80, 0, 1, 1, (string)((object[])record.Data)[9]);
-			base.TextField(82, 0, 13, 1, (string)((object[])record.Data)[10]);
-			base.TextField(95, 0, 13, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(108, 0, 13, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(121, 0, 13, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(134, 0, 13, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(147, 0, 13, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(160, 0, 13, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(173, 0, 13, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(186, 0, 13, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(199, 0, 13, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(212, 0, 13, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(225, 0, 13, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(238, 0, 13, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
-			base.TextField(251, 0, 14, 1, (string)((object[])record.Data)[23], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(78, 0, 1, 1, (string)record.Data[8]);
+			base.TextField(80, 0, 1, 1, (string)record.Data[9]);
+			base.TextField(82, 0, 13, 1, (string)record.Data[10]);
+			base.TextField(95, 0, 13, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(108, 0, 13, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(121, 0, 13, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(134, 0, 13, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(147, 0, 13, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(160, 0, 13, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(173, 0, 13, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(186, 0, 13, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(199, 0, 13, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(212, 0, 13, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(225, 0, 13, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(238, 0, 13, 1, (string)record.Data[22], TextOutputForm.HorizontalAlign.Right);
+			base.TextField(251, 0, 14, 1, (string)record.Data[23], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -315,7 +315,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
             // The header program is resolved from the class repository and receives the parent's
             // header settings by value, so every result must be copied back explicitly below or
             // the parent keeps its old values.
-            ProgPlusiNaglowek_wydruku_WYDRUK = (ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK>(this); 
+            ProgPlusiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK>(this); 
             ProgPlusiNaglowek_wydruku_WYDRUK.Run(
                                                  parent.v_Szer_Wydr
                                                 , parent.v_Kody_ster_drukarki.Kody_ster_drukarki
@@ -354,7 +354,7 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
             if (!executionControl.IsActive) return; 
             // The footer program runs before any closing summary and writes back the page width
             // and v_Linia_6, so the summaries below print with the footer's values.
-            ProgPlusStopka_wydruku_ZENREREX = (ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this); 
+            ProgPlusStopka_wydruku_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this); 
             ProgPlusStopka_wydruku_ZENREREX.Run(
                                                  parent.v_Szer_Wydr
                                                 , parent.v_Linia_6.Linia_wydruku); 

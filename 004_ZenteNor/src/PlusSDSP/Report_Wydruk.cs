@@ -26,10 +26,10 @@ namespace ZenteNor.PlusSDSP {
     /// non-string entry makes the index or the cast throw.
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0] );
-      base.TextField(0, 1, 80, 1, (string)((object[])record.Data)[1] );
-      base.TextField(0, 2, 80, 1, (string)((object[])record.Data)[2] );
-      base.TextField(0, 3, 80, 1, (string)((object[])record.Data)[3] );
+      base.TextField(0, 0, 80, 1, (string)record.Data[0] );
+      base.TextField(0, 1, 80, 1, (string)record.Data[1] );
+      base.TextField(0, 2, 80, 1, (string)record.Data[2] );
+      base.TextField(0, 3, 80, 1, (string)record.Data[3] );
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ namespace ZenteNor.PlusSDSP {
     }
 
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0] );
+      base.TextField(0, 0, 80, 1, (string)record.Data[0] );
     }
 
     public override void Read() {
@@ -85,7 +85,7 @@ namespace ZenteNor.PlusSDSP {
     }
 
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0] );
+      base.TextField(0, 0, 80, 1, (string)record.Data[0] );
     }
 
     public override void Read() {
@@ -116,20 +116,20 @@ namespace ZenteNor.PlusSDSP {
       base.TextField(19, 3, 20, 1, "z przedziału KRŚT od" );
       // The range bounds are right aligned in three columns each, 40..42 and 47..49, with the word
       // "do" between them at 44..45.
-      base.TextField(40, 3, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(40, 3, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
       base.TextField(44, 3, 2, 1, "do" );
-      base.TextField(47, 3, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(47, 3, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
       base.TextField(20, 4, 17, 1, "uporządkowanie wg" );
-      base.TextField(38, 4, 11, 1, (string)((object[])record.Data)[2] );
-      base.TextField(0, 5, 10, 1, (string)((object[])record.Data)[3] );
-      base.TextField(30, 5, 50, 1, (string)((object[])record.Data)[4] );
+      base.TextField(38, 4, 11, 1, (string)record.Data[2] );
+      base.TextField(0, 5, 10, 1, (string)record.Data[3] );
+      base.TextField(30, 5, 50, 1, (string)record.Data[4] );
       // Column bars stand at 0, 5, 10, 15 and 79, which frames L.p. in 1..4, KRŚT in 6..9, DSP in
       // 11..14 and the wide column from 16 to 78.
       base.TextField(0, 6, 80, 1, "|----|----|----|---------------------------------------------------------------|" );
       base.TextField(0, 7, 16, 1, "|L.p.|KRŚT| DSP|" );
       // The sixty-column title field ends at column 76, so columns 77 and 78 stay blank before the
       // closing bar at 79.
-      base.TextField(17, 7, 60, 1, (string)((object[])record.Data)[5] );
+      base.TextField(17, 7, 60, 1, (string)record.Data[5] );
       base.TextField(79, 7, 1, 1, "|" );
       base.TextField(0, 8, 80, 1, "|------------------------------------------------------------------------------|" );
       base.TextField(0, 9, 3, 1, "| 1" );
@@ -176,10 +176,10 @@ namespace ZenteNor.PlusSDSP {
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
       base.TextField(0, 0, 9, 1, "c.d. str." );
-      base.TextField(10, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      base.TextField(13, 0, 1, 1, (string)((object[])record.Data)[1] );
-      base.TextField(63, 1, 17, 1, (string)((object[])record.Data)[2] );
-      base.TextField(0, 2, 80, 1, (string)((object[])record.Data)[3] );
+      base.TextField(10, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(13, 0, 1, 1, (string)record.Data[1] );
+      base.TextField(63, 1, 17, 1, (string)record.Data[2] );
+      base.TextField(0, 2, 80, 1, (string)record.Data[3] );
       base.TextField(0, 3, 80, 1, "|----|----|----|---------------------------------------------------------------|" );
       base.TextField(0, 4, 3, 1, "| 1" );
       base.TextField(5, 4, 1, 1, "|" );
@@ -221,10 +221,10 @@ namespace ZenteNor.PlusSDSP {
     /// KRŚT in 7..9, DSP in 11..14 and the name in 17..76.
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      base.TextField(7, 0, 3, 1, (string)((object[])record.Data)[1] );
-      base.TextField(11, 0, 4, 1, (string)((object[])record.Data)[2] );
-      base.TextField(17, 0, 60, 1, (string)((object[])record.Data)[3] );
+      base.TextField(1, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(7, 0, 3, 1, (string)record.Data[1] );
+      base.TextField(11, 0, 4, 1, (string)record.Data[2] );
+      base.TextField(17, 0, 60, 1, (string)record.Data[3] );
     }
 
     /// <summary>
@@ -257,8 +257,8 @@ namespace ZenteNor.PlusSDSP {
     /// blank.
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(7, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      base.TextField(17, 0, 60, 1, (string)((object[])record.Data)[1] );
+      base.TextField(7, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(17, 0, 60, 1, (string)record.Data[1] );
     }
 
     public override void Read() {
@@ -288,7 +288,7 @@ namespace ZenteNor.PlusSDSP {
     /// This line fills only the name column, 17..76, and it is read back into Nazwa2.
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(17, 0, 60, 1, (string)((object[])record.Data)[0] );
+      base.TextField(17, 0, 60, 1, (string)record.Data[0] );
     }
 
     public override void Read() {
@@ -342,8 +342,8 @@ namespace ZenteNor.PlusSDSP {
     /// The end band prints two lines, but only the second is read back, into v_N6.
     /// </summary>
     protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-      base.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0] );
-      base.TextField(0, 1, 80, 1, (string)((object[])record.Data)[1] );
+      base.TextField(0, 0, 80, 1, (string)record.Data[0] );
+      base.TextField(0, 1, 80, 1, (string)record.Data[1] );
     }
 
     public override void Read() {

@@ -1054,7 +1054,7 @@ namespace ZenteNor.PlusSDSP {
             this.Editv_SDSP_DSP.TabStop = this.vs_bylo_czytane_KRST && this.v_SKRST != 0 && (this.vs_bylo_czytane_KRST == false || (this.vs_bylo_czytane_KRST && this.v_SKRST != 0));
             this.Editv_SDSP_DSP.EnabledLook = (this.vs_bylo_czytane_KRST == false) || (this.vs_bylo_czytane_KRST && this.v_SKRST != 0);
             this.Editv_SDSP_DSP.ReadOnly = executionControl.IsSelectMode;
-            string newData_Editv_SDSP_DSP = (string)this.v_SDSP.DSP;
+            string newData_Editv_SDSP_DSP = this.v_SDSP.DSP;
             Editv_SDSP_DSP.SetTextIfDifferent(newData_Editv_SDSP_DSP);
             // The name editor is usable only while no code is entered, which is the same condition
             // RowFinalize uses for the name search.
@@ -1062,7 +1062,7 @@ namespace ZenteNor.PlusSDSP {
             this.Editv_nazwa_S_Opis.TabStop = this.v_SKRST == 0 && this.v_SKRST == 0;
             this.Editv_nazwa_S_Opis.EnabledLook = this.v_SKRST == 0;
             this.Editv_nazwa_S_Opis.ReadOnly = executionControl.IsSelectMode;
-            string newData_Editv_nazwa_S_Opis = (string)this.v_nazwa.S_Opis;
+            string newData_Editv_nazwa_S_Opis = this.v_nazwa.S_Opis;
             Editv_nazwa_S_Opis.SetTextIfDifferent(newData_Editv_nazwa_S_Opis);
             Runtime.UpdateActiveControl(this);
         }

@@ -174,14 +174,14 @@ namespace ZenteNor.PlusSDSP
 			// Binding is off while the header programs run and is turned back on at 208, so field
 			// events during setup do not refresh the editor.
 			executionControl.BindControls = false;
-			ProgPlusiNazwa_operatora_w_nagl_PROC = (IPlusiNazwa_operatora_w_nagl_PROC)ClassRepository.Repository.Provide<IPlusiNazwa_operatora_w_nagl_PROC>(this);
+			ProgPlusiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<IPlusiNazwa_operatora_w_nagl_PROC>(this);
 			// The operator name is prepared for a width of 50 and written back, matching the
 			// 50-character field on the first page.
 			ProgPlusiNazwa_operatora_w_nagl_PROC.Run(parent.v_operator, 50);
 			parent.v_operator = ProgPlusiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
 			ProcessKeys(true);
 
-			ProgPlusiNaglowek_wydruku_WYDRUK = (IPlusiNaglowek_wydruku_WYDRUK)ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
+			ProgPlusiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
 			ProgPlusiNaglowek_wydruku_WYDRUK.Run(parent.v_szer_wydr_, parent.v_kody_druk.Kody_ster_drukarki, parent.v_dl_nagl, parent.v_czasdata.CzasData_wydruk, parent.v_N1.Linia_wydruku, parent.v_N2.Linia_wydruku, parent.v_N3.Linia_wydruku, parent.v_N4.Linia_wydruku, parent.v_N5.Linia_wydruku, parent.v_N6.Linia_wydruku);
 			parent.v_szer_wydr_ = ProgPlusiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
 			parent.v_kody_druk.Kody_ster_drukarki = ProgPlusiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
@@ -235,7 +235,7 @@ namespace ZenteNor.PlusSDSP
 				// pages are counted from 7 even when the first page had a longer header.
 				parent.v_nr_linii = 7;
 				parent.v_nr_strony = parent.v_nr_strony + 1;
-				ProgPlusiNagl_strony_linia_2_PROC = (IPlusiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
+				ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
 				ProgPlusiNagl_strony_linia_2_PROC.Run(parent.v_szer_wydr_, ("Słownik dalszych szczebli podziału KRŚT od " + Language.Str(parent.v_KRST_od, "###Z")) + " do " + Language.Str(parent.v_KRST_do, "###Z"), parent.v_nr_strony, parent.v_N6.Linia_wydruku);
 				parent.v_szer_wydr_ = ProgPlusiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 				parent.v_nr_strony = ProgPlusiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
@@ -248,7 +248,7 @@ namespace ZenteNor.PlusSDSP
 			IODrukarka.Append(typeof(Report_Wydruk_Legenda_2), new object[0], new object[]{Language.Str(Runtime.IterCount(this, 0), "####"), Language.Str((parent.parent.parent.v0_klucz != 1)?Language.Str(tableAMSDSP.KRST, "###Z0"):"", "XXX"), Language.Str(tableAMSDSP.DSP, "UUUU"), Language.Str(tableAMSDSP.NaDSP, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0]);
 			// This step counts the legend's 2 lines.
 			parent.v_nr_linii = parent.v_nr_linii + 2;
-			ProgPlusStopka_wydruku_ZENREREX = (IPlusStopka_wydruku_ZENREREX)ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
+			ProgPlusStopka_wydruku_ZENREREX = ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
 			ProgPlusStopka_wydruku_ZENREREX.Run(parent.v_szer_wydr_, parent.v_N6.Linia_wydruku);
 			parent.v_szer_wydr_ = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
 			parent.v_N6.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
@@ -284,7 +284,7 @@ namespace ZenteNor.PlusSDSP
 				{
 					parent.v_nr_linii = 7;
 					parent.v_nr_strony = parent.v_nr_strony + 1;
-					ProgPlusiNagl_strony_linia_2_PROC = (IPlusiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
+					ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
 					ProgPlusiNagl_strony_linia_2_PROC.Run(parent.v_szer_wydr_, ("Słownik dalszych szczebli podziału KRŚT od " + Language.Str(parent.v_KRST_od, "###Z")) + " do " + Language.Str(parent.v_KRST_do, "###Z"), parent.v_nr_strony, parent.v_N6.Linia_wydruku);
 					parent.v_szer_wydr_ = ProgPlusiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 					parent.v_nr_strony = ProgPlusiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
@@ -321,7 +321,7 @@ namespace ZenteNor.PlusSDSP
 			{
 				parent.v_nr_linii = 7;
 				parent.v_nr_strony = parent.v_nr_strony + 1;
-				ProgPlusiNagl_strony_linia_2_PROC = (IPlusiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
+				ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
 				ProgPlusiNagl_strony_linia_2_PROC.Run(parent.v_szer_wydr_, ("Słownik dalszych szczebli podziału KRŚT od " + Language.Str(parent.v_KRST_od, "###Z")) + " do " + Language.Str(parent.v_KRST_do, "###Z"), parent.v_nr_strony, parent.v_N6.Linia_wydruku);
 				parent.v_szer_wydr_ = ProgPlusiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 				parent.v_nr_strony = ProgPlusiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
@@ -358,7 +358,7 @@ namespace ZenteNor.PlusSDSP
 			// the question.
 			if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
-				ProgiTN_decyzja = (IiTN_decyzja)ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+				ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				ProgiTN_decyzja.Run("Naciśnięto Escape." + "&" + "Przerwać wydruk?");
 				ProcessKeys(true);
 			}

@@ -15,8 +15,8 @@ public class Report_Wydruk_Koniec_wydruku_11 : TextOutputForm {
         return new int[] {272, 2};
     }
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 0, 272, 1, (string)record.Data[0]);
+        TextField(0, 1, 272, 1, (string)record.Data[1]);
     }
     public override void Read() {
         parent.parent.v_N6.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(TextRead(0, 1, 272, 1), parent.parent.v_N6.FormatLinia_wydruku);

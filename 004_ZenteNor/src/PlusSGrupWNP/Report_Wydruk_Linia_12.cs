@@ -17,13 +17,13 @@ public class Report_Wydruk_Linia_12 : TextOutputForm {
     }
     protected override void Generate(OutputRecord record) {
         TextField(0, 0, 1, 1, "|");
-        TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
+        TextField(1, 0, 4, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
         TextField(5, 0, 1, 1, "|");
-        TextField(6, 0, 6, 1, (string)((object[])record.Data)[1]);
+        TextField(6, 0, 6, 1, (string)record.Data[1]);
         TextField(12, 0, 1, 1, "|");
-        TextField(13, 0, 30, 1, (string)((object[])record.Data)[2]);
+        TextField(13, 0, 30, 1, (string)record.Data[2]);
         TextField(43, 0, 1, 1, "|");
-        TextField(44, 0, 30, 2, (string)((object[])record.Data)[3]);
+        TextField(44, 0, 30, 2, (string)record.Data[3]);
         TextField(74, 0, 1, 1, "|");
     }
     public override void Read() {

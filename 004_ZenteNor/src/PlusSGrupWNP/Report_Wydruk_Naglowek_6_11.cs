@@ -15,7 +15,7 @@ public class Report_Wydruk_Naglowek_6_11 : TextOutputForm {
         return new int[] {272, 1};
     }
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+        TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
     public override void Read() {
         parent.parent.v_N6.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0, 272, 1), parent.parent.v_N6.FormatLinia_wydruku);

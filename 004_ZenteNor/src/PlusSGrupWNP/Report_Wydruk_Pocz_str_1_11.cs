@@ -16,11 +16,11 @@ public class Report_Wydruk_Pocz_str_1_11 : TextOutputForm {
         return new int[] {272, 8};
     }
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 88, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 0, 88, 1, (string)record.Data[0]);
+        TextField(0, 1, 272, 1, (string)record.Data[1]);
         TextField(0, 2, 6, 1, "SYMBOL");
-        TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-        TextField(25, 2, 50, 1, (string)((object[])record.Data)[3]);
+        TextField(7, 2, 9, 1, (string)record.Data[2]);
+        TextField(25, 2, 50, 1, (string)record.Data[3]);
         TextField(0, 3, 75, 1, "|----|------|------------------------------|------------------------------|");
         TextField(0, 4, 75, 1, "|L.p.|Symbol|Nazwa grupy WNP               |Opis                          |");
         TextField(0, 5, 75, 1, "|----|------|------------------------------|------------------------------|");

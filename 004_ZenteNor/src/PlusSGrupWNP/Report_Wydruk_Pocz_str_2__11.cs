@@ -17,10 +17,10 @@ public class Report_Wydruk_Pocz_str_2__11 : TextOutputForm {
     }
     protected override void Generate(OutputRecord record) {
         TextField(0, 0, 13, 1, "... c.d. str.");
-        TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-        TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
-        TextField(58, 1, 17, 1, (string)((object[])record.Data)[2]);
-        TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+        TextField(14, 0, 3, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+        TextField(18, 0, 1, 1, (string)record.Data[1]);
+        TextField(58, 1, 17, 1, (string)record.Data[2]);
+        TextField(0, 2, 272, 1, (string)record.Data[3]);
         TextField(0, 3, 75, 1, "|----|------|------------------------------|------------------------------|");
         TextField(0, 4, 1, 1, "|");
         TextField(3, 4, 1, 1, "1");

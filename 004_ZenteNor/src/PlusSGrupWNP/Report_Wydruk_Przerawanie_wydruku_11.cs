@@ -15,9 +15,9 @@ public class Report_Wydruk_Przerawanie_wydruku_11 : TextOutputForm {
         return new int[] {272, 3};
     }
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 78, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 78, 1, (string)((object[])record.Data)[1]);
-        TextField(0, 2, 78, 1, (string)((object[])record.Data)[2]);
+        TextField(0, 0, 78, 1, (string)record.Data[0]);
+        TextField(0, 1, 78, 1, (string)record.Data[1]);
+        TextField(0, 2, 78, 1, (string)record.Data[2]);
     }
     public override void Read() {
     }

@@ -186,7 +186,7 @@ public virtual bool DataInitialize(int RowNumber)
 			tableAMSKRST.KRST = (long)0;
 			tableAMSKRST.Nazwa1 = "";
 			tableAMSKRST.Nazwa2 = "";
-			tableAMSKRST.WDSP = (bool)false;
+			tableAMSKRST.WDSP = false;
 			v_nazwa = tableAMSKRST.Nazwa1.STrim() + " " + 
 tableAMSKRST.Nazwa2;
 		}

@@ -625,7 +625,7 @@ namespace ZenteNor.PlusSKRST
                 // active or the code lies inside P_Range_od..P_Range_do. v0_modyfikacja is set
                 // either way.
                 if (!parent.parent.P_Range || (parent.parent.P_Range && Numbers.IsInRange(v_SKRST, parent.parent.P_Range_od, parent.parent.P_Range_do))) {
-                    parent.parent.v0_SKRST = (int)v_SKRST;
+                    parent.parent.v0_SKRST = v_SKRST;
                 }
                 if (!parent.parent.P_Range || (parent.parent.P_Range && Numbers.IsInRange(v_SKRST, parent.parent.P_Range_od, parent.parent.P_Range_do))) {
                     parent.parent.v0_Nazwa.S_Opis = v_nazwa_1.S_Opis;

@@ -85,7 +85,7 @@ namespace ZenteNor.PlusSKRST {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_SKRST_String {
             get { return Language.Str(v_SKRST, format_v_SKRST); }
             // Text that does not parse yields 0, which the dialog treats as no symbol.
-            set { v_SKRST = (int)Language.ValInt(value, format_v_SKRST, null, 0); }
+            set { v_SKRST = Language.ValInt(value, format_v_SKRST, null, 0); }
         }
         public virtual string Formatvs_bylo_czytane { get { return format_vs_bylo_czytane; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual bool vs_bylo_czytane {

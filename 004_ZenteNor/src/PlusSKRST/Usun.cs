@@ -52,7 +52,7 @@ RegisterFields();
 
 public Usun(Browse parentControl)
 {
-parent=(Browse)parentControl;
+parent=parentControl;
 RegisterFields();
 }
 
@@ -261,7 +261,7 @@ return new Usun(parentControl);
 /// </summary>
 void TaskInitialize()
 {
-if ((bool)(!(Users.HasRight(AccessRights.ST_MODYGUS))))
+if ((!(Users.HasRight(AccessRights.ST_MODYGUS))))
 {
 ProgPlusiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
 ProgPlusiKomunikat_Plus_zabezp_.Run("Brak uprawnień do modyfikacji słownika");
@@ -274,19 +274,19 @@ v_koniec=true;
 /// </summary>
 void RowInitialize()
 {
-if ((bool)(v_sa_DSP))
+if (v_sa_DSP)
 {
 v_odp=false;
 ProgPlusiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
 ProgPlusiKomunikat_Plus_zabezp_.Run("Rodzaj występuje w słowniku&dalszych szczebli podziału.&Usuwanie niemożliwe.");
 }
-if ((bool)(!(v_sa_DSP)&&v_jest_ST))
+if ((!(v_sa_DSP)&&v_jest_ST))
 {
 v_odp=false;
 ProgPlusiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
 ProgPlusiKomunikat_Plus_zabezp_.Run("Rodzaj występuje w kartotece&środków trwałych.&Usuwanie niemożżiwe.");
 }
-if ((bool)(!(v_sa_DSP)&&!(v_jest_ST)))
+if ((!(v_sa_DSP)&&!(v_jest_ST)))
 {
 ProgiTN_decyzja=ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 // v_odp is passed in as the preselected answer; it is reset to false by RowLoadData before this
@@ -317,10 +317,10 @@ DataSourcetableAMSKRST=tableAMSKRST.GetSource();
 // grandparent.
 if (DataSourcetableAMSKRST!=null)
 {
-DataSourcetableAMSKRST.AddQuery("RokMin", (object)tableAMSKRST.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSourcetableAMSKRST.AddQuery("RokMax", (object)tableAMSKRST.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSourcetableAMSKRST.AddQuery("KRSTMin", (object)tableAMSKRST.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
-DataSourcetableAMSKRST.AddQuery("KRSTMax", (object)tableAMSKRST.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSourcetableAMSKRST.AddQuery("RokMin", tableAMSKRST.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSourcetableAMSKRST.AddQuery("RokMax", tableAMSKRST.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSourcetableAMSKRST.AddQuery("KRSTMin", tableAMSKRST.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSourcetableAMSKRST.AddQuery("KRSTMax", tableAMSKRST.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
 DataSourcetableAMSKRST.InitSource();
 }
 tableAMSDSPLink7.SetFields("Rok,KRST,DSP");
@@ -461,12 +461,12 @@ tableAMSKRST.ReadRok(dataRowView);
 tableAMSKRST.ReadKRST(dataRowView);
 if (DataSource7tableAMSDSP!=null)
 {
-DataSource7tableAMSDSP.AddQuery("RokMin", (object)tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource7tableAMSDSP.AddQuery("RokMax", (object)tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource7tableAMSDSP.AddQuery("RokMin", tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource7tableAMSDSP.AddQuery("RokMax", tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
 // The probe uses the parent's selected group rather than the row just read; both come from the
 // same key filter.
-DataSource7tableAMSDSP.AddQuery("KRSTMin", (object)tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
-DataSource7tableAMSDSP.AddQuery("KRSTMax", (object)tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource7tableAMSDSP.AddQuery("KRSTMin", tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource7tableAMSDSP.AddQuery("KRSTMax", tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
 DataSource7tableAMSDSP.ReinitSource();
 }
 if (DataSource7tableAMSDSP!=null)
@@ -490,10 +490,10 @@ v_sa_DSP=false;
 }
 if (DataSource13tableAMNKaSTra!=null)
 {
-DataSource13tableAMNKaSTra.AddQuery("RokMin", (object)tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource13tableAMNKaSTra.AddQuery("RokMax", (object)tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource13tableAMNKaSTra.AddQuery("KRSTMin", (object)tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
-DataSource13tableAMNKaSTra.AddQuery("KRSTMax", (object)tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource13tableAMNKaSTra.AddQuery("RokMin", tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource13tableAMNKaSTra.AddQuery("RokMax", tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource13tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource13tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
 DataSource13tableAMNKaSTra.ReinitSource();
 }
 if (DataSource13tableAMNKaSTra!=null)
@@ -526,10 +526,10 @@ tableAMSKRST.Rok=(long)0;
 tableAMSKRST.KRST=(long)0;
 if (DataSource7tableAMSDSP!=null)
 {
-DataSource7tableAMSDSP.AddQuery("RokMin", (object)tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource7tableAMSDSP.AddQuery("RokMax", (object)tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource7tableAMSDSP.AddQuery("KRSTMin", (object)tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
-DataSource7tableAMSDSP.AddQuery("KRSTMax", (object)tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource7tableAMSDSP.AddQuery("RokMin", tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource7tableAMSDSP.AddQuery("RokMax", tableAMSDSPLink7.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource7tableAMSDSP.AddQuery("KRSTMin", tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource7tableAMSDSP.AddQuery("KRSTMax", tableAMSDSPLink7.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
 DataSource7tableAMSDSP.ReinitSource();
 }
 if (DataSource7tableAMSDSP!=null)
@@ -552,10 +552,10 @@ v_sa_DSP=false;
 }
 if (DataSource13tableAMNKaSTra!=null)
 {
-DataSource13tableAMNKaSTra.AddQuery("RokMin", (object)tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource13tableAMNKaSTra.AddQuery("RokMax", (object)tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
-DataSource13tableAMNKaSTra.AddQuery("KRSTMin", (object)tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
-DataSource13tableAMNKaSTra.AddQuery("KRSTMax", (object)tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource13tableAMNKaSTra.AddQuery("RokMin", tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource13tableAMNKaSTra.AddQuery("RokMax", tableAMNKaSTraLink13.PrepareRok((decimal)parent.parent.v0_Rok.Rok));
+DataSource13tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
+DataSource13tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink13.PrepareKRST((decimal)parent.tableAMSKRST.KRST));
 DataSource13tableAMNKaSTra.ReinitSource();
 }
 if (DataSource13tableAMNKaSTra!=null)

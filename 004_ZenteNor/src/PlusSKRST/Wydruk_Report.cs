@@ -30,10 +30,10 @@ namespace ZenteNor.PlusSKRST
         
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
-            this.TextField(0, 1, 80, 1, (string)((object[])record.Data)[1]);
-            this.TextField(0, 2, 80, 1, (string)((object[])record.Data)[2]);
-            this.TextField(0, 3, 80, 1, (string)((object[])record.Data)[3]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
+            this.TextField(0, 1, 80, 1, (string)record.Data[1]);
+            this.TextField(0, 2, 80, 1, (string)record.Data[2]);
+            this.TextField(0, 3, 80, 1, (string)record.Data[3]);
         }
         
         /// <summary>
@@ -71,7 +71,7 @@ namespace ZenteNor.PlusSKRST
         
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
         }
         
         public override void Read()
@@ -103,7 +103,7 @@ namespace ZenteNor.PlusSKRST
         
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
         }
         
         public override void Read()
@@ -140,9 +140,9 @@ namespace ZenteNor.PlusSKRST
         protected override void Generate(OutputRecord record)
         {
             this.TextField(23, 2, 36, 1, "Słownik rodzajów śr.trw. wg KRŚT GUS");
-            this.TextField(60, 2, 13, 1, (string)((object[])record.Data)[0]);
-            this.TextField(0, 3, 10, 1, (string)((object[])record.Data)[1]);
-            this.TextField(30, 3, 50, 1, (string)((object[])record.Data)[2]);
+            this.TextField(60, 2, 13, 1, (string)record.Data[0]);
+            this.TextField(0, 3, 10, 1, (string)record.Data[1]);
+            this.TextField(30, 3, 50, 1, (string)record.Data[2]);
             this.TextField(0, 4, 80, 1, "|----|-----|-------------------------------------------------------------|-----|");
             this.TextField(0, 5, 12, 1, "|L.p.|Symb.|");
             this.TextField(41, 5, 5, 1, "Nazwa");
@@ -194,10 +194,10 @@ namespace ZenteNor.PlusSKRST
             this.TextField(0, 0, 9, 1, "c.d. str.");
             // The page number is right-aligned in the three columns 10 to 12, and Read takes the
             // same three columns back as raw text without a format.
-            this.TextField(10, 0, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-            this.TextField(13, 0, 1, 1, (string)((object[])record.Data)[1]);
-            this.TextField(63, 1, 17, 1, (string)((object[])record.Data)[2]);
-            this.TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            this.TextField(10, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+            this.TextField(13, 0, 1, 1, (string)record.Data[1]);
+            this.TextField(63, 1, 17, 1, (string)record.Data[2]);
+            this.TextField(0, 2, 80, 1, (string)record.Data[3]);
             // On continuation pages the bar after the symbol column sits at column 12, one further
             // right than on the first page (column 11), so the symbol column here is six
             // characters wide instead of five.
@@ -248,10 +248,10 @@ namespace ZenteNor.PlusSKRST
         {
             // The ordinal is right-aligned in four columns and is never read back, so Read
             // restores only the symbol, name and marker.
-            this.TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-            this.TextField(7, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-            this.TextField(13, 0, 60, 1, (string)((object[])record.Data)[2]);
-            this.TextField(75, 0, 3, 1, (string)((object[])record.Data)[3]);
+            this.TextField(1, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+            this.TextField(7, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
+            this.TextField(13, 0, 60, 1, (string)record.Data[2]);
+            this.TextField(75, 0, 3, 1, (string)record.Data[3]);
         }
         
         public override void Read()
@@ -287,7 +287,7 @@ namespace ZenteNor.PlusSKRST
         
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(13, 0, 60, 1, (string)((object[])record.Data)[0]);
+            this.TextField(13, 0, 60, 1, (string)record.Data[0]);
         }
         
         public override void Read()
@@ -350,8 +350,8 @@ namespace ZenteNor.PlusSKRST
         
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
-            this.TextField(0, 1, 80, 1, (string)((object[])record.Data)[1]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
+            this.TextField(0, 1, 80, 1, (string)record.Data[1]);
         }
         
         public override void Read()

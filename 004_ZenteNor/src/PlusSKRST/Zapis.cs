@@ -32,7 +32,7 @@ RegisterFields();
 
 public Zapis(Edycja parentControl)
 {
-parent=(Edycja)parentControl;
+parent=parentControl;
 RegisterFields();
 }
 
@@ -171,11 +171,11 @@ bool DataInitialize(int RowNumber)
 tableAMSKRSTLink0.ResetIdentity();
 if (DataSource0tableAMSKRST!=null)
 {
-DataSource0tableAMSKRST.AddQuery("RokMin", (object)tableAMSKRSTLink0.PrepareRok((decimal)parent.parent.parent.v0_Rok.Rok));
+DataSource0tableAMSKRST.AddQuery("RokMin", tableAMSKRSTLink0.PrepareRok((decimal)parent.parent.parent.v0_Rok.Rok));
 // Only the Min parameters appear in the filter; the Max pair is supplied alongside them.
-DataSource0tableAMSKRST.AddQuery("RokMax", (object)tableAMSKRSTLink0.PrepareRok((decimal)parent.parent.parent.v0_Rok.Rok));
-DataSource0tableAMSKRST.AddQuery("KRSTMin", (object)tableAMSKRSTLink0.PrepareKRST((decimal)parent.v_SKRST));
-DataSource0tableAMSKRST.AddQuery("KRSTMax", (object)tableAMSKRSTLink0.PrepareKRST((decimal)parent.v_SKRST));
+DataSource0tableAMSKRST.AddQuery("RokMax", tableAMSKRSTLink0.PrepareRok((decimal)parent.parent.parent.v0_Rok.Rok));
+DataSource0tableAMSKRST.AddQuery("KRSTMin", tableAMSKRSTLink0.PrepareKRST((decimal)parent.v_SKRST));
+DataSource0tableAMSKRST.AddQuery("KRSTMax", tableAMSKRSTLink0.PrepareKRST((decimal)parent.v_SKRST));
 DataSource0tableAMSKRST.ReinitSource();
 }
 if (DataSource0tableAMSKRST!=null)

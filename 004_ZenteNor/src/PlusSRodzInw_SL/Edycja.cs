@@ -1059,7 +1059,7 @@ private void Editv_Kod_SySlownik_Validated(object sender, System.EventArgs e)
   // while bindings are on. Text put in by BindControls therefore never flows back.
   if (executionControl.BindControls && Editv_Kod_SySlownik.Enabled && !Editv_Kod_SySlownik.ReadOnly && Editv_Kod_SySlownik.IsUserModified)
     {
-      v_Kod.SySlownik = ((TextEditor)(Editv_Kod_SySlownik)).Text;
+      v_Kod.SySlownik = Editv_Kod_SySlownik.Text;
     }
   executionControl.PreviousControl = (Control)Editv_Kod_SySlownik;
   executionControl.CurrentControl = ActiveControl;
@@ -1084,7 +1084,7 @@ private void Editv_NaDotac_nazwa_1_Validated(object sender, System.EventArgs e)
 {
   if (executionControl.BindControls && Editv_NaDotac_nazwa_1.Enabled && !Editv_NaDotac_nazwa_1.ReadOnly && Editv_NaDotac_nazwa_1.IsUserModified)
     {
-      v_NaDotac.nazwa_1 = ((TextEditor)(Editv_NaDotac_nazwa_1)).Text;
+      v_NaDotac.nazwa_1 = Editv_NaDotac_nazwa_1.Text;
     }
   executionControl.PreviousControl = (Control)Editv_NaDotac_nazwa_1;
   executionControl.CurrentControl = ActiveControl;

@@ -33,13 +33,13 @@ namespace ZenteNor.PlusSRodzInw_SL
         protected override void Generate(OutputRecord record)
         {
             // The row number is right-aligned in 4 columns; the other fields are left-aligned.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-            TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(5, 0, 6, 1, (string)record.Data[1]);
+            TextField(12, 0, 30, 1, (string)record.Data[2]);
             // Each date gets 10 columns, at 75 and 89.
-            TextField(75, 0, 10, 1, (string)((object[])record.Data)[3]);
-            TextField(89, 0, 10, 1, (string)((object[])record.Data)[4]);
-            TextField(12, 1, 60, 1, (string)((object[])record.Data)[5]);
+            TextField(75, 0, 10, 1, (string)record.Data[3]);
+            TextField(89, 0, 10, 1, (string)record.Data[4]);
+            TextField(12, 1, 60, 1, (string)record.Data[5]);
         }
 
         public override void Read()

@@ -38,10 +38,10 @@ namespace ZenteNor.PlusSRodzInw_SL
         {
             // Record data must be an object array of at least four strings; index n goes to line
             // n.
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 3, 272, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
+            TextField(0, 2, 272, 1, (string)record.Data[2]);
+            TextField(0, 3, 272, 1, (string)record.Data[3]);
         }
 
         public override void Read()

@@ -33,7 +33,7 @@ namespace ZenteNor.PlusSRodzInw_SL
         protected override void Generate(OutputRecord record)
         {
             // Record data must be an object array whose first item is a string.
-            TextField(12, 0, 60, 1, (string)((object[])record.Data)[0]);
+            TextField(12, 0, 60, 1, (string)record.Data[0]);
         }
 
         public override void Read()

@@ -33,13 +33,13 @@ namespace ZenteNor.PlusSRodzInw_SL
         protected override void Generate(OutputRecord record)
         {
             // Record data items 0 to 3 fill rows 0 to 2; all other text is fixed.
-            TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 80, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
             TextField(0, 2, 6, 1, "SYMBOL");
             // Data item 2 sits in columns 7 to 15 and data item 3 in columns 51 to 100; Read uses
             // the same boxes.
-            TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-            TextField(51, 2, 50, 1, (string)((object[])record.Data)[3]);
+            TextField(7, 2, 9, 1, (string)record.Data[2]);
+            TextField(51, 2, 50, 1, (string)record.Data[3]);
             // The pipe characters in the rulers on rows 3 and 7 must line up with the single pipes
             // on row 6 at columns 0, 72, 86 and 100.
             TextField(0, 3, 101, 1, "|----|------|-----------------------------------------------------------|-------------|-------------|");

@@ -35,10 +35,10 @@ namespace ZenteNor.PlusSRodzInw_SL
             TextField(0, 0, 13, 1, "... c.d. str.");
             // The page number is right-aligned in 3 columns, so numbers up to 999 fit; data item 1
             // follows at column 18.
-            TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
-            TextField(84, 1, 17, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+            TextField(14, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(18, 0, 1, 1, (string)record.Data[1]);
+            TextField(84, 1, 17, 1, (string)record.Data[2]);
+            TextField(0, 2, 272, 1, (string)record.Data[3]);
             // This ruler's first cell is one character narrower than on the first page, so the
             // column numbers sit one place further left.
             TextField(0, 3, 101, 1, "|---|------|------------------------------------------------------------|-------------|-------------|");

@@ -32,9 +32,9 @@ namespace ZenteNor.PlusSRodzInw_SL
         protected override void Generate(OutputRecord record)
         {
             // Record data must hold at least three strings.
-            TextField(0, 0, 78, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 78, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 2, 78, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 78, 1, (string)record.Data[0]);
+            TextField(0, 1, 78, 1, (string)record.Data[1]);
+            TextField(0, 2, 78, 1, (string)record.Data[2]);
         }
 
         /// <summary>

@@ -29,8 +29,8 @@ public class Report_Wydruk_Koniec_wydruku_10 : TextOutputForm {
     }
 
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 0, 272, 1, (string)record.Data[0]);
+        TextField(0, 1, 272, 1, (string)record.Data[1]);
     }
 
     public override void

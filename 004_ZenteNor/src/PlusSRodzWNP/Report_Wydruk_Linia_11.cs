@@ -31,13 +31,13 @@ public class Report_Wydruk_Linia_11 : TextOutputForm {
     protected override void Generate(OutputRecord record) {
         // Fields sit between the heading borders: number 1 to 4, symbol 7 to 12, group 16 to 21,
         // months 25 to 27, name 32 to 61, description from 63.
-        TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-        TextField(7, 0, 6, 1, (string)((object[])record.Data)[1]);
-        TextField(16, 0, 6, 1, (string)((object[])record.Data)[2]);
-        TextField(25, 0, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-        TextField(32, 0, 30, 1, (string)((object[])record.Data)[4]);
+        TextField(1, 0, 4, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+        TextField(7, 0, 6, 1, (string)record.Data[1]);
+        TextField(16, 0, 6, 1, (string)record.Data[2]);
+        TextField(25, 0, 3, 1, (string)record.Data[3], HorizontalAlign.RIGHT);
+        TextField(32, 0, 30, 1, (string)record.Data[4]);
         // 30 columns by 2 rows, so a description up to 60 characters can wrap onto the second row.
-        TextField(63, 0, 30, 2, (string)((object[])record.Data)[5]);
+        TextField(63, 0, 30, 2, (string)record.Data[5]);
     }
 
     public override void

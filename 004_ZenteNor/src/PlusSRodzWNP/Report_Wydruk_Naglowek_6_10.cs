@@ -29,7 +29,7 @@ public class Report_Wydruk_Naglowek_6_10 : TextOutputForm {
     }
 
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+        TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void

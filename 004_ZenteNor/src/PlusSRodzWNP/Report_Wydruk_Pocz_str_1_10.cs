@@ -31,13 +31,13 @@ public class Report_Wydruk_Pocz_str_1_10 : TextOutputForm {
 
     protected override void Generate(OutputRecord record) {
         // The title is clipped at 96 columns, narrower than the 272-column page.
-        TextField(0, 0, 96, 1, (string)((object[])record.Data)[0]);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 0, 96, 1, (string)record.Data[0]);
+        TextField(0, 1, 272, 1, (string)record.Data[1]);
         TextField(0, 2, 6, 1, "SYMBOL");
         // Sits in columns 7 to 15, after the "SYMBOL" label in columns 0 to 5, with one blank
         // column between.
-        TextField(7, 2, 9, 1, (string)((object[])record.Data)[2]);
-        TextField(43, 2, 50, 1, (string)((object[])record.Data)[3]);
+        TextField(7, 2, 9, 1, (string)record.Data[2]);
+        TextField(43, 2, 50, 1, (string)record.Data[3]);
         // The '|' positions in this rule (0, 5, 14, 22, 31, 62, 92) are the column borders; the
         // heading and number rows below put their separators at the same offsets.
         TextField(0, 3, 93, 1, "|----|--------|-------|--------|------------------------------|-----------------------------|");

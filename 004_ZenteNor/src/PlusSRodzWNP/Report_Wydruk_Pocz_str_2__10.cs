@@ -33,11 +33,11 @@ public class Report_Wydruk_Pocz_str_2__10 : TextOutputForm {
         TextField(0, 0, 13, 1, "... c.d. str.");
         // Page number is right-aligned in three columns (14 to 16), so numbers up to 999 fit; it
         // ends just before the one-column field at 18.
-        TextField(14, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-        TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
+        TextField(14, 0, 3, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+        TextField(18, 0, 1, 1, (string)record.Data[1]);
         // Columns 76 to 92 end at the last border column (92) of the 93-column rules.
-        TextField(76, 1, 17, 1, (string)((object[])record.Data)[2]);
-        TextField(0, 2, 272, 1, (string)((object[])record.Data)[3]);
+        TextField(76, 1, 17, 1, (string)record.Data[2]);
+        TextField(0, 2, 272, 1, (string)record.Data[3]);
         TextField(0, 3, 93, 1, "|----|--------|-------|--------|------------------------------|-----------------------------|");
         TextField(0, 4, 1, 1, "|");
         TextField(3, 4, 3, 1, "1 |");

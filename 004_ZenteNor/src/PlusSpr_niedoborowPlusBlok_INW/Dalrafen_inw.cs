@@ -1348,7 +1348,7 @@ public class Dalrafen_inw : Form {
     private void EdittableDalrafenInw_SyPoSpis_SySlownik_Validated (object sender, EventArgs e) {
         if ((executionControl.BindControls) && (EdittableDalrafenInw_SyPoSpis_SySlownik.Enabled) && (! EdittableDalrafenInw_SyPoSpis_SySlownik.ReadOnly)) {
             if (EdittableDalrafenInw_SyPoSpis_SySlownik.IsUserModified) {
-                tableDalrafenInw.SyPoSpis.SySlownik = (string)EdittableDalrafenInw_SyPoSpis_SySlownik.Text;
+                tableDalrafenInw.SyPoSpis.SySlownik = EdittableDalrafenInw_SyPoSpis_SySlownik.Text;
             }
         }
         executionControl.PreviousControl = EdittableDalrafenInw_SyPoSpis_SySlownik;
@@ -1492,12 +1492,12 @@ public class Dalrafen_inw : Form {
         this.EdittableDalrafenInw_LpDalrafen.Validated += new System.EventHandler(this.EdittableDalrafenInw_LpDalrafen_Validated);
         // Both parking controls sit off-screen at -500,-500. TabIndex 0 and 48 bracket the editors
         // at 4 to 6, so tabbing passes through them at the start and end of the record.
-        this.recordFinalizeControl.Location = new System.Drawing.Point(((int)(-500)), ((int)(-500)));
+        this.recordFinalizeControl.Location = new System.Drawing.Point((-500), (-500));
         this.recordFinalizeControl.Name = "recordFinalizeControl";
         this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
         this.recordFinalizeControl.TabIndex = 48;
         this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
-        this.recordInitControl.Location = new System.Drawing.Point(((int)(-500)), ((int)(-500)));
+        this.recordInitControl.Location = new System.Drawing.Point((-500), (-500));
         this.recordInitControl.Name = "recordInitControl";
         this.recordInitControl.Size = new System.Drawing.Size(10, 20);
         this.recordInitControl.TabIndex = 0;

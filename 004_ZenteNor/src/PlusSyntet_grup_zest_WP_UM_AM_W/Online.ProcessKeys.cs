@@ -118,7 +118,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqZakOD_SY_zakladu_Z.IsUserModified)) {
                                 this.qZakOD.SY_zakladu_Z = ((int)(this.EditqZakOD_SY_zakladu_Z.Value));
                             }
-                            this.ProgP_Zaklady = ((ZenteNor.AllPrograms.IP_Zaklady)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this)));
+                            this.ProgP_Zaklady = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this);
                             this.ProgP_Zaklady.Run(this.parent.v0_rok.Rok, this.qZakOD.SY_zakladu_Z, true);
                             // The lookup's result always replaces the field, whatever was typed.
                             this.qZakOD.SY_zakladu_Z = this.ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
@@ -134,7 +134,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqZakDO_SY_zakladu_Z.IsUserModified)) {
                                 this.qZakDO.SY_zakladu_Z = ((int)(this.EditqZakDO_SY_zakladu_Z.Value));
                             }
-                            this.ProgP_Zaklady = ((ZenteNor.AllPrograms.IP_Zaklady)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this)));
+                            this.ProgP_Zaklady = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zaklady>(this);
                             this.ProgP_Zaklady.Run(this.parent.v0_rok.Rok, this.qZakDO.SY_zakladu_Z, true);
                             this.qZakDO.SY_zakladu_Z = this.ProgP_Zaklady.RET_Symbol.SY_zakladu_Z;
                             this.ProcessKeys(true);
@@ -149,7 +149,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqKRSTOD_KRST.IsUserModified)) {
                                 this.qKRSTOD.KRST = ((int)(this.EditqKRSTOD_KRST.Value));
                             }
-                            this.ProgPlusSKRST = ((ZenteNor.AllPrograms.IPlusSKRST)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this)));
+                            this.ProgPlusSKRST = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this);
                             this.ProgPlusSKRST.Run(this.parent.v0_rok.Rok, this.qKRSTOD.KRST, true);
                             this.qKRSTOD.KRST = this.ProgPlusSKRST.RET_SKRST;
                             this.ProcessKeys(true);
@@ -164,7 +164,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqKRSTDO_KRST.IsUserModified)) {
                                 this.qKRSTDO.KRST = ((int)(this.EditqKRSTDO_KRST.Value));
                             }
-                            this.ProgPlusSKRST = ((ZenteNor.AllPrograms.IPlusSKRST)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this)));
+                            this.ProgPlusSKRST = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusSKRST>(this);
                             this.ProgPlusSKRST.Run(this.parent.v0_rok.Rok, this.qKRSTDO.KRST, true);
                             this.qKRSTDO.KRST = this.ProgPlusSKRST.RET_SKRST;
                             this.ProcessKeys(true);
@@ -179,7 +179,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqGrMajOD_SySlownik.IsUserModified)) {
                                 this.qGrMajOD.SySlownik = this.EditqGrMajOD_SySlownik.Text;
                             }
-                            this.ProgP_SGrup = ((ZenteNor.AllPrograms.IP_SGrup)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this)));
+                            this.ProgP_SGrup = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this);
                             this.ProgP_SGrup.Run(this.parent.v0_rok.Rok, this.qGrMajOD.SySlownik, true);
                             this.qGrMajOD.SySlownik = this.ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             this.ProcessKeys(true);
@@ -194,7 +194,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqGrMajDO_SySlownik.IsUserModified)) {
                                 this.qGrMajDO.SySlownik = this.EditqGrMajDO_SySlownik.Text;
                             }
-                            this.ProgP_SGrup = ((ZenteNor.AllPrograms.IP_SGrup)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this)));
+                            this.ProgP_SGrup = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SGrup>(this);
                             this.ProgP_SGrup.Run(this.parent.v0_rok.Rok, this.qGrMajDO.SySlownik, true);
                             this.qGrMajDO.SySlownik = this.ProgP_SGrup.RET_SyGrpRoMaj.SySlownik;
                             this.ProcessKeys(true);
@@ -209,7 +209,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqRoMajOD_SySlownik.IsUserModified)) {
                                 this.qRoMajOD.SySlownik = this.EditqRoMajOD_SySlownik.Text;
                             }
-                            this.ProgP_SRoMaj = ((ZenteNor.AllPrograms.IP_SRoMaj)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this)));
+                            this.ProgP_SRoMaj = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this);
                             this.ProgP_SRoMaj.Run(this.parent.v0_rok.Rok, this.qRoMajOD.SySlownik, true);
                             this.qRoMajOD.SySlownik = this.ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             this.ProcessKeys(true);
@@ -224,7 +224,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqRoMajDO_SySlownik.IsUserModified)) {
                                 this.qRoMajDO.SySlownik = this.EditqRoMajDO_SySlownik.Text;
                             }
-                            this.ProgP_SRoMaj = ((ZenteNor.AllPrograms.IP_SRoMaj)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this)));
+                            this.ProgP_SRoMaj = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SRoMaj>(this);
                             this.ProgP_SRoMaj.Run(this.parent.v0_rok.Rok, this.qRoMajDO.SySlownik, true);
                             this.qRoMajDO.SySlownik = this.ProgP_SRoMaj.RET_SyRoMaj.SySlownik;
                             this.ProcessKeys(true);
@@ -239,7 +239,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqSGWOD_SySlownik.IsUserModified)) {
                                 this.qSGWOD.SySlownik = this.EditqSGWOD_SySlownik.Text;
                             }
-                            this.ProgP_SSGW = ((ZenteNor.AllPrograms.IP_SSGW)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this)));
+                            this.ProgP_SSGW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this);
                             this.ProgP_SSGW.Run(this.parent.v0_rok.Rok, this.qSGWOD.SySlownik, true);
                             this.qSGWOD.SySlownik = this.ProgP_SSGW.RET_SyGoWy.SySlownik;
                             this.ProcessKeys(true);
@@ -254,7 +254,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqSGWDO_SySlownik.IsUserModified)) {
                                 this.qSGWDO.SySlownik = this.EditqSGWDO_SySlownik.Text;
                             }
-                            this.ProgP_SSGW = ((ZenteNor.AllPrograms.IP_SSGW)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this)));
+                            this.ProgP_SSGW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_SSGW>(this);
                             this.ProgP_SSGW.Run(this.parent.v0_rok.Rok, this.qSGWDO.SySlownik, true);
                             this.qSGWDO.SySlownik = this.ProgP_SSGW.RET_SyGoWy.SySlownik;
                             this.ProcessKeys(true);
@@ -269,7 +269,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqRodzDzOD_SySlownik.IsUserModified)) {
                                 this.qRodzDzOD.SySlownik = this.EditqRodzDzOD_SySlownik.Text;
                             }
-                            this.ProgP_Rodzaje_dzialalnosci = ((ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this)));
+                            this.ProgP_Rodzaje_dzialalnosci = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this);
                             this.ProgP_Rodzaje_dzialalnosci.Run(this.parent.v0_rok.Rok, this.qRodzDzOD.SySlownik, true);
                             this.qRodzDzOD.SySlownik = this.ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             this.ProcessKeys(true);
@@ -284,7 +284,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqRodzDzDO_SySlownik.IsUserModified)) {
                                 this.qRodzDzDO.SySlownik = this.EditqRodzDzDO_SySlownik.Text;
                             }
-                            this.ProgP_Rodzaje_dzialalnosci = ((ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this)));
+                            this.ProgP_Rodzaje_dzialalnosci = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Rodzaje_dzialalnosci>(this);
                             this.ProgP_Rodzaje_dzialalnosci.Run(this.parent.v0_rok.Rok, this.qRodzDzDO.SySlownik, true);
                             this.qRodzDzDO.SySlownik = this.ProgP_Rodzaje_dzialalnosci.RET_RodzDz.SySlownik;
                             this.ProcessKeys(true);
@@ -299,7 +299,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqTypOd_SySlownik.IsUserModified)) {
                                 this.qTypOd.SySlownik = this.EditqTypOd_SySlownik.Text;
                             }
-                            this.ProgP_STyp = ((ZenteNor.AllPrograms.IP_STyp)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this)));
+                            this.ProgP_STyp = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this);
                             this.ProgP_STyp.Run(this.parent.v0_rok.Rok, this.qTypOd.SySlownik, true);
                             this.qTypOd.SySlownik = this.ProgP_STyp.RET_SyTyp.SySlownik;
                             this.ProcessKeys(true);
@@ -314,7 +314,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                                         && this.EditqTypDO_SySlownik.IsUserModified)) {
                                 this.qTypDO.SySlownik = this.EditqTypDO_SySlownik.Text;
                             }
-                            this.ProgP_STyp = ((ZenteNor.AllPrograms.IP_STyp)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this)));
+                            this.ProgP_STyp = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_STyp>(this);
                             this.ProgP_STyp.Run(this.parent.v0_rok.Rok, this.qTypDO.SySlownik, true);
                             this.qTypDO.SySlownik = this.ProgP_STyp.RET_SyTyp.SySlownik;
                             this.ProcessKeys(true);
@@ -401,7 +401,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W {
                 if (keyboard) {
                     // The month lookup runs only on keyboard navigation. It may change the month
                     // number, and it supplies that month's name.
-                    ProgPlusiDaj_nazwe_miesiaca_nr = (ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this));
+                    ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
                     this.ProgPlusiDaj_nazwe_miesiaca_nr.Run(this.VE_M_c_obr.Miesiac, this.VE_Naz_m_ca.Nazwa_miesiaca, true);
                     this.VE_M_c_obr.Miesiac = this.ProgPlusiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca;
                     this.VE_Naz_m_ca.Nazwa_miesiaca = this.ProgPlusiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;

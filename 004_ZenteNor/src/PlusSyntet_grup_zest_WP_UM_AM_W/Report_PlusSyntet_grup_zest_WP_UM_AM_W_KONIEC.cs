@@ -29,9 +29,9 @@ public class Report_PlusSyntet_grup_zest_WP_UM_AM_W_KONIEC : TextOutputForm {
 	/// Needs at least three strings in the record data. Element 2 overlays column 271 of row 1.
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-		TextField(0,1,272,1,(string)((object[])record.Data)[1]);
-		TextField(271,1,1,1,(string)((object[])record.Data)[2]);
+		TextField(0,0,272,1,(string)record.Data[0]);
+		TextField(0,1,272,1,(string)record.Data[1]);
+		TextField(271,1,1,1,(string)record.Data[2]);
 	}
 
 	public override void Read() {

@@ -32,7 +32,7 @@ public class Report_PlusSyntet_grup_zest_WP_UM_AM_W_L1 : TextOutputForm {
 	protected override void Generate(OutputRecord record) {
 		// The record data must be an object array whose first element is a string. A different
 		// shape makes the casts throw.
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+		TextField(0,0,272,1,(string)record.Data[0]);
 	}
 
 	public override void Read() {

@@ -32,7 +32,7 @@ public class Report_PlusSyntet_grup_zest_WP_UM_AM_W_L3 : TextOutputForm {
 	/// The record data is cast to an object array, and its element 0 is cast to a string.
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+		TextField(0,0,272,1,(string)record.Data[0]);
 	}
 
 	public override void Read() {

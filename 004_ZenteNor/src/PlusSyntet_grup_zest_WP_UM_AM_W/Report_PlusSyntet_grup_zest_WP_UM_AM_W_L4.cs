@@ -31,7 +31,7 @@ public class Report_PlusSyntet_grup_zest_WP_UM_AM_W_L4 : TextOutputForm {
 	/// Index 0 of the object array must hold a string, or the cast throws.
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
-		TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+		TextField(0,0,272,1,(string)record.Data[0]);
 	}
 
 	public override void Read() {

@@ -36,18 +36,18 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 		/// </summary>
 		protected override void Generate (KMPRuntime.Report.OutputRecord record)
 		{
-			TextField( 1, 0, 6, 1, (string) ((object[]) record.Data)[0]);
-			TextField( 8, 0, 40, 1, (string) ((object[]) record.Data)[1]); 
-			TextField( 49, 0, 15, 1, (string) ((object[]) record.Data)[2],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 65, 0, 15, 1, (string) ((object[]) record.Data)[3],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 0, 15, 1, (string) ((object[]) record.Data)[4],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 0, 15, 1, (string) ((object[]) record.Data)[5],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 0, 100, 1, (string) ((object[]) record.Data)[6]); 
+			TextField( 1, 0, 6, 1, (string) record.Data[0]);
+			TextField( 8, 0, 40, 1, (string) record.Data[1]); 
+			TextField( 49, 0, 15, 1, (string) record.Data[2],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 65, 0, 15, 1, (string) record.Data[3],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 0, 15, 1, (string) record.Data[4],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 0, 15, 1, (string) record.Data[5],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 0, 100, 1, (string) record.Data[6]); 
 			// Line 1 leaves column 65 empty, so only three amounts sit under the four on line 0.
-			TextField( 49, 1, 15, 1, (string) ((object[]) record.Data)[7],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 1, 15, 1, (string) ((object[]) record.Data)[8],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 1, 15, 1, (string) ((object[]) record.Data)[9],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 1, 100, 1, (string) ((object[]) record.Data)[10]); 
+			TextField( 49, 1, 15, 1, (string) record.Data[7],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 1, 15, 1, (string) record.Data[8],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 1, 15, 1, (string) record.Data[9],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 1, 100, 1, (string) record.Data[10]); 
 		}
 		
 		/// <summary>

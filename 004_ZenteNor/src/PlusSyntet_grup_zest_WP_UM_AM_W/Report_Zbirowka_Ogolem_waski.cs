@@ -34,15 +34,15 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 		{
 			TextField( 1, 0, 11, 1, "O g ó ł e m");
 			TextField( 15, 0, 8, 1, "WNP i ST");
-			TextField( 49, 0, 15, 1, (string) ((object[]) record.Data)[0],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 65, 0, 15, 1, (string) ((object[]) record.Data)[1],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 0, 15, 1, (string) ((object[]) record.Data)[2],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 0, 15, 1, (string) ((object[]) record.Data)[3],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 0, 100, 1, (string) ((object[]) record.Data)[4]); 
-			TextField( 49, 1, 15, 1, (string) ((object[]) record.Data)[5],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 1, 15, 1, (string) ((object[]) record.Data)[6],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 1, 15, 1, (string) ((object[]) record.Data)[7],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 1, 100, 1, (string) ((object[]) record.Data)[8]); 
+			TextField( 49, 0, 15, 1, (string) record.Data[0],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 65, 0, 15, 1, (string) record.Data[1],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 0, 15, 1, (string) record.Data[2],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 0, 15, 1, (string) record.Data[3],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 0, 100, 1, (string) record.Data[4]); 
+			TextField( 49, 1, 15, 1, (string) record.Data[5],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 1, 15, 1, (string) record.Data[6],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 1, 15, 1, (string) record.Data[7],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 1, 100, 1, (string) record.Data[8]); 
 		}
 		
 		/// <summary>

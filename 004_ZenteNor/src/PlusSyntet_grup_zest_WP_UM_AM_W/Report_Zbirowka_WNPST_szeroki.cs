@@ -37,17 +37,17 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 		protected override void Generate (KMPRuntime.Report.OutputRecord record)
 		{
 			TextField( 1, 0, 11, 1, "O g ó ł e m");
-			TextField( 15, 0, 3, 1, (string) ((object[]) record.Data)[0]); 
-			TextField( 49, 0, 15, 1, (string) ((object[]) record.Data)[1],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 65, 0, 15, 1, (string) ((object[]) record.Data)[2],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 0, 15, 1, (string) ((object[]) record.Data)[3],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 0, 15, 1, (string) ((object[]) record.Data)[4],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 0, 15, 1, (string) ((object[]) record.Data)[5],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 129, 0, 15, 1, (string) ((object[]) record.Data)[6],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 145, 0, 15, 1, (string) ((object[]) record.Data)[7],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 161, 0, 100, 1, (string) ((object[]) record.Data)[8]); 
+			TextField( 15, 0, 3, 1, (string) record.Data[0]); 
+			TextField( 49, 0, 15, 1, (string) record.Data[1],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 65, 0, 15, 1, (string) record.Data[2],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 0, 15, 1, (string) record.Data[3],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 0, 15, 1, (string) record.Data[4],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 0, 15, 1, (string) record.Data[5],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 129, 0, 15, 1, (string) record.Data[6],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 145, 0, 15, 1, (string) record.Data[7],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 161, 0, 100, 1, (string) record.Data[8]); 
 			// Columns 0 to 271 cover the full width, so this line is printed but never read.
-			TextField( 0, 1, 272, 1, (string) ((object[]) record.Data)[9]); 
+			TextField( 0, 1, 272, 1, (string) record.Data[9]); 
 		}
 		
 		public override void Read() 

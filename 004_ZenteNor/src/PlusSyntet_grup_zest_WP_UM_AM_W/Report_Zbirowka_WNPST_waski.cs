@@ -33,18 +33,18 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 		protected override void Generate (KMPRuntime.Report.OutputRecord record)
 		{
 			TextField( 1, 0, 11, 1, "O g ó ł e m");
-			TextField( 15, 0, 3, 1, (string) ((object[]) record.Data)[0]); 
-			TextField( 49, 0, 15, 1, (string) ((object[]) record.Data)[1],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 65, 0, 15, 1, (string) ((object[]) record.Data)[2],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 0, 15, 1, (string) ((object[]) record.Data)[3],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 0, 15, 1, (string) ((object[]) record.Data)[4],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 0, 100, 1, (string) ((object[]) record.Data)[5]); 
-			TextField( 49, 1, 15, 1, (string) ((object[]) record.Data)[6],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 81, 1, 15, 1, (string) ((object[]) record.Data)[7],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 97, 1, 15, 1, (string) ((object[]) record.Data)[8],  TextOutputForm.HorizontalAlign.Right); 
-			TextField( 113, 1, 100, 1, (string) ((object[]) record.Data)[9]); 
+			TextField( 15, 0, 3, 1, (string) record.Data[0]); 
+			TextField( 49, 0, 15, 1, (string) record.Data[1],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 65, 0, 15, 1, (string) record.Data[2],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 0, 15, 1, (string) record.Data[3],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 0, 15, 1, (string) record.Data[4],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 0, 100, 1, (string) record.Data[5]); 
+			TextField( 49, 1, 15, 1, (string) record.Data[6],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 81, 1, 15, 1, (string) record.Data[7],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 97, 1, 15, 1, (string) record.Data[8],  TextOutputForm.HorizontalAlign.Right); 
+			TextField( 113, 1, 100, 1, (string) record.Data[9]); 
 			// The full-width line moves to line 2 because lines 0 and 1 hold the amounts.
-			TextField( 0, 2, 272, 1, (string) ((object[]) record.Data)[10]); 
+			TextField( 0, 2, 272, 1, (string) record.Data[10]); 
 		}
 		
 		/// <summary>

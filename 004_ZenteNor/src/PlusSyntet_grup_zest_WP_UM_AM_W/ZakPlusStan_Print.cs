@@ -40,18 +40,18 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
         protected override void Generate(OutputRecord record)
         {
             // TextField statement(s) to define form layout
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
             // record.Data must be an object[] of at least 11 strings, indices 0 to 10, in the row
             // order used below; a shorter array or a non-string element fails at the cast.
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(110, 1, 120, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(110, 1, 120, 1, (string)record.Data[2]);
+            TextField(0, 2, 80, 1, (string)record.Data[3]);
             // The pipes at 0, 7, 48, 96 and 128 must line up with the title pipes on rows 4 to 8;
             // moving one breaks the frame.
             TextField(0, 3, 160, 1, "|------|----------------------------------------|-----------------------------------------------|-------------------------------|-------------------------------");
             // From row 3 on, the field at column 160 holds the frame text stored in the parent's
             // v_N_Ramka_* members, and Read takes it back from the same cell.
-            TextField(160, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(160, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 8, 1, "|Grupa |");
             TextField(22, 4, 9, 1, "N a z w a");
             TextField(48, 4, 1, 1, "|");
@@ -60,14 +60,14 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(103, 4, 17, 1, "Umorzenie bieżące");
             TextField(128, 4, 1, 1, "|");
             TextField(135, 4, 21, 1, "Amortyzacja bilansowa");
-            TextField(160, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(160, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 1, 1, "|");
             TextField(7, 5, 1, 1, "|");
             TextField(24, 5, 5, 1, "grupy");
             // The pipes here start every sixteen characters from 48, so each value column is
             // fifteen characters wide; for example column 3 covers 49 to 63.
             TextField(48, 5, 112, 1, "|---------------|---------------|-------------------------------|-------------------------------|---------------");
-            TextField(160, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(160, 5, 100, 1, (string)record.Data[6]);
             TextField(0, 6, 1, 1, "|");
             TextField(7, 6, 1, 1, "|");
             TextField(20, 6, 15, 1, "śr.trw. lub WNP");
@@ -76,9 +76,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(112, 6, 17, 1, "| Od pocz. roku |");
             TextField(131, 6, 10, 1, "Za miesiąc");
             TextField(144, 6, 15, 1, "| Od pocz. roku");
-            TextField(160, 6, 100, 1, (string)((object[])record.Data)[7]);
+            TextField(160, 6, 100, 1, (string)record.Data[7]);
             TextField(0, 7, 160, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(160, 7, 100, 1, (string)((object[])record.Data)[8]);
+            TextField(160, 7, 100, 1, (string)record.Data[8]);
             // Column numbers 1 to 9 sit roughly centred between the pipes of the row above, so a
             // new column needs its number and both frame lines shifted together.
             TextField(0, 8, 1, 1, "|");
@@ -99,9 +99,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(137, 8, 1, 1, "8");
             TextField(144, 8, 1, 1, "|");
             TextField(152, 8, 1, 1, "9");
-            TextField(160, 8, 100, 1, (string)((object[])record.Data)[9]);
+            TextField(160, 8, 100, 1, (string)record.Data[9]);
             TextField(0, 9, 160, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-            TextField(160, 9, 100, 1, (string)((object[])record.Data)[10]);
+            TextField(160, 9, 100, 1, (string)record.Data[10]);
         }
 
         // Input function
@@ -156,14 +156,14 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
         protected override void Generate(OutputRecord record)
         {
             // TextField statement(s) to define form layout
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
             // record.Data must hold at least 12 strings here, indices 0 to 11, one more than the
             // wide layout.
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(61, 1, 90, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(61, 1, 90, 1, (string)record.Data[2]);
+            TextField(0, 2, 80, 1, (string)record.Data[3]);
             TextField(0, 3, 112, 1, "|------|----------------------------------------|-------------------------------|---------------|---------------");
-            TextField(112, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(112, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 1, 1, "|");
             TextField(7, 4, 1, 1, "|");
             // The letters are placed three apart one by one, so the spaced heading keeps its
@@ -176,11 +176,11 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(48, 4, 1, 1, "|");
             TextField(55, 4, 21, 1, "Stan na koniec okresu");
             TextField(80, 4, 32, 1, "|Umorz. bieżące |Amort.Bilansowa");
-            TextField(112, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(112, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 8, 1, "|Grupa |");
             TextField(23, 5, 9, 1, "g r u p y");
             TextField(48, 5, 64, 1, "|---------------|-----------------------------------------------");
-            TextField(112, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(112, 5, 100, 1, (string)record.Data[6]);
             TextField(0, 6, 1, 1, "|");
             TextField(7, 6, 1, 1, "|");
             TextField(20, 6, 16, 1, "śr. trw. lub WNP");
@@ -188,15 +188,15 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(83, 6, 10, 1, "Za miesiąc");
             TextField(96, 6, 1, 1, "|");
             TextField(99, 6, 10, 1, "Za miesiąc");
-            TextField(112, 6, 100, 1, (string)((object[])record.Data)[7]);
+            TextField(112, 6, 100, 1, (string)record.Data[7]);
             TextField(0, 7, 1, 1, "|");
             TextField(7, 7, 1, 1, "|");
             TextField(48, 7, 14, 1, "|Wartość netto");
             TextField(64, 7, 1, 1, "|");
             TextField(80, 7, 31, 1, "| Od pocz. roku | Od pocz. roku");
-            TextField(112, 7, 100, 1, (string)((object[])record.Data)[8]);
+            TextField(112, 7, 100, 1, (string)record.Data[8]);
             TextField(0, 8, 112, 1, "|-------------------------------------------------------|-------------------------------|-----------------------");
-            TextField(112, 8, 100, 1, (string)((object[])record.Data)[9]);
+            TextField(112, 8, 100, 1, (string)record.Data[9]);
             // Here columns 3, 4, 6 and 7 are only seven characters wide (pipes at 48, 56, 64, 80,
             // 88, 96), against fifteen in the wide layout.
             TextField(0, 9, 1, 1, "|");
@@ -215,9 +215,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(92, 9, 1, 1, "7");
             TextField(96, 9, 1, 1, "|");
             TextField(103, 9, 1, 1, "8");
-            TextField(112, 9, 100, 1, (string)((object[])record.Data)[10]);
+            TextField(112, 9, 100, 1, (string)record.Data[10]);
             TextField(0, 10, 112, 1, "|------|----------------------------------------|-------|-------|---------------|-------|-------|---------------");
-            TextField(112, 10, 100, 1, (string)((object[])record.Data)[11]);
+            TextField(112, 10, 100, 1, (string)record.Data[11]);
         }
 
         // Input function
@@ -272,8 +272,8 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(1, 0, 9, 1, "c.d. str.");
             // The page number is right-aligned in six characters, so numbers up to 999999 fit; for
             // example 12 prints as four spaces then 12.
-            TextField(11, 0, 6, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(18, 0, 1, 1, (string)((object[])record.Data)[1]);
+            TextField(11, 0, 6, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(18, 0, 1, 1, (string)record.Data[1]);
         }
 
         // Input function
@@ -317,16 +317,16 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
         protected override void Generate(OutputRecord record)
         {
             // TextField statement(s) to define form layout
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
             // Only this layout places index 2 at x = 165 with width 55, and only this one reads it
             // back into v_Linia_OPER.
-            TextField(165, 1, 55, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            TextField(165, 1, 55, 1, (string)record.Data[2]);
+            TextField(0, 2, 80, 1, (string)record.Data[3]);
             // The top frame line already has the column pipes, because no title rows sit between
             // it and the numbers.
             TextField(0, 3, 160, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-            TextField(160, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(160, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 1, 1, "1");
             TextField(7, 4, 1, 1, "|");
@@ -345,9 +345,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(137, 4, 1, 1, "8");
             TextField(144, 4, 1, 1, "|");
             TextField(152, 4, 1, 1, "9");
-            TextField(160, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(160, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 160, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-            TextField(160, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(160, 5, 100, 1, (string)record.Data[6]);
         }
 
         // Input function
@@ -398,14 +398,14 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
         protected override void Generate(OutputRecord record)
         {
             // TextField statement(s) to define form layout
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(61, 1, 90, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(61, 1, 90, 1, (string)record.Data[2]);
+            TextField(0, 2, 80, 1, (string)record.Data[3]);
             // The top and bottom lines are the same string, matching the full narrow header's
             // bottom line, so the column pipes line up.
             TextField(0, 3, 112, 1, "|------|----------------------------------------|-------|-------|---------------|-------|-------|---------------");
-            TextField(112, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(112, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 1, 1, "|");
             TextField(4, 4, 1, 1, "1");
             TextField(7, 4, 1, 1, "|");
@@ -422,9 +422,9 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
             TextField(92, 4, 1, 1, "7");
             TextField(96, 4, 1, 1, "|");
             TextField(103, 4, 1, 1, "8");
-            TextField(112, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(112, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 112, 1, "|------|----------------------------------------|-------|-------|---------------|-------|-------|---------------");
-            TextField(112, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(112, 5, 100, 1, (string)record.Data[6]);
         }
 
         // Input function

@@ -32,7 +32,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 			decimal v_EM_c_obr_Miesiac = (decimal )(VE_M_c_obr.Miesiac);
 			EditVE_M_c_obr_Miesiac.SetValueIfDifferent(v_EM_c_obr_Miesiac);
 			EditVE_Naz_m_ca_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-			string v_EVE_Naz_m_ca_Nazwa_miesiaca = (string) VE_Naz_m_ca.Nazwa_miesiaca;
+			string v_EVE_Naz_m_ca_Nazwa_miesiaca = VE_Naz_m_ca.Nazwa_miesiaca;
 			EditVE_Naz_m_ca_Nazwa_miesiaca.SetTextIfDifferent(v_EVE_Naz_m_ca_Nazwa_miesiaca);
 			EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 			decimal v_EVE_Rok_Rok = (decimal )(VE_Rok.Rok);
@@ -47,13 +47,13 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 			// TabStop above. When either flag is false, it looks disabled.
 			EditVE_Grupa_WNP_SySlownik.EnabledLook = (((parent.tableAMParAmorLink69.WNP && VE_WNP.Tak_Nie_P ? 5 : 32)) == 5);
 			EditVE_Grupa_WNP_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EVE_Grupa_WNP_SySlownik = (string) VE_Grupa_WNP.SySlownik;
+			string v_EVE_Grupa_WNP_SySlownik = VE_Grupa_WNP.SySlownik;
 			EditVE_Grupa_WNP_SySlownik.SetTextIfDifferent(v_EVE_Grupa_WNP_SySlownik);
 			// The caption next to the group field follows three cases. If the intangibles flag is
 			// off, it is blank. If the flag is on and the group code is empty or only spaces after
 			// trimming, it reads "W s z y s t k i e". Otherwise it shows the name from
 			// tableAMSGrpWNPLink14.
-			string v_EEmpty_Name = (string) ((VE_WNP.Tak_Nie_P) ? (Strings.StrEquals(Strings.STrim(VE_Grupa_WNP.SySlownik), "") ? "W s z y s t k i e" : tableAMSGrpWNPLink14.NaGrWNP) : "");
+			string v_EEmpty_Name = ((VE_WNP.Tak_Nie_P) ? (Strings.StrEquals(Strings.STrim(VE_Grupa_WNP.SySlownik), "") ? "W s z y s t k i e" : tableAMSGrpWNPLink14.NaGrWNP) : "");
 			EditEmpty_Name.SetTextIfDifferent(v_EEmpty_Name);
 			// The plant group field is enabled and reachable by Tab only when parent.v_1_zaklad is
 			// false. The ternary gives 5 only in that case.
@@ -61,7 +61,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 			EditVE_GrpZakl_GrZakl.TabStop = (!parent.v_1_zaklad && ((parent.v_1_zaklad ? 32 : 5)) == 5);
 			EditVE_GrpZakl_GrZakl.EnabledLook = (((parent.v_1_zaklad ? 32 : 5)) == 5);
 			EditVE_GrpZakl_GrZakl.ReadOnly = executionControl.IsSelectMode;
-			string v_EVE_GrpZakl_GrZakl = (string) VE_GrpZakl.GrZakl;
+			string v_EVE_GrpZakl_GrZakl = VE_GrpZakl.GrZakl;
 			EditVE_GrpZakl_GrZakl.SetTextIfDifferent(v_EVE_GrpZakl_GrZakl);
 			EditqZakOD_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 			decimal v_EqZakOD_SY_zakladu_Z = (decimal )(qZakOD.SY_zakladu_Z);
@@ -76,40 +76,40 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 			decimal v_EqKRSTDO_KRST = (decimal )(qKRSTDO.KRST);
 			EditqKRSTDO_KRST.SetValueIfDifferent(v_EqKRSTDO_KRST);
 			EditqGrMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqGrMajOD_SySlownik = (string) qGrMajOD.SySlownik;
+			string v_EqGrMajOD_SySlownik = qGrMajOD.SySlownik;
 			EditqGrMajOD_SySlownik.SetTextIfDifferent(v_EqGrMajOD_SySlownik);
 			EditqGrMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqGrMajDO_SySlownik = (string) qGrMajDO.SySlownik;
+			string v_EqGrMajDO_SySlownik = qGrMajDO.SySlownik;
 			EditqGrMajDO_SySlownik.SetTextIfDifferent(v_EqGrMajDO_SySlownik);
 			EditqRoMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqRoMajOD_SySlownik = (string) qRoMajOD.SySlownik;
+			string v_EqRoMajOD_SySlownik = qRoMajOD.SySlownik;
 			EditqRoMajOD_SySlownik.SetTextIfDifferent(v_EqRoMajOD_SySlownik);
 			EditqRoMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqRoMajDO_SySlownik = (string) qRoMajDO.SySlownik;
+			string v_EqRoMajDO_SySlownik = qRoMajDO.SySlownik;
 			EditqRoMajDO_SySlownik.SetTextIfDifferent(v_EqRoMajDO_SySlownik);
 			EditqSGWOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqSGWOD_SySlownik = (string) qSGWOD.SySlownik;
+			string v_EqSGWOD_SySlownik = qSGWOD.SySlownik;
 			EditqSGWOD_SySlownik.SetTextIfDifferent(v_EqSGWOD_SySlownik);
 			EditqSGWDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqSGWDO_SySlownik = (string) qSGWDO.SySlownik;
+			string v_EqSGWDO_SySlownik = qSGWDO.SySlownik;
 			EditqSGWDO_SySlownik.SetTextIfDifferent(v_EqSGWDO_SySlownik);
 			EditqRodzDzOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqRodzDzOD_SySlownik = (string) qRodzDzOD.SySlownik;
+			string v_EqRodzDzOD_SySlownik = qRodzDzOD.SySlownik;
 			EditqRodzDzOD_SySlownik.SetTextIfDifferent(v_EqRodzDzOD_SySlownik);
 			EditqRodzDzDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqRodzDzDO_SySlownik = (string) qRodzDzDO.SySlownik;
+			string v_EqRodzDzDO_SySlownik = qRodzDzDO.SySlownik;
 			EditqRodzDzDO_SySlownik.SetTextIfDifferent(v_EqRodzDzDO_SySlownik);
 			EditqTypOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqTypOD_SySlownik = (string) qTypOD.SySlownik;
+			string v_EqTypOD_SySlownik = qTypOD.SySlownik;
 			EditqTypOD_SySlownik.SetTextIfDifferent(v_EqTypOD_SySlownik);
 			EditqTypDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string v_EqTypDO_SySlownik = (string) qTypDO.SySlownik;
+			string v_EqTypDO_SySlownik = qTypDO.SySlownik;
 			EditqTypDO_SySlownik.SetTextIfDifferent(v_EqTypDO_SySlownik);
 			EditqDzOD_Data.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime v_EqDzOD_Data = (System.DateTime) qDzOD.Data;
+			System.DateTime v_EqDzOD_Data = qDzOD.Data;
 			EditqDzOD_Data.SetValueIfDifferent(v_EqDzOD_Data);
 			EditqDzDO_Data.ReadOnly = executionControl.IsSelectMode;
-			System.DateTime v_EqDzDO_Data = (System.DateTime) qDzDO.Data;
+			System.DateTime v_EqDzDO_Data = qDzDO.Data;
 			EditqDzDO_Data.SetValueIfDifferent(v_EqDzDO_Data);
 			// The radio panel and the checkboxes below are assigned directly rather than through a
 			// compare-and-set call.
@@ -170,7 +170,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 				// range_Nazwa_miesiaca, with the current value passed as the second argument. The
 				// result is stored in the model and written back to the field, so both hold the
 				// same string.
-				string v_T = (string) Common.FindRangedText(EditVE_Naz_m_ca_Nazwa_miesiaca.Text, VE_Naz_m_ca.Nazwa_miesiaca, VE_Naz_m_ca.range_Nazwa_miesiaca);
+				string v_T = Common.FindRangedText(EditVE_Naz_m_ca_Nazwa_miesiaca.Text, VE_Naz_m_ca.Nazwa_miesiaca, VE_Naz_m_ca.range_Nazwa_miesiaca);
 				VE_Naz_m_ca.Nazwa_miesiaca = v_T;
 				EditVE_Naz_m_ca_Nazwa_miesiaca.Text = v_T;
 			}
@@ -485,7 +485,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 			if (executionControl.BindControls && EditqDzOD_Data.Enabled && !EditqDzOD_Data.ReadOnly && EditqDzOD_Data.IsUserModified) {
 				// The date from the edit is cast to DateTime. The control must therefore hold a
 				// DateTime value when IsUserModified is true.
-				qDzOD.Data = (System.DateTime) EditqDzOD_Data.Value;
+				qDzOD.Data = EditqDzOD_Data.Value;
 			}
 			executionControl.PreviousControl = EditqDzOD_Data;
 			executionControl.CurrentControl = this.ActiveControl;

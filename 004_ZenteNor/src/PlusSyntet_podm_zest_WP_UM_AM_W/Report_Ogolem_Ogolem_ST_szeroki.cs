@@ -26,14 +26,14 @@ protected override void Generate(OutputRecord record) {
     TextField(8, 0, 11, 1, "O G Ó Ł E M");
     // This label is 13 characters and fills its field, ending at 34.
     TextField(22, 0, 13, 1, "środki trwałe");
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-    TextField(65, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-    TextField(81, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-    TextField(97, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-    TextField(113, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-    TextField(129, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-    TextField(145, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-    TextField(161, 0, 100, 1, (string)((object[])record.Data)[7]);
+    TextField(49, 0, 15, 1, (string)record.Data[0], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+    TextField(113, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+    TextField(129, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+    TextField(145, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+    TextField(161, 0, 100, 1, (string)record.Data[7]);
 }
 
 /// <summary>

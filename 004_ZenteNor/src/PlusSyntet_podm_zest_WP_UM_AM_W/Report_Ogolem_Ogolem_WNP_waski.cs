@@ -27,18 +27,18 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(47,0, 1,1, "W");
             // record.Data must hold nine strings: slots 0 to 4 fill row 0 and slots 5 to 8 fill
             // row 1.
-            TextField(49,0, 15,1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(65,0, 15,1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            TextField(81,0, 15,1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-            TextField(97,0, 15,1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-            TextField(113,0, 100,1, (string)((object[])record.Data)[4]);
+            TextField(49,0, 15,1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(65,0, 15,1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            TextField(81,0, 15,1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+            TextField(97,0, 15,1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+            TextField(113,0, 100,1, (string)record.Data[4]);
             TextField(47,1, 1,1, "U");
             // Row 1 leaves column 65 empty, so there are only three amounts here and data slot 5
             // lands at column 49.
-            TextField(49,1, 15,1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-            TextField(81,1, 15,1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-            TextField(97,1, 15,1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-            TextField(113,1, 100,1, (string)((object[])record.Data)[8]);
+            TextField(49,1, 15,1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+            TextField(81,1, 15,1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+            TextField(97,1, 15,1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+            TextField(113,1, 100,1, (string)record.Data[8]);
         }
 
         /// <summary>
@@ -51,13 +51,13 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             parent.parent.v_OG_WNP_Umorzenie.S_Kwota_String = TextRead(65,0, 15,1);
             parent.parent.v_OG_WNP_UmBiez_M.S_Kwota_String = TextRead(81,0, 15,1);
             parent.parent.v_OG_WNP_AmBil_M.S_Kwota_String = TextRead(97,0, 15,1);
-            parent.parent.v_linijka_3 = Language.ValStr((string)TextRead(113,0, 100,1), parent.parent.Formatv_linijka_3);
+            parent.parent.v_linijka_3 = Language.ValStr(TextRead(113,0, 100,1), parent.parent.Formatv_linijka_3);
             // Net value is read from row 1 at column 49, under gross value, because row 1 has no
             // field at column 65.
             parent.parent.v_OG_WNP_Netto.S_Kwota_String = TextRead(49,1, 15,1);
             parent.parent.v_OG_WNP_UmBiez_R.S_Kwota_String = TextRead(81,1, 15,1);
             parent.parent.v_OG_WNP_AmBil_R.S_Kwota_String = TextRead(97,1, 15,1);
-            parent.parent.v_linijka_4 = Language.ValStr((string)TextRead(113,1, 100,1), parent.parent.Formatv_linijka_4);
+            parent.parent.v_linijka_4 = Language.ValStr(TextRead(113,1, 100,1), parent.parent.Formatv_linijka_4);
         }
     }
 }

@@ -26,14 +26,14 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(22,0, 19,1, "WNP i środki trwałe");
             // record.Data must be an object[] of at least eight strings; slots 0 to 6 are amounts
             // and slot 7 is the free text.
-            TextField(49,0, 15,1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(65,0, 15,1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            TextField(81,0, 15,1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-            TextField(97,0, 15,1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-            TextField(113,0, 15,1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-            TextField(129,0, 15,1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-            TextField(145,0, 15,1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-            TextField(161,0, 100,1, (string)((object[])record.Data)[7]);
+            TextField(49,0, 15,1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(65,0, 15,1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            TextField(81,0, 15,1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+            TextField(97,0, 15,1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+            TextField(113,0, 15,1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+            TextField(129,0, 15,1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+            TextField(145,0, 15,1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+            TextField(161,0, 100,1, (string)record.Data[7]);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             parent.parent.v_OG_AmBil_R.S_Kwota_String = TextRead(145,0, 15,1);
             // The free-text column is converted with the statement's own format before it is
             // stored in v_linijka_3.
-            parent.parent.v_linijka_3 = Language.ValStr((string)TextRead(161,0, 100,1), parent.parent.Formatv_linijka_3);
+            parent.parent.v_linijka_3 = Language.ValStr(TextRead(161,0, 100,1), parent.parent.Formatv_linijka_3);
         }
     }
 }

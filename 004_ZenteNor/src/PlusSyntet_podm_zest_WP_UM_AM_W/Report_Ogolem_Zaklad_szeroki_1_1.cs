@@ -23,17 +23,17 @@ protected override int[] GetSize() {
 /// Data index 2 is a three-character label, printed from the record instead of a fixed text.
 /// </summary>
 protected override void Generate(OutputRecord record) {
-    TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-    TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
-    TextField(44, 0, 3, 1, (string)((object[])record.Data)[2]);
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-    TextField(65, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-    TextField(81, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-    TextField(97, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-    TextField(113, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-    TextField(129, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-    TextField(145, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-    TextField(161, 0, 100, 1, (string)((object[])record.Data)[10]);
+    TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+    TextField(8, 0, 30, 1, (string)record.Data[1]);
+    TextField(44, 0, 3, 1, (string)record.Data[2]);
+    TextField(49, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+    TextField(113, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+    TextField(129, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+    TextField(145, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+    TextField(161, 0, 100, 1, (string)record.Data[10]);
 }
 
 /// <summary>

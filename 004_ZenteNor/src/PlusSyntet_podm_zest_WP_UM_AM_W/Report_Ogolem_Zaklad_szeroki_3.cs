@@ -30,40 +30,40 @@ protected override int[] GetSize() {
 protected override void Generate(OutputRecord record) {
     // The three-character plant code is right-aligned so shorter codes line up on their last
     // digit.
-    TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-    TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
+    TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+    TextField(8, 0, 30, 1, (string)record.Data[1]);
     TextField(45, 0, 3, 1, "ST");
     // Amount columns start every 16 characters (49, 65, ... 145), each 15 wide, leaving one blank
     // separator.
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-    TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-    TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-    TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-    TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-    TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-    TextField(145, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
+    TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+    TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+    TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+    TextField(145, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
     // The free-text column starts at 161 and is 100 wide, so it ends at 260, within the
     // 273-character width.
-    TextField(161, 0, 100, 1, (string)((object[])record.Data)[9]);
+    TextField(161, 0, 100, 1, (string)record.Data[9]);
     TextField(43, 1, 5, 1, " WNP");
-    TextField(49, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-    TextField(65, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-    TextField(81, 1, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-    TextField(97, 1, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-    TextField(113, 1, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-    TextField(129, 1, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
-    TextField(145, 1, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-    TextField(161, 1, 100, 1, (string)((object[])record.Data)[17]);
+    TextField(49, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+    TextField(65, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+    TextField(81, 1, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+    TextField(97, 1, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
+    TextField(113, 1, 15, 1, (string)record.Data[14], HorizontalAlign.Right);
+    TextField(129, 1, 15, 1, (string)record.Data[15], HorizontalAlign.Right);
+    TextField(145, 1, 15, 1, (string)record.Data[16], HorizontalAlign.Right);
+    TextField(161, 1, 100, 1, (string)record.Data[17]);
     // The label starts at 37 so its 11 characters end at 47, just before the first amount at 49.
     TextField(37, 2, 11, 1, " Razem z-d");
-    TextField(49, 2, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-    TextField(65, 2, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-    TextField(81, 2, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-    TextField(97, 2, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-    TextField(113, 2, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
-    TextField(129, 2, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
-    TextField(145, 2, 15, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
-    TextField(161, 2, 100, 1, (string)((object[])record.Data)[25]);
+    TextField(49, 2, 15, 1, (string)record.Data[18], HorizontalAlign.Right);
+    TextField(65, 2, 15, 1, (string)record.Data[19], HorizontalAlign.Right);
+    TextField(81, 2, 15, 1, (string)record.Data[20], HorizontalAlign.Right);
+    TextField(97, 2, 15, 1, (string)record.Data[21], HorizontalAlign.Right);
+    TextField(113, 2, 15, 1, (string)record.Data[22], HorizontalAlign.Right);
+    TextField(129, 2, 15, 1, (string)record.Data[23], HorizontalAlign.Right);
+    TextField(145, 2, 15, 1, (string)record.Data[24], HorizontalAlign.Right);
+    TextField(161, 2, 100, 1, (string)record.Data[25]);
 }
 
 /// <summary>

@@ -23,21 +23,21 @@ protected override int[] GetSize() {
 /// Expects 12 strings; the R line skips column 65, as in the six-line layout.
 /// </summary>
 protected override void Generate(OutputRecord record) {
-    TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-    TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
+    TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+    TextField(8, 0, 30, 1, (string)record.Data[1]);
     // The group label at column 42 comes from data index 2 and is not read back.
-    TextField(42, 0, 3, 1, (string)((object[])record.Data)[2]);
+    TextField(42, 0, 3, 1, (string)record.Data[2]);
     TextField(47, 0, 1, 1, "M");
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-    TextField(65, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-    TextField(81, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-    TextField(97, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-    TextField(113, 0, 100, 1, (string)((object[])record.Data)[7]);
+    TextField(49, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+    TextField(113, 0, 100, 1, (string)record.Data[7]);
     TextField(47, 1, 1, 1, "R");
-    TextField(49, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-    TextField(81, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-    TextField(97, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-    TextField(113, 1, 100, 1, (string)((object[])record.Data)[11]);
+    TextField(49, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+    TextField(81, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+    TextField(97, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+    TextField(113, 1, 100, 1, (string)record.Data[11]);
 }
 
 /// <summary>

@@ -25,48 +25,48 @@ protected override int[] GetSize() {
 /// Expects 29 strings; the R lines carry three amounts each, so indices do not advance evenly.
 /// </summary>
 protected override void Generate(OutputRecord record) {
-    TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-    TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
+    TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+    TextField(8, 0, 30, 1, (string)record.Data[1]);
     TextField(43, 0, 2, 1, "ST");
     TextField(47, 0, 1, 1, "M");
     // On an M line the columns are gross, accumulated depreciation, monthly depreciation and
     // monthly amortisation.
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-    TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-    TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-    TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-    TextField(113, 0, 100, 1, (string)((object[])record.Data)[6]);
+    TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+    TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+    TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+    TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+    TextField(113, 0, 100, 1, (string)record.Data[6]);
     TextField(47, 1, 1, 1, "R");
     // On an R line the columns are net, yearly depreciation and yearly amortisation; column 65
     // stays empty.
-    TextField(49, 1, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-    TextField(81, 1, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-    TextField(97, 1, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-    TextField(113, 1, 100, 1, (string)((object[])record.Data)[10]);
+    TextField(49, 1, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+    TextField(81, 1, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+    TextField(97, 1, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+    TextField(113, 1, 100, 1, (string)record.Data[10]);
     TextField(42, 2, 3, 1, "WNP");
     TextField(47, 2, 1, 1, "M");
-    TextField(49, 2, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-    TextField(65, 2, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-    TextField(81, 2, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-    TextField(97, 2, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-    TextField(113, 2, 100, 1, (string)((object[])record.Data)[15]);
+    TextField(49, 2, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+    TextField(65, 2, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+    TextField(81, 2, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
+    TextField(97, 2, 15, 1, (string)record.Data[14], HorizontalAlign.Right);
+    TextField(113, 2, 100, 1, (string)record.Data[15]);
     TextField(47, 3, 1, 1, "R");
-    TextField(49, 3, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-    TextField(81, 3, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-    TextField(97, 3, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-    TextField(113, 3, 100, 1, (string)((object[])record.Data)[19]);
+    TextField(49, 3, 15, 1, (string)record.Data[16], HorizontalAlign.Right);
+    TextField(81, 3, 15, 1, (string)record.Data[17], HorizontalAlign.Right);
+    TextField(97, 3, 15, 1, (string)record.Data[18], HorizontalAlign.Right);
+    TextField(113, 3, 100, 1, (string)record.Data[19]);
     TextField(36, 4, 9, 1, "Razem z-d");
     TextField(47, 4, 1, 1, "M");
-    TextField(49, 4, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-    TextField(65, 4, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-    TextField(81, 4, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
-    TextField(97, 4, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
-    TextField(113, 4, 100, 1, (string)((object[])record.Data)[24]);
+    TextField(49, 4, 15, 1, (string)record.Data[20], HorizontalAlign.Right);
+    TextField(65, 4, 15, 1, (string)record.Data[21], HorizontalAlign.Right);
+    TextField(81, 4, 15, 1, (string)record.Data[22], HorizontalAlign.Right);
+    TextField(97, 4, 15, 1, (string)record.Data[23], HorizontalAlign.Right);
+    TextField(113, 4, 100, 1, (string)record.Data[24]);
     TextField(47, 5, 1, 1, "R");
-    TextField(49, 5, 15, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
-    TextField(81, 5, 15, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
-    TextField(97, 5, 15, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
-    TextField(113, 5, 100, 1, (string)((object[])record.Data)[28]);
+    TextField(49, 5, 15, 1, (string)record.Data[25], HorizontalAlign.Right);
+    TextField(81, 5, 15, 1, (string)record.Data[26], HorizontalAlign.Right);
+    TextField(97, 5, 15, 1, (string)record.Data[27], HorizontalAlign.Right);
+    TextField(113, 5, 100, 1, (string)record.Data[28]);
 }
 
 /// <summary>

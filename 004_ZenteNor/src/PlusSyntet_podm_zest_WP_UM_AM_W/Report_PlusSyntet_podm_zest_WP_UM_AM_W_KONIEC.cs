@@ -46,10 +46,10 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
         /// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-            TextField(0, 0, 272, 1, (string)((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
             // The second row is 270 columns wide, two fewer than the first, and the data array
             // must hold two strings.
-            TextField(0, 1, 270, 1, (string)((object[]) record.Data)[1]);
+            TextField(0, 1, 270, 1, (string)record.Data[1]);
         }
         /// <summary>
         /// Read.

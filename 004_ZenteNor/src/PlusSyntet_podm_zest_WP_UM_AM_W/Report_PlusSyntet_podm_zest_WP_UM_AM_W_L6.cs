@@ -50,7 +50,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 		{
             // The record data must be an object array whose first element is a string holding the
             // already formatted line; any other type fails the cast.
-            TextField(0, 0, 272, 1, (string)((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
         }
         /// <summary>
         /// Read.

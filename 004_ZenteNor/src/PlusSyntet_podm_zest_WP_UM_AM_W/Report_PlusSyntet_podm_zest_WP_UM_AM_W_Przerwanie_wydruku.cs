@@ -48,9 +48,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
 		{
             // The record data must be an object array of at least three strings, one per row in
             // order; a shorter array or a non-string element fails.
-            TextField(0, 0, 272, 1, (string)((object[]) record.Data)[0]);
-            TextField(0, 1, 272, 1, (string)((object[]) record.Data)[1]);
-            TextField(0, 2, 272, 1, (string)((object[]) record.Data)[2]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 272, 1, (string)record.Data[1]);
+            TextField(0, 2, 272, 1, (string)record.Data[2]);
         }
         /// <summary>
         /// Read.

@@ -16,7 +16,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 			return new int[] { 273, 1 };
 		}
 		protected override void Generate(OutputRecord record) {
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+			TextField(0,0,272,1,(string)record.Data[0]);
 		}
 		public override void Read() { }
 	}

@@ -21,13 +21,13 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 		/// placed in turn.
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			TextField(109,1,120,1,(string)((object[])record.Data)[2]);
+			TextField(0,0,272,1,(string)record.Data[0]);
+			TextField(0,1,9,1,(string)record.Data[1]);
+			TextField(109,1,120,1,(string)record.Data[2]);
 			// The frame string is 160 characters, so its text ends exactly where the value at
 			// index 3 starts at column 160.
 			TextField(0,2,160,1,"|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(160,2,100,1,(string)((object[])record.Data)[3]);
+			TextField(160,2,100,1,(string)record.Data[3]);
 			TextField(0,3,1,1,"|");
 			// Each digit sits between the bar positions of this row, and those bars line up with
 			// the bars in the separator strings above and below.
@@ -48,9 +48,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 			TextField(136,3,1,1,"8");
 			TextField(144,3,1,1,"|");
 			TextField(151,3,1,1,"9");
-			TextField(160,3,100,1,(string)((object[])record.Data)[4]);
+			TextField(160,3,100,1,(string)record.Data[4]);
 			TextField(0,4,160,1,"|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-			TextField(160,4,100,1,(string)((object[])record.Data)[5]);
+			TextField(160,4,100,1,(string)record.Data[5]);
 		}
 		/// <summary>
 		/// Read takes values back from the same positions Generate wrote to, so any moved field

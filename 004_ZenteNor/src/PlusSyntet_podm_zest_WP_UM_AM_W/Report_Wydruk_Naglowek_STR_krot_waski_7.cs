@@ -16,13 +16,13 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 			return new int[] { 273, 5 };
 		}
 		protected override void Generate(OutputRecord record) {
-			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			TextField(0,1,9,1,(string)((object[])record.Data)[1]);
-			TextField(62,1,90,1,(string)((object[])record.Data)[2]);
+			TextField(0,0,272,1,(string)record.Data[0]);
+			TextField(0,1,9,1,(string)record.Data[1]);
+			TextField(62,1,90,1,(string)record.Data[2]);
 			// The frame string is 112 characters, so the trailing values start at column 112
 			// instead of 160.
 			TextField(0,2,112,1,"|------|----------------------------------------|-------|-------|---------------|-------|-------|-------|-------");
-			TextField(112,2,100,1,(string)((object[])record.Data)[3]);
+			TextField(112,2,100,1,(string)record.Data[3]);
 			TextField(0,3,1,1,"|");
 			TextField(4,3,1,1,"1");
 			TextField(7,3,1,1,"|");
@@ -43,9 +43,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W {
 			TextField(101,3,1,1,"8");
 			TextField(104,3,1,1,"|");
 			TextField(108,3,1,1,"9");
-			TextField(112,3,100,1,(string)((object[])record.Data)[4]);
+			TextField(112,3,100,1,(string)record.Data[4]);
 			TextField(0,4,112,1,"|------|----------------------------------------|-------|-------|---------------|-------|-------|-------|-------");
-			TextField(112,4,100,1,(string)((object[])record.Data)[5]);
+			TextField(112,4,100,1,(string)record.Data[5]);
 		}
 		/// <summary>
 		/// The offsets here must match the column-112 positions in Generate.

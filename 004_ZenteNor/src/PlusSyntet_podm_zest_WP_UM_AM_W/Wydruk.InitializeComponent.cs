@@ -302,14 +302,14 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(109, 1, 120, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(109, 1, 120, 1, (string)record.Data[2]);
             // The wide layout puts its frame strings from column 160 on, just right of the
             // 160-character rule; changing this rule's width means moving every field at column
             // 160 in both Generate and Read.
             TextField(0, 2, 160, 1, "|------|----------------------------------------|-----------------------------------------------|-------------------------------|-------------------------------");
-            TextField(160, 2, 100, 1, (string)((object[])record.Data)[3]);
+            TextField(160, 2, 100, 1, (string)record.Data[3]);
             TextField(0, 3, 8, 1, "|Symbol|");
             TextField(23, 3, 9, 1, "N a z w a");
             TextField(48, 3, 1, 1, "|");
@@ -318,11 +318,11 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(104, 3, 17, 1, "Umorzenie bieżące");
             TextField(128, 3, 1, 1, "|");
             TextField(133, 3, 21, 1, "Amortyzacja bilansowa");
-            TextField(160, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(160, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 8, 1, "|zakła-|");
             TextField(21, 4, 13, 1, "z a k ł a d u");
             TextField(48, 4, 112, 1, "|---------------|---------------|-------------------------------|-------------------------------|---------------");
-            TextField(160, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(160, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 5, 1, "| -du");
             TextField(7, 5, 1, 1, "|");
             // The "|" separators here must stay at columns 48, 64, 80 and 96 so they line up with
@@ -332,9 +332,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(112, 5, 17, 1, "| Od pocz. roku |");
             TextField(131, 5, 10, 1, "Za miesiąc");
             TextField(144, 5, 15, 1, "| Od pocz. roku");
-            TextField(160, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(160, 5, 100, 1, (string)record.Data[6]);
             TextField(0, 6, 160, 1, "|---------------------------------------------------------------------------------------------------------------------------------------------------------------");
-            TextField(160, 6, 100, 1, (string)((object[])record.Data)[7]);
+            TextField(160, 6, 100, 1, (string)record.Data[7]);
             TextField(0, 7, 1, 1, "|");
             // Column numbers 1 to 9 sit midway between the "|" marks of the row; each pair is
             // positioned by hand, so moving a separator means moving its digit too.
@@ -355,9 +355,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(136, 7, 1, 1, "8");
             TextField(144, 7, 1, 1, "|");
             TextField(151, 7, 1, 1, "9");
-            TextField(160, 7, 100, 1, (string)((object[])record.Data)[8]);
+            TextField(160, 7, 100, 1, (string)record.Data[8]);
             TextField(0, 8, 160, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------");
-            TextField(160, 8, 100, 1, (string)((object[])record.Data)[9]);
+            TextField(160, 8, 100, 1, (string)record.Data[9]);
         }
 
         /// <summary>
@@ -413,38 +413,38 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-            TextField(62, 1, 90, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 272, 1, (string)record.Data[0]);
+            TextField(0, 1, 9, 1, (string)record.Data[1]);
+            TextField(62, 1, 90, 1, (string)record.Data[2]);
             // The narrow layout is 112 columns wide, so its frame strings start at column 112
             // instead of 160.
             TextField(0, 2, 112, 1, "|------|----------------------------------------|-------------------------------|---------------|---------------");
-            TextField(112, 2, 100, 1, (string)((object[])record.Data)[3]);
+            TextField(112, 2, 100, 1, (string)record.Data[3]);
             TextField(0, 3, 8, 1, "|Symbol|");
             TextField(23, 3, 9, 1, "N a z w a");
             TextField(48, 3, 1, 1, "|");
             TextField(55, 3, 21, 1, "Stan na koniec okresu");
             TextField(80, 3, 32, 1, "|Umorz. bieżące |Amort.Bilansowa");
-            TextField(112, 3, 100, 1, (string)((object[])record.Data)[4]);
+            TextField(112, 3, 100, 1, (string)record.Data[4]);
             TextField(0, 4, 8, 1, "|zakła-|");
             TextField(21, 4, 13, 1, "z a k ł a d u");
             TextField(48, 4, 64, 1, "|---------------|-----------------------------------------------");
-            TextField(112, 4, 100, 1, (string)((object[])record.Data)[5]);
+            TextField(112, 4, 100, 1, (string)record.Data[5]);
             TextField(0, 5, 5, 1, "| -du");
             TextField(7, 5, 1, 1, "|");
             TextField(48, 5, 33, 1, "|Wartość brutto |Umorzenie naras|");
             TextField(83, 5, 10, 1, "Za miesiąc");
             TextField(96, 5, 1, 1, "|");
             TextField(99, 5, 10, 1, "Za miesiąc");
-            TextField(112, 5, 100, 1, (string)((object[])record.Data)[6]);
+            TextField(112, 5, 100, 1, (string)record.Data[6]);
             TextField(0, 6, 1, 1, "|");
             TextField(7, 6, 1, 1, "|");
             TextField(48, 6, 14, 1, "|Wartość netto");
             TextField(64, 6, 1, 1, "|");
             TextField(80, 6, 31, 1, "| Od pocz. roku | Od pocz. roku");
-            TextField(112, 6, 100, 1, (string)((object[])record.Data)[7]);
+            TextField(112, 6, 100, 1, (string)record.Data[7]);
             TextField(0, 7, 112, 1, "|-------------------------------------------------------|-------------------------------|---------------|-------");
-            TextField(112, 7, 100, 1, (string)((object[])record.Data)[8]);
+            TextField(112, 7, 100, 1, (string)record.Data[8]);
             TextField(0, 8, 1, 1, "|");
             TextField(4, 8, 1, 1, "1");
             TextField(7, 8, 1, 1, "|");
@@ -465,9 +465,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(101, 8, 1, 1, "8");
             TextField(104, 8, 1, 1, "|");
             TextField(108, 8, 1, 1, "9");
-            TextField(112, 8, 100, 1, (string)((object[])record.Data)[9]);
+            TextField(112, 8, 100, 1, (string)record.Data[9]);
             TextField(0, 9, 112, 1, "|------|----------------------------------------|-------|-------|---------------|-------|-------|-------|-------");
-            TextField(112, 9, 100, 1, (string)((object[])record.Data)[10]);
+            TextField(112, 9, 100, 1, (string)record.Data[10]);
         }
 
         public override void Read()
@@ -520,8 +520,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_WP_UM_AM_W
             TextField(3, 0, 8, 1, "... c.d.");
             // With right alignment, a page number such as "7" fills column 15 and leaves 12 to 14
             // blank, so it ends right before the character at column 17.
-            TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-            TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
+            TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
+            TextField(17, 0, 1, 1, (string)record.Data[1]);
         }
 
         public override void Read()

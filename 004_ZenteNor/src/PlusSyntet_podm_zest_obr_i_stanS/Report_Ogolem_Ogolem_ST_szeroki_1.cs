@@ -41,7 +41,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         {
             // Requires twelve string elements in data; fewer throws, and a non-string element
             // fails the cast.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             TextField(22, 0, 13, 1, "środki trwałe");
             // Amounts sit in 15-wide columns starting every 16 positions from 49 to 193; Read

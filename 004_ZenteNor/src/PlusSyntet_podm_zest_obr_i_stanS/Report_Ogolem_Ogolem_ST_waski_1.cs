@@ -40,7 +40,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Requires twelve string elements: indices 0 to 7 on row 0 and 8 to 11 on row 1.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             TextField(22, 0, 13, 1, "środki trwałe");
             TextField(47, 0, 1, 1, "W");

@@ -42,7 +42,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         {
             // Expects at least twelve strings in data; a shorter array throws
             // IndexOutOfRangeException and a non-string element throws InvalidCastException.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             TextField(22, 0, 5, 1, "W N P");
             // Amount columns start every 16 positions (49, 65, ..., 193) and are 15 wide, so one

@@ -40,7 +40,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Needs twelve strings: data[0..7] go on row 0 and data[8..11] on row 1.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             TextField(22, 0, 5, 1, "W N P");
             TextField(47, 0, 1, 1, "W");

@@ -40,7 +40,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // data must hold at least twelve strings; index 11 is the last one used.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             // The caption is 19 wide, reaching position 40, which is still left of the first
             // amount column at 49.

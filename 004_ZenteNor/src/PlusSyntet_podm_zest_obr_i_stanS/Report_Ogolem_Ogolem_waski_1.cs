@@ -40,7 +40,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Needs twelve strings; data[0..7] fill row 0 and data[8..11] fill row 1.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(8, 0, 11, 1, "O G Ó Ł E M");
             // The 19-wide caption ends at 40, before the "W" marker at 47.
             TextField(22, 0, 19, 1, "WNP i środki trwałe");

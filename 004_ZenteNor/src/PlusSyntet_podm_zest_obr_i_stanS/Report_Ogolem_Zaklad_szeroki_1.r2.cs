@@ -34,24 +34,24 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Align_RJ);
-            TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
-            TextField(44, 0, 3, 1, (string)((object[])record.Data)[2]);
+            TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Align_RJ);
+            TextField(8, 0, 30, 1, (string)record.Data[1]);
+            TextField(44, 0, 3, 1, (string)record.Data[2]);
 
-            TextField(49, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Align_RJ);
-            TextField(65, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Align_RJ);
-            TextField(81, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Align_RJ);
-            TextField(97, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Align_RJ);
-            TextField(113, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Align_RJ);
-            TextField(129, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Align_RJ);
-            TextField(145, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Align_RJ);
-            TextField(161, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Align_RJ);
-            TextField(177, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Align_RJ);
-            TextField(193, 0, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Align_RJ);
+            TextField(49, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Align_RJ);
+            TextField(65, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Align_RJ);
+            TextField(81, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Align_RJ);
+            TextField(97, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Align_RJ);
+            TextField(113, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Align_RJ);
+            TextField(129, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Align_RJ);
+            TextField(145, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Align_RJ);
+            TextField(161, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Align_RJ);
+            TextField(177, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Align_RJ);
+            TextField(193, 0, 15, 1, (string)record.Data[12], HorizontalAlign.Align_RJ);
             // Percentage gets six characters; the one-character slot after it is printed but never
             // read back.
-            TextField(209, 0, 6, 1, (string)((object[])record.Data)[13], HorizontalAlign.Align_RJ);
-            TextField(217, 0, 1, 1, (string)((object[])record.Data)[14]);
+            TextField(209, 0, 6, 1, (string)record.Data[13], HorizontalAlign.Align_RJ);
+            TextField(217, 0, 1, 1, (string)record.Data[14]);
         }
 
         /// <summary>

@@ -39,59 +39,59 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Align_RJ);
-            TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
+            TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Align_RJ);
+            TextField(8, 0, 30, 1, (string)record.Data[1]);
             TextField(45, 0, 3, 1, "ST");
 
-            TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Align_RJ);
-            TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Align_RJ);
-            TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Align_RJ);
-            TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Align_RJ);
-            TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Align_RJ);
-            TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Align_RJ);
-            TextField(145, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Align_RJ);
-            TextField(161, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Align_RJ);
-            TextField(177, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Align_RJ);
-            TextField(193, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Align_RJ);
+            TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Align_RJ);
+            TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Align_RJ);
+            TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Align_RJ);
+            TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Align_RJ);
+            TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Align_RJ);
+            TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Align_RJ);
+            TextField(145, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Align_RJ);
+            TextField(161, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Align_RJ);
+            TextField(177, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Align_RJ);
+            TextField(193, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Align_RJ);
             // Six-character slot for the write-off percentage, narrower than the fifteen-character
             // amount columns at 49 to 193.
-            TextField(209, 0, 6, 1, (string)((object[])record.Data)[12], HorizontalAlign.Align_RJ);
+            TextField(209, 0, 6, 1, (string)record.Data[12], HorizontalAlign.Align_RJ);
             // One-character slot printed after the percentage and never read back in Read.
-            TextField(217, 0, 1, 1, (string)((object[])record.Data)[13]);
+            TextField(217, 0, 1, 1, (string)record.Data[13]);
 
             // The leading space keeps the label's right edge at column 47, just before the first
             // amount column, like "ST" on line 0.
             TextField(43, 1, 5, 1, " WNP");
 
-            TextField(49, 1, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Align_RJ);
-            TextField(65, 1, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.Align_RJ);
-            TextField(81, 1, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Align_RJ);
-            TextField(97, 1, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.Align_RJ);
-            TextField(113, 1, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Align_RJ);
-            TextField(129, 1, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Align_RJ);
-            TextField(145, 1, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Align_RJ);
-            TextField(161, 1, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Align_RJ);
-            TextField(177, 1, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Align_RJ);
-            TextField(193, 1, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Align_RJ);
-            TextField(209, 1, 6, 1, (string)((object[])record.Data)[24], HorizontalAlign.Align_RJ);
-            TextField(217, 1, 1, 1, (string)((object[])record.Data)[25]);
+            TextField(49, 1, 15, 1, (string)record.Data[14], HorizontalAlign.Align_RJ);
+            TextField(65, 1, 15, 1, (string)record.Data[15], HorizontalAlign.Align_RJ);
+            TextField(81, 1, 15, 1, (string)record.Data[16], HorizontalAlign.Align_RJ);
+            TextField(97, 1, 15, 1, (string)record.Data[17], HorizontalAlign.Align_RJ);
+            TextField(113, 1, 15, 1, (string)record.Data[18], HorizontalAlign.Align_RJ);
+            TextField(129, 1, 15, 1, (string)record.Data[19], HorizontalAlign.Align_RJ);
+            TextField(145, 1, 15, 1, (string)record.Data[20], HorizontalAlign.Align_RJ);
+            TextField(161, 1, 15, 1, (string)record.Data[21], HorizontalAlign.Align_RJ);
+            TextField(177, 1, 15, 1, (string)record.Data[22], HorizontalAlign.Align_RJ);
+            TextField(193, 1, 15, 1, (string)record.Data[23], HorizontalAlign.Align_RJ);
+            TextField(209, 1, 6, 1, (string)record.Data[24], HorizontalAlign.Align_RJ);
+            TextField(217, 1, 1, 1, (string)record.Data[25]);
 
             // Data slots 26 to 37 fill the combined line; Read stores them into the v_ZAK_ fields
             // without the ST or WNP part.
             TextField(37, 2, 11, 1, " Razem z-d");
 
-            TextField(49, 2, 15, 1, (string)((object[])record.Data)[26], HorizontalAlign.Align_RJ);
-            TextField(65, 2, 15, 1, (string)((object[])record.Data)[27], HorizontalAlign.Align_RJ);
-            TextField(81, 2, 15, 1, (string)((object[])record.Data)[28], HorizontalAlign.Align_RJ);
-            TextField(97, 2, 15, 1, (string)((object[])record.Data)[29], HorizontalAlign.Align_RJ);
-            TextField(113, 2, 15, 1, (string)((object[])record.Data)[30], HorizontalAlign.Align_RJ);
-            TextField(129, 2, 15, 1, (string)((object[])record.Data)[31], HorizontalAlign.Align_RJ);
-            TextField(145, 2, 15, 1, (string)((object[])record.Data)[32], HorizontalAlign.Align_RJ);
-            TextField(161, 2, 15, 1, (string)((object[])record.Data)[33], HorizontalAlign.Align_RJ);
-            TextField(177, 2, 15, 1, (string)((object[])record.Data)[34], HorizontalAlign.Align_RJ);
-            TextField(193, 2, 15, 1, (string)((object[])record.Data)[35], HorizontalAlign.Align_RJ);
-            TextField(209, 2, 6, 1, (string)((object[])record.Data)[36], HorizontalAlign.Align_RJ);
-            TextField(217, 2, 1, 1, (string)((object[])record.Data)[37]);
+            TextField(49, 2, 15, 1, (string)record.Data[26], HorizontalAlign.Align_RJ);
+            TextField(65, 2, 15, 1, (string)record.Data[27], HorizontalAlign.Align_RJ);
+            TextField(81, 2, 15, 1, (string)record.Data[28], HorizontalAlign.Align_RJ);
+            TextField(97, 2, 15, 1, (string)record.Data[29], HorizontalAlign.Align_RJ);
+            TextField(113, 2, 15, 1, (string)record.Data[30], HorizontalAlign.Align_RJ);
+            TextField(129, 2, 15, 1, (string)record.Data[31], HorizontalAlign.Align_RJ);
+            TextField(145, 2, 15, 1, (string)record.Data[32], HorizontalAlign.Align_RJ);
+            TextField(161, 2, 15, 1, (string)record.Data[33], HorizontalAlign.Align_RJ);
+            TextField(177, 2, 15, 1, (string)record.Data[34], HorizontalAlign.Align_RJ);
+            TextField(193, 2, 15, 1, (string)record.Data[35], HorizontalAlign.Align_RJ);
+            TextField(209, 2, 6, 1, (string)record.Data[36], HorizontalAlign.Align_RJ);
+            TextField(217, 2, 1, 1, (string)record.Data[37]);
         }
 
         /// <summary>

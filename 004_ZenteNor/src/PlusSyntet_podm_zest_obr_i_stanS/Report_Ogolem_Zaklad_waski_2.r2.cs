@@ -30,27 +30,27 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanS
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(2, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Align_RJ);
-            TextField(8, 0, 30, 1, (string)((object[])record.Data)[1]);
-            TextField(42, 0, 3, 1, (string)((object[])record.Data)[2]);
+            TextField(2, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Align_RJ);
+            TextField(8, 0, 30, 1, (string)record.Data[1]);
+            TextField(42, 0, 3, 1, (string)record.Data[2]);
             TextField(47, 0, 1, 1, "W");
 
-            TextField(49, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Align_RJ);
-            TextField(65, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Align_RJ);
-            TextField(81, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Align_RJ);
-            TextField(97, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Align_RJ);
-            TextField(113, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Align_RJ);
-            TextField(129, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Align_RJ);
-            TextField(145, 0, 6, 1, (string)((object[])record.Data)[9], HorizontalAlign.Align_RJ);
-            TextField(153, 0, 1, 1, (string)((object[])record.Data)[10]);
+            TextField(49, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Align_RJ);
+            TextField(65, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Align_RJ);
+            TextField(81, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Align_RJ);
+            TextField(97, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Align_RJ);
+            TextField(113, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Align_RJ);
+            TextField(129, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Align_RJ);
+            TextField(145, 0, 6, 1, (string)record.Data[9], HorizontalAlign.Align_RJ);
+            TextField(153, 0, 1, 1, (string)record.Data[10]);
 
             TextField(47, 1, 1, 1, "U");
 
-            TextField(49, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Align_RJ);
-            TextField(65, 1, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Align_RJ);
-            TextField(81, 1, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Align_RJ);
+            TextField(49, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Align_RJ);
+            TextField(65, 1, 15, 1, (string)record.Data[12], HorizontalAlign.Align_RJ);
+            TextField(81, 1, 15, 1, (string)record.Data[13], HorizontalAlign.Align_RJ);
             // Column 97 is skipped on the write-off line, so accumulated write-off sits at 113.
-            TextField(113, 1, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Align_RJ);
+            TextField(113, 1, 15, 1, (string)record.Data[14], HorizontalAlign.Align_RJ);
         }
 
         /// <summary>

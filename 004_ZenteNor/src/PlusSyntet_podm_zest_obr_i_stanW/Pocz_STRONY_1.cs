@@ -189,7 +189,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
         }, new object[]{}, new object[]{});
         // The second-line builder is fetched fresh on every page break. Terminate and CloseForm
         // later release whichever instance was fetched last.
-        ProgPlusiNagl_strony_linia_2_PROC = ((global::ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC)(global::KMPRuntime.Flow.ClassRepository.Repository.Provide<global::ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this)));
+        ProgPlusiNagl_strony_linia_2_PROC = global::KMPRuntime.Flow.ClassRepository.Repository.Provide<global::ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
         ProgPlusiNagl_strony_linia_2_PROC.Run(new int?(parent.parent.parent.parent.P_szerokosc_wydruku), parent.parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, new int?(parent.parent.parent.parent.v_NR_Strony_wydruku), parent.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku);
         // The builder's outputs overwrite width, title, page number and heading line. Anything it
         // changes replaces the values computed above.

@@ -36,8 +36,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
         {{ // enterBlock
           // The first two fields, number and name, are printed on row 0 only. Rows 1 and 2 leave
           // columns 2 to 37 blank.
-          TextField(2, 0, 3, 1, (String)(((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(8, 0, 30, 1, (String)(((Object[])record.Data)[1]));
+          TextField(2, 0, 3, 1, (String)(record.Data[0]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(8, 0, 30, 1, (String)(record.Data[1]));
           // All three row labels end at column 47, one column before the first amount. "ST" covers
           // 45 to 47, " WNP" covers 43 to 47 and " Razem z-d" covers 37 to 47. Keep that right
           // edge if a label changes.
@@ -45,47 +45,47 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
           // Amount columns start every 16 characters, at 49, 65 and so on up to 193. Each is 15
           // wide, which leaves one blank separator column. For example, 49 + 15 = 64, and the next
           // field starts at 65.
-          TextField(49, 0, 15, 1, (String)(((Object[])record.Data)[2]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 0, 15, 1, (String)(((Object[])record.Data)[3]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 0, 15, 1, (String)(((Object[])record.Data)[4]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 0, 15, 1, (String)(((Object[])record.Data)[5]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 0, 15, 1, (String)(((Object[])record.Data)[6]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 0, 15, 1, (String)(((Object[])record.Data)[7]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 0, 15, 1, (String)(((Object[])record.Data)[8]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(161, 0, 15, 1, (String)(((Object[])record.Data)[9]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(177, 0, 15, 1, (String)(((Object[])record.Data)[10]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(193, 0, 15, 1, (String)(((Object[])record.Data)[11]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 0, 15, 1, (String)(record.Data[2]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 0, 15, 1, (String)(record.Data[3]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 0, 15, 1, (String)(record.Data[4]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 0, 15, 1, (String)(record.Data[5]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 0, 15, 1, (String)(record.Data[6]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 0, 15, 1, (String)(record.Data[7]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 0, 15, 1, (String)(record.Data[8]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(161, 0, 15, 1, (String)(record.Data[9]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(177, 0, 15, 1, (String)(record.Data[10]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(193, 0, 15, 1, (String)(record.Data[11]), TextOutputForm.HorizontalAlign.RIGHT);
           // The percentage gets only 6 columns, 209 to 214, so a longer formatted value does not
           // fit that width.
-          TextField(209, 0, 6, 1, (String)(((Object[])record.Data)[12]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(209, 0, 6, 1, (String)(record.Data[12]), TextOutputForm.HorizontalAlign.RIGHT);
           // This one-character field at 217 is printed but never read back in Read.
-          TextField(217, 0, 1, 1, (String)(((Object[])record.Data)[13]));
+          TextField(217, 0, 1, 1, (String)(record.Data[13]));
           TextField(43, 1, 5, 1, " WNP");
-          TextField(49, 1, 15, 1, (String)(((Object[])record.Data)[14]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 1, 15, 1, (String)(((Object[])record.Data)[15]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 1, 15, 1, (String)(((Object[])record.Data)[16]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 1, 15, 1, (String)(((Object[])record.Data)[17]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 1, 15, 1, (String)(((Object[])record.Data)[18]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 1, 15, 1, (String)(((Object[])record.Data)[19]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 1, 15, 1, (String)(((Object[])record.Data)[20]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(161, 1, 15, 1, (String)(((Object[])record.Data)[21]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(177, 1, 15, 1, (String)(((Object[])record.Data)[22]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(193, 1, 15, 1, (String)(((Object[])record.Data)[23]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(209, 1, 6, 1, (String)(((Object[])record.Data)[24]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(217, 1, 1, 1, (String)(((Object[])record.Data)[25]));
+          TextField(49, 1, 15, 1, (String)(record.Data[14]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 1, 15, 1, (String)(record.Data[15]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 1, 15, 1, (String)(record.Data[16]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 1, 15, 1, (String)(record.Data[17]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 1, 15, 1, (String)(record.Data[18]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 1, 15, 1, (String)(record.Data[19]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 1, 15, 1, (String)(record.Data[20]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(161, 1, 15, 1, (String)(record.Data[21]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(177, 1, 15, 1, (String)(record.Data[22]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(193, 1, 15, 1, (String)(record.Data[23]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(209, 1, 6, 1, (String)(record.Data[24]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(217, 1, 1, 1, (String)(record.Data[25]));
           TextField(37, 2, 11, 1, " Razem z-d");
-          TextField(49, 2, 15, 1, (String)(((Object[])record.Data)[26]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 2, 15, 1, (String)(((Object[])record.Data)[27]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 2, 15, 1, (String)(((Object[])record.Data)[28]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 2, 15, 1, (String)(((Object[])record.Data)[29]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 2, 15, 1, (String)(((Object[])record.Data)[30]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 2, 15, 1, (String)(((Object[])record.Data)[31]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 2, 15, 1, (String)(((Object[])record.Data)[32]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(161, 2, 15, 1, (String)(((Object[])record.Data)[33]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(177, 2, 15, 1, (String)(((Object[])record.Data)[34]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(193, 2, 15, 1, (String)(((Object[])record.Data)[35]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(209, 2, 6, 1, (String)(((Object[])record.Data)[36]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(217, 2, 1, 1, (String)(((Object[])record.Data)[37]));
+          TextField(49, 2, 15, 1, (String)(record.Data[26]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 2, 15, 1, (String)(record.Data[27]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 2, 15, 1, (String)(record.Data[28]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 2, 15, 1, (String)(record.Data[29]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 2, 15, 1, (String)(record.Data[30]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 2, 15, 1, (String)(record.Data[31]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 2, 15, 1, (String)(record.Data[32]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(161, 2, 15, 1, (String)(record.Data[33]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(177, 2, 15, 1, (String)(record.Data[34]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(193, 2, 15, 1, (String)(record.Data[35]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(209, 2, 6, 1, (String)(record.Data[36]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(217, 2, 1, 1, (String)(record.Data[37]));
         }}
       }}
     }
@@ -156,22 +156,22 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
     protected override void Generate(OutputRecord record) {
       {{ // enterBlock
         {{ // enterBlock
-          TextField(2, 0, 3, 1, (String)(((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(8, 0, 30, 1, (String)(((Object[])record.Data)[1]));
+          TextField(2, 0, 3, 1, (String)(record.Data[0]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(8, 0, 30, 1, (String)(record.Data[1]));
           // This label field at column 44 is printed from the data but is not read back.
-          TextField(44, 0, 3, 1, (String)(((Object[])record.Data)[2]));
-          TextField(49, 0, 15, 1, (String)(((Object[])record.Data)[3]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 0, 15, 1, (String)(((Object[])record.Data)[4]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 0, 15, 1, (String)(((Object[])record.Data)[5]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 0, 15, 1, (String)(((Object[])record.Data)[6]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 0, 15, 1, (String)(((Object[])record.Data)[7]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 0, 15, 1, (String)(((Object[])record.Data)[8]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 0, 15, 1, (String)(((Object[])record.Data)[9]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(161, 0, 15, 1, (String)(((Object[])record.Data)[10]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(177, 0, 15, 1, (String)(((Object[])record.Data)[11]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(193, 0, 15, 1, (String)(((Object[])record.Data)[12]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(209, 0, 6, 1, (String)(((Object[])record.Data)[13]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(217, 0, 1, 1, (String)(((Object[])record.Data)[14]));
+          TextField(44, 0, 3, 1, (String)(record.Data[2]));
+          TextField(49, 0, 15, 1, (String)(record.Data[3]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 0, 15, 1, (String)(record.Data[4]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 0, 15, 1, (String)(record.Data[5]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 0, 15, 1, (String)(record.Data[6]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 0, 15, 1, (String)(record.Data[7]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 0, 15, 1, (String)(record.Data[8]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 0, 15, 1, (String)(record.Data[9]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(161, 0, 15, 1, (String)(record.Data[10]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(177, 0, 15, 1, (String)(record.Data[11]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(193, 0, 15, 1, (String)(record.Data[12]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(209, 0, 6, 1, (String)(record.Data[13]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(217, 0, 1, 1, (String)(record.Data[14]));
         }}
       }}
     }
@@ -213,59 +213,59 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
     protected override void Generate(OutputRecord record) {
       {{ // enterBlock
         {{ // enterBlock
-          TextField(2, 0, 3, 1, (String)(((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(8, 0, 30, 1, (String)(((Object[])record.Data)[1]));
+          TextField(2, 0, 3, 1, (String)(record.Data[0]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(8, 0, 30, 1, (String)(record.Data[1]));
           // In this layout the group labels end at column 45, and "W" or "U" sits alone at column
           // 47. "ST" covers 43 to 44, "WNP" 42 to 44 and "Razem z-d" 36 to 44.
           TextField(43, 0, 2, 1, "ST");
           TextField(47, 0, 1, 1, "W");
-          TextField(49, 0, 15, 1, (String)(((Object[])record.Data)[2]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 0, 15, 1, (String)(((Object[])record.Data)[3]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 0, 15, 1, (String)(((Object[])record.Data)[4]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 0, 15, 1, (String)(((Object[])record.Data)[5]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 0, 15, 1, (String)(((Object[])record.Data)[6]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 0, 15, 1, (String)(((Object[])record.Data)[7]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 0, 15, 1, (String)(record.Data[2]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 0, 15, 1, (String)(record.Data[3]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 0, 15, 1, (String)(record.Data[4]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 0, 15, 1, (String)(record.Data[5]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 0, 15, 1, (String)(record.Data[6]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 0, 15, 1, (String)(record.Data[7]), TextOutputForm.HorizontalAlign.RIGHT);
           // The percentage and the one-character field move left, to columns 145 and 153, because
           // each row has only six amount columns.
-          TextField(145, 0, 6, 1, (String)(((Object[])record.Data)[8]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(153, 0, 1, 1, (String)(((Object[])record.Data)[9]));
+          TextField(145, 0, 6, 1, (String)(record.Data[8]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(153, 0, 1, 1, (String)(record.Data[9]));
           // U rows leave column 97 empty and put their fourth value at 113. That is why Read takes
           // the U-row accumulated value from 113 and not from 97.
           TextField(47, 1, 1, 1, "U");
-          TextField(49, 1, 15, 1, (String)(((Object[])record.Data)[10]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 1, 15, 1, (String)(((Object[])record.Data)[11]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 1, 15, 1, (String)(((Object[])record.Data)[12]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 1, 15, 1, (String)(((Object[])record.Data)[13]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 1, 15, 1, (String)(record.Data[10]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 1, 15, 1, (String)(record.Data[11]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 1, 15, 1, (String)(record.Data[12]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 1, 15, 1, (String)(record.Data[13]), TextOutputForm.HorizontalAlign.RIGHT);
           TextField(42, 2, 3, 1, "WNP");
           TextField(47, 2, 1, 1, "W");
-          TextField(49, 2, 15, 1, (String)(((Object[])record.Data)[14]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 2, 15, 1, (String)(((Object[])record.Data)[15]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 2, 15, 1, (String)(((Object[])record.Data)[16]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 2, 15, 1, (String)(((Object[])record.Data)[17]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 2, 15, 1, (String)(((Object[])record.Data)[18]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 2, 15, 1, (String)(((Object[])record.Data)[19]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 2, 6, 1, (String)(((Object[])record.Data)[20]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(153, 2, 1, 1, (String)(((Object[])record.Data)[21]));
+          TextField(49, 2, 15, 1, (String)(record.Data[14]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 2, 15, 1, (String)(record.Data[15]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 2, 15, 1, (String)(record.Data[16]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 2, 15, 1, (String)(record.Data[17]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 2, 15, 1, (String)(record.Data[18]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 2, 15, 1, (String)(record.Data[19]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 2, 6, 1, (String)(record.Data[20]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(153, 2, 1, 1, (String)(record.Data[21]));
           TextField(47, 3, 1, 1, "U");
-          TextField(49, 3, 15, 1, (String)(((Object[])record.Data)[22]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 3, 15, 1, (String)(((Object[])record.Data)[23]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 3, 15, 1, (String)(((Object[])record.Data)[24]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 3, 15, 1, (String)(((Object[])record.Data)[25]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 3, 15, 1, (String)(record.Data[22]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 3, 15, 1, (String)(record.Data[23]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 3, 15, 1, (String)(record.Data[24]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 3, 15, 1, (String)(record.Data[25]), TextOutputForm.HorizontalAlign.RIGHT);
           TextField(36, 4, 9, 1, "Razem z-d");
           TextField(47, 4, 1, 1, "W");
-          TextField(49, 4, 15, 1, (String)(((Object[])record.Data)[26]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 4, 15, 1, (String)(((Object[])record.Data)[27]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 4, 15, 1, (String)(((Object[])record.Data)[28]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 4, 15, 1, (String)(((Object[])record.Data)[29]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 4, 15, 1, (String)(((Object[])record.Data)[30]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 4, 15, 1, (String)(((Object[])record.Data)[31]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 4, 6, 1, (String)(((Object[])record.Data)[32]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(153, 4, 1, 1, (String)(((Object[])record.Data)[33]));
+          TextField(49, 4, 15, 1, (String)(record.Data[26]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 4, 15, 1, (String)(record.Data[27]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 4, 15, 1, (String)(record.Data[28]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 4, 15, 1, (String)(record.Data[29]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 4, 15, 1, (String)(record.Data[30]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 4, 15, 1, (String)(record.Data[31]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 4, 6, 1, (String)(record.Data[32]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(153, 4, 1, 1, (String)(record.Data[33]));
           TextField(47, 5, 1, 1, "U");
-          TextField(49, 5, 15, 1, (String)(((Object[])record.Data)[34]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 5, 15, 1, (String)(((Object[])record.Data)[35]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 5, 15, 1, (String)(((Object[])record.Data)[36]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 5, 15, 1, (String)(((Object[])record.Data)[37]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 5, 15, 1, (String)(record.Data[34]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 5, 15, 1, (String)(record.Data[35]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 5, 15, 1, (String)(record.Data[36]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 5, 15, 1, (String)(record.Data[37]), TextOutputForm.HorizontalAlign.RIGHT);
         }}
       }}
     }
@@ -333,25 +333,25 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
     protected override void Generate(OutputRecord record) {
       {{ // enterBlock
         {{ // enterBlock
-          TextField(2, 0, 3, 1, (String)(((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(8, 0, 30, 1, (String)(((Object[])record.Data)[1]));
+          TextField(2, 0, 3, 1, (String)(record.Data[0]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(8, 0, 30, 1, (String)(record.Data[1]));
           // The label field at 42 is printed but not read back. The same is true of the fixed "W"
           // and "U" letters and the field at 153.
-          TextField(42, 0, 3, 1, (String)(((Object[])record.Data)[2]));
+          TextField(42, 0, 3, 1, (String)(record.Data[2]));
           TextField(47, 0, 1, 1, "W");
-          TextField(49, 0, 15, 1, (String)(((Object[])record.Data)[3]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 0, 15, 1, (String)(((Object[])record.Data)[4]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 0, 15, 1, (String)(((Object[])record.Data)[5]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(97, 0, 15, 1, (String)(((Object[])record.Data)[6]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 0, 15, 1, (String)(((Object[])record.Data)[7]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(129, 0, 15, 1, (String)(((Object[])record.Data)[8]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(145, 0, 6, 1, (String)(((Object[])record.Data)[9]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(153, 0, 1, 1, (String)(((Object[])record.Data)[10]));
+          TextField(49, 0, 15, 1, (String)(record.Data[3]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 0, 15, 1, (String)(record.Data[4]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 0, 15, 1, (String)(record.Data[5]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(97, 0, 15, 1, (String)(record.Data[6]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 0, 15, 1, (String)(record.Data[7]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(129, 0, 15, 1, (String)(record.Data[8]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(145, 0, 6, 1, (String)(record.Data[9]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(153, 0, 1, 1, (String)(record.Data[10]));
           TextField(47, 1, 1, 1, "U");
-          TextField(49, 1, 15, 1, (String)(((Object[])record.Data)[11]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(65, 1, 15, 1, (String)(((Object[])record.Data)[12]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(81, 1, 15, 1, (String)(((Object[])record.Data)[13]), TextOutputForm.HorizontalAlign.RIGHT);
-          TextField(113, 1, 15, 1, (String)(((Object[])record.Data)[14]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(49, 1, 15, 1, (String)(record.Data[11]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(65, 1, 15, 1, (String)(record.Data[12]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(81, 1, 15, 1, (String)(record.Data[13]), TextOutputForm.HorizontalAlign.RIGHT);
+          TextField(113, 1, 15, 1, (String)(record.Data[14]), TextOutputForm.HorizontalAlign.RIGHT);
         }}
       }}
     }

@@ -56,7 +56,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
 				0,
 				272,
 				1,
-				(string) ((object[]) record.Data)[0]
+				(string) record.Data[0]
 			);
 			// optional text fields - use default printer setting for the text
 			TextField(
@@ -64,7 +64,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
 				1,
 				270,
 				1,
-				(string) ((object[]) record.Data)[1]
+				(string) record.Data[1]
 			);
 		}
 

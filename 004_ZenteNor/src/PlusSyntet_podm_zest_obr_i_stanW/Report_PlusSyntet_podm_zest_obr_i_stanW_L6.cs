@@ -58,7 +58,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW {
 				0,
 				272,
 				1,
-				(string) ((object[]) record.Data)[0]
+				(string) record.Data[0]
 			);
 		}
 

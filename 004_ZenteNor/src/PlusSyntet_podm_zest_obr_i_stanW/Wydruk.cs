@@ -39,9 +39,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 		{
 			// record.Data must be an object[] of strings: [0] is the title, [1] the symbol and [2]
 			// the print line.
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, (string)(((object[])record.Data)[1]));
-			TextField(165, 1, 55, 1, (string)(((object[])record.Data)[2]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
+			TextField(0, 1, 9, 1, (string)(record.Data[1]));
+			TextField(165, 1, 55, 1, (string)(record.Data[2]));
 			TextField(0, 2, 220, 1,
 				"|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");
 			// Column numbers 1 to 14 are centred between the bar positions of the rules above and
@@ -113,9 +113,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, (string)(((object[])record.Data)[1]));
-			TextField(101, 1, 55, 1, (string)(((object[])record.Data)[2]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
+			TextField(0, 1, 9, 1, (string)(record.Data[1]));
+			TextField(101, 1, 55, 1, (string)(record.Data[2]));
 			TextField(0, 2, 156, 1,
 				"|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");
 			TextField(0, 3, 1, 1, "|");
@@ -183,7 +183,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 
 		public override void Read()
@@ -213,7 +213,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 
 		public override void Read()
@@ -247,9 +247,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, (string)(((object[])record.Data)[1]));
-			TextField(165, 1, 55, 1, (string)(((object[])record.Data)[2]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
+			TextField(0, 1, 9, 1, (string)(record.Data[1]));
+			TextField(165, 1, 55, 1, (string)(record.Data[2]));
 			TextField(0, 2, 220, 1,
 				"|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");
 			TextField(0, 3, 8, 1, "|Symbol|");
@@ -341,9 +341,9 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, (string)(((object[])record.Data)[1]));
-			TextField(101, 1, 55, 1, (string)(((object[])record.Data)[2]));
+			TextField(0, 0, 272, 1, (string)(record.Data[0]));
+			TextField(0, 1, 9, 1, (string)(record.Data[1]));
+			TextField(101, 1, 55, 1, (string)(record.Data[2]));
 			TextField(0, 2, 156, 1,
 				"|------|----------------------------------------|---------------|---------------|---------------|---------------|-------------------------------|-------|--|");
 			TextField(0, 3, 8, 1, "|Symbol|");
@@ -438,8 +438,8 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			TextField(3, 0, 8, 1, "... c.d.");
 			// Right-aligned in 4 columns so the page number ends at column 15, just before the
 			// character written at column 17.
-			TextField(12, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
-			TextField(17, 0, 1, 1, (string)(((object[])record.Data)[1]));
+			TextField(12, 0, 4, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+			TextField(17, 0, 1, 1, (string)(record.Data[1]));
 		}
 
 		public override void Read()

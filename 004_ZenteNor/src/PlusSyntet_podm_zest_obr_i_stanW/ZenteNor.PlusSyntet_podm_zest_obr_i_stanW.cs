@@ -152,7 +152,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			this.executionControl.CurrentControl = this.ActiveControl;
 			// The form, the field just validated and the active control are handed to the screen
 			// flow after every edit.
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditVE_Naz_m_ca_Nazwa_miesiaca_Enter(object sender, EventArgs e)
 		{
@@ -177,7 +177,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditVE_Naz_m_ca_Nazwa_miesiaca);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditVE_Rok_Rok_Enter(object sender, EventArgs e)
 		{
@@ -197,7 +197,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditVE_Rok_Rok);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditVE_Grupa_WNP_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -218,7 +218,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditVE_Grupa_WNP_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)
 		{
@@ -237,7 +237,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 		{
 			this.executionControl.PreviousControl = (Control)(this.EditEmpty_Name);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditVE_GrpZakl_GrZakl_Enter(object sender, EventArgs e)
 		{
@@ -258,7 +258,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditVE_GrpZakl_GrZakl);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqZakOD_SY_zakladu_Z_Enter(object sender, EventArgs e)
 		{
@@ -277,7 +277,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqZakOD_SY_zakladu_Z);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqZakDO_SY_zakladu_Z_Enter(object sender, EventArgs e)
 		{
@@ -296,7 +296,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqZakDO_SY_zakladu_Z);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqKRSTOD_KRST_Enter(object sender, EventArgs e)
 		{
@@ -315,7 +315,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqKRSTOD_KRST);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqKRSTDO_KRST_Enter(object sender, EventArgs e)
 		{
@@ -334,7 +334,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqKRSTDO_KRST);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqGrMajOD_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -353,7 +353,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqGrMajOD_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqGrMajDO_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -372,7 +372,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqGrMajDO_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqRodzMajOD_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -391,7 +391,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqRodzMajOD_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqRodzMajDO_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -410,7 +410,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqRodzMajDO_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqSGWOD_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -429,7 +429,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqSGWOD_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqSGWDO_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -448,7 +448,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqSGWDO_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqRodzDzOD_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -467,7 +467,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqRodzDzOD_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqRodzDzDO_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -486,7 +486,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqRodzDzDO_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqTypOD_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -505,7 +505,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqTypOD_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqTypDO_SySlownik_Enter(object sender, EventArgs e)
 		{
@@ -524,7 +524,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqTypDO_SySlownik);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqDzOD_Data_Enter(object sender, EventArgs e)
 		{
@@ -544,7 +544,7 @@ namespace ZenteNor.PlusSyntet_podm_zest_obr_i_stanW
 			}
 			this.executionControl.PreviousControl = (Control)(this.EditqDzOD_Data);
 			this.executionControl.CurrentControl = this.ActiveControl;
-			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),(Control)(this.ActiveControl));
+			this.executionControl.ExecuteFlow((Control)(this),(Control)(sender),this.ActiveControl);
 		}
 		private void EditqDzDO_Data_Enter(object sender, EventArgs e)
 		{

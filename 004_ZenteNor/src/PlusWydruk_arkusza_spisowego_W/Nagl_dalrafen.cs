@@ -376,7 +376,7 @@ public class Report_Nagl_dalrafen_Linia : TextOutputForm {
   }
 
   protected override void Generate(OutputRecord record) {
-    TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+    TextField(0, 0, 272, 1, (string)record.Data[0]);
   }
 
   public override void Read() {

@@ -30,14 +30,14 @@ this.parent = parent;
 protected override int[] GetSize()
 {
 int[] b = new int[2];
-b[(int) (0)] = 273;
-b[(int) (1)] = 1;
+b[0] = 273;
+b[1] = 1;
 return b;
 }
 
 protected override void Generate(OutputRecord record)
 {
-TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+TextField(0, 0, 272, 1, (string) record.Data[0]);
 }
 
 public override void Read()
@@ -69,8 +69,8 @@ this.parent = parent;
 protected override int[] GetSize()
 {
 int[] b = new int[2];
-b[(int) (0)] = 273;
-b[(int) (1)] = 5;
+b[0] = 273;
+b[1] = 5;
 return b;
 }
 
@@ -82,13 +82,13 @@ protected override void Generate(OutputRecord record)
 TextField(0, 0, 32, 1, "Skład komisji inwentaryzacyjnej:");
 TextField(85, 0, 31, 1, "Inne ososby obecne przy spisie:");
 TextField(0, 1, 14, 1, "Przewodniczący");
-TextField(15, 1, 30, 1, (string) ((object[]) record.Data)[0]);
-TextField(85, 1, 30, 1, (string) ((object[]) record.Data)[1]);
-TextField(0, 2, 30, 1, (string) ((object[]) record.Data)[2]);
-TextField(85, 2, 30, 1, (string) ((object[]) record.Data)[3]);
-TextField(0, 3, 30, 1, (string) ((object[]) record.Data)[4]);
-TextField(85, 3, 30, 1, (string) ((object[]) record.Data)[5]);
-TextField(0, 4, 30, 1, (string) ((object[]) record.Data)[6]);
+TextField(15, 1, 30, 1, (string) record.Data[0]);
+TextField(85, 1, 30, 1, (string) record.Data[1]);
+TextField(0, 2, 30, 1, (string) record.Data[2]);
+TextField(85, 2, 30, 1, (string) record.Data[3]);
+TextField(0, 3, 30, 1, (string) record.Data[4]);
+TextField(85, 3, 30, 1, (string) record.Data[5]);
+TextField(0, 4, 30, 1, (string) record.Data[6]);
 }
 
 public override void Read()
@@ -118,8 +118,8 @@ this.parent = parent;
 protected override int[] GetSize()
 {
 int[] b = new int[2];
-b[(int) (0)] = 273;
-b[(int) (1)] = 5;
+b[0] = 273;
+b[1] = 5;
 return b;
 }
 
@@ -128,13 +128,13 @@ protected override void Generate(OutputRecord record)
 TextField(0, 0, 32, 1, "Skład komisji inwentaryzacyjnej:");
 TextField(95, 0, 31, 1, "Inne ososby obecne przy spisie:");
 TextField(0, 1, 14, 1, "Przewodniczący");
-TextField(15, 1, 30, 1, (string) ((object[]) record.Data)[0]);
-TextField(95, 1, 30, 1, (string) ((object[]) record.Data)[1]);
-TextField(0, 2, 30, 1, (string) ((object[]) record.Data)[2]);
-TextField(95, 2, 30, 1, (string) ((object[]) record.Data)[3]);
-TextField(0, 3, 30, 1, (string) ((object[]) record.Data)[4]);
-TextField(95, 3, 30, 1, (string) ((object[]) record.Data)[5]);
-TextField(0, 4, 30, 1, (string) ((object[]) record.Data)[6]);
+TextField(15, 1, 30, 1, (string) record.Data[0]);
+TextField(95, 1, 30, 1, (string) record.Data[1]);
+TextField(0, 2, 30, 1, (string) record.Data[2]);
+TextField(95, 2, 30, 1, (string) record.Data[3]);
+TextField(0, 3, 30, 1, (string) record.Data[4]);
+TextField(95, 3, 30, 1, (string) record.Data[5]);
+TextField(0, 4, 30, 1, (string) record.Data[6]);
 }
 
 public override void Read()
@@ -163,21 +163,21 @@ this.parent = parent;
 protected override int[] GetSize()
 {
 int[] b = new int[2];
-b[(int) (0)] = 273;
-b[(int) (1)] = 1;
+b[0] = 273;
+b[1] = 1;
 return b;
 }
 
 protected override void Generate(OutputRecord record)
 {
 TextField(0, 0, 20, 1, "Spis rozpoczęto dnia");
-TextField(21, 0, 10, 1, (string) ((object[]) record.Data)[0]);
+TextField(21, 0, 10, 1, (string) record.Data[0]);
 TextField(32, 0, 7, 1, "o godz.");
-TextField(40, 0, 5, 1, (string) ((object[]) record.Data)[1]);
+TextField(40, 0, 5, 1, (string) record.Data[1]);
 TextField(52, 0, 15, 1, "zakończono dnia");
-TextField(68, 0, 10, 1, (string) ((object[]) record.Data)[2]);
+TextField(68, 0, 10, 1, (string) record.Data[2]);
 TextField(79, 0, 7, 1, "o godz.");
-TextField(86, 0, 5, 1, (string) ((object[]) record.Data)[3]);
+TextField(86, 0, 5, 1, (string) record.Data[3]);
 }
 
 /// <summary>

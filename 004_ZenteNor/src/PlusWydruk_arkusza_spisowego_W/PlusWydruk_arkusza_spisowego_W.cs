@@ -76,21 +76,21 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             // record.Data must be an object array of at least nine strings: indices 0-2 and 4-6
             // fill the left-hand columns of rows 0 and 2, index 3 is the chairman and 7 and 8 are
             // the two members. A shorter array throws when the form is generated.
-            TextField( 0, 0, 10, 1, (string)((object[])record.Data)[0]);
-            TextField( 11, 0, 30, 1, (string)((object[])record.Data)[1]);
-            TextField( 42, 0, 13, 1, (string)((object[])record.Data)[2]);
+            TextField( 0, 0, 10, 1, (string)record.Data[0]);
+            TextField( 11, 0, 30, 1, (string)record.Data[1]);
+            TextField( 42, 0, 13, 1, (string)record.Data[2]);
             TextField( 56, 0, 32, 1, "Skład komisji inwentaryzacyjnej:");
             TextField( 107, 0, 8, 1, "Podpisy:");
             TextField( 56, 1, 15, 1, "Przewodniczący:");
-            TextField( 72, 1, 30, 1, (string)((object[])record.Data)[3]);
+            TextField( 72, 1, 30, 1, (string)record.Data[3]);
             TextField( 103, 1, 13, 1, ".............");
-            TextField( 0, 2, 10, 1, (string)((object[])record.Data)[4]);
-            TextField( 11, 2, 30, 1, (string)((object[])record.Data)[5]);
-            TextField( 42, 2, 13, 1, (string)((object[])record.Data)[6]);
+            TextField( 0, 2, 10, 1, (string)record.Data[4]);
+            TextField( 11, 2, 30, 1, (string)record.Data[5]);
+            TextField( 42, 2, 13, 1, (string)record.Data[6]);
             TextField( 56, 2, 11, 1, "Członkowie:");
-            TextField( 72, 2, 30, 1, (string)((object[])record.Data)[7]);
+            TextField( 72, 2, 30, 1, (string)record.Data[7]);
             TextField( 103, 2, 13, 1, ".............");
-            TextField( 72, 3, 30, 1, (string)((object[])record.Data)[8]);
+            TextField( 72, 3, 30, 1, (string)record.Data[8]);
             TextField( 103, 3, 13, 1, ".............");
         }
         public override void Read()
@@ -118,21 +118,21 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
         {
             // Same nine-element record.Data layout as Report_Koniec_arkusza_Podpisy_W; both must
             // be fed identically.
-            TextField( 0, 0, 10, 1, (string)((object[])record.Data)[0]);
-            TextField( 11, 0, 30, 1, (string)((object[])record.Data)[1]);
-            TextField( 42, 0, 13, 1, (string)((object[])record.Data)[2]);
+            TextField( 0, 0, 10, 1, (string)record.Data[0]);
+            TextField( 11, 0, 30, 1, (string)record.Data[1]);
+            TextField( 42, 0, 13, 1, (string)record.Data[2]);
             TextField( 56, 0, 32, 1, "Skład komisji inwentaryzacyjnej:");
             TextField( 107, 0, 8, 1, "Podpisy:");
             TextField( 56, 1, 15, 1, "Przewodniczący:");
-            TextField( 72, 1, 30, 1, (string)((object[])record.Data)[3]);
+            TextField( 72, 1, 30, 1, (string)record.Data[3]);
             TextField( 103, 1, 13, 1, ".............");
-            TextField( 0, 2, 10, 1, (string)((object[])record.Data)[4]);
-            TextField( 11, 2, 30, 1, (string)((object[])record.Data)[5]);
-            TextField( 42, 2, 13, 1, (string)((object[])record.Data)[6]);
+            TextField( 0, 2, 10, 1, (string)record.Data[4]);
+            TextField( 11, 2, 30, 1, (string)record.Data[5]);
+            TextField( 42, 2, 13, 1, (string)record.Data[6]);
             TextField( 56, 2, 11, 1, "Członkowie:");
-            TextField( 72, 2, 30, 1, (string)((object[])record.Data)[7]);
+            TextField( 72, 2, 30, 1, (string)record.Data[7]);
             TextField( 103, 2, 13, 1, ".............");
-            TextField( 72, 3, 30, 1, (string)((object[])record.Data)[8]);
+            TextField( 72, 3, 30, 1, (string)record.Data[8]);
             TextField( 103, 3, 13, 1, ".............");
         }
         public override void Read()
@@ -220,9 +220,9 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
             // Expects a three-element object array: quantity total, value total, then a right-hand
             // text. The two totals are right-aligned so their digits line up under the columns
             // above.
-            TextField( 79, 0, 9, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField( 89, 0, 15, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            TextField( 114, 0, 16, 1, (string)((object[])record.Data)[2]);
+            TextField( 79, 0, 9, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField( 89, 0, 15, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            TextField( 114, 0, 16, 1, (string)record.Data[2]);
         }
         public override void Read()
         {

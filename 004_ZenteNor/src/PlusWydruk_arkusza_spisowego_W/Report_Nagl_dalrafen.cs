@@ -36,13 +36,13 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 				// record.Data must be an Object[] with at least seven strings. Index 0 is the
 				// chair, the odd indexes fill the right column and the even ones from 2 fill the
 				// left column under the chair.
-				TextField(15,  1, 30, 1, (String)((Object[])record.Data)[0]);
-				TextField(85,  1, 30, 1, (String)((Object[])record.Data)[1]);
-				TextField( 0,  2, 30, 1, (String)((Object[])record.Data)[2]);
-				TextField(85,  2, 30, 1, (String)((Object[])record.Data)[3]);
-				TextField( 0,  3, 30, 1, (String)((Object[])record.Data)[4]);
-				TextField(85,  3, 30, 1, (String)((Object[])record.Data)[5]);
-				TextField( 0,  4, 30, 1, (String)((Object[])record.Data)[6]);
+				TextField(15,  1, 30, 1, (String)record.Data[0]);
+				TextField(85,  1, 30, 1, (String)record.Data[1]);
+				TextField( 0,  2, 30, 1, (String)record.Data[2]);
+				TextField(85,  2, 30, 1, (String)record.Data[3]);
+				TextField( 0,  3, 30, 1, (String)record.Data[4]);
+				TextField(85,  3, 30, 1, (String)record.Data[5]);
+				TextField( 0,  4, 30, 1, (String)record.Data[6]);
 			}
 
 			/// <summary>
@@ -82,13 +82,13 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
 				TextField( 0,  1, 14, 1, "Przewodniczący");
 
-				TextField(15,  1, 30, 1, (String)((Object[])record.Data)[0]);
-				TextField(95,  1, 30, 1, (String)((Object[])record.Data)[1]);
-				TextField( 0,  2, 30, 1, (String)((Object[])record.Data)[2]);
-				TextField(95,  2, 30, 1, (String)((Object[])record.Data)[3]);
-				TextField( 0,  3, 30, 1, (String)((Object[])record.Data)[4]);
-				TextField(95,  3, 30, 1, (String)((Object[])record.Data)[5]);
-				TextField( 0,  4, 30, 1, (String)((Object[])record.Data)[6]);
+				TextField(15,  1, 30, 1, (String)record.Data[0]);
+				TextField(95,  1, 30, 1, (String)record.Data[1]);
+				TextField( 0,  2, 30, 1, (String)record.Data[2]);
+				TextField(95,  2, 30, 1, (String)record.Data[3]);
+				TextField( 0,  3, 30, 1, (String)record.Data[4]);
+				TextField(95,  3, 30, 1, (String)record.Data[5]);
+				TextField( 0,  4, 30, 1, (String)record.Data[6]);
 			}
 
 			public
@@ -121,13 +121,13 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 				TextField( 0, 0, 20, 1, "Spis rozpoczęto dnia");
 				// record.Data must hold four strings in this order: start date, start time, end
 				// date, end time. Dates get 10 cells and times get 5.
-				TextField(21, 0, 10, 1, (String)((Object[])record.Data)[0]);//DzRozp
+				TextField(21, 0, 10, 1, (String)record.Data[0]);//DzRozp
 				TextField(32, 0,  7, 1, "o godz.");
-				TextField(40, 0,  5, 1, (String)((Object[])record.Data)[1]);//GodzRozp
+				TextField(40, 0,  5, 1, (String)record.Data[1]);//GodzRozp
 				TextField(52, 0, 15, 1, "zakończono dnia");
-				TextField(68, 0, 10, 1, (String)((Object[])record.Data)[2]);//DzZak
+				TextField(68, 0, 10, 1, (String)record.Data[2]);//DzZak
 				TextField(79, 0,  7, 1, "o godz.");
-				TextField(86, 0,  5, 1, (String)((Object[])record.Data)[3]);//GodzZak
+				TextField(86, 0,  5, 1, (String)record.Data[3]);//GodzZak
 			}
 
 			public

@@ -29,8 +29,8 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
         {
             TextField(000, 00, 041, 01, "| Suma do przeniesienia na następną stonę");
             // The amount is right-aligned in columns 89 to 103, under column 9 of the header.
-            TextField(089, 00, 015, 01, (string) ((Object[]) record.Data)[000], TextOutputForm.HorizontalAlign.Right);
-            TextField(114, 00, 016, 01, (string) ((Object[]) record.Data)[001]);
+            TextField(089, 00, 015, 01, (string) record.Data[000], TextOutputForm.HorizontalAlign.Right);
+            TextField(114, 00, 016, 01, (string) record.Data[001]);
         }
 
         public override void Read()

@@ -28,9 +28,9 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
         {
             TextField(003, 00, 012, 01, "... c.d. str");
             // The page number is right-aligned in columns 16 to 19, so up to four digits fit.
-            TextField(016, 00, 004, 01, (string) ((Object[]) record.Data)[000], TextOutputForm.HorizontalAlign.Right);
+            TextField(016, 00, 004, 01, (string) record.Data[000], TextOutputForm.HorizontalAlign.Right);
             // A single character printed one column after the number.
-            TextField(021, 00, 001, 01, (string) ((Object[]) record.Data)[001]);
+            TextField(021, 00, 001, 01, (string) record.Data[001]);
         }
 
         public override void Read()

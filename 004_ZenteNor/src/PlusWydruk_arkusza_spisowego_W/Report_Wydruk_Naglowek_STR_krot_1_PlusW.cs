@@ -28,12 +28,12 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(000, 00, 272, 01, (string) ((Object[]) record.Data)[000]);
-            TextField(000, 01, 009, 01, (string) ((Object[]) record.Data)[001]);
+            TextField(000, 00, 272, 01, (string) record.Data[000]);
+            TextField(000, 01, 009, 01, (string) record.Data[001]);
             // The operator text starts at column 76 here, unlike the W header; Read uses the same
             // position.
-            TextField(076, 01, 055, 01, (string) ((Object[]) record.Data)[002]);
-            TextField(000, 02, 272, 01, (string) ((Object[]) record.Data)[003]);
+            TextField(076, 01, 055, 01, (string) record.Data[002]);
+            TextField(000, 02, 272, 01, (string) record.Data[003]);
             // The rule must stay aligned with the number row below and with
             // Report_Wydruk_Rekordy_PlusW; column 9 here is 14 characters wide.
             TextField(000, 03, 131, 01, "|---|-----|---|----|------------|----------------------------------------|-------|-------|--------------|-------------------------|");

@@ -29,12 +29,12 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(000, 00, 272, 01, (string) ((Object[]) record.Data)[000]);
-            TextField(000, 01, 009, 01, (string) ((Object[]) record.Data)[001]);
+            TextField(000, 00, 272, 01, (string) record.Data[000]);
+            TextField(000, 01, 009, 01, (string) record.Data[001]);
             // The operator text starts at column 60 in this layout; it starts at 76 in the PlusW
             // header.
-            TextField(060, 01, 055, 01, (string) ((Object[]) record.Data)[002]);
-            TextField(000, 02, 272, 01, (string) ((Object[]) record.Data)[003]);
+            TextField(060, 01, 055, 01, (string) record.Data[002]);
+            TextField(000, 02, 272, 01, (string) record.Data[003]);
             // The positions of the "|" marks here must match the number row below and the field
             // columns in Report_Wydruk_Rekordy_W.
             TextField(000, 03, 138, 01, "|---|-----|---|----|------------|----------------------------------------|-------|-------|-------------------------|---------|-----------|");

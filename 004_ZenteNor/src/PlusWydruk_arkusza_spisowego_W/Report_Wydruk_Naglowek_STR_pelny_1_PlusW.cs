@@ -37,10 +37,10 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			base.TextField(0, 0, 9, 1, (string)((object[])record.Data)[0]);
+			base.TextField(0, 0, 9, 1, (string)record.Data[0]);
 			// The operator line sits at column 76 in this layout, so Read must use 76 as well.
-			base.TextField(76, 0, 55, 1, (string)((object[])record.Data)[1]);
-			base.TextField(0, 1, 272, 1, (string)((object[])record.Data)[2]);
+			base.TextField(76, 0, 55, 1, (string)record.Data[1]);
+			base.TextField(0, 1, 272, 1, (string)record.Data[2]);
 			base.TextField(0, 2, 131, 1, "|---|-----|---|----|------------|----------------------------------------|-------|-------|--------------|-------------------------|");
 			base.TextField(0, 3, 33, 1, "|Lp |Poz. |KR |DSP | Nr inwent. |");
 			base.TextField(42, 3, 9, 1, "N a z w a");
@@ -58,7 +58,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 			base.TextField(32, 4, 1, 1, "|");
 			base.TextField(73, 4, 9, 1, "| prod. |");
 			// Index 3 fills columns 82–88, inside the bars at 81 and 89.
-			base.TextField(82, 4, 7, 1, (string)((object[])record.Data)[3]);
+			base.TextField(82, 4, 7, 1, (string)record.Data[3]);
 			base.TextField(89, 4, 1, 1, "|");
 			base.TextField(104, 4, 1, 1, "|");
 			base.TextField(130, 4, 1, 1, "|");

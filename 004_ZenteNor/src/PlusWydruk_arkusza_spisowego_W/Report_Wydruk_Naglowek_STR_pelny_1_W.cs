@@ -39,10 +39,10 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 			// The blank frame goes first so that field 0, drawn next, overwrites its first nine
 			// columns.
 			base.TextField(0, 0, 23, 1, "|         |           |");
-			base.TextField(0, 0, 9, 1, (string)((object[])record.Data)[0]);
+			base.TextField(0, 0, 9, 1, (string)record.Data[0]);
 			// The operator line starts at column 61 here, not 76 as in the layout without prices.
-			base.TextField(61, 0, 55, 1, (string)((object[])record.Data)[1]);
-			base.TextField(0, 1, 272, 1, (string)((object[])record.Data)[2]);
+			base.TextField(61, 0, 55, 1, (string)record.Data[1]);
+			base.TextField(0, 1, 272, 1, (string)record.Data[2]);
 			base.TextField(0, 2, 140, 1, "|---|-----|---|----|------------|----------------------------------------|-------|-------|-------------------------|---------|-----------|");
 			base.TextField(0, 3, 33, 1, "|Lp |Poz. |KR |DSP | Nr inwent. |");
 			base.TextField(42, 3, 9, 1, "N a z w a");
@@ -58,7 +58,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 			base.TextField(32, 4, 1, 1, "|");
 			base.TextField(73, 4, 9, 1, "| prod. |");
 			// Index 3 fills columns 82–88, between the bars at 81 and 89.
-			base.TextField(82, 4, 7, 1, (string)((object[])record.Data)[3]);
+			base.TextField(82, 4, 7, 1, (string)record.Data[3]);
 			base.TextField(89, 4, 1, 1, "|");
 			base.TextField(115, 4, 23, 1, "|         |           |");
 			base.TextField(0, 5, 138, 1, "|---|-----|---|----|------------|----------------------------------------|-------|-------|-------------------------|---------|-----------|");

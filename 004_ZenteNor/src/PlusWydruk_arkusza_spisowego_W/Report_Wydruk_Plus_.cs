@@ -29,7 +29,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
 		protected override void Generate(OutputRecord record)
 		{
-			base.TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			base.TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		/// <summary>

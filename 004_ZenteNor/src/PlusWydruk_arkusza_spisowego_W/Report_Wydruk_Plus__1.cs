@@ -27,7 +27,7 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(000, 00, 272, 01, (string) ((Object[]) record.Data)[000]);
+            TextField(000, 00, 272, 01, (string) record.Data[000]);
         }
 
         public override void Read()

@@ -28,18 +28,18 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(000, 00, 004, 01, (string) ((Object[]) record.Data)[000], TextOutputForm.HorizontalAlign.Right);
-            TextField(005, 00, 005, 01, (string) ((Object[]) record.Data)[001], TextOutputForm.HorizontalAlign.Right);
-            TextField(011, 00, 003, 01, (string) ((Object[]) record.Data)[002], TextOutputForm.HorizontalAlign.Right);
-            TextField(015, 00, 004, 01, (string) ((Object[]) record.Data)[003]);
-            TextField(020, 00, 012, 01, (string) ((Object[]) record.Data)[004]);
-            TextField(033, 00, 040, 01, (string) ((Object[]) record.Data)[005]);
-            TextField(075, 00, 004, 01, (string) ((Object[]) record.Data)[006], TextOutputForm.HorizontalAlign.Right);
-            TextField(084, 00, 004, 01, (string) ((Object[]) record.Data)[007]);
+            TextField(000, 00, 004, 01, (string) record.Data[000], TextOutputForm.HorizontalAlign.Right);
+            TextField(005, 00, 005, 01, (string) record.Data[001], TextOutputForm.HorizontalAlign.Right);
+            TextField(011, 00, 003, 01, (string) record.Data[002], TextOutputForm.HorizontalAlign.Right);
+            TextField(015, 00, 004, 01, (string) record.Data[003]);
+            TextField(020, 00, 012, 01, (string) record.Data[004]);
+            TextField(033, 00, 040, 01, (string) record.Data[005]);
+            TextField(075, 00, 004, 01, (string) record.Data[006], TextOutputForm.HorizontalAlign.Right);
+            TextField(084, 00, 004, 01, (string) record.Data[007]);
             // In this layout field 8 is 14 characters wide, matching the narrower column 9, and
             // field 9 follows at column 105.
-            TextField(090, 00, 014, 01, (string) ((Object[]) record.Data)[008]);
-            TextField(105, 00, 020, 01, (string) ((Object[]) record.Data)[009]);
+            TextField(090, 00, 014, 01, (string) record.Data[008]);
+            TextField(105, 00, 020, 01, (string) record.Data[009]);
         }
 
         public override void Read()

@@ -30,17 +30,17 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
         {
             // The first three numeric fields are right-aligned so the digits line up under their
             // headers.
-            TextField(000, 00, 004, 01, (string) ((Object[]) record.Data)[000], TextOutputForm.HorizontalAlign.Right);
-            TextField(005, 00, 005, 01, (string) ((Object[]) record.Data)[001], TextOutputForm.HorizontalAlign.Right);
-            TextField(011, 00, 003, 01, (string) ((Object[]) record.Data)[002], TextOutputForm.HorizontalAlign.Right);
-            TextField(015, 00, 004, 01, (string) ((Object[]) record.Data)[003]);
-            TextField(020, 00, 012, 01, (string) ((Object[]) record.Data)[004]);
-            TextField(033, 00, 040, 01, (string) ((Object[]) record.Data)[005]);
-            TextField(075, 00, 004, 01, (string) ((Object[]) record.Data)[006], TextOutputForm.HorizontalAlign.Right);
-            TextField(084, 00, 004, 01, (string) ((Object[]) record.Data)[007]);
+            TextField(000, 00, 004, 01, (string) record.Data[000], TextOutputForm.HorizontalAlign.Right);
+            TextField(005, 00, 005, 01, (string) record.Data[001], TextOutputForm.HorizontalAlign.Right);
+            TextField(011, 00, 003, 01, (string) record.Data[002], TextOutputForm.HorizontalAlign.Right);
+            TextField(015, 00, 004, 01, (string) record.Data[003]);
+            TextField(020, 00, 012, 01, (string) record.Data[004]);
+            TextField(033, 00, 040, 01, (string) record.Data[005]);
+            TextField(075, 00, 004, 01, (string) record.Data[006], TextOutputForm.HorizontalAlign.Right);
+            TextField(084, 00, 004, 01, (string) record.Data[007]);
             // Up to 20 characters from column 90; the last header columns continue to the right of
             // it.
-            TextField(090, 00, 020, 01, (string) ((Object[]) record.Data)[008]);
+            TextField(090, 00, 020, 01, (string) record.Data[008]);
         }
 
         public override void Read()

@@ -33,10 +33,10 @@ namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 			base.TextField(0, 0, 13, 1, "| Suma strony");
 			// The page number is right-aligned in columns 14–17, just after the label that ends at
 			// column 12.
-			base.TextField(14, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+			base.TextField(14, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
 			// The sum is right-aligned in columns 89–103.
-			base.TextField(89, 0, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			base.TextField(114, 0, 16, 1, (string)((object[])record.Data)[2]);
+			base.TextField(89, 0, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			base.TextField(114, 0, 16, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -367,7 +367,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			// returns false at once; the loop in Run therefore prints at most one summary line per
 			// call to Run.
 			if (executionControl.CurrentDataRow != -1)
-			if ((Boolean) true)
+			if (true)
 			{
 				executionControl.DisableKeys = false;
 				return false;

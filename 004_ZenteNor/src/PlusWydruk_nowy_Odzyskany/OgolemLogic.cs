@@ -51,14 +51,14 @@ public class Report_Ogolem_zaklad_szeroki_3 : TextOutputForm
     1,
     3,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     1,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    // The seven amount columns are each 15 wide and sit back to back from 115: 115, 130, 145, 160,
    // 175, 190, 205. The last one ends at 219, and the closing bar is at 221. If you widen a
@@ -68,49 +68,49 @@ public class Report_Ogolem_zaklad_szeroki_3 : TextOutputForm
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     221,
@@ -210,49 +210,49 @@ public class Report_Ogolem_wydruk_szeroki_3 : TextOutputForm
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     130,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     ,HorizontalAlign.Right);
    TextField(
     145,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     160,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     175,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     190,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     205,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     221,
@@ -334,63 +334,63 @@ public class Report_Ogolem_StanKt_szeroki_2 : TextOutputForm
     1,
     7,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     1,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     115,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     221,
@@ -482,63 +482,63 @@ public class Report_Ogolem_MatOdp_szeroki : TextOutputForm
     0,
     7,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     0,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     115,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    // Data[9] spans 272 of the 273 columns declared in GetSize. Read ignores this row, so anything
    // printed here cannot be recovered into the report's variables.
@@ -547,7 +547,7 @@ public class Report_Ogolem_MatOdp_szeroki : TextOutputForm
     1,
     272,
     1,
-    (System.String)((object[])record.Data)[9]
+    (System.String)record.Data[9]
     );
  }
   /// <summary>
@@ -628,70 +628,70 @@ public class Report_Ogolem_Grupa_szeroki_3 : TextOutputForm
     0,
     3,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     );
    TextField(
     34,
     0,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     115,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     0,
     1,
     272,
     1,
-    (System.String)((object[])record.Data)[9]
+    (System.String)record.Data[9]
     );
  }
   /// <summary>
@@ -762,70 +762,70 @@ public class Report_Ogolem_PodGrp_szeroki_2 : TextOutputForm
     0,
     2,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     0,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     115,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     0,
     1,
     272,
     1,
-    (System.String)((object[])record.Data)[9]
+    (System.String)record.Data[9]
     );
  }
   /// <summary>
@@ -902,70 +902,70 @@ public class Report_Ogolem_KRST_szeroki_2 : TextOutputForm
     0,
     3,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     0,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     115,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     130,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     145,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     160,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     175,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     190,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     205,
     0,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     0,
     1,
     272,
     1,
-    (System.String)((object[])record.Data)[9]
+    (System.String)record.Data[9]
     );
  }
   public override void Read() {
@@ -1051,42 +1051,42 @@ public class Report_Ogolem_zaklad_waski_3 : TextOutputForm
     1,
     3,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     34,
     1,
     30,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     );
    TextField(
     95,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     110,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     125,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     140,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    // Column 155 is the last one inside the 156-wide frame, right after the amount ending at 154.
    TextField(
@@ -1105,21 +1105,21 @@ public class Report_Ogolem_zaklad_waski_3 : TextOutputForm
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     125,
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[7]
+    (System.String)record.Data[7]
     ,HorizontalAlign.Right);
    TextField(
     140,
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[8]
+    (System.String)record.Data[8]
     ,HorizontalAlign.Right);
    TextField(
     155,
@@ -1219,28 +1219,28 @@ public class Report_Ogolem_wydruk_waski_3 : TextOutputForm
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[0]
+    (System.String)record.Data[0]
     ,HorizontalAlign.Right);
    TextField(
     110,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[1]
+    (System.String)record.Data[1]
     ,HorizontalAlign.Right);
    TextField(
     125,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[2]
+    (System.String)record.Data[2]
     ,HorizontalAlign.Right);
    TextField(
     140,
     1,
     15,
     1,
-    (System.String)((object[])record.Data)[3]
+    (System.String)record.Data[3]
     ,HorizontalAlign.Right);
    TextField(
     155,
@@ -1257,21 +1257,21 @@ public class Report_Ogolem_wydruk_waski_3 : TextOutputForm
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[4]
+    (System.String)record.Data[4]
     ,HorizontalAlign.Right);
    TextField(
     125,
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[5]
+    (System.String)record.Data[5]
     ,HorizontalAlign.Right);
    TextField(
     140,
     2,
     15,
     1,
-    (System.String)((object[])record.Data)[6]
+    (System.String)record.Data[6]
     ,HorizontalAlign.Right);
    TextField(
     155,

@@ -497,7 +497,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
          // in InitializeForm. The current value is passed in as the dialog's starting answer.
          if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
          {
-            /* default branch */ ProgiTN_decyzja = (ZenteNor.AllPrograms.IiTN_decyzja )ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
+            /* default branch */ ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
             ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", parent.parent.v_Czy_nacis_ESC, false, true);
             parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
             /* default branch */ ProcessKeys(true);

@@ -31,16 +31,16 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 			TextField(14, 0, 9, 1, "G R U P A");
 			// The group code is left-aligned in three columns at 29, unlike the centred
 			// seven-column account field in the cost centre block.
-			TextField(29, 0, 3, 1, (string)((Object[])record.Data)[0]);
-			TextField(34, 0, 30, 1, (string)((Object[])record.Data)[1]);
-			TextField(95, 0, 15, 1, (string)((Object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			TextField(110, 0, 15, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 0, 15, 1, (string)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 0, 15, 1, (string)((Object[])record.Data)[5], TextOutputForm.HorizontalAlign.Center);
-			TextField(95, 1, 15, 1, (string)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 1, 15, 1, (string)((Object[])record.Data)[7], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 1, 15, 1, (string)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center);
-			TextField(0, 2, 272, 1, (string)((Object[])record.Data)[9]);
+			TextField(29, 0, 3, 1, (string)record.Data[0]);
+			TextField(34, 0, 30, 1, (string)record.Data[1]);
+			TextField(95, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(110, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 0, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 0, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Center);
+			TextField(95, 1, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 1, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 1, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Center);
+			TextField(0, 2, 272, 1, (string)record.Data[9]);
 		}
 		public override void Read()
 		{

@@ -29,17 +29,17 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		{
 			TextField(1, 0, 9, 1, "R a z e m");
 			TextField(14, 0, 10, 1, "Mater.odp.");
-			TextField(25, 0, 7, 1, (string)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			TextField(34, 0, 30, 1, (string)((Object[])record.Data)[1]);
-			TextField(95, 0, 15, 1, (string)((Object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			TextField(110, 0, 15, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 0, 15, 1, (string)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 0, 15, 1, (string)((Object[])record.Data)[5], TextOutputForm.HorizontalAlign.Center);
-			TextField(95, 1, 15, 1, (string)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 1, 15, 1, (string)((Object[])record.Data)[7], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 1, 15, 1, (string)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center);
+			TextField(25, 0, 7, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			TextField(34, 0, 30, 1, (string)record.Data[1]);
+			TextField(95, 0, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(110, 0, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 0, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 0, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Center);
+			TextField(95, 1, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 1, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 1, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Center);
 			// Row 2 takes index 9 across 272 of the 273 columns, and Read does not take it back.
-			TextField(0, 2, 272, 1, (string)((Object[])record.Data)[9]);
+			TextField(0, 2, 272, 1, (string)record.Data[9]);
 		}
 		public override void Read()
 		{

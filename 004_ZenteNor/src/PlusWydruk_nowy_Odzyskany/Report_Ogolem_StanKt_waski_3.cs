@@ -30,19 +30,19 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		{
 			TextField(0, 0, 156, 1, "|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 			TextField(0, 1, 20, 1, "| RAZEM STAN.KOSZTÓW");
-			TextField(25, 1, 7, 1, (string)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			TextField(34, 1, 30, 1, (string)((Object[])record.Data)[1]);
+			TextField(25, 1, 7, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			TextField(34, 1, 30, 1, (string)record.Data[1]);
 			// Amount columns start every 15 characters at 95, 110, 125 and 140. Row 2 leaves the
 			// 110 column empty.
-			TextField(95, 1, 15, 1, (string)((Object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			TextField(110, 1, 15, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 1, 15, 1, (string)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 1, 15, 1, (string)((Object[])record.Data)[5], TextOutputForm.HorizontalAlign.Center);
+			TextField(95, 1, 15, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			TextField(110, 1, 15, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 1, 15, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 1, 15, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Center);
 			TextField(155, 1, 1, 1, "|");
 			TextField(0, 2, 1, 1, "|");
-			TextField(95, 2, 15, 1, (string)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Center);
-			TextField(125, 2, 15, 1, (string)((Object[])record.Data)[7], TextOutputForm.HorizontalAlign.Center);
-			TextField(140, 2, 15, 1, (string)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center);
+			TextField(95, 2, 15, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Center);
+			TextField(125, 2, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Center);
+			TextField(140, 2, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Center);
 			TextField(155, 2, 1, 1, "|");
 			TextField(0, 3, 156, 1, "|----------------------------------------------------------------------------------------------------------------------------------------------------------|");
 		}

@@ -36,8 +36,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     
     protected override void Generate(OutputRecord record)
     {
-      base.TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-      base.TextField(0, 1, 270, 1, (string)(((object[])record.Data)[1]));
+      base.TextField(0, 0, 272, 1, (string)(record.Data[0]));
+      base.TextField(0, 1, 270, 1, (string)(record.Data[1]));
     }
     
     /// <summary>

@@ -41,7 +41,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     /// </summary>
     protected override void Generate(OutputRecord record)
     {
-      base.TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
+      base.TextField(0, 0, 272, 1, (string)(record.Data[0]));
     }
     
     public override void Read()

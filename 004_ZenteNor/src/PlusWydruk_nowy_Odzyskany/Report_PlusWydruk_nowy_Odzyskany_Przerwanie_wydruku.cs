@@ -40,9 +40,9 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
     /// </summary>
     protected override void Generate(OutputRecord record)
     {
-      base.TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-      base.TextField(0, 1, 272, 1, (string)(((object[])record.Data)[1]));
-      base.TextField(0, 2, 272, 1, (string)(((object[])record.Data)[2]));
+      base.TextField(0, 0, 272, 1, (string)(record.Data[0]));
+      base.TextField(0, 1, 272, 1, (string)(record.Data[1]));
+      base.TextField(0, 2, 272, 1, (string)(record.Data[2]));
     }
     
     public override void Read()

@@ -34,11 +34,11 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 2, 41, 1, (string)((object[])record.Data)[2]);
-			TextField(42, 2, 49, 1, (string)((object[])record.Data)[3]);
-			TextField(92, 2, 48, 1, (string)((object[])record.Data)[4]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(0, 2, 41, 1, (string)record.Data[2]);
+			TextField(42, 2, 49, 1, (string)record.Data[3]);
+			TextField(92, 2, 48, 1, (string)record.Data[4]);
 			// Must stay identical to the rules of the full narrow header and line up with the
 			// narrow record columns.
 			TextField(0, 3, 156, 1, "|----|----|------------|----------------------------------------|-----|-----|--|---|---|--|----|--------------|--------------|--------------|--------------|");

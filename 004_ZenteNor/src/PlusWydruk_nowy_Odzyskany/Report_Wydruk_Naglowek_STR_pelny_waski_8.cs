@@ -36,12 +36,12 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		{
 			// Every Data slot is cast to string, so the caller must supply at least six string
 			// entries in this order or the cast or index fails.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(102, 1, 55, 1, (string)((object[])record.Data)[2]);
-			TextField(0, 2, 41, 1, (string)((object[])record.Data)[3]);
-			TextField(42, 2, 49, 1, (string)((object[])record.Data)[4]);
-			TextField(92, 2, 48, 1, (string)((object[])record.Data)[5]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 9, 1, (string)record.Data[1]);
+			TextField(102, 1, 55, 1, (string)record.Data[2]);
+			TextField(0, 2, 41, 1, (string)record.Data[3]);
+			TextField(42, 2, 49, 1, (string)record.Data[4]);
+			TextField(92, 2, 48, 1, (string)record.Data[5]);
 			// The rule lines use the same pipe positions as the narrow record layout, so moving a
 			// column here means moving it in the record and the short header too.
 			TextField(0, 3, 156, 1, "|----|----|------------|----------------------------------------|-----|-----|--|---|---|--|----|--------------|--------------|--------------|--------------|");

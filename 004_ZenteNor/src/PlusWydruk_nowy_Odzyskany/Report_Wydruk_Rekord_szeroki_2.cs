@@ -37,31 +37,31 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		{
 			// Counters and amounts are right-aligned so digits line up under the header captions;
 			// text fields stay left-aligned.
-			TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(6, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 0, 12, 1, (string)((object[])record.Data)[2]);
-			TextField(24, 0, 40, 1, (string)((object[])record.Data)[3]);
-			TextField(65, 0, 5, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(71, 0, 5, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(78, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(84, 0, 4, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(89, 0, 2, 1, (string)((object[])record.Data)[8]);
-			TextField(93, 0, 2, 1, (string)((object[])record.Data)[9]);
-			TextField(97, 0, 2, 1, (string)((object[])record.Data)[10]);
-			TextField(100, 0, 3, 1, (string)((object[])record.Data)[11]);
-			TextField(104, 0, 3, 1, (string)((object[])record.Data)[12]);
-			TextField(109, 0, 1, 1, (string)((object[])record.Data)[13]);
+			TextField(0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(6, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 0, 12, 1, (string)record.Data[2]);
+			TextField(24, 0, 40, 1, (string)record.Data[3]);
+			TextField(65, 0, 5, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(71, 0, 5, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(78, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(84, 0, 4, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(89, 0, 2, 1, (string)record.Data[8]);
+			TextField(93, 0, 2, 1, (string)record.Data[9]);
+			TextField(97, 0, 2, 1, (string)record.Data[10]);
+			TextField(100, 0, 3, 1, (string)record.Data[11]);
+			TextField(104, 0, 3, 1, (string)record.Data[12]);
+			TextField(109, 0, 1, 1, (string)record.Data[13]);
 			// The four amount columns (15 wide each) start every 15 characters: 115, 130, 145 and
 			// so on up to 205, ending at 219.
-			TextField(111, 0, 4, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			TextField(115, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			TextField(130, 0, 15, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
-			TextField(160, 0, 15, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
-			TextField(175, 0, 15, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
-			TextField(190, 0, 15, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
-			TextField(205, 0, 15, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
-			TextField(221, 0, 1, 1, (string)((object[])record.Data)[22]);
+			TextField(111, 0, 4, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(115, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			TextField(130, 0, 15, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
+			TextField(160, 0, 15, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Right);
+			TextField(175, 0, 15, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Right);
+			TextField(190, 0, 15, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
+			TextField(205, 0, 15, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.Right);
+			TextField(221, 0, 1, 1, (string)record.Data[22]);
 		}
 
 		/// <summary>

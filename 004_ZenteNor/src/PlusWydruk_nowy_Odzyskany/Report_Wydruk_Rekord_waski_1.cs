@@ -35,31 +35,31 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(6, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(11, 0, 12, 1, (string)((object[])record.Data)[2]);
-			TextField(24, 0, 40, 1, (string)((object[])record.Data)[3]);
-			TextField(65, 0, 5, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
-			TextField(72, 0, 4, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(77, 0, 2, 1, (string)((object[])record.Data)[6]);
-			TextField(81, 0, 2, 1, (string)((object[])record.Data)[7]);
-			TextField(84, 0, 3, 1, (string)((object[])record.Data)[8]);
-			TextField(88, 0, 1, 1, (string)((object[])record.Data)[9]);
-			TextField(91, 0, 4, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(95, 0, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(110, 0, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			TextField(125, 0, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-			TextField(140, 0, 15, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			TextField(155, 0, 1, 1, (string)((object[])record.Data)[15]);
+			TextField(0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(6, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(11, 0, 12, 1, (string)record.Data[2]);
+			TextField(24, 0, 40, 1, (string)record.Data[3]);
+			TextField(65, 0, 5, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(72, 0, 4, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(77, 0, 2, 1, (string)record.Data[6]);
+			TextField(81, 0, 2, 1, (string)record.Data[7]);
+			TextField(84, 0, 3, 1, (string)record.Data[8]);
+			TextField(88, 0, 1, 1, (string)record.Data[9]);
+			TextField(91, 0, 4, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(95, 0, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(110, 0, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			TextField(125, 0, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+			TextField(140, 0, 15, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(155, 0, 1, 1, (string)record.Data[15]);
 			// Second-line fields reuse first-line columns 65, 72, 81, 84, 95, 125 and 140 so each
 			// tax value stands under its balance value.
-			TextField(65, 1, 5, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-			TextField(72, 1, 4, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
-			TextField(81, 1, 2, 1, (string)((object[])record.Data)[18]);
-			TextField(84, 1, 3, 1, (string)((object[])record.Data)[19]);
-			TextField(95, 1, 15, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
-			TextField(125, 1, 15, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
-			TextField(140, 1, 15, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
+			TextField(65, 1, 5, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+			TextField(72, 1, 4, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
+			TextField(81, 1, 2, 1, (string)record.Data[18]);
+			TextField(84, 1, 3, 1, (string)record.Data[19]);
+			TextField(95, 1, 15, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Right);
+			TextField(125, 1, 15, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.Right);
+			TextField(140, 1, 15, 1, (string)record.Data[22], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

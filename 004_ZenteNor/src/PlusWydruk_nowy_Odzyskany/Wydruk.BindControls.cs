@@ -433,7 +433,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany {
             // bind EdittableROB_Ubezpieczenia_NrInw:S_Indeks to screen control
             EdittableROB_Ubezpieczenia_NrInw_S_Indeks.Mask = parent.parent.tableAMParAmorLink78.WzorNrInw;
             EdittableROB_Ubezpieczenia_NrInw_S_Indeks.ReadOnly = executionControl.IsSelectMode;
-            string valueConverted30 = (string)(tableROB_Ubezpieczenia.NrInw.S_Indeks);
+            string valueConverted30 = tableROB_Ubezpieczenia.NrInw.S_Indeks;
             EdittableROB_Ubezpieczenia_NrInw_S_Indeks.SetTextIfDifferent(valueConverted30);
 
             // Update controls and force refresh, toggles focus
@@ -524,7 +524,7 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany {
         private void EdittableROB_Ubezpieczenia_NrInw_S_Indeks_Validated(object sender, System.EventArgs e) {
             // bind control to data table
             if (this.executionControl.BindControls && this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks.Enabled && (this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks.ReadOnly == false) && this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks.IsUserModified) {
-                this.tableROB_Ubezpieczenia.NrInw.S_Indeks = ((string)(((Control)(this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks)).Text));
+                this.tableROB_Ubezpieczenia.NrInw.S_Indeks = ((Control)(this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks)).Text;
             }
 
             this.executionControl.PreviousControl = ((Control)(this.EdittableROB_Ubezpieczenia_NrInw_S_Indeks));

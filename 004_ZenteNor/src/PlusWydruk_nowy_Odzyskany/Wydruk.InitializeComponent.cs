@@ -257,12 +257,12 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany{
         protected override void Generate(OutputRecord record) {
             // Data must be an object array of at least six strings, indexed 0 to 5. A shorter
             // array throws here, and a non-string element fails the cast.
-            this.TextField(0, 0, 272, 1, ((string)(((object[])(record.Data))[0])));
-            this.TextField(0, 1, 9, 1, ((string)(((object[])(record.Data))[1])));
-            this.TextField(102, 1, 55, 1, ((string)(((object[])(record.Data))[2])));
-            this.TextField(0, 2, 41, 1, ((string)(((object[])(record.Data))[3])));
-            this.TextField(42, 2, 49, 1, ((string)(((object[])(record.Data))[4])));
-            this.TextField(92, 2, 48, 1, ((string)(((object[])(record.Data))[5])));
+            this.TextField(0, 0, 272, 1, ((string)(record.Data[0])));
+            this.TextField(0, 1, 9, 1, ((string)(record.Data[1])));
+            this.TextField(102, 1, 55, 1, ((string)(record.Data[2])));
+            this.TextField(0, 2, 41, 1, ((string)(record.Data[3])));
+            this.TextField(42, 2, 49, 1, ((string)(record.Data[4])));
+            this.TextField(92, 2, 48, 1, ((string)(record.Data[5])));
             // The box-drawing rules on rows 3, 7 and 9 are 222 characters wide. Every vertical bar
             // placed on rows 4 to 8 must land on one of their column breaks, or the printed grid
             // misaligns.

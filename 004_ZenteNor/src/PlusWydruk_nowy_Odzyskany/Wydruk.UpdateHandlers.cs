@@ -250,8 +250,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany {
                 DataSource37tableAMNKaSTra.AddQuery("MiesiacMax", this.tableAMNKaSTraLink37.PrepareMiesiac((decimal)this.parent.parent.P_mc.Miesiac));
                 DataSource37tableAMNKaSTra.AddQuery("KRSTMin", this.tableAMNKaSTraLink37.PrepareKRST((decimal)this.tableROB_Ubezpieczenia.KRST.KRST));
                 DataSource37tableAMNKaSTra.AddQuery("KRSTMax", this.tableAMNKaSTraLink37.PrepareKRST((decimal)this.tableROB_Ubezpieczenia.KRST.KRST));
-                DataSource37tableAMNKaSTra.AddQuery("NrInwMin", this.tableAMNKaSTraLink37.PrepareNrInw((string)this.tableROB_Ubezpieczenia.NrInw.S_Indeks));
-                DataSource37tableAMNKaSTra.AddQuery("NrInwMax", this.tableAMNKaSTraLink37.PrepareNrInw((string)this.tableROB_Ubezpieczenia.NrInw.S_Indeks));
+                DataSource37tableAMNKaSTra.AddQuery("NrInwMin", this.tableAMNKaSTraLink37.PrepareNrInw(this.tableROB_Ubezpieczenia.NrInw.S_Indeks));
+                DataSource37tableAMNKaSTra.AddQuery("NrInwMax", this.tableAMNKaSTraLink37.PrepareNrInw(this.tableROB_Ubezpieczenia.NrInw.S_Indeks));
                 DataSource37tableAMNKaSTra.ReinitSource();
             }
             // When no record exists for the period, all amounts become zero, so both period

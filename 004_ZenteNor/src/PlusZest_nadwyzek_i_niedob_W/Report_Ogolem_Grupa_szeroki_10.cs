@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      object[] d = (object[])record.Data;
+      object[] d = record.Data;
       TextField(0, 0, 272, 1, (string)d[0]);
       TextField(0, 1, 12, 1, @"Razem grupa");
       TextField(13, 1, 1, 1, (string)d[1]);

@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      object[] d = (object[])record.Data;
+      object[] d = record.Data;
       TextField(0, 0, 11, 1, @"Razem KRST");
       TextField(12, 0, 3, 1, (string)d[0]);
       TextField(19, 0, 52, 1, (string)d[1]);

@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      object[] d = (object[])record.Data;
+      object[] d = record.Data;
       TextField(0, 0, 15, 1, @"Razem podgrupa");
       TextField(15, 0, 2, 1, (string)d[0]);
       TextField(19, 0, 52, 1, (string)d[1]);

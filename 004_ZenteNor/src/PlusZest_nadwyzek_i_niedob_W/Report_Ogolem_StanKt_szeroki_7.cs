@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      object[] d = (object[])record.Data;
+      object[] d = record.Data;
       TextField(0, 0, 219, 1, @"|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
       TextField(0, 1, 13, 1, @"| O G Ó Ł E M");
       TextField(16, 1, 11, 1, @"S T A N .");

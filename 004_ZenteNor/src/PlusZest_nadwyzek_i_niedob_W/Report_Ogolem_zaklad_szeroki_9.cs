@@ -38,19 +38,19 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
       TextField(16, 1, 11, 1, @"Z A K Ł A D");
       // record.Data must be an object[] of at least eight strings, in this order: code, name,
       // shortage count, value, written-down value, then the same three for surpluses.
-      TextField(29, 1, 3, 1, ((string)((object[])record.Data)[0]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      TextField(34, 1, 30, 1, ((string)((object[])record.Data)[1]));
+      TextField(29, 1, 3, 1, ((string)record.Data[0]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(34, 1, 30, 1, ((string)record.Data[1]));
       TextField(77, 1, 4, 1, @"Nied");
-      TextField(82, 1, 5, 1, ((string)((object[])record.Data)[2]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      TextField(88, 1, 15, 1, ((string)((object[])record.Data)[3]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      TextField(104, 1, 15, 1, ((string)((object[])record.Data)[4]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(82, 1, 5, 1, ((string)record.Data[2]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(88, 1, 15, 1, ((string)record.Data[3]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(104, 1, 15, 1, ((string)record.Data[4]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       // Closes the frame on the right at column 218, the last column of the 219-wide border.
       TextField(218, 1, 1, 1, @"|");
       TextField(0, 2, 1, 1, @"|");
       TextField(77, 2, 4, 1, @"Nadw");
-      TextField(82, 2, 5, 1, ((string)((object[])record.Data)[5]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      TextField(88, 2, 15, 1, ((string)((object[])record.Data)[6]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      TextField(104, 2, 15, 1, ((string)((object[])record.Data)[7]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(82, 2, 5, 1, ((string)record.Data[5]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(88, 2, 15, 1, ((string)record.Data[6]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      TextField(104, 2, 15, 1, ((string)record.Data[7]),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
       TextField(218, 2, 1, 1, @"|");
       TextField(0, 3, 219, 1, @"|-------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
 }

@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -58,7 +58,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -122,7 +122,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -154,7 +154,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -186,7 +186,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -218,7 +218,7 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -250,8 +250,8 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 272, 1, (string)record.Data[1]);
     }
 
     public override void Read()
@@ -283,9 +283,9 @@ namespace ZenteNor.PlusZest_nadwyzek_i_niedob_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-      TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-      TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
+      TextField(0, 1, 272, 1, (string)record.Data[1]);
+      TextField(0, 2, 272, 1, (string)record.Data[2]);
     }
 
     public override void Read()

@@ -112,7 +112,7 @@ public class Wydruk: Form {
         // Text goes in and out through the field's format string, so parsing and display use the
         // same mask.
         get { return Language.Str(vs_StanKoszt, format_vs_StanKoszt); }
-        set { vs_StanKoszt = (long)Language.ValLong(value, format_vs_StanKoszt); }
+        set { vs_StanKoszt = Language.ValLong(value, format_vs_StanKoszt); }
     }
     public virtual string Formatvs_Grupa {
         get { return format_vs_Grupa; }
@@ -131,7 +131,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string vs_Grupa_String {
         get { return Language.Str(vs_Grupa, format_vs_Grupa); }
-        set { vs_Grupa = (long)Language.ValLong(value, format_vs_Grupa); }
+        set { vs_Grupa = Language.ValLong(value, format_vs_Grupa); }
     }
     public virtual string Formatvs_PodGrp {
         get { return format_vs_PodGrp; }
@@ -150,7 +150,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string vs_PodGrp_String {
         get { return Language.Str(vs_PodGrp, format_vs_PodGrp); }
-        set { vs_PodGrp = (long)Language.ValLong(value, format_vs_PodGrp); }
+        set { vs_PodGrp = Language.ValLong(value, format_vs_PodGrp); }
     }
     public virtual string Formatvs_KRST {
         get { return format_vs_KRST; }
@@ -169,7 +169,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string vs_KRST_String {
         get { return Language.Str(vs_KRST, format_vs_KRST); }
-        set { vs_KRST = (long)Language.ValLong(value, format_vs_KRST); }
+        set { vs_KRST = Language.ValLong(value, format_vs_KRST); }
     }
     /// <summary>
     /// Accumulators come in Nad/Nie pairs per level: KRST, PodGr, Gr, Stan, Zak and Ogol. Each
@@ -312,7 +312,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nie_KRST_String {
         get { return Language.Str(v_S_Ilosc_Nie_KRST, format_v_S_Ilosc_Nie_KRST); }
-        set { v_S_Ilosc_Nie_KRST = (int)Language.ValInt(value, format_v_S_Ilosc_Nie_KRST); }
+        set { v_S_Ilosc_Nie_KRST = Language.ValInt(value, format_v_S_Ilosc_Nie_KRST); }
     }
     public virtual string Formatv_S_Ilosc_Nie_PodGr {
         get { return format_v_S_Ilosc_Nie_PodGr; }
@@ -331,7 +331,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nie_PodGr_String {
         get { return Language.Str(v_S_Ilosc_Nie_PodGr, format_v_S_Ilosc_Nie_PodGr); }
-        set { v_S_Ilosc_Nie_PodGr = (int)Language.ValInt(value, format_v_S_Ilosc_Nie_PodGr); }
+        set { v_S_Ilosc_Nie_PodGr = Language.ValInt(value, format_v_S_Ilosc_Nie_PodGr); }
     }
     public virtual string Formatv_S_Ilosc_Nie_Gr {
         get { return format_v_S_Ilosc_Nie_Gr; }
@@ -350,7 +350,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nie_Gr_String {
         get { return Language.Str(v_S_Ilosc_Nie_Gr, format_v_S_Ilosc_Nie_Gr); }
-        set { v_S_Ilosc_Nie_Gr = (int)Language.ValInt(value, format_v_S_Ilosc_Nie_Gr); }
+        set { v_S_Ilosc_Nie_Gr = Language.ValInt(value, format_v_S_Ilosc_Nie_Gr); }
     }
     public virtual string Formatv_S_Ilosc_Nie_Stan {
         get { return format_v_S_Ilosc_Nie_Stan; }
@@ -369,7 +369,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nie_Stan_String {
         get { return Language.Str(v_S_Ilosc_Nie_Stan, format_v_S_Ilosc_Nie_Stan); }
-        set { v_S_Ilosc_Nie_Stan = (int)Language.ValInt(value, format_v_S_Ilosc_Nie_Stan); }
+        set { v_S_Ilosc_Nie_Stan = Language.ValInt(value, format_v_S_Ilosc_Nie_Stan); }
     }
     public virtual string Formatv_S_IloscNie_Zak {
         get { return format_v_S_IloscNie_Zak; }
@@ -388,7 +388,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_IloscNie_Zak_String {
         get { return Language.Str(v_S_IloscNie_Zak, format_v_S_IloscNie_Zak); }
-        set { v_S_IloscNie_Zak = (int)Language.ValInt(value, format_v_S_IloscNie_Zak); }
+        set { v_S_IloscNie_Zak = Language.ValInt(value, format_v_S_IloscNie_Zak); }
     }
     public virtual string Formatv_S_Ilosc_Nie_Ogol {
         get { return format_v_S_Ilosc_Nie_Ogol; }
@@ -407,7 +407,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nie_Ogol_String {
         get { return Language.Str(v_S_Ilosc_Nie_Ogol, format_v_S_Ilosc_Nie_Ogol); }
-        set { v_S_Ilosc_Nie_Ogol = (int)Language.ValInt(value, format_v_S_Ilosc_Nie_Ogol); }
+        set { v_S_Ilosc_Nie_Ogol = Language.ValInt(value, format_v_S_Ilosc_Nie_Ogol); }
     }
     public virtual string Formatv_S_Ilosc_Nad_KRST {
         get { return format_v_S_Ilosc_Nad_KRST; }
@@ -426,7 +426,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_KRST_String {
         get { return Language.Str(v_S_Ilosc_Nad_KRST, format_v_S_Ilosc_Nad_KRST); }
-        set { v_S_Ilosc_Nad_KRST = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_KRST); }
+        set { v_S_Ilosc_Nad_KRST = Language.ValInt(value, format_v_S_Ilosc_Nad_KRST); }
     }
     public virtual string Formatv_S_Ilosc_Nad_PodGr {
         get { return format_v_S_Ilosc_Nad_PodGr; }
@@ -445,7 +445,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_PodGr_String {
         get { return Language.Str(v_S_Ilosc_Nad_PodGr, format_v_S_Ilosc_Nad_PodGr); }
-        set { v_S_Ilosc_Nad_PodGr = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_PodGr); }
+        set { v_S_Ilosc_Nad_PodGr = Language.ValInt(value, format_v_S_Ilosc_Nad_PodGr); }
     }
     public virtual string Formatv_S_Ilosc_Nad_Gr {
         get { return format_v_S_Ilosc_Nad_Gr; }
@@ -464,7 +464,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_Gr_String {
         get { return Language.Str(v_S_Ilosc_Nad_Gr, format_v_S_Ilosc_Nad_Gr); }
-        set { v_S_Ilosc_Nad_Gr = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_Gr); }
+        set { v_S_Ilosc_Nad_Gr = Language.ValInt(value, format_v_S_Ilosc_Nad_Gr); }
     }
     public virtual string Formatv_S_Ilosc_Nad_Stan {
         get { return format_v_S_Ilosc_Nad_Stan; }
@@ -483,7 +483,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_Stan_String {
         get { return Language.Str(v_S_Ilosc_Nad_Stan, format_v_S_Ilosc_Nad_Stan); }
-        set { v_S_Ilosc_Nad_Stan = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_Stan); }
+        set { v_S_Ilosc_Nad_Stan = Language.ValInt(value, format_v_S_Ilosc_Nad_Stan); }
     }
     public virtual string Formatv_S_Ilosc_Nad_Zak {
         get { return format_v_S_Ilosc_Nad_Zak; }
@@ -502,7 +502,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_Zak_String {
         get { return Language.Str(v_S_Ilosc_Nad_Zak, format_v_S_Ilosc_Nad_Zak); }
-        set { v_S_Ilosc_Nad_Zak = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_Zak); }
+        set { v_S_Ilosc_Nad_Zak = Language.ValInt(value, format_v_S_Ilosc_Nad_Zak); }
     }
     public virtual string Formatv_S_Ilosc_Nad_Ogol {
         get { return format_v_S_Ilosc_Nad_Ogol; }
@@ -521,7 +521,7 @@ public class Wydruk: Form {
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_S_Ilosc_Nad_Ogol_String {
         get { return Language.Str(v_S_Ilosc_Nad_Ogol, format_v_S_Ilosc_Nad_Ogol); }
-        set { v_S_Ilosc_Nad_Ogol = (int)Language.ValInt(value, format_v_S_Ilosc_Nad_Ogol); }
+        set { v_S_Ilosc_Nad_Ogol = Language.ValInt(value, format_v_S_Ilosc_Nad_Ogol); }
     }
     /// <summary>
     /// Set by the DalrafenInw lookup: true when a matching row was found. It decides the plant column
@@ -588,7 +588,7 @@ public class Wydruk: Form {
         // Only key B groups by KRST; every other key gets 0, so these levels never change on their
         // own. The group drops the last two digits: KRST 491 gives (491 - 91) / 100 = 4.
         vs_Grupa = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(Numbers.div(tableROB_WydrukInw.KRST.KRST - tableROB_WydrukInw.KRST.KRST % 100, 100)) : (long)(0);
-        vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
+        vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
         vs_KRST = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST) : (long)(0);
         LoadTableRow81tableDalrafenInw();
         BindControls();
@@ -615,7 +615,7 @@ public class Wydruk: Form {
     private void Update_SyZakTableROB_WydrukInw(object sender, EventArgs e) {
         // The plant key is filled only for keys C and D. Under A and B it stays 0, so the plant
         // opener runs only on row 0.
-        vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
+        vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? tableROB_WydrukInw.SyZak.SY_zakladu_Z : 0;
         BindControls();
     }
     private void Update_SyStanTableROB_WydrukInw(object sender, EventArgs e) {
@@ -659,7 +659,7 @@ public class Wydruk: Form {
                 tableDalrafenInwLink81.NrInw.S_Indeks = "";
                 tableDalrafenInwLink81.IloSp = (int)(long)(0);
                 tableDalrafenInwLink81.SyZak.SY_zakladu_Z = (int)(long)(0);
-                vJestNaASN.Tak_Nie_P = (bool)(false);
+                vJestNaASN.Tak_Nie_P = false;
             }
         }
     }
@@ -882,7 +882,7 @@ public class Wydruk: Form {
     }
     private void RegisterFields() {
         // The FieldStack must exist before any Register call below uses it.
-        reflect = new FieldStack(this, (bool)(false));
+        reflect = new FieldStack(this, false);
         tableROB_WydrukInw.RegisterSyPoSpis(reflect);
         tableROB_WydrukInw.RegisterNrDalrafen(reflect);
         tableROB_WydrukInw.RegisterLpDalrafen(reflect);
@@ -962,48 +962,48 @@ public class Wydruk: Form {
     /// The table-level flags are cleared too, so the next row starts with every flag false.
     /// </summary>
     private void ResetDirty() {
-        vs_Zaklad.isDirty_SY_zakladu_Z = (bool)(false);
+        vs_Zaklad.isDirty_SY_zakladu_Z = false;
         isDirty_vs_StanKoszt = false;
         isDirty_vs_Grupa = false;
         isDirty_vs_PodGrp = false;
         isDirty_vs_KRST = false;
-        v_S_WB_Nad_KRST.isDirty_S_Kwota = (bool)(false);
-        v_S_WB_Nad_PodGr.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nad_Gr.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nad_Stan.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nad_Zak.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nad_Ogol.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_KRST.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_PodGr.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_Gr.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_Stan.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_Zak.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nad_Ogol.isDirty_S_Kwota = (bool)(false);
-        v_S_WB_Nie_KRST.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nie_PodGr.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nie_Gr.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nie_Stan.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nie_Zak.isDirty_S_Kwota = (bool)(false);
-        v_S_WP_Nie_Ogol.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_KRST.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_PodGr.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_Gr.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_Stan.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_Zak.isDirty_S_Kwota = (bool)(false);
-        v_S_Um_Nie_Ogol.isDirty_S_Kwota = (bool)(false);
-        isDirty_v_S_Ilosc_Nie_KRST = (bool)(false);
-        isDirty_v_S_Ilosc_Nie_PodGr = (bool)(false);
-        isDirty_v_S_Ilosc_Nie_Gr = (bool)(false);
-        isDirty_v_S_Ilosc_Nie_Stan = (bool)(false);
-        isDirty_v_S_IloscNie_Zak = (bool)(false);
-        isDirty_v_S_Ilosc_Nie_Ogol = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_KRST = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_PodGr = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_Gr = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_Stan = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_Zak = (bool)(false);
-        isDirty_v_S_Ilosc_Nad_Ogol = (bool)(false);
-        vJestNaASN.isDirty_Tak_Nie_P = (bool)(false);
+        v_S_WB_Nad_KRST.isDirty_S_Kwota = false;
+        v_S_WB_Nad_PodGr.isDirty_S_Kwota = false;
+        v_S_WP_Nad_Gr.isDirty_S_Kwota = false;
+        v_S_WP_Nad_Stan.isDirty_S_Kwota = false;
+        v_S_WP_Nad_Zak.isDirty_S_Kwota = false;
+        v_S_WP_Nad_Ogol.isDirty_S_Kwota = false;
+        v_S_Um_Nad_KRST.isDirty_S_Kwota = false;
+        v_S_Um_Nad_PodGr.isDirty_S_Kwota = false;
+        v_S_Um_Nad_Gr.isDirty_S_Kwota = false;
+        v_S_Um_Nad_Stan.isDirty_S_Kwota = false;
+        v_S_Um_Nad_Zak.isDirty_S_Kwota = false;
+        v_S_Um_Nad_Ogol.isDirty_S_Kwota = false;
+        v_S_WB_Nie_KRST.isDirty_S_Kwota = false;
+        v_S_WP_Nie_PodGr.isDirty_S_Kwota = false;
+        v_S_WP_Nie_Gr.isDirty_S_Kwota = false;
+        v_S_WP_Nie_Stan.isDirty_S_Kwota = false;
+        v_S_WP_Nie_Zak.isDirty_S_Kwota = false;
+        v_S_WP_Nie_Ogol.isDirty_S_Kwota = false;
+        v_S_Um_Nie_KRST.isDirty_S_Kwota = false;
+        v_S_Um_Nie_PodGr.isDirty_S_Kwota = false;
+        v_S_Um_Nie_Gr.isDirty_S_Kwota = false;
+        v_S_Um_Nie_Stan.isDirty_S_Kwota = false;
+        v_S_Um_Nie_Zak.isDirty_S_Kwota = false;
+        v_S_Um_Nie_Ogol.isDirty_S_Kwota = false;
+        isDirty_v_S_Ilosc_Nie_KRST = false;
+        isDirty_v_S_Ilosc_Nie_PodGr = false;
+        isDirty_v_S_Ilosc_Nie_Gr = false;
+        isDirty_v_S_Ilosc_Nie_Stan = false;
+        isDirty_v_S_IloscNie_Zak = false;
+        isDirty_v_S_Ilosc_Nie_Ogol = false;
+        isDirty_v_S_Ilosc_Nad_KRST = false;
+        isDirty_v_S_Ilosc_Nad_PodGr = false;
+        isDirty_v_S_Ilosc_Nad_Gr = false;
+        isDirty_v_S_Ilosc_Nad_Stan = false;
+        isDirty_v_S_Ilosc_Nad_Zak = false;
+        isDirty_v_S_Ilosc_Nad_Ogol = false;
+        vJestNaASN.isDirty_Tak_Nie_P = false;
         tableROB_WydrukInw.ResetDirty();
         tableAMSZaklLink23.ResetDirty();
         tableAMStanKoszLink29.ResetDirty();
@@ -1017,7 +1017,7 @@ public class Wydruk: Form {
   	/// editors.
   	/// </summary>
   	private void TaskInitialize() {
-        executionControl.BindControls = (bool)(false);
+        executionControl.BindControls = false;
         parent.parent.v_LP = (long)(0);
         ProgPlusiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK>(this);
         // The header program receives width, printer codes, line count, timestamp and L1 to L6,
@@ -1033,7 +1033,7 @@ public class Wydruk: Form {
         parent.parent.L4.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L4.Linia_wydruku;
         parent.parent.L5.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L5.Linia_wydruku;
         parent.parent.L6.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L6.Linia_wydruku;
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
         // The full-header length is added to the counter first. L5 and L6 are then printed only
         // when the counter exceeds 4 and 5 respectively.
         parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + parent.parent.v_dl_nagl_PELNEGO;
@@ -1049,14 +1049,14 @@ public class Wydruk: Form {
         }
         TaskOpcje_wydruku = Opcje_wydruku.Provide(this);
         TaskOpcje_wydruku.Run();
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
         ProgPlusCentruj_tekst_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusCentruj_tekst_PROC>(this);
         // The centring program receives half the print width: a width of 132 passes 66. Its result
         // replaces the title.
         ProgPlusCentruj_tekst_PROC.Run(parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku, (int?)(Numbers.div(parent.parent.P_szerokosc_wydruku, 2)));
         parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku = ProgPlusCentruj_tekst_PROC.RET_Tekst;
-        ProcessKeys((bool)(true));
-        executionControl.BindControls = (bool)(true);
+        ProcessKeys(true);
+        executionControl.BindControls = true;
     }
     public virtual void TaskFinalize() {
         // TaskFinalize is reachable from Terminate, which both the end of InitializeForm and
@@ -1070,22 +1070,22 @@ public class Wydruk: Form {
             if (parent.parent.v_NR_Lini + (long)(5) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run();
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
             TaskOgolem = Ogolem.Provide(this);
             TaskOgolem.Run("W");
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
             parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(4);
             if (parent.parent.v_NR_Lini + (long)(2) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run();
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
             ProgPlusStopka_wydruku_ZENREREX = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this);
             ProgPlusStopka_wydruku_ZENREREX.Run((int?)(parent.parent.P_szerokosc_wydruku), parent.parent.v_Linia_nagl_strony.Linia_wydruku);
             parent.parent.P_szerokosc_wydruku = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
             parent.parent.v_Linia_nagl_strony.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
             // The closing rule is a row of dashes as wide as the print width, followed by the
             // footer line returned by the footer program.
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusZest_nadwyzek_i_niedob_W_KONIEC), Language.Str(Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.v_Linia_nagl_strony.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
@@ -1098,7 +1098,7 @@ public class Wydruk: Form {
             parent.parent.L2.Linia_wydruku = "Przewano wydruk";
             parent.IODrukarkaEkranPlik.Append(typeof(Report_PlusZest_nadwyzek_i_niedob_W_Przerwanie_wydruku), Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(Strings.Repeat(" ", (int)(Numbers.div(parent.parent.P_szerokosc_wydruku - Strings.SLength(Strings.STrim(parent.parent.L2.Linia_wydruku)),2))) + Strings.STrim(parent.parent.L2.Linia_wydruku), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(parent.parent.L1.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"));
         }
-        executionControl.IsActive = (bool)(false);
+        executionControl.IsActive = false;
     }
     public virtual void ChangeInitialize_field_vs_ZakladPREFIX() {
         // This branch is tested before the flag is set, so the first plant gets only the plain
@@ -1108,14 +1108,14 @@ public class Wydruk: Form {
             if (Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run((bool?)(true));
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
         }
         if (!parent.parent.Czy_byl_NAGL_wydruku) {
             TaskPocz_STRONY = Pocz_STRONY.Provide(this);
             TaskPocz_STRONY.Run();
-            ProcessKeys((bool)(true));
-            parent.parent.Czy_byl_NAGL_wydruku = (bool)(true);
+            ProcessKeys(true);
+            parent.parent.Czy_byl_NAGL_wydruku = true;
         }
         // Plant accumulators are reset under every key, so under A and B they start at zero once
         // per run.
@@ -1123,9 +1123,9 @@ public class Wydruk: Form {
         v_S_Um_Nad_Zak.S_Kwota = 0;
         v_S_WP_Nie_Zak.S_Kwota = 0;
         v_S_Um_Nie_Zak.S_Kwota = 0;
-        v_S_IloscNie_Zak = (int)(0);
-        v_S_Ilosc_Nad_Zak = (int)(0);
-        ProcessKeys((bool)(true));
+        v_S_IloscNie_Zak = 0;
+        v_S_Ilosc_Nad_Zak = 0;
+        ProcessKeys(true);
     }
     public virtual void ChangeFinalize_field_vs_ZakladSUFIX() {
         // The plant subtotal ("Z") prints only under C and D. It asks for 5 free lines and
@@ -1134,14 +1134,14 @@ public class Wydruk: Form {
             if (parent.parent.v_NR_Lini + (long)(5) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run();
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
             TaskOgolem = Ogolem.Provide(this);
             TaskOgolem.Run("Z");
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
             parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(4);
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeInitialize_field_vs_StanKosztPREFIX() {
         // The cost-centre header prints only under D. It asks for 4 free lines and advances the
@@ -1150,7 +1150,7 @@ public class Wydruk: Form {
             if (parent.parent.v_NR_Lini + (long)(4) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run();
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
             parent.IODrukarkaEkranPlik.Append(typeof(Report_Wydruk_StanKosz_szeroki_4), Language.Str(tableROB_WydrukInw.WarKs.S_Kwota, "###P0Z0"), Language.Str(tableAMSZaklLink23.NaZak, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_WydrukInw.UmNarast.S_Kwota, "#######P0Z0"), Language.Str(tableAMStanKoszLink29.NaStan, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableAMStanKoszLink29.AdStan, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"));
             parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(3);
@@ -1159,9 +1159,9 @@ public class Wydruk: Form {
         v_S_Um_Nad_Stan.S_Kwota = 0;
         v_S_WP_Nie_Stan.S_Kwota = 0;
         v_S_Um_Nie_Stan.S_Kwota = 0;
-        v_S_Ilosc_Nie_Stan = (int)(0);
-        v_S_Ilosc_Nad_Stan = (int)(0);
-        ProcessKeys((bool)(true));
+        v_S_Ilosc_Nie_Stan = 0;
+        v_S_Ilosc_Nad_Stan = 0;
+        ProcessKeys(true);
     }
     public virtual void ChangeFinalize_field_vs_StanKosztSUFIX() {
         // The cost-centre subtotal ("S") prints only under D, with the same 5/4 line rule as the
@@ -1170,14 +1170,14 @@ public class Wydruk: Form {
             if (parent.parent.v_NR_Lini + (long)(5) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                 TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                 TaskPocz_STRONY.Run();
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
             }
             TaskOgolem = Ogolem.Provide(this);
             TaskOgolem.Run("S");
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
             parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(4);
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeInitialize_field_vs_GrupaPREFIX() {
         // Group accumulators are reset only under B, C and D. Under A nothing here clears them.
@@ -1186,10 +1186,10 @@ public class Wydruk: Form {
             v_S_Um_Nad_Gr.S_Kwota = 0;
             v_S_WP_Nie_Gr.S_Kwota = 0;
             v_S_Um_Nie_Gr.S_Kwota = 0;
-            v_S_Ilosc_Nie_Gr = (int)(0);
-            v_S_Ilosc_Nad_Gr = (int)(0);
+            v_S_Ilosc_Nie_Gr = 0;
+            v_S_Ilosc_Nad_Gr = 0;
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeFinalize_field_vs_GrupaSUFIX() {
         if (Strings.StrEquals(parent.parent.P_Klucz, "B") || Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
@@ -1199,15 +1199,15 @@ public class Wydruk: Form {
                 if (parent.parent.v_NR_Lini + (long)(5) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                     TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                     TaskPocz_STRONY.Run();
-                    ProcessKeys((bool)(true));
+                    ProcessKeys(true);
                 }
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("G");
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
                 parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(4);
             }
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeInitialize_field_vs_PodGrpPREFIX() {
         if (Strings.StrEquals(parent.parent.P_Klucz, "B") || Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
@@ -1215,10 +1215,10 @@ public class Wydruk: Form {
             v_S_Um_Nad_PodGr.S_Kwota = 0;
             v_S_WP_Nie_PodGr.S_Kwota = 0;
             v_S_Um_Nie_PodGr.S_Kwota = 0;
-            v_S_Ilosc_Nie_PodGr = (int)(0);
-            v_S_Ilosc_Nad_PodGr = (int)(0);
+            v_S_Ilosc_Nie_PodGr = 0;
+            v_S_Ilosc_Nad_PodGr = 0;
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeFinalize_field_vs_PodGrpSUFIX() {
         if (Strings.StrEquals(parent.parent.P_Klucz, "B") || Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
@@ -1228,15 +1228,15 @@ public class Wydruk: Form {
                 if (parent.parent.v_NR_Lini + (long)(4) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                     TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                     TaskPocz_STRONY.Run();
-                    ProcessKeys((bool)(true));
+                    ProcessKeys(true);
                 }
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("P");
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
                 parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(3);
             }
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeInitialize_field_vs_KRSTPREFIX() {
         if (Strings.StrEquals(parent.parent.P_Klucz, "B") || Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
@@ -1244,10 +1244,10 @@ public class Wydruk: Form {
             v_S_Um_Nad_KRST.S_Kwota = 0;
             v_S_WB_Nie_KRST.S_Kwota = 0;
             v_S_Um_Nie_KRST.S_Kwota = 0;
-            v_S_Ilosc_Nie_KRST = (int)(0);
-            v_S_Ilosc_Nad_KRST = (int)(0);
+            v_S_Ilosc_Nie_KRST = 0;
+            v_S_Ilosc_Nad_KRST = 0;
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void ChangeFinalize_field_vs_KRSTSUFIX() {
         if (Strings.StrEquals(parent.parent.P_Klucz, "B") || Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D")) {
@@ -1257,35 +1257,35 @@ public class Wydruk: Form {
                 if (parent.parent.v_NR_Lini + (long)(4) > parent.parent.P_DL_strony.DL_strony_wydruku) {
                     TaskPocz_STRONY = Pocz_STRONY.Provide(this);
                     TaskPocz_STRONY.Run();
-                    ProcessKeys((bool)(true));
+                    ProcessKeys(true);
                 }
                 TaskOgolem = Ogolem.Provide(this);
                 TaskOgolem.Run("K");
-                ProcessKeys((bool)(true));
+                ProcessKeys(true);
                 parent.parent.v_NR_Lini = parent.parent.v_NR_Lini + (long)(3);
             }
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void RowInitialize() {
-        executionControl.FinalizeRecord = (bool)(false);
+        executionControl.FinalizeRecord = false;
         // The SUMA task from the previous row is terminated before a new one is provided for this
         // row.
         if (TaskSUMA != null) TaskSUMA.Terminate();
         TaskSUMA = SUMA.Provide(this);
         TaskSUMA.Run();
-        recordInitControl.Visible = (bool)(false);
-        ProcessKeys((bool)(true));
-        ProcessKeys((bool)(true));
+        recordInitControl.Visible = false;
+        ProcessKeys(true);
+        ProcessKeys(true);
     }
     public virtual void RowContent() {
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     public virtual void RowFinalize() {
         // Terminate calls RowFinalize as well, and RowInitialize clears the flag for each new row.
         // Without this guard the last row would print twice and v_LP would count it twice.
         if (executionControl.FinalizeRecord) return;
-        executionControl.FinalizeRecord = (bool)(true);
+        executionControl.FinalizeRecord = true;
         // v_LP is reset to 0 in TaskInitialize, so the first printed row shows 1.
         parent.parent.v_LP = parent.parent.v_LP + (long)(1);
         // This check uses >= while the block checks use >. With a page length of 60 and the
@@ -1293,7 +1293,7 @@ public class Wydruk: Form {
         if (parent.parent.v_NR_Lini + (long)(1) >= parent.parent.P_DL_strony.DL_strony_wydruku) {
             TaskPocz_STRONY = Pocz_STRONY.Provide(this);
             TaskPocz_STRONY.Run();
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
         }
         // One printed line per record. For 'Nadw' rows the plant column comes from the row's own
         // SyZak. Other rows use the DalrafenInw match when vJestNaASN is set, and leave it empty
@@ -1309,9 +1309,9 @@ public class Wydruk: Form {
             ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
             ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", (bool?)(parent.parent.v_Czy_nacis_ESC), (bool?)(false), (bool?)(true));
             parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
-            ProcessKeys((bool)(true));
+            ProcessKeys(true);
         }
-        ProcessKeys((bool)(true));
+        ProcessKeys(true);
     }
     private void InitDatabaseNames() {
         // The work table's source is a static path taken from the parent's work file, trimmed. It
@@ -1359,7 +1359,7 @@ public class Wydruk: Form {
     public virtual void Run() {
         // Handlers are registered before the dialog opens. InitializeForm, handed over as the
         // form-init method, performs the whole print.
-        executionControl = new ExecutionControl('Q', (bool)(true), (bool)(true), (bool)(true), (bool)(true));
+        executionControl = new ExecutionControl('Q', true, true, true, true);
         executionControl.Flow = new GUIFlowControl(PerformGUI);
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;
@@ -1390,7 +1390,7 @@ public class Wydruk: Form {
         if (ProgPlusCentruj_tekst_PROC != null) ProgPlusCentruj_tekst_PROC.Terminate();
         if (ProgPlusStopka_wydruku_ZENREREX != null) ProgPlusStopka_wydruku_ZENREREX.Terminate();
         if (ProgiTN_decyzja != null) ProgiTN_decyzja.Terminate();
-        executionControl.IsActive = (bool)(false);
+        executionControl.IsActive = false;
         // Handlers are detached before the sources are dropped and identities reset, so those
         // resets do not reach this form's update handlers.
         UnregisterUpdateHandlers();
@@ -1414,7 +1414,7 @@ public class Wydruk: Form {
     protected override void OnClosed(EventArgs e) {
         // IsOnClosed is set before Terminate so that CloseForm does not call Close on a form that
         // is already closing.
-        executionControl.IsOnClosed = (bool)(true);
+        executionControl.IsOnClosed = true;
         Terminate();
         Runtime.FocusParent(this);
         base.OnClosed(e);
@@ -1437,21 +1437,21 @@ public class Wydruk: Form {
     public virtual bool RowLoadData(int RowNumber) {
         // Keys and binding stay off while the row is read. CurrentDataRow is set whether or not a
         // row was found, and the closing subtotal checks depend on that.
-        executionControl.DisableKeys = (bool)(true);
-        executionControl.BindControls = (bool)(false);
+        executionControl.DisableKeys = true;
+        executionControl.BindControls = false;
         bool dataInitialized = DataInitialize(RowNumber);
         executionControl.CurrentDataRow = RowNumber;
         // The Esc answer from the previous row is read after loading, so once the user confirms,
         // this row is loaded but reported as not loaded.
         bool close = parent.parent.v_Czy_nacis_ESC;
-        executionControl.BindControls = (bool)(true);
+        executionControl.BindControls = true;
         if (dataInitialized && !close) {
             BindControls();
-            executionControl.DisableKeys = (bool)(false);
+            executionControl.DisableKeys = false;
             BindControls();
             return true;
         } else {
-            executionControl.DisableKeys = (bool)(false);
+            executionControl.DisableKeys = false;
             return false;
         }
     }
@@ -1495,10 +1495,10 @@ public class Wydruk: Form {
             tableROB_WydrukInw.ReadIloscSp(rowData);
             tableROB_WydrukInw.ReadUwagi(rowData);
             tableROB_WydrukInw.ReadUwagi2(rowData);
-            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
+            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? tableROB_WydrukInw.SyZak.SY_zakladu_Z : 0;
             vs_StanKoszt = Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyStan.Konto_anal_) : (long)(0);
             vs_Grupa = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(Numbers.div(tableROB_WydrukInw.KRST.KRST - tableROB_WydrukInw.KRST.KRST % 100, 100)) : (long)(0);
-            vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
+            vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
             vs_KRST = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST) : (long)(0);
             if (DataSource23tableAMSZakl != null) {
                 DataSource23tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink23.PrepareRok((decimal)(parent.parent.v0_rok.Rok)));
@@ -1569,7 +1569,7 @@ public class Wydruk: Form {
                     tableDalrafenInwLink81.ReadNrInw(rowData81);
                     tableDalrafenInwLink81.ReadIloSp(rowData81);
                     tableDalrafenInwLink81.ReadSyZak(rowData81);
-                    vJestNaASN.Tak_Nie_P = (bool)(true);
+                    vJestNaASN.Tak_Nie_P = true;
                 } else {
                     tableDalrafenInwLink81.ResetIdentity();
                     tableDalrafenInwLink81.Rok.Rok = (int)(long)(0);
@@ -1578,7 +1578,7 @@ public class Wydruk: Form {
                     tableDalrafenInwLink81.NrInw.S_Indeks = "";
                     tableDalrafenInwLink81.IloSp = (int)(long)(0);
                     tableDalrafenInwLink81.SyZak.SY_zakladu_Z = (int)(long)(0);
-                    vJestNaASN.Tak_Nie_P = (bool)(false);
+                    vJestNaASN.Tak_Nie_P = false;
                 }
             }
         } else {
@@ -1587,25 +1587,25 @@ public class Wydruk: Form {
             tableAMStanKoszLink29.ResetIdentity();
             tableDalrafenInwLink81.ResetIdentity();
             tableROB_WydrukInw.SyPoSpis.SySlownik = "";
-            tableROB_WydrukInw.NrDalrafen = (int)(0);
-            tableROB_WydrukInw.LpDalrafen = (int)(0);
-            tableROB_WydrukInw.KRST.KRST = (int)(0);
+            tableROB_WydrukInw.NrDalrafen = 0;
+            tableROB_WydrukInw.LpDalrafen = 0;
+            tableROB_WydrukInw.KRST.KRST = 0;
             tableROB_WydrukInw.NrInw.S_Indeks = "";
             tableROB_WydrukInw.Nazwa.NZ_asortymentu = "";
             tableROB_WydrukInw.NiedoborNadwyzka = "";
             tableROB_WydrukInw.WarKs.S_Kwota = 0;
             tableROB_WydrukInw.UmNarast.S_Kwota = 0;
-            tableROB_WydrukInw.SyZak.SY_zakladu_Z = (int)(0);
-            tableROB_WydrukInw.SyStan.Konto_anal_ = (int)(0);
+            tableROB_WydrukInw.SyZak.SY_zakladu_Z = 0;
+            tableROB_WydrukInw.SyStan.Konto_anal_ = 0;
             tableROB_WydrukInw.RodzWNP.SySlownik = "";
-            tableROB_WydrukInw.WskWNP.Tak_Nie_P = (bool)(false);
-            tableROB_WydrukInw.IloscSp = (int)(0);
+            tableROB_WydrukInw.WskWNP.Tak_Nie_P = false;
+            tableROB_WydrukInw.IloscSp = 0;
             tableROB_WydrukInw.Uwagi = "";
             tableROB_WydrukInw.Uwagi2 = "";
-            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? (int)(tableROB_WydrukInw.SyZak.SY_zakladu_Z) : (int)(0);
+            vs_Zaklad.SY_zakladu_Z = Strings.StrEquals(parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.P_Klucz, "D") ? tableROB_WydrukInw.SyZak.SY_zakladu_Z : 0;
             vs_StanKoszt = Strings.StrEquals(parent.parent.P_Klucz, "D") ? (long)(tableROB_WydrukInw.SyStan.Konto_anal_) : (long)(0);
             vs_Grupa = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(Numbers.div(tableROB_WydrukInw.KRST.KRST - tableROB_WydrukInw.KRST.KRST % 100, 100)) : (long)(0);
-            vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
+            vs_PodGrp = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (tableROB_WydrukInw.KRST.KRST % (long)(Numbers.div(10, 10))) : (long)(0);
             vs_KRST = Strings.StrEquals(parent.parent.P_Klucz, "B") ? (long)(tableROB_WydrukInw.KRST.KRST) : (long)(0);
             if (DataSource23tableAMSZakl != null) {
                 DataSource23tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink23.PrepareRok((decimal)(parent.parent.v0_rok.Rok)));
@@ -1676,7 +1676,7 @@ public class Wydruk: Form {
                     tableDalrafenInwLink81.ReadNrInw(rowData81);
                     tableDalrafenInwLink81.ReadIloSp(rowData81);
                     tableDalrafenInwLink81.ReadSyZak(rowData81);
-                    vJestNaASN.Tak_Nie_P = (bool)(true);
+                    vJestNaASN.Tak_Nie_P = true;
                 } else {
                     tableDalrafenInwLink81.ResetIdentity();
                     tableDalrafenInwLink81.Rok.Rok = (int)(long)(0);
@@ -1685,7 +1685,7 @@ public class Wydruk: Form {
                     tableDalrafenInwLink81.NrInw.S_Indeks = "";
                     tableDalrafenInwLink81.IloSp = (int)(long)(0);
                     tableDalrafenInwLink81.SyZak.SY_zakladu_Z = (int)(long)(0);
-                    vJestNaASN.Tak_Nie_P = (bool)(false);
+                    vJestNaASN.Tak_Nie_P = false;
                 }
             }
         }
@@ -1711,7 +1711,7 @@ public class Wydruk: Form {
                 Keyboard.KeyClear();
                 return false;
             }
-            executionControl.DisableKeys = (bool)(true);
+            executionControl.DisableKeys = true;
             string key = Keyboard.PeekKeyBuffer();
             if (string.IsNullOrEmpty(key)) return false;
             key = Keyboard.PoolKeyBuffer();
@@ -1753,7 +1753,7 @@ public class Wydruk: Form {
             if (sendKeyBack && key != null) Keyboard.SendKeys(key);
         } finally {
             // DisableKeys is restored even on the early returns above.
-            executionControl.DisableKeys = (bool)(false);
+            executionControl.DisableKeys = false;
         }
         ProcessKeys(sendKeyBack);
         return false;
@@ -1850,7 +1850,7 @@ public class Wydruk: Form {
         textDataWydruk_Naglowek_STR_krot_szeroki_16 = (Report_Wydruk_Naglowek_STR_krot_szeroki_16)null;
         textDataWydruk_StanKosz_szeroki_4 = (Report_Wydruk_StanKosz_szeroki_4)null;
         textDataWydruk_Rekordy_szeroki_5 = (Report_Wydruk_Rekordy_szeroki_5)null;
-        executionControl.IsActive = (bool)(false);
+        executionControl.IsActive = false;
         if (this.Visible) Close();
     }
     private void Wydruk_Shown(object sender, EventArgs e) {
@@ -1858,9 +1858,9 @@ public class Wydruk: Form {
     public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
         // Tabbing past the UmNarast editor processes pending keys. Reaching recordFinalizeControl
         // wraps focus back to the first control.
-        if (tabIndex == this.EdittableROB_WydrukInw_UmNarast_S_Kwota.TabIndex + 1) ProcessKeys((bool)(true));
+        if (tabIndex == this.EdittableROB_WydrukInw_UmNarast_S_Kwota.TabIndex + 1) ProcessKeys(true);
         if (tabIndex == this.recordFinalizeControl.TabIndex) {
-            PerformGUI(0,(bool)(true),(bool)(true));
+            PerformGUI(0,true,true);
             SelectNextControl(this,true,true,true,true);
         }
         return true;
@@ -1869,7 +1869,7 @@ public class Wydruk: Form {
         // KeyPreview is on, so the form sees keys before its controls. The key is buffered and
         // processed without sending it back.
         Keyboard.KeyPut(e.KeyData);
-        ProcessKeys((bool)(false));
+        ProcessKeys(false);
     }
     public virtual void BindControls(object sender, EventArgs e) {
         BindControls();
@@ -1878,7 +1878,7 @@ public class Wydruk: Form {
         // This is a no-op before Run has created executionControl, and while binding is switched
         // off during loading and header printing.
         if (executionControl == null || !executionControl.BindControls) return;
-        this.ControlBox = (bool)(false);
+        this.ControlBox = false;
         this.EdittableROB_WydrukInw_WarKs_S_Kwota.ReadOnly = executionControl.IsSelectMode;
         decimal v_EdittableROB_WydrukInw_WarKs_S_Kwota_S_Kwota = tableROB_WydrukInw.WarKs.S_Kwota;
         EdittableROB_WydrukInw_WarKs_S_Kwota.SetValueIfDifferent(v_EdittableROB_WydrukInw_WarKs_S_Kwota_S_Kwota);
@@ -1929,7 +1929,7 @@ public class Wydruk: Form {
         // ProcessKeys marks the key as consumed.
         if (Keyboard.IgnoreNextKey(keyData)) return base.ProcessCmdKey(ref msg,keyData);
         Keyboard.KeyPress(keyData);
-        if (ProcessKeys((bool)(false))) return (bool)(true);
+        if (ProcessKeys(false)) return true;
         return base.ProcessCmdKey(ref msg,keyData);
     }
     protected override void Dispose(bool disposing) {

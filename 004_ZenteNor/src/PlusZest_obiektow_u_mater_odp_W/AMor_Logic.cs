@@ -34,13 +34,13 @@ public class Report_Ogolem_zaklad_szeroki_ok_1 : KMPRuntime.Report.TextOutputFor
         TextField(14, 1, 11, 1, "Z A K Ł A D");
         // The code is right-aligned in 3 columns at column 29. Read takes back the same rectangle,
         // so a change here must also be made in Read.
-        TextField(29, 1, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(34, 1, 30, 1, (string)((object[])record.Data)[1]);
+        TextField(29, 1, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(34, 1, 30, 1, (string)record.Data[1]);
         // The three amount columns start at 106, 121 and 136, each 15 wide, and they end at 150.
         // Every band uses the same positions so that totals line up vertically.
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(106, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(225, 1, 1, 1, "|");
         TextField(0, 2, 226, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -81,9 +81,9 @@ public class Report_Ogolem_wydruk_szeroki_10 : KMPRuntime.Report.TextOutputForm
         TextField(0, 0, 226, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         TextField(0, 1, 13, 1, "| O G Ó Ł E M");
         TextField(16, 1, 11, 1, "W Y D R U K");
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(106, 1, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(225, 1, 1, 1, "|");
         TextField(0, 2, 226, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -125,11 +125,11 @@ public class Report_Ogolem_StanKt_szeroki_ok_1 : KMPRuntime.Report.TextOutputFor
         TextField(0, 1, 11, 1, "| R A Z E M");
         TextField(14, 1, 19, 1, "S T A N O W I S K O");
         TextField(36, 1, 13, 1, "K O S Z T Ó W");
-        TextField(51, 1, 7, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(60, 1, 30, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(51, 1, 7, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(60, 1, 30, 1, (string)record.Data[1]);
+        TextField(106, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(225, 1, 1, 1, "|");
         TextField(0, 2, 226, 1, "|--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -172,12 +172,12 @@ public class Report_Ogolem_MatOdp_szeroki_ok_1 : KMPRuntime.Report.TextOutputFor
     {
         TextField(1, 0, 9, 1, "R a z e m");
         TextField(14, 0, 10, 1, "Mater.odp.");
-        TextField(24, 0, 7, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(32, 0, 30, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(24, 0, 7, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(32, 0, 30, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     /// <summary>
     /// Takes back the code from column 24 and the name from column 32, both on row 0. Neither of
@@ -214,12 +214,12 @@ public class Report_Ogolem_Grupa_szeroki_9 : KMPRuntime.Report.TextOutputForm
     {
         TextField(1, 0, 9, 1, "R a z e m");
         TextField(14, 0, 9, 1, "G R U P A");
-        TextField(24, 0, 6, 1, (string)((object[])record.Data)[0]);
-        TextField(32, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(24, 0, 6, 1, (string)record.Data[0]);
+        TextField(32, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     /// <summary>
     /// Only the three totals are read back, into the v_Grp_* fields. The group code and name are
@@ -256,12 +256,12 @@ public class Report_Ogolem_PodGrp_szeroki_8 : KMPRuntime.Report.TextOutputForm
     {
         TextField(1, 0, 9, 1, "R a z e m");
         TextField(14, 0, 8, 1, "PODGRUPA");
-        TextField(24, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(32, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(24, 0, 2, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(32, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     /// <summary>
     /// The name is stored on this report's own table (parent.tableSPodGrLink8), not on
@@ -299,12 +299,12 @@ public class Report_Ogolem_KRST_szeroki_8 : KMPRuntime.Report.TextOutputForm
     {
         TextField(1, 0, 9, 1, "R a z e m");
         TextField(14, 0, 7, 1, "K R Ś T");
-        TextField(24, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(32, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(24, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(32, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     /// <summary>
     /// The code goes to parent.parent, the name to parent.tableAMSKRSTLink14, and the totals to
@@ -345,11 +345,11 @@ public class Report_Ogolem_zaklad_waski_ok_1 : KMPRuntime.Report.TextOutputForm
         TextField(0, 0, 163, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         TextField(0, 1, 13, 1, "| O G Ó Ł E M");
         TextField(16, 1, 11, 1, "Z A K Ł A D");
-        TextField(29, 1, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(34, 1, 30, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(29, 1, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(34, 1, 30, 1, (string)record.Data[1]);
+        TextField(106, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(162, 1, 1, 1, "|");
         TextField(0, 2, 163, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -384,9 +384,9 @@ public class Report_Ogolem_wydruk_waski_8 : KMPRuntime.Report.TextOutputForm
         TextField(0, 0, 163, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------|");
         TextField(0, 1, 13, 1, "| O G Ó Ł E M");
         TextField(16, 1, 11, 1, "W Y D R U K");
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(106, 1, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(162, 1, 1, 1, "|");
         TextField(0, 2, 163, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -424,9 +424,9 @@ public class Report_Ogolem_StanKt_waski_ok_1 : KMPRuntime.Report.TextOutputForm
         TextField(0, 1, 13, 1, "| O G Ó Ł E M");
         TextField(16, 1, 19, 1, "S T A N O W I S K O");
         TextField(38, 1, 13, 1, "K O S Z T Ó W");
-        TextField(106, 1, 15, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 1, 15, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 1, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(106, 1, 15, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 1, 15, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 1, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(162, 1, 1, 1, "|");
         TextField(0, 2, 163, 1, "|-----------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     }
@@ -459,12 +459,12 @@ public class Report_Ogolem_MatOdp_waski_3 : KMPRuntime.Report.TextOutputForm
     {
         TextField(2, 0, 11, 1, "O G Ó Ł E M");
         TextField(16, 0, 10, 1, "Mater.odp.");
-        TextField(27, 0, 7, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(35, 0, 30, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(27, 0, 7, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(35, 0, 30, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     public override void Read()
     {
@@ -496,12 +496,12 @@ public class Report_Ogolem_Grupa_waski_8 : KMPRuntime.Report.TextOutputForm
     {
         TextField(2, 0, 11, 1, "O G Ó Ł E M");
         TextField(16, 0, 9, 1, "G R U P A");
-        TextField(27, 0, 6, 1, (string)((object[])record.Data)[0]);
-        TextField(35, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(27, 0, 6, 1, (string)record.Data[0]);
+        TextField(35, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     public override void Read()
     {
@@ -535,12 +535,12 @@ public class Report_Ogolem_PodGrp_waski_8 : KMPRuntime.Report.TextOutputForm
     {
         TextField(2, 0, 11, 1, "O G Ó Ł E M");
         TextField(16, 0, 8, 1, "PODGRUPA");
-        TextField(26, 0, 2, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(35, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(26, 0, 2, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(35, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     public override void Read()
     {
@@ -574,12 +574,12 @@ public class Report_Ogolem_KRST_waski_8 : KMPRuntime.Report.TextOutputForm
     {
         TextField(2, 0, 11, 1, "O G Ó Ł E M");
         TextField(16, 0, 7, 1, "K R Ś T");
-        TextField(26, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(35, 0, 60, 1, (string)((object[])record.Data)[1]);
-        TextField(106, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(121, 0, 15, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(136, 0, 15, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-        TextField(0, 1, 272, 1, (string)((object[])record.Data)[5]);
+        TextField(26, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(35, 0, 60, 1, (string)record.Data[1]);
+        TextField(106, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(121, 0, 15, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(136, 0, 15, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(0, 1, 272, 1, (string)record.Data[5]);
     }
     public override void Read()
     {

@@ -47,7 +47,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 
         public Ogolem(Wydruk parentControl)
         {
-            parent = (Wydruk)parentControl;
+            parent = parentControl;
             RegisterFields();
         }
 

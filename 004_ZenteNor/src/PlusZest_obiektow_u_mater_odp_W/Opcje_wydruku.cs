@@ -31,8 +31,8 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         /// Starts as the empty value normalised to the same 20-character picture the setter uses,
         /// so first comparisons match the setter's form.
         /// </summary>
-        public string field_v_index_pic_1 = Language.ZeroStr("", (string)"XXXXXXXXXXXXXXXXXXXX");
-        public string field_v_index_pic_2 = Language.ZeroStr("", (string)"XXXXXXXXXXXXXXXXXXXX");
+        public string field_v_index_pic_1 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
+        public string field_v_index_pic_2 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXX");
         public event EventHandler eventUpdate_v_index_pic_1;
         public event EventHandler eventUpdate_v_index_pic_2;
 
@@ -88,9 +88,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
                 // The value is normalised with ZeroStr against the 20-character picture before
                 // comparing. Setting the same normalised value again marks nothing dirty and
                 // raises no event.
-                if (field_v_index_pic_1 != Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXX"))
+                if (field_v_index_pic_1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
                 {
-                    field_v_index_pic_1 = Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXX");
+                    field_v_index_pic_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_index_pic_1 = true;
                     if (eventUpdate_v_index_pic_1 != null)
                     {
@@ -116,9 +116,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             }
             set
             {
-                if (field_v_index_pic_2 != Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXX"))
+                if (field_v_index_pic_2 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
                 {
-                    field_v_index_pic_2 = Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXX");
+                    field_v_index_pic_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_v_index_pic_2 = true;
                     if (eventUpdate_v_index_pic_2 != null)
                     {
@@ -207,7 +207,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // copied back into v_TYTUL_WYDRUKU. RowInitialize runs once per Run, because
             // RowLoadData accepts only row 0, so the title is extended only once. A second call
             // would add " za miesiąc ..." to the already extended title.
-            parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku) + " za miesiąc " + Language.Str(parent.parent.parent.P_mc.Miesiac, (string)"##") + " (" + Strings.STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Language.Str(parent.parent.parent.P_rok.Rok, (string)"####") + " r. roku obrotowego " + Strings.STrim(parent.parent.parent.tableAMParAmorLink71.Nazwa);
+            parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_TYTUL_WYDRUKU.Linia_wydruku) + " za miesiąc " + Language.Str(parent.parent.parent.P_mc.Miesiac, "##") + " (" + Strings.STrim(v_nazwa_miesiaca.Nazwa_miesiaca) + ") " + Language.Str(parent.parent.parent.P_rok.Rok, "####") + " r. roku obrotowego " + Strings.STrim(parent.parent.parent.tableAMParAmorLink71.Nazwa);
 
             TaskLinia_na_wydruk = Linia_na_wydruk.Provide(this);
             TaskLinia_na_wydruk.Run(
@@ -227,15 +227,15 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
                     // This assigns rather than appends, so it starts the line afresh. The later
                     // blocks append after a trimmed prefix and a space. If this block is skipped,
                     // they append to the line cleared above.
-                    parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, (string)"#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, (string)"#3P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_zakl_od.SY_zakladu_Z == parent.parent.parent.P_zakl_do.SY_zakladu_Z ? "Zakład " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") : "Zakłady od " + Language.Str(parent.parent.parent.P_zakl_od.SY_zakladu_Z, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_zakl_do.SY_zakladu_Z, "#3P0Z0"));
                 }
                 if ((parent.parent.parent.P_StanKosz_od.Konto_anal_ != 0) || (parent.parent.parent.P_StanKosz_do.Konto_anal_ != 9999999))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, (string)"#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, (string)"#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_StanKosz_od.Konto_anal_ == parent.parent.parent.P_StanKosz_do.Konto_anal_ ? "Stanowisko kosztow " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") : "Stanowiska kosztow od " + Language.Str(parent.parent.parent.P_StanKosz_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_StanKosz_do.Konto_anal_, "#7P0Z0"));
                 }
                 if ((parent.parent.parent.P_MatOdp_od.Konto_anal_ != 0) || (parent.parent.parent.P_MatOdp_do.Konto_anal_ != 9999999))
                 {
-                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, (string)"#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, (string)"#7P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (parent.parent.parent.P_MatOdp_od.Konto_anal_ == parent.parent.parent.P_MatOdp_do.Konto_anal_ ? "Mater.odp. " + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") : "Mater.odp." + Language.Str(parent.parent.parent.P_MatOdp_od.Konto_anal_, "#7P0Z0") + " do " + Language.Str(parent.parent.parent.P_MatOdp_do.Konto_anal_, "#7P0Z0"));
                 }
 
                 // v_linia must be fully built before this Run, because the printing task is run
@@ -247,7 +247,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             // The inventory-number range counts as unfiltered when the lower bound trims to empty
             // and the upper bound equals MaxNrInw from the parameters table. The classification
             // range counts as unfiltered at 0 to 999. Either one being narrowed prints this line.
-            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)) || (parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999))
+            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)) || (parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999))
             {
                 parent.parent.parent.v_linia.Linia_wydruku = "";
                 if ((parent.parent.parent.P_KRST_od != 0) || (parent.parent.parent.P_KRST_do != 999))
@@ -255,7 +255,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
                     // Assigned, not appended, so the classification text opens a new line. When
                     // only the inventory range is narrowed, its text is appended to the line
                     // cleared above.
-                    parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, (string)"#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, (string)"#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, (string)"#3P0Z0"));
+                    parent.parent.parent.v_linia.Linia_wydruku = (parent.parent.parent.P_KRST_od == parent.parent.parent.P_KRST_do ? "KRST " + Language.Str(parent.parent.parent.P_KRST_od, "#3Z0") : "KRST od " + Language.Str(parent.parent.parent.P_KRST_od, "#3P0Z0") + " do " + Language.Str(parent.parent.parent.P_KRST_do, "#3P0Z0"));
                 }
 
                 // Each picture call gets a fresh provider. Its three outputs are copied back, so
@@ -285,7 +285,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 
                 // The check is repeated after formatting because PAR_VAR may have replaced the
                 // bounds. Only a narrowed inventory range adds the "Nr inw" part.
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_od.S_Indeks), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_NrInw_do.S_Indeks), Strings.STrim(parent.parent.parent.tableAMParAmorLink71.MaxNrInw)))
                 {
                     // Single or range wording is chosen by comparing the untrimmed raw bounds. The
                     // printed text, however, uses the formatted pictures.
@@ -297,16 +297,16 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             }
             // For dictionary ranges, an empty lower bound and "ZZZZZZ" as the upper bound mean "no
             // filter". Both are compared after trimming.
-            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), (string)"ZZZZZZ"))
+            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
             {
                 parent.parent.parent.v_linia.Linia_wydruku = "";
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), (string)"ZZZZZZ"))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik), "ZZZZZZ"))
                 {
                     // Starts a new line, as with sites. The asset kind part at 260 is appended to
                     // it, or to the line cleared above if the group range is open.
                     parent.parent.parent.v_linia.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.P_GrMaj_od.SySlownik, parent.parent.parent.P_GrMaj_do.SySlownik) ? "Grupa majątku " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) : "Grupy majątku od " + Strings.STrim(parent.parent.parent.P_GrMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_GrMaj_do.SySlownik));
                 }
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), (string)"ZZZZZZ"))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_RoMaj_od.SySlownik, parent.parent.parent.P_RoMaj_do.SySlownik) ? "Rodzaj majątku " + Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik) : "Rodzaj majątku od " + Strings.STrim(parent.parent.parent.P_RoMaj_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_RoMaj_do.SySlownik));
                 }
@@ -316,20 +316,20 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
             }
             // The SSGW, activity and type ranges share one printed line, with the same empty to
             // "ZZZZZZ" open-range rule.
-            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), (string)"ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), (string)"ZZZZZZ"))
+            if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
             {
                 parent.parent.parent.v_linia.Linia_wydruku = "";
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), (string)"ZZZZZZ"))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik), "ZZZZZZ"))
                 {
                     // Assigned, so the SSGW text opens the line, and the activity and type parts
                     // follow it with single spaces.
                     parent.parent.parent.v_linia.Linia_wydruku = (Strings.StrEquals(parent.parent.parent.P_SSGW_od.SySlownik, parent.parent.parent.P_SSGW_do.SySlownik) ? "SSGW " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) : "SSGW od " + Strings.STrim(parent.parent.parent.P_SSGW_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_SSGW_do.SySlownik));
                 }
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), (string)"ZZZZZZ"))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_RodzDz_od.SySlownik, parent.parent.parent.P_RodzDz_do.SySlownik) ? "Rodzaj działalności " + Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik) : "Rodzaj działalności od " + Strings.STrim(parent.parent.parent.P_RodzDz_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_RodzDz_do.SySlownik));
                 }
-                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), (string)"") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), (string)"ZZZZZZ"))
+                if (!Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik), "") || !Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik), "ZZZZZZ"))
                 {
                     parent.parent.parent.v_linia.Linia_wydruku = Strings.STrim(parent.parent.parent.v_linia.Linia_wydruku) + " " + (Strings.StrEquals(parent.parent.parent.P_Typ_od.SySlownik, parent.parent.parent.P_Typ_do.SySlownik) ? "Typ " + Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik) : "Typ od " + Strings.STrim(parent.parent.parent.P_Typ_od.SySlownik) + " do " + Strings.STrim(parent.parent.parent.P_Typ_do.SySlownik));
                 }

@@ -71,21 +71,21 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
       parent.tableROB_KASTRA.KRST.KRST_String = TextRead(6, 0, 3, 1);
       // Free-text fields go through Language.ValStr with the target's own format, while numeric
       // and date fields are assigned through their _String setters, which do their own parsing.
-      parent.tableROB_KASTRA.NrInw.S_Indeks = (string)Language.ValStr(TextRead(12, 0, 10, 1), parent.tableROB_KASTRA.NrInw.FormatS_Indeks);
-      parent.tableROB_KASTRA.Nazwa.NZ_asortymentu = (string)Language.ValStr(TextRead(24, 0, 40, 1), parent.tableROB_KASTRA.Nazwa.FormatNZ_asortymentu);
+      parent.tableROB_KASTRA.NrInw.S_Indeks = Language.ValStr(TextRead(12, 0, 10, 1), parent.tableROB_KASTRA.NrInw.FormatS_Indeks);
+      parent.tableROB_KASTRA.Nazwa.NZ_asortymentu = Language.ValStr(TextRead(24, 0, 40, 1), parent.tableROB_KASTRA.Nazwa.FormatNZ_asortymentu);
       parent.tableROB_KASTRA.MiesProd.Miesiac_String = TextRead(65, 0, 2, 1);
       parent.tableROB_KASTRA.RokProd.Rok_String = TextRead(68, 0, 4, 1);
       parent.tableROB_KASTRA.DzEkspl_String = TextRead(73, 0, 10, 1);
       parent.tableROB_KASTRA.StopaBil.S_Procent_String = TextRead(84, 0, 5, 1);
-      parent.tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_ = (string)Language.ValStr(TextRead(90, 0, 2, 1), parent.tableROB_KASTRA.LiczUmAm.FormatS_Wsk_nalicz_amort_);
-      parent.tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji = (string)Language.ValStr(TextRead(93, 0, 2, 1), parent.tableROB_KASTRA.MetodaBil.FormatS_Metoda_amortyzacji);
+      parent.tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_ = Language.ValStr(TextRead(90, 0, 2, 1), parent.tableROB_KASTRA.LiczUmAm.FormatS_Wsk_nalicz_amort_);
+      parent.tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji = Language.ValStr(TextRead(93, 0, 2, 1), parent.tableROB_KASTRA.MetodaBil.FormatS_Metoda_amortyzacji);
       parent.tableROB_KASTRA.WspPodwBil.S_Wspolczynnik_podw__String = TextRead(96, 0, 4, 1);
       parent.tableROB_KASTRA.WPBrutto.S_Kwota_String = TextRead(106, 0, 15, 1);
       parent.tableROB_KASTRA.UmNarast.S_Kwota_String = TextRead(121, 0, 15, 1);
       // Read takes the comment from 152 and the factory number from 194; in the narrow layout
       // column 152 holds the disposal date instead.
-      parent.tableROB_KASTRA.Komentarz.Komentarz = (string)Language.ValStr(TextRead(152, 0, 41, 1), parent.tableROB_KASTRA.Komentarz.FormatKomentarz);
-      parent.tableROB_KASTRA.NrFabr.NrFabr = (string)Language.ValStr(TextRead(194, 0, 20, 1), parent.tableROB_KASTRA.NrFabr.FormatNrFabr);
+      parent.tableROB_KASTRA.Komentarz.Komentarz = Language.ValStr(TextRead(152, 0, 41, 1), parent.tableROB_KASTRA.Komentarz.FormatKomentarz);
+      parent.tableROB_KASTRA.NrFabr.NrFabr = Language.ValStr(TextRead(194, 0, 20, 1), parent.tableROB_KASTRA.NrFabr.FormatNrFabr);
       parent.tableROB_KASTRA.DzRozch_String = TextRead(215, 0, 10, 1);
     }
   }
@@ -142,14 +142,14 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
     {
       parent.parent.parent.v_LP_String = TextRead(0, 0, 5, 1);
       parent.tableROB_KASTRA.KRST.KRST_String = TextRead(6, 0, 3, 1);
-      parent.tableROB_KASTRA.NrInw.S_Indeks = (string)Language.ValStr(TextRead(12, 0, 10, 1), parent.tableROB_KASTRA.NrInw.FormatS_Indeks);
-      parent.tableROB_KASTRA.Nazwa.NZ_asortymentu = (string)Language.ValStr(TextRead(24, 0, 40, 1), parent.tableROB_KASTRA.Nazwa.FormatNZ_asortymentu);
+      parent.tableROB_KASTRA.NrInw.S_Indeks = Language.ValStr(TextRead(12, 0, 10, 1), parent.tableROB_KASTRA.NrInw.FormatS_Indeks);
+      parent.tableROB_KASTRA.Nazwa.NZ_asortymentu = Language.ValStr(TextRead(24, 0, 40, 1), parent.tableROB_KASTRA.Nazwa.FormatNZ_asortymentu);
       parent.tableROB_KASTRA.MiesProd.Miesiac_String = TextRead(65, 0, 2, 1);
       parent.tableROB_KASTRA.RokProd.Rok_String = TextRead(68, 0, 4, 1);
       parent.tableROB_KASTRA.DzEkspl_String = TextRead(73, 0, 10, 1);
       parent.tableROB_KASTRA.StopaBil.S_Procent_String = TextRead(84, 0, 5, 1);
-      parent.tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_ = (string)Language.ValStr(TextRead(90, 0, 2, 1), parent.tableROB_KASTRA.LiczUmAm.FormatS_Wsk_nalicz_amort_);
-      parent.tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji = (string)Language.ValStr(TextRead(93, 0, 2, 1), parent.tableROB_KASTRA.MetodaBil.FormatS_Metoda_amortyzacji);
+      parent.tableROB_KASTRA.LiczUmAm.S_Wsk_nalicz_amort_ = Language.ValStr(TextRead(90, 0, 2, 1), parent.tableROB_KASTRA.LiczUmAm.FormatS_Wsk_nalicz_amort_);
+      parent.tableROB_KASTRA.MetodaBil.S_Metoda_amortyzacji = Language.ValStr(TextRead(93, 0, 2, 1), parent.tableROB_KASTRA.MetodaBil.FormatS_Metoda_amortyzacji);
       parent.tableROB_KASTRA.WspPodwBil.S_Wspolczynnik_podw__String = TextRead(96, 0, 4, 1);
       parent.tableROB_KASTRA.WPBrutto.S_Kwota_String = TextRead(106, 0, 15, 1);
       parent.tableROB_KASTRA.UmNarast.S_Kwota_String = TextRead(121, 0, 15, 1);
@@ -274,16 +274,16 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
     /// </summary>
     public override void Read()
     {
-      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = (string)Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-      parent.parent.parent.v_Linia_OPER.Linia_wydruku = (string)Language.ValStr(TextRead(108, 1, 55, 1), parent.parent.parent.v_Linia_OPER.FormatLinia_wydruku);
+      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+      parent.parent.parent.v_Linia_OPER.Linia_wydruku = Language.ValStr(TextRead(108, 1, 55, 1), parent.parent.parent.v_Linia_OPER.FormatLinia_wydruku);
       // Each code field is read with its printed width (3 for the plant, 7 for cost centre and
       // person), so a wider code would be truncated on read.
       parent.tableROB_KASTRA.SyZak.SY_zakladu_Z_String = TextRead(7, 2, 3, 1);
-      parent.tableAMSZaklLink88.NaZak = (string)Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
+      parent.tableAMSZaklLink88.NaZak = Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
       parent.tableROB_KASTRA.SyStan.Konto_anal__String = TextRead(53, 2, 7, 1);
-      parent.tableAMStanKoszLink94.NaStan = (string)Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
+      parent.tableAMStanKoszLink94.NaStan = Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
       parent.tableROB_KASTRA.SyMod.Konto_anal__String = TextRead(102, 2, 7, 1);
-      parent.tableAMSMOdLink102.NaMOd = (string)Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
+      parent.tableAMSMOdLink102.NaMOd = Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
     }
   }
 
@@ -416,13 +416,13 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
     /// </summary>
     public override void Read()
     {
-      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = (string)Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
       parent.tableROB_KASTRA.SyZak.SY_zakladu_Z_String = TextRead(7, 2, 3, 1);
-      parent.tableAMSZaklLink88.NaZak = (string)Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
+      parent.tableAMSZaklLink88.NaZak = Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
       parent.tableROB_KASTRA.SyStan.Konto_anal__String = TextRead(53, 2, 7, 1);
-      parent.tableAMStanKoszLink94.NaStan = (string)Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
+      parent.tableAMStanKoszLink94.NaStan = Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
       parent.tableROB_KASTRA.SyMod.Konto_anal__String = TextRead(102, 2, 7, 1);
-      parent.tableAMSMOdLink102.NaMOd = (string)Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
+      parent.tableAMSMOdLink102.NaMOd = Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
     }
   }
 
@@ -495,14 +495,14 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 
     public override void Read()
     {
-      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = (string)Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-      parent.parent.parent.v_Linia_OPER.Linia_wydruku = (string)Language.ValStr(TextRead(186, 1, 55, 1), parent.parent.parent.v_Linia_OPER.FormatLinia_wydruku);
+      parent.parent.parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 1, 9, 1), parent.parent.parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+      parent.parent.parent.v_Linia_OPER.Linia_wydruku = Language.ValStr(TextRead(186, 1, 55, 1), parent.parent.parent.v_Linia_OPER.FormatLinia_wydruku);
       parent.tableROB_KASTRA.SyZak.SY_zakladu_Z_String = TextRead(7, 2, 3, 1);
-      parent.tableAMSZaklLink88.NaZak = (string)Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
+      parent.tableAMSZaklLink88.NaZak = Language.ValStr(TextRead(11, 2, 30, 1), parent.tableAMSZaklLink88.FormatNaZak);
       parent.tableROB_KASTRA.SyStan.Konto_anal__String = TextRead(53, 2, 7, 1);
-      parent.tableAMStanKoszLink94.NaStan = (string)Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
+      parent.tableAMStanKoszLink94.NaStan = Language.ValStr(TextRead(61, 2, 30, 1), parent.tableAMStanKoszLink94.FormatNaStan);
       parent.tableROB_KASTRA.SyMod.Konto_anal__String = TextRead(102, 2, 7, 1);
-      parent.tableAMSMOdLink102.NaMOd = (string)Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
+      parent.tableAMSMOdLink102.NaMOd = Language.ValStr(TextRead(110, 2, 30, 1), parent.tableAMSMOdLink102.FormatNaMOd);
     }
   }
 }

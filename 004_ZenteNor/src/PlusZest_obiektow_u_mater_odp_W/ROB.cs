@@ -1262,7 +1262,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W {
     private void recordInitControl_Validated(object sender, EventArgs e) {
       // The flow runs only when focus arrives from a different control, so repeated validation of
       // this control does not run it twice.
-      if ((Control)executionControl.PreviousControl != sender) {
+      if (executionControl.PreviousControl != sender) {
         executionControl.PreviousControl = sender as Control;
         executionControl.CurrentControl = ActiveControl;
         executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);

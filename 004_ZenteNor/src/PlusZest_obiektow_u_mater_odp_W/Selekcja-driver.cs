@@ -30,7 +30,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         protected override void Generate(OutputRecord record) {
             // Each record carries its line text as element 0 of an object array. Any other data
             // type fails on this cast.
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -54,7 +54,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -77,7 +77,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -100,7 +100,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -123,7 +123,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -146,7 +146,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -169,7 +169,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
         }
 
         override public void Read() {
@@ -194,9 +194,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
-            TextField(0, 1, 272, 1, (string) ((object[]) record.Data)[1]);
-            TextField(0, 2, 272, 1, (string) ((object[]) record.Data)[2]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
+            TextField(0, 1, 272, 1, (string) record.Data[1]);
+            TextField(0, 2, 272, 1, (string) record.Data[2]);
         }
 
         override public void Read() {
@@ -222,9 +222,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
-            TextField(0, 1, 270, 1, (string) ((object[]) record.Data)[1]);
-            TextField(271, 1, 1, 1, (string) ((object[]) record.Data)[2]);
+            TextField(0, 0, 272, 1, (string) record.Data[0]);
+            TextField(0, 1, 270, 1, (string) record.Data[1]);
+            TextField(271, 1, 1, 1, (string) record.Data[2]);
         }
 
         override public void Read() {

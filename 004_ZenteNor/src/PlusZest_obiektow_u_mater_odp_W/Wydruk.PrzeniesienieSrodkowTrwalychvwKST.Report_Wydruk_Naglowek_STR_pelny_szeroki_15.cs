@@ -33,7 +33,7 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			object[] data = (object[])record.Data;
+			object[] data = record.Data;
 			TextField(0, 0, 272, 1, (string)data[0]);     
 			TextField(0, 1, 9, 1, (string)data[1]);     
 			TextField(0, 2, 6, 1, "Zakład");     

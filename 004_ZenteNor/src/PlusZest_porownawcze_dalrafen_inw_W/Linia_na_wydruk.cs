@@ -42,7 +42,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
   }
   private void RowInitialize()
   {
-    ProgPlusCentruj_tekst_PROC = (IPlusCentruj_tekst_PROC)ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>(this);
+    ProgPlusCentruj_tekst_PROC = ClassRepository.Repository.Provide<IPlusCentruj_tekst_PROC>(this);
     // Linia_wydruku is overwritten with the centred text. Callers reading it later get the padded
     // form.
     ProgPlusCentruj_tekst_PROC.Run(parent.parent.parent.parent.v_linia.Linia_wydruku,parent.parent.parent.parent.P_szerokosc_wydruku);

@@ -57,9 +57,9 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
             {
                 // The incoming value is normalised before it is compared, so assigning the same
                 // code again sets no dirty flag and raises no update event.
-                if (this.field_PAR_Co != Language.ZeroStr((String)value, format_PAR_Co))
+                if (this.field_PAR_Co != Language.ZeroStr(value, format_PAR_Co))
                 {
-                    this.field_PAR_Co = Language.ZeroStr((String)value, format_PAR_Co);
+                    this.field_PAR_Co = Language.ZeroStr(value, format_PAR_Co);
                     this.isDirty_PAR_Co = true;
                     if (eventUpdate_PAR_Co != null)
                         eventUpdate_PAR_Co(this, null);

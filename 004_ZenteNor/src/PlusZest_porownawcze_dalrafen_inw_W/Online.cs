@@ -992,7 +992,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 			EditVE_M_c_obr_Miesiac.SetValueIfDifferent(monthValue);
 			EditVE_Naz_m_ca_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
 			string monthName;
-			monthName = (string)VE_Naz_m_ca.Nazwa_miesiaca;
+			monthName = VE_Naz_m_ca.Nazwa_miesiaca;
 			EditVE_Naz_m_ca_Nazwa_miesiaca.SetTextIfDifferent(monthName);
 			EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 			decimal yearValue;
@@ -1000,11 +1000,11 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 			EditVE_Rok_Rok.SetValueIfDifferent(yearValue);
 			EditqPoleOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
 			string fieldFrom;
-			fieldFrom = (string)qPoleOD.SySlownik;
+			fieldFrom = qPoleOD.SySlownik;
 			EditqPoleOD_SySlownik.SetTextIfDifferent(fieldFrom);
 			EditqPoleDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
 			string fieldTo;
-			fieldTo = (string)qPoleDO.SySlownik;
+			fieldTo = qPoleDO.SySlownik;
 			EditqPoleDO_SySlownik.SetTextIfDifferent(fieldTo);
 			EditqZakOD_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 			decimal plantFrom;
@@ -1022,7 +1022,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 			decimal krstTo;
 			krstTo = (decimal)qKRSTDO.KRST;
 			EditqKRSTDO_KRST.SetValueIfDifferent(krstTo);
-			RadioPanelVE_Porzadek.Value = (string)VE_Porzadek;
+			RadioPanelVE_Porzadek.Value = VE_Porzadek;
 			CheckBoxVE_NalowekNaStr_Tak_Nie_P.Checked = VE_NalowekNaStr.Tak_Nie_P;
 			CheckBoxVE_PodkrPozycje_Tak_Nie_P.Checked = VE_PodkrPozycje.Tak_Nie_P;
 			CheckBoxVE_Tylko_roznice_Tak_Nie_P.Checked = VE_Tylko_roznice.Tak_Nie_P;

@@ -243,14 +243,14 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
       // Each bound is passed through the picture routine with the WzorNrInw pattern. The routine
       // may return changed inputs, so the index and the pattern are written back before the
       // formatted text is stored in v_pic_1 or v_pic_2.
-      ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+      ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
       ProgPlusiPicture_PROC.Run(parent.parent.parent.P_NrInw_od.S_Indeks,parent.parent.parent.tableAMParAmorLink62.WzorNrInw,v_pic_1);
       parent.parent.parent.P_NrInw_od.S_Indeks = ProgPlusiPicture_PROC.PAR_VAR;
       parent.parent.parent.tableAMParAmorLink62.WzorNrInw = ProgPlusiPicture_PROC.PAR_PIC;
       v_pic_1 = ProgPlusiPicture_PROC.RET_STRING;
       // A fresh routine instance is fetched for the upper bound. Only the last one stays in
       // ProgPlusiPicture_PROC for Terminate and CloseForm.
-      ProgPlusiPicture_PROC = (IPlusiPicture_PROC)ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
+      ProgPlusiPicture_PROC = ClassRepository.Repository.Provide<IPlusiPicture_PROC>(this);
       ProgPlusiPicture_PROC.Run(parent.parent.parent.P_NrInw_do.S_Indeks,parent.parent.parent.tableAMParAmorLink62.WzorNrInw,v_pic_2);
       parent.parent.parent.P_NrInw_do.S_Indeks = ProgPlusiPicture_PROC.PAR_VAR;
       parent.parent.parent.tableAMParAmorLink62.WzorNrInw = ProgPlusiPicture_PROC.PAR_PIC;

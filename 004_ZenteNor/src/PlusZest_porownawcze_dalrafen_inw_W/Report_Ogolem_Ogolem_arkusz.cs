@@ -30,21 +30,21 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W {
             // text [45]; "Ogółem arkusz"; 13 size "Ogółem arkusz"
             TextField(45, 0, 13, 1, "Ogółem arkusz");
             // text [86]; _Ilo_ks_DALRAFEN; 5 size "#####"
-            TextField(86, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Right );
+            TextField(86, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Right );
             // text [92]; _Ilo_spis_DALRAFEN; 5 size "#####"
-            TextField(92, 0, 5, 1, (String)((object[])record.Data)[1], HorizontalAlign.Right );
+            TextField(92, 0, 5, 1, (String)record.Data[1], HorizontalAlign.Right );
             // text [97]; _War_ks_DALRAFEN; 15 size "N#########.##C"
-            TextField(97, 0, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.Right );
+            TextField(97, 0, 15, 1, (String)record.Data[2], HorizontalAlign.Right );
             // text [112]; _Nie_ilo_DALRAFEN; 6 size "N#####"
-            TextField(112, 0, 6, 1, (String)((object[])record.Data)[3], HorizontalAlign.Right );
+            TextField(112, 0, 6, 1, (String)record.Data[3], HorizontalAlign.Right );
             // text [118]; _Nie_war_DALRAFEN; 15 size "N#########.##C"
-            TextField(118, 0, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.Right );
+            TextField(118, 0, 15, 1, (String)record.Data[4], HorizontalAlign.Right );
             // text [134]; _Nad_ilo_DALRAFEN; 5 size "#####"
-            TextField(134, 0, 5, 1, (String)((object[])record.Data)[5], HorizontalAlign.Right );
+            TextField(134, 0, 5, 1, (String)record.Data[5], HorizontalAlign.Right );
             // text [139]; _Nad_war_DALRAFEN; 15 size "N#########.##C"
-            TextField(139, 0, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.Right );
+            TextField(139, 0, 15, 1, (String)record.Data[6], HorizontalAlign.Right );
             // text [0]; ; 272 size
-            TextField(0, 1, 272, 1, (String)((object[])record.Data)[7]);
+            TextField(0, 1, 272, 1, (String)record.Data[7]);
         }
     
         /// <summary>

@@ -29,21 +29,21 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W {
             // text [45]; "Ogółem wydruk"; 13 size "Ogółem wydruk"
             TextField(45, 0, 13, 1, "Ogółem wydruk");
             // text [86]; _Ilo_ks_WYDR; 5 size "#####"
-            TextField(86, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Right );
+            TextField(86, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Right );
             // text [92]; _Ilo_spis_WYDR; 5 size "#####"
-            TextField(92, 0, 5, 1, (String)((object[])record.Data)[1], HorizontalAlign.Right );
+            TextField(92, 0, 5, 1, (String)record.Data[1], HorizontalAlign.Right );
             // text [97]; _War_ks_WYDR; 15 size "N#########.##C"
-            TextField(97, 0, 15, 1, (String)((object[])record.Data)[2], HorizontalAlign.Right );
+            TextField(97, 0, 15, 1, (String)record.Data[2], HorizontalAlign.Right );
             // text [112]; _Nie_ilo_WYDR; 6 size "N#####"
-            TextField(112, 0, 6, 1, (String)((object[])record.Data)[3], HorizontalAlign.Right );
+            TextField(112, 0, 6, 1, (String)record.Data[3], HorizontalAlign.Right );
             // text [118]; _Nie_war_WYDR; 15 size "N#########.##C"
-            TextField(118, 0, 15, 1, (String)((object[])record.Data)[4], HorizontalAlign.Right );
+            TextField(118, 0, 15, 1, (String)record.Data[4], HorizontalAlign.Right );
             // text [134]; _Nad_ilo_WYDR; 5 size "#####"
-            TextField(134, 0, 5, 1, (String)((object[])record.Data)[5], HorizontalAlign.Right );
+            TextField(134, 0, 5, 1, (String)record.Data[5], HorizontalAlign.Right );
             // text [139]; _Nad_war_WYDR; 15 size "N#########.##C"
-            TextField(139, 0, 15, 1, (String)((object[])record.Data)[6], HorizontalAlign.Right );
+            TextField(139, 0, 15, 1, (String)record.Data[6], HorizontalAlign.Right );
             // text [0]; ; 272 size
-            TextField(0, 1, 272, 1, (String)((object[])record.Data)[7]);
+            TextField(0, 1, 272, 1, (String)record.Data[7]);
         }
     
         /// <summary>

@@ -26,7 +26,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -58,7 +58,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -90,7 +90,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -122,7 +122,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -154,7 +154,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -186,7 +186,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()
@@ -218,7 +218,7 @@ namespace ZenteNor.PlusZest_porownawcze_dalrafen_inw_W
 
     protected override void Generate(OutputRecord record)
     {
-      TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+      TextField(0, 0, 272, 1, (string)record.Data[0]);
     }
 
     public override void Read()

@@ -62,7 +62,7 @@ namespace ZenteNor.PlusiNazwa_ROB_losowy {
             }
         }
         private void RowInitialize() {
-            ProgDaj_sciezke_TEMPSystem_PROC = (IDaj_sciezke_TEMPSystem_PROC) ClassRepository.Repository.Provide<IDaj_sciezke_TEMPSystem_PROC>(this);
+            ProgDaj_sciezke_TEMPSystem_PROC = ClassRepository.Repository.Provide<IDaj_sciezke_TEMPSystem_PROC>(this);
             // The temp path is read first, because Append_0 and Dodaj_NR run after it and may rely
             // on it.
             ProgDaj_sciezke_TEMPSystem_PROC.Run(data_v_k_temp.Pelny_plik);

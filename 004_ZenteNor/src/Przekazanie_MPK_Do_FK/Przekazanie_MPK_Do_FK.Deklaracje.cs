@@ -35,11 +35,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_Blokada_OK, (string)"X");
+				return Language.Str((object)this.v_Blokada_OK, "X");
 			}
 			set
 			{
-				this.v_Blokada_OK = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_Blokada_OK = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_1_zaklad, (string)"X");
+				return Language.Str((object)this.v_1_zaklad, "X");
 			}
 			set
 			{
-				this.v_1_zaklad = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_1_zaklad = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -103,11 +103,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_sa_w_rozkosz_niep, (string)"X");
+				return Language.Str((object)this.v_sa_w_rozkosz_niep, "X");
 			}
 			set
 			{
-				this.v_sa_w_rozkosz_niep = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_sa_w_rozkosz_niep = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -137,11 +137,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_sa_w_rozkosz, (string)"X");
+				return Language.Str((object)this.v_sa_w_rozkosz, "X");
 			}
 			set
 			{
-				this.v_sa_w_rozkosz = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_sa_w_rozkosz = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -171,11 +171,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.vs_WieleZdarzen, (string)"X");
+				return Language.Str((object)this.vs_WieleZdarzen, "X");
 			}
 			set
 			{
-				this.vs_WieleZdarzen = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.vs_WieleZdarzen = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -205,11 +205,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_kontrole, (string)"X");
+				return Language.Str((object)this.v_kontrole, "X");
 			}
 			set
 			{
-				this.v_kontrole = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_kontrole = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			}
 			set
 			{
-				value = Language.ZeroStr(value, (string)"XXXXXXX");
+				value = Language.ZeroStr(value, "XXXXXXX");
 				if (this.field_vButtonOK != value)
 				{
 					this.field_vButtonOK = value;

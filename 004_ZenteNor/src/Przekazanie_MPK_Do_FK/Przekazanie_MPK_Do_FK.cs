@@ -19,56 +19,56 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		/// mask must be made in all of them. Otherwise the stored value, the setter's comparison
 		/// and the displayed text stop agreeing.
 		/// </summary>
-		private const string format_v_jest_zaklad = (string)"X";
+		private const string format_v_jest_zaklad = "X";
 
 		/// <summary>
 		/// This is the four-position numeric mask for the ledger period number. vOkresO_String
 		/// formats and parses with the same mask.
 		/// </summary>
-		private const string format_vOkresO = (string)"####";
+		private const string format_vOkresO = "####";
 
-		private const string format_v_rejestr = (string)"UUUU";
+		private const string format_v_rejestr = "UUUU";
 
-		private const string format_v_jest_rejest = (string)"X";
+		private const string format_v_jest_rejest = "X";
 
 		/// <summary>
 		/// Thirty positions are allowed for the deductible settlement account. v_NKUP uses the same
 		/// width, so both account fields accept equally long numbers.
 		/// </summary>
-		private const string format_v_SKUP = (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private const string format_v_jest_konto_SKUP = (string)"X";
+		private const string format_v_SKUP = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_v_jest_konto_SKUP = "X";
 
-		private const string format_v0_urzadzenia_SKUP = (string)"X";
+		private const string format_v0_urzadzenia_SKUP = "X";
 
-		private const string format_v_NKUP = (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private const string format_v_jest_konto_NKUP = (string)"X";
+		private const string format_v_NKUP = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_v_jest_konto_NKUP = "X";
 
-		private const string format_v0_urzadzenia_NKUP = (string)"X";
-		private const string format_v_amort = (string)"X";
+		private const string format_v0_urzadzenia_NKUP = "X";
+		private const string format_v_amort = "X";
 
-		private const string format_v_odp = (string)"X";
+		private const string format_v_odp = "X";
 
-		private const string format_v_Bledy = (string)"X";
+		private const string format_v_Bledy = "X";
 		/// <summary>
 		/// Three positions are used for the transfer count, one fewer than the period mask.
 		/// </summary>
-		private const string format_v_IlePrzekazan = (string)"###";
+		private const string format_v_IlePrzekazan = "###";
 
-		private const string format_v_Blokada_OK = (string)"X";
-		private const string format_v_1_zaklad = (string)"X";
+		private const string format_v_Blokada_OK = "X";
+		private const string format_v_1_zaklad = "X";
 
-		private const string format_v_sa_w_rozkosz_niep = (string)"X";
+		private const string format_v_sa_w_rozkosz_niep = "X";
 
-		private const string format_v_sa_w_rozkosz = (string)"X";
+		private const string format_v_sa_w_rozkosz = "X";
 
-		private const string format_vs_WieleZdarzen = (string)"X";
+		private const string format_vs_WieleZdarzen = "X";
 
-		private const string format_v_kontrole = (string)"X";
+		private const string format_v_kontrole = "X";
 
 		/// <summary>
 		/// Seven positions are used for the value held in field_vButtonOK.
 		/// </summary>
-		private const string format_vButtonOK = (string)"XXXXXXX";
+		private const string format_vButtonOK = "XXXXXXX";
 		public RalsaDex.TableAMParAmor tableAMParAmorLink2;
 
 		public RalsaDex.TableAMSZakl tableAMSZaklLink24;
@@ -491,7 +491,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -527,11 +527,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			{
 				// This is the text form of the flag using the one-position "X" mask. The setter
 				// parses back through the same mask, so both directions must keep it.
-				return Language.Str((object)this.v_jest_zaklad, (string)"X");
+				return Language.Str((object)this.v_jest_zaklad, "X");
 			}
 			set
 			{
-				this.v_jest_zaklad = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_jest_zaklad = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"####";
+				return "####";
 			}
 		}
 
@@ -596,13 +596,13 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str(this.vOkresO, (string)"####");
+				return Language.Str(this.vOkresO, "####");
 			}
 			set
 			{
 				// Parsing goes through the vOkresO setter, so a parsed value equal to the current
 				// period raises no change event.
-				this.vOkresO = Language.ValInt(value, (string)"####", (string[])null, 0);
+				this.vOkresO = Language.ValInt(value, "####", (string[])null, 0);
 			}
 		}
 
@@ -628,7 +628,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"UUUU";
+				return "UUUU";
 			}
 		}
 
@@ -644,9 +644,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 				// The incoming text is normalised with the "UUUU" mask before the comparison. A
 				// value that normalises to the current one counts as unchanged, and the setter
 				// stores only normalised text.
-				if (this.field_v_rejestr != Language.ZeroStr(value, (string)"UUUU"))
+				if (this.field_v_rejestr != Language.ZeroStr(value, "UUUU"))
 				{
-					this.field_v_rejestr = Language.ZeroStr(value, (string)"UUUU");
+					this.field_v_rejestr = Language.ZeroStr(value, "UUUU");
 					this.isDirty_v_rejestr = true;
 					if (this.changed_v_rejestr != null)
 					{
@@ -660,7 +660,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -690,11 +690,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_jest_rejest, (string)"X");
+				return Language.Str((object)this.v_jest_rejest, "X");
 			}
 			set
 			{
-				this.v_jest_rejest = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_jest_rejest = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -720,7 +720,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+				return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 			}
 		}
 
@@ -735,9 +735,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			{
 				// This uses the same normalise-then-compare as v_rejestr, with the thirty-position
 				// account mask.
-				if (this.field_v_SKUP != Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+				if (this.field_v_SKUP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 				{
-					this.field_v_SKUP = Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+					this.field_v_SKUP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					this.isDirty_v_SKUP = true;
 					if (this.changed_v_SKUP != null)
 					{
@@ -751,7 +751,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -781,11 +781,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_jest_konto_SKUP, (string)"X");
+				return Language.Str((object)this.v_jest_konto_SKUP, "X");
 			}
 			set
 			{
-				this.v_jest_konto_SKUP = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_jest_konto_SKUP = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -802,7 +802,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -832,11 +832,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v0_urzadzenia_SKUP, (string)"X");
+				return Language.Str((object)this.v0_urzadzenia_SKUP, "X");
 			}
 			set
 			{
-				this.v0_urzadzenia_SKUP = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v0_urzadzenia_SKUP = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -844,7 +844,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+				return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 			}
 		}
 
@@ -859,9 +859,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			{
 				// This uses the same normalise-then-compare as v_SKUP, for the non-deductible
 				// account.
-				if (this.field_v_NKUP != Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+				if (this.field_v_NKUP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 				{
-					this.field_v_NKUP = Language.ZeroStr(value, (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+					this.field_v_NKUP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					this.isDirty_v_NKUP = true;
 					if (this.changed_v_NKUP != null)
 					{
@@ -875,7 +875,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -905,11 +905,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_jest_konto_NKUP, (string)"X");
+				return Language.Str((object)this.v_jest_konto_NKUP, "X");
 			}
 			set
 			{
-				this.v_jest_konto_NKUP = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_jest_konto_NKUP = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -917,7 +917,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -947,11 +947,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v0_urzadzenia_NKUP, (string)"X");
+				return Language.Str((object)this.v0_urzadzenia_NKUP, "X");
 			}
 			set
 			{
-				this.v0_urzadzenia_NKUP = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v0_urzadzenia_NKUP = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -959,7 +959,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -974,9 +974,9 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			{
 				// The value is normalised with the one-position mask, the same one used when the
 				// field is initialised.
-				if (this.field_v_amort != Language.ZeroStr(value, (string)"X"))
+				if (this.field_v_amort != Language.ZeroStr(value, "X"))
 				{
-					this.field_v_amort = Language.ZeroStr(value, (string)"X");
+					this.field_v_amort = Language.ZeroStr(value, "X");
 					this.isDirty_v_amort = true;
 					if (this.changed_v_amort != null)
 					{
@@ -1008,7 +1008,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -1038,11 +1038,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_odp, (string)"X");
+				return Language.Str((object)this.v_odp, "X");
 			}
 			set
 			{
-				this.v_odp = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_odp = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -1050,7 +1050,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"X";
+				return "X";
 			}
 		}
 
@@ -1080,11 +1080,11 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return Language.Str((object)this.v_Bledy, (string)"X");
+				return Language.Str((object)this.v_Bledy, "X");
 			}
 			set
 			{
-				this.v_Bledy = Language.ValBool(value, (string)"X", (string[])null, false);
+				this.v_Bledy = Language.ValBool(value, "X", (string[])null, false);
 			}
 		}
 
@@ -1092,7 +1092,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 		{
 			get
 			{
-				return (string)"###";
+				return "###";
 			}
 		}
 
@@ -1143,22 +1143,22 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			// Starting from ZeroStr of an empty string puts the initial value in the same
 			// normalised form the setter compares against. Assigning an empty value later is
 			// therefore not seen as a change and does not set the dirty flag.
-			this.field_v_rejestr = Language.ZeroStr((string)"", (string)"UUUU");
+			this.field_v_rejestr = Language.ZeroStr("", "UUUU");
 			this.data_v_data_dok_fk = new RalsaDex.DataData();
 			this.data_v_tresc = new RalsaDex.DataTresc();
-			this.field_v_SKUP = Language.ZeroStr((string)"", (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+			this.field_v_SKUP = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 			this.data_v_RD_Anal = new RalsaDex.DataRD_analityk_P();
-			this.field_v_NKUP = Language.ZeroStr((string)"", (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-			this.field_v_amort = Language.ZeroStr((string)"", (string)"X");
+			this.field_v_NKUP = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+			this.field_v_amort = Language.ZeroStr("", "X");
 			this.range_v_amort = new string[2]
 			{
-				(string)"Bilansową",
-				(string)"Podatkową"
+				"Bilansową",
+				"Podatkową"
 			};
 			this.data_v_plik_wydr = new RalsaDex.DataPelny_plik();
 			this.data_v_nr_kol = new RalsaDex.DataNr_kolejny();
 			this.data_vOK = new RalsaDex.DataTak_Nie_P();
-			this.field_vButtonOK = Language.ZeroStr((string)"", (string)"XXXXXXX");
+			this.field_vButtonOK = Language.ZeroStr("", "XXXXXXX");
 			// This is called only after every field above exists.
 			this.InitializeComponent();
 			this.RegisterFields();
@@ -1185,22 +1185,22 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
 			this.data_v_rok_FK_do = new RalsaDex.DataRok();
 			this.data_v_dowod = new RalsaDex.DataDowod();
 			this.data_vJestwFKDowNag = new RalsaDex.DataTak_Nie_P();
-			this.field_v_rejestr = Language.ZeroStr((string)"", (string)"UUUU");
+			this.field_v_rejestr = Language.ZeroStr("", "UUUU");
 			this.data_v_data_dok_fk = new RalsaDex.DataData();
 			this.data_v_tresc = new RalsaDex.DataTresc();
-			this.field_v_SKUP = Language.ZeroStr((string)"", (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+			this.field_v_SKUP = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 			this.data_v_RD_Anal = new RalsaDex.DataRD_analityk_P();
-			this.field_v_NKUP = Language.ZeroStr((string)"", (string)"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-			this.field_v_amort = Language.ZeroStr((string)"", (string)"X");
+			this.field_v_NKUP = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+			this.field_v_amort = Language.ZeroStr("", "X");
 			this.range_v_amort = new string[2]
 			{
-				(string)"Bilansową",
-				(string)"Podatkową"
+				"Bilansową",
+				"Podatkową"
 			};
 			this.data_v_plik_wydr = new RalsaDex.DataPelny_plik();
 			this.data_v_nr_kol = new RalsaDex.DataNr_kolejny();
 			this.data_vOK = new RalsaDex.DataTak_Nie_P();
-			this.field_vButtonOK = Language.ZeroStr((string)"", (string)"XXXXXXX");
+			this.field_vButtonOK = Language.ZeroStr("", "XXXXXXX");
 			this.InitializeComponent();
 			// The parent is assigned after InitializeComponent but before RegisterFields.
 			// RegisterFields therefore already sees it, while InitializeComponent still sees null.

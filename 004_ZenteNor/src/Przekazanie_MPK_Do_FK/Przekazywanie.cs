@@ -180,12 +180,12 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
         /// </summary>
         private void RowInitialize()
         {
-            ProgPlusiInfo_roczne_PROC = (ZenteNor.AllPrograms.IPlusiInfo_roczne_PROC)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiInfo_roczne_PROC>(this));
+            ProgPlusiInfo_roczne_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiInfo_roczne_PROC>(this);
             // The key glues fixed-width pieces with no separators, so every piece must keep its
             // mask width for the text to stay aligned. For example, year 2023 with "#4" and month
             // 5 with "#2" give 4 and 2 characters.
             ProgPlusiInfo_roczne_PROC.Run("AM-DOFK", Language.Str(parent.tableAMParAmorLink2.ROK, "#4") + Language.Str(parent.tableAMParAmorLink2.MIES, "#2") + Language.Str(parent.v_rok_koszty.Rok, "#4") + Language.Str(parent.v_m_c_koszty.Miesiac, "#2") + Language.Str(parent.tableAMParAmorLink2.ROK, "#4") + Language.Str(parent.tableAMParAmorLink2.MIES, "#2") + Language.Str(parent.v_rok_FK_do.Rok, "#4") + Language.Str(parent.v_m_c_FK_do.Miesiac, "2") + Language.Str(parent.v_zaklad_od.S_Kod, "#3") + Language.Str(parent.v_zaklad_do.S_Kod, "#3") + parent.v_dowod.Dowod + parent.v_rejestr + Dates.DateToString(parent.v_data_dok_fk.Data, "DD/MM/YYYY"), "", Language.Str(parent.v_rok_koszty.Rok, "#4") + Language.Str(parent.v_m_c_koszty.Miesiac, "#2") + Language.Str(parent.v_zaklad_od.S_Kod, "#3P0Z0") + Language.Str(parent.v_zaklad_do.S_Kod, "#3P0Z0"), Language.Str(parent.v_rok_FK_do.Rok, "#4") + Language.Str(parent.v_m_c_FK_do.Miesiac, "#2") + parent.v_dowod.Dowod, "D");
-            ProgPlusTworzenie_MPK_do_FK_FK = (ZenteNor.AllPrograms.IPlusTworzenie_MPK_do_FK_FK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusTworzenie_MPK_do_FK_FK>(this));
+            ProgPlusTworzenie_MPK_do_FK_FK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusTworzenie_MPK_do_FK_FK>(this);
             // The callee may change year, month, plant range and the SKUP/NKUP values; the parent
             // copies them back at once.
             ProgPlusTworzenie_MPK_do_FK_FK.Run(parent.v_Rok_S.Rok, parent.v_rok_koszty.Rok, parent.v_m_c_koszty.Miesiac, parent.v_zaklad_od.S_Kod, parent.v_zaklad_do.S_Kod, parent.v_SKUP, parent.v_NKUP);
@@ -199,14 +199,14 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
             // The user name is upper-cased before comparison, so any casing of INFRA matches.
             if (Strings.StrEquals(KMPRuntime.Auth.Users.User(0).ToUpper(), "INFRA"))
             {
-                ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this));
+                ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
                 ProgPlusiKomunikat_Plus_zabezp_.Run("Sprawdz MPKdoFK (PrzekazanieMPKdoFK.4)");
             }
-            ProgP_Zapis_kroku_dokumentTRANS = (ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS>(this));
+            ProgP_Zapis_kroku_dokumentTRANS = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IP_Zapis_kroku_dokumentTRANS>(this);
             // "FKZ" plus this fixed-width key identifies the step. The date here uses dots, while
             // the run log above uses slashes.
             ProgP_Zapis_kroku_dokumentTRANS.Run("FKZ" + Language.Str(parent.v_rok_koszty.Rok, "#4") + Language.Str(parent.v_m_c_koszty.Miesiac, "#2") + Language.Str(parent.v_zaklad_od.S_Kod, "#3P0Z0") + Language.Str(parent.v_zaklad_do.S_Kod, "#3P0Z0") + Language.Str(parent.v_rok_koszty.Rok, "#4") + Language.Str(parent.v_m_c_koszty.Miesiac, "#2") + parent.v_dowod.Dowod + parent.v_rejestr + Dates.DateToString(parent.v_data_dok_fk.Data, "DD.MM.YYYY") + Language.Str(parent.v_Rok_S.Rok, "#4"));
-            ProgPlusPotwierdzenie_rozdzielnikaFK = (ZenteNor.AllPrograms.IPlusPotwierdzenie_rozdzielnikaFK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusPotwierdzenie_rozdzielnikaFK>(this));
+            ProgPlusPotwierdzenie_rozdzielnikaFK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusPotwierdzenie_rozdzielnikaFK>(this);
             ProgPlusPotwierdzenie_rozdzielnikaFK.Run(parent.v_rok_koszty.Rok, parent.v_m_c_koszty.Miesiac, parent.v_zaklad_od.S_Kod, parent.v_zaklad_do.S_Kod);
             parent.v_rok_koszty.Rok = ProgPlusPotwierdzenie_rozdzielnikaFK.PAR_Rok.Rok;
             parent.v_m_c_koszty.Miesiac = ProgPlusPotwierdzenie_rozdzielnikaFK.PAR_Mc.Miesiac;
@@ -215,7 +215,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
             // A previous instance is terminated before a new one is provided, so repeated rows
             // never leave two description checks open.
             if (ProgSprawdz_XTPKOpis_NowaFK != null) ProgSprawdz_XTPKOpis_NowaFK.Terminate();
-            ProgSprawdz_XTPKOpis_NowaFK = (ZenteNor.AllPrograms.ISprawdz_XTPKOpis_NowaFK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ISprawdz_XTPKOpis_NowaFK>(this));
+            ProgSprawdz_XTPKOpis_NowaFK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ISprawdz_XTPKOpis_NowaFK>(this);
             // vOKXTPKOpis.Tak_Nie_P goes in and RET_OK comes back, so the result of this call
             // alone decides whether posting runs.
             ProgSprawdz_XTPKOpis_NowaFK.Run(parent.v_Rok_S.Rok, parent.vOkresO, vOKXTPKOpis.Tak_Nie_P);
@@ -226,7 +226,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
             // happen.
             if (vOKXTPKOpis.Tak_Nie_P == false)
             {
-                ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this));
+                ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
                 ProgPlusiKomunikat_Plus_zabezp_.Run(Strings.StrEquals(KMPRuntime.Auth.Users.User(0).ToUpper(), "INFRA") ? "Brak kont w XTPK Opis, ale zaksięguję dla INFRA" : "Brak kont w XTPK Opis");
             }
             // INFRA posts even without descriptions; every other user posts only when the check
@@ -234,7 +234,7 @@ namespace ZenteNor.Przekazanie_MPK_Do_FK
             if (vOKXTPKOpis.Tak_Nie_P == true || Strings.StrEquals(KMPRuntime.Auth.Users.User(0).ToUpper(), "INFRA"))
             {
                 if (ProgKsiegowanie_MPK_Do_FK_NowaFK != null) ProgKsiegowanie_MPK_Do_FK_NowaFK.Terminate();
-                ProgKsiegowanie_MPK_Do_FK_NowaFK = (ZenteNor.AllPrograms.IKsiegowanie_MPK_Do_FK_NowaFK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IKsiegowanie_MPK_Do_FK_NowaFK>(this));
+                ProgKsiegowanie_MPK_Do_FK_NowaFK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IKsiegowanie_MPK_Do_FK_NowaFK>(this);
                 // The posting step may rewrite every period, plant, document, register, date, text
                 // and period value, and all of them are copied back into the parent.
                 ProgKsiegowanie_MPK_Do_FK_NowaFK.Run(parent.v_Rok_S.Rok, parent.v_rok_koszty.Rok, parent.v_m_c_koszty.Miesiac, parent.v_rok_FK_do.Rok, parent.v_m_c_FK_do.Miesiac, parent.v_zaklad_od.S_Kod, parent.v_zaklad_do.S_Kod, parent.v_dowod.Dowod, parent.v_rejestr, parent.v_data_dok_fk.Data, parent.v_tresc.Tresc, parent.vOkresO);

@@ -174,8 +174,8 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
                 DataSource13tableAMNKaSTra.AddQuery("MiesiacMax", tableAMNKaSTraLink13.PrepareMiesiac(12));
                 DataSource13tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
                 DataSource13tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
-                DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
-                DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
+                DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
+                DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
                 DataSource13tableAMNKaSTra.ReinitSource();
             }
             if (DataSource13tableAMNKaSTra != null)
@@ -455,7 +455,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
             // The edit task starts from the current new class and new number, and whatever it
             // returns is written back. Assigning KRSTNew fires its update handler, which reloads
             // the 2018 class lookup.
-            TaskSprawdzenie.Run(tableKonw2018.KRSTNew, (string)tableKonw2018.NrInwNew);
+            TaskSprawdzenie.Run(tableKonw2018.KRSTNew, tableKonw2018.NrInwNew);
             tableKonw2018.KRSTNew = TaskSprawdzenie.RET_KRST;
             tableKonw2018.NrInwNew = TaskSprawdzenie.RET_NrInw;
             ProcessKeys(true);
@@ -465,7 +465,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
         public virtual void EventCustomKeyF4()
         {
             TaskSprawdzenie = Sprawdzenie.Provide(this);
-            TaskSprawdzenie.Run(tableKonw2018.KRSTNew, (string)tableKonw2018.NrInwNew);
+            TaskSprawdzenie.Run(tableKonw2018.KRSTNew, tableKonw2018.NrInwNew);
             tableKonw2018.KRSTNew = TaskSprawdzenie.RET_KRST;
             tableKonw2018.NrInwNew = TaskSprawdzenie.RET_NrInw;
             ProcessKeys(true);
@@ -744,8 +744,8 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
                     DataSource13tableAMNKaSTra.AddQuery("MiesiacMax", tableAMNKaSTraLink13.PrepareMiesiac(12));
                     DataSource13tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
                     DataSource13tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
-                    DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
-                    DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
+                    DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
+                    DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
                     DataSource13tableAMNKaSTra.ReinitSource();
                 }
                 if (DataSource13tableAMNKaSTra != null)
@@ -871,8 +871,8 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
                     DataSource13tableAMNKaSTra.AddQuery("MiesiacMax", tableAMNKaSTraLink13.PrepareMiesiac(12));
                     DataSource13tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
                     DataSource13tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink13.PrepareKRST((decimal)tableKonw2018.KRSTOld));
-                    DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
-                    DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw((string)tableKonw2018.NrInwOld));
+                    DataSource13tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
+                    DataSource13tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink13.PrepareNrInw(tableKonw2018.NrInwOld));
                     DataSource13tableAMNKaSTra.ReinitSource();
                 }
                 if (DataSource13tableAMNKaSTra != null)
@@ -1277,20 +1277,20 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
                 Decimal bind_KRSTOld = (decimal)tableKonw2018.KRSTOld;
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_KRSTOld.SetValueIfDifferent(bind_KRSTOld);
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_NrInwOld.ReadOnly = executionControl.IsSelectMode;
-                String bind_NrInwOld = (string)tableKonw2018.NrInwOld;
+                String bind_NrInwOld = tableKonw2018.NrInwOld;
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_NrInwOld.SetTextIfDifferent(bind_NrInwOld);
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_KRSTNew.ReadOnly = executionControl.IsSelectMode;
                 Decimal bind_KRSTNew = (decimal)tableKonw2018.KRSTNew;
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_KRSTNew.SetValueIfDifferent(bind_KRSTNew);
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_NrInwNew.ReadOnly = executionControl.IsSelectMode;
-                String bind_NrInwNew = (string)tableKonw2018.NrInwNew;
+                String bind_NrInwNew = tableKonw2018.NrInwNew;
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableKonw2018_NrInwNew.SetTextIfDifferent(bind_NrInwNew);
                 // "Tak" and three spaces have the same width, so the column keeps its width
                 // whether or not the flag is set.
                 String bind_Name = tableKonw2018.DefUzytkownika ? "Tak" : "   ";
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EditEmpty_Name.SetTextIfDifferent(bind_Name);
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableAMNKaSTraLink13_Nazwa.ReadOnly = executionControl.IsSelectMode;
-                String bind_Nazwa = (string)tableAMNKaSTraLink13.Nazwa;
+                String bind_Nazwa = tableAMNKaSTraLink13.Nazwa;
                 TablePrzydzial_NrInw_do_nowych_KST.SelectedRow.EdittableAMNKaSTraLink13_Nazwa.SetTextIfDifferent(bind_Nazwa);
             }
             Runtime.UpdateActiveControl(this);

@@ -110,13 +110,13 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
         decimal EdittableKonw2018_KRSTOldValue1235 = ((decimal)(this.Table.tableKonw2018.KRSTOld)) ;
         EdittableKonw2018_KRSTOld.SetValueIfDifferent(EdittableKonw2018_KRSTOldValue1235);
         EdittableKonw2018_NrInwOld.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableKonw2018_NrInwOldValue1236 = ((String)(this.Table.tableKonw2018.NrInwOld)) ;
+        String EdittableKonw2018_NrInwOldValue1236 = this.Table.tableKonw2018.NrInwOld ;
         EdittableKonw2018_NrInwOld.SetTextIfDifferent(EdittableKonw2018_NrInwOldValue1236);
         EdittableKonw2018_KRSTNew.ReadOnly = this.parentTask.executionControl.IsSelectMode;
         decimal EdittableKonw2018_KRSTNewValue1237 = ((decimal)(this.Table.tableKonw2018.KRSTNew)) ;
         EdittableKonw2018_KRSTNew.SetValueIfDifferent(EdittableKonw2018_KRSTNewValue1237);
         EdittableKonw2018_NrInwNew.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableKonw2018_NrInwNewValue1238 = ((String)(this.Table.tableKonw2018.NrInwNew)) ;
+        String EdittableKonw2018_NrInwNewValue1238 = this.Table.tableKonw2018.NrInwNew ;
         EdittableKonw2018_NrInwNew.SetTextIfDifferent(EdittableKonw2018_NrInwNewValue1238);
         // DefUzytkownika is shown as "Tak" or three spaces, never as a raw boolean. The blank is
         // three characters to fill the "XXX" mask. This field has no write-back in its Validated
@@ -124,7 +124,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
         String EditEmpty_NameValue1239 = this.Table.tableKonw2018.DefUzytkownika ? "Tak" : "   " ;
         EditEmpty_Name.SetTextIfDifferent(EditEmpty_NameValue1239);
         EdittableAMNKaSTraLink13_Nazwa.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-        String EdittableAMNKaSTraLink13_NazwaValue1240 = ((String)(this.Table.tableAMNKaSTraLink13.Nazwa)) ;
+        String EdittableAMNKaSTraLink13_NazwaValue1240 = this.Table.tableAMNKaSTraLink13.Nazwa ;
         EdittableAMNKaSTraLink13_Nazwa.SetTextIfDifferent(EdittableAMNKaSTraLink13_NazwaValue1240);
         this.Visible = true;
       }
@@ -219,7 +219,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
     {
       if ( this.parentTask.executionControl.BindControls && EdittableKonw2018_NrInwOld.Enabled && ! EdittableKonw2018_NrInwOld.ReadOnly && EdittableKonw2018_NrInwOld.IsUserModified )
       {
-        this.parentTask.tableKonw2018.NrInwOld = (String)(EdittableKonw2018_NrInwOld.Text);
+        this.parentTask.tableKonw2018.NrInwOld = EdittableKonw2018_NrInwOld.Text;
       }
       this.parentTask.executionControl.PreviousControl = EdittableKonw2018_NrInwOld;
       this.parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -263,7 +263,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
     {
       if ( this.parentTask.executionControl.BindControls && EdittableKonw2018_NrInwNew.Enabled && ! EdittableKonw2018_NrInwNew.ReadOnly && EdittableKonw2018_NrInwNew.IsUserModified )
       {
-        this.parentTask.tableKonw2018.NrInwNew = (String)(EdittableKonw2018_NrInwNew.Text);
+        this.parentTask.tableKonw2018.NrInwNew = EdittableKonw2018_NrInwNew.Text;
       }
       this.parentTask.executionControl.PreviousControl = EdittableKonw2018_NrInwNew;
       this.parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -305,7 +305,7 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
     {
       if ( this.parentTask.executionControl.BindControls && EdittableAMNKaSTraLink13_Nazwa.Enabled && ! EdittableAMNKaSTraLink13_Nazwa.ReadOnly && EdittableAMNKaSTraLink13_Nazwa.IsUserModified )
       {
-        this.parentTask.tableAMNKaSTraLink13.Nazwa = (String)(EdittableAMNKaSTraLink13_Nazwa.Text);
+        this.parentTask.tableAMNKaSTraLink13.Nazwa = EdittableAMNKaSTraLink13_Nazwa.Text;
       }
       this.parentTask.executionControl.PreviousControl = EdittableAMNKaSTraLink13_Nazwa;
       this.parentTask.executionControl.CurrentControl = this.ActiveControl;

@@ -102,19 +102,19 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 				EdittableROB_Rozkosz_AmBil_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// The amount fields are cast to decimal for the editor. On the way back the
 				// Validated handlers assign Value without a cast.
-				decimal v15 = (decimal)Table.tableROB_Rozkosz.AmBil.S_Kwota;
+				decimal v15 = Table.tableROB_Rozkosz.AmBil.S_Kwota;
 				EdittableROB_Rozkosz_AmBil_S_Kwota.SetValueIfDifferent(v15);
 				
 				EdittableROB_Rozkosz_AmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v17 = (decimal)Table.tableROB_Rozkosz.AmPod.S_Kwota;
+				decimal v17 = Table.tableROB_Rozkosz.AmPod.S_Kwota;
 				EdittableROB_Rozkosz_AmPod_S_Kwota.SetValueIfDifferent(v17);
 				
 				EdittableROB_Rozkosz_AmNKUP_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v19 = (decimal)Table.tableROB_Rozkosz.AmNKUP.S_Kwota;
+				decimal v19 = Table.tableROB_Rozkosz.AmNKUP.S_Kwota;
 				EdittableROB_Rozkosz_AmNKUP_S_Kwota.SetValueIfDifferent(v19);
 				
 				EdittableROB_Rozkosz_WartPolis_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v21 = (decimal)Table.tableROB_Rozkosz.WartPolis.S_Kwota;
+				decimal v21 = Table.tableROB_Rozkosz.WartPolis.S_Kwota;
 				EdittableROB_Rozkosz_WartPolis_S_Kwota.SetValueIfDifferent(v21);
 				
 				EdittableROB_Rozkosz_MPKKlucz.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -122,11 +122,11 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 				EdittableROB_Rozkosz_MPKKlucz.SetTextIfDifferent(v23);
 				
 				EdittableROB_Rozkosz_Kol8_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v25 = (decimal)Table.tableROB_Rozkosz.Kol8.S_Kwota;
+				decimal v25 = Table.tableROB_Rozkosz.Kol8.S_Kwota;
 				EdittableROB_Rozkosz_Kol8_S_Kwota.SetValueIfDifferent(v25);
 				
 				EdittableROB_Rozkosz_Kol9_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal v27 = (decimal)Table.tableROB_Rozkosz.Kol9.S_Kwota;
+				decimal v27 = Table.tableROB_Rozkosz.Kol9.S_Kwota;
 				EdittableROB_Rozkosz_Kol9_S_Kwota.SetValueIfDifferent(v27);
 				
 				// Made visible only after every editor has been filled, so a row never appears

@@ -447,7 +447,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 				// Focus goes back to the last field before the zoom key is queued, so the lookup
 				// opens for that field and not for the button. When PreviousControl is null the
 				// key is still sent, with focus left where it is.
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			// Reentry is set after the focus call, so the flow treats coming back to the field as
 			// re-entry and not as a new move.
@@ -481,7 +481,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		{
 			if(executionControl.PreviousControl != null)
 			{
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);
@@ -532,7 +532,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		{
 			if(executionControl.PreviousControl != null)
 			{
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);
@@ -561,7 +561,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		{
 			if(executionControl.PreviousControl != null)
 			{
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);
@@ -611,7 +611,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		{
 			if(executionControl.PreviousControl != null)
 			{
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);
@@ -640,7 +640,7 @@ namespace ZenteNor.QuadaLio_ksg_kosztow_amortyz_W_
 		{
 			if(executionControl.PreviousControl != null)
 			{
-				KMPRuntime.Lang.Runtime.Focus((System.Windows.Forms.Control) executionControl.PreviousControl);
+				KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
 			}
 			executionControl.SetReentryToPreviousControl();
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventZoom);

@@ -176,7 +176,7 @@ public partial class Online : Form {
     executionControl.BindControls = false;
 
 VE_M_c_obr.Miesiac = parent.P_mc.Miesiac;
-ProgPlusiDaj_nazwe_miesiaca_nr = (ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
+ProgPlusiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiDaj_nazwe_miesiaca_nr>(this);
 // The month name lookup may also normalize the month number, so both the number and the name are
 // read back from the called program.
 ProgPlusiDaj_nazwe_miesiaca_nr.Run(VE_M_c_obr.Miesiac, VE_Naz_m_ca.Nazwa_miesiaca, true);
@@ -295,7 +295,7 @@ ProcessKeys(true);    // RowFinalize
 
 public virtual void EventCustomActivationUser_Action_20()
   {
-  ProgNacisnietoButtonOK = (ZenteNor.AllPrograms.INacisnietoButtonOK) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
+  ProgNacisnietoButtonOK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INacisnietoButtonOK>(this);
   // The OK program receives the current flag and returns the value to keep; TaskFinalize uses this
   // flag to decide whether values go back to the caller.
   ProgNacisnietoButtonOK.Run(vOK.Tak_Nie_P);
@@ -306,7 +306,7 @@ public virtual void EventCustomActivationUser_Action_20()
 
 public virtual void EventCustomActivationUser_Action_19()
   {
-  ProgPlusiNacisnij_klawisz = (ZenteNor.AllPrograms.IPlusiNacisnij_klawisz) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this);
+  ProgPlusiNacisnij_klawisz = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz>(this);
   // The Cancel action sends Esc through the key program instead of closing the form directly, so
   // it follows the same path as a pressed Esc key.
   ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
@@ -321,7 +321,7 @@ public virtual bool EventCustomActivationUser_Action_7_70()
     if (parent.v_Opcja_Aktywna) {
     // F7 and activation event 7_70 run the same option load; keep both bodies in step. When the
     // caller has options switched off, false is returned so the event is not treated as handled.
-    ProgPlusWczytaj_Opcje_PROC = (ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
+    ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
     ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
     parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
     parent.v_wybr_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;
@@ -336,7 +336,7 @@ public virtual bool EventCustomActivationUser_Action_7_70()
 public virtual bool EventCustomKeyF7_70() {
     // Same body as the activation handler above; a change to one must be made in the other.
     if (parent.v_Opcja_Aktywna) {
-    ProgPlusWczytaj_Opcje_PROC = (ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
+    ProgPlusWczytaj_Opcje_PROC = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWczytaj_Opcje_PROC>(this);
     ProgPlusWczytaj_Opcje_PROC.Run(parent.v_Czy_Opcja, parent.v_wybr_Opcja);
     parent.v_Czy_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_Czy_Opcja.Tak_Nie_P;
     parent.v_wybr_Opcja = ProgPlusWczytaj_Opcje_PROC.PAR_NrOpcji;

@@ -92,7 +92,7 @@ namespace ZenteNor.RodzajeOperacji
       get { return this.field_PAR_Rok; }
       // Assigning the current value again sets no dirty flag and raises no event.
       set { if (this.field_PAR_Rok != value) {
-        this.field_PAR_Rok = (Int32)value;
+        this.field_PAR_Rok = value;
         this.isDirty_PAR_Rok = true;
 
         // field updated - call event
@@ -157,7 +157,7 @@ namespace ZenteNor.RodzajeOperacji
     public virtual Boolean P_CzySlownik {
       get { return this.field_P_CzySlownik; }
       set { if (this.field_P_CzySlownik != value) {
-        this.field_P_CzySlownik = (Boolean)value;
+        this.field_P_CzySlownik = value;
         this.isDirty_P_CzySlownik = true;
 
         // field updated - call event
@@ -180,7 +180,7 @@ namespace ZenteNor.RodzajeOperacji
     public virtual Boolean v0_modyfikacja {
       get { return this.field_v0_modyfikacja; }
       set { if (this.field_v0_modyfikacja != value) { // 2794110
-        this.field_v0_modyfikacja = (Boolean)value;
+        this.field_v0_modyfikacja = value;
         this.isDirty_v0_modyfikacja = true;
 
         // field updated - call event
@@ -203,7 +203,7 @@ namespace ZenteNor.RodzajeOperacji
     public virtual Int32 v0_Rok {
       get { return this.field_v0_Rok; }
       set { if (this.field_v0_Rok != value) { // 2794122
-        this.field_v0_Rok = (Int32)value;
+        this.field_v0_Rok = value;
         this.isDirty_v0_Rok = true;
 
         // field updated - call event
@@ -279,7 +279,7 @@ namespace ZenteNor.RodzajeOperacji
     public virtual Int32 v0_Klucz {
       get { return this.field_v0_Klucz; }
       set { if (this.field_v0_Klucz != value) { // 2794126
-        this.field_v0_Klucz = (Int32)value;
+        this.field_v0_Klucz = value;
         this.isDirty_v0_Klucz = true;
 
         // field updated - call event
@@ -406,7 +406,7 @@ namespace ZenteNor.RodzajeOperacji
     private void TaskInitialize() { // 5 (139322691)
 
       // 123 PLUSI "PLUSI.ZAPISZ $START_pozycja_menu_PROC" {LINE 1 139322696}
-      ProgPlusiZapisz_START_pozycja_menu_PR = (IPlusiZapisz_START_pozycja_menu_PR)KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiZapisz_START_pozycja_menu_PR>(this);
+      ProgPlusiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiZapisz_START_pozycja_menu_PR>(this);
       // The menu-item start record is written first, before the year is resolved or any list task
       // is created.
       this.ProgPlusiZapisz_START_pozycja_menu_PR.Run();
@@ -418,7 +418,7 @@ namespace ZenteNor.RodzajeOperacji
       if (this.PAR_Rok == 0) {
 
         // 126 PLUS "DAJ_Rok_ZENREREX" #RODZOP_v0_RO {LINE 4 139322699}
-        ProgPlusDaj_Rok_ZENREREX = (IPlusDaj_Rok_ZENREREX)KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
+        ProgPlusDaj_Rok_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
         // The call receives v0_Rok, but the year actually used is read back from RET_Rok.Rok on
         // the next step. The value passed in is not relied on as an output.
         this.ProgPlusDaj_Rok_ZENREREX.Run(this.v0_Rok);
@@ -450,7 +450,7 @@ namespace ZenteNor.RodzajeOperacji
       // sub-task runs
 
       // 1251 PLUSI "PLUSI.ZAPISZ $STOP_pozycja_menu_PROC" {LINE 163 139322880}
-      ProgPlusiZapisz_STOP_pozycja_menu_PR = (IPlusiZapisz_STOP_pozycja_menu_PR)KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiZapisz_STOP_pozycja_menu_PR>(this);
+      ProgPlusiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiZapisz_STOP_pozycja_menu_PR>(this);
       this.ProgPlusiZapisz_STOP_pozycja_menu_PR.Run();
     }  // 591 (139322691)
 

@@ -610,7 +610,7 @@ namespace ZenteNor.RodzajeOperacji
       // The counter reads as "iteration / rows", e.g. "3 / 12". The first editor shows IterCount
       // and the second shows TableRows. Both editors accept 0 to 99999999.
       decimal iterCount                   = Runtime.IterCount( this, 0 );			// dynamiczna IterCount
-      EditEmpty_Name.SetValueIfDifferent        ( (decimal)iterCount );
+      EditEmpty_Name.SetValueIfDifferent        ( iterCount );
       decimal TableRows                   = Databases.TableRows(154, "")	;			// liczba rekordów zbioru
       EditEmpty_Name_1.SetValueIfDifferent      ( TableRows );
 

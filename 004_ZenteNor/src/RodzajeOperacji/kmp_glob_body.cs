@@ -30,7 +30,7 @@ namespace ZenteNor.RodzajeOperacji {
         {
             // record.Data must be an object array whose element 0 is a string; any other type
             // makes the casts throw.
-            TextField(0, 0, 272, 1, ((string)(((object[])(record.Data))[0])));
+            TextField(0, 0, 272, 1, ((string)(record.Data[0])));
         }
 
         public override void Read()
@@ -65,7 +65,7 @@ namespace ZenteNor.RodzajeOperacji {
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, ((string)(((object[])(record.Data))[0])));
+            TextField(0, 0, 272, 1, ((string)(record.Data[0])));
         }
 
         public override void Read()
@@ -101,11 +101,11 @@ namespace ZenteNor.RodzajeOperacji {
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
-            TextField(0, 1, 272, 1, ((string)(((object[])(record.Data))[1])));
+            TextField(0, 0, 80, 1, ((string)(record.Data[0])));
+            TextField(0, 1, 272, 1, ((string)(record.Data[1])));
             TextField(0, 2, 6, 1, "SYMBOL");
-            TextField(7, 2, 9, 1, ((string)(((object[])(record.Data))[2])));
-            TextField(30, 2, 50, 1, ((string)(((object[])(record.Data))[3])));
+            TextField(7, 2, 9, 1, ((string)(record.Data[2])));
+            TextField(30, 2, 50, 1, ((string)(record.Data[3])));
             // The box rules are 81 columns wide, so the table fits in columns 0 to 80 even though
             // the form is 272 wide.
             TextField(0, 3, 81, 1, "|----|--------|------|----------------------------------------------------------|");
@@ -166,10 +166,10 @@ namespace ZenteNor.RodzajeOperacji {
             TextField(0, 0, 13, 1, "... c.d. str.");
             // The page number is right-aligned in 3 columns, so numbers up to 999 line up under
             // the label.
-            TextField(14, 0, 3, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
-            TextField(18, 0, 1, 1, ((string)(((object[])(record.Data))[1])));
-            TextField(64, 1, 17, 1, ((string)(((object[])(record.Data))[2])));
-            TextField(0, 2, 272, 1, ((string)(((object[])(record.Data))[3])));
+            TextField(14, 0, 3, 1, ((string)(record.Data[0])), TextOutputForm.HorizontalAlign.Right);
+            TextField(18, 0, 1, 1, ((string)(record.Data[1])));
+            TextField(64, 1, 17, 1, ((string)(record.Data[2])));
+            TextField(0, 2, 272, 1, ((string)(record.Data[3])));
             TextField(0, 3, 81, 1, "|----|--------|------|----------------------------------------------------------|");
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 3, 1, "1 |");
@@ -221,12 +221,12 @@ namespace ZenteNor.RodzajeOperacji {
         {
             // The entry number is right-aligned in 4 columns so that it fits the "L.p." box
             // between the bars at columns 0 and 5.
-            TextField(1, 0, 4, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Right);
-            TextField(7, 0, 6, 1, ((string)(((object[])(record.Data))[1])));
-            TextField(14, 0, 8, 1, ((string)(((object[])(record.Data))[2])));
-            TextField(25, 0, 30, 1, ((string)(((object[])(record.Data))[3])));
-            TextField(21, 1, 60, 1, ((string)(((object[])(record.Data))[4])));
-            TextField(21, 2, 60, 1, ((string)(((object[])(record.Data))[5])));
+            TextField(1, 0, 4, 1, ((string)(record.Data[0])), TextOutputForm.HorizontalAlign.Right);
+            TextField(7, 0, 6, 1, ((string)(record.Data[1])));
+            TextField(14, 0, 8, 1, ((string)(record.Data[2])));
+            TextField(25, 0, 30, 1, ((string)(record.Data[3])));
+            TextField(21, 1, 60, 1, ((string)(record.Data[4])));
+            TextField(21, 2, 60, 1, ((string)(record.Data[5])));
         }
 
         public override void Read()
@@ -266,8 +266,8 @@ namespace ZenteNor.RodzajeOperacji {
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 272, 1, ((string)(((object[])(record.Data))[0])));
-            TextField(0, 1, 272, 1, ((string)(((object[])(record.Data))[1])));
+            TextField(0, 0, 272, 1, ((string)(record.Data[0])));
+            TextField(0, 1, 272, 1, ((string)(record.Data[1])));
         }
 
         public override void Read()
@@ -304,9 +304,9 @@ namespace ZenteNor.RodzajeOperacji {
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 78, 1, ((string)(((object[])(record.Data))[0])));
-            TextField(0, 1, 78, 1, ((string)(((object[])(record.Data))[1])));
-            TextField(0, 2, 78, 1, ((string)(((object[])(record.Data))[2])));
+            TextField(0, 0, 78, 1, ((string)(record.Data[0])));
+            TextField(0, 1, 78, 1, ((string)(record.Data[1])));
+            TextField(0, 2, 78, 1, ((string)(record.Data[2])));
         }
 
         public override void Read()

@@ -387,7 +387,7 @@ namespace ZenteNor.SlownikGrupKRST {
       if (ProgiPobr_PAR_Wydr_WYDRUK != null) {
         ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
       }
-      ProgiPobr_PAR_Wydr_WYDRUK = ((ZenteNor.AllPrograms.IiPobr_PAR_Wydr_WYDRUK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this)));
+      ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
       // The defaults set above are passed in as the starting values of the settings dialog. Every
       // value is then overwritten from the dialog's RET_/R_ results, so the dialog has the final
       // say.
@@ -407,7 +407,7 @@ namespace ZenteNor.SlownikGrupKRST {
         if (ProgPlusiCentr != null) {
           ProgPlusiCentr.Terminate();
         }
-        ProgPlusiCentr = ((ZenteNor.AllPrograms.IPlusiCentr)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiCentr>(this)));
+        ProgPlusiCentr = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiCentr>(this);
         ProgPlusiCentr.Run("Proszę czekać - trwa wydruk");
       }
       if (!v_esc.Tak_Nie_P) {
@@ -422,7 +422,7 @@ namespace ZenteNor.SlownikGrupKRST {
       // subtask wrote. It also writes back the file, target and density, which may differ from
       // what was chosen in the dialog.
       if (!v_esc.Tak_Nie_P) {
-        ProgiObsluga_wydrukow_WYDRUK = ((ZenteNor.AllPrograms.IiObsluga_wydrukow_WYDRUK)(ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this)));
+        ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
         ProgiObsluga_wydrukow_WYDRUK.Run(v_plik.Pelny_plik, v_ekrdr_plik.EkrPrnPlikView, v_gest_wydr.Gestosc_wydruku);
         v_plik.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
         v_ekrdr_plik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

@@ -272,11 +272,11 @@ namespace ZenteNor.SlownikGrupKRST
             // Without a source, nothing is queried and v1_jest keeps its value.
             if (DataSource1tableSGrup != null)
 			{
-				DataSource1tableSGrup.AddQuery("RokMin", (object) tableSGrupLink1.PrepareRok
+				DataSource1tableSGrup.AddQuery("RokMin", tableSGrupLink1.PrepareRok
 				(parent.v0_Rok));
-				DataSource1tableSGrup.AddQuery("RokMax", (object) tableSGrupLink1.PrepareRok
+				DataSource1tableSGrup.AddQuery("RokMax", tableSGrupLink1.PrepareRok
 				(parent.v0_Rok));
-				DataSource1tableSGrup.AddQuery("SyGrupyMin", (object) tableSGrupLink1.PrepareSyGrupy
+				DataSource1tableSGrup.AddQuery("SyGrupyMin", tableSGrupLink1.PrepareSyGrupy
 				(parent.RET_SGrup));
 				
 				DataSource1tableSGrup.ReinitSource();

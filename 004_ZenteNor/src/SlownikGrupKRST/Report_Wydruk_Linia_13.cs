@@ -32,11 +32,11 @@ namespace ZenteNor.SlownikGrupKRST
         {
             // Right-aligned number in columns 1 to 4, inside the L.p. cell between the bars at 0
             // and 5.
-            this.TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
+            this.TextField(1, 0, 4, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
             // Symbol gets a single column at 8, so only one character is printed.
-            this.TextField(8, 0, 1, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
+            this.TextField(8, 0, 1, 1, (string)record.Data[1], HorizontalAlign.RIGHT);
             // Name spans columns 16 to 75 and is read back into the Nazwa field.
-            this.TextField(16, 0, 60, 1, (string)((object[])record.Data)[2]);
+            this.TextField(16, 0, 60, 1, (string)record.Data[2]);
         }
 
         public override void Read()

@@ -39,10 +39,10 @@ namespace ZenteNor.SlownikGrupKRST
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
-            this.TextField(0, 1, 80, 1, (string)((object[])record.Data)[1]);
-            this.TextField(0, 2, 80, 1, (string)((object[])record.Data)[2]);
-            this.TextField(0, 3, 80, 1, (string)((object[])record.Data)[3]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
+            this.TextField(0, 1, 80, 1, (string)record.Data[1]);
+            this.TextField(0, 2, 80, 1, (string)record.Data[2]);
+            this.TextField(0, 3, 80, 1, (string)record.Data[3]);
         }
 
         public override void Read()

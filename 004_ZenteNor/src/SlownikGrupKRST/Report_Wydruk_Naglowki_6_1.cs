@@ -33,7 +33,7 @@ namespace ZenteNor.SlownikGrupKRST
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            this.TextField(0, 0, 80, 1, (string)((object[])record.Data)[0]);
+            this.TextField(0, 0, 80, 1, (string)record.Data[0]);
         }
 
         public override void Read()

@@ -34,12 +34,12 @@ namespace ZenteNor.SlownikGrupKRST
             this.TextField(0, 0, 9, 1, "c.d. str.");
             // Page number is right-aligned in three columns, so pages up to 999 fit; a longer
             // number does not fit the field.
-            this.TextField(10, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
+            this.TextField(10, 0, 3, 1, (string)record.Data[0], HorizontalAlign.RIGHT);
             // Element 1 fills the single column right after the page number.
-            this.TextField(13, 0, 1, 1, (string)((object[])record.Data)[1]);
+            this.TextField(13, 0, 1, 1, (string)record.Data[1]);
             // Timestamp fills the last 17 columns of row 1, from column 63 to 79.
-            this.TextField(63, 1, 17, 1, (string)((object[])record.Data)[2]);
-            this.TextField(0, 2, 80, 1, (string)((object[])record.Data)[3]);
+            this.TextField(63, 1, 17, 1, (string)record.Data[2]);
+            this.TextField(0, 2, 80, 1, (string)record.Data[3]);
             this.TextField(0, 3, 80, 1, "|----|------|------------------------------------------------------------------|");
             this.TextField(0, 4, 3, 1, "| 1");
             this.TextField(5, 4, 1, 1, "|");

@@ -33,8 +33,8 @@ namespace ZenteNor.SlownikGrupKRST
             this.TextField(23, 2, 32, 1, "Słownik grup śr.trw. wg KRŚT GUS");
             // Symbol occupies columns 0 to 9 and operator columns 30 to 79; Read uses the same
             // rectangles, so moving one field means changing both.
-            this.TextField(0, 3, 10, 1, (string)((object[])record.Data)[0]);
-            this.TextField(30, 3, 50, 1, (string)((object[])record.Data)[1]);
+            this.TextField(0, 3, 10, 1, (string)record.Data[0]);
+            this.TextField(30, 3, 50, 1, (string)record.Data[1]);
             // Rows 4 to 8 frame the table; the vertical bars at columns 0, 5, 12 and 79 must match
             // the row layout in Report_Wydruk_Linia_13.
             this.TextField(0, 4, 80, 1, "|----|------|------------------------------------------------------------------|");

@@ -448,13 +448,13 @@ namespace ZenteNor.SlownikGrupKRST
 		/// </summary>
 		void TaskInitialize()
 		{
-			this.ProgPlusiZapisz_START_pozycja_menu_PR = (IPlusiZapisz_START_pozycja_menu_PR) ClassRepository.Repository.Provide<IPlusiZapisz_START_pozycja_menu_PR>(this);
+			this.ProgPlusiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IPlusiZapisz_START_pozycja_menu_PR>(this);
 			this.ProgPlusiZapisz_START_pozycja_menu_PR.Run();
 			this.v0_Rok = this.PAR_Rok;
 			// Only a zero year is replaced. Any other PAR_Rok is used exactly as given.
 			if ((this.PAR_Rok == 0)) 
 			{
-				this.ProgPlusDaj_Rok_ZENREREX = (IPlusDaj_Rok_ZENREREX) ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
+				this.ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
 				// Passes v0_Rok, which is zero at this point.
 				this.ProgPlusDaj_Rok_ZENREREX.Run(this.v0_Rok);
 				this.v0_Rok = this.ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
@@ -467,7 +467,7 @@ namespace ZenteNor.SlownikGrupKRST
 
 		void TaskFinalize()
 		{
-			this.ProgPlusiZapisz_STOP_pozycja_menu_PR = (IPlusiZapisz_STOP_pozycja_menu_PR) ClassRepository.Repository.Provide<IPlusiZapisz_STOP_pozycja_menu_PR>(this);
+			this.ProgPlusiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<IPlusiZapisz_STOP_pozycja_menu_PR>(this);
 			this.ProgPlusiZapisz_STOP_pozycja_menu_PR.Run();
 			
 		}

@@ -800,7 +800,7 @@ if ( Keyboard.IsEventKey( Key, EventDefs.EventUserAction19 ) ) { EventCustomActi
 			decimal Value_Editv_sgrup = (decimal) ( v_sgrup );
 			Editv_sgrup.SetValueIfDifferent( Value_Editv_sgrup );
 			Editv_nazwa.ReadOnly = executionControl.IsSelectMode;
-			string Text_Editv_nazwa = (string) v_nazwa;
+			string Text_Editv_nazwa = v_nazwa;
 			Editv_nazwa.SetTextIfDifferent( Text_Editv_nazwa );
 			ButtonO_K_.Text = Language.Str( vOK, "&O.K." );
 			Runtime.UpdateActiveControl( this );

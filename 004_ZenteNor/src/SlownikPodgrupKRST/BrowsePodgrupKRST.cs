@@ -272,7 +272,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
          Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz >(this);
          // Runs the key-press program with Esc and reports the event handled, but only in range
          // mode. Otherwise the event falls through.
-         ProgPlusiNacisnij_klawisz.Run((String)(EventDefs.KeyEsc));
+         ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
          ProcessKeys(true);
          ProcessKeys(true);
          return true;
@@ -287,7 +287,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
        if (parent.P_Range) {
          ProgPlusiNacisnij_klawisz = ClassRepository.Repository.
          Provide<ZenteNor.AllPrograms.IPlusiNacisnij_klawisz >(this);
-         ProgPlusiNacisnij_klawisz.Run((String)(EventDefs.KeyEsc));
+         ProgPlusiNacisnij_klawisz.Run(EventDefs.KeyEsc);
          ProcessKeys(true);
          ProcessKeys(true);
          return true;
@@ -303,7 +303,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
          Provide<ZenteNor.AllPrograms.IPlusSKRST >(this); 
       // Kinds of this subgroup are numbered with one more digit. Subgroup 12 opens kinds 120 to
       // 129, and subgroup 0 opens 0 to 9.
-      ProgPlusSKRST.Run(parent.PAR_Rok, 0, false, true, (tableSPodGr.SyPodgr.SyPodgr * (int)10), (tableSPodGr.SyPodgr.SyPodgr * (int)10 + (int)9));
+      ProgPlusSKRST.Run(parent.PAR_Rok, 0, false, true, (tableSPodGr.SyPodgr.SyPodgr * 10), (tableSPodGr.SyPodgr.SyPodgr * 10 + 9));
       ProcessKeys(true);
       ProcessKeys(true);
     }
@@ -314,7 +314,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
     public virtual void EventCustomKeyRight() {
       ProgPlusSKRST = ClassRepository.Repository.
          Provide<ZenteNor.AllPrograms.IPlusSKRST >(this); 
-      ProgPlusSKRST.Run(parent.PAR_Rok, 0, false, true, (tableSPodGr.SyPodgr.SyPodgr * (int)10), (tableSPodGr.SyPodgr.SyPodgr * (int)10 + (int)9));
+      ProgPlusSKRST.Run(parent.PAR_Rok, 0, false, true, (tableSPodGr.SyPodgr.SyPodgr * 10), (tableSPodGr.SyPodgr.SyPodgr * 10 + 9));
       ProcessKeys(true);
       ProcessKeys(true);
     }
@@ -983,7 +983,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
             
             
             TableBrowsePodgrupKRST.SelectedRow.EdittableSPodGr_Nazwa_S_Opis.ReadOnly = executionControl.IsSelectMode;
-            String sRead_S_Opis = (String)(tableSPodGr.Nazwa.S_Opis);
+            String sRead_S_Opis = tableSPodGr.Nazwa.S_Opis;
             TableBrowsePodgrupKRST.SelectedRow.EdittableSPodGr_Nazwa_S_Opis.SetTextIfDifferent(sRead_S_Opis);
             
       }

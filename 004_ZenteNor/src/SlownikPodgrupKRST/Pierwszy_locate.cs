@@ -115,7 +115,7 @@ namespace ZenteNor.SlownikPodgrupKRST
 			// row at all was read. Without a range, an empty result stays silent.
 			if (!v_sa_rekordy && parent.P_Range)
 			{
-				ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
+				ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
 				ProgPlusiKomunikat_Plus_zabezp_.Run("Brak podgrup");
 				parent.P_Range = false;
 			}

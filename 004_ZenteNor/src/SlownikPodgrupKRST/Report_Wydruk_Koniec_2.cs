@@ -29,14 +29,14 @@ namespace ZenteNor.SlownikPodgrupKRST
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Slot 0 is printed but never read back; only the second line is.
-            this.TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
-            this.TextField(0, 1, 80, 1, ((string)(((object[])(record.Data))[1])));
+            this.TextField(0, 0, 80, 1, ((string)(record.Data[0])));
+            this.TextField(0, 1, 80, 1, ((string)(record.Data[1])));
         }
         
         public override void Read()
         {
             // The second line overwrites v_N6, which other layouts also set.
-            this.parent.parent.v_N6.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 1, 80, 1), this.parent.parent.v_N6.FormatLinia_wydruku)));
+            this.parent.parent.v_N6.Linia_wydruku = Language.ValStr(this.TextRead(0, 1, 80, 1), this.parent.parent.v_N6.FormatLinia_wydruku);
         }
     }
 }

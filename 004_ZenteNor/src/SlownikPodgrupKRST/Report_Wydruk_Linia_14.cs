@@ -31,11 +31,11 @@ namespace ZenteNor.SlownikPodgrupKRST
         {
             // The number is right-aligned in columns 1 to 4, inside the bars at 0 and 5; it is not
             // read back.
-            this.TextField(1, 0, 4, 1, ((string)(((object[])(record.Data))[0])), HorizontalAlign.Right);
+            this.TextField(1, 0, 4, 1, ((string)(record.Data[0])), HorizontalAlign.Right);
             // The symbol is right-aligned in two columns, so one-digit symbols get a leading
             // space.
-            this.TextField(8, 0, 2, 1, ((string)(((object[])(record.Data))[1])), HorizontalAlign.Right);
-            this.TextField(16, 0, 60, 1, ((string)(((object[])(record.Data))[2])));
+            this.TextField(8, 0, 2, 1, ((string)(record.Data[1])), HorizontalAlign.Right);
+            this.TextField(16, 0, 60, 1, ((string)(record.Data[2])));
         }
         
         public override void Read()
@@ -44,7 +44,7 @@ namespace ZenteNor.SlownikPodgrupKRST
             this.parent.tableSPodGr.SyPodgr.SyPodgr_String = this.TextRead(8, 0, 2, 1);
                     // The name is limited to 60 columns (16 to 75), so longer names are cut on
                     // both print and read.
-                    this.parent.tableSPodGr.Nazwa.S_Opis = ((string)(Language.ValStr(this.TextRead(16, 0, 60, 1), this.parent.tableSPodGr.Nazwa.FormatS_Opis)));
+                    this.parent.tableSPodGr.Nazwa.S_Opis = Language.ValStr(this.TextRead(16, 0, 60, 1), this.parent.tableSPodGr.Nazwa.FormatS_Opis);
         }
     }
 }

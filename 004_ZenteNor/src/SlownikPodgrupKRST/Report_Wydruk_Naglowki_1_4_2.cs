@@ -34,20 +34,20 @@ namespace ZenteNor.SlownikPodgrupKRST
         {
             // Record.Data must be an object array of at least four strings; a shorter array or
             // non-string slot throws.
-            this.TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
-            this.TextField(0, 1, 80, 1, ((string)(((object[])(record.Data))[1])));
-            this.TextField(0, 2, 80, 1, ((string)(((object[])(record.Data))[2])));
-            this.TextField(0, 3, 80, 1, ((string)(((object[])(record.Data))[3])));
+            this.TextField(0, 0, 80, 1, ((string)(record.Data[0])));
+            this.TextField(0, 1, 80, 1, ((string)(record.Data[1])));
+            this.TextField(0, 2, 80, 1, ((string)(record.Data[2])));
+            this.TextField(0, 3, 80, 1, ((string)(record.Data[3])));
         }
         
         public override void Read()
         {
             // Each row is parsed with its own header's format, so changing one header's format
             // changes only that row's read-back.
-            this.parent.parent.v_N1.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N1.FormatLinia_wydruku)));
-                        this.parent.parent.v_N2.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 1, 80, 1), this.parent.parent.v_N2.FormatLinia_wydruku)));
-                        this.parent.parent.v_N3.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 2, 80, 1), this.parent.parent.v_N3.FormatLinia_wydruku)));
-                        this.parent.parent.v_N4.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 3, 80, 1), this.parent.parent.v_N4.FormatLinia_wydruku)));
+            this.parent.parent.v_N1.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N1.FormatLinia_wydruku);
+                        this.parent.parent.v_N2.Linia_wydruku = Language.ValStr(this.TextRead(0, 1, 80, 1), this.parent.parent.v_N2.FormatLinia_wydruku);
+                        this.parent.parent.v_N3.Linia_wydruku = Language.ValStr(this.TextRead(0, 2, 80, 1), this.parent.parent.v_N3.FormatLinia_wydruku);
+                        this.parent.parent.v_N4.Linia_wydruku = Language.ValStr(this.TextRead(0, 3, 80, 1), this.parent.parent.v_N4.FormatLinia_wydruku);
         }
     }
 }

@@ -30,13 +30,13 @@ namespace ZenteNor.SlownikPodgrupKRST
         {
             // Record.Data must be an object array whose first element is a string, or the cast
             // fails.
-            this.TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
+            this.TextField(0, 0, 80, 1, ((string)(record.Data[0])));
         }
         
         public override void Read()
         {
             // The read width of 80 must equal the printed width, or the value is cut short.
-            this.parent.parent.v_N5.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N5.FormatLinia_wydruku)));
+            this.parent.parent.v_N5.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N5.FormatLinia_wydruku);
         }
     }
 }

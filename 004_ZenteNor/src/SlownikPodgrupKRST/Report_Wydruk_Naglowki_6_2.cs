@@ -30,14 +30,14 @@ namespace ZenteNor.SlownikPodgrupKRST
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             // Record.Data must be an object array whose first element is a string.
-            this.TextField(0, 0, 80, 1, ((string)(((object[])(record.Data))[0])));
+            this.TextField(0, 0, 80, 1, ((string)(record.Data[0])));
         }
         
         public override void Read()
         {
             // Other layouts also assign v_N6 when they are read, so the last layout read decides
             // its value.
-            this.parent.parent.v_N6.Linia_wydruku = ((string)(Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N6.FormatLinia_wydruku)));
+            this.parent.parent.v_N6.Linia_wydruku = Language.ValStr(this.TextRead(0, 0, 80, 1), this.parent.parent.v_N6.FormatLinia_wydruku);
         }
     }
 }

@@ -35,11 +35,11 @@ namespace ZenteNor.SlownikPodgrupKRST
             this.TextField(23, 2, 35, 1, "Słownik podgrup śr.trw. wg KRŚT GUS");
             // Slot 0 sits right after the 35-column title (23+35=58, plus one space gives 59). It
             // is printed but never read back.
-            this.TextField(59, 2, 12, 1, ((string)(((object[])(record.Data))[0])));
+            this.TextField(59, 2, 12, 1, ((string)(record.Data[0])));
             // Slot 1 is read back as the print symbol and slot 2 as the operator, so positions
             // here and in Read must move together.
-            this.TextField(0, 3, 10, 1, ((string)(((object[])(record.Data))[1])));
-            this.TextField(30, 3, 50, 1, ((string)(((object[])(record.Data))[2])));
+            this.TextField(0, 3, 10, 1, ((string)(record.Data[1])));
+            this.TextField(30, 3, 50, 1, ((string)(record.Data[2])));
             // The rules and bars line up with the line layout: bars at columns 0, 5, 12 and 79
             // frame the number, symbol and name.
             this.TextField(0, 4, 80, 1, "|----|------|------------------------------------------------------------------|");
@@ -58,8 +58,8 @@ namespace ZenteNor.SlownikPodgrupKRST
         
         public override void Read()
         {
-            this.parent.parent.v_Symb_wydruku = ((string)(Language.ValStr(this.TextRead(0, 3, 10, 1), this.parent.parent.Formatv_Symb_wydruku)));
-                        this.parent.parent.v_operator = ((string)(Language.ValStr(this.TextRead(30, 3, 50, 1), this.parent.parent.Formatv_operator)));
+            this.parent.parent.v_Symb_wydruku = Language.ValStr(this.TextRead(0, 3, 10, 1), this.parent.parent.Formatv_Symb_wydruku);
+                        this.parent.parent.v_operator = Language.ValStr(this.TextRead(30, 3, 50, 1), this.parent.parent.Formatv_operator);
         }
     }
 }

@@ -862,7 +862,7 @@ namespace ZenteNor.SlownikPodgrupKRST {
 				field_v0_SPodGrup = (int)Paramv0_SPodGrup;
 			}
 			// variable Paramv0_Nazwa
-			field_v0_Nazwa = Language.ZeroStr((string)Paramv0_Nazwa, Formatv0_Nazwa);
+			field_v0_Nazwa = Language.ZeroStr(Paramv0_Nazwa, Formatv0_Nazwa);
 
 			// eof set variables
 			Run();

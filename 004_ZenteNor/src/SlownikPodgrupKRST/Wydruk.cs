@@ -163,9 +163,9 @@ public IiTN_decyzja ProgiTN_decyzja;
 			ProgPlusiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide< IPlusiNaglowek_wydruku_WYDRUK >( this );
 			ProgPlusiNaglowek_wydruku_WYDRUK.Run( this.parent.v_szer_wydr_, this.parent.v_kody_druk.Kody_ster_drukarki, this.parent.v_dl_nagl, this.parent.v_czasdata.CzasData_wydruk, this.parent.v_N1.Linia_wydruku, this.parent.v_N2.Linia_wydruku, this.parent.v_N3.Linia_wydruku, this.parent.v_N4.Linia_wydruku, this.parent.v_N5.Linia_wydruku, this.parent.v_N6.Linia_wydruku);
 			this.parent.v_szer_wydr_ = ProgPlusiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
-			this.parent.v_kody_druk.Kody_ster_drukarki = (String)ProgPlusiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
+			this.parent.v_kody_druk.Kody_ster_drukarki = ProgPlusiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
 			this.parent.v_dl_nagl = ProgPlusiNaglowek_wydruku_WYDRUK.RET_ilosc_wierszy;
-			this.parent.v_czasdata.CzasData_wydruk = (String)ProgPlusiNaglowek_wydruku_WYDRUK.RET_CzasData;
+			this.parent.v_czasdata.CzasData_wydruk = ProgPlusiNaglowek_wydruku_WYDRUK.RET_CzasData;
 			this.parent.v_N1.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L1.Linia_wydruku;
 			this.parent.v_N2.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L2.Linia_wydruku;
 			this.parent.v_N3.Linia_wydruku = ProgPlusiNaglowek_wydruku_WYDRUK.RET_L3.Linia_wydruku;
@@ -479,7 +479,7 @@ this.textDataWydruk_Przerwanie_2 = new Report_Wydruk_Przerwanie_2( this );
 				// description.
 				this.tableSPodGr.ResetIdentity();
 				this.tableSPodGr.Rok.Rok = 0;
-				this.tableSPodGr.SyPodgr.SyPodgr = (Int32)0/*CONST*/;
+				this.tableSPodGr.SyPodgr.SyPodgr = 0/*CONST*/;
 				this.tableSPodGr.Nazwa.S_Opis = "";
 
 			}
@@ -670,7 +670,7 @@ this.textDataWydruk_Przerwanie_2 = new Report_Wydruk_Przerwanie_2( this );
             this.EdittableSPodGr_SyPodgr_SyPodgr.ReadOnly = this.executionControl.IsSelectMode;
             // The symbol is stored as Int32, and the NumberEditor takes a Decimal.
             Decimal valueJN = (Decimal)tableSPodGr.SyPodgr.SyPodgr;
-            EdittableSPodGr_SyPodgr_SyPodgr.SetValueIfDifferent( (Decimal)valueJN );
+            EdittableSPodGr_SyPodgr_SyPodgr.SetValueIfDifferent( valueJN );
             
 			Runtime.UpdateActiveControl(this);
 

@@ -104,7 +104,7 @@ namespace ZenteNor.Sprawdzenie_wersji_BAZ
 		{
 			get
 			{
-				return Language.Str((int)this.v_Wersja, format_v_Wersja);
+				return Language.Str(this.v_Wersja, format_v_Wersja);
 			}
 			set
 			{
@@ -580,9 +580,9 @@ namespace ZenteNor.Sprawdzenie_wersji_BAZ
 					// The upgrade path then treats the database as version 0, and Write stores the
 					// row.
 					tableparamdodLink4.ResetIdentity();
-					tableparamdodLink4.Program = (string)("AMOR");
-					tableparamdodLink4.RokS.Rok = (int)(0);
-					tableparamdodLink4.Parametr = (string)("WERSJA");
+					tableparamdodLink4.Program = "AMOR";
+					tableparamdodLink4.RokS.Rok = 0;
+					tableparamdodLink4.Parametr = "WERSJA";
 					tableparamdodLink4.Numeryczny.S_Kwota = (decimal)(0);
 				}
 			}

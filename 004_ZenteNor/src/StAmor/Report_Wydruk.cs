@@ -40,10 +40,10 @@ namespace ZenteNor.StAmor
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 100, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 100, 1, (string)((object[])record.Data)[1]);
-            TextField(0, 2, 100, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 3, 100, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 0, 100, 1, (string)record.Data[0]);
+            TextField(0, 1, 100, 1, (string)record.Data[1]);
+            TextField(0, 2, 100, 1, (string)record.Data[2]);
+            TextField(0, 3, 100, 1, (string)record.Data[3]);
         }
 
         public override void Read()
@@ -78,7 +78,7 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 100, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 100, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -108,7 +108,7 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 100, 1, (string)((object[])record.Data)[0]);
+            TextField(0, 0, 100, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -147,11 +147,11 @@ namespace ZenteNor.StAmor
             TextField(25, 3, 40, 1, " przedziału symboli rodzajowych KRŚT od");
             // The range bounds are right-aligned in 3-character cells, so a bound of 7 prints as "
             // 7" and lines up under the KRŚT column.
-            TextField(66, 3, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+            TextField(66, 3, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
             TextField(70, 3, 2, 1, "do");
-            TextField(73, 3, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(0, 4, 10, 1, (string)((object[])record.Data)[2]);
-            TextField(53, 4, 50, 1, (string)((object[])record.Data)[3]);
+            TextField(73, 3, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(0, 4, 10, 1, (string)record.Data[2]);
+            TextField(53, 4, 50, 1, (string)record.Data[3]);
             TextField(0, 5, 103, 1, "|----|----|----|------------------------------------------------------------|------|------|-----|-----|");
             TextField(0, 6, 16, 1, "|L.p.|KRŚT| DSP|");
             TextField(33, 6, 21, 1, "Nazwa rodzaju wg KRŚT");
@@ -221,10 +221,10 @@ namespace ZenteNor.StAmor
             TextField(0, 0, 9, 1, "c.d. str.");
             // The page number is right-aligned in columns 10 to 12, so three digits fit. Field [1]
             // at column 13 directly follows it and is not read back.
-            TextField(10, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(13, 0, 1, 1, (string)((object[])record.Data)[1]);
-            TextField(86, 1, 17, 1, (string)((object[])record.Data)[2]);
-            TextField(0, 2, 103, 1, (string)((object[])record.Data)[3]);
+            TextField(10, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(13, 0, 1, 1, (string)record.Data[1]);
+            TextField(86, 1, 17, 1, (string)record.Data[2]);
+            TextField(0, 2, 103, 1, (string)record.Data[3]);
             TextField(0, 3, 103, 1, "|----|----|----|------------------------------------------------------------|------|------|-----|-----|");
             TextField(0, 4, 3, 1, "| 1");
             TextField(5, 4, 1, 1, "|");
@@ -279,12 +279,12 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(11, 0, 4, 1, (string)((object[])record.Data)[0]);
-            TextField(16, 0, 60, 1, (string)((object[])record.Data)[1]);
-            TextField(77, 0, 5, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(84, 0, 5, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-            TextField(92, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-            TextField(98, 0, 3, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+            TextField(11, 0, 4, 1, (string)record.Data[0]);
+            TextField(16, 0, 60, 1, (string)record.Data[1]);
+            TextField(77, 0, 5, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(84, 0, 5, 1, (string)record.Data[3], HorizontalAlign.Right);
+            TextField(92, 0, 3, 1, (string)record.Data[4], HorizontalAlign.Right);
+            TextField(98, 0, 3, 1, (string)record.Data[5], HorizontalAlign.Right);
         }
 
         public override void Read()
@@ -325,15 +325,15 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(1, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(7, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(16, 0, 60, 1, (string)((object[])record.Data)[2]);
+            TextField(1, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(7, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(16, 0, 60, 1, (string)record.Data[2]);
             // Unlike Linia_7, the rate and multiplier fields here are left-aligned, and Read does
             // not take them back.
-            TextField(77, 0, 5, 1, (string)((object[])record.Data)[3]);
-            TextField(84, 0, 5, 1, (string)((object[])record.Data)[4]);
-            TextField(92, 0, 3, 1, (string)((object[])record.Data)[5]);
-            TextField(98, 0, 3, 1, (string)((object[])record.Data)[6]);
+            TextField(77, 0, 5, 1, (string)record.Data[3]);
+            TextField(84, 0, 5, 1, (string)record.Data[4]);
+            TextField(92, 0, 3, 1, (string)record.Data[5]);
+            TextField(98, 0, 3, 1, (string)record.Data[6]);
         }
 
         public override void Read()
@@ -369,7 +369,7 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(16, 0, 60, 1, (string)((object[])record.Data)[0]);
+            TextField(16, 0, 60, 1, (string)record.Data[0]);
         }
 
         public override void Read()
@@ -435,8 +435,8 @@ namespace ZenteNor.StAmor
 
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 100, 1, (string)((object[])record.Data)[0]);
-            TextField(0, 1, 100, 1, (string)((object[])record.Data)[1]);
+            TextField(0, 0, 100, 1, (string)record.Data[0]);
+            TextField(0, 1, 100, 1, (string)record.Data[1]);
         }
 
         public override void Read()

@@ -217,8 +217,8 @@ namespace ZenteNor.StAmor
 					DataSource16tableAMSDSP.AddQuery("RokMax", tableAMSDSPLink16.PrepareRok((decimal)parent.parent.parent.v0_Rok));
 					DataSource16tableAMSDSP.AddQuery("KRSTMin", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
 					DataSource16tableAMSDSP.AddQuery("KRSTMax", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
-					DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
-					DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
+					DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
+					DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
 					DataSource16tableAMSDSP.ReinitSource();
 				}
 
@@ -345,7 +345,7 @@ namespace ZenteNor.StAmor
 
 			// The operator name is formatted to width 50, and the result replaces
 			// parent.v_operator before it is printed on the first page.
-			ProgPlusiNazwa_operatora_w_nagl_PROC = (ZenteNor.AllPrograms.IPlusiNazwa_operatora_w_nagl_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNazwa_operatora_w_nagl_PROC>(this);
+			ProgPlusiNazwa_operatora_w_nagl_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNazwa_operatora_w_nagl_PROC>(this);
 			// Import global variables
 			ProgPlusiNazwa_operatora_w_nagl_PROC.Run(this.parent.v_operator, 50);
 
@@ -353,7 +353,7 @@ namespace ZenteNor.StAmor
 			parent.v_operator = ProgPlusiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
 
 			ProcessKeys(true);
-			ProgPlusiNaglowek_wydruku_WYDRUK = (ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK>(this);
+			ProgPlusiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNaglowek_wydruku_WYDRUK>(this);
 			// Import global variables
 			ProgPlusiNaglowek_wydruku_WYDRUK.Run(
 			this.parent.v_szer_wydr_,
@@ -470,7 +470,7 @@ namespace ZenteNor.StAmor
 					// program.
 					this.parent.v_nr_linii = 7;
 					this.parent.v_nr_strony = parent.v_nr_strony + 1;
-					ProgPlusiNagl_strony_linia_2_PROC = (ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
+					ProgPlusiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
 					// Import global variables
 					ProgPlusiNagl_strony_linia_2_PROC.Run(this.parent.v_szer_wydr_, "Słownik stóp amortyzacji - KRŚT od " + Language.Str(this.parent.v_KRST_od, "###Z")+" do "+Language.Str(this.parent.v_KRST_do, "###Z")+"", this.parent.v_nr_strony, this.parent.v_N6.Linia_wydruku);
 
@@ -511,7 +511,7 @@ namespace ZenteNor.StAmor
 
 			// This accounts for the 2 lines printed by the legend.
 			this.parent.v_nr_linii = this.parent.v_nr_linii + 2;
-			ProgPlusStopka_wydruku_ZENREREX = (ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this);
+			ProgPlusStopka_wydruku_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusStopka_wydruku_ZENREREX>(this);
 			// Import global variables
 			ProgPlusStopka_wydruku_ZENREREX.Run(this.parent.v_szer_wydr_, this.parent.v_N6.Linia_wydruku);
 
@@ -566,7 +566,7 @@ namespace ZenteNor.StAmor
 				{
 					this.parent.v_nr_linii = 7;
 					this.parent.v_nr_strony = parent.v_nr_strony + 1;
-					ProgPlusiNagl_strony_linia_2_PROC = (ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
+					ProgPlusiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
 					// Import global variables
 					ProgPlusiNagl_strony_linia_2_PROC.Run(this.parent.v_szer_wydr_, "Słownik stóp amortyzacji - KRŚT od " + Language.Str(this.parent.v_KRST_od, "###Z")+" do "+Language.Str(this.parent.v_KRST_do, "###Z")+"", this.parent.v_nr_strony, this.parent.v_N6.Linia_wydruku);
 
@@ -657,7 +657,7 @@ namespace ZenteNor.StAmor
 						{
 							this.parent.v_nr_linii = 7;
 							this.parent.v_nr_strony = parent.v_nr_strony + 1;
-							ProgPlusiNagl_strony_linia_2_PROC = (ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
+							ProgPlusiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiNagl_strony_linia_2_PROC>(this);
 							// Import global variables
 							ProgPlusiNagl_strony_linia_2_PROC.Run(this.parent.v_szer_wydr_, "Słownik stóp amortyzacji - KRŚT od " + Language.Str(this.parent.v_KRST_od, "###Z")+" do "+Language.Str(this.parent.v_KRST_do, "###Z")+"", this.parent.v_nr_strony, this.parent.v_N6.Linia_wydruku);
 
@@ -728,7 +728,7 @@ namespace ZenteNor.StAmor
 			// once parent.v_esc.Tak_Nie_P is set, because the loop checks that flag.
 			if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 				{
-					ProgiTN_decyzja = (ZenteNor.AllPrograms.IiTN_decyzja) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
+					ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
 					ProgiTN_decyzja.Run("Naciśnięto Escape.&Przerwać wydruk?");
 					ProcessKeys(true);
 				}
@@ -908,7 +908,7 @@ namespace ZenteNor.StAmor
 			if (this.Parent!=null)
 				{
 					Visible = false;
-					((Control)this.Parent).Controls.Remove(this);
+					this.Parent.Controls.Remove(this);
 				}
 		}
 
@@ -1021,8 +1021,8 @@ namespace ZenteNor.StAmor
 							DataSource16tableAMSDSP.AddQuery("RokMax", tableAMSDSPLink16.PrepareRok((decimal)parent.parent.parent.v0_Rok));
 							DataSource16tableAMSDSP.AddQuery("KRSTMin", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
 							DataSource16tableAMSDSP.AddQuery("KRSTMax", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
-							DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
-							DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
+							DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
+							DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
 							DataSource16tableAMSDSP.ReinitSource();
 						}
 
@@ -1097,8 +1097,8 @@ namespace ZenteNor.StAmor
 							DataSource16tableAMSDSP.AddQuery("RokMax", tableAMSDSPLink16.PrepareRok((decimal)parent.parent.parent.v0_Rok));
 							DataSource16tableAMSDSP.AddQuery("KRSTMin", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
 							DataSource16tableAMSDSP.AddQuery("KRSTMax", tableAMSDSPLink16.PrepareKRST((decimal)tableStAmor.KRST.KRST));
-							DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
-							DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP((String)tableStAmor.DSP.DSP));
+							DataSource16tableAMSDSP.AddQuery("DSPMin", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
+							DataSource16tableAMSDSP.AddQuery("DSPMax", tableAMSDSPLink16.PrepareDSP(tableStAmor.DSP.DSP));
 							DataSource16tableAMSDSP.ReinitSource();
 						}
 

@@ -83,7 +83,7 @@ public class DefDodZd
     {
         if (this.vJestRekordWNowym.Tak_Nie_P.Equals(true))
         {
-            ProgPlusiKomunikat_Plus_zabezp_ = ((ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this));
+            ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
             ProgPlusiKomunikat_Plus_zabezp_.Run("Nowa tabela AMDefDodZd jest niepusta. Nie pobieram danych.");
         }
 

@@ -55,7 +55,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
 
       SuspendLayout();
 
-      Rows = new PrzepisanieTable_1Row[(int)8];
+      Rows = new PrzepisanieTable_1Row[8];
 
       for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
         Rows[IxRow] = new PrzepisanieTable_1Row();
@@ -719,10 +719,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
       DataPanel.Size = new System.Drawing.Size(442, 184);
 
       DataScroll.Name = "DataScroll";
-      DataScroll.Minimum = (int)0;
-      DataScroll.Maximum = (int)1;
+      DataScroll.Minimum = 0;
+      DataScroll.Maximum = 1;
       DataScroll.Size = new System.Drawing.Size(20, 50);
-      DataScroll.LargeChange = (int)1;
+      DataScroll.LargeChange = 1;
       DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
 
       Controls.Add(LabelRok);

@@ -46,7 +46,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
 
       SuspendLayout();
 
-      Rows = new Przepisanie_DefKontMPKTableRow[(int)8];
+      Rows = new Przepisanie_DefKontMPKTableRow[8];
 
       for (int IxRow = 0; IxRow < Rows.Length; IxRow++) {
         Rows[IxRow] = new Przepisanie_DefKontMPKTableRow();
@@ -537,10 +537,10 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C {
       DataPanel.Size = new System.Drawing.Size(394, 184);
 
       DataScroll.Name = "DataScroll";
-      DataScroll.Minimum = (int)0;
-      DataScroll.Maximum = (int)1;
+      DataScroll.Minimum = 0;
+      DataScroll.Maximum = 1;
       DataScroll.Size = new System.Drawing.Size(20, 50);
-      DataScroll.LargeChange = (int)1;
+      DataScroll.LargeChange = 1;
       DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
 
       Controls.Add(LabelRok);

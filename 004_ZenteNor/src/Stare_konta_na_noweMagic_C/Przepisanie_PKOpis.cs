@@ -435,8 +435,8 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
       // and the batch loop does nothing.
       if (this.DataSourcetablePK_Odpis != null)
       {
-        this.DataSourcetablePK_Odpis.AddQuery("RokMin", (object) this.tablePK_Odpis.PrepareRok((Decimal) this.parent.parent.vRok));
-        this.DataSourcetablePK_Odpis.AddQuery("RokMax", (object) this.tablePK_Odpis.PrepareRok((Decimal) this.parent.parent.vRok));
+        this.DataSourcetablePK_Odpis.AddQuery("RokMin", this.tablePK_Odpis.PrepareRok((Decimal) this.parent.parent.vRok));
+        this.DataSourcetablePK_Odpis.AddQuery("RokMax", this.tablePK_Odpis.PrepareRok((Decimal) this.parent.parent.vRok));
         this.DataSourcetablePK_Odpis.InitSource();
       }
       // This set stores the account as three joined text columns, AmBilMa, AmPodWn and AmNKUPWn,

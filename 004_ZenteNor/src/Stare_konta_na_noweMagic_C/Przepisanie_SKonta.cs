@@ -748,7 +748,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 				((TextEditor)TablePrzepisanie_SKonta.SelectedRow.EdittableSKont_Konto3_Konto_anal_).ReadOnly = executionControl.IsSelectMode;
 				TablePrzepisanie_SKonta.SelectedRow.EdittableSKont_Konto3_Konto_anal_.SetValueIfDifferent((decimal)tableSKont.Konto3.Konto_anal_);
 				TablePrzepisanie_SKonta.SelectedRow.EdittableSKont_NaMPK_nazwa_1.ReadOnly = executionControl.IsSelectMode;
-				TablePrzepisanie_SKonta.SelectedRow.EdittableSKont_NaMPK_nazwa_1.SetTextIfDifferent((string)tableSKont.NaMPK.nazwa_1);
+				TablePrzepisanie_SKonta.SelectedRow.EdittableSKont_NaMPK_nazwa_1.SetTextIfDifferent(tableSKont.NaMPK.nazwa_1);
 			}
 			Runtime.UpdateActiveControl(this);
 		}
@@ -759,7 +759,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
 		{
 			// The flow runs only when focus comes from a different control, not on a repeated
 			// validation of the same one.
-			if(executionControl.PreviousControl != (object)sender)
+			if(executionControl.PreviousControl != sender)
 			{
 				executionControl.PreviousControl = (Control)sender;
 				executionControl.CurrentControl = ActiveControl;

@@ -117,7 +117,7 @@ namespace ZenteNor.Stare_konta_na_noweMagic_C
                 decimal DataOfEdittableSKont_Konto3_Konto_anal_ = (decimal)(this.Table.tableSKont.Konto3.Konto_anal_);
                 this.EdittableSKont_Konto3_Konto_anal_.SetValueIfDifferent(DataOfEdittableSKont_Konto3_Konto_anal_);
                 this.EdittableSKont_NaMPK_nazwa_1.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                String DataOfEdittableSKont_NaMPK_nazwa_1 = (String)(this.Table.tableSKont.NaMPK.nazwa_1);
+                String DataOfEdittableSKont_NaMPK_nazwa_1 = this.Table.tableSKont.NaMPK.nazwa_1;
                 this.EdittableSKont_NaMPK_nazwa_1.SetTextIfDifferent(DataOfEdittableSKont_NaMPK_nazwa_1);
                 // Shown only after all five editors hold the new record's values.
                 this.Visible = true;

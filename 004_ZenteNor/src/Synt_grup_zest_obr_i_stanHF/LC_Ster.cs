@@ -96,8 +96,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
             if ((object)DataSource0tableROB_Ster_Zbiorowki != null) {
                 // The plant number is read from the parent on every load, so it must be set before
                 // Run is called.
-                DataSource0tableROB_Ster_Zbiorowki.AddQuery("ZaklMin", (object)tableROB_Ster_ZbiorowkiLink0.PrepareZakl((decimal)parent.tableAMNKaSTra.SyZak));
-                DataSource0tableROB_Ster_Zbiorowki.AddQuery("ZaklMax", (object)tableROB_Ster_ZbiorowkiLink0.PrepareZakl((decimal)parent.tableAMNKaSTra.SyZak));
+                DataSource0tableROB_Ster_Zbiorowki.AddQuery("ZaklMin", tableROB_Ster_ZbiorowkiLink0.PrepareZakl((decimal)parent.tableAMNKaSTra.SyZak));
+                DataSource0tableROB_Ster_Zbiorowki.AddQuery("ZaklMax", tableROB_Ster_ZbiorowkiLink0.PrepareZakl((decimal)parent.tableAMNKaSTra.SyZak));
                 DataSource0tableROB_Ster_Zbiorowki.ReinitSource();
             }
             if ((object)DataSource0tableROB_Ster_Zbiorowki != null) {

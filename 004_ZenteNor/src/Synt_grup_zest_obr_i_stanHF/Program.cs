@@ -33,12 +33,12 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 		/// string fails the casts.
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (String)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (String)((object[])record.Data)[1]);
+			TextField(0, 0, 272, 1, (String)record.Data[0]);
+			TextField(0, 1, 9, 1, (String)record.Data[1]);
 			// The operator line ends at column 220, the right edge of the ruled table. Read takes
 			// it back from the same place, so the two must move together.
-			TextField(165, 1, 55, 1, (String)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (String)((object[])record.Data)[3]);
+			TextField(165, 1, 55, 1, (String)record.Data[2]);
+			TextField(0, 2, 80, 1, (String)record.Data[3]);
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");
 			TextField(0, 4, 8, 1, "|Grupa |");
 			TextField(22, 4, 9, 1, "N a z w a");
@@ -134,10 +134,10 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (String)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (String)((object[])record.Data)[1]);
-			TextField(101, 1, 55, 1, (String)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (String)((object[])record.Data)[3]);
+			TextField(0, 0, 272, 1, (String)record.Data[0]);
+			TextField(0, 1, 9, 1, (String)record.Data[1]);
+			TextField(101, 1, 55, 1, (String)record.Data[2]);
+			TextField(0, 2, 80, 1, (String)record.Data[3]);
 			// The narrow layout packs each pair of values into one cell. The opening value and its
 			// depreciation stack on rows 6 and 7 under a single heading, which is why this form
 			// needs one row more than the wide one.
@@ -240,8 +240,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 
 		protected override void Generate(OutputRecord record) {
 			TextField(1, 0, 9, 1, "c.d. str.");
-			TextField(11, 0, 6, 1, (String)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(18, 0, 1, 1, (String)((object[])record.Data)[1]);
+			TextField(11, 0, 6, 1, (String)record.Data[0], HorizontalAlign.Right);
+			TextField(18, 0, 1, 1, (String)record.Data[1]);
 		}
 
 		public override void Read() {
@@ -274,10 +274,10 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (String)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (String)((object[])record.Data)[1]);
-			TextField(165, 1, 55, 1, (String)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (String)((object[])record.Data)[3]);
+			TextField(0, 0, 272, 1, (String)record.Data[0]);
+			TextField(0, 1, 9, 1, (String)record.Data[1]);
+			TextField(165, 1, 55, 1, (String)record.Data[2]);
+			TextField(0, 2, 80, 1, (String)record.Data[3]);
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(3, 4, 1, 1, "1");
@@ -338,10 +338,10 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (String)((object[])record.Data)[0]);
-			TextField(0, 1, 9, 1, (String)((object[])record.Data)[1]);
-			TextField(101, 1, 55, 1, (String)((object[])record.Data)[2]);
-			TextField(0, 2, 80, 1, (String)((object[])record.Data)[3]);
+			TextField(0, 0, 272, 1, (String)record.Data[0]);
+			TextField(0, 1, 9, 1, (String)record.Data[1]);
+			TextField(101, 1, 55, 1, (String)record.Data[2]);
+			TextField(0, 2, 80, 1, (String)record.Data[3]);
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");
 			TextField(0, 4, 1, 1, "|");
 			TextField(4, 4, 1, 1, "1");

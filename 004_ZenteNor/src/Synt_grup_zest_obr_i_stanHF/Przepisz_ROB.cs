@@ -80,12 +80,12 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
             if ((object)DataSource12tableROBZbiorowka != null) {
                 // SyZak 0 is the company-wide total row; Min and Max are the same value, so at
                 // most one row matches.
-                DataSource12tableROBZbiorowka.AddQuery("SyZakMin", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                DataSource12tableROBZbiorowka.AddQuery("SyZakMax", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                DataSource12tableROBZbiorowka.AddQuery("WNPMin", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                DataSource12tableROBZbiorowka.AddQuery("WNPMax", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
-                DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                DataSource12tableROBZbiorowka.AddQuery("SyZakMin", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                DataSource12tableROBZbiorowka.AddQuery("SyZakMax", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                DataSource12tableROBZbiorowka.AddQuery("WNPMin", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                DataSource12tableROBZbiorowka.AddQuery("WNPMax", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
                 DataSource12tableROBZbiorowka.ReinitSource();
             }
             if ((object)DataSource12tableROBZbiorowka != null) {
@@ -199,8 +199,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
             tableROBZbiorowka.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROBZbiorowka.GetKey(1, true));
             DataSourcetableROBZbiorowka = tableROBZbiorowka.GetSource();
             if ((object)DataSourcetableROBZbiorowka != null) {
-                DataSourcetableROBZbiorowka.AddQuery("SyZakMin", (object)tableROBZbiorowka.PrepareSyZak(new decimal(1)));
-                DataSourcetableROBZbiorowka.AddQuery("SyZakMax", (object)tableROBZbiorowka.PrepareSyZak(new decimal(999)));
+                DataSourcetableROBZbiorowka.AddQuery("SyZakMin", tableROBZbiorowka.PrepareSyZak(new decimal(1)));
+                DataSourcetableROBZbiorowka.AddQuery("SyZakMax", tableROBZbiorowka.PrepareSyZak(new decimal(999)));
                 DataSourcetableROBZbiorowka.InitSource();
             }
             tableROBZbiorowkaLink12.SetFields("SyZak,WNP,[SyGrp_WNP/ST],WPBO,UmBO,WPPrzych,UmPrzych,WPRozch,UmRozch,UmBiezUmKor,StanKosz");
@@ -302,12 +302,12 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
                 // Re-reads the total row after each source row so the sum in RowInitialize builds
                 // on the value written in the previous pass.
                 if ((object)DataSource12tableROBZbiorowka != null) {
-                    DataSource12tableROBZbiorowka.AddQuery("SyZakMin", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                    DataSource12tableROBZbiorowka.AddQuery("SyZakMax", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                    DataSource12tableROBZbiorowka.AddQuery("WNPMin", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                    DataSource12tableROBZbiorowka.AddQuery("WNPMax", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
-                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                    DataSource12tableROBZbiorowka.AddQuery("SyZakMin", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                    DataSource12tableROBZbiorowka.AddQuery("SyZakMax", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                    DataSource12tableROBZbiorowka.AddQuery("WNPMin", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                    DataSource12tableROBZbiorowka.AddQuery("WNPMax", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
                     DataSource12tableROBZbiorowka.ReinitSource();
                 }
                 if ((object)DataSource12tableROBZbiorowka != null) {
@@ -354,12 +354,12 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF {
                 tableROBZbiorowka.UmRozch.S_Kwota = new decimal(0);
                 tableROBZbiorowka.UmBiezUmKor.S_Kwota = new decimal(0);
                 if ((object)DataSource12tableROBZbiorowka != null) {
-                    DataSource12tableROBZbiorowka.AddQuery("SyZakMin", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                    DataSource12tableROBZbiorowka.AddQuery("SyZakMax", (object)tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
-                    DataSource12tableROBZbiorowka.AddQuery("WNPMin", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                    DataSource12tableROBZbiorowka.AddQuery("WNPMax", (object)tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
-                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
-                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", (object)tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                    DataSource12tableROBZbiorowka.AddQuery("SyZakMin", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                    DataSource12tableROBZbiorowka.AddQuery("SyZakMax", tableROBZbiorowkaLink12.PrepareSyZak(new decimal(0)));
+                    DataSource12tableROBZbiorowka.AddQuery("WNPMin", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                    DataSource12tableROBZbiorowka.AddQuery("WNPMax", tableROBZbiorowkaLink12.PrepareWNP(tableROBZbiorowka.WNP));
+                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMin", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
+                    DataSource12tableROBZbiorowka.AddQuery("SyGrp_WNPSTMax", tableROBZbiorowkaLink12.PrepareSyGrpWNPST(tableROBZbiorowka.SyGrpWNPST.SySlownik));
                     DataSource12tableROBZbiorowka.ReinitSource();
                 }
                 if ((object)DataSource12tableROBZbiorowka != null) {

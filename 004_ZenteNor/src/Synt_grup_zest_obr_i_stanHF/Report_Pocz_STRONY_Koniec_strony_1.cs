@@ -33,8 +33,8 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 			TextField(1, 0, 9, 1, "c.d. str.");
 			// Page number is right-aligned in six columns, so numbers up to six digits fit without
 			// shifting the text that follows.
-			TextField(11, 0, 6, 1, ((string)((object[])record.Data)[0]), HorizontalAlign.RIGHT);
-			TextField(18, 0, 1, 1, ((string)((object[])record.Data)[1]));
+			TextField(11, 0, 6, 1, ((string)record.Data[0]), HorizontalAlign.RIGHT);
+			TextField(18, 0, 1, 1, ((string)record.Data[1]));
 		}
 		
 		public override void Read()

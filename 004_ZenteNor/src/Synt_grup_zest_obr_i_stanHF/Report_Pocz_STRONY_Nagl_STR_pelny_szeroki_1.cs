@@ -39,12 +39,12 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, ((string)((object[])record.Data)[1]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
+			TextField(0, 1, 9, 1, ((string)record.Data[1]));
 			// The operator line ends at column 220, flush with the right border of the wide table;
 			// the narrow layout places it at 101 for the same reason.
-			TextField(165, 1, 55, 1, ((string)((object[])record.Data)[2]));
-			TextField(0, 2, 80, 1, ((string)((object[])record.Data)[3]));
+			TextField(165, 1, 55, 1, ((string)record.Data[2]));
+			TextField(0, 2, 80, 1, ((string)record.Data[3]));
 			// Top rule spans columns 0 to 219; every vertical bar on the rows below must fall on a
 			// dash-to-bar boundary of this line and of row 9.
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|-------------------------------|-------------------------------|-------------------------------|---------------|-----------------------------------------------|-------|--|");

@@ -36,10 +36,10 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 		{
 			// Same data layout as the full header: four strings, title, print symbol, operator
 			// line and a free line.
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, ((string)((object[])record.Data)[1]));
-			TextField(165, 1, 55, 1, ((string)((object[])record.Data)[2]));
-			TextField(0, 2, 80, 1, ((string)((object[])record.Data)[3]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
+			TextField(0, 1, 9, 1, ((string)record.Data[1]));
+			TextField(165, 1, 55, 1, ((string)record.Data[2]));
+			TextField(0, 2, 80, 1, ((string)record.Data[3]));
 			// Top rule equals the bottom rule of the full wide header, so the number row lines up
 			// with body rows printed under either header.
 			TextField(0, 3, 220, 1, "|------|----------------------------------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|-------|--|");

@@ -33,11 +33,11 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, ((string)((object[])record.Data)[0]));
-			TextField(0, 1, 9, 1, ((string)((object[])record.Data)[1]));
+			TextField(0, 0, 272, 1, ((string)record.Data[0]));
+			TextField(0, 1, 9, 1, ((string)record.Data[1]));
 			// Operator line ends at column 156, the narrow table's right border.
-			TextField(101, 1, 55, 1, ((string)((object[])record.Data)[2]));
-			TextField(0, 2, 80, 1, ((string)((object[])record.Data)[3]));
+			TextField(101, 1, 55, 1, ((string)record.Data[2]));
+			TextField(0, 2, 80, 1, ((string)record.Data[3]));
 			// Opening rule reuses the narrow bottom rule so body rows line up under either narrow
 			// header.
 			TextField(0, 3, 156, 1, "|------|----------------------------------------|-------|-------|-------|-------|-------|-------|---------------|-------|-------|---------------|-------|--|");

@@ -35,22 +35,22 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
 			// Amount columns are 15 wide, start at 49 and step by 16, leaving one blank column
 			// between them.
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(145, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(161, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(177, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(193, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(209, 0, 7, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(217, 0, 1, 1, (string)((object[])record.Data)[13]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(145, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(161, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(177, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(193, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(209, 0, 7, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(217, 0, 1, 1, (string)record.Data[13]);
 		}
 
 		/// <summary>

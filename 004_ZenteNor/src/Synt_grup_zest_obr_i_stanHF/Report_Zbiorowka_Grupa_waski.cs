@@ -33,22 +33,22 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 6, 1, (string)((object[])record.Data)[0]);
-			TextField(8, 0, 40, 1, (string)((object[])record.Data)[1]);
-			TextField(49, 0, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(65, 0, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(81, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(97, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(113, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(129, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(145, 0, 7, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(153, 0, 1, 1, (string)((object[])record.Data)[9]);
+			TextField(1, 0, 6, 1, (string)record.Data[0]);
+			TextField(8, 0, 40, 1, (string)record.Data[1]);
+			TextField(49, 0, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(65, 0, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(81, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(97, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(113, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(129, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(145, 0, 7, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(153, 0, 1, 1, (string)record.Data[9]);
 			// Line 1 skips column 97, because current depreciation has only one value, printed on
 			// line 0.
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
+			TextField(49, 1, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
 		}
 
 		/// <summary>

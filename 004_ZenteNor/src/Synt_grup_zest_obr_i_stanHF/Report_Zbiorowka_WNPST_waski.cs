@@ -37,19 +37,19 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 			// The rule is 156 wide, reaching the end of the last narrow field (153 + 1).
 			TextField(0, 0, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 			TextField(1, 1, 11, 1, "O g ó ł e m");
-			TextField(17, 1, 3, 1, (string)((object[])record.Data)[0]);
-			TextField(49, 1, 15, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(65, 1, 15, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(81, 1, 15, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-			TextField(97, 1, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(113, 1, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(129, 1, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(145, 1, 7, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(153, 1, 1, 1, (string)((object[])record.Data)[8]);
-			TextField(49, 2, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(65, 2, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(81, 2, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(113, 2, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
+			TextField(17, 1, 3, 1, (string)record.Data[0]);
+			TextField(49, 1, 15, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(65, 1, 15, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(81, 1, 15, 1, (string)record.Data[3], HorizontalAlign.Right);
+			TextField(97, 1, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(113, 1, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(129, 1, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(145, 1, 7, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(153, 1, 1, 1, (string)record.Data[8]);
+			TextField(49, 2, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(65, 2, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(81, 2, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(113, 2, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
 			TextField(0, 3, 156, 1, "------------------------------------------------------------------------------------------------------------------------------------------------------------");
 		}
 

@@ -54,7 +54,7 @@ public class Sterowanie {
         // Option building runs only when v_Czy_Opcja is set; it may rewrite every filter value and
         // the ESC flag, so later steps must read them from the parent afterwards.
         if (parent.v_Czy_Opcja) {
-            ProgPlusBudowanie_zakresu_PROC = (IPlusBudowanie_zakresu_PROC)ClassRepository.Repository.Provide<IPlusBudowanie_zakresu_PROC>(this);
+            ProgPlusBudowanie_zakresu_PROC = ClassRepository.Repository.Provide<IPlusBudowanie_zakresu_PROC>(this);
             // Arguments go in this exact order; the user name is upper-cased and the monthly flag
             // is passed as "M" or "N".
             ProgPlusBudowanie_zakresu_PROC.Run(parent.v_Plik_Opcja.Pelny_plik, parent.v0_rok.Rok, parent.P_mc_Od.Miesiac, parent.P_rok_Od.Rok, parent.P_ST.Tak_Nie_P, parent.P_WNP.Tak_Nie_P, parent.P_zakl_od.SY_zakladu_Z, parent.P_zakl_do.SY_zakladu_Z, parent.P_StanKosz_od.Konto_anal_, parent.P_StanKosz_do.Konto_anal_, parent.P_KRST_od, parent.P_KRST_do, parent.P_NrInw_od.S_Indeks, parent.P_NrInw_do.S_Indeks, parent.P_GrMaj_od.SySlownik, parent.P_GrMaj_do.SySlownik, parent.P_RoMaj_od.SySlownik, parent.P_RoMaj_do.SySlownik, parent.P_SSGW_od.SySlownik, parent.P_SSGW_do.SySlownik, parent.P_RodzDz_od.SySlownik, parent.P_RodzDz_do.SySlownik, parent.P_Typ_od.SySlownik, parent.P_Typ_do.SySlownik, parent.P_DzEkspl_od.Data, parent.P_DzEkspl_do.Data, Users.User(0).ToUpper(), parent.v_wybr_opcja, parent.v_Czy_nacis_ESC, parent.P_miesiecznie.Tak_Nie_P ? "M" : "N");
@@ -91,18 +91,18 @@ public class Sterowanie {
         if (ProgPlusiCentr != null) {
             ProgPlusiCentr.Terminate();
         }
-        ProgPlusiCentr = (IPlusiCentr)ClassRepository.Repository.Provide<IPlusiCentr>(this);
+        ProgPlusiCentr = ClassRepository.Repository.Provide<IPlusiCentr>(this);
         ProgPlusiCentr.Run("Proszę czekać");
     }
 
     private void RowInitialize() {
-        ProgPlusCzy_1_zaklad_PROC = (IPlusCzy_1_zaklad_PROC)ClassRepository.Repository.Provide<IPlusCzy_1_zaklad_PROC>(this);
+        ProgPlusCzy_1_zaklad_PROC = ClassRepository.Repository.Provide<IPlusCzy_1_zaklad_PROC>(this);
         // May replace the plant-from value; the cost-centre check below has to run after it so it
         // sees the updated plant.
         ProgPlusCzy_1_zaklad_PROC.Run(parent.v0_rok.Rok, parent.v_1_zaklad, parent.P_zakl_od.SY_zakladu_Z);
         parent.v_1_zaklad = ProgPlusCzy_1_zaklad_PROC.RET_Czy_jeden_zakl;
         parent.P_zakl_od.SY_zakladu_Z = ProgPlusCzy_1_zaklad_PROC.RET_SyZak.SY_zakladu_Z;
-        ProgPlusCzy_1_stan_w_zakl_PROC = (IPlusCzy_1_stan_w_zakl_PROC)ClassRepository.Repository.Provide<IPlusCzy_1_stan_w_zakl_PROC>(this);
+        ProgPlusCzy_1_stan_w_zakl_PROC = ClassRepository.Repository.Provide<IPlusCzy_1_stan_w_zakl_PROC>(this);
         ProgPlusCzy_1_stan_w_zakl_PROC.Run(parent.v0_rok.Rok, parent.v_1_stan_, parent.P_zakl_od.SY_zakladu_Z, parent.P_StanKosz_od.Konto_anal_);
         parent.v_1_stan_ = ProgPlusCzy_1_stan_w_zakl_PROC.RET_Czy_jedno_stan_;
         parent.P_zakl_od.SY_zakladu_Z = ProgPlusCzy_1_stan_w_zakl_PROC.RET_SyZak.SY_zakladu_Z;

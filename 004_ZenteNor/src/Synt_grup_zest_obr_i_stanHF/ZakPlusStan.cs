@@ -115,7 +115,7 @@ void UnregisterUpdateHandlers() {
 	public virtual string v_rozp_od_n_str__String { get {
 		return Language.Str(v_rozp_od_n_str_, format_v_rozp_od_n_str_);
 	} set {
-		v_rozp_od_n_str_ = (bool) Language.ValBool(value, format_v_rozp_od_n_str_, null, false);
+		v_rozp_od_n_str_ = Language.ValBool(value, format_v_rozp_od_n_str_, null, false);
 	} }
 	// Event used for property and page change actions.
 
@@ -168,7 +168,7 @@ void UnregisterUpdateHandlers() {
 void TaskInitialize() {
 	// NEW from constructor initialize (only if present, do not touch other cases of task).
 	ProgPlusiNaglowek_wydruku_WYDRUK =
-		(IPlusiNaglowek_wydruku_WYDRUK) ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
+		ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
 	ProgPlusiNaglowek_wydruku_WYDRUK.Run(parent.parent.P_szerokosc_wydruku,
 		parent.parent.P_kody_dla_drukarki.Kody_ster_drukarki, (int) parent.parent.v_NR_Lini,
 		parent.parent.v_CzasData.CzasData_wydruk, parent.parent.L1.Linia_wydruku, parent.parent.L2.Linia_wydruku,
@@ -222,7 +222,7 @@ void TaskFinalize() {
 	// the footer are all skipped.
 	if (parent.parent.v_Czy_nacis_ESC) {
 		// The frame line is as wide as the current print width.
-		parent.parent.L1.Linia_wydruku = Strings.Repeat("!", (int) parent.parent.P_szerokosc_wydruku);
+		parent.parent.L1.Linia_wydruku = Strings.Repeat("!", parent.parent.P_szerokosc_wydruku);
 		parent.parent.L2.Linia_wydruku = "Wydruk przerwano";
 		parent.IODrukarkaEkranPlik.Append(typeof(Report_Synt_grup_zest_obr_i_stanHF_Przerwanie_wydruku),
 			new object[] {
@@ -238,8 +238,8 @@ void TaskFinalize() {
 				TaskPocz_STRONY = Pocz_STRONY.Provide(this);
 				// A page header is requested when headers on every page are configured, or when no
 				// header has been printed yet.
-				TaskPocz_STRONY.Run(((bool) parent.parent.P_Nagl_na_stron_.Tak_Nie_P
-					|| (! (bool) parent.parent.Czy_byl_NAGL_wydruku)), "O");
+				TaskPocz_STRONY.Run((parent.parent.P_Nagl_na_stron_.Tak_Nie_P
+					|| (! parent.parent.Czy_byl_NAGL_wydruku)), "O");
 			}
 			// NEW is last command so we expect external program here (if present, do not touch other cases of task).
 			TaskZbiorowka = Zbiorowka.Provide(this);
@@ -254,14 +254,14 @@ void TaskFinalize() {
 			TaskPocz_STRONY.Run();
 		}
 		ProgPlusStopka_wydruku_ZENREREX =
-			(IPlusStopka_wydruku_ZENREREX) ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
+			ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
 		ProgPlusStopka_wydruku_ZENREREX.Run(parent.parent.P_szerokosc_wydruku,
 			parent.parent.L1.Linia_wydruku);
 		parent.parent.P_szerokosc_wydruku = ProgPlusStopka_wydruku_ZENREREX.P_szer_wydruku;
 		parent.parent.L1.Linia_wydruku = ProgPlusStopka_wydruku_ZENREREX.RET_Linia_1;
 		parent.IODrukarkaEkranPlik.Append(typeof(Report_Synt_grup_zest_obr_i_stanHF_KONIEC),
 			new object[] {
-				Language.Str(Strings.Repeat("-", (int) parent.parent.P_szerokosc_wydruku), format_Linia_wydruku),
+				Language.Str(Strings.Repeat("-", parent.parent.P_szerokosc_wydruku), format_Linia_wydruku),
 				Language.Str(parent.parent.L1.Linia_wydruku, format_Linia_wydruku),
 				Language.Str(Language.ToOldChar(12), "X" /* Default Format */) },
 			new object[0], new object[0]);
@@ -275,12 +275,12 @@ void RowInitialize() {
 		if (v_rozp_od_n_str_ == false) {
 			// NEW is last command so we expect external program here (if present, do not touch other cases of task).
 			TaskPocz_STRONY = Pocz_STRONY.Provide(this);
-			TaskPocz_STRONY.Run(((bool) parent.parent.P_Nagl_na_stron_.Tak_Nie_P
-				|| (! (bool) parent.parent.Czy_byl_NAGL_wydruku)), "Z");
+			TaskPocz_STRONY.Run((parent.parent.P_Nagl_na_stron_.Tak_Nie_P
+				|| (! parent.parent.Czy_byl_NAGL_wydruku)), "Z");
 		}
 		// NEW is last command so we expect external program here (if present, do not touch other cases of task).
 		TaskZbiorowka = Zbiorowka.Provide(this);
-		TaskZbiorowka.Run((int) tableROB_Ster_Zbiorowki.Zakl.SY_zakladu_Z);
+		TaskZbiorowka.Run(tableROB_Ster_Zbiorowki.Zakl.SY_zakladu_Z);
 		// Writing the plant code back raises eventUpdate_SY_zakladu_Z. Because handlers are
 		// registered at this point, LoadTableRow4tableAMSZakl re-reads the plant name for the
 		// returned code.
@@ -414,7 +414,7 @@ public virtual void Terminate() {
 		executionControl.CurrentDataRow = RowNumber;
 		// The ESC flag is read after the row is loaded, so the loop ends even when a valid row
 		// exists.
-		bool rowEnd = (bool) parent.parent.v_Czy_nacis_ESC;
+		bool rowEnd = parent.parent.v_Czy_nacis_ESC;
 	if(validData && ! rowEnd) {
 		ResetDirty();
 		executionControl.DisableKeys = false;

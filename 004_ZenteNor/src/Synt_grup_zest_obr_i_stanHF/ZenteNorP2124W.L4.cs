@@ -23,7 +23,7 @@ public class Report_Synt_grup_zest_obr_i_stanHF_L4 : TextOutputForm {
     }
     protected override void Generate(OutputRecord record) {
         // Record data must be an object array whose first element is a string, or the casts throw.
-        TextField(0, 0, 272, 1, (String) ((object[]) record.Data)[0]);
+        TextField(0, 0, 272, 1, (String) record.Data[0]);
     }
     public override void Read() {
         // Reading back parses the line with the same format as L4's print line, so the two stay in

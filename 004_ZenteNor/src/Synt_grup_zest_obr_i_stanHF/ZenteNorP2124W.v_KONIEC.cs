@@ -20,11 +20,11 @@ public class Report_Synt_grup_zest_obr_i_stanHF_KONIEC : TextOutputForm {
         int[] r = new int[2]; r[0] = 273; r[1] = 2; return r;
     }
     protected override void Generate(OutputRecord record) {
-        TextField(0, 0, 272, 1, (String) ((object[]) record.Data)[0]);
-        TextField(0, 1, 272, 1, (String) ((object[]) record.Data)[1]);
+        TextField(0, 0, 272, 1, (String) record.Data[0]);
+        TextField(0, 1, 272, 1, (String) record.Data[1]);
         // Element 2 is a single character at column 271 of row 1, drawn after row 1's full-width
         // text.
-        TextField(271, 1, 1, 1, (String) ((object[]) record.Data)[2]);
+        TextField(271, 1, 1, 1, (String) record.Data[2]);
     }
     public override void Read() {
         // Only row 1 is read back into L1's print line.

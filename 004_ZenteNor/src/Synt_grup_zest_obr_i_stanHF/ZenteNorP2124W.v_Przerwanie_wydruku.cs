@@ -21,9 +21,9 @@ public class Report_Synt_grup_zest_obr_i_stanHF_Przerwanie_wydruku : TextOutputF
     }
     protected override void Generate(OutputRecord record) {
         // Elements 0, 1 and 2 go to rows 0, 1 and 2, each 272 columns wide.
-        TextField(0, 0, 272, 1, (String) ((object[]) record.Data)[0]);
-        TextField(0, 1, 272, 1, (String) ((object[]) record.Data)[1]);
-        TextField(0, 2, 272, 1, (String) ((object[]) record.Data)[2]);
+        TextField(0, 0, 272, 1, (String) record.Data[0]);
+        TextField(0, 1, 272, 1, (String) record.Data[1]);
+        TextField(0, 2, 272, 1, (String) record.Data[2]);
     }
     public override void Read() {
         // Only rows 0 and 2 are read back, both into L1's print line; row 1 is not read.

@@ -437,7 +437,7 @@ namespace ZenteNor.Usun_zapisy_z_KaOpis_i_DefKont
 			// Clicks count only when the button is the current control, as set by its Enter
 			// handler. The click is queued as user action 20 so it goes through the same key path
 			// as the keyboard.
-			if ((object)executionControl.CurrentControl != (object)sender)
+			if ((object)executionControl.CurrentControl != sender)
 				return;
 			Keyboard.KeyPut(EventDefs.EventUserAction20);
 			ProcessKeys(true);

@@ -34,7 +34,7 @@ namespace ZenteNor.Wydruk_EVRAZO
 
 		protected override void Generate( OutputRecord record )
 		{
-			TextField( 0, 0, 599, 1, ( string )( ( object[] )record.Data )[0] );
+			TextField( 0, 0, 599, 1, ( string )record.Data[0] );
 		}
 
 		public override void Read()

@@ -292,12 +292,12 @@ namespace ZenteNor.Wydruk_EVRAZO
 				RegisterUpdateHandlers();
 				return false;
 			}
-			if( !DataSourcetableDefPrzegl.HasRow( (int) RowNumber))
+			if( !DataSourcetableDefPrzegl.HasRow( RowNumber))
 			{
 				RegisterUpdateHandlers();
 				return false;
 			}
-			DataRowView row = DataSourcetableDefPrzegl.ReadRow( (int) RowNumber);
+			DataRowView row = DataSourcetableDefPrzegl.ReadRow( RowNumber);
 			tableDefPrzegl.ReadIdentity( row);
 			tableDefPrzegl.ReadBAZA( row);
 			tableDefPrzegl.ReadSymbol( row);

@@ -381,18 +381,18 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 // reset to zero or an empty string.
                 if (DataSource3tableDalrafenInw.HasRow(0))
                 {
-                    tableDalrafenInwLink3.ReadIdentity((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadRok((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadMies((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadSyPoSpis((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadNrDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadLpDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadKRST((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadNrInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadSyZak((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadSyStan((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadSyMod((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                    tableDalrafenInwLink3.ReadSyRoInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadIdentity(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadRok(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadMies(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadSyPoSpis(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadNrDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadLpDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadKRST(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadNrInw(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadSyZak(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadSyStan(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadSyMod(DataSource3tableDalrafenInw.ReadRow(0));
+                    tableDalrafenInwLink3.ReadSyRoInw(DataSource3tableDalrafenInw.ReadRow(0));
                 }
                 else
                 {
@@ -430,20 +430,20 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             {
                 if (DataSource34tableAMNKaSTra.HasRow(0))
                 {
-                    tableAMNKaSTraLink34.ReadIdentity((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadRok((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadKRST((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadNrInw((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadDSP((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadNazwa((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadSyMod((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadSyZak((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadSyStan((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadIloCzSkl((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadWPBrutto((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadRokProd((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadNrFabr((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                    tableAMNKaSTraLink34.ReadSyGrRoMaj((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadIdentity(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadRok(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadKRST(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadNrInw(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadDSP(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadNazwa(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadSyMod(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadSyZak(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadSyStan(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadIloCzSkl(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadWPBrutto(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadRokProd(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadNrFabr(DataSource34tableAMNKaSTra.ReadRow(0));
+                    tableAMNKaSTraLink34.ReadSyGrRoMaj(DataSource34tableAMNKaSTra.ReadRow(0));
                     vJestKASTRA.Tak_Nie_P = true;
                 }
                 else
@@ -485,10 +485,10 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             {
                 if (DataSource50tableAMSZakl.HasRow(0))
                 {
-                    tableAMSZaklLink50.ReadIdentity((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                    tableAMSZaklLink50.ReadRok((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                    tableAMSZaklLink50.ReadSyZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                    tableAMSZaklLink50.ReadNaZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
+                    tableAMSZaklLink50.ReadIdentity(DataSource50tableAMSZakl.ReadRow(0));
+                    tableAMSZaklLink50.ReadRok(DataSource50tableAMSZakl.ReadRow(0));
+                    tableAMSZaklLink50.ReadSyZak(DataSource50tableAMSZakl.ReadRow(0));
+                    tableAMSZaklLink50.ReadNaZak(DataSource50tableAMSZakl.ReadRow(0));
                 }
                 else
                 {
@@ -521,11 +521,11 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             {
                 if (DataSource56tableDalrafenInwWspolny.HasRow(0))
                 {
-                    tableDalrafenInwWspolnyLink56.ReadIdentity((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                    tableDalrafenInwWspolnyLink56.ReadRok((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                    tableDalrafenInwWspolnyLink56.ReadKodInwMob((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                    tableDalrafenInwWspolnyLink56.ReadKRST((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                    tableDalrafenInwWspolnyLink56.ReadNrInw((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                    tableDalrafenInwWspolnyLink56.ReadIdentity(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                    tableDalrafenInwWspolnyLink56.ReadRok(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                    tableDalrafenInwWspolnyLink56.ReadKodInwMob(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                    tableDalrafenInwWspolnyLink56.ReadKRST(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                    tableDalrafenInwWspolnyLink56.ReadNrInw(DataSource56tableDalrafenInwWspolny.ReadRow(0));
                     vJestWspolnyAkrusz.Tak_Nie_P = true;
                 }
                 else
@@ -1178,7 +1178,7 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 }
                 // Only the identity of the main row is read. Its column values are not copied into
                 // the table fields.
-                tableDalrafenInwWspolny.ReadIdentity((DataRowView)DataSourcetableDalrafenInwWspolny.ReadRow(RowNumber));
+                tableDalrafenInwWspolny.ReadIdentity(DataSourcetableDalrafenInwWspolny.ReadRow(RowNumber));
                 // Fetch row for table tableDalrafenInwLink3.
                 if (DataSource3tableDalrafenInw != null)
                 {
@@ -1190,18 +1190,18 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource3tableDalrafenInw.HasRow(0))
                     {
-                        tableDalrafenInwLink3.ReadIdentity((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadRok((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadMies((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyPoSpis((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadNrDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadLpDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadKRST((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadNrInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyZak((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyStan((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyMod((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyRoInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadIdentity(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadRok(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadMies(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyPoSpis(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadNrDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadLpDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadKRST(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadNrInw(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyZak(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyStan(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyMod(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyRoInw(DataSource3tableDalrafenInw.ReadRow(0));
                     }
                     else
                     {
@@ -1236,20 +1236,20 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource34tableAMNKaSTra.HasRow(0))
                     {
-                        tableAMNKaSTraLink34.ReadIdentity((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadRok((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadKRST((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNrInw((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadDSP((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNazwa((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyMod((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyZak((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyStan((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadIloCzSkl((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadWPBrutto((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadRokProd((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNrFabr((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyGrRoMaj((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadIdentity(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadRok(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadKRST(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNrInw(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadDSP(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNazwa(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyMod(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyZak(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyStan(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadIloCzSkl(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadWPBrutto(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadRokProd(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNrFabr(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyGrRoMaj(DataSource34tableAMNKaSTra.ReadRow(0));
                         vJestKASTRA.Tak_Nie_P = true;
                     }
                     else
@@ -1286,10 +1286,10 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource50tableAMSZakl.HasRow(0))
                     {
-                        tableAMSZaklLink50.ReadIdentity((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadRok((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadSyZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadNaZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadIdentity(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadRok(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadSyZak(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadNaZak(DataSource50tableAMSZakl.ReadRow(0));
                     }
                     else
                     {
@@ -1318,11 +1318,11 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource56tableDalrafenInwWspolny.HasRow(0))
                     {
-                        tableDalrafenInwWspolnyLink56.ReadIdentity((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadRok((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadKodInwMob((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadKRST((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadNrInw((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadIdentity(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadRok(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadKodInwMob(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadKRST(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadNrInw(DataSource56tableDalrafenInwWspolny.ReadRow(0));
                         vJestWspolnyAkrusz.Tak_Nie_P = true;
                     }
                     else
@@ -1354,18 +1354,18 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource3tableDalrafenInw.HasRow(0))
                     {
-                        tableDalrafenInwLink3.ReadIdentity((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadRok((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadMies((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyPoSpis((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadNrDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadLpDalrafen((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadKRST((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadNrInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyZak((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyStan((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyMod((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
-                        tableDalrafenInwLink3.ReadSyRoInw((DataRowView)DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadIdentity(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadRok(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadMies(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyPoSpis(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadNrDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadLpDalrafen(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadKRST(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadNrInw(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyZak(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyStan(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyMod(DataSource3tableDalrafenInw.ReadRow(0));
+                        tableDalrafenInwLink3.ReadSyRoInw(DataSource3tableDalrafenInw.ReadRow(0));
                     }
                     else
                     {
@@ -1398,20 +1398,20 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource34tableAMNKaSTra.HasRow(0))
                     {
-                        tableAMNKaSTraLink34.ReadIdentity((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadRok((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadKRST((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNrInw((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadDSP((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNazwa((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyMod((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyZak((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyStan((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadIloCzSkl((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadWPBrutto((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadRokProd((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadNrFabr((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
-                        tableAMNKaSTraLink34.ReadSyGrRoMaj((DataRowView)DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadIdentity(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadRok(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadKRST(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNrInw(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadDSP(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNazwa(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyMod(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyZak(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyStan(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadIloCzSkl(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadWPBrutto(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadRokProd(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadNrFabr(DataSource34tableAMNKaSTra.ReadRow(0));
+                        tableAMNKaSTraLink34.ReadSyGrRoMaj(DataSource34tableAMNKaSTra.ReadRow(0));
                         vJestKASTRA.Tak_Nie_P = true;
                     }
                     else
@@ -1446,10 +1446,10 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource50tableAMSZakl.HasRow(0))
                     {
-                        tableAMSZaklLink50.ReadIdentity((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadRok((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadSyZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
-                        tableAMSZaklLink50.ReadNaZak((DataRowView)DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadIdentity(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadRok(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadSyZak(DataSource50tableAMSZakl.ReadRow(0));
+                        tableAMSZaklLink50.ReadNaZak(DataSource50tableAMSZakl.ReadRow(0));
                     }
                     else
                     {
@@ -1476,11 +1476,11 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
                 {
                     if (DataSource56tableDalrafenInwWspolny.HasRow(0))
                     {
-                        tableDalrafenInwWspolnyLink56.ReadIdentity((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadRok((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadKodInwMob((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadKRST((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
-                        tableDalrafenInwWspolnyLink56.ReadNrInw((DataRowView)DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadIdentity(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadRok(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadKodInwMob(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadKRST(DataSource56tableDalrafenInwWspolny.ReadRow(0));
+                        tableDalrafenInwWspolnyLink56.ReadNrInw(DataSource56tableDalrafenInwWspolny.ReadRow(0));
                         vJestWspolnyAkrusz.Tak_Nie_P = true;
                     }
                     else

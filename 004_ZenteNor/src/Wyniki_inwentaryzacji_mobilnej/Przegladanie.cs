@@ -1365,29 +1365,29 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
 
         private void InitializeComponent()
         {
-            TablePrzegladanie = ((PrzegladanieTable)(new PrzegladanieTable()));
-            LabelFiltry = ((WideLabel)(new WideLabel()));
-            LabelKod = ((WideLabel)(new WideLabel()));
-            EditEmpty_Name = ((TextEditor)(new TextEditor()));
-            Labelpuste_wszystkie = ((WideLabel)(new WideLabel()));
-            LabelSpisany = ((WideLabel)(new WideLabel()));
-            EditEmpty_Name_1 = ((TextEditor)(new TextEditor()));
-            LabelZaklad = ((WideLabel)(new WideLabel()));
-            EditEmpty_Name_2 = ((NumberEditor)(new NumberEditor()));
-            Label_0_wszystkie = ((WideLabel)(new WideLabel()));
-            LabelPokaz_tylko_pozycje_z_roznicami = ((WideLabel)(new WideLabel()));
-            EditEmpty_Name_3 = ((TextEditor)(new TextEditor()));
-            LabelZ_d_wczytany = ((WideLabel)(new WideLabel()));
-            EditEmpty_Name_4 = ((NumberEditor)(new NumberEditor()));
-            Label_0_wszystkie_1 = ((WideLabel)(new WideLabel()));
-            ButtonZmien_filtry_i_uporzadkowanie = ((WideButton)(new WideButton()));
-            ButtonEdytuj = ((WideButton)(new WideButton()));
-            ButtonDrukuj = ((WideButton)(new WideButton()));
-            ButtonUsun = ((WideButton)(new WideButton()));
-            ButtonDopisz = ((WideButton)(new WideButton()));
-            ButtonKoniec = ((WideButton)(new WideButton()));
-            recordFinalizeControl = ((CursorParkControl)(new CursorParkControl()));
-            recordInitControl = ((CursorParkControl)(new CursorParkControl()));
+            TablePrzegladanie = new PrzegladanieTable();
+            LabelFiltry = new WideLabel();
+            LabelKod = new WideLabel();
+            EditEmpty_Name = new TextEditor();
+            Labelpuste_wszystkie = new WideLabel();
+            LabelSpisany = new WideLabel();
+            EditEmpty_Name_1 = new TextEditor();
+            LabelZaklad = new WideLabel();
+            EditEmpty_Name_2 = new NumberEditor();
+            Label_0_wszystkie = new WideLabel();
+            LabelPokaz_tylko_pozycje_z_roznicami = new WideLabel();
+            EditEmpty_Name_3 = new TextEditor();
+            LabelZ_d_wczytany = new WideLabel();
+            EditEmpty_Name_4 = new NumberEditor();
+            Label_0_wszystkie_1 = new WideLabel();
+            ButtonZmien_filtry_i_uporzadkowanie = new WideButton();
+            ButtonEdytuj = new WideButton();
+            ButtonDrukuj = new WideButton();
+            ButtonUsun = new WideButton();
+            ButtonDopisz = new WideButton();
+            ButtonKoniec = new WideButton();
+            recordFinalizeControl = new CursorParkControl();
+            recordInitControl = new CursorParkControl();
             this.SuspendLayout();
             // 
             // TablePrzegladanie
@@ -1505,12 +1505,12 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             this.EditEmpty_Name_2.ForeColor = System.Drawing.SystemColors.WindowText;
             this.EditEmpty_Name_2.HasPadding = true;
             ((System.Windows.Forms.Control)(this.EditEmpty_Name_2)).Location = new System.Drawing.Point(425, 526);
-            ((KMPRuntime.UI.NumberEditor)(this.EditEmpty_Name_2)).Maximum = new decimal(new int[] {
+            this.EditEmpty_Name_2.Maximum = new decimal(new int[] {
             999,
             0,
             0,
             0});
-            ((KMPRuntime.UI.NumberEditor)(this.EditEmpty_Name_2)).Minimum = new decimal(new int[] {
+            this.EditEmpty_Name_2.Minimum = new decimal(new int[] {
             0,
             0,
             0,
@@ -1587,12 +1587,12 @@ namespace ZenteNor.Wyniki_inwentaryzacji_mobilnej
             this.EditEmpty_Name_4.ForeColor = System.Drawing.SystemColors.WindowText;
             this.EditEmpty_Name_4.HasPadding = true;
             ((System.Windows.Forms.Control)(this.EditEmpty_Name_4)).Location = new System.Drawing.Point(425, 552);
-            ((KMPRuntime.UI.NumberEditor)(this.EditEmpty_Name_4)).Maximum = new decimal(new int[] {
+            this.EditEmpty_Name_4.Maximum = new decimal(new int[] {
             999,
             0,
             0,
             0});
-            ((KMPRuntime.UI.NumberEditor)(this.EditEmpty_Name_4)).Minimum = new decimal(new int[] {
+            this.EditEmpty_Name_4.Minimum = new decimal(new int[] {
             0,
             0,
             0,

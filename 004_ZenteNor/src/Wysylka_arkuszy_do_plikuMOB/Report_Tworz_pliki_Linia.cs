@@ -38,14 +38,14 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
     {
       // record.Data must be an object[] with at least five entries. A non-string entry makes the
       // cast throw, and a short array throws an index error.
-      TextField(0, 0, 40, 1, (string)((object[])record.Data)[0]);
-      TextField(41, 0, 40, 1, (string)((object[])record.Data)[1]);
-      TextField(82, 0, 3, 1, (string)((object[])record.Data)[2]);
-      TextField(86, 0, 7, 1, (string)((object[])record.Data)[3]);
+      TextField(0, 0, 40, 1, (string)record.Data[0]);
+      TextField(41, 0, 40, 1, (string)record.Data[1]);
+      TextField(82, 0, 3, 1, (string)record.Data[2]);
+      TextField(86, 0, 7, 1, (string)record.Data[3]);
       // Each field is followed by a one-column gap: 0-39, 41-80, 82-84, 86-92, 94-113. Columns
       // 114-127 of the 128-wide line stay unused, so a new field must start at 114 or later, or
       // fit inside that space.
-      TextField(94, 0, 20, 1, (string)((object[])record.Data)[4]);
+      TextField(94, 0, 20, 1, (string)record.Data[4]);
     }
     /// <summary>
     /// This method is called before the report generation is started. If you want to do pre processing operation before printing, this is good place to do it.

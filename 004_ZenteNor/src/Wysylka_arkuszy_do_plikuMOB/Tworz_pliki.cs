@@ -83,8 +83,8 @@ namespace ZenteNor.Wysylka_arkuszy_do_plikuMOB
 			tableDalrafenInwWspolnyLink18.Uwagi = "";
 			tableDalrafenInwWspolnyLink18.WskEdycji = false;
 			tableDalrafenInwWspolnyLink18.SyMod.Konto_anal_ = tableDalrafenInw.SyMod.Konto_anal_;
-			tableDalrafenInwWspolnyLink18.Lokalizacja.SY_zakladu_Z = (int)tableDalrafenInw.SyMod.Konto_anal_;
-			tableDalrafenInwWspolnyLink18.LokalizacjaOld.SY_zakladu_Z = (int)tableDalrafenInw.SyMod.Konto_anal_;
+			tableDalrafenInwWspolnyLink18.Lokalizacja.SY_zakladu_Z = tableDalrafenInw.SyMod.Konto_anal_;
+			tableDalrafenInwWspolnyLink18.LokalizacjaOld.SY_zakladu_Z = tableDalrafenInw.SyMod.Konto_anal_;
 		}
 
 		private void InitDatabase()

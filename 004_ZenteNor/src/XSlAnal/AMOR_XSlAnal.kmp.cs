@@ -86,7 +86,7 @@ namespace ZenteNor.XSlAnal
             }
             // The dictionary letter is the second character of the parent's PAR_SySlow, and the
             // current code goes in so the lookup can start from it.
-            vWynik = (string)((object)External.ExecuteUserFunction("MELVONIAMagic.SlAnalHelpSQL",new object[]{"AMOR|FKDIR|" + Strings.SSubstring(parent.PAR_SySlow,2,1) + "|" + parent.RET_SlAnal + "|FK - Słownik dostawców|T|T"}));
+            vWynik = (string)External.ExecuteUserFunction("MELVONIAMagic.SlAnalHelpSQL",new object[]{"AMOR|FKDIR|" + Strings.SSubstring(parent.PAR_SySlow,2,1) + "|" + parent.RET_SlAnal + "|FK - Słownik dostawców|T|T"});
             if (Strings.StrEquals(Users.User(0).ToUpper(),"INFRA"))
             {
                 ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);

@@ -707,7 +707,7 @@ namespace ZenteNor.Z_wersji_0_na_1
 		{
 			if (executionControl.BindControls && EdittableRodzDz_SyRoDz_SySlownik.Enabled && !EdittableRodzDz_SyRoDz_SySlownik.ReadOnly && EdittableRodzDz_SyRoDz_SySlownik.IsUserModified)
 			{
-				tableRodzDz.SyRoDz.SySlownik = (string)EdittableRodzDz_SyRoDz_SySlownik.Text;
+				tableRodzDz.SyRoDz.SySlownik = EdittableRodzDz_SyRoDz_SySlownik.Text;
 			}
 			executionControl.PreviousControl = EdittableRodzDz_SyRoDz_SySlownik;
 			executionControl.CurrentControl = this.ActiveControl;

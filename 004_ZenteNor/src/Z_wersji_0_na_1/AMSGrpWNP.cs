@@ -410,11 +410,11 @@ namespace ZenteNor.Z_wersji_0_na_1
 				// lookup below therefore runs with those values.
 				tableSGrupWNP.ResetIdentity();
 				tableAMSGrpWNPLink6.ResetIdentity();
-				tableSGrupWNP.Rok.Rok = (int)0;
-				tableSGrupWNP.SyGrWNP.SySlownik = (string)"";
-				tableSGrupWNP.NaGrWNP.nazwa_1 = (string)"";
-				tableSGrupWNP.MinIloMies = (int)0;
-				tableSGrupWNP.Opis.S_Opis = (string)"";
+				tableSGrupWNP.Rok.Rok = 0;
+				tableSGrupWNP.SyGrWNP.SySlownik = "";
+				tableSGrupWNP.NaGrWNP.nazwa_1 = "";
+				tableSGrupWNP.MinIloMies = 0;
+				tableSGrupWNP.Opis.S_Opis = "";
 				{
 					if (DataSource6tableAMSGrpWNP != null)
 					{
@@ -642,7 +642,7 @@ namespace ZenteNor.Z_wersji_0_na_1
 			// The model takes the value only when the user edited an enabled, writable field.
 			// Setting Rok fires eventUpdate_Rok, which reloads the linked record.
 			if (executionControl.BindControls && EdittableSGrupWNP_Rok_Rok.Enabled && !EdittableSGrupWNP_Rok_Rok.ReadOnly &&
-				(bool)EdittableSGrupWNP_Rok_Rok.IsUserModified)
+				EdittableSGrupWNP_Rok_Rok.IsUserModified)
 			{
 				// The editor is limited to 0–9999. The cast truncates any fraction, so 2023.7 is
 				// stored as 2023.
@@ -665,7 +665,7 @@ namespace ZenteNor.Z_wersji_0_na_1
 		private void EdittableSGrupWNP_SyGrWNP_SySlownik_Validated(object sender, EventArgs e)
 		{
 			if (executionControl.BindControls && EdittableSGrupWNP_SyGrWNP_SySlownik.Enabled && !EdittableSGrupWNP_SyGrWNP_SySlownik.ReadOnly &&
-				(bool)EdittableSGrupWNP_SyGrWNP_SySlownik.IsUserModified)
+				EdittableSGrupWNP_SyGrWNP_SySlownik.IsUserModified)
 			{
 				// Setting the code fires eventUpdate_SySlownik, which reloads the linked record
 				// for the new year and code.

@@ -196,7 +196,7 @@ namespace ZenteNor.Z_wersji_1_na_2
 				return;
 			
 			// The task reports success unless the key that ended it was Esc.
-			if (!((String)Keyboard.GetLastKey()).StrEquals(EventDefs.KeyEsc))
+			if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc))
 				parent.RET_Czy_sie_udalo = true;
 			
 			executionControl.IsActive = false;

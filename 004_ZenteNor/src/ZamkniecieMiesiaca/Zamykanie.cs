@@ -413,7 +413,7 @@ namespace ZenteNor.ZamkniecieMiesiaca
 			// After errors, or when only the year-end warning was shown, nothing is shown at the
 			// end.
 			if (v_zam_mca_ok) {
-				ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
+				ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
 				ProgPlusiKomunikat_Plus_zabezp_.Run("Funkcja zakończona");
 			}
 		}
@@ -425,13 +425,13 @@ namespace ZenteNor.ZamkniecieMiesiaca
 		{
 			// The user's report rows are cleared before the check runs, so the error report that
 			// may be printed later holds only this run's results.
-			TaskKasuj_raport = (Kasuj_raport) Kasuj_raport.Provide(this);
+			TaskKasuj_raport = Kasuj_raport.Provide(this);
 			TaskKasuj_raport.Run();
 			// Any earlier instance is terminated before a new one is obtained from the repository,
 			// so only one stays referenced and Terminate below can release it.
 			if(ProgCzy_mozna_zamknac != null)
 				ProgCzy_mozna_zamknac.Terminate();
-			ProgCzy_mozna_zamknac = (ZenteNor.AllPrograms.ICzy_mozna_zamknac) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ICzy_mozna_zamknac>(this);
+			ProgCzy_mozna_zamknac = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.ICzy_mozna_zamknac>(this);
 			// Passes the open period (ROK, MIES) and v0Rok with the current vBledy and v_ile_rek;
 			// the results come back only through RET_bledy and RET_Ile_rek, which the next two
 			// lines copy back.
@@ -447,7 +447,7 @@ namespace ZenteNor.ZamkniecieMiesiaca
 				if (("01." + parent.tableAMParZentenorLink1.MIES.Str("#2") + "." + parent.tableAMParZentenorLink1.ROK.Str("#4")).DVal("DD.MM.YYYY") != parent.tableAMParZentenorLink1.Data_BZ.BeginOfMonth()) {
 					if(ProgOtwarcie_mies_ != null)
 						ProgOtwarcie_mies_.Terminate();
-					ProgOtwarcie_mies_ = (ZenteNor.AllPrograms.IOtwarcie_mies_) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IOtwarcie_mies_>(this);
+					ProgOtwarcie_mies_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IOtwarcie_mies_>(this);
 					// The period and count are passed as nullable values, and the results are read
 					// only from PAR_Rok, PAR_M_c, PAR_Rok_S and PAR_IloREk afterwards, so the
 					// following four assignments must stay after this call.
@@ -474,7 +474,7 @@ namespace ZenteNor.ZamkniecieMiesiaca
 					if (parent.vLiczRozkosz) {
 						if(ProgNaprawa_RozKosz_za_miesiac != null)
 							ProgNaprawa_RozKosz_za_miesiac.Terminate();
-						ProgNaprawa_RozKosz_za_miesiac = (ZenteNor.AllPrograms.INaprawa_RozKosz_za_miesiac) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INaprawa_RozKosz_za_miesiac>(this);
+						ProgNaprawa_RozKosz_za_miesiac = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.INaprawa_RozKosz_za_miesiac>(this);
 						ProgNaprawa_RozKosz_za_miesiac.Run((int?)parent.tableAMParZentenorLink1.ROK, (int?)parent.tableAMParZentenorLink1.MIES);
 						parent.tableAMParZentenorLink1.ROK = ProgNaprawa_RozKosz_za_miesiac.PARRok;
 						parent.tableAMParZentenorLink1.MIES = ProgNaprawa_RozKosz_za_miesiac.PARMiesiac;
@@ -484,7 +484,7 @@ namespace ZenteNor.ZamkniecieMiesiaca
 				// now have been advanced. The warning about the last month of the fiscal year
 				// shows only when no month was closed in this run.
 				if (("01." + parent.tableAMParZentenorLink1.MIES.Str("#2") + "." + parent.tableAMParZentenorLink1.ROK.Str("#4")).DVal("DD.MM.YYYY") == parent.tableAMParZentenorLink1.Data_BZ.BeginOfMonth() && !(v_byla_oper_)) {
-					ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
+					ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
 					ProgPlusiKomunikat_Plus_zabezp_.Run("To jest ostatni miesiąc&roku obrotowego.&Uruchom funkcję zamknięcia roku.");
 				}
 			}
@@ -492,9 +492,9 @@ namespace ZenteNor.ZamkniecieMiesiaca
 			// printout menu always follow a failed check. They never run after a successful close,
 			// because the close branch does not set vBledy.
 			if (vBledy) {
-				ProgPlusiKomunikat_Plus_zabezp_ = (ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
+				ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusiKomunikat_Plus_zabezp_>(this);
 				ProgPlusiKomunikat_Plus_zabezp_.Run("Wystąpiły błędy uniemożliwiające zamknięcie miesiąca.&Popraw je i uruchom funkcję ponownie.");
-				ProgPlusWydruk_bledow_zamkniec_MENU = (ZenteNor.AllPrograms.IPlusWydruk_bledow_zamkniec_MENU) ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWydruk_bledow_zamkniec_MENU>(this);
+				ProgPlusWydruk_bledow_zamkniec_MENU = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusWydruk_bledow_zamkniec_MENU>(this);
 				ProgPlusWydruk_bledow_zamkniec_MENU.Run();
 			}
 		}

@@ -101,8 +101,8 @@ namespace ZenteNor.ZamkniecieRoku {
 			set {
 				// The event fires only on an actual change. This is what stops BindControls →
 				// SetValueIfDifferent → Validated from looping.
-				if (field_v_BO_mc != (int)value) {
-					field_v_BO_mc = (int)value;
+				if (field_v_BO_mc != value) {
+					field_v_BO_mc = value;
 					isDirty_v_BO_mc = true;
 					if (eventUpdate_v_BO_mc != null) eventUpdate_v_BO_mc(this, null);
 				}
@@ -133,8 +133,8 @@ namespace ZenteNor.ZamkniecieRoku {
 				return field_v_BO_rok;
 			}
 			set {
-				if (field_v_BO_rok != (int)value) {
-					field_v_BO_rok = (int)value;
+				if (field_v_BO_rok != value) {
+					field_v_BO_rok = value;
 					isDirty_v_BO_rok = true;
 					if (eventUpdate_v_BO_rok != null) eventUpdate_v_BO_rok(this, null);
 				}
@@ -163,8 +163,8 @@ namespace ZenteNor.ZamkniecieRoku {
 				return field_v_BZ_mc;
 			}
 			set {
-				if (field_v_BZ_mc != (int)value) {
-					field_v_BZ_mc = (int)value;
+				if (field_v_BZ_mc != value) {
+					field_v_BZ_mc = value;
 					isDirty_v_BZ_mc = true;
 					if (eventUpdate_v_BZ_mc != null) eventUpdate_v_BZ_mc(this, null);
 				}
@@ -195,8 +195,8 @@ namespace ZenteNor.ZamkniecieRoku {
 				return field_v_BZ_rok;
 			}
 			set {
-				if (field_v_BZ_rok != (int)value) {
-					field_v_BZ_rok = (int)value;
+				if (field_v_BZ_rok != value) {
+					field_v_BZ_rok = value;
 					isDirty_v_BZ_rok = true;
 					if (eventUpdate_v_BZ_rok != null) eventUpdate_v_BZ_rok(this, null);
 				}
@@ -248,8 +248,8 @@ namespace ZenteNor.ZamkniecieRoku {
 				return field_v_zerowac_licznik;
 			}
 			set {
-				if (field_v_zerowac_licznik != (bool)value) {
-					field_v_zerowac_licznik = (bool)value;
+				if (field_v_zerowac_licznik != value) {
+					field_v_zerowac_licznik = value;
 					isDirty_v_zerowac_licznik = true;
 					if (eventUpdate_v_zerowac_licznik != null) eventUpdate_v_zerowac_licznik(this, null);
 				}

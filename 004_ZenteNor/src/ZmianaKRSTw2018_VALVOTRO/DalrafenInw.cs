@@ -174,8 +174,8 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 			} else {
 				// Create mode reads nothing: fields get zero or "" and the row counts as filled.
 				tableDalrafenInw.ResetIdentity();
-				tableDalrafenInw.Rok.Rok = (int)0;
-				tableDalrafenInw.KRST.KRST = (int)0;
+				tableDalrafenInw.Rok.Rok = 0;
+				tableDalrafenInw.KRST.KRST = 0;
 				tableDalrafenInw.NrInw.S_Indeks = "";
 			}
 			return true;

@@ -177,8 +177,8 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 				// Create mode skips reading: year and code become zero, number becomes "", and the
 				// row is reported filled.
 				tableDefDodZdarzMPK.ResetIdentity();
-				tableDefDodZdarzMPK.Rok.Rok = (int)0;
-				tableDefDodZdarzMPK.KRST.KRST = (int)0;
+				tableDefDodZdarzMPK.Rok.Rok = 0;
+				tableDefDodZdarzMPK.KRST.KRST = 0;
 				tableDefDodZdarzMPK.NrInw.S_Indeks = "";
 			}
 			return true;

@@ -175,8 +175,8 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 				// In create mode no row is read: year and code are zeroed, the number is "", and
 				// the row is reported filled.
 				tableDokPrzerz.ResetIdentity();
-				tableDokPrzerz.Rok.Rok = (int)0;
-				tableDokPrzerz.KRST.KRST = (int)0;
+				tableDokPrzerz.Rok.Rok = 0;
+				tableDokPrzerz.KRST.KRST = 0;
 				tableDokPrzerz.NrInw.S_Indeks = "";
 			}
 			return true;

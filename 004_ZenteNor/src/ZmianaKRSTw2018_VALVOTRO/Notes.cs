@@ -88,7 +88,7 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 			set
 			{
 				// Text that does not parse becomes 0, the default passed to ValInt.
-				vKRST=(int)Language.ValInt(value,format_vKRST,null,0);
+				vKRST=Language.ValInt(value,format_vKRST,null,0);
 			}
 		}
 		public Notes()

@@ -180,8 +180,8 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 				// In create mode nothing is read: year and code are zeroed, the number is set to
 				// "" and the method reports a row as filled.
 				tablePrzekazywanie.ResetIdentity();
-				tablePrzekazywanie.RokS.Rok = (int)0;
-				tablePrzekazywanie.KRST.KRST = (int)0;
+				tablePrzekazywanie.RokS.Rok = 0;
+				tablePrzekazywanie.KRST.KRST = 0;
 				tablePrzekazywanie.NrInw.S_Indeks = "";
 			}
 			return true;

@@ -175,8 +175,8 @@ namespace ZenteNor.ZmianaKRSTw2018_VALVOTRO
 			} else {
 				// Create mode reads nothing; fields are set to zero or "" and true is returned.
 				tableRozKoszDodZd.ResetIdentity();
-				tableRozKoszDodZd.Rok.Rok = (int)0;
-				tableRozKoszDodZd.KRST.KRST = (int)0;
+				tableRozKoszDodZd.Rok.Rok = 0;
+				tableRozKoszDodZd.KRST.KRST = 0;
 				tableRozKoszDodZd.NrInw.S_Indeks = "";
 			}
 			return true;

@@ -142,28 +142,28 @@ namespace ZenteNor.iBrows_150_211
 				EdittableDefDodZdarzMPK_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Text fields are passed through unchanged, so any padding or case is shown
 				// exactly as stored in the record.
-				string EdittableDefDodZdarzMPK_NrInw_S_Indeks_temp = (string) Table.tableDefDodZdarzMPK.NrInw.S_Indeks;
+				string EdittableDefDodZdarzMPK_NrInw_S_Indeks_temp = Table.tableDefDodZdarzMPK.NrInw.S_Indeks;
 				EdittableDefDodZdarzMPK_NrInw_S_Indeks.SetTextIfDifferent(EdittableDefDodZdarzMPK_NrInw_S_Indeks_temp);
 				EdittableDefDodZdarzMPK_NrKol_Numer.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal EdittableDefDodZdarzMPK_NrKol_Numer_temp = (decimal) Table.tableDefDodZdarzMPK.NrKol.Numer;
 				EdittableDefDodZdarzMPK_NrKol_Numer.SetValueIfDifferent(EdittableDefDodZdarzMPK_NrKol_Numer_temp);
 				EdittableDefDodZdarzMPK_SKUPNKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_SKUPNKUP_temp = (string) Table.tableDefDodZdarzMPK.SKUPNKUP;
+				string EdittableDefDodZdarzMPK_SKUPNKUP_temp = Table.tableDefDodZdarzMPK.SKUPNKUP;
 				EdittableDefDodZdarzMPK_SKUPNKUP.SetTextIfDifferent(EdittableDefDodZdarzMPK_SKUPNKUP_temp);
 				EdittableDefDodZdarzMPK_KontoMPK.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_KontoMPK_temp = (string) Table.tableDefDodZdarzMPK.KontoMPK;
+				string EdittableDefDodZdarzMPK_KontoMPK_temp = Table.tableDefDodZdarzMPK.KontoMPK;
 				EdittableDefDodZdarzMPK_KontoMPK.SetTextIfDifferent(EdittableDefDodZdarzMPK_KontoMPK_temp);
 				EdittableDefDodZdarzMPK_GRZd_Symb_GRZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_GRZd_Symb_GRZ_temp = (string) Table.tableDefDodZdarzMPK.GRZd.Symb_GRZ;
+				string EdittableDefDodZdarzMPK_GRZd_Symb_GRZ_temp = Table.tableDefDodZdarzMPK.GRZd.Symb_GRZ;
 				EdittableDefDodZdarzMPK_GRZd_Symb_GRZ.SetTextIfDifferent(EdittableDefDodZdarzMPK_GRZd_Symb_GRZ_temp);
 				EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia_temp = (string) Table.tableDefDodZdarzMPK.Zd.SYMB_Zdarzenia;
+				string EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia_temp = Table.tableDefDodZdarzMPK.Zd.SYMB_Zdarzenia;
 				EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia.SetTextIfDifferent(EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia_temp);
 				EdittableDefDodZdarzMPK_RokS_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal EdittableDefDodZdarzMPK_RokS_Rok_temp = (decimal) Table.tableDefDodZdarzMPK.RokS.Rok;
 				EdittableDefDodZdarzMPK_RokS_Rok.SetValueIfDifferent(EdittableDefDodZdarzMPK_RokS_Rok_temp);
 				EdittableDefDodZdarzMPK_GrNum.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_GrNum_temp = (string) Table.tableDefDodZdarzMPK.GrNum;
+				string EdittableDefDodZdarzMPK_GrNum_temp = Table.tableDefDodZdarzMPK.GrNum;
 				EdittableDefDodZdarzMPK_GrNum.SetTextIfDifferent(EdittableDefDodZdarzMPK_GrNum_temp);
 				EdittableDefDodZdarzMPK_NrDok_NR_dokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal EdittableDefDodZdarzMPK_NrDok_NR_dokumentu_temp = (decimal) Table.tableDefDodZdarzMPK.NrDok.NR_dokumentu;

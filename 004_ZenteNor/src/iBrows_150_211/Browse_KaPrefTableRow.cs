@@ -128,7 +128,7 @@ namespace ZenteNor.iBrows_150_211
 					// The text is stored as typed. The mask of ten U characters set in
 					// InitializeComponent limits its length and case, and no further trimming is
 					// done here.
-					parentTask.tableKaPref.NrInw.S_Indeks = ((String)(EdittableKaPref_NrInw_S_Indeks.Text));
+					parentTask.tableKaPref.NrInw.S_Indeks = EdittableKaPref_NrInw_S_Indeks.Text;
 				}
 
 			}
@@ -206,7 +206,7 @@ namespace ZenteNor.iBrows_150_211
 					// Rates keep two decimals, with a range of 0 to 999.99 set by the editor's
 					// Maximum and Minimum. The value is stored as a decimal, so no rounding
 					// happens here.
-					parentTask.tableKaPref.StopaBilPref.S_Procent = ((decimal)(EdittableKaPref_StopaBilPref_S_Procent.Value));
+					parentTask.tableKaPref.StopaBilPref.S_Procent = EdittableKaPref_StopaBilPref_S_Procent.Value;
 				}
 
 			}
@@ -231,7 +231,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_StopaPodPref_S_Procent.Enabled && !EdittableKaPref_StopaPodPref_S_Procent.ReadOnly && EdittableKaPref_StopaPodPref_S_Procent.IsUserModified)
 				{
-					parentTask.tableKaPref.StopaPodPref.S_Procent = ((decimal)(EdittableKaPref_StopaPodPref_S_Procent.Value));
+					parentTask.tableKaPref.StopaPodPref.S_Procent = EdittableKaPref_StopaPodPref_S_Procent.Value;
 				}
 
 			}
@@ -258,7 +258,7 @@ namespace ZenteNor.iBrows_150_211
 				{
 					// The write-off amount may be negative. Its Minimum is the negative of its
 					// Maximum, unlike the rate and Num fields, which start at 0.
-					parentTask.tableKaPref.OdpisBilPref.S_Kwota = ((decimal)(EdittableKaPref_OdpisBilPref_S_Kwota.Value));
+					parentTask.tableKaPref.OdpisBilPref.S_Kwota = EdittableKaPref_OdpisBilPref_S_Kwota.Value;
 				}
 
 			}
@@ -283,7 +283,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_OdpisPodPref_S_Kwota.Enabled && !EdittableKaPref_OdpisPodPref_S_Kwota.ReadOnly && EdittableKaPref_OdpisPodPref_S_Kwota.IsUserModified)
 				{
-					parentTask.tableKaPref.OdpisPodPref.S_Kwota = ((decimal)(EdittableKaPref_OdpisPodPref_S_Kwota.Value));
+					parentTask.tableKaPref.OdpisPodPref.S_Kwota = EdittableKaPref_OdpisPodPref_S_Kwota.Value;
 				}
 
 			}
@@ -340,7 +340,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_SyDok_SY_dokumentu_Z.Enabled && !EdittableKaPref_SyDok_SY_dokumentu_Z.ReadOnly && EdittableKaPref_SyDok_SY_dokumentu_Z.IsUserModified)
 				{
-					parentTask.tableKaPref.SyDok.SY_dokumentu_Z = ((String)(EdittableKaPref_SyDok_SY_dokumentu_Z.Text));
+					parentTask.tableKaPref.SyDok.SY_dokumentu_Z = EdittableKaPref_SyDok_SY_dokumentu_Z.Text;
 				}
 
 			}
@@ -390,7 +390,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_GrNum_SY_dokumentu_Z.Enabled && !EdittableKaPref_GrNum_SY_dokumentu_Z.ReadOnly && EdittableKaPref_GrNum_SY_dokumentu_Z.IsUserModified)
 				{
-					parentTask.tableKaPref.GrNum.SY_dokumentu_Z = ((String)(EdittableKaPref_GrNum_SY_dokumentu_Z.Text));
+					parentTask.tableKaPref.GrNum.SY_dokumentu_Z = EdittableKaPref_GrNum_SY_dokumentu_Z.Text;
 				}
 
 			}
@@ -444,7 +444,7 @@ namespace ZenteNor.iBrows_150_211
 				{
 					// The logical fields are held as text in the record's string-typed properties.
 					// The five-character X mask bounds what can be typed.
-					parentTask.tableKaPref.Log1_String = ((String)(EdittableKaPref_Log1.Text));
+					parentTask.tableKaPref.Log1_String = EdittableKaPref_Log1.Text;
 				}
 
 			}
@@ -469,7 +469,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Log2.Enabled && !EdittableKaPref_Log2.ReadOnly && EdittableKaPref_Log2.IsUserModified)
 				{
-					parentTask.tableKaPref.Log2_String = ((String)(EdittableKaPref_Log2.Text));
+					parentTask.tableKaPref.Log2_String = EdittableKaPref_Log2.Text;
 				}
 
 			}
@@ -494,7 +494,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Log3.Enabled && !EdittableKaPref_Log3.ReadOnly && EdittableKaPref_Log3.IsUserModified)
 				{
-					parentTask.tableKaPref.Log3_String = ((String)(EdittableKaPref_Log3.Text));
+					parentTask.tableKaPref.Log3_String = EdittableKaPref_Log3.Text;
 				}
 
 			}
@@ -519,7 +519,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Num1.Enabled && !EdittableKaPref_Num1.ReadOnly && EdittableKaPref_Num1.IsUserModified)
 				{
-					parentTask.tableKaPref.Num1 = ((decimal)(EdittableKaPref_Num1.Value));
+					parentTask.tableKaPref.Num1 = EdittableKaPref_Num1.Value;
 				}
 
 			}
@@ -544,7 +544,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Num2.Enabled && !EdittableKaPref_Num2.ReadOnly && EdittableKaPref_Num2.IsUserModified)
 				{
-					parentTask.tableKaPref.Num2 = ((decimal)(EdittableKaPref_Num2.Value));
+					parentTask.tableKaPref.Num2 = EdittableKaPref_Num2.Value;
 				}
 
 			}
@@ -569,7 +569,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Num3.Enabled && !EdittableKaPref_Num3.ReadOnly && EdittableKaPref_Num3.IsUserModified)
 				{
-					parentTask.tableKaPref.Num3 = ((decimal)(EdittableKaPref_Num3.Value));
+					parentTask.tableKaPref.Num3 = EdittableKaPref_Num3.Value;
 				}
 
 			}
@@ -594,7 +594,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_Opis1.Enabled && !EdittableKaPref_Opis1.ReadOnly && EdittableKaPref_Opis1.IsUserModified)
 				{
-					parentTask.tableKaPref.Opis1 = ((String)(EdittableKaPref_Opis1.Text));
+					parentTask.tableKaPref.Opis1 = EdittableKaPref_Opis1.Text;
 				}
 
 			}
@@ -669,7 +669,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_StopaBil2_S_Procent.Enabled && !EdittableKaPref_StopaBil2_S_Procent.ReadOnly && EdittableKaPref_StopaBil2_S_Procent.IsUserModified)
 				{
-					parentTask.tableKaPref.StopaBil2.S_Procent = ((decimal)(EdittableKaPref_StopaBil2_S_Procent.Value));
+					parentTask.tableKaPref.StopaBil2.S_Procent = EdittableKaPref_StopaBil2_S_Procent.Value;
 				}
 
 			}
@@ -694,7 +694,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				if (EdittableKaPref_StopaPod2_S_Procent.Enabled && !EdittableKaPref_StopaPod2_S_Procent.ReadOnly && EdittableKaPref_StopaPod2_S_Procent.IsUserModified)
 				{
-					parentTask.tableKaPref.StopaPod2.S_Procent = ((decimal)(EdittableKaPref_StopaPod2_S_Procent.Value));
+					parentTask.tableKaPref.StopaPod2.S_Procent = EdittableKaPref_StopaPod2_S_Procent.Value;
 				}
 
 			}

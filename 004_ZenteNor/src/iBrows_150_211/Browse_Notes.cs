@@ -345,7 +345,7 @@ namespace ZenteNor.iBrows_150_211
                     RegisterUpdateHandlers();
                     return false;
                 }
-                DataRowView CurRow = ( DataRowView )DataSourcetableNotes.ReadRow(RowNumber);
+                DataRowView CurRow = DataSourcetableNotes.ReadRow(RowNumber);
                 tableNotes.ReadIdentity(CurRow);
                 tableNotes.ReadKlucz20(CurRow);
                 tableNotes.ReadIndeks(CurRow);

@@ -165,7 +165,7 @@ namespace ZenteNor.iBrows_150_211
 			{
 				// The editor is limited to 0 to 99999, so the conversion from decimal to int never
 				// overflows.
-				parentTask.tableNotes.Indeks = (int)(decimal)EdittableNotes_Indeks.Value;
+				parentTask.tableNotes.Indeks = (int)EdittableNotes_Indeks.Value;
 			}
 			parentTask.executionControl.PreviousControl = EdittableNotes_Indeks;
 			parentTask.executionControl.CurrentControl = ActiveControl;

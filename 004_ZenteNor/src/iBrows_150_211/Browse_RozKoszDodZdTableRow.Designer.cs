@@ -81,7 +81,7 @@ public class Browse_RozKoszDodZdTableRow: UserControl{
       EdittableRozKoszDodZd_KRST_KRST.SetValueIfDifferent(EdittableRozKoszDodZd_KRST_KRST_tempValue);	
 
       EdittableRozKoszDodZd_NrInw_S_Indeks.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_NrInw_S_Indeks_tempValue=(string)Table.tableRozKoszDodZd.NrInw.S_Indeks;
+      string EdittableRozKoszDodZd_NrInw_S_Indeks_tempValue=Table.tableRozKoszDodZd.NrInw.S_Indeks;
       EdittableRozKoszDodZd_NrInw_S_Indeks.SetTextIfDifferent(EdittableRozKoszDodZd_NrInw_S_Indeks_tempValue);	
 
       EdittableRozKoszDodZd_NrKol_Numer.ReadOnly=parentTask.executionControl.IsSelectMode;
@@ -97,59 +97,59 @@ public class Browse_RozKoszDodZdTableRow: UserControl{
       EdittableRozKoszDodZd_SyStan_Konto_anal_.SetValueIfDifferent(EdittableRozKoszDodZd_SyStan_Konto_anal__tempValue);	
 
       EdittableRozKoszDodZd_AmBil_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmBil_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.AmBil.S_Kwota;
+      decimal EdittableRozKoszDodZd_AmBil_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmBil.S_Kwota;
       EdittableRozKoszDodZd_AmBil_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmBil_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_AmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmPod_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.AmPod.S_Kwota;
+      decimal EdittableRozKoszDodZd_AmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmPod.S_Kwota;
       EdittableRozKoszDodZd_AmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmPod_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_AmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmNKUP_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.AmNKUP.S_Kwota;
+      decimal EdittableRozKoszDodZd_AmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmNKUP.S_Kwota;
       EdittableRozKoszDodZd_AmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmNKUP_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_FKAmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_FKAmPod_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.FKAmPod.S_Kwota;
+      decimal EdittableRozKoszDodZd_FKAmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.FKAmPod.S_Kwota;
       EdittableRozKoszDodZd_FKAmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_FKAmPod_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_FKAmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_FKAmNKUP_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.FKAmNKUP.S_Kwota;
+      decimal EdittableRozKoszDodZd_FKAmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.FKAmNKUP.S_Kwota;
       EdittableRozKoszDodZd_FKAmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_FKAmNKUP_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.KOPFKAmPod.S_Kwota;
+      decimal EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.KOPFKAmPod.S_Kwota;
       EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota_tempValue=(decimal)Table.tableRozKoszDodZd.KOPFKAmNKUP.S_Kwota;
+      decimal EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.KOPFKAmNKUP.S_Kwota;
       EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota_tempValue);	
 
       EdittableRozKoszDodZd_WEdycji.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_WEdycji_tempValue=(string)Table.tableRozKoszDodZd.WEdycji_String;
+      string EdittableRozKoszDodZd_WEdycji_tempValue=Table.tableRozKoszDodZd.WEdycji_String;
       EdittableRozKoszDodZd_WEdycji.SetTextIfDifferent(EdittableRozKoszDodZd_WEdycji_tempValue);	
 
       EdittableRozKoszDodZd_KontoMPKSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_KontoMPKSKUP_tempValue=(string)Table.tableRozKoszDodZd.KontoMPKSKUP;
+      string EdittableRozKoszDodZd_KontoMPKSKUP_tempValue=Table.tableRozKoszDodZd.KontoMPKSKUP;
       EdittableRozKoszDodZd_KontoMPKSKUP.SetTextIfDifferent(EdittableRozKoszDodZd_KontoMPKSKUP_tempValue);	
 
       EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ_tempValue=(string)Table.tableRozKoszDodZd.GrZdSKUP.Symb_GRZ;
+      string EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ_tempValue=Table.tableRozKoszDodZd.GrZdSKUP.Symb_GRZ;
       EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ.SetTextIfDifferent(EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ_tempValue);	
 
       EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia_tempValue=(string)Table.tableRozKoszDodZd.SyZdarzSKUP.SYMB_Zdarzenia;
+      string EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia_tempValue=Table.tableRozKoszDodZd.SyZdarzSKUP.SYMB_Zdarzenia;
       EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia.SetTextIfDifferent(EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia_tempValue);	
 
       EdittableRozKoszDodZd_KontoMPKNSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_KontoMPKNSKUP_tempValue=(string)Table.tableRozKoszDodZd.KontoMPKNSKUP;
+      string EdittableRozKoszDodZd_KontoMPKNSKUP_tempValue=Table.tableRozKoszDodZd.KontoMPKNSKUP;
       EdittableRozKoszDodZd_KontoMPKNSKUP.SetTextIfDifferent(EdittableRozKoszDodZd_KontoMPKNSKUP_tempValue);	
 
       EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ_tempValue=(string)Table.tableRozKoszDodZd.GrZdNSKUP.Symb_GRZ;
+      string EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ_tempValue=Table.tableRozKoszDodZd.GrZdNSKUP.Symb_GRZ;
       EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ.SetTextIfDifferent(EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ_tempValue);	
 
       EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia_tempValue=(string)Table.tableRozKoszDodZd.SyZdarzNSKUP.SYMB_Zdarzenia;
+      string EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia_tempValue=Table.tableRozKoszDodZd.SyZdarzNSKUP.SYMB_Zdarzenia;
       EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia.SetTextIfDifferent(EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia_tempValue);	
 
       EdittableRozKoszDodZd_LiczFK.ReadOnly=parentTask.executionControl.IsSelectMode;
@@ -157,7 +157,7 @@ public class Browse_RozKoszDodZdTableRow: UserControl{
       EdittableRozKoszDodZd_LiczFK.SetValueIfDifferent(EdittableRozKoszDodZd_LiczFK_tempValue);	
 
       EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1_tempValue=(string)Table.tableRozKoszDodZd.NrDowFK.Nr_dokumentu_1;
+      string EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1_tempValue=Table.tableRozKoszDodZd.NrDowFK.Nr_dokumentu_1;
       EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1.SetTextIfDifferent(EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1_tempValue);	
 
       EdittableRozKoszDodZd_ZestawSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;

@@ -469,7 +469,7 @@ namespace ZenteNor.iBrows_150_211
             // The amount editors allow values from -999,999,999.99 to 999,999,999.99. The designer
             // builds these from decimal parts: 23 × 2^32 + 1215752191 = 99999999999, with scale 2,
             // and the sign bit set for the minimum. The value is copied as is, with no rounding.
-            parentTask.tableAMRozKosz.AmBil.S_Kwota = ((decimal)this.EdittableAMRozKosz_AmBil_S_Kwota.Value);
+            parentTask.tableAMRozKosz.AmBil.S_Kwota = this.EdittableAMRozKosz_AmBil_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_AmBil_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -492,7 +492,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_AmPod_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_AmPod_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.AmPod.S_Kwota = ((decimal)this.EdittableAMRozKosz_AmPod_S_Kwota.Value);
+            parentTask.tableAMRozKosz.AmPod.S_Kwota = this.EdittableAMRozKosz_AmPod_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_AmPod_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -515,7 +515,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_AmNKUP_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_AmNKUP_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.AmNKUP.S_Kwota = ((decimal)this.EdittableAMRozKosz_AmNKUP_S_Kwota.Value);
+            parentTask.tableAMRozKosz.AmNKUP.S_Kwota = this.EdittableAMRozKosz_AmNKUP_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_AmNKUP_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -538,7 +538,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_FKAmPod_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_FKAmPod_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.FKAmPod.S_Kwota = ((decimal)this.EdittableAMRozKosz_FKAmPod_S_Kwota.Value);
+            parentTask.tableAMRozKosz.FKAmPod.S_Kwota = this.EdittableAMRozKosz_FKAmPod_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_FKAmPod_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -561,7 +561,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_FKAmNKUP_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_FKAmNKUP_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.FKAmNKUP.S_Kwota = ((decimal)this.EdittableAMRozKosz_FKAmNKUP_S_Kwota.Value);
+            parentTask.tableAMRozKosz.FKAmNKUP.S_Kwota = this.EdittableAMRozKosz_FKAmNKUP_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_FKAmNKUP_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -584,7 +584,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_KOPFKAmPod_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_KOPFKAmPod_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.KOPFKAmPod.S_Kwota = ((decimal)this.EdittableAMRozKosz_KOPFKAmPod_S_Kwota.Value);
+            parentTask.tableAMRozKosz.KOPFKAmPod.S_Kwota = this.EdittableAMRozKosz_KOPFKAmPod_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_KOPFKAmPod_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -607,7 +607,7 @@ namespace ZenteNor.iBrows_150_211
             !this.EdittableAMRozKosz_KOPFKAmNKUP_S_Kwota.ReadOnly && 
             this.EdittableAMRozKosz_KOPFKAmNKUP_S_Kwota.IsUserModified)
          {
-            parentTask.tableAMRozKosz.KOPFKAmNKUP.S_Kwota = ((decimal)this.EdittableAMRozKosz_KOPFKAmNKUP_S_Kwota.Value);
+            parentTask.tableAMRozKosz.KOPFKAmNKUP.S_Kwota = this.EdittableAMRozKosz_KOPFKAmNKUP_S_Kwota.Value;
          }
          parentTask.executionControl.PreviousControl = this.EdittableAMRozKosz_KOPFKAmNKUP_S_Kwota;
          parentTask.executionControl.CurrentControl = this.ActiveControl;

@@ -308,16 +308,16 @@ private void InitializeComponent() {
  this.SuspendLayout();
 EdittableAMSlDok_Rok.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_Rok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_Rok.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_Rok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_Rok.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_Rok.Location = new System.Drawing.Point((int)5, (int)3);
+EdittableAMSlDok_Rok.Location = new System.Drawing.Point(5, 3);
 EdittableAMSlDok_Rok.Maximum = new decimal(new int[] { 9999, 0,
 0, 0 });
 EdittableAMSlDok_Rok.Minimum = new decimal(new int[] { 0, 0,
 0, 0 });
 EdittableAMSlDok_Rok.Name = "EdittableAMSlDok_Rok";
 EdittableAMSlDok_Rok.ReadOnly = true;
-EdittableAMSlDok_Rok.Size = new System.Drawing.Size((int)32, (int)13);
+EdittableAMSlDok_Rok.Size = new System.Drawing.Size(32, 13);
 EdittableAMSlDok_Rok.TabIndex = 1;
 EdittableAMSlDok_Rok.TabStop = true;
 EdittableAMSlDok_Rok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -326,13 +326,13 @@ EdittableAMSlDok_Rok.Validated += new System.EventHandler(EdittableAMSlDok_Rok_V
 
 EdittableAMSlDok_SyDok.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_SyDok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_SyDok.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_SyDok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_SyDok.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_SyDok.Location = new System.Drawing.Point((int)48, (int)3);
+EdittableAMSlDok_SyDok.Location = new System.Drawing.Point(48, 3);
 EdittableAMSlDok_SyDok.Mask = "UUU";
 EdittableAMSlDok_SyDok.Name = "EdittableAMSlDok_SyDok";
 EdittableAMSlDok_SyDok.ReadOnly = true;
-EdittableAMSlDok_SyDok.Size = new System.Drawing.Size((int)29, (int)13);
+EdittableAMSlDok_SyDok.Size = new System.Drawing.Size(29, 13);
 EdittableAMSlDok_SyDok.TabIndex = 2;
 EdittableAMSlDok_SyDok.TabStop = true;
 EdittableAMSlDok_SyDok.Enter += new System.EventHandler(EdittableAMSlDok_SyDok_Enter);
@@ -340,13 +340,13 @@ EdittableAMSlDok_SyDok.Validated += new System.EventHandler(EdittableAMSlDok_SyD
 
 EdittableAMSlDok_NaDok.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_NaDok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_NaDok.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_NaDok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_NaDok.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_NaDok.Location = new System.Drawing.Point((int)95, (int)3);
+EdittableAMSlDok_NaDok.Location = new System.Drawing.Point(95, 3);
 EdittableAMSlDok_NaDok.Mask = "UXXXXXXXXXXXXXXXXXXX";
 EdittableAMSlDok_NaDok.Name = "EdittableAMSlDok_NaDok";
 EdittableAMSlDok_NaDok.ReadOnly = true;
-EdittableAMSlDok_NaDok.Size = new System.Drawing.Size((int)146, (int)13);
+EdittableAMSlDok_NaDok.Size = new System.Drawing.Size(146, 13);
 EdittableAMSlDok_NaDok.TabIndex = 3;
 EdittableAMSlDok_NaDok.TabStop = true;
 EdittableAMSlDok_NaDok.Enter += new System.EventHandler(EdittableAMSlDok_NaDok_Enter);
@@ -354,13 +354,13 @@ EdittableAMSlDok_NaDok.Validated += new System.EventHandler(EdittableAMSlDok_NaD
 
 EdittableAMSlDok_GrDok.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_GrDok.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_GrDok.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_GrDok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_GrDok.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_GrDok.Location = new System.Drawing.Point((int)251, (int)3);
+EdittableAMSlDok_GrDok.Location = new System.Drawing.Point(251, 3);
 EdittableAMSlDok_GrDok.Mask = "UUU";
 EdittableAMSlDok_GrDok.Name = "EdittableAMSlDok_GrDok";
 EdittableAMSlDok_GrDok.ReadOnly = true;
-EdittableAMSlDok_GrDok.Size = new System.Drawing.Size((int)29, (int)13);
+EdittableAMSlDok_GrDok.Size = new System.Drawing.Size(29, 13);
 EdittableAMSlDok_GrDok.TabIndex = 4;
 EdittableAMSlDok_GrDok.TabStop = true;
 EdittableAMSlDok_GrDok.Enter += new System.EventHandler(EdittableAMSlDok_GrDok_Enter);
@@ -368,13 +368,13 @@ EdittableAMSlDok_GrDok.Validated += new System.EventHandler(EdittableAMSlDok_GrD
 
 EdittableAMSlDok_RoOper.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_RoOper.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_RoOper.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_RoOper.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_RoOper.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_RoOper.Location = new System.Drawing.Point((int)298, (int)3);
+EdittableAMSlDok_RoOper.Location = new System.Drawing.Point(298, 3);
 EdittableAMSlDok_RoOper.Mask = "U";
 EdittableAMSlDok_RoOper.Name = "EdittableAMSlDok_RoOper";
 EdittableAMSlDok_RoOper.ReadOnly = true;
-EdittableAMSlDok_RoOper.Size = new System.Drawing.Size((int)12, (int)13);
+EdittableAMSlDok_RoOper.Size = new System.Drawing.Size(12, 13);
 EdittableAMSlDok_RoOper.TabIndex = 5;
 EdittableAMSlDok_RoOper.TabStop = true;
 EdittableAMSlDok_RoOper.Enter += new System.EventHandler(EdittableAMSlDok_RoOper_Enter);
@@ -382,13 +382,13 @@ EdittableAMSlDok_RoOper.Validated += new System.EventHandler(EdittableAMSlDok_Ro
 
 EdittableAMSlDok_SyOper.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_SyOper.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_SyOper.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_SyOper.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_SyOper.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_SyOper.Location = new System.Drawing.Point((int)350, (int)3);
+EdittableAMSlDok_SyOper.Location = new System.Drawing.Point(350, 3);
 EdittableAMSlDok_SyOper.Mask = "UUUUUU";
 EdittableAMSlDok_SyOper.Name = "EdittableAMSlDok_SyOper";
 EdittableAMSlDok_SyOper.ReadOnly = true;
-EdittableAMSlDok_SyOper.Size = new System.Drawing.Size((int)52, (int)13);
+EdittableAMSlDok_SyOper.Size = new System.Drawing.Size(52, 13);
 EdittableAMSlDok_SyOper.TabIndex = 6;
 EdittableAMSlDok_SyOper.TabStop = true;
 EdittableAMSlDok_SyOper.Enter += new System.EventHandler(EdittableAMSlDok_SyOper_Enter);
@@ -396,13 +396,13 @@ EdittableAMSlDok_SyOper.Validated += new System.EventHandler(EdittableAMSlDok_Sy
 
 EdittableAMSlDok_GrNr.BackColor = System.Drawing.SystemColors.ButtonFace;
 EdittableAMSlDok_GrNr.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-EdittableAMSlDok_GrNr.Font = new System.Drawing.Font((string)"Microsoft Sans Serif", (float)8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
+EdittableAMSlDok_GrNr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)177);
 EdittableAMSlDok_GrNr.ForeColor = System.Drawing.SystemColors.WindowText;
-EdittableAMSlDok_GrNr.Location = new System.Drawing.Point((int)412, (int)3);
+EdittableAMSlDok_GrNr.Location = new System.Drawing.Point(412, 3);
 EdittableAMSlDok_GrNr.Mask = "UUU";
 EdittableAMSlDok_GrNr.Name = "EdittableAMSlDok_GrNr";
 EdittableAMSlDok_GrNr.ReadOnly = true;
-EdittableAMSlDok_GrNr.Size = new System.Drawing.Size((int)29, (int)13);
+EdittableAMSlDok_GrNr.Size = new System.Drawing.Size(29, 13);
 EdittableAMSlDok_GrNr.TabIndex = 7;
 EdittableAMSlDok_GrNr.TabStop = true;
 EdittableAMSlDok_GrNr.Enter += new System.EventHandler(EdittableAMSlDok_GrNr_Enter);
@@ -494,7 +494,7 @@ this.Controls.Add(EdittableAMSlDok_GrDok);
 this.Controls.Add(EdittableAMSlDok_RoOper);
 this.Controls.Add(EdittableAMSlDok_SyOper);
 this.Controls.Add(EdittableAMSlDok_GrNr);
-this.Size = new System.Drawing.Size((int)468, (int)20);
+this.Size = new System.Drawing.Size(468, 20);
 this.Enter += new System.EventHandler(this.Browse_SDokTableRow_Enter);
 this.ResumeLayout(false);
 this.PerformLayout();

@@ -296,7 +296,7 @@ namespace ZenteNor.iBrows_150_211
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_NaDostaw.Enabled && !EdittableAMSlDost_NaDostaw.ReadOnly && EdittableAMSlDost_NaDostaw.IsUserModified)
             {
                 // The editor text is stored as is; the designer mask limits what can be typed.
-                parentTask.tableAMSlDost.NaDostaw = (string)(EdittableAMSlDost_NaDostaw.Text); 
+                parentTask.tableAMSlDost.NaDostaw = EdittableAMSlDost_NaDostaw.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_NaDostaw;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -314,7 +314,7 @@ namespace ZenteNor.iBrows_150_211
 		{
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_KodPoczt.Enabled && !EdittableAMSlDost_KodPoczt.ReadOnly && EdittableAMSlDost_KodPoczt.IsUserModified)
             {
-                parentTask.tableAMSlDost.KodPoczt = (string)(EdittableAMSlDost_KodPoczt.Text); 
+                parentTask.tableAMSlDost.KodPoczt = EdittableAMSlDost_KodPoczt.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_KodPoczt;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -332,7 +332,7 @@ namespace ZenteNor.iBrows_150_211
 		{
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_Miasto.Enabled && !EdittableAMSlDost_Miasto.ReadOnly && EdittableAMSlDost_Miasto.IsUserModified)
             {
-                parentTask.tableAMSlDost.Miasto = (string)(EdittableAMSlDost_Miasto.Text); 
+                parentTask.tableAMSlDost.Miasto = EdittableAMSlDost_Miasto.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_Miasto;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -350,7 +350,7 @@ namespace ZenteNor.iBrows_150_211
 		{
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_Ulica.Enabled && !EdittableAMSlDost_Ulica.ReadOnly && EdittableAMSlDost_Ulica.IsUserModified)
             {
-                parentTask.tableAMSlDost.Ulica = (string)(EdittableAMSlDost_Ulica.Text); 
+                parentTask.tableAMSlDost.Ulica = EdittableAMSlDost_Ulica.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_Ulica;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -368,7 +368,7 @@ namespace ZenteNor.iBrows_150_211
 		{
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_Poczta.Enabled && !EdittableAMSlDost_Poczta.ReadOnly && EdittableAMSlDost_Poczta.IsUserModified)
             {
-                parentTask.tableAMSlDost.Poczta = (string)(EdittableAMSlDost_Poczta.Text); 
+                parentTask.tableAMSlDost.Poczta = EdittableAMSlDost_Poczta.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_Poczta;
             parentTask.executionControl.CurrentControl = this.ActiveControl;
@@ -386,7 +386,7 @@ namespace ZenteNor.iBrows_150_211
 		{
             if (parentTask.executionControl.BindControls && EdittableAMSlDost_Regon1.Enabled && !EdittableAMSlDost_Regon1.ReadOnly && EdittableAMSlDost_Regon1.IsUserModified)
             {
-                parentTask.tableAMSlDost.Regon1 = (string)(EdittableAMSlDost_Regon1.Text); 
+                parentTask.tableAMSlDost.Regon1 = EdittableAMSlDost_Regon1.Text; 
             }
             parentTask.executionControl.PreviousControl = EdittableAMSlDost_Regon1;
             parentTask.executionControl.CurrentControl = this.ActiveControl;

@@ -174,7 +174,7 @@ namespace ZenteNor.iBrows_150_211
             {
                 tableSKont.ResetIdentity();  
 				 
-				tableSKont.Rok.Rok= (int) 0 ;
+				tableSKont.Rok.Rok= 0 ;
 				tableSKont.Konto= "" ;
 				tableSKont.NaMPK.nazwa_1= "" ;
 				tableSKont.Zap.Tak_Nie_P= System.Convert.ToBoolean(false);

@@ -87,12 +87,12 @@ namespace ZenteNor.iBrows_150_211
             ((TextEditor)EdittableAMSMOd_Rok).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
             ((TextEditor)EdittableAMSMOd_Rok).ForeColor = System.Drawing.SystemColors.WindowText;
             ((Control)EdittableAMSMOd_Rok).Location = new System.Drawing.Point(5, 3);
-            ((NumberEditor)EdittableAMSMOd_Rok).Maximum = new decimal(new int[] {
+            EdittableAMSMOd_Rok.Maximum = new decimal(new int[] {
             9999,
             0,
             0,
             0});
-            ((NumberEditor)EdittableAMSMOd_Rok).Minimum = new decimal(new int[] {
+            EdittableAMSMOd_Rok.Minimum = new decimal(new int[] {
             0,
             0,
             0,
@@ -112,14 +112,14 @@ namespace ZenteNor.iBrows_150_211
             ((TextEditor)EdittableAMSMOd_SyZak).Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
             ((TextEditor)EdittableAMSMOd_SyZak).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
             ((TextEditor)EdittableAMSMOd_SyZak).ForeColor = System.Drawing.SystemColors.WindowText;
-            ((NumberEditor)EdittableAMSMOd_SyZak).HasPadding = true;
+            EdittableAMSMOd_SyZak.HasPadding = true;
             ((Control)EdittableAMSMOd_SyZak).Location = new System.Drawing.Point(48, 3);
-            ((NumberEditor)EdittableAMSMOd_SyZak).Maximum = new decimal(new int[] {
+            EdittableAMSMOd_SyZak.Maximum = new decimal(new int[] {
             999,
             0,
             0,
             0});
-            ((NumberEditor)EdittableAMSMOd_SyZak).Minimum = new decimal(new int[] {
+            EdittableAMSMOd_SyZak.Minimum = new decimal(new int[] {
             0,
             0,
             0,
@@ -139,14 +139,14 @@ namespace ZenteNor.iBrows_150_211
             ((TextEditor)EdittableAMSMOd_SyStan).Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
             ((TextEditor)EdittableAMSMOd_SyStan).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
             ((TextEditor)EdittableAMSMOd_SyStan).ForeColor = System.Drawing.SystemColors.WindowText;
-            ((NumberEditor)EdittableAMSMOd_SyStan).HasPadding = true;
+            EdittableAMSMOd_SyStan.HasPadding = true;
             ((Control)EdittableAMSMOd_SyStan).Location = new System.Drawing.Point(94, 3);
-            ((NumberEditor)EdittableAMSMOd_SyStan).Maximum = new decimal(new int[] {
+            EdittableAMSMOd_SyStan.Maximum = new decimal(new int[] {
             9999999,
             0,
             0,
             0});
-            ((NumberEditor)EdittableAMSMOd_SyStan).Minimum = new decimal(new int[] {
+            EdittableAMSMOd_SyStan.Minimum = new decimal(new int[] {
             0,
             0,
             0,
@@ -166,14 +166,14 @@ namespace ZenteNor.iBrows_150_211
             ((TextEditor)EdittableAMSMOd_SyMOd).Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
             ((TextEditor)EdittableAMSMOd_SyMOd).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
             ((TextEditor)EdittableAMSMOd_SyMOd).ForeColor = System.Drawing.SystemColors.WindowText;
-            ((NumberEditor)EdittableAMSMOd_SyMOd).HasPadding = true;
+            EdittableAMSMOd_SyMOd.HasPadding = true;
             ((Control)EdittableAMSMOd_SyMOd).Location = new System.Drawing.Point(158, 3);
-            ((NumberEditor)EdittableAMSMOd_SyMOd).Maximum = new decimal(new int[] {
+            EdittableAMSMOd_SyMOd.Maximum = new decimal(new int[] {
             9999999,
             0,
             0,
             0});
-            ((NumberEditor)EdittableAMSMOd_SyMOd).Minimum = new decimal(new int[] {
+            EdittableAMSMOd_SyMOd.Minimum = new decimal(new int[] {
             0,
             0,
             0,
@@ -189,33 +189,33 @@ namespace ZenteNor.iBrows_150_211
 			// 
 			// EdittableAMSMOd_NaMOd
 			// 
-            ((TextEditor)EdittableAMSMOd_NaMOd).BackColor = System.Drawing.SystemColors.ButtonFace;
-            ((TextEditor)EdittableAMSMOd_NaMOd).Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            ((TextEditor)EdittableAMSMOd_NaMOd).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            ((TextEditor)EdittableAMSMOd_NaMOd).ForeColor = System.Drawing.SystemColors.WindowText;
+            EdittableAMSMOd_NaMOd.BackColor = System.Drawing.SystemColors.ButtonFace;
+            EdittableAMSMOd_NaMOd.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            EdittableAMSMOd_NaMOd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            EdittableAMSMOd_NaMOd.ForeColor = System.Drawing.SystemColors.WindowText;
             ((Control)EdittableAMSMOd_NaMOd).Location = new System.Drawing.Point(221, 3);
-            ((TextEditor)EdittableAMSMOd_NaMOd).Mask = "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            EdittableAMSMOd_NaMOd.Mask = "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
             ((Control)EdittableAMSMOd_NaMOd).Name = "EdittableAMSMOd_NaMOd";
-            ((TextEditor)EdittableAMSMOd_NaMOd).ReadOnly = true;
+            EdittableAMSMOd_NaMOd.ReadOnly = true;
             ((Control)EdittableAMSMOd_NaMOd).Size = new System.Drawing.Size(216, 13);
             ((Control)EdittableAMSMOd_NaMOd).TabIndex = 5;
-            ((TextEditor)EdittableAMSMOd_NaMOd).TabStop = true;
+            EdittableAMSMOd_NaMOd.TabStop = true;
             ((Control)EdittableAMSMOd_NaMOd).Enter += new System.EventHandler(this.EdittableAMSMOd_NaMOd_Enter);
             ((Control)EdittableAMSMOd_NaMOd).Validated += new System.EventHandler(this.EdittableAMSMOd_NaMOd_Validated);
 			// 
 			// EdittableAMSMOd_Opis
 			// 
-            ((TextEditor)EdittableAMSMOd_Opis).BackColor = System.Drawing.SystemColors.ButtonFace;
-            ((TextEditor)EdittableAMSMOd_Opis).Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-            ((TextEditor)EdittableAMSMOd_Opis).Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-            ((TextEditor)EdittableAMSMOd_Opis).ForeColor = System.Drawing.SystemColors.WindowText;
+            EdittableAMSMOd_Opis.BackColor = System.Drawing.SystemColors.ButtonFace;
+            EdittableAMSMOd_Opis.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
+            EdittableAMSMOd_Opis.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            EdittableAMSMOd_Opis.ForeColor = System.Drawing.SystemColors.WindowText;
             ((Control)EdittableAMSMOd_Opis).Location = new System.Drawing.Point(448, 3);
-            ((TextEditor)EdittableAMSMOd_Opis).Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+            EdittableAMSMOd_Opis.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
             ((Control)EdittableAMSMOd_Opis).Name = "EdittableAMSMOd_Opis";
-            ((TextEditor)EdittableAMSMOd_Opis).ReadOnly = true;
+            EdittableAMSMOd_Opis.ReadOnly = true;
             ((Control)EdittableAMSMOd_Opis).Size = new System.Drawing.Size(425, 13);
             ((Control)EdittableAMSMOd_Opis).TabIndex = 6;
-            ((TextEditor)EdittableAMSMOd_Opis).TabStop = true;
+            EdittableAMSMOd_Opis.TabStop = true;
             ((Control)EdittableAMSMOd_Opis).Enter += new System.EventHandler(this.EdittableAMSMOd_Opis_Enter);
             ((Control)EdittableAMSMOd_Opis).Validated += new System.EventHandler(this.EdittableAMSMOd_Opis_Validated);
 			// 

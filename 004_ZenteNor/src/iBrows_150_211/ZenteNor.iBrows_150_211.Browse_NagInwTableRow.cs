@@ -194,22 +194,22 @@ namespace ZenteNor.iBrows_150_211
 				// Dates and times are cast straight from the record fields. A field that cannot be
 				// cast to DateTime or TimeSpan throws here and stops the rest of the row from
 				// filling.
-				System.DateTime EdittableNagInw_DzSpisu_Value = (System.DateTime) Table.tableNagInw.DzSpisu;
+				System.DateTime EdittableNagInw_DzSpisu_Value = Table.tableNagInw.DzSpisu;
 				EdittableNagInw_DzSpisu.SetValueIfDifferent(EdittableNagInw_DzSpisu_Value);
 				EdittableNagInw_DzKsieg.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime EdittableNagInw_DzKsieg_Value = (System.DateTime) Table.tableNagInw.DzKsieg;
+				System.DateTime EdittableNagInw_DzKsieg_Value = Table.tableNagInw.DzKsieg;
 				EdittableNagInw_DzKsieg.SetValueIfDifferent(EdittableNagInw_DzKsieg_Value);
 				EdittableNagInw_DzRozp.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime EdittableNagInw_DzRozp_Value = (System.DateTime) Table.tableNagInw.DzRozp;
+				System.DateTime EdittableNagInw_DzRozp_Value = Table.tableNagInw.DzRozp;
 				EdittableNagInw_DzRozp.SetValueIfDifferent(EdittableNagInw_DzRozp_Value);
 				EdittableNagInw_DzZak_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.DateTime EdittableNagInw_DzZak_Data_Value = (System.DateTime) Table.tableNagInw.DzZak.Data;
+				System.DateTime EdittableNagInw_DzZak_Data_Value = Table.tableNagInw.DzZak.Data;
 				EdittableNagInw_DzZak_Data.SetValueIfDifferent(EdittableNagInw_DzZak_Data_Value);
 				EdittableNagInw_GodzRozp.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.TimeSpan EdittableNagInw_GodzRozp_Value = (System.TimeSpan) Table.tableNagInw.GodzRozp;
+				System.TimeSpan EdittableNagInw_GodzRozp_Value = Table.tableNagInw.GodzRozp;
 				EdittableNagInw_GodzRozp.SetValueIfDifferent(EdittableNagInw_GodzRozp_Value);
 				EdittableNagInw_GodzZak.ReadOnly = parentTask.executionControl.IsSelectMode;
-				System.TimeSpan EdittableNagInw_GodzZak_Value = (System.TimeSpan) Table.tableNagInw.GodzZak;
+				System.TimeSpan EdittableNagInw_GodzZak_Value = Table.tableNagInw.GodzZak;
 				EdittableNagInw_GodzZak.SetValueIfDifferent(EdittableNagInw_GodzZak_Value);
 				EdittableNagInw_SposPrzepr_Tresc.ReadOnly = parentTask.executionControl.IsSelectMode;
 				string EdittableNagInw_SposPrzepr_Tresc_Text = Table.tableNagInw.SposPrzepr.Tresc;

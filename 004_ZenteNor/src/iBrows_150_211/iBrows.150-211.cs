@@ -485,7 +485,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel23.AutoSize = false;
             this.borderLabel23.Text = "";
             this.borderLabel23.Location = new System.Drawing.Point(0, 0);
-            this.borderLabel23.Size = new Size((int)2, (int)18);
+            this.borderLabel23.Size = new Size(2, 18);
             this.borderLabel23.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel23);
 
@@ -494,7 +494,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel24.AutoSize = false;
             this.borderLabel24.Text = "";
             this.borderLabel24.Location = new System.Drawing.Point(42, 0);
-            this.borderLabel24.Size = new Size((int)2, (int)18);
+            this.borderLabel24.Size = new Size(2, 18);
             this.borderLabel24.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel24);
 
@@ -503,7 +503,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel25.AutoSize = false;
             this.borderLabel25.Text = "";
             this.borderLabel25.Location = new System.Drawing.Point(86, 0);
-            this.borderLabel25.Size = new Size((int)2, (int)18);
+            this.borderLabel25.Size = new Size(2, 18);
             this.borderLabel25.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel25);
 
@@ -512,7 +512,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel26.AutoSize = false;
             this.borderLabel26.Text = "";
             this.borderLabel26.Location = new System.Drawing.Point(130, 0);
-            this.borderLabel26.Size = new Size((int)2, (int)18);
+            this.borderLabel26.Size = new Size(2, 18);
             this.borderLabel26.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel26);
 
@@ -521,7 +521,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel27.AutoSize = false;
             this.borderLabel27.Text = "";
             this.borderLabel27.Location = new System.Drawing.Point(194, 0);
-            this.borderLabel27.Size = new Size((int)2, (int)18);
+            this.borderLabel27.Size = new Size(2, 18);
             this.borderLabel27.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel27);
 
@@ -530,7 +530,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel28.AutoSize = false;
             this.borderLabel28.Text = "";
             this.borderLabel28.Location = new System.Drawing.Point(255, 0);
-            this.borderLabel28.Size = new Size((int)2, (int)18);
+            this.borderLabel28.Size = new Size(2, 18);
             this.borderLabel28.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel28);
 
@@ -539,7 +539,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel29.AutoSize = false;
             this.borderLabel29.Text = "";
             this.borderLabel29.Location = new System.Drawing.Point(390, 0);
-            this.borderLabel29.Size = new Size((int)2, (int)18);
+            this.borderLabel29.Size = new Size(2, 18);
             this.borderLabel29.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel29);
 
@@ -548,7 +548,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel30.AutoSize = false;
             this.borderLabel30.Text = "";
             this.borderLabel30.Location = new System.Drawing.Point(494, 0);
-            this.borderLabel30.Size = new Size((int)2, (int)18);
+            this.borderLabel30.Size = new Size(2, 18);
             this.borderLabel30.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel30);
 
@@ -557,7 +557,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel31.AutoSize = false;
             this.borderLabel31.Text = "";
             this.borderLabel31.Location = new System.Drawing.Point(598, 0);
-            this.borderLabel31.Size = new Size((int)2, (int)18);
+            this.borderLabel31.Size = new Size(2, 18);
             this.borderLabel31.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel31);
 
@@ -566,7 +566,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel32.AutoSize = false;
             this.borderLabel32.Text = "";
             this.borderLabel32.Location = new System.Drawing.Point(664, 0);
-            this.borderLabel32.Size = new Size((int)2, (int)18);
+            this.borderLabel32.Size = new Size(2, 18);
             this.borderLabel32.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel32);
 
@@ -575,7 +575,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel33.AutoSize = false;
             this.borderLabel33.Text = "";
             this.borderLabel33.Location = new System.Drawing.Point(746, 0);
-            this.borderLabel33.Size = new Size((int)2, (int)18);
+            this.borderLabel33.Size = new Size(2, 18);
             this.borderLabel33.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel33);
 
@@ -584,7 +584,7 @@ namespace ZenteNor.iBrows_150_211
             this.borderLabel34.AutoSize = false;
             this.borderLabel34.Text = "";
             this.borderLabel34.Location = new System.Drawing.Point(794, 0);
-            this.borderLabel34.Size = new Size((int)2, (int)18);
+            this.borderLabel34.Size = new Size(2, 18);
             this.borderLabel34.BorderStyle = BorderStyle.Fixed3D;
             this.Controls.Add(this.borderLabel34);
 

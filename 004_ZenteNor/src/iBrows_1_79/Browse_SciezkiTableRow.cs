@@ -66,7 +66,7 @@ namespace ZenteNor.iBrows_1_79
       if (parentTask.executionControl.BindControls &&  EdittableSciezki_Sc_A14.Enabled &&  !EdittableSciezki_Sc_A14.ReadOnly && EdittableSciezki_Sc_A14.IsUserModified)
       {
         // The text is stored as typed, and an empty box writes an empty string.
-        parentTask.tableSciezki.Sc_A14 = (System.String)EdittableSciezki_Sc_A14.Text;
+        parentTask.tableSciezki.Sc_A14 = EdittableSciezki_Sc_A14.Text;
       }
       parentTask.executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A14;
       parentTask.executionControl.CurrentControl = ActiveControl;
@@ -86,7 +86,7 @@ namespace ZenteNor.iBrows_1_79
     {
       if (parentTask.executionControl.BindControls &&  EdittableSciezki_Opis_14.Enabled &&  !EdittableSciezki_Opis_14.ReadOnly && EdittableSciezki_Opis_14.IsUserModified)
       {
-        parentTask.tableSciezki.Opis_14 = (System.String)EdittableSciezki_Opis_14.Text;
+        parentTask.tableSciezki.Opis_14 = EdittableSciezki_Opis_14.Text;
       }
       parentTask.executionControl.PreviousControl = (Control)EdittableSciezki_Opis_14;
       parentTask.executionControl.CurrentControl = ActiveControl;
@@ -128,7 +128,7 @@ namespace ZenteNor.iBrows_1_79
     {
       if (parentTask.executionControl.BindControls &&  EdittableSciezki_Sc_A15.Enabled &&  !EdittableSciezki_Sc_A15.ReadOnly && EdittableSciezki_Sc_A15.IsUserModified)
       {
-        parentTask.tableSciezki.Sc_A15 = (System.String)EdittableSciezki_Sc_A15.Text;
+        parentTask.tableSciezki.Sc_A15 = EdittableSciezki_Sc_A15.Text;
       }
       parentTask.executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A15;
       parentTask.executionControl.CurrentControl = ActiveControl;
@@ -148,7 +148,7 @@ namespace ZenteNor.iBrows_1_79
     {
       if (parentTask.executionControl.BindControls &&  EdittableSciezki_Opis_15.Enabled &&  !EdittableSciezki_Opis_15.ReadOnly && EdittableSciezki_Opis_15.IsUserModified)
       {
-        parentTask.tableSciezki.Opis_15 = (System.String)EdittableSciezki_Opis_15.Text;
+        parentTask.tableSciezki.Opis_15 = EdittableSciezki_Opis_15.Text;
       }
       parentTask.executionControl.PreviousControl = (Control)EdittableSciezki_Opis_15;
       parentTask.executionControl.CurrentControl = ActiveControl;

@@ -1039,7 +1039,7 @@ namespace ZenteNor.iExport_150_211 {
 			// The output path is the caller's P_Sciezka after STrim, read through parent. Output
 			// is buffered, and Terminate calls Generate once all records have been appended.
 			this.IOExport_INFODOK = new TextOutputEngine(this,
-				KMPRuntime.Lang.Strings.STrim(((iExport_150_211)this.parent).P_Sciezka),
+				KMPRuntime.Lang.Strings.STrim(this.parent.P_Sciezka),
 				false, 
 				/* buffered */ true);
 			this.textDataExport_INFODOK_Export_INFODOK = new Report_Export_INFODOK_Export_INFODOK(this);

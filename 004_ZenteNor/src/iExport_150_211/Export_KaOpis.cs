@@ -836,7 +836,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			// The flow is skipped when this control is already recorded as the previous one, so a
 			// repeated validation does not run it twice.
-			if ((System.Windows.Forms.Control)executionControl.PreviousControl != (System.Windows.Forms.Control)sender)
+			if (executionControl.PreviousControl != (System.Windows.Forms.Control)sender)
 			{
 				executionControl.PreviousControl = (System.Windows.Forms.Control)sender;
 				executionControl.CurrentControl = this.ActiveControl;

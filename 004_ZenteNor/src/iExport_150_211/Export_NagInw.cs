@@ -680,7 +680,7 @@ namespace ZenteNor.iExport_150_211
 
 		private void EditEmpty_Name_Enter(object sender, EventArgs e)
 		{
-			executionControl.CurrentControl = (Control)(object)sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -691,16 +691,16 @@ namespace ZenteNor.iExport_150_211
 		{
 			executionControl.PreviousControl = EditEmpty_Name;
 			executionControl.CurrentControl = ActiveControl;
-			executionControl.ExecuteFlow(this, (Control)(object)sender, ActiveControl);
+			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
 		}
 
 		private void recordInitControl_Validated(object sender, EventArgs e)
 		{
 			// The flow runs only when focus arrives from another control, so validating the same
 			// parking control again does not repeat it.
-			if (executionControl.PreviousControl != (Control)(object)sender)
+			if (executionControl.PreviousControl != (Control)sender)
 			{
-				executionControl.PreviousControl = (Control)(object)sender;
+				executionControl.PreviousControl = (Control)sender;
 				executionControl.CurrentControl = ActiveControl;
 				executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
 			}

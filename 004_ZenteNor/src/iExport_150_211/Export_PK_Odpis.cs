@@ -661,7 +661,7 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Reaching the record finalize control restarts the flow at index 0 and moves focus
 			// forward, so tabbing wraps around instead of leaving the record.
-			if (tabIndex == (int) this.recordFinalizeControl.TabIndex)
+			if (tabIndex == this.recordFinalizeControl.TabIndex)
 			{
 				PerformGUI(0, true, true);
 				SelectNextControl(this, true, true, true, true);

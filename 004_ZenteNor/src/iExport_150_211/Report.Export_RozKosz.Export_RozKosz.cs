@@ -33,32 +33,32 @@ namespace ZenteNor.iExport_150_211 {
         protected override void Generate(OutputRecord record){
             // Fields are separated by one blank column. For example, the 4-wide field at 0 covers
             // columns 0–3, so the next field starts at 5.
-            TextField(0,0,4,1,(string)((Object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(5,0,2,1,(string)((Object[])record.Data)[1],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(8,0,3,1,(string)((Object[])record.Data)[2],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(12,0,10,1,(string)((Object[])record.Data)[3]);
-            TextField(23,0,2,1,(string)((Object[])record.Data)[4],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(26,0,3,1,(string)((Object[])record.Data)[5],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(30,0,7,1,(string)((Object[])record.Data)[6],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(38,0,15,1,(string)((Object[])record.Data)[7],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(54,0,15,1,(string)((Object[])record.Data)[8],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(70,0,15,1,(string)((Object[])record.Data)[9],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(86,0,15,1,(string)((Object[])record.Data)[10],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(102,0,15,1,(string)((Object[])record.Data)[11],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(118,0,15,1,(string)((Object[])record.Data)[12],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(134,0,15,1,(string)((Object[])record.Data)[13],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(150,0,1,1,(string)((Object[])record.Data)[14]);
+            TextField(0,0,4,1,(string)record.Data[0],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(5,0,2,1,(string)record.Data[1],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(8,0,3,1,(string)record.Data[2],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(12,0,10,1,(string)record.Data[3]);
+            TextField(23,0,2,1,(string)record.Data[4],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(26,0,3,1,(string)record.Data[5],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(30,0,7,1,(string)record.Data[6],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(38,0,15,1,(string)record.Data[7],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(54,0,15,1,(string)record.Data[8],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(70,0,15,1,(string)record.Data[9],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(86,0,15,1,(string)record.Data[10],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(102,0,15,1,(string)record.Data[11],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(118,0,15,1,(string)record.Data[12],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(134,0,15,1,(string)record.Data[13],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(150,0,1,1,(string)record.Data[14]);
             // Columns 155–168 are left blank between this 3-wide field and the next one at 169.
             // Read skips them too.
-            TextField(152,0,3,1,(string)((Object[])record.Data)[15]);
-            TextField(169,0,3,1,(string)((Object[])record.Data)[16]);
-            TextField(173,0,15,1,(string)((Object[])record.Data)[17]);
-            TextField(189,0,3,1,(string)((Object[])record.Data)[18]);
+            TextField(152,0,3,1,(string)record.Data[15]);
+            TextField(169,0,3,1,(string)record.Data[16]);
+            TextField(173,0,15,1,(string)record.Data[17]);
+            TextField(189,0,3,1,(string)record.Data[18]);
             // Columns 192–205 are likewise left blank, mirroring the gap after column 155.
-            TextField(206,0,3,1,(string)((Object[])record.Data)[19]);
-            TextField(210,0,15,1,(string)((Object[])record.Data)[20]);
-            TextField(226,0,2,1,(string)((Object[])record.Data)[21],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(229,0,15,1,(string)((Object[])record.Data)[22]);
+            TextField(206,0,3,1,(string)record.Data[19]);
+            TextField(210,0,15,1,(string)record.Data[20]);
+            TextField(226,0,2,1,(string)record.Data[21],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(229,0,15,1,(string)record.Data[22]);
         }
 
         /// <summary>

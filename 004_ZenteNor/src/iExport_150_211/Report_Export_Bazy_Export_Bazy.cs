@@ -25,12 +25,12 @@ namespace ZenteNor.iExport_150_211 {
 		/// columns with one space between columns.
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			TextField(00, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.RIGHT);
-			TextField(05, 0, 30, 1, (string)(((object[])record.Data)[1]));
-			TextField(36, 0, 4, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.RIGHT);
-			TextField(41, 0, 4, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.RIGHT);
-			TextField(46, 0, 4, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.RIGHT);
-			TextField(51, 0, 4, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.RIGHT);
+			TextField(00, 0, 4, 1, (string)(record.Data[0]), HorizontalAlign.RIGHT);
+			TextField(05, 0, 30, 1, (string)(record.Data[1]));
+			TextField(36, 0, 4, 1, (string)(record.Data[2]), HorizontalAlign.RIGHT);
+			TextField(41, 0, 4, 1, (string)(record.Data[3]), HorizontalAlign.RIGHT);
+			TextField(46, 0, 4, 1, (string)(record.Data[4]), HorizontalAlign.RIGHT);
+			TextField(51, 0, 4, 1, (string)(record.Data[5]), HorizontalAlign.RIGHT);
 		}
 
 		public override void Read() {

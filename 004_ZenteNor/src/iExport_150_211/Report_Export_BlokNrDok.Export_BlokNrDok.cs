@@ -35,9 +35,9 @@ namespace ZenteNor.iExport_150_211
         {
             // Data must be an object[] whose first three items are strings, or these casts throw.
             // Columns 4 and 8 stay blank as separators.
-            base.TextField(0, 0, 4, 1, (string)(((object[])(record.Data))[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(5, 0, 3, 1, (string)(((object[])(record.Data))[1]));
-            base.TextField(9, 0, 6, 1, (string)(((object[])(record.Data))[2]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(0, 0, 4, 1, (string)(record.Data[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(5, 0, 3, 1, (string)(record.Data[1]));
+            base.TextField(9, 0, 6, 1, (string)(record.Data[2]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
 
         public override void Read()

@@ -45,57 +45,57 @@ namespace ZenteNor.iExport_150_211
         {
             // Print fields:
             // Rok
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Left);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Left);
             // Miesiac
-            TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Left);
+            TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Left);
             // KRST
-            TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.Left);
+            TextField(8, 0, 3, 1, (string)record.Data[2], HorizontalAlign.Left);
             // DSP
-            TextField(12, 0, 4, 1, (string)((object[])record.Data)[3]);
+            TextField(12, 0, 4, 1, (string)record.Data[3]);
             // NrInw
-            TextField(17, 0, 10, 1, (string)((object[])record.Data)[4]);
+            TextField(17, 0, 10, 1, (string)record.Data[4]);
             // SyDok
-            TextField(28, 0, 3, 1, (string)((object[])record.Data)[5]);
+            TextField(28, 0, 3, 1, (string)record.Data[5]);
             // RokS
-            TextField(32, 0, 4, 1, (string)((object[])record.Data)[6], HorizontalAlign.Left);
+            TextField(32, 0, 4, 1, (string)record.Data[6], HorizontalAlign.Left);
             // GrNum
-            TextField(37, 0, 3, 1, (string)((object[])record.Data)[7]);
+            TextField(37, 0, 3, 1, (string)record.Data[7]);
             // NrDok
-            TextField(41, 0, 6, 1, (string)((object[])record.Data)[8], HorizontalAlign.Left);
+            TextField(41, 0, 6, 1, (string)record.Data[8], HorizontalAlign.Left);
             // NrCzSkl
-            TextField(48, 0, 3, 1, (string)((object[])record.Data)[9], HorizontalAlign.Left);
+            TextField(48, 0, 3, 1, (string)record.Data[9], HorizontalAlign.Left);
             // Nazwa
-            TextField(52, 0, 40, 1, (string)((object[])record.Data)[10]);
+            TextField(52, 0, 40, 1, (string)record.Data[10]);
             // Ilosc
-            TextField(93, 0, 5, 1, (string)((object[])record.Data)[11], HorizontalAlign.Left);
+            TextField(93, 0, 5, 1, (string)record.Data[11], HorizontalAlign.Left);
             // Cena
-            TextField(99, 0, 14, 1, (string)((object[])record.Data)[12], HorizontalAlign.Left);
+            TextField(99, 0, 14, 1, (string)record.Data[12], HorizontalAlign.Left);
             // WPBrutto
-            TextField(114, 0, 19, 1, (string)((object[])record.Data)[13], HorizontalAlign.Left);
+            TextField(114, 0, 19, 1, (string)record.Data[13], HorizontalAlign.Left);
             // UmNarast
-            TextField(134, 0, 19, 1, (string)((object[])record.Data)[14], HorizontalAlign.Left);
+            TextField(134, 0, 19, 1, (string)record.Data[14], HorizontalAlign.Left);
             // SDostaw
-            TextField(154, 0, 7, 1, (string)((object[])record.Data)[15], HorizontalAlign.Left);
+            TextField(154, 0, 7, 1, (string)record.Data[15], HorizontalAlign.Left);
             // WskRozchCalk
-            TextField(162, 0, 1, 1, (string)((object[])record.Data)[16]);
+            TextField(162, 0, 1, 1, (string)record.Data[16]);
             // DzZakup
-            TextField(164, 0, 10, 1, (string)((object[])record.Data)[17]);
+            TextField(164, 0, 10, 1, (string)record.Data[17]);
             // DzPrzych
-            TextField(175, 0, 10, 1, (string)((object[])record.Data)[18]);
+            TextField(175, 0, 10, 1, (string)record.Data[18]);
             // DzRozch
-            TextField(186, 0, 10, 1, (string)((object[])record.Data)[19]);
+            TextField(186, 0, 10, 1, (string)record.Data[19]);
             // DzEkspl
-            TextField(197, 0, 10, 1, (string)((object[])record.Data)[20]);
+            TextField(197, 0, 10, 1, (string)record.Data[20]);
             // RokProd
-            TextField(208, 0, 4, 1, (string)((object[])record.Data)[21], HorizontalAlign.Left);
+            TextField(208, 0, 4, 1, (string)record.Data[21], HorizontalAlign.Left);
             // McProd
-            TextField(213, 0, 2, 1, (string)((object[])record.Data)[22], HorizontalAlign.Left);
+            TextField(213, 0, 2, 1, (string)record.Data[22], HorizontalAlign.Left);
             // NrFabr
-            TextField(216, 0, 20, 1, (string)((object[])record.Data)[23]);
+            TextField(216, 0, 20, 1, (string)record.Data[23]);
             // Opis1
-            TextField(237, 0, 60, 1, (string)((object[])record.Data)[24]);
+            TextField(237, 0, 60, 1, (string)record.Data[24]);
             // Opis2
-            TextField(298, 0, 60, 1, (string)((object[])record.Data)[25]);
+            TextField(298, 0, 60, 1, (string)record.Data[25]);
         }
 
   // ===============

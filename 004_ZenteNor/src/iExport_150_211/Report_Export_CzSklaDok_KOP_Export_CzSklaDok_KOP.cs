@@ -30,32 +30,32 @@ namespace ZenteNor.iExport_150_211
 			// gap. For example, 0 + 4 gives column 4 as the gap, so the next field starts at 5.
 			// Data indexes run in column order, and every element must be a string or null, or the
 			// cast fails.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			TextField(12, 0, 4, 1, (string)((object[])record.Data)[3]);
-			TextField(17, 0, 10, 1, (string)((object[])record.Data)[4]);
-			TextField(28, 0, 3, 1, (string)((object[])record.Data)[5]);
-			TextField(32, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(37, 0, 3, 1, (string)((object[])record.Data)[7]);
-			TextField(41, 0, 6, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
-			TextField(48, 0, 3, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(52, 0, 40, 1, (string)((object[])record.Data)[10]);
-			TextField(93, 0, 5, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			TextField(99, 0, 14, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			TextField(114, 0, 19, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-			TextField(134, 0, 19, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			TextField(154, 0, 7, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			TextField(162, 0, 1, 1, (string)((object[])record.Data)[16]);
-			TextField(164, 0, 10, 1, (string)((object[])record.Data)[17]);
-			TextField(175, 0, 10, 1, (string)((object[])record.Data)[18]);
-			TextField(186, 0, 10, 1, (string)((object[])record.Data)[19]);
-			TextField(197, 0, 10, 1, (string)((object[])record.Data)[20]);
-			TextField(208, 0, 4, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
-			TextField(213, 0, 2, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
-			TextField(216, 0, 20, 1, (string)((object[])record.Data)[23]);
-			TextField(237, 0, 60, 1, (string)((object[])record.Data)[24]);
-			TextField(298, 0, 60, 1, (string)((object[])record.Data)[25]);
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(8, 0, 3, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			TextField(12, 0, 4, 1, (string)record.Data[3]);
+			TextField(17, 0, 10, 1, (string)record.Data[4]);
+			TextField(28, 0, 3, 1, (string)record.Data[5]);
+			TextField(32, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(37, 0, 3, 1, (string)record.Data[7]);
+			TextField(41, 0, 6, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(48, 0, 3, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(52, 0, 40, 1, (string)record.Data[10]);
+			TextField(93, 0, 5, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			TextField(99, 0, 14, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			TextField(114, 0, 19, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+			TextField(134, 0, 19, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(154, 0, 7, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			TextField(162, 0, 1, 1, (string)record.Data[16]);
+			TextField(164, 0, 10, 1, (string)record.Data[17]);
+			TextField(175, 0, 10, 1, (string)record.Data[18]);
+			TextField(186, 0, 10, 1, (string)record.Data[19]);
+			TextField(197, 0, 10, 1, (string)record.Data[20]);
+			TextField(208, 0, 4, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.Right);
+			TextField(213, 0, 2, 1, (string)record.Data[22], TextOutputForm.HorizontalAlign.Right);
+			TextField(216, 0, 20, 1, (string)record.Data[23]);
+			TextField(237, 0, 60, 1, (string)record.Data[24]);
+			TextField(298, 0, 60, 1, (string)record.Data[25]);
 		}
 
 		/// <summary>

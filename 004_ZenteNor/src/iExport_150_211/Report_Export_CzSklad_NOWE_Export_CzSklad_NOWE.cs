@@ -31,29 +31,29 @@ namespace ZenteNor.iExport_150_211
         {
             // record.Data must be an object array of at least 22 strings. Index 0 to 21 follows
             // the field order on the line, not the names in the trailing comments.
-            TextField(0, 0, 4, 1, (String)(((Object[])record.Data)[0]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Rok_String
-            TextField(5, 0, 2, 1, (String)(((Object[])record.Data)[1]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Miesiac_String
-            TextField(8, 0, 3, 1, (String)(((Object[])record.Data)[2]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.KRST_String
-            TextField(12, 0, 4, 1, (String)(((Object[])record.Data)[3])); //parent.tableAMCzSkl.DSP
-            TextField(17, 0, 10, 1, (String)(((Object[])record.Data)[4])); //parent.tableAMCzSkl.NrInw
-            TextField(28, 0, 3, 1, (String)(((Object[])record.Data)[5]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.NrCzSkl_String
-            TextField(32, 0, 40, 1, (String)(((Object[])record.Data)[6])); //parent.tableAMCzSkl.Nazwa
-            TextField(73, 0, 5, 1, (String)(((Object[])record.Data)[7]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Ilo_String
-            TextField(79, 0, 15, 1, (String)(((Object[])record.Data)[8]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Cena_String
-            TextField(95, 0, 15, 1, (String)(((Object[])record.Data)[9]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.WPBrutto_String
-            TextField(111, 0, 15, 1, (String)(((Object[])record.Data)[10]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.UmNarast_String
-            TextField(127, 0, 7, 1, (String)(((Object[])record.Data)[11]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.SyDost_String
+            TextField(0, 0, 4, 1, (String)(record.Data[0]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Rok_String
+            TextField(5, 0, 2, 1, (String)(record.Data[1]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Miesiac_String
+            TextField(8, 0, 3, 1, (String)(record.Data[2]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.KRST_String
+            TextField(12, 0, 4, 1, (String)(record.Data[3])); //parent.tableAMCzSkl.DSP
+            TextField(17, 0, 10, 1, (String)(record.Data[4])); //parent.tableAMCzSkl.NrInw
+            TextField(28, 0, 3, 1, (String)(record.Data[5]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.NrCzSkl_String
+            TextField(32, 0, 40, 1, (String)(record.Data[6])); //parent.tableAMCzSkl.Nazwa
+            TextField(73, 0, 5, 1, (String)(record.Data[7]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Ilo_String
+            TextField(79, 0, 15, 1, (String)(record.Data[8]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.Cena_String
+            TextField(95, 0, 15, 1, (String)(record.Data[9]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.WPBrutto_String
+            TextField(111, 0, 15, 1, (String)(record.Data[10]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.UmNarast_String
+            TextField(127, 0, 7, 1, (String)(record.Data[11]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.SyDost_String
             // This is a one-column flag, so only the first character survives.
-            TextField(135, 0, 1, 1, (String)(((Object[])record.Data)[12])); //parent.tableAMCzSkl.WskRozchCa_String
-            TextField(137, 0, 10, 1, (String)(((Object[])record.Data)[13])); //parent.tableAMCzSkl.DzZakup_String
-            TextField(148, 0, 10, 1, (String)(((Object[])record.Data)[14])); //parent.tableAMCzSkl.DzPrzych_String
-            TextField(159, 0, 10, 1, (String)(((Object[])record.Data)[15])); //parent.tableAMCzSkl.DzRozch_String
-            TextField(170, 0, 10, 1, (String)(((Object[])record.Data)[16])); //parent.tableAMCzSkl.DzEkspl_String
-            TextField(181, 0, 4, 1, (String)(((Object[])record.Data)[17]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.RokProd_String
-            TextField(186, 0, 2, 1, (String)(((Object[])record.Data)[18]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.McProd_String
-            TextField(189, 0, 20, 1, (String)(((Object[])record.Data)[19])); //parent.tableAMCzSkl.NrFabr
-            TextField(210, 0, 60, 1, (String)(((Object[])record.Data)[20])); //parent.tableAMCzSkl.Opis1
-            TextField(271, 0, 60, 1, (String)(((Object[])record.Data)[21])); //parent.tableAMCzSkl.Opis2
+            TextField(135, 0, 1, 1, (String)(record.Data[12])); //parent.tableAMCzSkl.WskRozchCa_String
+            TextField(137, 0, 10, 1, (String)(record.Data[13])); //parent.tableAMCzSkl.DzZakup_String
+            TextField(148, 0, 10, 1, (String)(record.Data[14])); //parent.tableAMCzSkl.DzPrzych_String
+            TextField(159, 0, 10, 1, (String)(record.Data[15])); //parent.tableAMCzSkl.DzRozch_String
+            TextField(170, 0, 10, 1, (String)(record.Data[16])); //parent.tableAMCzSkl.DzEkspl_String
+            TextField(181, 0, 4, 1, (String)(record.Data[17]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.RokProd_String
+            TextField(186, 0, 2, 1, (String)(record.Data[18]), HorizontalAlign.CENTER); //parent.tableAMCzSkl.McProd_String
+            TextField(189, 0, 20, 1, (String)(record.Data[19])); //parent.tableAMCzSkl.NrFabr
+            TextField(210, 0, 60, 1, (String)(record.Data[20])); //parent.tableAMCzSkl.Opis1
+            TextField(271, 0, 60, 1, (String)(record.Data[21])); //parent.tableAMCzSkl.Opis2
         }
         /// <summary>
         /// This needs the parent constructor. With the parameterless one, parent is unset and this

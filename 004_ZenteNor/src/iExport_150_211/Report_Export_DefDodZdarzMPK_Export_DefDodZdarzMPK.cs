@@ -39,20 +39,20 @@ public class Report_Export_DefDodZdarzMPK_Export_DefDodZdarzMPK: TextOutputForm
 	/// </summary>
 	protected override void Generate(OutputRecord record)
 	{
-		base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-		base.TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-		base.TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-		base.TextField(12, 0, 10, 1, (string)((object[])record.Data)[3]);
-		base.TextField(23, 0, 2, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-		base.TextField(26, 0, 1, 1, (string)((object[])record.Data)[5]);
-		base.TextField(28, 0, 3, 1, (string)((object[])record.Data)[6]);
+		base.TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+		base.TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Right);
+		base.TextField(8, 0, 3, 1, (string)record.Data[2], HorizontalAlign.Right);
+		base.TextField(12, 0, 10, 1, (string)record.Data[3]);
+		base.TextField(23, 0, 2, 1, (string)record.Data[4], HorizontalAlign.Right);
+		base.TextField(26, 0, 1, 1, (string)record.Data[5]);
+		base.TextField(28, 0, 3, 1, (string)record.Data[6]);
 		// Columns 31 to 44 are left unused, so the event group starts at 45.
-		base.TextField(45, 0, 3, 1, (string)((object[])record.Data)[7]);
-		base.TextField(49, 0, 15, 1, (string)((object[])record.Data)[8]);
-		base.TextField(65, 0, 4, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-		base.TextField(70, 0, 3, 1, (string)((object[])record.Data)[10]);
+		base.TextField(45, 0, 3, 1, (string)record.Data[7]);
+		base.TextField(49, 0, 15, 1, (string)record.Data[8]);
+		base.TextField(65, 0, 4, 1, (string)record.Data[9], HorizontalAlign.Right);
+		base.TextField(70, 0, 3, 1, (string)record.Data[10]);
 		// Last field spans 74 to 79, ending exactly at the 80-column width.
-		base.TextField(74, 0, 6, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+		base.TextField(74, 0, 6, 1, (string)record.Data[11], HorizontalAlign.Right);
 
 	}
 

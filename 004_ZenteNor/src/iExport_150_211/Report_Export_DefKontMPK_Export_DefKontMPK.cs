@@ -34,17 +34,17 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Fields are separated by one blank column, e.g. year 0-3, gap at 4, month at 5-6;
 			// changing a width shifts every later offset.
-			base.TextField(0,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-			base.TextField(5,0,2,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-			base.TextField(8,0,3,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
-			base.TextField(12,0,10,1,(string)((object[])record.Data)[3]);
-			base.TextField(23,0,2,1,(string)((object[])record.Data)[4],HorizontalAlign.Right);
-			base.TextField(26,0,16,1,(string)((object[])record.Data)[5]);
-			base.TextField(43,0,16,1,(string)((object[])record.Data)[6]);
-			base.TextField(60,0,6,1,(string)((object[])record.Data)[7],HorizontalAlign.Right);
-			base.TextField(67,0,4,1,(string)((object[])record.Data)[8],HorizontalAlign.Right);
-			base.TextField(72,0,3,1,(string)((object[])record.Data)[9]);
-			base.TextField(76,0,6,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
+			base.TextField(0,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+			base.TextField(5,0,2,1,(string)record.Data[1],HorizontalAlign.Right);
+			base.TextField(8,0,3,1,(string)record.Data[2],HorizontalAlign.Right);
+			base.TextField(12,0,10,1,(string)record.Data[3]);
+			base.TextField(23,0,2,1,(string)record.Data[4],HorizontalAlign.Right);
+			base.TextField(26,0,16,1,(string)record.Data[5]);
+			base.TextField(43,0,16,1,(string)record.Data[6]);
+			base.TextField(60,0,6,1,(string)record.Data[7],HorizontalAlign.Right);
+			base.TextField(67,0,4,1,(string)record.Data[8],HorizontalAlign.Right);
+			base.TextField(72,0,3,1,(string)record.Data[9]);
+			base.TextField(76,0,6,1,(string)record.Data[10],HorizontalAlign.Right);
 		}
 
 		/// <summary>

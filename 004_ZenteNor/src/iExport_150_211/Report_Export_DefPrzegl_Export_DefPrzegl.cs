@@ -45,18 +45,18 @@ namespace ZenteNor.iExport_150_211
      {
      // Fields are separated by one blank column, e.g. the first field covers columns 0-5 and the
      // next starts at 7.
-     TextField(0,0,6,1,(string)((object[])record.Data)[0]);
-     TextField(7,0,10,1,(string)((object[])record.Data)[1]);
+     TextField(0,0,6,1,(string)record.Data[0]);
+     TextField(7,0,10,1,(string)record.Data[1]);
      // Numeric fields are right-aligned in width 4; Read takes them back as strings into the
      // *_String properties.
-     TextField(18,0,4,1,(string)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
-     TextField(23,0,4,1,(string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.Right);
-     TextField(28,0,30,1,(string)((object[])record.Data)[4]);
-     TextField(59,0,60,1,(string)((object[])record.Data)[5]);
-     TextField(120,0,4,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.Right);
-     TextField(125,0,30,1,(string)((object[])record.Data)[7]);
-     TextField(156,0,1,1,(string)((object[])record.Data)[8]);
-     TextField(158,0,1,1,(string)((object[])record.Data)[9]);
+     TextField(18,0,4,1,(string)record.Data[2],TextOutputForm.HorizontalAlign.Right);
+     TextField(23,0,4,1,(string)record.Data[3],TextOutputForm.HorizontalAlign.Right);
+     TextField(28,0,30,1,(string)record.Data[4]);
+     TextField(59,0,60,1,(string)record.Data[5]);
+     TextField(120,0,4,1,(string)record.Data[6],TextOutputForm.HorizontalAlign.Right);
+     TextField(125,0,30,1,(string)record.Data[7]);
+     TextField(156,0,1,1,(string)record.Data[8]);
+     TextField(158,0,1,1,(string)record.Data[9]);
    }
 
 

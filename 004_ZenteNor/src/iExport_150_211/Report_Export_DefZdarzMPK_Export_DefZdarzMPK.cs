@@ -57,7 +57,7 @@ namespace ZenteNor.iExport_150_211
             // fails at the cast. A 3-character group comes before each 15-character event symbol,
             // first at columns 26 and 30, then at 46 and 50. Fields without an alignment argument
             // use the default alignment of TextField.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             /* Pole "Rok". */
             this.TextField(0, 0, 4, 1, (string)data[0], TextOutputForm.HorizontalAlign.Left);
             /* Pole "Miesiac". */

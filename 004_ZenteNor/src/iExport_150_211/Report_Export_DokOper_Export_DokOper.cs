@@ -36,7 +36,7 @@ namespace ZenteNor.iExport_150_211 {
     /// the i-th field below, so the array order is part of the format.
     /// </summary>
     protected override void Generate(OutputRecord record) {
-      object[] data = (object[]) record.Data;
+      object[] data = record.Data;
       // Fields are laid out left to right with one unused column after each. For example, this
       // field covers columns 0 to 3, column 4 is left blank, and the next field starts at 5. Keep
       // that gap when inserting fields, because Read depends on the same offsets.

@@ -29,7 +29,7 @@ namespace ZenteNor.iExport_150_211
 			// Each record must carry at least 46 entries, indexed 0 to 45 in the order of the
 			// columns below. Each entry is cast to string, so an entry of any other non-null type
 			// throws InvalidCastException.
-			object[] data = (object[])record.Data;
+			object[] data = record.Data;
 			// Fields are packed left to right with one blank column between them. For example,
 			// this field covers columns 0 to 3 and the next starts at 5. Each start equals the
 			// previous start plus its width plus 1. Moving one field means shifting every later

@@ -26,8 +26,8 @@ namespace ZenteNor.iExport_150_211 {
         /// </summary>
         protected override int[] GetSize() {
             int[] result = new int[2];
-            result[0] = (int) (Int32) 241;
-            result[1] = (int) (Int32) 1;
+            result[0] = 241;
+            result[1] = 1;
             return result;
         }
         /// <summary>
@@ -37,39 +37,39 @@ namespace ZenteNor.iExport_150_211 {
         /// order as the columns.
         /// </summary>
         protected override void Generate(OutputRecord record) {
-            this.TextField(((int) (Int16) 0), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 0], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 5), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 1], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 0), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 0], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 5), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 1], TextOutputForm.HorizontalAlign.Right);
             // The inventory number at index 2 is left-aligned, unlike the numeric fields. So are
             // indexes 9, 10, 12, 14, 15, 16 and 20.
-            this.TextField(((int) (Int16) 9), ((int) (Int16) 0), ((int) (Int16) 10), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 2]);
-            this.TextField(((int) (Int16) 20), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 3], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 25), ((int) (Int16) 0), ((int) (Int16) 2), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 4], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 28), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 5], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 35), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 6], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 9), ((int) (Int16) 0), ((int) (Int16) 10), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 2]);
+            this.TextField(((int) (Int16) 20), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 3], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 25), ((int) (Int16) 0), ((int) (Int16) 2), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 4], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 28), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 5], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 35), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 6], TextOutputForm.HorizontalAlign.Right);
             // Both write-off amounts are 15 wide (42..56 and 58..72). The rates at 28 and 35 are 6
             // wide. A value longer than its width cannot fit without running into the next column.
-            this.TextField(((int) (Int16) 42), ((int) (Int16) 0), ((int) (Int16) 15), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 7], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 58), ((int) (Int16) 0), ((int) (Int16) 15), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 8], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 42), ((int) (Int16) 0), ((int) (Int16) 15), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 7], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 58), ((int) (Int16) 0), ((int) (Int16) 15), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 8], TextOutputForm.HorizontalAlign.Right);
             // This is the one-character flag at column 74. Column 75 stays blank before the
             // document field at 76.
-            this.TextField(((int) (Int16) 74), ((int) (Int16) 0), ((int) (Int16) 1), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 9]);
-            this.TextField(((int) (Int16) 76), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 10]);
-            this.TextField(((int) (Int16) 80), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 11], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 85), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 12]);
-            this.TextField(((int) (Int16) 89), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 13], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 96), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 14]);
-            this.TextField(((int) (Int16) 102), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 15]);
-            this.TextField(((int) (Int16) 108), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 16]);
-            this.TextField(((int) (Int16) 114), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 17], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 129), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 18], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 144), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 19], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 74), ((int) (Int16) 0), ((int) (Int16) 1), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 9]);
+            this.TextField(((int) (Int16) 76), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 10]);
+            this.TextField(((int) (Int16) 80), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 11], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 85), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 12]);
+            this.TextField(((int) (Int16) 89), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 13], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 96), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 14]);
+            this.TextField(((int) (Int16) 102), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 15]);
+            this.TextField(((int) (Int16) 108), ((int) (Int16) 0), ((int) (Int16) 5), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 16]);
+            this.TextField(((int) (Int16) 114), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 17], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 129), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 18], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 144), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 19], TextOutputForm.HorizontalAlign.Right);
             // The 60-character description fills columns 159..218. A longer text does not fit its
             // slot.
-            this.TextField(((int) (Int16) 159), ((int) (Int16) 0), ((int) (Int16) 60), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 20]);
-            this.TextField(((int) (Int16) 220), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 21], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 225), ((int) (Int16) 0), ((int) (Int16) 2), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 22], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 228), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 23], TextOutputForm.HorizontalAlign.Right);
-            this.TextField(((int) (Int16) 235), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) ((object[]) record.Data)[(int) (Int16) 24], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 159), ((int) (Int16) 0), ((int) (Int16) 60), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 20]);
+            this.TextField(((int) (Int16) 220), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 21], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 225), ((int) (Int16) 0), ((int) (Int16) 2), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 22], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 228), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 23], TextOutputForm.HorizontalAlign.Right);
+            this.TextField(((int) (Int16) 235), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1), (string) record.Data[(int) (Int16) 24], TextOutputForm.HorizontalAlign.Right);
         }
         /// <summary>
         /// Each TextRead takes the same column and width as the matching TextField in Generate. The
@@ -81,7 +81,7 @@ namespace ZenteNor.iExport_150_211 {
             // Text fields are passed through Language.ValStr with the target field's own format.
             // Year, month, rate and amount fields are instead assigned through their _String
             // setters.
-            this.parent.tableKaPref.NrInw.S_Indeks = (string) Language.ValStr(this.TextRead(((int) (Int16) 9), ((int) (Int16) 0), ((int) (Int16) 10), ((int) (Int16) 1)), this.parent.tableKaPref.NrInw.FormatS_Indeks);
+            this.parent.tableKaPref.NrInw.S_Indeks = Language.ValStr(this.TextRead(((int) (Int16) 9), ((int) (Int16) 0), ((int) (Int16) 10), ((int) (Int16) 1)), this.parent.tableKaPref.NrInw.FormatS_Indeks);
             this.parent.tableKaPref.RokPref.Rok_String = this.TextRead(((int) (Int16) 20), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1));
             this.parent.tableKaPref.McPref.Miesiac_String = this.TextRead(((int) (Int16) 25), ((int) (Int16) 0), ((int) (Int16) 2), ((int) (Int16) 1));
             this.parent.tableKaPref.StopaBilPref.S_Procent_String = this.TextRead(((int) (Int16) 28), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1));
@@ -91,9 +91,9 @@ namespace ZenteNor.iExport_150_211 {
             this.parent.tableKaPref.Blokada.Tak_Nie_P_String = this.TextRead(((int) (Int16) 74), ((int) (Int16) 0), ((int) (Int16) 1), ((int) (Int16) 1));
             // The series and the number group at 85 both use the SY_dokumentu_Z type, each with
             // its own field's format.
-            this.parent.tableKaPref.SyDok.SY_dokumentu_Z = (string) Language.ValStr(this.TextRead(((int) (Int16) 76), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1)), this.parent.tableKaPref.SyDok.FormatSY_dokumentu_Z);
+            this.parent.tableKaPref.SyDok.SY_dokumentu_Z = Language.ValStr(this.TextRead(((int) (Int16) 76), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1)), this.parent.tableKaPref.SyDok.FormatSY_dokumentu_Z);
             this.parent.tableKaPref.RokS.Rok_String = this.TextRead(((int) (Int16) 80), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1));
-            this.parent.tableKaPref.GrNum.SY_dokumentu_Z = (string) Language.ValStr(this.TextRead(((int) (Int16) 85), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1)), this.parent.tableKaPref.GrNum.FormatSY_dokumentu_Z);
+            this.parent.tableKaPref.GrNum.SY_dokumentu_Z = Language.ValStr(this.TextRead(((int) (Int16) 85), ((int) (Int16) 0), ((int) (Int16) 3), ((int) (Int16) 1)), this.parent.tableKaPref.GrNum.FormatSY_dokumentu_Z);
             this.parent.tableKaPref.NrDok.NR_dokumentu_String = this.TextRead(((int) (Int16) 89), ((int) (Int16) 0), ((int) (Int16) 6), ((int) (Int16) 1));
             // The three 5-wide fields at 96, 102 and 108 are read straight into Log1..Log3 through
             // their string setters.
@@ -103,7 +103,7 @@ namespace ZenteNor.iExport_150_211 {
             this.parent.tableKaPref.Num1_String = this.TextRead(((int) (Int16) 114), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1));
             this.parent.tableKaPref.Num2_String = this.TextRead(((int) (Int16) 129), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1));
             this.parent.tableKaPref.Num3_String = this.TextRead(((int) (Int16) 144), ((int) (Int16) 0), ((int) (Int16) 14), ((int) (Int16) 1));
-            this.parent.tableKaPref.Opis1 = (string) Language.ValStr(this.TextRead(((int) (Int16) 159), ((int) (Int16) 0), ((int) (Int16) 60), ((int) (Int16) 1)), this.parent.tableKaPref.FormatOpis1);
+            this.parent.tableKaPref.Opis1 = Language.ValStr(this.TextRead(((int) (Int16) 159), ((int) (Int16) 0), ((int) (Int16) 60), ((int) (Int16) 1)), this.parent.tableKaPref.FormatOpis1);
             // The document year and month, and the two second rates, come after the description.
             // Their columns follow Generate indexes 21 to 24.
             this.parent.tableKaPref.RokDok.Rok_String = this.TextRead(((int) (Int16) 220), ((int) (Int16) 0), ((int) (Int16) 4), ((int) (Int16) 1));

@@ -54,250 +54,250 @@ namespace ZenteNor.iExport_150_211
       // Each field is followed by one unused column before the next starts. Here columns 0-3 are
       // followed by a gap at 4, and the next field starts at 5. Keep that gap when adding or
       // resizing fields, or every later start offset must be recomputed.
-      base.TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(0, 0, 4, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(5, 0, 2, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(5, 0, 2, 1, (String)record.Data[1], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(8, 0, 3, 1, (String)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(8, 0, 3, 1, (String)record.Data[2], TextOutputForm.HorizontalAlign.Right);
       
       // Fields passed without an alignment argument use the base class default. Fields with Right
       // alignment are the ones the receiving side reads right-justified, and the two must not be
       // mixed up when editing.
-      base.TextField(12, 0, 4, 1, (String)((object[])record.Data)[3]);
+      base.TextField(12, 0, 4, 1, (String)record.Data[3]);
       
-      base.TextField(17, 0, 6, 1, (String)((object[])record.Data)[4]);
+      base.TextField(17, 0, 6, 1, (String)record.Data[4]);
       
-      base.TextField(24, 0, 10, 1, (String)((object[])record.Data)[5]);
+      base.TextField(24, 0, 10, 1, (String)record.Data[5]);
       
-      base.TextField(35, 0, 40, 1, (String)((object[])record.Data)[6]);
+      base.TextField(35, 0, 40, 1, (String)record.Data[6]);
       
-      base.TextField(76, 0, 3, 1, (String)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(76, 0, 3, 1, (String)record.Data[7], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(80, 0, 7, 1, (String)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(80, 0, 7, 1, (String)record.Data[8], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(88, 0, 7, 1, (String)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(88, 0, 7, 1, (String)record.Data[9], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(96, 0, 2, 1, (String)((object[])record.Data)[10]);
+      base.TextField(96, 0, 2, 1, (String)record.Data[10]);
       
-      base.TextField(99, 0, 1, 1, (String)((object[])record.Data)[11]);
+      base.TextField(99, 0, 1, 1, (String)record.Data[11]);
       
-      base.TextField(101, 0, 2, 1, (String)((object[])record.Data)[12]);
+      base.TextField(101, 0, 2, 1, (String)record.Data[12]);
       
-      base.TextField(104, 0, 2, 1, (String)((object[])record.Data)[13]);
+      base.TextField(104, 0, 2, 1, (String)record.Data[13]);
       
-      base.TextField(107, 0, 1, 1, (String)((object[])record.Data)[14]);
+      base.TextField(107, 0, 1, 1, (String)record.Data[14]);
       
-      base.TextField(109, 0, 1, 1, (String)((object[])record.Data)[15]);
+      base.TextField(109, 0, 1, 1, (String)record.Data[15]);
       
-      base.TextField(111, 0, 6, 1, (String)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(111, 0, 6, 1, (String)record.Data[16], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(118, 0, 6, 1, (String)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(118, 0, 6, 1, (String)record.Data[17], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(125, 0, 5, 1, (String)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(125, 0, 5, 1, (String)record.Data[18], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(131, 0, 5, 1, (String)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(131, 0, 5, 1, (String)record.Data[19], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(137, 0, 6, 1, (String)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(137, 0, 6, 1, (String)record.Data[20], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(144, 0, 1, 1, (String)((object[])record.Data)[21]);
+      base.TextField(144, 0, 1, 1, (String)record.Data[21]);
       
-      base.TextField(146, 0, 1, 1, (String)((object[])record.Data)[22]);
+      base.TextField(146, 0, 1, 1, (String)record.Data[22]);
       
-      base.TextField(148, 0, 1, 1, (String)((object[])record.Data)[23]);
+      base.TextField(148, 0, 1, 1, (String)record.Data[23]);
       
       // From here, elements 24 to 77 form a run of 54 right-aligned columns, each 15 wide, on a
       // stride of 16 (15 plus the gap). For example, element 24 starts at 150, element 25 at 150 +
       // 16 = 166, and element 77 at 150 + 16 * 53 = 998. The last one ends at 1012, leaves the gap
       // at 1013, and the next field starts at 1014.
-      base.TextField(150, 0, 15, 1, (String)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(150, 0, 15, 1, (String)record.Data[24], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(166, 0, 15, 1, (String)((object[])record.Data)[25], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(166, 0, 15, 1, (String)record.Data[25], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(182, 0, 15, 1, (String)((object[])record.Data)[26], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(182, 0, 15, 1, (String)record.Data[26], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(198, 0, 15, 1, (String)((object[])record.Data)[27], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(198, 0, 15, 1, (String)record.Data[27], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(214, 0, 15, 1, (String)((object[])record.Data)[28], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(214, 0, 15, 1, (String)record.Data[28], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(230, 0, 15, 1, (String)((object[])record.Data)[29], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(230, 0, 15, 1, (String)record.Data[29], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(246, 0, 15, 1, (String)((object[])record.Data)[30], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(246, 0, 15, 1, (String)record.Data[30], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(262, 0, 15, 1, (String)((object[])record.Data)[31], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(262, 0, 15, 1, (String)record.Data[31], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(278, 0, 15, 1, (String)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(278, 0, 15, 1, (String)record.Data[32], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(294, 0, 15, 1, (String)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(294, 0, 15, 1, (String)record.Data[33], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(310, 0, 15, 1, (String)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(310, 0, 15, 1, (String)record.Data[34], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(326, 0, 15, 1, (String)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(326, 0, 15, 1, (String)record.Data[35], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(342, 0, 15, 1, (String)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(342, 0, 15, 1, (String)record.Data[36], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(358, 0, 15, 1, (String)((object[])record.Data)[37], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(358, 0, 15, 1, (String)record.Data[37], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(374, 0, 15, 1, (String)((object[])record.Data)[38], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(374, 0, 15, 1, (String)record.Data[38], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(390, 0, 15, 1, (String)((object[])record.Data)[39], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(390, 0, 15, 1, (String)record.Data[39], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(406, 0, 15, 1, (String)((object[])record.Data)[40], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(406, 0, 15, 1, (String)record.Data[40], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(422, 0, 15, 1, (String)((object[])record.Data)[41], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(422, 0, 15, 1, (String)record.Data[41], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(438, 0, 15, 1, (String)((object[])record.Data)[42], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(438, 0, 15, 1, (String)record.Data[42], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(454, 0, 15, 1, (String)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(454, 0, 15, 1, (String)record.Data[43], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(470, 0, 15, 1, (String)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(470, 0, 15, 1, (String)record.Data[44], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(486, 0, 15, 1, (String)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(486, 0, 15, 1, (String)record.Data[45], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(502, 0, 15, 1, (String)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(502, 0, 15, 1, (String)record.Data[46], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(518, 0, 15, 1, (String)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(518, 0, 15, 1, (String)record.Data[47], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(534, 0, 15, 1, (String)((object[])record.Data)[48], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(534, 0, 15, 1, (String)record.Data[48], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(550, 0, 15, 1, (String)((object[])record.Data)[49], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(550, 0, 15, 1, (String)record.Data[49], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(566, 0, 15, 1, (String)((object[])record.Data)[50], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(566, 0, 15, 1, (String)record.Data[50], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(582, 0, 15, 1, (String)((object[])record.Data)[51], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(582, 0, 15, 1, (String)record.Data[51], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(598, 0, 15, 1, (String)((object[])record.Data)[52], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(598, 0, 15, 1, (String)record.Data[52], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(614, 0, 15, 1, (String)((object[])record.Data)[53], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(614, 0, 15, 1, (String)record.Data[53], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(630, 0, 15, 1, (String)((object[])record.Data)[54], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(630, 0, 15, 1, (String)record.Data[54], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(646, 0, 15, 1, (String)((object[])record.Data)[55], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(646, 0, 15, 1, (String)record.Data[55], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(662, 0, 15, 1, (String)((object[])record.Data)[56], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(662, 0, 15, 1, (String)record.Data[56], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(678, 0, 15, 1, (String)((object[])record.Data)[57], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(678, 0, 15, 1, (String)record.Data[57], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(694, 0, 15, 1, (String)((object[])record.Data)[58], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(694, 0, 15, 1, (String)record.Data[58], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(710, 0, 15, 1, (String)((object[])record.Data)[59], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(710, 0, 15, 1, (String)record.Data[59], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(726, 0, 15, 1, (String)((object[])record.Data)[60], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(726, 0, 15, 1, (String)record.Data[60], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(742, 0, 15, 1, (String)((object[])record.Data)[61], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(742, 0, 15, 1, (String)record.Data[61], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(758, 0, 15, 1, (String)((object[])record.Data)[62], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(758, 0, 15, 1, (String)record.Data[62], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(774, 0, 15, 1, (String)((object[])record.Data)[63], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(774, 0, 15, 1, (String)record.Data[63], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(790, 0, 15, 1, (String)((object[])record.Data)[64], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(790, 0, 15, 1, (String)record.Data[64], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(806, 0, 15, 1, (String)((object[])record.Data)[65], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(806, 0, 15, 1, (String)record.Data[65], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(822, 0, 15, 1, (String)((object[])record.Data)[66], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(822, 0, 15, 1, (String)record.Data[66], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(838, 0, 15, 1, (String)((object[])record.Data)[67], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(838, 0, 15, 1, (String)record.Data[67], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(854, 0, 15, 1, (String)((object[])record.Data)[68], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(854, 0, 15, 1, (String)record.Data[68], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(870, 0, 15, 1, (String)((object[])record.Data)[69], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(870, 0, 15, 1, (String)record.Data[69], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(886, 0, 15, 1, (String)((object[])record.Data)[70], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(886, 0, 15, 1, (String)record.Data[70], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(902, 0, 15, 1, (String)((object[])record.Data)[71], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(902, 0, 15, 1, (String)record.Data[71], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(918, 0, 15, 1, (String)((object[])record.Data)[72], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(918, 0, 15, 1, (String)record.Data[72], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(934, 0, 15, 1, (String)((object[])record.Data)[73], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(934, 0, 15, 1, (String)record.Data[73], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(950, 0, 15, 1, (String)((object[])record.Data)[74], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(950, 0, 15, 1, (String)record.Data[74], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(966, 0, 15, 1, (String)((object[])record.Data)[75], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(966, 0, 15, 1, (String)record.Data[75], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(982, 0, 15, 1, (String)((object[])record.Data)[76], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(982, 0, 15, 1, (String)record.Data[76], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(998, 0, 15, 1, (String)((object[])record.Data)[77], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(998, 0, 15, 1, (String)record.Data[77], TextOutputForm.HorizontalAlign.Right);
       
       // Six left-aligned 6-wide columns on a stride of 7, from 1014 to 1049.
-      base.TextField(1014, 0, 6, 1, (String)((object[])record.Data)[78]);
+      base.TextField(1014, 0, 6, 1, (String)record.Data[78]);
       
-      base.TextField(1021, 0, 6, 1, (String)((object[])record.Data)[79]);
+      base.TextField(1021, 0, 6, 1, (String)record.Data[79]);
       
-      base.TextField(1028, 0, 6, 1, (String)((object[])record.Data)[80]);
+      base.TextField(1028, 0, 6, 1, (String)record.Data[80]);
       
-      base.TextField(1035, 0, 6, 1, (String)((object[])record.Data)[81]);
+      base.TextField(1035, 0, 6, 1, (String)record.Data[81]);
       
-      base.TextField(1042, 0, 6, 1, (String)((object[])record.Data)[82]);
+      base.TextField(1042, 0, 6, 1, (String)record.Data[82]);
       
-      base.TextField(1049, 0, 6, 1, (String)((object[])record.Data)[83]);
+      base.TextField(1049, 0, 6, 1, (String)record.Data[83]);
       
       // This one is 7 wide and right-aligned. It breaks the 6-wide run, so the next field starts
       // at 1056 + 8 = 1064.
-      base.TextField(1056, 0, 7, 1, (String)((object[])record.Data)[84], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1056, 0, 7, 1, (String)record.Data[84], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1064, 0, 6, 1, (String)((object[])record.Data)[85]);
+      base.TextField(1064, 0, 6, 1, (String)record.Data[85]);
       
       // Ten 1-character columns on a stride of 2, from 1071 to 1089. The last ends at 1089, and
       // the next field starts after its gap at 1091.
-      base.TextField(1071, 0, 1, 1, (String)((object[])record.Data)[86]);
+      base.TextField(1071, 0, 1, 1, (String)record.Data[86]);
       
-      base.TextField(1073, 0, 1, 1, (String)((object[])record.Data)[87]);
+      base.TextField(1073, 0, 1, 1, (String)record.Data[87]);
       
-      base.TextField(1075, 0, 1, 1, (String)((object[])record.Data)[88]);
+      base.TextField(1075, 0, 1, 1, (String)record.Data[88]);
       
-      base.TextField(1077, 0, 1, 1, (String)((object[])record.Data)[89]);
+      base.TextField(1077, 0, 1, 1, (String)record.Data[89]);
       
-      base.TextField(1079, 0, 1, 1, (String)((object[])record.Data)[90]);
+      base.TextField(1079, 0, 1, 1, (String)record.Data[90]);
       
-      base.TextField(1081, 0, 1, 1, (String)((object[])record.Data)[91]);
+      base.TextField(1081, 0, 1, 1, (String)record.Data[91]);
       
-      base.TextField(1083, 0, 1, 1, (String)((object[])record.Data)[92]);
+      base.TextField(1083, 0, 1, 1, (String)record.Data[92]);
       
-      base.TextField(1085, 0, 1, 1, (String)((object[])record.Data)[93]);
+      base.TextField(1085, 0, 1, 1, (String)record.Data[93]);
       
-      base.TextField(1087, 0, 1, 1, (String)((object[])record.Data)[94]);
+      base.TextField(1087, 0, 1, 1, (String)record.Data[94]);
       
-      base.TextField(1089, 0, 1, 1, (String)((object[])record.Data)[95]);
+      base.TextField(1089, 0, 1, 1, (String)record.Data[95]);
       
       // Four 10-wide columns on a stride of 11, from 1091 to 1124.
-      base.TextField(1091, 0, 10, 1, (String)((object[])record.Data)[96]);
+      base.TextField(1091, 0, 10, 1, (String)record.Data[96]);
       
-      base.TextField(1102, 0, 10, 1, (String)((object[])record.Data)[97]);
+      base.TextField(1102, 0, 10, 1, (String)record.Data[97]);
       
-      base.TextField(1113, 0, 10, 1, (String)((object[])record.Data)[98]);
+      base.TextField(1113, 0, 10, 1, (String)record.Data[98]);
       
-      base.TextField(1124, 0, 10, 1, (String)((object[])record.Data)[99]);
+      base.TextField(1124, 0, 10, 1, (String)record.Data[99]);
       
-      base.TextField(1135, 0, 4, 1, (String)((object[])record.Data)[100], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1135, 0, 4, 1, (String)record.Data[100], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1140, 0, 2, 1, (String)((object[])record.Data)[101], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1140, 0, 2, 1, (String)record.Data[101], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1143, 0, 20, 1, (String)((object[])record.Data)[102]);
+      base.TextField(1143, 0, 20, 1, (String)record.Data[102]);
       
-      base.TextField(1164, 0, 3, 1, (String)((object[])record.Data)[103], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1164, 0, 3, 1, (String)record.Data[103], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1168, 0, 6, 1, (String)((object[])record.Data)[104]);
+      base.TextField(1168, 0, 6, 1, (String)record.Data[104]);
       
-      base.TextField(1175, 0, 2, 1, (String)((object[])record.Data)[105], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1175, 0, 2, 1, (String)record.Data[105], TextOutputForm.HorizontalAlign.Right);
       
       // The widest field, 70 columns from 1178 to 1247. The next field starts at 1249.
-      base.TextField(1178, 0, 70, 1, (String)((object[])record.Data)[106]);
+      base.TextField(1178, 0, 70, 1, (String)record.Data[106]);
       
       // Four more 15-wide right-aligned columns on the same stride of 16, from 1249 to 1297.
-      base.TextField(1249, 0, 15, 1, (String)((object[])record.Data)[107], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1249, 0, 15, 1, (String)record.Data[107], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1265, 0, 15, 1, (String)((object[])record.Data)[108], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1265, 0, 15, 1, (String)record.Data[108], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1281, 0, 15, 1, (String)((object[])record.Data)[109], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1281, 0, 15, 1, (String)record.Data[109], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1297, 0, 15, 1, (String)((object[])record.Data)[110], TextOutputForm.HorizontalAlign.Right);
+      base.TextField(1297, 0, 15, 1, (String)record.Data[110], TextOutputForm.HorizontalAlign.Right);
       
-      base.TextField(1313, 0, 1, 1, (String)((object[])record.Data)[111]);
+      base.TextField(1313, 0, 1, 1, (String)record.Data[111]);
       
-      base.TextField(1315, 0, 1, 1, (String)((object[])record.Data)[112]);
+      base.TextField(1315, 0, 1, 1, (String)record.Data[112]);
       
       // Last field: it starts at 1317, is 30 wide, and fills the line up to the width returned by
       // GetSize.
-      base.TextField(1317, 0, 30, 1, (String)((object[])record.Data)[113]);
+      base.TextField(1317, 0, 30, 1, (String)record.Data[113]);
       
      
     }

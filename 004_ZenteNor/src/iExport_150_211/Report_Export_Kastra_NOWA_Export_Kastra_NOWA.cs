@@ -48,138 +48,138 @@ namespace ZenteNor.iExport_150_211 {
             // by one unused separator column, so the next field starts at column + width + 1. For
             // example, 0 + 4 + 1 = 5 and 5 + 2 + 1 = 8. The columns here must match Read exactly,
             // field for field.
-            this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center); // Rok_String 
-            this.TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Center); // Miesiac_String 
-            this.TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center); // KRST_String 
-            this.TextField(12, 0, 4, 1, (string)((object[])record.Data)[3]); // DSP 
-            this.TextField(17, 0, 6, 1, (string)((object[])record.Data)[4]); // SyRodzWNP 
-            this.TextField(24, 0, 10, 1, (string)((object[])record.Data)[5]); // NrInw 
-            this.TextField(35, 0, 40, 1, (string)((object[])record.Data)[6]); // Nazwa 
+            this.TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center); // Rok_String 
+            this.TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Center); // Miesiac_String 
+            this.TextField(8, 0, 3, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center); // KRST_String 
+            this.TextField(12, 0, 4, 1, (string)record.Data[3]); // DSP 
+            this.TextField(17, 0, 6, 1, (string)record.Data[4]); // SyRodzWNP 
+            this.TextField(24, 0, 10, 1, (string)record.Data[5]); // NrInw 
+            this.TextField(35, 0, 40, 1, (string)record.Data[6]); // Nazwa 
             // Single-character flag fields sit at odd columns from 107 to 148, and from 1071 to
             // 1089, each followed by its separator column.
-            this.TextField(76, 0, 3, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Center); // SyZak_String 
-            this.TextField(80, 0, 7, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center); // SyStan_String 
-            this.TextField(88, 0, 7, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Center); // SyMod_String 
-            this.TextField(96, 0, 2, 1, (string)((object[])record.Data)[10]); // LiczUmAm 
-            this.TextField(99, 0, 1, 1, (string)((object[])record.Data)[11]); // RachBilPod 
-            this.TextField(101, 0, 2, 1, (string)((object[])record.Data)[12]); // MetodaBil 
-            this.TextField(104, 0, 2, 1, (string)((object[])record.Data)[13]); // MetodaPod 
-            this.TextField(107, 0, 1, 1, (string)((object[])record.Data)[14]); // StopaUstBil_String 
-            this.TextField(109, 0, 1, 1, (string)((object[])record.Data)[15]); // StopaUstPod_String 
+            this.TextField(76, 0, 3, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Center); // SyZak_String 
+            this.TextField(80, 0, 7, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Center); // SyStan_String 
+            this.TextField(88, 0, 7, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Center); // SyMod_String 
+            this.TextField(96, 0, 2, 1, (string)record.Data[10]); // LiczUmAm 
+            this.TextField(99, 0, 1, 1, (string)record.Data[11]); // RachBilPod 
+            this.TextField(101, 0, 2, 1, (string)record.Data[12]); // MetodaBil 
+            this.TextField(104, 0, 2, 1, (string)record.Data[13]); // MetodaPod 
+            this.TextField(107, 0, 1, 1, (string)record.Data[14]); // StopaUstBil_String 
+            this.TextField(109, 0, 1, 1, (string)record.Data[15]); // StopaUstPod_String 
             // Rates and coefficients are 5 or 6 wide and centred. They start at 111, 118, 125, 131
             // and 137, and each start is the previous start plus its width plus 1.
-            this.TextField(111, 0, 6, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Center); // StopaBil_String 
-            this.TextField(118, 0, 6, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Center); // StopaPod_String 
-            this.TextField(125, 0, 5, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Center); // WspPodwBil_String 
-            this.TextField(131, 0, 5, 1, (string)((object[])record.Data)[19], TextOutputForm.HorizontalAlign.Center); // WspPodwPod_String 
-            this.TextField(137, 0, 6, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Center); // WspSkupNskup_String 
-            this.TextField(144, 0, 1, 1, (string)((object[])record.Data)[21]); // BlokadaBil_String 
-            this.TextField(146, 0, 1, 1, (string)((object[])record.Data)[22]); // BlokadaPod_String 
-            this.TextField(148, 0, 1, 1, (string)((object[])record.Data)[23]); // Sezon_String 
+            this.TextField(111, 0, 6, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Center); // StopaBil_String 
+            this.TextField(118, 0, 6, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Center); // StopaPod_String 
+            this.TextField(125, 0, 5, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.Center); // WspPodwBil_String 
+            this.TextField(131, 0, 5, 1, (string)record.Data[19], TextOutputForm.HorizontalAlign.Center); // WspPodwPod_String 
+            this.TextField(137, 0, 6, 1, (string)record.Data[20], TextOutputForm.HorizontalAlign.Center); // WspSkupNskup_String 
+            this.TextField(144, 0, 1, 1, (string)record.Data[21]); // BlokadaBil_String 
+            this.TextField(146, 0, 1, 1, (string)record.Data[22]); // BlokadaPod_String 
+            this.TextField(148, 0, 1, 1, (string)record.Data[23]); // Sezon_String 
             // From here on, the amount fields are 15 wide and centred, so each one starts 16
             // columns after the previous one: 150, 166, 182 and so on up to 998. Inserting a field
             // means shifting every later start column in both Generate and Read.
-            this.TextField(150, 0, 15, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.Center); // OdpisBil_String 
-            this.TextField(166, 0, 15, 1, (string)((object[])record.Data)[25], TextOutputForm.HorizontalAlign.Center); // OdpisPod_String 
-            this.TextField(182, 0, 15, 1, (string)((object[])record.Data)[26], TextOutputForm.HorizontalAlign.Center); // WPBORR_String 
-            this.TextField(198, 0, 15, 1, (string)((object[])record.Data)[27], TextOutputForm.HorizontalAlign.Center); // WPPrzychRR_String 
-            this.TextField(214, 0, 15, 1, (string)((object[])record.Data)[28], TextOutputForm.HorizontalAlign.Center); // WPRozOgRR_String 
-            this.TextField(230, 0, 15, 1, (string)((object[])record.Data)[29], TextOutputForm.HorizontalAlign.Center); // WPRozCzRR_String 
-            this.TextField(246, 0, 15, 1, (string)((object[])record.Data)[30], TextOutputForm.HorizontalAlign.Center); // WPBrutto_String 
-            this.TextField(262, 0, 15, 1, (string)((object[])record.Data)[31], TextOutputForm.HorizontalAlign.Center); // UmBORR_String 
-            this.TextField(278, 0, 15, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.Center); // UmPrzychRR_String 
-            this.TextField(294, 0, 15, 1, (string)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.Center); // UmRozOgRR_String 
-            this.TextField(310, 0, 15, 1, (string)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.Center); // UmRozCzRR_String 
-            this.TextField(326, 0, 15, 1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Center); // UmBiezRR_String 
-            this.TextField(342, 0, 15, 1, (string)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.Center); // UmKorRR_String 
-            this.TextField(358, 0, 15, 1, (string)((object[])record.Data)[37], TextOutputForm.HorizontalAlign.Center); // UmNarast_String 
-            this.TextField(374, 0, 15, 1, (string)((object[])record.Data)[38], TextOutputForm.HorizontalAlign.Center); // WPBOMM_String 
-            this.TextField(390, 0, 15, 1, (string)((object[])record.Data)[39], TextOutputForm.HorizontalAlign.Center); // WPPrzychMM_String 
-            this.TextField(406, 0, 15, 1, (string)((object[])record.Data)[40], TextOutputForm.HorizontalAlign.Center); // WPRozOgMM_String 
-            this.TextField(422, 0, 15, 1, (string)((object[])record.Data)[41], TextOutputForm.HorizontalAlign.Center); // WPRozCzMM_String 
-            this.TextField(438, 0, 15, 1, (string)((object[])record.Data)[42], TextOutputForm.HorizontalAlign.Center); // UmBOMM_String 
-            this.TextField(454, 0, 15, 1, (string)((object[])record.Data)[43], TextOutputForm.HorizontalAlign.Center); // UmPrzychMM_String 
-            this.TextField(470, 0, 15, 1, (string)((object[])record.Data)[44], TextOutputForm.HorizontalAlign.Center); // UmRozOgMM_String 
-            this.TextField(486, 0, 15, 1, (string)((object[])record.Data)[45], TextOutputForm.HorizontalAlign.Center); // UmRozCzMM_String 
-            this.TextField(502, 0, 15, 1, (string)((object[])record.Data)[46], TextOutputForm.HorizontalAlign.Center); // UmBiezMM_String 
-            this.TextField(518, 0, 15, 1, (string)((object[])record.Data)[47], TextOutputForm.HorizontalAlign.Center); // UmKorMM_String 
-            this.TextField(534, 0, 15, 1, (string)((object[])record.Data)[48], TextOutputForm.HorizontalAlign.Center); // AmBilBORR_String 
-            this.TextField(550, 0, 15, 1, (string)((object[])record.Data)[49], TextOutputForm.HorizontalAlign.Center); // AmBilBiezRR_String 
-            this.TextField(566, 0, 15, 1, (string)((object[])record.Data)[50], TextOutputForm.HorizontalAlign.Center); // AmBilKorRR_String 
-            this.TextField(582, 0, 15, 1, (string)((object[])record.Data)[51], TextOutputForm.HorizontalAlign.Center); // AmBilRozCzRR_String 
-            this.TextField(598, 0, 15, 1, (string)((object[])record.Data)[52], TextOutputForm.HorizontalAlign.Center); // AmPodBORR_String 
-            this.TextField(614, 0, 15, 1, (string)((object[])record.Data)[53], TextOutputForm.HorizontalAlign.Center); // AmPodBiezRR_String 
-            this.TextField(630, 0, 15, 1, (string)((object[])record.Data)[54], TextOutputForm.HorizontalAlign.Center); // AmPodKorRR_String 
-            this.TextField(646, 0, 15, 1, (string)((object[])record.Data)[55], TextOutputForm.HorizontalAlign.Center); // AmPodRozCzRR_String 
-            this.TextField(662, 0, 15, 1, (string)((object[])record.Data)[56], TextOutputForm.HorizontalAlign.Center); // AmBilBOMM_String 
-            this.TextField(678, 0, 15, 1, (string)((object[])record.Data)[57], TextOutputForm.HorizontalAlign.Center); // AmBilBiezMM_String 
-            this.TextField(694, 0, 15, 1, (string)((object[])record.Data)[58], TextOutputForm.HorizontalAlign.Center); // AmBilKorMM_String 
-            this.TextField(710, 0, 15, 1, (string)((object[])record.Data)[59], TextOutputForm.HorizontalAlign.Center); // AmBilRozCzMM_String 
-            this.TextField(726, 0, 15, 1, (string)((object[])record.Data)[60], TextOutputForm.HorizontalAlign.Center); // AmPodBOMM_String 
-            this.TextField(742, 0, 15, 1, (string)((object[])record.Data)[61], TextOutputForm.HorizontalAlign.Center); // AmPodBiezMM_String 
-            this.TextField(758, 0, 15, 1, (string)((object[])record.Data)[62], TextOutputForm.HorizontalAlign.Center); // AmPodKorMM_String 
-            this.TextField(774, 0, 15, 1, (string)((object[])record.Data)[63], TextOutputForm.HorizontalAlign.Center); // AmPodRozCzMM_String 
-            this.TextField(790, 0, 15, 1, (string)((object[])record.Data)[64], TextOutputForm.HorizontalAlign.Center); // AmNKUPRR_String 
-            this.TextField(806, 0, 15, 1, (string)((object[])record.Data)[65], TextOutputForm.HorizontalAlign.Center); // AmNKUPMM_String 
-            this.TextField(822, 0, 15, 1, (string)((object[])record.Data)[66], TextOutputForm.HorizontalAlign.Center); // AmBilNarast_String 
-            this.TextField(838, 0, 15, 1, (string)((object[])record.Data)[67], TextOutputForm.HorizontalAlign.Center); // AmPodNarast_String 
-            this.TextField(854, 0, 15, 1, (string)((object[])record.Data)[68], TextOutputForm.HorizontalAlign.Center); // DotacNKUPNarast_String 
-            this.TextField(870, 0, 15, 1, (string)((object[])record.Data)[69], TextOutputForm.HorizontalAlign.Center); // DotacNKUPRR_String 
-            this.TextField(886, 0, 15, 1, (string)((object[])record.Data)[70], TextOutputForm.HorizontalAlign.Center); // DotacNKUPMM_String 
-            this.TextField(902, 0, 15, 1, (string)((object[])record.Data)[71], TextOutputForm.HorizontalAlign.Center); // DotacNRozCzRR_String 
-            this.TextField(918, 0, 15, 1, (string)((object[])record.Data)[72], TextOutputForm.HorizontalAlign.Center); // DotacNRozCzMM_String 
-            this.TextField(934, 0, 15, 1, (string)((object[])record.Data)[73], TextOutputForm.HorizontalAlign.Center); // UlgaInwNarast_String 
-            this.TextField(950, 0, 15, 1, (string)((object[])record.Data)[74], TextOutputForm.HorizontalAlign.Center); // UlgaInwRR_String 
-            this.TextField(966, 0, 15, 1, (string)((object[])record.Data)[75], TextOutputForm.HorizontalAlign.Center); // UlgaInwMM_String 
-            this.TextField(982, 0, 15, 1, (string)((object[])record.Data)[76], TextOutputForm.HorizontalAlign.Center); // UlgaInwRozCzRR_String 
-            this.TextField(998, 0, 15, 1, (string)((object[])record.Data)[77], TextOutputForm.HorizontalAlign.Center); // UlgaInwRozCzMM_String 
+            this.TextField(150, 0, 15, 1, (string)record.Data[24], TextOutputForm.HorizontalAlign.Center); // OdpisBil_String 
+            this.TextField(166, 0, 15, 1, (string)record.Data[25], TextOutputForm.HorizontalAlign.Center); // OdpisPod_String 
+            this.TextField(182, 0, 15, 1, (string)record.Data[26], TextOutputForm.HorizontalAlign.Center); // WPBORR_String 
+            this.TextField(198, 0, 15, 1, (string)record.Data[27], TextOutputForm.HorizontalAlign.Center); // WPPrzychRR_String 
+            this.TextField(214, 0, 15, 1, (string)record.Data[28], TextOutputForm.HorizontalAlign.Center); // WPRozOgRR_String 
+            this.TextField(230, 0, 15, 1, (string)record.Data[29], TextOutputForm.HorizontalAlign.Center); // WPRozCzRR_String 
+            this.TextField(246, 0, 15, 1, (string)record.Data[30], TextOutputForm.HorizontalAlign.Center); // WPBrutto_String 
+            this.TextField(262, 0, 15, 1, (string)record.Data[31], TextOutputForm.HorizontalAlign.Center); // UmBORR_String 
+            this.TextField(278, 0, 15, 1, (string)record.Data[32], TextOutputForm.HorizontalAlign.Center); // UmPrzychRR_String 
+            this.TextField(294, 0, 15, 1, (string)record.Data[33], TextOutputForm.HorizontalAlign.Center); // UmRozOgRR_String 
+            this.TextField(310, 0, 15, 1, (string)record.Data[34], TextOutputForm.HorizontalAlign.Center); // UmRozCzRR_String 
+            this.TextField(326, 0, 15, 1, (string)record.Data[35], TextOutputForm.HorizontalAlign.Center); // UmBiezRR_String 
+            this.TextField(342, 0, 15, 1, (string)record.Data[36], TextOutputForm.HorizontalAlign.Center); // UmKorRR_String 
+            this.TextField(358, 0, 15, 1, (string)record.Data[37], TextOutputForm.HorizontalAlign.Center); // UmNarast_String 
+            this.TextField(374, 0, 15, 1, (string)record.Data[38], TextOutputForm.HorizontalAlign.Center); // WPBOMM_String 
+            this.TextField(390, 0, 15, 1, (string)record.Data[39], TextOutputForm.HorizontalAlign.Center); // WPPrzychMM_String 
+            this.TextField(406, 0, 15, 1, (string)record.Data[40], TextOutputForm.HorizontalAlign.Center); // WPRozOgMM_String 
+            this.TextField(422, 0, 15, 1, (string)record.Data[41], TextOutputForm.HorizontalAlign.Center); // WPRozCzMM_String 
+            this.TextField(438, 0, 15, 1, (string)record.Data[42], TextOutputForm.HorizontalAlign.Center); // UmBOMM_String 
+            this.TextField(454, 0, 15, 1, (string)record.Data[43], TextOutputForm.HorizontalAlign.Center); // UmPrzychMM_String 
+            this.TextField(470, 0, 15, 1, (string)record.Data[44], TextOutputForm.HorizontalAlign.Center); // UmRozOgMM_String 
+            this.TextField(486, 0, 15, 1, (string)record.Data[45], TextOutputForm.HorizontalAlign.Center); // UmRozCzMM_String 
+            this.TextField(502, 0, 15, 1, (string)record.Data[46], TextOutputForm.HorizontalAlign.Center); // UmBiezMM_String 
+            this.TextField(518, 0, 15, 1, (string)record.Data[47], TextOutputForm.HorizontalAlign.Center); // UmKorMM_String 
+            this.TextField(534, 0, 15, 1, (string)record.Data[48], TextOutputForm.HorizontalAlign.Center); // AmBilBORR_String 
+            this.TextField(550, 0, 15, 1, (string)record.Data[49], TextOutputForm.HorizontalAlign.Center); // AmBilBiezRR_String 
+            this.TextField(566, 0, 15, 1, (string)record.Data[50], TextOutputForm.HorizontalAlign.Center); // AmBilKorRR_String 
+            this.TextField(582, 0, 15, 1, (string)record.Data[51], TextOutputForm.HorizontalAlign.Center); // AmBilRozCzRR_String 
+            this.TextField(598, 0, 15, 1, (string)record.Data[52], TextOutputForm.HorizontalAlign.Center); // AmPodBORR_String 
+            this.TextField(614, 0, 15, 1, (string)record.Data[53], TextOutputForm.HorizontalAlign.Center); // AmPodBiezRR_String 
+            this.TextField(630, 0, 15, 1, (string)record.Data[54], TextOutputForm.HorizontalAlign.Center); // AmPodKorRR_String 
+            this.TextField(646, 0, 15, 1, (string)record.Data[55], TextOutputForm.HorizontalAlign.Center); // AmPodRozCzRR_String 
+            this.TextField(662, 0, 15, 1, (string)record.Data[56], TextOutputForm.HorizontalAlign.Center); // AmBilBOMM_String 
+            this.TextField(678, 0, 15, 1, (string)record.Data[57], TextOutputForm.HorizontalAlign.Center); // AmBilBiezMM_String 
+            this.TextField(694, 0, 15, 1, (string)record.Data[58], TextOutputForm.HorizontalAlign.Center); // AmBilKorMM_String 
+            this.TextField(710, 0, 15, 1, (string)record.Data[59], TextOutputForm.HorizontalAlign.Center); // AmBilRozCzMM_String 
+            this.TextField(726, 0, 15, 1, (string)record.Data[60], TextOutputForm.HorizontalAlign.Center); // AmPodBOMM_String 
+            this.TextField(742, 0, 15, 1, (string)record.Data[61], TextOutputForm.HorizontalAlign.Center); // AmPodBiezMM_String 
+            this.TextField(758, 0, 15, 1, (string)record.Data[62], TextOutputForm.HorizontalAlign.Center); // AmPodKorMM_String 
+            this.TextField(774, 0, 15, 1, (string)record.Data[63], TextOutputForm.HorizontalAlign.Center); // AmPodRozCzMM_String 
+            this.TextField(790, 0, 15, 1, (string)record.Data[64], TextOutputForm.HorizontalAlign.Center); // AmNKUPRR_String 
+            this.TextField(806, 0, 15, 1, (string)record.Data[65], TextOutputForm.HorizontalAlign.Center); // AmNKUPMM_String 
+            this.TextField(822, 0, 15, 1, (string)record.Data[66], TextOutputForm.HorizontalAlign.Center); // AmBilNarast_String 
+            this.TextField(838, 0, 15, 1, (string)record.Data[67], TextOutputForm.HorizontalAlign.Center); // AmPodNarast_String 
+            this.TextField(854, 0, 15, 1, (string)record.Data[68], TextOutputForm.HorizontalAlign.Center); // DotacNKUPNarast_String 
+            this.TextField(870, 0, 15, 1, (string)record.Data[69], TextOutputForm.HorizontalAlign.Center); // DotacNKUPRR_String 
+            this.TextField(886, 0, 15, 1, (string)record.Data[70], TextOutputForm.HorizontalAlign.Center); // DotacNKUPMM_String 
+            this.TextField(902, 0, 15, 1, (string)record.Data[71], TextOutputForm.HorizontalAlign.Center); // DotacNRozCzRR_String 
+            this.TextField(918, 0, 15, 1, (string)record.Data[72], TextOutputForm.HorizontalAlign.Center); // DotacNRozCzMM_String 
+            this.TextField(934, 0, 15, 1, (string)record.Data[73], TextOutputForm.HorizontalAlign.Center); // UlgaInwNarast_String 
+            this.TextField(950, 0, 15, 1, (string)record.Data[74], TextOutputForm.HorizontalAlign.Center); // UlgaInwRR_String 
+            this.TextField(966, 0, 15, 1, (string)record.Data[75], TextOutputForm.HorizontalAlign.Center); // UlgaInwMM_String 
+            this.TextField(982, 0, 15, 1, (string)record.Data[76], TextOutputForm.HorizontalAlign.Center); // UlgaInwRozCzRR_String 
+            this.TextField(998, 0, 15, 1, (string)record.Data[77], TextOutputForm.HorizontalAlign.Center); // UlgaInwRozCzMM_String 
             // The amount block ends at 998 + 15 = 1013, so the six-wide code fields start at 1014
             // and step by 7.
-            this.TextField(1014, 0, 6, 1, (string)((object[])record.Data)[78]); // SyRoMaj 
-            this.TextField(1021, 0, 6, 1, (string)((object[])record.Data)[79]); // SyGrRoMaj 
-            this.TextField(1028, 0, 6, 1, (string)((object[])record.Data)[80]); // SyGoWy 
-            this.TextField(1035, 0, 6, 1, (string)((object[])record.Data)[81]); // SyRodzDz 
-            this.TextField(1042, 0, 6, 1, (string)((object[])record.Data)[82]); // SumaIloCzSkl 
-            this.TextField(1049, 0, 6, 1, (string)((object[])record.Data)[83]); // SyGrWNP 
-            this.TextField(1056, 0, 7, 1, (string)((object[])record.Data)[84], TextOutputForm.HorizontalAlign.Center); // SyDost_String 
-            this.TextField(1064, 0, 6, 1, (string)((object[])record.Data)[85]); // SyDotacji 
-            this.TextField(1071, 0, 1, 1, (string)((object[])record.Data)[86]); // WskRozchCa_String 
-            this.TextField(1073, 0, 1, 1, (string)((object[])record.Data)[87]); // WskPrzerzutu_String 
-            this.TextField(1075, 0, 1, 1, (string)((object[])record.Data)[88]); // WskLaczenia_String 
-            this.TextField(1077, 0, 1, 1, (string)((object[])record.Data)[89]); // WskPodzialu_String 
-            this.TextField(1079, 0, 1, 1, (string)((object[])record.Data)[90]); // WspPrzeceny_String 
-            this.TextField(1081, 0, 1, 1, (string)((object[])record.Data)[91]); // WskZmianKRST_String 
-            this.TextField(1083, 0, 1, 1, (string)((object[])record.Data)[92]); // WskModerniz_String 
-            this.TextField(1085, 0, 1, 1, (string)((object[])record.Data)[93]); // WskDokOper_String 
-            this.TextField(1087, 0, 1, 1, (string)((object[])record.Data)[94]); // WskWNP_String 
-            this.TextField(1089, 0, 1, 1, (string)((object[])record.Data)[95]); // WskModOpis_String 
+            this.TextField(1014, 0, 6, 1, (string)record.Data[78]); // SyRoMaj 
+            this.TextField(1021, 0, 6, 1, (string)record.Data[79]); // SyGrRoMaj 
+            this.TextField(1028, 0, 6, 1, (string)record.Data[80]); // SyGoWy 
+            this.TextField(1035, 0, 6, 1, (string)record.Data[81]); // SyRodzDz 
+            this.TextField(1042, 0, 6, 1, (string)record.Data[82]); // SumaIloCzSkl 
+            this.TextField(1049, 0, 6, 1, (string)record.Data[83]); // SyGrWNP 
+            this.TextField(1056, 0, 7, 1, (string)record.Data[84], TextOutputForm.HorizontalAlign.Center); // SyDost_String 
+            this.TextField(1064, 0, 6, 1, (string)record.Data[85]); // SyDotacji 
+            this.TextField(1071, 0, 1, 1, (string)record.Data[86]); // WskRozchCa_String 
+            this.TextField(1073, 0, 1, 1, (string)record.Data[87]); // WskPrzerzutu_String 
+            this.TextField(1075, 0, 1, 1, (string)record.Data[88]); // WskLaczenia_String 
+            this.TextField(1077, 0, 1, 1, (string)record.Data[89]); // WskPodzialu_String 
+            this.TextField(1079, 0, 1, 1, (string)record.Data[90]); // WspPrzeceny_String 
+            this.TextField(1081, 0, 1, 1, (string)record.Data[91]); // WskZmianKRST_String 
+            this.TextField(1083, 0, 1, 1, (string)record.Data[92]); // WskModerniz_String 
+            this.TextField(1085, 0, 1, 1, (string)record.Data[93]); // WskDokOper_String 
+            this.TextField(1087, 0, 1, 1, (string)record.Data[94]); // WskWNP_String 
+            this.TextField(1089, 0, 1, 1, (string)record.Data[95]); // WskModOpis_String 
             // The four 10-wide fields step by 11: 1091, 1102, 1113, 1124. The last one ends at
             // column 1133, and the next field starts at 1135.
-            this.TextField(1091, 0, 10, 1, (string)((object[])record.Data)[96]); // DzZakup_String 
-            this.TextField(1102, 0, 10, 1, (string)((object[])record.Data)[97]); // DzPrzych_String 
-            this.TextField(1113, 0, 10, 1, (string)((object[])record.Data)[98]); // DzRozch_String 
-            this.TextField(1124, 0, 10, 1, (string)((object[])record.Data)[99]); // DzEkspl_String 
+            this.TextField(1091, 0, 10, 1, (string)record.Data[96]); // DzZakup_String 
+            this.TextField(1102, 0, 10, 1, (string)record.Data[97]); // DzPrzych_String 
+            this.TextField(1113, 0, 10, 1, (string)record.Data[98]); // DzRozch_String 
+            this.TextField(1124, 0, 10, 1, (string)record.Data[99]); // DzEkspl_String 
             // The year and month fields are 4 and 2 wide: 1135 + 4 + 1 = 1140, and 1140 + 2 + 1 =
             // 1143.
-            this.TextField(1135, 0, 4, 1, (string)((object[])record.Data)[100], TextOutputForm.HorizontalAlign.Center); // RokProd_String 
-            this.TextField(1140, 0, 2, 1, (string)((object[])record.Data)[101], TextOutputForm.HorizontalAlign.Center); // MiesProd_String 
-            this.TextField(1143, 0, 20, 1, (string)((object[])record.Data)[102]); // NrFabr 
-            this.TextField(1164, 0, 3, 1, (string)((object[])record.Data)[103], TextOutputForm.HorizontalAlign.Center); // IloCzSkl_String 
-            this.TextField(1168, 0, 6, 1, (string)((object[])record.Data)[104]); // SyTyp 
-            this.TextField(1175, 0, 2, 1, (string)((object[])record.Data)[105], TextOutputForm.HorizontalAlign.Center); // IloKontMPK_String 
+            this.TextField(1135, 0, 4, 1, (string)record.Data[100], TextOutputForm.HorizontalAlign.Center); // RokProd_String 
+            this.TextField(1140, 0, 2, 1, (string)record.Data[101], TextOutputForm.HorizontalAlign.Center); // MiesProd_String 
+            this.TextField(1143, 0, 20, 1, (string)record.Data[102]); // NrFabr 
+            this.TextField(1164, 0, 3, 1, (string)record.Data[103], TextOutputForm.HorizontalAlign.Center); // IloCzSkl_String 
+            this.TextField(1168, 0, 6, 1, (string)record.Data[104]); // SyTyp 
+            this.TextField(1175, 0, 2, 1, (string)record.Data[105], TextOutputForm.HorizontalAlign.Center); // IloKontMPK_String 
             // This is the widest field, at 70 columns. It ends at 1177 + 70 = 1247, and the next
             // field starts at 1249.
-            this.TextField(1178, 0, 70, 1, (string)((object[])record.Data)[106]); // Komentarz 
-            this.TextField(1249, 0, 15, 1, (string)((object[])record.Data)[107], TextOutputForm.HorizontalAlign.Center); // AmPodRozOgRR_String 
-            this.TextField(1265, 0, 15, 1, (string)((object[])record.Data)[108], TextOutputForm.HorizontalAlign.Center); // AmPodRozOgMM_String 
-            this.TextField(1281, 0, 15, 1, (string)((object[])record.Data)[109], TextOutputForm.HorizontalAlign.Center); // NrProgNapr_String 
-            this.TextField(1297, 0, 15, 1, (string)((object[])record.Data)[110], TextOutputForm.HorizontalAlign.Center); // Puste111_String 
+            this.TextField(1178, 0, 70, 1, (string)record.Data[106]); // Komentarz 
+            this.TextField(1249, 0, 15, 1, (string)record.Data[107], TextOutputForm.HorizontalAlign.Center); // AmPodRozOgRR_String 
+            this.TextField(1265, 0, 15, 1, (string)record.Data[108], TextOutputForm.HorizontalAlign.Center); // AmPodRozOgMM_String 
+            this.TextField(1281, 0, 15, 1, (string)record.Data[109], TextOutputForm.HorizontalAlign.Center); // NrProgNapr_String 
+            this.TextField(1297, 0, 15, 1, (string)record.Data[110], TextOutputForm.HorizontalAlign.Center); // Puste111_String 
             // Two 1-wide fields sit at 1313 and 1315, each followed by its separator column. This
             // brings the next start to 1317.
-            this.TextField(1313, 0, 1, 1, (string)((object[])record.Data)[111]); // ZmianaZLpNa_D_String 
-            this.TextField(1315, 0, 1, 1, (string)((object[])record.Data)[112]); // Puste113_String 
+            this.TextField(1313, 0, 1, 1, (string)record.Data[111]); // ZmianaZLpNa_D_String 
+            this.TextField(1315, 0, 1, 1, (string)record.Data[112]); // Puste113_String 
             // This is the final field. It ends the record at column 1347, which matches GetSize.
-            this.TextField(1317, 0, 30, 1, (string)((object[])record.Data)[113]); // Pusste114 
+            this.TextField(1317, 0, 30, 1, (string)record.Data[113]); // Pusste114 
         }
 
         /// <summary>

@@ -48,97 +48,97 @@ namespace ZenteNor.iExport_150_211
         protected override void Generate(OutputRecord record)
         {
 			// Rok
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Center);
 
             // Mies
-            TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
+            TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Center);
 
             // SyRoInw
-            TextField(8, 0, 6, 1, (string)((object[])record.Data)[2]);
+            TextField(8, 0, 6, 1, (string)record.Data[2]);
 
             // SyPoSpis
-            TextField(15, 0, 6, 1, (string)((object[])record.Data)[3]);
+            TextField(15, 0, 6, 1, (string)record.Data[3]);
 
             // NaPoSpis
-            TextField(22, 0, 30, 1, (string)((object[])record.Data)[4]);
+            TextField(22, 0, 30, 1, (string)record.Data[4]);
 
             // Opis1
-            TextField(53, 0, 60, 1, (string)((object[])record.Data)[5]);
+            TextField(53, 0, 60, 1, (string)record.Data[5]);
 
             // Opis2
-            TextField(114, 0, 60, 1, (string)((object[])record.Data)[6]);
+            TextField(114, 0, 60, 1, (string)record.Data[6]);
 
             // DzSpisu
-            TextField(175, 0, 10, 1, (string)((object[])record.Data)[7]);
+            TextField(175, 0, 10, 1, (string)record.Data[7]);
 
             // DzKsieg
-            TextField(186, 0, 10, 1, (string)((object[])record.Data)[8]);
+            TextField(186, 0, 10, 1, (string)record.Data[8]);
 
             // DzRozp
-            TextField(197, 0, 10, 1, (string)((object[])record.Data)[9]);
+            TextField(197, 0, 10, 1, (string)record.Data[9]);
 
             // DzZak
-            TextField(208, 0, 10, 1, (string)((object[])record.Data)[10]);
+            TextField(208, 0, 10, 1, (string)record.Data[10]);
 
             // GodzRozp
-            TextField(219, 0, 8, 1, (string)((object[])record.Data)[11]);
+            TextField(219, 0, 8, 1, (string)record.Data[11]);
 
             // GodzZak
-            TextField(228, 0, 8, 1, (string)((object[])record.Data)[12]);
+            TextField(228, 0, 8, 1, (string)record.Data[12]);
 
             // SposPrzepr
-            TextField(237, 0, 30, 1, (string)((object[])record.Data)[13]);
+            TextField(237, 0, 30, 1, (string)record.Data[13]);
 
             // JestArkusz
-            TextField(268, 0, 1, 1, (string)((object[])record.Data)[14]);
+            TextField(268, 0, 1, 1, (string)record.Data[14]);
 
             // Przewod
-            TextField(270, 0, 30, 1, (string)((object[])record.Data)[15]);
+            TextField(270, 0, 30, 1, (string)record.Data[15]);
 
             // Czl1
-            TextField(301, 0, 30, 1, (string)((object[])record.Data)[16]);
+            TextField(301, 0, 30, 1, (string)record.Data[16]);
 
             // Czl2
-            TextField(332, 0, 30, 1, (string)((object[])record.Data)[17]);
+            TextField(332, 0, 30, 1, (string)record.Data[17]);
 
             // Czl3
-            TextField(363, 0, 30, 1, (string)((object[])record.Data)[18]);
+            TextField(363, 0, 30, 1, (string)record.Data[18]);
 
             // Czl4
-            TextField(394, 0, 30, 1, (string)((object[])record.Data)[19]);
+            TextField(394, 0, 30, 1, (string)record.Data[19]);
 
             // Czl5
-            TextField(425, 0, 30, 1, (string)((object[])record.Data)[20]);
+            TextField(425, 0, 30, 1, (string)record.Data[20]);
 
             // Czl6
-            TextField(456, 0, 30, 1, (string)((object[])record.Data)[21]);
+            TextField(456, 0, 30, 1, (string)record.Data[21]);
 
             // Wycenil
-            TextField(487, 0, 30, 1, (string)((object[])record.Data)[22]);
+            TextField(487, 0, 30, 1, (string)record.Data[22]);
 
             // Sprawdzil
-            TextField(518, 0, 30, 1, (string)((object[])record.Data)[23]);
+            TextField(518, 0, 30, 1, (string)record.Data[23]);
 
             // Koment
-            TextField(549, 0, 60, 1, (string)((object[])record.Data)[24]);
+            TextField(549, 0, 60, 1, (string)record.Data[24]);
 
             // PrzeTran
-            TextField(610, 0, 1, 1, (string)((object[])record.Data)[25]);
+            TextField(610, 0, 1, 1, (string)record.Data[25]);
 
             // IloPust
-            TextField(612, 0, 2, 1, (string)((object[])record.Data)[26], HorizontalAlign.Center);
+            TextField(612, 0, 2, 1, (string)record.Data[26], HorizontalAlign.Center);
 
             // Podkresl
-            TextField(615, 0, 1, 1, (string)((object[])record.Data)[27]);
+            TextField(615, 0, 1, 1, (string)record.Data[27]);
 
             // ZnakPodkr
-            TextField(617, 0, 1, 1, (string)((object[])record.Data)[28]);
+            TextField(617, 0, 1, 1, (string)record.Data[28]);
 
             // Roznice
-            TextField(619, 0, 1, 1, (string)((object[])record.Data)[29]);
+            TextField(619, 0, 1, 1, (string)record.Data[29]);
 
             // Podmiot
-            TextField(621, 0, 1, 1, (string)((object[])record.Data)[30]);
+            TextField(621, 0, 1, 1, (string)record.Data[30]);
 
         }
         

@@ -23,10 +23,10 @@ namespace ZenteNor.iExport_150_211 {
 
     protected override void Generate(OutputRecord record) {
       // Record data must be an object array holding three strings: key, index, description.
-      TextField(0, 0, 20, 1, (String)((Object[])record.Data)[0]);
-      TextField(21, 0, 5, 1, (String)((Object[])record.Data)[1],
+      TextField(0, 0, 20, 1, (String)record.Data[0]);
+      TextField(21, 0, 5, 1, (String)record.Data[1],
           TextOutputForm.HorizontalAlign.RIGHT);
-      TextField(27, 0, 80, 1, (String)((Object[])record.Data)[2]);
+      TextField(27, 0, 80, 1, (String)record.Data[2]);
     }
     /// <summary>
     /// Reads fields at the same columns Generate writes them, so the two layouts must change

@@ -42,50 +42,50 @@ namespace ZenteNor.iExport_150_211
 		protected override void Generate(OutputRecord record) 
 		{
 			// *** header field ***
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER); //Rok
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER); //Rok
 			// Mies starts at 5, leaving column 4 empty after the 4-wide Rok (columns 0 to 3).
 			// Later fields follow the same pattern: each start is the previous start plus its
 			// width plus 1.
-			TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.CENTER); //Mies
-			TextField(8, 0, 1, 1, (string)((object[])record.Data)[2]); //Przedmiot
-			TextField(10, 0, 1, 1, (string)((object[])record.Data)[3]); //Strona_Ksiegowa
-			TextField(12, 0, 30, 1, (string)((object[])record.Data)[4]); //DodKlucz
-			TextField(43, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.CENTER); //SY_zakladu_Z
-			TextField(47, 0, 7, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.CENTER); //Konto_anal
-			TextField(55, 0, 6, 1, (string)((object[])record.Data)[7]); //SySlownik
-			TextField(62, 0, 10, 1, (string)((object[])record.Data)[8]); //S_Indeks
+			TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.CENTER); //Mies
+			TextField(8, 0, 1, 1, (string)record.Data[2]); //Przedmiot
+			TextField(10, 0, 1, 1, (string)record.Data[3]); //Strona_Ksiegowa
+			TextField(12, 0, 30, 1, (string)record.Data[4]); //DodKlucz
+			TextField(43, 0, 3, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.CENTER); //SY_zakladu_Z
+			TextField(47, 0, 7, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.CENTER); //Konto_anal
+			TextField(55, 0, 6, 1, (string)record.Data[7]); //SySlownik
+			TextField(62, 0, 10, 1, (string)record.Data[8]); //S_Indeks
 			// The fifteen-wide amount fields run from 73 to 231, each one starting 16 columns
 			// after the previous one (73, 89, 105 and so on). Amounts are centred here, while key
 			// and text fields use the call's default alignment.
-			TextField(73, 0, 15, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.CENTER); //AmBil
-			TextField(89, 0, 15, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.CENTER); //AmPod
-			TextField(105, 0, 15, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.CENTER); //AmNKUP
-			TextField(121, 0, 15, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.CENTER); //SumKontr
-			TextField(137, 0, 15, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.CENTER); //FKAmBil
-			TextField(153, 0, 15, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.CENTER); //FKAmPod
-			TextField(169, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.CENTER); //FKAmNKUP
-			TextField(185, 0, 15, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmBil
-			TextField(201, 0, 15, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmPod
-			TextField(217, 0, 15, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmNKUP
-			TextField(233, 0, 1, 1, (string)((object[])record.Data)[19]); //STAN
-			TextField(235, 0, 3, 1, (string)((object[])record.Data)[20]); //AmBilMa
-			TextField(252, 0, 3, 1, (string)((object[])record.Data)[21]); //AmPodWn
-			TextField(269, 0, 3, 1, (string)((object[])record.Data)[22]); //AmNKUPWn
-			TextField(286, 0, 3, 1, (string)((object[])record.Data)[23]); //Symb_GRZ
-			TextField(290, 0, 15, 1, (string)((object[])record.Data)[24]); //SYMB_Zdarzenia
+			TextField(73, 0, 15, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.CENTER); //AmBil
+			TextField(89, 0, 15, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.CENTER); //AmPod
+			TextField(105, 0, 15, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.CENTER); //AmNKUP
+			TextField(121, 0, 15, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.CENTER); //SumKontr
+			TextField(137, 0, 15, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.CENTER); //FKAmBil
+			TextField(153, 0, 15, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.CENTER); //FKAmPod
+			TextField(169, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.CENTER); //FKAmNKUP
+			TextField(185, 0, 15, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmBil
+			TextField(201, 0, 15, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmPod
+			TextField(217, 0, 15, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.CENTER); //POMFKAmNKUP
+			TextField(233, 0, 1, 1, (string)record.Data[19]); //STAN
+			TextField(235, 0, 3, 1, (string)record.Data[20]); //AmBilMa
+			TextField(252, 0, 3, 1, (string)record.Data[21]); //AmPodWn
+			TextField(269, 0, 3, 1, (string)record.Data[22]); //AmNKUPWn
+			TextField(286, 0, 3, 1, (string)record.Data[23]); //Symb_GRZ
+			TextField(290, 0, 15, 1, (string)record.Data[24]); //SYMB_Zdarzenia
 			// The event group and event symbol are written as three pairs, at 286/290, 306/310 and
 			// 326/330. Read assigns them, in this order, to the AmBilMa, AmPodWn and AmNKUPWn
 			// event objects.
-			TextField(306, 0, 3, 1, (string)((object[])record.Data)[25]); //Symb_GRZ
-			TextField(310, 0, 15, 1, (string)((object[])record.Data)[26]); //SYMB_Zdarzenia
-			TextField(326, 0, 3, 1, (string)((object[])record.Data)[27]); //Symb_GRZ
-			TextField(330, 0, 15, 1, (string)((object[])record.Data)[28]); //SYMB_Zdarzenia
-			TextField(346, 0, 1, 1, (string)((object[])record.Data)[29]); //RD_analityk_P
-			TextField(348, 0, 1, 1, (string)((object[])record.Data)[30]); //RD_analityk_P
-			TextField(350, 0, 1, 1, (string)((object[])record.Data)[31]); //RD_analityk_P
-			TextField(352, 0, 2, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.CENTER); //LiczFK
-			TextField(355, 0, 15, 1, (string)((object[])record.Data)[33]); //Nr_dokumentu_1
-			TextField(371, 0, 70, 1, (string)((object[])record.Data)[34]); //Komentarz
+			TextField(306, 0, 3, 1, (string)record.Data[25]); //Symb_GRZ
+			TextField(310, 0, 15, 1, (string)record.Data[26]); //SYMB_Zdarzenia
+			TextField(326, 0, 3, 1, (string)record.Data[27]); //Symb_GRZ
+			TextField(330, 0, 15, 1, (string)record.Data[28]); //SYMB_Zdarzenia
+			TextField(346, 0, 1, 1, (string)record.Data[29]); //RD_analityk_P
+			TextField(348, 0, 1, 1, (string)record.Data[30]); //RD_analityk_P
+			TextField(350, 0, 1, 1, (string)record.Data[31]); //RD_analityk_P
+			TextField(352, 0, 2, 1, (string)record.Data[32], TextOutputForm.HorizontalAlign.CENTER); //LiczFK
+			TextField(355, 0, 15, 1, (string)record.Data[33]); //Nr_dokumentu_1
+			TextField(371, 0, 70, 1, (string)record.Data[34]); //Komentarz
 		}
 
 		public override void Read() 

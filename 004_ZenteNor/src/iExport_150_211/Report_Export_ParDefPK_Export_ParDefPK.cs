@@ -44,19 +44,19 @@ namespace ZenteNor.iExport_150_211
         {
             // Year and account count are right-aligned, so values shorter than the field are
             // padded on the left.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            TextField(8, 0, 1, 1, (string)((object[])record.Data)[2]);
-            TextField(10, 0, 1, 1, (string)((object[])record.Data)[3]);
-            TextField(12, 0, 1, 1, (string)((object[])record.Data)[4]);
-            TextField(14, 0, 1, 1, (string)((object[])record.Data)[5]);
-            TextField(16, 0, 1, 1, (string)((object[])record.Data)[6]);
-            TextField(18, 0, 1, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+            TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            TextField(8, 0, 1, 1, (string)record.Data[2]);
+            TextField(10, 0, 1, 1, (string)record.Data[3]);
+            TextField(12, 0, 1, 1, (string)record.Data[4]);
+            TextField(14, 0, 1, 1, (string)record.Data[5]);
+            TextField(16, 0, 1, 1, (string)record.Data[6]);
+            TextField(18, 0, 1, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
             // The four register codes are 4 wide, each followed by one separating column.
-            TextField(20, 0, 4, 1, (string)((object[])record.Data)[8]);
-            TextField(25, 0, 4, 1, (string)((object[])record.Data)[9]);
-            TextField(30, 0, 4, 1, (string)((object[])record.Data)[10]);
-            TextField(35, 0, 4, 1, (string)((object[])record.Data)[11]);
+            TextField(20, 0, 4, 1, (string)record.Data[8]);
+            TextField(25, 0, 4, 1, (string)record.Data[9]);
+            TextField(30, 0, 4, 1, (string)record.Data[10]);
+            TextField(35, 0, 4, 1, (string)record.Data[11]);
         }
 
 		

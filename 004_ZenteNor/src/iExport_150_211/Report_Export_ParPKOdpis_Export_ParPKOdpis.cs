@@ -41,17 +41,17 @@ namespace ZenteNor.iExport_150_211
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
-			TextField( 0, 0,    4, 1,     ((string)(((object[])record.Data)[0])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-			TextField( 5, 0,    2, 1,     ((string)(((object[])record.Data)[1])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-			TextField( 8, 0,    1, 1,     ((string)(((object[])record.Data)[2])));
-			TextField(10, 0,    1, 1,     ((string)(((object[])record.Data)[3])));
-			TextField(12, 0,    1, 1,     ((string)(((object[])record.Data)[4])));
-			TextField(14, 0,   10, 1,     ((string)(((object[])record.Data)[5])));
-			TextField(25, 0,   10, 1,     ((string)(((object[])record.Data)[6])));
-			TextField(36, 0,   60, 1,     ((string)(((object[])record.Data)[7])));
-			TextField(97, 0,   60, 1,     ((string)(((object[])record.Data)[8])));
-			TextField(158, 0,   30, 1,     ((string)(((object[])record.Data)[9])));
-			TextField(189, 0,    4, 1,     ((string)(((object[])record.Data)[10])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField( 0, 0,    4, 1,     ((string)(record.Data[0])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField( 5, 0,    2, 1,     ((string)(record.Data[1])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField( 8, 0,    1, 1,     ((string)(record.Data[2])));
+			TextField(10, 0,    1, 1,     ((string)(record.Data[3])));
+			TextField(12, 0,    1, 1,     ((string)(record.Data[4])));
+			TextField(14, 0,   10, 1,     ((string)(record.Data[5])));
+			TextField(25, 0,   10, 1,     ((string)(record.Data[6])));
+			TextField(36, 0,   60, 1,     ((string)(record.Data[7])));
+			TextField(97, 0,   60, 1,     ((string)(record.Data[8])));
+			TextField(158, 0,   30, 1,     ((string)(record.Data[9])));
+			TextField(189, 0,    4, 1,     ((string)(record.Data[10])),KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
 		} 
       
 		/// <summary>

@@ -29,7 +29,7 @@ namespace ZenteNor.iExport_150_211
 
 		protected override void Generate(OutputRecord record)
 		{
-			object[] data = (object[])record.Data;
+			object[] data = record.Data;
 			TextField(0, 0, 10, 1, (string)data[0]);
 			TextField(11, 0, 4, 1, (string)data[1], HorizontalAlign.Right);
 			TextField(16, 0, 10, 1, (string)data[2]);

@@ -28,25 +28,25 @@ namespace ZenteNor.iExport_150_211 {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Each column is followed by one separator space, so the next starts at start + width
 			// + 1, for example 0 + 4 + 1 = 5.
-			TextField(00, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.RIGHT);
-			TextField(05, 0, 4, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.RIGHT);
-			TextField(10, 0, 30, 1, (string)(((object[])record.Data)[2]));
-			TextField(41, 0, 30, 1, (string)(((object[])record.Data)[3]));
-			TextField(72, 0, 1, 1, (string)(((object[])record.Data)[4]));
-			TextField(74, 0, 4, 1, (string)(((object[])record.Data)[5]), HorizontalAlign.RIGHT);
-			TextField(79, 0, 4, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.RIGHT);
-			TextField(84, 0, 4, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.RIGHT);
+			TextField(00, 0, 4, 1, (string)(record.Data[0]), HorizontalAlign.RIGHT);
+			TextField(05, 0, 4, 1, (string)(record.Data[1]), HorizontalAlign.RIGHT);
+			TextField(10, 0, 30, 1, (string)(record.Data[2]));
+			TextField(41, 0, 30, 1, (string)(record.Data[3]));
+			TextField(72, 0, 1, 1, (string)(record.Data[4]));
+			TextField(74, 0, 4, 1, (string)(record.Data[5]), HorizontalAlign.RIGHT);
+			TextField(79, 0, 4, 1, (string)(record.Data[6]), HorizontalAlign.RIGHT);
+			TextField(84, 0, 4, 1, (string)(record.Data[7]), HorizontalAlign.RIGHT);
 			// The 255-wide column spans 89 to 343; the next column starts at 345, leaving the
 			// usual single gap.
-			TextField(89, 0, 255, 1, (string)(((object[])record.Data)[8]));
-			TextField(345, 0, 4, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.RIGHT);
-			TextField(350, 0, 4, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.RIGHT);
-			TextField(355, 0, 30, 1, (string)(((object[])record.Data)[11]));
-			TextField(386, 0, 30, 1, (string)(((object[])record.Data)[12]));
-			TextField(417, 0, 4, 1, (string)(((object[])record.Data)[13]), HorizontalAlign.RIGHT);
-			TextField(422, 0, 4, 1, (string)(((object[])record.Data)[14]), HorizontalAlign.RIGHT);
-			TextField(427, 0, 4, 1, (string)(((object[])record.Data)[15]), HorizontalAlign.RIGHT);
-			TextField(432, 0, 4, 1, (string)(((object[])record.Data)[16]), HorizontalAlign.RIGHT);
+			TextField(89, 0, 255, 1, (string)(record.Data[8]));
+			TextField(345, 0, 4, 1, (string)(record.Data[9]), HorizontalAlign.RIGHT);
+			TextField(350, 0, 4, 1, (string)(record.Data[10]), HorizontalAlign.RIGHT);
+			TextField(355, 0, 30, 1, (string)(record.Data[11]));
+			TextField(386, 0, 30, 1, (string)(record.Data[12]));
+			TextField(417, 0, 4, 1, (string)(record.Data[13]), HorizontalAlign.RIGHT);
+			TextField(422, 0, 4, 1, (string)(record.Data[14]), HorizontalAlign.RIGHT);
+			TextField(427, 0, 4, 1, (string)(record.Data[15]), HorizontalAlign.RIGHT);
+			TextField(432, 0, 4, 1, (string)(record.Data[16]), HorizontalAlign.RIGHT);
 		}
 
 		public override void Read() {

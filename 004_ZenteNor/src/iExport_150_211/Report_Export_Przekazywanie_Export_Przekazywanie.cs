@@ -37,7 +37,7 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				4,
 				1,
-				(String)((Object[])record.Data)[0],
+				(String)record.Data[0],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -45,14 +45,14 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				3,
 				1,
-				(String)((Object[])record.Data)[1]
+				(String)record.Data[1]
 			);
 			TextField(
 				9,
 				0,
 				6,
 				1,
-				(String)((Object[])record.Data)[2],
+				(String)record.Data[2],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -60,49 +60,49 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[3]
+				(String)record.Data[3]
 			);
 			TextField(
 				18,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[4]
+				(String)record.Data[4]
 			);
 			TextField(
 				20,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[5]
+				(String)record.Data[5]
 			);
 			TextField(
 				22,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[6]
+				(String)record.Data[6]
 			);
 			TextField(
 				24,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[7]
+				(String)record.Data[7]
 			);
 			TextField(
 				26,
 				0,
 				3,
 				1,
-				(String)((Object[])record.Data)[8]
+				(String)record.Data[8]
 			);
 			TextField(
 				30,
 				0,
 				3,
 				1,
-				(String)((Object[])record.Data)[9],
+				(String)record.Data[9],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -110,7 +110,7 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				7,
 				1,
-				(String)((Object[])record.Data)[10],
+				(String)record.Data[10],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -118,7 +118,7 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				3,
 				1,
-				(String)((Object[])record.Data)[11],
+				(String)record.Data[11],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -126,14 +126,14 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				10,
 				1,
-				(String)((Object[])record.Data)[12]
+				(String)record.Data[12]
 			);
 			TextField(
 				57,
 				0,
 				4,
 				1,
-				(String)((Object[])record.Data)[13],
+				(String)record.Data[13],
 				HorizontalAlign.Center
 			);
 			TextField(
@@ -141,7 +141,7 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				2,
 				1,
-				(String)((Object[])record.Data)[14],
+				(String)record.Data[14],
 				HorizontalAlign.Center
 			);
 			// The comment field takes columns 65 to 134. Column 135 stays blank as a separator, so
@@ -151,21 +151,21 @@ namespace ZenteNor.iExport_150_211 {
 				0,
 				70,
 				1,
-				(String)((Object[])record.Data)[15]
+				(String)record.Data[15]
 			);
 			TextField(
 				136,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[16]
+				(String)record.Data[16]
 			);
 			TextField(
 				138,
 				0,
 				1,
 				1,
-				(String)((Object[])record.Data)[17]
+				(String)record.Data[17]
 			);
 		}
 		///<summary><para>Metoda zwrotna używana przy imporcie raportów.</para></summary>

@@ -28,10 +28,10 @@ namespace ZenteNor.iExport_150_211
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
-			TextField(11, 0, 70, 1, (string)((object[])record.Data)[1]);
-			TextField(82, 0, 60, 1, (string)((object[])record.Data)[2]);
-			TextField(143, 0, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+			TextField(0, 0, 10, 1, (string)record.Data[0]);
+			TextField(11, 0, 70, 1, (string)record.Data[1]);
+			TextField(82, 0, 60, 1, (string)record.Data[2]);
+			TextField(143, 0, 3, 1, (string)record.Data[3], HorizontalAlign.Right);
 		}
         /// <summary>
         /// Requires the parent constructor; with the parameterless one, parent is null and this

@@ -49,10 +49,10 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Fields are separated by one blank column: year 0-3, code 5-10, name 12-41,
 			// description 43-102.
-			TextField(0,0,4,1,((string)((object[])record.Data)[0]),HorizontalAlign.Right);
-			TextField(5,0,6,1,((string)((object[])record.Data)[1]));
-			TextField(12,0,30,1,((string)((object[])record.Data)[2]));
-			TextField(43,0,60,1,((string)((object[])record.Data)[3]));
+			TextField(0,0,4,1,((string)record.Data[0]),HorizontalAlign.Right);
+			TextField(5,0,6,1,((string)record.Data[1]));
+			TextField(12,0,30,1,((string)record.Data[2]));
+			TextField(43,0,60,1,((string)record.Data[3]));
 		}
 		
 		/// <summary>

@@ -35,7 +35,7 @@ namespace ZenteNor.iExport_150_211
 		{
             // The row holds at least thirteen strings, in the order the fields are laid out. Each
             // element is cast to string, so a non-string value throws.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             // The year is right-aligned in its 4 columns.
             this.TextField (0, 0, 4, 1, (string)data[0], HorizontalAlign.Right);
             this.TextField (5, 0, 6, 1, (string)data[1]);

@@ -37,14 +37,14 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Each field is followed by one separator column, e.g. year 0–3, then the type symbol
 			// starts at 5.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
-			TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-			TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-			TextField(43, 0, 6, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 4, 1, (string)record.Data[0], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
+			TextField(5, 0, 6, 1, (string)record.Data[1]);
+			TextField(12, 0, 30, 1, (string)record.Data[2]);
+			TextField(43, 0, 6, 1, (string)record.Data[3]);
 			// The month counts are passed in as strings and are left-aligned in 3 columns.
-			TextField(50, 0, 3, 1, (string)((object[])record.Data)[4], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
-			TextField(54, 0, 3, 1, (string)((object[])record.Data)[5], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
-			TextField(58, 0, 60, 1, (string)((object[])record.Data)[6]);
+			TextField(50, 0, 3, 1, (string)record.Data[4], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
+			TextField(54, 0, 3, 1, (string)record.Data[5], KMP.Report.TextOutputForm.HorizontalAlign.LEFT);
+			TextField(58, 0, 60, 1, (string)record.Data[6]);
 		}
 
 		

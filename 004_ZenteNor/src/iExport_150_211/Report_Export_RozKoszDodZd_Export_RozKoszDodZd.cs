@@ -41,7 +41,7 @@ public class Report_Export_RozKoszDodZd_Export_RozKoszDodZd : TextOutputForm
   /// </summary>
   protected override void Generate( OutputRecord record )
   {
-    object[] data = (object[])record.Data;
+    object[] data = record.Data;
 
     // Fields are usually separated by one blank column, e.g. year 0–3, month 5–6, then 8–10.
     TextField( 0, 0, 4, 1, (string)data[0], TextOutputForm.HorizontalAlign.Right );

@@ -41,32 +41,32 @@ namespace ZenteNor.iExport_150_211
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Center);
-			TextField(5, 0, 2, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Center);
-			TextField(8, 0, 3, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Center);
+			TextField(0, 0, 4, 1, (string) record.Data[0], HorizontalAlign.Center);
+			TextField(5, 0, 2, 1, (string) record.Data[1], HorizontalAlign.Center);
+			TextField(8, 0, 3, 1, (string) record.Data[2], HorizontalAlign.Center);
 			// The inventory number is left-aligned, unlike the short centred codes around it.
-			TextField(12, 0, 10, 1, (string) ((object[]) record.Data)[3]);
-			TextField(23, 0, 2, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Center);
-			TextField(26, 0, 3, 1, (string) ((object[]) record.Data)[5], HorizontalAlign.Center);
-			TextField(30, 0, 7, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Center);
-			TextField(38, 0, 15, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Center);
-			TextField(54, 0, 15, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Center);
-			TextField(70, 0, 15, 1, (string) ((object[]) record.Data)[9], HorizontalAlign.Center);
-			TextField(86, 0, 15, 1, (string) ((object[]) record.Data)[10], HorizontalAlign.Center);
-			TextField(102, 0, 15, 1, (string) ((object[]) record.Data)[11], HorizontalAlign.Center);
-			TextField(118, 0, 15, 1, (string) ((object[]) record.Data)[12], HorizontalAlign.Center);
-			TextField(134, 0, 15, 1, (string) ((object[]) record.Data)[13], HorizontalAlign.Center);
+			TextField(12, 0, 10, 1, (string) record.Data[3]);
+			TextField(23, 0, 2, 1, (string) record.Data[4], HorizontalAlign.Center);
+			TextField(26, 0, 3, 1, (string) record.Data[5], HorizontalAlign.Center);
+			TextField(30, 0, 7, 1, (string) record.Data[6], HorizontalAlign.Center);
+			TextField(38, 0, 15, 1, (string) record.Data[7], HorizontalAlign.Center);
+			TextField(54, 0, 15, 1, (string) record.Data[8], HorizontalAlign.Center);
+			TextField(70, 0, 15, 1, (string) record.Data[9], HorizontalAlign.Center);
+			TextField(86, 0, 15, 1, (string) record.Data[10], HorizontalAlign.Center);
+			TextField(102, 0, 15, 1, (string) record.Data[11], HorizontalAlign.Center);
+			TextField(118, 0, 15, 1, (string) record.Data[12], HorizontalAlign.Center);
+			TextField(134, 0, 15, 1, (string) record.Data[13], HorizontalAlign.Center);
 			// From here on, fields use default alignment; only the fields before this one and the
 			// count at 226 are centred.
-			TextField(150, 0, 1, 1, (string) ((object[]) record.Data)[14]);
-			TextField(152, 0, 3, 1, (string) ((object[]) record.Data)[15]);
-			TextField(169, 0, 3, 1, (string) ((object[]) record.Data)[16]);
-			TextField(173, 0, 15, 1, (string) ((object[]) record.Data)[17]);
-			TextField(189, 0, 3, 1, (string) ((object[]) record.Data)[18]);
-			TextField(206, 0, 3, 1, (string) ((object[]) record.Data)[19]);
-			TextField(210, 0, 15, 1, (string) ((object[]) record.Data)[20]);
-			TextField(226, 0, 2, 1, (string) ((object[]) record.Data)[21], HorizontalAlign.Center);
-			TextField(229, 0, 15, 1, (string) ((object[]) record.Data)[22]);
+			TextField(150, 0, 1, 1, (string) record.Data[14]);
+			TextField(152, 0, 3, 1, (string) record.Data[15]);
+			TextField(169, 0, 3, 1, (string) record.Data[16]);
+			TextField(173, 0, 15, 1, (string) record.Data[17]);
+			TextField(189, 0, 3, 1, (string) record.Data[18]);
+			TextField(206, 0, 3, 1, (string) record.Data[19]);
+			TextField(210, 0, 15, 1, (string) record.Data[20]);
+			TextField(226, 0, 2, 1, (string) record.Data[21], HorizontalAlign.Center);
+			TextField(229, 0, 15, 1, (string) record.Data[22]);
 		}
 
 		/// <summary>

@@ -21,10 +21,10 @@ namespace ZenteNor.iExport_150_211 {
         }
 
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 4, 1, (string) ((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            TextField(5, 0, 3, 1, (string) ((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            TextField(9, 0, 4, 1, (string) ((object[])record.Data)[2]);
-            TextField(14, 0, 60, 1, (string) ((object[])record.Data)[3]);
+            TextField(0, 0, 4, 1, (string) record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(5, 0, 3, 1, (string) record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            TextField(9, 0, 4, 1, (string) record.Data[2]);
+            TextField(14, 0, 60, 1, (string) record.Data[3]);
         }
 
         public override void Read() {

@@ -29,13 +29,13 @@ namespace ZenteNor.iExport_150_211 {
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 			// Columns must match those in Read, or import shifts fields. Each field is followed by
 			// one blank separator column, e.g. year 0-3, code 5-7, name 9-28.
-			base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			base.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1]);
-			base.TextField(9, 0, 20, 1, (string)((object[])record.Data)[2]);
-			base.TextField(30, 0, 3, 1, (string)((object[])record.Data)[3]);
-			base.TextField(34, 0, 1, 1, (string)((object[])record.Data)[4]);
-			base.TextField(36, 0, 6, 1, (string)((object[])record.Data)[5]);
-			base.TextField(43, 0, 3, 1, (string)((object[])record.Data)[6]);
+			base.TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(5, 0, 3, 1, (string)record.Data[1]);
+			base.TextField(9, 0, 20, 1, (string)record.Data[2]);
+			base.TextField(30, 0, 3, 1, (string)record.Data[3]);
+			base.TextField(34, 0, 1, 1, (string)record.Data[4]);
+			base.TextField(36, 0, 6, 1, (string)record.Data[5]);
+			base.TextField(43, 0, 3, 1, (string)record.Data[6]);
 		}
 	
 		public override void Read() {

@@ -30,14 +30,14 @@ namespace ZenteNor.iExport_150_211
             // record.Data must be an object[] holding eight strings in this column order. Fields
             // are separated by one blank column; for example, the year fills columns 0-3, column 4
             // stays blank, and the supplier number starts at 5.
-            base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            base.TextField(5, 0, 7, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-            base.TextField(13, 0, 30, 1, (string)((object[])record.Data)[2]);
-            base.TextField(44, 0, 6, 1, (string)((object[])record.Data)[3]);
-            base.TextField(51, 0, 20, 1, (string)((object[])record.Data)[4]);
-            base.TextField(72, 0, 30, 1, (string)((object[])record.Data)[5]);
-            base.TextField(103, 0, 20, 1, (string)((object[])record.Data)[6]);
-            base.TextField(124, 0, 15, 1, (string)((object[])record.Data)[7]);
+            base.TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(5, 0, 7, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(13, 0, 30, 1, (string)record.Data[2]);
+            base.TextField(44, 0, 6, 1, (string)record.Data[3]);
+            base.TextField(51, 0, 20, 1, (string)record.Data[4]);
+            base.TextField(72, 0, 30, 1, (string)record.Data[5]);
+            base.TextField(103, 0, 20, 1, (string)record.Data[6]);
+            base.TextField(124, 0, 15, 1, (string)record.Data[7]);
            
         }
 

@@ -25,7 +25,7 @@ namespace ZenteNor.iExport_150_211
     }
     protected override void Generate(OutputRecord record)
     {
-      object[] data = (object[])record.Data;
+      object[] data = record.Data;
       // Columns 4, 11 and 42 are left blank as separators; field positions here must match those
       // in Read.
       TextField(0,0,4,1,(string)data[0],HorizontalAlign.Left);

@@ -21,10 +21,10 @@ namespace ZenteNor.iExport_150_211 {
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
             // record.Data must hold four strings in this order; the fields are separated by
             // one-column gaps at 4, 11 and 42, and only the year is right-aligned.
-            base.TextField(0, 0, 4, 1, ((string)(((global::System.Object[])(record.Data))[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(5, 0, 6, 1, ((string)(((global::System.Object[])(record.Data))[1])));
-            base.TextField(12, 0, 30, 1, ((string)(((global::System.Object[])(record.Data))[2])));
-            base.TextField(43, 0, 60, 1, ((string)(((global::System.Object[])(record.Data))[3])));
+            base.TextField(0, 0, 4, 1, ((string)(record.Data[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(5, 0, 6, 1, ((string)(record.Data[1])));
+            base.TextField(12, 0, 30, 1, ((string)(record.Data[2])));
+            base.TextField(43, 0, 60, 1, ((string)(record.Data[3])));
         }
 
         /// <summary>

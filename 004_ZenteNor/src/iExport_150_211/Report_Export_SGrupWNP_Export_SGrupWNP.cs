@@ -33,11 +33,11 @@ namespace ZenteNor.iExport_150_211
     override protected void Generate (OutputRecord record)
     {
       // record.Data must be an object array of five strings in column order.
-      base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-      base.TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-      base.TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-      base.TextField(43, 0, 3, 1, (string)((object[])record.Data)[3], HorizontalAlign.Center);
-      base.TextField(47, 0, 60, 1, (string)((object[])record.Data)[4]);
+      base.TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Center);
+      base.TextField(5, 0, 6, 1, (string)record.Data[1]);
+      base.TextField(12, 0, 30, 1, (string)record.Data[2]);
+      base.TextField(43, 0, 3, 1, (string)record.Data[3], HorizontalAlign.Center);
+      base.TextField(47, 0, 60, 1, (string)record.Data[4]);
     }
 
     /// <summary>

@@ -27,9 +27,9 @@ public class Report_Export_SGrup_Export_SGrup : KMPRuntime.Report.TextOutputForm
 	/// fields, at columns 4 and 6.
 	/// </summary>
 	protected override void Generate(OutputRecord record) {
-		this.TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-		this.TextField(5, 0, 1, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-		this.TextField(7, 0, 60, 1, (string) ((object[]) record.Data)[2]);
+		this.TextField(0, 0, 4, 1, (string) record.Data[0], TextOutputForm.HorizontalAlign.Right);
+		this.TextField(5, 0, 1, 1, (string) record.Data[1], TextOutputForm.HorizontalAlign.Right);
+		this.TextField(7, 0, 60, 1, (string) record.Data[2]);
 	}
 	public override void Read() {
 		parent.tableSGrup.Rok.Rok_String    = this.TextRead(0, 0, 4, 1);

@@ -27,11 +27,11 @@ namespace ZenteNor.iExport_150_211 {
         /// element throws.
         /// </summary>
         protected override void Generate(OutputRecord record) {
-            TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
-            TextField(5, 0, 3, 1, (String)((object[])record.Data)[1], HorizontalAlign.Center);
-            TextField(9, 0, 60, 1, (String)((object[])record.Data)[2]);
-            TextField(70, 0, 60, 1, (String)((object[])record.Data)[3]);
-            TextField(131, 0, 1, 1, (String)((object[])record.Data)[4]);
+            TextField(0, 0, 4, 1, (String)record.Data[0], HorizontalAlign.Center);
+            TextField(5, 0, 3, 1, (String)record.Data[1], HorizontalAlign.Center);
+            TextField(9, 0, 60, 1, (String)record.Data[2]);
+            TextField(70, 0, 60, 1, (String)record.Data[3]);
+            TextField(131, 0, 1, 1, (String)record.Data[4]);
         }
 
 

@@ -25,16 +25,16 @@ namespace ZenteNor.iExport_150_211
         {
             // Year is right-aligned in columns 0-3; columns 8-21 stay blank between account number
             // and cost-centre name.
-            TextField(0, 0, 4, 1, (string)((object[])rec.Data)[(0)], HorizontalAlign.Right);
-            TextField(5, 0, 3, 1, (string)((object[])rec.Data)[(1)  ]);
-            TextField(22, 0, 30, 1, (string)((object[])rec.Data)[(2)  ]);
-            TextField(53, 0, 1, 1, (string)((object[])rec.Data)[(3)  ]);
-            TextField(55, 0, 1, 1, (string)((object[])rec.Data)[(4)  ]);
-            TextField(57, 0, 1, 1, (string)((object[])rec.Data)[(5)  ]);
-            TextField(59, 0, 1, 1, (string)((object[])rec.Data)[(6)  ]);
+            TextField(0, 0, 4, 1, (string)rec.Data[(0)], HorizontalAlign.Right);
+            TextField(5, 0, 3, 1, (string)rec.Data[(1)  ]);
+            TextField(22, 0, 30, 1, (string)rec.Data[(2)  ]);
+            TextField(53, 0, 1, 1, (string)rec.Data[(3)  ]);
+            TextField(55, 0, 1, 1, (string)rec.Data[(4)  ]);
+            TextField(57, 0, 1, 1, (string)rec.Data[(5)  ]);
+            TextField(59, 0, 1, 1, (string)rec.Data[(6)  ]);
             // The two 60-character descriptions occupy 61-120 and 122-181.
-            TextField(61, 0, 60, 1, (string)((object[])rec.Data)[(7)  ]);
-            TextField(122, 0, 60, 1, (string)((object[])rec.Data)[(8)  ]);
+            TextField(61, 0, 60, 1, (string)rec.Data[(7)  ]);
+            TextField(122, 0, 60, 1, (string)rec.Data[(8)  ]);
         }
         public override void Read()
         {

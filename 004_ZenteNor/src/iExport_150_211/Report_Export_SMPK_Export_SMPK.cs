@@ -30,13 +30,13 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Record.Data must hold seven strings in this order: year, account, name and four
 			// flags. Columns 8 to 21 are left blank.
-			TextField(0,0,4,1,(String) ((Object[]) record.Data)[0],HorizontalAlign.Right);
-			TextField(5,0,3,1,(String) ((Object[]) record.Data)[1]);
-			TextField(22,0,30,1,(String) ((Object[]) record.Data)[2]);
-			TextField(53,0,1,1,(String) ((Object[]) record.Data)[3]);
-			TextField(55,0,1,1,(String) ((Object[]) record.Data)[4]);
-			TextField(57,0,1,1,(String) ((Object[]) record.Data)[5]);
-			TextField(59,0,1,1,(String) ((Object[]) record.Data)[6]);
+			TextField(0,0,4,1,(String) record.Data[0],HorizontalAlign.Right);
+			TextField(5,0,3,1,(String) record.Data[1]);
+			TextField(22,0,30,1,(String) record.Data[2]);
+			TextField(53,0,1,1,(String) record.Data[3]);
+			TextField(55,0,1,1,(String) record.Data[4]);
+			TextField(57,0,1,1,(String) record.Data[5]);
+			TextField(59,0,1,1,(String) record.Data[6]);
 		}
 
 		public override void Read()

@@ -34,12 +34,12 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Data items 0 to 5 map to columns in order, with one blank column between fields,
 			// e.g. 0-3, gap at 4, then 5-7.
-			base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(17, 0, 7, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(25, 0, 30, 1, (string)((object[])record.Data)[4]);
-			base.TextField(56, 0, 60, 1, (string)((object[])record.Data)[5]);
+			base.TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(5, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(9, 0, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(17, 0, 7, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(25, 0, 30, 1, (string)record.Data[4]);
+			base.TextField(56, 0, 60, 1, (string)record.Data[5]);
 		}
 
 		public override void Read()

@@ -27,12 +27,12 @@ public class Report_Export_SOperacji_Export_SOperacji : TextOutputForm {
 	protected override void Generate(OutputRecord record) {
 		// Fields are separated by one blank column, so each start is the previous start plus width
 		// plus one, e.g. 5 + 6 + 1 = 12.
-		TextField(0, 0, 4, 1, (string)((Object[])record.Data)[0], HorizontalAlign.Left);
-		TextField(5, 0, 6, 1, (string)((Object[])record.Data)[1]);
-		TextField(12, 0, 30, 1, (string)((Object[])record.Data)[2]);
-		TextField(43, 0, 1, 1, (string)((Object[])record.Data)[3]);
-		TextField(45, 0, 60, 1, (string)((Object[])record.Data)[4]);
-		TextField(106, 0, 60, 1, (string)((Object[])record.Data)[5]);
+		TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Left);
+		TextField(5, 0, 6, 1, (string)record.Data[1]);
+		TextField(12, 0, 30, 1, (string)record.Data[2]);
+		TextField(43, 0, 1, 1, (string)record.Data[3]);
+		TextField(45, 0, 60, 1, (string)record.Data[4]);
+		TextField(106, 0, 60, 1, (string)record.Data[5]);
 	}
 
 	/// <summary>

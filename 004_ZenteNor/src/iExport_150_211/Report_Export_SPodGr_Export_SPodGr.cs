@@ -38,9 +38,9 @@ namespace ZenteNor.iExport_150_211
         {
             // Record data must be an object array of at least three strings, in the order year,
             // code, name.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Left);
-            TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Left);
-            TextField(8, 0, 60, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Left);
+            TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Left);
+            TextField(8, 0, 60, 1, (string)record.Data[2]);
         }
 
         public override void Read()

@@ -39,11 +39,11 @@ namespace ZenteNor.iExport_150_211
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.CENTER);
-			TextField(5, 0, 6, 1, (string)(((object[])record.Data)[1]));
-			TextField(12, 0, 30, 1, (string)(((object[])record.Data)[2]));
-			TextField(43, 0, 6, 1, (string)(((object[])record.Data)[3]));
-			TextField(50, 0, 60, 1, (string)(((object[])record.Data)[4]));
+			TextField(0, 0, 4, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.CENTER);
+			TextField(5, 0, 6, 1, (string)(record.Data[1]));
+			TextField(12, 0, 30, 1, (string)(record.Data[2]));
+			TextField(43, 0, 6, 1, (string)(record.Data[3]));
+			TextField(50, 0, 60, 1, (string)(record.Data[4]));
 		}
 
             public override void Read()

@@ -28,10 +28,10 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Columns 4, 11 and 42 stay blank as separators; Read uses the same offsets, so any
 			// change must be made in both methods.
-			TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-			TextField(5, 0, 6, 1, (string) ((object[]) record.Data)[1]);
-			TextField(12, 0, 30, 1, (string) ((object[]) record.Data)[2]);
-			TextField(43, 0, 60, 1, (string) ((object[]) record.Data)[3]);
+			TextField(0, 0, 4, 1, (string) record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(5, 0, 6, 1, (string) record.Data[1]);
+			TextField(12, 0, 30, 1, (string) record.Data[2]);
+			TextField(43, 0, 60, 1, (string) record.Data[3]);
 		}
 
 		public override void Read()

@@ -28,10 +28,10 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Data must be an array of at least four strings, ordered year, symbol, name,
 			// description.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-			TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-			TextField(43, 0, 60, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Center);
+			TextField(5, 0, 6, 1, (string)record.Data[1]);
+			TextField(12, 0, 30, 1, (string)record.Data[2]);
+			TextField(43, 0, 60, 1, (string)record.Data[3]);
 		}
 
 		public override void Read() 
@@ -39,9 +39,9 @@ namespace ZenteNor.iExport_150_211
 			parent.tableAMSTyp.Rok_String = TextRead(0, 0, 4, 1);
 			// Symbol, name and description are passed through their table formats before storing;
 			// the year is stored as read.
-			parent.tableAMSTyp.SyTyp = (string)Language.ValStr(TextRead(5, 0, 6, 1), parent.tableAMSTyp.FormatSyTyp);
-			parent.tableAMSTyp.NaTyp = (string)Language.ValStr(TextRead(12, 0, 30, 1), parent.tableAMSTyp.FormatNaTyp);
-			parent.tableAMSTyp.Opis = (string)Language.ValStr(TextRead(43, 0, 60, 1), parent.tableAMSTyp.FormatOpis);
+			parent.tableAMSTyp.SyTyp = Language.ValStr(TextRead(5, 0, 6, 1), parent.tableAMSTyp.FormatSyTyp);
+			parent.tableAMSTyp.NaTyp = Language.ValStr(TextRead(12, 0, 30, 1), parent.tableAMSTyp.FormatNaTyp);
+			parent.tableAMSTyp.Opis = Language.ValStr(TextRead(43, 0, 60, 1), parent.tableAMSTyp.FormatOpis);
 		}
 	}
 }

@@ -31,24 +31,24 @@ namespace ZenteNor.iExport_150_211
         {
             // Record.Data is an object array of 16 strings in this exact order; each slot index
             // pairs with one column.
-            TextField(0, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right); //Rok_String
-            TextField(5, 0, 3, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right); //KRST_String
-            TextField(9, 0, 10, 1, (string)(((object[])record.Data)[2])); //NrInw
-            TextField(20, 0, 2, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right); //IloMies_String
+            TextField(0, 0, 4, 1, (string)(record.Data[0]), HorizontalAlign.Right); //Rok_String
+            TextField(5, 0, 3, 1, (string)(record.Data[1]), HorizontalAlign.Right); //KRST_String
+            TextField(9, 0, 10, 1, (string)(record.Data[2])); //NrInw
+            TextField(20, 0, 2, 1, (string)(record.Data[3]), HorizontalAlign.Right); //IloMies_String
             // Each monthly flag is one character with a single separator column between flags, so
             // month n sits at column 21 + 2n (month 1 at 23, month 12 at 45).
-            TextField(23, 0, 1, 1, (string)(((object[])record.Data)[4])); //M1_String
-            TextField(25, 0, 1, 1, (string)(((object[])record.Data)[5])); //M2_String
-            TextField(27, 0, 1, 1, (string)(((object[])record.Data)[6])); //M3_String
-            TextField(29, 0, 1, 1, (string)(((object[])record.Data)[7])); //M4_String
-            TextField(31, 0, 1, 1, (string)(((object[])record.Data)[8])); //M5_String
-            TextField(33, 0, 1, 1, (string)(((object[])record.Data)[9])); //M6_String
-            TextField(35, 0, 1, 1, (string)(((object[])record.Data)[10])); //M7_String
-            TextField(37, 0, 1, 1, (string)(((object[])record.Data)[11])); //M8_String
-            TextField(39, 0, 1, 1, (string)(((object[])record.Data)[12])); //M9_String
-            TextField(41, 0, 1, 1, (string)(((object[])record.Data)[13])); //M10_String
-            TextField(43, 0, 1, 1, (string)(((object[])record.Data)[14])); //M11_String
-            TextField(45, 0, 1, 1, (string)(((object[])record.Data)[15])); //M12_String
+            TextField(23, 0, 1, 1, (string)(record.Data[4])); //M1_String
+            TextField(25, 0, 1, 1, (string)(record.Data[5])); //M2_String
+            TextField(27, 0, 1, 1, (string)(record.Data[6])); //M3_String
+            TextField(29, 0, 1, 1, (string)(record.Data[7])); //M4_String
+            TextField(31, 0, 1, 1, (string)(record.Data[8])); //M5_String
+            TextField(33, 0, 1, 1, (string)(record.Data[9])); //M6_String
+            TextField(35, 0, 1, 1, (string)(record.Data[10])); //M7_String
+            TextField(37, 0, 1, 1, (string)(record.Data[11])); //M8_String
+            TextField(39, 0, 1, 1, (string)(record.Data[12])); //M9_String
+            TextField(41, 0, 1, 1, (string)(record.Data[13])); //M10_String
+            TextField(43, 0, 1, 1, (string)(record.Data[14])); //M11_String
+            TextField(45, 0, 1, 1, (string)(record.Data[15])); //M12_String
         }
 
         /// <summary>

@@ -35,13 +35,13 @@ namespace ZenteNor.iExport_150_211
         {
             // Fields sit at columns 0, 5, 9, 14, 21, 28 and 34, with one blank column between
             // neighbours. Record.Data must be an object array of at least seven strings.
-            TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], HorizontalAlign.CENTER);
-            TextField(5, 0, 3, 1, (String)((Object[])record.Data)[1], HorizontalAlign.CENTER);
-            TextField(9, 0, 4, 1, (String)((Object[])record.Data)[2]);
-            TextField(14, 0, 6, 1, (String)((Object[])record.Data)[3], HorizontalAlign.CENTER);
-            TextField(21, 0, 6, 1, (String)((Object[])record.Data)[4], HorizontalAlign.CENTER);
-            TextField(28, 0, 5, 1, (String)((Object[])record.Data)[5], HorizontalAlign.CENTER);
-            TextField(34, 0, 5, 1, (String)((Object[])record.Data)[6], HorizontalAlign.CENTER);
+            TextField(0, 0, 4, 1, (String)record.Data[0], HorizontalAlign.CENTER);
+            TextField(5, 0, 3, 1, (String)record.Data[1], HorizontalAlign.CENTER);
+            TextField(9, 0, 4, 1, (String)record.Data[2]);
+            TextField(14, 0, 6, 1, (String)record.Data[3], HorizontalAlign.CENTER);
+            TextField(21, 0, 6, 1, (String)record.Data[4], HorizontalAlign.CENTER);
+            TextField(28, 0, 5, 1, (String)record.Data[5], HorizontalAlign.CENTER);
+            TextField(34, 0, 5, 1, (String)record.Data[6], HorizontalAlign.CENTER);
         }
 
         public override void Read()

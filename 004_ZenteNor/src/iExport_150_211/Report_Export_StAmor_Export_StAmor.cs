@@ -32,7 +32,7 @@ namespace ZenteNor.iExport_150_211
 		/// </summary>
 		protected override void Generate(OutputRecord rec)
 		{
-			object[] data=(object[])rec.Data;
+			object[] data=rec.Data;
 			base.TextField(0,0,4,1,(string)data[0],TextOutputForm.HorizontalAlign.Left);
 			base.TextField(5,0,3,1,(string)data[1],TextOutputForm.HorizontalAlign.Left);
 			// The rate is the only field without explicit left alignment.

@@ -35,17 +35,17 @@ namespace ZenteNor.iExport_150_211
 		{
 			// Data items 0 to 9 map to columns in order, with one blank column between neighbours,
 			// e.g. 17-46, gap at 47, then 48-77.
-			base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Centered);
-			base.TextField(17, 0, 30, 1, (string)((object[])record.Data)[3]);
-			base.TextField(48, 0, 30, 1, (string)((object[])record.Data)[4]);
+			base.TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(5, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(9, 0, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(17, 0, 30, 1, (string)record.Data[3]);
+			base.TextField(48, 0, 30, 1, (string)record.Data[4]);
 			// Single-column field, so only one character of item 5 fits.
-			base.TextField(79, 0, 1, 1, (string)((object[])record.Data)[5]);
-			base.TextField(81, 0, 70, 1, (string)((object[])record.Data)[6]);
-			base.TextField(152, 0, 70, 1, (string)((object[])record.Data)[7]);
-			base.TextField(223, 0, 70, 1, (string)((object[])record.Data)[8]);
-			base.TextField(294, 0, 7, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Centered);
+			base.TextField(79, 0, 1, 1, (string)record.Data[5]);
+			base.TextField(81, 0, 70, 1, (string)record.Data[6]);
+			base.TextField(152, 0, 70, 1, (string)record.Data[7]);
+			base.TextField(223, 0, 70, 1, (string)record.Data[8]);
+			base.TextField(294, 0, 7, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Centered);
 		}
 
 		public override void Read()

@@ -37,41 +37,41 @@ namespace ZenteNor.iExport_150_211
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-TextField(0, 0, 4, 1, ((string)((Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right); 
-TextField(5, 0, 3, 1, ((string)((Object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right); 
+TextField(0, 0, 4, 1, ((string)record.Data[0]), TextOutputForm.HorizontalAlign.Right); 
+TextField(5, 0, 3, 1, ((string)record.Data[1]), TextOutputForm.HorizontalAlign.Right); 
 // The two code fields and the group number are left-aligned. The year, the inventory code and all
 // numeric fields are right-aligned.
-TextField(9, 0, 4, 1, ((string)((Object[])record.Data)[2])); 
-TextField(14, 0, 10, 1, ((string)((Object[])record.Data)[3])); 
+TextField(9, 0, 4, 1, ((string)record.Data[2])); 
+TextField(14, 0, 10, 1, ((string)record.Data[3])); 
 // Twelve book amounts at indices 4 to 15, then twelve tax amounts at 16 to 27. Each is 15 wide and
 // starts 16 columns after the previous one. For example, the first starts at 25 and the last tax
 // amount starts at 25 + 23 × 16 = 393 and ends at 407.
-TextField(25, 0, 15, 1, ((string)((Object[])record.Data)[4]), TextOutputForm.HorizontalAlign.Right); 
-TextField(41, 0, 15, 1, ((string)((Object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right); 
-TextField(57, 0, 15, 1, ((string)((Object[])record.Data)[6]), TextOutputForm.HorizontalAlign.Right); 
-TextField(73, 0, 15, 1, ((string)((Object[])record.Data)[7]), TextOutputForm.HorizontalAlign.Right); 
-TextField(89, 0, 15, 1, ((string)((Object[])record.Data)[8]), TextOutputForm.HorizontalAlign.Right); 
-TextField(105, 0, 15, 1, ((string)((Object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right); 
-TextField(121, 0, 15, 1, ((string)((Object[])record.Data)[10]), TextOutputForm.HorizontalAlign.Right); 
-TextField(137, 0, 15, 1, ((string)((Object[])record.Data)[11]), TextOutputForm.HorizontalAlign.Right); 
-TextField(153, 0, 15, 1, ((string)((Object[])record.Data)[12]), TextOutputForm.HorizontalAlign.Right); 
-TextField(169, 0, 15, 1, ((string)((Object[])record.Data)[13]), TextOutputForm.HorizontalAlign.Right); 
-TextField(185, 0, 15, 1, ((string)((Object[])record.Data)[14]), TextOutputForm.HorizontalAlign.Right); 
-TextField(201, 0, 15, 1, ((string)((Object[])record.Data)[15]), TextOutputForm.HorizontalAlign.Right); 
-TextField(217, 0, 15, 1, ((string)((Object[])record.Data)[16]), TextOutputForm.HorizontalAlign.Right); 
-TextField(233, 0, 15, 1, ((string)((Object[])record.Data)[17]), TextOutputForm.HorizontalAlign.Right); 
-TextField(249, 0, 15, 1, ((string)((Object[])record.Data)[18]), TextOutputForm.HorizontalAlign.Right); 
-TextField(265, 0, 15, 1, ((string)((Object[])record.Data)[19]), TextOutputForm.HorizontalAlign.Right); 
-TextField(281, 0, 15, 1, ((string)((Object[])record.Data)[20]), TextOutputForm.HorizontalAlign.Right); 
-TextField(297, 0, 15, 1, ((string)((Object[])record.Data)[21]), TextOutputForm.HorizontalAlign.Right); 
-TextField(313, 0, 15, 1, ((string)((Object[])record.Data)[22]), TextOutputForm.HorizontalAlign.Right); 
-TextField(329, 0, 15, 1, ((string)((Object[])record.Data)[23]), TextOutputForm.HorizontalAlign.Right); 
-TextField(345, 0, 15, 1, ((string)((Object[])record.Data)[24]), TextOutputForm.HorizontalAlign.Right); 
-TextField(361, 0, 15, 1, ((string)((Object[])record.Data)[25]), TextOutputForm.HorizontalAlign.Right); 
-TextField(377, 0, 15, 1, ((string)((Object[])record.Data)[26]), TextOutputForm.HorizontalAlign.Right); 
-TextField(393, 0, 15, 1, ((string)((Object[])record.Data)[27]), TextOutputForm.HorizontalAlign.Right); 
-TextField(409, 0, 3, 1, ((string)((Object[])record.Data)[28])); 
-TextField(413, 0, 6, 1, ((string)((Object[])record.Data)[29]), TextOutputForm.HorizontalAlign.Right); 
+TextField(25, 0, 15, 1, ((string)record.Data[4]), TextOutputForm.HorizontalAlign.Right); 
+TextField(41, 0, 15, 1, ((string)record.Data[5]), TextOutputForm.HorizontalAlign.Right); 
+TextField(57, 0, 15, 1, ((string)record.Data[6]), TextOutputForm.HorizontalAlign.Right); 
+TextField(73, 0, 15, 1, ((string)record.Data[7]), TextOutputForm.HorizontalAlign.Right); 
+TextField(89, 0, 15, 1, ((string)record.Data[8]), TextOutputForm.HorizontalAlign.Right); 
+TextField(105, 0, 15, 1, ((string)record.Data[9]), TextOutputForm.HorizontalAlign.Right); 
+TextField(121, 0, 15, 1, ((string)record.Data[10]), TextOutputForm.HorizontalAlign.Right); 
+TextField(137, 0, 15, 1, ((string)record.Data[11]), TextOutputForm.HorizontalAlign.Right); 
+TextField(153, 0, 15, 1, ((string)record.Data[12]), TextOutputForm.HorizontalAlign.Right); 
+TextField(169, 0, 15, 1, ((string)record.Data[13]), TextOutputForm.HorizontalAlign.Right); 
+TextField(185, 0, 15, 1, ((string)record.Data[14]), TextOutputForm.HorizontalAlign.Right); 
+TextField(201, 0, 15, 1, ((string)record.Data[15]), TextOutputForm.HorizontalAlign.Right); 
+TextField(217, 0, 15, 1, ((string)record.Data[16]), TextOutputForm.HorizontalAlign.Right); 
+TextField(233, 0, 15, 1, ((string)record.Data[17]), TextOutputForm.HorizontalAlign.Right); 
+TextField(249, 0, 15, 1, ((string)record.Data[18]), TextOutputForm.HorizontalAlign.Right); 
+TextField(265, 0, 15, 1, ((string)record.Data[19]), TextOutputForm.HorizontalAlign.Right); 
+TextField(281, 0, 15, 1, ((string)record.Data[20]), TextOutputForm.HorizontalAlign.Right); 
+TextField(297, 0, 15, 1, ((string)record.Data[21]), TextOutputForm.HorizontalAlign.Right); 
+TextField(313, 0, 15, 1, ((string)record.Data[22]), TextOutputForm.HorizontalAlign.Right); 
+TextField(329, 0, 15, 1, ((string)record.Data[23]), TextOutputForm.HorizontalAlign.Right); 
+TextField(345, 0, 15, 1, ((string)record.Data[24]), TextOutputForm.HorizontalAlign.Right); 
+TextField(361, 0, 15, 1, ((string)record.Data[25]), TextOutputForm.HorizontalAlign.Right); 
+TextField(377, 0, 15, 1, ((string)record.Data[26]), TextOutputForm.HorizontalAlign.Right); 
+TextField(393, 0, 15, 1, ((string)record.Data[27]), TextOutputForm.HorizontalAlign.Right); 
+TextField(409, 0, 3, 1, ((string)record.Data[28])); 
+TextField(413, 0, 6, 1, ((string)record.Data[29]), TextOutputForm.HorizontalAlign.Right); 
         }
         /// <summary>
         /// Read must use exactly the same start and width as Generate for each field, or the values

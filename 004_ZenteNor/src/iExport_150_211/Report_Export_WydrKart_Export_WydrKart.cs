@@ -34,52 +34,52 @@ namespace ZenteNor.iExport_150_211 {
     protected override void Generate(KMPRuntime.Report.OutputRecord @record) {
       // Columns 0-9 hold the operator, 11-20 the printout symbol and 22-51 the name. Columns 10,
       // 21 and 52 are left blank as separators.
-      TextField(0,0,10,1,(String)(((object[])@record.Data)[0]));
-      TextField(11,0,10,1,(String)(((object[])@record.Data)[1]));
-      TextField(22,0,30,1,(String)(((object[])@record.Data)[2]));
+      TextField(0,0,10,1,(String)(@record.Data[0]));
+      TextField(11,0,10,1,(String)(@record.Data[1]));
+      TextField(22,0,30,1,(String)(@record.Data[2]));
       // From here on, record items 3 to 42 are the forty one-column flags. Item n goes to column
       // 53 + 2*(n-3), so item 3 is at column 53 and item 42 is at column 131. One blank column is
       // left between flags.
-      TextField(53,0,1,1,(String)(((object[])@record.Data)[3]));
-      TextField(55,0,1,1,(String)(((object[])@record.Data)[4]));
-      TextField(57,0,1,1,(String)(((object[])@record.Data)[5]));
-      TextField(59,0,1,1,(String)(((object[])@record.Data)[6]));
-      TextField(61,0,1,1,(String)(((object[])@record.Data)[7]));
-      TextField(63,0,1,1,(String)(((object[])@record.Data)[8]));
-      TextField(65,0,1,1,(String)(((object[])@record.Data)[9]));
-      TextField(67,0,1,1,(String)(((object[])@record.Data)[10]));
-      TextField(69,0,1,1,(String)(((object[])@record.Data)[11]));
-      TextField(71,0,1,1,(String)(((object[])@record.Data)[12]));
-      TextField(73,0,1,1,(String)(((object[])@record.Data)[13]));
-      TextField(75,0,1,1,(String)(((object[])@record.Data)[14]));
-      TextField(77,0,1,1,(String)(((object[])@record.Data)[15]));
-      TextField(79,0,1,1,(String)(((object[])@record.Data)[16]));
-      TextField(81,0,1,1,(String)(((object[])@record.Data)[17]));
-      TextField(83,0,1,1,(String)(((object[])@record.Data)[18]));
-      TextField(85,0,1,1,(String)(((object[])@record.Data)[19]));
-      TextField(87,0,1,1,(String)(((object[])@record.Data)[20]));
-      TextField(89,0,1,1,(String)(((object[])@record.Data)[21]));
-      TextField(91,0,1,1,(String)(((object[])@record.Data)[22]));
-      TextField(93,0,1,1,(String)(((object[])@record.Data)[23]));
-      TextField(95,0,1,1,(String)(((object[])@record.Data)[24]));
-      TextField(97,0,1,1,(String)(((object[])@record.Data)[25]));
-      TextField(99,0,1,1,(String)(((object[])@record.Data)[26]));
-      TextField(101,0,1,1,(String)(((object[])@record.Data)[27]));
-      TextField(103,0,1,1,(String)(((object[])@record.Data)[28]));
-      TextField(105,0,1,1,(String)(((object[])@record.Data)[29]));
-      TextField(107,0,1,1,(String)(((object[])@record.Data)[30]));
-      TextField(109,0,1,1,(String)(((object[])@record.Data)[31]));
-      TextField(111,0,1,1,(String)(((object[])@record.Data)[32]));
-      TextField(113,0,1,1,(String)(((object[])@record.Data)[33]));
-      TextField(115,0,1,1,(String)(((object[])@record.Data)[34]));
-      TextField(117,0,1,1,(String)(((object[])@record.Data)[35]));
-      TextField(119,0,1,1,(String)(((object[])@record.Data)[36]));
-      TextField(121,0,1,1,(String)(((object[])@record.Data)[37]));
-      TextField(123,0,1,1,(String)(((object[])@record.Data)[38]));
-      TextField(125,0,1,1,(String)(((object[])@record.Data)[39]));
-      TextField(127,0,1,1,(String)(((object[])@record.Data)[40]));
-      TextField(129,0,1,1,(String)(((object[])@record.Data)[41]));
-      TextField(131,0,1,1,(String)(((object[])@record.Data)[42]));
+      TextField(53,0,1,1,(String)(@record.Data[3]));
+      TextField(55,0,1,1,(String)(@record.Data[4]));
+      TextField(57,0,1,1,(String)(@record.Data[5]));
+      TextField(59,0,1,1,(String)(@record.Data[6]));
+      TextField(61,0,1,1,(String)(@record.Data[7]));
+      TextField(63,0,1,1,(String)(@record.Data[8]));
+      TextField(65,0,1,1,(String)(@record.Data[9]));
+      TextField(67,0,1,1,(String)(@record.Data[10]));
+      TextField(69,0,1,1,(String)(@record.Data[11]));
+      TextField(71,0,1,1,(String)(@record.Data[12]));
+      TextField(73,0,1,1,(String)(@record.Data[13]));
+      TextField(75,0,1,1,(String)(@record.Data[14]));
+      TextField(77,0,1,1,(String)(@record.Data[15]));
+      TextField(79,0,1,1,(String)(@record.Data[16]));
+      TextField(81,0,1,1,(String)(@record.Data[17]));
+      TextField(83,0,1,1,(String)(@record.Data[18]));
+      TextField(85,0,1,1,(String)(@record.Data[19]));
+      TextField(87,0,1,1,(String)(@record.Data[20]));
+      TextField(89,0,1,1,(String)(@record.Data[21]));
+      TextField(91,0,1,1,(String)(@record.Data[22]));
+      TextField(93,0,1,1,(String)(@record.Data[23]));
+      TextField(95,0,1,1,(String)(@record.Data[24]));
+      TextField(97,0,1,1,(String)(@record.Data[25]));
+      TextField(99,0,1,1,(String)(@record.Data[26]));
+      TextField(101,0,1,1,(String)(@record.Data[27]));
+      TextField(103,0,1,1,(String)(@record.Data[28]));
+      TextField(105,0,1,1,(String)(@record.Data[29]));
+      TextField(107,0,1,1,(String)(@record.Data[30]));
+      TextField(109,0,1,1,(String)(@record.Data[31]));
+      TextField(111,0,1,1,(String)(@record.Data[32]));
+      TextField(113,0,1,1,(String)(@record.Data[33]));
+      TextField(115,0,1,1,(String)(@record.Data[34]));
+      TextField(117,0,1,1,(String)(@record.Data[35]));
+      TextField(119,0,1,1,(String)(@record.Data[36]));
+      TextField(121,0,1,1,(String)(@record.Data[37]));
+      TextField(123,0,1,1,(String)(@record.Data[38]));
+      TextField(125,0,1,1,(String)(@record.Data[39]));
+      TextField(127,0,1,1,(String)(@record.Data[40]));
+      TextField(129,0,1,1,(String)(@record.Data[41]));
+      TextField(131,0,1,1,(String)(@record.Data[42]));
     }
 
     /// <summary>

@@ -25,9 +25,9 @@ namespace ZenteNor.iExport_150_211 {
         protected override void Generate(KMPRuntime.Report.OutputRecord @record) {
             // Record data must be an object array of three strings, in the order year, group,
             // document number.
-            this.TextField(0, 0, 4, 1, ((string)(((object[])@record.Data)[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(5, 0, 3, 1, ((string)(((object[])@record.Data)[1])));
-            this.TextField(9, 0, 6, 1, ((string)(((object[])@record.Data)[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(0, 0, 4, 1, ((string)(@record.Data[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(5, 0, 3, 1, ((string)(@record.Data[1])));
+            this.TextField(9, 0, 6, 1, ((string)(@record.Data[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         
         public override void Read() {

@@ -37,32 +37,32 @@ namespace ZenteNor.iExport_1_79
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record)
     {
-		this.TextField(0, 0, 10, 1, ((string)((object[])record.Data)[0]));
-		this.TextField(11, 0, 12, 1, ((string)((object[])record.Data)[1]));
-		this.TextField(24, 0, 70, 1, ((string)((object[])record.Data)[2]));
-		this.TextField(95, 0, 50, 1, ((string)((object[])record.Data)[3]));
-		this.TextField(146, 0, 10, 1, ((string)((object[])record.Data)[4]));
-		this.TextField(157, 0, 8, 1, ((string)((object[])record.Data)[5]));
+		this.TextField(0, 0, 10, 1, ((string)record.Data[0]));
+		this.TextField(11, 0, 12, 1, ((string)record.Data[1]));
+		this.TextField(24, 0, 70, 1, ((string)record.Data[2]));
+		this.TextField(95, 0, 50, 1, ((string)record.Data[3]));
+		this.TextField(146, 0, 10, 1, ((string)record.Data[4]));
+		this.TextField(157, 0, 8, 1, ((string)record.Data[5]));
 		// The file size and the three 25-column amounts are right-aligned. The text fields stay
 		// left-aligned.
-		this.TextField(166, 0, 10, 1, ((string)((object[])record.Data)[6]), HorizontalAlign.RIGHT);
+		this.TextField(166, 0, 10, 1, ((string)record.Data[6]), HorizontalAlign.RIGHT);
 		// The three one-column fields at 177, 179 and 181 hold the yes/no flags, each followed by
 		// one gap column.
-		this.TextField(177, 0, 1, 1, ((string)((object[])record.Data)[7]));
-		this.TextField(179, 0, 1, 1, ((string)((object[])record.Data)[8]));
-		this.TextField(181, 0, 1, 1, ((string)((object[])record.Data)[9]));
-		this.TextField(183, 0, 25, 1, ((string)((object[])record.Data)[10]), HorizontalAlign.RIGHT);
-		this.TextField(209, 0, 25, 1, ((string)((object[])record.Data)[11]), HorizontalAlign.RIGHT);
-		this.TextField(235, 0, 25, 1, ((string)((object[])record.Data)[12]), HorizontalAlign.RIGHT);
-		this.TextField(261, 0, 10, 1, ((string)((object[])record.Data)[13]));
-		this.TextField(272, 0, 10, 1, ((string)((object[])record.Data)[14]));
-		this.TextField(283, 0, 10, 1, ((string)((object[])record.Data)[15]));
-		this.TextField(294, 0, 5, 1, ((string)((object[])record.Data)[16]));
-		this.TextField(300, 0, 5, 1, ((string)((object[])record.Data)[17]));
-		this.TextField(306, 0, 5, 1, ((string)((object[])record.Data)[18]));
-		this.TextField(312, 0, 20, 1, ((string)((object[])record.Data)[19]));
-		this.TextField(333, 0, 20, 1, ((string)((object[])record.Data)[20]));
-		this.TextField(354, 0, 20, 1, ((string)((object[])record.Data)[21]));
+		this.TextField(177, 0, 1, 1, ((string)record.Data[7]));
+		this.TextField(179, 0, 1, 1, ((string)record.Data[8]));
+		this.TextField(181, 0, 1, 1, ((string)record.Data[9]));
+		this.TextField(183, 0, 25, 1, ((string)record.Data[10]), HorizontalAlign.RIGHT);
+		this.TextField(209, 0, 25, 1, ((string)record.Data[11]), HorizontalAlign.RIGHT);
+		this.TextField(235, 0, 25, 1, ((string)record.Data[12]), HorizontalAlign.RIGHT);
+		this.TextField(261, 0, 10, 1, ((string)record.Data[13]));
+		this.TextField(272, 0, 10, 1, ((string)record.Data[14]));
+		this.TextField(283, 0, 10, 1, ((string)record.Data[15]));
+		this.TextField(294, 0, 5, 1, ((string)record.Data[16]));
+		this.TextField(300, 0, 5, 1, ((string)record.Data[17]));
+		this.TextField(306, 0, 5, 1, ((string)record.Data[18]));
+		this.TextField(312, 0, 20, 1, ((string)record.Data[19]));
+		this.TextField(333, 0, 20, 1, ((string)record.Data[20]));
+		this.TextField(354, 0, 20, 1, ((string)record.Data[21]));
     }
 
     /// <summary>

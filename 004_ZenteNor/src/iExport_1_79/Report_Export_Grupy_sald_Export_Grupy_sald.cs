@@ -24,11 +24,11 @@ namespace ZenteNor.iExport_1_79
 
     protected override void Generate(OutputRecord record)
     {
-        TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);
-        TextField(4, 0, 30, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 0, 3, 1, (string)record.Data[0]);
+        TextField(4, 0, 30, 1, (string)record.Data[1]);
         // Columns 3 and 34 stay blank as separators, and the number sits right-aligned in its four
         // columns.
-        TextField(35, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+        TextField(35, 0, 4, 1, (string)record.Data[2], HorizontalAlign.Right);
     }
 
     public override void Read()

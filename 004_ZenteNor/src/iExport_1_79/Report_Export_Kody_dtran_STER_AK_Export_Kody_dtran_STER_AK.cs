@@ -18,8 +18,8 @@ namespace ZenteNor.iExport_1_79 {
 		}
 		
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0, 0, 20, 1, (string)((object[])record.Data)[0]);
-			base.TextField(21, 0, 1, 1, (string)((object[])record.Data)[1]);
+			base.TextField(0, 0, 20, 1, (string)record.Data[0]);
+			base.TextField(21, 0, 1, 1, (string)record.Data[1]);
 		}
 		
 		public override void Read() {

@@ -28,10 +28,10 @@ namespace ZenteNor.iExport_1_79 {
         /// flag.
         /// </summary>
         protected override void Generate(OutputRecord record) {
-            base.TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-            base.TextField(3, 0, 39, 1, (string)((object[])record.Data)[1]);
-            base.TextField(43, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.Center);
-            base.TextField(46, 0, 1, 1, (string)((object[])record.Data)[3]);
+            base.TextField(0, 0, 2, 1, (string)record.Data[0], HorizontalAlign.Center);
+            base.TextField(3, 0, 39, 1, (string)record.Data[1]);
+            base.TextField(43, 0, 2, 1, (string)record.Data[2], HorizontalAlign.Center);
+            base.TextField(46, 0, 1, 1, (string)record.Data[3]);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace ZenteNor.iExport_1_79 {
         }
 
         protected override void Generate(OutputRecord record) {
-            object[] tableData = (object[])record.Data;
+            object[] tableData = record.Data;
             TextField(0, 0, 10, 1, (string)tableData[0], HorizontalAlign.right);
             TextField(11, 0, 272, 1, (string)tableData[1]);
         }

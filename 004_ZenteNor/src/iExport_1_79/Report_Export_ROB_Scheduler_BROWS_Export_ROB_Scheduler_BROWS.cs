@@ -41,9 +41,9 @@ namespace ZenteNor.iExport_1_79
         {
             // record.Data must be an object array of at least three strings (code, description,
             // flag). Any other element type throws on the cast.
-            base.TextField(0, 0, 20, 1, (string) ((object[]) record.Data)[0]) ;
-            base.TextField(21, 0, 50, 1, (string) ((object[]) record.Data)[1]) ;
-            base.TextField(72, 0, 1, 1, (string) ((object[]) record.Data)[2]) ;
+            base.TextField(0, 0, 20, 1, (string) record.Data[0]) ;
+            base.TextField(21, 0, 50, 1, (string) record.Data[1]) ;
+            base.TextField(72, 0, 1, 1, (string) record.Data[2]) ;
         }
         
         /// <summary>
@@ -51,10 +51,10 @@ namespace ZenteNor.iExport_1_79
         /// </summary>
         public override void Read()
         {
-            parent.tableROB_Scheduler_BROWS.Symbol = (string) KMPRuntime.Lang.Language.ValStr(base.TextRead(0, 0, 20, 1), parent.tableROB_Scheduler_BROWS.FormatSymbol) ;
-            parent.tableROB_Scheduler_BROWS.Opis = (string) KMPRuntime.Lang.Language.ValStr(base.TextRead(21, 0, 50, 1), parent.tableROB_Scheduler_BROWS.FormatOpis) ;
+            parent.tableROB_Scheduler_BROWS.Symbol = KMPRuntime.Lang.Language.ValStr(base.TextRead(0, 0, 20, 1), parent.tableROB_Scheduler_BROWS.FormatSymbol) ;
+            parent.tableROB_Scheduler_BROWS.Opis = KMPRuntime.Lang.Language.ValStr(base.TextRead(21, 0, 50, 1), parent.tableROB_Scheduler_BROWS.FormatOpis) ;
             // The flag is taken as read, without ValStr formatting.
-            parent.tableROB_Scheduler_BROWS.Czy_wymaga_par__String = (string) base.TextRead(72, 0, 1, 1) ;
+            parent.tableROB_Scheduler_BROWS.Czy_wymaga_par__String = base.TextRead(72, 0, 1, 1) ;
         }
     }
 }

@@ -45,9 +45,9 @@ public class Report_Export_ROB_Szukaj_ANAL_8_Export_ROB_Szukaj_ANAL_8 : TextOutp
 		// Each record's Data must be an object array of at least three strings in the order
 		// account number, short name, city. The account number is right-aligned in columns 0-6,
 		// and a one-column gap separates each field.
-		TextField( 0, 0, 7, 1,(string)((object [])record.Data)[0], HorizontalAlign.Right);
-		TextField( 8, 0, 30, 1,(string)((object [])record.Data)[1]);
-		TextField( 39, 0, 20, 1,(string)((object [])record.Data)[2]);
+		TextField( 0, 0, 7, 1,(string)record.Data[0], HorizontalAlign.Right);
+		TextField( 8, 0, 30, 1,(string)record.Data[1]);
+		TextField( 39, 0, 20, 1,(string)record.Data[2]);
 	}
 
 	/// <summary>

@@ -28,8 +28,8 @@ namespace ZenteNor.iExport_1_79
 		}
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(3, 0, 11, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 2, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(3, 0, 11, 1, (string)record.Data[1]);
 		}
 		public override void Read()
 		{

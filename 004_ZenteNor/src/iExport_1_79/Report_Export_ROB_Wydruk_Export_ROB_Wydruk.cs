@@ -30,8 +30,8 @@ namespace ZenteNor.iExport_1_79
     {
       // Record data must be an object array holding two strings, the record number first and the
       // text second.
-      base.TextField(0, 0, 11, 1, ((string)((object[])record.Data)[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-      base.TextField(12, 0, 600, 1, ((string)((object[])record.Data)[1]));
+      base.TextField(0, 0, 11, 1, ((string)record.Data[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+      base.TextField(12, 0, 600, 1, ((string)record.Data[1]));
     }
 
     public override void Read()

@@ -34,36 +34,36 @@ namespace ZenteNor.iExport_1_79
 			// gap column. For example, the first field fills columns 0 to 9 and the next starts at
 			// 11. Record.Data must hold at least 28 entries, each either a string or null, in this
 			// exact order. Any other type fails at the cast.
-			base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
-			base.TextField(11, 0, 20, 1, (string)((object[])record.Data)[1]);
+			base.TextField(0, 0, 10, 1, (string)record.Data[0]);
+			base.TextField(11, 0, 20, 1, (string)record.Data[1]);
 			// The queue position is right-aligned, so it is padded on the left. Read hands the raw
 			// slice to Nr_w_kolejce_String, which is then left to parse it.
-			base.TextField(32, 0, 10, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			base.TextField(43, 0, 20, 1, (string)((object[])record.Data)[3]);
-			base.TextField(64, 0, 20, 1, (string)((object[])record.Data)[4]);
-			base.TextField(85, 0, 70, 1, (string)((object[])record.Data)[5]);
-			base.TextField(156, 0, 10, 1, (string)((object[])record.Data)[6]);
-			base.TextField(167, 0, 8, 1, (string)((object[])record.Data)[7]);
-			base.TextField(176, 0, 10, 1, (string)((object[])record.Data)[8]);
-			base.TextField(187, 0, 8, 1, (string)((object[])record.Data)[9]);
-			base.TextField(196, 0, 8, 1, (string)((object[])record.Data)[10]);
-			base.TextField(205, 0, 1, 1, (string)((object[])record.Data)[11]);
-			base.TextField(207, 0, 1, 1, (string)((object[])record.Data)[12]);
-			base.TextField(209, 0, 1, 1, (string)((object[])record.Data)[13]);
-			base.TextField(211, 0, 1, 1, (string)((object[])record.Data)[14]);
-			base.TextField(213, 0, 8, 1, (string)((object[])record.Data)[15]);
-			base.TextField(222, 0, 10, 1, (string)((object[])record.Data)[16]);
-			base.TextField(233, 0, 100, 1, (string)((object[])record.Data)[17]);
-			base.TextField(334, 0, 50, 1, (string)((object[])record.Data)[18]);
-			base.TextField(385, 0, 20, 1, (string)((object[])record.Data)[19]);
-			base.TextField(406, 0, 20, 1, (string)((object[])record.Data)[20]);
-			base.TextField(427, 0, 5, 1, (string)((object[])record.Data)[21]);
-			base.TextField(433, 0, 5, 1, (string)((object[])record.Data)[22]);
-			base.TextField(439, 0, 1, 1, (string)((object[])record.Data)[23]);
-			base.TextField(441, 0, 1, 1, (string)((object[])record.Data)[24]);
-			base.TextField(443, 0, 1, 1, (string)((object[])record.Data)[25]);
-			base.TextField(445, 0, 1, 1, (string)((object[])record.Data)[26]);
-			base.TextField(447, 0, 1, 1, (string)((object[])record.Data)[27]);
+			base.TextField(32, 0, 10, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(43, 0, 20, 1, (string)record.Data[3]);
+			base.TextField(64, 0, 20, 1, (string)record.Data[4]);
+			base.TextField(85, 0, 70, 1, (string)record.Data[5]);
+			base.TextField(156, 0, 10, 1, (string)record.Data[6]);
+			base.TextField(167, 0, 8, 1, (string)record.Data[7]);
+			base.TextField(176, 0, 10, 1, (string)record.Data[8]);
+			base.TextField(187, 0, 8, 1, (string)record.Data[9]);
+			base.TextField(196, 0, 8, 1, (string)record.Data[10]);
+			base.TextField(205, 0, 1, 1, (string)record.Data[11]);
+			base.TextField(207, 0, 1, 1, (string)record.Data[12]);
+			base.TextField(209, 0, 1, 1, (string)record.Data[13]);
+			base.TextField(211, 0, 1, 1, (string)record.Data[14]);
+			base.TextField(213, 0, 8, 1, (string)record.Data[15]);
+			base.TextField(222, 0, 10, 1, (string)record.Data[16]);
+			base.TextField(233, 0, 100, 1, (string)record.Data[17]);
+			base.TextField(334, 0, 50, 1, (string)record.Data[18]);
+			base.TextField(385, 0, 20, 1, (string)record.Data[19]);
+			base.TextField(406, 0, 20, 1, (string)record.Data[20]);
+			base.TextField(427, 0, 5, 1, (string)record.Data[21]);
+			base.TextField(433, 0, 5, 1, (string)record.Data[22]);
+			base.TextField(439, 0, 1, 1, (string)record.Data[23]);
+			base.TextField(441, 0, 1, 1, (string)record.Data[24]);
+			base.TextField(443, 0, 1, 1, (string)record.Data[25]);
+			base.TextField(445, 0, 1, 1, (string)record.Data[26]);
+			base.TextField(447, 0, 1, 1, (string)record.Data[27]);
 		}
 
 		/// <summary>

@@ -24,18 +24,18 @@ namespace ZenteNor.iExport_212_217 {
 		/// </summary>
 		protected override void Generate(OutputRecord record){
 			// Record.Data must be an object array of at least 12 strings in this order.
-			TextField(0,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.CENTER);
-			TextField(5,0,40,1,(string)((object[])record.Data)[1]);
-			TextField(46,0,3,1,(string)((object[])record.Data)[2]);
-			TextField(50,0,3,1,(string)((object[])record.Data)[3],HorizontalAlign.CENTER);
-			TextField(54,0,10,1,(string)((object[])record.Data)[4]);
-			TextField(65,0,40,1,(string)((object[])record.Data)[5]);
-			TextField(106,0,3,1,(string)((object[])record.Data)[6],HorizontalAlign.CENTER);
-			TextField(110,0,3,1,(string)((object[])record.Data)[7],HorizontalAlign.CENTER);
-			TextField(114,0,60,1,(string)((object[])record.Data)[8]);
-			TextField(175,0,1,1,(string)((object[])record.Data)[9]);
-			TextField(177,0,7,1,(string)((object[])record.Data)[10],HorizontalAlign.CENTER);
-			TextField(185,0,3,1,(string)((object[])record.Data)[11],HorizontalAlign.CENTER);
+			TextField(0,0,4,1,(string)record.Data[0],HorizontalAlign.CENTER);
+			TextField(5,0,40,1,(string)record.Data[1]);
+			TextField(46,0,3,1,(string)record.Data[2]);
+			TextField(50,0,3,1,(string)record.Data[3],HorizontalAlign.CENTER);
+			TextField(54,0,10,1,(string)record.Data[4]);
+			TextField(65,0,40,1,(string)record.Data[5]);
+			TextField(106,0,3,1,(string)record.Data[6],HorizontalAlign.CENTER);
+			TextField(110,0,3,1,(string)record.Data[7],HorizontalAlign.CENTER);
+			TextField(114,0,60,1,(string)record.Data[8]);
+			TextField(175,0,1,1,(string)record.Data[9]);
+			TextField(177,0,7,1,(string)record.Data[10],HorizontalAlign.CENTER);
+			TextField(185,0,3,1,(string)record.Data[11],HorizontalAlign.CENTER);
 		}
 		public override void Read(){
 			parent.tableDalrafenInwWspolny.Rok.Rok_String=TextRead(0,0,4,1);

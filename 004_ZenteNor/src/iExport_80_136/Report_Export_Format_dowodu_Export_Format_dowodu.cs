@@ -42,7 +42,7 @@ namespace ZenteNor.iExport_80_136
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             // Every start column and width here must match the TextRead call for the same field in
             // Read. If they differ, the import reads shifted or truncated text into the wrong
             // property.
@@ -116,16 +116,16 @@ namespace ZenteNor.iExport_80_136
             // *_String properties.
             parent.tableFormat_dowodu.Symbol = Language.ValStr(TextRead(0,0,6,1),parent.tableFormat_dowodu.FormatSymbol);
             parent.tableFormat_dowodu.Wzor_formatu = Language.ValStr(TextRead(7,0,10,1),parent.tableFormat_dowodu.FormatWzor_formatu);
-            parent.tableFormat_dowodu.Cz_1_String = (string)TextRead(18,0,6,1);
-            parent.tableFormat_dowodu.Cz_2_String = (string)TextRead(25,0,6,1);
-            parent.tableFormat_dowodu.Cz_3_String = (string)TextRead(32,0,6,1);
-            parent.tableFormat_dowodu.Cz_4_String = (string)TextRead(39,0,6,1);
-            parent.tableFormat_dowodu.Cz_5_String = (string)TextRead(46,0,6,1);
-            parent.tableFormat_dowodu.Cz_6_String = (string)TextRead(53,0,6,1);
-            parent.tableFormat_dowodu.Cz_7_String = (string)TextRead(60,0,6,1);
-            parent.tableFormat_dowodu.Cz_8_String = (string)TextRead(67,0,6,1);
-            parent.tableFormat_dowodu.Cz_9_String = (string)TextRead(74,0,6,1);
-            parent.tableFormat_dowodu.Cz_10_String = (string)TextRead(81,0,6,1);
+            parent.tableFormat_dowodu.Cz_1_String = TextRead(18,0,6,1);
+            parent.tableFormat_dowodu.Cz_2_String = TextRead(25,0,6,1);
+            parent.tableFormat_dowodu.Cz_3_String = TextRead(32,0,6,1);
+            parent.tableFormat_dowodu.Cz_4_String = TextRead(39,0,6,1);
+            parent.tableFormat_dowodu.Cz_5_String = TextRead(46,0,6,1);
+            parent.tableFormat_dowodu.Cz_6_String = TextRead(53,0,6,1);
+            parent.tableFormat_dowodu.Cz_7_String = TextRead(60,0,6,1);
+            parent.tableFormat_dowodu.Cz_8_String = TextRead(67,0,6,1);
+            parent.tableFormat_dowodu.Cz_9_String = TextRead(74,0,6,1);
+            parent.tableFormat_dowodu.Cz_10_String = TextRead(81,0,6,1);
             // This is column 88, width 1, matching data[12] in Generate. The code and description
             // fields that follow keep the same order as data[12] to data[31].
             parent.tableFormat_dowodu.Empty_Name = Language.ValStr(TextRead(88,0,1,1),parent.tableFormat_dowodu.FormatEmpty_Name);
@@ -150,19 +150,19 @@ namespace ZenteNor.iExport_80_136
             parent.tableFormat_dowodu.Empty_Name_19 = Language.ValStr(TextRead(637,0,100,1),parent.tableFormat_dowodu.FormatEmpty_Name_19);
             // These are nested objects on the table, and they receive the raw one-character text
             // without going through ValStr.
-            parent.tableFormat_dowodu.Tak_Nie_P.Tak_Nie_P_String = (string)TextRead(738,0,1,1);
-            parent.tableFormat_dowodu.Tak_Nie_P_1.Tak_Nie_P_String = (string)TextRead(740,0,1,1);
-            parent.tableFormat_dowodu.Tak_Nie_P_2.Tak_Nie_P_String = (string)TextRead(742,0,1,1);
-            parent.tableFormat_dowodu.Tak_Nie_P_3.Tak_Nie_P_String = (string)TextRead(744,0,1,1);
-            parent.tableFormat_dowodu.Tak_Nie_P_4.Tak_Nie_P_String = (string)TextRead(746,0,1,1);
-            parent.tableFormat_dowodu.Empty_Name_20.Data_String = (string)TextRead(748,0,10,1);
-            parent.tableFormat_dowodu.Empty_Name_21.Data_String = (string)TextRead(759,0,10,1);
-            parent.tableFormat_dowodu.Empty_Name_22.Data_String = (string)TextRead(770,0,10,1);
-            parent.tableFormat_dowodu.Empty_Name_23.Obroty_String = (string)TextRead(781,0,25,1);
-            parent.tableFormat_dowodu.Empty_Name_24.Obroty_String = (string)TextRead(807,0,25,1);
-            parent.tableFormat_dowodu.Empty_Name_25.Obroty_String = (string)TextRead(833,0,25,1);
-            parent.tableFormat_dowodu.Empty_Name_26.Obroty_String = (string)TextRead(859,0,25,1);
-            parent.tableFormat_dowodu.Empty_Name_27.Obroty_String = (string)TextRead(885,0,25,1);
+            parent.tableFormat_dowodu.Tak_Nie_P.Tak_Nie_P_String = TextRead(738,0,1,1);
+            parent.tableFormat_dowodu.Tak_Nie_P_1.Tak_Nie_P_String = TextRead(740,0,1,1);
+            parent.tableFormat_dowodu.Tak_Nie_P_2.Tak_Nie_P_String = TextRead(742,0,1,1);
+            parent.tableFormat_dowodu.Tak_Nie_P_3.Tak_Nie_P_String = TextRead(744,0,1,1);
+            parent.tableFormat_dowodu.Tak_Nie_P_4.Tak_Nie_P_String = TextRead(746,0,1,1);
+            parent.tableFormat_dowodu.Empty_Name_20.Data_String = TextRead(748,0,10,1);
+            parent.tableFormat_dowodu.Empty_Name_21.Data_String = TextRead(759,0,10,1);
+            parent.tableFormat_dowodu.Empty_Name_22.Data_String = TextRead(770,0,10,1);
+            parent.tableFormat_dowodu.Empty_Name_23.Obroty_String = TextRead(781,0,25,1);
+            parent.tableFormat_dowodu.Empty_Name_24.Obroty_String = TextRead(807,0,25,1);
+            parent.tableFormat_dowodu.Empty_Name_25.Obroty_String = TextRead(833,0,25,1);
+            parent.tableFormat_dowodu.Empty_Name_26.Obroty_String = TextRead(859,0,25,1);
+            parent.tableFormat_dowodu.Empty_Name_27.Obroty_String = TextRead(885,0,25,1);
         }        
     }
 

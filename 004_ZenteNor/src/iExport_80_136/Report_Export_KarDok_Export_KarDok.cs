@@ -39,7 +39,7 @@ namespace ZenteNor.iExport_80_136
 			// The record data holds 36 strings, indexed 0 to 35, each matching the field written
 			// at that index below. Every entry is cast to string, so a value of any other type
 			// fails here.
-			object[] data = (object[]) record.Data;
+			object[] data = record.Data;
 
 			// Each field starts one column after the previous one ends, leaving a single blank
 			// separator. For example, columns 0–3 are followed by a gap at 4 and the next field at

@@ -35,12 +35,12 @@ namespace ZenteNor.iExport_80_136 {
         /// number, code, number.
         /// </summary>
         protected override void Generate(OutputRecord record) {
-            this.TextField(0, 0, 3, 1, ((KRST)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Center);
-            this.TextField(4, 0, 10, 1, ((ValStr)(((object[])(record.Data))[1])));
-            this.TextField(15, 0, 3, 1, ((KRST)(((object[])(record.Data))[2])), TextOutputForm.HorizontalAlign.Center);
-            this.TextField(19, 0, 10, 1, ((ValStr)(((object[])(record.Data))[3])));
-            this.TextField(30, 0, 3, 1, ((KRST)(((object[])(record.Data))[4])), TextOutputForm.HorizontalAlign.Center);
-            this.TextField(34, 0, 10, 1, ((ValStr)(((object[])(record.Data))[5])));
+            this.TextField(0, 0, 3, 1, ((KRST)(record.Data[0])), TextOutputForm.HorizontalAlign.Center);
+            this.TextField(4, 0, 10, 1, ((ValStr)(record.Data[1])));
+            this.TextField(15, 0, 3, 1, ((KRST)(record.Data[2])), TextOutputForm.HorizontalAlign.Center);
+            this.TextField(19, 0, 10, 1, ((ValStr)(record.Data[3])));
+            this.TextField(30, 0, 3, 1, ((KRST)(record.Data[4])), TextOutputForm.HorizontalAlign.Center);
+            this.TextField(34, 0, 10, 1, ((ValStr)(record.Data[5])));
         }
         
         /// <summary>

@@ -31,10 +31,10 @@ namespace ZenteNor.iExport_80_136
 		{
 			// Offsets 0, 3, 18 and 33 leave one blank separator after each column. record.Data
 			// must hold at least four strings.
-			TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(3, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(18, 0, 14, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-			TextField(33, 0, 1, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 2, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(3, 0, 14, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(18, 0, 14, 1, (string)record.Data[2], HorizontalAlign.Right);
+			TextField(33, 0, 1, 1, (string)record.Data[3]);
 		}
 
 		/// <summary>

@@ -35,35 +35,35 @@ namespace ZenteNor.iExport_80_136
 		{
 			// record.Data must be an object array of at least 27 strings, in the order of the
 			// columns below. Anything else fails the cast or the index.
-			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-			TextField(12, 0, 1, 1, (string)((object[])record.Data)[2]);
-			TextField(14, 0, 6, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(4, 0, 7, 1, (string)record.Data[1], HorizontalAlign.Right);
+			TextField(12, 0, 1, 1, (string)record.Data[2]);
+			TextField(14, 0, 6, 1, (string)record.Data[3]);
 			// The twenty-three amount columns are each 15 characters wide, right-aligned, and each
 			// starts 16 after the previous one (21, 37, ..., 373).
-			TextField(21, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(37, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(53, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(69, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(85, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(101, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(117, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(133, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(149, 0, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(165, 0, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(181, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-			TextField(197, 0, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
-			TextField(213, 0, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-			TextField(229, 0, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-			TextField(245, 0, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-			TextField(261, 0, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-			TextField(277, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-			TextField(293, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-			TextField(309, 0, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
-			TextField(325, 0, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
-			TextField(341, 0, 15, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
-			TextField(357, 0, 15, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
-			TextField(373, 0, 15, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
+			TextField(21, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(37, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(53, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(69, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(85, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(101, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(117, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(133, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(149, 0, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(165, 0, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(181, 0, 15, 1, (string)record.Data[14], HorizontalAlign.Right);
+			TextField(197, 0, 15, 1, (string)record.Data[15], HorizontalAlign.Right);
+			TextField(213, 0, 15, 1, (string)record.Data[16], HorizontalAlign.Right);
+			TextField(229, 0, 15, 1, (string)record.Data[17], HorizontalAlign.Right);
+			TextField(245, 0, 15, 1, (string)record.Data[18], HorizontalAlign.Right);
+			TextField(261, 0, 15, 1, (string)record.Data[19], HorizontalAlign.Right);
+			TextField(277, 0, 15, 1, (string)record.Data[20], HorizontalAlign.Right);
+			TextField(293, 0, 15, 1, (string)record.Data[21], HorizontalAlign.Right);
+			TextField(309, 0, 15, 1, (string)record.Data[22], HorizontalAlign.Right);
+			TextField(325, 0, 15, 1, (string)record.Data[23], HorizontalAlign.Right);
+			TextField(341, 0, 15, 1, (string)record.Data[24], HorizontalAlign.Right);
+			TextField(357, 0, 15, 1, (string)record.Data[25], HorizontalAlign.Right);
+			TextField(373, 0, 15, 1, (string)record.Data[26], HorizontalAlign.Right);
 		}
 
 		/// <summary>

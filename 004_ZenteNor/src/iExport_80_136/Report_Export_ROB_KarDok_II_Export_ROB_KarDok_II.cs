@@ -40,44 +40,44 @@ namespace ZenteNor.iExport_80_136 {
 		/// its width plus 1. For example, 0+4+1 gives 5 and 5+3+1 gives 9.
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
-			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.CENTER);
-			this.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.CENTER);
-			this.TextField(9, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.CENTER);
-			this.TextField(12, 0, 6, 1, (string)((object[])record.Data)[3], HorizontalAlign.CENTER);
-			this.TextField(19, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.CENTER);
-			this.TextField(23, 0, 10, 1, (string)((object[])record.Data)[5]);
-			this.TextField(34, 0, 13, 1, (string)((object[])record.Data)[6]);
-			this.TextField(48, 0, 3, 1, (string)((object[])record.Data)[7]);
-			this.TextField(52, 0, 6, 1, (string)((object[])record.Data)[8], HorizontalAlign.CENTER);
-			this.TextField(59, 0, 3, 1, (string)((object[])record.Data)[9]);
-			this.TextField(63, 0, 6, 1, (string)((object[])record.Data)[10], HorizontalAlign.CENTER);
-			this.TextField(70, 0, 1, 1, (string)((object[])record.Data)[11]);
-			this.TextField(72, 0, 6, 1, (string)((object[])record.Data)[12]);
-			this.TextField(79, 0, 10, 1, (string)((object[])record.Data)[13]);
+			this.TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.CENTER);
+			this.TextField(5, 0, 3, 1, (string)record.Data[1], HorizontalAlign.CENTER);
+			this.TextField(9, 0, 2, 1, (string)record.Data[2], HorizontalAlign.CENTER);
+			this.TextField(12, 0, 6, 1, (string)record.Data[3], HorizontalAlign.CENTER);
+			this.TextField(19, 0, 3, 1, (string)record.Data[4], HorizontalAlign.CENTER);
+			this.TextField(23, 0, 10, 1, (string)record.Data[5]);
+			this.TextField(34, 0, 13, 1, (string)record.Data[6]);
+			this.TextField(48, 0, 3, 1, (string)record.Data[7]);
+			this.TextField(52, 0, 6, 1, (string)record.Data[8], HorizontalAlign.CENTER);
+			this.TextField(59, 0, 3, 1, (string)record.Data[9]);
+			this.TextField(63, 0, 6, 1, (string)record.Data[10], HorizontalAlign.CENTER);
+			this.TextField(70, 0, 1, 1, (string)record.Data[11]);
+			this.TextField(72, 0, 6, 1, (string)record.Data[12]);
+			this.TextField(79, 0, 10, 1, (string)record.Data[13]);
 			// Eight 15-column amount fields follow, at 16-column steps from 90 to 202. They are
 			// centred like the other code columns, and Read must take them back from the same
 			// offsets.
-			this.TextField(90, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.CENTER);
-			this.TextField(106, 0, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.CENTER);
-			this.TextField(122, 0, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.CENTER);
-			this.TextField(138, 0, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.CENTER);
-			this.TextField(154, 0, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.CENTER);
-			this.TextField(170, 0, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.CENTER);
-			this.TextField(186, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.CENTER);
-			this.TextField(202, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.CENTER);
-			this.TextField(218, 0, 4, 1, (string)((object[])record.Data)[22], HorizontalAlign.CENTER);
-			this.TextField(223, 0, 1, 1, (string)((object[])record.Data)[23]);
-			this.TextField(225, 0, 6, 1, (string)((object[])record.Data)[24]);
-			this.TextField(232, 0, 4, 1, (string)((object[])record.Data)[25]);
+			this.TextField(90, 0, 15, 1, (string)record.Data[14], HorizontalAlign.CENTER);
+			this.TextField(106, 0, 15, 1, (string)record.Data[15], HorizontalAlign.CENTER);
+			this.TextField(122, 0, 15, 1, (string)record.Data[16], HorizontalAlign.CENTER);
+			this.TextField(138, 0, 15, 1, (string)record.Data[17], HorizontalAlign.CENTER);
+			this.TextField(154, 0, 15, 1, (string)record.Data[18], HorizontalAlign.CENTER);
+			this.TextField(170, 0, 15, 1, (string)record.Data[19], HorizontalAlign.CENTER);
+			this.TextField(186, 0, 15, 1, (string)record.Data[20], HorizontalAlign.CENTER);
+			this.TextField(202, 0, 15, 1, (string)record.Data[21], HorizontalAlign.CENTER);
+			this.TextField(218, 0, 4, 1, (string)record.Data[22], HorizontalAlign.CENTER);
+			this.TextField(223, 0, 1, 1, (string)record.Data[23]);
+			this.TextField(225, 0, 6, 1, (string)record.Data[24]);
+			this.TextField(232, 0, 4, 1, (string)record.Data[25]);
 			// The widest field, 40 columns at 237, ends at 276. Column 277 is the separator before
 			// 278.
-			this.TextField(237, 0, 40, 1, (string)((object[])record.Data)[26]);
-			this.TextField(278, 0, 6, 1, (string)((object[])record.Data)[27], HorizontalAlign.CENTER);
-			this.TextField(285, 0, 5, 1, (string)((object[])record.Data)[28], HorizontalAlign.CENTER);
-			this.TextField(291, 0, 2, 1, (string)((object[])record.Data)[29]);
-			this.TextField(294, 0, 2, 1, (string)((object[])record.Data)[30]);
-			this.TextField(297, 0, 1, 1, (string)((object[])record.Data)[31]);
-			this.TextField(299, 0, 1, 1, (string)((object[])record.Data)[32]);
+			this.TextField(237, 0, 40, 1, (string)record.Data[26]);
+			this.TextField(278, 0, 6, 1, (string)record.Data[27], HorizontalAlign.CENTER);
+			this.TextField(285, 0, 5, 1, (string)record.Data[28], HorizontalAlign.CENTER);
+			this.TextField(291, 0, 2, 1, (string)record.Data[29]);
+			this.TextField(294, 0, 2, 1, (string)record.Data[30]);
+			this.TextField(297, 0, 1, 1, (string)record.Data[31]);
+			this.TextField(299, 0, 1, 1, (string)record.Data[32]);
 		}
 
 		/// <summary>

@@ -22,10 +22,10 @@ namespace ZenteNor.iExport_80_136 {
         }
         protected override void Generate(OutputRecord record) {
             // Columns 3, 11 and 19 stay as single separators between the fields.
-            TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(12, 0, 7, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(20, 0, 30, 1, (string)((object[])record.Data)[3]);
+            TextField(0, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(4, 0, 7, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(12, 0, 7, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(20, 0, 30, 1, (string)record.Data[3]);
         }
         public override void Read() {
             parent.tableROB_Materialni.Zak.SY_zakladu_Z_String = TextRead(0, 0, 3, 1);

@@ -25,9 +25,9 @@ namespace ZenteNor.iExport_80_136
 		}
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 3, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.left);
+			TextField(0, 0, 3, 1, (string)(record.Data[0]), HorizontalAlign.left);
 			// Starts at column 4, leaving column 3 blank between the fields.
-			TextField(4, 0, 10, 1, (string)(((object[])record.Data)[1]));
+			TextField(4, 0, 10, 1, (string)(record.Data[1]));
 		}
 		public override void Read()
 		{

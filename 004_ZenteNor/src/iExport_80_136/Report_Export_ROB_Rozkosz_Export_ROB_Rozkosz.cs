@@ -36,32 +36,32 @@ namespace ZenteNor.iExport_80_136
             // The fields are separated by one space: this one covers columns 0 to 2 and the next
             // starts at 4. Element i of the record array goes to the i-th field, so the array must
             // hold at least 20 strings, all already formatted as text.
-            TextField(0, 0, 3, 1, (string)((object[])(record.Data))[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(4, 0, 10, 1, (string)((object[])(record.Data))[1]);
-            TextField(15, 0, 2, 1, (string)((object[])(record.Data))[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(18, 0, 3, 1, (string)((object[])(record.Data))[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(0, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(4, 0, 10, 1, (string)record.Data[1]);
+            TextField(15, 0, 2, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(18, 0, 3, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // The account and amount fields are right-aligned, so their values line up at the
             // right edge of each column.
-            TextField(22, 0, 7, 1, (string)((object[])(record.Data))[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(30, 0, 7, 1, (string)((object[])(record.Data))[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(38, 0, 15, 1, (string)((object[])(record.Data))[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(54, 0, 15, 1, (string)((object[])(record.Data))[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(70, 0, 15, 1, (string)((object[])(record.Data))[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(22, 0, 7, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(30, 0, 7, 1, (string)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(38, 0, 15, 1, (string)record.Data[6], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(54, 0, 15, 1, (string)record.Data[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(70, 0, 15, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // This field ends at column 88 and the next starts at 103. Columns 89 to 102 are never
             // written, so they stay as padding in the row.
-            TextField(86, 0, 3, 1, (string)((object[])(record.Data))[9]);
-            TextField(103, 0, 20, 1, (string)((object[])(record.Data))[10]);
+            TextField(86, 0, 3, 1, (string)record.Data[9]);
+            TextField(103, 0, 20, 1, (string)record.Data[10]);
             // This field ends at column 126 and the next starts at 141, leaving columns 127 to 140
             // blank.
-            TextField(124, 0, 3, 1, (string)((object[])(record.Data))[11]);
-            TextField(141, 0, 3, 1, (string)((object[])(record.Data))[12]);
-            TextField(145, 0, 15, 1, (string)((object[])(record.Data))[13]);
-            TextField(161, 0, 1, 1, (string)((object[])(record.Data))[14]);
-            TextField(163, 0, 6, 1, (string)((object[])(record.Data))[15]);
-            TextField(170, 0, 40, 1, (string)((object[])(record.Data))[16]);
-            TextField(211, 0, 1, 1, (string)((object[])(record.Data))[17]);
-            TextField(213, 0, 15, 1, (string)((object[])(record.Data))[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(229, 0, 15, 1, (string)((object[])(record.Data))[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(124, 0, 3, 1, (string)record.Data[11]);
+            TextField(141, 0, 3, 1, (string)record.Data[12]);
+            TextField(145, 0, 15, 1, (string)record.Data[13]);
+            TextField(161, 0, 1, 1, (string)record.Data[14]);
+            TextField(163, 0, 6, 1, (string)record.Data[15]);
+            TextField(170, 0, 40, 1, (string)record.Data[16]);
+            TextField(211, 0, 1, 1, (string)record.Data[17]);
+            TextField(213, 0, 15, 1, (string)record.Data[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(229, 0, 15, 1, (string)record.Data[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
         
         /// <summary>

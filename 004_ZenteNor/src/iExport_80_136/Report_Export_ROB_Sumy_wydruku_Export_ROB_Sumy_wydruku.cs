@@ -53,11 +53,11 @@ namespace ZenteNor.iExport_80_136
           
       // record.Data must be an object array whose first three items are strings, in the order
       // sequence, sign, amount.
-      this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-      this.TextField(5, 0, 1, 1, (string)((object[])record.Data)[1]);
+      this.TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+      this.TextField(5, 0, 1, 1, (string)record.Data[1]);
       // Column 7 plus 15 characters ends at column 22, the full page width, so a longer amount
       // cannot fit on the line.
-      this.TextField(7, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+      this.TextField(7, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
     }
 
     /// <summary>

@@ -29,8 +29,8 @@ namespace ZenteNor.iExport_80_136
     protected override void Generate(OutputRecord record)
     {
       // Record.Data must be an object array whose first two elements are strings.
-      TextField(0, 0, 15, 1, (string)((object[])record.Data)[0]);
-      TextField(16, 0, 3, 1, (string)((object[])record.Data)[1]);
+      TextField(0, 0, 15, 1, (string)record.Data[0]);
+      TextField(16, 0, 3, 1, (string)record.Data[1]);
     }
     public override void Read()
     {

@@ -29,21 +29,21 @@ namespace ZenteNor.iExport_80_136
 		{
 			// Fields are separated by one blank column, e.g. sheet number 7 to 9, then item 11 to
 			// 15. Record.Data must hold 13 strings in this order.
-			TextField(0, 0, 6, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 6, 1, (string)record.Data[0]);
 			// Right alignment keeps numeric fields such as sheet, item and the two 15-character
 			// amounts padded on the left.
-			TextField(7, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(11, 0, 5, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(17, 0, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(21, 0, 10, 1, (string)((object[])record.Data)[4]);
-			TextField(32, 0, 40, 1, (string)((object[])record.Data)[5]);
-			TextField(73, 0, 4, 1, (string)((object[])record.Data)[6]);
-			TextField(78, 0, 15, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(94, 0, 15, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(110, 0, 3, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(114, 0, 7, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(122, 0, 6, 1, (string)((object[])record.Data)[11]);
-			TextField(129, 0, 1, 1, (string)((object[])record.Data)[12]);
+			TextField(7, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(11, 0, 5, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(17, 0, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(21, 0, 10, 1, (string)record.Data[4]);
+			TextField(32, 0, 40, 1, (string)record.Data[5]);
+			TextField(73, 0, 4, 1, (string)record.Data[6]);
+			TextField(78, 0, 15, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(94, 0, 15, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(110, 0, 3, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(114, 0, 7, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(122, 0, 6, 1, (string)record.Data[11]);
+			TextField(129, 0, 1, 1, (string)record.Data[12]);
 
 		}
 		

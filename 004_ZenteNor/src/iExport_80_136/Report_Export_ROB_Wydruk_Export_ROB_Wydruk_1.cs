@@ -33,26 +33,26 @@ namespace ZenteNor.iExport_80_136
 		{
 			// Each Data item is cast to string, so the caller must pre-format all eighteen values;
 			// a non-string item throws InvalidCastException.
-			this.TextField(0, 0, 3, 1, (string)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(4, 0, 7, 1, (string)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(12, 0, 7, 1, (string)((Object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(20, 0, 3, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(24, 0, 10, 1, (string)((Object[])record.Data)[4]);
-			this.TextField(35, 0, 4, 1, (string)((Object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(40, 0, 3, 1, (string)((Object[])record.Data)[6]);
-			this.TextField(44, 0, 6, 1, (string)((Object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(51, 0, 40, 1, (string)((Object[])record.Data)[8]);
-			this.TextField(92, 0, 10, 1, (string)((Object[])record.Data)[9]);
+			this.TextField(0, 0, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(4, 0, 7, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(12, 0, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(20, 0, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(24, 0, 10, 1, (string)record.Data[4]);
+			this.TextField(35, 0, 4, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(40, 0, 3, 1, (string)record.Data[6]);
+			this.TextField(44, 0, 6, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(51, 0, 40, 1, (string)record.Data[8]);
+			this.TextField(92, 0, 10, 1, (string)record.Data[9]);
 			// Two 19-column value fields sit at 103 and 123, each followed by a single separating
 			// column, as between all fields here.
-			this.TextField(103, 0, 19, 1, (string)((Object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(123, 0, 19, 1, (string)((Object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(143, 0, 6, 1, (string)((Object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(150, 0, 10, 1, (string)((Object[])record.Data)[13]);
-			this.TextField(161, 0, 3, 1, (string)((Object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(165, 0, 7, 1, (string)((Object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(173, 0, 7, 1, (string)((Object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
-			this.TextField(181, 0, 4, 1, (string)((Object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(103, 0, 19, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(123, 0, 19, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(143, 0, 6, 1, (string)record.Data[12], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(150, 0, 10, 1, (string)record.Data[13]);
+			this.TextField(161, 0, 3, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(165, 0, 7, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(173, 0, 7, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(181, 0, 4, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		public override void Read()

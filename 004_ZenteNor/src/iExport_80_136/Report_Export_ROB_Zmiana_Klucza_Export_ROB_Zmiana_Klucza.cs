@@ -27,11 +27,11 @@ namespace ZenteNor.iExport_80_136
 		{
 			// Record.Data must hold 5 strings: year (4), month (2), class (3), number (10),
 			// component (3). Only the number is left aligned.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(12, 0, 10, 1, (string)((object[])record.Data)[3]);
-			TextField(23, 0, 3, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(8, 0, 3, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(12, 0, 10, 1, (string)record.Data[3]);
+			TextField(23, 0, 3, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.RIGHT);
 
 		}
 		

@@ -38,15 +38,15 @@ namespace ZenteNor.iExport_80_136
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0,	0,	4,	1,	(string) ((object[]) record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            TextField(5,	0,	6,	1,	(string) ((object[]) record.Data)[1]);
-            TextField(12,	0,	30,	1,	(string) ((object[]) record.Data)[2]);
-            TextField(43,	0,	6,	1,	(string) ((object[]) record.Data)[3]);
-            TextField(50,	0,	60,	1,	(string) ((object[]) record.Data)[4]);
-            TextField(111,	0,	60,	1,	(string) ((object[]) record.Data)[5]);
-            TextField(172,	0,	5,	1,	(string) ((object[]) record.Data)[6]);
-            TextField(178,	0,	5,	1,	(string) ((object[]) record.Data)[7]);
-            TextField(184,	0,	5,	1,	(string) ((object[]) record.Data)[8]);
+            TextField(0,	0,	4,	1,	(string) record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            TextField(5,	0,	6,	1,	(string) record.Data[1]);
+            TextField(12,	0,	30,	1,	(string) record.Data[2]);
+            TextField(43,	0,	6,	1,	(string) record.Data[3]);
+            TextField(50,	0,	60,	1,	(string) record.Data[4]);
+            TextField(111,	0,	60,	1,	(string) record.Data[5]);
+            TextField(172,	0,	5,	1,	(string) record.Data[6]);
+            TextField(178,	0,	5,	1,	(string) record.Data[7]);
+            TextField(184,	0,	5,	1,	(string) record.Data[8]);
         }
         
         #region ReportFromatter

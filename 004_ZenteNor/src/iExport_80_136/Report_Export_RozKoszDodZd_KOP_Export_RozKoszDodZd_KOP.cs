@@ -31,35 +31,35 @@ namespace ZenteNor.iExport_80_136 {
 		protected override void Generate(OutputRecord record) {
 			// Data is an object array of strings indexed 0 to 24 in column order; a shorter array
 			// or a non-string element throws here.
-			base.TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(5, 0, 2, 1, (String)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(8, 0, 3, 1, (String)((Object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(12, 0, 10, 1, (String)((Object[])record.Data)[3]);
-			base.TextField(23, 0, 2, 1, (String)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(26, 0, 3, 1, (String)((Object[])record.Data)[5], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(30, 0, 7, 1, (String)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(38, 0, 15, 1, (String)((Object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(54, 0, 15, 1, (String)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(70, 0, 15, 1, (String)((Object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(86, 0, 15, 1, (String)((Object[])record.Data)[10], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(102, 0, 15, 1, (String)((Object[])record.Data)[11], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(118, 0, 15, 1, (String)((Object[])record.Data)[12], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(134, 0, 15, 1, (String)((Object[])record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0, 0, 4, 1, (String)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(5, 0, 2, 1, (String)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(8, 0, 3, 1, (String)record.Data[2], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(12, 0, 10, 1, (String)record.Data[3]);
+			base.TextField(23, 0, 2, 1, (String)record.Data[4], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(26, 0, 3, 1, (String)record.Data[5], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(30, 0, 7, 1, (String)record.Data[6], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(38, 0, 15, 1, (String)record.Data[7], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(54, 0, 15, 1, (String)record.Data[8], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(70, 0, 15, 1, (String)record.Data[9], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(86, 0, 15, 1, (String)record.Data[10], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(102, 0, 15, 1, (String)record.Data[11], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(118, 0, 15, 1, (String)record.Data[12], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(134, 0, 15, 1, (String)record.Data[13], TextOutputForm.HorizontalAlign.RIGHT);
 			// Columns 155 to 168 and 192 to 205 are not written, leaving gaps after the 3-wide
 			// fields at 152 and 189.
-			base.TextField(150, 0, 1, 1, (String)((Object[])record.Data)[14]);
-			base.TextField(152, 0, 3, 1, (String)((Object[])record.Data)[15]);
+			base.TextField(150, 0, 1, 1, (String)record.Data[14]);
+			base.TextField(152, 0, 3, 1, (String)record.Data[15]);
 			// Indices 15 to 20 form two parallel groups, one for the SKUP side and one for the
 			// NSKUP side, at the same relative offsets 17 columns apart from 152 and 189.
-			base.TextField(169, 0, 3, 1, (String)((Object[])record.Data)[16]);
-			base.TextField(173, 0, 15, 1, (String)((Object[])record.Data)[17]);
-			base.TextField(189, 0, 3, 1, (String)((Object[])record.Data)[18]);
-			base.TextField(206, 0, 3, 1, (String)((Object[])record.Data)[19]);
-			base.TextField(210, 0, 15, 1, (String)((Object[])record.Data)[20]);
-			base.TextField(226, 0, 2, 1, (String)((Object[])record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(229, 0, 15, 1, (String)((Object[])record.Data)[22]);
-			base.TextField(245, 0, 10, 1, (String)((Object[])record.Data)[23], TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(256, 0, 10, 1, (String)((Object[])record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(169, 0, 3, 1, (String)record.Data[16]);
+			base.TextField(173, 0, 15, 1, (String)record.Data[17]);
+			base.TextField(189, 0, 3, 1, (String)record.Data[18]);
+			base.TextField(206, 0, 3, 1, (String)record.Data[19]);
+			base.TextField(210, 0, 15, 1, (String)record.Data[20]);
+			base.TextField(226, 0, 2, 1, (String)record.Data[21], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(229, 0, 15, 1, (String)record.Data[22]);
+			base.TextField(245, 0, 10, 1, (String)record.Data[23], TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(256, 0, 10, 1, (String)record.Data[24], TextOutputForm.HorizontalAlign.RIGHT);
 		}
 
 		/// <summary>

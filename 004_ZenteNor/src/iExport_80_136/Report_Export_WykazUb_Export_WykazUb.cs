@@ -33,7 +33,7 @@ namespace ZenteNor.iExport_80_136
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			object[] data = (object[])record.Data;
+			object[] data = record.Data;
 			TextField(0, 0, 4, 1, (string)data[0], TextOutputForm.HorizontalAlign.Right);
 			TextField(5, 0, 3, 1, (string)data[1], TextOutputForm.HorizontalAlign.Right);
 			TextField(9, 0, 10, 1, (string)data[2]);

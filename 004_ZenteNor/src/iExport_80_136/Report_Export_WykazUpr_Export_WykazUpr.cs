@@ -30,13 +30,13 @@ namespace ZenteNor.iExport_80_136 {
 		/// Each field is followed by a one-space gap, so column 4 is blank.
 		/// </summary>
 		protected override void Generate(OutputRecord record){
-			TextField(  0, 0, 4, 1,(string)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(  5, 0, 20, 1,(string)((object[])record.Data)[1]);
-			TextField(  26, 0, 60, 1,(string)((object[])record.Data)[2]);
-			TextField(  87, 0, 80, 1,(string)((object[])record.Data)[3]);
-			TextField(  168, 0, 7, 1,(string)((object[])record.Data)[4], HorizontalAlign.Center);
-			TextField(  176, 0, 1, 1,(string)((object[])record.Data)[5]);
-			TextField(  178, 0, 20, 1,(string)((object[])record.Data)[6]);
+			TextField(  0, 0, 4, 1,(string)record.Data[0], HorizontalAlign.Center);
+			TextField(  5, 0, 20, 1,(string)record.Data[1]);
+			TextField(  26, 0, 60, 1,(string)record.Data[2]);
+			TextField(  87, 0, 80, 1,(string)record.Data[3]);
+			TextField(  168, 0, 7, 1,(string)record.Data[4], HorizontalAlign.Center);
+			TextField(  176, 0, 1, 1,(string)record.Data[5]);
+			TextField(  178, 0, 20, 1,(string)record.Data[6]);
 		}
 
 		/// <summary>

@@ -34,13 +34,13 @@ namespace ZenteNor.iExport_80_136
     	/// fields, and columns 11 to 24 stay empty before the set number.
     	/// </summary>
     	protected override void Generate(OutputRecord record) {
-        TextField(0, 0,  4, 1, (string)((object[])record.Data)[ 0 ], TextOutputForm.HorizontalAlign.Right);
-        TextField(5, 0,  2, 1, (string)((object[])record.Data)[ 1 ], TextOutputForm.HorizontalAlign.Right);
-        TextField(8, 0,  3, 1, (string)((object[])record.Data)[ 2 ]);
-        TextField(25, 0,  10, 1, (string)((object[])record.Data)[ 3 ], TextOutputForm.HorizontalAlign.Right);
-        TextField(36, 0,  3, 1, (string)((object[])record.Data)[ 4 ]);
-        TextField(40, 0,  15, 1, (string)((object[])record.Data)[ 5 ]);
-        TextField(56, 0,  18, 1, (string)((object[])record.Data)[ 6 ]);
+        TextField(0, 0,  4, 1, (string)record.Data[ 0 ], TextOutputForm.HorizontalAlign.Right);
+        TextField(5, 0,  2, 1, (string)record.Data[ 1 ], TextOutputForm.HorizontalAlign.Right);
+        TextField(8, 0,  3, 1, (string)record.Data[ 2 ]);
+        TextField(25, 0,  10, 1, (string)record.Data[ 3 ], TextOutputForm.HorizontalAlign.Right);
+        TextField(36, 0,  3, 1, (string)record.Data[ 4 ]);
+        TextField(40, 0,  15, 1, (string)record.Data[ 5 ]);
+        TextField(56, 0,  18, 1, (string)record.Data[ 6 ]);
 
     	}
 

@@ -37,10 +37,10 @@ namespace ZenteNor.iImport_150_211
             // Columns are separated by one blank character: year 0-3, code 5-10, name 12-41,
             // description 43-102. These offsets must stay identical to those in Read, or imported
             // rows will be split at the wrong positions.
-            TextField( 0, 0, 4, 1, (System.String)((Object[])record.Data)[ 0 ] , TextOutputForm.HorizontalAlign.Center );
-            TextField( 5, 0, 6, 1, (System.String)((Object[])record.Data)[ 1 ] );
-            TextField( 12, 0, 30, 1, (System.String)((Object[])record.Data)[ 2 ] );
-            TextField( 43, 0, 60, 1, (System.String)((Object[])record.Data)[ 3 ] );
+            TextField( 0, 0, 4, 1, (System.String)record.Data[ 0 ] , TextOutputForm.HorizontalAlign.Center );
+            TextField( 5, 0, 6, 1, (System.String)record.Data[ 1 ] );
+            TextField( 12, 0, 30, 1, (System.String)record.Data[ 2 ] );
+            TextField( 43, 0, 60, 1, (System.String)record.Data[ 3 ] );
         }
         /// <summary>
         /// Defines the read operation from the text file.

@@ -30,12 +30,12 @@ namespace ZenteNor.iImport_150_211
 		
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string)(((object[]) record.Data)[0]), HorizontalAlign.Right);
-			TextField(5, 0, 30, 1, (string)(((object[]) record.Data)[1]));
-			TextField(36, 0, 4, 1, (string)(((object[]) record.Data)[2]), HorizontalAlign.Right);
-			TextField(41, 0, 4, 1, (string)(((object[]) record.Data)[3]), HorizontalAlign.Right);
-			TextField(46, 0, 4, 1, (string)(((object[]) record.Data)[4]), HorizontalAlign.Right);
-			TextField(51, 0, 4, 1, (string)(((object[]) record.Data)[5]), HorizontalAlign.Right);
+			TextField(0, 0, 4, 1, (string)(record.Data[0]), HorizontalAlign.Right);
+			TextField(5, 0, 30, 1, (string)(record.Data[1]));
+			TextField(36, 0, 4, 1, (string)(record.Data[2]), HorizontalAlign.Right);
+			TextField(41, 0, 4, 1, (string)(record.Data[3]), HorizontalAlign.Right);
+			TextField(46, 0, 4, 1, (string)(record.Data[4]), HorizontalAlign.Right);
+			TextField(51, 0, 4, 1, (string)(record.Data[5]), HorizontalAlign.Right);
 		}
 		
 		/// <summary>

@@ -30,9 +30,9 @@ public class Report_Import_BlokNrDok_Import_BlokNrDok : TextOutputForm
   protected override void Generate(OutputRecord record)
   {
     // Record.Data must be an object array of three strings in year, group, document order.
-    TextField(000,0,4,1,(string)((object[])record.Data)[000],HorizontalAlign.Right);
-    TextField(005,0,3,1,(string)((object[])record.Data)[001]);
-    TextField(009,0,6,1,(string)((object[])record.Data)[002],HorizontalAlign.Right);
+    TextField(000,0,4,1,(string)record.Data[000],HorizontalAlign.Right);
+    TextField(005,0,3,1,(string)record.Data[001]);
+    TextField(009,0,6,1,(string)record.Data[002],HorizontalAlign.Right);
   }
 
   public override void Read()

@@ -43,34 +43,34 @@ namespace ZenteNor.iImport_150_211
 		{
 			// Each field starts one past the previous field's end, leaving a single separator
 			// column, e.g. 0+4 → 5, 5+2 → 8.
-			TextField (0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (5, 0, 2, 1, ((string)(((object[])(record.Data))[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (8, 0, 3, 1, ((string)(((object[])(record.Data))[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (12, 0, 4, 1, ((string)(((object[])(record.Data))[3])));
-			TextField (17, 0, 10, 1, ((string)(((object[])(record.Data))[4])));
-			TextField (28, 0, 3, 1, ((string)(((object[])(record.Data))[5])));
-			TextField (32, 0, 4, 1, ((string)(((object[])(record.Data))[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (37, 0, 3, 1, ((string)(((object[])(record.Data))[7])));
-			TextField (41, 0, 6, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (48, 0, 3, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (52, 0, 40, 1, ((string)(((object[])(record.Data))[10])));
-			TextField (93, 0, 5, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (99, 0, 14, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (114, 0, 19, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (134, 0, 19, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (154, 0, 7, 1, ((string)(((object[])(record.Data))[15])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (0, 0, 4, 1, ((string)(record.Data[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (5, 0, 2, 1, ((string)(record.Data[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (8, 0, 3, 1, ((string)(record.Data[2])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (12, 0, 4, 1, ((string)(record.Data[3])));
+			TextField (17, 0, 10, 1, ((string)(record.Data[4])));
+			TextField (28, 0, 3, 1, ((string)(record.Data[5])));
+			TextField (32, 0, 4, 1, ((string)(record.Data[6])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (37, 0, 3, 1, ((string)(record.Data[7])));
+			TextField (41, 0, 6, 1, ((string)(record.Data[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (48, 0, 3, 1, ((string)(record.Data[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (52, 0, 40, 1, ((string)(record.Data[10])));
+			TextField (93, 0, 5, 1, ((string)(record.Data[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (99, 0, 14, 1, ((string)(record.Data[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (114, 0, 19, 1, ((string)(record.Data[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (134, 0, 19, 1, ((string)(record.Data[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (154, 0, 7, 1, ((string)(record.Data[15])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
 			// The one-character flag at 162 is read back into WskRozchCalk, so its value must fit
 			// a single column.
-			TextField (162, 0, 1, 1, ((string)(((object[])(record.Data))[16])));
-			TextField (164, 0, 10, 1, ((string)(((object[])(record.Data))[17])));
-			TextField (175, 0, 10, 1, ((string)(((object[])(record.Data))[18])));
-			TextField (186, 0, 10, 1, ((string)(((object[])(record.Data))[19])));
-			TextField (197, 0, 10, 1, ((string)(((object[])(record.Data))[20])));
-			TextField (208, 0, 4, 1, ((string)(((object[])(record.Data))[21])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (213, 0, 2, 1, ((string)(((object[])(record.Data))[22])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
-			TextField (216, 0, 20, 1, ((string)(((object[])(record.Data))[23])));
-			TextField (237, 0, 60, 1, ((string)(((object[])(record.Data))[24])));
-			TextField (298, 0, 60, 1, ((string)(((object[])(record.Data))[25])));
+			TextField (162, 0, 1, 1, ((string)(record.Data[16])));
+			TextField (164, 0, 10, 1, ((string)(record.Data[17])));
+			TextField (175, 0, 10, 1, ((string)(record.Data[18])));
+			TextField (186, 0, 10, 1, ((string)(record.Data[19])));
+			TextField (197, 0, 10, 1, ((string)(record.Data[20])));
+			TextField (208, 0, 4, 1, ((string)(record.Data[21])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (213, 0, 2, 1, ((string)(record.Data[22])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Centre);
+			TextField (216, 0, 20, 1, ((string)(record.Data[23])));
+			TextField (237, 0, 60, 1, ((string)(record.Data[24])));
+			TextField (298, 0, 60, 1, ((string)(record.Data[25])));
 		}
 
 		/// <summary>

@@ -52,32 +52,32 @@ namespace ZenteNor.iImport_150_211
             // separator. For example, 0 + 4 + 1 gives 5 for the next field. Offsets and widths
             // here must match the same index in Read, or imported values shift into the wrong
             // fields.
-            TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
-            TextField(5, 0, 2, 1, (String)((object[])record.Data)[1], HorizontalAlign.Center);
-            TextField(8, 0, 3, 1, (String)((object[])record.Data)[2], HorizontalAlign.Center);
-            TextField(12, 0, 4, 1, (String)((object[])record.Data)[3]);
-            TextField(17, 0, 10, 1, (String)((object[])record.Data)[4]);
-            TextField(28, 0, 3, 1, (String)((object[])record.Data)[5]);
-            TextField(32, 0, 4, 1, (String)((object[])record.Data)[6], HorizontalAlign.Center);
-            TextField(37, 0, 3, 1, (String)((object[])record.Data)[7]);
-            TextField(41, 0, 6, 1, (String)((object[])record.Data)[8], HorizontalAlign.Center);
-            TextField(48, 0, 3, 1, (String)((object[])record.Data)[9], HorizontalAlign.Center);
-            TextField(52, 0, 40, 1, (String)((object[])record.Data)[10]);
-            TextField(93, 0, 5, 1, (String)((object[])record.Data)[11], HorizontalAlign.Center);
-            TextField(99, 0, 14, 1, (String)((object[])record.Data)[12], HorizontalAlign.Center);
-            TextField(114, 0, 19, 1, (String)((object[])record.Data)[13], HorizontalAlign.Center);
-            TextField(134, 0, 19, 1, (String)((object[])record.Data)[14], HorizontalAlign.Center);
-            TextField(154, 0, 7, 1, (String)((object[])record.Data)[15], HorizontalAlign.Center);
-            TextField(162, 0, 1, 1, (String)((object[])record.Data)[16]);
-            TextField(164, 0, 10, 1, (String)((object[])record.Data)[17]);
-            TextField(175, 0, 10, 1, (String)((object[])record.Data)[18]);
-            TextField(186, 0, 10, 1, (String)((object[])record.Data)[19]);
-            TextField(197, 0, 10, 1, (String)((object[])record.Data)[20]);
-            TextField(208, 0, 4, 1, (String)((object[])record.Data)[21], HorizontalAlign.Center);
-            TextField(213, 0, 2, 1, (String)((object[])record.Data)[22], HorizontalAlign.Center);
-            TextField(216, 0, 20, 1, (String)((object[])record.Data)[23]);
-            TextField(237, 0, 60, 1, (String)((object[])record.Data)[24]);
-            TextField(298, 0, 60, 1, (String)((object[])record.Data)[25]);
+            TextField(0, 0, 4, 1, (String)record.Data[0], HorizontalAlign.Center);
+            TextField(5, 0, 2, 1, (String)record.Data[1], HorizontalAlign.Center);
+            TextField(8, 0, 3, 1, (String)record.Data[2], HorizontalAlign.Center);
+            TextField(12, 0, 4, 1, (String)record.Data[3]);
+            TextField(17, 0, 10, 1, (String)record.Data[4]);
+            TextField(28, 0, 3, 1, (String)record.Data[5]);
+            TextField(32, 0, 4, 1, (String)record.Data[6], HorizontalAlign.Center);
+            TextField(37, 0, 3, 1, (String)record.Data[7]);
+            TextField(41, 0, 6, 1, (String)record.Data[8], HorizontalAlign.Center);
+            TextField(48, 0, 3, 1, (String)record.Data[9], HorizontalAlign.Center);
+            TextField(52, 0, 40, 1, (String)record.Data[10]);
+            TextField(93, 0, 5, 1, (String)record.Data[11], HorizontalAlign.Center);
+            TextField(99, 0, 14, 1, (String)record.Data[12], HorizontalAlign.Center);
+            TextField(114, 0, 19, 1, (String)record.Data[13], HorizontalAlign.Center);
+            TextField(134, 0, 19, 1, (String)record.Data[14], HorizontalAlign.Center);
+            TextField(154, 0, 7, 1, (String)record.Data[15], HorizontalAlign.Center);
+            TextField(162, 0, 1, 1, (String)record.Data[16]);
+            TextField(164, 0, 10, 1, (String)record.Data[17]);
+            TextField(175, 0, 10, 1, (String)record.Data[18]);
+            TextField(186, 0, 10, 1, (String)record.Data[19]);
+            TextField(197, 0, 10, 1, (String)record.Data[20]);
+            TextField(208, 0, 4, 1, (String)record.Data[21], HorizontalAlign.Center);
+            TextField(213, 0, 2, 1, (String)record.Data[22], HorizontalAlign.Center);
+            TextField(216, 0, 20, 1, (String)record.Data[23]);
+            TextField(237, 0, 60, 1, (String)record.Data[24]);
+            TextField(298, 0, 60, 1, (String)record.Data[25]);
         }
 
 

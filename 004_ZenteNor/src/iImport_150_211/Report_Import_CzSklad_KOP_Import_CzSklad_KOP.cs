@@ -50,7 +50,7 @@ namespace ZenteNor.iImport_150_211
             
             // Each slot must hold a string already formatted for its column; the order of the 22
             // slots matches the field order below.
-            object[] data = (object[]) record.Data;
+            object[] data = record.Data;
             
             #endregion
             

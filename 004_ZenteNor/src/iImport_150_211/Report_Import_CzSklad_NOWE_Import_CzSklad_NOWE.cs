@@ -33,39 +33,39 @@ namespace ZenteNor.iImport_150_211
 		{
 			// Data must be an object array of at least 22 strings in this order. Any other element
 			// type makes the cast throw.
-			TextField(0, 0, 4, 1, (string)(((object[])@record.Data)[0])
+			TextField(0, 0, 4, 1, (string)(@record.Data[0])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(5, 0, 2, 1, (string)(((object[])@record.Data)[1])
+			TextField(5, 0, 2, 1, (string)(@record.Data[1])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(8, 0, 3, 1, (string)(((object[])@record.Data)[2])
+			TextField(8, 0, 3, 1, (string)(@record.Data[2])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(12, 0, 4, 1, (string)(((object[])@record.Data)[3]));
-			TextField(17, 0, 10, 1, (string)(((object[])@record.Data)[4]));
-			TextField(28, 0, 3, 1, (string)(((object[])@record.Data)[5])
+			TextField(12, 0, 4, 1, (string)(@record.Data[3]));
+			TextField(17, 0, 10, 1, (string)(@record.Data[4]));
+			TextField(28, 0, 3, 1, (string)(@record.Data[5])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(32, 0, 40, 1, (string)(((object[])@record.Data)[6]));
-			TextField(73, 0, 5, 1, (string)(((object[])@record.Data)[7])
+			TextField(32, 0, 40, 1, (string)(@record.Data[6]));
+			TextField(73, 0, 5, 1, (string)(@record.Data[7])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(79, 0, 15, 1, (string)(((object[])@record.Data)[8])
+			TextField(79, 0, 15, 1, (string)(@record.Data[8])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(95, 0, 15, 1, (string)(((object[])@record.Data)[9])
+			TextField(95, 0, 15, 1, (string)(@record.Data[9])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(111, 0, 15, 1, (string)(((object[])@record.Data)[10])
+			TextField(111, 0, 15, 1, (string)(@record.Data[10])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(127, 0, 7, 1, (string)(((object[])@record.Data)[11])
+			TextField(127, 0, 7, 1, (string)(@record.Data[11])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(135, 0, 1, 1, (string)(((object[])@record.Data)[12]));
-			TextField(137, 0, 10, 1, (string)(((object[])@record.Data)[13]));
-			TextField(148, 0, 10, 1, (string)(((object[])@record.Data)[14]));
-			TextField(159, 0, 10, 1, (string)(((object[])@record.Data)[15]));
-			TextField(170, 0, 10, 1, (string)(((object[])@record.Data)[16]));
-			TextField(181, 0, 4, 1, (string)(((object[])@record.Data)[17])
+			TextField(135, 0, 1, 1, (string)(@record.Data[12]));
+			TextField(137, 0, 10, 1, (string)(@record.Data[13]));
+			TextField(148, 0, 10, 1, (string)(@record.Data[14]));
+			TextField(159, 0, 10, 1, (string)(@record.Data[15]));
+			TextField(170, 0, 10, 1, (string)(@record.Data[16]));
+			TextField(181, 0, 4, 1, (string)(@record.Data[17])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(186, 0, 2, 1, (string)(((object[])@record.Data)[18])
+			TextField(186, 0, 2, 1, (string)(@record.Data[18])
 				, TextOutputForm.HorizontalAlign.Right);
-			TextField(189, 0, 20, 1, (string)(((object[])@record.Data)[19]));
-			TextField(210, 0, 60, 1, (string)(((object[])@record.Data)[20]));
-			TextField(271, 0, 60, 1, (string)(((object[])@record.Data)[21]));
+			TextField(189, 0, 20, 1, (string)(@record.Data[19]));
+			TextField(210, 0, 60, 1, (string)(@record.Data[20]));
+			TextField(271, 0, 60, 1, (string)(@record.Data[21]));
 		}
 
 		/// <summary>

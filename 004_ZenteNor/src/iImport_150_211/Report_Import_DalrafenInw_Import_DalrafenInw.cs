@@ -28,13 +28,13 @@ namespace ZenteNor.iImport_150_211
 			// record.Data must be an object[] holding at least 30 strings, indexed 0 to 29 in
 			// exactly the order of the fields below. A non-string element fails the cast.
 			// Reordering the array shifts values into the wrong columns.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.Rok_String
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.Miesiac_String
 			
-			TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(5, 0, 2, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.Miesiac_String
 		
@@ -42,31 +42,31 @@ namespace ZenteNor.iImport_150_211
 			
 			// Fields given no alignment argument use the form's default alignment. Fields passed
 			// HorizontalAlign.Center are centred within their width.
-			TextField(8, 0, 6, 1, (string)((object[])record.Data)[2]);
+			TextField(8, 0, 6, 1, (string)record.Data[2]);
 
 			} // odczyt parametru tableDalrafenInw.SyPoSpis
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.SyRoInw
 			
-			TextField(15, 0, 6, 1, (string)((object[])record.Data)[3]);
+			TextField(15, 0, 6, 1, (string)record.Data[3]);
 
 			} // odczyt parametru tableDalrafenInw.SyRoInw
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.KRST
 			
-			TextField(22, 0, 3, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(22, 0, 3, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.KRST
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.DSP
 			
-			TextField(26, 0, 4, 1, (string)((object[])record.Data)[5]);
+			TextField(26, 0, 4, 1, (string)record.Data[5]);
 
 			} // odczyt parametru tableDalrafenInw.DSP
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.NrInw
 			
-			TextField(31, 0, 10, 1, (string)((object[])record.Data)[6]);
+			TextField(31, 0, 10, 1, (string)record.Data[6]);
 
 			} // odczyt parametru tableDalrafenInw.NrInw
 		
@@ -74,37 +74,37 @@ namespace ZenteNor.iImport_150_211
 			
 			// The name is written left-aligned in 40 columns, from 42 to 81. Column 82 is the gap
 			// before the plant field at 83.
-			TextField(42, 0, 40, 1, (string)((object[])record.Data)[7]);
+			TextField(42, 0, 40, 1, (string)record.Data[7]);
 
 			} // odczyt parametru tableDalrafenInw.Nazwa
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.SyZak
 			
-			TextField(83, 0, 3, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(83, 0, 3, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.SyZak
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.SyStan
 			
-			TextField(87, 0, 7, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(87, 0, 7, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.SyStan
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.SyMod
 			
-			TextField(95, 0, 7, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(95, 0, 7, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.SyMod
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.NrDalrafen_String
 			
-			TextField(103, 0, 3, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(103, 0, 3, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.NrDalrafen_String
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.LpDalrafen_String
 			
-			TextField(107, 0, 5, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(107, 0, 5, 1, (string)record.Data[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.LpDalrafen_String
 		
@@ -112,13 +112,13 @@ namespace ZenteNor.iImport_150_211
 			
 			// The book quantity, the counted quantity and the quantity difference are each only 1
 			// column wide. Only a single character of each value fits in its slot.
-			TextField(113, 0, 1, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(113, 0, 1, 1, (string)record.Data[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.IloKs_String
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.IloSp_String
 			
-			TextField(115, 0, 1, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(115, 0, 1, 1, (string)record.Data[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.IloSp_String
 		
@@ -126,37 +126,37 @@ namespace ZenteNor.iImport_150_211
 			
 			// The book value, the counted value and the value difference are each 15 columns wide
 			// and centred. The counted value starts at 133 = 117 + 15 + 1 gap.
-			TextField(117, 0, 15, 1, (string)((object[])record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(117, 0, 15, 1, (string)record.Data[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.WarKs
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.WarSp
 			
-			TextField(133, 0, 15, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(133, 0, 15, 1, (string)record.Data[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.WarSp
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.IloRoznica_String
 			
-			TextField(149, 0, 1, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(149, 0, 1, 1, (string)record.Data[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.IloRoznica_String
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.WarRoznica
 			
-			TextField(151, 0, 15, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(151, 0, 15, 1, (string)record.Data[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.WarRoznica
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.IloCzSklKs
 			
-			TextField(167, 0, 3, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(167, 0, 3, 1, (string)record.Data[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.IloCzSklKs
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.IloCzSklSp
 			
-			TextField(171, 0, 3, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(171, 0, 3, 1, (string)record.Data[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.IloCzSklSp
 		
@@ -164,31 +164,31 @@ namespace ZenteNor.iImport_150_211
 			
 			// The two remark fields and Kom1 each take 60 columns: 175 to 234, 236 to 295 and 299
 			// to 358. The 1-column transfer flag sits between them at 297.
-			TextField(175, 0, 60, 1, (string)((object[])record.Data)[21]);
+			TextField(175, 0, 60, 1, (string)record.Data[21]);
 
 			} // odczyt parametru tableDalrafenInw.UwagiKom1
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.UwagiKom2
 			
-			TextField(236, 0, 60, 1, (string)((object[])record.Data)[22]);
+			TextField(236, 0, 60, 1, (string)record.Data[22]);
 
 			} // odczyt parametru tableDalrafenInw.UwagiKom2
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.PrzeTran
 			
-			TextField(297, 0, 1, 1, (string)((object[])record.Data)[23]);
+			TextField(297, 0, 1, 1, (string)record.Data[23]);
 
 			} // odczyt parametru tableDalrafenInw.PrzeTran
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.Kom1
 			
-			TextField(299, 0, 60, 1, (string)((object[])record.Data)[24]);
+			TextField(299, 0, 60, 1, (string)record.Data[24]);
 
 			} // odczyt parametru tableDalrafenInw.Kom1
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.RokProd
 			
-			TextField(360, 0, 4, 1, (string)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(360, 0, 4, 1, (string)record.Data[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.RokProd
 		
@@ -196,26 +196,26 @@ namespace ZenteNor.iImport_150_211
 			
 			// The factory number is 20 columns wide, 365 to 384. Column 385 is the gap before the
 			// year at 386.
-			TextField(365, 0, 20, 1, (string)((object[])record.Data)[26]);
+			TextField(365, 0, 20, 1, (string)record.Data[26]);
 
 			} // odczyt parametru tableDalrafenInw.NrFabr
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.RokS
 			
-			TextField(386, 0, 4, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(386, 0, 4, 1, (string)record.Data[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.RokS
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.GrpNr
 			
-			TextField(391, 0, 3, 1, (string)((object[])record.Data)[28]);
+			TextField(391, 0, 3, 1, (string)record.Data[28]);
 
 			} // odczyt parametru tableDalrafenInw.GrpNr
 		
 			{	// Generowanie odczytu parametru tableDalrafenInw.NrDok
 			
 			// The document number is centred in the last 6 columns, 395 to 400.
-			TextField(395, 0, 6, 1, (string)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			TextField(395, 0, 6, 1, (string)record.Data[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
 
 			} // odczyt parametru tableDalrafenInw.NrDok
 		

@@ -35,45 +35,45 @@ public class Report_Import_DefDodZdarzMPK_Import_DefDodZdarzMPK
     KMPRuntime.Report.OutputRecord record)
   {
     // Rok
-    TextField(0, 0, 4, 1, (string)((object[])record.Data)[0],
+    TextField(0, 0, 4, 1, (string)record.Data[0],
       TextOutputForm.HorizontalAlign.HALeft);
 
     // Mies
-    TextField(5, 0, 2, 1, (string)((object[])record.Data)[1],
+    TextField(5, 0, 2, 1, (string)record.Data[1],
       TextOutputForm.HorizontalAlign.HALeft);
 
     // KRST
-    TextField(8, 0, 3, 1, (string)((object[])record.Data)[2],
+    TextField(8, 0, 3, 1, (string)record.Data[2],
       TextOutputForm.HorizontalAlign.HALeft);
 
     // NrInw
-    TextField(12, 0, 10, 1, (string)((object[])record.Data)[3]);
+    TextField(12, 0, 10, 1, (string)record.Data[3]);
 
     // NrKol
-    TextField(23, 0, 2, 1, (string)((object[])record.Data)[4],
+    TextField(23, 0, 2, 1, (string)record.Data[4],
       TextOutputForm.HorizontalAlign.HALeft);
 
     // SKUPNKUP
-    TextField(26, 0, 1, 1, (string)((object[])record.Data)[5]);
+    TextField(26, 0, 1, 1, (string)record.Data[5]);
 
     // KontoMPK
-    TextField(28, 0, 3, 1, (string)((object[])record.Data)[6]);
+    TextField(28, 0, 3, 1, (string)record.Data[6]);
 
     // Symb_GRZ
-    TextField(45, 0, 3, 1, (string)((object[])record.Data)[7]);
+    TextField(45, 0, 3, 1, (string)record.Data[7]);
 
     // SYMB_Zdarzenia
-    TextField(49, 0, 15, 1, (string)((object[])record.Data)[8]);
+    TextField(49, 0, 15, 1, (string)record.Data[8]);
 
     // RokS
-    TextField(65, 0, 4, 1, (string)((object[])record.Data)[9],
+    TextField(65, 0, 4, 1, (string)record.Data[9],
       TextOutputForm.HorizontalAlign.HALeft);
 
     // GrNum
-    TextField(70, 0, 3, 1, (string)((object[])record.Data)[10]);
+    TextField(70, 0, 3, 1, (string)record.Data[10]);
 
     // NR_dokumentu
-    TextField(74, 0, 6, 1, (string)((object[])record.Data)[11],
+    TextField(74, 0, 6, 1, (string)record.Data[11],
       TextOutputForm.HorizontalAlign.HALeft);
   }
 

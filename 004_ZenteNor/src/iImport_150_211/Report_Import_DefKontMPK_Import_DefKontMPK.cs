@@ -39,17 +39,17 @@ namespace ZenteNor.iImport_150_211
 		{
 			// record.Data must be an object array of at least 11 strings in this column order; a
 			// non-string element fails the cast.
-			base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(12, 0, 10, 1, (string)((object[])record.Data)[3]);
-			base.TextField(23, 0, 2, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(26, 0, 16, 1, (string)((object[])record.Data)[5]);
-			base.TextField(43, 0, 16, 1, (string)((object[])record.Data)[6]);
-			base.TextField(60, 0, 6, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(67, 0, 4, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Center);
-			base.TextField(72, 0, 3, 1, (string)((object[])record.Data)[9]);
-			base.TextField(76, 0, 6, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(5, 0, 2, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(8, 0, 3, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(12, 0, 10, 1, (string)record.Data[3]);
+			base.TextField(23, 0, 2, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(26, 0, 16, 1, (string)record.Data[5]);
+			base.TextField(43, 0, 16, 1, (string)record.Data[6]);
+			base.TextField(60, 0, 6, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(67, 0, 4, 1, (string)record.Data[8], TextOutputForm.HorizontalAlign.Center);
+			base.TextField(72, 0, 3, 1, (string)record.Data[9]);
+			base.TextField(76, 0, 6, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Center);
 		}
 
 		public override void Read()

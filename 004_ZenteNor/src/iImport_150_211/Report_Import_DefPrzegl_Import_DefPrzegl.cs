@@ -26,7 +26,7 @@ public class Report_Import_DefPrzegl_Import_DefPrzegl: TextOutputForm {
     protected override void Generate(OutputRecord record) {
         // The record's data is ten strings in field order; every entry must already be a string,
         // or the cast fails.
-        object[] data = (object[])record.Data;
+        object[] data = record.Data;
         TextField(0, 0, 6, 1, (string)data[0]);
         TextField(7, 0, 10, 1, (string)data[1]);
         // Numeric fields are right-aligned in their four-character slots.

@@ -29,18 +29,18 @@ namespace ZenteNor.iImport_150_211
             // Each field is followed by one separator column: year 0 to 3, month 5 to 6, asset
             // class 8 to 10, and so on. Numeric fields are right-aligned and text fields use the
             // default alignment.
-            base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(8, 0, 3, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(12, 0, 10, 1, (string)((object[])record.Data)[3]);
-            base.TextField(23, 0, 2, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(26, 0, 3, 1, (string)((object[])record.Data)[5]);
-            base.TextField(30, 0, 15, 1, (string)((object[])record.Data)[6]);
-            base.TextField(46, 0, 3, 1, (string)((object[])record.Data)[7]);
-            base.TextField(50, 0, 15, 1, (string)((object[])record.Data)[8]);
-            base.TextField(66, 0, 4, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            base.TextField(71, 0, 3, 1, (string)((object[])record.Data)[10]);
-            base.TextField(75, 0, 6, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(5, 0, 2, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(8, 0, 3, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(12, 0, 10, 1, (string)record.Data[3]);
+            base.TextField(23, 0, 2, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(26, 0, 3, 1, (string)record.Data[5]);
+            base.TextField(30, 0, 15, 1, (string)record.Data[6]);
+            base.TextField(46, 0, 3, 1, (string)record.Data[7]);
+            base.TextField(50, 0, 15, 1, (string)record.Data[8]);
+            base.TextField(66, 0, 4, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(71, 0, 3, 1, (string)record.Data[10]);
+            base.TextField(75, 0, 6, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
         }
 
         /// <summary>

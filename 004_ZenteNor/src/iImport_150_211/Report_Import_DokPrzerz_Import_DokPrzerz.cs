@@ -37,102 +37,102 @@ namespace ZenteNor.iImport_150_211{
         protected override void Generate(OutputRecord record){
             // Some fields are centred, so their padding can fall on both sides. Read must tolerate
             // that when it parses them back.
-            this.TextField( 0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.CENTER);
+            this.TextField( 0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.CENTER);
 
-            this.TextField( 5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.CENTER);
+            this.TextField( 5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.CENTER);
 
-            this.TextField( 8, 0, 10, 1, (string)((object[])record.Data)[2]);
+            this.TextField( 8, 0, 10, 1, (string)record.Data[2]);
             
-            this.TextField(19, 0, 4, 1, (string)((object[])record.Data)[3], HorizontalAlign.CENTER);
+            this.TextField(19, 0, 4, 1, (string)record.Data[3], HorizontalAlign.CENTER);
             
-            this.TextField(24, 0, 3, 1, (string)((object[])record.Data)[4]);
+            this.TextField(24, 0, 3, 1, (string)record.Data[4]);
             
-            this.TextField(28, 0, 3, 1, (string)((object[])record.Data)[5]);
+            this.TextField(28, 0, 3, 1, (string)record.Data[5]);
 
-            this.TextField(32, 0, 6, 1, (string)((object[])record.Data)[6]);
+            this.TextField(32, 0, 6, 1, (string)record.Data[6]);
                         
-            this.TextField(39, 0, 4, 1, (string)((object[])record.Data)[7], HorizontalAlign.CENTER);
+            this.TextField(39, 0, 4, 1, (string)record.Data[7], HorizontalAlign.CENTER);
             
-            this.TextField(44, 0, 6, 1, (string)((object[])record.Data)[8], HorizontalAlign.CENTER);
+            this.TextField(44, 0, 6, 1, (string)record.Data[8], HorizontalAlign.CENTER);
             
-            this.TextField(51, 0, 3, 1, (string)((object[])record.Data)[9]);
+            this.TextField(51, 0, 3, 1, (string)record.Data[9]);
 
-            this.TextField(55, 0, 10, 1, (string)((object[])record.Data)[10]);
+            this.TextField(55, 0, 10, 1, (string)record.Data[10]);
 
-            this.TextField(66, 0, 10, 1, (string)((object[])record.Data)[11]);
+            this.TextField(66, 0, 10, 1, (string)record.Data[11]);
             
-            this.TextField(77, 0, 10, 1, (string)((object[])record.Data)[12]);
+            this.TextField(77, 0, 10, 1, (string)record.Data[12]);
             
-            this.TextField(88, 0, 3, 1, (string)((object[])record.Data)[13], HorizontalAlign.CENTER);
+            this.TextField(88, 0, 3, 1, (string)record.Data[13], HorizontalAlign.CENTER);
             
-            this.TextField(92, 0, 4, 1, (string)((object[])record.Data)[14]);
+            this.TextField(92, 0, 4, 1, (string)record.Data[14]);
             
             // The 40-wide name is the longest field before the description block. Longer text does
             // not fit in its columns.
-            this.TextField(97, 0, 40, 1, (string)((object[])record.Data)[15]);
+            this.TextField(97, 0, 40, 1, (string)record.Data[15]);
                         
-            this.TextField(138, 0, 3, 1, (string)((object[])record.Data)[16], HorizontalAlign.CENTER);
+            this.TextField(138, 0, 3, 1, (string)record.Data[16], HorizontalAlign.CENTER);
                         
-            this.TextField(142, 0, 7, 1, (string)((object[])record.Data)[17], HorizontalAlign.CENTER);
+            this.TextField(142, 0, 7, 1, (string)record.Data[17], HorizontalAlign.CENTER);
             
-            this.TextField(150, 0, 7, 1, (string)((object[])record.Data)[18], HorizontalAlign.CENTER);
+            this.TextField(150, 0, 7, 1, (string)record.Data[18], HorizontalAlign.CENTER);
 
-            this.TextField(158, 0, 19, 1, (string)((object[])record.Data)[19], HorizontalAlign.CENTER);
+            this.TextField(158, 0, 19, 1, (string)record.Data[19], HorizontalAlign.CENTER);
             
-            this.TextField(178, 0, 19, 1, (string)((object[])record.Data)[20], HorizontalAlign.CENTER);
+            this.TextField(178, 0, 19, 1, (string)record.Data[20], HorizontalAlign.CENTER);
 
             // Single-column flags occupy 198, 316, 318, 320 and 322. Each keeps its separator, so
             // they sit at every second column.
-            this.TextField(198, 0, 1, 1, (string)((object[])record.Data)[21]);
+            this.TextField(198, 0, 1, 1, (string)record.Data[21]);
             
-            this.TextField(200, 0, 20, 1, (string)((object[])record.Data)[22]);
+            this.TextField(200, 0, 20, 1, (string)record.Data[22]);
             
-            this.TextField(221, 0, 20, 1, (string)((object[])record.Data)[23]);
+            this.TextField(221, 0, 20, 1, (string)record.Data[23]);
             
-            this.TextField(242, 0, 3, 1, (string)((object[])record.Data)[24], HorizontalAlign.CENTER);
+            this.TextField(242, 0, 3, 1, (string)record.Data[24], HorizontalAlign.CENTER);
                         
-            this.TextField(246, 0, 10, 1, (string)((object[])record.Data)[25]);
+            this.TextField(246, 0, 10, 1, (string)record.Data[25]);
             
-            this.TextField(257, 0, 3, 1, (string)((object[])record.Data)[26], HorizontalAlign.CENTER);
+            this.TextField(257, 0, 3, 1, (string)record.Data[26], HorizontalAlign.CENTER);
                         
-            this.TextField(261, 0, 7, 1, (string)((object[])record.Data)[27], HorizontalAlign.CENTER);
+            this.TextField(261, 0, 7, 1, (string)record.Data[27], HorizontalAlign.CENTER);
             
-            this.TextField(269, 0, 7, 1, (string)((object[])record.Data)[28], HorizontalAlign.CENTER);
+            this.TextField(269, 0, 7, 1, (string)record.Data[28], HorizontalAlign.CENTER);
             
-            this.TextField(277, 0, 4, 1, (string)((object[])record.Data)[29], HorizontalAlign.CENTER);
+            this.TextField(277, 0, 4, 1, (string)record.Data[29], HorizontalAlign.CENTER);
                         
-            this.TextField(282, 0, 3, 1, (string)((object[])record.Data)[30]);
+            this.TextField(282, 0, 3, 1, (string)record.Data[30]);
 
-            this.TextField(286, 0, 3, 1, (string)((object[])record.Data)[31]);
+            this.TextField(286, 0, 3, 1, (string)record.Data[31]);
             
-            this.TextField(290, 0, 6, 1, (string)((object[])record.Data)[32], HorizontalAlign.CENTER);
+            this.TextField(290, 0, 6, 1, (string)record.Data[32], HorizontalAlign.CENTER);
             
-            this.TextField(297, 0, 10, 1, (string)((object[])record.Data)[33]);
+            this.TextField(297, 0, 10, 1, (string)record.Data[33]);
             
-            this.TextField(308, 0, 4, 1, (string)((object[])record.Data)[34], HorizontalAlign.CENTER);
+            this.TextField(308, 0, 4, 1, (string)record.Data[34], HorizontalAlign.CENTER);
             
-            this.TextField(313, 0, 2, 1, (string)((object[])record.Data)[35], HorizontalAlign.CENTER);
+            this.TextField(313, 0, 2, 1, (string)record.Data[35], HorizontalAlign.CENTER);
             
-            this.TextField(316, 0, 1, 1, (string)((object[])record.Data)[36]);
+            this.TextField(316, 0, 1, 1, (string)record.Data[36]);
             
-            this.TextField(318, 0, 1, 1, (string)((object[])record.Data)[37]);
+            this.TextField(318, 0, 1, 1, (string)record.Data[37]);
             
-            this.TextField(320, 0, 1, 1, (string)((object[])record.Data)[38]);
+            this.TextField(320, 0, 1, 1, (string)record.Data[38]);
             
-            this.TextField(322, 0, 1, 1, (string)((object[])record.Data)[39]);
+            this.TextField(322, 0, 1, 1, (string)record.Data[39]);
             
-            this.TextField(324, 0, 19, 1, (string)((object[])record.Data)[40], HorizontalAlign.CENTER);
+            this.TextField(324, 0, 19, 1, (string)record.Data[40], HorizontalAlign.CENTER);
             
-            this.TextField(344, 0, 19, 1, (string)((object[])record.Data)[41], HorizontalAlign.CENTER);
+            this.TextField(344, 0, 19, 1, (string)record.Data[41], HorizontalAlign.CENTER);
 
-            this.TextField(364, 0, 19, 1, (string)((object[])record.Data)[42], HorizontalAlign.CENTER);
+            this.TextField(364, 0, 19, 1, (string)record.Data[42], HorizontalAlign.CENTER);
             
             // Three 60-wide description blocks fill 384–443, 445–504 and 506–565.
-            this.TextField(384, 0, 60, 1, (string)((object[])record.Data)[43]);
+            this.TextField(384, 0, 60, 1, (string)record.Data[43]);
             
-            this.TextField(445, 0, 60, 1, (string)((object[])record.Data)[44]);
+            this.TextField(445, 0, 60, 1, (string)record.Data[44]);
             
-            this.TextField(506, 0, 60, 1, (string)((object[])record.Data)[45]);
+            this.TextField(506, 0, 60, 1, (string)record.Data[45]);
         }
 
         /// <summary>

@@ -54,62 +54,62 @@ namespace ZenteNor.iImport_150_211
         {
             // Each field starts one column after the previous one ends, leaving a single separator
             // column, so 0 with width 4 is followed by 5 with width 3, then 9, then 14.
-            this.TextField(0, 0, 4, 1, ((System.String)((object[])(record.Data))[0]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(5, 0, 3, 1, ((System.String)((object[])(record.Data))[1]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(9, 0, 4, 1, ((System.String)((object[])(record.Data))[2]));
-            this.TextField(14, 0, 10, 1, ((System.String)((object[])(record.Data))[3]));
-            this.TextField(25, 0, 40, 1, ((System.String)((object[])(record.Data))[4]));
-            this.TextField(66, 0, 3, 1, ((System.String)((object[])(record.Data))[5]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(70, 0, 7, 1, ((System.String)((object[])(record.Data))[6]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(78, 0, 7, 1, ((System.String)((object[])(record.Data))[7]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(86, 0, 60, 1, ((System.String)((object[])(record.Data))[8]));
-            this.TextField(147, 0, 60, 1, ((System.String)((object[])(record.Data))[9]));
-            this.TextField(208, 0, 60, 1, ((System.String)((object[])(record.Data))[10]));
-            this.TextField(269, 0, 7, 1, ((System.String)((object[])(record.Data))[11]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(277, 0, 60, 1, ((System.String)((object[])(record.Data))[12]));
-            this.TextField(338, 0, 60, 1, ((System.String)((object[])(record.Data))[13]));
-            this.TextField(399, 0, 60, 1, ((System.String)((object[])(record.Data))[14]));
-            this.TextField(460, 0, 60, 1, ((System.String)((object[])(record.Data))[15]));
-            this.TextField(521, 0, 60, 1, ((System.String)((object[])(record.Data))[16]));
-            this.TextField(582, 0, 10, 1, ((System.String)((object[])(record.Data))[17]));
-            this.TextField(593, 0, 10, 1, ((System.String)((object[])(record.Data))[18]));
+            this.TextField(0, 0, 4, 1, ((System.String)record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(5, 0, 3, 1, ((System.String)record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(9, 0, 4, 1, ((System.String)record.Data[2]));
+            this.TextField(14, 0, 10, 1, ((System.String)record.Data[3]));
+            this.TextField(25, 0, 40, 1, ((System.String)record.Data[4]));
+            this.TextField(66, 0, 3, 1, ((System.String)record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(70, 0, 7, 1, ((System.String)record.Data[6]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(78, 0, 7, 1, ((System.String)record.Data[7]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(86, 0, 60, 1, ((System.String)record.Data[8]));
+            this.TextField(147, 0, 60, 1, ((System.String)record.Data[9]));
+            this.TextField(208, 0, 60, 1, ((System.String)record.Data[10]));
+            this.TextField(269, 0, 7, 1, ((System.String)record.Data[11]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(277, 0, 60, 1, ((System.String)record.Data[12]));
+            this.TextField(338, 0, 60, 1, ((System.String)record.Data[13]));
+            this.TextField(399, 0, 60, 1, ((System.String)record.Data[14]));
+            this.TextField(460, 0, 60, 1, ((System.String)record.Data[15]));
+            this.TextField(521, 0, 60, 1, ((System.String)record.Data[16]));
+            this.TextField(582, 0, 10, 1, ((System.String)record.Data[17]));
+            this.TextField(593, 0, 10, 1, ((System.String)record.Data[18]));
             // The five value fields are 15 columns each, right-aligned, at 604, 620, 636, 652 and
             // 668, each start being 16 past the previous one.
-            this.TextField(604, 0, 15, 1, ((System.String)((object[])(record.Data))[19]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(620, 0, 15, 1, ((System.String)((object[])(record.Data))[20]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(636, 0, 15, 1, ((System.String)((object[])(record.Data))[21]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(652, 0, 15, 1, ((System.String)((object[])(record.Data))[22]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(668, 0, 15, 1, ((System.String)((object[])(record.Data))[23]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(604, 0, 15, 1, ((System.String)record.Data[19]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(620, 0, 15, 1, ((System.String)record.Data[20]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(636, 0, 15, 1, ((System.String)record.Data[21]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(652, 0, 15, 1, ((System.String)record.Data[22]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(668, 0, 15, 1, ((System.String)record.Data[23]), TextOutputForm.HorizontalAlign.Right);
             // Area, volume and capacity take 12 columns each, right-aligned, at 684, 697 and 710.
-            this.TextField(684, 0, 12, 1, ((System.String)((object[])(record.Data))[24]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(697, 0, 12, 1, ((System.String)((object[])(record.Data))[25]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(710, 0, 12, 1, ((System.String)((object[])(record.Data))[26]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(684, 0, 12, 1, ((System.String)record.Data[24]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(697, 0, 12, 1, ((System.String)record.Data[25]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(710, 0, 12, 1, ((System.String)record.Data[26]), TextOutputForm.HorizontalAlign.Right);
             // The eleven yes/no flags are one column wide and sit two apart, from 723 to 743, with
             // a blank column between each pair.
-            this.TextField(723, 0, 1, 1, ((System.String)((object[])(record.Data))[27]));
-            this.TextField(725, 0, 1, 1, ((System.String)((object[])(record.Data))[28]));
-            this.TextField(727, 0, 1, 1, ((System.String)((object[])(record.Data))[29]));
-            this.TextField(729, 0, 1, 1, ((System.String)((object[])(record.Data))[30]));
-            this.TextField(731, 0, 1, 1, ((System.String)((object[])(record.Data))[31]));
-            this.TextField(733, 0, 1, 1, ((System.String)((object[])(record.Data))[32]));
-            this.TextField(735, 0, 1, 1, ((System.String)((object[])(record.Data))[33]));
-            this.TextField(737, 0, 1, 1, ((System.String)((object[])(record.Data))[34]));
-            this.TextField(739, 0, 1, 1, ((System.String)((object[])(record.Data))[35]));
-            this.TextField(741, 0, 1, 1, ((System.String)((object[])(record.Data))[36]));
-            this.TextField(743, 0, 1, 1, ((System.String)((object[])(record.Data))[37]));
+            this.TextField(723, 0, 1, 1, ((System.String)record.Data[27]));
+            this.TextField(725, 0, 1, 1, ((System.String)record.Data[28]));
+            this.TextField(727, 0, 1, 1, ((System.String)record.Data[29]));
+            this.TextField(729, 0, 1, 1, ((System.String)record.Data[30]));
+            this.TextField(731, 0, 1, 1, ((System.String)record.Data[31]));
+            this.TextField(733, 0, 1, 1, ((System.String)record.Data[32]));
+            this.TextField(735, 0, 1, 1, ((System.String)record.Data[33]));
+            this.TextField(737, 0, 1, 1, ((System.String)record.Data[34]));
+            this.TextField(739, 0, 1, 1, ((System.String)record.Data[35]));
+            this.TextField(741, 0, 1, 1, ((System.String)record.Data[36]));
+            this.TextField(743, 0, 1, 1, ((System.String)record.Data[37]));
             // Year and month pairs follow as width 4 then 2: planned at 745 and 750, actual at 753
             // and 758, production at 761 and 766.
-            this.TextField(745, 0, 4, 1, ((System.String)((object[])(record.Data))[38]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(750, 0, 2, 1, ((System.String)((object[])(record.Data))[39]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(753, 0, 4, 1, ((System.String)((object[])(record.Data))[40]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(758, 0, 2, 1, ((System.String)((object[])(record.Data))[41]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(761, 0, 4, 1, ((System.String)((object[])(record.Data))[42]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(766, 0, 2, 1, ((System.String)((object[])(record.Data))[43]), TextOutputForm.HorizontalAlign.Right);
-            this.TextField(769, 0, 3, 1, ((System.String)((object[])(record.Data))[44]));
-            this.TextField(773, 0, 6, 1, ((System.String)((object[])(record.Data))[45]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(745, 0, 4, 1, ((System.String)record.Data[38]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(750, 0, 2, 1, ((System.String)record.Data[39]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(753, 0, 4, 1, ((System.String)record.Data[40]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(758, 0, 2, 1, ((System.String)record.Data[41]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(761, 0, 4, 1, ((System.String)record.Data[42]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(766, 0, 2, 1, ((System.String)record.Data[43]), TextOutputForm.HorizontalAlign.Right);
+            this.TextField(769, 0, 3, 1, ((System.String)record.Data[44]));
+            this.TextField(773, 0, 6, 1, ((System.String)record.Data[45]), TextOutputForm.HorizontalAlign.Right);
             // The notes field alone takes 240 columns and ends the line at 1020; widening it means
             // widening GetSize too.
-            this.TextField(780, 0, 240, 1, ((System.String)((object[])(record.Data))[46]));
+            this.TextField(780, 0, 240, 1, ((System.String)record.Data[46]));
         }
         
         /// <summary>

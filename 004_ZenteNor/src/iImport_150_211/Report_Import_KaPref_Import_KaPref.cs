@@ -37,31 +37,31 @@ namespace ZenteNor.iImport_150_211
 			// Each field is followed by a one-column gap, for example year 0-3, gap 4, class 5-7.
 			// Columns here must match those in Read, or imported values shift into neighbouring
 			// fields.
-			TextField(0,0,4,1,(String)((object[])record.Data)[0],HorizontalAlign.Right);
-			TextField(5,0,3,1,(String)((object[])record.Data)[1],HorizontalAlign.Right);
-			TextField(9,0,10,1,(String)((object[])record.Data)[2]);
-			TextField(20,0,4,1,(String)((object[])record.Data)[3],HorizontalAlign.Right);
-			TextField(25,0,2,1,(String)((object[])record.Data)[4],HorizontalAlign.Right);
-			TextField(28,0,6,1,(String)((object[])record.Data)[5],HorizontalAlign.Right);
-			TextField(35,0,6,1,(String)((object[])record.Data)[6],HorizontalAlign.Right);
-			TextField(42,0,15,1,(String)((object[])record.Data)[7],HorizontalAlign.Right);
-			TextField(58,0,15,1,(String)((object[])record.Data)[8],HorizontalAlign.Right);
-			TextField(74,0,1,1,(String)((object[])record.Data)[9]);
-			TextField(76,0,3,1,(String)((object[])record.Data)[10]);
-			TextField(80,0,4,1,(String)((object[])record.Data)[11],HorizontalAlign.Right);
-			TextField(85,0,3,1,(String)((object[])record.Data)[12]);
-			TextField(89,0,6,1,(String)((object[])record.Data)[13],HorizontalAlign.Right);
-			TextField(96,0,5,1,(String)((object[])record.Data)[14]);
-			TextField(102,0,5,1,(String)((object[])record.Data)[15]);
-			TextField(108,0,5,1,(String)((object[])record.Data)[16]);
-			TextField(114,0,14,1,(String)((object[])record.Data)[17],HorizontalAlign.Right);
-			TextField(129,0,14,1,(String)((object[])record.Data)[18],HorizontalAlign.Right);
-			TextField(144,0,14,1,(String)((object[])record.Data)[19],HorizontalAlign.Right);
-			TextField(159,0,60,1,(String)((object[])record.Data)[20]);
-			TextField(220,0,4,1,(String)((object[])record.Data)[21],HorizontalAlign.Right);
-			TextField(225,0,2,1,(String)((object[])record.Data)[22],HorizontalAlign.Right);
-			TextField(228,0,6,1,(String)((object[])record.Data)[23],HorizontalAlign.Right);
-			TextField(235,0,6,1,(String)((object[])record.Data)[24],HorizontalAlign.Right);
+			TextField(0,0,4,1,(String)record.Data[0],HorizontalAlign.Right);
+			TextField(5,0,3,1,(String)record.Data[1],HorizontalAlign.Right);
+			TextField(9,0,10,1,(String)record.Data[2]);
+			TextField(20,0,4,1,(String)record.Data[3],HorizontalAlign.Right);
+			TextField(25,0,2,1,(String)record.Data[4],HorizontalAlign.Right);
+			TextField(28,0,6,1,(String)record.Data[5],HorizontalAlign.Right);
+			TextField(35,0,6,1,(String)record.Data[6],HorizontalAlign.Right);
+			TextField(42,0,15,1,(String)record.Data[7],HorizontalAlign.Right);
+			TextField(58,0,15,1,(String)record.Data[8],HorizontalAlign.Right);
+			TextField(74,0,1,1,(String)record.Data[9]);
+			TextField(76,0,3,1,(String)record.Data[10]);
+			TextField(80,0,4,1,(String)record.Data[11],HorizontalAlign.Right);
+			TextField(85,0,3,1,(String)record.Data[12]);
+			TextField(89,0,6,1,(String)record.Data[13],HorizontalAlign.Right);
+			TextField(96,0,5,1,(String)record.Data[14]);
+			TextField(102,0,5,1,(String)record.Data[15]);
+			TextField(108,0,5,1,(String)record.Data[16]);
+			TextField(114,0,14,1,(String)record.Data[17],HorizontalAlign.Right);
+			TextField(129,0,14,1,(String)record.Data[18],HorizontalAlign.Right);
+			TextField(144,0,14,1,(String)record.Data[19],HorizontalAlign.Right);
+			TextField(159,0,60,1,(String)record.Data[20]);
+			TextField(220,0,4,1,(String)record.Data[21],HorizontalAlign.Right);
+			TextField(225,0,2,1,(String)record.Data[22],HorizontalAlign.Right);
+			TextField(228,0,6,1,(String)record.Data[23],HorizontalAlign.Right);
+			TextField(235,0,6,1,(String)record.Data[24],HorizontalAlign.Right);
         }
 
         /// <summary>

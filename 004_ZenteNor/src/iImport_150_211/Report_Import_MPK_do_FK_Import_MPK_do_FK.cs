@@ -49,7 +49,7 @@ namespace ZenteNor.iImport_150_211
         {
             // Each data element must be a string in this fixed order, 0 to 9. Any other type makes
             // the cast throw.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 4, 1, (String)data[0], HorizontalAlign.ha_centre); //RokS.Rok_String
             TextField(5, 0, 3, 1, (String)data[1]); //MPK
             // Columns 8 to 21 are left blank between the MPK and GRZdarzI fields.

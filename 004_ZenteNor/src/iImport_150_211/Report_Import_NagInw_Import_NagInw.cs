@@ -35,43 +35,43 @@ namespace ZenteNor.iImport_150_211
 		{
            // Record.Data is expected to be an object array of at least 31 strings, in the order of
            // the columns below. A shorter array or a non-string element throws here.
-           TextField(0, 0, 4, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
+           TextField(0, 0, 4, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
             // Each field leaves one separator column before the next. The year takes 0 to 3, the
             // gap is column 4, and the month starts at 5.
-            TextField(5, 0, 2, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
+            TextField(5, 0, 2, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
             // Only year, month and the blank-line count at 612 are right-aligned. All other fields
             // use the default alignment.
-            TextField(8, 0, 6, 1, (string)(((object[])record.Data)[2]));
-            TextField(15, 0, 6, 1, (string)(((object[])record.Data)[3]));
-            TextField(22, 0, 30, 1, (string)(((object[])record.Data)[4]));
-            TextField(53, 0, 60, 1, (string)(((object[])record.Data)[5]));
-            TextField(114, 0, 60, 1, (string)(((object[])record.Data)[6]));
-            TextField(175, 0, 10, 1, (string)(((object[])record.Data)[7]));
-            TextField(186, 0, 10, 1, (string)(((object[])record.Data)[8]));
-            TextField(197, 0, 10, 1, (string)(((object[])record.Data)[9]));
-            TextField(208, 0, 10, 1, (string)(((object[])record.Data)[10]));
-            TextField(219, 0, 8, 1, (string)(((object[])record.Data)[11]));
-            TextField(228, 0, 8, 1, (string)(((object[])record.Data)[12]));
-            TextField(237, 0, 30, 1, (string)(((object[])record.Data)[13]));
-            TextField(268, 0, 1, 1, (string)(((object[])record.Data)[14]));
-            TextField(270, 0, 30, 1, (string)(((object[])record.Data)[15]));
-            TextField(301, 0, 30, 1, (string)(((object[])record.Data)[16]));
-            TextField(332, 0, 30, 1, (string)(((object[])record.Data)[17]));
-            TextField(363, 0, 30, 1, (string)(((object[])record.Data)[18]));
-            TextField(394, 0, 30, 1, (string)(((object[])record.Data)[19]));
-            TextField(425, 0, 30, 1, (string)(((object[])record.Data)[20]));
-            TextField(456, 0, 30, 1, (string)(((object[])record.Data)[21]));
-            TextField(487, 0, 30, 1, (string)(((object[])record.Data)[22]));
-            TextField(518, 0, 30, 1, (string)(((object[])record.Data)[23]));
-            TextField(549, 0, 60, 1, (string)(((object[])record.Data)[24]));
+            TextField(8, 0, 6, 1, (string)(record.Data[2]));
+            TextField(15, 0, 6, 1, (string)(record.Data[3]));
+            TextField(22, 0, 30, 1, (string)(record.Data[4]));
+            TextField(53, 0, 60, 1, (string)(record.Data[5]));
+            TextField(114, 0, 60, 1, (string)(record.Data[6]));
+            TextField(175, 0, 10, 1, (string)(record.Data[7]));
+            TextField(186, 0, 10, 1, (string)(record.Data[8]));
+            TextField(197, 0, 10, 1, (string)(record.Data[9]));
+            TextField(208, 0, 10, 1, (string)(record.Data[10]));
+            TextField(219, 0, 8, 1, (string)(record.Data[11]));
+            TextField(228, 0, 8, 1, (string)(record.Data[12]));
+            TextField(237, 0, 30, 1, (string)(record.Data[13]));
+            TextField(268, 0, 1, 1, (string)(record.Data[14]));
+            TextField(270, 0, 30, 1, (string)(record.Data[15]));
+            TextField(301, 0, 30, 1, (string)(record.Data[16]));
+            TextField(332, 0, 30, 1, (string)(record.Data[17]));
+            TextField(363, 0, 30, 1, (string)(record.Data[18]));
+            TextField(394, 0, 30, 1, (string)(record.Data[19]));
+            TextField(425, 0, 30, 1, (string)(record.Data[20]));
+            TextField(456, 0, 30, 1, (string)(record.Data[21]));
+            TextField(487, 0, 30, 1, (string)(record.Data[22]));
+            TextField(518, 0, 30, 1, (string)(record.Data[23]));
+            TextField(549, 0, 60, 1, (string)(record.Data[24]));
             // Single-character fields from here on sit at every second column (610, 615, 617, 619,
             // 621), with the same one-column gap.
-            TextField(610, 0, 1, 1, (string)(((object[])record.Data)[25]));
-            TextField(612, 0, 2, 1, (string)(((object[])record.Data)[26]), TextOutputForm.HorizontalAlign.Right);
-            TextField(615, 0, 1, 1, (string)(((object[])record.Data)[27]));
-            TextField(617, 0, 1, 1, (string)(((object[])record.Data)[28]));
-            TextField(619, 0, 1, 1, (string)(((object[])record.Data)[29]));
-            TextField(621, 0, 1, 1, (string)(((object[])record.Data)[30]));
+            TextField(610, 0, 1, 1, (string)(record.Data[25]));
+            TextField(612, 0, 2, 1, (string)(record.Data[26]), TextOutputForm.HorizontalAlign.Right);
+            TextField(615, 0, 1, 1, (string)(record.Data[27]));
+            TextField(617, 0, 1, 1, (string)(record.Data[28]));
+            TextField(619, 0, 1, 1, (string)(record.Data[29]));
+            TextField(621, 0, 1, 1, (string)(record.Data[30]));
 
 		}
 

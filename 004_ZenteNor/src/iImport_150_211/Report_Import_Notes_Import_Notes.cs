@@ -56,11 +56,11 @@ namespace ZenteNor.iImport_150_211
 			// The row is 107 columns: key in 0-19, index in 21-25, description in 27-106, with one
 			// blank column after the key and after the index. Read must use the same offsets and
 			// widths, or fields shift into each other.
-			TextField(0, 0, 20, 1, (string)(((object[])record.Data)[0]));
+			TextField(0, 0, 20, 1, (string)(record.Data[0]));
 			// The index is right-aligned, so a short value such as "7" fills columns 25 and leaves
 			// 21-24 blank.
-			TextField(21, 0, 5, 1, (string)(((object[])record.Data)[1]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(27, 0, 80, 1, (string)(((object[])record.Data)[2]));
+			TextField(21, 0, 5, 1, (string)(record.Data[1]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(27, 0, 80, 1, (string)(record.Data[2]));
 		}
 		
 		/// <summary>

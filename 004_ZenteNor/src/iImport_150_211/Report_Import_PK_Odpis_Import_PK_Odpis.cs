@@ -35,49 +35,49 @@ namespace ZenteNor.iImport_150_211
 			// Each element of record.Data is cast to string, so every field, amounts included,
 			// must already be formatted text in this exact index order. Fields are separated by
 			// one blank column: 0-3, gap at 4, then 5-6.
-			TextField(0,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-			TextField(5,0,2,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-			TextField(8,0,1,1,(string)((object[])record.Data)[2]);
-			TextField(10,0,1,1,(string)((object[])record.Data)[3]);
-			TextField(12,0,30,1,(string)((object[])record.Data)[4]);
-			TextField(43,0,3,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
-			TextField(47,0,7,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
-			TextField(55,0,6,1,(string)((object[])record.Data)[7]);
-			TextField(62,0,10,1,(string)((object[])record.Data)[8]);
+			TextField(0,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+			TextField(5,0,2,1,(string)record.Data[1],HorizontalAlign.Right);
+			TextField(8,0,1,1,(string)record.Data[2]);
+			TextField(10,0,1,1,(string)record.Data[3]);
+			TextField(12,0,30,1,(string)record.Data[4]);
+			TextField(43,0,3,1,(string)record.Data[5],HorizontalAlign.Right);
+			TextField(47,0,7,1,(string)record.Data[6],HorizontalAlign.Right);
+			TextField(55,0,6,1,(string)record.Data[7]);
+			TextField(62,0,10,1,(string)record.Data[8]);
 			// The nine 15-wide amount columns are right-aligned, so their digits line up at the
 			// field's right edge.
-			TextField(73,0,15,1,(string)((object[])record.Data)[9],HorizontalAlign.Right);
-			TextField(89,0,15,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
-			TextField(105,0,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
-			TextField(121,0,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
-			TextField(137,0,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
-			TextField(153,0,15,1,(string)((object[])record.Data)[14],HorizontalAlign.Right);
-			TextField(169,0,15,1,(string)((object[])record.Data)[15],HorizontalAlign.Right);
-			TextField(185,0,15,1,(string)((object[])record.Data)[16],HorizontalAlign.Right);
-			TextField(201,0,15,1,(string)((object[])record.Data)[17],HorizontalAlign.Right);
-			TextField(217,0,15,1,(string)((object[])record.Data)[18],HorizontalAlign.Right);
-			TextField(233,0,1,1,(string)((object[])record.Data)[19]);
+			TextField(73,0,15,1,(string)record.Data[9],HorizontalAlign.Right);
+			TextField(89,0,15,1,(string)record.Data[10],HorizontalAlign.Right);
+			TextField(105,0,15,1,(string)record.Data[11],HorizontalAlign.Right);
+			TextField(121,0,15,1,(string)record.Data[12],HorizontalAlign.Right);
+			TextField(137,0,15,1,(string)record.Data[13],HorizontalAlign.Right);
+			TextField(153,0,15,1,(string)record.Data[14],HorizontalAlign.Right);
+			TextField(169,0,15,1,(string)record.Data[15],HorizontalAlign.Right);
+			TextField(185,0,15,1,(string)record.Data[16],HorizontalAlign.Right);
+			TextField(201,0,15,1,(string)record.Data[17],HorizontalAlign.Right);
+			TextField(217,0,15,1,(string)record.Data[18],HorizontalAlign.Right);
+			TextField(233,0,1,1,(string)record.Data[19]);
 			// This field ends at 237 and the next starts at 252, leaving columns 238-251 blank.
 			// The same 14-column gap follows 252 and 269.
-			TextField(235,0,3,1,(string)((object[])record.Data)[20]);
-			TextField(252,0,3,1,(string)((object[])record.Data)[21]);
-			TextField(269,0,3,1,(string)((object[])record.Data)[22]);
-			TextField(286,0,3,1,(string)((object[])record.Data)[23]);
+			TextField(235,0,3,1,(string)record.Data[20]);
+			TextField(252,0,3,1,(string)record.Data[21]);
+			TextField(269,0,3,1,(string)record.Data[22]);
+			TextField(286,0,3,1,(string)record.Data[23]);
 			// The group and event pairs alternate a 3-wide group at 286, 306 and 326 with a
 			// 15-wide event at 290, 310 and 330.
-			TextField(290,0,15,1,(string)((object[])record.Data)[24]);
-			TextField(306,0,3,1,(string)((object[])record.Data)[25]);
-			TextField(310,0,15,1,(string)((object[])record.Data)[26]);
-			TextField(326,0,3,1,(string)((object[])record.Data)[27]);
-			TextField(330,0,15,1,(string)((object[])record.Data)[28]);
-			TextField(346,0,1,1,(string)((object[])record.Data)[29]);
-			TextField(348,0,1,1,(string)((object[])record.Data)[30]);
-			TextField(350,0,1,1,(string)((object[])record.Data)[31]);
-			TextField(352,0,2,1,(string)((object[])record.Data)[32],HorizontalAlign.Right);
-			TextField(355,0,15,1,(string)((object[])record.Data)[33]);
+			TextField(290,0,15,1,(string)record.Data[24]);
+			TextField(306,0,3,1,(string)record.Data[25]);
+			TextField(310,0,15,1,(string)record.Data[26]);
+			TextField(326,0,3,1,(string)record.Data[27]);
+			TextField(330,0,15,1,(string)record.Data[28]);
+			TextField(346,0,1,1,(string)record.Data[29]);
+			TextField(348,0,1,1,(string)record.Data[30]);
+			TextField(350,0,1,1,(string)record.Data[31]);
+			TextField(352,0,2,1,(string)record.Data[32],HorizontalAlign.Right);
+			TextField(355,0,15,1,(string)record.Data[33]);
 			// The comment is the last field, so a longer comment would need a larger line width in
 			// GetSize.
-			TextField(371,0,70,1,(string)((object[])record.Data)[34]);
+			TextField(371,0,70,1,(string)record.Data[34]);
 		}
 		public override void Read()
 		{

@@ -36,47 +36,47 @@ public class Report_Import_ParAmor_NOWY_Import_ParAmor_NOWY : TextOutputForm
 	{
 		// Each field is followed by one separator column, so the next start is start + width + 1,
 		// for example 0 + 4 + 1 = 5.
-		TextField(0, 0, 4, 1, (string) ((Object[]) record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-		TextField(5, 0, 4, 1, (string) ((Object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Center);
-		TextField(10, 0, 2, 1, (string) ((Object[]) record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-		TextField(13, 0, 2, 1, (string) ((Object[]) record.Data)[3], TextOutputForm.HorizontalAlign.Center);
-		TextField(16, 0, 1, 1, (string) ((Object[]) record.Data)[4]);
-		TextField(18, 0, 30, 1, (string) ((Object[]) record.Data)[5]);
-		TextField(49, 0, 1, 1, (string) ((Object[]) record.Data)[6]);
-		TextField(51, 0, 1, 1, (string) ((Object[]) record.Data)[7]);
-		TextField(53, 0, 1, 1, (string) ((Object[]) record.Data)[8]);
-		TextField(55, 0, 1, 1, (string) ((Object[]) record.Data)[9]);
-		TextField(57, 0, 1, 1, (string) ((Object[]) record.Data)[10]);
-		TextField(59, 0, 1, 1, (string) ((Object[]) record.Data)[11]);
-		TextField(61, 0, 1, 1, (string) ((Object[]) record.Data)[12]);
-		TextField(63, 0, 1, 1, (string) ((Object[]) record.Data)[13]);
-		TextField(65, 0, 1, 1, (string) ((Object[]) record.Data)[14]);
-		TextField(67, 0, 1, 1, (string) ((Object[]) record.Data)[15]);
-		TextField(69, 0, 1, 1, (string) ((Object[]) record.Data)[16]);
-		TextField(71, 0, 1, 1, (string) ((Object[]) record.Data)[17]);
+		TextField(0, 0, 4, 1, (string) record.Data[0], TextOutputForm.HorizontalAlign.Center);
+		TextField(5, 0, 4, 1, (string) record.Data[1], TextOutputForm.HorizontalAlign.Center);
+		TextField(10, 0, 2, 1, (string) record.Data[2], TextOutputForm.HorizontalAlign.Center);
+		TextField(13, 0, 2, 1, (string) record.Data[3], TextOutputForm.HorizontalAlign.Center);
+		TextField(16, 0, 1, 1, (string) record.Data[4]);
+		TextField(18, 0, 30, 1, (string) record.Data[5]);
+		TextField(49, 0, 1, 1, (string) record.Data[6]);
+		TextField(51, 0, 1, 1, (string) record.Data[7]);
+		TextField(53, 0, 1, 1, (string) record.Data[8]);
+		TextField(55, 0, 1, 1, (string) record.Data[9]);
+		TextField(57, 0, 1, 1, (string) record.Data[10]);
+		TextField(59, 0, 1, 1, (string) record.Data[11]);
+		TextField(61, 0, 1, 1, (string) record.Data[12]);
+		TextField(63, 0, 1, 1, (string) record.Data[13]);
+		TextField(65, 0, 1, 1, (string) record.Data[14]);
+		TextField(67, 0, 1, 1, (string) record.Data[15]);
+		TextField(69, 0, 1, 1, (string) record.Data[16]);
+		TextField(71, 0, 1, 1, (string) record.Data[17]);
 		// This seven-character field is centered like the other numeric-looking columns, so its
 		// text may carry leading spaces when read back.
-		TextField(73, 0, 7, 1, (string) ((Object[]) record.Data)[18], TextOutputForm.HorizontalAlign.Center);
-		TextField(81, 0, 1, 1, (string) ((Object[]) record.Data)[19]);
-		TextField(83, 0, 10, 1, (string) ((Object[]) record.Data)[20]);
-		TextField(94, 0, 1, 1, (string) ((Object[]) record.Data)[21]);
-		TextField(96, 0, 10, 1, (string) ((Object[]) record.Data)[22]);
-		TextField(107, 0, 10, 1, (string) ((Object[]) record.Data)[23]);
-		TextField(118, 0, 10, 1, (string) ((Object[]) record.Data)[24]);
-		TextField(129, 0, 8, 1, (string) ((Object[]) record.Data)[25], TextOutputForm.HorizontalAlign.Center);
-		TextField(138, 0, 3, 1, (string) ((Object[]) record.Data)[26], TextOutputForm.HorizontalAlign.Center);
-		TextField(142, 0, 5, 1, (string) ((Object[]) record.Data)[27], TextOutputForm.HorizontalAlign.Center);
-		TextField(148, 0, 5, 1, (string) ((Object[]) record.Data)[28], TextOutputForm.HorizontalAlign.Center);
-		TextField(154, 0, 5, 1, (string) ((Object[]) record.Data)[29], TextOutputForm.HorizontalAlign.Center);
-		TextField(160, 0, 1, 1, (string) ((Object[]) record.Data)[30]);
-		TextField(162, 0, 1, 1, (string) ((Object[]) record.Data)[31]);
-		TextField(164, 0, 10, 1, (string) ((Object[]) record.Data)[32]);
-		TextField(175, 0, 10, 1, (string) ((Object[]) record.Data)[33]);
-		TextField(186, 0, 20, 1, (string) ((Object[]) record.Data)[34]);
-		TextField(207, 0, 12, 1, (string) ((Object[]) record.Data)[35]);
-		TextField(220, 0, 10, 1, (string) ((Object[]) record.Data)[36]);
-		TextField(231, 0, 30, 1, (string) ((Object[]) record.Data)[37]);
-		TextField(262, 0, 1, 1, (string) ((Object[]) record.Data)[38]);
+		TextField(73, 0, 7, 1, (string) record.Data[18], TextOutputForm.HorizontalAlign.Center);
+		TextField(81, 0, 1, 1, (string) record.Data[19]);
+		TextField(83, 0, 10, 1, (string) record.Data[20]);
+		TextField(94, 0, 1, 1, (string) record.Data[21]);
+		TextField(96, 0, 10, 1, (string) record.Data[22]);
+		TextField(107, 0, 10, 1, (string) record.Data[23]);
+		TextField(118, 0, 10, 1, (string) record.Data[24]);
+		TextField(129, 0, 8, 1, (string) record.Data[25], TextOutputForm.HorizontalAlign.Center);
+		TextField(138, 0, 3, 1, (string) record.Data[26], TextOutputForm.HorizontalAlign.Center);
+		TextField(142, 0, 5, 1, (string) record.Data[27], TextOutputForm.HorizontalAlign.Center);
+		TextField(148, 0, 5, 1, (string) record.Data[28], TextOutputForm.HorizontalAlign.Center);
+		TextField(154, 0, 5, 1, (string) record.Data[29], TextOutputForm.HorizontalAlign.Center);
+		TextField(160, 0, 1, 1, (string) record.Data[30]);
+		TextField(162, 0, 1, 1, (string) record.Data[31]);
+		TextField(164, 0, 10, 1, (string) record.Data[32]);
+		TextField(175, 0, 10, 1, (string) record.Data[33]);
+		TextField(186, 0, 20, 1, (string) record.Data[34]);
+		TextField(207, 0, 12, 1, (string) record.Data[35]);
+		TextField(220, 0, 10, 1, (string) record.Data[36]);
+		TextField(231, 0, 30, 1, (string) record.Data[37]);
+		TextField(262, 0, 1, 1, (string) record.Data[38]);
 	}
 	
 	/// <summary>

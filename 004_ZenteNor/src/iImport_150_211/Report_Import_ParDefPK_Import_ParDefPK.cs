@@ -46,7 +46,7 @@ namespace ZenteNor.iImport_150_211
         {
             // The data array holds twelve strings in the order below. An entry that is not a
             // string fails the cast.
-            Object[] fieldData = (Object[])record.Data;
+            Object[] fieldData = record.Data;
 
             // Rok
             TextField(0, 0, 4, 1, (string)fieldData[0], HorizontalAlign.Right);

@@ -31,23 +31,23 @@ using KMPRuntime.Lang;
 		{
 			// record.Data must be an object array of at least 17 strings, in the same order that
 			// Read assigns the columns back.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(5, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-			TextField(10, 0, 30, 1, (string)((object[])record.Data)[2]);
-			TextField(41, 0, 30, 1, (string)((object[])record.Data)[3]);
-			TextField(72, 0, 1, 1, (string)((object[])record.Data)[4]);
-			TextField(74, 0, 4, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-			TextField(79, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
-			TextField(84, 0, 4, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
-			TextField(89, 0, 255, 1, (string)((object[])record.Data)[8]);
-			TextField(345, 0, 4, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
-			TextField(350, 0, 4, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right);
-			TextField(355, 0, 30, 1, (string)((object[])record.Data)[11]);
-			TextField(386, 0, 30, 1, (string)((object[])record.Data)[12]);
-			TextField(417, 0, 4, 1, (string)((object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
-			TextField(422, 0, 4, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
-			TextField(427, 0, 4, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
-			TextField(432, 0, 4, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(5, 0, 4, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+			TextField(10, 0, 30, 1, (string)record.Data[2]);
+			TextField(41, 0, 30, 1, (string)record.Data[3]);
+			TextField(72, 0, 1, 1, (string)record.Data[4]);
+			TextField(74, 0, 4, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+			TextField(79, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right);
+			TextField(84, 0, 4, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(89, 0, 255, 1, (string)record.Data[8]);
+			TextField(345, 0, 4, 1, (string)record.Data[9], TextOutputForm.HorizontalAlign.Right);
+			TextField(350, 0, 4, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right);
+			TextField(355, 0, 30, 1, (string)record.Data[11]);
+			TextField(386, 0, 30, 1, (string)record.Data[12]);
+			TextField(417, 0, 4, 1, (string)record.Data[13], TextOutputForm.HorizontalAlign.Right);
+			TextField(422, 0, 4, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(427, 0, 4, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.Right);
+			TextField(432, 0, 4, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -49,10 +49,10 @@ namespace ZenteNor.iImport_150_211
             // Record.Data must be an object[] holding four strings in this order: base code,
             // symbol, operator, description. Each field is followed by one blank column: 0–5,
             // 7–16, 18–27, 29–88.
-            TextField(0,0,6,1,(string)((object[])record.Data)[0]);
-            TextField(7,0,10,1,(string)((object[])record.Data)[1]);
-            TextField(18,0,10,1,(string)((object[])record.Data)[2]);
-            TextField(29,0,60,1,(string)((object[])record.Data)[3]);
+            TextField(0,0,6,1,(string)record.Data[0]);
+            TextField(7,0,10,1,(string)record.Data[1]);
+            TextField(18,0,10,1,(string)record.Data[2]);
+            TextField(29,0,60,1,(string)record.Data[3]);
         }
 
         /// <summary>

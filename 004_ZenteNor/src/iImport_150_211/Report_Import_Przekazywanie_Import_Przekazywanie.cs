@@ -35,24 +35,24 @@ namespace ZenteNor.iImport_150_211
             // Each field starts one column after the previous field ends, leaving a single blank
             // separator. For example, year fills columns 0–3, column 4 stays blank, and group
             // starts at 5.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		    TextField(5, 0, 3, 1, (string)((object[])record.Data)[1]);
-            TextField(9, 0, 6, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
- 		    TextField(16, 0, 1, 1, (string)((object[])record.Data)[3]);
- 		    TextField(18, 0, 1, 1, (string)((object[])record.Data)[4]);
- 		    TextField(20, 0, 1, 1, (string)((object[])record.Data)[5]);
- 		    TextField(22, 0, 1, 1, (string)((object[])record.Data)[6]);
- 		    TextField(24, 0, 1, 1, (string)((object[])record.Data)[7]);
- 		    TextField(26, 0, 3, 1, (string)((object[])record.Data)[8]);
-            TextField(30, 0, 3, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(34, 0, 7, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(42, 0, 3, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(46, 0, 10, 1, (string)((object[])record.Data)[12]);
-		    TextField(57, 0, 4, 1, (string)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		    TextField(62, 0, 2, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-		    TextField(65, 0, 70, 1, (string)((object[])record.Data)[15]);
-		    TextField(136, 0, 1, 1, (string)((object[])record.Data)[16]);
-		    TextField(138, 0, 1, 1, (string)((object[])record.Data)[17]);
+            TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+		    TextField(5, 0, 3, 1, (string)record.Data[1]);
+            TextField(9, 0, 6, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+ 		    TextField(16, 0, 1, 1, (string)record.Data[3]);
+ 		    TextField(18, 0, 1, 1, (string)record.Data[4]);
+ 		    TextField(20, 0, 1, 1, (string)record.Data[5]);
+ 		    TextField(22, 0, 1, 1, (string)record.Data[6]);
+ 		    TextField(24, 0, 1, 1, (string)record.Data[7]);
+ 		    TextField(26, 0, 3, 1, (string)record.Data[8]);
+            TextField(30, 0, 3, 1, (string)record.Data[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(34, 0, 7, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(42, 0, 3, 1, (string)record.Data[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(46, 0, 10, 1, (string)record.Data[12]);
+		    TextField(57, 0, 4, 1, (string)record.Data[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+		    TextField(62, 0, 2, 1, (string)record.Data[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+		    TextField(65, 0, 70, 1, (string)record.Data[15]);
+		    TextField(136, 0, 1, 1, (string)record.Data[16]);
+		    TextField(138, 0, 1, 1, (string)record.Data[17]);
 
         }
 

@@ -26,13 +26,13 @@ namespace ZenteNor.iImport_150_211
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-			TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-			TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-			TextField(43, 0, 6, 1, (string)((object[])record.Data)[3]);
-			TextField(50, 0, 3, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Center);
-			TextField(54, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Center);
-			TextField(58, 0, 60, 1, (string)((object[])record.Data)[6]);
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Center);
+			TextField(5, 0, 6, 1, (string)record.Data[1]);
+			TextField(12, 0, 30, 1, (string)record.Data[2]);
+			TextField(43, 0, 6, 1, (string)record.Data[3]);
+			TextField(50, 0, 3, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.Center);
+			TextField(54, 0, 3, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Center);
+			TextField(58, 0, 60, 1, (string)record.Data[6]);
 		}
 		/// <summary>
 		/// The offsets and widths must match Generate exactly, or the fields will be read from the

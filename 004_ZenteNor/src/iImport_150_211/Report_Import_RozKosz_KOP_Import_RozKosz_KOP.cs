@@ -35,7 +35,7 @@ namespace ZenteNor.iImport_150_211
     protected override void Generate(OutputRecord record) {
       // Every data element is cast to string, so each element must be a string or null. A boxed
       // number here throws InvalidCastException.
-      object[] data = (object[])record.Data;
+      object[] data = record.Data;
       TextField(0, 0, 4, 1, (string)data[0], HorizontalAlign.Center);
       TextField(5, 0, 2, 1, (string)data[1], HorizontalAlign.Center);
       TextField(8, 0, 3, 1, (string)data[2], HorizontalAlign.Center);

@@ -24,14 +24,14 @@ namespace ZenteNor.iImport_150_211 {
       /// </summary>
       protected override void Generate(KMPRuntime.Report.OutputRecord record) {
          // The numeric fields are right-aligned; text fields use the default alignment.
-         base.TextField(0,0,4,1,(string)((object[])record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-         base.TextField(5,0,7,1,(string)((object[])record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-         base.TextField(13,0,30,1,(string)((object[])record.Data)[2]);
-         base.TextField(44,0,6,1,(string)((object[])record.Data)[3]);
-         base.TextField(51,0,20,1,(string)((object[])record.Data)[4]);
-         base.TextField(72,0,30,1,(string)((object[])record.Data)[5]);
-         base.TextField(103,0,20,1,(string)((object[])record.Data)[6]);
-         base.TextField(124,0,15,1,(string)((object[])record.Data)[7]);
+         base.TextField(0,0,4,1,(string)record.Data[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+         base.TextField(5,0,7,1,(string)record.Data[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+         base.TextField(13,0,30,1,(string)record.Data[2]);
+         base.TextField(44,0,6,1,(string)record.Data[3]);
+         base.TextField(51,0,20,1,(string)record.Data[4]);
+         base.TextField(72,0,30,1,(string)record.Data[5]);
+         base.TextField(103,0,20,1,(string)record.Data[6]);
+         base.TextField(124,0,15,1,(string)record.Data[7]);
       }
  
       /// <summary>

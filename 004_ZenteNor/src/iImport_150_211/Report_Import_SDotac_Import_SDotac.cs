@@ -20,10 +20,10 @@ public class Report_Import_SDotac_Import_SDotac : KMPRuntime.Report.TextOutputFo
    /// a fixed column with one blank column between fields.
    /// </summary>
    protected override void Generate(KMPRuntime.Report.OutputRecord record){
-      TextField(0,0,4,1,(string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-      TextField(5,0,6,1,(string)((object[])record.Data)[1]);
-      TextField(12,0,30,1,(string)((object[])record.Data)[2]);
-      TextField(43,0,60,1,(string)((object[])record.Data)[3]);
+      TextField(0,0,4,1,(string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+      TextField(5,0,6,1,(string)record.Data[1]);
+      TextField(12,0,30,1,(string)record.Data[2]);
+      TextField(43,0,60,1,(string)record.Data[3]);
    }
 
 

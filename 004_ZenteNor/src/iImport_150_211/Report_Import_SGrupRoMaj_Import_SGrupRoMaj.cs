@@ -24,10 +24,10 @@ namespace ZenteNor.iImport_150_211 {
         }
         protected override void Generate(OutputRecord record) {
             // The record data is expected to hold four strings in field order.
-            base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            base.TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-            base.TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-            base.TextField(43, 0, 60, 1, (string)((object[])record.Data)[3]);
+            base.TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            base.TextField(5, 0, 6, 1, (string)record.Data[1]);
+            base.TextField(12, 0, 30, 1, (string)record.Data[2]);
+            base.TextField(43, 0, 60, 1, (string)record.Data[3]);
         }
         public override void Read() {
             // The year is assigned as read, without a field format.

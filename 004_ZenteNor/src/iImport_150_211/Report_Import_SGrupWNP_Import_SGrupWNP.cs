@@ -30,11 +30,11 @@ namespace ZenteNor.iImport_150_211 {
         /// description; each field leaves one blank column before the next.
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-            base.TextField(0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(5, 0, 6, 1, ((string)(((object[])(record.Data))[1])));
-            base.TextField(12, 0, 30, 1, ((string)(((object[])(record.Data))[2])));
-            base.TextField(43, 0, 3, 1, ((string)(((object[])(record.Data))[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(47, 0, 60, 1, ((string)(((object[])(record.Data))[4])));
+            base.TextField(0, 0, 4, 1, ((string)(record.Data[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(5, 0, 6, 1, ((string)(record.Data[1])));
+            base.TextField(12, 0, 30, 1, ((string)(record.Data[2])));
+            base.TextField(43, 0, 3, 1, ((string)(record.Data[3])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(47, 0, 60, 1, ((string)(record.Data[4])));
         }
 
         /// <summary>

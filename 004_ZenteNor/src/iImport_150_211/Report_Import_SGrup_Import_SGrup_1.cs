@@ -29,9 +29,9 @@ namespace ZenteNor.iImport_150_211
         {
             // Record data must be an object array of at least three strings in year, code,
             // description order; other types fail the casts.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(5, 0, 1, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(7, 0, 60, 1, (string)((object[])record.Data)[2]);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(5, 0, 1, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(7, 0, 60, 1, (string)record.Data[2]);
         }
         public override void Read()
         {

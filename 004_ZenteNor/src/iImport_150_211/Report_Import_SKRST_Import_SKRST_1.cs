@@ -30,11 +30,11 @@ namespace ZenteNor.iImport_150_211
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-          TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-          TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-          TextField(9, 0, 60, 1, (string)((object[])record.Data)[2]);
-          TextField(70, 0, 60, 1, (string)((object[])record.Data)[3]);
-          TextField(131, 0, 1, 1, (string)((object[])record.Data)[4]);
+          TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+          TextField(5, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
+          TextField(9, 0, 60, 1, (string)record.Data[2]);
+          TextField(70, 0, 60, 1, (string)record.Data[3]);
+          TextField(131, 0, 1, 1, (string)record.Data[4]);
         }
 
         /// <summary>

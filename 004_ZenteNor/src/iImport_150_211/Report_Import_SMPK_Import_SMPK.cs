@@ -38,7 +38,7 @@ namespace ZenteNor.iImport_150_211
 
 		protected override void Generate(OutputRecord record)
 		{
-			object[] data = (object[])record.Data;
+			object[] data = record.Data;
 			TextField(0, 0, 4, 1, (string)data[0], TextOutputForm.HorizontalAlign.LEFT);
 			TextField(5, 0, 3, 1, (string)data[1]);
 			// Columns 8 to 21 are left blank, so the name starts at column 22 and runs to column

@@ -32,12 +32,12 @@ public class Report_Import_SMod_Import_SMod : TextOutputForm
 	/// </summary>
 	protected override void  Generate(OutputRecord record)
 	{
-		TextField(0, 0, 4, 1, (string) ((Object[]) record.Data)[0], TextOutputForm.HorizontalAlign.Center);
-		TextField(5, 0, 3, 1, (string) ((Object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Center);
-		TextField(9, 0, 7, 1, (string) ((Object[]) record.Data)[2], TextOutputForm.HorizontalAlign.Center);
-		TextField(17, 0, 7, 1, (string) ((Object[]) record.Data)[3], TextOutputForm.HorizontalAlign.Center);
-		TextField(25, 0, 30, 1, (string) ((Object[]) record.Data)[4]);
-		TextField(56, 0, 60, 1, (string) ((Object[]) record.Data)[5]);
+		TextField(0, 0, 4, 1, (string) record.Data[0], TextOutputForm.HorizontalAlign.Center);
+		TextField(5, 0, 3, 1, (string) record.Data[1], TextOutputForm.HorizontalAlign.Center);
+		TextField(9, 0, 7, 1, (string) record.Data[2], TextOutputForm.HorizontalAlign.Center);
+		TextField(17, 0, 7, 1, (string) record.Data[3], TextOutputForm.HorizontalAlign.Center);
+		TextField(25, 0, 30, 1, (string) record.Data[4]);
+		TextField(56, 0, 60, 1, (string) record.Data[5]);
 	}
 	
 	public override void Read()

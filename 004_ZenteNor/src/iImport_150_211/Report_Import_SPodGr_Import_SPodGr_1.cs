@@ -20,9 +20,9 @@ namespace ZenteNor.iImport_150_211 {
     /// Data must be an object array holding three strings in year, code, name order.
     /// </summary>
     protected override void Generate(OutputRecord record) {
-      this.TextField(0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.hRight);
-      this.TextField(5, 0, 2, 1, ((string)(((object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.hRight);
-      this.TextField(8, 0, 60, 1, ((string)(((object[])(record.Data))[2])));
+      this.TextField(0, 0, 4, 1, ((string)(record.Data[0])), TextOutputForm.HorizontalAlign.hRight);
+      this.TextField(5, 0, 2, 1, ((string)(record.Data[1])), TextOutputForm.HorizontalAlign.hRight);
+      this.TextField(8, 0, 60, 1, ((string)(record.Data[2])));
     }
     /// <summary>
     /// Needs the parent constructor; the parameterless one leaves parent null.

@@ -30,11 +30,11 @@ using ZenteNor;
         }
         protected override void Generate(OutputRecord record) {
             // Each field leaves one blank separator column, e.g. year 0–3, code starts at 5.
-            TextField(0,0,4,1,((string)(((Object[])record.Data)[0])),HorizontalAlign.LEFT);
-            TextField(5,0,6,1,((string)(((Object[])record.Data)[1])));
-            TextField(12,0,30,1,((string)(((Object[])record.Data)[2])));
-            TextField(43,0,6,1,((string)(((Object[])record.Data)[3])));
-            TextField(50,0,60,1,((string)(((Object[])record.Data)[4])));
+            TextField(0,0,4,1,((string)(record.Data[0])),HorizontalAlign.LEFT);
+            TextField(5,0,6,1,((string)(record.Data[1])));
+            TextField(12,0,30,1,((string)(record.Data[2])));
+            TextField(43,0,6,1,((string)(record.Data[3])));
+            TextField(50,0,60,1,((string)(record.Data[4])));
         }
         /// <summary>
         /// Year is assigned as raw text; the other fields are parsed with their table formats.

@@ -34,10 +34,10 @@ namespace ZenteNor.iImport_150_211{
     /// blank separator between them.
     /// </summary>
     protected override void Generate(OutputRecord record) {
-      TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-      TextField(5, 0, 6, 1, (string)((object[])record.Data)[1]);
-      TextField(12, 0, 30, 1, (string)((object[])record.Data)[2]);
-      TextField(43, 0, 60, 1, (string)((object[])record.Data)[3]);
+      TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+      TextField(5, 0, 6, 1, (string)record.Data[1]);
+      TextField(12, 0, 30, 1, (string)record.Data[2]);
+      TextField(43, 0, 60, 1, (string)record.Data[3]);
     }
 
     /// <summary>

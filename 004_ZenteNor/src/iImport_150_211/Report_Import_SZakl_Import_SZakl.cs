@@ -38,7 +38,7 @@ namespace ZenteNor.iImport_150_211
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             // Fields are separated by one blank column: each start equals the previous start plus
             // its width plus one. For example, the year ends at 4, the code starts at 5 and ends
             // at 8, and the name starts at 9. The numeric fields are right-aligned and the text

@@ -27,22 +27,22 @@ namespace ZenteNor.iImport_150_211
 		{
 			// Each field is followed by one blank separator column: the year takes columns 0-3, so
 			// the code starts at 5.
-			TextField(0, 0, 4, 1,(string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.CENTER);
-			TextField(5, 0, 3, 1,(string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.CENTER);
-			TextField(9, 0, 10, 1,(string)((object[])record.Data)[2]);
-			TextField(20, 0, 2, 1,(string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.CENTER);
-			TextField(23, 0, 1, 1,(string)((object[])record.Data)[4]);
-			TextField(25, 0, 1, 1,(string)((object[])record.Data)[5]);
-			TextField(27, 0, 1, 1,(string)((object[])record.Data)[6]);
-			TextField(29, 0, 1, 1,(string)((object[])record.Data)[7]);
-			TextField(31, 0, 1, 1,(string)((object[])record.Data)[8]);
-			TextField(33, 0, 1, 1,(string)((object[])record.Data)[9]);
-			TextField(35, 0, 1, 1,(string)((object[])record.Data)[10]);
-			TextField(37, 0, 1, 1,(string)((object[])record.Data)[11]);
-			TextField(39, 0, 1, 1,(string)((object[])record.Data)[12]);
-			TextField(41, 0, 1, 1,(string)((object[])record.Data)[13]);
-			TextField(43, 0, 1, 1,(string)((object[])record.Data)[14]);
-			TextField(45, 0, 1, 1,(string)((object[])record.Data)[15]);
+			TextField(0, 0, 4, 1,(string)record.Data[0], TextOutputForm.HorizontalAlign.CENTER);
+			TextField(5, 0, 3, 1,(string)record.Data[1], TextOutputForm.HorizontalAlign.CENTER);
+			TextField(9, 0, 10, 1,(string)record.Data[2]);
+			TextField(20, 0, 2, 1,(string)record.Data[3], TextOutputForm.HorizontalAlign.CENTER);
+			TextField(23, 0, 1, 1,(string)record.Data[4]);
+			TextField(25, 0, 1, 1,(string)record.Data[5]);
+			TextField(27, 0, 1, 1,(string)record.Data[6]);
+			TextField(29, 0, 1, 1,(string)record.Data[7]);
+			TextField(31, 0, 1, 1,(string)record.Data[8]);
+			TextField(33, 0, 1, 1,(string)record.Data[9]);
+			TextField(35, 0, 1, 1,(string)record.Data[10]);
+			TextField(37, 0, 1, 1,(string)record.Data[11]);
+			TextField(39, 0, 1, 1,(string)record.Data[12]);
+			TextField(41, 0, 1, 1,(string)record.Data[13]);
+			TextField(43, 0, 1, 1,(string)record.Data[14]);
+			TextField(45, 0, 1, 1,(string)record.Data[15]);
 		}
 		/// <summary>
 		/// Fills the parent's tableAMSezon from the current line.

@@ -25,13 +25,13 @@ public class Report_Import_StAmorWzorcowe_Import_StAmorWzorcowe:TextOutputForm {
 	/// </summary>
 	protected override void Generate(OutputRecord record)
 	{
-		TextField(0,0,4,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
-		TextField(5,0,3,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
-		TextField(9,0,4,1,(string)((object[])record.Data)[2]);
-		TextField(14,0,6,1,(string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.Right);
-		TextField(21,0,6,1,(string)((object[])record.Data)[4],TextOutputForm.HorizontalAlign.Right);
-		TextField(28,0,5,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.Right);
-		TextField(34,0,5,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.Right);
+		TextField(0,0,4,1,(string)record.Data[0],TextOutputForm.HorizontalAlign.Right);
+		TextField(5,0,3,1,(string)record.Data[1],TextOutputForm.HorizontalAlign.Right);
+		TextField(9,0,4,1,(string)record.Data[2]);
+		TextField(14,0,6,1,(string)record.Data[3],TextOutputForm.HorizontalAlign.Right);
+		TextField(21,0,6,1,(string)record.Data[4],TextOutputForm.HorizontalAlign.Right);
+		TextField(28,0,5,1,(string)record.Data[5],TextOutputForm.HorizontalAlign.Right);
+		TextField(34,0,5,1,(string)record.Data[6],TextOutputForm.HorizontalAlign.Right);
 	}
 	public override void Read() {
 		parent.tableStAmorWzorcowe.Rok.Rok_String=TextRead(0,0,4,1);

@@ -35,16 +35,16 @@ namespace ZenteNor.iImport_150_211
         {
             // Only the year, plant code, centre number and day count are right-aligned. The text
             // fields are left at the default alignment.
-            TextField(0, 0, 4, 1, ((System.String)((System.Object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-            TextField(5, 0, 3, 1, ((System.String)((System.Object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-            TextField(9, 0, 7, 1, ((System.String)((System.Object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-            TextField(17, 0, 30, 1, ((System.String)((System.Object[])record.Data)[3]));
-            TextField(48, 0, 30, 1, ((System.String)((System.Object[])record.Data)[4]));
-            TextField(79, 0, 1, 1, ((System.String)((System.Object[])record.Data)[5]));
-            TextField(81, 0, 70, 1, ((System.String)((System.Object[])record.Data)[6]));
-            TextField(152, 0, 70, 1, ((System.String)((System.Object[])record.Data)[7]));
-            TextField(223, 0, 70, 1, ((System.String)((System.Object[])record.Data)[8]));
-            TextField(294, 0, 7, 1, ((System.String)((System.Object[])record.Data)[9]), TextOutputForm.HorizontalAlign.Right);
+            TextField(0, 0, 4, 1, ((System.String)record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+            TextField(5, 0, 3, 1, ((System.String)record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+            TextField(9, 0, 7, 1, ((System.String)record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+            TextField(17, 0, 30, 1, ((System.String)record.Data[3]));
+            TextField(48, 0, 30, 1, ((System.String)record.Data[4]));
+            TextField(79, 0, 1, 1, ((System.String)record.Data[5]));
+            TextField(81, 0, 70, 1, ((System.String)record.Data[6]));
+            TextField(152, 0, 70, 1, ((System.String)record.Data[7]));
+            TextField(223, 0, 70, 1, ((System.String)record.Data[8]));
+            TextField(294, 0, 7, 1, ((System.String)record.Data[9]), TextOutputForm.HorizontalAlign.Right);
         }
 
         #region Read

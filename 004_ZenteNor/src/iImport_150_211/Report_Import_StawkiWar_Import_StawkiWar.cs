@@ -30,40 +30,40 @@ namespace ZenteNor.iImport_150_211
 			// Record.Data is an object array of 30 strings in column order: year, group code, two
 			// identifier fields, twelve balance-sheet amounts, twelve tax amounts, group number,
 			// document number.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+			TextField(5, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
 			// Unlike the numeric fields, this field and the one below are written left-aligned
 			// with no alignment argument.
-			TextField(9, 0, 4, 1, (string)((object[])record.Data)[2]);
-			TextField(14, 0, 10, 1, (string)((object[])record.Data)[3]);
+			TextField(9, 0, 4, 1, (string)record.Data[2]);
+			TextField(14, 0, 10, 1, (string)record.Data[3]);
 			// Each amount field is 15 wide with one separator column, so starts step by 16: 25,
 			// 41, 57 up to 393, and 393 + 15 = 408 leaves column 408 blank before 409.
-			TextField(25, 0, 15, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-			TextField(41, 0, 15, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-			TextField(57, 0, 15, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
-			TextField(73, 0, 15, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-			TextField(89, 0, 15, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
-			TextField(105, 0, 15, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
-			TextField(121, 0, 15, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-			TextField(137, 0, 15, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			TextField(153, 0, 15, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
-			TextField(169, 0, 15, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-			TextField(185, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-			TextField(201, 0, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
-			TextField(217, 0, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-			TextField(233, 0, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-			TextField(249, 0, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-			TextField(265, 0, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-			TextField(281, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-			TextField(297, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-			TextField(313, 0, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
-			TextField(329, 0, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
-			TextField(345, 0, 15, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
-			TextField(361, 0, 15, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
-			TextField(377, 0, 15, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
-			TextField(393, 0, 15, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
-			TextField(409, 0, 3, 1, (string)((object[])record.Data)[28]);
-			TextField(413, 0, 6, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
+			TextField(25, 0, 15, 1, (string)record.Data[4], HorizontalAlign.Right);
+			TextField(41, 0, 15, 1, (string)record.Data[5], HorizontalAlign.Right);
+			TextField(57, 0, 15, 1, (string)record.Data[6], HorizontalAlign.Right);
+			TextField(73, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+			TextField(89, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+			TextField(105, 0, 15, 1, (string)record.Data[9], HorizontalAlign.Right);
+			TextField(121, 0, 15, 1, (string)record.Data[10], HorizontalAlign.Right);
+			TextField(137, 0, 15, 1, (string)record.Data[11], HorizontalAlign.Right);
+			TextField(153, 0, 15, 1, (string)record.Data[12], HorizontalAlign.Right);
+			TextField(169, 0, 15, 1, (string)record.Data[13], HorizontalAlign.Right);
+			TextField(185, 0, 15, 1, (string)record.Data[14], HorizontalAlign.Right);
+			TextField(201, 0, 15, 1, (string)record.Data[15], HorizontalAlign.Right);
+			TextField(217, 0, 15, 1, (string)record.Data[16], HorizontalAlign.Right);
+			TextField(233, 0, 15, 1, (string)record.Data[17], HorizontalAlign.Right);
+			TextField(249, 0, 15, 1, (string)record.Data[18], HorizontalAlign.Right);
+			TextField(265, 0, 15, 1, (string)record.Data[19], HorizontalAlign.Right);
+			TextField(281, 0, 15, 1, (string)record.Data[20], HorizontalAlign.Right);
+			TextField(297, 0, 15, 1, (string)record.Data[21], HorizontalAlign.Right);
+			TextField(313, 0, 15, 1, (string)record.Data[22], HorizontalAlign.Right);
+			TextField(329, 0, 15, 1, (string)record.Data[23], HorizontalAlign.Right);
+			TextField(345, 0, 15, 1, (string)record.Data[24], HorizontalAlign.Right);
+			TextField(361, 0, 15, 1, (string)record.Data[25], HorizontalAlign.Right);
+			TextField(377, 0, 15, 1, (string)record.Data[26], HorizontalAlign.Right);
+			TextField(393, 0, 15, 1, (string)record.Data[27], HorizontalAlign.Right);
+			TextField(409, 0, 3, 1, (string)record.Data[28]);
+			TextField(413, 0, 6, 1, (string)record.Data[29], HorizontalAlign.Right);
 		}
 
 

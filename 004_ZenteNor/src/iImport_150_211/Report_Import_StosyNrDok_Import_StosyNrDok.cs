@@ -20,9 +20,9 @@ namespace ZenteNor.iImport_150_211 {
          1};
       }
       protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-         TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-         TextField(5, 0, 3, 1, (string)((object[])record.Data)[1]);
-         TextField(9, 0, 6, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+         TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+         TextField(5, 0, 3, 1, (string)record.Data[1]);
+         TextField(9, 0, 6, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
       }
       public override void Read() {
          this.parent.tableStosyNrDok.Rok.Rok_String = this.TextRead(0, 0, 4, 1);

@@ -27,15 +27,15 @@ namespace ZenteNor.iImport_150_211
 		
 		protected override void Generate (KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-			this.TextField(5,0,3,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
+			this.TextField(0,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+			this.TextField(5,0,3,1,(string)record.Data[1],HorizontalAlign.Right);
 			// Period column is left-aligned, unlike the rest, and is parsed back with FormatDSP
 			// rather than assigned as a string.
-			this.TextField(9,0,4,1,(string)((object[])record.Data)[2]);
-			this.TextField(14,0,6,1,(string)((object[])record.Data)[3],HorizontalAlign.Right);
-			this.TextField(21,0,6,1,(string)((object[])record.Data)[4],HorizontalAlign.Right);
-			this.TextField(28,0,5,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
-			this.TextField(34,0,5,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
+			this.TextField(9,0,4,1,(string)record.Data[2]);
+			this.TextField(14,0,6,1,(string)record.Data[3],HorizontalAlign.Right);
+			this.TextField(21,0,6,1,(string)record.Data[4],HorizontalAlign.Right);
+			this.TextField(28,0,5,1,(string)record.Data[5],HorizontalAlign.Right);
+			this.TextField(34,0,5,1,(string)record.Data[6],HorizontalAlign.Right);
 		}
 		
 		public override void Read()

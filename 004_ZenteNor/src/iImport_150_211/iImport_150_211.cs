@@ -223,7 +223,7 @@ namespace ZenteNor.iImport_150_211
     {
       get
       {
-        return Language.Str((int)(P_Nr_Bazy), format_P_Nr_Bazy);
+        return Language.Str(P_Nr_Bazy, format_P_Nr_Bazy);
       }
       set
       {

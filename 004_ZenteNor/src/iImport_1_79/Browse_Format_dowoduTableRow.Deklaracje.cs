@@ -455,15 +455,15 @@ namespace ZenteNor.iImport_1_79
                 EdittableFormat_dowodu_Empty_Name_22_Data.ReadOnly = this.parentTask.executionControl.IsSelectMode;
                 EdittableFormat_dowodu_Empty_Name_22_Data.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_22.Data);
                 EdittableFormat_dowodu_Empty_Name_23_Obroty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                EdittableFormat_dowodu_Empty_Name_23_Obroty.SetValueIfDifferent((decimal)this.Table.tableFormat_dowodu.Empty_Name_23.Obroty);
+                EdittableFormat_dowodu_Empty_Name_23_Obroty.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_23.Obroty);
                 EdittableFormat_dowodu_Empty_Name_24_Obroty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                EdittableFormat_dowodu_Empty_Name_24_Obroty.SetValueIfDifferent((decimal)this.Table.tableFormat_dowodu.Empty_Name_24.Obroty);
+                EdittableFormat_dowodu_Empty_Name_24_Obroty.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_24.Obroty);
                 EdittableFormat_dowodu_Empty_Name_25_Obroty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                EdittableFormat_dowodu_Empty_Name_25_Obroty.SetValueIfDifferent((decimal)this.Table.tableFormat_dowodu.Empty_Name_25.Obroty);
+                EdittableFormat_dowodu_Empty_Name_25_Obroty.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_25.Obroty);
                 EdittableFormat_dowodu_Empty_Name_26_Obroty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                EdittableFormat_dowodu_Empty_Name_26_Obroty.SetValueIfDifferent((decimal)this.Table.tableFormat_dowodu.Empty_Name_26.Obroty);
+                EdittableFormat_dowodu_Empty_Name_26_Obroty.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_26.Obroty);
                 EdittableFormat_dowodu_Empty_Name_27_Obroty.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                EdittableFormat_dowodu_Empty_Name_27_Obroty.SetValueIfDifferent((decimal)this.Table.tableFormat_dowodu.Empty_Name_27.Obroty);
+                EdittableFormat_dowodu_Empty_Name_27_Obroty.SetValueIfDifferent(this.Table.tableFormat_dowodu.Empty_Name_27.Obroty);
                 this.Visible = true;
             }
             else

@@ -677,7 +677,7 @@ namespace ZenteNor.iImport_1_79
             {
                 // The text is stored as typed through the editor's mask, which is ten characters
                 // of type U.
-                parentTask.tableKarDok.NrInw.S_Indeks = (string) EdittableKarDok_NrInw_S_Indeks.Text;
+                parentTask.tableKarDok.NrInw.S_Indeks = EdittableKarDok_NrInw_S_Indeks.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_NrInw_S_Indeks;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -716,7 +716,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_KRSTPlusNrInw.IsUserModified)
             {
                 // The mask limits this field to thirteen characters.
-                parentTask.tableKarDok.KRSTPlusNrInw = (string) EdittableKarDok_KRSTPlusNrInw.Text;
+                parentTask.tableKarDok.KRSTPlusNrInw = EdittableKarDok_KRSTPlusNrInw.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_KRSTPlusNrInw;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -755,7 +755,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_RodzOper.IsUserModified)
             {
                 // The mask allows a single U character.
-                parentTask.tableKarDok.RodzOper = (string) EdittableKarDok_RodzOper.Text;
+                parentTask.tableKarDok.RodzOper = EdittableKarDok_RodzOper.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_RodzOper;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -794,7 +794,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_SyDok_SY_dokumentu_Z.IsUserModified)
             {
                 // The mask allows three U characters.
-                parentTask.tableKarDok.SyDok.SY_dokumentu_Z = (string) EdittableKarDok_SyDok_SY_dokumentu_Z.Text;
+                parentTask.tableKarDok.SyDok.SY_dokumentu_Z = EdittableKarDok_SyDok_SY_dokumentu_Z.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_SyDok_SY_dokumentu_Z;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -833,7 +833,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_SyOper.IsUserModified)
             {
                 // The mask allows six U characters.
-                parentTask.tableKarDok.SyOper = (string) EdittableKarDok_SyOper.Text;
+                parentTask.tableKarDok.SyOper = EdittableKarDok_SyOper.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_SyOper;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -961,7 +961,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_SyGrWNP_SySlownik.IsUserModified)
             {
                 // The mask limits this field to six characters.
-                parentTask.tableKarDok.SyGrWNP.SySlownik = (string) EdittableKarDok_SyGrWNP_SySlownik.Text;
+                parentTask.tableKarDok.SyGrWNP.SySlownik = EdittableKarDok_SyGrWNP_SySlownik.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_SyGrWNP_SySlownik;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1001,7 +1001,7 @@ namespace ZenteNor.iImport_1_79
             {
                 // The editor's Value is cast straight to DateTime. This field has no range check
                 // of its own.
-                parentTask.tableKarDok.DzWyst.Data = (System.DateTime) EdittableKarDok_DzWyst_Data.Value;
+                parentTask.tableKarDok.DzWyst.Data = EdittableKarDok_DzWyst_Data.Value;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_DzWyst_Data;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1041,7 +1041,7 @@ namespace ZenteNor.iImport_1_79
             {
                 // Amounts are stored as decimal with no conversion. The editor shows two decimal
                 // places and uses its designer Maximum and Minimum.
-                parentTask.tableKarDok.WPBOMM.S_Kwota = (decimal) EdittableKarDok_WPBOMM_S_Kwota.Value;
+                parentTask.tableKarDok.WPBOMM.S_Kwota = EdittableKarDok_WPBOMM_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_WPBOMM_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1079,7 +1079,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_WPPrzych_S_Kwota.ReadOnly &&
                 EdittableKarDok_WPPrzych_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.WPPrzych.S_Kwota = (decimal) EdittableKarDok_WPPrzych_S_Kwota.Value;
+                parentTask.tableKarDok.WPPrzych.S_Kwota = EdittableKarDok_WPPrzych_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_WPPrzych_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1117,7 +1117,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_WPRozch_S_Kwota.ReadOnly &&
                 EdittableKarDok_WPRozch_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.WPRozch.S_Kwota = (decimal) EdittableKarDok_WPRozch_S_Kwota.Value;
+                parentTask.tableKarDok.WPRozch.S_Kwota = EdittableKarDok_WPRozch_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_WPRozch_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1155,7 +1155,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_UmBOMM_S_Kwota.ReadOnly &&
                 EdittableKarDok_UmBOMM_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.UmBOMM.S_Kwota = (decimal) EdittableKarDok_UmBOMM_S_Kwota.Value;
+                parentTask.tableKarDok.UmBOMM.S_Kwota = EdittableKarDok_UmBOMM_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_UmBOMM_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1193,7 +1193,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_UmPrzych_S_Kwota.ReadOnly &&
                 EdittableKarDok_UmPrzych_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.UmPrzych.S_Kwota = (decimal) EdittableKarDok_UmPrzych_S_Kwota.Value;
+                parentTask.tableKarDok.UmPrzych.S_Kwota = EdittableKarDok_UmPrzych_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_UmPrzych_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1231,7 +1231,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_UmRozch_S_Kwota.ReadOnly &&
                 EdittableKarDok_UmRozch_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.UmRozch.S_Kwota = (decimal) EdittableKarDok_UmRozch_S_Kwota.Value;
+                parentTask.tableKarDok.UmRozch.S_Kwota = EdittableKarDok_UmRozch_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_UmRozch_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1269,7 +1269,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_UmBiez_S_Kwota.ReadOnly &&
                 EdittableKarDok_UmBiez_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.UmBiez.S_Kwota = (decimal) EdittableKarDok_UmBiez_S_Kwota.Value;
+                parentTask.tableKarDok.UmBiez.S_Kwota = EdittableKarDok_UmBiez_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_UmBiez_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1307,7 +1307,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_UmKor_S_Kwota.ReadOnly &&
                 EdittableKarDok_UmKor_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.UmKor.S_Kwota = (decimal) EdittableKarDok_UmKor_S_Kwota.Value;
+                parentTask.tableKarDok.UmKor.S_Kwota = EdittableKarDok_UmKor_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_UmKor_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1345,7 +1345,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmBilBOMM_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmBilBOMM_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmBilBOMM.S_Kwota = (decimal) EdittableKarDok_AmBilBOMM_S_Kwota.Value;
+                parentTask.tableKarDok.AmBilBOMM.S_Kwota = EdittableKarDok_AmBilBOMM_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmBilBOMM_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1383,7 +1383,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmBilPrzych_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmBilPrzych_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmBilPrzych.S_Kwota = (decimal) EdittableKarDok_AmBilPrzych_S_Kwota.Value;
+                parentTask.tableKarDok.AmBilPrzych.S_Kwota = EdittableKarDok_AmBilPrzych_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmBilPrzych_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1421,7 +1421,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmBilRozch_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmBilRozch_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmBilRozch.S_Kwota = (decimal) EdittableKarDok_AmBilRozch_S_Kwota.Value;
+                parentTask.tableKarDok.AmBilRozch.S_Kwota = EdittableKarDok_AmBilRozch_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmBilRozch_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1459,7 +1459,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmBilBiez_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmBilBiez_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmBilBiez.S_Kwota = (decimal) EdittableKarDok_AmBilBiez_S_Kwota.Value;
+                parentTask.tableKarDok.AmBilBiez.S_Kwota = EdittableKarDok_AmBilBiez_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmBilBiez_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1497,7 +1497,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmBilKor_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmBilKor_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmBilKor.S_Kwota = (decimal) EdittableKarDok_AmBilKor_S_Kwota.Value;
+                parentTask.tableKarDok.AmBilKor.S_Kwota = EdittableKarDok_AmBilKor_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmBilKor_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1535,7 +1535,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmPodBOMM_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmPodBOMM_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmPodBOMM.S_Kwota = (decimal) EdittableKarDok_AmPodBOMM_S_Kwota.Value;
+                parentTask.tableKarDok.AmPodBOMM.S_Kwota = EdittableKarDok_AmPodBOMM_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmPodBOMM_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1573,7 +1573,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmPodPrzych_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmPodPrzych_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmPodPrzych.S_Kwota = (decimal) EdittableKarDok_AmPodPrzych_S_Kwota.Value;
+                parentTask.tableKarDok.AmPodPrzych.S_Kwota = EdittableKarDok_AmPodPrzych_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmPodPrzych_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1611,7 +1611,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmPodRozch_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmPodRozch_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmPodRozch.S_Kwota = (decimal) EdittableKarDok_AmPodRozch_S_Kwota.Value;
+                parentTask.tableKarDok.AmPodRozch.S_Kwota = EdittableKarDok_AmPodRozch_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmPodRozch_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1649,7 +1649,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmPodBiez_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmPodBiez_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmPodBiez.S_Kwota = (decimal) EdittableKarDok_AmPodBiez_S_Kwota.Value;
+                parentTask.tableKarDok.AmPodBiez.S_Kwota = EdittableKarDok_AmPodBiez_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmPodBiez_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1687,7 +1687,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_AmPodKor_S_Kwota.ReadOnly &&
                 EdittableKarDok_AmPodKor_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.AmPodKor.S_Kwota = (decimal) EdittableKarDok_AmPodKor_S_Kwota.Value;
+                parentTask.tableKarDok.AmPodKor.S_Kwota = EdittableKarDok_AmPodKor_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_AmPodKor_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1771,7 +1771,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_Num1_S_Kwota.ReadOnly &&
                 EdittableKarDok_Num1_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.Num1.S_Kwota = (decimal) EdittableKarDok_Num1_S_Kwota.Value;
+                parentTask.tableKarDok.Num1.S_Kwota = EdittableKarDok_Num1_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_Num1_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1809,7 +1809,7 @@ namespace ZenteNor.iImport_1_79
                 !EdittableKarDok_Num2_S_Kwota.ReadOnly &&
                 EdittableKarDok_Num2_S_Kwota.IsUserModified)
             {
-                parentTask.tableKarDok.Num2.S_Kwota = (decimal) EdittableKarDok_Num2_S_Kwota.Value;
+                parentTask.tableKarDok.Num2.S_Kwota = EdittableKarDok_Num2_S_Kwota.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableKarDok_Num2_S_Kwota;
 			parentTask.executionControl.CurrentControl = ActiveControl;
@@ -1848,7 +1848,7 @@ namespace ZenteNor.iImport_1_79
                 EdittableKarDok_Opis1.IsUserModified)
             {
                 // The mask limits this field to thirty characters.
-                parentTask.tableKarDok.Opis1 = (string) EdittableKarDok_Opis1.Text;
+                parentTask.tableKarDok.Opis1 = EdittableKarDok_Opis1.Text;
             }
 			parentTask.executionControl.PreviousControl = EdittableKarDok_Opis1;
 			parentTask.executionControl.CurrentControl = ActiveControl;

@@ -888,7 +888,7 @@ namespace ZenteNor.iImport_1_79
 			this.SuspendLayout();
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.HasPadding = true;
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.Location = new System.Drawing.Point(5, 3);
@@ -904,7 +904,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z.Validated += new System.EventHandler(this.EdittableROBZbiorowka_SyZak_SY_zakladu_Z_Validated);
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.HasPadding = true;
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.Location = new System.Drawing.Point(51, 3);
@@ -920,7 +920,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_StanKosz_Konto_anal_.Validated += new System.EventHandler(this.EdittableROBZbiorowka_StanKosz_Konto_anal__Validated);
 			this.EdittableROBZbiorowka_WNP.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WNP.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableROBZbiorowka_WNP.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WNP.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WNP.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WNP.Location = new System.Drawing.Point(115, 3);
 			this.EdittableROBZbiorowka_WNP.Mask = "X";
@@ -933,7 +933,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WNP.Validated += new System.EventHandler(this.EdittableROBZbiorowka_WNP_Validated);
 			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
-			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.Location = new System.Drawing.Point(156, 3);
 			this.EdittableROBZbiorowka_SyGrpWNPST_SySlownik.Mask = "UUUUUU";
@@ -947,7 +947,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_WPBO_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WPBO_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.Location = new System.Drawing.Point(240, 3);
 			this.EdittableROBZbiorowka_WPBO_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -964,7 +964,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBO_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBO_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.Location = new System.Drawing.Point(344, 3);
 			this.EdittableROBZbiorowka_UmBO_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -981,7 +981,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.Location = new System.Drawing.Point(448, 3);
 			this.EdittableROBZbiorowka_WPPrzych_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -998,7 +998,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.Location = new System.Drawing.Point(551, 3);
 			this.EdittableROBZbiorowka_UmPrzych_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1015,7 +1015,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_WPRozch_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WPRozch_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.Location = new System.Drawing.Point(655, 3);
 			this.EdittableROBZbiorowka_WPRozch_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1032,7 +1032,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmRozch_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmRozch_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.Location = new System.Drawing.Point(759, 3);
 			this.EdittableROBZbiorowka_UmRozch_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1049,7 +1049,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.Location = new System.Drawing.Point(862, 3);
 			this.EdittableROBZbiorowka_UmBiezUmKor_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1066,7 +1066,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_Brutto_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_Brutto_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.Location = new System.Drawing.Point(966, 3);
 			this.EdittableROBZbiorowka_Brutto_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1083,7 +1083,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_Netto_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_Netto_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_Netto_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_Netto_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_Netto_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_Netto_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_Netto_S_Kwota.Location = new System.Drawing.Point(1070, 3);
 			this.EdittableROBZbiorowka_Netto_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1100,7 +1100,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.Location = new System.Drawing.Point(1174, 3);
 			this.EdittableROBZbiorowka_Umorzenie_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1117,7 +1117,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.Location = new System.Drawing.Point(1278, 3);
 			this.EdittableROBZbiorowka_UmBiezmc_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1134,7 +1134,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.Location = new System.Drawing.Point(1381, 3);
 			this.EdittableROBZbiorowka_UmBiezrok_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1151,7 +1151,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.Location = new System.Drawing.Point(1485, 3);
 			this.EdittableROBZbiorowka_AmBilmc_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1168,7 +1168,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.Location = new System.Drawing.Point(1589, 3);
 			this.EdittableROBZbiorowka_AmBilrok_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1185,7 +1185,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.Location = new System.Drawing.Point(1692, 3);
 			this.EdittableROBZbiorowka_AmPodmc_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1202,7 +1202,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.Location = new System.Drawing.Point(1796, 3);
 			this.EdittableROBZbiorowka_AmPodrok_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1219,7 +1219,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.Location = new System.Drawing.Point(1900, 3);
 			this.EdittableROBZbiorowka_AmNKUPmc_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1236,7 +1236,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.Location = new System.Drawing.Point(2004, 3);
 			this.EdittableROBZbiorowka_AmNKUProk_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1253,7 +1253,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.Location = new System.Drawing.Point(2108, 3);
 			this.EdittableROBZbiorowka_WPBOMM2_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1270,7 +1270,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.Location = new System.Drawing.Point(2211, 3);
 			this.EdittableROBZbiorowka_WPPrzychMM2_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1287,7 +1287,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.Location = new System.Drawing.Point(2315, 3);
 			this.EdittableROBZbiorowka_UmBOMM2_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1304,7 +1304,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.Location = new System.Drawing.Point(2419, 3);
 			this.EdittableROBZbiorowka_UmPrzychMM2_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});
@@ -1321,7 +1321,7 @@ namespace ZenteNor.iImport_1_79
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.Border3DStyle = System.Windows.Forms.Border3DStyle.Flat;
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.DecimalPlaces = 2;
-			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, (System.Drawing.FontStyle) System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
+			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.Font = new System.Drawing.Font("Microsoft Sans Serif", (float) 8.25, System.Drawing.FontStyle.Regular ,System.Drawing.GraphicsUnit.Point, ((byte) (177)) );
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.Location = new System.Drawing.Point(2522, 3);
 			this.EdittableROBZbiorowka_UmBiezMM2UmKorMM2_S_Kwota.Maximum = new decimal(new int[] {1215752191,23,0,131072});

@@ -81,10 +81,10 @@ namespace ZenteNor.iImport_1_79
             // redraws down while rows are refreshed.
             EdittableROB_Definicja_NrKolejny_Nr_kolejny.SetValueIfDifferent(val1);}
             {EdittableROB_Definicja_Nazwa_Nazwa.ReadOnly=parentTask.executionControl.IsSelectMode;
-            string val2 = ((string)Table.tableROB_Definicja.Nazwa.Nazwa);
+            string val2 = Table.tableROB_Definicja.Nazwa.Nazwa;
             EdittableROB_Definicja_Nazwa_Nazwa.SetTextIfDifferent(val2);}
             {EdittableROB_Definicja_Picturea_Tresc.ReadOnly=parentTask.executionControl.IsSelectMode;
-            string val3 = ((string)Table.tableROB_Definicja.Picturea.Tresc);
+            string val3 = Table.tableROB_Definicja.Picturea.Tresc;
             EdittableROB_Definicja_Picturea_Tresc.SetTextIfDifferent(val3);}
             {EdittableROB_Definicja_Szerokosc_Nr_kolejny.ReadOnly=parentTask.executionControl.IsSelectMode;
             decimal val4 = ((decimal)Table.tableROB_Definicja.Szerokosc.Nr_kolejny);
@@ -93,10 +93,10 @@ namespace ZenteNor.iImport_1_79
             decimal val5 = ((decimal)Table.tableROB_Definicja.NrZBazy.Nr_kolejny);
             EdittableROB_Definicja_NrZBazy_Nr_kolejny.SetValueIfDifferent(val5);}
             {EdittableROB_Definicja_Atrybut.ReadOnly=parentTask.executionControl.IsSelectMode;
-            string val6 = ((string)Table.tableROB_Definicja.Atrybut);
+            string val6 = Table.tableROB_Definicja.Atrybut;
             EdittableROB_Definicja_Atrybut.SetTextIfDifferent(val6);}
             {EdittableROB_Definicja_Pomin_Tak_Nie_P.ReadOnly=parentTask.executionControl.IsSelectMode;
-            string val7 = ((string)Table.tableROB_Definicja.Pomin.Tak_Nie_P_String);
+            string val7 = Table.tableROB_Definicja.Pomin.Tak_Nie_P_String;
             EdittableROB_Definicja_Pomin_Tak_Nie_P.SetTextIfDifferent(val7);}
             
 			this.Visible=true;
@@ -282,8 +282,8 @@ namespace ZenteNor.iImport_1_79
 			// the current stored value. The result goes to both the record and the editor, so the
 			// screen always shows what was actually stored.
 			string selectedValue = KMPRuntime.Lang.Common.FindRangedText(EdittableROB_Definicja_Pomin_Tak_Nie_P.Text, parentTask.tableROB_Definicja.Pomin.Tak_Nie_P_String, parentTask.tableROB_Definicja.Pomin.range_Tak_Nie_P);
-			parentTask.tableROB_Definicja.Pomin.Tak_Nie_P_String = (string) selectedValue;
-			EdittableROB_Definicja_Pomin_Tak_Nie_P.Text=(string) selectedValue;
+			parentTask.tableROB_Definicja.Pomin.Tak_Nie_P_String = selectedValue;
+			EdittableROB_Definicja_Pomin_Tak_Nie_P.Text=selectedValue;
            }}
 			parentTask.executionControl.PreviousControl=EdittableROB_Definicja_Pomin_Tak_Nie_P;
 			parentTask.executionControl.CurrentControl=this.ActiveControl;

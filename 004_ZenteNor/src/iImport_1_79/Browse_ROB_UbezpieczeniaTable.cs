@@ -232,7 +232,7 @@ public class Browse_ROB_UbezpieczeniaTable : System.Windows.Forms.UserControl
 		}
 		parentTask.executionControl.TableWheelLock = true;
 		// Moves one row per wheel event.
-		ChangeRow( ((int)e.Delta < 0) ? 1 : -1);
+		ChangeRow( (e.Delta < 0) ? 1 : -1);
 		parentTask.executionControl.TableWheelLock = false;
 	}
 

@@ -214,16 +214,16 @@ public virtual bool DataInitialize (int RowNumber)
 	{
 		tableROB_WydrukInw.ResetIdentity();
 	tableROB_WydrukInw.SyPoSpis.SySlownik = "";
-	tableROB_WydrukInw.NrDalrafen = (int) 0;
-	tableROB_WydrukInw.LpDalrafen = (int) 0;
-	tableROB_WydrukInw.KRST.KRST = (int) 0;
+	tableROB_WydrukInw.NrDalrafen = 0;
+	tableROB_WydrukInw.LpDalrafen = 0;
+	tableROB_WydrukInw.KRST.KRST = 0;
 	tableROB_WydrukInw.NrInw.S_Indeks = "";
 	tableROB_WydrukInw.Nazwa.NZ_asortymentu = "";
 	tableROB_WydrukInw.NiedoborNadwyzka = "";
 	tableROB_WydrukInw.WarKs.S_Kwota = (decimal) 0;
 	tableROB_WydrukInw.UmNarast.S_Kwota = (decimal) 0;
-	tableROB_WydrukInw.SyZak.SY_zakladu_Z = (int) 0;
-	tableROB_WydrukInw.SyStan.Konto_anal_ = (int) 0;
+	tableROB_WydrukInw.SyZak.SY_zakladu_Z = 0;
+	tableROB_WydrukInw.SyStan.Konto_anal_ = 0;
 	tableROB_WydrukInw.RodzWNP.SySlownik = "";
 	tableROB_WydrukInw.WskWNP.Tak_Nie_P = false;
 	}
@@ -366,7 +366,7 @@ public virtual void TaskRecordInitialize (int row)
 	// Set the scroll bar if necessary.
 	if(((row+dataScrollPosition) < dataFilter.IndexSize()) && ((row+dataScrollPosition) != DataScroll.Value))
 	{
-		DataScroll.Value = (int) (row+dataScrollPosition);
+		DataScroll.Value = (row+dataScrollPosition);
 		if(!SetupRowsPosition() && parentTask != null)
 			parentTask.Terminate();
 		return;

@@ -110,7 +110,7 @@ namespace ZenteNor.iImport_1_79
 				EdittableROB_Zmiana_Klucza_KRST_KRST.SetValueIfDifferent(dROB_Zmiana_Klucza_KRST_KRST);
 						
 				EdittableROB_Zmiana_Klucza_NrInw_S_Indeks.ReadOnly = (parentTask.executionControl.IsSelectMode);
-				String sROB_Zmiana_Klucza_NrInw_S_Indeks = (String) Table.tableROB_Zmiana_Klucza.NrInw.S_Indeks;
+				String sROB_Zmiana_Klucza_NrInw_S_Indeks = Table.tableROB_Zmiana_Klucza.NrInw.S_Indeks;
 				EdittableROB_Zmiana_Klucza_NrInw_S_Indeks.SetTextIfDifferent(sROB_Zmiana_Klucza_NrInw_S_Indeks);
 						
 				EdittableROB_Zmiana_Klucza_NrKol_NrCzSkl.ReadOnly = (parentTask.executionControl.IsSelectMode);

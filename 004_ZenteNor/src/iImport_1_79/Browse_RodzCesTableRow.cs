@@ -62,7 +62,7 @@ namespace ZenteNor.iImport_1_79
 			// The same write-back rule as the year field applies here. Text goes back as typed,
 			// within the five-character mask.
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_Log1.Enabled && !EdittableRodzCes_Log1.ReadOnly && EdittableRodzCes_Log1.IsUserModified)
-				parentTask.tableRodzCes.Log1_String = (string)EdittableRodzCes_Log1.Text;
+				parentTask.tableRodzCes.Log1_String = EdittableRodzCes_Log1.Text;
 			// PreviousControl and CurrentControl must be set before ExecuteFlow. This lets the
 			// flow see both the editor being left and the control that now has focus, which is
 			// null if focus left the row.
@@ -81,7 +81,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_Log2_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_Log2.Enabled && !EdittableRodzCes_Log2.ReadOnly && EdittableRodzCes_Log2.IsUserModified)
-				parentTask.tableRodzCes.Log2_String = (string)EdittableRodzCes_Log2.Text;
+				parentTask.tableRodzCes.Log2_String = EdittableRodzCes_Log2.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_Log2;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -97,7 +97,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_Log3_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_Log3.Enabled && !EdittableRodzCes_Log3.ReadOnly && EdittableRodzCes_Log3.IsUserModified)
-				parentTask.tableRodzCes.Log3_String = (string)EdittableRodzCes_Log3.Text;
+				parentTask.tableRodzCes.Log3_String = EdittableRodzCes_Log3.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_Log3;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -113,7 +113,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_Opis1_S_Opis_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_Opis1_S_Opis.Enabled && !EdittableRodzCes_Opis1_S_Opis.ReadOnly && EdittableRodzCes_Opis1_S_Opis.IsUserModified)
-				parentTask.tableRodzCes.Opis1.S_Opis = (string)EdittableRodzCes_Opis1_S_Opis.Text;
+				parentTask.tableRodzCes.Opis1.S_Opis = EdittableRodzCes_Opis1_S_Opis.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_Opis1_S_Opis;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -129,7 +129,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_Opis2_S_Opis_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_Opis2_S_Opis.Enabled && !EdittableRodzCes_Opis2_S_Opis.ReadOnly && EdittableRodzCes_Opis2_S_Opis.IsUserModified)
-				parentTask.tableRodzCes.Opis2.S_Opis = (string)EdittableRodzCes_Opis2_S_Opis.Text;
+				parentTask.tableRodzCes.Opis2.S_Opis = EdittableRodzCes_Opis2_S_Opis.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_Opis2_S_Opis;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -145,7 +145,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_NaCes_nazwa_1_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_NaCes_nazwa_1.Enabled && !EdittableRodzCes_NaCes_nazwa_1.ReadOnly && EdittableRodzCes_NaCes_nazwa_1.IsUserModified)
-				parentTask.tableRodzCes.NaCes.nazwa_1 = (string)EdittableRodzCes_NaCes_nazwa_1.Text;
+				parentTask.tableRodzCes.NaCes.nazwa_1 = EdittableRodzCes_NaCes_nazwa_1.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_NaCes_nazwa_1;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -180,7 +180,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_SyCes_SySlownik_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_SyCes_SySlownik.Enabled && !EdittableRodzCes_SyCes_SySlownik.ReadOnly && EdittableRodzCes_SyCes_SySlownik.IsUserModified)
-				parentTask.tableRodzCes.SyCes.SySlownik = (string)EdittableRodzCes_SyCes_SySlownik.Text;
+				parentTask.tableRodzCes.SyCes.SySlownik = EdittableRodzCes_SyCes_SySlownik.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_SyCes_SySlownik;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);
@@ -196,7 +196,7 @@ namespace ZenteNor.iImport_1_79
 		private void EdittableRodzCes_SyGrCes_SySlownik_Validated(object sender, EventArgs e)
 		{
 			if (parentTask.executionControl.BindControls && EdittableRodzCes_SyGrCes_SySlownik.Enabled && !EdittableRodzCes_SyGrCes_SySlownik.ReadOnly && EdittableRodzCes_SyGrCes_SySlownik.IsUserModified)
-				parentTask.tableRodzCes.SyGrCes.SySlownik = (string)EdittableRodzCes_SyGrCes_SySlownik.Text;
+				parentTask.tableRodzCes.SyGrCes.SySlownik = EdittableRodzCes_SyGrCes_SySlownik.Text;
 			parentTask.executionControl.PreviousControl = EdittableRodzCes_SyGrCes_SySlownik;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask,(Control)sender,ActiveControl);

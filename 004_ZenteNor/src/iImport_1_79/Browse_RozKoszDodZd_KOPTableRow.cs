@@ -69,52 +69,52 @@ namespace ZenteNor.iImport_1_79
             // loaded again.
             if (Table.DataInitialize(RowNumber))
 			{
-				((NumberEditor)EdittableRozKoszDodZd_KOP_Rok_Rok).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_Rok_Rok.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				// Integer fields are widened to decimal for the NumberEditor. The editor's
 				// Maximum, for example 9999 for this field, bounds what the user can type back.
 				decimal temp1 = (decimal)Table.tableRozKoszDodZd_KOP.Rok.Rok;
 				// SetValueIfDifferent skips the write when the value is unchanged. Refreshing a
 				// row that already shows the same record does not touch the editor.
 				EdittableRozKoszDodZd_KOP_Rok_Rok.SetValueIfDifferent(temp1);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_Miesiac_Miesiac).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_Miesiac_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp2 = (decimal)Table.tableRozKoszDodZd_KOP.Miesiac.Miesiac;
 				EdittableRozKoszDodZd_KOP_Miesiac_Miesiac.SetValueIfDifferent(temp2);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_KRST_KRST).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_KRST_KRST.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp3 = (decimal)Table.tableRozKoszDodZd_KOP.KRST.KRST;
 				EdittableRozKoszDodZd_KOP_KRST_KRST.SetValueIfDifferent(temp3);
 				EdittableRozKoszDodZd_KOP_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				string temp4 = Table.tableRozKoszDodZd_KOP.NrInw.S_Indeks;
 				EdittableRozKoszDodZd_KOP_NrInw_S_Indeks.SetTextIfDifferent(temp4);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_NrKol_Numer).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_NrKol_Numer.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp5 = (decimal)Table.tableRozKoszDodZd_KOP.NrKol.Numer;
 				EdittableRozKoszDodZd_KOP_NrKol_Numer.SetValueIfDifferent(temp5);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_SyZak_SY_zakladu_Z).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_SyZak_SY_zakladu_Z.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp6 = (decimal)Table.tableRozKoszDodZd_KOP.SyZak.SY_zakladu_Z;
 				EdittableRozKoszDodZd_KOP_SyZak_SY_zakladu_Z.SetValueIfDifferent(temp6);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_SyStan_Konto_anal_).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_SyStan_Konto_anal_.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp7 = (decimal)Table.tableRozKoszDodZd_KOP.SyStan.Konto_anal_;
 				EdittableRozKoszDodZd_KOP_SyStan_Konto_anal_.SetValueIfDifferent(temp7);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_AmBil_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_AmBil_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				// Amount fields are already decimal and need no cast. Their editors show two
 				// decimal places with a thousands separator.
 				decimal temp8 = Table.tableRozKoszDodZd_KOP.AmBil.S_Kwota;
 				EdittableRozKoszDodZd_KOP_AmBil_S_Kwota.SetValueIfDifferent(temp8);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_AmPod_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_AmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp9 = Table.tableRozKoszDodZd_KOP.AmPod.S_Kwota;
 				EdittableRozKoszDodZd_KOP_AmPod_S_Kwota.SetValueIfDifferent(temp9);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_AmNKUP_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_AmNKUP_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp10 = Table.tableRozKoszDodZd_KOP.AmNKUP.S_Kwota;
 				EdittableRozKoszDodZd_KOP_AmNKUP_S_Kwota.SetValueIfDifferent(temp10);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_FKAmPod_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_FKAmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp11 = Table.tableRozKoszDodZd_KOP.FKAmPod.S_Kwota;
 				EdittableRozKoszDodZd_KOP_FKAmPod_S_Kwota.SetValueIfDifferent(temp11);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_FKAmNKUP_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_FKAmNKUP_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp12 = Table.tableRozKoszDodZd_KOP.FKAmNKUP.S_Kwota;
 				EdittableRozKoszDodZd_KOP_FKAmNKUP_S_Kwota.SetValueIfDifferent(temp12);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_KOP_FK_AmPod_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_KOP_FK_AmPod_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp13 = Table.tableRozKoszDodZd_KOP.KOP_FK_AmPod.S_Kwota;
 				EdittableRozKoszDodZd_KOP_KOP_FK_AmPod_S_Kwota.SetValueIfDifferent(temp13);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_KOP_FK_AmNKUP_S_Kwota).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_KOP_FK_AmNKUP_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp14 = Table.tableRozKoszDodZd_KOP.KOP_FK_AmNKUP.S_Kwota;
 				EdittableRozKoszDodZd_KOP_KOP_FK_AmNKUP_S_Kwota.SetValueIfDifferent(temp14);
 				EdittableRozKoszDodZd_KOP_WEdycji.ReadOnly = parentTask.executionControl.IsSelectMode ;
@@ -140,16 +140,16 @@ namespace ZenteNor.iImport_1_79
 				EdittableRozKoszDodZd_KOP_SyZdarzNSKUP_SYMB_Zdarzenia.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				string temp21 = Table.tableRozKoszDodZd_KOP.SyZdarzNSKUP.SYMB_Zdarzenia;
 				EdittableRozKoszDodZd_KOP_SyZdarzNSKUP_SYMB_Zdarzenia.SetTextIfDifferent(temp21);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_LiczFK).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_LiczFK.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp22 = (decimal)Table.tableRozKoszDodZd_KOP.LiczFK;
 				EdittableRozKoszDodZd_KOP_LiczFK.SetValueIfDifferent(temp22);
 				EdittableRozKoszDodZd_KOP_NrDowFK_Nr_dokumentu_1.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				string temp23 = Table.tableRozKoszDodZd_KOP.NrDowFK.Nr_dokumentu_1;
 				EdittableRozKoszDodZd_KOP_NrDowFK_Nr_dokumentu_1.SetTextIfDifferent(temp23);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_Zestaw_SKUP).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_Zestaw_SKUP.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp24 = (decimal)Table.tableRozKoszDodZd_KOP.Zestaw_SKUP;
 				EdittableRozKoszDodZd_KOP_Zestaw_SKUP.SetValueIfDifferent(temp24);
-				((NumberEditor)EdittableRozKoszDodZd_KOP_Zestaw_NKUP).ReadOnly = parentTask.executionControl.IsSelectMode ;
+				EdittableRozKoszDodZd_KOP_Zestaw_NKUP.ReadOnly = parentTask.executionControl.IsSelectMode ;
 				decimal temp25 = (decimal)Table.tableRozKoszDodZd_KOP.Zestaw_NKUP;
 				EdittableRozKoszDodZd_KOP_Zestaw_NKUP.SetValueIfDifferent(temp25);
 				// The row becomes visible only after every field has been filled, so a partly

@@ -249,7 +249,7 @@ namespace ZenteNor.iImport_1_79
             {
                 if (EdittableUprOper_Oper_Operator.Enabled && !EdittableUprOper_Oper_Operator.ReadOnly && EdittableUprOper_Oper_Operator.IsUserModified)
                 {
-                    parentTask.tableUprOper.Oper.Operator = (string)EdittableUprOper_Oper_Operator.Text;
+                    parentTask.tableUprOper.Oper.Operator = EdittableUprOper_Oper_Operator.Text;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace ZenteNor.iImport_1_79
             {
                 if (EdittableUprOper_Klucz.Enabled && !EdittableUprOper_Klucz.ReadOnly && EdittableUprOper_Klucz.IsUserModified)
                 {
-                    parentTask.tableUprOper.Klucz = (string)EdittableUprOper_Klucz.Text;
+                    parentTask.tableUprOper.Klucz = EdittableUprOper_Klucz.Text;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace ZenteNor.iImport_1_79
             {
                 if (EdittableUprOper_Slownik.Enabled && !EdittableUprOper_Slownik.ReadOnly && EdittableUprOper_Slownik.IsUserModified)
                 {
-                    parentTask.tableUprOper.Slownik = (string)EdittableUprOper_Slownik.Text;
+                    parentTask.tableUprOper.Slownik = EdittableUprOper_Slownik.Text;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace ZenteNor.iImport_1_79
             {
                 if (EdittableUprOper_KluczDane.Enabled && !EdittableUprOper_KluczDane.ReadOnly && EdittableUprOper_KluczDane.IsUserModified)
                 {
-                    parentTask.tableUprOper.KluczDane = (string)EdittableUprOper_KluczDane.Text;
+                    parentTask.tableUprOper.KluczDane = EdittableUprOper_KluczDane.Text;
                 }
             }
 
@@ -384,7 +384,7 @@ namespace ZenteNor.iImport_1_79
             {
                 if (EdittableUprOper_Aktywne.Enabled && !EdittableUprOper_Aktywne.ReadOnly && EdittableUprOper_Aktywne.IsUserModified)
                 {
-                    parentTask.tableUprOper.Aktywne_String = (string)EdittableUprOper_Aktywne.Text;
+                    parentTask.tableUprOper.Aktywne_String = EdittableUprOper_Aktywne.Text;
                 }
             }
 

@@ -90,22 +90,22 @@ namespace ZenteNor.iImport_1_79 {
 				// alone for fields that did not change.
 				EdittableWykazUpr_Rok_Rok.SetValueIfDifferent(EdittableWykazUpr_Rok_RokPropValue);
 				EdittableWykazUpr_Klucz.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableWykazUpr_KluczPropValue = (string)(Table.tableWykazUpr.Klucz);
+				string EdittableWykazUpr_KluczPropValue = Table.tableWykazUpr.Klucz;
 				EdittableWykazUpr_Klucz.SetTextIfDifferent(EdittableWykazUpr_KluczPropValue);
 				EdittableWykazUpr_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableWykazUpr_NazwaPropValue = (string)(Table.tableWykazUpr.Nazwa);
+				string EdittableWykazUpr_NazwaPropValue = Table.tableWykazUpr.Nazwa;
 				EdittableWykazUpr_Nazwa.SetTextIfDifferent(EdittableWykazUpr_NazwaPropValue);
 				EdittableWykazUpr_Opis.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableWykazUpr_OpisPropValue = (string)(Table.tableWykazUpr.Opis);
+				string EdittableWykazUpr_OpisPropValue = Table.tableWykazUpr.Opis;
 				EdittableWykazUpr_Opis.SetTextIfDifferent(EdittableWykazUpr_OpisPropValue);
 				EdittableWykazUpr_NrKol.ReadOnly = parentTask.executionControl.IsSelectMode;
 				decimal EdittableWykazUpr_NrKolPropValue = (decimal)(Table.tableWykazUpr.NrKol);
 				EdittableWykazUpr_NrKol.SetValueIfDifferent(EdittableWykazUpr_NrKolPropValue);
 				EdittableWykazUpr_CzyDane.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableWykazUpr_CzyDanePropValue = (string)(Table.tableWykazUpr.CzyDane_String);
+				string EdittableWykazUpr_CzyDanePropValue = Table.tableWykazUpr.CzyDane_String;
 				EdittableWykazUpr_CzyDane.SetTextIfDifferent(EdittableWykazUpr_CzyDanePropValue);
 				EdittableWykazUpr_Slownik.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableWykazUpr_SlownikPropValue = (string)(Table.tableWykazUpr.Slownik);
+				string EdittableWykazUpr_SlownikPropValue = Table.tableWykazUpr.Slownik;
 				EdittableWykazUpr_Slownik.SetTextIfDifferent(EdittableWykazUpr_SlownikPropValue);
 				this.Visible = true;
 			} else {

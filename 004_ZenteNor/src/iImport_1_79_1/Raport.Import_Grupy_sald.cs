@@ -22,9 +22,9 @@ namespace ZenteNor.iImport_1_79_1
 		{
 			// Columns 0-2, 4-33 and 35-38 leave one blank separator at 3 and 34, so fields never
 			// touch; Read must use the same offsets.
-			base.TextField(0,0,3,1,(string)((Object[])record.Data)[0]);
-			base.TextField(4,0,30,1,(string)((Object[])record.Data)[1]);
-			base.TextField(35,0,4,1,(string)((Object[])record.Data)[2],TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0,0,3,1,(string)record.Data[0]);
+			base.TextField(4,0,30,1,(string)record.Data[1]);
+			base.TextField(35,0,4,1,(string)record.Data[2],TextOutputForm.HorizontalAlign.RIGHT);
 		}
 		public override void Read()
 		{

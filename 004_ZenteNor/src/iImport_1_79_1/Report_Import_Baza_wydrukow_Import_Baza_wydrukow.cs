@@ -36,30 +36,30 @@ namespace ZenteNor.iImport_1_79_1 {
 		protected override void Generate (OutputRecord record) {
 			// Columns are separated by one blank position, so each start is the previous start
 			// plus its width plus one, for example 0+10+1 gives 11.
-			TextField (0,0,10,1,(string)((object[])record.Data)[0]);
-			TextField (11,0,12,1,(string)((object[])record.Data)[1]);
-			TextField (24,0,70,1,(string)((object[])record.Data)[2]);
-			TextField (95,0,50,1,(string)((object[])record.Data)[3]);
-			TextField (146,0,10,1,(string)((object[])record.Data)[4]);
-			TextField (157,0,8,1,(string)((object[])record.Data)[5]);
+			TextField (0,0,10,1,(string)record.Data[0]);
+			TextField (11,0,12,1,(string)record.Data[1]);
+			TextField (24,0,70,1,(string)record.Data[2]);
+			TextField (95,0,50,1,(string)record.Data[3]);
+			TextField (146,0,10,1,(string)record.Data[4]);
+			TextField (157,0,8,1,(string)record.Data[5]);
 			// Size and the three amounts are right-aligned so numbers line up; Read takes them
 			// back as raw text for the String setters to parse.
-			TextField (166,0,10,1,(string)((object[])record.Data)[6],HorizontalAlign.RIGHT);
-			TextField (177,0,1,1,(string)((object[])record.Data)[7]);
-			TextField (179,0,1,1,(string)((object[])record.Data)[8]);
-			TextField (181,0,1,1,(string)((object[])record.Data)[9]);
-			TextField (183,0,25,1,(string)((object[])record.Data)[10],HorizontalAlign.RIGHT);
-			TextField (209,0,25,1,(string)((object[])record.Data)[11],HorizontalAlign.RIGHT);
-			TextField (235,0,25,1,(string)((object[])record.Data)[12],HorizontalAlign.RIGHT);
-			TextField (261,0,10,1,(string)((object[])record.Data)[13]);
-			TextField (272,0,10,1,(string)((object[])record.Data)[14]);
-			TextField (283,0,10,1,(string)((object[])record.Data)[15]);
-			TextField (294,0,5,1,(string)((object[])record.Data)[16]);
-			TextField (300,0,5,1,(string)((object[])record.Data)[17]);
-			TextField (306,0,5,1,(string)((object[])record.Data)[18]);
-			TextField (312,0,20,1,(string)((object[])record.Data)[19]);
-			TextField (333,0,20,1,(string)((object[])record.Data)[20]);
-			TextField (354,0,20,1,(string)((object[])record.Data)[21]);
+			TextField (166,0,10,1,(string)record.Data[6],HorizontalAlign.RIGHT);
+			TextField (177,0,1,1,(string)record.Data[7]);
+			TextField (179,0,1,1,(string)record.Data[8]);
+			TextField (181,0,1,1,(string)record.Data[9]);
+			TextField (183,0,25,1,(string)record.Data[10],HorizontalAlign.RIGHT);
+			TextField (209,0,25,1,(string)record.Data[11],HorizontalAlign.RIGHT);
+			TextField (235,0,25,1,(string)record.Data[12],HorizontalAlign.RIGHT);
+			TextField (261,0,10,1,(string)record.Data[13]);
+			TextField (272,0,10,1,(string)record.Data[14]);
+			TextField (283,0,10,1,(string)record.Data[15]);
+			TextField (294,0,5,1,(string)record.Data[16]);
+			TextField (300,0,5,1,(string)record.Data[17]);
+			TextField (306,0,5,1,(string)record.Data[18]);
+			TextField (312,0,20,1,(string)record.Data[19]);
+			TextField (333,0,20,1,(string)record.Data[20]);
+			TextField (354,0,20,1,(string)record.Data[21]);
 		}
 
 		/// <summary>

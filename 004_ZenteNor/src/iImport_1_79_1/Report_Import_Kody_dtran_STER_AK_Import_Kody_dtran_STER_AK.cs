@@ -22,7 +22,7 @@ namespace ZenteNor.iImport_1_79_1
         protected override void Generate(OutputRecord record)
         {
             // Data must be an object array holding two strings, or the casts throw.
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             TextField(0, 0, 20, 1, (string)data[0]);
             TextField(21, 0, 1, 1, (string)data[1]);
         }

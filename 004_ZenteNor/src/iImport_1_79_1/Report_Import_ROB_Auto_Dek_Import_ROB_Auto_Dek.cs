@@ -27,7 +27,7 @@ namespace ZenteNor.iImport_1_79_1
 
         protected override void Generate(OutputRecord record)
         {
-            object[] data = (object[])record.Data;
+            object[] data = record.Data;
             // Fields are separated by one blank column: code 0-1, name 3-41, VAT 43-44, flag 46.
             // Read must use the same positions.
             TextField(0, 0, 2, 1, (System.String)data[0], HorizontalAlign.Right);

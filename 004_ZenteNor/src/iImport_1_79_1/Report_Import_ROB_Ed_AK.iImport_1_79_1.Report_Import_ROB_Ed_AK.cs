@@ -13,8 +13,8 @@ namespace ZenteNor.iImport_1_79_1 {
         }
 	protected override void Generate (KMPRuntime.Report.OutputRecord record) {
             // Record data must be an object array whose first two items are strings.
-            this.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField(11, 0, 272, 1, (string)((object[])record.Data)[1]);
+            this.TextField(0, 0, 10, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField(11, 0, 272, 1, (string)record.Data[1]);
         }
         public override void Read(){
             // Reads use the same coordinates as Generate, so the two must change together.

@@ -31,9 +31,9 @@ namespace ZenteNor.iImport_1_79_1
 
 		protected override void Generate( OutputRecord record )
 		{
-			TextField(0, 0, 20, 1, (string)((object[])record.Data)[0]);
-			TextField(21, 0, 50, 1, (string)((object[])record.Data)[1]);
-			TextField(72, 0, 1, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 20, 1, (string)record.Data[0]);
+			TextField(21, 0, 50, 1, (string)record.Data[1]);
+			TextField(72, 0, 1, 1, (string)record.Data[2]);
 		}
 
 		/// <summary>

@@ -29,9 +29,9 @@ namespace ZenteNor.iImport_1_79_1
         {
             // Record data must be an object array of at least three strings in the order number,
             // name, city; columns 7 and 38 stay blank as separators.
-            base.TextField(0, 0, 7, 1, (string) ((object[]) record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-            base.TextField(8, 0, 30, 1, (string) ((object[]) record.Data)[1]);
-            base.TextField(0x27, 0, 20, 1, (string) ((object[]) record.Data)[2]);
+            base.TextField(0, 0, 7, 1, (string) record.Data[0], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(8, 0, 30, 1, (string) record.Data[1]);
+            base.TextField(0x27, 0, 20, 1, (string) record.Data[2]);
         }
 
         public override void Read()

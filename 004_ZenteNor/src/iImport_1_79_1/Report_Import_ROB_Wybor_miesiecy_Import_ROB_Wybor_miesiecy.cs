@@ -33,8 +33,8 @@ namespace ZenteNor.iImport_1_79_1
 		{
 			// record.Data must be an object array whose first two items are strings, the month
 			// code then the document number; any other shape throws on the cast.
-			TextField(0, 0, 2, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-			TextField(3, 0, 11, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 0, 2, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(3, 0, 11, 1, (string)record.Data[1]);
 		}
 		
 		public override void Read()

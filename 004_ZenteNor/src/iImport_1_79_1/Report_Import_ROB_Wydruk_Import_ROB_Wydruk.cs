@@ -22,8 +22,8 @@ namespace ZenteNor.iImport_1_79_1 {
         }
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-            base.TextField(0, 0, 11, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightAlign);
-            base.TextField(12, 0, 600, 1, (string)((object[])record.Data)[1]);
+            base.TextField(0, 0, 11, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RightAlign);
+            base.TextField(12, 0, 600, 1, (string)record.Data[1]);
         }
 
         public override void Read() {

@@ -45,40 +45,40 @@ a[1] = 1 ;
 // one-column gap. For example, this field covers columns 0 to 9, column 10 stays blank, and the
 // next field starts at 11. Read uses the same start and width for each field, so any change here
 // must also be made there.
-TextField(  0  , 0 , 10, 1 , (string)( ((object[]) record.Data )[0]) );
-TextField(  11  , 0 , 20, 1 , (string)( ((object[]) record.Data )[1]) );
+TextField(  0  , 0 , 10, 1 , (string)( record.Data[0]) );
+TextField(  11  , 0 , 20, 1 , (string)( record.Data[1]) );
 // This is the only right-aligned field. Read stores the raw padded text through
 // Nr_w_kolejce_String and does not pass it through ValStr.
-TextField(  32  , 0 , 10, 1 , (string)( ((object[]) record.Data )[2]) , KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right );
-TextField(  43  , 0 , 20, 1 , (string)( ((object[]) record.Data )[3]) );
-TextField(  64  , 0 , 20, 1 , (string)( ((object[]) record.Data )[4]) );
-TextField(  85  , 0 , 70, 1 , (string)( ((object[]) record.Data )[5]) );
-TextField(  156  , 0 , 10, 1 , (string)( ((object[]) record.Data )[6]) );
-TextField(  167  , 0 , 8, 1 , (string)( ((object[]) record.Data )[7]) );
-TextField(  176  , 0 , 10, 1 , (string)( ((object[]) record.Data )[8]) );
-TextField(  187  , 0 , 8, 1 , (string)( ((object[]) record.Data )[9]) );
-TextField(  196  , 0 , 8, 1 , (string)( ((object[]) record.Data )[10]) );
+TextField(  32  , 0 , 10, 1 , (string)( record.Data[2]) , KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right );
+TextField(  43  , 0 , 20, 1 , (string)( record.Data[3]) );
+TextField(  64  , 0 , 20, 1 , (string)( record.Data[4]) );
+TextField(  85  , 0 , 70, 1 , (string)( record.Data[5]) );
+TextField(  156  , 0 , 10, 1 , (string)( record.Data[6]) );
+TextField(  167  , 0 , 8, 1 , (string)( record.Data[7]) );
+TextField(  176  , 0 , 10, 1 , (string)( record.Data[8]) );
+TextField(  187  , 0 , 8, 1 , (string)( record.Data[9]) );
+TextField(  196  , 0 , 8, 1 , (string)( record.Data[10]) );
 // Columns 205 to 211 hold four single-character yes/no flags, each followed by a gap. Read fills
 // them in through the Tak_Nie_P_String setters.
-TextField(  205  , 0 , 1, 1 , (string)( ((object[]) record.Data )[11]) );
-TextField(  207  , 0 , 1, 1 , (string)( ((object[]) record.Data )[12]) );
-TextField(  209  , 0 , 1, 1 , (string)( ((object[]) record.Data )[13]) );
-TextField(  211  , 0 , 1, 1 , (string)( ((object[]) record.Data )[14]) );
-TextField(  213  , 0 , 8, 1 , (string)( ((object[]) record.Data )[15]) );
-TextField(  222  , 0 , 10, 1 , (string)( ((object[]) record.Data )[16]) );
-TextField(  233  , 0 , 100, 1 , (string)( ((object[]) record.Data )[17]) );
-TextField(  334  , 0 , 50, 1 , (string)( ((object[]) record.Data )[18]) );
-TextField(  385  , 0 , 20, 1 , (string)( ((object[]) record.Data )[19]) );
-TextField(  406  , 0 , 20, 1 , (string)( ((object[]) record.Data )[20]) );
-TextField(  427  , 0 , 5, 1 , (string)( ((object[]) record.Data )[21]) );
-TextField(  433  , 0 , 5, 1 , (string)( ((object[]) record.Data )[22]) );
-TextField(  439  , 0 , 1, 1 , (string)( ((object[]) record.Data )[23]) );
-TextField(  441  , 0 , 1, 1 , (string)( ((object[]) record.Data )[24]) );
-TextField(  443  , 0 , 1, 1 , (string)( ((object[]) record.Data )[25]) );
-TextField(  445  , 0 , 1, 1 , (string)( ((object[]) record.Data )[26]) );
+TextField(  205  , 0 , 1, 1 , (string)( record.Data[11]) );
+TextField(  207  , 0 , 1, 1 , (string)( record.Data[12]) );
+TextField(  209  , 0 , 1, 1 , (string)( record.Data[13]) );
+TextField(  211  , 0 , 1, 1 , (string)( record.Data[14]) );
+TextField(  213  , 0 , 8, 1 , (string)( record.Data[15]) );
+TextField(  222  , 0 , 10, 1 , (string)( record.Data[16]) );
+TextField(  233  , 0 , 100, 1 , (string)( record.Data[17]) );
+TextField(  334  , 0 , 50, 1 , (string)( record.Data[18]) );
+TextField(  385  , 0 , 20, 1 , (string)( record.Data[19]) );
+TextField(  406  , 0 , 20, 1 , (string)( record.Data[20]) );
+TextField(  427  , 0 , 5, 1 , (string)( record.Data[21]) );
+TextField(  433  , 0 , 5, 1 , (string)( record.Data[22]) );
+TextField(  439  , 0 , 1, 1 , (string)( record.Data[23]) );
+TextField(  441  , 0 , 1, 1 , (string)( record.Data[24]) );
+TextField(  443  , 0 , 1, 1 , (string)( record.Data[25]) );
+TextField(  445  , 0 , 1, 1 , (string)( record.Data[26]) );
 // This field ends at column 447, the last column of the 448-wide line. A wider field or a field
 // added here also needs the width in GetSize changed.
-TextField(  447  , 0 , 1, 1 , (string)( ((object[]) record.Data )[27]) );
+TextField(  447  , 0 , 1, 1 , (string)( record.Data[27]) );
 	}
 	/// <summary>
 	/// Metoda wymagana przez mechanizm raportów - wczytaj do danych z textu

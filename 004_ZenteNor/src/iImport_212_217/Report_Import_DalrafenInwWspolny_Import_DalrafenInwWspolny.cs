@@ -33,20 +33,20 @@ namespace ZenteNor.iImport_212_217
 			// Each field is followed by one blank column, so the next one starts one past its end.
 			// Rok fills columns 0 to 3, so KodKreskowy starts at 5. Any offset or width changed
 			// here must be changed the same way in Read.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right); // Rok           =Rok.Rok_String
-			TextField(5, 0, 40, 1, (string)((object[])record.Data)[1]); // KodKreskowy   =KodKreskowy
-			TextField(46, 0, 3, 1, (string)((object[])record.Data)[2]); // KodInwMob     =KodInwMob
+			TextField(0, 0, 4, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right); // Rok           =Rok.Rok_String
+			TextField(5, 0, 40, 1, (string)record.Data[1]); // KodKreskowy   =KodKreskowy
+			TextField(46, 0, 3, 1, (string)record.Data[2]); // KodInwMob     =KodInwMob
 			// Numeric-looking fields such as KRST, the plants, SyMod and Ilosc are right-aligned
 			// within their width. Text fields keep the default alignment.
-			TextField(50, 0, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right); // KRST          =KRST.KRST_String
-			TextField(54, 0, 10, 1, (string)((object[])record.Data)[4]); // NrInw         =NrInw.S_Indeks
-			TextField(65, 0, 40, 1, (string)((object[])record.Data)[5]); // Nazwa         =Nazwa.NZ_asortymentu
-			TextField(106, 0, 3, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right); // ZakOld        =ZakOld.SY_zakladu_Z_String
-			TextField(110, 0, 3, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right); // ZakNew        =ZakNew.SY_zakladu_Z_String
-			TextField(114, 0, 60, 1, (string)((object[])record.Data)[8]); // Uwagi         =Uwagi
-			TextField(175, 0, 1, 1, (string)((object[])record.Data)[9]); // WskEdycji     =WskEdycji_String
-			TextField(177, 0, 7, 1, (string)((object[])record.Data)[10], TextOutputForm.HorizontalAlign.Right); // SyMod         =SyMod.Konto_anal__String
-			TextField(185, 0, 3, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right); // Ilosc         =Ilosc_String
+			TextField(50, 0, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right); // KRST          =KRST.KRST_String
+			TextField(54, 0, 10, 1, (string)record.Data[4]); // NrInw         =NrInw.S_Indeks
+			TextField(65, 0, 40, 1, (string)record.Data[5]); // Nazwa         =Nazwa.NZ_asortymentu
+			TextField(106, 0, 3, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.Right); // ZakOld        =ZakOld.SY_zakladu_Z_String
+			TextField(110, 0, 3, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.Right); // ZakNew        =ZakNew.SY_zakladu_Z_String
+			TextField(114, 0, 60, 1, (string)record.Data[8]); // Uwagi         =Uwagi
+			TextField(175, 0, 1, 1, (string)record.Data[9]); // WskEdycji     =WskEdycji_String
+			TextField(177, 0, 7, 1, (string)record.Data[10], TextOutputForm.HorizontalAlign.Right); // SyMod         =SyMod.Konto_anal__String
+			TextField(185, 0, 3, 1, (string)record.Data[11], TextOutputForm.HorizontalAlign.Right); // Ilosc         =Ilosc_String
 		}
 
 		/// <summary>

@@ -29,36 +29,36 @@ namespace ZenteNor.iImport_80_136
     {
       // Every column, width and index here must match the matching TextRead in Read. If one side
       // changes alone, the import reads shifted values.
-      TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Left);
-      TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Left);
-      TextField(8, 0, 5, 1, (string)((object[])record.Data)[2], HorizontalAlign.Left);
-      TextField(14, 0, 3, 1, (string)((object[])record.Data)[3]);
-      TextField(18, 0, 3, 1, (string)((object[])record.Data)[4]);
-      TextField(22, 0, 6, 1, (string)((object[])record.Data)[5], HorizontalAlign.Left);
-      TextField(29, 0, 6, 1, (string)((object[])record.Data)[6], HorizontalAlign.Left);
-      TextField(36, 0, 10, 1, (string)((object[])record.Data)[7]);
-      TextField(47, 0, 10, 1, (string)((object[])record.Data)[8]);
-      TextField(58, 0, 3, 1, (string)((object[])record.Data)[9], HorizontalAlign.Left);
-      TextField(62, 0, 3, 1, (string)((object[])record.Data)[10], HorizontalAlign.Left);
-      TextField(66, 0, 4, 1, (string)((object[])record.Data)[11]);
-      TextField(71, 0, 4, 1, (string)((object[])record.Data)[12]);
-      TextField(76, 0, 10, 1, (string)((object[])record.Data)[13]);
-      TextField(87, 0, 10, 1, (string)((object[])record.Data)[14]);
-      TextField(98, 0, 4, 1, (string)((object[])record.Data)[15], HorizontalAlign.Left);
-      TextField(103, 0, 4, 1, (string)((object[])record.Data)[16], HorizontalAlign.Left);
-      TextField(108, 0, 2, 1, (string)((object[])record.Data)[17], HorizontalAlign.Left);
-      TextField(111, 0, 2, 1, (string)((object[])record.Data)[18], HorizontalAlign.Left);
-      TextField(114, 0, 40, 1, (string)((object[])record.Data)[19]);
-      TextField(155, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Left);
-      TextField(171, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Left);
-      TextField(187, 0, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Left);
-      TextField(203, 0, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Left);
-      TextField(219, 0, 60, 1, (string)((object[])record.Data)[24]);
-      TextField(280, 0, 60, 1, (string)((object[])record.Data)[25]);
-      TextField(341, 0, 4, 1, (string)((object[])record.Data)[26], HorizontalAlign.Left);
-      TextField(346, 0, 4, 1, (string)((object[])record.Data)[27], HorizontalAlign.Left);
-      TextField(351, 0, 3, 1, (string)((object[])record.Data)[28]);
-      TextField(355, 0, 3, 1, (string)((object[])record.Data)[29]);
+      TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Left);
+      TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Left);
+      TextField(8, 0, 5, 1, (string)record.Data[2], HorizontalAlign.Left);
+      TextField(14, 0, 3, 1, (string)record.Data[3]);
+      TextField(18, 0, 3, 1, (string)record.Data[4]);
+      TextField(22, 0, 6, 1, (string)record.Data[5], HorizontalAlign.Left);
+      TextField(29, 0, 6, 1, (string)record.Data[6], HorizontalAlign.Left);
+      TextField(36, 0, 10, 1, (string)record.Data[7]);
+      TextField(47, 0, 10, 1, (string)record.Data[8]);
+      TextField(58, 0, 3, 1, (string)record.Data[9], HorizontalAlign.Left);
+      TextField(62, 0, 3, 1, (string)record.Data[10], HorizontalAlign.Left);
+      TextField(66, 0, 4, 1, (string)record.Data[11]);
+      TextField(71, 0, 4, 1, (string)record.Data[12]);
+      TextField(76, 0, 10, 1, (string)record.Data[13]);
+      TextField(87, 0, 10, 1, (string)record.Data[14]);
+      TextField(98, 0, 4, 1, (string)record.Data[15], HorizontalAlign.Left);
+      TextField(103, 0, 4, 1, (string)record.Data[16], HorizontalAlign.Left);
+      TextField(108, 0, 2, 1, (string)record.Data[17], HorizontalAlign.Left);
+      TextField(111, 0, 2, 1, (string)record.Data[18], HorizontalAlign.Left);
+      TextField(114, 0, 40, 1, (string)record.Data[19]);
+      TextField(155, 0, 15, 1, (string)record.Data[20], HorizontalAlign.Left);
+      TextField(171, 0, 15, 1, (string)record.Data[21], HorizontalAlign.Left);
+      TextField(187, 0, 15, 1, (string)record.Data[22], HorizontalAlign.Left);
+      TextField(203, 0, 15, 1, (string)record.Data[23], HorizontalAlign.Left);
+      TextField(219, 0, 60, 1, (string)record.Data[24]);
+      TextField(280, 0, 60, 1, (string)record.Data[25]);
+      TextField(341, 0, 4, 1, (string)record.Data[26], HorizontalAlign.Left);
+      TextField(346, 0, 4, 1, (string)record.Data[27], HorizontalAlign.Left);
+      TextField(351, 0, 3, 1, (string)record.Data[28]);
+      TextField(355, 0, 3, 1, (string)record.Data[29]);
     }
 
     /// <summary>

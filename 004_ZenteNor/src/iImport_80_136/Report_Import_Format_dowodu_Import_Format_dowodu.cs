@@ -34,59 +34,59 @@ namespace ZenteNor.iImport_80_136
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0,0,6,1,(string)((object[])record.Data)[0]);
-			this.TextField(7,0,10,1,(string)((object[])record.Data)[1]);
+			this.TextField(0,0,6,1,(string)record.Data[0]);
+			this.TextField(7,0,10,1,(string)record.Data[1]);
 			// The ten 6-wide columns from 18 to 81 are right-aligned. Left-aligned columns keep
 			// their leading position instead.
-			this.TextField(18,0,6,1,(string)((object[])record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(25,0,6,1,(string)((object[])record.Data)[3],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(32,0,6,1,(string)((object[])record.Data)[4],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(39,0,6,1,(string)((object[])record.Data)[5],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(46,0,6,1,(string)((object[])record.Data)[6],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(53,0,6,1,(string)((object[])record.Data)[7],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(60,0,6,1,(string)((object[])record.Data)[8],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(67,0,6,1,(string)((object[])record.Data)[9],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(74,0,6,1,(string)((object[])record.Data)[10],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(81,0,6,1,(string)((object[])record.Data)[11],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(88,0,1,1,(string)((object[])record.Data)[12]);
-			this.TextField(90,0,1,1,(string)((object[])record.Data)[13]);
-			this.TextField(92,0,1,1,(string)((object[])record.Data)[14]);
-			this.TextField(94,0,1,1,(string)((object[])record.Data)[15]);
-			this.TextField(96,0,1,1,(string)((object[])record.Data)[16]);
-			this.TextField(98,0,5,1,(string)((object[])record.Data)[17]);
-			this.TextField(104,0,5,1,(string)((object[])record.Data)[18]);
-			this.TextField(110,0,5,1,(string)((object[])record.Data)[19]);
-			this.TextField(116,0,5,1,(string)((object[])record.Data)[20]);
-			this.TextField(122,0,5,1,(string)((object[])record.Data)[21]);
-			this.TextField(128,0,20,1,(string)((object[])record.Data)[22]);
-			this.TextField(149,0,20,1,(string)((object[])record.Data)[23]);
-			this.TextField(170,0,20,1,(string)((object[])record.Data)[24]);
-			this.TextField(191,0,20,1,(string)((object[])record.Data)[25]);
-			this.TextField(212,0,20,1,(string)((object[])record.Data)[26]);
-			this.TextField(233,0,100,1,(string)((object[])record.Data)[27]);
-			this.TextField(334,0,100,1,(string)((object[])record.Data)[28]);
-			this.TextField(435,0,100,1,(string)((object[])record.Data)[29]);
-			this.TextField(536,0,100,1,(string)((object[])record.Data)[30]);
-			this.TextField(637,0,100,1,(string)((object[])record.Data)[31]);
+			this.TextField(18,0,6,1,(string)record.Data[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(25,0,6,1,(string)record.Data[3],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(32,0,6,1,(string)record.Data[4],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(39,0,6,1,(string)record.Data[5],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(46,0,6,1,(string)record.Data[6],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(53,0,6,1,(string)record.Data[7],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(60,0,6,1,(string)record.Data[8],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(67,0,6,1,(string)record.Data[9],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(74,0,6,1,(string)record.Data[10],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(81,0,6,1,(string)record.Data[11],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(88,0,1,1,(string)record.Data[12]);
+			this.TextField(90,0,1,1,(string)record.Data[13]);
+			this.TextField(92,0,1,1,(string)record.Data[14]);
+			this.TextField(94,0,1,1,(string)record.Data[15]);
+			this.TextField(96,0,1,1,(string)record.Data[16]);
+			this.TextField(98,0,5,1,(string)record.Data[17]);
+			this.TextField(104,0,5,1,(string)record.Data[18]);
+			this.TextField(110,0,5,1,(string)record.Data[19]);
+			this.TextField(116,0,5,1,(string)record.Data[20]);
+			this.TextField(122,0,5,1,(string)record.Data[21]);
+			this.TextField(128,0,20,1,(string)record.Data[22]);
+			this.TextField(149,0,20,1,(string)record.Data[23]);
+			this.TextField(170,0,20,1,(string)record.Data[24]);
+			this.TextField(191,0,20,1,(string)record.Data[25]);
+			this.TextField(212,0,20,1,(string)record.Data[26]);
+			this.TextField(233,0,100,1,(string)record.Data[27]);
+			this.TextField(334,0,100,1,(string)record.Data[28]);
+			this.TextField(435,0,100,1,(string)record.Data[29]);
+			this.TextField(536,0,100,1,(string)record.Data[30]);
+			this.TextField(637,0,100,1,(string)record.Data[31]);
 			// These five 1-character columns (738 to 746, every second position) are read back
 			// into the Tak_Nie_P sub-objects.
-			this.TextField(738,0,1,1,(string)((object[])record.Data)[32]);
-			this.TextField(740,0,1,1,(string)((object[])record.Data)[33]);
-			this.TextField(742,0,1,1,(string)((object[])record.Data)[34]);
-			this.TextField(744,0,1,1,(string)((object[])record.Data)[35]);
-			this.TextField(746,0,1,1,(string)((object[])record.Data)[36]);
+			this.TextField(738,0,1,1,(string)record.Data[32]);
+			this.TextField(740,0,1,1,(string)record.Data[33]);
+			this.TextField(742,0,1,1,(string)record.Data[34]);
+			this.TextField(744,0,1,1,(string)record.Data[35]);
+			this.TextField(746,0,1,1,(string)record.Data[36]);
 			// These three 10-wide columns (748, 759, 770) are read back into the Data_String of
 			// Empty_Name_20 to Empty_Name_22.
-			this.TextField(748,0,10,1,(string)((object[])record.Data)[37]);
-			this.TextField(759,0,10,1,(string)((object[])record.Data)[38]);
-			this.TextField(770,0,10,1,(string)((object[])record.Data)[39]);
+			this.TextField(748,0,10,1,(string)record.Data[37]);
+			this.TextField(759,0,10,1,(string)record.Data[38]);
+			this.TextField(770,0,10,1,(string)record.Data[39]);
 			// The five 25-wide columns from 781 to 885 are right-aligned, like the 6-wide block at
 			// 18–81.
-			this.TextField(781,0,25,1,(string)((object[])record.Data)[40],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(807,0,25,1,(string)((object[])record.Data)[41],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(833,0,25,1,(string)((object[])record.Data)[42],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(859,0,25,1,(string)((object[])record.Data)[43],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(885,0,25,1,(string)((object[])record.Data)[44],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(781,0,25,1,(string)record.Data[40],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(807,0,25,1,(string)record.Data[41],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(833,0,25,1,(string)record.Data[42],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(859,0,25,1,(string)record.Data[43],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(885,0,25,1,(string)record.Data[44],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

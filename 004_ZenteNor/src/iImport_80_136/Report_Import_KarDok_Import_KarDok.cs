@@ -35,47 +35,47 @@ namespace ZenteNor.iImport_80_136
             // column. For example, columns 0-3 are followed by a gap at 4, and the next field
             // starts at 5. Any offset or length changed here must change the same way in Read, or
             // every later field will be parsed from the wrong columns.
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(9, 0, 2, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(12, 0, 6, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
-            TextField(19, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
-            TextField(23, 0, 10, 1, (string)((object[])record.Data)[5]);
-            TextField(34, 0, 13, 1, (string)((object[])record.Data)[6]);
-            TextField(48, 0, 1, 1, (string)((object[])record.Data)[7]);
-            TextField(50, 0, 3, 1, (string)((object[])record.Data)[8]);
-            TextField(54, 0, 6, 1, (string)((object[])record.Data)[9]);
-            TextField(61, 0, 6, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
-            TextField(68, 0, 1, 1, (string)((object[])record.Data)[11]);
-            TextField(70, 0, 6, 1, (string)((object[])record.Data)[12]);
-            TextField(77, 0, 10, 1, (string)((object[])record.Data)[13]);
+            TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            TextField(5, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(9, 0, 2, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(12, 0, 6, 1, (string)record.Data[3], HorizontalAlign.Right);
+            TextField(19, 0, 3, 1, (string)record.Data[4], HorizontalAlign.Right);
+            TextField(23, 0, 10, 1, (string)record.Data[5]);
+            TextField(34, 0, 13, 1, (string)record.Data[6]);
+            TextField(48, 0, 1, 1, (string)record.Data[7]);
+            TextField(50, 0, 3, 1, (string)record.Data[8]);
+            TextField(54, 0, 6, 1, (string)record.Data[9]);
+            TextField(61, 0, 6, 1, (string)record.Data[10], HorizontalAlign.Right);
+            TextField(68, 0, 1, 1, (string)record.Data[11]);
+            TextField(70, 0, 6, 1, (string)record.Data[12]);
+            TextField(77, 0, 10, 1, (string)record.Data[13]);
             // Each of the twenty amounts is 15 wide and right-aligned, and each starts 16 columns
             // after the previous one. For example, 88, 104 and 120 lead on to 360 for the last
             // amount.
-            TextField(88, 0, 15, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
-            TextField(104, 0, 15, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
-            TextField(120, 0, 15, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
-            TextField(136, 0, 15, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-            TextField(152, 0, 15, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-            TextField(168, 0, 15, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-            TextField(184, 0, 15, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
-            TextField(200, 0, 15, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
-            TextField(216, 0, 15, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
-            TextField(232, 0, 15, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
-            TextField(248, 0, 15, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
-            TextField(264, 0, 15, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
-            TextField(280, 0, 15, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
-            TextField(296, 0, 15, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
-            TextField(312, 0, 15, 1, (string)((object[])record.Data)[28], HorizontalAlign.Right);
-            TextField(328, 0, 15, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
-            TextField(344, 0, 15, 1, (string)((object[])record.Data)[30], HorizontalAlign.Right);
-            TextField(360, 0, 15, 1, (string)((object[])record.Data)[31], HorizontalAlign.Right);
-            TextField(376, 0, 1, 1, (string)((object[])record.Data)[32]);
-            TextField(378, 0, 15, 1, (string)((object[])record.Data)[33], HorizontalAlign.Right);
-            TextField(394, 0, 15, 1, (string)((object[])record.Data)[34], HorizontalAlign.Right);
+            TextField(88, 0, 15, 1, (string)record.Data[14], HorizontalAlign.Right);
+            TextField(104, 0, 15, 1, (string)record.Data[15], HorizontalAlign.Right);
+            TextField(120, 0, 15, 1, (string)record.Data[16], HorizontalAlign.Right);
+            TextField(136, 0, 15, 1, (string)record.Data[17], HorizontalAlign.Right);
+            TextField(152, 0, 15, 1, (string)record.Data[18], HorizontalAlign.Right);
+            TextField(168, 0, 15, 1, (string)record.Data[19], HorizontalAlign.Right);
+            TextField(184, 0, 15, 1, (string)record.Data[20], HorizontalAlign.Right);
+            TextField(200, 0, 15, 1, (string)record.Data[21], HorizontalAlign.Right);
+            TextField(216, 0, 15, 1, (string)record.Data[22], HorizontalAlign.Right);
+            TextField(232, 0, 15, 1, (string)record.Data[23], HorizontalAlign.Right);
+            TextField(248, 0, 15, 1, (string)record.Data[24], HorizontalAlign.Right);
+            TextField(264, 0, 15, 1, (string)record.Data[25], HorizontalAlign.Right);
+            TextField(280, 0, 15, 1, (string)record.Data[26], HorizontalAlign.Right);
+            TextField(296, 0, 15, 1, (string)record.Data[27], HorizontalAlign.Right);
+            TextField(312, 0, 15, 1, (string)record.Data[28], HorizontalAlign.Right);
+            TextField(328, 0, 15, 1, (string)record.Data[29], HorizontalAlign.Right);
+            TextField(344, 0, 15, 1, (string)record.Data[30], HorizontalAlign.Right);
+            TextField(360, 0, 15, 1, (string)record.Data[31], HorizontalAlign.Right);
+            TextField(376, 0, 1, 1, (string)record.Data[32]);
+            TextField(378, 0, 15, 1, (string)record.Data[33], HorizontalAlign.Right);
+            TextField(394, 0, 15, 1, (string)record.Data[34], HorizontalAlign.Right);
             // The last field runs from 410 to 439, so the line ends exactly at column 440, the
             // width GetSize reports. A field added past this point needs a larger width there.
-            TextField(410, 0, 30, 1, (string)((object[])record.Data)[35]);
+            TextField(410, 0, 30, 1, (string)record.Data[35]);
         }
 
         public override void Read()

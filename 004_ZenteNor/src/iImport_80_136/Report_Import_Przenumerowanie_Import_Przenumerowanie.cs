@@ -35,17 +35,17 @@ namespace ZenteNor.iImport_80_136
         {
             // record.Data must be an object array of at least six strings, ordered code, number,
             // code, number, code, number. Pair n uses indexes 2n-2 and 2n-1.
-            base.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0],
+            base.TextField(0, 0, 3, 1, (string)record.Data[0],
                 KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // Columns are fixed: each pair spans 15 characters, a 3-wide centred code, one gap,
             // and a 10-wide number, with one gap before the next pair.
-            base.TextField(4, 0, 10, 1, (string)((object[])record.Data)[1]);
-            base.TextField(15, 0, 3, 1, (string)((object[])record.Data)[2],
+            base.TextField(4, 0, 10, 1, (string)record.Data[1]);
+            base.TextField(15, 0, 3, 1, (string)record.Data[2],
                 KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            base.TextField(19, 0, 10, 1, (string)((object[])record.Data)[3]);
-            base.TextField(30, 0, 3, 1, (string)((object[])record.Data)[4],
+            base.TextField(19, 0, 10, 1, (string)record.Data[3]);
+            base.TextField(30, 0, 3, 1, (string)record.Data[4],
                 KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            base.TextField(34, 0, 10, 1, (string)((object[])record.Data)[5]);
+            base.TextField(34, 0, 10, 1, (string)record.Data[5]);
         }
 
         // Read

@@ -33,13 +33,13 @@ namespace ZenteNor.iImport_80_136
 		/// </summary>
 		protected	override	void	Generate(OutputRecord record)
 		{
-			TextField(0	,	0	,	4	,	1	,	(string)((object[])	record.Data)[0]	,	HorizontalAlign.Right);
-			TextField(5	,	0	,	30	,	1	,	(string)((object[])	record.Data)[1]	);
-			TextField(36	,	0	,	30	,	1	,	(string)((object[])	record.Data)[2]	);
-			TextField(67	,	0	,	4	,	1	,	(string)((object[])	record.Data)[3]	,	HorizontalAlign.Right);
-			TextField(72	,	0	,	4	,	1	,	(string)((object[])	record.Data)[4]	,	HorizontalAlign.Right);
-			TextField(77	,	0	,	1	,	1	,	(string)((object[])	record.Data)[5]	);
-			TextField(79	,	0	,	1	,	1	,	(string)((object[])	record.Data)[6]	);
+			TextField(0	,	0	,	4	,	1	,	(string)record.Data[0]	,	HorizontalAlign.Right);
+			TextField(5	,	0	,	30	,	1	,	(string)record.Data[1]	);
+			TextField(36	,	0	,	30	,	1	,	(string)record.Data[2]	);
+			TextField(67	,	0	,	4	,	1	,	(string)record.Data[3]	,	HorizontalAlign.Right);
+			TextField(72	,	0	,	4	,	1	,	(string)record.Data[4]	,	HorizontalAlign.Right);
+			TextField(77	,	0	,	1	,	1	,	(string)record.Data[5]	);
+			TextField(79	,	0	,	1	,	1	,	(string)record.Data[6]	);
 		}
 		
 		/// <summary>

@@ -54,114 +54,114 @@ namespace ZenteNor.iImport_80_136
         {
             // Array index and column order match throughout: entry n always goes to the nth field
             // from the left.
-            this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-            this.TextField(5, 0, 2, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
-            this.TextField(8, 0, 3, 1, (string)((object[])record.Data)[2]);
-            this.TextField(12, 0, 3, 1, (string)((object[])record.Data)[3]);
-            this.TextField(16, 0, 6, 1, (string)((object[])record.Data)[4]);
-            this.TextField(23, 0, 6, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
-            this.TextField(30, 0, 3, 1, (string)((object[])record.Data)[6]);
-            this.TextField(34, 0, 4, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
-            this.TextField(39, 0, 10, 1, (string)((object[])record.Data)[8]);
-            this.TextField(50, 0, 10, 1, (string)((object[])record.Data)[9]);
-            this.TextField(61, 0, 10, 1, (string)((object[])record.Data)[10]);
-            this.TextField(72, 0, 10, 1, (string)((object[])record.Data)[11]);
-            this.TextField(83, 0, 10, 1, (string)((object[])record.Data)[12]);
-            this.TextField(94, 0, 3, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
-            this.TextField(98, 0, 4, 1, (string)((object[])record.Data)[14]);
-            this.TextField(103, 0, 10, 1, (string)((object[])record.Data)[15]);
+            this.TextField(0, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+            this.TextField(5, 0, 2, 1, (string)record.Data[1], HorizontalAlign.Right);
+            this.TextField(8, 0, 3, 1, (string)record.Data[2]);
+            this.TextField(12, 0, 3, 1, (string)record.Data[3]);
+            this.TextField(16, 0, 6, 1, (string)record.Data[4]);
+            this.TextField(23, 0, 6, 1, (string)record.Data[5], HorizontalAlign.Right);
+            this.TextField(30, 0, 3, 1, (string)record.Data[6]);
+            this.TextField(34, 0, 4, 1, (string)record.Data[7], HorizontalAlign.Right);
+            this.TextField(39, 0, 10, 1, (string)record.Data[8]);
+            this.TextField(50, 0, 10, 1, (string)record.Data[9]);
+            this.TextField(61, 0, 10, 1, (string)record.Data[10]);
+            this.TextField(72, 0, 10, 1, (string)record.Data[11]);
+            this.TextField(83, 0, 10, 1, (string)record.Data[12]);
+            this.TextField(94, 0, 3, 1, (string)record.Data[13], HorizontalAlign.Right);
+            this.TextField(98, 0, 4, 1, (string)record.Data[14]);
+            this.TextField(103, 0, 10, 1, (string)record.Data[15]);
             // This 40-wide field is the widest in the line. Read maps it back to Nazwa.
-            this.TextField(114, 0, 40, 1, (string)((object[])record.Data)[16]);
-            this.TextField(155, 0, 3, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
-            this.TextField(159, 0, 7, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
-            this.TextField(167, 0, 7, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
-            this.TextField(175, 0, 2, 1, (string)((object[])record.Data)[20]);
+            this.TextField(114, 0, 40, 1, (string)record.Data[16]);
+            this.TextField(155, 0, 3, 1, (string)record.Data[17], HorizontalAlign.Right);
+            this.TextField(159, 0, 7, 1, (string)record.Data[18], HorizontalAlign.Right);
+            this.TextField(167, 0, 7, 1, (string)record.Data[19], HorizontalAlign.Right);
+            this.TextField(175, 0, 2, 1, (string)record.Data[20]);
             // Single-character fields, like this one and those from 225 onward, each still take
             // two columns once the separator is counted, so consecutive flags sit on every other
             // column.
-            this.TextField(178, 0, 1, 1, (string)((object[])record.Data)[21]);
-            this.TextField(180, 0, 2, 1, (string)((object[])record.Data)[22]);
-            this.TextField(183, 0, 2, 1, (string)((object[])record.Data)[23]);
-            this.TextField(186, 0, 1, 1, (string)((object[])record.Data)[24]);
-            this.TextField(188, 0, 1, 1, (string)((object[])record.Data)[25]);
-            this.TextField(190, 0, 6, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
-            this.TextField(197, 0, 6, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
-            this.TextField(204, 0, 6, 1, (string)((object[])record.Data)[28], HorizontalAlign.Right);
-            this.TextField(211, 0, 6, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
-            this.TextField(218, 0, 6, 1, (string)((object[])record.Data)[30], HorizontalAlign.Right);
-            this.TextField(225, 0, 1, 1, (string)((object[])record.Data)[31]);
-            this.TextField(227, 0, 1, 1, (string)((object[])record.Data)[32]);
-            this.TextField(229, 0, 1, 1, (string)((object[])record.Data)[33]);
-            this.TextField(231, 0, 1, 1, (string)((object[])record.Data)[34]);
-            this.TextField(233, 0, 1, 1, (string)((object[])record.Data)[35]);
-            this.TextField(235, 0, 12, 1, (string)((object[])record.Data)[36]);
+            this.TextField(178, 0, 1, 1, (string)record.Data[21]);
+            this.TextField(180, 0, 2, 1, (string)record.Data[22]);
+            this.TextField(183, 0, 2, 1, (string)record.Data[23]);
+            this.TextField(186, 0, 1, 1, (string)record.Data[24]);
+            this.TextField(188, 0, 1, 1, (string)record.Data[25]);
+            this.TextField(190, 0, 6, 1, (string)record.Data[26], HorizontalAlign.Right);
+            this.TextField(197, 0, 6, 1, (string)record.Data[27], HorizontalAlign.Right);
+            this.TextField(204, 0, 6, 1, (string)record.Data[28], HorizontalAlign.Right);
+            this.TextField(211, 0, 6, 1, (string)record.Data[29], HorizontalAlign.Right);
+            this.TextField(218, 0, 6, 1, (string)record.Data[30], HorizontalAlign.Right);
+            this.TextField(225, 0, 1, 1, (string)record.Data[31]);
+            this.TextField(227, 0, 1, 1, (string)record.Data[32]);
+            this.TextField(229, 0, 1, 1, (string)record.Data[33]);
+            this.TextField(231, 0, 1, 1, (string)record.Data[34]);
+            this.TextField(233, 0, 1, 1, (string)record.Data[35]);
+            this.TextField(235, 0, 12, 1, (string)record.Data[36]);
             // Sixteen amount fields follow, each 15 wide with a 16-column stride: 248, 264 and so
             // on up to 488. Their offsets must stay in step with the matching TextRead calls at
             // the same positions.
-            this.TextField(248, 0, 15, 1, (string)((object[])record.Data)[37], HorizontalAlign.Right);
-            this.TextField(264, 0, 15, 1, (string)((object[])record.Data)[38], HorizontalAlign.Right);
-            this.TextField(280, 0, 15, 1, (string)((object[])record.Data)[39], HorizontalAlign.Right);
-            this.TextField(296, 0, 15, 1, (string)((object[])record.Data)[40], HorizontalAlign.Right);
-            this.TextField(312, 0, 15, 1, (string)((object[])record.Data)[41], HorizontalAlign.Right);
-            this.TextField(328, 0, 15, 1, (string)((object[])record.Data)[42], HorizontalAlign.Right);
-            this.TextField(344, 0, 15, 1, (string)((object[])record.Data)[43], HorizontalAlign.Right);
-            this.TextField(360, 0, 15, 1, (string)((object[])record.Data)[44], HorizontalAlign.Right);
-            this.TextField(376, 0, 15, 1, (string)((object[])record.Data)[45], HorizontalAlign.Right);
-            this.TextField(392, 0, 15, 1, (string)((object[])record.Data)[46], HorizontalAlign.Right);
-            this.TextField(408, 0, 15, 1, (string)((object[])record.Data)[47], HorizontalAlign.Right);
-            this.TextField(424, 0, 15, 1, (string)((object[])record.Data)[48], HorizontalAlign.Right);
-            this.TextField(440, 0, 15, 1, (string)((object[])record.Data)[49], HorizontalAlign.Right);
-            this.TextField(456, 0, 15, 1, (string)((object[])record.Data)[50], HorizontalAlign.Right);
-            this.TextField(472, 0, 15, 1, (string)((object[])record.Data)[51], HorizontalAlign.Right);
-            this.TextField(488, 0, 15, 1, (string)((object[])record.Data)[52], HorizontalAlign.Right);
+            this.TextField(248, 0, 15, 1, (string)record.Data[37], HorizontalAlign.Right);
+            this.TextField(264, 0, 15, 1, (string)record.Data[38], HorizontalAlign.Right);
+            this.TextField(280, 0, 15, 1, (string)record.Data[39], HorizontalAlign.Right);
+            this.TextField(296, 0, 15, 1, (string)record.Data[40], HorizontalAlign.Right);
+            this.TextField(312, 0, 15, 1, (string)record.Data[41], HorizontalAlign.Right);
+            this.TextField(328, 0, 15, 1, (string)record.Data[42], HorizontalAlign.Right);
+            this.TextField(344, 0, 15, 1, (string)record.Data[43], HorizontalAlign.Right);
+            this.TextField(360, 0, 15, 1, (string)record.Data[44], HorizontalAlign.Right);
+            this.TextField(376, 0, 15, 1, (string)record.Data[45], HorizontalAlign.Right);
+            this.TextField(392, 0, 15, 1, (string)record.Data[46], HorizontalAlign.Right);
+            this.TextField(408, 0, 15, 1, (string)record.Data[47], HorizontalAlign.Right);
+            this.TextField(424, 0, 15, 1, (string)record.Data[48], HorizontalAlign.Right);
+            this.TextField(440, 0, 15, 1, (string)record.Data[49], HorizontalAlign.Right);
+            this.TextField(456, 0, 15, 1, (string)record.Data[50], HorizontalAlign.Right);
+            this.TextField(472, 0, 15, 1, (string)record.Data[51], HorizontalAlign.Right);
+            this.TextField(488, 0, 15, 1, (string)record.Data[52], HorizontalAlign.Right);
             // Eight dictionary-code fields, each 6 wide with a stride of 7, run from 504 to 553.
             // They are written without right alignment, unlike the numeric codes earlier in the
             // line.
-            this.TextField(504, 0, 6, 1, (string)((object[])record.Data)[53]);
-            this.TextField(511, 0, 6, 1, (string)((object[])record.Data)[54]);
-            this.TextField(518, 0, 6, 1, (string)((object[])record.Data)[55]);
-            this.TextField(525, 0, 6, 1, (string)((object[])record.Data)[56]);
-            this.TextField(532, 0, 6, 1, (string)((object[])record.Data)[57]);
-            this.TextField(539, 0, 6, 1, (string)((object[])record.Data)[58]);
-            this.TextField(546, 0, 6, 1, (string)((object[])record.Data)[59]);
-            this.TextField(553, 0, 6, 1, (string)((object[])record.Data)[60]);
-            this.TextField(560, 0, 7, 1, (string)((object[])record.Data)[61], HorizontalAlign.Right);
+            this.TextField(504, 0, 6, 1, (string)record.Data[53]);
+            this.TextField(511, 0, 6, 1, (string)record.Data[54]);
+            this.TextField(518, 0, 6, 1, (string)record.Data[55]);
+            this.TextField(525, 0, 6, 1, (string)record.Data[56]);
+            this.TextField(532, 0, 6, 1, (string)record.Data[57]);
+            this.TextField(539, 0, 6, 1, (string)record.Data[58]);
+            this.TextField(546, 0, 6, 1, (string)record.Data[59]);
+            this.TextField(553, 0, 6, 1, (string)record.Data[60]);
+            this.TextField(560, 0, 7, 1, (string)record.Data[61], HorizontalAlign.Right);
             // Twelve one-character indicator fields sit at even columns from 568 to 590. Read maps
             // them to the Wsk flags in the same order.
-            this.TextField(568, 0, 1, 1, (string)((object[])record.Data)[62]);
-            this.TextField(570, 0, 1, 1, (string)((object[])record.Data)[63]);
-            this.TextField(572, 0, 1, 1, (string)((object[])record.Data)[64]);
-            this.TextField(574, 0, 1, 1, (string)((object[])record.Data)[65]);
-            this.TextField(576, 0, 1, 1, (string)((object[])record.Data)[66]);
-            this.TextField(578, 0, 1, 1, (string)((object[])record.Data)[67]);
-            this.TextField(580, 0, 1, 1, (string)((object[])record.Data)[68]);
-            this.TextField(582, 0, 1, 1, (string)((object[])record.Data)[69]);
-            this.TextField(584, 0, 1, 1, (string)((object[])record.Data)[70]);
-            this.TextField(586, 0, 1, 1, (string)((object[])record.Data)[71]);
-            this.TextField(588, 0, 1, 1, (string)((object[])record.Data)[72]);
-            this.TextField(590, 0, 1, 1, (string)((object[])record.Data)[73]);
-            this.TextField(592, 0, 4, 1, (string)((object[])record.Data)[74], HorizontalAlign.Right);
-            this.TextField(597, 0, 2, 1, (string)((object[])record.Data)[75], HorizontalAlign.Right);
+            this.TextField(568, 0, 1, 1, (string)record.Data[62]);
+            this.TextField(570, 0, 1, 1, (string)record.Data[63]);
+            this.TextField(572, 0, 1, 1, (string)record.Data[64]);
+            this.TextField(574, 0, 1, 1, (string)record.Data[65]);
+            this.TextField(576, 0, 1, 1, (string)record.Data[66]);
+            this.TextField(578, 0, 1, 1, (string)record.Data[67]);
+            this.TextField(580, 0, 1, 1, (string)record.Data[68]);
+            this.TextField(582, 0, 1, 1, (string)record.Data[69]);
+            this.TextField(584, 0, 1, 1, (string)record.Data[70]);
+            this.TextField(586, 0, 1, 1, (string)record.Data[71]);
+            this.TextField(588, 0, 1, 1, (string)record.Data[72]);
+            this.TextField(590, 0, 1, 1, (string)record.Data[73]);
+            this.TextField(592, 0, 4, 1, (string)record.Data[74], HorizontalAlign.Right);
+            this.TextField(597, 0, 2, 1, (string)record.Data[75], HorizontalAlign.Right);
             // Three 20-wide text fields start at 600, 621 and 642. Read parses all three through
             // the same NrFabr member and format.
-            this.TextField(600, 0, 20, 1, (string)((object[])record.Data)[76]);
-            this.TextField(621, 0, 20, 1, (string)((object[])record.Data)[77]);
-            this.TextField(642, 0, 20, 1, (string)((object[])record.Data)[78]);
-            this.TextField(663, 0, 4, 1, (string)((object[])record.Data)[79], HorizontalAlign.Right);
-            this.TextField(668, 0, 3, 1, (string)((object[])record.Data)[80], HorizontalAlign.Right);
-            this.TextField(672, 0, 4, 1, (string)((object[])record.Data)[81]);
-            this.TextField(677, 0, 10, 1, (string)((object[])record.Data)[82]);
-            this.TextField(688, 0, 3, 1, (string)((object[])record.Data)[83], HorizontalAlign.Right);
-            this.TextField(692, 0, 7, 1, (string)((object[])record.Data)[84], HorizontalAlign.Right);
-            this.TextField(700, 0, 7, 1, (string)((object[])record.Data)[85], HorizontalAlign.Right);
-            this.TextField(708, 0, 3, 1, (string)((object[])record.Data)[86], HorizontalAlign.Right);
-            this.TextField(712, 0, 1, 1, (string)((object[])record.Data)[87]);
+            this.TextField(600, 0, 20, 1, (string)record.Data[76]);
+            this.TextField(621, 0, 20, 1, (string)record.Data[77]);
+            this.TextField(642, 0, 20, 1, (string)record.Data[78]);
+            this.TextField(663, 0, 4, 1, (string)record.Data[79], HorizontalAlign.Right);
+            this.TextField(668, 0, 3, 1, (string)record.Data[80], HorizontalAlign.Right);
+            this.TextField(672, 0, 4, 1, (string)record.Data[81]);
+            this.TextField(677, 0, 10, 1, (string)record.Data[82]);
+            this.TextField(688, 0, 3, 1, (string)record.Data[83], HorizontalAlign.Right);
+            this.TextField(692, 0, 7, 1, (string)record.Data[84], HorizontalAlign.Right);
+            this.TextField(700, 0, 7, 1, (string)record.Data[85], HorizontalAlign.Right);
+            this.TextField(708, 0, 3, 1, (string)record.Data[86], HorizontalAlign.Right);
+            this.TextField(712, 0, 1, 1, (string)record.Data[87]);
             // The 30-wide field at 714 is read back into Koment.
-            this.TextField(714, 0, 30, 1, (string)((object[])record.Data)[88]);
-            this.TextField(745, 0, 1, 1, (string)((object[])record.Data)[89]);
-            this.TextField(747, 0, 1, 1, (string)((object[])record.Data)[90]);
-            this.TextField(749, 0, 4, 1, (string)((object[])record.Data)[91], HorizontalAlign.Right);
-            this.TextField(754, 0, 2, 1, (string)((object[])record.Data)[92], HorizontalAlign.Right);
+            this.TextField(714, 0, 30, 1, (string)record.Data[88]);
+            this.TextField(745, 0, 1, 1, (string)record.Data[89]);
+            this.TextField(747, 0, 1, 1, (string)record.Data[90]);
+            this.TextField(749, 0, 4, 1, (string)record.Data[91], HorizontalAlign.Right);
+            this.TextField(754, 0, 2, 1, (string)record.Data[92], HorizontalAlign.Right);
         }
 
         /// <summary>

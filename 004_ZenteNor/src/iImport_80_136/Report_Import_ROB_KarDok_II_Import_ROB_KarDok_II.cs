@@ -29,42 +29,42 @@ namespace ZenteNor.iImport_80_136 {
         override protected void Generate (KMPRuntime.Report.OutputRecord record) {
             // record.Data must be an object array of at least 33 entries (indexes 0 to 32), each a
             // string or null; any other element type throws InvalidCastException at the cast.
-            this.TextField (0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (5, 0, 3, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (9, 0, 2, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (12, 0, 6, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (19, 0, 3, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (23, 0, 10, 1, (string)((object[])record.Data)[5]);
-            this.TextField (34, 0, 13, 1, (string)((object[])record.Data)[6]);
-            this.TextField (48, 0, 3, 1, (string)((object[])record.Data)[7]);
-            this.TextField (52, 0, 6, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (59, 0, 3, 1, (string)((object[])record.Data)[9]);
-            this.TextField (63, 0, 6, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (70, 0, 1, 1, (string)((object[])record.Data)[11]);
-            this.TextField (72, 0, 6, 1, (string)((object[])record.Data)[12]);
-            this.TextField (79, 0, 10, 1, (string)((object[])record.Data)[13]);
+            this.TextField (0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (5, 0, 3, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (9, 0, 2, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (12, 0, 6, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (19, 0, 3, 1, (string)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (23, 0, 10, 1, (string)record.Data[5]);
+            this.TextField (34, 0, 13, 1, (string)record.Data[6]);
+            this.TextField (48, 0, 3, 1, (string)record.Data[7]);
+            this.TextField (52, 0, 6, 1, (string)record.Data[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (59, 0, 3, 1, (string)record.Data[9]);
+            this.TextField (63, 0, 6, 1, (string)record.Data[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (70, 0, 1, 1, (string)record.Data[11]);
+            this.TextField (72, 0, 6, 1, (string)record.Data[12]);
+            this.TextField (79, 0, 10, 1, (string)record.Data[13]);
             // The eight amount fields are 15 wide and right-aligned, starting every 16 columns
             // from 90 to 202, so the block covers columns 90 to 216.
-            this.TextField (90, 0, 15, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (106, 0, 15, 1, (string)((object[])record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (122, 0, 15, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (138, 0, 15, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (154, 0, 15, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (170, 0, 15, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (186, 0, 15, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (202, 0, 15, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (218, 0, 4, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (223, 0, 1, 1, (string)((object[])record.Data)[23]);
-            this.TextField (225, 0, 6, 1, (string)((object[])record.Data)[24]);
-            this.TextField (232, 0, 4, 1, (string)((object[])record.Data)[25]);
+            this.TextField (90, 0, 15, 1, (string)record.Data[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (106, 0, 15, 1, (string)record.Data[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (122, 0, 15, 1, (string)record.Data[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (138, 0, 15, 1, (string)record.Data[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (154, 0, 15, 1, (string)record.Data[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (170, 0, 15, 1, (string)record.Data[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (186, 0, 15, 1, (string)record.Data[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (202, 0, 15, 1, (string)record.Data[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (218, 0, 4, 1, (string)record.Data[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (223, 0, 1, 1, (string)record.Data[23]);
+            this.TextField (225, 0, 6, 1, (string)record.Data[24]);
+            this.TextField (232, 0, 4, 1, (string)record.Data[25]);
             // Name is the widest field, 40 columns from 237 to 276, followed by the gap at 277.
-            this.TextField (237, 0, 40, 1, (string)((object[])record.Data)[26]);
-            this.TextField (278, 0, 6, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (285, 0, 5, 1, (string)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-            this.TextField (291, 0, 2, 1, (string)((object[])record.Data)[29]);
-            this.TextField (294, 0, 2, 1, (string)((object[])record.Data)[30]);
-            this.TextField (297, 0, 1, 1, (string)((object[])record.Data)[31]);
-            this.TextField (299, 0, 1, 1, (string)((object[])record.Data)[32]);
+            this.TextField (237, 0, 40, 1, (string)record.Data[26]);
+            this.TextField (278, 0, 6, 1, (string)record.Data[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (285, 0, 5, 1, (string)record.Data[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            this.TextField (291, 0, 2, 1, (string)record.Data[29]);
+            this.TextField (294, 0, 2, 1, (string)record.Data[30]);
+            this.TextField (297, 0, 1, 1, (string)record.Data[31]);
+            this.TextField (299, 0, 1, 1, (string)record.Data[32]);
         }
 
         /// <summary>

@@ -36,10 +36,10 @@ namespace ZenteNor.iImport_80_136
 		{
 			// Data holds four strings in field order. Columns 0–2, 4–10, 12–18 and 20–49 each
 			// leave a one-column gap between fields.
-			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], HorizontalAlign.Left);
-			TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], HorizontalAlign.Left);
-			TextField(12, 0, 7, 1, (string)((object[])record.Data)[2], HorizontalAlign.Left);
-			TextField(20, 0, 30, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 0, 3, 1, (string)record.Data[0], HorizontalAlign.Left);
+			TextField(4, 0, 7, 1, (string)record.Data[1], HorizontalAlign.Left);
+			TextField(12, 0, 7, 1, (string)record.Data[2], HorizontalAlign.Left);
+			TextField(20, 0, 30, 1, (string)record.Data[3]);
 		}
 	
 		/// <summary>

@@ -21,8 +21,8 @@ namespace ZenteNor.iImport_80_136
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			base.TextField(0, 0, 3, 1, (string)(((object[])(record.Data))[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-			base.TextField(4, 0, 10, 1, (string)(((object[])(record.Data))[1]));
+			base.TextField(0, 0, 3, 1, (string)(record.Data[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+			base.TextField(4, 0, 10, 1, (string)(record.Data[1]));
 		}
 		public override void Read()
 		{

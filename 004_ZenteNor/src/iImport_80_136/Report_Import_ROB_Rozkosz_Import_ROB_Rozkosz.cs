@@ -37,29 +37,29 @@ namespace ZenteNor.iImport_80_136
 		{
 			// record.Data must be an object array of at least 20 strings in this order; a shorter
 			// array or a non-string element throws.
-			TextField(0	,	0	,	3	,	1	,	(string)((object[])	record.Data)[0]	,	HorizontalAlign.Right);
-			TextField(4	,	0	,	10	,	1	,	(string)((object[])	record.Data)[1]	);
-			TextField(15	,	0	,	2	,	1	,	(string)((object[])	record.Data)[2]	,	HorizontalAlign.Right);
-			TextField(18	,	0	,	3	,	1	,	(string)((object[])	record.Data)[3]	,	HorizontalAlign.Right);
-			TextField(22	,	0	,	7	,	1	,	(string)((object[])	record.Data)[4]	,	HorizontalAlign.Right);
-			TextField(30	,	0	,	7	,	1	,	(string)((object[])	record.Data)[5]	,	HorizontalAlign.Right);
-			TextField(38	,	0	,	15	,	1	,	(string)((object[])	record.Data)[6]	,	HorizontalAlign.Right);
-			TextField(54	,	0	,	15	,	1	,	(string)((object[])	record.Data)[7]	,	HorizontalAlign.Right);
-			TextField(70	,	0	,	15	,	1	,	(string)((object[])	record.Data)[8]	,	HorizontalAlign.Right);
+			TextField(0	,	0	,	3	,	1	,	(string)record.Data[0]	,	HorizontalAlign.Right);
+			TextField(4	,	0	,	10	,	1	,	(string)record.Data[1]	);
+			TextField(15	,	0	,	2	,	1	,	(string)record.Data[2]	,	HorizontalAlign.Right);
+			TextField(18	,	0	,	3	,	1	,	(string)record.Data[3]	,	HorizontalAlign.Right);
+			TextField(22	,	0	,	7	,	1	,	(string)record.Data[4]	,	HorizontalAlign.Right);
+			TextField(30	,	0	,	7	,	1	,	(string)record.Data[5]	,	HorizontalAlign.Right);
+			TextField(38	,	0	,	15	,	1	,	(string)record.Data[6]	,	HorizontalAlign.Right);
+			TextField(54	,	0	,	15	,	1	,	(string)record.Data[7]	,	HorizontalAlign.Right);
+			TextField(70	,	0	,	15	,	1	,	(string)record.Data[8]	,	HorizontalAlign.Right);
 			// The three-wide field ends at 88 while the next starts at 103, leaving columns 89 to
 			// 102 blank.
-			TextField(86	,	0	,	3	,	1	,	(string)((object[])	record.Data)[9]	);
-			TextField(103	,	0	,	20	,	1	,	(string)((object[])	record.Data)[10]	);
+			TextField(86	,	0	,	3	,	1	,	(string)record.Data[9]	);
+			TextField(103	,	0	,	20	,	1	,	(string)record.Data[10]	);
 			// This field ends at 126 and the next starts at 141, leaving columns 127 to 140 blank.
-			TextField(124	,	0	,	3	,	1	,	(string)((object[])	record.Data)[11]	);
-			TextField(141	,	0	,	3	,	1	,	(string)((object[])	record.Data)[12]	);
-			TextField(145	,	0	,	15	,	1	,	(string)((object[])	record.Data)[13]	);
-			TextField(161	,	0	,	1	,	1	,	(string)((object[])	record.Data)[14]	);
-			TextField(163	,	0	,	6	,	1	,	(string)((object[])	record.Data)[15]	);
-			TextField(170	,	0	,	40	,	1	,	(string)((object[])	record.Data)[16]	);
-			TextField(211	,	0	,	1	,	1	,	(string)((object[])	record.Data)[17]	);
-			TextField(213	,	0	,	15	,	1	,	(string)((object[])	record.Data)[18]	,	HorizontalAlign.Right);
-			TextField(229	,	0	,	15	,	1	,	(string)((object[])	record.Data)[19]	,	HorizontalAlign.Right);
+			TextField(124	,	0	,	3	,	1	,	(string)record.Data[11]	);
+			TextField(141	,	0	,	3	,	1	,	(string)record.Data[12]	);
+			TextField(145	,	0	,	15	,	1	,	(string)record.Data[13]	);
+			TextField(161	,	0	,	1	,	1	,	(string)record.Data[14]	);
+			TextField(163	,	0	,	6	,	1	,	(string)record.Data[15]	);
+			TextField(170	,	0	,	40	,	1	,	(string)record.Data[16]	);
+			TextField(211	,	0	,	1	,	1	,	(string)record.Data[17]	);
+			TextField(213	,	0	,	15	,	1	,	(string)record.Data[18]	,	HorizontalAlign.Right);
+			TextField(229	,	0	,	15	,	1	,	(string)record.Data[19]	,	HorizontalAlign.Right);
 		}
 		
 		/// <summary>

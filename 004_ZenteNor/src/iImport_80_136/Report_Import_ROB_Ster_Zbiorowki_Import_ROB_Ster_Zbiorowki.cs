@@ -30,8 +30,8 @@ namespace ZenteNor.iImport_80_136
         {
             // Record data must be an object array of two strings; plant code first, account
             // second.
-            this.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
-            this.TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            this.TextField(0, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            this.TextField(4, 0, 7, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
         }
 
         public override void Read()

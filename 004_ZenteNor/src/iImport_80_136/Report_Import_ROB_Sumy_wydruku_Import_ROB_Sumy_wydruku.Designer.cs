@@ -26,9 +26,9 @@ namespace ZenteNor.iImport_80_136
 
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT) ;
-			TextField(5, 0, 1, 1, (string)((object[])record.Data)[1]) ;
-			TextField(7, 0, 15, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT) ;
+			TextField(0, 0, 4, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT) ;
+			TextField(5, 0, 1, 1, (string)record.Data[1]) ;
+			TextField(7, 0, 15, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT) ;
 		}
 		
 		public override void Read()

@@ -33,18 +33,18 @@ namespace ZenteNor.iImport_80_136
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-			TextField(4, 0, 7, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-			TextField(12, 0, 7, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-			TextField(20, 0, 3, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField(0, 0, 3, 1, (string)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField(4, 0, 7, 1, (string)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField(12, 0, 7, 1, (string)record.Data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+			TextField(20, 0, 3, 1, (string)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
 			// Fields from here on use the default alignment, unlike the first four.
-			TextField(24, 0, 10, 1, (string)((object[])record.Data)[4]);
-			TextField(35, 0, 1, 1, (string)((object[])record.Data)[5]);
-			TextField(37, 0, 6, 1, (string)((object[])record.Data)[6]);
-			TextField(44, 0, 6, 1, (string)((object[])record.Data)[7]);
-			TextField(51, 0, 1, 1, (string)((object[])record.Data)[8]);
-			TextField(53, 0, 1, 1, (string)((object[])record.Data)[9]);
-			TextField(55, 0, 6, 1, (string)((object[])record.Data)[10]);
+			TextField(24, 0, 10, 1, (string)record.Data[4]);
+			TextField(35, 0, 1, 1, (string)record.Data[5]);
+			TextField(37, 0, 6, 1, (string)record.Data[6]);
+			TextField(44, 0, 6, 1, (string)record.Data[7]);
+			TextField(51, 0, 1, 1, (string)record.Data[8]);
+			TextField(53, 0, 1, 1, (string)record.Data[9]);
+			TextField(55, 0, 6, 1, (string)record.Data[10]);
 		}
 		
 		/// <summary>

@@ -28,8 +28,8 @@ namespace ZenteNor.iImport_80_136
         protected override void Generate(OutputRecord record)
         {
             // Record data must be an object array with two string elements.
-            TextField(0,0,15,1,(string)((object[])record.Data)[0]);
-            TextField(16,0,3,1,(string)((object[])record.Data)[1]);
+            TextField(0,0,15,1,(string)record.Data[0]);
+            TextField(16,0,3,1,(string)record.Data[1]);
         }
 
         public override void Read()

@@ -32,20 +32,20 @@ namespace ZenteNor.iImport_80_136
         {
             // Columns are separated by one blank character: this field covers 0 to 5, and the next
             // starts at 7, leaving 6 empty.
-            TextField(0, 0, 6, 1, (string)((Object[])record.Data)[0]);
-            TextField(7, 0, 3, 1, (string)((Object[])record.Data)[1], HorizontalAlign.Right);
-            TextField(11, 0, 5, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
-            TextField(17, 0, 3, 1, (string)((Object[])record.Data)[3], HorizontalAlign.Right);
-            TextField(21, 0, 10, 1, (string)((Object[])record.Data)[4]);
-            TextField(32, 0, 40, 1, (string)((Object[])record.Data)[5]);
-            TextField(73, 0, 4, 1, (string)((Object[])record.Data)[6]);
-            TextField(78, 0, 15, 1, (string)((Object[])record.Data)[7], HorizontalAlign.Right);
-            TextField(94, 0, 15, 1, (string)((Object[])record.Data)[8], HorizontalAlign.Right);
-            TextField(110, 0, 3, 1, (string)((Object[])record.Data)[9], HorizontalAlign.Right);
-            TextField(114, 0, 7, 1, (string)((Object[])record.Data)[10], HorizontalAlign.Right);
-            TextField(122, 0, 6, 1, (string)((Object[])record.Data)[11]);
+            TextField(0, 0, 6, 1, (string)record.Data[0]);
+            TextField(7, 0, 3, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(11, 0, 5, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(17, 0, 3, 1, (string)record.Data[3], HorizontalAlign.Right);
+            TextField(21, 0, 10, 1, (string)record.Data[4]);
+            TextField(32, 0, 40, 1, (string)record.Data[5]);
+            TextField(73, 0, 4, 1, (string)record.Data[6]);
+            TextField(78, 0, 15, 1, (string)record.Data[7], HorizontalAlign.Right);
+            TextField(94, 0, 15, 1, (string)record.Data[8], HorizontalAlign.Right);
+            TextField(110, 0, 3, 1, (string)record.Data[9], HorizontalAlign.Right);
+            TextField(114, 0, 7, 1, (string)record.Data[10], HorizontalAlign.Right);
+            TextField(122, 0, 6, 1, (string)record.Data[11]);
             // The last column ends exactly at the line width: 129 + 1 = 130.
-            TextField(129, 0, 1, 1, (string)((Object[])record.Data)[12]);
+            TextField(129, 0, 1, 1, (string)record.Data[12]);
         }
         public override void Read()
         {

@@ -28,24 +28,24 @@ namespace ZenteNor.iImport_80_136
 		{
 			// Fields are laid out as (column, row, width, height) with one blank separator column
 			// between them, e.g. column 0 width 3 ends at 2, so the next starts at 4.
-			this.TextField(0,0,3,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(4,0,7,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(12,0,7,1,(string)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(20,0,3,1,(string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(24,0,10,1,(string)((object[])record.Data)[4]);
-			this.TextField(35,0,4,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(40,0,3,1,(string)((object[])record.Data)[6]);
-			this.TextField(44,0,6,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(51,0,40,1,(string)((object[])record.Data)[8]);
-			this.TextField(92,0,10,1,(string)((object[])record.Data)[9]);
-			this.TextField(103,0,19,1,(string)((object[])record.Data)[10],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(123,0,19,1,(string)((object[])record.Data)[11],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(143,0,6,1,(string)((object[])record.Data)[12],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(150,0,10,1,(string)((object[])record.Data)[13]);
-			this.TextField(161,0,3,1,(string)((object[])record.Data)[14],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(165,0,7,1,(string)((object[])record.Data)[15],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(173,0,7,1,(string)((object[])record.Data)[16],TextOutputForm.HorizontalAlign.Naturally);
-			this.TextField(181,0,4,1,(string)((object[])record.Data)[17],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(0,0,3,1,(string)record.Data[0],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(4,0,7,1,(string)record.Data[1],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(12,0,7,1,(string)record.Data[2],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(20,0,3,1,(string)record.Data[3],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(24,0,10,1,(string)record.Data[4]);
+			this.TextField(35,0,4,1,(string)record.Data[5],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(40,0,3,1,(string)record.Data[6]);
+			this.TextField(44,0,6,1,(string)record.Data[7],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(51,0,40,1,(string)record.Data[8]);
+			this.TextField(92,0,10,1,(string)record.Data[9]);
+			this.TextField(103,0,19,1,(string)record.Data[10],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(123,0,19,1,(string)record.Data[11],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(143,0,6,1,(string)record.Data[12],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(150,0,10,1,(string)record.Data[13]);
+			this.TextField(161,0,3,1,(string)record.Data[14],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(165,0,7,1,(string)record.Data[15],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(173,0,7,1,(string)record.Data[16],TextOutputForm.HorizontalAlign.Naturally);
+			this.TextField(181,0,4,1,(string)record.Data[17],TextOutputForm.HorizontalAlign.Naturally);
 		}
 
 		public override void Read()

@@ -30,15 +30,15 @@ public class Report_Import_RodzCes_Import_RodzCes : KMPRuntime.Report.TextOutput
   /// field leaves a one-character gap before the next.
   /// </summary>
   protected override void Generate( KMPRuntime.Report.OutputRecord record ) {
-    TextField( 0, 0, 4, 1, (String)((Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER );
-    TextField( 5, 0, 6, 1, (String)((Object[])record.Data)[1] );
-    TextField( 12, 0, 30, 1, (String)((Object[])record.Data)[2] );
-    TextField( 43, 0, 6, 1, (String)((Object[])record.Data)[3] );
-    TextField( 50, 0, 60, 1, (String)((Object[])record.Data)[4] );
-    TextField( 111, 0, 60, 1, (String)((Object[])record.Data)[5] );
-    TextField( 172, 0, 5, 1, (String)((Object[])record.Data)[6] );
-    TextField( 178, 0, 5, 1, (String)((Object[])record.Data)[7] );
-    TextField( 184, 0, 5, 1, (String)((Object[])record.Data)[8] );  }
+    TextField( 0, 0, 4, 1, (String)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER );
+    TextField( 5, 0, 6, 1, (String)record.Data[1] );
+    TextField( 12, 0, 30, 1, (String)record.Data[2] );
+    TextField( 43, 0, 6, 1, (String)record.Data[3] );
+    TextField( 50, 0, 60, 1, (String)record.Data[4] );
+    TextField( 111, 0, 60, 1, (String)record.Data[5] );
+    TextField( 172, 0, 5, 1, (String)record.Data[6] );
+    TextField( 178, 0, 5, 1, (String)record.Data[7] );
+    TextField( 184, 0, 5, 1, (String)record.Data[8] );  }
 
   /// <summary>
   /// Offsets and widths must stay identical to Generate, or imported columns shift; year and the

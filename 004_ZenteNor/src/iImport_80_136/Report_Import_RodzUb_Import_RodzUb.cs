@@ -30,15 +30,15 @@ namespace ZenteNor.iImport_80_136
         {
             // Each field is followed by a one-column gap, so every start is the previous start
             // plus width plus one. Example: year 0..3, gap at 4, type code from 5.
-            TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.LEFT);
-            TextField(5, 0, 6, 1, (string) ((object[]) record.Data)[1]);
-            TextField(12, 0, 30, 1, (string) ((object[]) record.Data)[2]);
-            TextField(43, 0, 6, 1, (string) ((object[]) record.Data)[3]);
-            TextField(50, 0, 60, 1, (string) ((object[]) record.Data)[4]);
-            TextField(111, 0, 60, 1, (string) ((object[]) record.Data)[5]);
-            TextField(172, 0, 5, 1, (string) ((object[]) record.Data)[6]);
-            TextField(178, 0, 5, 1, (string) ((object[]) record.Data)[7]);
-            TextField(184, 0, 5, 1, (string) ((object[]) record.Data)[8]);
+            TextField(0, 0, 4, 1, (string) record.Data[0], HorizontalAlign.LEFT);
+            TextField(5, 0, 6, 1, (string) record.Data[1]);
+            TextField(12, 0, 30, 1, (string) record.Data[2]);
+            TextField(43, 0, 6, 1, (string) record.Data[3]);
+            TextField(50, 0, 60, 1, (string) record.Data[4]);
+            TextField(111, 0, 60, 1, (string) record.Data[5]);
+            TextField(172, 0, 5, 1, (string) record.Data[6]);
+            TextField(178, 0, 5, 1, (string) record.Data[7]);
+            TextField(184, 0, 5, 1, (string) record.Data[8]);
 
          }
         public override void Read()

@@ -32,34 +32,34 @@ namespace ZenteNor.iImport_80_136
       /// </summary>
       protected override void Generate(KMPRuntime.Report.OutputRecord record)
       {
-         TextField(0,0,4,1,(string)((object[])record.Data)[0],HorizontalAlign.Right);
-         TextField(5,0,2,1,(string)((object[])record.Data)[1],HorizontalAlign.Right);
-         TextField(8,0,3,1,(string)((object[])record.Data)[2],HorizontalAlign.Right);
-         TextField(12,0,10,1,(string)((object[])record.Data)[3]);
-         TextField(23,0,2,1,(string)((object[])record.Data)[4],HorizontalAlign.Right);
-         TextField(26,0,3,1,(string)((object[])record.Data)[5],HorizontalAlign.Right);
-         TextField(30,0,7,1,(string)((object[])record.Data)[6],HorizontalAlign.Right);
-         TextField(38,0,15,1,(string)((object[])record.Data)[7],HorizontalAlign.Right);
-         TextField(54,0,15,1,(string)((object[])record.Data)[8],HorizontalAlign.Right);
-         TextField(70,0,15,1,(string)((object[])record.Data)[9],HorizontalAlign.Right);
-         TextField(86,0,15,1,(string)((object[])record.Data)[10],HorizontalAlign.Right);
-         TextField(102,0,15,1,(string)((object[])record.Data)[11],HorizontalAlign.Right);
-         TextField(118,0,15,1,(string)((object[])record.Data)[12],HorizontalAlign.Right);
-         TextField(134,0,15,1,(string)((object[])record.Data)[13],HorizontalAlign.Right);
+         TextField(0,0,4,1,(string)record.Data[0],HorizontalAlign.Right);
+         TextField(5,0,2,1,(string)record.Data[1],HorizontalAlign.Right);
+         TextField(8,0,3,1,(string)record.Data[2],HorizontalAlign.Right);
+         TextField(12,0,10,1,(string)record.Data[3]);
+         TextField(23,0,2,1,(string)record.Data[4],HorizontalAlign.Right);
+         TextField(26,0,3,1,(string)record.Data[5],HorizontalAlign.Right);
+         TextField(30,0,7,1,(string)record.Data[6],HorizontalAlign.Right);
+         TextField(38,0,15,1,(string)record.Data[7],HorizontalAlign.Right);
+         TextField(54,0,15,1,(string)record.Data[8],HorizontalAlign.Right);
+         TextField(70,0,15,1,(string)record.Data[9],HorizontalAlign.Right);
+         TextField(86,0,15,1,(string)record.Data[10],HorizontalAlign.Right);
+         TextField(102,0,15,1,(string)record.Data[11],HorizontalAlign.Right);
+         TextField(118,0,15,1,(string)record.Data[12],HorizontalAlign.Right);
+         TextField(134,0,15,1,(string)record.Data[13],HorizontalAlign.Right);
          // Most columns are separated by one blank character, e.g. 0..3 then 5..6. Character 151
          // is left blank, and so are the gaps 155..168 and 192..205, which no field fills.
-         TextField(150,0,1,1,(string)((object[])record.Data)[14]);
+         TextField(150,0,1,1,(string)record.Data[14]);
          // Codes and symbols are left-aligned, while numbers and amounts are right-aligned.
-         TextField(152,0,3,1,(string)((object[])record.Data)[15]);
-         TextField(169,0,3,1,(string)((object[])record.Data)[16]);
-         TextField(173,0,15,1,(string)((object[])record.Data)[17]);
-         TextField(189,0,3,1,(string)((object[])record.Data)[18]);
-         TextField(206,0,3,1,(string)((object[])record.Data)[19]);
-         TextField(210,0,15,1,(string)((object[])record.Data)[20]);
-         TextField(226,0,2,1,(string)((object[])record.Data)[21],HorizontalAlign.Right);
-         TextField(229,0,15,1,(string)((object[])record.Data)[22]);
-         TextField(245,0,10,1,(string)((object[])record.Data)[23],HorizontalAlign.Right);
-         TextField(256,0,10,1,(string)((object[])record.Data)[24],HorizontalAlign.Right);
+         TextField(152,0,3,1,(string)record.Data[15]);
+         TextField(169,0,3,1,(string)record.Data[16]);
+         TextField(173,0,15,1,(string)record.Data[17]);
+         TextField(189,0,3,1,(string)record.Data[18]);
+         TextField(206,0,3,1,(string)record.Data[19]);
+         TextField(210,0,15,1,(string)record.Data[20]);
+         TextField(226,0,2,1,(string)record.Data[21],HorizontalAlign.Right);
+         TextField(229,0,15,1,(string)record.Data[22]);
+         TextField(245,0,10,1,(string)record.Data[23],HorizontalAlign.Right);
+         TextField(256,0,10,1,(string)record.Data[24],HorizontalAlign.Right);
       }
 
       /// <summary>

@@ -26,19 +26,19 @@ namespace ZenteNor.iImport_80_136 {
         /// must be an Object[] holding at least thirteen strings in this order.
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-            TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-            TextField(5, 0, 3, 1, (String)((Object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-            TextField(9, 0, 10, 1, (String)((Object[])record.Data)[2]);
-            TextField(20, 0, 3, 1, (String)((Object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-            TextField(24, 0, 7, 1, (String)((Object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-            TextField(32, 0, 7, 1, (String)((Object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
-            TextField(40, 0, 1, 1, (String)((Object[])record.Data)[6]);
-            TextField(42, 0, 5, 1, (String)((Object[])record.Data)[7]);
-            TextField(48, 0, 5, 1, (String)((Object[])record.Data)[8]);
-            TextField(54, 0, 5, 1, (String)((Object[])record.Data)[9]);
-            TextField(60, 0, 30, 1, (String)((Object[])record.Data)[10]);
-            TextField(91, 0, 30, 1, (String)((Object[])record.Data)[11]);
-            TextField(122, 0, 60, 1, (String)((Object[])record.Data)[12]);
+            TextField(0, 0, 4, 1, (String)record.Data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(5, 0, 3, 1, (String)record.Data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(9, 0, 10, 1, (String)record.Data[2]);
+            TextField(20, 0, 3, 1, (String)record.Data[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(24, 0, 7, 1, (String)record.Data[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(32, 0, 7, 1, (String)record.Data[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(40, 0, 1, 1, (String)record.Data[6]);
+            TextField(42, 0, 5, 1, (String)record.Data[7]);
+            TextField(48, 0, 5, 1, (String)record.Data[8]);
+            TextField(54, 0, 5, 1, (String)record.Data[9]);
+            TextField(60, 0, 30, 1, (String)record.Data[10]);
+            TextField(91, 0, 30, 1, (String)record.Data[11]);
+            TextField(122, 0, 60, 1, (String)record.Data[12]);
         }
         /// <summary>
         /// Every TextRead position and width must match the TextField at the same index in

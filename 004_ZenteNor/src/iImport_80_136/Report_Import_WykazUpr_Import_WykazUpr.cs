@@ -26,13 +26,13 @@ namespace ZenteNor.iImport_80_136
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Right);
-			TextField(5, 0, 20, 1, (string) ((object[]) record.Data)[1]);
-			TextField(26, 0, 60, 1, (string) ((object[]) record.Data)[2]);
-			TextField(87, 0, 80, 1, (string) ((object[]) record.Data)[3]);
-			TextField(168, 0, 7, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
-			TextField(176, 0, 1, 1, (string) ((object[]) record.Data)[5]);
-			TextField(178, 0, 20, 1, (string) ((object[]) record.Data)[6]);
+			TextField(0, 0, 4, 1, (string) record.Data[0], HorizontalAlign.Right);
+			TextField(5, 0, 20, 1, (string) record.Data[1]);
+			TextField(26, 0, 60, 1, (string) record.Data[2]);
+			TextField(87, 0, 80, 1, (string) record.Data[3]);
+			TextField(168, 0, 7, 1, (string) record.Data[4], HorizontalAlign.Right);
+			TextField(176, 0, 1, 1, (string) record.Data[5]);
+			TextField(178, 0, 20, 1, (string) record.Data[6]);
 		}
 
 		/// <summary>

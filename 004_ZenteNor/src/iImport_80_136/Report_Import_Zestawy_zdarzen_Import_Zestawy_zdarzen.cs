@@ -24,7 +24,7 @@ namespace ZenteNor.iImport_80_136
     }
     protected override void Generate(OutputRecord record)
     {
-      object[] data = (object[])record.Data;
+      object[] data = record.Data;
       TextField(0, 0, 4, 1, (string)data[0], HorizontalAlign.Center);
       TextField(5, 0, 2, 1, (string)data[1], HorizontalAlign.Center);
       TextField(8, 0, 3, 1, (string)data[2]);

@@ -37,7 +37,7 @@ return result;
 protected override void Generate(KMPRuntime.Report.OutputRecord record) {
 // Element order in data follows the column order below. The 27 elements are cast to string, so
 // every value must already be formatted as text.
-object[] data = (object[])record.Data;
+object[] data = record.Data;
 TextField(0, 0, 3, 1, (string)data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 TextField(4, 0, 7, 1, (string)data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 // The one-column flag and the six-column group are left-aligned; codes and amounts are
@@ -134,7 +134,7 @@ return result;
 /// 33, each separated by a single blank column.
 /// </summary>
 protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-object[] data = (object[])record.Data;
+object[] data = record.Data;
 TextField(0, 0, 2, 1, (string)data[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 TextField(3, 0, 14, 1, (string)data[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 TextField(18, 0, 14, 1, (string)data[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
