@@ -92,7 +92,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
     {
       get
       {
-        return Language.Str((int)v_stan_spis, format_v_stan_spis);
+        return Language.Str(v_stan_spis, format_v_stan_spis);
       }
 
       set
@@ -141,7 +141,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
     {
       get
       {
-        return Language.Str((int)v_roznica, format_v_roznica);
+        return Language.Str(v_roznica, format_v_roznica);
       }
 
       set
@@ -700,9 +700,9 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
         DataSource10tableAMNKaSTra.AddQuery("KRSTMax", 
           tableAMNKaSTraLink10.PrepareKRST((decimal)parent.tableDalrafenInw.KRST.KRST));
         DataSource10tableAMNKaSTra.AddQuery("NrInwMin", 
-          tableAMNKaSTraLink10.PrepareNrInw((string)parent.tableDalrafenInw.NrInw.S_Indeks));
+          tableAMNKaSTraLink10.PrepareNrInw(parent.tableDalrafenInw.NrInw.S_Indeks));
         DataSource10tableAMNKaSTra.AddQuery("NrInwMax", 
-          tableAMNKaSTraLink10.PrepareNrInw((string)parent.tableDalrafenInw.NrInw.S_Indeks));
+          tableAMNKaSTraLink10.PrepareNrInw(parent.tableDalrafenInw.NrInw.S_Indeks));
         DataSource10tableAMNKaSTra.ReinitSource();
       }
 
@@ -725,7 +725,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
             tableAMNKaSTraLink10.Rok = 0L;
             tableAMNKaSTraLink10.Miesiac = 0L;
             tableAMNKaSTraLink10.KRST = 0L;
-            tableAMNKaSTraLink10.NrInw = (string)"";
+            tableAMNKaSTraLink10.NrInw = "";
             tableAMNKaSTraLink10.WPBrutto = (decimal)0;
 
           }

@@ -357,7 +357,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 				// Only the first matching row is used. v_jest records whether a sheet exists for
 				// the entered year, month and code, and PerformGUI reads it when the cursor leaves
 				// the code field.
-				if(DataSource10tableNagInw.HasRow((int)0))
+				if(DataSource10tableNagInw.HasRow(0))
 				{
 					DataRowView extractRow = DataSource10tableNagInw.ReadRow(0);
 					// Read data fields from the dataview row
@@ -876,7 +876,7 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 			// Get the required data row from the current database source (from buffer, server or it is created)
 			if(DataSource10tableNagInw != null)
 			{
-				if(DataSource10tableNagInw.HasRow((int)0))
+				if(DataSource10tableNagInw.HasRow(0))
 				{
 					DataRowView extractRow = DataSource10tableNagInw.ReadRow(0);
 					// Read data fields from the dataview row

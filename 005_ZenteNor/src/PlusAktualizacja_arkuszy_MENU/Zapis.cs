@@ -212,13 +212,13 @@ namespace ZenteNor.PlusAktualizacja_arkuszy_MENU
 				else
 				{
 					tableDalrafenInwLink0.ResetIdentity();
-					tableDalrafenInwLink0.Rok.Rok = (int) 0;
-					tableDalrafenInwLink0.Mies.Miesiac = (int) 0;
-					tableDalrafenInwLink0.SyPoSpis.SySlownik = (string) "";
-					tableDalrafenInwLink0.NrDalrafen = (int) 0;
-					tableDalrafenInwLink0.LpDalrafen = (int) 0;
-					tableDalrafenInwLink0.IloSp = (int) 0;
-					tableDalrafenInwLink0.IloRoznica = (int) 0;
+					tableDalrafenInwLink0.Rok.Rok = 0;
+					tableDalrafenInwLink0.Mies.Miesiac = 0;
+					tableDalrafenInwLink0.SyPoSpis.SySlownik = "";
+					tableDalrafenInwLink0.NrDalrafen = 0;
+					tableDalrafenInwLink0.LpDalrafen = 0;
+					tableDalrafenInwLink0.IloSp = 0;
+					tableDalrafenInwLink0.IloRoznica = 0;
 					tableDalrafenInwLink0.WarRoznica.S_Kwota = (decimal) 0;
 				}
 			}

@@ -25,9 +25,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
                 // The value is written back only when binding is on, the editor accepts input and
                 // the user actually changed it. A value the form set itself, or a disabled or
                 // read-only field, never overwrites the model.
-                if (executionControl.BindControls && ((TextEditor) Editv_Czl_4_nazwa_1).Enabled &&  !((TextEditor) Editv_Czl_4_nazwa_1).ReadOnly && ((TextEditor) Editv_Czl_4_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Czl_4_nazwa_1.Enabled &&  !Editv_Czl_4_nazwa_1.ReadOnly && Editv_Czl_4_nazwa_1.IsUserModified) 
                 {
-                    v_Czl_4.nazwa_1 = ((TextEditor) Editv_Czl_4_nazwa_1).Text;
+                    v_Czl_4.nazwa_1 = Editv_Czl_4_nazwa_1.Text;
                 }
 
             // PreviousControl is the editor being left. CurrentControl is wherever focus has
@@ -55,9 +55,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Czl_2_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Czl_2_nazwa_1).Enabled &&  !((TextEditor) Editv_Czl_2_nazwa_1).ReadOnly && ((TextEditor) Editv_Czl_2_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Czl_2_nazwa_1.Enabled &&  !Editv_Czl_2_nazwa_1.ReadOnly && Editv_Czl_2_nazwa_1.IsUserModified) 
                 {
-                    v_Czl_2.nazwa_1 = ((TextEditor) Editv_Czl_2_nazwa_1).Text;
+                    v_Czl_2.nazwa_1 = Editv_Czl_2_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Czl_2_nazwa_1;
@@ -79,9 +79,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Czl_5_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Czl_5_nazwa_1).Enabled &&  !((TextEditor) Editv_Czl_5_nazwa_1).ReadOnly && ((TextEditor) Editv_Czl_5_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Czl_5_nazwa_1.Enabled &&  !Editv_Czl_5_nazwa_1.ReadOnly && Editv_Czl_5_nazwa_1.IsUserModified) 
                 {
-                    v_Czl_5.nazwa_1 = ((TextEditor) Editv_Czl_5_nazwa_1).Text;
+                    v_Czl_5.nazwa_1 = Editv_Czl_5_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Czl_5_nazwa_1;
@@ -103,9 +103,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Czl_3_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Czl_3_nazwa_1).Enabled &&  !((TextEditor) Editv_Czl_3_nazwa_1).ReadOnly && ((TextEditor) Editv_Czl_3_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Czl_3_nazwa_1.Enabled &&  !Editv_Czl_3_nazwa_1.ReadOnly && Editv_Czl_3_nazwa_1.IsUserModified) 
                 {
-                    v_Czl_3.nazwa_1 = ((TextEditor) Editv_Czl_3_nazwa_1).Text;
+                    v_Czl_3.nazwa_1 = Editv_Czl_3_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Czl_3_nazwa_1;
@@ -127,9 +127,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Czl_6_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Czl_6_nazwa_1).Enabled &&  !((TextEditor) Editv_Czl_6_nazwa_1).ReadOnly && ((TextEditor) Editv_Czl_6_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Czl_6_nazwa_1.Enabled &&  !Editv_Czl_6_nazwa_1.ReadOnly && Editv_Czl_6_nazwa_1.IsUserModified) 
                 {
-                    v_Czl_6.nazwa_1 = ((TextEditor) Editv_Czl_6_nazwa_1).Text;
+                    v_Czl_6.nazwa_1 = Editv_Czl_6_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Czl_6_nazwa_1;
@@ -151,9 +151,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Wycenil_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Wycenil_nazwa_1).Enabled &&  !((TextEditor) Editv_Wycenil_nazwa_1).ReadOnly && ((TextEditor) Editv_Wycenil_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Wycenil_nazwa_1.Enabled &&  !Editv_Wycenil_nazwa_1.ReadOnly && Editv_Wycenil_nazwa_1.IsUserModified) 
                 {
-                    v_Wycenil.nazwa_1 = ((TextEditor) Editv_Wycenil_nazwa_1).Text;
+                    v_Wycenil.nazwa_1 = Editv_Wycenil_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Wycenil_nazwa_1;
@@ -175,9 +175,9 @@ namespace ZenteNor.PlusNaglowek_arkusza_MENU
 
         private void Editv_Sprawdzil_nazwa_1_Validated(object sender, System.EventArgs e)
         {
-                if (executionControl.BindControls && ((TextEditor) Editv_Sprawdzil_nazwa_1).Enabled &&  !((TextEditor) Editv_Sprawdzil_nazwa_1).ReadOnly && ((TextEditor) Editv_Sprawdzil_nazwa_1).IsUserModified) 
+                if (executionControl.BindControls && Editv_Sprawdzil_nazwa_1.Enabled &&  !Editv_Sprawdzil_nazwa_1.ReadOnly && Editv_Sprawdzil_nazwa_1.IsUserModified) 
                 {
-                    v_Sprawdzil.nazwa_1 = ((TextEditor) Editv_Sprawdzil_nazwa_1).Text;
+                    v_Sprawdzil.nazwa_1 = Editv_Sprawdzil_nazwa_1.Text;
                 }
 
             executionControl.PreviousControl = Editv_Sprawdzil_nazwa_1;

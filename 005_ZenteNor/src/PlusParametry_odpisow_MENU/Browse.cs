@@ -693,7 +693,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     }
     public virtual void EventCustomActivationUser_Action_13()
     {
-      this.ProgDef_PK_odpisow = (IDef_PK_odpisow)ClassRepository.Repository.Provide<IDef_PK_odpisow>(this);
+      this.ProgDef_PK_odpisow = ClassRepository.Repository.Provide<IDef_PK_odpisow>(this);
       // The definition program receives the parent's year and the current row's key fields. The
       // year it ends with is copied back into the parent afterwards.
       this.ProgDef_PK_odpisow.Run(parent.VP_Rok_S.Rok, tableParPKOdpis.Rok.Rok, tableParPKOdpis.Mies.Miesiac, tableParPKOdpis.Przedmiot, tableParPKOdpis.StrKonta.Strona_Ksiegowa, "", true);
@@ -704,7 +704,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     }
     public virtual void EventCustomKeyRight()
     {
-      this.ProgDef_PK_odpisow = (IDef_PK_odpisow)ClassRepository.Repository.Provide<IDef_PK_odpisow>(this);
+      this.ProgDef_PK_odpisow = ClassRepository.Repository.Provide<IDef_PK_odpisow>(this);
       this.ProgDef_PK_odpisow.Run(parent.VP_Rok_S.Rok, tableParPKOdpis.Rok.Rok, tableParPKOdpis.Mies.Miesiac, tableParPKOdpis.Przedmiot, tableParPKOdpis.StrKonta.Strona_Ksiegowa, "", true);
       parent.VP_Rok_S.Rok = this.ProgDef_PK_odpisow.PAR_Rok_S.Rok;
       this.ProcessKeys(true);
@@ -793,7 +793,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     {
       if (Language.DVal("01." + Language.Str(tableParPKOdpis.Mies.Miesiac, "#2") + "." + Language.Str(tableParPKOdpis.Rok.Rok, "#4"), "DD.MM.YYYY") < Language.DVal("01." + Language.Str(parent.tableAMParAmorLink10.MIES, "#2") + "." + Language.Str(parent.tableAMParAmorLink10.ROK, "#4"), "DD.MM.YYYY"))
       {
-        this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+        this.ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
         this.ProgPlusiKomunikat_Plus_zabezp_.Run("Miesiąc jest już zamknięty.&Nie można zmieniać definicji w zamkniętym miesiącu.");
         this.ProcessKeys(true);
         this.ProcessKeys(true);
@@ -805,7 +805,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     {
       if (Language.DVal("01." + Language.Str(tableParPKOdpis.Mies.Miesiac, "#2") + "." + Language.Str(tableParPKOdpis.Rok.Rok, "#4"), "DD.MM.YYYY") < Language.DVal("01." + Language.Str(parent.tableAMParAmorLink10.MIES, "#2") + "." + Language.Str(parent.tableAMParAmorLink10.ROK, "#4"), "DD.MM.YYYY"))
       {
-        this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+        this.ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
         this.ProgPlusiKomunikat_Plus_zabezp_.Run("Miesiąc jest już zamknięty.&Nie można zmieniać definicji w zamkniętym miesiącu.");
         this.ProcessKeys(true);
         this.ProcessKeys(true);
@@ -877,7 +877,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     {
       if (Language.DVal("01." + Language.Str(tableParPKOdpis.Mies.Miesiac, "#2") + "." + Language.Str(tableParPKOdpis.Rok.Rok, "#4"), "DD.MM.YYYY") < Language.DVal("01." + Language.Str(parent.tableAMParAmorLink10.MIES, "#2") + "." + Language.Str(parent.tableAMParAmorLink10.ROK, "#4"), "DD.MM.YYYY"))
       {
-        this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+        this.ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
         this.ProgPlusiKomunikat_Plus_zabezp_.Run("Miesiąc jest już zamknięty.&Nie można zmieniać definicji w zamkniętym miesiącu.");
         this.ProcessKeys(true);
         this.ProcessKeys(true);
@@ -889,7 +889,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
     {
       if (Language.DVal("01." + Language.Str(tableParPKOdpis.Mies.Miesiac, "#2") + "." + Language.Str(tableParPKOdpis.Rok.Rok, "#4"), "DD.MM.YYYY") < Language.DVal("01." + Language.Str(parent.tableAMParAmorLink10.MIES, "#2") + "." + Language.Str(parent.tableAMParAmorLink10.ROK, "#4"), "DD.MM.YYYY"))
       {
-        this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+        this.ProgPlusiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
         this.ProgPlusiKomunikat_Plus_zabezp_.Run("Miesiąc jest już zamknięty.&Nie można zmieniać definicji w zamkniętym miesiącu.");
         this.ProcessKeys(true);
         this.ProcessKeys(true);
@@ -937,11 +937,11 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
       tableParPKOdpis.CreateTable();
       tableParPKOdpis.SetWhereFilter("(Rok >= @RokMin)");
       tableParPKOdpis.SetOrder((this.executionControl.IsCustomSort) ? this.executionControl.CustomSort :(tableParPKOdpis.GetKey(this.parent.v_klucz, true)));
-      this.DataSourcetableParPKOdpis = (DataEngine)tableParPKOdpis.GetSource();
+      this.DataSourcetableParPKOdpis = tableParPKOdpis.GetSource();
       if (this.DataSourcetableParPKOdpis != null)
       {
         // RokMin must be added before InitSource, because the where filter refers to @RokMin.
-        this.DataSourcetableParPKOdpis.AddQuery("RokMin", (object)(tableParPKOdpis.PrepareRok((decimal)parent.tableAMParAmorLink10.Data_BO.Year)));
+        this.DataSourcetableParPKOdpis.AddQuery("RokMin", tableParPKOdpis.PrepareRok((decimal)parent.tableAMParAmorLink10.Data_BO.Year));
         this.DataSourcetableParPKOdpis.Add("parent_tableAMParAmorLink10_Data_BO", parent.tableAMParAmorLink10.Data_BO);
         this.DataSourcetableParPKOdpis.Add("parent_tableAMParAmorLink10_Data_BZ", parent.tableAMParAmorLink10.Data_BZ);
         this.DataSourcetableParPKOdpis.InitSource();
@@ -1138,22 +1138,22 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
           this.RegisterUpdateHandlers();
           return false;
         }
-        if (!this.DataSourcetableParPKOdpis.HasRow((int)RowNumber))
+        if (!this.DataSourcetableParPKOdpis.HasRow(RowNumber))
         {
           this.RegisterUpdateHandlers();
           return false;
         }
         // ReadIdentity comes before the field reads, so the record knows which row Update or
         // Delete will affect.
-        System.Data.DataRowView DataRow = this.DataSourcetableParPKOdpis.ReadRow((int)RowNumber);
-        tableParPKOdpis.ReadIdentity((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadRok((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadMies((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadPrzedmiot((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadStrKonta((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadPodmiot((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadSlownik((System.Data.DataRowView)DataRow);
-        tableParPKOdpis.ReadOpis_1((System.Data.DataRowView)DataRow);
+        System.Data.DataRowView DataRow = this.DataSourcetableParPKOdpis.ReadRow(RowNumber);
+        tableParPKOdpis.ReadIdentity(DataRow);
+        tableParPKOdpis.ReadRok(DataRow);
+        tableParPKOdpis.ReadMies(DataRow);
+        tableParPKOdpis.ReadPrzedmiot(DataRow);
+        tableParPKOdpis.ReadStrKonta(DataRow);
+        tableParPKOdpis.ReadPodmiot(DataRow);
+        tableParPKOdpis.ReadSlownik(DataRow);
+        tableParPKOdpis.ReadOpis_1(DataRow);
         // Captions are reassigned on every load. The setters raise an update only when the
         // normalized text changes.
         this.KL_Usun = "F3 Usuń";

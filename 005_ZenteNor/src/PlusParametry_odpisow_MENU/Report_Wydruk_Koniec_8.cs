@@ -29,7 +29,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
         protected override void Generate(global::KMPRuntime.Report.OutputRecord record)
         {
             base.TextField(7, 0, 65, 1, "|----|----|----|------|-----|------|----------|-----------------|");
-            base.TextField(0, 1, 120, 1, ((string)(((object[])record.Data)[0])));
+            base.TextField(0, 1, 120, 1, ((string)(record.Data[0])));
         }
 
         public override void Read()

@@ -30,10 +30,10 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 
         protected override void Generate(global::KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 120, 1, ((string)(((object[])record.Data)[0])));
-            base.TextField(0, 1, 120, 1, ((string)(((object[])record.Data)[1])));
-            base.TextField(0, 2, 120, 1, ((string)(((object[])record.Data)[2])));
-            base.TextField(0, 3, 120, 1, ((string)(((object[])record.Data)[3])));
+            base.TextField(0, 0, 120, 1, ((string)(record.Data[0])));
+            base.TextField(0, 1, 120, 1, ((string)(record.Data[1])));
+            base.TextField(0, 2, 120, 1, ((string)(record.Data[2])));
+            base.TextField(0, 3, 120, 1, ((string)(record.Data[3])));
         }
 
         public override void Read()

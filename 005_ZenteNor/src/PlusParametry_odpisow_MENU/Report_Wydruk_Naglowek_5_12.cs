@@ -27,7 +27,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 
         protected override void Generate(global::KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 120, 1, ((string)(((object[])record.Data)[0])));
+            base.TextField(0, 0, 120, 1, ((string)(record.Data[0])));
         }
 
         public override void Read()

@@ -28,7 +28,7 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 
         protected override void Generate(global::KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 120, 1, ((string)(((object[])record.Data)[0])));
+            base.TextField(0, 0, 120, 1, ((string)(record.Data[0])));
             // The notice text is exactly 24 characters, the width given to the field.
             base.TextField(0, 1, 24, 1, "!!! Wydruk przerwany !!!");
         }

@@ -31,23 +31,23 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
             base.TextField(7, 0, 1, 1, "|");
             // Numeric cells are right-aligned within their width, so a 4-digit year fills its cell
             // exactly, e.g. 2024 at columns 13 to 16.
-            base.TextField(8, 0, 4, 1, ((string)(((object[])record.Data)[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(8, 0, 4, 1, ((string)(record.Data[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(12, 0, 1, 1, "|");
-            base.TextField(13, 0, 4, 1, ((string)(((object[])record.Data)[1])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(13, 0, 4, 1, ((string)(record.Data[1])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(17, 0, 1, 1, "|");
             // The month cell is two characters, right-aligned, starting one column after the bar
             // at 17.
-            base.TextField(19, 0, 2, 1, ((string)(((object[])record.Data)[2])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(19, 0, 2, 1, ((string)(record.Data[2])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(22, 0, 1, 1, "|");
-            base.TextField(25, 0, 3, 1, ((string)(((object[])record.Data)[3])));
+            base.TextField(25, 0, 3, 1, ((string)(record.Data[3])));
             base.TextField(29, 0, 1, 1, "|");
-            base.TextField(31, 0, 2, 1, ((string)(((object[])record.Data)[4])));
+            base.TextField(31, 0, 2, 1, ((string)(record.Data[4])));
             base.TextField(35, 0, 1, 1, "|");
-            base.TextField(38, 0, 3, 1, ((string)(((object[])record.Data)[5])));
+            base.TextField(38, 0, 3, 1, ((string)(record.Data[5])));
             base.TextField(42, 0, 1, 1, "|");
-            base.TextField(46, 0, 3, 1, ((string)(((object[])record.Data)[6])));
+            base.TextField(46, 0, 3, 1, ((string)(record.Data[6])));
             base.TextField(53, 0, 1, 1, "|");
-            base.TextField(57, 0, 10, 1, ((string)(((object[])record.Data)[7])));
+            base.TextField(57, 0, 10, 1, ((string)(record.Data[7])));
             base.TextField(71, 0, 1, 1, "|");
         }
 

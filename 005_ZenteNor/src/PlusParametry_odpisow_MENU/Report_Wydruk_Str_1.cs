@@ -30,10 +30,10 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
         {
             // Record data slots 0 to 3 feed the title lines, the 9-character symbol at column 0
             // and the 50-character operator at column 30.
-            base.TextField(0, 0, 80, 1, ((string)(((object[])record.Data)[0])));
-            base.TextField(0, 1, 80, 1, ((string)(((object[])record.Data)[1])));
-            base.TextField(0, 2, 9, 1, ((string)(((object[])record.Data)[2])));
-            base.TextField(30, 2, 50, 1, ((string)(((object[])record.Data)[3])));
+            base.TextField(0, 0, 80, 1, ((string)(record.Data[0])));
+            base.TextField(0, 1, 80, 1, ((string)(record.Data[1])));
+            base.TextField(0, 2, 9, 1, ((string)(record.Data[2])));
+            base.TextField(30, 2, 50, 1, ((string)(record.Data[3])));
             // The table frame runs from column 7 to 71; the vertical bars at 7, 12, 17, 22, 29,
             // 35, 42, 53 and 71 must line up with those in the row and continuation forms.
             base.TextField(7, 3, 65, 1, "|----|----|----|------|-----|------|----------|-----------------|");

@@ -32,12 +32,12 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
             base.TextField(0, 1, 15, 1, "ciąg dalszy str");
             // The page number is right-aligned in three characters, so values above 999 do not
             // fit.
-            base.TextField(16, 1, 3, 1, ((string)(((object[])record.Data)[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(16, 1, 3, 1, ((string)(record.Data[0])), global::KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // One-character field directly after the page number, filled from record slot 1 and
             // never read back.
-            base.TextField(21, 1, 1, 1, ((string)(((object[])record.Data)[1])));
-            base.TextField(65, 2, 17, 1, ((string)(((object[])record.Data)[2])));
-            base.TextField(0, 3, 120, 1, ((string)(((object[])record.Data)[3])));
+            base.TextField(21, 1, 1, 1, ((string)(record.Data[1])));
+            base.TextField(65, 2, 17, 1, ((string)(record.Data[2])));
+            base.TextField(0, 3, 120, 1, ((string)(record.Data[3])));
             base.TextField(7, 4, 65, 1, "|----|----|----|------|-----|------|----------|-----------------|");
             base.TextField(7, 5, 3, 1, "| 1");
             base.TextField(12, 5, 1, 1, "|");

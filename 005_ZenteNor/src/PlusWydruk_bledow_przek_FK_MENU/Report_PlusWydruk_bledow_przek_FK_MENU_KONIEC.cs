@@ -30,10 +30,10 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
 
 		protected override void Generate(OutputRecord record) {
 			TextField(0, 0, 96, 1, "------------------------------------------------------------------------------------------------");
-			TextField(0, 1, 270, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 270, 1, (string)record.Data[0]);
 			// The caller passes character 12 here, which is a form feed, so the output ends by
 			// ejecting the page.
-			TextField(271, 1, 1, 1, (string)((object[])record.Data)[1]);
+			TextField(271, 1, 1, 1, (string)record.Data[1]);
 		}
 
 		public override void Read() {

@@ -29,7 +29,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read() {

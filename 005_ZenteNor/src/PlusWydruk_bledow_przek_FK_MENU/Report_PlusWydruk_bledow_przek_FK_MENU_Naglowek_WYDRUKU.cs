@@ -33,9 +33,9 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
 		/// 32 and 96 must stay aligned with the same positions in the page-start band.
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 1, 90, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 2, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(42, 2, 55, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 1, 90, 1, (string)record.Data[0]);
+			TextField(0, 2, 9, 1, (string)record.Data[1]);
+			TextField(42, 2, 55, 1, (string)record.Data[2]);
 			TextField(0, 3, 97, 1, "|------|------------------------|---------------------------------------------------------------|");
 			TextField(0, 4, 5, 1, "| Lp.");
 			TextField(7, 4, 1, 1, "|");

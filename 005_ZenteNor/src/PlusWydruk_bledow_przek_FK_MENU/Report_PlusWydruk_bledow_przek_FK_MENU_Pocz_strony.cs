@@ -33,11 +33,11 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
 			TextField(3, 0, 8, 1, "... c.d.");
 			// The page number is centred in four columns, so numbers wider than four digits do not
 			// fit.
-			TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[2]);
-			TextField(80, 1, 17, 1, (string)((object[])record.Data)[3]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[4]);
+			TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Center);
+			TextField(17, 0, 1, 1, (string)record.Data[1]);
+			TextField(0, 1, 9, 1, (string)record.Data[2]);
+			TextField(80, 1, 17, 1, (string)record.Data[3]);
+			TextField(0, 2, 272, 1, (string)record.Data[4]);
 			// This frame repeats the column-number row of the first-page header, so its separator
 			// columns must match that header.
 			TextField(0, 3, 97, 1, "|------|------------------------|---------------------------------------------------------------|");

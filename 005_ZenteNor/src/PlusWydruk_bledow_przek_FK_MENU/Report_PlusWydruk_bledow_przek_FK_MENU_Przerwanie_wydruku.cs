@@ -29,9 +29,9 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
 		}
 
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
+			TextField(0, 2, 272, 1, (string)record.Data[2]);
 		}
 
 		public override void Read() {

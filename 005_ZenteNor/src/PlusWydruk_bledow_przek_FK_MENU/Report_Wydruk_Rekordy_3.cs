@@ -36,13 +36,13 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
         /// </summary>
         protected override void Generate(OutputRecord record)
         {
-            base.TextField(1, 0, 5, 1, ((string)((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(8, 0, 4, 1, ((string)((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(13, 0, 2, 1, ((string)((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(16, 0, 3, 1, ((string)((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(20, 0, 12, 1, ((string)((object[])record.Data)[4]));
-            base.TextField(33, 0, 3, 1, ((string)((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-            base.TextField(37, 0, 60, 1, ((string)((object[])record.Data)[6]));
+            base.TextField(1, 0, 5, 1, ((string)record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(8, 0, 4, 1, ((string)record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(13, 0, 2, 1, ((string)record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(16, 0, 3, 1, ((string)record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(20, 0, 12, 1, ((string)record.Data[4]));
+            base.TextField(33, 0, 3, 1, ((string)record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+            base.TextField(37, 0, 60, 1, ((string)record.Data[6]));
         }
         
         /// <summary>

@@ -59,7 +59,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
         {
             if (ProgPlusiCentr != null)
                 ProgPlusiCentr.Terminate();
-            ProgPlusiCentr = (IPlusiCentr) ClassRepository.Repository.Provide<IPlusiCentr>(this);
+            ProgPlusiCentr = ClassRepository.Repository.Provide<IPlusiCentr>(this);
             ProgPlusiCentr.Run("Proszę czekać - drukuję.");
 
 
@@ -87,7 +87,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU
             // interrupted report gets the notice above instead.
             if(!parent.v_Czy_nacis_ESC) {
                 // drukowanie stopki wydruku
-                ProgPlusStopka_wydruku_ZENREREX = (IPlusStopka_wydruku_ZENREREX) ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
+                ProgPlusStopka_wydruku_ZENREREX = ClassRepository.Repository.Provide<IPlusStopka_wydruku_ZENREREX>(this);
                 ProgPlusStopka_wydruku_ZENREREX.Run(parent.v_szerokosc_wydruku, parent.v_Linia_nagl_strony.Linia_wydruku);
                 // The footer procedure can change the width and the footer line. Both are copied
                 // back because the end mark below uses them.

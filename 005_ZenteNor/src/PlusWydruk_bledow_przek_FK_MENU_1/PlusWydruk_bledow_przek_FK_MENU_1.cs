@@ -38,7 +38,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -67,7 +67,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -96,7 +96,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -125,7 +125,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -154,7 +154,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -183,7 +183,7 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -216,9 +216,9 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 1, 90, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 2, 9, 1, (String) (((Object[]) (record.Data))[1]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(42, 2, 55, 1, (String) (((Object[]) (record.Data))[2]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 1, 90, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 2, 9, 1, (String) (record.Data[1]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(42, 2, 55, 1, (String) (record.Data[2]), TextOutputForm.HorizontalAlign.LEFT);
 			TextField(0, 3, 97, 1, "|------|------------------------|---------------------------------------------------------------|", TextOutputForm.HorizontalAlign.LEFT);
 			TextField(0, 4, 5, 1, "| Lp.", TextOutputForm.HorizontalAlign.LEFT);
 			TextField(7, 4, 26, 1, "|Rok,Mc,Przedmiot,Strona |", TextOutputForm.HorizontalAlign.LEFT);
@@ -268,11 +268,11 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(3, 0, 8, 1, "... c.d.", TextOutputForm.HorizontalAlign.LEFT);
-			TextField(12, 0, 4, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(17, 0, 1, 1, (String) (((Object[]) (record.Data))[1]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 1, 9, 1, (String) (((Object[]) (record.Data))[2]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(80, 1, 17, 1, (String) (((Object[]) (record.Data))[3]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 2, 272, 1, (String) (((Object[]) (record.Data))[4]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(12, 0, 4, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(17, 0, 1, 1, (String) (record.Data[1]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 1, 9, 1, (String) (record.Data[2]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(80, 1, 17, 1, (String) (record.Data[3]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 2, 272, 1, (String) (record.Data[4]), TextOutputForm.HorizontalAlign.LEFT);
 			TextField(0, 3, 97, 1, "|------|------------------------|---------------------------------------------------------------|", TextOutputForm.HorizontalAlign.LEFT);
 			TextField(0, 4, 1, 1, "|", TextOutputForm.HorizontalAlign.LEFT);
 			TextField(3, 4, 1, 1, "1", TextOutputForm.HorizontalAlign.LEFT);
@@ -316,9 +316,9 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 1, 272, 1, (String) (((Object[]) (record.Data))[1]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 2, 272, 1, (String) (((Object[]) (record.Data))[2]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 0, 272, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 1, 272, 1, (String) (record.Data[1]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 2, 272, 1, (String) (record.Data[2]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()
@@ -353,8 +353,8 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 96, 1, "------------------------------------------------------------------------------------------------", TextOutputForm.HorizontalAlign.LEFT);
-			TextField(0, 1, 270, 1, (String) (((Object[]) (record.Data))[0]), TextOutputForm.HorizontalAlign.LEFT);
-			TextField(271, 1, 1, 1, (String) (((Object[]) (record.Data))[1]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(0, 1, 270, 1, (String) (record.Data[0]), TextOutputForm.HorizontalAlign.LEFT);
+			TextField(271, 1, 1, 1, (String) (record.Data[1]), TextOutputForm.HorizontalAlign.LEFT);
 		}
 
 			public override void Read()

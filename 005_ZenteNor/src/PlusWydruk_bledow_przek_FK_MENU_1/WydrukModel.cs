@@ -518,15 +518,15 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
     protected override void Generate(OutputRecord record)
     {
       // Record fields
-      TextField(1, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(1, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
       // Columns mirror the data array order: number, year-like field, two-digit field, code, side,
       // error number, description.
-      TextField(8, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(13, 0, 2, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(16, 0, 3, 1, (string)((object[])record.Data)[3]);
-      TextField(20, 0, 6, 1, (string)((object[])record.Data)[4]);
-      TextField(33, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(37, 0, 60, 1, (string)((object[])record.Data)[6]);
+      TextField(8, 0, 4, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(13, 0, 2, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(16, 0, 3, 1, (string)record.Data[3]);
+      TextField(20, 0, 6, 1, (string)record.Data[4]);
+      TextField(33, 0, 3, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(37, 0, 60, 1, (string)record.Data[6]);
     }
 
     /// Read the current report.
@@ -563,15 +563,15 @@ namespace ZenteNor.PlusWydruk_bledow_przek_FK_MENU_1
     protected override void Generate(OutputRecord record)
     {
       // Record fields
-      TextField(1, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
-      TextField(8, 0, 4, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
-      TextField(13, 0, 2, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
-      TextField(16, 0, 3, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+      TextField(1, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.Right);
+      TextField(8, 0, 4, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.Right);
+      TextField(13, 0, 2, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.Right);
+      TextField(16, 0, 3, 1, (string)record.Data[3], TextOutputForm.HorizontalAlign.Right);
       // The locked layout gives the inventory number 12 columns where the TEST layout shows a
       // six-column side name.
-      TextField(20, 0, 12, 1, (string)((object[])record.Data)[4]);
-      TextField(33, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
-      TextField(37, 0, 60, 1, (string)((object[])record.Data)[6]);
+      TextField(20, 0, 12, 1, (string)record.Data[4]);
+      TextField(33, 0, 3, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.Right);
+      TextField(37, 0, 60, 1, (string)record.Data[6]);
     }
 
     /// Read the current report.

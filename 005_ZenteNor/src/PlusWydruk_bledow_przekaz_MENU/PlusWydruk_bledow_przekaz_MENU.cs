@@ -31,7 +31,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -65,7 +65,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -99,7 +99,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -133,7 +133,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -167,7 +167,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -201,7 +201,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
 		}
 		public override void Read()
 		{
@@ -239,9 +239,9 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 1, 90, 1, (string)(((object[])(record.Data))[0]));
-			this.TextField(0, 2, 9, 1, (string)(((object[])(record.Data))[1]));
-			this.TextField(57, 2, 55, 1, (string)(((object[])(record.Data))[2]));
+			this.TextField(0, 1, 90, 1, (string)(record.Data[0]));
+			this.TextField(0, 2, 9, 1, (string)(record.Data[1]));
+			this.TextField(57, 2, 55, 1, (string)(record.Data[2]));
 			// The ruled rows are 112 characters wide, and the column separators sit at positions
 			// 0, 7, 47 and 111. Title and number fields must stay between them.
 			this.TextField(0, 3, 112, 1, "|------|---------------------------------------|---------------------------------------------------------------|");
@@ -299,11 +299,11 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
 			this.TextField(3, 0, 8, 1, "... c.d.");
-			this.TextField(12, 0, 4, 1, (string)(((object[])(record.Data))[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
-			this.TextField(17, 0, 1, 1, (string)(((object[])(record.Data))[1]));
-			this.TextField(0, 1, 9, 1, (string)(((object[])(record.Data))[2]));
-			this.TextField(95, 1, 17, 1, (string)(((object[])(record.Data))[3]));
-			this.TextField(0, 2, 272, 1, (string)(((object[])(record.Data))[4]));
+			this.TextField(12, 0, 4, 1, (string)(record.Data[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(17, 0, 1, 1, (string)(record.Data[1]));
+			this.TextField(0, 1, 9, 1, (string)(record.Data[2]));
+			this.TextField(95, 1, 17, 1, (string)(record.Data[3]));
+			this.TextField(0, 2, 272, 1, (string)(record.Data[4]));
 			this.TextField(0, 3, 112, 1, "|------|---------------------------------------|---------------------------------------------------------------|");
 			this.TextField(0, 4, 1, 1, "|");
 			this.TextField(3, 4, 1, 1, "1");
@@ -353,9 +353,9 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		}
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
-			this.TextField(0, 0, 272, 1, (string)(((object[])(record.Data))[0]));
-			this.TextField(0, 1, 272, 1, (string)(((object[])(record.Data))[1]));
-			this.TextField(0, 2, 272, 1, (string)(((object[])(record.Data))[2]));
+			this.TextField(0, 0, 272, 1, (string)(record.Data[0]));
+			this.TextField(0, 1, 272, 1, (string)(record.Data[1]));
+			this.TextField(0, 2, 272, 1, (string)(record.Data[2]));
 		}
 		public override void Read()
 		{
@@ -395,8 +395,8 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
 		protected override void Generate(KMPRuntime.Report.OutputRecord record)
 		{
 			this.TextField(0, 0, 111, 1, "---------------------------------------------------------------------------------------------------------------");
-			this.TextField(0, 1, 270, 1, (string)(((object[])(record.Data))[0]));
-			this.TextField(271, 1, 1, 1, (string)(((object[])(record.Data))[1]));
+			this.TextField(0, 1, 270, 1, (string)(record.Data[0]));
+			this.TextField(271, 1, 1, 1, (string)(record.Data[1]));
 		}
 		public override void Read()
 		{

@@ -444,22 +444,22 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU
         protected override void Generate(OutputRecord record)
         {
           // Formatowanie wiersza wydruku
-            TextField(1, 0, 5, 1, ((object[])record.Data)[0].ToString(), TextOutputForm.HorizontalAlign.Right);
-            TextField(8, 0, 4, 1, ((object[])record.Data)[1].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(1, 0, 5, 1, record.Data[0].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(8, 0, 4, 1, record.Data[1].ToString(), TextOutputForm.HorizontalAlign.Right);
             TextField(12, 0, 1, 1, ",");
-            TextField(13, 0, 2, 1, ((object[])record.Data)[2].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(13, 0, 2, 1, record.Data[2].ToString(), TextOutputForm.HorizontalAlign.Right);
             TextField(15, 0, 1, 1, ",");
-            TextField(16, 0, 3, 1, ((object[])record.Data)[3].ToString());
+            TextField(16, 0, 3, 1, record.Data[3].ToString());
             TextField(19, 0, 1, 1, ",");
-            TextField(20, 0, 6, 1, ((object[])record.Data)[4].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(20, 0, 6, 1, record.Data[4].ToString(), TextOutputForm.HorizontalAlign.Right);
             TextField(26, 0, 1, 1, ",");
-            TextField(27, 0, 3, 1, ((object[])record.Data)[5].ToString());
+            TextField(27, 0, 3, 1, record.Data[5].ToString());
             TextField(30, 0, 1, 1, ",");
-            TextField(31, 0, 3, 1, ((object[])record.Data)[6].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(31, 0, 3, 1, record.Data[6].ToString(), TextOutputForm.HorizontalAlign.Right);
             TextField(34, 0, 1, 1, ",");
-            TextField(35, 0, 12, 1, ((object[])record.Data)[7].ToString());
-            TextField(48, 0, 2, 1, ((object[])record.Data)[8].ToString(), TextOutputForm.HorizontalAlign.Right);
-            TextField(51, 0, 60, 1, ((object[])record.Data)[9].ToString());
+            TextField(35, 0, 12, 1, record.Data[7].ToString());
+            TextField(48, 0, 2, 1, record.Data[8].ToString(), TextOutputForm.HorizontalAlign.Right);
+            TextField(51, 0, 60, 1, record.Data[9].ToString());
         }
 
         /// <summary>

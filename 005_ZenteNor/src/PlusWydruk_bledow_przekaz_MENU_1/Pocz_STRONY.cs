@@ -43,22 +43,22 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
         protected override void Generate(OutputRecord record) {
             // Columns are zero-based start, width. A one-column gap separates most fields. For
             // example, LP uses 0-4 and the year starts at 6.
-            TextField(0, 0, 5, 1, ((string)(((object[])(record.Data))[0])), HorizontalAlign.Right);
-            TextField(6, 0, 4, 1, ((string)(((object[])(record.Data))[1])), HorizontalAlign.Right);
+            TextField(0, 0, 5, 1, ((string)(record.Data[0])), HorizontalAlign.Right);
+            TextField(6, 0, 4, 1, ((string)(record.Data[1])), HorizontalAlign.Right);
             // A literal comma at column 10 joins year (6-9) and month (11-12) with no gap, giving
             // a value like "2023,07". Read skips this column.
-            TextField(10, 0, 1, 1, ((string)(",")));
-            TextField(11, 0, 2, 1, ((string)(((object[])(record.Data))[2])), HorizontalAlign.Right);
+            TextField(10, 0, 1, 1, ",");
+            TextField(11, 0, 2, 1, ((string)(record.Data[2])), HorizontalAlign.Right);
             // The six-wide field at 14-19 and the fields at 35 and 52 are left-aligned. The
             // numeric-looking fields are right-aligned.
-            TextField(14, 0, 6, 1, ((string)(((object[])(record.Data))[3])));
-            TextField(21, 0, 3, 1, ((string)(((object[])(record.Data))[4])), HorizontalAlign.Right);
-            TextField(25, 0, 5, 1, ((string)(((object[])(record.Data))[5])), HorizontalAlign.Right);
-            TextField(31, 0, 3, 1, ((string)(((object[])(record.Data))[6])), HorizontalAlign.Right);
-            TextField(35, 0, 12, 1, ((string)(((object[])(record.Data))[7])));
-            TextField(48, 0, 3, 1, ((string)(((object[])(record.Data))[8])), HorizontalAlign.Right);
+            TextField(14, 0, 6, 1, ((string)(record.Data[3])));
+            TextField(21, 0, 3, 1, ((string)(record.Data[4])), HorizontalAlign.Right);
+            TextField(25, 0, 5, 1, ((string)(record.Data[5])), HorizontalAlign.Right);
+            TextField(31, 0, 3, 1, ((string)(record.Data[6])), HorizontalAlign.Right);
+            TextField(35, 0, 12, 1, ((string)(record.Data[7])));
+            TextField(48, 0, 3, 1, ((string)(record.Data[8])), HorizontalAlign.Right);
             // The description takes columns 52-111. Longer text does not fit this 60-wide field.
-            TextField(52, 0, 60, 1, ((string)(((object[])(record.Data))[9])));
+            TextField(52, 0, 60, 1, ((string)(record.Data[9])));
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
         /// of them are formatted.
         /// </summary>
         private void TaskFinalize() {
-            this.parent.parent.parent.v_NR_Strony_wydruku = ((int)((this.parent.parent.parent.v_NR_Strony_wydruku + 1)));
+            this.parent.parent.parent.v_NR_Strony_wydruku = (this.parent.parent.parent.v_NR_Strony_wydruku + 1);
             // The procedure instance is obtained only here. Terminate, CloseForm and ProcessKeys
             // therefore check it for null, because they can run before TaskFinalize.
             this.ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);
@@ -361,7 +361,7 @@ namespace ZenteNor.PlusWydruk_bledow_przekaz_MENU_1 {
         private void TaskFinalize() {
             // The page number is raised before the header procedure runs, so the printed header
             // shows the new number.
-            this.parent.parent.v_NR_Strony_wydruku = ((int)((this.parent.parent.v_NR_Strony_wydruku + 1)));
+            this.parent.parent.v_NR_Strony_wydruku = (this.parent.parent.v_NR_Strony_wydruku + 1);
             // The procedure is created only here, which is why the other methods check it for
             // null.
             this.ProgPlusiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IPlusiNagl_strony_linia_2_PROC>(this);

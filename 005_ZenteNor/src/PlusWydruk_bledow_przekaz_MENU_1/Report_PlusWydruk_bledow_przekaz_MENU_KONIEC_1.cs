@@ -36,9 +36,9 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_KONIEC_1 : TextOutputForm
 	protected override void Generate(OutputRecord record)
 	{
 		TextField(0, 0, 111, 1, "---------------------------------------------------------------------------------------------------------------");
-		TextField(0, 1, 270, 1, (string)((object[])record.Data)[0]);
+		TextField(0, 1, 270, 1, (string)record.Data[0]);
 		// Data[1] is the single character passed in by TaskFinalize, which is ToOldChar(12).
-		TextField(271, 1, 1, 1, (string)((object[])record.Data)[1]);
+		TextField(271, 1, 1, 1, (string)record.Data[1]);
 	}
 	
 	public override void Read()

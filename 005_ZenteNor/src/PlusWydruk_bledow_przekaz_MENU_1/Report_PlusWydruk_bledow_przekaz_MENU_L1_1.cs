@@ -37,7 +37,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L1_1 : TextOutputForm
 	{
 		// Data[0] must be the already formatted line string. A cast failure throws if the caller
 		// passes anything other than an object array with a string first.
-		TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		TextField(0, 0, 272, 1, (string)record.Data[0]);
 	}
 	
 	public override void Read()

@@ -36,7 +36,7 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_L2_1 : TextOutputForm
 	protected override void Generate(OutputRecord record)
 	{
 		// Data[0] must be a string. Width 272 matches the span read back in Read.
-		TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		TextField(0, 0, 272, 1, (string)record.Data[0]);
 	}
 	
 	public override void Read()

@@ -36,9 +36,9 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Naglowek_WYDRUKU_1 : TextOutp
 	{
 		// Data holds three strings. Index 0 is the title, index 1 is the 9-column symbol and index
 		// 2 is the 55-column operation line starting at column 57.
-		TextField(0, 1, 90, 1, (string)((object[])record.Data)[0]);
-		TextField(0, 2, 9, 1, (string)((object[])record.Data)[1]);
-		TextField(57, 2, 55, 1, (string)((object[])record.Data)[2]);
+		TextField(0, 1, 90, 1, (string)record.Data[0]);
+		TextField(0, 2, 9, 1, (string)record.Data[1]);
+		TextField(57, 2, 55, 1, (string)record.Data[2]);
 		
 			// The grid is 112 columns wide (0 to 111). The separators at columns 7 and 47 must
 			// line up with the row forms and the continuation header.

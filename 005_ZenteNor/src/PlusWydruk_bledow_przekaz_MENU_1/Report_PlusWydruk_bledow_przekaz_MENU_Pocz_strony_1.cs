@@ -37,12 +37,12 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Pocz_strony_1 : TextOutputFor
 	{
 		TextField(3, 0, 8, 1, "... c.d.");
 		// The page number is right-aligned in 4 columns, so numbers above 9999 would not fit.
-		TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
-		TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
-		TextField(0, 1, 9, 1, (string)((object[])record.Data)[2]);
+		TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
+		TextField(17, 0, 1, 1, (string)record.Data[1]);
+		TextField(0, 1, 9, 1, (string)record.Data[2]);
 		// Data[3] is the 17-column time stamp ending at column 111, the right edge of the grid.
-		TextField(95, 1, 17, 1, (string)((object[])record.Data)[3]);
-		TextField(0, 2, 272, 1, (string)((object[])record.Data)[4]);
+		TextField(95, 1, 17, 1, (string)record.Data[3]);
+		TextField(0, 2, 272, 1, (string)record.Data[4]);
 		TextField(0, 3, 112, 1, "|------|---------------------------------------|---------------------------------------------------------------|");
 		TextField(0, 4, 1, 1, "|");
 		TextField(3, 4, 1, 1, "1");

@@ -36,9 +36,9 @@ public class Report_PlusWydruk_bledow_przekaz_MENU_Przerwanie_wydruku_1 : TextOu
 	protected override void Generate(OutputRecord record)
 	{
 		// Rows 0 and 2 both come from L1, and row 1 comes from the centred L2 text.
-		TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-		TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-		TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+		TextField(0, 0, 272, 1, (string)record.Data[0]);
+		TextField(0, 1, 272, 1, (string)record.Data[1]);
+		TextField(0, 2, 272, 1, (string)record.Data[2]);
 	}
 	
 	public override void Read()

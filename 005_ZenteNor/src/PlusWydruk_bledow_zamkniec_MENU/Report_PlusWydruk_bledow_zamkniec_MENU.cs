@@ -40,7 +40,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 		{
 			// record.Data must be an object[] whose element 0 is a string; any other shape fails
 			// the casts at print time.
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -74,7 +74,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -106,7 +106,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -138,7 +138,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -170,7 +170,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -202,7 +202,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 
 		public override void Read()
@@ -240,9 +240,9 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 		{
 			// Data[0] is the title, Data[1] the 9-character symbol and Data[2] a 55-character
 			// operator line starting at column 42 of the same row as the symbol.
-			TextField(0, 1, 90, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 2, 9, 1, (string)((object[])record.Data)[1]);
-			TextField(42, 2, 55, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 1, 90, 1, (string)record.Data[0]);
+			TextField(0, 2, 9, 1, (string)record.Data[1]);
+			TextField(42, 2, 55, 1, (string)record.Data[2]);
 			// The rule strings are 97 characters, matching the last bar at column 96; changing
 			// column widths means editing every rule and bar in this form and in Pocz_strony
 			// together.
@@ -302,12 +302,12 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 			// "... c.d." occupies columns 3 to 10; the page number is right-aligned in columns 12
 			// to 15, so numbers above 9999 do not fit.
 			TextField(3, 0, 8, 1, "... c.d.");
-			TextField(12, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(12, 0, 4, 1, (string)record.Data[0], HorizontalAlign.Right);
 			// Data[1] is a single character printed right after the page number.
-			TextField(17, 0, 1, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 1, 9, 1, (string)((object[])record.Data)[2]);
-			TextField(80, 1, 17, 1, (string)((object[])record.Data)[3]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[4]);
+			TextField(17, 0, 1, 1, (string)record.Data[1]);
+			TextField(0, 1, 9, 1, (string)record.Data[2]);
+			TextField(80, 1, 17, 1, (string)record.Data[3]);
+			TextField(0, 2, 272, 1, (string)record.Data[4]);
 			// These rows repeat the column-number row and rules of the title block, so both forms
 			// have to change together.
 			TextField(0, 3, 97, 1, "|------|------------------------|---------------------------------------------------------------|");
@@ -359,9 +359,9 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, (string)record.Data[0]);
+			TextField(0, 1, 272, 1, (string)record.Data[1]);
+			TextField(0, 2, 272, 1, (string)record.Data[2]);
 		}
 
 		public override void Read()
@@ -399,10 +399,10 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 96, 1, "------------------------------------------------------------------------------------------------");
-			TextField(0, 1, 270, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 270, 1, (string)record.Data[0]);
 			// Data[1] carries the form-feed character supplied by the caller, so the sheet is
 			// ejected after the footer.
-			TextField(271, 1, 1, 1, (string)((object[])record.Data)[1]);
+			TextField(271, 1, 1, 1, (string)record.Data[1]);
 		}
 
 		public override void Read()

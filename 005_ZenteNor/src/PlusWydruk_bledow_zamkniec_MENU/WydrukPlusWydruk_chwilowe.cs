@@ -364,13 +364,13 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU
 
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 5, 1, (string)(((object[])record.Data)[0]), TextOutputForm.HorizontalAlign.Right);
-			TextField(8, 0, 4, 1, (string)(((object[])record.Data)[1]), TextOutputForm.HorizontalAlign.Right);
-			TextField(13, 0, 2, 1, (string)(((object[])record.Data)[2]), TextOutputForm.HorizontalAlign.Right);
-			TextField(16, 0, 3, 1, (string)(((object[])record.Data)[3]), TextOutputForm.HorizontalAlign.Right);
-			TextField(20, 0, 12, 1, (string)(((object[])record.Data)[4]));
-			TextField(33, 0, 2, 1, (string)(((object[])record.Data)[5]), TextOutputForm.HorizontalAlign.Right);
-			TextField(36, 0, 60, 1, (string)(((object[])record.Data)[6]));
+			TextField(1, 0, 5, 1, (string)(record.Data[0]), TextOutputForm.HorizontalAlign.Right);
+			TextField(8, 0, 4, 1, (string)(record.Data[1]), TextOutputForm.HorizontalAlign.Right);
+			TextField(13, 0, 2, 1, (string)(record.Data[2]), TextOutputForm.HorizontalAlign.Right);
+			TextField(16, 0, 3, 1, (string)(record.Data[3]), TextOutputForm.HorizontalAlign.Right);
+			TextField(20, 0, 12, 1, (string)(record.Data[4]));
+			TextField(33, 0, 2, 1, (string)(record.Data[5]), TextOutputForm.HorizontalAlign.Right);
+			TextField(36, 0, 60, 1, (string)(record.Data[6]));
 		}
 
 		/// <summary>

@@ -35,14 +35,14 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1
 		{
 			// Record.Data must be an object array of eight strings in this column order; a shorter
 			// array or a non-string element throws at the cast.
-			TextField(1, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(7, 0, 3, 1, (String)((object[])record.Data)[1]);
-			TextField(11, 0, 3, 1, (String)((object[])record.Data)[2]);
-			TextField(15, 0, 6, 1, (String)((object[])record.Data)[3], HorizontalAlign.Center);
-			TextField(22, 0, 3, 1, (String)((object[])record.Data)[4], HorizontalAlign.Center);
-			TextField(26, 0, 12, 1, (String)((object[])record.Data)[5]);
-			TextField(39, 0, 2, 1, (String)((object[])record.Data)[6], HorizontalAlign.Center);
-			TextField(42, 0, 60, 1, (String)((object[])record.Data)[7]);
+			TextField(1, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Center);
+			TextField(7, 0, 3, 1, (String)record.Data[1]);
+			TextField(11, 0, 3, 1, (String)record.Data[2]);
+			TextField(15, 0, 6, 1, (String)record.Data[3], HorizontalAlign.Center);
+			TextField(22, 0, 3, 1, (String)record.Data[4], HorizontalAlign.Center);
+			TextField(26, 0, 12, 1, (String)record.Data[5]);
+			TextField(39, 0, 2, 1, (String)record.Data[6], HorizontalAlign.Center);
+			TextField(42, 0, 60, 1, (String)record.Data[7]);
 		}
 		
 		public override void Read()
@@ -79,11 +79,11 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1
 		{
 			// AROZ prints only the number, KRST, index, error number and description, in five
 			// array slots; the columns match those of ADOK so the rows line up under one heading.
-			TextField(1, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(22, 0, 3, 1, (String)((object[])record.Data)[1], HorizontalAlign.Center);
-			TextField(26, 0, 12, 1, (String)((object[])record.Data)[2]);
-			TextField(39, 0, 2, 1, (String)((object[])record.Data)[3], HorizontalAlign.Center);
-			TextField(42, 0, 60, 1, (String)((object[])record.Data)[4]);
+			TextField(1, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Center);
+			TextField(22, 0, 3, 1, (String)record.Data[1], HorizontalAlign.Center);
+			TextField(26, 0, 12, 1, (String)record.Data[2]);
+			TextField(39, 0, 2, 1, (String)record.Data[3], HorizontalAlign.Center);
+			TextField(42, 0, 60, 1, (String)record.Data[4]);
 		}
 		
 		public override void Read()
@@ -113,15 +113,15 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
+			TextField(1, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Center);
 			// Year takes four columns from 8 and month two from 13, where ADOK shows the group and
 			// document symbol.
-			TextField(8, 0, 4, 1, (String)((object[])record.Data)[1], HorizontalAlign.Center);
-			TextField(13, 0, 2, 1, (String)((object[])record.Data)[2], HorizontalAlign.Center);
-			TextField(22, 0, 3, 1, (String)((object[])record.Data)[3], HorizontalAlign.Center);
-			TextField(26, 0, 12, 1, (String)((object[])record.Data)[4]);
-			TextField(39, 0, 2, 1, (String)((object[])record.Data)[5], HorizontalAlign.Center);
-			TextField(42, 0, 60, 1, (String)((object[])record.Data)[6]);
+			TextField(8, 0, 4, 1, (String)record.Data[1], HorizontalAlign.Center);
+			TextField(13, 0, 2, 1, (String)record.Data[2], HorizontalAlign.Center);
+			TextField(22, 0, 3, 1, (String)record.Data[3], HorizontalAlign.Center);
+			TextField(26, 0, 12, 1, (String)record.Data[4]);
+			TextField(39, 0, 2, 1, (String)record.Data[5], HorizontalAlign.Center);
+			TextField(42, 0, 60, 1, (String)record.Data[6]);
 		}
 		
 		public override void Read()
@@ -153,11 +153,11 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1
 		
 		protected override void Generate(OutputRecord record)
 		{
-			TextField(1, 0, 5, 1, (String)((object[])record.Data)[0], HorizontalAlign.Center);
-			TextField(22, 0, 3, 1, (String)((object[])record.Data)[1], HorizontalAlign.Center);
-			TextField(26, 0, 12, 1, (String)((object[])record.Data)[2]);
-			TextField(39, 0, 2, 1, (String)((object[])record.Data)[3], HorizontalAlign.Center);
-			TextField(42, 0, 60, 1, (String)((object[])record.Data)[4]);
+			TextField(1, 0, 5, 1, (String)record.Data[0], HorizontalAlign.Center);
+			TextField(22, 0, 3, 1, (String)record.Data[1], HorizontalAlign.Center);
+			TextField(26, 0, 12, 1, (String)record.Data[2]);
+			TextField(39, 0, 2, 1, (String)record.Data[3], HorizontalAlign.Center);
+			TextField(42, 0, 60, 1, (String)record.Data[4]);
 		}
 		
 		public override void Read()
@@ -219,7 +219,7 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1
 		protected override void Generate(OutputRecord record)
 		{
 			// The heading starts at column 12 and is cut at 60 characters.
-			TextField(12, 0, 60, 1, (String)((object[])record.Data)[0]);
+			TextField(12, 0, 60, 1, (String)record.Data[0]);
 			TextField(0, 1, 103, 1, "-------------------------------------------------------------------------------------------------------");
 		}
 		

@@ -29,12 +29,12 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
 			TextField(0, 0, 103, 1, "-------------------------------------------------------------------------------------------------------");
-			TextField(0, 1, 270, 1, "" + ((object[])record.Data)[0]);
-			TextField(271, 1, 1, 1, "" + ((object[])record.Data)[1]);
+			TextField(0, 1, 270, 1, "" + record.Data[0]);
+			TextField(271, 1, 1, 1, "" + record.Data[1]);
 		}
 		
 		public override void Read() {
-			parent.v_Linia_nagl_strony.Linia_wydruku = (string) Language.ValStr(TextRead(0, 1, 270, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+			parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(TextRead(0, 1, 270, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
 		}
 	}
 }

@@ -24,14 +24,14 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		}
 		
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, "" + ((object[])record.Data)[0]);
+			TextField(0, 0, 272, 1, "" + record.Data[0]);
 		}
 		
 		/// <summary>
 		/// Copies the printed line back into L5, formatted with its own print format.
 		/// </summary>
 		public override void Read() {
-			parent.L5.Linia_wydruku = (string) Language.ValStr(TextRead(0, 0, 272, 1), parent.L5.FormatLinia_wydruku);
+			parent.L5.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L5.FormatLinia_wydruku);
 		}
 	}
 }

@@ -31,9 +31,9 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		/// must match the separator strings and the continuation header.
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 1, 105, 1, "" + ((object[])record.Data)[0]);
-			TextField(0, 2, 9, 1, "" + ((object[])record.Data)[1]);
-			TextField(48, 2, 55, 1, "" + ((object[])record.Data)[2]);
+			TextField(0, 1, 105, 1, "" + record.Data[0]);
+			TextField(0, 2, 9, 1, "" + record.Data[1]);
+			TextField(48, 2, 55, 1, "" + record.Data[2]);
 			TextField(0, 3, 103, 1, "|------|------------------------------|---------------------------------------------------------------|");
 			TextField(0, 4, 5, 1, "| Lp.");
 			TextField(7, 4, 1, 1, "|");
@@ -56,8 +56,8 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		/// Only the symbol and operation line are read back; the title and fixed text are not.
 		/// </summary>
 		public override void Read() {
-			parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = (string) Language.ValStr(TextRead(0, 2, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-			parent.v_Linia_OPER.Linia_wydruku = (string) Language.ValStr(TextRead(48, 2, 55, 1), parent.v_Linia_OPER.FormatLinia_wydruku);
+			parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 2, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+			parent.v_Linia_OPER.Linia_wydruku = Language.ValStr(TextRead(48, 2, 55, 1), parent.v_Linia_OPER.FormatLinia_wydruku);
 		}
 	}
 }

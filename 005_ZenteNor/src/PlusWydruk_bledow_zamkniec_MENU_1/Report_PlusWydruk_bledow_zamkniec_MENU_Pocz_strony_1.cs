@@ -28,11 +28,11 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		/// </summary>
 		protected override void Generate(OutputRecord record) {
 			TextField(3, 0, 8, 1, "... c.d.");
-			TextField(12, 0, 4, 1, "" + ((object[])record.Data)[0], HorizontalAlign.Right);
-			TextField(17, 0, 1, 1, "" + ((object[])record.Data)[1]);
-			TextField(0, 1, 9, 1, "" + ((object[])record.Data)[2]);
-			TextField(86, 1, 17, 1, "" + ((object[])record.Data)[3]);
-			TextField(0, 2, 272, 1, "" + ((object[])record.Data)[4]);
+			TextField(12, 0, 4, 1, "" + record.Data[0], HorizontalAlign.Right);
+			TextField(17, 0, 1, 1, "" + record.Data[1]);
+			TextField(0, 1, 9, 1, "" + record.Data[2]);
+			TextField(86, 1, 17, 1, "" + record.Data[3]);
+			TextField(0, 2, 272, 1, "" + record.Data[4]);
 			// The column frame repeats the pipe positions of the title header so columns line up
 			// across pages.
 			TextField(0, 3, 103, 1, "|------|------------------------------|---------------------------------------------------------------|");
@@ -50,10 +50,10 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		/// The page number is read back as raw text with no format applied.
 		/// </summary>
 		public override void Read() {
-			parent.v_NR_Strony_wydruku_String = (string) TextRead(12, 0, 4, 1);
-			parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = (string) Language.ValStr(TextRead(0, 1, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
-			parent.v_CzasData.CzasData_wydruk = (string) Language.ValStr(TextRead(86, 1, 17, 1), parent.v_CzasData.FormatCzasData_wydruk);
-			parent.v_Linia_nagl_strony.Linia_wydruku = (string) Language.ValStr(TextRead(0, 2, 272, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
+			parent.v_NR_Strony_wydruku_String = TextRead(12, 0, 4, 1);
+			parent.v_Symbol_WYDRUKU.Symbol_wydawnictwa = Language.ValStr(TextRead(0, 1, 9, 1), parent.v_Symbol_WYDRUKU.FormatSymbol_wydawnictwa);
+			parent.v_CzasData.CzasData_wydruk = Language.ValStr(TextRead(86, 1, 17, 1), parent.v_CzasData.FormatCzasData_wydruk);
+			parent.v_Linia_nagl_strony.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.v_Linia_nagl_strony.FormatLinia_wydruku);
 		}
 	}
 }

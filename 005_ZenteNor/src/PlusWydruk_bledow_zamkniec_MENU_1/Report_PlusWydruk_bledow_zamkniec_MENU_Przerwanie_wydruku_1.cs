@@ -24,17 +24,17 @@ namespace ZenteNor.PlusWydruk_bledow_zamkniec_MENU_1 {
 		}
 		
 		protected override void Generate(OutputRecord record) {
-			TextField(0, 0, 272, 1, "" + ((object[])record.Data)[0]);
-			TextField(0, 1, 272, 1, "" + ((object[])record.Data)[1]);
-			TextField(0, 2, 272, 1, "" + ((object[])record.Data)[2]);
+			TextField(0, 0, 272, 1, "" + record.Data[0]);
+			TextField(0, 1, 272, 1, "" + record.Data[1]);
+			TextField(0, 2, 272, 1, "" + record.Data[2]);
 		}
 		
 		/// <summary>
 		/// Both reads write L1, so the value from row 2 replaces the one from row 0.
 		/// </summary>
 		public override void Read() {
-			parent.L1.Linia_wydruku = (string) Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
-			parent.L1.Linia_wydruku = (string) Language.ValStr(TextRead(0, 2, 272, 1), parent.L1.FormatLinia_wydruku);
+			parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 0, 272, 1), parent.L1.FormatLinia_wydruku);
+			parent.L1.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.L1.FormatLinia_wydruku);
 		}
 	}
 }

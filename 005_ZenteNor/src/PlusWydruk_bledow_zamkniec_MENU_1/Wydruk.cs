@@ -296,7 +296,7 @@ public class Wydruk
 		{
 			parent.parent.Czy_byl_NAGL_wydruku = true;
 		
-			ProgPlusiNaglowek_wydruku_WYDRUK = (IPlusiNaglowek_wydruku_WYDRUK)(ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this));
+			ProgPlusiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<IPlusiNaglowek_wydruku_WYDRUK>(this);
 			ProgPlusiNaglowek_wydruku_WYDRUK.Run(parent.parent.v_szerokosc_wydruku, parent.parent.v_kody_dla_drukarki.Kody_ster_drukarki, (int?)(parent.parent.v_NR_Lini), parent.parent.v_CzasData.CzasData_wydruk, parent.parent.L1.Linia_wydruku, parent.parent.L2.Linia_wydruku, parent.parent.L3.Linia_wydruku, parent.parent.L4.Linia_wydruku, parent.parent.L5.Linia_wydruku, parent.parent.L6.Linia_wydruku);
 			// The header routine returns updated width, printer codes, line count, timestamp and
 			// heading lines, and these are written back to the grandparent so later page breaks
@@ -343,7 +343,7 @@ public class Wydruk
 			// lines remain before the page length.
 			if (parent.parent.v_NR_Lini+2>=parent.parent.v_DL_strony.DL_strony_wydruku)
 			{
-				TaskPocz_STRONY_1 = (Pocz_STRONY_1)(Pocz_STRONY_1.Provide(this));
+				TaskPocz_STRONY_1 = Pocz_STRONY_1.Provide(this);
 				TaskPocz_STRONY_1.Run();
 			}
 			// ADOK, AROZ and AKST are headed as errors and any other code as recalculations; the
@@ -359,7 +359,7 @@ public class Wydruk
 		// length.
 		if (parent.parent.v_NR_Lini+1>=parent.parent.v_DL_strony.DL_strony_wydruku)
 		{
-			TaskPocz_STRONY_1 = (Pocz_STRONY_1)(Pocz_STRONY_1.Provide(this));
+			TaskPocz_STRONY_1 = Pocz_STRONY_1.Provide(this);
 			TaskPocz_STRONY_1.Run();
 		}
 		if (Strings.StrEquals(v_kod, "ADOK"))
@@ -387,7 +387,7 @@ public class Wydruk
 		// record.
 		if (Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
 		{
-			ProgiTN_decyzja = (IiTN_decyzja)(ClassRepository.Repository.Provide<IiTN_decyzja>(this));
+			ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 			ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", parent.parent.v_Czy_nacis_ESC, false, true);
 			parent.parent.v_Czy_nacis_ESC = ProgiTN_decyzja.Odpowiedz;
 		}
