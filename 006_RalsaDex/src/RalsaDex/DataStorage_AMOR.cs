@@ -424,7 +424,7 @@ namespace RalsaDex {
 		public virtual object PrepareRok(object val) {
 			 // A null value is passed through as null instead of being converted, so callers can
 			 // still write a database null.
-			 if (val == null) return null; else return PrepareRok((decimal)Storage.NumberToDecimal(val));
+			 if (val == null) return null; else return PrepareRok(Storage.NumberToDecimal(val));
 		}
 
 		/* \kmpdoc
@@ -488,7 +488,7 @@ namespace RalsaDex {
 		 * TableX instance may differ between databases\n
 		 */
 		public virtual object PrepareNrInw(object val) {
-			 if (val == null) return null; else return PrepareNrInw((decimal)Storage.NumberToDecimal(val));
+			 if (val == null) return null; else return PrepareNrInw(Storage.NumberToDecimal(val));
 		}
 
 		/* \kmpdoc

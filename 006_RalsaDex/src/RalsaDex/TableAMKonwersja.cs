@@ -829,10 +829,10 @@ namespace RalsaDex
 				// The WHERE clause uses the identity captured at read or insert time, not the
 				// current field values. This lets the SET part change key columns, such as moving
 				// a row to another Rok, and still find the original row.
-				source.AddKnown("KeyRok", ((int)(identityRok.Value)));
-				source.AddKnown("KeySynt", ((int)(identitySynt.Value)));
-				source.AddKnown("KeySubs", ((int)(identitySubs.Value)));
-				source.AddKnown("KeyAnal", ((int)(identityAnal.Value)));
+				source.AddKnown("KeyRok", identityRok.Value);
+				source.AddKnown("KeySynt", identitySynt.Value);
+				source.AddKnown("KeySubs", identitySubs.Value);
+				source.AddKnown("KeyAnal", identityAnal.Value);
 				source.AddKnown("KeyGrZd", Storage.StringToDbString(identityGrZd));
 				source.AddKnown("KeyZdarz", Storage.StringToDbString(identityZdarz));
 				source.SetSQL(("UPDATE " + (SQLSafeSourceName + (" SET " + (parameters + " WHERE Rok=@KeyRok AND Synt=@KeySynt AND Subs=@KeySubs AND Anal=@KeyAnal AND GrZd=@KeyGrZd AND Z"
@@ -847,10 +847,10 @@ namespace RalsaDex
 			DataEngine source = new DataEngine(databaseName);
 			// The key must have been read or set by Insert first. Otherwise the Nullable Value
 			// access throws InvalidOperationException before any SQL runs.
-			source.AddKnown("KeyRok", ((int)(identityRok.Value)));
-			source.AddKnown("KeySynt", ((int)(identitySynt.Value)));
-			source.AddKnown("KeySubs", ((int)(identitySubs.Value)));
-			source.AddKnown("KeyAnal", ((int)(identityAnal.Value)));
+			source.AddKnown("KeyRok", identityRok.Value);
+			source.AddKnown("KeySynt", identitySynt.Value);
+			source.AddKnown("KeySubs", identitySubs.Value);
+			source.AddKnown("KeyAnal", identityAnal.Value);
 			source.AddKnown("KeyGrZd", Storage.StringToDbString(identityGrZd));
 			source.AddKnown("KeyZdarz", Storage.StringToDbString(identityZdarz));
 			source.SetSQL(("DELETE FROM " + (SQLSafeSourceName + " WHERE Rok=@KeyRok AND Synt=@KeySynt AND Subs=@KeySubs AND Anal=@KeyAnal AND GrZd=@KeyGrZd AND Zd"

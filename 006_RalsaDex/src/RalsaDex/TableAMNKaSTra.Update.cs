@@ -76,7 +76,7 @@ namespace RalsaDex
 			{
 				// String fields pass through Storage.StringToDbString, so the parameter and the
 				// bound row get the stored form of the string rather than the raw property value.
-				object p_DSP = Storage.StringToDbString((String)(this.DSP));
+				object p_DSP = Storage.StringToDbString(this.DSP);
 				de.AddKnown("DSP", p_DSP);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DSP"); cols.Append("=@DSP");
@@ -85,7 +85,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyRodzWNP)
 			{
-				object p_SyRodzWNP = Storage.StringToDbString((String)(this.SyRodzWNP));
+				object p_SyRodzWNP = Storage.StringToDbString(this.SyRodzWNP);
 				de.AddKnown("SyRodzWNP", p_SyRodzWNP);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyRodzWNP"); cols.Append("=@SyRodzWNP");
@@ -94,7 +94,7 @@ namespace RalsaDex
 
 			if(this.isDirty_NrInw)
 			{
-				object p_NrInw = Storage.StringToDbString((String)(this.NrInw));
+				object p_NrInw = Storage.StringToDbString(this.NrInw);
 				de.AddKnown("NrInw", p_NrInw);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("NrInw"); cols.Append("=@NrInw");
@@ -103,7 +103,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Nazwa)
 			{
-				object p_Nazwa = Storage.StringToDbString((String)(this.Nazwa));
+				object p_Nazwa = Storage.StringToDbString(this.Nazwa);
 				de.AddKnown("Nazwa", p_Nazwa);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Nazwa"); cols.Append("=@Nazwa");
@@ -139,7 +139,7 @@ namespace RalsaDex
 
 			if(this.isDirty_LiczUmAm)
 			{
-				object p_LiczUmAm = Storage.StringToDbString((String)(this.LiczUmAm));
+				object p_LiczUmAm = Storage.StringToDbString(this.LiczUmAm);
 				de.AddKnown("LiczUmAm", p_LiczUmAm);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("LiczUmAm"); cols.Append("=@LiczUmAm");
@@ -148,7 +148,7 @@ namespace RalsaDex
 
 			if(this.isDirty_RachBilPod)
 			{
-				object p_RachBilPod = Storage.StringToDbString((String)(this.RachBilPod));
+				object p_RachBilPod = Storage.StringToDbString(this.RachBilPod);
 				de.AddKnown("RachBilPod", p_RachBilPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("RachBilPod"); cols.Append("=@RachBilPod");
@@ -157,7 +157,7 @@ namespace RalsaDex
 
 			if(this.isDirty_MetodaBil)
 			{
-				object p_MetodaBil = Storage.StringToDbString((String)(this.MetodaBil));
+				object p_MetodaBil = Storage.StringToDbString(this.MetodaBil);
 				de.AddKnown("MetodaBil", p_MetodaBil);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("MetodaBil"); cols.Append("=@MetodaBil");
@@ -166,7 +166,7 @@ namespace RalsaDex
 
 			if(this.isDirty_MetodaPod)
 			{
-				object p_MetodaPod = Storage.StringToDbString((String)(this.MetodaPod));
+				object p_MetodaPod = Storage.StringToDbString(this.MetodaPod);
 				de.AddKnown("MetodaPod", p_MetodaPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("MetodaPod"); cols.Append("=@MetodaPod");
@@ -177,7 +177,7 @@ namespace RalsaDex
 			{
 				// Boolean fields are stored as bit values through Storage.BooleanToDbBit, and the
 				// bound row receives that bit form as well, not a Boolean.
-				object p_StopaUstBil = Storage.BooleanToDbBit((Boolean)(this.StopaUstBil));
+				object p_StopaUstBil = Storage.BooleanToDbBit(this.StopaUstBil);
 				de.AddKnown("StopaUstBil", p_StopaUstBil);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("StopaUstBil"); cols.Append("=@StopaUstBil");
@@ -186,7 +186,7 @@ namespace RalsaDex
 
 			if(this.isDirty_StopaUstPod)
 			{
-				object p_StopaUstPod = Storage.BooleanToDbBit((Boolean)(this.StopaUstPod));
+				object p_StopaUstPod = Storage.BooleanToDbBit(this.StopaUstPod);
 				de.AddKnown("StopaUstPod", p_StopaUstPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("StopaUstPod"); cols.Append("=@StopaUstPod");
@@ -216,7 +216,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WspPodwBil)
 			{
-				object p_WspPodwBil = (Decimal)(this.WspPodwBil);
+				object p_WspPodwBil = this.WspPodwBil;
 				de.AddKnown("WspPodwBil", p_WspPodwBil);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WspPodwBil"); cols.Append("=@WspPodwBil");
@@ -225,7 +225,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WspPodwPod)
 			{
-				object p_WspPodwPod = (Decimal)(this.WspPodwPod);
+				object p_WspPodwPod = this.WspPodwPod;
 				de.AddKnown("WspPodwPod", p_WspPodwPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WspPodwPod"); cols.Append("=@WspPodwPod");
@@ -234,7 +234,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WspSkupNskup)
 			{
-				object p_WspSkupNskup = (Decimal)(this.WspSkupNskup);
+				object p_WspSkupNskup = this.WspSkupNskup;
 				de.AddKnown("WspSkupNskup", p_WspSkupNskup);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WspSkupNskup"); cols.Append("=@WspSkupNskup");
@@ -243,7 +243,7 @@ namespace RalsaDex
 
 			if(this.isDirty_BlokadaBil)
 			{
-				object p_BlokadaBil = Storage.BooleanToDbBit((Boolean)(this.BlokadaBil));
+				object p_BlokadaBil = Storage.BooleanToDbBit(this.BlokadaBil);
 				de.AddKnown("BlokadaBil", p_BlokadaBil);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("BlokadaBil"); cols.Append("=@BlokadaBil");
@@ -252,7 +252,7 @@ namespace RalsaDex
 
 			if(this.isDirty_BlokadaPod)
 			{
-				object p_BlokadaPod = Storage.BooleanToDbBit((Boolean)(this.BlokadaPod));
+				object p_BlokadaPod = Storage.BooleanToDbBit(this.BlokadaPod);
 				de.AddKnown("BlokadaPod", p_BlokadaPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("BlokadaPod"); cols.Append("=@BlokadaPod");
@@ -261,7 +261,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Sezon)
 			{
-				object p_Sezon = Storage.BooleanToDbBit((Boolean)(this.Sezon));
+				object p_Sezon = Storage.BooleanToDbBit(this.Sezon);
 				de.AddKnown("Sezon", p_Sezon);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Sezon"); cols.Append("=@Sezon");
@@ -270,7 +270,7 @@ namespace RalsaDex
 
 			if(this.isDirty_OdpisBil)
 			{
-				object p_OdpisBil = (Decimal)(this.OdpisBil);
+				object p_OdpisBil = this.OdpisBil;
 				de.AddKnown("OdpisBil", p_OdpisBil);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("OdpisBil"); cols.Append("=@OdpisBil");
@@ -279,7 +279,7 @@ namespace RalsaDex
 
 			if(this.isDirty_OdpisPod)
 			{
-				object p_OdpisPod = (Decimal)(this.OdpisPod);
+				object p_OdpisPod = this.OdpisPod;
 				de.AddKnown("OdpisPod", p_OdpisPod);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("OdpisPod"); cols.Append("=@OdpisPod");
@@ -288,7 +288,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPBORR)
 			{
-				object p_WPBORR = (Decimal)(this.WPBORR);
+				object p_WPBORR = this.WPBORR;
 				de.AddKnown("WPBORR", p_WPBORR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPBORR"); cols.Append("=@WPBORR");
@@ -297,7 +297,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPPrzychRR)
 			{
-				object p_WPPrzychRR = (Decimal)(this.WPPrzychRR);
+				object p_WPPrzychRR = this.WPPrzychRR;
 				de.AddKnown("WPPrzychRR", p_WPPrzychRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPPrzychRR"); cols.Append("=@WPPrzychRR");
@@ -306,7 +306,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPRozOgRR)
 			{
-				object p_WPRozOgRR = (Decimal)(this.WPRozOgRR);
+				object p_WPRozOgRR = this.WPRozOgRR;
 				de.AddKnown("WPRozOgRR", p_WPRozOgRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPRozOgRR"); cols.Append("=@WPRozOgRR");
@@ -315,7 +315,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPRozCzRR)
 			{
-				object p_WPRozCzRR = (Decimal)(this.WPRozCzRR);
+				object p_WPRozCzRR = this.WPRozCzRR;
 				de.AddKnown("WPRozCzRR", p_WPRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPRozCzRR"); cols.Append("=@WPRozCzRR");
@@ -324,7 +324,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPBrutto)
 			{
-				object p_WPBrutto = (Decimal)(this.WPBrutto);
+				object p_WPBrutto = this.WPBrutto;
 				de.AddKnown("WPBrutto", p_WPBrutto);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPBrutto"); cols.Append("=@WPBrutto");
@@ -333,7 +333,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmBORR)
 			{
-				object p_UmBORR = (Decimal)(this.UmBORR);
+				object p_UmBORR = this.UmBORR;
 				de.AddKnown("UmBORR", p_UmBORR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmBORR"); cols.Append("=@UmBORR");
@@ -342,7 +342,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmPrzychRR)
 			{
-				object p_UmPrzychRR = (Decimal)(this.UmPrzychRR);
+				object p_UmPrzychRR = this.UmPrzychRR;
 				de.AddKnown("UmPrzychRR", p_UmPrzychRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmPrzychRR"); cols.Append("=@UmPrzychRR");
@@ -351,7 +351,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmRozOgRR)
 			{
-				object p_UmRozOgRR = (Decimal)(this.UmRozOgRR);
+				object p_UmRozOgRR = this.UmRozOgRR;
 				de.AddKnown("UmRozOgRR", p_UmRozOgRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmRozOgRR"); cols.Append("=@UmRozOgRR");
@@ -360,7 +360,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmRozCzRR)
 			{
-				object p_UmRozCzRR = (Decimal)(this.UmRozCzRR);
+				object p_UmRozCzRR = this.UmRozCzRR;
 				de.AddKnown("UmRozCzRR", p_UmRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmRozCzRR"); cols.Append("=@UmRozCzRR");
@@ -369,7 +369,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmBiezRR)
 			{
-				object p_UmBiezRR = (Decimal)(this.UmBiezRR);
+				object p_UmBiezRR = this.UmBiezRR;
 				de.AddKnown("UmBiezRR", p_UmBiezRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmBiezRR"); cols.Append("=@UmBiezRR");
@@ -378,7 +378,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmKorRR)
 			{
-				object p_UmKorRR = (Decimal)(this.UmKorRR);
+				object p_UmKorRR = this.UmKorRR;
 				de.AddKnown("UmKorRR", p_UmKorRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmKorRR"); cols.Append("=@UmKorRR");
@@ -387,7 +387,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmNarast)
 			{
-				object p_UmNarast = (Decimal)(this.UmNarast);
+				object p_UmNarast = this.UmNarast;
 				de.AddKnown("UmNarast", p_UmNarast);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmNarast"); cols.Append("=@UmNarast");
@@ -396,7 +396,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPBOMM)
 			{
-				object p_WPBOMM = (Decimal)(this.WPBOMM);
+				object p_WPBOMM = this.WPBOMM;
 				de.AddKnown("WPBOMM", p_WPBOMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPBOMM"); cols.Append("=@WPBOMM");
@@ -405,7 +405,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPPrzychMM)
 			{
-				object p_WPPrzychMM = (Decimal)(this.WPPrzychMM);
+				object p_WPPrzychMM = this.WPPrzychMM;
 				de.AddKnown("WPPrzychMM", p_WPPrzychMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPPrzychMM"); cols.Append("=@WPPrzychMM");
@@ -414,7 +414,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPRozOgMM)
 			{
-				object p_WPRozOgMM = (Decimal)(this.WPRozOgMM);
+				object p_WPRozOgMM = this.WPRozOgMM;
 				de.AddKnown("WPRozOgMM", p_WPRozOgMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPRozOgMM"); cols.Append("=@WPRozOgMM");
@@ -423,7 +423,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WPRozCzMM)
 			{
-				object p_WPRozCzMM = (Decimal)(this.WPRozCzMM);
+				object p_WPRozCzMM = this.WPRozCzMM;
 				de.AddKnown("WPRozCzMM", p_WPRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WPRozCzMM"); cols.Append("=@WPRozCzMM");
@@ -432,7 +432,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmBOMM)
 			{
-				object p_UmBOMM = (Decimal)(this.UmBOMM);
+				object p_UmBOMM = this.UmBOMM;
 				de.AddKnown("UmBOMM", p_UmBOMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmBOMM"); cols.Append("=@UmBOMM");
@@ -441,7 +441,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmPrzychMM)
 			{
-				object p_UmPrzychMM = (Decimal)(this.UmPrzychMM);
+				object p_UmPrzychMM = this.UmPrzychMM;
 				de.AddKnown("UmPrzychMM", p_UmPrzychMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmPrzychMM"); cols.Append("=@UmPrzychMM");
@@ -450,7 +450,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmRozOgMM)
 			{
-				object p_UmRozOgMM = (Decimal)(this.UmRozOgMM);
+				object p_UmRozOgMM = this.UmRozOgMM;
 				de.AddKnown("UmRozOgMM", p_UmRozOgMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmRozOgMM"); cols.Append("=@UmRozOgMM");
@@ -459,7 +459,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmRozCzMM)
 			{
-				object p_UmRozCzMM = (Decimal)(this.UmRozCzMM);
+				object p_UmRozCzMM = this.UmRozCzMM;
 				de.AddKnown("UmRozCzMM", p_UmRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmRozCzMM"); cols.Append("=@UmRozCzMM");
@@ -468,7 +468,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmBiezMM)
 			{
-				object p_UmBiezMM = (Decimal)(this.UmBiezMM);
+				object p_UmBiezMM = this.UmBiezMM;
 				de.AddKnown("UmBiezMM", p_UmBiezMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmBiezMM"); cols.Append("=@UmBiezMM");
@@ -477,7 +477,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UmKorMM)
 			{
-				object p_UmKorMM = (Decimal)(this.UmKorMM);
+				object p_UmKorMM = this.UmKorMM;
 				de.AddKnown("UmKorMM", p_UmKorMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UmKorMM"); cols.Append("=@UmKorMM");
@@ -486,7 +486,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilBORR)
 			{
-				object p_AmBilBORR = (Decimal)(this.AmBilBORR);
+				object p_AmBilBORR = this.AmBilBORR;
 				de.AddKnown("AmBilBORR", p_AmBilBORR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilBORR"); cols.Append("=@AmBilBORR");
@@ -495,7 +495,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilBiezRR)
 			{
-				object p_AmBilBiezRR = (Decimal)(this.AmBilBiezRR);
+				object p_AmBilBiezRR = this.AmBilBiezRR;
 				de.AddKnown("AmBilBiezRR", p_AmBilBiezRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilBiezRR"); cols.Append("=@AmBilBiezRR");
@@ -504,7 +504,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilKorRR)
 			{
-				object p_AmBilKorRR = (Decimal)(this.AmBilKorRR);
+				object p_AmBilKorRR = this.AmBilKorRR;
 				de.AddKnown("AmBilKorRR", p_AmBilKorRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilKorRR"); cols.Append("=@AmBilKorRR");
@@ -513,7 +513,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilRozCzRR)
 			{
-				object p_AmBilRozCzRR = (Decimal)(this.AmBilRozCzRR);
+				object p_AmBilRozCzRR = this.AmBilRozCzRR;
 				de.AddKnown("AmBilRozCzRR", p_AmBilRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilRozCzRR"); cols.Append("=@AmBilRozCzRR");
@@ -522,7 +522,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodBORR)
 			{
-				object p_AmPodBORR = (Decimal)(this.AmPodBORR);
+				object p_AmPodBORR = this.AmPodBORR;
 				de.AddKnown("AmPodBORR", p_AmPodBORR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodBORR"); cols.Append("=@AmPodBORR");
@@ -531,7 +531,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodBiezRR)
 			{
-				object p_AmPodBiezRR = (Decimal)(this.AmPodBiezRR);
+				object p_AmPodBiezRR = this.AmPodBiezRR;
 				de.AddKnown("AmPodBiezRR", p_AmPodBiezRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodBiezRR"); cols.Append("=@AmPodBiezRR");
@@ -540,7 +540,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodKorRR)
 			{
-				object p_AmPodKorRR = (Decimal)(this.AmPodKorRR);
+				object p_AmPodKorRR = this.AmPodKorRR;
 				de.AddKnown("AmPodKorRR", p_AmPodKorRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodKorRR"); cols.Append("=@AmPodKorRR");
@@ -549,7 +549,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodRozCzRR)
 			{
-				object p_AmPodRozCzRR = (Decimal)(this.AmPodRozCzRR);
+				object p_AmPodRozCzRR = this.AmPodRozCzRR;
 				de.AddKnown("AmPodRozCzRR", p_AmPodRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodRozCzRR"); cols.Append("=@AmPodRozCzRR");
@@ -558,7 +558,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilBOMM)
 			{
-				object p_AmBilBOMM = (Decimal)(this.AmBilBOMM);
+				object p_AmBilBOMM = this.AmBilBOMM;
 				de.AddKnown("AmBilBOMM", p_AmBilBOMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilBOMM"); cols.Append("=@AmBilBOMM");
@@ -567,7 +567,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilBiezMM)
 			{
-				object p_AmBilBiezMM = (Decimal)(this.AmBilBiezMM);
+				object p_AmBilBiezMM = this.AmBilBiezMM;
 				de.AddKnown("AmBilBiezMM", p_AmBilBiezMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilBiezMM"); cols.Append("=@AmBilBiezMM");
@@ -576,7 +576,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilKorMM)
 			{
-				object p_AmBilKorMM = (Decimal)(this.AmBilKorMM);
+				object p_AmBilKorMM = this.AmBilKorMM;
 				de.AddKnown("AmBilKorMM", p_AmBilKorMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilKorMM"); cols.Append("=@AmBilKorMM");
@@ -585,7 +585,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilRozCzMM)
 			{
-				object p_AmBilRozCzMM = (Decimal)(this.AmBilRozCzMM);
+				object p_AmBilRozCzMM = this.AmBilRozCzMM;
 				de.AddKnown("AmBilRozCzMM", p_AmBilRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilRozCzMM"); cols.Append("=@AmBilRozCzMM");
@@ -594,7 +594,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodBOMM)
 			{
-				object p_AmPodBOMM = (Decimal)(this.AmPodBOMM);
+				object p_AmPodBOMM = this.AmPodBOMM;
 				de.AddKnown("AmPodBOMM", p_AmPodBOMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodBOMM"); cols.Append("=@AmPodBOMM");
@@ -603,7 +603,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodBiezMM)
 			{
-				object p_AmPodBiezMM = (Decimal)(this.AmPodBiezMM);
+				object p_AmPodBiezMM = this.AmPodBiezMM;
 				de.AddKnown("AmPodBiezMM", p_AmPodBiezMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodBiezMM"); cols.Append("=@AmPodBiezMM");
@@ -612,7 +612,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodKorMM)
 			{
-				object p_AmPodKorMM = (Decimal)(this.AmPodKorMM);
+				object p_AmPodKorMM = this.AmPodKorMM;
 				de.AddKnown("AmPodKorMM", p_AmPodKorMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodKorMM"); cols.Append("=@AmPodKorMM");
@@ -621,7 +621,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodRozCzMM)
 			{
-				object p_AmPodRozCzMM = (Decimal)(this.AmPodRozCzMM);
+				object p_AmPodRozCzMM = this.AmPodRozCzMM;
 				de.AddKnown("AmPodRozCzMM", p_AmPodRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodRozCzMM"); cols.Append("=@AmPodRozCzMM");
@@ -630,7 +630,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmNKUPRR)
 			{
-				object p_AmNKUPRR = (Decimal)(this.AmNKUPRR);
+				object p_AmNKUPRR = this.AmNKUPRR;
 				de.AddKnown("AmNKUPRR", p_AmNKUPRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmNKUPRR"); cols.Append("=@AmNKUPRR");
@@ -639,7 +639,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmNKUPMM)
 			{
-				object p_AmNKUPMM = (Decimal)(this.AmNKUPMM);
+				object p_AmNKUPMM = this.AmNKUPMM;
 				de.AddKnown("AmNKUPMM", p_AmNKUPMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmNKUPMM"); cols.Append("=@AmNKUPMM");
@@ -648,7 +648,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmBilNarast)
 			{
-				object p_AmBilNarast = (Decimal)(this.AmBilNarast);
+				object p_AmBilNarast = this.AmBilNarast;
 				de.AddKnown("AmBilNarast", p_AmBilNarast);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmBilNarast"); cols.Append("=@AmBilNarast");
@@ -657,7 +657,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodNarast)
 			{
-				object p_AmPodNarast = (Decimal)(this.AmPodNarast);
+				object p_AmPodNarast = this.AmPodNarast;
 				de.AddKnown("AmPodNarast", p_AmPodNarast);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodNarast"); cols.Append("=@AmPodNarast");
@@ -666,7 +666,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DotacNKUPNarast)
 			{
-				object p_DotacNKUPNarast = (Decimal)(this.DotacNKUPNarast);
+				object p_DotacNKUPNarast = this.DotacNKUPNarast;
 				de.AddKnown("DotacNKUPNarast", p_DotacNKUPNarast);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DotacNKUPNarast"); cols.Append("=@DotacNKUPNarast");
@@ -675,7 +675,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DotacNKUPRR)
 			{
-				object p_DotacNKUPRR = (Decimal)(this.DotacNKUPRR);
+				object p_DotacNKUPRR = this.DotacNKUPRR;
 				de.AddKnown("DotacNKUPRR", p_DotacNKUPRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DotacNKUPRR"); cols.Append("=@DotacNKUPRR");
@@ -684,7 +684,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DotacNKUPMM)
 			{
-				object p_DotacNKUPMM = (Decimal)(this.DotacNKUPMM);
+				object p_DotacNKUPMM = this.DotacNKUPMM;
 				de.AddKnown("DotacNKUPMM", p_DotacNKUPMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DotacNKUPMM"); cols.Append("=@DotacNKUPMM");
@@ -693,7 +693,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DotacNRozCzRR)
 			{
-				object p_DotacNRozCzRR = (Decimal)(this.DotacNRozCzRR);
+				object p_DotacNRozCzRR = this.DotacNRozCzRR;
 				de.AddKnown("DotacNRozCzRR", p_DotacNRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DotacNRozCzRR"); cols.Append("=@DotacNRozCzRR");
@@ -702,7 +702,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DotacNRozCzMM)
 			{
-				object p_DotacNRozCzMM = (Decimal)(this.DotacNRozCzMM);
+				object p_DotacNRozCzMM = this.DotacNRozCzMM;
 				de.AddKnown("DotacNRozCzMM", p_DotacNRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DotacNRozCzMM"); cols.Append("=@DotacNRozCzMM");
@@ -711,7 +711,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UlgaInwNarast)
 			{
-				object p_UlgaInwNarast = (Decimal)(this.UlgaInwNarast);
+				object p_UlgaInwNarast = this.UlgaInwNarast;
 				de.AddKnown("UlgaInwNarast", p_UlgaInwNarast);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UlgaInwNarast"); cols.Append("=@UlgaInwNarast");
@@ -720,7 +720,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UlgaInwRR)
 			{
-				object p_UlgaInwRR = (Decimal)(this.UlgaInwRR);
+				object p_UlgaInwRR = this.UlgaInwRR;
 				de.AddKnown("UlgaInwRR", p_UlgaInwRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UlgaInwRR"); cols.Append("=@UlgaInwRR");
@@ -729,7 +729,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UlgaInwMM)
 			{
-				object p_UlgaInwMM = (Decimal)(this.UlgaInwMM);
+				object p_UlgaInwMM = this.UlgaInwMM;
 				de.AddKnown("UlgaInwMM", p_UlgaInwMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UlgaInwMM"); cols.Append("=@UlgaInwMM");
@@ -738,7 +738,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UlgaInwRozCzRR)
 			{
-				object p_UlgaInwRozCzRR = (Decimal)(this.UlgaInwRozCzRR);
+				object p_UlgaInwRozCzRR = this.UlgaInwRozCzRR;
 				de.AddKnown("UlgaInwRozCzRR", p_UlgaInwRozCzRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UlgaInwRozCzRR"); cols.Append("=@UlgaInwRozCzRR");
@@ -747,7 +747,7 @@ namespace RalsaDex
 
 			if(this.isDirty_UlgaInwRozCzMM)
 			{
-				object p_UlgaInwRozCzMM = (Decimal)(this.UlgaInwRozCzMM);
+				object p_UlgaInwRozCzMM = this.UlgaInwRozCzMM;
 				de.AddKnown("UlgaInwRozCzMM", p_UlgaInwRozCzMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("UlgaInwRozCzMM"); cols.Append("=@UlgaInwRozCzMM");
@@ -756,7 +756,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyRoMaj)
 			{
-				object p_SyRoMaj = Storage.StringToDbString((String)(this.SyRoMaj));
+				object p_SyRoMaj = Storage.StringToDbString(this.SyRoMaj);
 				de.AddKnown("SyRoMaj", p_SyRoMaj);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyRoMaj"); cols.Append("=@SyRoMaj");
@@ -765,7 +765,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyGrRoMaj)
 			{
-				object p_SyGrRoMaj = Storage.StringToDbString((String)(this.SyGrRoMaj));
+				object p_SyGrRoMaj = Storage.StringToDbString(this.SyGrRoMaj);
 				de.AddKnown("SyGrRoMaj", p_SyGrRoMaj);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyGrRoMaj"); cols.Append("=@SyGrRoMaj");
@@ -774,7 +774,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyGoWy)
 			{
-				object p_SyGoWy = Storage.StringToDbString((String)(this.SyGoWy));
+				object p_SyGoWy = Storage.StringToDbString(this.SyGoWy);
 				de.AddKnown("SyGoWy", p_SyGoWy);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyGoWy"); cols.Append("=@SyGoWy");
@@ -783,7 +783,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyRodzDz)
 			{
-				object p_SyRodzDz = Storage.StringToDbString((String)(this.SyRodzDz));
+				object p_SyRodzDz = Storage.StringToDbString(this.SyRodzDz);
 				de.AddKnown("SyRodzDz", p_SyRodzDz);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyRodzDz"); cols.Append("=@SyRodzDz");
@@ -792,7 +792,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SumaIloCzSkl)
 			{
-				object p_SumaIloCzSkl = Storage.StringToDbString((String)(this.SumaIloCzSkl));
+				object p_SumaIloCzSkl = Storage.StringToDbString(this.SumaIloCzSkl);
 				de.AddKnown("SumaIloCzSkl", p_SumaIloCzSkl);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SumaIloCzSkl"); cols.Append("=@SumaIloCzSkl");
@@ -801,7 +801,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyGrWNP)
 			{
-				object p_SyGrWNP = Storage.StringToDbString((String)(this.SyGrWNP));
+				object p_SyGrWNP = Storage.StringToDbString(this.SyGrWNP);
 				de.AddKnown("SyGrWNP", p_SyGrWNP);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyGrWNP"); cols.Append("=@SyGrWNP");
@@ -819,7 +819,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyDotacji)
 			{
-				object p_SyDotacji = Storage.StringToDbString((String)(this.SyDotacji));
+				object p_SyDotacji = Storage.StringToDbString(this.SyDotacji);
 				de.AddKnown("SyDotacji", p_SyDotacji);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyDotacji"); cols.Append("=@SyDotacji");
@@ -828,7 +828,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskRozchCa)
 			{
-				object p_WskRozchCa = Storage.BooleanToDbBit((Boolean)(this.WskRozchCa));
+				object p_WskRozchCa = Storage.BooleanToDbBit(this.WskRozchCa);
 				de.AddKnown("WskRozchCa", p_WskRozchCa);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskRozchCa"); cols.Append("=@WskRozchCa");
@@ -837,7 +837,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskPrzerzutu)
 			{
-				object p_WskPrzerzutu = Storage.BooleanToDbBit((Boolean)(this.WskPrzerzutu));
+				object p_WskPrzerzutu = Storage.BooleanToDbBit(this.WskPrzerzutu);
 				de.AddKnown("WskPrzerzutu", p_WskPrzerzutu);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskPrzerzutu"); cols.Append("=@WskPrzerzutu");
@@ -846,7 +846,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskLaczenia)
 			{
-				object p_WskLaczenia = Storage.BooleanToDbBit((Boolean)(this.WskLaczenia));
+				object p_WskLaczenia = Storage.BooleanToDbBit(this.WskLaczenia);
 				de.AddKnown("WskLaczenia", p_WskLaczenia);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskLaczenia"); cols.Append("=@WskLaczenia");
@@ -855,7 +855,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskPodzialu)
 			{
-				object p_WskPodzialu = Storage.BooleanToDbBit((Boolean)(this.WskPodzialu));
+				object p_WskPodzialu = Storage.BooleanToDbBit(this.WskPodzialu);
 				de.AddKnown("WskPodzialu", p_WskPodzialu);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskPodzialu"); cols.Append("=@WskPodzialu");
@@ -864,7 +864,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WspPrzeceny)
 			{
-				object p_WspPrzeceny = Storage.BooleanToDbBit((Boolean)(this.WspPrzeceny));
+				object p_WspPrzeceny = Storage.BooleanToDbBit(this.WspPrzeceny);
 				de.AddKnown("WspPrzeceny", p_WspPrzeceny);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WspPrzeceny"); cols.Append("=@WspPrzeceny");
@@ -873,7 +873,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskZmianKRST)
 			{
-				object p_WskZmianKRST = Storage.BooleanToDbBit((Boolean)(this.WskZmianKRST));
+				object p_WskZmianKRST = Storage.BooleanToDbBit(this.WskZmianKRST);
 				de.AddKnown("WskZmianKRST", p_WskZmianKRST);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskZmianKRST"); cols.Append("=@WskZmianKRST");
@@ -882,7 +882,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskModerniz)
 			{
-				object p_WskModerniz = Storage.BooleanToDbBit((Boolean)(this.WskModerniz));
+				object p_WskModerniz = Storage.BooleanToDbBit(this.WskModerniz);
 				de.AddKnown("WskModerniz", p_WskModerniz);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskModerniz"); cols.Append("=@WskModerniz");
@@ -891,7 +891,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskDokOper)
 			{
-				object p_WskDokOper = Storage.BooleanToDbBit((Boolean)(this.WskDokOper));
+				object p_WskDokOper = Storage.BooleanToDbBit(this.WskDokOper);
 				de.AddKnown("WskDokOper", p_WskDokOper);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskDokOper"); cols.Append("=@WskDokOper");
@@ -900,7 +900,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskWNP)
 			{
-				object p_WskWNP = Storage.BooleanToDbBit((Boolean)(this.WskWNP));
+				object p_WskWNP = Storage.BooleanToDbBit(this.WskWNP);
 				de.AddKnown("WskWNP", p_WskWNP);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskWNP"); cols.Append("=@WskWNP");
@@ -909,7 +909,7 @@ namespace RalsaDex
 
 			if(this.isDirty_WskModOpis)
 			{
-				object p_WskModOpis = Storage.BooleanToDbBit((Boolean)(this.WskModOpis));
+				object p_WskModOpis = Storage.BooleanToDbBit(this.WskModOpis);
 				de.AddKnown("WskModOpis", p_WskModOpis);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("WskModOpis"); cols.Append("=@WskModOpis");
@@ -922,7 +922,7 @@ namespace RalsaDex
 				// the column and the bound row hold text rather than a date value. The same
 				// pattern is used for DzZakup, DzPrzych, DzRozch and DzEkspl, and comparisons on
 				// these columns depend on it.
-				object p_DzZakup = Storage.DateToDbString((DateTime)(this.DzZakup), "YYYY/MM/DD");
+				object p_DzZakup = Storage.DateToDbString(this.DzZakup, "YYYY/MM/DD");
 				de.AddKnown("DzZakup", p_DzZakup);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DzZakup"); cols.Append("=@DzZakup");
@@ -931,7 +931,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DzPrzych)
 			{
-				object p_DzPrzych = Storage.DateToDbString((DateTime)(this.DzPrzych), "YYYY/MM/DD");
+				object p_DzPrzych = Storage.DateToDbString(this.DzPrzych, "YYYY/MM/DD");
 				de.AddKnown("DzPrzych", p_DzPrzych);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DzPrzych"); cols.Append("=@DzPrzych");
@@ -940,7 +940,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DzRozch)
 			{
-				object p_DzRozch = Storage.DateToDbString((DateTime)(this.DzRozch), "YYYY/MM/DD");
+				object p_DzRozch = Storage.DateToDbString(this.DzRozch, "YYYY/MM/DD");
 				de.AddKnown("DzRozch", p_DzRozch);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DzRozch"); cols.Append("=@DzRozch");
@@ -949,7 +949,7 @@ namespace RalsaDex
 
 			if(this.isDirty_DzEkspl)
 			{
-				object p_DzEkspl = Storage.DateToDbString((DateTime)(this.DzEkspl), "YYYY/MM/DD");
+				object p_DzEkspl = Storage.DateToDbString(this.DzEkspl, "YYYY/MM/DD");
 				de.AddKnown("DzEkspl", p_DzEkspl);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DzEkspl"); cols.Append("=@DzEkspl");
@@ -976,7 +976,7 @@ namespace RalsaDex
 
 			if(this.isDirty_NrFabr)
 			{
-				object p_NrFabr = Storage.StringToDbString((String)(this.NrFabr));
+				object p_NrFabr = Storage.StringToDbString(this.NrFabr);
 				de.AddKnown("NrFabr", p_NrFabr);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("NrFabr"); cols.Append("=@NrFabr");
@@ -994,7 +994,7 @@ namespace RalsaDex
 
 			if(this.isDirty_SyTyp)
 			{
-				object p_SyTyp = Storage.StringToDbString((String)(this.SyTyp));
+				object p_SyTyp = Storage.StringToDbString(this.SyTyp);
 				de.AddKnown("SyTyp", p_SyTyp);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("SyTyp"); cols.Append("=@SyTyp");
@@ -1012,7 +1012,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Komentarz)
 			{
-				object p_Komentarz = Storage.StringToDbString((String)(this.Komentarz));
+				object p_Komentarz = Storage.StringToDbString(this.Komentarz);
 				de.AddKnown("Komentarz", p_Komentarz);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Komentarz"); cols.Append("=@Komentarz");
@@ -1021,7 +1021,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodRozOgRR)
 			{
-				object p_AmPodRozOgRR = (Decimal)(this.AmPodRozOgRR);
+				object p_AmPodRozOgRR = this.AmPodRozOgRR;
 				de.AddKnown("AmPodRozOgRR", p_AmPodRozOgRR);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodRozOgRR"); cols.Append("=@AmPodRozOgRR");
@@ -1030,7 +1030,7 @@ namespace RalsaDex
 
 			if(this.isDirty_AmPodRozOgMM)
 			{
-				object p_AmPodRozOgMM = (Decimal)(this.AmPodRozOgMM);
+				object p_AmPodRozOgMM = this.AmPodRozOgMM;
 				de.AddKnown("AmPodRozOgMM", p_AmPodRozOgMM);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("AmPodRozOgMM"); cols.Append("=@AmPodRozOgMM");
@@ -1039,7 +1039,7 @@ namespace RalsaDex
 
 			if(this.isDirty_NrProgNapr)
 			{
-				object p_NrProgNapr = (Decimal)(this.NrProgNapr);
+				object p_NrProgNapr = this.NrProgNapr;
 				de.AddKnown("NrProgNapr", p_NrProgNapr);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("NrProgNapr"); cols.Append("=@NrProgNapr");
@@ -1048,7 +1048,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Puste111)
 			{
-				object p_Puste111 = (Decimal)(this.Puste111);
+				object p_Puste111 = this.Puste111;
 				de.AddKnown("Puste111", p_Puste111);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Puste111"); cols.Append("=@Puste111");
@@ -1057,7 +1057,7 @@ namespace RalsaDex
 
 			if(this.isDirty_ZmianaZLpNa_D)
 			{
-				object p_ZmianaZLpNa_D = Storage.BooleanToDbBit((Boolean)(this.ZmianaZLpNa_D));
+				object p_ZmianaZLpNa_D = Storage.BooleanToDbBit(this.ZmianaZLpNa_D);
 				de.AddKnown("ZmianaZLpNa_D", p_ZmianaZLpNa_D);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("ZmianaZLpNa_D"); cols.Append("=@ZmianaZLpNa_D");
@@ -1066,7 +1066,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Puste113)
 			{
-				object p_Puste113 = Storage.BooleanToDbBit((Boolean)(this.Puste113));
+				object p_Puste113 = Storage.BooleanToDbBit(this.Puste113);
 				de.AddKnown("Puste113", p_Puste113);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Puste113"); cols.Append("=@Puste113");
@@ -1075,7 +1075,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Pusste114)
 			{
-				object p_Pusste114 = Storage.StringToDbString((String)(this.Pusste114));
+				object p_Pusste114 = Storage.StringToDbString(this.Pusste114);
 				de.AddKnown("Pusste114", p_Pusste114);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Pusste114"); cols.Append("=@Pusste114");
@@ -1084,7 +1084,7 @@ namespace RalsaDex
 
 			if(this.isDirty_Oper)
 			{
-				object p_Oper = Storage.StringToDbString((String)(this.Oper));
+				object p_Oper = Storage.StringToDbString(this.Oper);
 				de.AddKnown("Oper", p_Oper);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("Oper"); cols.Append("=@Oper");
@@ -1095,7 +1095,7 @@ namespace RalsaDex
 			{
 				// DataCzas goes through DateToDbDate instead of the string form used for the other
 				// dates, so it is the only date field stored as a date value.
-				object p_DataCzas = Storage.DateToDbDate((DateTime)(this.DataCzas));
+				object p_DataCzas = Storage.DateToDbDate(this.DataCzas);
 				de.AddKnown("DataCzas", p_DataCzas);
 				if(cols.Length > 0) { cols.Append(", "); }
 				cols.Append("DataCzas"); cols.Append("=@DataCzas");
@@ -1116,7 +1116,7 @@ namespace RalsaDex
 				// NrInw is part of the key and goes through the same string conversion as the
 				// NrInw column value. This keeps the key parameter in the same stored form as the
 				// column it is compared against.
-				de.AddKnown("KeyNrInw", Storage.StringToDbString((String)(this.identityNrInw)));
+				de.AddKnown("KeyNrInw", Storage.StringToDbString(this.identityNrInw));
 				// The WHERE clause matches on the identity values, not the current Rok, Miesiac,
 				// KRST and NrInw properties. This lets a key column be changed: the SET part
 				// writes the new value while the WHERE part still finds the row under its old key.

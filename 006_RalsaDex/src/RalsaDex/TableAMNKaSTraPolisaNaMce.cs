@@ -544,7 +544,7 @@ public bool isDirty_DataCzas;
 	{
 		// A null input stays null, so the caller can pass through a missing value.
 		if (val == null) return null;
-		return(PrepareRok((decimal)Storage.NumberToDecimal(val)));
+		return(PrepareRok(Storage.NumberToDecimal(val)));
 	}
 
 
@@ -554,7 +554,7 @@ public bool isDirty_DataCzas;
 	public virtual object PrepareMiesiac(object val)
 	{
 		if (val == null) return null;
-		return(PrepareMiesiac((decimal)Storage.NumberToDecimal(val)));
+		return(PrepareMiesiac(Storage.NumberToDecimal(val)));
 	}
 
 
@@ -564,7 +564,7 @@ public bool isDirty_DataCzas;
 	public virtual object PrepareKRST(object val)
 	{
 		if (val == null) return null;
-		return(PrepareKRST((decimal)Storage.NumberToDecimal(val)));
+		return(PrepareKRST(Storage.NumberToDecimal(val)));
 	}
 
 
@@ -594,7 +594,7 @@ public bool isDirty_DataCzas;
 	public virtual object PrepareIloscDni(object val)
 	{
 		if (val == null) return null;
-		return(PrepareIloscDni((decimal)Storage.NumberToDecimal(val)));
+		return(PrepareIloscDni(Storage.NumberToDecimal(val)));
 	}
 
 
@@ -604,7 +604,7 @@ public bool isDirty_DataCzas;
 	public virtual object PrepareSkladka(object val)
 	{
 		if (val == null) return null;
-		return(PrepareSkladka((decimal)Storage.NumberToDecimal(val)));
+		return(PrepareSkladka(Storage.NumberToDecimal(val)));
 	}
 
 

@@ -2358,11 +2358,11 @@ namespace RalsaDex
             source.AddKnown( "Dz3", KMPRuntime.Database.Storage.DateToDbString( Dz3,"YYYY/MM/DD" ) );
             // Granica_WP goes into decimal(7,2), which holds at most 99999.99. The property setter
             // already rounds to two places, so no extra digits reach the server.
-            source.AddKnown( "Granica_WP", (System.Decimal)Granica_WP );
+            source.AddKnown( "Granica_WP", Granica_WP );
             source.AddKnown( "Granica_Mies", (System.Int32)(Granica_Mies) );
-            source.AddKnown( "WspPodwSpec", (System.Decimal)WspPodwSpec );
-            source.AddKnown( "MaxWspPodw", (System.Decimal)MaxWspPodw );
-            source.AddKnown( "MinWspPowd", (System.Decimal)MinWspPowd );
+            source.AddKnown( "WspPodwSpec", WspPodwSpec );
+            source.AddKnown( "MaxWspPodw", MaxWspPodw );
+            source.AddKnown( "MinWspPowd", MinWspPowd );
             source.AddKnown( "AutodoFK", KMPRuntime.Database.Storage.BooleanToDbBit( AutodoFK ) );
             source.AddKnown( "AutoPrzerz", KMPRuntime.Database.Storage.BooleanToDbBit( AutoPrzerz ) );
             source.AddKnown( "Data_BO", KMPRuntime.Database.Storage.DateToDbString( Data_BO,"YYYY/MM/DD" ) );
@@ -2661,7 +2661,7 @@ namespace RalsaDex
             }
             if ( isDirty_Granica_WP )
             {
-                var newVal = (System.Decimal)Granica_WP;
+                var newVal = Granica_WP;
                 source.AddKnown( "Granica_WP", newVal );
                 if ( setField.Length > 0 )
                     setField.Append( ", " );
@@ -2681,7 +2681,7 @@ namespace RalsaDex
             }
             if ( isDirty_WspPodwSpec )
             {
-                var newVal = (System.Decimal)WspPodwSpec;
+                var newVal = WspPodwSpec;
                 source.AddKnown( "WspPodwSpec", newVal );
                 if ( setField.Length > 0 )
                     setField.Append( ", " );
@@ -2691,7 +2691,7 @@ namespace RalsaDex
             }
             if ( isDirty_MaxWspPodw )
             {
-                var newVal = (System.Decimal)MaxWspPodw;
+                var newVal = MaxWspPodw;
                 source.AddKnown( "MaxWspPodw", newVal );
                 if ( setField.Length > 0 )
                     setField.Append( ", " );
@@ -2701,7 +2701,7 @@ namespace RalsaDex
             }
             if ( isDirty_MinWspPowd )
             {
-                var newVal = (System.Decimal)MinWspPowd;
+                var newVal = MinWspPowd;
                 source.AddKnown( "MinWspPowd", newVal );
                 if ( setField.Length > 0 )
                     setField.Append( ", " );

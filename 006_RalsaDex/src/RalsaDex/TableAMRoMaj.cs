@@ -89,7 +89,7 @@ namespace RalsaDex
 		/// <summary>
 		/// Starts as the normalised form of an empty code, the same form the setter stores.
 		/// </summary>
-		public string field_SyRoMaj = (string)Language.ZeroStr("",format_SyRoMaj);
+		public string field_SyRoMaj = Language.ZeroStr("",format_SyRoMaj);
 		public bool isDirty_SyRoMaj = false;
 		public virtual string SyRoMaj
 		{
@@ -97,8 +97,8 @@ namespace RalsaDex
 			set { 
 				// The incoming value is normalised by ZeroStr against the format before comparing,
 				// so values that normalise to the current one do not mark the field dirty.
-				if(field_SyRoMaj!=(string)Language.ZeroStr(value,format_SyRoMaj)) {
-					field_SyRoMaj=(string)Language.ZeroStr(value,format_SyRoMaj);
+				if(field_SyRoMaj!=Language.ZeroStr(value,format_SyRoMaj)) {
+					field_SyRoMaj=Language.ZeroStr(value,format_SyRoMaj);
 					isDirty_SyRoMaj = true;
 					if(handlerUpdate_SyRoMaj != null) {handlerUpdate_SyRoMaj(this, null);}
 				}
@@ -109,14 +109,14 @@ namespace RalsaDex
 		public event EventHandler eventUpdate_SyRoMaj { add{lock(this){handlerUpdate_SyRoMaj += value;}} remove{lock(this){handlerUpdate_SyRoMaj -= value;}} }
 		
 		public virtual string FormatNaRoMaj { get { return format_NaRoMaj; } }
-		public string field_NaRoMaj = (string)Language.ZeroStr("",format_NaRoMaj);
+		public string field_NaRoMaj = Language.ZeroStr("",format_NaRoMaj);
 		public bool isDirty_NaRoMaj = false;
 		public virtual string NaRoMaj
 		{
 			get { return field_NaRoMaj; }
 			set { 
-				if(field_NaRoMaj!=(string)Language.ZeroStr(value,format_NaRoMaj)) {
-					field_NaRoMaj=(string)Language.ZeroStr(value,format_NaRoMaj);
+				if(field_NaRoMaj!=Language.ZeroStr(value,format_NaRoMaj)) {
+					field_NaRoMaj=Language.ZeroStr(value,format_NaRoMaj);
 					isDirty_NaRoMaj = true;
 					if(handlerUpdate_NaRoMaj != null) {handlerUpdate_NaRoMaj(this, null);}
 				}
@@ -127,14 +127,14 @@ namespace RalsaDex
 		public event EventHandler eventUpdate_NaRoMaj { add{lock(this){handlerUpdate_NaRoMaj += value;}} remove{lock(this){handlerUpdate_NaRoMaj -= value;}} }
 		
 		public virtual string FormatSyGrRoMaj { get { return format_SyGrRoMaj; } }
-		public string field_SyGrRoMaj = (string)Language.ZeroStr("",format_SyGrRoMaj);
+		public string field_SyGrRoMaj = Language.ZeroStr("",format_SyGrRoMaj);
 		public bool isDirty_SyGrRoMaj = false;
 		public virtual string SyGrRoMaj
 		{
 			get { return field_SyGrRoMaj; }
 			set { 
-				if(field_SyGrRoMaj!=(string)Language.ZeroStr(value,format_SyGrRoMaj)) {
-					field_SyGrRoMaj=(string)Language.ZeroStr(value,format_SyGrRoMaj);
+				if(field_SyGrRoMaj!=Language.ZeroStr(value,format_SyGrRoMaj)) {
+					field_SyGrRoMaj=Language.ZeroStr(value,format_SyGrRoMaj);
 					isDirty_SyGrRoMaj = true;
 					if(handlerUpdate_SyGrRoMaj != null) {handlerUpdate_SyGrRoMaj(this, null);}
 				}
@@ -145,14 +145,14 @@ namespace RalsaDex
 		public event EventHandler eventUpdate_SyGrRoMaj { add{lock(this){handlerUpdate_SyGrRoMaj += value;}} remove{lock(this){handlerUpdate_SyGrRoMaj -= value;}} }
 		
 		public virtual string FormatOpis { get { return format_Opis; } }
-		public string field_Opis = (string)Language.ZeroStr("",format_Opis);
+		public string field_Opis = Language.ZeroStr("",format_Opis);
 		public bool isDirty_Opis = false;
 		public virtual string Opis
 		{
 			get { return field_Opis; }
 			set { 
-				if(field_Opis!=(string)Language.ZeroStr(value,format_Opis)) {
-					field_Opis=(string)Language.ZeroStr(value,format_Opis);
+				if(field_Opis!=Language.ZeroStr(value,format_Opis)) {
+					field_Opis=Language.ZeroStr(value,format_Opis);
 					isDirty_Opis = true;
 					if(handlerUpdate_Opis != null) {handlerUpdate_Opis(this, null);}
 				}
@@ -166,14 +166,14 @@ namespace RalsaDex
 		/// <summary>
 		/// New entries default to the operator "AMOR", normalised to the 10-character format.
 		/// </summary>
-		public string field_Oper = (string)Language.ZeroStr("AMOR",format_Oper);
+		public string field_Oper = Language.ZeroStr("AMOR",format_Oper);
 		public bool isDirty_Oper = false;
 		public virtual string Oper
 		{
 			get { return field_Oper; }
 			set { 
-				if(field_Oper!=(string)Language.ZeroStr(value,format_Oper)) {
-					field_Oper=(string)Language.ZeroStr(value,format_Oper);
+				if(field_Oper!=Language.ZeroStr(value,format_Oper)) {
+					field_Oper=Language.ZeroStr(value,format_Oper);
 					isDirty_Oper = true;
 					if(handlerUpdate_Oper != null) {handlerUpdate_Oper(this, null);}
 				}

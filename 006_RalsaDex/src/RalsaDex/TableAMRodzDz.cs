@@ -280,7 +280,7 @@ namespace RalsaDex
 
             // Only the two key columns are read here; the other fields are filled by the separate
             // Read methods.
-            this.identityRok = (long)Storage.DbIntegerToLong(dataRowView["Rok"]);
+            this.identityRok = Storage.DbIntegerToLong(dataRowView["Rok"]);
             this.identitySyRoDz = Storage.DbStringToString(dataRowView["SyRoDz"]);
         }
         private void UpdateIdentity()

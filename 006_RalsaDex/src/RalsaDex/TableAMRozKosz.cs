@@ -548,7 +548,7 @@ namespace RalsaDex
       /// </summary>
       public virtual object PrepareAmBil(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareAmBil(object val)
@@ -559,7 +559,7 @@ namespace RalsaDex
 
       public virtual object PrepareAmPod(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareAmPod(object val)
@@ -570,7 +570,7 @@ namespace RalsaDex
 
       public virtual object PrepareAmNKUP(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareAmNKUP(object val)
@@ -581,7 +581,7 @@ namespace RalsaDex
 
       public virtual object PrepareFKAmPod(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareFKAmPod(object val)
@@ -592,7 +592,7 @@ namespace RalsaDex
 
       public virtual object PrepareFKAmNKUP(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareFKAmNKUP(object val)
@@ -603,7 +603,7 @@ namespace RalsaDex
 
       public virtual object PrepareKOPFKAmPod(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareKOPFKAmPod(object val)
@@ -614,7 +614,7 @@ namespace RalsaDex
 
       public virtual object PrepareKOPFKAmNKUP(decimal val)
       {
-         return (decimal)val;
+         return val;
       }
 
       public virtual object PrepareKOPFKAmNKUP(object val)

@@ -122,10 +122,10 @@ namespace RalsaDex {
             get { return field_SyGrWNP; }
             // The incoming value is normalised before the comparison. Text that differs only in a
             // way ZeroStr removes therefore counts as unchanged and does not mark the field dirty.
-            set { if (field_SyGrWNP!=Language.ZeroStr((string)value, format_SyGrWNP)) {
+            set { if (field_SyGrWNP!=Language.ZeroStr(value, format_SyGrWNP)) {
                         // The same normalisation is repeated for the stored value, so the field
                         // always holds the masked form that the comparison expects.
-                        field_SyGrWNP = Language.ZeroStr((string)value, format_SyGrWNP);
+                        field_SyGrWNP = Language.ZeroStr(value, format_SyGrWNP);
                         isDirty_SyGrWNP = true;
             if (eventUpdate_SyGrWNP != null)
                 eventUpdate_SyGrWNP(this, null);
@@ -139,8 +139,8 @@ namespace RalsaDex {
         /// <summary>NaGrWNP value getter/setter for string values</summary>
         public virtual string NaGrWNP {
             get { return field_NaGrWNP; }
-            set { if (field_NaGrWNP!=Language.ZeroStr((string)value, format_NaGrWNP)) {
-                        field_NaGrWNP = Language.ZeroStr((string)value, format_NaGrWNP);
+            set { if (field_NaGrWNP!=Language.ZeroStr(value, format_NaGrWNP)) {
+                        field_NaGrWNP = Language.ZeroStr(value, format_NaGrWNP);
                         isDirty_NaGrWNP = true;
             if (eventUpdate_NaGrWNP != null)
                 eventUpdate_NaGrWNP(this, null);
@@ -173,8 +173,8 @@ namespace RalsaDex {
         /// <summary>Opis value getter/setter for string values</summary>
         public virtual string Opis {
             get { return field_Opis; }
-            set { if (field_Opis!=Language.ZeroStr((string)value, format_Opis)) {
-                        field_Opis = Language.ZeroStr((string)value, format_Opis);
+            set { if (field_Opis!=Language.ZeroStr(value, format_Opis)) {
+                        field_Opis = Language.ZeroStr(value, format_Opis);
                         isDirty_Opis = true;
             if (eventUpdate_Opis != null)
                 eventUpdate_Opis(this, null);
@@ -188,8 +188,8 @@ namespace RalsaDex {
         /// <summary>Oper value getter/setter for string values</summary>
         public virtual string Oper {
             get { return field_Oper; }
-            set { if (field_Oper!=Language.ZeroStr((string)value, format_Oper)) {
-                        field_Oper = Language.ZeroStr((string)value, format_Oper);
+            set { if (field_Oper!=Language.ZeroStr(value, format_Oper)) {
+                        field_Oper = Language.ZeroStr(value, format_Oper);
                         isDirty_Oper = true;
             if (eventUpdate_Oper != null)
                 eventUpdate_Oper(this, null);

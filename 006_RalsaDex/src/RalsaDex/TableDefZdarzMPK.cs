@@ -427,7 +427,7 @@ namespace RalsaDex
     {
       reflect.Register ("Rok", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)Rok.Rok;
+        return Rok.Rok;
       }, val =>
       {
         Rok.Rok = (int)val;
@@ -444,7 +444,7 @@ namespace RalsaDex
     {
       reflect.Register ("Mies", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)Mies.Miesiac;
+        return Mies.Miesiac;
       }, val =>
       {
         Mies.Miesiac = (int)val;
@@ -461,7 +461,7 @@ namespace RalsaDex
     {
       reflect.Register ("KRST", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)KRST.KRST;
+        return KRST.KRST;
       }, val =>
       {
         KRST.KRST = (int)val;
@@ -478,7 +478,7 @@ namespace RalsaDex
     {
       reflect.Register ("NrInw", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)NrInw.S_Indeks;
+        return NrInw.S_Indeks;
       }, val =>
       {
         NrInw.S_Indeks = (string)val;
@@ -495,7 +495,7 @@ namespace RalsaDex
     {
       reflect.Register ("NrKol", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)NrKol.Numer;
+        return NrKol.Numer;
       }, val =>
       {
         NrKol.Numer = (int)val;
@@ -512,7 +512,7 @@ namespace RalsaDex
     {
       reflect.Register ("GrZSKUP", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)GrZSKUP.Symb_GRZ;
+        return GrZSKUP.Symb_GRZ;
       }, val =>
       {
         GrZSKUP.Symb_GRZ = (string)val;
@@ -529,7 +529,7 @@ namespace RalsaDex
     {
       reflect.Register ("SyZdarzSKUP", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)SyZdarzSKUP.SYMB_Zdarzenia;
+        return SyZdarzSKUP.SYMB_Zdarzenia;
       }, val =>
       {
         SyZdarzSKUP.SYMB_Zdarzenia = (string)val;
@@ -546,7 +546,7 @@ namespace RalsaDex
     {
       reflect.Register ("GrZNKUP", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)GrZNKUP.Symb_GRZ;
+        return GrZNKUP.Symb_GRZ;
       }, val =>
       {
         GrZNKUP.Symb_GRZ = (string)val;
@@ -563,7 +563,7 @@ namespace RalsaDex
     {
       reflect.Register ("SyZdarzNKUP", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)SyZdarzNKUP.SYMB_Zdarzenia;
+        return SyZdarzNKUP.SYMB_Zdarzenia;
       }, val =>
       {
         SyZdarzNKUP.SYMB_Zdarzenia = (string)val;
@@ -580,7 +580,7 @@ namespace RalsaDex
     {
       reflect.Register ("RokS", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)RokS.Rok;
+        return RokS.Rok;
       }, val =>
       {
         RokS.Rok = (int)val;
@@ -597,7 +597,7 @@ namespace RalsaDex
     {
       reflect.Register ("GrpNum", "DefZdarzMPK", typeof(string), () =>
       {
-        return (string)GrpNum;
+        return GrpNum;
       }, val =>
       {
         GrpNum = (string)val;
@@ -616,7 +616,7 @@ namespace RalsaDex
     {
       reflect.Register ("NrDok", "DefZdarzMPK", typeof(int), () =>
       {
-        return (int)NrDok.NR_dokumentu;
+        return NrDok.NR_dokumentu;
       }, val =>
       {
         NrDok.NR_dokumentu = (int)val;

@@ -276,13 +276,13 @@ namespace RalsaDex
 		/// Amounts stay decimal. The column is decimal(11,2), so values with more than two decimal
 		/// places are rounded by the database, and values over 999,999,999.99 do not fit.
 		/// </summary>
-		public virtual object PrepareWPBrutto1(decimal val) { return (decimal)val; }
+		public virtual object PrepareWPBrutto1(decimal val) { return val; }
 		public virtual object PrepareWPBrutto1(object val) { if (val == null) { return null;} return PrepareWPBrutto1(Storage.NumberToDecimal(val)); }
-		public virtual object PrepareWPBrutto2(decimal val) { return (decimal)val; }
+		public virtual object PrepareWPBrutto2(decimal val) { return val; }
 		public virtual object PrepareWPBrutto2(object val) { if (val == null) { return null;} return PrepareWPBrutto2(Storage.NumberToDecimal(val)); }
-		public virtual object PrepareUmNarast1(decimal val) { return (decimal)val; }
+		public virtual object PrepareUmNarast1(decimal val) { return val; }
 		public virtual object PrepareUmNarast1(object val) { if (val == null) { return null;} return PrepareUmNarast1(Storage.NumberToDecimal(val)); }
-		public virtual object PrepareUmNarast2(decimal val) { return (decimal)val; }
+		public virtual object PrepareUmNarast2(decimal val) { return val; }
 		public virtual object PrepareUmNarast2(object val) { if (val == null) { return null;} return PrepareUmNarast2(Storage.NumberToDecimal(val)); }
 		public virtual object PrepareOpis1(string val) { return Storage.StringToDbString(val); }
 		public virtual object PrepareOpis1(object val) { if (val == null) { return null;} return PrepareOpis1((string)val); }

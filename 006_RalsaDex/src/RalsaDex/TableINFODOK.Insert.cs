@@ -18,13 +18,13 @@ namespace RalsaDex
       dataEngine.AddKnown("Mies", (object)this.Mies.Miesiac);
       // For columns that refer to another record, only that record's key member is stored, here
       // SY_dokumentu_Z. The whole object is never stored.
-      dataEngine.AddKnown("SyDok", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyDok.SY_dokumentu_Z));
+      dataEngine.AddKnown("SyDok", KMPRuntime.Database.Storage.StringToDbString(this.SyDok.SY_dokumentu_Z));
       // Plain string members go through StringToDbString before binding, so text columns all get
       // the same conversion.
-      dataEngine.AddKnown("GrDok", (object)KMPRuntime.Database.Storage.StringToDbString(this.GrDok));
-      dataEngine.AddKnown("SyOper", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyOper));
+      dataEngine.AddKnown("GrDok", KMPRuntime.Database.Storage.StringToDbString(this.GrDok));
+      dataEngine.AddKnown("SyOper", KMPRuntime.Database.Storage.StringToDbString(this.SyOper));
       dataEngine.AddKnown("NrDokumentu", (object)this.NrDokumentu.NR_dokumentu);
-      dataEngine.AddKnown("GrpNum", (object)KMPRuntime.Database.Storage.StringToDbString(this.GrpNum));
+      dataEngine.AddKnown("GrpNum", KMPRuntime.Database.Storage.StringToDbString(this.GrpNum));
       dataEngine.AddKnown("RokS", (object)this.RokS.Rok);
       // All five dates use the same "YYYY/MM/DDZ" pattern through DateToDbString. A new date
       // column should use that same pattern so stored values stay consistent.
@@ -35,33 +35,33 @@ namespace RalsaDex
       dataEngine.AddKnown("DzZakup", (object)KMPRuntime.Database.Storage.DateToDbString(this.DzZakup, "YYYY/MM/DDZ"));
       // Numeric members such as KRST are bound as they are, with no conversion.
       dataEngine.AddKnown("KRST", (object)this.KRST);
-      dataEngine.AddKnown("DSP", (object)KMPRuntime.Database.Storage.StringToDbString(this.DSP));
-      dataEngine.AddKnown("NrInw", (object)KMPRuntime.Database.Storage.StringToDbString(this.NrInw));
-      dataEngine.AddKnown("Nazwa", (object)KMPRuntime.Database.Storage.StringToDbString(this.Nazwa.NZ_asortymentu));
+      dataEngine.AddKnown("DSP", KMPRuntime.Database.Storage.StringToDbString(this.DSP));
+      dataEngine.AddKnown("NrInw", KMPRuntime.Database.Storage.StringToDbString(this.NrInw));
+      dataEngine.AddKnown("Nazwa", KMPRuntime.Database.Storage.StringToDbString(this.Nazwa.NZ_asortymentu));
       dataEngine.AddKnown("SyZak", (object)this.SyZak.SY_zakladu_Z);
       // Account references store Konto_anal_ from the referenced object. SyStan, SyMod, SyDostaw
       // and the Part* counterparts all follow this rule.
       dataEngine.AddKnown("SyStan", (object)this.SyStan.Konto_anal_);
       dataEngine.AddKnown("SyMod", (object)this.SyMod.Konto_anal_);
-      dataEngine.AddKnown("LiczUmAm", (object)KMPRuntime.Database.Storage.StringToDbString(this.LiczUmAm));
-      dataEngine.AddKnown("RachBilPod", (object)KMPRuntime.Database.Storage.StringToDbString(this.RachBilPod));
-      dataEngine.AddKnown("MetodaBil", (object)KMPRuntime.Database.Storage.StringToDbString(this.MetodaBil));
-      dataEngine.AddKnown("MetodaPod", (object)KMPRuntime.Database.Storage.StringToDbString(this.MetodaPod));
+      dataEngine.AddKnown("LiczUmAm", KMPRuntime.Database.Storage.StringToDbString(this.LiczUmAm));
+      dataEngine.AddKnown("RachBilPod", KMPRuntime.Database.Storage.StringToDbString(this.RachBilPod));
+      dataEngine.AddKnown("MetodaBil", KMPRuntime.Database.Storage.StringToDbString(this.MetodaBil));
+      dataEngine.AddKnown("MetodaPod", KMPRuntime.Database.Storage.StringToDbString(this.MetodaPod));
       // Yes/no members are objects whose Tak_Nie_P value is turned into a bit by BooleanToDbBit.
       // Only P1Ok and P2Ok further down are passed straight to BooleanToDbBit.
-      dataEngine.AddKnown("StopaUstBil", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.StopaUstBil.Tak_Nie_P));
-      dataEngine.AddKnown("StopaUstPod", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.StopaUstPod.Tak_Nie_P));
+      dataEngine.AddKnown("StopaUstBil", KMPRuntime.Database.Storage.BooleanToDbBit(this.StopaUstBil.Tak_Nie_P));
+      dataEngine.AddKnown("StopaUstPod", KMPRuntime.Database.Storage.BooleanToDbBit(this.StopaUstPod.Tak_Nie_P));
       dataEngine.AddKnown("StopaBil", (object)this.StopaBil);
       dataEngine.AddKnown("StopaPod", (object)this.StopaPod);
       dataEngine.AddKnown("WspPodwBil", (object)this.WspPodwBil);
       dataEngine.AddKnown("WspPodwPod", (object)this.WspPodwPod);
       dataEngine.AddKnown("WspSkupNkup", (object)this.WspSkupNkup);
-      dataEngine.AddKnown("OdpisBmcBil", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.OdpisBmcBil.Tak_Nie_P));
-      dataEngine.AddKnown("OdpisBpcPod", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.OdpisBpcPod.Tak_Nie_P));
-      dataEngine.AddKnown("BlokadaBil", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.BlokadaBil.Tak_Nie_P));
-      dataEngine.AddKnown("BlokadaPod", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.BlokadaPod.Tak_Nie_P));
-      dataEngine.AddKnown("Sezon", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.Sezon.Tak_Nie_P));
-      dataEngine.AddKnown("MiesSezon", (object)KMPRuntime.Database.Storage.StringToDbString(this.MiesSezon));
+      dataEngine.AddKnown("OdpisBmcBil", KMPRuntime.Database.Storage.BooleanToDbBit(this.OdpisBmcBil.Tak_Nie_P));
+      dataEngine.AddKnown("OdpisBpcPod", KMPRuntime.Database.Storage.BooleanToDbBit(this.OdpisBpcPod.Tak_Nie_P));
+      dataEngine.AddKnown("BlokadaBil", KMPRuntime.Database.Storage.BooleanToDbBit(this.BlokadaBil.Tak_Nie_P));
+      dataEngine.AddKnown("BlokadaPod", KMPRuntime.Database.Storage.BooleanToDbBit(this.BlokadaPod.Tak_Nie_P));
+      dataEngine.AddKnown("Sezon", KMPRuntime.Database.Storage.BooleanToDbBit(this.Sezon.Tak_Nie_P));
+      dataEngine.AddKnown("MiesSezon", KMPRuntime.Database.Storage.StringToDbString(this.MiesSezon));
       dataEngine.AddKnown("OdpisBil", (object)this.OdpisBil);
       dataEngine.AddKnown("OdpisPod", (object)this.OdpisPod);
       dataEngine.AddKnown("AmBilKor", (object)this.AmBilKor);
@@ -142,51 +142,51 @@ namespace RalsaDex
       dataEngine.AddKnown("WarUlepsz2", (object)this.WarUlepsz2);
       // Code members such as the Sy* group are stored as converted strings, not as references to
       // other objects.
-      dataEngine.AddKnown("SyRoMaj", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyRoMaj));
-      dataEngine.AddKnown("SyGrRoMaj", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyGrRoMaj));
-      dataEngine.AddKnown("SyGoWy", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyGoWy));
-      dataEngine.AddKnown("SyDotac", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyDotac));
-      dataEngine.AddKnown("SyRodzDz", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyRodzDz));
-      dataEngine.AddKnown("SyRodzWNP", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyRodzWNP));
-      dataEngine.AddKnown("SyGrWNP", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyGrWNP));
-      dataEngine.AddKnown("SyTyp", (object)KMPRuntime.Database.Storage.StringToDbString(this.SyTyp));
+      dataEngine.AddKnown("SyRoMaj", KMPRuntime.Database.Storage.StringToDbString(this.SyRoMaj));
+      dataEngine.AddKnown("SyGrRoMaj", KMPRuntime.Database.Storage.StringToDbString(this.SyGrRoMaj));
+      dataEngine.AddKnown("SyGoWy", KMPRuntime.Database.Storage.StringToDbString(this.SyGoWy));
+      dataEngine.AddKnown("SyDotac", KMPRuntime.Database.Storage.StringToDbString(this.SyDotac));
+      dataEngine.AddKnown("SyRodzDz", KMPRuntime.Database.Storage.StringToDbString(this.SyRodzDz));
+      dataEngine.AddKnown("SyRodzWNP", KMPRuntime.Database.Storage.StringToDbString(this.SyRodzWNP));
+      dataEngine.AddKnown("SyGrWNP", KMPRuntime.Database.Storage.StringToDbString(this.SyGrWNP));
+      dataEngine.AddKnown("SyTyp", KMPRuntime.Database.Storage.StringToDbString(this.SyTyp));
       dataEngine.AddKnown("SyDostaw", (object)this.SyDostaw.Konto_anal_);
-      dataEngine.AddKnown("WskPrzychCa", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzychCa.Tak_Nie_P));
-      dataEngine.AddKnown("WskPrzychCz", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzychCz.Tak_Nie_P));
-      dataEngine.AddKnown("WskRozchCa", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskRozchCa.Tak_Nie_P));
-      dataEngine.AddKnown("WskRozchCz", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskRozchCz.Tak_Nie_P));
-      dataEngine.AddKnown("WskPrzerzutu", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzerzutu.Tak_Nie_P));
-      dataEngine.AddKnown("WskLaczenia", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskLaczenia.Tak_Nie_P));
-      dataEngine.AddKnown("WskPodzialu", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPodzialu.Tak_Nie_P));
-      dataEngine.AddKnown("WskZmianKRST", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskZmianKRST.Tak_Nie_P));
-      dataEngine.AddKnown("WskUzywania", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskUzywania.Tak_Nie_P));
-      dataEngine.AddKnown("WskUlepszania", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskUlepszania.Tak_Nie_P));
-      dataEngine.AddKnown("WskWNP", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskWNP.Tak_Nie_P));
-      dataEngine.AddKnown("WskModOdpisu", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.WskModOdpisu.Tak_Nie_P));
+      dataEngine.AddKnown("WskPrzychCa", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzychCa.Tak_Nie_P));
+      dataEngine.AddKnown("WskPrzychCz", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzychCz.Tak_Nie_P));
+      dataEngine.AddKnown("WskRozchCa", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskRozchCa.Tak_Nie_P));
+      dataEngine.AddKnown("WskRozchCz", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskRozchCz.Tak_Nie_P));
+      dataEngine.AddKnown("WskPrzerzutu", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPrzerzutu.Tak_Nie_P));
+      dataEngine.AddKnown("WskLaczenia", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskLaczenia.Tak_Nie_P));
+      dataEngine.AddKnown("WskPodzialu", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskPodzialu.Tak_Nie_P));
+      dataEngine.AddKnown("WskZmianKRST", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskZmianKRST.Tak_Nie_P));
+      dataEngine.AddKnown("WskUzywania", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskUzywania.Tak_Nie_P));
+      dataEngine.AddKnown("WskUlepszania", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskUlepszania.Tak_Nie_P));
+      dataEngine.AddKnown("WskWNP", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskWNP.Tak_Nie_P));
+      dataEngine.AddKnown("WskModOdpisu", KMPRuntime.Database.Storage.BooleanToDbBit(this.WskModOdpisu.Tak_Nie_P));
       // The production year and month are bound separately from their own objects, .Rok and
       // .Miesiac. This is the same pattern as Rok and Mies at the top.
       dataEngine.AddKnown("RokProd", (object)this.RokProd.Rok);
       dataEngine.AddKnown("MiesProd", (object)this.MiesProd.Miesiac);
-      dataEngine.AddKnown("NrFabr", (object)KMPRuntime.Database.Storage.StringToDbString(this.NrFabr));
-      dataEngine.AddKnown("Tresc1", (object)KMPRuntime.Database.Storage.StringToDbString(this.Tresc1));
-      dataEngine.AddKnown("Tresc2", (object)KMPRuntime.Database.Storage.StringToDbString(this.Tresc2));
+      dataEngine.AddKnown("NrFabr", KMPRuntime.Database.Storage.StringToDbString(this.NrFabr));
+      dataEngine.AddKnown("Tresc1", KMPRuntime.Database.Storage.StringToDbString(this.Tresc1));
+      dataEngine.AddKnown("Tresc2", KMPRuntime.Database.Storage.StringToDbString(this.Tresc2));
       // Only the Nr_kolejny member of LpDz is stored.
       dataEngine.AddKnown("LpDz", (object)this.LpDz.Nr_kolejny);
       dataEngine.AddKnown("PartKRST", (object)this.PartKRST);
-      dataEngine.AddKnown("PartDSP", (object)KMPRuntime.Database.Storage.StringToDbString(this.PartDSP));
-      dataEngine.AddKnown("PartNrInw", (object)KMPRuntime.Database.Storage.StringToDbString(this.PartNrInw));
+      dataEngine.AddKnown("PartDSP", KMPRuntime.Database.Storage.StringToDbString(this.PartDSP));
+      dataEngine.AddKnown("PartNrInw", KMPRuntime.Database.Storage.StringToDbString(this.PartNrInw));
       // The Part* fields mirror the main reference fields above them, and each one stores the same
       // key member as its counterpart.
       dataEngine.AddKnown("PartSyZak", (object)this.PartSyZak.SY_zakladu_Z);
       dataEngine.AddKnown("PartSyStan", (object)this.PartSyStan.Konto_anal_);
       dataEngine.AddKnown("PartSyMod", (object)this.PartSyMod.Konto_anal_);
       dataEngine.AddKnown("IloCzSklad", (object)this.IloCzSklad);
-      dataEngine.AddKnown("PrzeTran", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.PrzeTran.Tak_Nie_P));
+      dataEngine.AddKnown("PrzeTran", KMPRuntime.Database.Storage.BooleanToDbBit(this.PrzeTran.Tak_Nie_P));
       // Only the Tresc text of the comment object is written.
-      dataEngine.AddKnown("Koment", (object)KMPRuntime.Database.Storage.StringToDbString(this.Koment.Tresc));
+      dataEngine.AddKnown("Koment", KMPRuntime.Database.Storage.StringToDbString(this.Koment.Tresc));
       // P1Ok and P2Ok are converted directly, with no Tak_Nie_P step, unlike the other flags.
-      dataEngine.AddKnown("P1Ok", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.P1Ok));
-      dataEngine.AddKnown("P2Ok", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.P2Ok));
+      dataEngine.AddKnown("P1Ok", KMPRuntime.Database.Storage.BooleanToDbBit(this.P1Ok));
+      dataEngine.AddKnown("P2Ok", KMPRuntime.Database.Storage.BooleanToDbBit(this.P2Ok));
       // RokDot and M_cDot are stored as a year and a month number, the same way as the other year
       // and month pairs.
       dataEngine.AddKnown("RokDot", (object)this.RokDot.Rok);
@@ -194,7 +194,7 @@ namespace RalsaDex
       // therefore @McDot, and this name must match that placeholder, not the column name.
       dataEngine.AddKnown("McDot", (object)this.M_cDot.Miesiac);
       // The Operator column takes the Operator member of the Operator object.
-      dataEngine.AddKnown("Operator", (object)KMPRuntime.Database.Storage.StringToDbString(this.Operator.Operator));
+      dataEngine.AddKnown("Operator", KMPRuntime.Database.Storage.StringToDbString(this.Operator.Operator));
       dataEngine.AddKnown("AmPodNarast1", (object)this.AmPodNarast1);
       dataEngine.AddKnown("AmPodNarast2", (object)this.AmPodNarast2);
       dataEngine.AddKnown("AmBilNarast1", (object)this.AmBilNarast1);
@@ -204,9 +204,9 @@ namespace RalsaDex
       // without a value.
       dataEngine.AddKnown("Puste157", (object)this.Puste157);
       dataEngine.AddKnown("Puste158", (object)this.Puste158);
-      dataEngine.AddKnown("Puste159", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.Puste159.Tak_Nie_P));
-      dataEngine.AddKnown("Puste160", (object)KMPRuntime.Database.Storage.BooleanToDbBit(this.Puste160.Tak_Nie_P));
-      dataEngine.AddKnown("Puste161", (object)KMPRuntime.Database.Storage.StringToDbString(this.Puste161));
+      dataEngine.AddKnown("Puste159", KMPRuntime.Database.Storage.BooleanToDbBit(this.Puste159.Tak_Nie_P));
+      dataEngine.AddKnown("Puste160", KMPRuntime.Database.Storage.BooleanToDbBit(this.Puste160.Tak_Nie_P));
+      dataEngine.AddKnown("Puste161", KMPRuntime.Database.Storage.StringToDbString(this.Puste161));
       // Every parameter is added above this call. Any AddKnown placed after it is not covered by
       // the statement it runs.
       dataEngine.InitSource();

@@ -33,7 +33,7 @@ namespace RalsaDex
 				if(tempSourceName.Count>0)
 					return tempSourceName[tempSourceName.Count-1] as string;
 				else
-					return (string)origSourceName;
+					return origSourceName;
 			}
 		}
 		/// <summary>
@@ -1206,7 +1206,7 @@ namespace RalsaDex
 		{
 			// Passes the decimal through unrounded. Rounding to the column scale happens only in
 			// the property setter, not here.
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareWPPrzedPrzec(object val)
 		{
@@ -1216,7 +1216,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareUDPrzedPrzec(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareUDPrzedPrzec(object val)
 		{
@@ -1226,7 +1226,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareDotacNKUPBO(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareDotacNKUPBO(object val)
 		{
@@ -1236,7 +1236,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareUlgaBO(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareUlgaBO(object val)
 		{
@@ -1246,7 +1246,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareWarUlepszenia(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareWarUlepszenia(object val)
 		{
@@ -1256,7 +1256,7 @@ namespace RalsaDex
 		}
 		public virtual object PreparePow(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PreparePow(object val)
 		{
@@ -1266,7 +1266,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareKub(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PrepareKub(object val)
 		{
@@ -1276,7 +1276,7 @@ namespace RalsaDex
 		}
 		public virtual object PreparePojemnosc(decimal val)
 		{
-			return (decimal)val; 
+			return val; 
 		}
 		public virtual object PreparePojemnosc(object val)
 		{
@@ -1897,7 +1897,7 @@ namespace RalsaDex
 			reflect.Register("WPPrzedPrzec", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)WPPrzedPrzec;
+					return WPPrzedPrzec;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -1920,7 +1920,7 @@ namespace RalsaDex
 			reflect.Register("UDPrzedPrzec", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)UDPrzedPrzec;
+					return UDPrzedPrzec;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -1941,7 +1941,7 @@ namespace RalsaDex
 			reflect.Register("DotacNKUPBO", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)DotacNKUPBO.S_Kwota;
+					return DotacNKUPBO.S_Kwota;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -1962,7 +1962,7 @@ namespace RalsaDex
 			reflect.Register("UlgaBO", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)UlgaBO.S_Kwota;
+					return UlgaBO.S_Kwota;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -1983,7 +1983,7 @@ namespace RalsaDex
 			reflect.Register("WarUlepszenia", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)WarUlepszenia.S_Kwota;
+					return WarUlepszenia.S_Kwota;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -2004,7 +2004,7 @@ namespace RalsaDex
 			reflect.Register("Pow", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)Pow;
+					return Pow;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -2026,7 +2026,7 @@ namespace RalsaDex
 			reflect.Register("Kub", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)Kub;
+					return Kub;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -2047,7 +2047,7 @@ namespace RalsaDex
 			reflect.Register("Pojemnosc", "KaOpis", typeof(decimal),
 				new KMPRuntime.Lang.FieldStack.GetValue(delegate()
 				{
-					return (decimal)Pojemnosc;
+					return Pojemnosc;
 				}),
 				new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val)
 				{
@@ -2756,18 +2756,18 @@ namespace RalsaDex
 			KMPRuntime.Database.DataEngine sqlData=new KMPRuntime.Database.DataEngine(databaseName, "INSERT INTO "+SQLSafeSourceName+" (RokS, KRST, DSP, NrInw, Nazwa, SyZak, SyStan, SyMod, Opis1, Opis2, Opis3, SyDostaw, Wymiar, Konstrukcja, Inwent, Wyposaz1, Wyposaz2, DzInw, DzPrzec, WPPrzedPrzec, UDPrzedPrzec, DotacNKUPBO, UlgaBO, WarUlepszenia, Pow, Kub, Pojemnosc, Pojazd, Ubezp, WskPrzychCa, WskPrzychCz, WskRozchCa, WskRozchCz, WskPrzeceny, WskZmianKRST, WskUzywania, WskUlepszenia, WskWNP, RokPlanUm, MiesPlanUm, RokFaktUm, MiesFaktUm, RokProd, MiesProd, GrNum, NrDok, Notatki) VALUES (@RokS, @KRST, @DSP, @NrInw, @Nazwa, @SyZak, @SyStan, @SyMod, @Opis1, @Opis2, @Opis3, @SyDostaw, @Wymiar, @Konstrukcja, @Inwent, @Wyposaz1, @Wyposaz2, @DzInw, @DzPrzec, @WPPrzedPrzec, @UDPrzedPrzec, @DotacNKUPBO, @UlgaBO, @WarUlepszenia, @Pow, @Kub, @Pojemnosc, @Pojazd, @Ubezp, @WskPrzychCa, @WskPrzychCz, @WskRozchCa, @WskRozchCz, @WskPrzeceny, @WskZmianKRST, @WskUzywania, @WskUlepszenia, @WskWNP, @RokPlanUm, @MiesPlanUm, @RokFaktUm, @MiesFaktUm, @RokProd, @MiesProd, @GrNum, @NrDok, @Notatki); SELECT SCOPE_IDENTITY();");
 			// The integer key and code fields are cast to int. Their property types come from the
 			// wrapper classes.
-			sqlData.AddKnown("RokS", (int)RokS.Rok);
-			sqlData.AddKnown("KRST", (int)KRST.KRST);
+			sqlData.AddKnown("RokS", RokS.Rok);
+			sqlData.AddKnown("KRST", KRST.KRST);
 			sqlData.AddKnown("DSP", KMPRuntime.Database.Storage.StringToDbString(DSP.DSP));
 			sqlData.AddKnown("NrInw", KMPRuntime.Database.Storage.StringToDbString(NrInw.S_Indeks));
 			sqlData.AddKnown("Nazwa", KMPRuntime.Database.Storage.StringToDbString(Nazwa.NZ_asortymentu));
-			sqlData.AddKnown("SyZak", (int)SyZak.SY_zakladu_Z);
-			sqlData.AddKnown("SyStan", (int)SyStan.Konto_anal_);
-			sqlData.AddKnown("SyMod", (int)SyMod.Konto_anal_);
+			sqlData.AddKnown("SyZak", SyZak.SY_zakladu_Z);
+			sqlData.AddKnown("SyStan", SyStan.Konto_anal_);
+			sqlData.AddKnown("SyMod", SyMod.Konto_anal_);
 			sqlData.AddKnown("Opis1", KMPRuntime.Database.Storage.StringToDbString(Opis1.S_Opis));
 			sqlData.AddKnown("Opis2", KMPRuntime.Database.Storage.StringToDbString(Opis2.S_Opis));
 			sqlData.AddKnown("Opis3", KMPRuntime.Database.Storage.StringToDbString(Opis3.S_Opis));
-			sqlData.AddKnown("SyDostaw", (int)SyDostaw.Konto_anal_);
+			sqlData.AddKnown("SyDostaw", SyDostaw.Konto_anal_);
 			sqlData.AddKnown("Wymiar", KMPRuntime.Database.Storage.StringToDbString(Wymiar.S_Opis));
 			sqlData.AddKnown("Konstrukcja", KMPRuntime.Database.Storage.StringToDbString(Konstrukcja.S_Opis));
 			sqlData.AddKnown("Inwent", KMPRuntime.Database.Storage.StringToDbString(Inwent.S_Opis));
@@ -2779,14 +2779,14 @@ namespace RalsaDex
 			sqlData.AddKnown("DzPrzec", KMPRuntime.Database.Storage.DateToDbString(DzPrzec, FormatDzPrzec));
 			// The rounding already applied by the setter keeps this within decimal(11,2), unless
 			// the raw setter stored more decimals.
-			sqlData.AddKnown("WPPrzedPrzec", (decimal)WPPrzedPrzec);
-			sqlData.AddKnown("UDPrzedPrzec", (decimal)UDPrzedPrzec);
-			sqlData.AddKnown("DotacNKUPBO", (decimal)DotacNKUPBO.S_Kwota);
-			sqlData.AddKnown("UlgaBO", (decimal)UlgaBO.S_Kwota);
-			sqlData.AddKnown("WarUlepszenia", (decimal)WarUlepszenia.S_Kwota);
-			sqlData.AddKnown("Pow", (decimal)Pow);
-			sqlData.AddKnown("Kub", (decimal)Kub);
-			sqlData.AddKnown("Pojemnosc", (decimal)Pojemnosc);
+			sqlData.AddKnown("WPPrzedPrzec", WPPrzedPrzec);
+			sqlData.AddKnown("UDPrzedPrzec", UDPrzedPrzec);
+			sqlData.AddKnown("DotacNKUPBO", DotacNKUPBO.S_Kwota);
+			sqlData.AddKnown("UlgaBO", UlgaBO.S_Kwota);
+			sqlData.AddKnown("WarUlepszenia", WarUlepszenia.S_Kwota);
+			sqlData.AddKnown("Pow", Pow);
+			sqlData.AddKnown("Kub", Kub);
+			sqlData.AddKnown("Pojemnosc", Pojemnosc);
 			sqlData.AddKnown("Pojazd", KMPRuntime.Database.Storage.BooleanToDbBit(Pojazd.Tak_Nie_P));
 			sqlData.AddKnown("Ubezp", KMPRuntime.Database.Storage.BooleanToDbBit(Ubezp.Tak_Nie_P));
 			sqlData.AddKnown("WskPrzychCa", KMPRuntime.Database.Storage.BooleanToDbBit(WskPrzychCa.Tak_Nie_P));
@@ -2798,14 +2798,14 @@ namespace RalsaDex
 			sqlData.AddKnown("WskUzywania", KMPRuntime.Database.Storage.BooleanToDbBit(WskUzywania.Tak_Nie_P));
 			sqlData.AddKnown("WskUlepszenia", KMPRuntime.Database.Storage.BooleanToDbBit(WskUlepszenia.Tak_Nie_P));
 			sqlData.AddKnown("WskWNP", KMPRuntime.Database.Storage.BooleanToDbBit(WskWNP.Tak_Nie_P));
-			sqlData.AddKnown("RokPlanUm", (int)RokPlanUm.Rok);
-			sqlData.AddKnown("MiesPlanUm", (int)MiesPlanUm.Miesiac);
-			sqlData.AddKnown("RokFaktUm", (int)RokFaktUm.Rok);
-			sqlData.AddKnown("MiesFaktUm", (int)MiesFaktUm.Miesiac);
-			sqlData.AddKnown("RokProd", (int)RokProd.Rok);
-			sqlData.AddKnown("MiesProd", (int)MiesProd.Miesiac);
+			sqlData.AddKnown("RokPlanUm", RokPlanUm.Rok);
+			sqlData.AddKnown("MiesPlanUm", MiesPlanUm.Miesiac);
+			sqlData.AddKnown("RokFaktUm", RokFaktUm.Rok);
+			sqlData.AddKnown("MiesFaktUm", MiesFaktUm.Miesiac);
+			sqlData.AddKnown("RokProd", RokProd.Rok);
+			sqlData.AddKnown("MiesProd", MiesProd.Miesiac);
 			sqlData.AddKnown("GrNum", KMPRuntime.Database.Storage.StringToDbString(GrNum));
-			sqlData.AddKnown("NrDok", (int)NrDok.NR_dokumentu);
+			sqlData.AddKnown("NrDok", NrDok.NR_dokumentu);
 			sqlData.AddKnown("Notatki", KMPRuntime.Database.Storage.StringToDbString(Notatki));
 			// Runs the statement with the parameters added above. A failure here propagates before
 			// UpdateIdentity, so the object stays in insert mode.
@@ -3027,7 +3027,7 @@ namespace RalsaDex
 			}
 			if(isDirty_WPPrzedPrzec)
 			{
-				object val=(decimal)WPPrzedPrzec;
+				object val=WPPrzedPrzec;
 				sqlData.AddKnown("WPPrzedPrzec", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3037,7 +3037,7 @@ namespace RalsaDex
 			}
 			if(isDirty_UDPrzedPrzec)
 			{
-				object val=(decimal)UDPrzedPrzec;
+				object val=UDPrzedPrzec;
 				sqlData.AddKnown("UDPrzedPrzec", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3047,7 +3047,7 @@ namespace RalsaDex
 			}
 			if(DotacNKUPBO.isDirty_S_Kwota)
 			{
-				object val=(decimal)DotacNKUPBO.S_Kwota;
+				object val=DotacNKUPBO.S_Kwota;
 				sqlData.AddKnown("DotacNKUPBO", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3057,7 +3057,7 @@ namespace RalsaDex
 			}
 			if(UlgaBO.isDirty_S_Kwota)
 			{
-				object val=(decimal)UlgaBO.S_Kwota;
+				object val=UlgaBO.S_Kwota;
 				sqlData.AddKnown("UlgaBO", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3067,7 +3067,7 @@ namespace RalsaDex
 			}
 			if(WarUlepszenia.isDirty_S_Kwota)
 			{
-				object val=(decimal)WarUlepszenia.S_Kwota;
+				object val=WarUlepszenia.S_Kwota;
 				sqlData.AddKnown("WarUlepszenia", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3077,7 +3077,7 @@ namespace RalsaDex
 			}
 			if(isDirty_Pow)
 			{
-				object val=(decimal)Pow;
+				object val=Pow;
 				sqlData.AddKnown("Pow", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3087,7 +3087,7 @@ namespace RalsaDex
 			}
 			if(isDirty_Kub)
 			{
-				object val=(decimal)Kub;
+				object val=Kub;
 				sqlData.AddKnown("Kub", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3097,7 +3097,7 @@ namespace RalsaDex
 			}
 			if(isDirty_Pojemnosc)
 			{
-				object val=(decimal)Pojemnosc;
+				object val=Pojemnosc;
 				sqlData.AddKnown("Pojemnosc", val);
 				if(statementBuild.Length>0)
 					statementBuild.Append(", ");
@@ -3315,11 +3315,11 @@ namespace RalsaDex
 			{
 				// The key parameters use a "Key" prefix so they do not clash with the SET
 				// parameters of the same columns when key fields themselves were edited.
-				sqlData.AddKnown("KeyRokS", (int)this.identityRokS.Value);
-				sqlData.AddKnown("KeySyZak", (int)this.identitySyZak.Value);
-				sqlData.AddKnown("KeySyStan", (int)this.identitySyStan.Value);
-				sqlData.AddKnown("KeySyMod", (int)this.identitySyMod.Value);
-				sqlData.AddKnown("KeyKRST", (int)this.identityKRST.Value);
+				sqlData.AddKnown("KeyRokS", this.identityRokS.Value);
+				sqlData.AddKnown("KeySyZak", this.identitySyZak.Value);
+				sqlData.AddKnown("KeySyStan", this.identitySyStan.Value);
+				sqlData.AddKnown("KeySyMod", this.identitySyMod.Value);
+				sqlData.AddKnown("KeyKRST", this.identityKRST.Value);
 				// The text key is converted the same way as on insert, so it matches the stored
 				// form.
 				sqlData.AddKnown("KeyNrInw", KMPRuntime.Database.Storage.StringToDbString(identityNrInw));
@@ -3339,11 +3339,11 @@ namespace RalsaDex
 			// Every identity part is read through .Value. Calling Delete before ReadIdentity or
 			// Insert throws InvalidOperationException before any SQL is sent.
 			KMPRuntime.Database.DataEngine sqlData=new KMPRuntime.Database.DataEngine(databaseName);
-			sqlData.AddKnown("KeyRokS", (int)this.identityRokS.Value);
-			sqlData.AddKnown("KeySyZak", (int)this.identitySyZak.Value);
-			sqlData.AddKnown("KeySyStan", (int)this.identitySyStan.Value);
-			sqlData.AddKnown("KeySyMod", (int)this.identitySyMod.Value);
-			sqlData.AddKnown("KeyKRST", (int)this.identityKRST.Value);
+			sqlData.AddKnown("KeyRokS", this.identityRokS.Value);
+			sqlData.AddKnown("KeySyZak", this.identitySyZak.Value);
+			sqlData.AddKnown("KeySyStan", this.identitySyStan.Value);
+			sqlData.AddKnown("KeySyMod", this.identitySyMod.Value);
+			sqlData.AddKnown("KeyKRST", this.identityKRST.Value);
 			sqlData.AddKnown("KeyNrInw", KMPRuntime.Database.Storage.StringToDbString(identityNrInw));
 			// Deletes by the captured six-part key, so unsaved edits to the key fields do not
 			// change which row is removed.

@@ -98,7 +98,7 @@ namespace RalsaDex {
 			// on the SyDost member object, and the dirty flag comes from that object as well.
 			// SyDost must therefore be non-null whenever the registry invokes any of these
 			// delegates, or a NullReferenceException follows.
-			reflect.Register("SyDost", "Kastra           KOP",  typeof(int),  () => { return (int)SyDost.Konto_anal_; }, (val) => { this.SyDost.Konto_anal_ = (int)val; }, (val) => { this.SyDost.field_Konto_anal_ = (int)val; }, () => { return SyDost.isDirty_Konto_anal_; });
+			reflect.Register("SyDost", "Kastra           KOP",  typeof(int),  () => { return SyDost.Konto_anal_; }, (val) => { this.SyDost.Konto_anal_ = (int)val; }, (val) => { this.SyDost.field_Konto_anal_ = (int)val; }, () => { return SyDost.isDirty_Konto_anal_; });
 		}
 		public virtual void RegisterSyDotacji(FieldStack reflect) {
 			reflect.Register("SyDotacji", "Kastra           KOP",  typeof(string),  () => { return SyDotacji; }, (val) => { this.SyDotacji = (string)val; }, (val) => { this.field_SyDotacji = (string)val; }, () => { return isDirty_SyDotacji; });
@@ -108,34 +108,34 @@ namespace RalsaDex {
 			// of a member object, and change tracking belongs to that object. Two registered
 			// columns that referred to the same member instance would share one value and one
 			// dirty flag.
-			reflect.Register("WskRozchCa", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskRozchCa.Tak_Nie_P; }, (val) => { this.WskRozchCa.Tak_Nie_P = (bool)val; }, (val) => { this.WskRozchCa.field_Tak_Nie_P = (bool)val; }, () => { return WskRozchCa.isDirty_Tak_Nie_P; });
+			reflect.Register("WskRozchCa", "Kastra           KOP",  typeof(bool),  () => { return WskRozchCa.Tak_Nie_P; }, (val) => { this.WskRozchCa.Tak_Nie_P = (bool)val; }, (val) => { this.WskRozchCa.field_Tak_Nie_P = (bool)val; }, () => { return WskRozchCa.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskPrzerzutu(FieldStack reflect) {
-			reflect.Register("WskPrzerzutu", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskPrzerzutu.Tak_Nie_P; }, (val) => { this.WskPrzerzutu.Tak_Nie_P = (bool)val; }, (val) => { this.WskPrzerzutu.field_Tak_Nie_P = (bool)val; }, () => { return WskPrzerzutu.isDirty_Tak_Nie_P; });
+			reflect.Register("WskPrzerzutu", "Kastra           KOP",  typeof(bool),  () => { return WskPrzerzutu.Tak_Nie_P; }, (val) => { this.WskPrzerzutu.Tak_Nie_P = (bool)val; }, (val) => { this.WskPrzerzutu.field_Tak_Nie_P = (bool)val; }, () => { return WskPrzerzutu.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskLaczenia(FieldStack reflect) {
-			reflect.Register("WskLaczenia", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskLaczenia.Tak_Nie_P; }, (val) => { this.WskLaczenia.Tak_Nie_P = (bool)val; }, (val) => { this.WskLaczenia.field_Tak_Nie_P = (bool)val; }, () => { return WskLaczenia.isDirty_Tak_Nie_P; });
+			reflect.Register("WskLaczenia", "Kastra           KOP",  typeof(bool),  () => { return WskLaczenia.Tak_Nie_P; }, (val) => { this.WskLaczenia.Tak_Nie_P = (bool)val; }, (val) => { this.WskLaczenia.field_Tak_Nie_P = (bool)val; }, () => { return WskLaczenia.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskPodzialu(FieldStack reflect) {
-			reflect.Register("WskPodzialu", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskPodzialu.Tak_Nie_P; }, (val) => { this.WskPodzialu.Tak_Nie_P = (bool)val; }, (val) => { this.WskPodzialu.field_Tak_Nie_P = (bool)val; }, () => { return WskPodzialu.isDirty_Tak_Nie_P; });
+			reflect.Register("WskPodzialu", "Kastra           KOP",  typeof(bool),  () => { return WskPodzialu.Tak_Nie_P; }, (val) => { this.WskPodzialu.Tak_Nie_P = (bool)val; }, (val) => { this.WskPodzialu.field_Tak_Nie_P = (bool)val; }, () => { return WskPodzialu.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWspPrzeceny(FieldStack reflect) {
-			reflect.Register("WspPrzeceny", "Kastra           KOP",  typeof(bool),  () => { return (bool)WspPrzeceny.Tak_Nie_P; }, (val) => { this.WspPrzeceny.Tak_Nie_P = (bool)val; }, (val) => { this.WspPrzeceny.field_Tak_Nie_P = (bool)val; }, () => { return WspPrzeceny.isDirty_Tak_Nie_P; });
+			reflect.Register("WspPrzeceny", "Kastra           KOP",  typeof(bool),  () => { return WspPrzeceny.Tak_Nie_P; }, (val) => { this.WspPrzeceny.Tak_Nie_P = (bool)val; }, (val) => { this.WspPrzeceny.field_Tak_Nie_P = (bool)val; }, () => { return WspPrzeceny.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskZmianKRST(FieldStack reflect) {
-			reflect.Register("WskZmianKRST", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskZmianKRST.Tak_Nie_P; }, (val) => { this.WskZmianKRST.Tak_Nie_P = (bool)val; }, (val) => { this.WskZmianKRST.field_Tak_Nie_P = (bool)val; }, () => { return WskZmianKRST.isDirty_Tak_Nie_P; });
+			reflect.Register("WskZmianKRST", "Kastra           KOP",  typeof(bool),  () => { return WskZmianKRST.Tak_Nie_P; }, (val) => { this.WskZmianKRST.Tak_Nie_P = (bool)val; }, (val) => { this.WskZmianKRST.field_Tak_Nie_P = (bool)val; }, () => { return WskZmianKRST.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskModerniz(FieldStack reflect) {
-			reflect.Register("WskModerniz", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskModerniz.Tak_Nie_P; }, (val) => { this.WskModerniz.Tak_Nie_P = (bool)val; }, (val) => { this.WskModerniz.field_Tak_Nie_P = (bool)val; }, () => { return WskModerniz.isDirty_Tak_Nie_P; });
+			reflect.Register("WskModerniz", "Kastra           KOP",  typeof(bool),  () => { return WskModerniz.Tak_Nie_P; }, (val) => { this.WskModerniz.Tak_Nie_P = (bool)val; }, (val) => { this.WskModerniz.field_Tak_Nie_P = (bool)val; }, () => { return WskModerniz.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskDokOper(FieldStack reflect) {
-			reflect.Register("WskDokOper", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskDokOper.Tak_Nie_P; }, (val) => { this.WskDokOper.Tak_Nie_P = (bool)val; }, (val) => { this.WskDokOper.field_Tak_Nie_P = (bool)val; }, () => { return WskDokOper.isDirty_Tak_Nie_P; });
+			reflect.Register("WskDokOper", "Kastra           KOP",  typeof(bool),  () => { return WskDokOper.Tak_Nie_P; }, (val) => { this.WskDokOper.Tak_Nie_P = (bool)val; }, (val) => { this.WskDokOper.field_Tak_Nie_P = (bool)val; }, () => { return WskDokOper.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskWNP(FieldStack reflect) {
-			reflect.Register("WskWNP", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskWNP.Tak_Nie_P; }, (val) => { this.WskWNP.Tak_Nie_P = (bool)val; }, (val) => { this.WskWNP.field_Tak_Nie_P = (bool)val; }, () => { return WskWNP.isDirty_Tak_Nie_P; });
+			reflect.Register("WskWNP", "Kastra           KOP",  typeof(bool),  () => { return WskWNP.Tak_Nie_P; }, (val) => { this.WskWNP.Tak_Nie_P = (bool)val; }, (val) => { this.WskWNP.field_Tak_Nie_P = (bool)val; }, () => { return WskWNP.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterWskModOpis(FieldStack reflect) {
-			reflect.Register("WskModOpis", "Kastra           KOP",  typeof(bool),  () => { return (bool)WskModOpis.Tak_Nie_P; }, (val) => { this.WskModOpis.Tak_Nie_P = (bool)val; }, (val) => { this.WskModOpis.field_Tak_Nie_P = (bool)val; }, () => { return WskModOpis.isDirty_Tak_Nie_P; });
+			reflect.Register("WskModOpis", "Kastra           KOP",  typeof(bool),  () => { return WskModOpis.Tak_Nie_P; }, (val) => { this.WskModOpis.Tak_Nie_P = (bool)val; }, (val) => { this.WskModOpis.field_Tak_Nie_P = (bool)val; }, () => { return WskModOpis.isDirty_Tak_Nie_P; });
 		}
 		public virtual void RegisterDzZakup(FieldStack reflect) {
 			// DateTime is a value type, so a null value cannot be unboxed here and throws

@@ -297,7 +297,7 @@ namespace RalsaDex
             this.identityRok = ((int?)(Storage.DbIntegerToInt (dataRowView["Rok"])));
             this.identityMiesiac = ((int?)(Storage.DbIntegerToInt (dataRowView["Miesiac"])));
             this.identityKRST = ((int?)(Storage.DbIntegerToInt (dataRowView["KRST"])));
-            this.identityNrInw = ((string)(Storage.DbStringToString (dataRowView["NrInw"])));
+            this.identityNrInw = Storage.DbStringToString (dataRowView["NrInw"]);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace RalsaDex
             this.identityRok = ((int?)(this.Rok.field_Rok));
             this.identityMiesiac = ((int?)(this.Miesiac.field_Miesiac));
             this.identityKRST = ((int?)(this.field_KRST));
-            this.identityNrInw = ((string)(this.field_NrInw));
+            this.identityNrInw = this.field_NrInw;
         }
         #endregion //Identyfikator
 
@@ -329,32 +329,32 @@ namespace RalsaDex
             // The converted value is cast to a non-nullable int, so the result is fixed by what
             // DbIntegerToInt returns for a database null; the nullable form used in ReadIdentity
             // is not kept here.
-            this.Rok.Rok = ((int)(Storage.DbIntegerToInt (dataRowView["Rok"])));
+            this.Rok.Rok = Storage.DbIntegerToInt (dataRowView["Rok"]);
         }
 
         public virtual void ReadMiesiac(DataRowView dataRowView)
         {
-            this.Miesiac.Miesiac = ((int)(Storage.DbIntegerToInt (dataRowView["Miesiac"])));
+            this.Miesiac.Miesiac = Storage.DbIntegerToInt (dataRowView["Miesiac"]);
         }
 
         public virtual void ReadKRST(DataRowView dataRowView)
         {
-            this.KRST = ((int)(Storage.DbIntegerToInt (dataRowView["KRST"])));
+            this.KRST = Storage.DbIntegerToInt (dataRowView["KRST"]);
         }
 
         public virtual void ReadDSP(DataRowView dataRowView)
         {
-            this.DSP = ((string)(Storage.DbStringToString (dataRowView["DSP"])));
+            this.DSP = Storage.DbStringToString (dataRowView["DSP"]);
         }
 
         public virtual void ReadSyRodzWNP(DataRowView dataRowView)
         {
-            this.SyRodzWNP = ((string)(Storage.DbStringToString(dataRowView["SyRodzWNP"])));
+            this.SyRodzWNP = Storage.DbStringToString(dataRowView["SyRodzWNP"]);
         }
 
         public virtual void ReadNrInw(DataRowView dataRowView)
         {
-            this.NrInw = ((string)(Storage.DbStringToString(dataRowView["NrInw"])));
+            this.NrInw = Storage.DbStringToString(dataRowView["NrInw"]);
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace RalsaDex
         /// </summary>
         public virtual void ReadNazwa(DataRowView dataRowView)
         {
-            this.Nazwa.NZ_asortymentu = ((string)(Storage.DbStringToString (dataRowView["Nazwa"])));
+            this.Nazwa.NZ_asortymentu = Storage.DbStringToString (dataRowView["Nazwa"]);
         }
 
         public virtual void ReadSyZak(DataRowView dataRowView)
@@ -371,82 +371,82 @@ namespace RalsaDex
             // The plant code goes into the SY_zakladu_Z field of SyZak, and SyZak must be non-null
             // before this call. The same holds for SyStan and SyMod below, which both write into
             // Konto_anal_.
-            this.SyZak.SY_zakladu_Z = ((int)(Storage.DbIntegerToInt (dataRowView["SyZak"])));
+            this.SyZak.SY_zakladu_Z = Storage.DbIntegerToInt (dataRowView["SyZak"]);
         }
 
         public virtual void ReadSyStan(DataRowView dataRowView)
         {
-            this.SyStan.Konto_anal_ = ((int)(Storage.DbIntegerToInt(dataRowView["SyStan"])));
+            this.SyStan.Konto_anal_ = Storage.DbIntegerToInt(dataRowView["SyStan"]);
         }
 
         public virtual void ReadSyMod(DataRowView dataRowView)
         {
-            this.SyMod.Konto_anal_ = ((int)(Storage.DbIntegerToInt (dataRowView["SyMod"])));
+            this.SyMod.Konto_anal_ = Storage.DbIntegerToInt (dataRowView["SyMod"]);
         }
 
         public virtual void ReadLiczUmAm(DataRowView dataRowView)
         {
-            this.LiczUmAm = ((string)(Storage.DbStringToString(dataRowView["LiczUmAm"])));
+            this.LiczUmAm = Storage.DbStringToString(dataRowView["LiczUmAm"]);
         }
 
         public virtual void ReadRachBilPod(DataRowView dataRowView)
         {
-            this.RachBilPod = ((string)(Storage.DbStringToString(dataRowView["RachBilPod"])));
+            this.RachBilPod = Storage.DbStringToString(dataRowView["RachBilPod"]);
         }
 
         public virtual void ReadMetodaBil(DataRowView dataRowView)
         {
-            this.MetodaBil = ((string)(Storage.DbStringToString(dataRowView["MetodaBil"])));
+            this.MetodaBil = Storage.DbStringToString(dataRowView["MetodaBil"]);
         }
 
         public virtual void ReadMetodaPod(DataRowView dataRowView)
         {
-            this.MetodaPod = ((string)(Storage.DbStringToString(dataRowView["MetodaPod"])));
+            this.MetodaPod = Storage.DbStringToString(dataRowView["MetodaPod"]);
         }
 
         public virtual void ReadStopaUstBil(DataRowView dataRowView)
         {
             // The rate-lock flags pass through DbBoolToBoolean into the Tak_Nie_P flag.
-            this.StopaUstBil.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["StopaUstBil"])));
+            this.StopaUstBil.Tak_Nie_P = Storage.DbBoolToBoolean (dataRowView["StopaUstBil"]);
         }
 
         public virtual void ReadStopaUstPod(DataRowView dataRowView)
         {
-            this.StopaUstPod.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["StopaUstPod"])));
+            this.StopaUstPod.Tak_Nie_P = Storage.DbBoolToBoolean (dataRowView["StopaUstPod"]);
         }
 
         public virtual void ReadStopaBil(DataRowView dataRowView)
         {
             // Rates and coefficients are read as decimals, like the StopaBil, StopaPod,
             // WspPodwBil, WspPodwPod and WspSkupNskup properties they go to.
-            this.StopaBil = ((decimal) (Storage.DbNumberToDecimal (dataRowView["StopaBil"])));
+            this.StopaBil = Storage.DbNumberToDecimal (dataRowView["StopaBil"]);
         }
 
         public virtual void ReadStopaPod(DataRowView dataRowView)
         {
-            this.StopaPod = ((decimal) (Storage.DbNumberToDecimal (dataRowView["StopaPod"])));
+            this.StopaPod = Storage.DbNumberToDecimal (dataRowView["StopaPod"]);
         }
 
         public virtual void ReadWspPodwBil(DataRowView dataRowView)
         {
-            this.WspPodwBil = ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspPodwBil"])));
+            this.WspPodwBil = Storage.DbNumberToDecimal (dataRowView["WspPodwBil"]);
         }
 
         public virtual void ReadWspPodwPod(DataRowView dataRowView)
         {
-            this.WspPodwPod = ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspPodwPod"])));
+            this.WspPodwPod = Storage.DbNumberToDecimal (dataRowView["WspPodwPod"]);
         }
 
         public virtual void ReadWspSkupNskup(DataRowView dataRowView)
         {
-            this.WspSkupNskup= ((decimal) (Storage.DbNumberToDecimal (dataRowView["WspSkupNskup"])));
+            this.WspSkupNskup= Storage.DbNumberToDecimal (dataRowView["WspSkupNskup"]);
         }
 
         public virtual void ReadBlokadaBil(DataRowView dataRowView)
         {
             // Only the balance-sheet lock is loaded here. It is stored in the same Tak_Nie_P
             // form used by the rate-lock flags.
-            this.BlokadaBil.Tak_Nie_P = ((bool) (Storage.DbBoolToBoolean (dataRowView["BlokadaBil"])));
+            this.BlokadaBil.Tak_Nie_P = Storage.DbBoolToBoolean (dataRowView["BlokadaBil"]);
         }
         #endregion //DaneKatalogowe
     }

@@ -410,7 +410,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareRok(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareMiesiac(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         public virtual object PrepareMiesiac(object val)
@@ -449,7 +449,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareKRST(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         public virtual object PrepareKRST(object val)
@@ -538,7 +538,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareSyZak(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         public virtual object PrepareSyZak(object val)
@@ -555,7 +555,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareSyStan(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         public virtual object PrepareSyStan(object val)
@@ -572,7 +572,7 @@ namespace RalsaDex
         /// </summary>
         public virtual object PrepareSyMod(decimal val)
         {
-            return (int)(decimal)(val);
+            return (int)val;
         }
 
         public virtual object PrepareSyMod(object val)

@@ -21,7 +21,7 @@ namespace RalsaDex
 				// the last entry is read. The entry is cast to string, so a non-string entry throws
 				// InvalidCastException on read rather than falling back to origSourceName.
 				if (tempSourceName.Count > 0)
-					return (string)tempSourceName[tempSourceName.Count - 1];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

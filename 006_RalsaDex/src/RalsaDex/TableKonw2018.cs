@@ -81,7 +81,7 @@ namespace RalsaDex
 			{
 				// Text that cannot be parsed falls back to 0 and then goes through the setter, so
 				// dirty tracking and the event still apply.
-				this.KRSTOld = Language.ValInt(value, format_KRSTOld, null, (int)0);
+				this.KRSTOld = Language.ValInt(value, format_KRSTOld, null, 0);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace RalsaDex
 			}
 			set
 			{
-				this.KRSTNew = Language.ValInt(value, format_KRSTNew, null, (int)0);
+				this.KRSTNew = Language.ValInt(value, format_KRSTNew, null, 0);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace RalsaDex
 			set
 			{
 				// Unparsable text becomes false through the setter, with normal change tracking.
-				this.DefUzytkownika = Language.ValBool(value, format_DefUzytkownika, null, (bool)false);
+				this.DefUzytkownika = Language.ValBool(value, format_DefUzytkownika, null, false);
 			}
 		}
 

@@ -427,25 +427,25 @@ if(things.Length>0){ things.Append(", "); }
 things.Append("Program=@Program");
  // The cached row view is kept in step with the value sent to the database, so it shows the
  // written value without a reread.
- if(dataRowView!=null){ dataRowView["Program"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["Program"]=val; } }
 						if(isDirty_Menu){
 object val=Storage.StringToDbString(Menu);
 de.AddKnown("Menu",val);
 if(things.Length>0){ things.Append(", "); }
 things.Append("Menu=@Menu");
- if(dataRowView!=null){ dataRowView["Menu"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["Menu"]=val; } }
 						if(isDirty_NazwaLog){
 object val=Storage.StringToDbString(NazwaLog);
 de.AddKnown("NazwaLog",val);
 if(things.Length>0){ things.Append(", "); }
 things.Append("NazwaLog=@NazwaLog");
- if(dataRowView!=null){ dataRowView["NazwaLog"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["NazwaLog"]=val; } }
 					if(Sciezka.isDirty_Pelny_plik){
 object val=Storage.StringToDbString(Sciezka.Pelny_plik);
 de.AddKnown("Sciezka",val);
 if(things.Length>0){ things.Append(", "); }
 things.Append("Sciezka=@Sciezka");
- if(dataRowView!=null){ dataRowView["Sciezka"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["Sciezka"]=val; } }
 				// With no dirty column, no statement is executed at all. The row is always matched
 				// by the identity, never by the key columns.
 				if(things.Length>0){ de.Add("KeyIdentity",identity); 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+things+" WHERE id_num=@KeyIdentity");

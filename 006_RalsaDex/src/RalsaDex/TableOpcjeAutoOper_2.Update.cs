@@ -17,7 +17,7 @@ namespace RalsaDex
 				object value = this.Rok.Rok;
 				// The parameter name must match the "@name" text appended below letter for letter.
 				// A mismatch leaves the placeholder unbound when the statement runs.
-				dataEngine.AddKnown("Rok", (object)value);
+				dataEngine.AddKnown("Rok", value);
 				// The separator goes in only when something already precedes it. With this rule,
 				// any subset of dirty fields gives a valid list, e.g. only Rok and NrOpcji gives
 				// "Rok=@Rok, NrOpcji=@NrOpcji".
@@ -36,7 +36,7 @@ namespace RalsaDex
 			if (this.Mies.isDirty_Miesiac)
 			{
 				object value = this.Mies.Miesiac;
-				dataEngine.AddKnown("Mies", (object)value);
+				dataEngine.AddKnown("Mies", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -48,7 +48,7 @@ namespace RalsaDex
 			if (this.isDirty_NrOpcji)
 			{
 				object value = this.NrOpcji;
-				dataEngine.AddKnown("NrOpcji", (object)value);
+				dataEngine.AddKnown("NrOpcji", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -61,7 +61,7 @@ namespace RalsaDex
 			{
 				// Yes/no flags are stored as a bit, and the same bit value goes to the view.
 				object value = Storage.BooleanToDbBit(this.ST.Tak_Nie_P);
-				dataEngine.AddKnown("ST", (object)value);
+				dataEngine.AddKnown("ST", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -73,7 +73,7 @@ namespace RalsaDex
 			if (this.WNP.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.WNP.Tak_Nie_P);
-				dataEngine.AddKnown("WNP", (object)value);
+				dataEngine.AddKnown("WNP", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -85,7 +85,7 @@ namespace RalsaDex
 			if (this.Przychody.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.Przychody.Tak_Nie_P);
-				dataEngine.AddKnown("Przychody", (object)value);
+				dataEngine.AddKnown("Przychody", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -99,7 +99,7 @@ namespace RalsaDex
 				// Strings go through StringToDbString before binding and before being copied to
 				// the view. This keeps both in the stored string form.
 				object value = Storage.StringToDbString(this.SyDok_1.SY_dokumentu_Z);
-				dataEngine.AddKnown("SyDok1", (object)value);
+				dataEngine.AddKnown("SyDok1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -114,7 +114,7 @@ namespace RalsaDex
 			if (this.SyDok_2.isDirty_SY_dokumentu_Z)
 			{
 				object value = Storage.StringToDbString(this.SyDok_2.SY_dokumentu_Z);
-				dataEngine.AddKnown("SyDok2", (object)value);
+				dataEngine.AddKnown("SyDok2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -128,7 +128,7 @@ namespace RalsaDex
 				// Document numbers are bound as the raw property value, with no Storage
 				// conversion.
 				object value = this.NrDok_1.NR_dokumentu;
-				dataEngine.AddKnown("NrDok1", (object)value);
+				dataEngine.AddKnown("NrDok1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -140,7 +140,7 @@ namespace RalsaDex
 			if (this.NrDok_2.isDirty_NR_dokumentu)
 			{
 				object value = this.NrDok_2.NR_dokumentu;
-				dataEngine.AddKnown("NrDok2", (object)value);
+				dataEngine.AddKnown("NrDok2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -152,7 +152,7 @@ namespace RalsaDex
 			if (this.NrDok_End_1.isDirty_NR_dokumentu)
 			{
 				object value = this.NrDok_End_1.NR_dokumentu;
-				dataEngine.AddKnown("NrDokEnd1", (object)value);
+				dataEngine.AddKnown("NrDokEnd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -164,7 +164,7 @@ namespace RalsaDex
 			if (this.NrDok_End_2.isDirty_NR_dokumentu)
 			{
 				object value = this.NrDok_End_2.NR_dokumentu;
-				dataEngine.AddKnown("NrDokEnd2", (object)value);
+				dataEngine.AddKnown("NrDokEnd2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -178,7 +178,7 @@ namespace RalsaDex
 				// Dates are stored as integers. The view column therefore receives the int from
 				// DateToDbInt, not a DateTime.
 				object value = Storage.DateToDbInt(this.DzReal_1.Data);
-				dataEngine.AddKnown("DzReal1", (object)value);
+				dataEngine.AddKnown("DzReal1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -190,7 +190,7 @@ namespace RalsaDex
 			if (this.DzReal_2.isDirty_Data)
 			{
 				object value = Storage.DateToDbInt(this.DzReal_2.Data);
-				dataEngine.AddKnown("DzReal2", (object)value);
+				dataEngine.AddKnown("DzReal2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -202,7 +202,7 @@ namespace RalsaDex
 			if (this.isDirty_Tresc1_1)
 			{
 				object value = Storage.StringToDbString(this.Tresc1_1);
-				dataEngine.AddKnown("Tresc11", (object)value);
+				dataEngine.AddKnown("Tresc11", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -214,7 +214,7 @@ namespace RalsaDex
 			if (this.isDirty_Tresc1_2)
 			{
 				object value = Storage.StringToDbString(this.Tresc1_2);
-				dataEngine.AddKnown("Tresc12", (object)value);
+				dataEngine.AddKnown("Tresc12", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -228,7 +228,7 @@ namespace RalsaDex
 			if (this.KRST_Od_1.isDirty_KRST)
 			{
 				object value = this.KRST_Od_1.KRST;
-				dataEngine.AddKnown("KRSTOd1", (object)value);
+				dataEngine.AddKnown("KRSTOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -240,7 +240,7 @@ namespace RalsaDex
 			if (this.KRST_Do_1.isDirty_KRST)
 			{
 				object value = this.KRST_Do_1.KRST;
-				dataEngine.AddKnown("KRSTDo1", (object)value);
+				dataEngine.AddKnown("KRSTDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -252,7 +252,7 @@ namespace RalsaDex
 			if (this.KRST_2.isDirty_KRST)
 			{
 				object value = this.KRST_2.KRST;
-				dataEngine.AddKnown("KRST2", (object)value);
+				dataEngine.AddKnown("KRST2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -264,7 +264,7 @@ namespace RalsaDex
 			if (this.DSP_2.isDirty_DSP)
 			{
 				object value = Storage.StringToDbString(this.DSP_2.DSP);
-				dataEngine.AddKnown("DSP2", (object)value);
+				dataEngine.AddKnown("DSP2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -276,7 +276,7 @@ namespace RalsaDex
 			if (this.NrInw_Od_1.isDirty_S_Indeks)
 			{
 				object value = Storage.StringToDbString(this.NrInw_Od_1.S_Indeks);
-				dataEngine.AddKnown("NrInwOd1", (object)value);
+				dataEngine.AddKnown("NrInwOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -288,7 +288,7 @@ namespace RalsaDex
 			if (this.NrInw_Do_1.isDirty_S_Indeks)
 			{
 				object value = Storage.StringToDbString(this.NrInw_Do_1.S_Indeks);
-				dataEngine.AddKnown("NrInwDo1", (object)value);
+				dataEngine.AddKnown("NrInwDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -300,7 +300,7 @@ namespace RalsaDex
 			if (this.NrInw_Start_2.isDirty_S_Indeks)
 			{
 				object value = Storage.StringToDbString(this.NrInw_Start_2.S_Indeks);
-				dataEngine.AddKnown("NrInwStart2", (object)value);
+				dataEngine.AddKnown("NrInwStart2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -312,7 +312,7 @@ namespace RalsaDex
 			if (this.SyZak_Od_1.isDirty_SY_zakladu_Z)
 			{
 				object value = this.SyZak_Od_1.SY_zakladu_Z;
-				dataEngine.AddKnown("SyZakOd1", (object)value);
+				dataEngine.AddKnown("SyZakOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -324,7 +324,7 @@ namespace RalsaDex
 			if (this.SyZak_Do_1.isDirty_SY_zakladu_Z)
 			{
 				object value = this.SyZak_Do_1.SY_zakladu_Z;
-				dataEngine.AddKnown("SyZakDo1", (object)value);
+				dataEngine.AddKnown("SyZakDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -336,7 +336,7 @@ namespace RalsaDex
 			if (this.SyZak_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyZak_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyZakMod", (object)value);
+				dataEngine.AddKnown("SyZakMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -348,7 +348,7 @@ namespace RalsaDex
 			if (this.SyZak_2.isDirty_SY_zakladu_Z)
 			{
 				object value = this.SyZak_2.SY_zakladu_Z;
-				dataEngine.AddKnown("SyZak2", (object)value);
+				dataEngine.AddKnown("SyZak2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -360,7 +360,7 @@ namespace RalsaDex
 			if (this.SyStan_Od_1.isDirty_Konto_anal_)
 			{
 				object value = this.SyStan_Od_1.Konto_anal_;
-				dataEngine.AddKnown("SyStanOd1", (object)value);
+				dataEngine.AddKnown("SyStanOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -372,7 +372,7 @@ namespace RalsaDex
 			if (this.SyStan_Do_1.isDirty_Konto_anal_)
 			{
 				object value = this.SyStan_Do_1.Konto_anal_;
-				dataEngine.AddKnown("SyStanDo1", (object)value);
+				dataEngine.AddKnown("SyStanDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -384,7 +384,7 @@ namespace RalsaDex
 			if (this.SyStan_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyStan_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyStanMod", (object)value);
+				dataEngine.AddKnown("SyStanMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -396,7 +396,7 @@ namespace RalsaDex
 			if (this.SyStan_2.isDirty_Konto_anal_)
 			{
 				object value = this.SyStan_2.Konto_anal_;
-				dataEngine.AddKnown("SyStan2", (object)value);
+				dataEngine.AddKnown("SyStan2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -408,7 +408,7 @@ namespace RalsaDex
 			if (this.SyMod_Od_1.isDirty_Konto_anal_)
 			{
 				object value = this.SyMod_Od_1.Konto_anal_;
-				dataEngine.AddKnown("SyModOd1", (object)value);
+				dataEngine.AddKnown("SyModOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -420,7 +420,7 @@ namespace RalsaDex
 			if (this.SyMod_Do_1.isDirty_Konto_anal_)
 			{
 				object value = this.SyMod_Do_1.Konto_anal_;
-				dataEngine.AddKnown("SyModDo1", (object)value);
+				dataEngine.AddKnown("SyModDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -432,7 +432,7 @@ namespace RalsaDex
 			if (this.SyMod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyMod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyModMod", (object)value);
+				dataEngine.AddKnown("SyModMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -444,7 +444,7 @@ namespace RalsaDex
 			if (this.SyMod_2.isDirty_Konto_anal_)
 			{
 				object value = this.SyMod_2.Konto_anal_;
-				dataEngine.AddKnown("SyMod2", (object)value);
+				dataEngine.AddKnown("SyMod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -456,7 +456,7 @@ namespace RalsaDex
 			if (this.SyRoMaj_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoMaj_Od_1.SySlownik);
-				dataEngine.AddKnown("SyRoMajOd1", (object)value);
+				dataEngine.AddKnown("SyRoMajOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -468,7 +468,7 @@ namespace RalsaDex
 			if (this.SyRoMaj_Do_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoMaj_Do_1.SySlownik);
-				dataEngine.AddKnown("SyRoMajDo1", (object)value);
+				dataEngine.AddKnown("SyRoMajDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -480,7 +480,7 @@ namespace RalsaDex
 			if (this.SyRoMaj_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyRoMaj_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyRoMajMod", (object)value);
+				dataEngine.AddKnown("SyRoMajMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -492,7 +492,7 @@ namespace RalsaDex
 			if (this.SyRoMaj_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoMaj_2.SySlownik);
-				dataEngine.AddKnown("SyRoMaj2", (object)value);
+				dataEngine.AddKnown("SyRoMaj2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -504,7 +504,7 @@ namespace RalsaDex
 			if (this.SyGoWy_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyGoWy_Od_1.SySlownik);
-				dataEngine.AddKnown("SyGoWyOd1", (object)value);
+				dataEngine.AddKnown("SyGoWyOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -516,7 +516,7 @@ namespace RalsaDex
 			if (this.SyGoWy_Do_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyGoWy_Do_1.SySlownik);
-				dataEngine.AddKnown("SyGoWyDo1", (object)value);
+				dataEngine.AddKnown("SyGoWyDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -528,7 +528,7 @@ namespace RalsaDex
 			if (this.SyGoWy_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyGoWy_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyGoWyMod", (object)value);
+				dataEngine.AddKnown("SyGoWyMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -540,7 +540,7 @@ namespace RalsaDex
 			if (this.SyGoWy_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyGoWy_2.SySlownik);
-				dataEngine.AddKnown("SyGoWy2", (object)value);
+				dataEngine.AddKnown("SyGoWy2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -552,7 +552,7 @@ namespace RalsaDex
 			if (this.SyRoDz_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoDz_Od_1.SySlownik);
-				dataEngine.AddKnown("SyRoDzOd1", (object)value);
+				dataEngine.AddKnown("SyRoDzOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -566,7 +566,7 @@ namespace RalsaDex
 			if (this.SyRoDz_Do_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoDz_Do_2.SySlownik);
-				dataEngine.AddKnown("SyRoDzDo2", (object)value);
+				dataEngine.AddKnown("SyRoDzDo2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -578,7 +578,7 @@ namespace RalsaDex
 			if (this.SyRoDz_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyRoDz_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyRoDzMod", (object)value);
+				dataEngine.AddKnown("SyRoDzMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -590,7 +590,7 @@ namespace RalsaDex
 			if (this.SyRoDz_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRoDz_2.SySlownik);
-				dataEngine.AddKnown("SyRoDz2", (object)value);
+				dataEngine.AddKnown("SyRoDz2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -602,7 +602,7 @@ namespace RalsaDex
 			if (this.Typ_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.Typ_Od_1.SySlownik);
-				dataEngine.AddKnown("TypOd1", (object)value);
+				dataEngine.AddKnown("TypOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -616,7 +616,7 @@ namespace RalsaDex
 			if (this.Typ_Od_1_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.Typ_Od_1_1.SySlownik);
-				dataEngine.AddKnown("TypOd1_1", (object)value);
+				dataEngine.AddKnown("TypOd1_1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -628,7 +628,7 @@ namespace RalsaDex
 			if (this.Typ_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.Typ_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("TypMod", (object)value);
+				dataEngine.AddKnown("TypMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -640,7 +640,7 @@ namespace RalsaDex
 			if (this.Typ_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.Typ_2.SySlownik);
-				dataEngine.AddKnown("Typ2", (object)value);
+				dataEngine.AddKnown("Typ2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -652,7 +652,7 @@ namespace RalsaDex
 			if (this.DzEkspl_Od_1.isDirty_Data)
 			{
 				object value = Storage.DateToDbInt(this.DzEkspl_Od_1.Data);
-				dataEngine.AddKnown("DzEksplOd1", (object)value);
+				dataEngine.AddKnown("DzEksplOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -664,7 +664,7 @@ namespace RalsaDex
 			if (this.DzEkspl_Do_1.isDirty_Data)
 			{
 				object value = Storage.DateToDbInt(this.DzEkspl_Do_1.Data);
-				dataEngine.AddKnown("DzEksplDo1", (object)value);
+				dataEngine.AddKnown("DzEksplDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -676,7 +676,7 @@ namespace RalsaDex
 			if (this.DzEkspl_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.DzEkspl_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("DzEksplMod", (object)value);
+				dataEngine.AddKnown("DzEksplMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -688,7 +688,7 @@ namespace RalsaDex
 			if (this.DzEkspl_2.isDirty_Data)
 			{
 				object value = Storage.DateToDbInt(this.DzEkspl_2.Data);
-				dataEngine.AddKnown("DzEkspl2", (object)value);
+				dataEngine.AddKnown("DzEkspl2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -700,7 +700,7 @@ namespace RalsaDex
 			if (this.Dostawca_Od_1.isDirty_Konto_anal_)
 			{
 				object value = this.Dostawca_Od_1.Konto_anal_;
-				dataEngine.AddKnown("DostawcaOd1", (object)value);
+				dataEngine.AddKnown("DostawcaOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -714,7 +714,7 @@ namespace RalsaDex
 			if (this.Dostawca_Od_1_1.isDirty_Konto_anal_)
 			{
 				object value = this.Dostawca_Od_1_1.Konto_anal_;
-				dataEngine.AddKnown("DostawcaOd1_1", (object)value);
+				dataEngine.AddKnown("DostawcaOd1_1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -726,7 +726,7 @@ namespace RalsaDex
 			if (this.Dostawca_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.Dostawca_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("DostawcaMod", (object)value);
+				dataEngine.AddKnown("DostawcaMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -738,7 +738,7 @@ namespace RalsaDex
 			if (this.Dostawca_2.isDirty_Konto_anal_)
 			{
 				object value = this.Dostawca_2.Konto_anal_;
-				dataEngine.AddKnown("Dostawca2", (object)value);
+				dataEngine.AddKnown("Dostawca2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -750,7 +750,7 @@ namespace RalsaDex
 			if (this.SyRodzWNP_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRodzWNP_Od_1.SySlownik);
-				dataEngine.AddKnown("SyRodzWNPOd1", (object)value);
+				dataEngine.AddKnown("SyRodzWNPOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -764,7 +764,7 @@ namespace RalsaDex
 			if (this.SyRodzWNP_Od_1_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRodzWNP_Od_1_1.SySlownik);
-				dataEngine.AddKnown("SyRodzWNPOd1_1", (object)value);
+				dataEngine.AddKnown("SyRodzWNPOd1_1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -776,7 +776,7 @@ namespace RalsaDex
 			if (this.SyRodzWNP_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyRodzWNP_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyRodzWNPMod", (object)value);
+				dataEngine.AddKnown("SyRodzWNPMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -788,7 +788,7 @@ namespace RalsaDex
 			if (this.SyRodzWNP_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyRodzWNP_2.SySlownik);
-				dataEngine.AddKnown("SyRodzWNP2", (object)value);
+				dataEngine.AddKnown("SyRodzWNP2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -800,7 +800,7 @@ namespace RalsaDex
 			if (this.WPNetto.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.WPNetto.Tak_Nie_P);
-				dataEngine.AddKnown("WPNetto", (object)value);
+				dataEngine.AddKnown("WPNetto", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -814,7 +814,7 @@ namespace RalsaDex
 			if (this.isDirty_WPWsp)
 			{
 				object value = this.WPWsp;
-				dataEngine.AddKnown("WPWsp", (object)value);
+				dataEngine.AddKnown("WPWsp", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -826,7 +826,7 @@ namespace RalsaDex
 			if (this.UmZero.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.UmZero.Tak_Nie_P);
-				dataEngine.AddKnown("UmZero", (object)value);
+				dataEngine.AddKnown("UmZero", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -838,7 +838,7 @@ namespace RalsaDex
 			if (this.isDirty_LiczUmAm1)
 			{
 				object value = Storage.StringToDbString(this.LiczUmAm1);
-				dataEngine.AddKnown("LiczUmAm1", (object)value);
+				dataEngine.AddKnown("LiczUmAm1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -850,7 +850,7 @@ namespace RalsaDex
 			if (this.LiczUmAm_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.LiczUmAm_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("LiczUmAmMod", (object)value);
+				dataEngine.AddKnown("LiczUmAmMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -862,7 +862,7 @@ namespace RalsaDex
 			if (this.isDirty_LiczUmAm2)
 			{
 				object value = Storage.StringToDbString(this.LiczUmAm2);
-				dataEngine.AddKnown("LiczUmAm2", (object)value);
+				dataEngine.AddKnown("LiczUmAm2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -874,7 +874,7 @@ namespace RalsaDex
 			if (this.isDirty_RachBilPod_1)
 			{
 				object value = Storage.StringToDbString(this.RachBilPod_1);
-				dataEngine.AddKnown("RachBilPod1", (object)value);
+				dataEngine.AddKnown("RachBilPod1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -886,7 +886,7 @@ namespace RalsaDex
 			if (this.RachBilPod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.RachBilPod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("RachBilPodMod", (object)value);
+				dataEngine.AddKnown("RachBilPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -898,7 +898,7 @@ namespace RalsaDex
 			if (this.isDirty_RachBilPod_2)
 			{
 				object value = Storage.StringToDbString(this.RachBilPod_2);
-				dataEngine.AddKnown("RachBilPod2", (object)value);
+				dataEngine.AddKnown("RachBilPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -910,7 +910,7 @@ namespace RalsaDex
 			if (this.isDirty_MetodaBil_1)
 			{
 				object value = Storage.StringToDbString(this.MetodaBil_1);
-				dataEngine.AddKnown("MetodaBil1", (object)value);
+				dataEngine.AddKnown("MetodaBil1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -922,7 +922,7 @@ namespace RalsaDex
 			if (this.MetodaBil_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.MetodaBil_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("MetodaBilMod", (object)value);
+				dataEngine.AddKnown("MetodaBilMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -934,7 +934,7 @@ namespace RalsaDex
 			if (this.isDirty_MetodaBil_2)
 			{
 				object value = Storage.StringToDbString(this.MetodaBil_2);
-				dataEngine.AddKnown("MetodaBil2", (object)value);
+				dataEngine.AddKnown("MetodaBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -946,7 +946,7 @@ namespace RalsaDex
 			if (this.isDirty_MetodaPod_1)
 			{
 				object value = Storage.StringToDbString(this.MetodaPod_1);
-				dataEngine.AddKnown("MetodaPod1", (object)value);
+				dataEngine.AddKnown("MetodaPod1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -958,7 +958,7 @@ namespace RalsaDex
 			if (this.MetodaPod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.MetodaPod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("MetodaPodMod", (object)value);
+				dataEngine.AddKnown("MetodaPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -970,7 +970,7 @@ namespace RalsaDex
 			if (this.isDirty_MetodaPod_2)
 			{
 				object value = Storage.StringToDbString(this.MetodaPod_2);
-				dataEngine.AddKnown("MetodaPod2", (object)value);
+				dataEngine.AddKnown("MetodaPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -982,7 +982,7 @@ namespace RalsaDex
 			if (this.isDirty_StopaUstBil_1)
 			{
 				object value = Storage.StringToDbString(this.StopaUstBil_1);
-				dataEngine.AddKnown("StopaUstBil1", (object)value);
+				dataEngine.AddKnown("StopaUstBil1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -994,7 +994,7 @@ namespace RalsaDex
 			if (this.StopaUstBil_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.StopaUstBil_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("StopaUstBilMod", (object)value);
+				dataEngine.AddKnown("StopaUstBilMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1006,7 +1006,7 @@ namespace RalsaDex
 			if (this.isDirty_StopaUstBil_2)
 			{
 				object value = Storage.StringToDbString(this.StopaUstBil_2);
-				dataEngine.AddKnown("StopaUstBil2", (object)value);
+				dataEngine.AddKnown("StopaUstBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1018,7 +1018,7 @@ namespace RalsaDex
 			if (this.isDirty_StopaUstPod_1)
 			{
 				object value = Storage.StringToDbString(this.StopaUstPod_1);
-				dataEngine.AddKnown("StopaUstPod1", (object)value);
+				dataEngine.AddKnown("StopaUstPod1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1030,7 +1030,7 @@ namespace RalsaDex
 			if (this.StopaUstPod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.StopaUstPod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("StopaUstPodMod", (object)value);
+				dataEngine.AddKnown("StopaUstPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1042,7 +1042,7 @@ namespace RalsaDex
 			if (this.isDirty_StopaUstPod_2)
 			{
 				object value = Storage.StringToDbString(this.StopaUstPod_2);
-				dataEngine.AddKnown("StopaUstPod2", (object)value);
+				dataEngine.AddKnown("StopaUstPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1057,7 +1057,7 @@ namespace RalsaDex
 			if (this.StopaBil_Od_1.isDirty_S_Procent)
 			{
 				object value = this.StopaBil_Od_1.S_Procent;
-				dataEngine.AddKnown("StopaBilOd1", (object)value);
+				dataEngine.AddKnown("StopaBilOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1069,7 +1069,7 @@ namespace RalsaDex
 			if (this.StopaBil_Do_1.isDirty_S_Procent)
 			{
 				object value = this.StopaBil_Do_1.S_Procent;
-				dataEngine.AddKnown("StopaBilDo1", (object)value);
+				dataEngine.AddKnown("StopaBilDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1081,7 +1081,7 @@ namespace RalsaDex
 			if (this.StopaBil_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.StopaBil_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("StopaBilMod", (object)value);
+				dataEngine.AddKnown("StopaBilMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1093,7 +1093,7 @@ namespace RalsaDex
 			if (this.StopaBil_2.isDirty_S_Procent)
 			{
 				object value = this.StopaBil_2.S_Procent;
-				dataEngine.AddKnown("StopaBil2", (object)value);
+				dataEngine.AddKnown("StopaBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1105,7 +1105,7 @@ namespace RalsaDex
 			if (this.StopaPod_Od_1.isDirty_S_Procent)
 			{
 				object value = this.StopaPod_Od_1.S_Procent;
-				dataEngine.AddKnown("StopaPodOd1", (object)value);
+				dataEngine.AddKnown("StopaPodOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1117,7 +1117,7 @@ namespace RalsaDex
 			if (this.StopaPod_Do_1.isDirty_S_Procent)
 			{
 				object value = this.StopaPod_Do_1.S_Procent;
-				dataEngine.AddKnown("StopaPodDo1", (object)value);
+				dataEngine.AddKnown("StopaPodDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1129,7 +1129,7 @@ namespace RalsaDex
 			if (this.StopaPod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.StopaPod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("StopaPodMod", (object)value);
+				dataEngine.AddKnown("StopaPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1141,7 +1141,7 @@ namespace RalsaDex
 			if (this.StopaPod_2.isDirty_S_Procent)
 			{
 				object value = this.StopaPod_2.S_Procent;
-				dataEngine.AddKnown("StopaPod2", (object)value);
+				dataEngine.AddKnown("StopaPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1153,7 +1153,7 @@ namespace RalsaDex
 			if (this.IloMiesBilWNP_Od_1.isDirty_S_Procent)
 			{
 				object value = this.IloMiesBilWNP_Od_1.S_Procent;
-				dataEngine.AddKnown("IloMiesBilWNPOd1", (object)value);
+				dataEngine.AddKnown("IloMiesBilWNPOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1165,7 +1165,7 @@ namespace RalsaDex
 			if (this.IloMiesBilWNP_Do_1.isDirty_S_Procent)
 			{
 				object value = this.IloMiesBilWNP_Do_1.S_Procent;
-				dataEngine.AddKnown("IloMiesBilWNPDo1", (object)value);
+				dataEngine.AddKnown("IloMiesBilWNPDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1177,7 +1177,7 @@ namespace RalsaDex
 			if (this.IloMiesBilMod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.IloMiesBilMod.Tak_Nie_P);
-				dataEngine.AddKnown("IloMiesBilMod", (object)value);
+				dataEngine.AddKnown("IloMiesBilMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1189,7 +1189,7 @@ namespace RalsaDex
 			if (this.IloMiesBilWNP_2.isDirty_S_Procent)
 			{
 				object value = this.IloMiesBilWNP_2.S_Procent;
-				dataEngine.AddKnown("IloMiesBilWNP2", (object)value);
+				dataEngine.AddKnown("IloMiesBilWNP2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1201,7 +1201,7 @@ namespace RalsaDex
 			if (this.IloMiesPodWNP_Od_1.isDirty_S_Procent)
 			{
 				object value = this.IloMiesPodWNP_Od_1.S_Procent;
-				dataEngine.AddKnown("IloMiesPodWNPOd1", (object)value);
+				dataEngine.AddKnown("IloMiesPodWNPOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1213,7 +1213,7 @@ namespace RalsaDex
 			if (this.IloMiesPodWNP_Do_1.isDirty_S_Procent)
 			{
 				object value = this.IloMiesPodWNP_Do_1.S_Procent;
-				dataEngine.AddKnown("IloMiesPodWNPDo1", (object)value);
+				dataEngine.AddKnown("IloMiesPodWNPDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1225,7 +1225,7 @@ namespace RalsaDex
 			if (this.IloMiesPodMod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.IloMiesPodMod.Tak_Nie_P);
-				dataEngine.AddKnown("IloMiesPodMod", (object)value);
+				dataEngine.AddKnown("IloMiesPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1237,7 +1237,7 @@ namespace RalsaDex
 			if (this.IloMiesPodWNP_2.isDirty_S_Procent)
 			{
 				object value = this.IloMiesPodWNP_2.S_Procent;
-				dataEngine.AddKnown("IloMiesPodWNP2", (object)value);
+				dataEngine.AddKnown("IloMiesPodWNP2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1249,7 +1249,7 @@ namespace RalsaDex
 			if (this.WspPodwBil_Od_1.isDirty_S_Procent)
 			{
 				object value = this.WspPodwBil_Od_1.S_Procent;
-				dataEngine.AddKnown("WspPodwBilOd1", (object)value);
+				dataEngine.AddKnown("WspPodwBilOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1261,7 +1261,7 @@ namespace RalsaDex
 			if (this.WspPodwBil_Do_1.isDirty_S_Procent)
 			{
 				object value = this.WspPodwBil_Do_1.S_Procent;
-				dataEngine.AddKnown("WspPodwBilDo1", (object)value);
+				dataEngine.AddKnown("WspPodwBilDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1273,7 +1273,7 @@ namespace RalsaDex
 			if (this.WspPodwBil_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.WspPodwBil_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("WspPodwBilMod", (object)value);
+				dataEngine.AddKnown("WspPodwBilMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1285,7 +1285,7 @@ namespace RalsaDex
 			if (this.WspPodwBil_2.isDirty_S_Procent)
 			{
 				object value = this.WspPodwBil_2.S_Procent;
-				dataEngine.AddKnown("WspPodwBil2", (object)value);
+				dataEngine.AddKnown("WspPodwBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1297,7 +1297,7 @@ namespace RalsaDex
 			if (this.WspPodwPod_Od_1.isDirty_S_Procent)
 			{
 				object value = this.WspPodwPod_Od_1.S_Procent;
-				dataEngine.AddKnown("WspPodwPodOd1", (object)value);
+				dataEngine.AddKnown("WspPodwPodOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1309,7 +1309,7 @@ namespace RalsaDex
 			if (this.WspPodwPod_Do_1.isDirty_S_Procent)
 			{
 				object value = this.WspPodwPod_Do_1.S_Procent;
-				dataEngine.AddKnown("WspPodwPodDo1", (object)value);
+				dataEngine.AddKnown("WspPodwPodDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1321,7 +1321,7 @@ namespace RalsaDex
 			if (this.WspPodwPod_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.WspPodwPod_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("WspPodwPodMod", (object)value);
+				dataEngine.AddKnown("WspPodwPodMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1333,7 +1333,7 @@ namespace RalsaDex
 			if (this.WspPodwPod_2.isDirty_S_Procent)
 			{
 				object value = this.WspPodwPod_2.S_Procent;
-				dataEngine.AddKnown("WspPodwPod2", (object)value);
+				dataEngine.AddKnown("WspPodwPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1345,7 +1345,7 @@ namespace RalsaDex
 			if (this.WspSkupNkup_Od_1.isDirty_S_Procent)
 			{
 				object value = this.WspSkupNkup_Od_1.S_Procent;
-				dataEngine.AddKnown("WspSkupNkupOd1", (object)value);
+				dataEngine.AddKnown("WspSkupNkupOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1357,7 +1357,7 @@ namespace RalsaDex
 			if (this.WspSkupNkup_Do_1.isDirty_S_Procent)
 			{
 				object value = this.WspSkupNkup_Do_1.S_Procent;
-				dataEngine.AddKnown("WspSkupNkupDo1", (object)value);
+				dataEngine.AddKnown("WspSkupNkupDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1369,7 +1369,7 @@ namespace RalsaDex
 			if (this.WspSkupNkup_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.WspSkupNkup_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("WspSkupNkupMod", (object)value);
+				dataEngine.AddKnown("WspSkupNkupMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1381,7 +1381,7 @@ namespace RalsaDex
 			if (this.WspSkupNkup_2.isDirty_S_Procent)
 			{
 				object value = this.WspSkupNkup_2.S_Procent;
-				dataEngine.AddKnown("WspSkupNkup2", (object)value);
+				dataEngine.AddKnown("WspSkupNkup2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1395,7 +1395,7 @@ namespace RalsaDex
 			if (this.OdpisBMCBil_2.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.OdpisBMCBil_2.Tak_Nie_P);
-				dataEngine.AddKnown("OdpisBMCBil2", (object)value);
+				dataEngine.AddKnown("OdpisBMCBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1407,7 +1407,7 @@ namespace RalsaDex
 			if (this.OdpisBMCPod_2.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.OdpisBMCPod_2.Tak_Nie_P);
-				dataEngine.AddKnown("OdpisBMCPod2", (object)value);
+				dataEngine.AddKnown("OdpisBMCPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1419,7 +1419,7 @@ namespace RalsaDex
 			if (this.BlokadaBil_2.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.BlokadaBil_2.Tak_Nie_P);
-				dataEngine.AddKnown("BlokadaBil2", (object)value);
+				dataEngine.AddKnown("BlokadaBil2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1431,7 +1431,7 @@ namespace RalsaDex
 			if (this.BlokadaPod_2.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.BlokadaPod_2.Tak_Nie_P);
-				dataEngine.AddKnown("BlokadaPod2", (object)value);
+				dataEngine.AddKnown("BlokadaPod2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1443,7 +1443,7 @@ namespace RalsaDex
 			if (this.isDirty_Sezon_1)
 			{
 				object value = Storage.StringToDbString(this.Sezon_1);
-				dataEngine.AddKnown("Sezon1", (object)value);
+				dataEngine.AddKnown("Sezon1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1455,7 +1455,7 @@ namespace RalsaDex
 			if (this.Sezon_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.Sezon_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SezonMod", (object)value);
+				dataEngine.AddKnown("SezonMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1467,7 +1467,7 @@ namespace RalsaDex
 			if (this.isDirty_Sezon_2)
 			{
 				object value = Storage.StringToDbString(this.Sezon_2);
-				dataEngine.AddKnown("Sezon2", (object)value);
+				dataEngine.AddKnown("Sezon2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1479,7 +1479,7 @@ namespace RalsaDex
 			if (this.SyDotac_Od_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyDotac_Od_1.SySlownik);
-				dataEngine.AddKnown("SyDotacOd1", (object)value);
+				dataEngine.AddKnown("SyDotacOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1491,7 +1491,7 @@ namespace RalsaDex
 			if (this.SyDotac_Do_1.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyDotac_Do_1.SySlownik);
-				dataEngine.AddKnown("SyDotacDo1", (object)value);
+				dataEngine.AddKnown("SyDotacDo1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1503,7 +1503,7 @@ namespace RalsaDex
 			if (this.SyDotac_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.SyDotac_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("SyDotacMod", (object)value);
+				dataEngine.AddKnown("SyDotacMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1515,7 +1515,7 @@ namespace RalsaDex
 			if (this.SyDotac_2.isDirty_SySlownik)
 			{
 				object value = Storage.StringToDbString(this.SyDotac_2.SySlownik);
-				dataEngine.AddKnown("SyDotac2", (object)value);
+				dataEngine.AddKnown("SyDotac2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1528,7 +1528,7 @@ namespace RalsaDex
 			if (this.IloCzSkl_1.isDirty_NrCzSkl)
 			{
 				object value = this.IloCzSkl_1.NrCzSkl;
-				dataEngine.AddKnown("IloCzSkl1", (object)value);
+				dataEngine.AddKnown("IloCzSkl1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1540,7 +1540,7 @@ namespace RalsaDex
 			if (this.IloCzSkl_2.isDirty_NrCzSkl)
 			{
 				object value = this.IloCzSkl_2.NrCzSkl;
-				dataEngine.AddKnown("IloCzSkl2", (object)value);
+				dataEngine.AddKnown("IloCzSkl2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1552,7 +1552,7 @@ namespace RalsaDex
 			if (this.isDirty_RokMiesProd_Od_1)
 			{
 				object value = Storage.StringToDbString(this.RokMiesProd_Od_1);
-				dataEngine.AddKnown("RokMiesProdOd1", (object)value);
+				dataEngine.AddKnown("RokMiesProdOd1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1566,7 +1566,7 @@ namespace RalsaDex
 			if (this.isDirty_RokMiesProd_Do_2)
 			{
 				object value = Storage.StringToDbString(this.RokMiesProd_Do_2);
-				dataEngine.AddKnown("RokMiesProdDo2", (object)value);
+				dataEngine.AddKnown("RokMiesProdDo2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1578,7 +1578,7 @@ namespace RalsaDex
 			if (this.RokMiesProd_Mod.isDirty_Tak_Nie_P)
 			{
 				object value = Storage.BooleanToDbBit(this.RokMiesProd_Mod.Tak_Nie_P);
-				dataEngine.AddKnown("RokMiesProdMod", (object)value);
+				dataEngine.AddKnown("RokMiesProdMod", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1590,7 +1590,7 @@ namespace RalsaDex
 			if (this.isDirty_RokMiesProd_2)
 			{
 				object value = Storage.StringToDbString(this.RokMiesProd_2);
-				dataEngine.AddKnown("RokMiesProd2", (object)value);
+				dataEngine.AddKnown("RokMiesProd2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1604,7 +1604,7 @@ namespace RalsaDex
 			if (this.Rok_Dot_1.isDirty_Rok)
 			{
 				object value = this.Rok_Dot_1.Rok;
-				dataEngine.AddKnown("RokDot1", (object)value);
+				dataEngine.AddKnown("RokDot1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1616,7 +1616,7 @@ namespace RalsaDex
 			if (this.MiesDot_1.isDirty_Miesiac)
 			{
 				object value = this.MiesDot_1.Miesiac;
-				dataEngine.AddKnown("MiesDot1", (object)value);
+				dataEngine.AddKnown("MiesDot1", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1628,7 +1628,7 @@ namespace RalsaDex
 			if (this.Rok_Dot_2.isDirty_Rok)
 			{
 				object value = this.Rok_Dot_2.Rok;
-				dataEngine.AddKnown("RokDot2", (object)value);
+				dataEngine.AddKnown("RokDot2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1640,7 +1640,7 @@ namespace RalsaDex
 			if (this.MiesDot_2.isDirty_Miesiac)
 			{
 				object value = this.MiesDot_2.Miesiac;
-				dataEngine.AddKnown("MiesDot2", (object)value);
+				dataEngine.AddKnown("MiesDot2", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1653,7 +1653,7 @@ namespace RalsaDex
 			if (this.isDirty_IloDok)
 			{
 				object value = this.IloDok;
-				dataEngine.AddKnown("IloDok", (object)value);
+				dataEngine.AddKnown("IloDok", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1666,7 +1666,7 @@ namespace RalsaDex
 			if (this.WEdycji.isDirty_Operator)
 			{
 				object value = Storage.StringToDbString(this.WEdycji.Operator);
-				dataEngine.AddKnown("WEdycji", (object)value);
+				dataEngine.AddKnown("WEdycji", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1681,7 +1681,7 @@ namespace RalsaDex
 			if (this.WBrutto_od.isDirty_S_Kwota)
 			{
 				object value = this.WBrutto_od.S_Kwota;
-				dataEngine.AddKnown("WBruttood", (object)value);
+				dataEngine.AddKnown("WBruttood", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 
@@ -1694,7 +1694,7 @@ namespace RalsaDex
 			if (this.WBrutto_do.isDirty_S_Kwota)
 			{
 				object value = this.WBrutto_do.S_Kwota;
-				dataEngine.AddKnown("WBruttodo", (object)value);
+				dataEngine.AddKnown("WBruttodo", value);
 				if (sb.Length > 0)
 					sb.Append(", ");
 

@@ -798,7 +798,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareRok((decimal)Storage.NumberToDecimal(val));
+            return PrepareRok(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareMies(decimal val)
@@ -809,7 +809,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareMies((decimal)Storage.NumberToDecimal(val));
+            return PrepareMies(Storage.NumberToDecimal(val));
         }
         
         /// <summary>
@@ -860,7 +860,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareSyZak((decimal)Storage.NumberToDecimal(val));
+            return PrepareSyZak(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareSyStan(decimal val)
@@ -871,7 +871,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareSyStan((decimal)Storage.NumberToDecimal(val));
+            return PrepareSyStan(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareSySlow(string val)
@@ -908,7 +908,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareAmBil((decimal)Storage.NumberToDecimal(val));
+            return PrepareAmBil(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareAmPod(decimal val)
@@ -919,7 +919,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareAmPod((decimal)Storage.NumberToDecimal(val));
+            return PrepareAmPod(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareAmNKUP(decimal val)
@@ -930,7 +930,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareAmNKUP((decimal)Storage.NumberToDecimal(val));
+            return PrepareAmNKUP(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareSumKontr(decimal val)
@@ -941,7 +941,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareSumKontr((decimal)Storage.NumberToDecimal(val));
+            return PrepareSumKontr(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareFKAmBil(decimal val)
@@ -952,7 +952,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareFKAmBil((decimal)Storage.NumberToDecimal(val));
+            return PrepareFKAmBil(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareFKAmPod(decimal val)
@@ -963,7 +963,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareFKAmPod((decimal)Storage.NumberToDecimal(val));
+            return PrepareFKAmPod(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareFKAmNKUP(decimal val)
@@ -974,7 +974,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareFKAmNKUP((decimal)Storage.NumberToDecimal(val));
+            return PrepareFKAmNKUP(Storage.NumberToDecimal(val));
         }
         
         public virtual object PreparePOMFKAmBil(decimal val)
@@ -985,7 +985,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PreparePOMFKAmBil((decimal)Storage.NumberToDecimal(val));
+            return PreparePOMFKAmBil(Storage.NumberToDecimal(val));
         }
         
         public virtual object PreparePOMFKAmPod(decimal val)
@@ -996,7 +996,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PreparePOMFKAmPod((decimal)Storage.NumberToDecimal(val));
+            return PreparePOMFKAmPod(Storage.NumberToDecimal(val));
         }
         
         public virtual object PreparePOMFKAmNKUP(decimal val)
@@ -1007,7 +1007,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PreparePOMFKAmNKUP((decimal)Storage.NumberToDecimal(val));
+            return PreparePOMFKAmNKUP(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareSTAN(string val)
@@ -1161,7 +1161,7 @@ namespace RalsaDex
         {
             if (val == null)
                 return null;
-            return PrepareLiczFK((decimal)Storage.NumberToDecimal(val));
+            return PrepareLiczFK(Storage.NumberToDecimal(val));
         }
         
         public virtual object PrepareNrDowFK(string val)

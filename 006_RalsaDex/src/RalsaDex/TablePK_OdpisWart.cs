@@ -1476,13 +1476,13 @@ namespace RalsaDex
 			);
 			q.AddKnown("Rok",(object)Rok.Rok);
 			q.AddKnown("Mies",(object)Mies.Miesiac);
-			q.AddKnown("Przedmiot",(object)Storage.StringToDbString(Przedmiot));
-			q.AddKnown("StrKonta",(object)Storage.StringToDbString(StrKonta.Strona_Ksiegowa));
-			q.AddKnown("DodKlucz",(object)Storage.StringToDbString(DodKlucz));
+			q.AddKnown("Przedmiot",Storage.StringToDbString(Przedmiot));
+			q.AddKnown("StrKonta",Storage.StringToDbString(StrKonta.Strona_Ksiegowa));
+			q.AddKnown("DodKlucz",Storage.StringToDbString(DodKlucz));
 			q.AddKnown("SyZak",(object)SyZak.SY_zakladu_Z);
 			q.AddKnown("SyStan",(object)SyStan.Konto_anal_);
-			q.AddKnown("SySlow",(object)Storage.StringToDbString(SySlow.SySlownik));
-			q.AddKnown("NrInw",(object)Storage.StringToDbString(NrInw.S_Indeks));
+			q.AddKnown("SySlow",Storage.StringToDbString(SySlow.SySlownik));
+			q.AddKnown("NrInw",Storage.StringToDbString(NrInw.S_Indeks));
 			q.AddKnown("AmBil",(object)AmBil.S_Kwota);
 			q.AddKnown("AmPod",(object)AmPod.S_Kwota);
 			q.AddKnown("AmNKUP",(object)AmNKUP.S_Kwota);
@@ -1493,22 +1493,22 @@ namespace RalsaDex
 			q.AddKnown("POMFKAmBil",(object)POMFKAmBil.S_Kwota);
 			q.AddKnown("POMFKAmPod",(object)POMFKAmPod.S_Kwota);
 			q.AddKnown("POMFKAmNKUP",(object)POMFKAmNKUP.S_Kwota);
-			q.AddKnown("STAN",(object)Storage.StringToDbString(STAN));
-			q.AddKnown("AmBilMa",(object)Storage.StringToDbString(AmBilMa));
-			q.AddKnown("AmPodWn",(object)Storage.StringToDbString(AmPodWn));
-			q.AddKnown("AmNKUPWn",(object)Storage.StringToDbString(AmNKUPWn));
-			q.AddKnown("GrZdAmBilMa",(object)Storage.StringToDbString(GrZdAmBilMa.Symb_GRZ));
-			q.AddKnown("SyZdAmBilMa",(object)Storage.StringToDbString(SyZdAmBilMa.SYMB_Zdarzenia));
-			q.AddKnown("GrZdAmPodWn",(object)Storage.StringToDbString(GrZdAmPodWn.Symb_GRZ));
-			q.AddKnown("SyZdAmPodWn",(object)Storage.StringToDbString(SyZdAmPodWn.SYMB_Zdarzenia));
-			q.AddKnown("GrZdAmNKUPWn",(object)Storage.StringToDbString(GrZdAmNKUPWn.Symb_GRZ));
-			q.AddKnown("SyZdAmNKUPWn",(object)Storage.StringToDbString(SyZdAmNKUPWn.SYMB_Zdarzenia));
-			q.AddKnown("RDAnalBil",(object)Storage.StringToDbString(RDAnalBil.RD_analityk_P));
-			q.AddKnown("RDAnalPod",(object)Storage.StringToDbString(RDAnalPod.RD_analityk_P));
-			q.AddKnown("RDAnalNKUP",(object)Storage.StringToDbString(RDAnalNKUP.RD_analityk_P));
+			q.AddKnown("STAN",Storage.StringToDbString(STAN));
+			q.AddKnown("AmBilMa",Storage.StringToDbString(AmBilMa));
+			q.AddKnown("AmPodWn",Storage.StringToDbString(AmPodWn));
+			q.AddKnown("AmNKUPWn",Storage.StringToDbString(AmNKUPWn));
+			q.AddKnown("GrZdAmBilMa",Storage.StringToDbString(GrZdAmBilMa.Symb_GRZ));
+			q.AddKnown("SyZdAmBilMa",Storage.StringToDbString(SyZdAmBilMa.SYMB_Zdarzenia));
+			q.AddKnown("GrZdAmPodWn",Storage.StringToDbString(GrZdAmPodWn.Symb_GRZ));
+			q.AddKnown("SyZdAmPodWn",Storage.StringToDbString(SyZdAmPodWn.SYMB_Zdarzenia));
+			q.AddKnown("GrZdAmNKUPWn",Storage.StringToDbString(GrZdAmNKUPWn.Symb_GRZ));
+			q.AddKnown("SyZdAmNKUPWn",Storage.StringToDbString(SyZdAmNKUPWn.SYMB_Zdarzenia));
+			q.AddKnown("RDAnalBil",Storage.StringToDbString(RDAnalBil.RD_analityk_P));
+			q.AddKnown("RDAnalPod",Storage.StringToDbString(RDAnalPod.RD_analityk_P));
+			q.AddKnown("RDAnalNKUP",Storage.StringToDbString(RDAnalNKUP.RD_analityk_P));
 			q.AddKnown("LiczFK",(object)LiczFK);
-			q.AddKnown("NrDowFK",(object)Storage.StringToDbString(NrDowFK.Nr_dokumentu_1));
-			q.AddKnown("Koment",(object)Storage.StringToDbString(Koment.Komentarz));
+			q.AddKnown("NrDowFK",Storage.StringToDbString(NrDowFK.Nr_dokumentu_1));
+			q.AddKnown("Koment",Storage.StringToDbString(Koment.Komentarz));
 			// The statement runs here. The key is recorded only after this call returns, so a
 			// failing insert leaves the object without identity and the next Write tries to insert
 			// again.
@@ -1576,9 +1576,9 @@ namespace RalsaDex
 			{
 				q.AddKnown("KeyRok",(object)identityRok.Value);
 				q.AddKnown("KeyMies",(object)identityMies.Value);
-				q.AddKnown("KeyPrzedmiot",(object)Storage.StringToDbString(identityPrzedmiot));
-				q.AddKnown("KeyStrKonta",(object)Storage.StringToDbString(identityStrKonta));
-				q.AddKnown("KeyDodKlucz",(object)Storage.StringToDbString(identityDodKlucz));
+				q.AddKnown("KeyPrzedmiot",Storage.StringToDbString(identityPrzedmiot));
+				q.AddKnown("KeyStrKonta",Storage.StringToDbString(identityStrKonta));
+				q.AddKnown("KeyDodKlucz",Storage.StringToDbString(identityDodKlucz));
 				// Table and column names are concatenated, but all values go through parameters.
 				// The table name comes from SQLSafeSourceName.
 				q.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + retval + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
@@ -1597,9 +1597,9 @@ namespace RalsaDex
 			DataEngine q = new DataEngine(databaseName);
 			q.AddKnown("KeyRok",(object)identityRok.Value);
 			q.AddKnown("KeyMies",(object)identityMies.Value);
-			q.AddKnown("KeyPrzedmiot",(object)Storage.StringToDbString(identityPrzedmiot));
-			q.AddKnown("KeyStrKonta",(object)Storage.StringToDbString(identityStrKonta));
-			q.AddKnown("KeyDodKlucz",(object)Storage.StringToDbString(identityDodKlucz));
+			q.AddKnown("KeyPrzedmiot",Storage.StringToDbString(identityPrzedmiot));
+			q.AddKnown("KeyStrKonta",Storage.StringToDbString(identityStrKonta));
+			q.AddKnown("KeyDodKlucz",Storage.StringToDbString(identityDodKlucz));
 			q.SetSQL("DELETE FROM " + SQLSafeSourceName + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND Przedmiot=@KeyPrzedmiot AND StrKonta=@KeyStrKonta AND DodKlucz=@KeyDodKlucz");
 			q.Execute();
 		}

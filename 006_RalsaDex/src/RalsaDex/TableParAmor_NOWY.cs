@@ -2769,7 +2769,7 @@ namespace RalsaDex
             }
             if (NumNrInw.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(NumNrInw.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(NumNrInw.Tak_Nie_P);
                 update.AddKnown("NumNrInw", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("NumNrInw=@NumNrInw");
@@ -2777,7 +2777,7 @@ namespace RalsaDex
             }
             if (this.isDirty_WzorNrInw)
             {
-                var val = (object) Storage.StringToDbString(WzorNrInw);
+                var val = Storage.StringToDbString(WzorNrInw);
                 update.AddKnown("WzorNrInw", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("WzorNrInw=@WzorNrInw");
@@ -2785,7 +2785,7 @@ namespace RalsaDex
             }
             if (KRSTwNrInw.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(KRSTwNrInw.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(KRSTwNrInw.Tak_Nie_P);
                 update.AddKnown("KRSTwNrInw", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("KRSTwNrInw=@KRSTwNrInw");
@@ -2793,7 +2793,7 @@ namespace RalsaDex
             }
             if (NrInwUniq.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(NrInwUniq.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(NrInwUniq.Tak_Nie_P);
                 update.AddKnown("NrInwUniq", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("NrInwUniq=@NrInwUniq");
@@ -2801,7 +2801,7 @@ namespace RalsaDex
             }
             if (LiczAM.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(LiczAM.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(LiczAM.Tak_Nie_P);
                 update.AddKnown("LiczAM", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("LiczAM=@LiczAM");
@@ -2809,7 +2809,7 @@ namespace RalsaDex
             }
             if (RachBilPod.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(RachBilPod.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(RachBilPod.Tak_Nie_P);
                 update.AddKnown("RachBilPod", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("RachBilPod=@RachBilPod");
@@ -2817,7 +2817,7 @@ namespace RalsaDex
             }
             if (WNP.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(WNP.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(WNP.Tak_Nie_P);
                 update.AddKnown("WNP", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("WNP=@WNP");
@@ -2825,7 +2825,7 @@ namespace RalsaDex
             }
             if (Sezon.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(Sezon.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(Sezon.Tak_Nie_P);
                 update.AddKnown("Sezon", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("Sezon=@Sezon");
@@ -2833,7 +2833,7 @@ namespace RalsaDex
             }
             if (MetodaDeg.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(MetodaDeg.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(MetodaDeg.Tak_Nie_P);
                 update.AddKnown("MetodaDeg", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("MetodaDeg=@MetodaDeg");
@@ -2841,7 +2841,7 @@ namespace RalsaDex
             }
             if (MetodaInd.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(MetodaInd.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(MetodaInd.Tak_Nie_P);
                 update.AddKnown("MetodaInd", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("MetodaInd=@MetodaInd");
@@ -2849,7 +2849,7 @@ namespace RalsaDex
             }
             if (KontrahFK.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(KontrahFK.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(KontrahFK.Tak_Nie_P);
                 update.AddKnown("KontrahFK", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("KontrahFK=@KontrahFK");
@@ -2857,7 +2857,7 @@ namespace RalsaDex
             }
             if (RDAKTH.isDirty_RD_analityk_P)
             {
-                var val = (object) Storage.StringToDbString(RDAKTH.RD_analityk_P);
+                var val = Storage.StringToDbString(RDAKTH.RD_analityk_P);
                 update.AddKnown("RDAKTH", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("RDAKTH=@RDAKTH");
@@ -2865,7 +2865,7 @@ namespace RalsaDex
             }
             if (ROAKTH.isDirty_RD_analityk_P)
             {
-                var val = (object) Storage.StringToDbString(ROAKTH.RD_analityk_P);
+                var val = Storage.StringToDbString(ROAKTH.RD_analityk_P);
                 update.AddKnown("ROAKTH", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("ROAKTH=@ROAKTH");
@@ -2873,7 +2873,7 @@ namespace RalsaDex
             }
             if (RPAKTH.isDirty_RD_analityk_P)
             {
-                var val = (object) Storage.StringToDbString(RPAKTH.RD_analityk_P);
+                var val = Storage.StringToDbString(RPAKTH.RD_analityk_P);
                 update.AddKnown("RPAKTH", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("RPAKTH=@RPAKTH");
@@ -2889,7 +2889,7 @@ namespace RalsaDex
             }
             if (WprowBO.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(WprowBO.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(WprowBO.Tak_Nie_P);
                 update.AddKnown("WprowBO", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("WprowBO=@WprowBO");
@@ -2905,7 +2905,7 @@ namespace RalsaDex
             }
             if (DzPrzec.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(DzPrzec.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(DzPrzec.Tak_Nie_P);
                 update.AddKnown("DzPrzec", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("DzPrzec=@DzPrzec");
@@ -2977,7 +2977,7 @@ namespace RalsaDex
             }
             if (AutodoFK.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(AutodoFK.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(AutodoFK.Tak_Nie_P);
                 update.AddKnown("AutodoFK", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("AutodoFK=@AutodoFK");
@@ -2985,7 +2985,7 @@ namespace RalsaDex
             }
             if (AutoPrzerz.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(AutoPrzerz.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(AutoPrzerz.Tak_Nie_P);
                 update.AddKnown("AutoPrzerz", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("AutoPrzerz=@AutoPrzerz");
@@ -3009,7 +3009,7 @@ namespace RalsaDex
             }
             if (Nazwa.isDirty_Tytul)
             {
-                var val = (object) Storage.StringToDbString(Nazwa.Tytul);
+                var val = Storage.StringToDbString(Nazwa.Tytul);
                 update.AddKnown("Nazwa", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("Nazwa=@Nazwa");
@@ -3017,7 +3017,7 @@ namespace RalsaDex
             }
             if (this.isDirty_DomSez)
             {
-                var val = (object) Storage.StringToDbString(DomSez);
+                var val = Storage.StringToDbString(DomSez);
                 update.AddKnown("DomSez", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("DomSez=@DomSez");
@@ -3025,7 +3025,7 @@ namespace RalsaDex
             }
             if (MaxNrInw.isDirty_S_Indeks)
             {
-                var val = (object) Storage.StringToDbString(MaxNrInw.S_Indeks);
+                var val = Storage.StringToDbString(MaxNrInw.S_Indeks);
                 update.AddKnown("MaxNrInw", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("MaxNrInw=@MaxNrInw");
@@ -3033,7 +3033,7 @@ namespace RalsaDex
             }
             if (SystemWersja.isDirty_Nazwa)
             {
-                var val = (object) Storage.StringToDbString(SystemWersja.Nazwa);
+                var val = Storage.StringToDbString(SystemWersja.Nazwa);
                 update.AddKnown("SystemWersja", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 // The column name holds a slash, so it must stay bracketed in SQL. The parameter
@@ -3043,7 +3043,7 @@ namespace RalsaDex
             }
             if (DSP.isDirty_Tak_Nie_P)
             {
-                var val = (object) Storage.BooleanToDbBit(DSP.Tak_Nie_P);
+                var val = Storage.BooleanToDbBit(DSP.Tak_Nie_P);
                 update.AddKnown("DSP", val);
                 if (sqlUpdate.Length > 0) { sqlUpdate.Append(", "); }
                 sqlUpdate.Append("DSP=@DSP");

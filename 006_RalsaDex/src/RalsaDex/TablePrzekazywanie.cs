@@ -482,9 +482,9 @@ namespace RalsaDex
 		/// </summary>
 		private void UpdateIdentity()
 		{
-			identityRokS = (int)RokS.field_Rok;
-			identityGrNum = (string)field_GrNum;
-			identityNrDok = (int)NrDok.field_NR_dokumentu;
+			identityRokS = RokS.field_Rok;
+			identityGrNum = field_GrNum;
+			identityNrDok = NrDok.field_NR_dokumentu;
 		}
 
 		/// <summary>
@@ -1101,23 +1101,23 @@ namespace RalsaDex
 			DataEngine s = new DataEngine(databaseName, "INSERT INTO " + SQLSafeSourceName + " (RokS, GrNum, NrDok, WskPrzychCa, WskPrzychCz, WskRozchCa, WskRozchCz, WskZmianyOdpisu, SyDok, SyZak, SyStan, KRST, NrInw, Rok, Mc, Komentarz, KontrolaOk, PrzeTran) VALUES (@RokS, @GrNum, @NrDok, @WskPrzychCa, @WskPrzychCz, @WskRozchCa, @WskRozchCz, @WskZmianyOdpisu, @SyDok, @SyZak, @SyStan, @KRST, @NrInw, @Rok, @Mc, @Komentarz, @KontrolaOk, @PrzeTran); SELECT SCOPE_IDENTITY();");
 
 			s.AddKnown("RokS", RokS.Rok);
-			s.AddKnown("GrNum", Storage.StringToDbString((string)GrNum));
+			s.AddKnown("GrNum", Storage.StringToDbString(GrNum));
 			s.AddKnown("NrDok", NrDok.NR_dokumentu);
-			s.AddKnown("WskPrzychCa", Storage.BooleanToDbBit((bool)WskPrzychCa));
-			s.AddKnown("WskPrzychCz", Storage.BooleanToDbBit((bool)WskPrzychCz));
-			s.AddKnown("WskRozchCa", Storage.BooleanToDbBit((bool)WskRozchCa));
-			s.AddKnown("WskRozchCz", Storage.BooleanToDbBit((bool)WskRozchCz));
-			s.AddKnown("WskZmianyOdpisu", Storage.BooleanToDbBit((bool)WskZmianyOdpisu));
-			s.AddKnown("SyDok", Storage.StringToDbString((string)SyDok.SY_dokumentu_Z));
+			s.AddKnown("WskPrzychCa", Storage.BooleanToDbBit(WskPrzychCa));
+			s.AddKnown("WskPrzychCz", Storage.BooleanToDbBit(WskPrzychCz));
+			s.AddKnown("WskRozchCa", Storage.BooleanToDbBit(WskRozchCa));
+			s.AddKnown("WskRozchCz", Storage.BooleanToDbBit(WskRozchCz));
+			s.AddKnown("WskZmianyOdpisu", Storage.BooleanToDbBit(WskZmianyOdpisu));
+			s.AddKnown("SyDok", Storage.StringToDbString(SyDok.SY_dokumentu_Z));
 			s.AddKnown("SyZak", SyZak.SY_zakladu_Z);
 			s.AddKnown("SyStan", SyStan.Konto_anal_);
 			s.AddKnown("KRST", KRST.KRST);
-			s.AddKnown("NrInw", Storage.StringToDbString((string)NrInw.S_Indeks));
+			s.AddKnown("NrInw", Storage.StringToDbString(NrInw.S_Indeks));
 			s.AddKnown("Rok", Rok.Rok);
 			s.AddKnown("Mc", Mc.Miesiac);
-			s.AddKnown("Komentarz", Storage.StringToDbString((string)Komentarz.Komentarz));
-			s.AddKnown("KontrolaOk", Storage.BooleanToDbBit((bool)KontrolaOk));
-			s.AddKnown("PrzeTran", Storage.BooleanToDbBit((bool)PrzeTran));
+			s.AddKnown("Komentarz", Storage.StringToDbString(Komentarz.Komentarz));
+			s.AddKnown("KontrolaOk", Storage.BooleanToDbBit(KontrolaOk));
+			s.AddKnown("PrzeTran", Storage.BooleanToDbBit(PrzeTran));
 			
 			s.InitSource();
 			// Runs only after InitSource returns. If the insert throws, the object stays unlinked,
@@ -1150,7 +1150,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_GrNum)
 			{
-				object val = Storage.StringToDbString((string)GrNum);
+				object val = Storage.StringToDbString(GrNum);
 				s.AddKnown("GrNum", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1170,7 +1170,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_WskPrzychCa)
 			{
-				object val = Storage.BooleanToDbBit((bool)WskPrzychCa);
+				object val = Storage.BooleanToDbBit(WskPrzychCa);
 				s.AddKnown("WskPrzychCa", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1180,7 +1180,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_WskPrzychCz)
 			{
-				object val = Storage.BooleanToDbBit((bool)WskPrzychCz);
+				object val = Storage.BooleanToDbBit(WskPrzychCz);
 				s.AddKnown("WskPrzychCz", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1190,7 +1190,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_WskRozchCa)
 			{
-				object val = Storage.BooleanToDbBit((bool)WskRozchCa);
+				object val = Storage.BooleanToDbBit(WskRozchCa);
 				s.AddKnown("WskRozchCa", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1200,7 +1200,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_WskRozchCz)
 			{
-				object val = Storage.BooleanToDbBit((bool)WskRozchCz);
+				object val = Storage.BooleanToDbBit(WskRozchCz);
 				s.AddKnown("WskRozchCz", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1210,7 +1210,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_WskZmianyOdpisu)
 			{
-				object val = Storage.BooleanToDbBit((bool)WskZmianyOdpisu);
+				object val = Storage.BooleanToDbBit(WskZmianyOdpisu);
 				s.AddKnown("WskZmianyOdpisu", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1220,7 +1220,7 @@ namespace RalsaDex
 			}
 			if (this.SyDok.isDirty_SY_dokumentu_Z)
 			{
-				object val = Storage.StringToDbString((string)SyDok.SY_dokumentu_Z);
+				object val = Storage.StringToDbString(SyDok.SY_dokumentu_Z);
 				s.AddKnown("SyDok", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1260,7 +1260,7 @@ namespace RalsaDex
 			}
 			if (this.NrInw.isDirty_S_Indeks)
 			{
-				object val = Storage.StringToDbString((string)NrInw.S_Indeks);
+				object val = Storage.StringToDbString(NrInw.S_Indeks);
 				s.AddKnown("NrInw", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1290,7 +1290,7 @@ namespace RalsaDex
 			}
 			if (this.Komentarz.isDirty_Komentarz)
 			{
-				object val = Storage.StringToDbString((string)Komentarz.Komentarz);
+				object val = Storage.StringToDbString(Komentarz.Komentarz);
 				s.AddKnown("Komentarz", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1300,7 +1300,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_KontrolaOk)
 			{
-				object val = Storage.BooleanToDbBit((bool)KontrolaOk);
+				object val = Storage.BooleanToDbBit(KontrolaOk);
 				s.AddKnown("KontrolaOk", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");
@@ -1310,7 +1310,7 @@ namespace RalsaDex
 			}
 			if (this.isDirty_PrzeTran)
 			{
-				object val = Storage.BooleanToDbBit((bool)PrzeTran);
+				object val = Storage.BooleanToDbBit(PrzeTran);
 				s.AddKnown("PrzeTran", val);
 				if (stmtfieldUpdate.Length > 0)
 					stmtfieldUpdate.Append(", ");

@@ -91,13 +91,13 @@ namespace RalsaDex
 			if (val == null) return null;
 			return PrepareMc(Storage.NumberToDecimal(val));
 		}
-		public virtual object PrepareAmBil(decimal val) { return ((decimal)val); }
+		public virtual object PrepareAmBil(decimal val) { return val; }
 		public virtual object PrepareAmBil(object val)
 		{
 			if (val == null) return null;
 			return PrepareAmBil(Storage.NumberToDecimal(val));
 		}
-		public virtual object PrepareAmPod(decimal val) { return ((decimal)val); }
+		public virtual object PrepareAmPod(decimal val) { return val; }
 		public virtual object PrepareAmPod(object val)
 		{
 			if (val == null) return null;

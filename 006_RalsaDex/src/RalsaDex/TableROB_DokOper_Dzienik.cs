@@ -69,7 +69,7 @@ namespace RalsaDex
 				// A name pushed onto tempSourceName replaces the table's own name; only the last
 				// entry counts, and an empty list falls back to origSourceName.
 				if (tempSourceName.Count > 0)
-					return (string)tempSourceName[tempSourceName.Count - 1];
+					return tempSourceName[tempSourceName.Count - 1];
 				else
 					return origSourceName;
 			}

@@ -147,9 +147,9 @@ public partial class TableROB_DokOper_Dzienik_1 : ISqlTable  {
 
       // All seven key parts must be set before calling; reading Value on an empty nullable throws
       // InvalidOperationException and nothing is sent.
-      o_.AddKnown("KeySyZak", (Int32)identitySyZak.Value);
-      o_.AddKnown("KeySyStan", (Int32)identitySyStan.Value);
-      o_.AddKnown("KeyKRST", (Int32)identityKRST.Value);
+      o_.AddKnown("KeySyZak", identitySyZak.Value);
+      o_.AddKnown("KeySyStan", identitySyStan.Value);
+      o_.AddKnown("KeyKRST", identityKRST.Value);
       // Text keys go through StringToDbString so they are compared in the same stored form as the
       // values that were written.
       o_.AddKnown("KeyNrInw", Storage.StringToDbString(identityNrInw));
@@ -157,7 +157,7 @@ public partial class TableROB_DokOper_Dzienik_1 : ISqlTable  {
       // issue dates are two separate rows.
       o_.AddKnown("KeyDzWyst", Storage.DateToDbDate(identityDzWyst.Value));
       o_.AddKnown("KeySyDok", Storage.StringToDbString(identitySyDok));
-      o_.AddKnown("KeyNRDokumentu", (Int32)identityNRDokumentu.Value);
+      o_.AddKnown("KeyNRDokumentu", identityNRDokumentu.Value);
 
       // Only the table name is concatenated, and it passes through the safe-name wrapper; every
       // key value travels as a parameter.

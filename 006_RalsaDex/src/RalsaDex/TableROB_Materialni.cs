@@ -446,9 +446,9 @@ return(list);
         {
             // The WHERE clause uses the old key, so changing Zak, Stan or MatOdp moves the
             // existing row instead of creating another one.
-            o_.AddKnown("KeyZak", (Int32)identityZak.Value);
-            o_.AddKnown("KeyStan", (Int32)identityStan.Value);
-            o_.AddKnown("KeyMatOdp", (Int32)identityMatOdp.Value);
+            o_.AddKnown("KeyZak", identityZak.Value);
+            o_.AddKnown("KeyStan", identityStan.Value);
+            o_.AddKnown("KeyMatOdp", identityMatOdp.Value);
 
             o_.SetSQL("UPDATE " + SQLSafeSourceName +
                       " SET " +
@@ -470,9 +470,9 @@ return(list);
 
       // The identity must have been read or set by an insert first; an empty key part throws
       // before any SQL runs.
-      o_.AddKnown("KeyZak", (Int32)identityZak.Value);
-      o_.AddKnown("KeyStan", (Int32)identityStan.Value);
-      o_.AddKnown("KeyMatOdp", (Int32)identityMatOdp.Value);
+      o_.AddKnown("KeyZak", identityZak.Value);
+      o_.AddKnown("KeyStan", identityStan.Value);
+      o_.AddKnown("KeyMatOdp", identityMatOdp.Value);
 
       o_.SetSQL("DELETE FROM " + SQLSafeSourceName +
                 " WHERE Zak=@KeyZak AND Stan=@KeyStan AND MatOdp=@KeyMatOdp");

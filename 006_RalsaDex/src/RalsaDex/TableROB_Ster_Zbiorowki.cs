@@ -55,8 +55,8 @@ namespace RalsaDex {
       this.dataRowView = dataRowView;
       // Both columns are declared not null, so the cast to int assumes DbIntegerToInt returns a
       // value.
-      identityZakl = (int)Storage.DbIntegerToInt(dataRowView["Zakl"]);
-      identityStanKosz = (int)Storage.DbIntegerToInt(dataRowView["StanKosz"]);
+      identityZakl = Storage.DbIntegerToInt(dataRowView["Zakl"]);
+      identityStanKosz = Storage.DbIntegerToInt(dataRowView["StanKosz"]);
     }
     private void UpdateIdentity() {
       // Reads the field_ members, which the FieldStack setters write, so the stored identity

@@ -277,13 +277,13 @@ object val=Storage.StringToDbString(Zdarzenie.SYMB_Zdarzenia);
 de.AddKnown("Zdarzenie",val);
 if(things.Length>0){ things.Append(", "); }
 things.Append("Zdarzenie=@Zdarzenie");
- if(dataRowView!=null){ dataRowView["Zdarzenie"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["Zdarzenie"]=val; } }
 						if(GRZ_DOD.isDirty_Symb_GRZ){
 object val=Storage.StringToDbString(GRZ_DOD.Symb_GRZ);
 de.AddKnown("GRZDOD",val);
 if(things.Length>0){ things.Append(", "); }
 things.Append("GRZDOD=@GRZDOD");
- if(dataRowView!=null){ dataRowView["GRZDOD"]=(object)val; } }
+ if(dataRowView!=null){ dataRowView["GRZDOD"]=val; } }
 				// No statement runs when nothing is dirty. The row is matched only by id_num,
 				// using the stored identity.
 				if(things.Length>0){ de.Add("KeyIdentity",identity); 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+things+" WHERE id_num=@KeyIdentity");

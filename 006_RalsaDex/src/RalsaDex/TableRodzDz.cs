@@ -58,8 +58,8 @@ namespace RalsaDex
 		public virtual void ReadIdentity(System.Data.DataRowView dataRowView)
 		{
 			this.dataRowView = dataRowView;
-			this.identityRok = (int)Storage.DbIntegerToInt(dataRowView["Rok"]);
-			this.identitySyRoDz = (string)Storage.DbStringToString(dataRowView["SyRoDz"]);
+			this.identityRok = Storage.DbIntegerToInt(dataRowView["Rok"]);
+			this.identitySyRoDz = Storage.DbStringToString(dataRowView["SyRoDz"]);
 		}
 
 		/// <summary>
@@ -408,7 +408,7 @@ namespace RalsaDex
 
 				data_insert.Execute();
 				if (Rok.isDirty_Rok)
-					identityRok = (int)Rok.Rok;
+					identityRok = Rok.Rok;
 				if (SyRoDz.isDirty_SySlownik)
 					identitySyRoDz = SyRoDz.SySlownik;
 			}

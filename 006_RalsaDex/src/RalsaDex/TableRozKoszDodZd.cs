@@ -576,7 +576,7 @@ namespace RalsaDex
          // A null argument becomes a null result, and a non-null one goes through NumberToDecimal
          // first, so any numeric type is accepted.
          if (val == null) {return null;}
-         return PrepareRok(Storage.NumberToDecimal((Object)val));
+         return PrepareRok(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -587,7 +587,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareMiesiac(object val) {
          if (val == null) {return null;}
-         return PrepareMiesiac(Storage.NumberToDecimal((Object)val));
+         return PrepareMiesiac(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -598,7 +598,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareKRST(object val) {
          if (val == null) {return null;}
-         return PrepareKRST(Storage.NumberToDecimal((Object)val));
+         return PrepareKRST(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -621,7 +621,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareNrKol(object val) {
          if (val == null) {return null;}
-         return PrepareNrKol(Storage.NumberToDecimal((Object)val));
+         return PrepareNrKol(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -632,7 +632,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareSyZak(object val) {
          if (val == null) {return null;}
-         return PrepareSyZak(Storage.NumberToDecimal((Object)val));
+         return PrepareSyZak(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -643,7 +643,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareSyStan(object val) {
          if (val == null) {return null;}
-         return PrepareSyStan(Storage.NumberToDecimal((Object)val));
+         return PrepareSyStan(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -656,7 +656,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareAmBil(object val) {
          if (val == null) {return null;}
-         return PrepareAmBil(Storage.NumberToDecimal((Object)val));
+         return PrepareAmBil(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -667,7 +667,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareAmPod(object val) {
          if (val == null) {return null;}
-         return PrepareAmPod(Storage.NumberToDecimal((Object)val));
+         return PrepareAmPod(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -678,7 +678,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareAmNKUP(object val) {
          if (val == null) {return null;}
-         return PrepareAmNKUP(Storage.NumberToDecimal((Object)val));
+         return PrepareAmNKUP(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -689,7 +689,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareFKAmPod(object val) {
          if (val == null) {return null;}
-         return PrepareFKAmPod(Storage.NumberToDecimal((Object)val));
+         return PrepareFKAmPod(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -700,7 +700,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareFKAmNKUP(object val) {
          if (val == null) {return null;}
-         return PrepareFKAmNKUP(Storage.NumberToDecimal((Object)val));
+         return PrepareFKAmNKUP(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -711,7 +711,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareKOPFKAmPod(object val) {
          if (val == null) {return null;}
-         return PrepareKOPFKAmPod(Storage.NumberToDecimal((Object)val));
+         return PrepareKOPFKAmPod(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -722,7 +722,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareKOPFKAmNKUP(object val) {
          if (val == null) {return null;}
-         return PrepareKOPFKAmNKUP(Storage.NumberToDecimal((Object)val));
+         return PrepareKOPFKAmNKUP(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -811,7 +811,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareLiczFK(object val) {
          if (val == null) {return null;}
-         return PrepareLiczFK(Storage.NumberToDecimal((Object)val));
+         return PrepareLiczFK(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -835,7 +835,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareZestawSKUP(object val) {
          if (val == null) {return null;}
-         return PrepareZestawSKUP(Storage.NumberToDecimal((Object)val));
+         return PrepareZestawSKUP(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Prepare a value for the database.</summary>
@@ -846,7 +846,7 @@ namespace RalsaDex
       ///<summary>Prepare a value for the database.</summary>
       public virtual object PrepareZestawNKUP(object val) {
          if (val == null) {return null;}
-         return PrepareZestawNKUP(Storage.NumberToDecimal((Object)val));
+         return PrepareZestawNKUP(Storage.NumberToDecimal(val));
       }
 
       ///<summary>Register field 'Rok' for reflection.</summary>
@@ -1717,13 +1717,13 @@ namespace RalsaDex
             // The WHERE clause uses the identity captured at read or insert time, not the current
             // field values. This lets key columns such as Rok or NrKol be changed in the SET list
             // and still find the old row.
-            engine.AddKnown("KeyRok", (int)identityRok.Value);
-            engine.AddKnown("KeyMiesiac", (int)identityMiesiac.Value);
-            engine.AddKnown("KeySyZak", (int)identitySyZak.Value);
-            engine.AddKnown("KeySyStan", (int)identitySyStan.Value);
-            engine.AddKnown("KeyKRST", (int)identityKRST.Value);
+            engine.AddKnown("KeyRok", identityRok.Value);
+            engine.AddKnown("KeyMiesiac", identityMiesiac.Value);
+            engine.AddKnown("KeySyZak", identitySyZak.Value);
+            engine.AddKnown("KeySyStan", identitySyStan.Value);
+            engine.AddKnown("KeyKRST", identityKRST.Value);
             engine.AddKnown("KeyNrInw", (string)Storage.StringToDbString(identityNrInw));
-            engine.AddKnown("KeyNrKol", (int)identityNrKol.Value);
+            engine.AddKnown("KeyNrKol", identityNrKol.Value);
             // The WHERE clause matches seven columns, the same set as key 2 from GetKey. The
             // primary key created in CreateTable uses key 1, which has five columns.
             engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND Miesiac=@KeyMiesiac AND SyZak=@KeySyZak AND SyStan=@KeySyStan AND KRST=@KeyKRST AND NrInw=@KeyNrInw AND NrKol=@KeyNrKol");
@@ -1738,13 +1738,13 @@ namespace RalsaDex
          
          // Delete has no guard. Calling it before ReadIdentity or Insert makes .Value throw
          // InvalidOperationException on an unset identity part.
-         engine.AddKnown("KeyRok", (int)identityRok.Value);
-         engine.AddKnown("KeyMiesiac", (int)identityMiesiac.Value);
-         engine.AddKnown("KeySyZak", (int)identitySyZak.Value);
-         engine.AddKnown("KeySyStan", (int)identitySyStan.Value);
-         engine.AddKnown("KeyKRST", (int)identityKRST.Value);
+         engine.AddKnown("KeyRok", identityRok.Value);
+         engine.AddKnown("KeyMiesiac", identityMiesiac.Value);
+         engine.AddKnown("KeySyZak", identitySyZak.Value);
+         engine.AddKnown("KeySyStan", identitySyStan.Value);
+         engine.AddKnown("KeyKRST", identityKRST.Value);
          engine.AddKnown("KeyNrInw", (string)Storage.StringToDbString(identityNrInw));
-         engine.AddKnown("KeyNrKol", (int)identityNrKol.Value);
+         engine.AddKnown("KeyNrKol", identityNrKol.Value);
          
          // This deletes by the stored identity, so changes made to key fields after reading do not
          // redirect the delete to another row.

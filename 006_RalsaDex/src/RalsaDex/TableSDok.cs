@@ -114,8 +114,8 @@ public class TableSDok : ISqlTable {
     private void UpdateIdentity() {
         // Casts to int here; Rok must already hold a value, because a null would throw on the
         // cast.
-        this.identityRok    = (int)Rok.field_Rok;
-        this.identitySyDok  = (string)SyDok.field_SY_dokumentu_Z;
+        this.identityRok    = Rok.field_Rok;
+        this.identitySyDok  = SyDok.field_SY_dokumentu_Z;
     }
 
     // ---- Refresh only data one field

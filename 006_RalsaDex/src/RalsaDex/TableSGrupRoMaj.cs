@@ -60,8 +60,8 @@ namespace RalsaDex
 		public virtual void ReadIdentity(System.Data.DataRowView dataRowView)
 		{
 			this.dataRowView = dataRowView;
-			this.identityRok = (int)Storage.DbIntegerToInt(dataRowView["Rok"]);
-			this.identitySyGrRoMaj = (string)Storage.DbStringToString(dataRowView["SyGrRoMaj"]);
+			this.identityRok = Storage.DbIntegerToInt(dataRowView["Rok"]);
+			this.identitySyGrRoMaj = Storage.DbStringToString(dataRowView["SyGrRoMaj"]);
 		}
 
 		/// <summary>

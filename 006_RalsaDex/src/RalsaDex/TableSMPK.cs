@@ -196,7 +196,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareKontoMPK(string val)
 		{
-			return Storage.StringToDbString((string)val);
+			return Storage.StringToDbString(val);
 		}
 		public virtual object PrepareKontoMPK(object val)
 		{
@@ -205,7 +205,7 @@ namespace RalsaDex
 		}
 		public virtual object PrepareNaMPK(string val)
 		{
-			return Storage.StringToDbString((string)val);
+			return Storage.StringToDbString(val);
 		}
 		public virtual object PrepareNaMPK(object val)
 		{

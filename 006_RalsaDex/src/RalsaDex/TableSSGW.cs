@@ -260,28 +260,28 @@ namespace RalsaDex
 		/// </summary>
 		public virtual void ReadRok(DataRowView dataRowView)
 		{
-			this.Rok.Rok = (int)dataRowView["Rok"].DbIntegerToInt();
+			this.Rok.Rok = dataRowView["Rok"].DbIntegerToInt();
 		}
 		/// <summary>
 		/// Reads the field from the current SqlRow.
 		/// </summary>
 		public virtual void ReadSyGoWy(DataRowView dataRowView)
 		{
-			this.SyGoWy.SySlownik = (string)dataRowView["SyGoWy"].DbStringToString();
+			this.SyGoWy.SySlownik = dataRowView["SyGoWy"].DbStringToString();
 		}
 		/// <summary>
 		/// Reads the field from the current SqlRow.
 		/// </summary>
 		public virtual void ReadNaGoWy(DataRowView dataRowView)
 		{
-			this.NaGoWy.nazwa_1 = (string)dataRowView["NaGoWy"].DbStringToString();
+			this.NaGoWy.nazwa_1 = dataRowView["NaGoWy"].DbStringToString();
 		}
 		/// <summary>
 		/// Reads the field from the current SqlRow.
 		/// </summary>
 		public virtual void ReadOpis(DataRowView dataRowView)
 		{
-			this.Opis.S_Opis = (string)dataRowView["Opis"].DbStringToString();
+			this.Opis.S_Opis = dataRowView["Opis"].DbStringToString();
 		}
 
 		/********************************************************************** 

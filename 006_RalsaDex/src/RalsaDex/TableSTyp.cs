@@ -252,7 +252,7 @@ namespace RalsaDex
             }
             // A null input stays null. Any other value is converted to a decimal first, so
             // non-decimal numeric inputs also reach the cast above.
-            return PrepareRok((decimal)Storage.NumberToDecimal(val));
+            return PrepareRok(Storage.NumberToDecimal(val));
         }
 
         public virtual object PrepareSyTyp(string val)

@@ -74,7 +74,7 @@ namespace RalsaDex
 		/// </summary>
 		private void UpdateIdentity()	{ identityRok	= (int?)Rok.field_Rok;
 			identityKRST	= (int?)KRST.field_KRST;
-			identityDSP	= (string)DSP.field_DSP; }
+			identityDSP	= DSP.field_DSP; }
 
 		public virtual void ReadRok(DataRowView	dataRowView)	{ Rok.Rok	= Storage.DbIntegerToInt(dataRowView["Rok"]); }
 		public virtual void ReadKRST(DataRowView	dataRowView)	{ KRST.KRST	= Storage.DbIntegerToInt(dataRowView["KRST"]); }
@@ -337,7 +337,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("Rok=@Rok");
 				if(dataRowView!=null)
-					dataRowView["Rok"] = (object)Rok;
+					dataRowView["Rok"] = Rok;
 			}
 			if(KRST.isDirty_KRST)
 			{
@@ -347,7 +347,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("KRST=@KRST");
 				if(dataRowView!=null)
-					dataRowView["KRST"] = (object)KRST;
+					dataRowView["KRST"] = KRST;
 			}
 			if(DSP.isDirty_DSP)
 			{
@@ -357,7 +357,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("DSP=@DSP");
 				if(dataRowView!=null)
-					dataRowView["DSP"] = (object)DSP;
+					dataRowView["DSP"] = DSP;
 			}
 			if(StopaOdd.isDirty__Odsetek)
 			{
@@ -367,7 +367,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("StopaOdd=@StopaOdd");
 				if(dataRowView!=null)
-					dataRowView["StopaOdd"] = (object)StopaOdd;
+					dataRowView["StopaOdd"] = StopaOdd;
 			}
 			if(StopaDoo.isDirty__Odsetek)
 			{
@@ -377,7 +377,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("StopaDoo=@StopaDoo");
 				if(dataRowView!=null)
-					dataRowView["StopaDoo"] = (object)StopaDoo;
+					dataRowView["StopaDoo"] = StopaDoo;
 			}
 			if(WspPodwLin.isDirty_S_Wspolczynnik_podw_)
 			{
@@ -387,7 +387,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("WspPodwLin=@WspPodwLin");
 				if(dataRowView!=null)
-					dataRowView["WspPodwLin"] = (object)WspPodwLin;
+					dataRowView["WspPodwLin"] = WspPodwLin;
 			}
 			if(WspPodwDeg.isDirty_S_Wspolczynnik_podw_)
 			{
@@ -397,7 +397,7 @@ namespace RalsaDex
 					sb.Append(", ");
 				sb.Append("WspPodwDeg=@WspPodwDeg");
 				if(dataRowView!=null)
-					dataRowView["WspPodwDeg"] = (object)WspPodwDeg;
+					dataRowView["WspPodwDeg"] = WspPodwDeg;
 			}
 			// The WHERE clause uses the key captured before editing, so changing Rok, KRST or DSP
 			// here moves the row instead of missing it.
@@ -407,7 +407,7 @@ namespace RalsaDex
 				// instance looks up the new key.
 				dao.AddKnown("KeyRok", (object)identityRok.Value);
 				dao.AddKnown("KeyKRST", (object)identityKRST.Value);
-				dao.AddKnown("KeyDSP", (object)Storage.StringToDbString(identityDSP)	);
+				dao.AddKnown("KeyDSP", Storage.StringToDbString(identityDSP)	);
 				dao.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + sb
 					+ " WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP"	);
 				dao.Execute();
@@ -427,7 +427,7 @@ namespace RalsaDex
 			// from a null int?.
 			dao.AddKnown("KeyRok", (object)identityRok.Value);
 			dao.AddKnown("KeyKRST", (object)identityKRST.Value);
-			dao.AddKnown("KeyDSP", (object)Storage.StringToDbString(identityDSP)	);
+			dao.AddKnown("KeyDSP", Storage.StringToDbString(identityDSP)	);
 			dao.SetSQL("DELETE FROM "+SQLSafeSourceName+" WHERE Rok=@KeyRok AND KRST=@KeyKRST AND DSP=@KeyDSP");
 			dao.Execute();
 		}

@@ -40,7 +40,7 @@ public class Main_Program : IMain_Program
 	///</summary>
 	public Main_Program(Object parentControl)
 	{
-		parent = (Object)parentControl;
+		parent = parentControl;
 		RegisterFields();
 	}
 	///<summary>
@@ -76,7 +76,7 @@ public class Main_Program : IMain_Program
 		// field stays null.
 		if (Runtime.ExecMode() <= 1)
 		{
-		ProgStartowy_C_SHARP_KOM_EMU = (IStartowy_C_SHARP_KOM_EMU)ClassRepository.Repository.Provide<IStartowy_C_SHARP_KOM_EMU>(this /*Parent*/);
+		ProgStartowy_C_SHARP_KOM_EMU = ClassRepository.Repository.Provide<IStartowy_C_SHARP_KOM_EMU>(this /*Parent*/);
 		ProgStartowy_C_SHARP_KOM_EMU.Run();
 		}		  //START OF PROGRAM 												 
 	}
@@ -86,7 +86,7 @@ public class Main_Program : IMain_Program
 		// startup ran.
 		if (Runtime.ExecMode() <= 1)
 		{
-		ProgEndProg_wyladujINFRAEXE = (IEndProg_wyladujINFRAEXE)ClassRepository.Repository.Provide<IEndProg_wyladujINFRAEXE>(this /*Parent*/);
+		ProgEndProg_wyladujINFRAEXE = ClassRepository.Repository.Provide<IEndProg_wyladujINFRAEXE>(this /*Parent*/);
 		ProgEndProg_wyladujINFRAEXE.Run();
 		}
 	}
@@ -109,7 +109,7 @@ public class Main_Program : IMain_Program
 		{
 			ProgReset_debug_AK.Terminate();
 		}
-		ProgReset_debug_AK = (IReset_debug_AK)ClassRepository.Repository.Provide<IReset_debug_AK>(this /*Parent*/);
+		ProgReset_debug_AK = ClassRepository.Repository.Provide<IReset_debug_AK>(this /*Parent*/);
 		ProgReset_debug_AK.Run();
 	}
 	public virtual void EventCustomKeyPControl()
@@ -118,7 +118,7 @@ public class Main_Program : IMain_Program
 		{
 			ProgDebugger_AK.Terminate();
 		}
-		ProgDebugger_AK = (IDebugger_AK)ClassRepository.Repository.Provide<IDebugger_AK>(this /*Parent*/);
+		ProgDebugger_AK = ClassRepository.Repository.Provide<IDebugger_AK>(this /*Parent*/);
 		ProgDebugger_AK.Run();
 	}
 #endregion
