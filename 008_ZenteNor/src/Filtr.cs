@@ -58,10 +58,10 @@ namespace ZenteNor
       	{
       		// A fresh filter program is taken from the repository on every finalization, so the
       		// field is null until then.
-      		ProgPlusFiltr_na_nazwe_PROC = (ZenteNor.AllPrograms.IPlusFiltr_na_nazwe_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusFiltr_na_nazwe_PROC>(this);
+      		ProgPlusFiltr_na_nazwe_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusFiltr_na_nazwe_PROC>(this);
       		// The current name filter and modification flag go in, and both are read back
       		// afterwards, so the caller's filter always takes the dialog's result.
-      		ProgPlusFiltr_na_nazwe_PROC.Run((string)(parent.parent.v_Filtr.NZ_asortymentu), parent.parent.v_modyfikacja);
+      		ProgPlusFiltr_na_nazwe_PROC.Run(parent.parent.v_Filtr.NZ_asortymentu, parent.parent.v_modyfikacja);
       		parent.parent.v_Filtr.NZ_asortymentu = ProgPlusFiltr_na_nazwe_PROC.RET_FILTR.NZ_asortymentu;
       		parent.parent.v_modyfikacja = ProgPlusFiltr_na_nazwe_PROC.v_modyfikacja;
       		// The selected record is copied to the caller only when the dialog reports a change.
@@ -72,7 +72,7 @@ namespace ZenteNor
       			parent.parent.v_Mc.Miesiac = (int)(parent.tableAMNKaSTra.Miesiac);
       			parent.parent.v_KRST.KRST = (int)(parent.tableAMNKaSTra.KRST);
       			// The inventory number is stored as text on the caller side.
-      			parent.parent.v_NrInw.S_Indeks = (string)(System.Convert.ToString(parent.tableAMNKaSTra.NrInw));
+      			parent.parent.v_NrInw.S_Indeks = System.Convert.ToString(parent.tableAMNKaSTra.NrInw);
       			parent.parent.v_Zakl.SY_zakladu_Z = (int)(parent.tableAMNKaSTra.SyZak);
       			parent.parent.v_Stan.Konto_anal_ = (int)(parent.tableAMNKaSTra.SyStan);
       			// Escape is queued so the browse view closes after the caller's fields are set.

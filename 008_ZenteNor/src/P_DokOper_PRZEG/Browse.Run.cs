@@ -61,8 +61,8 @@ namespace ZenteNor.P_DokOper_PRZEG
             {
                 // RokS goes through PrepareRokS rather than being passed raw, so it matches how
                 // the column is stored.
-                DataSourcetableAMDokOper.AddQuery("RokSMin",(object)tableAMDokOper.PrepareRokS(parent.v_Rok_S.Rok));
-                DataSourcetableAMDokOper.AddQuery("RokSMax",(object)tableAMDokOper.PrepareRokS(parent.v_Rok_S.Rok));
+                DataSourcetableAMDokOper.AddQuery("RokSMin",tableAMDokOper.PrepareRokS(parent.v_Rok_S.Rok));
+                DataSourcetableAMDokOper.AddQuery("RokSMax",tableAMDokOper.PrepareRokS(parent.v_Rok_S.Rok));
 
                 // The filter text is read once, when the database is initialised. A later change
                 // to parent.v_FILTR reaches the query only if this setup runs again.

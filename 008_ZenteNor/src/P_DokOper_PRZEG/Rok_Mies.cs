@@ -171,7 +171,7 @@ namespace ZenteNor.P_DokOper_PRZEG{
 			if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc)){
 				this.parent.parent.v_Rok.Rok = this.ve_Rok.Rok;
 				this.parent.parent.v_Mc.Miesiac = this.ve_Mc.Miesiac;
-				this.ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC = (ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC)KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC>(this);
+				this.ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IPlusDaj_Rok_AMOR_dla_RPlusM_PROC>(this);
 				this.ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC.Run(new int?(this.ve_Rok.Rok), new int?(this.ve_Mc.Miesiac), new int?(this.parent.parent.v0_Rok.Rok));
 				this.ve_Rok.Rok = this.ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC.PAR_Rok.Rok;
 				this.ve_Mc.Miesiac = this.ProgPlusDaj_Rok_AMOR_dla_RPlusM_PROC.PAR_Mc.Miesiac;

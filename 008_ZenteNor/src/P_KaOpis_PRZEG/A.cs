@@ -91,13 +91,13 @@ namespace ZenteNor.P_KaOpis_PRZEG
         parent.parent.parent.v_klucz = 8;
         // Year and month are copied onto themselves; the search filter uses them, so the selected
         // row always shares them.
-        parent.parent.parent.v_Rok.Rok = ((System.Int32)parent.parent.parent.v_Rok.Rok);
-        parent.parent.parent.v_Mc.Miesiac = ((System.Int32)parent.parent.parent.v_Mc.Miesiac);
+        parent.parent.parent.v_Rok.Rok = parent.parent.parent.v_Rok.Rok;
+        parent.parent.parent.v_Mc.Miesiac = parent.parent.parent.v_Mc.Miesiac;
         parent.parent.parent.v_KRST.KRST = ((System.Int32)tableAMNKaSTraLink1.KRST);
-        parent.parent.parent.v_NrInw.S_Indeks = ((System.String)tableAMNKaSTraLink1.NrInw);
+        parent.parent.parent.v_NrInw.S_Indeks = tableAMNKaSTraLink1.NrInw;
         parent.parent.parent.v_Zakl.SY_zakladu_Z = ((System.Int32)tableAMNKaSTraLink1.SyZak);
         parent.parent.parent.v_Stan.Konto_anal_ = ((System.Int32)tableAMNKaSTraLink1.SyStan);
-        parent.parent.parent.v_modyfikacja = ((System.Boolean)true);
+        parent.parent.parent.v_modyfikacja = true;
         // Queuing Esc makes the next RowLoadData see an escape and end the Run loop, which closes
         // the search after the first hit.
         Keyboard.KeyPut(EventDefs.KeyEsc);
@@ -243,12 +243,12 @@ v_jest = true;
           // With no match every field is zeroed and NrInw emptied so no earlier row's values
           // remain in the link.
           tableAMNKaSTraLink1.ResetIdentity();
-tableAMNKaSTraLink1.Rok = ((System.Int32) 0);
-tableAMNKaSTraLink1.Miesiac = ((System.Int32) 0);
-tableAMNKaSTraLink1.NrInw = ((System.String) "");
-tableAMNKaSTraLink1.KRST = ((System.Int32) 0);
-tableAMNKaSTraLink1.SyZak = ((System.Int32) 0);
-tableAMNKaSTraLink1.SyStan = ((System.Int32) 0);
+tableAMNKaSTraLink1.Rok = 0;
+tableAMNKaSTraLink1.Miesiac = 0;
+tableAMNKaSTraLink1.NrInw = "";
+tableAMNKaSTraLink1.KRST = 0;
+tableAMNKaSTraLink1.SyZak = 0;
+tableAMNKaSTraLink1.SyStan = 0;
 v_jest = false;
         }
       }

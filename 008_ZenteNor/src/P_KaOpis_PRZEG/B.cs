@@ -132,13 +132,13 @@ namespace ZenteNor.P_KaOpis_PRZEG
       {
         // Key number 1 matches the ordering key both queries use in InitDatabase.
         parent.parent.parent.v_klucz = 1;
-        parent.parent.parent.v_Rok.Rok = ((System.Int32)parent.parent.parent.v_Rok.Rok);
-        parent.parent.parent.v_Mc.Miesiac = ((System.Int32)parent.parent.parent.v_Mc.Miesiac);
+        parent.parent.parent.v_Rok.Rok = parent.parent.parent.v_Rok.Rok;
+        parent.parent.parent.v_Mc.Miesiac = parent.parent.parent.v_Mc.Miesiac;
         parent.parent.parent.v_KRST.KRST = ((System.Int32)tableAMNKaSTraLink1.KRST);
-        parent.parent.parent.v_NrInw.S_Indeks = ((System.String)tableAMNKaSTraLink1.NrInw);
+        parent.parent.parent.v_NrInw.S_Indeks = tableAMNKaSTraLink1.NrInw;
         parent.parent.parent.v_Zakl.SY_zakladu_Z = ((System.Int32)tableAMNKaSTraLink1.SyZak);
         parent.parent.parent.v_Stan.Konto_anal_ = ((System.Int32)tableAMNKaSTraLink1.SyStan);
-        parent.parent.parent.v_modyfikacja = ((System.Boolean)true);
+        parent.parent.parent.v_modyfikacja = true;
       }
       if (v_jest_NrInw)
       {
@@ -148,10 +148,10 @@ namespace ZenteNor.P_KaOpis_PRZEG
         parent.parent.parent.v_Rok.Rok = ((System.Int32)tableAMNKaSTraLink11.Rok);
         parent.parent.parent.v_Mc.Miesiac = ((System.Int32)tableAMNKaSTraLink11.Miesiac);
         parent.parent.parent.v_KRST.KRST = ((System.Int32)tableAMNKaSTraLink11.KRST);
-        parent.parent.parent.v_NrInw.S_Indeks = ((System.String)tableAMNKaSTraLink11.NrInw);
+        parent.parent.parent.v_NrInw.S_Indeks = tableAMNKaSTraLink11.NrInw;
         parent.parent.parent.v_Zakl.SY_zakladu_Z = ((System.Int32)tableAMNKaSTraLink11.SyZak);
         parent.parent.parent.v_Stan.Konto_anal_ = ((System.Int32)tableAMNKaSTraLink11.SyStan);
-        parent.parent.parent.v_modyfikacja = ((System.Boolean)true);
+        parent.parent.parent.v_modyfikacja = true;
       }
       // v_modyfikacja is tested instead of the two flags, so a true value already set on the
       // calling screen also closes the search, even with no match here.
@@ -302,12 +302,12 @@ v_jest_KRST = true;
         else
         {
           tableAMNKaSTraLink1.ResetIdentity();
-tableAMNKaSTraLink1.Rok = ((System.Int32) 0);
-tableAMNKaSTraLink1.Miesiac = ((System.Int32) 0);
-tableAMNKaSTraLink1.KRST = ((System.Int32) 0);
-tableAMNKaSTraLink1.NrInw = ((System.String) "");
-tableAMNKaSTraLink1.SyZak = ((System.Int32) 0);
-tableAMNKaSTraLink1.SyStan = ((System.Int32) 0);
+tableAMNKaSTraLink1.Rok = 0;
+tableAMNKaSTraLink1.Miesiac = 0;
+tableAMNKaSTraLink1.KRST = 0;
+tableAMNKaSTraLink1.NrInw = "";
+tableAMNKaSTraLink1.SyZak = 0;
+tableAMNKaSTraLink1.SyStan = 0;
 v_jest_KRST = false;
         }
       }
@@ -348,12 +348,12 @@ v_jest_NrInw = true;
           // A miss zeroes the second link so RowFinalize and Update cannot carry values from an
           // earlier row.
           tableAMNKaSTraLink11.ResetIdentity();
-tableAMNKaSTraLink11.Rok = ((System.Int32) 0);
-tableAMNKaSTraLink11.Miesiac = ((System.Int32) 0);
-tableAMNKaSTraLink11.KRST = ((System.Int32) 0);
-tableAMNKaSTraLink11.NrInw = ((System.String) "");
-tableAMNKaSTraLink11.SyZak = ((System.Int32) 0);
-tableAMNKaSTraLink11.SyStan = ((System.Int32) 0);
+tableAMNKaSTraLink11.Rok = 0;
+tableAMNKaSTraLink11.Miesiac = 0;
+tableAMNKaSTraLink11.KRST = 0;
+tableAMNKaSTraLink11.NrInw = "";
+tableAMNKaSTraLink11.SyZak = 0;
+tableAMNKaSTraLink11.SyStan = 0;
 v_jest_NrInw = false;
         }
       }

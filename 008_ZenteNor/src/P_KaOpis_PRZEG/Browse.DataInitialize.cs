@@ -95,12 +95,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // and inventory number of the asset just read. The query parameters are built from
                 // tableAMNKaSTra, so this block must stay after the main row is read.
                 if ((object)DataSource1tableDokPrzerz != null) {
-                    DataSource1tableDokPrzerz.AddQuery("RokMin", (object)tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource1tableDokPrzerz.AddQuery("RokMax", (object)tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource1tableDokPrzerz.AddQuery("McMin", (object)tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource1tableDokPrzerz.AddQuery("McMax", (object)tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource1tableDokPrzerz.AddQuery("NrInwMin", (object)tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource1tableDokPrzerz.AddQuery("NrInwMax", (object)tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource1tableDokPrzerz.AddQuery("RokMin", tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource1tableDokPrzerz.AddQuery("RokMax", tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource1tableDokPrzerz.AddQuery("McMin", tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource1tableDokPrzerz.AddQuery("McMax", tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource1tableDokPrzerz.AddQuery("NrInwMin", tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource1tableDokPrzerz.AddQuery("NrInwMax", tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource1tableDokPrzerz.ReinitSource();
                 }
                 // Only the first matching transfer document row is used. Any further rows in the
@@ -134,14 +134,14 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // The component query matches year, month, KRST and inventory number exactly,
                 // since each Min and Max pair carries the same value.
                 if ((object)DataSource13tableAMCzSkl != null) {
-                    DataSource13tableAMCzSkl.AddQuery("RokMin", (object)tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource13tableAMCzSkl.AddQuery("RokMax", (object)tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource13tableAMCzSkl.AddQuery("MiesiacMin", (object)tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource13tableAMCzSkl.AddQuery("MiesiacMax", (object)tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource13tableAMCzSkl.AddQuery("KRSTMin", (object)tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource13tableAMCzSkl.AddQuery("KRSTMax", (object)tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource13tableAMCzSkl.AddQuery("NrInwMin", (object)tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource13tableAMCzSkl.AddQuery("NrInwMax", (object)tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource13tableAMCzSkl.AddQuery("RokMin", tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource13tableAMCzSkl.AddQuery("RokMax", tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource13tableAMCzSkl.AddQuery("MiesiacMin", tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource13tableAMCzSkl.AddQuery("MiesiacMax", tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource13tableAMCzSkl.AddQuery("KRSTMin", tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource13tableAMCzSkl.AddQuery("KRSTMax", tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource13tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource13tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource13tableAMCzSkl.ReinitSource();
                 }
                 if ((object)DataSource13tableAMCzSkl != null) {
@@ -172,12 +172,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // Rok. Changing the parent year can therefore show a different description for the
                 // same asset.
                 if ((object)DataSource59tableKaOpis != null) {
-                    DataSource59tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource59tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource59tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource59tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource59tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource59tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource59tableKaOpis.AddQuery("RokSMin", tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource59tableKaOpis.AddQuery("RokSMax", tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource59tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource59tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource59tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource59tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource59tableKaOpis.ReinitSource();
                 }
                 if ((object)DataSource59tableKaOpis != null) {
@@ -231,16 +231,16 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // Besides the asset key, the cost-centre account query fixes NrKol to 1. Only the
                 // entry numbered 1 is ever loaded here.
                 if ((object)DataSource81tableDefKontMPK != null) {
-                    DataSource81tableDefKontMPK.AddQuery("RokMin", (object)tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource81tableDefKontMPK.AddQuery("RokMax", (object)tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource81tableDefKontMPK.AddQuery("MiesMin", (object)tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource81tableDefKontMPK.AddQuery("MiesMax", (object)tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource81tableDefKontMPK.AddQuery("KRSTMin", (object)tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource81tableDefKontMPK.AddQuery("KRSTMax", (object)tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource81tableDefKontMPK.AddQuery("NrInwMin", (object)tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource81tableDefKontMPK.AddQuery("NrInwMax", (object)tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource81tableDefKontMPK.AddQuery("NrKolMin", (object)tableDefKontMPKLink81.PrepareNrKol(1m));
-                    DataSource81tableDefKontMPK.AddQuery("NrKolMax", (object)tableDefKontMPKLink81.PrepareNrKol(1m));
+                    DataSource81tableDefKontMPK.AddQuery("RokMin", tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource81tableDefKontMPK.AddQuery("RokMax", tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource81tableDefKontMPK.AddQuery("MiesMin", tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource81tableDefKontMPK.AddQuery("MiesMax", tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource81tableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource81tableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource81tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource81tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource81tableDefKontMPK.AddQuery("NrKolMin", tableDefKontMPKLink81.PrepareNrKol(1m));
+                    DataSource81tableDefKontMPK.AddQuery("NrKolMax", tableDefKontMPKLink81.PrepareNrKol(1m));
                     DataSource81tableDefKontMPK.ReinitSource();
                 }
                 if ((object)DataSource81tableDefKontMPK != null) {
@@ -273,16 +273,16 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // The cost-centre event query uses the same key as the account query, also fixed
                 // to NrKol 1.
                 if ((object)DataSource93tableDefZdarzMPK != null) {
-                    DataSource93tableDefZdarzMPK.AddQuery("RokMin", (object)tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource93tableDefZdarzMPK.AddQuery("RokMax", (object)tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource93tableDefZdarzMPK.AddQuery("MiesMin", (object)tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource93tableDefZdarzMPK.AddQuery("MiesMax", (object)tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMin", (object)tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMax", (object)tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMin", (object)tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMax", (object)tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMin", (object)tableDefZdarzMPKLink93.PrepareNrKol(1m));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMax", (object)tableDefZdarzMPKLink93.PrepareNrKol(1m));
+                    DataSource93tableDefZdarzMPK.AddQuery("RokMin", tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource93tableDefZdarzMPK.AddQuery("RokMax", tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource93tableDefZdarzMPK.AddQuery("MiesMin", tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource93tableDefZdarzMPK.AddQuery("MiesMax", tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMin", tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMax", tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMin", tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMax", tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMin", tableDefZdarzMPKLink93.PrepareNrKol(1m));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMax", tableDefZdarzMPKLink93.PrepareNrKol(1m));
                     DataSource93tableDefZdarzMPK.ReinitSource();
                 }
                 if ((object)DataSource93tableDefZdarzMPK != null) {
@@ -334,12 +334,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // A second description query uses the same key as the earlier one, again with the
                 // parent's year. From that row it reads only the vehicle and insurance flags.
                 if ((object)DataSource110tableKaOpis != null) {
-                    DataSource110tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource110tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource110tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource110tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource110tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource110tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource110tableKaOpis.AddQuery("RokSMin", tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource110tableKaOpis.AddQuery("RokSMax", tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource110tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource110tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource110tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource110tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource110tableKaOpis.ReinitSource();
                 }
                 if ((object)DataSource110tableKaOpis != null) {
@@ -439,12 +439,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // empty inventory number. Whatever matches that key is loaded, and when nothing
                 // matches, the link fields are reset as in the read branch.
                 if ((object)DataSource1tableDokPrzerz != null) {
-                    DataSource1tableDokPrzerz.AddQuery("RokMin", (object)tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource1tableDokPrzerz.AddQuery("RokMax", (object)tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource1tableDokPrzerz.AddQuery("McMin", (object)tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource1tableDokPrzerz.AddQuery("McMax", (object)tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource1tableDokPrzerz.AddQuery("NrInwMin", (object)tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource1tableDokPrzerz.AddQuery("NrInwMax", (object)tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource1tableDokPrzerz.AddQuery("RokMin", tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource1tableDokPrzerz.AddQuery("RokMax", tableDokPrzerzLink1.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource1tableDokPrzerz.AddQuery("McMin", tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource1tableDokPrzerz.AddQuery("McMax", tableDokPrzerzLink1.PrepareMc((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource1tableDokPrzerz.AddQuery("NrInwMin", tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource1tableDokPrzerz.AddQuery("NrInwMax", tableDokPrzerzLink1.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource1tableDokPrzerz.ReinitSource();
                 }
                 if ((object)DataSource1tableDokPrzerz != null) {
@@ -474,14 +474,14 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // The component lookup also runs with the blank key. It sets vJest2 and Ilo for
                 // the unit price computed below.
                 if ((object)DataSource13tableAMCzSkl != null) {
-                    DataSource13tableAMCzSkl.AddQuery("RokMin", (object)tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource13tableAMCzSkl.AddQuery("RokMax", (object)tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource13tableAMCzSkl.AddQuery("MiesiacMin", (object)tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource13tableAMCzSkl.AddQuery("MiesiacMax", (object)tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource13tableAMCzSkl.AddQuery("KRSTMin", (object)tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource13tableAMCzSkl.AddQuery("KRSTMax", (object)tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource13tableAMCzSkl.AddQuery("NrInwMin", (object)tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource13tableAMCzSkl.AddQuery("NrInwMax", (object)tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource13tableAMCzSkl.AddQuery("RokMin", tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource13tableAMCzSkl.AddQuery("RokMax", tableAMCzSklLink13.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource13tableAMCzSkl.AddQuery("MiesiacMin", tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource13tableAMCzSkl.AddQuery("MiesiacMax", tableAMCzSklLink13.PrepareMiesiac((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource13tableAMCzSkl.AddQuery("KRSTMin", tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource13tableAMCzSkl.AddQuery("KRSTMax", tableAMCzSklLink13.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource13tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource13tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink13.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource13tableAMCzSkl.ReinitSource();
                 }
                 if ((object)DataSource13tableAMCzSkl != null) {
@@ -509,12 +509,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // In create mode the description is still keyed by the parent's v0_Rok, with KRST
                 // 0 and an empty inventory number.
                 if ((object)DataSource59tableKaOpis != null) {
-                    DataSource59tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource59tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource59tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource59tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource59tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource59tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource59tableKaOpis.AddQuery("RokSMin", tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource59tableKaOpis.AddQuery("RokSMax", tableKaOpisLink59.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource59tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource59tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink59.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource59tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource59tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink59.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource59tableKaOpis.ReinitSource();
                 }
                 if ((object)DataSource59tableKaOpis != null) {
@@ -565,16 +565,16 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 }
                 // The cost-centre account lookup uses the blank key with NrKol fixed to 1.
                 if ((object)DataSource81tableDefKontMPK != null) {
-                    DataSource81tableDefKontMPK.AddQuery("RokMin", (object)tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource81tableDefKontMPK.AddQuery("RokMax", (object)tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource81tableDefKontMPK.AddQuery("MiesMin", (object)tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource81tableDefKontMPK.AddQuery("MiesMax", (object)tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource81tableDefKontMPK.AddQuery("KRSTMin", (object)tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource81tableDefKontMPK.AddQuery("KRSTMax", (object)tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource81tableDefKontMPK.AddQuery("NrInwMin", (object)tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource81tableDefKontMPK.AddQuery("NrInwMax", (object)tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource81tableDefKontMPK.AddQuery("NrKolMin", (object)tableDefKontMPKLink81.PrepareNrKol(1m));
-                    DataSource81tableDefKontMPK.AddQuery("NrKolMax", (object)tableDefKontMPKLink81.PrepareNrKol(1m));
+                    DataSource81tableDefKontMPK.AddQuery("RokMin", tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource81tableDefKontMPK.AddQuery("RokMax", tableDefKontMPKLink81.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource81tableDefKontMPK.AddQuery("MiesMin", tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource81tableDefKontMPK.AddQuery("MiesMax", tableDefKontMPKLink81.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource81tableDefKontMPK.AddQuery("KRSTMin", tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource81tableDefKontMPK.AddQuery("KRSTMax", tableDefKontMPKLink81.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource81tableDefKontMPK.AddQuery("NrInwMin", tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource81tableDefKontMPK.AddQuery("NrInwMax", tableDefKontMPKLink81.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource81tableDefKontMPK.AddQuery("NrKolMin", tableDefKontMPKLink81.PrepareNrKol(1m));
+                    DataSource81tableDefKontMPK.AddQuery("NrKolMax", tableDefKontMPKLink81.PrepareNrKol(1m));
                     DataSource81tableDefKontMPK.ReinitSource();
                 }
                 if ((object)DataSource81tableDefKontMPK != null) {
@@ -605,16 +605,16 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 }
                 // The cost-centre event lookup uses the blank key with NrKol fixed to 1.
                 if ((object)DataSource93tableDefZdarzMPK != null) {
-                    DataSource93tableDefZdarzMPK.AddQuery("RokMin", (object)tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource93tableDefZdarzMPK.AddQuery("RokMax", (object)tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
-                    DataSource93tableDefZdarzMPK.AddQuery("MiesMin", (object)tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource93tableDefZdarzMPK.AddQuery("MiesMax", (object)tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
-                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMin", (object)tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMax", (object)tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMin", (object)tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMax", (object)tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMin", (object)tableDefZdarzMPKLink93.PrepareNrKol(1m));
-                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMax", (object)tableDefZdarzMPKLink93.PrepareNrKol(1m));
+                    DataSource93tableDefZdarzMPK.AddQuery("RokMin", tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource93tableDefZdarzMPK.AddQuery("RokMax", tableDefZdarzMPKLink93.PrepareRok((decimal)tableAMNKaSTra.Rok));
+                    DataSource93tableDefZdarzMPK.AddQuery("MiesMin", tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource93tableDefZdarzMPK.AddQuery("MiesMax", tableDefZdarzMPKLink93.PrepareMies((decimal)tableAMNKaSTra.Miesiac));
+                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMin", tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource93tableDefZdarzMPK.AddQuery("KRSTMax", tableDefZdarzMPKLink93.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMin", tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrInwMax", tableDefZdarzMPKLink93.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMin", tableDefZdarzMPKLink93.PrepareNrKol(1m));
+                    DataSource93tableDefZdarzMPK.AddQuery("NrKolMax", tableDefZdarzMPKLink93.PrepareNrKol(1m));
                     DataSource93tableDefZdarzMPK.ReinitSource();
                 }
                 if ((object)DataSource93tableDefZdarzMPK != null) {
@@ -656,12 +656,12 @@ namespace ZenteNor.P_KaOpis_PRZEG {
                 // The vehicle and insurance flags come from the description source under the blank
                 // key.
                 if ((object)DataSource110tableKaOpis != null) {
-                    DataSource110tableKaOpis.AddQuery("RokSMin", (object)tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource110tableKaOpis.AddQuery("RokSMax", (object)tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
-                    DataSource110tableKaOpis.AddQuery("KRSTMin", (object)tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource110tableKaOpis.AddQuery("KRSTMax", (object)tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
-                    DataSource110tableKaOpis.AddQuery("NrInwMin", (object)tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
-                    DataSource110tableKaOpis.AddQuery("NrInwMax", (object)tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource110tableKaOpis.AddQuery("RokSMin", tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource110tableKaOpis.AddQuery("RokSMax", tableKaOpisLink110.PrepareRokS((decimal)parent.v0_Rok.Rok));
+                    DataSource110tableKaOpis.AddQuery("KRSTMin", tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource110tableKaOpis.AddQuery("KRSTMax", tableKaOpisLink110.PrepareKRST((decimal)tableAMNKaSTra.KRST));
+                    DataSource110tableKaOpis.AddQuery("NrInwMin", tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
+                    DataSource110tableKaOpis.AddQuery("NrInwMax", tableKaOpisLink110.PrepareNrInw(tableAMNKaSTra.NrInw));
                     DataSource110tableKaOpis.ReinitSource();
                 }
                 if ((object)DataSource110tableKaOpis != null) {

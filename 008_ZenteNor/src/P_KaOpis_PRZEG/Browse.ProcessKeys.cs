@@ -393,7 +393,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
             // Every field turns read-only in select mode, so the picker cannot edit records it
             // only lists.
             Editparent_v_naglowek.ReadOnly = executionControl.IsSelectMode;
-            string temp = (string)(parent.v_naglowek);
+            string temp = parent.v_naglowek;
             Editparent_v_naglowek.SetTextIfDifferent(temp);
 			// Row editors exist only for the selected row. With no selection only the header is
 			// bound.
@@ -403,10 +403,10 @@ namespace ZenteNor.P_KaOpis_PRZEG
 				decimal at = (decimal)(tableAMNKaSTra.KRST);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_KRST.SetValueIfDifferent(at);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_NrInw.ReadOnly = executionControl.IsSelectMode;
-				string bx = (string)(tableAMNKaSTra.NrInw);
+				string bx = tableAMNKaSTra.NrInw;
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_NrInw.SetTextIfDifferent(bx);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_Nazwa.ReadOnly = executionControl.IsSelectMode;
-				string fr = (string)(tableAMNKaSTra.Nazwa);
+				string fr = tableAMNKaSTra.Nazwa;
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_Nazwa.SetTextIfDifferent(fr);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_Miesiac.ReadOnly = executionControl.IsSelectMode;
 				decimal hj = (decimal)(tableAMNKaSTra.Miesiac);
@@ -421,10 +421,10 @@ namespace ZenteNor.P_KaOpis_PRZEG
 				decimal ow = (decimal)(tableAMNKaSTra.SyStan);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_SyStan.SetValueIfDifferent(ow);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_WPBrutto.ReadOnly = executionControl.IsSelectMode;
-				decimal or = (decimal)(tableAMNKaSTra.WPBrutto);
+				decimal or = tableAMNKaSTra.WPBrutto;
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_WPBrutto.SetValueIfDifferent(or);
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_UmNarast.ReadOnly = executionControl.IsSelectMode;
-				decimal vi = (decimal)(tableAMNKaSTra.UmNarast);
+				decimal vi = tableAMNKaSTra.UmNarast;
                 TableBrowse.SelectedRow.EdittableAMNKaSTra_UmNarast.SetValueIfDifferent(vi);
 			}
     								// Captions are rebuilt on every bind, so they follow the

@@ -160,9 +160,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 				// The incoming value is first formatted to the field's format, and the comparison
 				// is made on that formatted value. Assigning a value that formats to the current
 				// one leaves the dirty flag unset and raises no update event.
-				if(field_v_ZMIENNE_START != ((string)value).ZeroStr(format_v_ZMIENNE_START))
+				if(field_v_ZMIENNE_START != value.ZeroStr(format_v_ZMIENNE_START))
 				{
-		            field_v_ZMIENNE_START = ((string)value).ZeroStr(format_v_ZMIENNE_START);
+		            field_v_ZMIENNE_START = value.ZeroStr(format_v_ZMIENNE_START);
 		            isDirty_v_ZMIENNE_START = true;
 					if(eventUpdate_v_ZMIENNE_START != null)
 					{
@@ -262,9 +262,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_ZMIENNE_STOP != ((string)value).ZeroStr(format_v_ZMIENNE_STOP))
+				if(field_v_ZMIENNE_STOP != value.ZeroStr(format_v_ZMIENNE_STOP))
 				{
-		            field_v_ZMIENNE_STOP = ((string)value).ZeroStr(format_v_ZMIENNE_STOP);
+		            field_v_ZMIENNE_STOP = value.ZeroStr(format_v_ZMIENNE_STOP);
 		            isDirty_v_ZMIENNE_STOP = true;
 					if(eventUpdate_v_ZMIENNE_STOP != null)
 					{
@@ -291,9 +291,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_F10_Mies_ != ((string)value).ZeroStr(format_v_KL_F10_Mies_))
+				if(field_v_KL_F10_Mies_ != value.ZeroStr(format_v_KL_F10_Mies_))
 				{
-		            field_v_KL_F10_Mies_ = ((string)value).ZeroStr(format_v_KL_F10_Mies_);
+		            field_v_KL_F10_Mies_ = value.ZeroStr(format_v_KL_F10_Mies_);
 		            isDirty_v_KL_F10_Mies_ = true;
 					if(eventUpdate_v_KL_F10_Mies_ != null)
 					{
@@ -320,9 +320,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_F5_Definicja != ((string)value).ZeroStr(format_v_KL_F5_Definicja))
+				if(field_v_KL_F5_Definicja != value.ZeroStr(format_v_KL_F5_Definicja))
 				{
-		            field_v_KL_F5_Definicja = ((string)value).ZeroStr(format_v_KL_F5_Definicja);
+		            field_v_KL_F5_Definicja = value.ZeroStr(format_v_KL_F5_Definicja);
 		            isDirty_v_KL_F5_Definicja = true;
 					if(eventUpdate_v_KL_F5_Definicja != null)
 					{
@@ -352,9 +352,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 				// This property uses its format literal directly instead of the named constant;
 				// both must be kept equal or the comparison and the stored value will disagree
 				// with the reported format.
-				if(field_v_KL_F6_Druk != ((string)value).ZeroStr("XXXXXXX"))
+				if(field_v_KL_F6_Druk != value.ZeroStr("XXXXXXX"))
 				{
-		            field_v_KL_F6_Druk = ((string)value).ZeroStr("XXXXXXX");
+		            field_v_KL_F6_Druk = value.ZeroStr("XXXXXXX");
 		            isDirty_v_KL_F6_Druk = true;
 					if(eventUpdate_v_KL_F6_Druk != null)
 					{
@@ -381,9 +381,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_F7_Opis != ((string)value).ZeroStr("XXXXXXX"))
+				if(field_v_KL_F7_Opis != value.ZeroStr("XXXXXXX"))
 				{
-		            field_v_KL_F7_Opis = ((string)value).ZeroStr("XXXXXXX");
+		            field_v_KL_F7_Opis = value.ZeroStr("XXXXXXX");
 		            isDirty_v_KL_F7_Opis = true;
 					if(eventUpdate_v_KL_F7_Opis != null)
 					{
@@ -410,9 +410,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_F8_Konta != ((string)value).ZeroStr("XXXXXXXX"))
+				if(field_v_KL_F8_Konta != value.ZeroStr("XXXXXXXX"))
 				{
-		            field_v_KL_F8_Konta = ((string)value).ZeroStr("XXXXXXXX");
+		            field_v_KL_F8_Konta = value.ZeroStr("XXXXXXXX");
 		            isDirty_v_KL_F8_Konta = true;
 					if(eventUpdate_v_KL_F8_Konta != null)
 					{
@@ -439,9 +439,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_F9_Klucz != ((string)value).ZeroStr(format_v_KL_F9_Klucz))
+				if(field_v_KL_F9_Klucz != value.ZeroStr(format_v_KL_F9_Klucz))
 				{
-		            field_v_KL_F9_Klucz = ((string)value).ZeroStr(format_v_KL_F9_Klucz);
+		            field_v_KL_F9_Klucz = value.ZeroStr(format_v_KL_F9_Klucz);
 		            isDirty_v_KL_F9_Klucz = true;
 					if(eventUpdate_v_KL_F9_Klucz != null)
 					{
@@ -468,9 +468,9 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			}
 			set
 			{
-				if(field_v_KL_SF7_Szuk != ((string)value).ZeroStr("XXXXXXXX"))
+				if(field_v_KL_SF7_Szuk != value.ZeroStr("XXXXXXXX"))
 				{
-		            field_v_KL_SF7_Szuk = ((string)value).ZeroStr("XXXXXXXX");
+		            field_v_KL_SF7_Szuk = value.ZeroStr("XXXXXXXX");
 		            isDirty_v_KL_SF7_Szuk = true;
 					if(eventUpdate_v_KL_SF7_Szuk != null)
 					{
@@ -512,7 +512,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
 			{
 				// The text is parsed with the same format used by the getter, so values round-trip
 				// through the string form.
-				vs_sa_rekordy = ((string)value).ValBool("X", null, false);
+				vs_sa_rekordy = value.ValBool("X", null, false);
 			}
 		}
 		public virtual string Formatvs_sa_rekordy

@@ -104,10 +104,10 @@ namespace ZenteNor.P_KaOpis_PRZEG
                 // refreshing does not disturb an editor that already shows the record.
                 EdittableAMNKaSTra_KRST.SetValueIfDifferent(_EdittableAMNKaSTra_KRST);
                 EdittableAMNKaSTra_NrInw.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string _EdittableAMNKaSTra_NrInw = (string)Table.tableAMNKaSTra.NrInw;
+                string _EdittableAMNKaSTra_NrInw = Table.tableAMNKaSTra.NrInw;
                 EdittableAMNKaSTra_NrInw.SetTextIfDifferent(_EdittableAMNKaSTra_NrInw);
                 EdittableAMNKaSTra_Nazwa.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string _EdittableAMNKaSTra_Nazwa = (string)Table.tableAMNKaSTra.Nazwa;
+                string _EdittableAMNKaSTra_Nazwa = Table.tableAMNKaSTra.Nazwa;
                 EdittableAMNKaSTra_Nazwa.SetTextIfDifferent(_EdittableAMNKaSTra_Nazwa);
                 EdittableAMNKaSTra_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal _EdittableAMNKaSTra_Miesiac = (decimal)Table.tableAMNKaSTra.Miesiac;
@@ -122,10 +122,10 @@ namespace ZenteNor.P_KaOpis_PRZEG
                 decimal _EdittableAMNKaSTra_SyStan = (decimal)Table.tableAMNKaSTra.SyStan;
                 EdittableAMNKaSTra_SyStan.SetValueIfDifferent(_EdittableAMNKaSTra_SyStan);
                 EdittableAMNKaSTra_WPBrutto.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal _EdittableAMNKaSTra_WPBrutto = (decimal)(Table.tableAMNKaSTra.WPBrutto);
+                decimal _EdittableAMNKaSTra_WPBrutto = Table.tableAMNKaSTra.WPBrutto;
                 EdittableAMNKaSTra_WPBrutto.SetValueIfDifferent(_EdittableAMNKaSTra_WPBrutto);
                 EdittableAMNKaSTra_UmNarast.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal _EdittableAMNKaSTra_UmNarast = (decimal)(Table.tableAMNKaSTra.UmNarast);
+                decimal _EdittableAMNKaSTra_UmNarast = Table.tableAMNKaSTra.UmNarast;
                 EdittableAMNKaSTra_UmNarast.SetValueIfDifferent(_EdittableAMNKaSTra_UmNarast);
                 Visible = true;
             }
@@ -351,7 +351,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
             {
                 // Amount fields keep the full decimal value, unlike the code fields, which go
                 // through a long cast.
-                parentTask.tableAMNKaSTra.WPBrutto = (decimal)EdittableAMNKaSTra_WPBrutto.Value;
+                parentTask.tableAMNKaSTra.WPBrutto = EdittableAMNKaSTra_WPBrutto.Value;
 
             }
             parentTask.executionControl.PreviousControl = EdittableAMNKaSTra_WPBrutto;
@@ -369,7 +369,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
         {
             if (parentTask.executionControl.BindControls && EdittableAMNKaSTra_UmNarast.Enabled && !EdittableAMNKaSTra_UmNarast.ReadOnly && EdittableAMNKaSTra_UmNarast.IsUserModified)
             {
-                parentTask.tableAMNKaSTra.UmNarast = (decimal)EdittableAMNKaSTra_UmNarast.Value;
+                parentTask.tableAMNKaSTra.UmNarast = EdittableAMNKaSTra_UmNarast.Value;
 
             }
             parentTask.executionControl.PreviousControl = EdittableAMNKaSTra_UmNarast;

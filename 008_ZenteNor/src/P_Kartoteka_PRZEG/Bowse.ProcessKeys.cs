@@ -314,7 +314,7 @@ namespace ZenteNor.P_Kartoteka_PRZEG
                 ((TextEditor)TableBowse.SelectedRow.EdittableAMNKaSTra_KRST).ReadOnly = executionControl.IsSelectMode;
                 // KRST is shown through a numeric editor, so it is cast to Decimal.
                 Decimal AMNKaSTra_KRST = (Decimal)tableAMNKaSTra.KRST;
-                TableBowse.SelectedRow.EdittableAMNKaSTra_KRST.SetValueIfDifferent((Decimal)AMNKaSTra_KRST);
+                TableBowse.SelectedRow.EdittableAMNKaSTra_KRST.SetValueIfDifferent(AMNKaSTra_KRST);
                 TableBowse.SelectedRow.EdittableAMNKaSTra_NrInw.ReadOnly = executionControl.IsSelectMode;
                 String AMNKaSTra_NrInw = tableAMNKaSTra.NrInw;
                 TableBowse.SelectedRow.EdittableAMNKaSTra_NrInw.SetTextIfDifferent(AMNKaSTra_NrInw);

@@ -347,7 +347,7 @@ tableDefPrzeglLink44.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin)
 				// normally no more than one row matches.
 				if (DataSource0tableDefPrzegl.HasRow(0))
 				{
-					System.Data.DataRowView dr = (System.Data.DataRowView)DataSource0tableDefPrzegl.ReadRow(0);
+					System.Data.DataRowView dr = DataSource0tableDefPrzegl.ReadRow(0);
 					tableDefPrzeglLink0.ReadIdentity(dr);
 					tableDefPrzeglLink0.ReadBAZA(dr);
 					tableDefPrzeglLink0.ReadSymbol(dr);
@@ -392,7 +392,7 @@ tableDefPrzeglLink44.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin)
 			{
 				if (DataSource11tableDefPrzegl.HasRow(0))
 				{
-					System.Data.DataRowView dr = (System.Data.DataRowView)DataSource11tableDefPrzegl.ReadRow(0);
+					System.Data.DataRowView dr = DataSource11tableDefPrzegl.ReadRow(0);
 					tableDefPrzeglLink11.ReadIdentity(dr);
 					tableDefPrzeglLink11.ReadBAZA(dr);
 					tableDefPrzeglLink11.ReadSymbol(dr);
@@ -433,7 +433,7 @@ tableDefPrzeglLink44.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin)
 			{
 				if (DataSource22tableDefPrzegl.HasRow(0))
 				{
-					System.Data.DataRowView dr = (System.Data.DataRowView)DataSource22tableDefPrzegl.ReadRow(0);
+					System.Data.DataRowView dr = DataSource22tableDefPrzegl.ReadRow(0);
 					tableDefPrzeglLink22.ReadIdentity(dr);
 					tableDefPrzeglLink22.ReadBAZA(dr);
 					tableDefPrzeglLink22.ReadSymbol(dr);
@@ -474,7 +474,7 @@ tableDefPrzeglLink44.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin)
 			{
 				if (DataSource33tableDefPrzegl.HasRow(0))
 				{
-					System.Data.DataRowView dr = (System.Data.DataRowView)DataSource33tableDefPrzegl.ReadRow(0);
+					System.Data.DataRowView dr = DataSource33tableDefPrzegl.ReadRow(0);
 					tableDefPrzeglLink33.ReadIdentity(dr);
 					tableDefPrzeglLink33.ReadBAZA(dr);
 					tableDefPrzeglLink33.ReadSymbol(dr);
@@ -515,7 +515,7 @@ tableDefPrzeglLink44.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin)
 			{
 				if (DataSource44tableDefPrzegl.HasRow(0))
 				{
-					System.Data.DataRowView dr = (System.Data.DataRowView)DataSource44tableDefPrzegl.ReadRow(0);
+					System.Data.DataRowView dr = DataSource44tableDefPrzegl.ReadRow(0);
 					tableDefPrzeglLink44.ReadIdentity(dr);
 					tableDefPrzeglLink44.ReadBAZA(dr);
 					tableDefPrzeglLink44.ReadSymbol(dr);

@@ -3179,374 +3179,374 @@ namespace ZenteNor.P_Kartoteka_PRZEG
         {
 
                 // The name column has no format. It gets the widest column, 40.
-                _szer.Nr_kolejny = (int)(40);
+                _szer.Nr_kolejny = 40;
 
                 Rok.Tresc = "#4";
 
-                _szer_1.Nr_kolejny = (int)(4);
+                _szer_1.Nr_kolejny = 4;
 
                 Miesiac.Tresc = "#2";
 
-                _szer_2.Nr_kolejny = (int)(2);
+                _szer_2.Nr_kolejny = 2;
 
-                _szer_3.Nr_kolejny = (int)(4);
+                _szer_3.Nr_kolejny = 4;
 
-                _szer_4.Nr_kolejny = (int)(6);
+                _szer_4.Nr_kolejny = 6;
 
                 // Three '#' placeholders, so the width is 3.
                 Zaklad.Tresc = "###P0Z0";
 
-                _szer_5.Nr_kolejny = (int)(3);
+                _szer_5.Nr_kolejny = 3;
 
                 // Seven '#' placeholders, so the width is 7. The same pattern is used for the
                 // other seven-wide code columns.
                 Stanowisko_kosztow.Tresc = "#######P0Z0";
 
-                _szer_6.Nr_kolejny = (int)(7);
+                _szer_6.Nr_kolejny = 7;
 
                 Materialnie_odpow_.Tresc = "#######P0Z0";
 
-                _szer_7.Nr_kolejny = (int)(7);
+                _szer_7.Nr_kolejny = 7;
 
                 // The amount format for all money columns. Each one is paired with a width of 15.
                 WP_Brutto.Tresc = "N#9.2C";
 
-                _szer_8.Nr_kolejny = (int)(15);
+                _szer_8.Nr_kolejny = 15;
 
                 Wart_pocz_BO_roku.Tresc = "N#9.2C";
 
-                _szer_9.Nr_kolejny = (int)(15);
+                _szer_9.Nr_kolejny = 15;
 
                 Wart_pocz_milaro_rok.Tresc = "N#9.2C";
 
-                _szer_10.Nr_kolejny = (int)(15);
+                _szer_10.Nr_kolejny = 15;
 
                 Wart_pocz_roz_og_rok.Tresc = "N#9.2C";
 
-                _szer_11.Nr_kolejny = (int)(15);
+                _szer_11.Nr_kolejny = 15;
 
                 Wart_pocz_roz_cz_rok.Tresc = "N#9.2C";
 
-                _szer_12.Nr_kolejny = (int)(15);
+                _szer_12.Nr_kolejny = 15;
 
                 Umorzenie_narast_.Tresc = "N#9.2C";
 
-                _szer_13.Nr_kolejny = (int)(15);
+                _szer_13.Nr_kolejny = 15;
 
                 Umorz_BO_rok.Tresc = "N#9.2C";
 
-                _szer_14.Nr_kolejny = (int)(15);
+                _szer_14.Nr_kolejny = 15;
 
                 Umorz_milaro_rok.Tresc = "N#9.2C";
 
-                _szer_15.Nr_kolejny = (int)(15);
+                _szer_15.Nr_kolejny = 15;
 
                 Umorz_roz_og_rok.Tresc = "N#9.2C";
 
-                _szer_16.Nr_kolejny = (int)(15);
+                _szer_16.Nr_kolejny = 15;
 
                 Umorz_roz_cz_rok.Tresc = "N#9.2C";
 
-                _szer_17.Nr_kolejny = (int)(15);
+                _szer_17.Nr_kolejny = 15;
 
                 Umorz_biez_rok.Tresc = "N#9.2C";
 
-                _szer_18.Nr_kolejny = (int)(15);
+                _szer_18.Nr_kolejny = 15;
 
                 Umorz_korekta_rok.Tresc = "N#9.2C";
 
-                _szer_19.Nr_kolejny = (int)(15);
+                _szer_19.Nr_kolejny = 15;
 
                 Wart_pocz_BO_m_c.Tresc = "N#9.2C";
 
-                _szer_20.Nr_kolejny = (int)(15);
+                _szer_20.Nr_kolejny = 15;
 
                 Wart_pocz_milaro_m_c.Tresc = "N#9.2C";
 
-                _szer_21.Nr_kolejny = (int)(15);
+                _szer_21.Nr_kolejny = 15;
 
                 Wart_pocz_roz_og_m_c.Tresc = "N#9.2C";
 
-                _szer_22.Nr_kolejny = (int)(15);
+                _szer_22.Nr_kolejny = 15;
 
                 Wart_pocz_roz_cz_m_c.Tresc = "N#9.2C";
 
-                _szer_23.Nr_kolejny = (int)(15);
+                _szer_23.Nr_kolejny = 15;
 
                 Umorz_BO_m_c.Tresc = "N#9.2C";
 
-                _szer_24.Nr_kolejny = (int)(15);
+                _szer_24.Nr_kolejny = 15;
 
                 Umorz_milaro_m_c.Tresc = "N#9.2C";
 
-                _szer_25.Nr_kolejny = (int)(15);
+                _szer_25.Nr_kolejny = 15;
 
                 Umorz_roz_og_m_c.Tresc = "N#9.2C";
 
-                _szer_26.Nr_kolejny = (int)(15);
+                _szer_26.Nr_kolejny = 15;
 
                 Umorz_roz_cz_m_c.Tresc = "N#9.2C";
 
-                _szer_27.Nr_kolejny = (int)(15);
+                _szer_27.Nr_kolejny = 15;
 
                 Umorz_biez_m_c.Tresc = "N#9.2C";
 
-                _szer_28.Nr_kolejny = (int)(15);
+                _szer_28.Nr_kolejny = 15;
 
                 Umorz_korekta_m_c.Tresc = "N#9.2C";
 
-                _szer_29.Nr_kolejny = (int)(15);
+                _szer_29.Nr_kolejny = 15;
 
                 // From here to _szer_35, the columns keep their default format and get narrow
                 // widths of 1 or 2.
-                _szer_30.Nr_kolejny = (int)(2);
+                _szer_30.Nr_kolejny = 2;
 
-                _szer_31.Nr_kolejny = (int)(1);
+                _szer_31.Nr_kolejny = 1;
 
-                _szer_32.Nr_kolejny = (int)(2);
+                _szer_32.Nr_kolejny = 2;
 
-                _szer_33.Nr_kolejny = (int)(2);
+                _szer_33.Nr_kolejny = 2;
 
-                _szer_34.Nr_kolejny = (int)(1);
+                _szer_34.Nr_kolejny = 1;
 
-                _szer_35.Nr_kolejny = (int)(1);
+                _szer_35.Nr_kolejny = 1;
 
                 // "###.##" is six characters, so the width is 6. The same pair is used for
                 // Stopa_zuzycia.
                 Stopa_bil_.Tresc = "###.##";
 
-                _szer_36.Nr_kolejny = (int)(6);
+                _szer_36.Nr_kolejny = 6;
 
                 Stopa_pod_.Tresc = "###.##";
 
-                _szer_37.Nr_kolejny = (int)(6);
+                _szer_37.Nr_kolejny = 6;
 
                 // "##.##" is five characters, so the width is 5.
                 Wsp_podwyzsz_bil_.Tresc = "##.##";
 
-                _szer_38.Nr_kolejny = (int)(5);
+                _szer_38.Nr_kolejny = 5;
 
                 Wsp_podwyzsz_pod_.Tresc = "##.##";
 
-                _szer_39.Nr_kolejny = (int)(5);
+                _szer_39.Nr_kolejny = 5;
 
                 // "#.####" is six characters, so the width is 6.
                 Wsp_podz_SKUPNKUP.Tresc = "#.####";
 
-                _szer_40.Nr_kolejny = (int)(6);
+                _szer_40.Nr_kolejny = 6;
 
-                _szer_41.Nr_kolejny = (int)(2);
+                _szer_41.Nr_kolejny = 2;
 
-                _szer_42.Nr_kolejny = (int)(2);
+                _szer_42.Nr_kolejny = 2;
 
-                _szer_43.Nr_kolejny = (int)(2);
+                _szer_43.Nr_kolejny = 2;
 
                 Odpis_bil_.Tresc = "N#9.2C";
 
-                _szer_44.Nr_kolejny = (int)(15);
+                _szer_44.Nr_kolejny = 15;
 
                 Odpis_pod_.Tresc = "N#9.2C";
 
-                _szer_45.Nr_kolejny = (int)(15);
+                _szer_45.Nr_kolejny = 15;
 
                 Amort_bil_BO_rok.Tresc = "N#9.2C";
 
-                _szer_46.Nr_kolejny = (int)(15);
+                _szer_46.Nr_kolejny = 15;
 
                 Amort_bil_biez_rok.Tresc = "N#9.2C";
 
-                _szer_47.Nr_kolejny = (int)(15);
+                _szer_47.Nr_kolejny = 15;
 
                 Amort_bil_kor_rok.Tresc = "N#9.2C";
 
-                _szer_48.Nr_kolejny = (int)(15);
+                _szer_48.Nr_kolejny = 15;
 
                 Amort_pod_BO_rok.Tresc = "N#9.2C";
 
-                _szer_49.Nr_kolejny = (int)(15);
+                _szer_49.Nr_kolejny = 15;
 
                 Amort_pod_biez_rok.Tresc = "N#9.2C";
 
-                _szer_50.Nr_kolejny = (int)(15);
+                _szer_50.Nr_kolejny = 15;
 
                 Amort_pod_kor_rok.Tresc = "N#9.2C";
 
-                _szer_51.Nr_kolejny = (int)(15);
+                _szer_51.Nr_kolejny = 15;
 
                 Amort_bil_BO_m_c.Tresc = "N#9.2C";
 
-                _szer_52.Nr_kolejny = (int)(15);
+                _szer_52.Nr_kolejny = 15;
 
                 Amort_bil_biez_m_c.Tresc = "N#9.2C";
 
-                _szer_53.Nr_kolejny = (int)(15);
+                _szer_53.Nr_kolejny = 15;
 
                 Amort_bil_kor_m_c.Tresc = "N#9.2C";
 
-                _szer_54.Nr_kolejny = (int)(15);
+                _szer_54.Nr_kolejny = 15;
 
                 Amort_bil_narast_.Tresc = "N#9.2C";
 
-                _szer_55.Nr_kolejny = (int)(15);
+                _szer_55.Nr_kolejny = 15;
 
                 Amort_pod_BO_m_c.Tresc = "N#9.2C";
 
-                _szer_56.Nr_kolejny = (int)(15);
+                _szer_56.Nr_kolejny = 15;
 
                 Amort_pod_biez_m_c.Tresc = "N#9.2C";
 
-                _szer_57.Nr_kolejny = (int)(15);
+                _szer_57.Nr_kolejny = 15;
 
                 Amort_pod_kor_m_c.Tresc = "N#9.2C";
 
-                _szer_58.Nr_kolejny = (int)(15);
+                _szer_58.Nr_kolejny = 15;
 
                 Amort_pod_narast_.Tresc = "N#9.2C";
 
-                _szer_59.Nr_kolejny = (int)(15);
+                _szer_59.Nr_kolejny = 15;
 
                 Amort_NKUP_rok.Tresc = "N#9.2C";
 
-                _szer_60.Nr_kolejny = (int)(15);
+                _szer_60.Nr_kolejny = 15;
 
                 Amort_NKUP_m_c.Tresc = "N#9.2C";
 
-                _szer_61.Nr_kolejny = (int)(15);
+                _szer_61.Nr_kolejny = 15;
 
                 Dofinans_NKUP_narast.Tresc = "N#9.2C";
 
-                _szer_62.Nr_kolejny = (int)(15);
+                _szer_62.Nr_kolejny = 15;
 
                 Dofinans_NKUP_rok.Tresc = "N#9.2C";
 
-                _szer_63.Nr_kolejny = (int)(15);
+                _szer_63.Nr_kolejny = 15;
 
                 Dofinans_NKUP_m_c.Tresc = "N#9.2C";
 
-                _szer_64.Nr_kolejny = (int)(15);
+                _szer_64.Nr_kolejny = 15;
 
                 Dofin_NKUProz_cz_rok.Tresc = "N#9.2C";
 
-                _szer_65.Nr_kolejny = (int)(15);
+                _szer_65.Nr_kolejny = 15;
 
                 Dofin_NKUProz_cz_m_c.Tresc = "N#9.2C";
 
-                _szer_66.Nr_kolejny = (int)(15);
+                _szer_66.Nr_kolejny = 15;
 
                 Ulga_inwest_narast_.Tresc = "N#9.2C";
 
-                _szer_67.Nr_kolejny = (int)(15);
+                _szer_67.Nr_kolejny = 15;
 
                 Ulga_inw_rok.Tresc = "N#9.2C";
 
-                _szer_68.Nr_kolejny = (int)(15);
+                _szer_68.Nr_kolejny = 15;
 
                 Ulga_inw_m_c.Tresc = "N#9.2C";
 
-                _szer_69.Nr_kolejny = (int)(15);
+                _szer_69.Nr_kolejny = 15;
 
                 Ulga_inw_roz_cz_rok.Tresc = "N#9.2C";
 
-                _szer_70.Nr_kolejny = (int)(15);
+                _szer_70.Nr_kolejny = 15;
 
                 Ulga_inw_roz_cz_m_c.Tresc = "N#9.2C";
 
-                _szer_71.Nr_kolejny = (int)(15);
+                _szer_71.Nr_kolejny = 15;
 
-                _szer_72.Nr_kolejny = (int)(6);
+                _szer_72.Nr_kolejny = 6;
 
-                _szer_73.Nr_kolejny = (int)(6);
+                _szer_73.Nr_kolejny = 6;
 
-                _szer_74.Nr_kolejny = (int)(6);
+                _szer_74.Nr_kolejny = 6;
 
-                _szer_75.Nr_kolejny = (int)(6);
+                _szer_75.Nr_kolejny = 6;
 
-                _szer_76.Nr_kolejny = (int)(6);
+                _szer_76.Nr_kolejny = 6;
 
                 Symbol_dostawcy.Tresc = "#######P0Z0";
 
-                _szer_77.Nr_kolejny = (int)(7);
+                _szer_77.Nr_kolejny = 7;
 
-                _szer_78.Nr_kolejny = (int)(6);
+                _szer_78.Nr_kolejny = 6;
 
-                _szer_79.Nr_kolejny = (int)(2);
+                _szer_79.Nr_kolejny = 2;
 
-                _szer_80.Nr_kolejny = (int)(2);
+                _szer_80.Nr_kolejny = 2;
 
                 // "DD.MM.YYYY" is ten characters, so the width is 10. The same pair is used for
                 // every date column.
                 Data_zakupu.Tresc = "DD.MM.YYYY";
 
-                _szer_81.Nr_kolejny = (int)(10);
+                _szer_81.Nr_kolejny = 10;
 
                 Data_Przychodu.Tresc = "DD.MM.YYYY";
 
-                _szer_82.Nr_kolejny = (int)(10);
+                _szer_82.Nr_kolejny = 10;
 
                 Data_Rozchodu.Tresc = "DD.MM.YYYY";
 
-                _szer_83.Nr_kolejny = (int)(10);
+                _szer_83.Nr_kolejny = 10;
 
                 Data_przyj_do_ekspl_.Tresc = "DD.MM.YYYY";
 
-                _szer_84.Nr_kolejny = (int)(10);
+                _szer_84.Nr_kolejny = 10;
 
                 Rok_produkcji.Tresc = "#4";
 
-                _szer_85.Nr_kolejny = (int)(4);
+                _szer_85.Nr_kolejny = 4;
 
                 Miesiac_produkcji.Tresc = "#2";
 
-                _szer_86.Nr_kolejny = (int)(2);
+                _szer_86.Nr_kolejny = 2;
 
                 // The number column has no format. It gets a width of 20.
-                _szer_87.Nr_kolejny = (int)(20);
+                _szer_87.Nr_kolejny = 20;
 
                 // "#3" pairs with a width of 3, following the same pattern as "#4" with 4 and "#2"
                 // with 2.
                 Ilosc_czesci_sklad_.Tresc = "#3";
 
-                _szer_88.Nr_kolejny = (int)(3);
+                _szer_88.Nr_kolejny = 3;
 
-                _szer_89.Nr_kolejny = (int)(6);
+                _szer_89.Nr_kolejny = 6;
 
                 Ilosc_kont_MPK.Tresc = "#2";
 
-                _szer_90.Nr_kolejny = (int)(2);
+                _szer_90.Nr_kolejny = 2;
 
                 Wartosc_netto.Tresc = "N#9.2C";
 
-                _szer_91.Nr_kolejny = (int)(15);
+                _szer_91.Nr_kolejny = 15;
 
                 Stopa_zuzycia.Tresc = "###.##";
 
-                _szer_92.Nr_kolejny = (int)(6);
+                _szer_92.Nr_kolejny = 6;
 
-                _szer_93.Nr_kolejny = (int)(2);
+                _szer_93.Nr_kolejny = 2;
 
-                _szer_94.Nr_kolejny = (int)(2);
+                _szer_94.Nr_kolejny = 2;
 
-                _szer_95.Nr_kolejny = (int)(2);
+                _szer_95.Nr_kolejny = 2;
 
-                _szer_96.Nr_kolejny = (int)(2);
+                _szer_96.Nr_kolejny = 2;
 
-                _szer_97.Nr_kolejny = (int)(2);
+                _szer_97.Nr_kolejny = 2;
 
-                _szer_98.Nr_kolejny = (int)(2);
+                _szer_98.Nr_kolejny = 2;
 
-                _szer_99.Nr_kolejny = (int)(6);
+                _szer_99.Nr_kolejny = 6;
 
                 Akt_Zaklad.Tresc = "###P0Z0";
 
-                _szer_100.Nr_kolejny = (int)(3);
+                _szer_100.Nr_kolejny = 3;
 
                 Akt_Stan_Koszt_.Tresc = "#######P0Z0";
 
-                _szer_101.Nr_kolejny = (int)(7);
+                _szer_101.Nr_kolejny = 7;
 
                 Akt_Mater_Odp_.Tresc = "#######P0Z0";
 
-                _szer_102.Nr_kolejny = (int)(7);
+                _szer_102.Nr_kolejny = 7;
 
             // Always true, so RowLoadData reports a row on its first call.
             return true;

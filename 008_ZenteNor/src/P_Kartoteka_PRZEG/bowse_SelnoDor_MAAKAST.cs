@@ -184,12 +184,12 @@ namespace ZenteNor.P_Kartoteka_PRZEG {
                 // The asset's own plant is used unless the parent allows multiple transfers and a
                 // transfer row with a nonzero sequence number was found. In that case the plant
                 // comes from the transfer row.
-                v_Akt_Zak = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyZak : (int)tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z;
+                v_Akt_Zak = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyZak : tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z;
                 // Same rule as the plant: the cost centre comes from the transfer row only when
                 // multiple transfers are enabled and Nr_kolejny is nonzero.
-                v_Akt_StanKosz = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyStan : (int)tableDokPrzerzLink0.PartSyStan.Konto_anal_;
+                v_Akt_StanKosz = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyStan : tableDokPrzerzLink0.PartSyStan.Konto_anal_;
                 // Same rule again, for the module.
-                v_Akt_SyMod = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyMod : (int)tableDokPrzerzLink0.PartSyMod.Konto_anal_;
+                v_Akt_SyMod = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyMod : tableDokPrzerzLink0.PartSyMod.Konto_anal_;
                 // Column 1 shows a field chosen by the user definition. The field index is
                 // FieldNum(88) plus PoleZBazy.Nr_kolejny minus 1, so a Nr_kolejny of 1 picks field
                 // FieldNum(88) itself. Formatting depends on the field type. "N" is formatted with
@@ -364,9 +364,9 @@ namespace ZenteNor.P_Kartoteka_PRZEG {
                 // rests on Numbers.div with a zero gross value.
                 v_netto = tableAMNKaSTra.WPBrutto - tableAMNKaSTra.UmNarast;
                 v_Stopa_zuzycia = 100 * KMPRuntime.Lang.Numbers.div(tableAMNKaSTra.UmNarast, tableAMNKaSTra.WPBrutto);
-                v_Akt_Zak = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyZak : (int)tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z;
-                v_Akt_StanKosz = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyStan : (int)tableDokPrzerzLink0.PartSyStan.Konto_anal_;
-                v_Akt_SyMod = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyMod : (int)tableDokPrzerzLink0.PartSyMod.Konto_anal_;
+                v_Akt_Zak = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyZak : tableDokPrzerzLink0.PartSyZak.SY_zakladu_Z;
+                v_Akt_StanKosz = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyStan : tableDokPrzerzLink0.PartSyStan.Konto_anal_;
+                v_Akt_SyMod = (!parent.v_WielePrzerz || parent.v_WielePrzerz && tableDokPrzerzLink0.NrKol.Nr_kolejny == 0) ? (int)tableAMNKaSTra.SyMod : tableDokPrzerzLink0.PartSyMod.Konto_anal_;
                 // The display columns are rebuilt from the blank buffers using the same per-type
                 // formatting as for a read row.
                 v_kolumna_1 = KMPRuntime.Lang.Strings.StrEquals(reflect.FieldType(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1), "N") ? KMPRuntime.Lang.Language.Str(reflect.FieldGetCurr<object>(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1), KMPRuntime.Lang.Strings.STrim(parent.tableDefPrzeglLink32.Picturea.Tresc)) : KMPRuntime.Lang.Strings.StrEquals(reflect.FieldType(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1), "L") ? reflect.FieldGetCurr<bool>(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1) ? "T" : "N" : KMPRuntime.Lang.Strings.StrEquals(reflect.FieldType(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1), "D") ? KMPRuntime.Lang.Dates.DateToString(reflect.FieldGetCurr<System.DateTime>(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1), KMPRuntime.Lang.Strings.STrim(parent.tableDefPrzeglLink32.Picturea.Tresc)) : reflect.FieldGetCurr<string>(reflect.FieldNum(88) + parent.tableDefPrzeglLink32.PoleZBazy.Nr_kolejny - 1);

@@ -31,13 +31,13 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             EdittableAMParAmorLink8_MIES.SetValueIfDifferent(EdittableAMParAmorLink8_MIES_temp_2);
             // In select mode every field in this method is read-only, whatever its enabled state.
             Editv_nazwa_mies_obr_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-            string Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_2 = (string)v_nazwa_mies_obr_.Nazwa_miesiaca;
+            string Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_2 = v_nazwa_mies_obr_.Nazwa_miesiaca;
             Editv_nazwa_mies_obr_Nazwa_miesiaca.SetTextIfDifferent(Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_2);
             ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).Enabled = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
+                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
             ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).TabStop = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
-            ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
+            ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5;
             ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).ReadOnly = executionControl.IsSelectMode;
             // The plant fields above follow a 5/32 pattern. An expression yielding 5 means
             // "enabled" and 32 means "disabled", and each flag compares against 5. For example,
@@ -46,10 +46,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             decimal Editv_SyZak_od_SY_zakladu_Z_temp_2 = (decimal)v_SyZak_od.SY_zakladu_Z;
             Editv_SyZak_od_SY_zakladu_Z.SetValueIfDifferent(Editv_SyZak_od_SY_zakladu_Z_temp_2);
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).Enabled = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
+                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).TabStop = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
-            ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
+            ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5;
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).ReadOnly = executionControl.IsSelectMode;
             // The upper plant bound is bound the same way as the lower one. The two are edited
             // independently and may cross.
@@ -61,11 +61,11 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             string EditEmpty_Name_2_temp_2 = (v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) ? tableAMSZaklLink29.NaZak : "Zakres";
             EditEmpty_Name_2.SetTextIfDifferent(EditEmpty_Name_2_temp_2);
             ((TextEditor)Editv_SyStan_od_Konto_anal_).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_od_Konto_anal_).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_od_Konto_anal_).EnabledLook = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_od_Konto_anal_).ReadOnly = executionControl.IsSelectMode;
             // The cost-centre fields are open only when all three of these hold: the scope is "Z",
             // the plant range is not the full 0..999, and either the range spans several plants or
@@ -75,11 +75,11 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             decimal Editv_SyStan_od_Konto_anal_temp_2 = (decimal)v_SyStan_od.Konto_anal_;
             Editv_SyStan_od_Konto_anal_.SetValueIfDifferent(Editv_SyStan_od_Konto_anal_temp_2);
             ((TextEditor)Editv_SyStan_do_Konto_anal_).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_do_Konto_anal_).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_do_Konto_anal_).EnabledLook = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_do_Konto_anal_).ReadOnly = executionControl.IsSelectMode;
             // The upper cost-centre bound uses the same condition as the lower one, so the two are
             // always enabled together.
@@ -95,18 +95,18 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             Editv_RodzOper.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && ((Strings.StrEquals(PAR_PrzekazWycof, "P")) || (Strings.StrEquals(PAR_PrzekazWycof, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic((int)32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5));
+                && (((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic(32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5));
             // TabStop mirrors Enabled so that keyboard navigation skips a disabled field.
             Editv_RodzOper.TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && ((Strings.StrEquals(PAR_PrzekazWycof, "P")) || (Strings.StrEquals(PAR_PrzekazWycof, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic((int)32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5));
+                && (((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic(32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5));
             // EnabledLook uses only the 5/32 part of the test, without the "P"/"W" clause. For
             // PAR_PrzekazWycof values other than P, W, Z or O, the field therefore looks enabled
             // while Enabled is false.
-            Editv_RodzOper.EnabledLook = ((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic((int)32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5;
+            Editv_RodzOper.EnabledLook = ((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic(32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5;
             Editv_RodzOper.ReadOnly = executionControl.IsSelectMode;
-            string Editv_RodzOper_temp_2 = (string)v_RodzOper;
+            string Editv_RodzOper_temp_2 = v_RodzOper;
             Editv_RodzOper.SetTextIfDifferent(Editv_RodzOper_temp_2);
             // The description follows the one-letter operation code: W, P, R and S each have a
             // text. Any other code, including empty, falls through to the final literal.
@@ -117,28 +117,28 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             Editv_SyDok_od_SY_dokumentu_Z.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Editv_SyDok_od_SY_dokumentu_Z.TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
-            Editv_SyDok_od_SY_dokumentu_Z.EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
+            Editv_SyDok_od_SY_dokumentu_Z.EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             Editv_SyDok_od_SY_dokumentu_Z.ReadOnly = executionControl.IsSelectMode;
             // The document type is a string code, so it is bound as text rather than as a decimal
             // value like the numeric bounds.
-            string Editv_SyDok_od_SY_dokumentu_Z_temp_2 = (string)v_SyDok_od.SY_dokumentu_Z;
+            string Editv_SyDok_od_SY_dokumentu_Z_temp_2 = v_SyDok_od.SY_dokumentu_Z;
             Editv_SyDok_od_SY_dokumentu_Z.SetTextIfDifferent(Editv_SyDok_od_SY_dokumentu_Z_temp_2);
             Editv_SyDok_do_SY_dokumentu_Z.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Editv_SyDok_do_SY_dokumentu_Z.TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
-            Editv_SyDok_do_SY_dokumentu_Z.EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
+            Editv_SyDok_do_SY_dokumentu_Z.EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             Editv_SyDok_do_SY_dokumentu_Z.ReadOnly = executionControl.IsSelectMode;
-            string Editv_SyDok_do_SY_dokumentu_Z_temp_2 = (string)v_SyDok_do.SY_dokumentu_Z;
+            string Editv_SyDok_do_SY_dokumentu_Z_temp_2 = v_SyDok_do.SY_dokumentu_Z;
             Editv_SyDok_do_SY_dokumentu_Z.SetTextIfDifferent(Editv_SyDok_do_SY_dokumentu_Z_temp_2);
             // A document-type name is shown only for a kind other than "W" and when both bounds
             // name the same code. The comparison goes through Strings.StrEquals rather than ==, so
@@ -148,12 +148,12 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             ((TextEditor)Editv_Nr_od_NR_dokumentu).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             ((TextEditor)Editv_Nr_od_NR_dokumentu).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
-            ((TextEditor)Editv_Nr_od_NR_dokumentu).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
+            ((TextEditor)Editv_Nr_od_NR_dokumentu).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_Nr_od_NR_dokumentu).ReadOnly = executionControl.IsSelectMode;
             // Document numbers are editable only in scope "Z" and only when the lower and upper
             // document types are equal. That means a number range is always taken within a single
@@ -163,12 +163,12 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             ((TextEditor)Editv_Nr_do_NR_dokumentu).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             ((TextEditor)Editv_Nr_do_NR_dokumentu).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
-            ((TextEditor)Editv_Nr_do_NR_dokumentu).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
+            ((TextEditor)Editv_Nr_do_NR_dokumentu).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_Nr_do_NR_dokumentu).ReadOnly = executionControl.IsSelectMode;
             decimal Editv_Nr_do_NR_dokumentu_temp_2 = (decimal)v_Nr_do.NR_dokumentu;
             Editv_Nr_do_NR_dokumentu.SetValueIfDifferent(Editv_Nr_do_NR_dokumentu_temp_2);
@@ -179,32 +179,32 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // The radio panel is written without a difference check. Every field condition above
             // reads v_wszystkiezakres, so the panel and the field states always come from the same
             // value.
-            RadioPanelv_wszystkiezakres.Value = (string)v_wszystkiezakres;
+            RadioPanelv_wszystkiezakres.Value = v_wszystkiezakres;
             // Each pair of buttons uses exactly the same condition as the pair of fields it
             // serves. If a field rule changes, its buttons must be changed with it.
-            Button_.Enabled = (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
-            Button__1.Enabled = (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic((int)32) : Conv.ToArithmetic((short)5)) == 5);
+            Button_.Enabled = (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
+            Button__1.Enabled = (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
             Button__2.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             Button__3.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5;
+                && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             Button__4.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Button__5.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Button__6.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Button__7.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
-                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic((int)5) : Conv.ToArithmetic((int)32)) == 5));
-            ((Control)ButtonO_K_).Text = (string)Language.Str(vButtonOK, "&O.K.");
+                && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
+            ((Control)ButtonO_K_).Text = Language.Str(vButtonOK, "&O.K.");
             // The active control is refreshed last, after all enabling has been settled, so that
             // focus never stays on a field this pass has just disabled.
             Runtime.UpdateActiveControl(this);
@@ -330,8 +330,8 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     // the current model value. The resolved result is then written to both the
                     // model and the control, so the two show the same string afterwards.
                     string Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_1 = Common.FindRangedText(((Control)Editv_nazwa_mies_obr_Nazwa_miesiaca).Text, v_nazwa_mies_obr_.Nazwa_miesiaca, v_nazwa_mies_obr_.range_Nazwa_miesiaca);
-                    v_nazwa_mies_obr_.Nazwa_miesiaca = (string)(Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_1);
-                    ((Control)Editv_nazwa_mies_obr_Nazwa_miesiaca).Text = (string)(Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_1);
+                    v_nazwa_mies_obr_.Nazwa_miesiaca = Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_1;
+                    ((Control)Editv_nazwa_mies_obr_Nazwa_miesiaca).Text = Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_1;
                 }
             }
             executionControl.PreviousControl = Editv_nazwa_mies_obr_Nazwa_miesiaca;

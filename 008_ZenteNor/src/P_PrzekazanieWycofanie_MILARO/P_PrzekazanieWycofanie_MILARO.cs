@@ -172,17 +172,17 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // The field changes made during start-up therefore do not go through the bound
             // controls.
             executionControl.BindControls = false;
-            this.ProgPlusKawalek_startowego_TRANS = (IPlusKawalek_startowego_TRANS) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(this);
+            this.ProgPlusKawalek_startowego_TRANS = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusKawalek_startowego_TRANS>(this);
             this.ProgPlusKawalek_startowego_TRANS.Run();
             ProcessKeys(true);
-            this.ProgPlusDaj_Rok_ZENREREX = (IPlusDaj_Rok_ZENREREX) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
+            this.ProgPlusDaj_Rok_ZENREREX = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
             // The year passed in is only a starting value. The procedure's returned year replaces
             // it.
             this.ProgPlusDaj_Rok_ZENREREX.Run((int?) (this.v0_rok.Rok));
             this.v0_rok.Rok = this.ProgPlusDaj_Rok_ZENREREX.RET_Rok.Rok;
             ProcessKeys(true);
             this.v_wszystkiezakres = "W";
-            this.ProgPlusCzy_1_zaklad_PROC = (IPlusCzy_1_zaklad_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusCzy_1_zaklad_PROC>(this);
+            this.ProgPlusCzy_1_zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusCzy_1_zaklad_PROC>(this);
             this.ProgPlusCzy_1_zaklad_PROC.Run((int?) (this.v0_rok.Rok), (bool?) (this.vs_jeden_zaklad), (int?) (this.v_SyZak_od.SY_zakladu_Z));
             this.vs_jeden_zaklad = this.ProgPlusCzy_1_zaklad_PROC.RET_Czy_jeden_zakl;
             this.v_SyZak_od.SY_zakladu_Z = this.ProgPlusCzy_1_zaklad_PROC.RET_SyZak.SY_zakladu_Z;
@@ -203,7 +203,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // the condition below relies on vs_jeden_zaklad being checked first.
             if (this.vs_jeden_zaklad)
             {
-                this.ProgPlusCzy_1_stan_w_zakl_PROC = (IPlusCzy_1_stan_w_zakl_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusCzy_1_stan_w_zakl_PROC>(this);
+                this.ProgPlusCzy_1_stan_w_zakl_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusCzy_1_stan_w_zakl_PROC>(this);
                 this.ProgPlusCzy_1_stan_w_zakl_PROC.Run((int?) (this.v0_rok.Rok), (bool?) (this.vs_jedno_stan_w_zakl), (int?) (this.v_SyZak_do.SY_zakladu_Z), (int?) (this.v_SyStan_od.Konto_anal_));
                 // The year is read back from the procedure and may replace the one obtained
                 // earlier. The same applies after each Daj_parametry call below.
@@ -242,14 +242,14 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // Only the upper document number bound gets a default here, 999999. The lower bound
             // keeps its current value.
             this.v_Nr_do.NR_dokumentu = 999999;
-            this.ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne) KMPRuntime.Flow.ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            this.ProgDaj_parametry_Wpisz_domyslne = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
             // KONTROLE and CZY_FK are read in sequence through a freshly provided instance. The
             // year each call returns feeds the next one.
             this.ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", (int?) (this.v0_rok.Rok), "KONTROLE", (bool?) (this.v_kontrole));
             this.v0_rok.Rok = this.ProgDaj_parametry_Wpisz_domyslne.PAR_Rok.Rok;
             this.v_kontrole = this.ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P;
             ProcessKeys(true);
-            this.ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne) KMPRuntime.Flow.ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+            this.ProgDaj_parametry_Wpisz_domyslne = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
             this.ProgDaj_parametry_Wpisz_domyslne.Run("AMOR", (int?) (this.v0_rok.Rok), "CZY_FK", (bool?) (this.vCzyFK.Tak_Nie_P));
             this.v0_rok.Rok = this.ProgDaj_parametry_Wpisz_domyslne.PAR_Rok.Rok;
             this.vCzyFK.Tak_Nie_P = this.ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P;
@@ -257,7 +257,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // When controls are off the user is warned during start-up, before any row is shown.
             if (!this.v_kontrole)
             {
-                this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                this.ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                 this.ProgPlusiKomunikat_Plus_zabezp_.Run("Uwaga - program działa z wyłączoną kontrolą.&Włącz kontolę o ile nie zalecono inaczej.");
                 ProcessKeys(true);
             }
@@ -287,7 +287,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // FinalizeRecord is cleared for every new row so that RowFinalize, which sets it on
             // entry and returns early when it is already set, runs its body exactly once per row.
             executionControl.FinalizeRecord = false;
-            ProgPlusiDaj_nazwe_miesiaca_nr = (IPlusiDaj_nazwe_miesiaca_nr) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
+            ProgPlusiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiDaj_nazwe_miesiaca_nr>(this);
             // The month number in the parameters table is written back from the lookup's output,
             // so it may change along with the month name.
             ProgPlusiDaj_nazwe_miesiaca_nr.Run((int?) (this.tableAMParAmorLink8.MIES), this.v_nazwa_mies_obr_.Nazwa_miesiaca, (bool?) (true));
@@ -322,7 +322,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // runs.
             if (this.vBylOK.Tak_Nie_P)
             {
-                this.ProgiTN_decyzja = (IiTN_decyzja) KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+                this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
                 this.ProgiTN_decyzja.Run("Wykonać?", (bool?) (this.v_odp));
                 this.v_odp = this.ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);
@@ -349,7 +349,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     if (Strings.StrEquals(this.PAR_PrzekazWycof, "P"))
                     {
                         if (ProgPlusPrzekazywanie_PR_MILARO != null) {ProgPlusPrzekazywanie_PR_MILARO.Terminate();}
-                        this.ProgPlusPrzekazywanie_PR_MILARO = (IPlusPrzekazywanie_PR_MILARO) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusPrzekazywanie_PR_MILARO>(this);
+                        this.ProgPlusPrzekazywanie_PR_MILARO = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusPrzekazywanie_PR_MILARO>(this);
                         // PARWykonacNaliczenia is read back after the transfer, so the transfer
                         // itself can decide whether the later repair step is needed.
                         this.ProgPlusPrzekazywanie_PR_MILARO.Run((bool?) (this.vWykonacNaliczenia));
@@ -359,21 +359,21 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     if (Strings.StrEquals(this.PAR_PrzekazWycof, "W"))
                     {
                         if (ProgPlusWycofywanie_PR_MILARO != null) {ProgPlusWycofywanie_PR_MILARO.Terminate();}
-                        this.ProgPlusWycofywanie_PR_MILARO = (IPlusWycofywanie_PR_MILARO) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWycofywanie_PR_MILARO>(this);
+                        this.ProgPlusWycofywanie_PR_MILARO = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWycofywanie_PR_MILARO>(this);
                         this.ProgPlusWycofywanie_PR_MILARO.Run();
                         ProcessKeys(true);
                     }
                     if (Strings.StrEquals(this.PAR_PrzekazWycof, "Z"))
                     {
                         if (ProgPlusPrzekazywanie_ZM_ODP_MILARO != null) {ProgPlusPrzekazywanie_ZM_ODP_MILARO.Terminate();}
-                        this.ProgPlusPrzekazywanie_ZM_ODP_MILARO = (IPlusPrzekazywanie_ZM_ODP_MILARO) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusPrzekazywanie_ZM_ODP_MILARO>(this);
+                        this.ProgPlusPrzekazywanie_ZM_ODP_MILARO = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusPrzekazywanie_ZM_ODP_MILARO>(this);
                         this.ProgPlusPrzekazywanie_ZM_ODP_MILARO.Run();
                         ProcessKeys(true);
                     }
                     if (Strings.StrEquals(this.PAR_PrzekazWycof, "O"))
                     {
                         if (ProgPlusWycofanie_ZM_ODP_MILARO != null) {ProgPlusWycofanie_ZM_ODP_MILARO.Terminate();}
-                        this.ProgPlusWycofanie_ZM_ODP_MILARO = (IPlusWycofanie_ZM_ODP_MILARO) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWycofanie_ZM_ODP_MILARO>(this);
+                        this.ProgPlusWycofanie_ZM_ODP_MILARO = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWycofanie_ZM_ODP_MILARO>(this);
                         this.ProgPlusWycofanie_ZM_ODP_MILARO.Run();
                         ProcessKeys(true);
                     }
@@ -381,10 +381,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     // runs whether or not the operation produced errors, so the data locked by
                     // Blokada_Dokum_Kastra is released on every path through this branch.
                     if (ProgPlusOdblokowanie_MILARO != null) {ProgPlusOdblokowanie_MILARO.Terminate();}
-                    this.ProgPlusOdblokowanie_MILARO = (IPlusOdblokowanie_MILARO) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
+                    this.ProgPlusOdblokowanie_MILARO = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusOdblokowanie_MILARO>(this);
                     this.ProgPlusOdblokowanie_MILARO.Run();
                     ProcessKeys(true);
-                    this.ProgP_Zapis_kroku_dokumentTRANS = (IP_Zapis_kroku_dokumentTRANS) KMPRuntime.Flow.ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
+                    this.ProgP_Zapis_kroku_dokumentTRANS = KMPRuntime.Flow.ClassRepository.Repository.Provide<IP_Zapis_kroku_dokumentTRANS>(this);
                     this.ProgP_Zapis_kroku_dokumentTRANS.Run("");
                     ProcessKeys(true);
                     // The error check runs after the step is saved. v_sa_bledy then drives both
@@ -394,7 +394,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     ProcessKeys(true);
                     if (this.v_sa_bledy)
                     {
-                        this.ProgPlusWydruk_bledow_przekaz_MENU = (IPlusWydruk_bledow_przekaz_MENU) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWydruk_bledow_przekaz_MENU>(this);
+                        this.ProgPlusWydruk_bledow_przekaz_MENU = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusWydruk_bledow_przekaz_MENU>(this);
                         this.ProgPlusWydruk_bledow_przekaz_MENU.Run();
                         ProcessKeys(true);
                     }
@@ -404,14 +404,14 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                     if (Strings.StrEquals(this.PAR_PrzekazWycof, "P") && this.vWykonacNaliczenia && !this.v_sa_bledy && this.vCzyFK.Tak_Nie_P)
                     {
                         if (ProgNaprawa_RozKosz_za_miesiac != null) {ProgNaprawa_RozKosz_za_miesiac.Terminate();}
-                        this.ProgNaprawa_RozKosz_za_miesiac = (INaprawa_RozKosz_za_miesiac) KMPRuntime.Flow.ClassRepository.Repository.Provide<INaprawa_RozKosz_za_miesiac>(this);
+                        this.ProgNaprawa_RozKosz_za_miesiac = KMPRuntime.Flow.ClassRepository.Repository.Provide<INaprawa_RozKosz_za_miesiac>(this);
                         this.ProgNaprawa_RozKosz_za_miesiac.Run((int?) (this.tableAMParAmorLink8.ROK), (int?) (this.tableAMParAmorLink8.MIES));
                         ProcessKeys(true);
                     }
                 }
                 if (!this.vs_sa_dok_)
                 {
-                    this.ProgPlusiKomunikat_Plus_zabezp_ = (IPlusiKomunikat_Plus_zabezp_) KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
+                    this.ProgPlusiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPlusiKomunikat_Plus_zabezp_>(this);
                     // The wording follows the operation: "P" and "Z" give "przekazania", and every
                     // other value gives "wycofania".
                     this.ProgPlusiKomunikat_Plus_zabezp_.Run("Brak dokumentów do " + ((Strings.StrEquals(this.PAR_PrzekazWycof, "P") || Strings.StrEquals(this.PAR_PrzekazWycof, "Z")) ? "przekazania" : "wycofania"));
@@ -446,7 +446,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
         /// </summary>
         public virtual void EventCustomActivationUser_Action_20()
         {
-            this.ProgNacisnietoButtonOK = (INacisnietoButtonOK) KMPRuntime.Flow.ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
+            this.ProgNacisnietoButtonOK = KMPRuntime.Flow.ClassRepository.Repository.Provide<INacisnietoButtonOK>(this);
             // The OK flag is passed in and replaced by the program's result. RowFinalize later
             // uses it to decide whether to ask for confirmation.
             this.ProgNacisnietoButtonOK.Run((bool?) (this.vBylOK.Tak_Nie_P));

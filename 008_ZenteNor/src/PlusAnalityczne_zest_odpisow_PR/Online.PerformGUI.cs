@@ -200,7 +200,7 @@
 			// The options button is shown only when the parent marks the option as active.
 			ButtonF7_Opcje.Visible = parent.v_opcja_Aktywna;
 			// Language.Str supplies the caption, with "&O.K." as the fallback text.
-			ButtonO_K_.Text = Language.Str((string)vButtonOK,"&O.K.");
+			ButtonO_K_.Text = Language.Str(vButtonOK,"&O.K.");
 			Runtime.UpdateActiveControl(this);
 		}
 

@@ -24,17 +24,17 @@ public class Report_Ogolem_zaklad_szeroki_5 : Report.TextOutputForm {
     TextField(16,1,11,1,"Z A K Ł A D");
     // The plant code is right-aligned in 3 columns at 29. Read takes the padded text back as a
     // string.
-    TextField(29,1,3,1,(string)((object[])record.Data)[0],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(34,1,30,1,(string)((object[])record.Data)[1]);
+    TextField(29,1,3,1,(string)record.Data[0],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(34,1,30,1,(string)record.Data[1]);
     // The seven amounts are 15 wide, start at 117 and step by 16, leaving one blank between them.
     // The last spans 213–227, so the "|" at 228 abuts it.
-    TextField(117,1,15,1,(string)((object[])record.Data)[2],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,1,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,1,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,1,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,1,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,1,15,1,(string)((object[])record.Data)[7],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,1,15,1,(string)((object[])record.Data)[8],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(117,1,15,1,(string)record.Data[2],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,1,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,1,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,1,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,1,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,1,15,1,(string)record.Data[7],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,1,15,1,(string)record.Data[8],Report.TextOutputForm.HorizontalAlign.Right);
     TextField(228,1,1,1,"|");
     TextField(0,2,229,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
   }
@@ -71,13 +71,13 @@ public class Report_Ogolem_wydruk_szeroki_5 : Report.TextOutputForm {
     TextField(0,0,229,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
     TextField(0,1,13,1,"| O G Ó Ł E M");
     TextField(16,1,11,1,"W Y D R U K");
-    TextField(117,1,15,1,(string)((object[])record.Data)[0],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,1,15,1,(string)((object[])record.Data)[1],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,1,15,1,(string)((object[])record.Data)[2],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,1,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,1,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,1,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,1,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(117,1,15,1,(string)record.Data[0],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,1,15,1,(string)record.Data[1],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,1,15,1,(string)record.Data[2],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,1,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,1,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,1,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,1,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
     TextField(228,1,1,1,"|");
     TextField(0,2,229,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
   }
@@ -109,15 +109,15 @@ public class Report_Ogolem_StanKt_szeroki_4 : Report.TextOutputForm {
     TextField(0,1,13,1,"| O G Ó Ł E M");
     TextField(16,1,19,1,"S T A N O W I S K O");
     TextField(38,1,13,1,"K O S Z T Ó W");
-    TextField(52,1,7,1,(string)((object[])record.Data)[0],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(60,1,30,1,(string)((object[])record.Data)[1]);
-    TextField(117,1,15,1,(string)((object[])record.Data)[2],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,1,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,1,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,1,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,1,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,1,15,1,(string)((object[])record.Data)[7],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,1,15,1,(string)((object[])record.Data)[8],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(52,1,7,1,(string)record.Data[0],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(60,1,30,1,(string)record.Data[1]);
+    TextField(117,1,15,1,(string)record.Data[2],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,1,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,1,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,1,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,1,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,1,15,1,(string)record.Data[7],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,1,15,1,(string)record.Data[8],Report.TextOutputForm.HorizontalAlign.Right);
     TextField(228,1,1,1,"|");
     TextField(0,2,229,1,"|-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------|");
   }
@@ -148,21 +148,21 @@ public class Report_Ogolem_Grupa_szeroki_5 : Report.TextOutputForm {
     return new int[]{273,3};
   }
   protected override void Generate(Report.OutputRecord record) {
-    TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+    TextField(0,0,272,1,(string)record.Data[0]);
     TextField(1,1,11,1,"O G Ó Ł E M");
     TextField(14,1,9,1,"G R U P A");
     // The group code is left-aligned in 6 columns, unlike the right-aligned plant and cost-centre
     // codes.
-    TextField(24,1,6,1,(string)((object[])record.Data)[1]);
-    TextField(31,1,60,1,(string)((object[])record.Data)[2]);
-    TextField(117,1,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,1,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,1,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,1,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,1,15,1,(string)((object[])record.Data)[7],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,1,15,1,(string)((object[])record.Data)[8],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,1,15,1,(string)((object[])record.Data)[9],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(0,2,272,1,(string)((object[])record.Data)[10]);
+    TextField(24,1,6,1,(string)record.Data[1]);
+    TextField(31,1,60,1,(string)record.Data[2]);
+    TextField(117,1,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,1,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,1,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,1,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,1,15,1,(string)record.Data[7],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,1,15,1,(string)record.Data[8],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,1,15,1,(string)record.Data[9],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(0,2,272,1,(string)record.Data[10]);
   }
   /// <summary>
   /// Only the seven amounts are read back, not the group code or name.
@@ -194,16 +194,16 @@ public class Report_Ogolem_PodGrp_szeroki_4 : Report.TextOutputForm {
     TextField(14,0,8,1,"PODGRUPA");
     // The subgroup code is right-aligned in 2 columns at 24. The name starts at 31, as on the
     // group line.
-    TextField(24,0,2,1,(string)((object[])record.Data)[0],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(31,0,60,1,(string)((object[])record.Data)[1]);
-    TextField(117,0,15,1,(string)((object[])record.Data)[2],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,0,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,0,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,0,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,0,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,0,15,1,(string)((object[])record.Data)[7],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,0,15,1,(string)((object[])record.Data)[8],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(0,1,272,1,(string)((object[])record.Data)[9]);
+    TextField(24,0,2,1,(string)record.Data[0],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(31,0,60,1,(string)record.Data[1]);
+    TextField(117,0,15,1,(string)record.Data[2],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,0,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,0,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,0,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,0,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,0,15,1,(string)record.Data[7],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,0,15,1,(string)record.Data[8],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(0,1,272,1,(string)record.Data[9]);
   }
   public override void Read() {
     // The description goes to a table on the direct parent, while the amounts go to parent.parent.
@@ -232,18 +232,18 @@ public class Report_Ogolem_KRST_szeroki_4 : Report.TextOutputForm {
   }
   protected override void Generate(Report.OutputRecord record) {
     TextField(1,0,11,1,"O G Ó Ł E M");
-    TextField(14,0,8,1,(string)((object[])record.Data)[0]);
-    TextField(24,0,6,1,(string)((object[])record.Data)[1]);
-    TextField(31,0,60,1,(string)((object[])record.Data)[2]);
-    TextField(117,0,15,1,(string)((object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(133,0,15,1,(string)((object[])record.Data)[4],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(149,0,15,1,(string)((object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(165,0,15,1,(string)((object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(181,0,15,1,(string)((object[])record.Data)[7],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(197,0,15,1,(string)((object[])record.Data)[8],Report.TextOutputForm.HorizontalAlign.Right);
-    TextField(213,0,15,1,(string)((object[])record.Data)[9],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(14,0,8,1,(string)record.Data[0]);
+    TextField(24,0,6,1,(string)record.Data[1]);
+    TextField(31,0,60,1,(string)record.Data[2]);
+    TextField(117,0,15,1,(string)record.Data[3],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(133,0,15,1,(string)record.Data[4],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(149,0,15,1,(string)record.Data[5],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(165,0,15,1,(string)record.Data[6],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(181,0,15,1,(string)record.Data[7],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(197,0,15,1,(string)record.Data[8],Report.TextOutputForm.HorizontalAlign.Right);
+    TextField(213,0,15,1,(string)record.Data[9],Report.TextOutputForm.HorizontalAlign.Right);
     // Entry 10 fills row 1 across 272 columns. Read only uses row 0.
-    TextField(0,1,272,1,(string)((object[])record.Data)[10]);
+    TextField(0,1,272,1,(string)record.Data[10]);
   }
   public override void Read() {
     // Only the name and the amounts are read back. The label and code at 14 and 24 are not.

@@ -28,7 +28,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR {
 		/// declared by GetSize.
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+			base.TextField(0, 0, 272, 1, (string)record.Data[0]);
 		}
 		
 		/// <summary>

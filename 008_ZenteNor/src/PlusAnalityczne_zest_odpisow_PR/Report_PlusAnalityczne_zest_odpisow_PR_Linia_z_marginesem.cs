@@ -25,8 +25,8 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR {
 		/// blank. The line is 190 wide, so it ends at column 197, well inside the 273 columns.
 		/// </summary>
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0, 0, 7, 1, (string)((object[])record.Data)[0]);
-			base.TextField(8, 0, 190, 1, (string)((object[])record.Data)[1]);
+			base.TextField(0, 0, 7, 1, (string)record.Data[0]);
+			base.TextField(8, 0, 190, 1, (string)record.Data[1]);
 		}
 		
 		/// <summary>

@@ -24,9 +24,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR {
 		}
 		
 		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-			base.TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
-			base.TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
-			base.TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			base.TextField(0, 0, 272, 1, (string)record.Data[0]);
+			base.TextField(0, 1, 272, 1, (string)record.Data[1]);
+			base.TextField(0, 2, 272, 1, (string)record.Data[2]);
 		}
 		
 		/// <summary>

@@ -23,8 +23,8 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
             TextField(3, 0, 8, 1, "... c.d.");
-            TextField(12, 0, 4, 1, (string)(((object[])record.Data)[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(17, 0, 1, 1, (string)(((object[])record.Data)[1]));
+            TextField(12, 0, 4, 1, (string)(record.Data[0]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(17, 0, 1, 1, (string)(record.Data[1]));
         }
 
         public override void Read()

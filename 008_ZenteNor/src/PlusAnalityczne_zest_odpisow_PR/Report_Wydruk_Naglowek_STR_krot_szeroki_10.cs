@@ -22,12 +22,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0, 0, 272, 1, (string)(((object[])record.Data)[0]));
-            TextField(0, 1, 9, 1, (string)(((object[])record.Data)[1]));
-            TextField(174, 1, 55, 1, (string)(((object[])record.Data)[2]));
+            TextField(0, 0, 272, 1, (string)(record.Data[0]));
+            TextField(0, 1, 9, 1, (string)(record.Data[1]));
+            TextField(174, 1, 55, 1, (string)(record.Data[2]));
             TextField(0, 2, 6, 1, "Zakład");
-            TextField(7, 2, 3, 1, (string)(((object[])record.Data)[3]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(11, 2, 30, 1, (string)(((object[])record.Data)[4]));
+            TextField(7, 2, 3, 1, (string)(record.Data[3]), KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(11, 2, 30, 1, (string)(record.Data[4]));
             TextField(0, 3, 229, 1, "|----|---|------------|----------------------------------------|------|------|----|----|--|---|---|---|---|--|------|---------------|---------------|---------------|---------------|---------------|---------------|---------------|");
             TextField(0, 4, 1, 1, "|");
             TextField(3, 4, 7, 1, "1 | 2 |");

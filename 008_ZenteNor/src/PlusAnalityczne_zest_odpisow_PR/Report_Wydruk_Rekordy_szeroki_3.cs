@@ -31,56 +31,56 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 		protected override void Generate(OutputRecord record)
 		{
 			// struct 0, line 0
-			this.TextField(0, 0, 5, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(0, 0, 5, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(6, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(6, 0, 3, 1, (string)record.Data[1], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(10, 0, 12, 1, (string)((object[])record.Data)[2]);
+			this.TextField(10, 0, 12, 1, (string)record.Data[2]);
 			
-			this.TextField(23, 0, 40, 1, (string)((object[])record.Data)[3]);
+			this.TextField(23, 0, 40, 1, (string)record.Data[3]);
 			
-			this.TextField(64, 0, 5, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(64, 0, 5, 1, (string)record.Data[4], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(71, 0, 5, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(71, 0, 5, 1, (string)record.Data[5], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(78, 0, 4, 1, (string)((object[])record.Data)[6], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(78, 0, 4, 1, (string)record.Data[6], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(83, 0, 4, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(83, 0, 4, 1, (string)record.Data[7], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(88, 0, 2, 1, (string)((object[])record.Data)[8]);
+			this.TextField(88, 0, 2, 1, (string)record.Data[8]);
 			
-			this.TextField(91, 0, 2, 1, (string)((object[])record.Data)[9]);
+			this.TextField(91, 0, 2, 1, (string)record.Data[9]);
 			
-			this.TextField(95, 0, 2, 1, (string)((object[])record.Data)[10]);
+			this.TextField(95, 0, 2, 1, (string)record.Data[10]);
 			
 			// Entries 11 to 13 are printed but Read never takes them back.
-			this.TextField(100, 0, 1, 1, (string)((object[])record.Data)[11]);
+			this.TextField(100, 0, 1, 1, (string)record.Data[11]);
 			
-			this.TextField(104, 0, 1, 1, (string)((object[])record.Data)[12]);
+			this.TextField(104, 0, 1, 1, (string)record.Data[12]);
 			
-			this.TextField(107, 0, 1, 1, (string)((object[])record.Data)[13]);
+			this.TextField(107, 0, 1, 1, (string)record.Data[13]);
 			
-			this.TextField(110, 0, 6, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(110, 0, 6, 1, (string)record.Data[14], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(117, 0, 15, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(117, 0, 15, 1, (string)record.Data[15], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(133, 0, 15, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(133, 0, 15, 1, (string)record.Data[16], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(149, 0, 15, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(149, 0, 15, 1, (string)record.Data[17], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(165, 0, 15, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(165, 0, 15, 1, (string)record.Data[18], TextOutputForm.HorizontalAlign.RIGHT);
 			
 			// Entries 19 and 20 are left-aligned and, unlike the other amount columns, are not
 			// read back.
-			this.TextField(181, 0, 15, 1, (string)((object[])record.Data)[19]);
+			this.TextField(181, 0, 15, 1, (string)record.Data[19]);
 			
-			this.TextField(197, 0, 15, 1, (string)((object[])record.Data)[20]);
+			this.TextField(197, 0, 15, 1, (string)record.Data[20]);
 			
-			this.TextField(213, 0, 15, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(213, 0, 15, 1, (string)record.Data[21], TextOutputForm.HorizontalAlign.RIGHT);
 			
 			// Entry 22 sits alone at column 265, well past the last amount column, which ends at
 			// 227.
-			this.TextField(265, 0, 1, 1, (string)((object[])record.Data)[22]);
+			this.TextField(265, 0, 1, 1, (string)record.Data[22]);
 		}
 
 		public override void Read()

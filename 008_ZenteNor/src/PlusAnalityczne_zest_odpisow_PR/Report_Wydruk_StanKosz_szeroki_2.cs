@@ -42,9 +42,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 			
 			// Values come from an object array in fixed order 0 to 4; each must already be a
 			// string, since the cast throws on any other type.
-			this.TextField(19, 1, 3, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(19, 1, 3, 1, (string)record.Data[0], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(23, 1, 30, 1, (string)((object[])record.Data)[1]);
+			this.TextField(23, 1, 30, 1, (string)record.Data[1]);
 			
 			this.TextField(57, 1, 19, 1, "S T A N O W I S K O");
 			
@@ -52,11 +52,11 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 			
 			this.TextField(87, 1, 5, 1, "T Ó W");
 			
-			this.TextField(95, 1, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(95, 1, 7, 1, (string)record.Data[2], TextOutputForm.HorizontalAlign.RIGHT);
 			
-			this.TextField(103, 1, 30, 1, (string)((object[])record.Data)[3]);
+			this.TextField(103, 1, 30, 1, (string)record.Data[3]);
 			
-			this.TextField(134, 1, 30, 1, (string)((object[])record.Data)[4]);
+			this.TextField(134, 1, 30, 1, (string)record.Data[4]);
 			
 			// The closing bar sits at column 228, the last of the 229-wide rule, so the frame
 			// lines up.

@@ -413,7 +413,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR {
 			// straight through to the closing ProcessKeys.
 			if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>")) {
 					#region StructureLoad: TN_decyzja
-					ProgiTN_decyzja = ((IiTN_decyzja)(KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this)));
+					ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 			// The current value of v_Czy_nacis_ESC is passed in as the dialog's starting answer,
 			// and the reply is written back to the same field two levels up, so the printing code
 			// above can see the user's choice.

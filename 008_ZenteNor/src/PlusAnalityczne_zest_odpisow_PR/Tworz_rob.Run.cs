@@ -54,20 +54,20 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
                 				// not empty, which lets the SyGrRoMajMinOption test skip the
                 				// bound. The other dictionary lower bounds below work the same
                 				// way.
-                				DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMin", tableAMNKaSTra.PrepareSyGrRoMaj((object)Language.CondValue(!Strings.StrEquals(parent.parent.P_GrMaj_od.SySlownik, ""), (object)parent.parent.P_GrMaj_od.SySlownik)));
+                				DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMin", tableAMNKaSTra.PrepareSyGrRoMaj(Language.CondValue(!Strings.StrEquals(parent.parent.P_GrMaj_od.SySlownik, ""), (object)parent.parent.P_GrMaj_od.SySlownik)));
                 				DataSourcetableAMNKaSTra.AddOption("SyGrRoMajMax", tableAMNKaSTra.PrepareSyGrRoMaj(parent.parent.P_GrMaj_do.SySlownik));
-                				DataSourcetableAMNKaSTra.AddOption("SyRoMajMin", tableAMNKaSTra.PrepareSyRoMaj((object)Language.CondValue(!Strings.StrEquals(parent.parent.P_RoMaj_od.SySlownik, ""), (object)parent.parent.P_RoMaj_od.SySlownik)));
+                				DataSourcetableAMNKaSTra.AddOption("SyRoMajMin", tableAMNKaSTra.PrepareSyRoMaj(Language.CondValue(!Strings.StrEquals(parent.parent.P_RoMaj_od.SySlownik, ""), (object)parent.parent.P_RoMaj_od.SySlownik)));
                 				DataSourcetableAMNKaSTra.AddOption("SyRoMajMax", tableAMNKaSTra.PrepareSyRoMaj(parent.parent.P_RoMaj_do.SySlownik));
-                				DataSourcetableAMNKaSTra.AddOption("SyGoWyMin", tableAMNKaSTra.PrepareSyGoWy((object)Language.CondValue(!Strings.StrEquals(parent.parent.P_SSGW_od.SySlownik, ""), (object)parent.parent.P_SSGW_od.SySlownik)));
+                				DataSourcetableAMNKaSTra.AddOption("SyGoWyMin", tableAMNKaSTra.PrepareSyGoWy(Language.CondValue(!Strings.StrEquals(parent.parent.P_SSGW_od.SySlownik, ""), (object)parent.parent.P_SSGW_od.SySlownik)));
                 				DataSourcetableAMNKaSTra.AddOption("SyGoWyMax", tableAMNKaSTra.PrepareSyGoWy(parent.parent.P_SSGW_do.SySlownik));
-                				DataSourcetableAMNKaSTra.AddOption("SyRodzDzMin", tableAMNKaSTra.PrepareSyRodzDz((object)Language.CondValue(!Strings.StrEquals(parent.parent.P_RodzDz_od.SySlownik, ""), (object)parent.parent.P_RodzDz_od.SySlownik)));
+                				DataSourcetableAMNKaSTra.AddOption("SyRodzDzMin", tableAMNKaSTra.PrepareSyRodzDz(Language.CondValue(!Strings.StrEquals(parent.parent.P_RodzDz_od.SySlownik, ""), (object)parent.parent.P_RodzDz_od.SySlownik)));
                 				DataSourcetableAMNKaSTra.AddOption("SyRodzDzMax", tableAMNKaSTra.PrepareSyRodzDz(parent.parent.P_RodzDz_do.SySlownik));
-                				DataSourcetableAMNKaSTra.AddOption("SyTypMin", tableAMNKaSTra.PrepareSyTyp((object)Language.CondValue(!Strings.StrEquals(parent.parent.P_Typ_od.SySlownik, ""), (object)parent.parent.P_Typ_od.SySlownik)));
+                				DataSourcetableAMNKaSTra.AddOption("SyTypMin", tableAMNKaSTra.PrepareSyTyp(Language.CondValue(!Strings.StrEquals(parent.parent.P_Typ_od.SySlownik, ""), (object)parent.parent.P_Typ_od.SySlownik)));
                 				DataSourcetableAMNKaSTra.AddOption("SyTypMax", tableAMNKaSTra.PrepareSyTyp(parent.parent.P_Typ_do.SySlownik));
                 				// A commissioning date equal to new DateTime(0L) counts as no
                 				// lower limit. The upper date is added with AddQuery, so it always
                 				// filters.
-                				DataSourcetableAMNKaSTra.AddOption("DzEksplMin", tableAMNKaSTra.PrepareDzEkspl((object)Language.CondValue(parent.parent.P_DzEkspl_od.Data != new DateTime(0L), (object)parent.parent.P_DzEkspl_od.Data)));
+                				DataSourcetableAMNKaSTra.AddOption("DzEksplMin", tableAMNKaSTra.PrepareDzEkspl(Language.CondValue(parent.parent.P_DzEkspl_od.Data != new DateTime(0L), (object)parent.parent.P_DzEkspl_od.Data)));
                 				DataSourcetableAMNKaSTra.AddQuery("DzEksplMax", tableAMNKaSTra.PrepareDzEkspl(parent.parent.P_DzEkspl_do.Data));
                 				// WskWNPMin becomes 0 when P_ST is set and 1 when it is not.
                 				// WskWNPMax becomes 1 only when P_WNP is set. With P_ST set and
@@ -112,7 +112,7 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
         		/// </summary>
         		public virtual void Run()
         		{
-            			executionControl = new ExecutionControl((char)'M', true, true, true, true);
+            			executionControl = new ExecutionControl('M', true, true, true, true);
             			executionControl.Flow = new GUIFlowControl(PerformGUI);
             			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -24,9 +24,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             Label_Zakl_.BackColor = System.Drawing.SystemColors.ButtonFace;
             Label_Zakl_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             Label_Zakl_.ForeColor = System.Drawing.SystemColors.WindowText;
-            Label_Zakl_.Location = new System.Drawing.Point((int)(15), (int)(13));
+            Label_Zakl_.Location = new System.Drawing.Point(15, 13);
             Label_Zakl_.Name = "Label_Zakl_";
-            Label_Zakl_.Size = new System.Drawing.Size((int)(34), (int)(13));
+            Label_Zakl_.Size = new System.Drawing.Size(34, 13);
             Label_Zakl_.TabIndex = 0;
             Label_Zakl_.TabStop = false;
             Label_Zakl_.Text = " Zakł.";
@@ -38,12 +38,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.HasPadding = true;
-            EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Location = new System.Drawing.Point((int)(45), (int)(13));
+            EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Location = new System.Drawing.Point(45, 13);
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Maximum = new decimal(new int[] {999, 0, 0, 0});
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Minimum = new decimal(new int[] {0, 0, 0, 0});
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Name = "EdittableROB_KASTRA_SyZak_SY_zakladu_Z";
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.ReadOnly = true;
-            EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Size = new System.Drawing.Size((int)(28), (int)(15));
+            EdittableROB_KASTRA_SyZak_SY_zakladu_Z.Size = new System.Drawing.Size(28, 15);
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.TabIndex = 3;
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.TabStop = true;
             EdittableROB_KASTRA_SyZak_SY_zakladu_Z.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -56,9 +56,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             Label_Stan_.BackColor = System.Drawing.SystemColors.ButtonFace;
             Label_Stan_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             Label_Stan_.ForeColor = System.Drawing.SystemColors.WindowText;
-            Label_Stan_.Location = new System.Drawing.Point((int)(90), (int)(13));
+            Label_Stan_.Location = new System.Drawing.Point(90, 13);
             Label_Stan_.Name = "Label_Stan_";
-            Label_Stan_.Size = new System.Drawing.Size((int)(32), (int)(13));
+            Label_Stan_.Size = new System.Drawing.Size(32, 13);
             Label_Stan_.TabIndex = 0;
             Label_Stan_.TabStop = false;
             Label_Stan_.Text = " Stan.";
@@ -70,12 +70,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             EdittableROB_KASTRA_SyStan_Konto_anal_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             EdittableROB_KASTRA_SyStan_Konto_anal_.ForeColor = System.Drawing.SystemColors.WindowText;
             EdittableROB_KASTRA_SyStan_Konto_anal_.HasPadding = true;
-            EdittableROB_KASTRA_SyStan_Konto_anal_.Location = new System.Drawing.Point((int)(120), (int)(13));
+            EdittableROB_KASTRA_SyStan_Konto_anal_.Location = new System.Drawing.Point(120, 13);
             EdittableROB_KASTRA_SyStan_Konto_anal_.Maximum = new decimal(new int[] {9999999, 0, 0, 0});
             EdittableROB_KASTRA_SyStan_Konto_anal_.Minimum = new decimal(new int[] {0, 0, 0, 0});
             EdittableROB_KASTRA_SyStan_Konto_anal_.Name = "EdittableROB_KASTRA_SyStan_Konto_anal_";
             EdittableROB_KASTRA_SyStan_Konto_anal_.ReadOnly = true;
-            EdittableROB_KASTRA_SyStan_Konto_anal_.Size = new System.Drawing.Size((int)(56), (int)(15));
+            EdittableROB_KASTRA_SyStan_Konto_anal_.Size = new System.Drawing.Size(56, 15);
             EdittableROB_KASTRA_SyStan_Konto_anal_.TabIndex = 4;
             EdittableROB_KASTRA_SyStan_Konto_anal_.TabStop = true;
             EdittableROB_KASTRA_SyStan_Konto_anal_.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -88,9 +88,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             Label_KRST.BackColor = System.Drawing.SystemColors.ButtonFace;
             Label_KRST.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             Label_KRST.ForeColor = System.Drawing.SystemColors.WindowText;
-            Label_KRST.Location = new System.Drawing.Point((int)(195), (int)(13));
+            Label_KRST.Location = new System.Drawing.Point(195, 13);
             Label_KRST.Name = "Label_KRST";
-            Label_KRST.Size = new System.Drawing.Size((int)(32), (int)(13));
+            Label_KRST.Size = new System.Drawing.Size(32, 13);
             Label_KRST.TabIndex = 0;
             Label_KRST.TabStop = false;
             Label_KRST.Text = " KRŚT";
@@ -101,12 +101,12 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             EdittableROB_KASTRA_KRST_KRST.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
             EdittableROB_KASTRA_KRST_KRST.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             EdittableROB_KASTRA_KRST_KRST.ForeColor = System.Drawing.SystemColors.WindowText;
-            EdittableROB_KASTRA_KRST_KRST.Location = new System.Drawing.Point((int)(230), (int)(13));
+            EdittableROB_KASTRA_KRST_KRST.Location = new System.Drawing.Point(230, 13);
             EdittableROB_KASTRA_KRST_KRST.Maximum = new decimal(new int[] {999, 0, 0, 0});
             EdittableROB_KASTRA_KRST_KRST.Minimum = new decimal(new int[] {0, 0, 0, 0});
             EdittableROB_KASTRA_KRST_KRST.Name = "EdittableROB_KASTRA_KRST_KRST";
             EdittableROB_KASTRA_KRST_KRST.ReadOnly = true;
-            EdittableROB_KASTRA_KRST_KRST.Size = new System.Drawing.Size((int)(28), (int)(15));
+            EdittableROB_KASTRA_KRST_KRST.Size = new System.Drawing.Size(28, 15);
             EdittableROB_KASTRA_KRST_KRST.TabIndex = 5;
             EdittableROB_KASTRA_KRST_KRST.TabStop = true;
             EdittableROB_KASTRA_KRST_KRST.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -119,9 +119,9 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             Label_Nr_inw_.BackColor = System.Drawing.SystemColors.ButtonFace;
             Label_Nr_inw_.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             Label_Nr_inw_.ForeColor = System.Drawing.SystemColors.WindowText;
-            Label_Nr_inw_.Location = new System.Drawing.Point((int)(275), (int)(13));
+            Label_Nr_inw_.Location = new System.Drawing.Point(275, 13);
             Label_Nr_inw_.Name = "Label_Nr_inw_";
-            Label_Nr_inw_.Size = new System.Drawing.Size((int)(41), (int)(13));
+            Label_Nr_inw_.Size = new System.Drawing.Size(41, 13);
             Label_Nr_inw_.TabIndex = 0;
             Label_Nr_inw_.TabStop = false;
             Label_Nr_inw_.Text = " Nr inw.";
@@ -132,11 +132,11 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             EdittableROB_KASTRA_NrInw_S_Indeks.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
             EdittableROB_KASTRA_NrInw_S_Indeks.Font = new System.Drawing.Font("Microsoft Sans Serif", (float)(8.25), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             EdittableROB_KASTRA_NrInw_S_Indeks.ForeColor = System.Drawing.SystemColors.WindowText;
-            EdittableROB_KASTRA_NrInw_S_Indeks.Location = new System.Drawing.Point((int)(315), (int)(13));
+            EdittableROB_KASTRA_NrInw_S_Indeks.Location = new System.Drawing.Point(315, 13);
             EdittableROB_KASTRA_NrInw_S_Indeks.Mask = "UUUUUUUUUUUU";
             EdittableROB_KASTRA_NrInw_S_Indeks.Name = "EdittableROB_KASTRA_NrInw_S_Indeks";
             EdittableROB_KASTRA_NrInw_S_Indeks.ReadOnly = true;
-            EdittableROB_KASTRA_NrInw_S_Indeks.Size = new System.Drawing.Size((int)(91), (int)(15));
+            EdittableROB_KASTRA_NrInw_S_Indeks.Size = new System.Drawing.Size(91, 15);
             EdittableROB_KASTRA_NrInw_S_Indeks.TabIndex = 8;
             EdittableROB_KASTRA_NrInw_S_Indeks.TabStop = true;
             EdittableROB_KASTRA_NrInw_S_Indeks.Enter += new System.EventHandler(EdittableROB_KASTRA_NrInw_S_Indeks_Enter);
@@ -144,24 +144,24 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             //
             // recordFinalizeControl
             //
-            recordFinalizeControl.Location = new System.Drawing.Point((int)(-500), (int)(-500));
+            recordFinalizeControl.Location = new System.Drawing.Point((-500), (-500));
             recordFinalizeControl.Name = "recordFinalizeControl";
-            recordFinalizeControl.Size = new System.Drawing.Size((int)(10), (int)(20));
+            recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
             recordFinalizeControl.TabIndex = 183;
             recordFinalizeControl.Enter += new System.EventHandler(recordFinalizeControl_Enter);
             //
             // recordInitControl
             //
-            recordInitControl.Location = new System.Drawing.Point((int)(-500), (int)(-500));
+            recordInitControl.Location = new System.Drawing.Point((-500), (-500));
             recordInitControl.Name = "recordInitControl";
-            recordInitControl.Size = new System.Drawing.Size((int)(10), (int)(20));
+            recordInitControl.Size = new System.Drawing.Size(10, 20);
             recordInitControl.TabIndex = 0;
             //
             // Wydruk
             //
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.ClientSize = new System.Drawing.Size((int)(422), (int)(39));
+            this.ClientSize = new System.Drawing.Size(422, 39);
             this.Controls.Add(EdittableROB_KASTRA_NrInw_S_Indeks);
             this.Controls.Add(Label_Nr_inw_);
             this.Controls.Add(EdittableROB_KASTRA_KRST_KRST);
@@ -175,10 +175,10 @@ namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
             this.ForeColor = System.Drawing.SystemColors.WindowText;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             this.KeyPreview = true;
-            this.Location = new System.Drawing.Point((int)(140), (int)(275));
+            this.Location = new System.Drawing.Point(140, 275);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size((int)(1), (int)(1));
+            this.MinimumSize = new System.Drawing.Size(1, 1);
             this.Name = "Wydruk";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;

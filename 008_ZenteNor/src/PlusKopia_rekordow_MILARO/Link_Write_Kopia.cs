@@ -406,8 +406,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
             if (this.DataSource0tableDokOper_KOP != null) {
                 // Only row 0 is read, so if several rows share the same year, group number and
                 // document number, only the first in key order is used.
-                if (this.DataSource0tableDokOper_KOP.HasRow(((int) 0))) {
-                    System.Data.DataRowView row0tableDokOper_KOPLink0 = this.DataSource0tableDokOper_KOP.ReadRow(((int) 0));
+                if (this.DataSource0tableDokOper_KOP.HasRow(0)) {
+                    System.Data.DataRowView row0tableDokOper_KOPLink0 = this.DataSource0tableDokOper_KOP.ReadRow(0);
                     // The identity of the found row is loaded with the data so that the later
                     // Write applies to that existing backup row.
                     this.tableDokOper_KOPLink0.ReadIdentity(row0tableDokOper_KOPLink0);

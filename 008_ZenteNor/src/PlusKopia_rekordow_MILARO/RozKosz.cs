@@ -289,11 +289,11 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                 tableAMRozKosz.ResetIdentity();
                 tableAMRozKosz.Rok.Rok = 0; // Zer
                 tableAMRozKosz.Miesiac.Miesiac = 0; // Zer
-                tableAMRozKosz.KRST.KRST = (int) 0;
+                tableAMRozKosz.KRST.KRST = 0;
                 tableAMRozKosz.NrInw.S_Indeks = "";
-                tableAMRozKosz.NrKol.Numer = (int) 0;
-                tableAMRozKosz.SyZak.SY_zakladu_Z = (int) 0;
-                tableAMRozKosz.SyStan.Konto_anal_ = (int) 0;
+                tableAMRozKosz.NrKol.Numer = 0;
+                tableAMRozKosz.SyZak.SY_zakladu_Z = 0;
+                tableAMRozKosz.SyStan.Konto_anal_ = 0;
                 tableAMRozKosz.AmBil.S_Kwota = (decimal) 0;
                 tableAMRozKosz.AmPod.S_Kwota = (decimal) 0;
                 tableAMRozKosz.AmNKUP.S_Kwota = (decimal) 0;
@@ -308,7 +308,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                 tableAMRozKosz.MPKNSKUP = "";
                 tableAMRozKosz.GrZdNSKUP.Symb_GRZ = "";
                 tableAMRozKosz.SyZdarzNSKUP.SYMB_Zdarzenia = "";
-                tableAMRozKosz.LiczFK = (int) 0;
+                tableAMRozKosz.LiczFK = 0;
                 tableAMRozKosz.NrDowFK.Nr_dokumentu_1 = "";
             }
 
@@ -613,7 +613,7 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
                     tableRozKosz_KOPLink0.MPKNSKUP = "";
                     tableRozKosz_KOPLink0.GrZdNSKUP.Symb_GRZ = "";
                     tableRozKosz_KOPLink0.SyZdarzNSKUP.SYMB_Zdarzenia = "";
-                    tableRozKosz_KOPLink0.LiczFK = (int) 0;
+                    tableRozKosz_KOPLink0.LiczFK = 0;
                     tableRozKosz_KOPLink0.NrDowFK.Nr_dokumentu_1 = "";
                 }
             }

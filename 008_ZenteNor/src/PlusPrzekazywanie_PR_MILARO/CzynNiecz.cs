@@ -146,7 +146,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			parent.tableAMSezonLink0.IloMies = parent.tableAMSezonLink0.IloMies + (Strings.StrEquals(Strings.STrim(Strings.SSubstring(parent.parent.parent.tableAMDokOperLink16.MiesSezon, v_i, 1).ToUpper()), "C") ? 1 : 0);
 			// v_i is advanced after the flag is written, so RowLoadData sees 13 after the twelfth
 			// pass and stops.
-			v_i = (int)(v_i + 1);
+			v_i = (v_i + 1);
 		}
 
 		public virtual void Run()

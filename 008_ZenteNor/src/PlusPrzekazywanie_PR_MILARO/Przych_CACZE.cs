@@ -159,8 +159,8 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			if ( parent.parent.parent.tablePrzekazywanie.WskPrzychCz && this.v_jest )
 			{
 				this.tableAMCzSklLink1.Ilo = tableAMCzSklLink1.Ilo + parent.tableCzSklaDok.Ilo;
-				this.tableAMCzSklLink1.WPBrutto = tableAMCzSklLink1.WPBrutto + (decimal)parent.tableCzSklaDok.WPBrutto.wartosc;
-				this.tableAMCzSklLink1.UmNarast = tableAMCzSklLink1.UmNarast + (decimal)parent.tableCzSklaDok.UmNarast.wartosc;
+				this.tableAMCzSklLink1.WPBrutto = tableAMCzSklLink1.WPBrutto + parent.tableCzSklaDok.WPBrutto.wartosc;
+				this.tableAMCzSklLink1.UmNarast = tableAMCzSklLink1.UmNarast + parent.tableCzSklaDok.UmNarast.wartosc;
 				// Cena is derived from the totals rather than averaged from the old and new
 				// prices, so it always equals WPBrutto divided by Ilo.
 				this.tableAMCzSklLink1.Cena = Numbers.div( tableAMCzSklLink1.WPBrutto, (decimal)tableAMCzSklLink1.Ilo );
@@ -171,8 +171,8 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			if ( parent.parent.parent.tablePrzekazywanie.WskRozchCz && this.v_jest )
 			{
 				this.tableAMCzSklLink1.Ilo = tableAMCzSklLink1.Ilo - parent.tableCzSklaDok.Ilo;
-				this.tableAMCzSklLink1.WPBrutto = tableAMCzSklLink1.WPBrutto - (decimal)parent.tableCzSklaDok.WPBrutto.wartosc;
-				this.tableAMCzSklLink1.UmNarast = tableAMCzSklLink1.UmNarast - (decimal)parent.tableCzSklaDok.UmNarast.wartosc;
+				this.tableAMCzSklLink1.WPBrutto = tableAMCzSklLink1.WPBrutto - parent.tableCzSklaDok.WPBrutto.wartosc;
+				this.tableAMCzSklLink1.UmNarast = tableAMCzSklLink1.UmNarast - parent.tableCzSklaDok.UmNarast.wartosc;
 				this.tableAMCzSklLink1.Cena = Numbers.div( tableAMCzSklLink1.WPBrutto, (decimal)tableAMCzSklLink1.Ilo );
 				// Only the subtracting path overwrites the issue date, using the operation's
 				// realisation date.
@@ -267,16 +267,16 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			{
 				// The query is rebuilt from the current document line each time and re-run with
 				// ReinitSource, so the lookup follows whichever line the parent is on.
-				DataSource1tableAMCzSkl.AddQuery( "RokMin", (object)tableAMCzSklLink1.PrepareRok( (decimal)parent.tableCzSklaDok.Rok.Rok ) );
-				DataSource1tableAMCzSkl.AddQuery( "RokMax", (object)tableAMCzSklLink1.PrepareRok( (decimal)parent.tableCzSklaDok.Rok.Rok ) );
-				DataSource1tableAMCzSkl.AddQuery( "MiesiacMin", (object)tableAMCzSklLink1.PrepareMiesiac( (decimal)parent.tableCzSklaDok.Miesiac.Miesiac ) );
-				DataSource1tableAMCzSkl.AddQuery( "MiesiacMax", (object)tableAMCzSklLink1.PrepareMiesiac( (decimal)parent.tableCzSklaDok.Miesiac.Miesiac ) );
-				DataSource1tableAMCzSkl.AddQuery( "KRSTMin", (object)tableAMCzSklLink1.PrepareKRST( (decimal)parent.tableCzSklaDok.KRST.KRST ) );
-				DataSource1tableAMCzSkl.AddQuery( "KRSTMax", (object)tableAMCzSklLink1.PrepareKRST( (decimal)parent.tableCzSklaDok.KRST.KRST ) );
-				DataSource1tableAMCzSkl.AddQuery( "NrInwMin", (object)tableAMCzSklLink1.PrepareNrInw( parent.tableCzSklaDok.NrInw.S_Indeks ) );
-				DataSource1tableAMCzSkl.AddQuery( "NrInwMax", (object)tableAMCzSklLink1.PrepareNrInw( parent.tableCzSklaDok.NrInw.S_Indeks ) );
-				DataSource1tableAMCzSkl.AddQuery( "NrCzSklMin", (object)tableAMCzSklLink1.PrepareNrCzSkl( (decimal)parent.tableCzSklaDok.NrCzSkl.NrCzSkl ) );
-				DataSource1tableAMCzSkl.AddQuery( "NrCzSklMax", (object)tableAMCzSklLink1.PrepareNrCzSkl( (decimal)parent.tableCzSklaDok.NrCzSkl.NrCzSkl ) );
+				DataSource1tableAMCzSkl.AddQuery( "RokMin", tableAMCzSklLink1.PrepareRok( (decimal)parent.tableCzSklaDok.Rok.Rok ) );
+				DataSource1tableAMCzSkl.AddQuery( "RokMax", tableAMCzSklLink1.PrepareRok( (decimal)parent.tableCzSklaDok.Rok.Rok ) );
+				DataSource1tableAMCzSkl.AddQuery( "MiesiacMin", tableAMCzSklLink1.PrepareMiesiac( (decimal)parent.tableCzSklaDok.Miesiac.Miesiac ) );
+				DataSource1tableAMCzSkl.AddQuery( "MiesiacMax", tableAMCzSklLink1.PrepareMiesiac( (decimal)parent.tableCzSklaDok.Miesiac.Miesiac ) );
+				DataSource1tableAMCzSkl.AddQuery( "KRSTMin", tableAMCzSklLink1.PrepareKRST( (decimal)parent.tableCzSklaDok.KRST.KRST ) );
+				DataSource1tableAMCzSkl.AddQuery( "KRSTMax", tableAMCzSklLink1.PrepareKRST( (decimal)parent.tableCzSklaDok.KRST.KRST ) );
+				DataSource1tableAMCzSkl.AddQuery( "NrInwMin", tableAMCzSklLink1.PrepareNrInw( parent.tableCzSklaDok.NrInw.S_Indeks ) );
+				DataSource1tableAMCzSkl.AddQuery( "NrInwMax", tableAMCzSklLink1.PrepareNrInw( parent.tableCzSklaDok.NrInw.S_Indeks ) );
+				DataSource1tableAMCzSkl.AddQuery( "NrCzSklMin", tableAMCzSklLink1.PrepareNrCzSkl( (decimal)parent.tableCzSklaDok.NrCzSkl.NrCzSkl ) );
+				DataSource1tableAMCzSkl.AddQuery( "NrCzSklMax", tableAMCzSklLink1.PrepareNrCzSkl( (decimal)parent.tableCzSklaDok.NrCzSkl.NrCzSkl ) );
 				DataSource1tableAMCzSkl.ReinitSource();
 			}
 			if ( this.DataSource1tableAMCzSkl != null )
@@ -309,7 +309,7 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 					tableAMCzSklLink1.ReadNrFabr( rowtableAMCzSkl );
 					tableAMCzSklLink1.ReadOpis1( rowtableAMCzSkl );
 					tableAMCzSklLink1.ReadOpis2( rowtableAMCzSkl );
-					this.v_jest = (bool)true;
+					this.v_jest = true;
 				}
 				else
 				{
@@ -320,26 +320,26 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 					tableAMCzSklLink1.Rok = (long)parent.tableCzSklaDok.Rok.Rok;
 					tableAMCzSklLink1.Miesiac = (long)parent.tableCzSklaDok.Miesiac.Miesiac;
 					tableAMCzSklLink1.KRST = (long)parent.tableCzSklaDok.KRST.KRST;
-					tableAMCzSklLink1.NrInw = (string)parent.tableCzSklaDok.NrInw.S_Indeks;
+					tableAMCzSklLink1.NrInw = parent.tableCzSklaDok.NrInw.S_Indeks;
 					tableAMCzSklLink1.NrCzSkl = (long)parent.tableCzSklaDok.NrCzSkl.NrCzSkl;
-					tableAMCzSklLink1.DSP = (string)"";
-					tableAMCzSklLink1.Nazwa = (string)"";
+					tableAMCzSklLink1.DSP = "";
+					tableAMCzSklLink1.Nazwa = "";
 					tableAMCzSklLink1.Ilo = (long)0;
 					tableAMCzSklLink1.Cena = (decimal)0;
 					tableAMCzSklLink1.WPBrutto = (decimal)0;
 					tableAMCzSklLink1.UmNarast = (decimal)0;
 					tableAMCzSklLink1.SyDost = (long)0;
-					tableAMCzSklLink1.WskRozchCa = (bool)false;
+					tableAMCzSklLink1.WskRozchCa = false;
 					tableAMCzSklLink1.DzZakup = Dates.InitialDate;
 					tableAMCzSklLink1.DzPrzych = Dates.InitialDate;
 					tableAMCzSklLink1.DzRozch = Dates.InitialDate;
 					tableAMCzSklLink1.DzEkspl = Dates.InitialDate;
 					tableAMCzSklLink1.RokProd = (long)0;
 					tableAMCzSklLink1.McProd = (long)0;
-					tableAMCzSklLink1.NrFabr = (string)"";
-					tableAMCzSklLink1.Opis1 = (string)"";
-					tableAMCzSklLink1.Opis2 = (string)"";
-					this.v_jest = (bool)false;
+					tableAMCzSklLink1.NrFabr = "";
+					tableAMCzSklLink1.Opis1 = "";
+					tableAMCzSklLink1.Opis2 = "";
+					this.v_jest = false;
 				}
 			}
 			return true;

@@ -80,16 +80,16 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			{
 				// Min and Max receive the same value, so each range collapses to one exact year,
 				// month and KRST.
-				DataSourcetableAMCzSkl.AddQuery( "RokMin", (object)tableAMCzSkl.PrepareRok( (decimal)parent.parent.parent.tableAMDokOperLink16.Rok ) );
-				DataSourcetableAMCzSkl.AddQuery( "RokMax", (object)tableAMCzSkl.PrepareRok( (decimal)parent.parent.parent.tableAMDokOperLink16.Rok ) );
-				DataSourcetableAMCzSkl.AddQuery( "MiesiacMin", (object)tableAMCzSkl.PrepareMiesiac( (decimal)parent.parent.parent.tableAMDokOperLink16.Mies ) );
-				DataSourcetableAMCzSkl.AddQuery( "MiesiacMax", (object)tableAMCzSkl.PrepareMiesiac( (decimal)parent.parent.parent.tableAMDokOperLink16.Mies ) );
-				DataSourcetableAMCzSkl.AddQuery( "KRSTMin", (object)tableAMCzSkl.PrepareKRST( (decimal)parent.parent.parent.tableAMDokOperLink16.KRST ) );
-				DataSourcetableAMCzSkl.AddQuery( "KRSTMax", (object)tableAMCzSkl.PrepareKRST( (decimal)parent.parent.parent.tableAMDokOperLink16.KRST ) );
+				DataSourcetableAMCzSkl.AddQuery( "RokMin", tableAMCzSkl.PrepareRok( (decimal)parent.parent.parent.tableAMDokOperLink16.Rok ) );
+				DataSourcetableAMCzSkl.AddQuery( "RokMax", tableAMCzSkl.PrepareRok( (decimal)parent.parent.parent.tableAMDokOperLink16.Rok ) );
+				DataSourcetableAMCzSkl.AddQuery( "MiesiacMin", tableAMCzSkl.PrepareMiesiac( (decimal)parent.parent.parent.tableAMDokOperLink16.Mies ) );
+				DataSourcetableAMCzSkl.AddQuery( "MiesiacMax", tableAMCzSkl.PrepareMiesiac( (decimal)parent.parent.parent.tableAMDokOperLink16.Mies ) );
+				DataSourcetableAMCzSkl.AddQuery( "KRSTMin", tableAMCzSkl.PrepareKRST( (decimal)parent.parent.parent.tableAMDokOperLink16.KRST ) );
+				DataSourcetableAMCzSkl.AddQuery( "KRSTMax", tableAMCzSkl.PrepareKRST( (decimal)parent.parent.parent.tableAMDokOperLink16.KRST ) );
 				// NrInw is passed as an option rather than a query value because the filter tests
 				// it through the NrInwMinOption switch.
-				DataSourcetableAMCzSkl.AddOption( "NrInwMin", (object)tableAMCzSkl.PrepareNrInw( parent.parent.parent.tableAMDokOperLink16.NrInw ) );
-				DataSourcetableAMCzSkl.AddOption( "NrInwMax", (object)tableAMCzSkl.PrepareNrInw( parent.parent.parent.tableAMDokOperLink16.NrInw ) );
+				DataSourcetableAMCzSkl.AddOption( "NrInwMin", tableAMCzSkl.PrepareNrInw( parent.parent.parent.tableAMDokOperLink16.NrInw ) );
+				DataSourcetableAMCzSkl.AddOption( "NrInwMax", tableAMCzSkl.PrepareNrInw( parent.parent.parent.tableAMDokOperLink16.NrInw ) );
 				DataSourcetableAMCzSkl.InitSource();
 			}
 		}
@@ -178,9 +178,9 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 				tableAMCzSkl.Rok = (long)0;
 				tableAMCzSkl.Miesiac = (long)0;
 				tableAMCzSkl.KRST = (long)0;
-				tableAMCzSkl.NrInw = (string)"";
+				tableAMCzSkl.NrInw = "";
 				tableAMCzSkl.NrCzSkl = (long)0;
-				tableAMCzSkl.WskRozchCa = (bool)false;
+				tableAMCzSkl.WskRozchCa = false;
 				tableAMCzSkl.DzRozch = Dates.InitialDate;
 			}
 			return true;

@@ -168,12 +168,12 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 			{
 				// The year comes from the transfer's RokS, while KRST and the inventory number
 				// come from the operation document.
-				DataSource0tableAMSezon.AddQuery( "RokMin", (object)tableAMSezonLink0.PrepareRok( (decimal)parent.parent.tablePrzekazywanie.RokS.Rok ) );
-				DataSource0tableAMSezon.AddQuery( "RokMax", (object)tableAMSezonLink0.PrepareRok( (decimal)parent.parent.tablePrzekazywanie.RokS.Rok ) );
-				DataSource0tableAMSezon.AddQuery( "KRSTMin", (object)tableAMSezonLink0.PrepareKRST( (decimal)parent.parent.tableAMDokOperLink16.KRST ) );
-				DataSource0tableAMSezon.AddQuery( "KRSTMax", (object)tableAMSezonLink0.PrepareKRST( (decimal)parent.parent.tableAMDokOperLink16.KRST ) );
-				DataSource0tableAMSezon.AddQuery( "NrInwMin", (object)tableAMSezonLink0.PrepareNrInw( parent.parent.tableAMDokOperLink16.NrInw ) );
-				DataSource0tableAMSezon.AddQuery( "NrInwMax", (object)tableAMSezonLink0.PrepareNrInw( parent.parent.tableAMDokOperLink16.NrInw ) );
+				DataSource0tableAMSezon.AddQuery( "RokMin", tableAMSezonLink0.PrepareRok( (decimal)parent.parent.tablePrzekazywanie.RokS.Rok ) );
+				DataSource0tableAMSezon.AddQuery( "RokMax", tableAMSezonLink0.PrepareRok( (decimal)parent.parent.tablePrzekazywanie.RokS.Rok ) );
+				DataSource0tableAMSezon.AddQuery( "KRSTMin", tableAMSezonLink0.PrepareKRST( (decimal)parent.parent.tableAMDokOperLink16.KRST ) );
+				DataSource0tableAMSezon.AddQuery( "KRSTMax", tableAMSezonLink0.PrepareKRST( (decimal)parent.parent.tableAMDokOperLink16.KRST ) );
+				DataSource0tableAMSezon.AddQuery( "NrInwMin", tableAMSezonLink0.PrepareNrInw( parent.parent.tableAMDokOperLink16.NrInw ) );
+				DataSource0tableAMSezon.AddQuery( "NrInwMax", tableAMSezonLink0.PrepareNrInw( parent.parent.tableAMDokOperLink16.NrInw ) );
 				DataSource0tableAMSezon.ReinitSource();
 			}
 			if ( this.DataSource0tableAMSezon != null )
@@ -205,21 +205,21 @@ namespace ZenteNor.PlusPrzekazywanie_PR_MILARO
 					// all twelve month flags cleared.
 					tableAMSezonLink0.ResetIdentity();
 					tableAMSezonLink0.Rok = (long)parent.parent.tablePrzekazywanie.RokS.Rok;
-					tableAMSezonLink0.KRST = (long)parent.parent.tableAMDokOperLink16.KRST;
-					tableAMSezonLink0.NrInw = (string)parent.parent.tableAMDokOperLink16.NrInw;
+					tableAMSezonLink0.KRST = parent.parent.tableAMDokOperLink16.KRST;
+					tableAMSezonLink0.NrInw = parent.parent.tableAMDokOperLink16.NrInw;
 					tableAMSezonLink0.IloMies = (long)0;
-					tableAMSezonLink0.M1 = (bool)false;
-					tableAMSezonLink0.M2 = (bool)false;
-					tableAMSezonLink0.M3 = (bool)false;
-					tableAMSezonLink0.M4 = (bool)false;
-					tableAMSezonLink0.M5 = (bool)false;
-					tableAMSezonLink0.M6 = (bool)false;
-					tableAMSezonLink0.M7 = (bool)false;
-					tableAMSezonLink0.M8 = (bool)false;
-					tableAMSezonLink0.M9 = (bool)false;
-					tableAMSezonLink0.M10 = (bool)false;
-					tableAMSezonLink0.M11 = (bool)false;
-					tableAMSezonLink0.M12 = (bool)false;
+					tableAMSezonLink0.M1 = false;
+					tableAMSezonLink0.M2 = false;
+					tableAMSezonLink0.M3 = false;
+					tableAMSezonLink0.M4 = false;
+					tableAMSezonLink0.M5 = false;
+					tableAMSezonLink0.M6 = false;
+					tableAMSezonLink0.M7 = false;
+					tableAMSezonLink0.M8 = false;
+					tableAMSezonLink0.M9 = false;
+					tableAMSezonLink0.M10 = false;
+					tableAMSezonLink0.M11 = false;
+					tableAMSezonLink0.M12 = false;
 				}
 			}
 			return true;

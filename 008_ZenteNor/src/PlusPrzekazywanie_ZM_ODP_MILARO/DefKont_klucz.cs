@@ -163,11 +163,11 @@ public class DefKont_klucz
                 // When nothing matches, every key and symbol is cleared to 0 or "" and v_jest
                 // becomes false, so values from the previous row do not remain.
                 this.tableDefZdarzMPKLink10.ResetIdentity();
-                this.tableDefZdarzMPKLink10.Rok.Rok = ((int) (0));
-                this.tableDefZdarzMPKLink10.Mies.Miesiac = ((int) (0));
-                this.tableDefZdarzMPKLink10.KRST.KRST = ((int) (0));
+                this.tableDefZdarzMPKLink10.Rok.Rok = 0;
+                this.tableDefZdarzMPKLink10.Mies.Miesiac = 0;
+                this.tableDefZdarzMPKLink10.KRST.KRST = 0;
                 this.tableDefZdarzMPKLink10.NrInw.S_Indeks = "";
-                this.tableDefZdarzMPKLink10.NrKol.Numer = ((int) (0));
+                this.tableDefZdarzMPKLink10.NrKol.Numer = 0;
                 this.tableDefZdarzMPKLink10.GrZSKUP.Symb_GRZ = "";
                 this.tableDefZdarzMPKLink10.SyZdarzSKUP.SYMB_Zdarzenia = "";
                 this.tableDefZdarzMPKLink10.GrZNKUP.Symb_GRZ = "";
@@ -444,11 +444,11 @@ public class DefKont_klucz
                     this.v_jest = true;
                 } else {
                     this.tableDefZdarzMPKLink10.ResetIdentity();
-                    this.tableDefZdarzMPKLink10.Rok.Rok = ((int) (0));
-                    this.tableDefZdarzMPKLink10.Mies.Miesiac = ((int) (0));
-                    this.tableDefZdarzMPKLink10.KRST.KRST = ((int) (0));
+                    this.tableDefZdarzMPKLink10.Rok.Rok = 0;
+                    this.tableDefZdarzMPKLink10.Mies.Miesiac = 0;
+                    this.tableDefZdarzMPKLink10.KRST.KRST = 0;
                     this.tableDefZdarzMPKLink10.NrInw.S_Indeks = "";
-                    this.tableDefZdarzMPKLink10.NrKol.Numer = ((int) (0));
+                    this.tableDefZdarzMPKLink10.NrKol.Numer = 0;
                     this.tableDefZdarzMPKLink10.GrZSKUP.Symb_GRZ = "";
                     this.tableDefZdarzMPKLink10.SyZdarzSKUP.SYMB_Zdarzenia = "";
                     this.tableDefZdarzMPKLink10.GrZNKUP.Symb_GRZ = "";
@@ -461,11 +461,11 @@ public class DefKont_klucz
             // In create mode, the split row starts with zero and empty values.
             this.tableDefKontMPK.ResetIdentity();
             this.tableDefZdarzMPKLink10.ResetIdentity();
-            this.tableDefKontMPK.Rok.Rok = ((int) (0));
-            this.tableDefKontMPK.Mies.Miesiac = ((int) (0));
-            this.tableDefKontMPK.KRST.KRST = ((int) (0));
+            this.tableDefKontMPK.Rok.Rok = 0;
+            this.tableDefKontMPK.Mies.Miesiac = 0;
+            this.tableDefKontMPK.KRST.KRST = 0;
             this.tableDefKontMPK.NrInw.S_Indeks = "";
-            this.tableDefKontMPK.NrKol.Numer = ((int) (0));
+            this.tableDefKontMPK.NrKol.Numer = 0;
             this.tableDefKontMPK.MPKSKUP = "";
             this.tableDefKontMPK.MPKNSKUP = "";
             this.tableDefKontMPK.UdzialProcent = ((decimal) (0));
@@ -503,11 +503,11 @@ public class DefKont_klucz
                     this.v_jest = true;
                 } else {
                     this.tableDefZdarzMPKLink10.ResetIdentity();
-                    this.tableDefZdarzMPKLink10.Rok.Rok = ((int) (0));
-                    this.tableDefZdarzMPKLink10.Mies.Miesiac = ((int) (0));
-                    this.tableDefZdarzMPKLink10.KRST.KRST = ((int) (0));
+                    this.tableDefZdarzMPKLink10.Rok.Rok = 0;
+                    this.tableDefZdarzMPKLink10.Mies.Miesiac = 0;
+                    this.tableDefZdarzMPKLink10.KRST.KRST = 0;
                     this.tableDefZdarzMPKLink10.NrInw.S_Indeks = "";
-                    this.tableDefZdarzMPKLink10.NrKol.Numer = ((int) (0));
+                    this.tableDefZdarzMPKLink10.NrKol.Numer = 0;
                     this.tableDefZdarzMPKLink10.GrZSKUP.Symb_GRZ = "";
                     this.tableDefZdarzMPKLink10.SyZdarzSKUP.SYMB_Zdarzenia = "";
                     this.tableDefZdarzMPKLink10.GrZNKUP.Symb_GRZ = "";

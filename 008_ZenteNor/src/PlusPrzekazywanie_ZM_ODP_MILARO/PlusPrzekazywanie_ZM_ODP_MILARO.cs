@@ -1261,7 +1261,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
 			// Binding stays off during setup. Writing Pelny_plik raises its update event, which is
 			// wired to BindControls, and that would otherwise refresh the display mid-setup.
 			this.executionControl.BindControls = false;
-			ProgPlusiNazwa_ROB_losowy = (IPlusiNazwa_ROB_losowy) ClassRepository.Repository.Provide<IPlusiNazwa_ROB_losowy>(this);
+			ProgPlusiNazwa_ROB_losowy = ClassRepository.Repository.Provide<IPlusiNazwa_ROB_losowy>(this);
 			ProgPlusiNazwa_ROB_losowy.Run ((this.v_plik_Zm_Klucza.Pelny_plik));
 			this.v_plik_Zm_Klucza.Pelny_plik = ProgPlusiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 			ProcessKeys(true);
@@ -1274,7 +1274,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
 		public virtual void TaskFinalize()
 		{
 			if (!this.executionControl.IsActive) return;
-			ProgPlusiKasuj_ROB = (IPlusiKasuj_ROB) ClassRepository.Repository.Provide<IPlusiKasuj_ROB>(this);
+			ProgPlusiKasuj_ROB = ClassRepository.Repository.Provide<IPlusiKasuj_ROB>(this);
 			ProgPlusiKasuj_ROB.Run ((this.v_plik_Zm_Klucza.Pelny_plik));
 			// The name returned by the delete step replaces the stored one.
 			this.v_plik_Zm_Klucza.Pelny_plik = ProgPlusiKasuj_ROB.P_Plik_roboczy;
@@ -1292,14 +1292,14 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
 			// this row. Terminate calls RowFinalize too, and the flag turns that call into a no-op
 			// when the last row has already been finalized.
 			this.executionControl.FinalizeRecord = false;
-			ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne) ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+			ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
 			// The parameter is looked up for the year of the current row, so rows from different
 			// years can get different values. The current flag goes in, and the returned RET_LOG
 			// replaces it.
 			ProgDaj_parametry_Wpisz_domyslne.Run ("AMOR", tablePrzekazywanie.RokS.Rok, "A_ROZKOSZ", v_obsluga_mpk);
 			this.v_obsluga_mpk = ProgDaj_parametry_Wpisz_domyslne.RET_LOG.Tak_Nie_P;
 			ProcessKeys(true);
-			ProgDaj_parametry_Wpisz_domyslne = (IDaj_parametry_Wpisz_domyslne) ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
+			ProgDaj_parametry_Wpisz_domyslne = ClassRepository.Repository.Provide<IDaj_parametry_Wpisz_domyslne>(this);
 			// This follows the same pattern as the call above, with the second parameter name. The
 			// result lands in v_wiele_kont.
 			ProgDaj_parametry_Wpisz_domyslne.Run ("AMOR", tablePrzekazywanie.RokS.Rok, "A_DODZDMPK", v_wiele_kont);
@@ -1325,7 +1325,7 @@ namespace ZenteNor.PlusPrzekazywanie_ZM_ODP_MILARO
 			// The start-of-record parking control is hidden once the order check has run.
 			recordInitControl.Visible = false;
 			if (!v_zla_kolejnosc) {
-				ProgSolraNix_dokumentow_PR_MILARO = (ISolraNix_dokumentow_PR_MILARO) ClassRepository.Repository.Provide<ISolraNix_dokumentow_PR_MILARO>(this);
+				ProgSolraNix_dokumentow_PR_MILARO = ClassRepository.Repository.Provide<ISolraNix_dokumentow_PR_MILARO>(this);
 				// The current KontrolaOk goes in together with the document key (year, group,
 				// number), and the returned PAR_Kontrola_ok replaces it. The transfer below runs
 				// only when the result is true.

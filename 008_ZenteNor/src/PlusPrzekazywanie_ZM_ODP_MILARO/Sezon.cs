@@ -23,7 +23,7 @@ public class Sezon
         }
         public Sezon(Przekazywanie parentControl)
         {
-            parent = (Przekazywanie)parentControl;
+            parent = parentControl;
             RegisterFields();
         }
         private void RegisterFields()
@@ -281,7 +281,7 @@ public class CzynNiecz
         }
         public CzynNiecz(Sezon parentControl)
         {
-            parent = (Sezon)parentControl;
+            parent = parentControl;
             RegisterFields();
         }
         public virtual string Formatv_i
@@ -481,7 +481,7 @@ public class Rok_mies_DefKont
         }
         public Rok_mies_DefKont(Przekazywanie parentControl)
         {
-            parent = (Przekazywanie)parentControl;
+            parent = parentControl;
             RegisterFields();
         }
         public virtual RalsaDex.DataData v_data

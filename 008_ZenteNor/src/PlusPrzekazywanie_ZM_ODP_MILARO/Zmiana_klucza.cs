@@ -49,8 +49,8 @@ public RalsaDex.TableAMCzSkl tableAMCzSklLink6 = new RalsaDex.TableAMCzSkl();
 				DataSource6tableAMCzSkl.AddQuery("MiesiacMax", tableAMCzSklLink6.PrepareMiesiac((decimal)parent.parent.parent.tableAMDokOperLink15.Mies));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMin", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMax", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMin", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMax", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.ReinitSource();
@@ -145,8 +145,8 @@ public RalsaDex.TableAMCzSkl tableAMCzSklLink6 = new RalsaDex.TableAMCzSkl();
 				// The inventory number is passed as an option, unlike year, month and class, which
 				// are always exact filters. Only the Min parameters appear in the WHERE clause, so
 				// the Max values added here have no effect on the filter.
-				DataSourcetableROB_Zmiana_Klucza.AddOption("NrInwMin", tableROB_Zmiana_Klucza.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
-				DataSourcetableROB_Zmiana_Klucza.AddOption("NrInwMax", tableROB_Zmiana_Klucza.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSourcetableROB_Zmiana_Klucza.AddOption("NrInwMin", tableROB_Zmiana_Klucza.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSourcetableROB_Zmiana_Klucza.AddOption("NrInwMax", tableROB_Zmiana_Klucza.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
 				DataSourcetableROB_Zmiana_Klucza.InitSource();
 			}
 			
@@ -261,8 +261,8 @@ public RalsaDex.TableAMCzSkl tableAMCzSklLink6 = new RalsaDex.TableAMCzSkl();
 				DataSource6tableAMCzSkl.AddQuery("MiesiacMax", tableAMCzSklLink6.PrepareMiesiac((decimal)parent.parent.parent.tableAMDokOperLink15.Mies));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMin", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMax", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMin", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMax", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.ReinitSource();
@@ -301,8 +301,8 @@ public RalsaDex.TableAMCzSkl tableAMCzSklLink6 = new RalsaDex.TableAMCzSkl();
 				DataSource6tableAMCzSkl.AddQuery("MiesiacMax", tableAMCzSklLink6.PrepareMiesiac((decimal)parent.parent.parent.tableAMDokOperLink15.Mies));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMin", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
 				DataSource6tableAMCzSkl.AddQuery("KRSTMax", tableAMCzSklLink6.PrepareKRST((decimal)parent.parent.parent.tableAMDokOperLink15.KRST));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
-				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw((string)parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMin", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
+				DataSource6tableAMCzSkl.AddQuery("NrInwMax", tableAMCzSklLink6.PrepareNrInw(parent.parent.parent.tableAMDokOperLink15.NrInw));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMin", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.AddQuery("NrCzSklMax", tableAMCzSklLink6.PrepareNrCzSkl((decimal)tableROB_Zmiana_Klucza.NrKol.NrCzSkl));
 				DataSource6tableAMCzSkl.ReinitSource();

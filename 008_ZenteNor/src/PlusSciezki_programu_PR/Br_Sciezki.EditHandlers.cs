@@ -45,7 +45,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
       {
         // The record is written before ExecuteFlow below, so the flow rules see the value the user
         // just typed.
-        tableSciezki.Opis_4 = (string)EdittableSciezki_Opis_4.Text;
+        tableSciezki.Opis_4 = EdittableSciezki_Opis_4.Text;
       }
 	// PreviousControl is the field being left. It is set even when nothing was written, so the
 	// flow always knows where focus came from.
@@ -80,7 +80,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
 	  // overwrite a path already held in the record.
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A5.Enabled && !EdittableSciezki_Sc_A5.ReadOnly && EdittableSciezki_Sc_A5.IsUserModified)
       {
-        tableSciezki.Sc_A5 = (string)EdittableSciezki_Sc_A5.Text;
+        tableSciezki.Sc_A5 = EdittableSciezki_Sc_A5.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A5;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -137,7 +137,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_5.Enabled && !EdittableSciezki_Opis_5.ReadOnly && EdittableSciezki_Opis_5.IsUserModified)
       {
-        tableSciezki.Opis_5 = (string)EdittableSciezki_Opis_5.Text;
+        tableSciezki.Opis_5 = EdittableSciezki_Opis_5.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_5;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -161,7 +161,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A6.Enabled && !EdittableSciezki_Sc_A6.ReadOnly && EdittableSciezki_Sc_A6.IsUserModified)
       {
-        tableSciezki.Sc_A6 = (string)EdittableSciezki_Sc_A6.Text;
+        tableSciezki.Sc_A6 = EdittableSciezki_Sc_A6.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A6;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -211,7 +211,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_6.Enabled && !EdittableSciezki_Opis_6.ReadOnly && EdittableSciezki_Opis_6.IsUserModified)
       {
-        tableSciezki.Opis_6 = (string)EdittableSciezki_Opis_6.Text;
+        tableSciezki.Opis_6 = EdittableSciezki_Opis_6.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_6;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -235,7 +235,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A7.Enabled && !EdittableSciezki_Sc_A7.ReadOnly && EdittableSciezki_Sc_A7.IsUserModified)
       {
-        tableSciezki.Sc_A7 = (string)EdittableSciezki_Sc_A7.Text;
+        tableSciezki.Sc_A7 = EdittableSciezki_Sc_A7.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A7;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -283,7 +283,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_7.Enabled && !EdittableSciezki_Opis_7.ReadOnly && EdittableSciezki_Opis_7.IsUserModified)
       {
-        tableSciezki.Opis_7 = (string)EdittableSciezki_Opis_7.Text;
+        tableSciezki.Opis_7 = EdittableSciezki_Opis_7.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_7;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -307,7 +307,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A8.Enabled && !EdittableSciezki_Sc_A8.ReadOnly && EdittableSciezki_Sc_A8.IsUserModified)
       {
-        tableSciezki.Sc_A8 = (string)EdittableSciezki_Sc_A8.Text;
+        tableSciezki.Sc_A8 = EdittableSciezki_Sc_A8.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A8;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -355,7 +355,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_8.Enabled && !EdittableSciezki_Opis_8.ReadOnly && EdittableSciezki_Opis_8.IsUserModified)
       {
-        tableSciezki.Opis_8 = (string)EdittableSciezki_Opis_8.Text;
+        tableSciezki.Opis_8 = EdittableSciezki_Opis_8.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_8;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -379,7 +379,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A9.Enabled && !EdittableSciezki_Sc_A9.ReadOnly && EdittableSciezki_Sc_A9.IsUserModified)
       {
-        tableSciezki.Sc_A9 = (string)EdittableSciezki_Sc_A9.Text;
+        tableSciezki.Sc_A9 = EdittableSciezki_Sc_A9.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A9;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -427,7 +427,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_9.Enabled && !EdittableSciezki_Opis_9.ReadOnly && EdittableSciezki_Opis_9.IsUserModified)
       {
-        tableSciezki.Opis_9 = (string)EdittableSciezki_Opis_9.Text;
+        tableSciezki.Opis_9 = EdittableSciezki_Opis_9.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_9;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -451,7 +451,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A10.Enabled && !EdittableSciezki_Sc_A10.ReadOnly && EdittableSciezki_Sc_A10.IsUserModified)
       {
-        tableSciezki.Sc_A10 = (string)EdittableSciezki_Sc_A10.Text;
+        tableSciezki.Sc_A10 = EdittableSciezki_Sc_A10.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A10;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -499,7 +499,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_10.Enabled && !EdittableSciezki_Opis_10.ReadOnly && EdittableSciezki_Opis_10.IsUserModified)
       {
-        tableSciezki.Opis_10 = (string)EdittableSciezki_Opis_10.Text;
+        tableSciezki.Opis_10 = EdittableSciezki_Opis_10.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_10;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -523,7 +523,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A11.Enabled && !EdittableSciezki_Sc_A11.ReadOnly && EdittableSciezki_Sc_A11.IsUserModified)
       {
-        tableSciezki.Sc_A11 = (string)EdittableSciezki_Sc_A11.Text;
+        tableSciezki.Sc_A11 = EdittableSciezki_Sc_A11.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A11;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -571,7 +571,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_11.Enabled && !EdittableSciezki_Opis_11.ReadOnly && EdittableSciezki_Opis_11.IsUserModified)
       {
-        tableSciezki.Opis_11 = (string)EdittableSciezki_Opis_11.Text;
+        tableSciezki.Opis_11 = EdittableSciezki_Opis_11.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_11;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -595,7 +595,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A12.Enabled && !EdittableSciezki_Sc_A12.ReadOnly && EdittableSciezki_Sc_A12.IsUserModified)
       {
-        tableSciezki.Sc_A12 = (string)EdittableSciezki_Sc_A12.Text;
+        tableSciezki.Sc_A12 = EdittableSciezki_Sc_A12.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A12;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -643,7 +643,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_12.Enabled && !EdittableSciezki_Opis_12.ReadOnly && EdittableSciezki_Opis_12.IsUserModified)
       {
-        tableSciezki.Opis_12 = (string)EdittableSciezki_Opis_12.Text;
+        tableSciezki.Opis_12 = EdittableSciezki_Opis_12.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_12;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -667,7 +667,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A13.Enabled && !EdittableSciezki_Sc_A13.ReadOnly && EdittableSciezki_Sc_A13.IsUserModified)
       {
-        tableSciezki.Sc_A13 = (string)EdittableSciezki_Sc_A13.Text;
+        tableSciezki.Sc_A13 = EdittableSciezki_Sc_A13.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A13;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -715,7 +715,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Opis_13.Enabled && !EdittableSciezki_Opis_13.ReadOnly && EdittableSciezki_Opis_13.IsUserModified)
       {
-        tableSciezki.Opis_13 = (string)EdittableSciezki_Opis_13.Text;
+        tableSciezki.Opis_13 = EdittableSciezki_Opis_13.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Opis_13;
 	executionControl.CurrentControl = this.ActiveControl;
@@ -744,7 +744,7 @@ namespace ZenteNor.PlusSciezki_programu_PR
     {
 	  if(executionControl.BindControls && EdittableSciezki_Sc_A14.Enabled && !EdittableSciezki_Sc_A14.ReadOnly && EdittableSciezki_Sc_A14.IsUserModified)
       {
-        tableSciezki.Sc_A14 = (string)EdittableSciezki_Sc_A14.Text;
+        tableSciezki.Sc_A14 = EdittableSciezki_Sc_A14.Text;
       }
 	executionControl.PreviousControl = (Control)EdittableSciezki_Sc_A14;
 	executionControl.CurrentControl = this.ActiveControl;

@@ -34,7 +34,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         /// </summary>
         public KaOpis(Przekazywanie parentControl)
         {
-            parent = (Przekazywanie)(parentControl);
+            parent = parentControl;
             RegisterFields();
         }
 
@@ -142,8 +142,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
                 DataSourcetableKaOpis.AddQuery("KRSTMax", tableKaOpis.PrepareKRST((decimal)(parent.parent.tableINFODOKLink111.KRST)));
                 // The inventory number is bound with AddOption, not AddQuery, because it feeds the
                 // optional NrInw condition in the filter.
-                DataSourcetableKaOpis.AddOption("NrInwMin", tableKaOpis.PrepareNrInw((string)(parent.parent.tableINFODOKLink111.NrInw)));
-                DataSourcetableKaOpis.AddOption("NrInwMax", tableKaOpis.PrepareNrInw((string)(parent.parent.tableINFODOKLink111.NrInw)));
+                DataSourcetableKaOpis.AddOption("NrInwMin", tableKaOpis.PrepareNrInw(parent.parent.tableINFODOKLink111.NrInw));
+                DataSourcetableKaOpis.AddOption("NrInwMax", tableKaOpis.PrepareNrInw(parent.parent.tableINFODOKLink111.NrInw));
                 DataSourcetableKaOpis.InitSource();
             }
 

@@ -98,8 +98,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				// inventory-number condition through NrInwMinOption.
 				DataSourcetableAMDokOper.AddOption("NrInwMin",tableAMDokOper.PrepareNrInw(parent.tableAMDokOperLink15.NrInw));
 				DataSourcetableAMDokOper.AddOption("NrInwMax",tableAMDokOper.PrepareNrInw(parent.tableAMDokOperLink15.NrInw));
-				DataSourcetableAMDokOper.AddQuery("PrzeTranMin",tableAMDokOper.PreparePrzeTran((bool)(true)));
-				DataSourcetableAMDokOper.AddQuery("PrzeTranMax",tableAMDokOper.PreparePrzeTran((bool)(true)));
+				DataSourcetableAMDokOper.AddQuery("PrzeTranMin",tableAMDokOper.PreparePrzeTran(true));
+				DataSourcetableAMDokOper.AddQuery("PrzeTranMax",tableAMDokOper.PreparePrzeTran(true));
 				DataSourcetableAMDokOper.InitSource();
 			}
 		}
@@ -234,11 +234,11 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableAMDokOper.Mies = (long) 0;
 				tableAMDokOper.KRST = (long) 0;
 				tableAMDokOper.NrInw = "";
-				tableAMDokOper.PrzeTran = (bool) false;
-				tableAMDokOper.WskPrzychCa = (bool) false;
-				tableAMDokOper.WskPrzychCz = (bool) false;
-				tableAMDokOper.WskRozchCa = (bool) false;
-				tableAMDokOper.WskRozchCz = (bool) false;
+				tableAMDokOper.PrzeTran = false;
+				tableAMDokOper.WskPrzychCa = false;
+				tableAMDokOper.WskPrzychCz = false;
+				tableAMDokOper.WskRozchCa = false;
+				tableAMDokOper.WskRozchCz = false;
 				tableAMDokOper.RokS = (long) 0;
 				tableAMDokOper.GrpNum = "";
 				tableAMDokOper.NR_dokumentu = (long) 0;

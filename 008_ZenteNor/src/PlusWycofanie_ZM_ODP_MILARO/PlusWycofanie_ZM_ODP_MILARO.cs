@@ -214,10 +214,10 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
             get {
                 // Formats the bool with format_v_jest_infodok. The setter below parses with the
                 // same format, so the two directions stay consistent.
-                return Language.Str((bool)v_jest_infodok, format_v_jest_infodok);
+                return Language.Str(v_jest_infodok, format_v_jest_infodok);
             }
             set {
-                v_jest_infodok = Language.ValBool((string)value, format_v_jest_infodok);
+                v_jest_infodok = Language.ValBool(value, format_v_jest_infodok);
             }
         }
     
@@ -251,10 +251,10 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         public virtual string v_zla_kolejnosc_String
         {
             get {
-                return Language.Str((bool)v_zla_kolejnosc, format_v_zla_kolejnosc);
+                return Language.Str(v_zla_kolejnosc, format_v_zla_kolejnosc);
             }
             set {
-                v_zla_kolejnosc = Language.ValBool((string)value, format_v_zla_kolejnosc);
+                v_zla_kolejnosc = Language.ValBool(value, format_v_zla_kolejnosc);
             }
         }
 
@@ -298,10 +298,10 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         public virtual string v_obsluga_mpk_String
         {
             get {
-                return Language.Str((bool)v_obsluga_mpk, format_v_obsluga_mpk);
+                return Language.Str(v_obsluga_mpk, format_v_obsluga_mpk);
             }
             set {
-                v_obsluga_mpk = Language.ValBool((string)value, format_v_obsluga_mpk);
+                v_obsluga_mpk = Language.ValBool(value, format_v_obsluga_mpk);
             }
         }
     
@@ -334,10 +334,10 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         public virtual string v_wiele_zdarzen_String
         {
             get {
-                return Language.Str((bool)v_wiele_zdarzen, format_v_wiele_zdarzen);
+                return Language.Str(v_wiele_zdarzen, format_v_wiele_zdarzen);
             }
             set {
-                v_wiele_zdarzen = Language.ValBool((string)value, format_v_wiele_zdarzen);
+                v_wiele_zdarzen = Language.ValBool(value, format_v_wiele_zdarzen);
             }
         }
     

@@ -126,10 +126,10 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableDefDodZdarzMPK.ReadNrInw(SourceDataRow);
 			} else {
 				tableDefDodZdarzMPK.ResetIdentity();
-				tableDefDodZdarzMPK.Rok.Rok = ((int)0);
-				tableDefDodZdarzMPK.Mies.Miesiac = ((int)0);
-				tableDefDodZdarzMPK.KRST.KRST = ((int)0);
-				tableDefDodZdarzMPK.NrInw.S_Indeks = ((string)"");
+				tableDefDodZdarzMPK.Rok.Rok = 0;
+				tableDefDodZdarzMPK.Mies.Miesiac = 0;
+				tableDefDodZdarzMPK.KRST.KRST = 0;
+				tableDefDodZdarzMPK.NrInw.S_Indeks = "";
 			}
 			return true;
 		}
@@ -197,8 +197,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
-				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = parent.parent.tableINFODOKLink111.KRST;
+				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = parent.parent.tableINFODOKLink111.NrInw;
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
 		}}
@@ -381,8 +381,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
-				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = parent.parent.tableINFODOKLink111.KRST;
+				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = parent.parent.tableINFODOKLink111.NrInw;
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
 		}
@@ -394,7 +394,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableAMCzSkl.Rok = ((long)0);
 				tableAMCzSkl.Miesiac = ((long)0);
 				tableAMCzSkl.KRST = ((long)0);
-				tableAMCzSkl.NrInw = ((string)"");
+				tableAMCzSkl.NrInw = "";
 				tableAMCzSkl.NrCzSkl = ((long)0);
 				if(DataSource6tableROB_Zmiana_Klucza != null) {
 				DataSource6tableROB_Zmiana_Klucza.AddQuery("RokMin",tableROB_Zmiana_KluczaLink6.PrepareRok(parent.parent.tableAMDokOperLink15.Rok));
@@ -422,8 +422,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
 				tableROB_Zmiana_KluczaLink6.ResetIdentity();
 				tableROB_Zmiana_KluczaLink6.Rok.Rok = ((int)parent.parent.tableAMDokOperLink15.Rok);
 				tableROB_Zmiana_KluczaLink6.Mc.Miesiac = ((int)parent.parent.tableAMDokOperLink15.Mies);
-				tableROB_Zmiana_KluczaLink6.KRST.KRST = ((int)parent.parent.tableINFODOKLink111.KRST);
-				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = ((string)parent.parent.tableINFODOKLink111.NrInw);
+				tableROB_Zmiana_KluczaLink6.KRST.KRST = parent.parent.tableINFODOKLink111.KRST;
+				tableROB_Zmiana_KluczaLink6.NrInw.S_Indeks = parent.parent.tableINFODOKLink111.NrInw;
 				tableROB_Zmiana_KluczaLink6.NrKol.NrCzSkl = ((int)tableAMCzSkl.NrCzSkl);
 			}
 		}

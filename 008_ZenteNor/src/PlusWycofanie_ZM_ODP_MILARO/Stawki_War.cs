@@ -35,7 +35,7 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
         /// </summary>
         public Stawki_War(Przekazywanie parentControl)
         {
-            parent = (Przekazywanie)(parentControl);
+            parent = parentControl;
             RegisterFields();
         }
 
@@ -116,8 +116,8 @@ namespace ZenteNor.PlusWycofanie_ZM_ODP_MILARO
                 DataSourcetableStawkiWar.AddQuery("KRSTMax", tableStawkiWar.PrepareKRST((decimal)(parent.parent.tableINFODOKLink111.KRST)));
                 // The inventory number goes through AddOption because it drives the optional NrInw
                 // condition.
-                DataSourcetableStawkiWar.AddOption("NrInwMin", tableStawkiWar.PrepareNrInw((string)(parent.parent.tableINFODOKLink111.NrInw)));
-                DataSourcetableStawkiWar.AddOption("NrInwMax", tableStawkiWar.PrepareNrInw((string)(parent.parent.tableINFODOKLink111.NrInw)));
+                DataSourcetableStawkiWar.AddOption("NrInwMin", tableStawkiWar.PrepareNrInw(parent.parent.tableINFODOKLink111.NrInw));
+                DataSourcetableStawkiWar.AddOption("NrInwMax", tableStawkiWar.PrepareNrInw(parent.parent.tableINFODOKLink111.NrInw));
                 DataSourcetableStawkiWar.InitSource();
             }
 

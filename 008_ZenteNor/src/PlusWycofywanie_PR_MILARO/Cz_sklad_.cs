@@ -389,7 +389,7 @@ public partial class Cz_sklad_ : System.Windows.Forms.UserControl
 	public virtual void Run()
 	{
 		/* initialize execution control */
-		executionControl = new ExecutionControl((char)'M', true, true, true, true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 
 		/* set flow handler */
 		executionControl.Flow = new GUIFlowControl(PerformGUI);

@@ -1008,8 +1008,8 @@ private void ResetDirty() {
 				// The filter value is the current user name in upper case, so a user "abc" sees
 				// rows whose Komentarz is "ABC". The comparison is therefore against the
 				// upper-cased form stored in the data.
-				DataSourcetablePrzekazywanie.AddOption("KomentarzMin", tablePrzekazywanie.PrepareKomentarz(((String)(Users.User(0).ToUpper()))));
-				DataSourcetablePrzekazywanie.AddOption("KomentarzMax", tablePrzekazywanie.PrepareKomentarz(((String)(Users.User(0).ToUpper()))));
+				DataSourcetablePrzekazywanie.AddOption("KomentarzMin", tablePrzekazywanie.PrepareKomentarz(Users.User(0).ToUpper()));
+				DataSourcetablePrzekazywanie.AddOption("KomentarzMax", tablePrzekazywanie.PrepareKomentarz(Users.User(0).ToUpper()));
 				DataSourcetablePrzekazywanie.InitSource();
 			}
 			tableAMDokOperLink14.SetFields("RokS,GrpNum,NR_dokumentu,KRST,NrInw,Rok,Mies,SyDok,GrDok,SyOper,DzSyst,DzWyst,DzReal,DzEksl,DzZakup,DSP,Nazwa,SyZak,SyStan,SyMod,LiczUmAm,RachBilPod,MetodaBil,MetodaPod,StopaUstBil,StopaUstPod,StopaBil,StopaPod,WspPodwBil,WspPodwPod,WspSkupNkup,OdpisBmcBil,OdpisBpcPod,BlokadaBil,BlokadaPod,Sezon,MiesSezon,OdpisBil,OdpisPod,WPBrutto,UmPrzych,UmRozch,UmBiez,UmKor,UmNarast,AmBilBiez,AmBilKor,AmPodBiez,AmPodKor,AmNKUP,DotacjaNKUP,UlgaInw,WarUlepsz,SyRoMaj,SyGrRoMaj,SyGoWy,SyDotac,SyRodzDz,SyRodzWNP,SyGrWNP,SyTyp,SyDostaw,WskPrzychCa,WskPrzychCz,WskRozchCa,WskRozchCz,WskPrzerzutu,WskLaczenia,WskPodzialu,WskZmianKRST,WskUzywania,WskUlepszania,WskWNP,WskModOdpisu,RokProd,MiesProd,NrFabr,Tresc1,Tresc2,LpDz,PartKRST,PartDSP,PartNrInw,PartSyZak,PartSyStan,PartSyMod,IloCzSklad,Koment,PrzeTran,RokDot,McDot,AmPodNarast,AmPodRozch");

@@ -264,14 +264,14 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
          executionControl.DisableKeys = (true);
          // Conditions
          Boolean proc;
-         Boolean switch_1 = (Boolean)true;
+         Boolean switch_1 = true;
          // VERS 215 - komenda : ={IF P(0) = #TRUE AND #CURRENT-DATA-ROW NOT = -1
          if (executionControl.CurrentDataRow != -1)
          {
             // switch_1 is always true, so any row number other than -1 ends the loop. After the
             // first pass sets CurrentDataRow to 0, the next call exits, so Run writes at most one
             // entry.
-            if ((Boolean)switch_1)
+            if (switch_1)
             {
                // VERS 215 - komenda : ={GOTO LABEL XIT} - pozycja programu [0,31]
                // VERS 215 - komenda : ={ENABLE KEYS} - pozycja programu [0,0]

@@ -1459,7 +1459,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource2tableAMSZakl.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource2tableAMSZaklrow = (System.Data.DataRowView)DataSource2tableAMSZakl.ReadRow(0);
+      	  System.Data.DataRowView DataSource2tableAMSZaklrow = DataSource2tableAMSZakl.ReadRow(0);
       	  tableAMSZaklLink2.ReadIdentity(DataSource2tableAMSZaklrow);
           tableAMSZaklLink2.ReadRok(DataSource2tableAMSZaklrow);
           tableAMSZaklLink2.ReadSyZak(DataSource2tableAMSZaklrow);
@@ -1491,7 +1491,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource7tableparamdod.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource7tableparamdodrow = (System.Data.DataRowView)DataSource7tableparamdod.ReadRow(0);
+      	  System.Data.DataRowView DataSource7tableparamdodrow = DataSource7tableparamdod.ReadRow(0);
       	  tableparamdodLink7.ReadIdentity(DataSource7tableparamdodrow);
           tableparamdodLink7.ReadProgram(DataSource7tableparamdodrow);
           tableparamdodLink7.ReadRokS(DataSource7tableparamdodrow);
@@ -1533,7 +1533,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource20tableAMStanKosz.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource20tableAMStanKoszrow = (System.Data.DataRowView)DataSource20tableAMStanKosz.ReadRow(0);
+      	  System.Data.DataRowView DataSource20tableAMStanKoszrow = DataSource20tableAMStanKosz.ReadRow(0);
       	  tableAMStanKoszLink20.ReadIdentity(DataSource20tableAMStanKoszrow);
           tableAMStanKoszLink20.ReadRok(DataSource20tableAMStanKoszrow);
           tableAMStanKoszLink20.ReadSyZak(DataSource20tableAMStanKoszrow);
@@ -1567,7 +1567,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource27tableAMSMOd.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource27tableAMSMOdrow = (System.Data.DataRowView)DataSource27tableAMSMOd.ReadRow(0);
+      	  System.Data.DataRowView DataSource27tableAMSMOdrow = DataSource27tableAMSMOd.ReadRow(0);
       	  tableAMSMOdLink27.ReadIdentity(DataSource27tableAMSMOdrow);
           tableAMSMOdLink27.ReadRok(DataSource27tableAMSMOdrow);
           tableAMSMOdLink27.ReadSyZak(DataSource27tableAMSMOdrow);
@@ -1599,7 +1599,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource35tableAMSKRST.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource35tableAMSKRSTrow = (System.Data.DataRowView)DataSource35tableAMSKRST.ReadRow(0);
+      	  System.Data.DataRowView DataSource35tableAMSKRSTrow = DataSource35tableAMSKRST.ReadRow(0);
       	  tableAMSKRSTLink35.ReadIdentity(DataSource35tableAMSKRSTrow);
           tableAMSKRSTLink35.ReadRok(DataSource35tableAMSKRSTrow);
           tableAMSKRSTLink35.ReadKRST(DataSource35tableAMSKRSTrow);
@@ -1631,7 +1631,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource42tableAMSDSP.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource42tableAMSDSProw = (System.Data.DataRowView)DataSource42tableAMSDSP.ReadRow(0);
+      	  System.Data.DataRowView DataSource42tableAMSDSProw = DataSource42tableAMSDSP.ReadRow(0);
       	  tableAMSDSPLink42.ReadIdentity(DataSource42tableAMSDSProw);
           tableAMSDSPLink42.ReadRok(DataSource42tableAMSDSProw);
           tableAMSDSPLink42.ReadKRST(DataSource42tableAMSDSProw);
@@ -1669,7 +1669,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource49tableStAmor.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource49tableStAmorrow = (System.Data.DataRowView)DataSource49tableStAmor.ReadRow(0);
+      	  System.Data.DataRowView DataSource49tableStAmorrow = DataSource49tableStAmor.ReadRow(0);
       	  tableStAmorLink49.ReadIdentity(DataSource49tableStAmorrow);
           tableStAmorLink49.ReadRok(DataSource49tableStAmorrow);
           tableStAmorLink49.ReadKRST(DataSource49tableStAmorrow);
@@ -1707,7 +1707,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource60tableAMRoMaj.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource60tableAMRoMajrow = (System.Data.DataRowView)DataSource60tableAMRoMaj.ReadRow(0);
+      	  System.Data.DataRowView DataSource60tableAMRoMajrow = DataSource60tableAMRoMaj.ReadRow(0);
       	  tableAMRoMajLink60.ReadIdentity(DataSource60tableAMRoMajrow);
           tableAMRoMajLink60.ReadRok(DataSource60tableAMRoMajrow);
           tableAMRoMajLink60.ReadSyRoMaj(DataSource60tableAMRoMajrow);
@@ -1735,7 +1735,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource66tableAMGrupRoMa.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource66tableAMGrupRoMarow = (System.Data.DataRowView)DataSource66tableAMGrupRoMa.ReadRow(0);
+      	  System.Data.DataRowView DataSource66tableAMGrupRoMarow = DataSource66tableAMGrupRoMa.ReadRow(0);
       	  tableAMGrupRoMaLink66.ReadIdentity(DataSource66tableAMGrupRoMarow);
           tableAMGrupRoMaLink66.ReadRok(DataSource66tableAMGrupRoMarow);
           tableAMGrupRoMaLink66.ReadSyGrRoMaj(DataSource66tableAMGrupRoMarow);
@@ -1763,7 +1763,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource72tableAMSSGW.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource72tableAMSSGWrow = (System.Data.DataRowView)DataSource72tableAMSSGW.ReadRow(0);
+      	  System.Data.DataRowView DataSource72tableAMSSGWrow = DataSource72tableAMSSGW.ReadRow(0);
       	  tableAMSSGWLink72.ReadIdentity(DataSource72tableAMSSGWrow);
           tableAMSSGWLink72.ReadRok(DataSource72tableAMSSGWrow);
           tableAMSSGWLink72.ReadSyGoWy(DataSource72tableAMSSGWrow);
@@ -1791,7 +1791,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource78tableAMSDotac.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource78tableAMSDotacrow = (System.Data.DataRowView)DataSource78tableAMSDotac.ReadRow(0);
+      	  System.Data.DataRowView DataSource78tableAMSDotacrow = DataSource78tableAMSDotac.ReadRow(0);
       	  tableAMSDotacLink78.ReadIdentity(DataSource78tableAMSDotacrow);
           tableAMSDotacLink78.ReadRok(DataSource78tableAMSDotacrow);
           tableAMSDotacLink78.ReadSyDotac(DataSource78tableAMSDotacrow);
@@ -1819,7 +1819,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource84tableAMRodzDz.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource84tableAMRodzDzrow = (System.Data.DataRowView)DataSource84tableAMRodzDz.ReadRow(0);
+      	  System.Data.DataRowView DataSource84tableAMRodzDzrow = DataSource84tableAMRodzDz.ReadRow(0);
       	  tableAMRodzDzLink84.ReadIdentity(DataSource84tableAMRodzDzrow);
           tableAMRodzDzLink84.ReadRok(DataSource84tableAMRodzDzrow);
           tableAMRodzDzLink84.ReadSyRoDz(DataSource84tableAMRodzDzrow);
@@ -1847,7 +1847,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource90tableAMRodzWNP.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource90tableAMRodzWNProw = (System.Data.DataRowView)DataSource90tableAMRodzWNP.ReadRow(0);
+      	  System.Data.DataRowView DataSource90tableAMRodzWNProw = DataSource90tableAMRodzWNP.ReadRow(0);
       	  tableAMRodzWNPLink90.ReadIdentity(DataSource90tableAMRodzWNProw);
           tableAMRodzWNPLink90.ReadRok(DataSource90tableAMRodzWNProw);
           tableAMRodzWNPLink90.ReadSyRodzWNP(DataSource90tableAMRodzWNProw);
@@ -1875,7 +1875,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource96tableAMSGrpWNP.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource96tableAMSGrpWNProw = (System.Data.DataRowView)DataSource96tableAMSGrpWNP.ReadRow(0);
+      	  System.Data.DataRowView DataSource96tableAMSGrpWNProw = DataSource96tableAMSGrpWNP.ReadRow(0);
       	  tableAMSGrpWNPLink96.ReadIdentity(DataSource96tableAMSGrpWNProw);
           tableAMSGrpWNPLink96.ReadRok(DataSource96tableAMSGrpWNProw);
           tableAMSGrpWNPLink96.ReadSyGrWNP(DataSource96tableAMSGrpWNProw);
@@ -1903,7 +1903,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource102tableAMSTyp.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource102tableAMSTyprow = (System.Data.DataRowView)DataSource102tableAMSTyp.ReadRow(0);
+      	  System.Data.DataRowView DataSource102tableAMSTyprow = DataSource102tableAMSTyp.ReadRow(0);
       	  tableAMSTypLink102.ReadIdentity(DataSource102tableAMSTyprow);
           tableAMSTypLink102.ReadRok(DataSource102tableAMSTyprow);
           tableAMSTypLink102.ReadSyTyp(DataSource102tableAMSTyprow);
@@ -1931,7 +1931,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource108tableAMSlDost.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource108tableAMSlDostrow = (System.Data.DataRowView)DataSource108tableAMSlDost.ReadRow(0);
+      	  System.Data.DataRowView DataSource108tableAMSlDostrow = DataSource108tableAMSlDost.ReadRow(0);
       	  tableAMSlDostLink108.ReadIdentity(DataSource108tableAMSlDostrow);
           tableAMSlDostLink108.ReadRok(DataSource108tableAMSlDostrow);
           tableAMSlDostLink108.ReadDostawca(DataSource108tableAMSlDostrow);
@@ -1967,7 +1967,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource114tableDefKontMPK.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource114tableDefKontMPKrow = (System.Data.DataRowView)DataSource114tableDefKontMPK.ReadRow(0);
+      	  System.Data.DataRowView DataSource114tableDefKontMPKrow = DataSource114tableDefKontMPK.ReadRow(0);
       	  tableDefKontMPKLink114.ReadIdentity(DataSource114tableDefKontMPKrow);
           tableDefKontMPKLink114.ReadRok(DataSource114tableDefKontMPKrow);
           tableDefKontMPKLink114.ReadMies(DataSource114tableDefKontMPKrow);
@@ -2012,7 +2012,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource123tableDefKontMPK.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource123tableDefKontMPKrow = (System.Data.DataRowView)DataSource123tableDefKontMPK.ReadRow(0);
+      	  System.Data.DataRowView DataSource123tableDefKontMPKrow = DataSource123tableDefKontMPK.ReadRow(0);
       	  tableDefKontMPKLink123.ReadIdentity(DataSource123tableDefKontMPKrow);
           tableDefKontMPKLink123.ReadRokS(DataSource123tableDefKontMPKrow);
           tableDefKontMPKLink123.ReadGrNum(DataSource123tableDefKontMPKrow);
@@ -2055,7 +2055,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
       {
       	if (DataSource134tableKaOpis.HasRow(0))
       	{
-      	  System.Data.DataRowView DataSource134tableKaOpisrow = (System.Data.DataRowView)DataSource134tableKaOpis.ReadRow(0);
+      	  System.Data.DataRowView DataSource134tableKaOpisrow = DataSource134tableKaOpis.ReadRow(0);
       	  tableKaOpisLink134.ReadIdentity(DataSource134tableKaOpisrow);
           tableKaOpisLink134.ReadRokS(DataSource134tableKaOpisrow);
           tableKaOpisLink134.ReadKRST(DataSource134tableKaOpisrow);

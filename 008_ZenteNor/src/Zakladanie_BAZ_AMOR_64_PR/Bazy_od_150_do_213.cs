@@ -1207,7 +1207,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                     // With no rows, the identity is cleared again and the key is set to 0. This
                     // keeps values left from an earlier pass out of the model.
                     tableKastra_USBOLink0.ResetIdentity();
-                    tableKastra_USBOLink0.Rok.Rok = (int)0;
+                    tableKastra_USBOLink0.Rok.Rok = 0;
                 }
             }
             if( DataSource3tableAMSlDost != null )
@@ -1227,7 +1227,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                     tableAMSlDostLink3.ResetIdentity();
                     // Here Rok is a long on the model itself, not a nested Rok.Rok int. The
                     // default's type follows each model.
-                    tableAMSlDostLink3.Rok = (long)0L;
+                    tableAMSlDostLink3.Rok = 0L;
                 }
             }
             if( DataSource6tableStosyNrDok != null )
@@ -1245,7 +1245,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableStosyNrDokLink6.ResetIdentity();
-                    tableStosyNrDokLink6.Rok.Rok = (int)0;
+                    tableStosyNrDokLink6.Rok.Rok = 0;
                 }
             }
             if( DataSource9tableBlokNrDok != null )
@@ -1263,7 +1263,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableBlokNrDokLink9.ResetIdentity();
-                    tableBlokNrDokLink9.Rok.Rok = (int)0;
+                    tableBlokNrDokLink9.Rok.Rok = 0;
                 }
             }
             if( DataSource12tableAMSlDok != null )
@@ -1281,7 +1281,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSlDokLink12.ResetIdentity();
-                    tableAMSlDokLink12.Rok = (long)0L;
+                    tableAMSlDokLink12.Rok = 0L;
                 }
             }
             if( DataSource15tableSOperacji != null )
@@ -1299,7 +1299,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableSOperacjiLink15.ResetIdentity();
-                    tableSOperacjiLink15.Rok.Rok = (int)0;
+                    tableSOperacjiLink15.Rok.Rok = 0;
                 }
             }
             if( DataSource18tableSGrup != null )
@@ -1317,7 +1317,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableSGrupLink18.ResetIdentity();
-                    tableSGrupLink18.Rok.Rok = (int)0;
+                    tableSGrupLink18.Rok.Rok = 0;
                 }
             }
             if( DataSource21tableSPodGr != null )
@@ -1335,7 +1335,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableSPodGrLink21.ResetIdentity();
-                    tableSPodGrLink21.Rok.Rok = (int)0;
+                    tableSPodGrLink21.Rok.Rok = 0;
                 }
             }
             if( DataSource24tableAMSKRST != null )
@@ -1353,7 +1353,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSKRSTLink24.ResetIdentity();
-                    tableAMSKRSTLink24.Rok = (long)0L;
+                    tableAMSKRSTLink24.Rok = 0L;
                 }
             }
             if( DataSource27tableAMSDSP != null )
@@ -1371,7 +1371,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSDSPLink27.ResetIdentity();
-                    tableAMSDSPLink27.Rok = (long)0L;
+                    tableAMSDSPLink27.Rok = 0L;
                 }
             }
             if( DataSource30tableStAmor != null )
@@ -1389,7 +1389,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableStAmorLink30.ResetIdentity();
-                    tableStAmorLink30.Rok.Rok = (int)0;
+                    tableStAmorLink30.Rok.Rok = 0;
                 }
             }
             if( DataSource33tableStAmorWzorcowe != null )
@@ -1407,7 +1407,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableStAmorWzorcoweLink33.ResetIdentity();
-                    tableStAmorWzorcoweLink33.Rok.Rok = (int)0;
+                    tableStAmorWzorcoweLink33.Rok.Rok = 0;
                 }
             }
             if( DataSource36tableAMNKaSTra != null )
@@ -1425,7 +1425,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMNKaSTraLink36.ResetIdentity();
-                    tableAMNKaSTraLink36.Rok = (long)0L;
+                    tableAMNKaSTraLink36.Rok = 0L;
                 }
             }
             if( DataSource39tableKastra_KOP != null )
@@ -1443,7 +1443,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableKastra_KOPLink39.ResetIdentity();
-                    tableKastra_KOPLink39.Rok.Rok = (int)0;
+                    tableKastra_KOPLink39.Rok.Rok = 0;
                 }
             }
             if( DataSource42tableAMCzSkl != null )
@@ -1461,7 +1461,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMCzSklLink42.ResetIdentity();
-                    tableAMCzSklLink42.Rok = (long)0L;
+                    tableAMCzSklLink42.Rok = 0L;
                 }
             }
             if( DataSource45tableCzSklad_KOP != null )
@@ -1479,7 +1479,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableCzSklad_KOPLink45.ResetIdentity();
-                    tableCzSklad_KOPLink45.Rok.Rok = (int)0;
+                    tableCzSklad_KOPLink45.Rok.Rok = 0;
                 }
             }
             if( DataSource48tableAMDokOper != null )
@@ -1497,7 +1497,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMDokOperLink48.ResetIdentity();
-                    tableAMDokOperLink48.Rok = (long)0L;
+                    tableAMDokOperLink48.Rok = 0L;
                 }
             }
             if( DataSource51tableDokOper_KOP != null )
@@ -1515,7 +1515,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDokOper_KOPLink51.ResetIdentity();
-                    tableDokOper_KOPLink51.Rok.Rok = (int)0;
+                    tableDokOper_KOPLink51.Rok.Rok = 0;
                 }
             }
             if( DataSource54tableINFODOK != null )
@@ -1533,7 +1533,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableINFODOKLink54.ResetIdentity();
-                    tableINFODOKLink54.Rok.Rok = (int)0;
+                    tableINFODOKLink54.Rok.Rok = 0;
                 }
             }
             if( DataSource57tableCzSklaDok != null )
@@ -1551,7 +1551,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableCzSklaDokLink57.ResetIdentity();
-                    tableCzSklaDokLink57.Rok.Rok = (int)0;
+                    tableCzSklaDokLink57.Rok.Rok = 0;
                 }
             }
             if( DataSource60tableCzSklaDok_KOP != null )
@@ -1569,7 +1569,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableCzSklaDok_KOPLink60.ResetIdentity();
-                    tableCzSklaDok_KOPLink60.Rok.Rok = (int)0;
+                    tableCzSklaDok_KOPLink60.Rok.Rok = 0;
                 }
             }
             if( DataSource63tableStawkiWar != null )
@@ -1587,7 +1587,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableStawkiWarLink63.ResetIdentity();
-                    tableStawkiWarLink63.Rok.Rok = (int)0;
+                    tableStawkiWarLink63.Rok.Rok = 0;
                 }
             }
             if( DataSource66tableParDefPK != null )
@@ -1605,7 +1605,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableParDefPKLink66.ResetIdentity();
-                    tableParDefPKLink66.Rok.Rok = (int)0;
+                    tableParDefPKLink66.Rok.Rok = 0;
                 }
             }
             if( DataSource69tableAMSZakl != null )
@@ -1623,7 +1623,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSZaklLink69.ResetIdentity();
-                    tableAMSZaklLink69.Rok = (long)0L;
+                    tableAMSZaklLink69.Rok = 0L;
                 }
             }
             if( DataSource72tableAMStanKosz != null )
@@ -1641,7 +1641,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMStanKoszLink72.ResetIdentity();
-                    tableAMStanKoszLink72.Rok = (long)0L;
+                    tableAMStanKoszLink72.Rok = 0L;
                 }
             }
             if( DataSource75tableAMSMOd != null )
@@ -1659,7 +1659,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSMOdLink75.ResetIdentity();
-                    tableAMSMOdLink75.Rok = (long)0L;
+                    tableAMSMOdLink75.Rok = 0L;
                 }
             }
             if( DataSource78tableAMParAmor != null )
@@ -1678,7 +1678,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMParAmorLink78.ResetIdentity();
-                    tableAMParAmorLink78.Okres_obrot = (long)0L;
+                    tableAMParAmorLink78.Okres_obrot = 0L;
                 }
             }
             if( DataSource81tableAMSSGW != null )
@@ -1696,7 +1696,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSSGWLink81.ResetIdentity();
-                    tableAMSSGWLink81.Rok = (long)0L;
+                    tableAMSSGWLink81.Rok = 0L;
                 }
             }
             if( DataSource84tableAMSDotac != null )
@@ -1714,7 +1714,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSDotacLink84.ResetIdentity();
-                    tableAMSDotacLink84.Rok = (long)0L;
+                    tableAMSDotacLink84.Rok = 0L;
                 }
             }
             if( DataSource87tableAMRodzWNP != null )
@@ -1732,7 +1732,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMRodzWNPLink87.ResetIdentity();
-                    tableAMRodzWNPLink87.Rok = (long)0L;
+                    tableAMRodzWNPLink87.Rok = 0L;
                 }
             }
             if( DataSource90tableAMSGrpWNP != null )
@@ -1750,7 +1750,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSGrpWNPLink90.ResetIdentity();
-                    tableAMSGrpWNPLink90.Rok = (long)0L;
+                    tableAMSGrpWNPLink90.Rok = 0L;
                 }
             }
             if( DataSource93tableAMRodzDz != null )
@@ -1768,7 +1768,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMRodzDzLink93.ResetIdentity();
-                    tableAMRodzDzLink93.Rok = (long)0L;
+                    tableAMRodzDzLink93.Rok = 0L;
                 }
             }
             if( DataSource96tableAMGrupRoMa != null )
@@ -1786,7 +1786,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMGrupRoMaLink96.ResetIdentity();
-                    tableAMGrupRoMaLink96.Rok = (long)0L;
+                    tableAMGrupRoMaLink96.Rok = 0L;
                 }
             }
             if( DataSource99tableAMRoMaj != null )
@@ -1804,7 +1804,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMRoMajLink99.ResetIdentity();
-                    tableAMRoMajLink99.Rok = (long)0L;
+                    tableAMRoMajLink99.Rok = 0L;
                 }
             }
             if( DataSource102tableAMSTyp != null )
@@ -1822,7 +1822,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSTypLink102.ResetIdentity();
-                    tableAMSTypLink102.Rok = (long)0L;
+                    tableAMSTypLink102.Rok = 0L;
                 }
             }
             if( DataSource105tableSMPK != null )
@@ -1840,7 +1840,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableSMPKLink105.ResetIdentity();
-                    tableSMPKLink105.Rok.Rok = (int)0;
+                    tableSMPKLink105.Rok.Rok = 0;
                 }
             }
             if( DataSource108tableSKont != null )
@@ -1858,7 +1858,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableSKontLink108.ResetIdentity();
-                    tableSKontLink108.Rok.Rok = (int)0;
+                    tableSKontLink108.Rok.Rok = 0;
                 }
             }
             if( DataSource111tableDefKontMPK != null )
@@ -1876,7 +1876,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDefKontMPKLink111.ResetIdentity();
-                    tableDefKontMPKLink111.Rok.Rok = (int)0;
+                    tableDefKontMPKLink111.Rok.Rok = 0;
                 }
             }
             if( DataSource114tableDefZdarzMPK != null )
@@ -1894,7 +1894,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDefZdarzMPKLink114.ResetIdentity();
-                    tableDefZdarzMPKLink114.Rok.Rok = (int)0;
+                    tableDefZdarzMPKLink114.Rok.Rok = 0;
                 }
             }
             if( DataSource117tableKaOpis != null )
@@ -1913,7 +1913,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 {
                     tableKaOpisLink117.ResetIdentity();
                     // For RokS tables the default goes into RokS.Rok.
-                    tableKaOpisLink117.RokS.Rok = (int)0;
+                    tableKaOpisLink117.RokS.Rok = 0;
                 }
             }
             if( DataSource120tableAMRozKosz != null )
@@ -1931,7 +1931,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMRozKoszLink120.ResetIdentity();
-                    tableAMRozKoszLink120.Rok.Rok = (int)0;
+                    tableAMRozKoszLink120.Rok.Rok = 0;
                 }
             }
             if( DataSource123tableRozKosz_KOP != null )
@@ -1949,7 +1949,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableRozKosz_KOPLink123.ResetIdentity();
-                    tableRozKosz_KOPLink123.Rok.Rok = (int)0;
+                    tableRozKosz_KOPLink123.Rok.Rok = 0;
                 }
             }
             if( DataSource126tableMPK_do_FK != null )
@@ -1967,7 +1967,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableMPK_do_FKLink126.ResetIdentity();
-                    tableMPK_do_FKLink126.RokS.Rok = (int)0;
+                    tableMPK_do_FKLink126.RokS.Rok = 0;
                 }
             }
             if( DataSource129tableAMSezon != null )
@@ -1985,7 +1985,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableAMSezonLink129.ResetIdentity();
-                    tableAMSezonLink129.Rok = (long)0L;
+                    tableAMSezonLink129.Rok = 0L;
                 }
             }
             if( DataSource132tablePrzekazywanie != null )
@@ -2003,7 +2003,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tablePrzekazywanieLink132.ResetIdentity();
-                    tablePrzekazywanieLink132.RokS.Rok = (int)0;
+                    tablePrzekazywanieLink132.RokS.Rok = 0;
                 }
             }
             if( DataSource135tableRaport != null )
@@ -2022,7 +2022,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 {
                     tableRaportLink135.ResetIdentity();
                     // Text keys are set to an empty string instead of 0 when the table is empty.
-                    tableRaportLink135.Operator.Operator = (string)"";
+                    tableRaportLink135.Operator.Operator = "";
                 }
             }
             if( DataSource138tablePrzegladarki != null )
@@ -2041,7 +2041,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 {
                     tablePrzegladarkiLink138.ResetIdentity();
                     // Baza and BAZA both hold their value in SySlownik.
-                    tablePrzegladarkiLink138.Baza.SySlownik = (string)"";
+                    tablePrzegladarkiLink138.Baza.SySlownik = "";
                 }
             }
             if( DataSource141tableDefPrzegl != null )
@@ -2059,7 +2059,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDefPrzeglLink141.ResetIdentity();
-                    tableDefPrzeglLink141.BAZA.SySlownik = (string)"";
+                    tableDefPrzeglLink141.BAZA.SySlownik = "";
                 }
             }
             if( DataSource144tableWydrKart != null )
@@ -2077,7 +2077,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableWydrKartLink144.ResetIdentity();
-                    tableWydrKartLink144.Operator.Operator = (string)"";
+                    tableWydrKartLink144.Operator.Operator = "";
                 }
             }
             if( DataSource147tableNotes != null )
@@ -2095,7 +2095,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableNotesLink147.ResetIdentity();
-                    tableNotesLink147.Klucz20 = (string)"";
+                    tableNotesLink147.Klucz20 = "";
                 }
             }
             if( DataSource150tableparamdod != null )
@@ -2113,7 +2113,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableparamdodLink150.ResetIdentity();
-                    tableparamdodLink150.Program = (string)"";
+                    tableparamdodLink150.Program = "";
                 }
             }
             if( DataSource153tableParPKOdpis != null )
@@ -2131,7 +2131,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableParPKOdpisLink153.ResetIdentity();
-                    tableParPKOdpisLink153.Rok.Rok = (int)0;
+                    tableParPKOdpisLink153.Rok.Rok = 0;
                 }
             }
             if( DataSource156tablePK_Odpis != null )
@@ -2149,7 +2149,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tablePK_OdpisLink156.ResetIdentity();
-                    tablePK_OdpisLink156.Rok.Rok = (int)0;
+                    tablePK_OdpisLink156.Rok.Rok = 0;
                 }
             }
             if( DataSource159tableRodzInw != null )
@@ -2167,7 +2167,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableRodzInwLink159.ResetIdentity();
-                    tableRodzInwLink159.Rok.Rok = (int)0;
+                    tableRodzInwLink159.Rok.Rok = 0;
                 }
             }
             if( DataSource162tableNagInw != null )
@@ -2185,7 +2185,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableNagInwLink162.ResetIdentity();
-                    tableNagInwLink162.Rok.Rok = (int)0;
+                    tableNagInwLink162.Rok.Rok = 0;
                 }
             }
             if( DataSource165tableDalrafenInw != null )
@@ -2203,7 +2203,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDalrafenInwLink165.ResetIdentity();
-                    tableDalrafenInwLink165.Rok.Rok = (int)0;
+                    tableDalrafenInwLink165.Rok.Rok = 0;
                 }
             }
             if( DataSource168tableBazy != null )
@@ -2222,7 +2222,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 {
                     tableBazyLink168.ResetIdentity();
                     // Bazy and Pola hold their numeric key in Nr_kolejny.
-                    tableBazyLink168.Nr.Nr_kolejny = (int)0;
+                    tableBazyLink168.Nr.Nr_kolejny = 0;
                 }
             }
             if( DataSource171tablePola != null )
@@ -2240,7 +2240,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tablePolaLink171.ResetIdentity();
-                    tablePolaLink171.NrBazy.Nr_kolejny = (int)0;
+                    tablePolaLink171.NrBazy.Nr_kolejny = 0;
                 }
             }
             if( DataSource174tableDefDodZdarzMPK != null )
@@ -2258,7 +2258,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDefDodZdarzMPKLink174.ResetIdentity();
-                    tableDefDodZdarzMPKLink174.Rok.Rok = (int)0;
+                    tableDefDodZdarzMPKLink174.Rok.Rok = 0;
                 }
             }
             if( DataSource177tableRozKoszDodZd != null )
@@ -2276,7 +2276,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableRozKoszDodZdLink177.ResetIdentity();
-                    tableRozKoszDodZdLink177.Rok.Rok = (int)0;
+                    tableRozKoszDodZdLink177.Rok.Rok = 0;
                 }
             }
             if( DataSource180tableDokPrzerz != null )
@@ -2294,7 +2294,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableDokPrzerzLink180.ResetIdentity();
-                    tableDokPrzerzLink180.Rok.Rok = (int)0;
+                    tableDokPrzerzLink180.Rok.Rok = 0;
                 }
             }
             if( DataSource183tableKaPref != null )
@@ -2312,7 +2312,7 @@ namespace ZenteNor.Zakladanie_BAZ_AMOR_64_PR
                 else
                 {
                     tableKaPrefLink183.ResetIdentity();
-                    tableKaPrefLink183.Rok.Rok = (int)0;
+                    tableKaPrefLink183.Rok.Rok = 0;
                 }
             }
             // Returns true however many tables were empty or had no source.
