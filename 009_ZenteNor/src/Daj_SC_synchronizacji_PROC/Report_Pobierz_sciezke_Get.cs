@@ -33,7 +33,7 @@ namespace ZenteNor.Daj_SC_synchronizacji_PROC
 		/// </summary>
 		protected override void Generate( OutputRecord record ) {
 			// Field is 128 columns wide inside a 130-column page, leaving a margin.
-			TextField(0,0,128,1,(string)((object[])record.Data)[0]);			
+			TextField(0,0,128,1,(string)record.Data[0]);			
 		}
 		/// <summary>
 		/// Read the form content

@@ -192,7 +192,7 @@ namespace ZenteNor.Plan_amortyzacji_PROC
 			}
 			// When the capped tax amount is below the planned amount times the share (rounded to 2
 			// decimals), the planned tax amount is cleared. This marks that the cap was reached.
-			if (parent.parent.v_AmPod_mm.S_Kwota < (decimal)Numbers.Round(parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup, 10, 2))
+			if (parent.parent.v_AmPod_mm.S_Kwota < Numbers.Round(parent.parent.v_Odpis_Pod.S_Kwota * parent.parent.parent.tableAMNKaSTraLink50.WspSkupNskup, 10, 2))
 			{
 				parent.parent.v_Odpis_Pod.S_Kwota = 0;
 			}

@@ -149,7 +149,7 @@ namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
             {
             if (DataSource8tableAMSMOd.HasRow(0))
                {
-               DataRowView reader = (DataRowView)DataSource8tableAMSMOd.ReadRow(0);
+               DataRowView reader = DataSource8tableAMSMOd.ReadRow(0);
                tableAMSMOdLink8.ReadIdentity( reader);
                tableAMSMOdLink8.ReadRok( reader);
                tableAMSMOdLink8.ReadSyZak( reader);
@@ -186,7 +186,7 @@ namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
             {
             if (DataSource15tableAMSMOd.HasRow(0))
                {
-               DataRowView reader = (DataRowView)DataSource15tableAMSMOd.ReadRow(0);
+               DataRowView reader = DataSource15tableAMSMOd.ReadRow(0);
                tableAMSMOdLink15.ReadIdentity( reader);
                tableAMSMOdLink15.ReadRok( reader);
                tableAMSMOdLink15.ReadSyZak( reader);
@@ -273,7 +273,7 @@ namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
          v0_rok.Rok = PAR_Rok.Rok;
          // A year of 0 means the caller supplied none, so the current year is fetched from the sub
          // program. Any other value is used as given.
-         if ((int)PAR_Rok.Rok == (int)0)
+         if (PAR_Rok.Rok == 0)
             {
             // Sub programs
             ProgPlusDaj_Rok_ZENREREX = ClassRepository.Repository.Provide<IPlusDaj_Rok_ZENREREX>(this);
@@ -481,7 +481,7 @@ namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
             {
             if (DataSource8tableAMSMOd.HasRow(0))
                {
-               DataRowView reader = (DataRowView)DataSource8tableAMSMOd.ReadRow(0);
+               DataRowView reader = DataSource8tableAMSMOd.ReadRow(0);
                tableAMSMOdLink8.ReadIdentity( reader);
                tableAMSMOdLink8.ReadRok( reader);
                tableAMSMOdLink8.ReadSyZak( reader);
@@ -517,7 +517,7 @@ namespace ZenteNor.PlusCzy_1_Mat_Odp_PROC
             {
             if (DataSource15tableAMSMOd.HasRow(0))
                {
-               DataRowView reader = (DataRowView)DataSource15tableAMSMOd.ReadRow(0);
+               DataRowView reader = DataSource15tableAMSMOd.ReadRow(0);
                tableAMSMOdLink15.ReadIdentity( reader);
                tableAMSMOdLink15.ReadRok( reader);
                tableAMSMOdLink15.ReadSyZak( reader);

@@ -57,7 +57,7 @@ namespace ZenteNor.PlusCzy_PROG_Archiwalny_PROC
 		public virtual string RET_Czy_FK_archiwaln_String
 		{
 			get{ return Language.Str(RET_Czy_FK_archiwaln, format_RET_Czy_FK_archiwaln);}
-			set{ RET_Czy_FK_archiwaln = (bool)Language.ValBool(value, format_RET_Czy_FK_archiwaln);}
+			set{ RET_Czy_FK_archiwaln = Language.ValBool(value, format_RET_Czy_FK_archiwaln);}
 		}
 
 		public event System.EventHandler eventUpdate_RET_Czy_FK_archiwaln 

@@ -43,7 +43,7 @@ namespace ZenteNor.PlusCzy_wydruk_szybki_PROC
             get { return Language.Str(v_ret, format_v_ret); }
             // The string form is parsed and printed with the single-character logical format "X",
             // so it round-trips through the same format.
-            set { v_ret = Language.ValBool((String)value, format_v_ret); }
+            set { v_ret = Language.ValBool(value, format_v_ret); }
         }
         public event EventHandler eventUpdate_v_ret;
         public ZenteNor.AllPrograms.IPlusDaj_Rok_ZENREREX ProgPlusDaj_Rok_ZENREREX;

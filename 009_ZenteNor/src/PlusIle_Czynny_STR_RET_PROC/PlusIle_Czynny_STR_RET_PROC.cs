@@ -84,7 +84,7 @@ namespace ZenteNor.PlusIle_Czynny_STR_RET_PROC
 		public virtual string RET_Ile_String
 		{
 			get{ return Language.Str(RET_Ile, format_RET_Ile);}
-			set{ RET_Ile = (int)Language.ValInt(value, format_RET_Ile);}
+			set{ RET_Ile = Language.ValInt(value, format_RET_Ile);}
 		}
 
 		public event System.EventHandler eventUpdate_P_String_12_CN 

@@ -100,7 +100,7 @@ private void InitDatabase() {
     tableKaOpisLink0.SetWhereFilter("(RokS = @RokSMin) AND (KRST = @KRSTMin)");
     // The source is sorted by key 1 in the direction set by the second argument, so row 0 is taken
     // as the highest used number.
-    tableKaOpisLink0.SetOrder(tableKaOpisLink0.GetKey((int)1, false));
+    tableKaOpisLink0.SetOrder(tableKaOpisLink0.GetKey(1, false));
     DataSource0tableKaOpis = tableKaOpisLink0.GetSource();
 }
 

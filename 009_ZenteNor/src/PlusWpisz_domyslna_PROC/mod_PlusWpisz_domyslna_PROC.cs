@@ -40,7 +40,7 @@ namespace ZenteNor.PlusWpisz_domyslna_PROC
         public virtual String v_jest_String
         {
             get { return Language.Str(v_jest, format_v_jest); }
-            set { v_jest = Language.ValBool((String)value, format_v_jest); }
+            set { v_jest = Language.ValBool(value, format_v_jest); }
         }
         public event EventHandler eventUpdate_v_jest;
         private DataEngine DataSource1tableWydrKart;

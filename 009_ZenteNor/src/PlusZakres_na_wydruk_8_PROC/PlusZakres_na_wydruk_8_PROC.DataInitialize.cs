@@ -87,8 +87,8 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
         // Min and Max get the same value, so the range query becomes an exact match on one period.
         // Both bounds must be changed together, or the lookup turns into a range and may return a
         // different first row.
-        DataSource110tableAMParAmor.AddQuery("Okres_obrotMin", (object) tableAMParAmorLink110.PrepareOkres_obrot((decimal) this.PAR_Rok_S.Rok));
-        DataSource110tableAMParAmor.AddQuery("Okres_obrotMax", (object) tableAMParAmorLink110.PrepareOkres_obrot((decimal) this.PAR_Rok_S.Rok));
+        DataSource110tableAMParAmor.AddQuery("Okres_obrotMin", tableAMParAmorLink110.PrepareOkres_obrot((decimal) this.PAR_Rok_S.Rok));
+        DataSource110tableAMParAmor.AddQuery("Okres_obrotMax", tableAMParAmorLink110.PrepareOkres_obrot((decimal) this.PAR_Rok_S.Rok));
         this.DataSource110tableAMParAmor.ReinitSource();
       }
 
@@ -121,10 +121,10 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
       {
         // The plant lookup is keyed by the settings year PAR_Rok_S, as are the other dictionary
         // checks except the inventory-number check further down.
-        DataSource119tableAMSZakl.AddQuery("RokMin", (object) tableAMSZaklLink119.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource119tableAMSZakl.AddQuery("RokMax", (object) tableAMSZaklLink119.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource119tableAMSZakl.AddQuery("SyZakMin", (object) tableAMSZaklLink119.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
-        DataSource119tableAMSZakl.AddQuery("SyZakMax", (object) tableAMSZaklLink119.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource119tableAMSZakl.AddQuery("RokMin", tableAMSZaklLink119.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource119tableAMSZakl.AddQuery("RokMax", tableAMSZaklLink119.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource119tableAMSZakl.AddQuery("SyZakMin", tableAMSZaklLink119.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource119tableAMSZakl.AddQuery("SyZakMax", tableAMSZaklLink119.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
         this.DataSource119tableAMSZakl.ReinitSource();
       }
 
@@ -155,12 +155,12 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
       {
         // The cost centre is checked within the chosen plant. A cost centre that exists only under
         // another plant counts as not found.
-        DataSource125tableAMStanKosz.AddQuery("RokMin", (object) tableAMStanKoszLink125.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource125tableAMStanKosz.AddQuery("RokMax", (object) tableAMStanKoszLink125.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource125tableAMStanKosz.AddQuery("SyZakMin", (object) tableAMStanKoszLink125.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
-        DataSource125tableAMStanKosz.AddQuery("SyZakMax", (object) tableAMStanKoszLink125.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
-        DataSource125tableAMStanKosz.AddQuery("SyStanMin", (object) tableAMStanKoszLink125.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
-        DataSource125tableAMStanKosz.AddQuery("SyStanMax", (object) tableAMStanKoszLink125.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
+        DataSource125tableAMStanKosz.AddQuery("RokMin", tableAMStanKoszLink125.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource125tableAMStanKosz.AddQuery("RokMax", tableAMStanKoszLink125.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource125tableAMStanKosz.AddQuery("SyZakMin", tableAMStanKoszLink125.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource125tableAMStanKosz.AddQuery("SyZakMax", tableAMStanKoszLink125.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource125tableAMStanKosz.AddQuery("SyStanMin", tableAMStanKoszLink125.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
+        DataSource125tableAMStanKosz.AddQuery("SyStanMax", tableAMStanKoszLink125.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
         this.DataSource125tableAMStanKosz.ReinitSource();
       }
 
@@ -189,14 +189,14 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
       {
         // The responsible-person check is nested in plant and cost centre. All three values must
         // match one row for v_jest_materodp to be true.
-        DataSource131tableAMSMOd.AddQuery("RokMin", (object) tableAMSMOdLink131.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource131tableAMSMOd.AddQuery("RokMax", (object) tableAMSMOdLink131.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource131tableAMSMOd.AddQuery("SyZakMin", (object) tableAMSMOdLink131.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
-        DataSource131tableAMSMOd.AddQuery("SyZakMax", (object) tableAMSMOdLink131.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
-        DataSource131tableAMSMOd.AddQuery("SyStanMin", (object) tableAMSMOdLink131.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
-        DataSource131tableAMSMOd.AddQuery("SyStanMax", (object) tableAMSMOdLink131.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
-        DataSource131tableAMSMOd.AddQuery("SyMOdMin", (object) tableAMSMOdLink131.PrepareSyMOd((decimal) this.PAR_Mat_odp_od.Konto_anal_));
-        DataSource131tableAMSMOd.AddQuery("SyMOdMax", (object) tableAMSMOdLink131.PrepareSyMOd((decimal) this.PAR_Mat_odp_od.Konto_anal_));
+        DataSource131tableAMSMOd.AddQuery("RokMin", tableAMSMOdLink131.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource131tableAMSMOd.AddQuery("RokMax", tableAMSMOdLink131.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource131tableAMSMOd.AddQuery("SyZakMin", tableAMSMOdLink131.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource131tableAMSMOd.AddQuery("SyZakMax", tableAMSMOdLink131.PrepareSyZak((decimal) this.PAR_Zakl_od.SY_zakladu_Z));
+        DataSource131tableAMSMOd.AddQuery("SyStanMin", tableAMSMOdLink131.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
+        DataSource131tableAMSMOd.AddQuery("SyStanMax", tableAMSMOdLink131.PrepareSyStan((decimal) this.PAR_StanKosz_od.Konto_anal_));
+        DataSource131tableAMSMOd.AddQuery("SyMOdMin", tableAMSMOdLink131.PrepareSyMOd((decimal) this.PAR_Mat_odp_od.Konto_anal_));
+        DataSource131tableAMSMOd.AddQuery("SyMOdMax", tableAMSMOdLink131.PrepareSyMOd((decimal) this.PAR_Mat_odp_od.Konto_anal_));
         this.DataSource131tableAMSMOd.ReinitSource();
       }
 
@@ -225,12 +225,12 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource138tableAMSKRST != null)
       {
-        DataSource138tableAMSKRST.AddQuery("RokMin", (object) tableAMSKRSTLink138.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource138tableAMSKRST.AddQuery("RokMax", (object) tableAMSKRSTLink138.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource138tableAMSKRST.AddQuery("RokMin", tableAMSKRSTLink138.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource138tableAMSKRST.AddQuery("RokMax", tableAMSKRSTLink138.PrepareRok((decimal) this.PAR_Rok_S.Rok));
         // PAR_KRST_od is a plain int, widened to decimal here. It is the only filter value with a
         // setter, so a caller can change it before this runs.
-        DataSource138tableAMSKRST.AddQuery("KRSTMin", (object) tableAMSKRSTLink138.PrepareKRST((decimal) this.PAR_KRST_od));
-        DataSource138tableAMSKRST.AddQuery("KRSTMax", (object) tableAMSKRSTLink138.PrepareKRST((decimal) this.PAR_KRST_od));
+        DataSource138tableAMSKRST.AddQuery("KRSTMin", tableAMSKRSTLink138.PrepareKRST((decimal) this.PAR_KRST_od));
+        DataSource138tableAMSKRST.AddQuery("KRSTMax", tableAMSKRSTLink138.PrepareKRST((decimal) this.PAR_KRST_od));
         this.DataSource138tableAMSKRST.ReinitSource();
       }
 
@@ -258,16 +258,16 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
         // Unlike the other checks, this one uses PAR_Rok and PAR_M_c rather than PAR_Rok_S. The
         // inventory number must exist in that exact year and month together with the same
         // classification value.
-        DataSource143tableAMNKaSTra.AddQuery("RokMin", (object) tableAMNKaSTraLink143.PrepareRok((decimal) this.PAR_Rok.Rok));
-        DataSource143tableAMNKaSTra.AddQuery("RokMax", (object) tableAMNKaSTraLink143.PrepareRok((decimal) this.PAR_Rok.Rok));
-        DataSource143tableAMNKaSTra.AddQuery("MiesiacMin", (object) tableAMNKaSTraLink143.PrepareMiesiac((decimal) this.PAR_M_c.Miesiac));
-        DataSource143tableAMNKaSTra.AddQuery("MiesiacMax", (object) tableAMNKaSTraLink143.PrepareMiesiac((decimal) this.PAR_M_c.Miesiac));
-        DataSource143tableAMNKaSTra.AddQuery("KRSTMin", (object) tableAMNKaSTraLink143.PrepareKRST((decimal) this.PAR_KRST_od));
-        DataSource143tableAMNKaSTra.AddQuery("KRSTMax", (object) tableAMNKaSTraLink143.PrepareKRST((decimal) this.PAR_KRST_od));
+        DataSource143tableAMNKaSTra.AddQuery("RokMin", tableAMNKaSTraLink143.PrepareRok((decimal) this.PAR_Rok.Rok));
+        DataSource143tableAMNKaSTra.AddQuery("RokMax", tableAMNKaSTraLink143.PrepareRok((decimal) this.PAR_Rok.Rok));
+        DataSource143tableAMNKaSTra.AddQuery("MiesiacMin", tableAMNKaSTraLink143.PrepareMiesiac((decimal) this.PAR_M_c.Miesiac));
+        DataSource143tableAMNKaSTra.AddQuery("MiesiacMax", tableAMNKaSTraLink143.PrepareMiesiac((decimal) this.PAR_M_c.Miesiac));
+        DataSource143tableAMNKaSTra.AddQuery("KRSTMin", tableAMNKaSTraLink143.PrepareKRST((decimal) this.PAR_KRST_od));
+        DataSource143tableAMNKaSTra.AddQuery("KRSTMax", tableAMNKaSTraLink143.PrepareKRST((decimal) this.PAR_KRST_od));
         // The inventory number is passed as a string with no numeric cast. A miss stores an empty
         // string, so an empty NrInw on the link means not found.
-        DataSource143tableAMNKaSTra.AddQuery("NrInwMin", (object) tableAMNKaSTraLink143.PrepareNrInw(this.PAR_NrInw_od.S_Indeks));
-        DataSource143tableAMNKaSTra.AddQuery("NrInwMax", (object) tableAMNKaSTraLink143.PrepareNrInw(this.PAR_NrInw_od.S_Indeks));
+        DataSource143tableAMNKaSTra.AddQuery("NrInwMin", tableAMNKaSTraLink143.PrepareNrInw(this.PAR_NrInw_od.S_Indeks));
+        DataSource143tableAMNKaSTra.AddQuery("NrInwMax", tableAMNKaSTraLink143.PrepareNrInw(this.PAR_NrInw_od.S_Indeks));
         this.DataSource143tableAMNKaSTra.ReinitSource();
       }
 
@@ -298,12 +298,12 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource150tableAMGrupRoMa != null)
       {
-        DataSource150tableAMGrupRoMa.AddQuery("RokMin", (object) tableAMGrupRoMaLink150.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource150tableAMGrupRoMa.AddQuery("RokMax", (object) tableAMGrupRoMaLink150.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource150tableAMGrupRoMa.AddQuery("RokMin", tableAMGrupRoMaLink150.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource150tableAMGrupRoMa.AddQuery("RokMax", tableAMGrupRoMaLink150.PrepareRok((decimal) this.PAR_Rok_S.Rok));
         // The dictionary-based filters (asset group, kind, type and the two others below) pass
         // string keys directly. On a miss the key field becomes an empty string, not zero.
-        DataSource150tableAMGrupRoMa.AddQuery("SyGrRoMajMin", (object) tableAMGrupRoMaLink150.PrepareSyGrRoMaj(this.PAR_GrpMaj_od.SySlownik));
-        DataSource150tableAMGrupRoMa.AddQuery("SyGrRoMajMax", (object) tableAMGrupRoMaLink150.PrepareSyGrRoMaj(this.PAR_GrpMaj_od.SySlownik));
+        DataSource150tableAMGrupRoMa.AddQuery("SyGrRoMajMin", tableAMGrupRoMaLink150.PrepareSyGrRoMaj(this.PAR_GrpMaj_od.SySlownik));
+        DataSource150tableAMGrupRoMa.AddQuery("SyGrRoMajMax", tableAMGrupRoMaLink150.PrepareSyGrRoMaj(this.PAR_GrpMaj_od.SySlownik));
         this.DataSource150tableAMGrupRoMa.ReinitSource();
       }
 
@@ -328,10 +328,10 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource155tableAMRoMaj != null)
       {
-        DataSource155tableAMRoMaj.AddQuery("RokMin", (object) tableAMRoMajLink155.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource155tableAMRoMaj.AddQuery("RokMax", (object) tableAMRoMajLink155.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource155tableAMRoMaj.AddQuery("SyRoMajMin", (object) tableAMRoMajLink155.PrepareSyRoMaj(this.PAR_RoMaj_od.SySlownik));
-        DataSource155tableAMRoMaj.AddQuery("SyRoMajMax", (object) tableAMRoMajLink155.PrepareSyRoMaj(this.PAR_RoMaj_od.SySlownik));
+        DataSource155tableAMRoMaj.AddQuery("RokMin", tableAMRoMajLink155.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource155tableAMRoMaj.AddQuery("RokMax", tableAMRoMajLink155.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource155tableAMRoMaj.AddQuery("SyRoMajMin", tableAMRoMajLink155.PrepareSyRoMaj(this.PAR_RoMaj_od.SySlownik));
+        DataSource155tableAMRoMaj.AddQuery("SyRoMajMax", tableAMRoMajLink155.PrepareSyRoMaj(this.PAR_RoMaj_od.SySlownik));
         this.DataSource155tableAMRoMaj.ReinitSource();
       }
 
@@ -356,10 +356,10 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource160tableAMSSGW != null)
       {
-        DataSource160tableAMSSGW.AddQuery("RokMin", (object) tableAMSSGWLink160.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource160tableAMSSGW.AddQuery("RokMax", (object) tableAMSSGWLink160.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource160tableAMSSGW.AddQuery("SyGoWyMin", (object) tableAMSSGWLink160.PrepareSyGoWy(this.PAR_SSGW_od.SySlownik));
-        DataSource160tableAMSSGW.AddQuery("SyGoWyMax", (object) tableAMSSGWLink160.PrepareSyGoWy(this.PAR_SSGW_od.SySlownik));
+        DataSource160tableAMSSGW.AddQuery("RokMin", tableAMSSGWLink160.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource160tableAMSSGW.AddQuery("RokMax", tableAMSSGWLink160.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource160tableAMSSGW.AddQuery("SyGoWyMin", tableAMSSGWLink160.PrepareSyGoWy(this.PAR_SSGW_od.SySlownik));
+        DataSource160tableAMSSGW.AddQuery("SyGoWyMax", tableAMSSGWLink160.PrepareSyGoWy(this.PAR_SSGW_od.SySlownik));
         this.DataSource160tableAMSSGW.ReinitSource();
       }
 
@@ -384,10 +384,10 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource165tableAMRodzDz != null)
       {
-        DataSource165tableAMRodzDz.AddQuery("RokMin", (object) tableAMRodzDzLink165.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource165tableAMRodzDz.AddQuery("RokMax", (object) tableAMRodzDzLink165.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource165tableAMRodzDz.AddQuery("SyRoDzMin", (object) tableAMRodzDzLink165.PrepareSyRoDz(this.PAR_RodzDz_od.SySlownik));
-        DataSource165tableAMRodzDz.AddQuery("SyRoDzMax", (object) tableAMRodzDzLink165.PrepareSyRoDz(this.PAR_RodzDz_od.SySlownik));
+        DataSource165tableAMRodzDz.AddQuery("RokMin", tableAMRodzDzLink165.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource165tableAMRodzDz.AddQuery("RokMax", tableAMRodzDzLink165.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource165tableAMRodzDz.AddQuery("SyRoDzMin", tableAMRodzDzLink165.PrepareSyRoDz(this.PAR_RodzDz_od.SySlownik));
+        DataSource165tableAMRodzDz.AddQuery("SyRoDzMax", tableAMRodzDzLink165.PrepareSyRoDz(this.PAR_RodzDz_od.SySlownik));
         this.DataSource165tableAMRodzDz.ReinitSource();
       }
 
@@ -412,10 +412,10 @@ namespace ZenteNor.PlusZakres_na_wydruk_8_PROC
 
       if ((object) DataSource170tableAMSTyp != null)
       {
-        DataSource170tableAMSTyp.AddQuery("RokMin", (object) tableAMSTypLink170.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource170tableAMSTyp.AddQuery("RokMax", (object) tableAMSTypLink170.PrepareRok((decimal) this.PAR_Rok_S.Rok));
-        DataSource170tableAMSTyp.AddQuery("SyTypMin", (object) tableAMSTypLink170.PrepareSyTyp(this.PAR_Typ_od.SySlownik));
-        DataSource170tableAMSTyp.AddQuery("SyTypMax", (object) tableAMSTypLink170.PrepareSyTyp(this.PAR_Typ_od.SySlownik));
+        DataSource170tableAMSTyp.AddQuery("RokMin", tableAMSTypLink170.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource170tableAMSTyp.AddQuery("RokMax", tableAMSTypLink170.PrepareRok((decimal) this.PAR_Rok_S.Rok));
+        DataSource170tableAMSTyp.AddQuery("SyTypMin", tableAMSTypLink170.PrepareSyTyp(this.PAR_Typ_od.SySlownik));
+        DataSource170tableAMSTyp.AddQuery("SyTypMax", tableAMSTypLink170.PrepareSyTyp(this.PAR_Typ_od.SySlownik));
         this.DataSource170tableAMSTyp.ReinitSource();
       }
 

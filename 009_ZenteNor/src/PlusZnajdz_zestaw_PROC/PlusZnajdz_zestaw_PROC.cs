@@ -121,7 +121,7 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC
         }
         public virtual String RET_Zestaw_String
 		{
-            get { return KMPRuntime.Lang.Language.Str( (long) RET_Zestaw, FormatRET_Zestaw ); }
+            get { return KMPRuntime.Lang.Language.Str( RET_Zestaw, FormatRET_Zestaw ); }
             // Parsed with the ten-digit format "##########".
             set { RET_Zestaw = KMPRuntime.Lang.Language.ValLong( value, FormatRET_Zestaw ); }
         }
@@ -212,11 +212,11 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC
                     else
                         {
                             tableDefDodZdarzMPKLink10.ResetIdentity();
-                            tableDefDodZdarzMPKLink10.Rok.Rok = (Int32) 0;
-                            tableDefDodZdarzMPKLink10.Mies.Miesiac = (Int32) 0;
-                            tableDefDodZdarzMPKLink10.KRST.KRST = (Int32) 0;
+                            tableDefDodZdarzMPKLink10.Rok.Rok = 0;
+                            tableDefDodZdarzMPKLink10.Mies.Miesiac = 0;
+                            tableDefDodZdarzMPKLink10.KRST.KRST = 0;
                             tableDefDodZdarzMPKLink10.NrInw.S_Indeks = "";
-                            tableDefDodZdarzMPKLink10.NrKol.Numer = (Int32) 0;
+                            tableDefDodZdarzMPKLink10.NrKol.Numer = 0;
                             tableDefDodZdarzMPKLink10.SKUPNKUP = "";
                             tableDefDodZdarzMPKLink10.GRZd.Symb_GRZ = "";
                             tableDefDodZdarzMPKLink10.Zd.SYMB_Zdarzenia = "";
@@ -552,11 +552,11 @@ namespace ZenteNor.PlusZnajdz_zestaw_PROC
                         else
                             {
                                 tableDefDodZdarzMPKLink10.ResetIdentity();
-                                tableDefDodZdarzMPKLink10.Rok.Rok = (Int32) 0;
-                                tableDefDodZdarzMPKLink10.Mies.Miesiac = (Int32) 0;
-                                tableDefDodZdarzMPKLink10.KRST.KRST = (Int32) 0;
+                                tableDefDodZdarzMPKLink10.Rok.Rok = 0;
+                                tableDefDodZdarzMPKLink10.Mies.Miesiac = 0;
+                                tableDefDodZdarzMPKLink10.KRST.KRST = 0;
                                 tableDefDodZdarzMPKLink10.NrInw.S_Indeks = "";
-                                tableDefDodZdarzMPKLink10.NrKol.Numer = (Int32) 0;
+                                tableDefDodZdarzMPKLink10.NrKol.Numer = 0;
                                 tableDefDodZdarzMPKLink10.SKUPNKUP = "";
                                 tableDefDodZdarzMPKLink10.GRZd.Symb_GRZ = "";
                                 tableDefDodZdarzMPKLink10.Zd.SYMB_Zdarzenia = "";
