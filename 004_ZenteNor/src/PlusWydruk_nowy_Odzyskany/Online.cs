@@ -11,7 +11,7 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany
 {
     /// <summary>
-    /// The statement's screen (no file of the first commit holds it; Wyw_Zakres, which it starts,
+    /// The statement's screen (written here, as no other file holds it; Wyw_Zakres, which it starts,
     /// reads the ranges through parent.parent): the month and year, the order (v_klucz 1 class,
     /// 2 plant, 3 plant and cost centre, 4 plant, cost centre and person, each then class), the sums
     /// and what the statement shows; "Zakres" asks for the ranges (Wyw_Zakres), F7 loads a saved
