@@ -219,7 +219,7 @@ namespace ZenteNor.Kartoteka_Wybor {
             // The mode character and the four flags decide which of the Is...Mode checks below are
             // true. Each check that is true calls Write again, so the number of writes per pass
             // depends on how many modes this control reports.
-            this.executionControl = new KMPRuntime.Flow.ExecutionControl(((char)(77)), true, true, true, true);
+            this.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
             KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
             // The database must be set up before the loop, because RowLoadData uses the data
             // source created here.
