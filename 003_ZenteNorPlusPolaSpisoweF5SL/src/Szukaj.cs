@@ -840,16 +840,14 @@ namespace ZenteNor.PlusPola_Spisowe_F5_SL
             Editv_SyTyp_SySlownik.TabStop = ((v_czytane_syTyp && Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),"")) ? LangConvert.Bool2CmdShow(false) : LangConvert.Bool2CmdShow(true)) == LangConvert.Bool2CmdShow(true);
             Editv_SyTyp_SySlownik.EnabledLook = ((v_czytane_syTyp && Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),"")) ? LangConvert.Bool2CmdShow(false) : LangConvert.Bool2CmdShow(true)) == LangConvert.Bool2CmdShow(true);
             Editv_SyTyp_SySlownik.ReadOnly = executionControl.IsSelectMode;
-            string Editv_SyTyp_SySlownik_Temp = v_SyTyp.SySlownik;
-            Editv_SyTyp_SySlownik.SetTextIfDifferent(Editv_SyTyp_SySlownik_Temp);
+            Editv_SyTyp_SySlownik.SetTextIfDifferent(v_SyTyp.SySlownik);
             // The name field is enabled only while the trimmed code is blank; the second term adds
             // nothing once that holds. EnabledLook below uses only the second term.
             Editv_nazwa_nazwa_1.Enabled = Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),"") && ((!v_czytane_syTyp || (v_czytane_syTyp && Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),""))) ? LangConvert.Bool2CmdShow(true) : LangConvert.Bool2CmdShow(false)) == LangConvert.Bool2CmdShow(true);
             Editv_nazwa_nazwa_1.TabStop = Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),"") && ((!v_czytane_syTyp || (v_czytane_syTyp && Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),""))) ? LangConvert.Bool2CmdShow(true) : LangConvert.Bool2CmdShow(false)) == LangConvert.Bool2CmdShow(true);
             Editv_nazwa_nazwa_1.EnabledLook = ((!v_czytane_syTyp || (v_czytane_syTyp && Strings.StrEquals(Strings.STrim(v_SyTyp.SySlownik),""))) ? LangConvert.Bool2CmdShow(true) : LangConvert.Bool2CmdShow(false)) == LangConvert.Bool2CmdShow(true);
             Editv_nazwa_nazwa_1.ReadOnly = executionControl.IsSelectMode;
-            string Editv_nazwa_nazwa_1_Temp = v_nazwa.nazwa_1;
-            Editv_nazwa_nazwa_1.SetTextIfDifferent(Editv_nazwa_nazwa_1_Temp);
+            Editv_nazwa_nazwa_1.SetTextIfDifferent(v_nazwa.nazwa_1);
             ButtonO_K_.Text = Language.Str(vButtonOK, "&O.K.");
             Runtime.UpdateActiveControl(this);
         }
