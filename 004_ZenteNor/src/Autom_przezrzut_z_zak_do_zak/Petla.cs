@@ -1600,8 +1600,7 @@ namespace ZenteNor.Autom_przezrzut_z_zak_do_zak
 
             // The line shows KRST (through the "###" format), NrInw and Nazwa joined by single
             // spaces.
-            string temp_EditEmpty_Name = Language.Str(tableAMNKaSTra.KRST, "###") + " " + tableAMNKaSTra.NrInw + " " + tableAMNKaSTra.Nazwa;
-            EditEmpty_Name.SetTextIfDifferent(temp_EditEmpty_Name);
+            EditEmpty_Name.SetTextIfDifferent(Language.Str(tableAMNKaSTra.KRST, "###") + " " + tableAMNKaSTra.NrInw + " " + tableAMNKaSTra.Nazwa);
 
             Runtime.UpdateActiveControl(this);
         }

@@ -74,20 +74,16 @@ namespace ZenteNor.Definicja_konwersji {
         EdittableAMKonwersja_Anal_Konto_anal_.SetValueIfDifferent(tmpEdittableAMKonwersja_Anal_Konto_anal_);
         //  EdittableAMKonwersja_GrZd_Symb_GRZ
         EdittableAMKonwersja_GrZd_Symb_GRZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string tmpEdittableAMKonwersja_GrZd_Symb_GRZ = Table.tableAMKonwersja.GrZd.Symb_GRZ;
-        EdittableAMKonwersja_GrZd_Symb_GRZ.SetTextIfDifferent(tmpEdittableAMKonwersja_GrZd_Symb_GRZ);
+        EdittableAMKonwersja_GrZd_Symb_GRZ.SetTextIfDifferent(Table.tableAMKonwersja.GrZd.Symb_GRZ);
         //  EdittableAMKonwersja_Zdarz_SYMB_Zdarzenia
         EdittableAMKonwersja_Zdarz_SYMB_Zdarzenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string tmpEdittableAMKonwersja_Zdarz_SYMB_Zdarzenia = Table.tableAMKonwersja.Zdarz.SYMB_Zdarzenia;
-        EdittableAMKonwersja_Zdarz_SYMB_Zdarzenia.SetTextIfDifferent(tmpEdittableAMKonwersja_Zdarz_SYMB_Zdarzenia);
+        EdittableAMKonwersja_Zdarz_SYMB_Zdarzenia.SetTextIfDifferent(Table.tableAMKonwersja.Zdarz.SYMB_Zdarzenia);
         //  EdittableAMKonwersja_Konto
         EdittableAMKonwersja_Konto.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string tmpEdittableAMKonwersja_Konto = Table.tableAMKonwersja.Konto;
-        EdittableAMKonwersja_Konto.SetTextIfDifferent(tmpEdittableAMKonwersja_Konto);
+        EdittableAMKonwersja_Konto.SetTextIfDifferent(Table.tableAMKonwersja.Konto);
         //  EdittableAMKonwersja_KontoOld
         EdittableAMKonwersja_KontoOld.ReadOnly = parentTask.executionControl.IsSelectMode;
-        string tmpEdittableAMKonwersja_KontoOld = Table.tableAMKonwersja.KontoOld;
-        EdittableAMKonwersja_KontoOld.SetTextIfDifferent(tmpEdittableAMKonwersja_KontoOld);
+        EdittableAMKonwersja_KontoOld.SetTextIfDifferent(Table.tableAMKonwersja.KontoOld);
         ;
         // Visible is set only after all seven fields are filled.
         this.Visible = true;

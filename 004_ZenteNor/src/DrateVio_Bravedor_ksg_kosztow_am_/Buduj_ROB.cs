@@ -1447,36 +1447,30 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 			
 			EdittableAMRozKosz_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 			
-				decimal tempEdittableAMRozKosz_Rok_Rok = (decimal)(tableAMRozKosz.Rok.Rok);
-				EdittableAMRozKosz_Rok_Rok.SetValueIfDifferent(tempEdittableAMRozKosz_Rok_Rok);
+				EdittableAMRozKosz_Rok_Rok.SetValueIfDifferent((decimal)(tableAMRozKosz.Rok.Rok));
 			
 			EdittableAMRozKosz_Miesiac_Miesiac.ReadOnly = executionControl.IsSelectMode;
 			
-				decimal tempEdittableAMRozKosz_Miesiac_Miesiac = (decimal)(tableAMRozKosz.Miesiac.Miesiac);
-				EdittableAMRozKosz_Miesiac_Miesiac.SetValueIfDifferent(tempEdittableAMRozKosz_Miesiac_Miesiac);
+				EdittableAMRozKosz_Miesiac_Miesiac.SetValueIfDifferent((decimal)(tableAMRozKosz.Miesiac.Miesiac));
 			
 			EdittableAMRozKosz_SyZak_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 			
-				decimal tempEdittableAMRozKosz_SyZak_SY_zakladu_Z = (decimal)(tableAMRozKosz.SyZak.SY_zakladu_Z);
-				EdittableAMRozKosz_SyZak_SY_zakladu_Z.SetValueIfDifferent(tempEdittableAMRozKosz_SyZak_SY_zakladu_Z);
+				EdittableAMRozKosz_SyZak_SY_zakladu_Z.SetValueIfDifferent((decimal)(tableAMRozKosz.SyZak.SY_zakladu_Z));
 			
 			EdittableAMRozKosz_SyStan_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 			
-				decimal tempEdittableAMRozKosz_SyStan_Konto_anal_ = (decimal)(tableAMRozKosz.SyStan.Konto_anal_);
-				EdittableAMRozKosz_SyStan_Konto_anal_.SetValueIfDifferent(tempEdittableAMRozKosz_SyStan_Konto_anal_);
+				EdittableAMRozKosz_SyStan_Konto_anal_.SetValueIfDifferent((decimal)(tableAMRozKosz.SyStan.Konto_anal_));
 			
 			EdittableAMRozKosz_KRST_KRST.ReadOnly = executionControl.IsSelectMode;
 			
-				decimal tempEdittableAMRozKosz_KRST_KRST = (decimal)(tableAMRozKosz.KRST.KRST);
-				EdittableAMRozKosz_KRST_KRST.SetValueIfDifferent(tempEdittableAMRozKosz_KRST_KRST);
+				EdittableAMRozKosz_KRST_KRST.SetValueIfDifferent((decimal)(tableAMRozKosz.KRST.KRST));
 			
 	            // The inventory number mask is taken from the parent's pattern on every bind and
 	            // replaces the mask set in InitializeComponent.
 	            EdittableAMRozKosz_NrInw_S_Indeks.Mask = KMPRuntime.Lang.Strings.STrim(parent.parent.tableAMParAmorLink56.WzorNrInw);
 				EdittableAMRozKosz_NrInw_S_Indeks.ReadOnly = executionControl.IsSelectMode;
 				
-				string tempEdittableAMRozKosz_NrInw_S_Indeks = (tableAMRozKosz.NrInw.S_Indeks);
-				EdittableAMRozKosz_NrInw_S_Indeks.SetTextIfDifferent(tempEdittableAMRozKosz_NrInw_S_Indeks);
+				EdittableAMRozKosz_NrInw_S_Indeks.SetTextIfDifferent(tableAMRozKosz.NrInw.S_Indeks);
 			
 			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}

@@ -80,14 +80,11 @@ namespace ZenteNor.Import_SKRST
                 decimal TempValue2 = Table.tableAMSKRST.KRST;
                 EdittableAMSKRST_KRST.SetValueIfDifferent(TempValue2);
                 EdittableAMSKRST_Nazwa1.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string TempValue3 = Table.tableAMSKRST.Nazwa1;
-                EdittableAMSKRST_Nazwa1.SetTextIfDifferent(TempValue3);
+                EdittableAMSKRST_Nazwa1.SetTextIfDifferent(Table.tableAMSKRST.Nazwa1);
                 EdittableAMSKRST_Nazwa2.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string TempValue4 = Table.tableAMSKRST.Nazwa2;
-                EdittableAMSKRST_Nazwa2.SetTextIfDifferent(TempValue4);
+                EdittableAMSKRST_Nazwa2.SetTextIfDifferent(Table.tableAMSKRST.Nazwa2);
                 EdittableAMSKRST_WDSP.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string TempValue5 = Table.tableAMSKRST.WDSP_String;
-                EdittableAMSKRST_WDSP.SetTextIfDifferent(TempValue5);
+                EdittableAMSKRST_WDSP.SetTextIfDifferent(Table.tableAMSKRST.WDSP_String);
                 this.Visible = true;
             }
             else

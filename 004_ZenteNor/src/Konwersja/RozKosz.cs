@@ -809,20 +809,16 @@ namespace ZenteNor.Konwersja
             if (TableRozKosz.SelectedRow != null)
             {
                 TableRozKosz.SelectedRow.EditvJest1_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString = vJest1.Tak_Nie_P_String;
-                TableRozKosz.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(tempString);
+                TableRozKosz.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(vJest1.Tak_Nie_P_String);
                 TableRozKosz.SelectedRow.EditvJest2_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString2 = vJest2.Tak_Nie_P_String;
-                TableRozKosz.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(tempString2);
+                TableRozKosz.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(vJest2.Tak_Nie_P_String);
                 TableRozKosz.SelectedRow.EdittableAMRozKosz_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
                 System.Decimal tempValue = tableAMRozKosz.Rok.Rok;
                 TableRozKosz.SelectedRow.EdittableAMRozKosz_Rok_Rok.SetValueIfDifferent(tempValue);
                 TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKSKUP.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString18 = tableAMRozKosz.MPKSKUP;
-                TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKSKUP.SetTextIfDifferent(tempString18);
+                TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKSKUP.SetTextIfDifferent(tableAMRozKosz.MPKSKUP);
                 TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKNSKUP.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString19 = tableAMRozKosz.MPKNSKUP;
-                TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKNSKUP.SetTextIfDifferent(tempString19);
+                TableRozKosz.SelectedRow.EdittableAMRozKosz_MPKNSKUP.SetTextIfDifferent(tableAMRozKosz.MPKNSKUP);
             }
             Runtime.UpdateActiveControl(this);
         }

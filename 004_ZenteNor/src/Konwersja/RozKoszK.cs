@@ -812,20 +812,16 @@ namespace ZenteNor.Konwersja
             if (TableRozKoszK.SelectedRow != null)
             {
                 TableRozKoszK.SelectedRow.EditvJest1_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString = vJest1.Tak_Nie_P_String;
-                TableRozKoszK.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(tempString);
+                TableRozKoszK.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(vJest1.Tak_Nie_P_String);
                 TableRozKoszK.SelectedRow.EditvJest2_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString2 = vJest2.Tak_Nie_P_String;
-                TableRozKoszK.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(tempString2);
+                TableRozKoszK.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(vJest2.Tak_Nie_P_String);
                 TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
                 System.Decimal tempValue = tableRozKosz_KOP.Rok.Rok;
                 TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_Rok_Rok.SetValueIfDifferent(tempValue);
                 TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKSKUP.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString18 = tableRozKosz_KOP.MPKSKUP;
-                TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKSKUP.SetTextIfDifferent(tempString18);
+                TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKSKUP.SetTextIfDifferent(tableRozKosz_KOP.MPKSKUP);
                 TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKNSKUP.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString19 = tableRozKosz_KOP.MPKNSKUP;
-                TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKNSKUP.SetTextIfDifferent(tempString19);
+                TableRozKoszK.SelectedRow.EdittableRozKosz_KOP_MPKNSKUP.SetTextIfDifferent(tableRozKosz_KOP.MPKNSKUP);
             }
             Runtime.UpdateActiveControl(this);
         }

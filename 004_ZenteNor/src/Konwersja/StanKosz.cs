@@ -812,20 +812,16 @@ namespace ZenteNor.Konwersja
             if (TableStanKosz.SelectedRow != null)
             {
                 TableStanKosz.SelectedRow.EditvJest1_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString = vJest1.Tak_Nie_P_String;
-                TableStanKosz.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(tempString);
+                TableStanKosz.SelectedRow.EditvJest1_Tak_Nie_P.SetTextIfDifferent(vJest1.Tak_Nie_P_String);
                 TableStanKosz.SelectedRow.EditvJest2_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString2 = vJest2.Tak_Nie_P_String;
-                TableStanKosz.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(tempString2);
+                TableStanKosz.SelectedRow.EditvJest2_Tak_Nie_P.SetTextIfDifferent(vJest2.Tak_Nie_P_String);
                 TableStanKosz.SelectedRow.EdittableAMStanKosz_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
                 System.Decimal tempValue = tableAMStanKosz.Rok;
                 TableStanKosz.SelectedRow.EdittableAMStanKosz_Rok_Rok.SetValueIfDifferent(tempValue);
                 TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoWyp.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString18 = tableAMStanKosz.KontoWyp;
-                TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoWyp.SetTextIfDifferent(tempString18);
+                TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoWyp.SetTextIfDifferent(tableAMStanKosz.KontoWyp);
                 TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoUmorz.ReadOnly = executionControl.IsSelectMode;
-                System.String tempString19 = tableAMStanKosz.KontoUmorz;
-                TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoUmorz.SetTextIfDifferent(tempString19);
+                TableStanKosz.SelectedRow.EdittableAMStanKosz_KontoUmorz.SetTextIfDifferent(tableAMStanKosz.KontoUmorz);
             }
             Runtime.UpdateActiveControl(this);
         }

@@ -2276,8 +2276,7 @@ namespace ZenteNor.LandeRix
             ControlBox = false;
             // The field is editable only outside select mode.
             EdittableROB_Rozkosz_MPKKlucz.ReadOnly = executionControl.IsSelectMode;
-            string tmpIstNonEmpty = tableROB_Rozkosz.MPKKlucz;
-            EdittableROB_Rozkosz_MPKKlucz.SetTextIfDifferent(tmpIstNonEmpty);
+            EdittableROB_Rozkosz_MPKKlucz.SetTextIfDifferent(tableROB_Rozkosz.MPKKlucz);
 
 
             Runtime.UpdateActiveControl(this);

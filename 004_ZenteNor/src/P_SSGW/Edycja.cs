@@ -796,18 +796,15 @@ namespace ZenteNor.P_SSGW
       Editv_Kod_SySlownik.EnabledLook = !P_Modyfikacja;
       // In select mode all editors are read-only.
       Editv_Kod_SySlownik.ReadOnly = executionControl.IsSelectMode;
-      var tempEditvKod_SySlownik = v_Kod.SySlownik;
-      Editv_Kod_SySlownik.SetTextIfDifferent(tempEditvKod_SySlownik);
+      Editv_Kod_SySlownik.SetTextIfDifferent(v_Kod.SySlownik);
 
       // Load data and apply handlers to controls for "Editv_NaGoWy_nazwa_1"
       Editv_NaGoWy_nazwa_1.ReadOnly = executionControl.IsSelectMode;
-      var tempEditvNaGoWyNazwa_1 = v_NaGoWy.nazwa_1;
-      Editv_NaGoWy_nazwa_1.SetTextIfDifferent(tempEditvNaGoWyNazwa_1);
+      Editv_NaGoWy_nazwa_1.SetTextIfDifferent(v_NaGoWy.nazwa_1);
 
       // Load data and apply handlers to controls for "Editv_Opis_S_Opis"
       Editv_Opis_S_Opis.ReadOnly = executionControl.IsSelectMode;
-      var tempEditvOpisS_Opis = Common.PrepareMultilineText(v_Opis.S_Opis);
-      Editv_Opis_S_Opis.SetValueIfDifferent(tempEditvOpisS_Opis);
+      Editv_Opis_S_Opis.SetValueIfDifferent(Common.PrepareMultilineText(v_Opis.S_Opis));
 
       // Process on-the-fly changes to buffers
       ButtonO_K_.Text = Language.Str(vOK, "&O.K.");

@@ -1040,8 +1040,7 @@ namespace ZenteNor.P_Zaklady
 			Editv_SyZak_SY_zakladu_Z.TabStop = !v_syblo_czytany || (v_syblo_czytany && v_SyZak.SY_zakladu_Z != 0);
 			Editv_SyZak_SY_zakladu_Z.EnabledLook = !v_syblo_czytany || (v_syblo_czytany && v_SyZak.SY_zakladu_Z != 0);
 			Editv_SyZak_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
-			var tempHolder = v_SyZak.SY_zakladu_Z;
-			Editv_SyZak_SY_zakladu_Z.SetValueIfDifferent(tempHolder);
+			Editv_SyZak_SY_zakladu_Z.SetValueIfDifferent(v_SyZak.SY_zakladu_Z);
 			// The group editor is usable only while the symbol is 0. With v_Grupa_czytana on, it
 			// also needs a non-blank group. Entering symbol 5, for example, locks both the group
 			// and name editors.

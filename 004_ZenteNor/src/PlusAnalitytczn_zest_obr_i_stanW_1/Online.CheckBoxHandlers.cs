@@ -317,8 +317,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__1_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -355,8 +354,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__2_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -375,8 +373,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         }
         private void Button__3_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -413,8 +410,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__4_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -433,8 +429,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         }
         private void Button__5_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -471,8 +466,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__6_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -491,8 +485,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         }
         private void Button__7_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -526,8 +519,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         }
         private void Button__8_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -549,8 +541,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__9_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -584,8 +575,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         }
         private void Button__10_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);
@@ -607,8 +597,7 @@ using ZenteNor.PlusAnalitytczn_zest_obr_i_stanW_1;
         /// </summary>
         private void Button__11_Click(object sender, EventArgs e) {
             if (executionControl.PreviousControl != null) {
-                System.Windows.Forms.Control tmp_previous_control = executionControl.PreviousControl;
-                KMPRuntime.Lang.Runtime.Focus(tmp_previous_control);
+                KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
             }
             executionControl.SetReentryToPreviousControl();
             Keyboard.KeyPut(EventDefs.EventZoom);

@@ -578,8 +578,7 @@ namespace ZenteNor.PlusSKRST
 			if (executionControl == null || !executionControl.BindControls) return;
 			
 			EdittableAMSKRST_KRST.ReadOnly = executionControl.IsSelectMode;
-			var _valueTemp_EdittableAMSKRST_KRST = (decimal) tableAMSKRST.KRST;
-			EdittableAMSKRST_KRST.SetValueIfDifferent(_valueTemp_EdittableAMSKRST_KRST);
+			EdittableAMSKRST_KRST.SetValueIfDifferent((decimal) tableAMSKRST.KRST);
 			Runtime.UpdateActiveControl(this);
 		}
 		

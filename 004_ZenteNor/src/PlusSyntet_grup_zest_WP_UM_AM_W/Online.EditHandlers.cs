@@ -27,8 +27,7 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 			EditVE_M_c_obr_Miesiac.SetValueIfDifferent( tempValueVE_M_c_obr_Miesiac);
 
 			EditVE_Naz_m_ca_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-			string tempValueVE_Naz_m_ca_Nazwa_miesiaca = VE_Naz_m_ca.Nazwa_miesiaca;
-			EditVE_Naz_m_ca_Nazwa_miesiaca.SetTextIfDifferent( tempValueVE_Naz_m_ca_Nazwa_miesiaca );
+			EditVE_Naz_m_ca_Nazwa_miesiaca.SetTextIfDifferent( VE_Naz_m_ca.Nazwa_miesiaca );
 
 			EditVE_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
 			decimal tempValueVE_Rok_Rok = VE_Rok.Rok;
@@ -51,52 +50,40 @@ namespace ZenteNor.PlusSyntet_grup_zest_WP_UM_AM_W
 			EditqKRSTDO_KRST.SetValueIfDifferent( tempValueqKRSTDO_KRST);
 
 			EditqGrMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqGrMajOD_SySlownik = qGrMajOD.SySlownik;
-			EditqGrMajOD_SySlownik.SetTextIfDifferent( tempValueqGrMajOD_SySlownik );
+			EditqGrMajOD_SySlownik.SetTextIfDifferent( qGrMajOD.SySlownik );
 
 			EditqGrMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqGrMajDO_SySlownik = qGrMajDO.SySlownik;
-			EditqGrMajDO_SySlownik.SetTextIfDifferent( tempValueqGrMajDO_SySlownik );
+			EditqGrMajDO_SySlownik.SetTextIfDifferent( qGrMajDO.SySlownik );
 
 			EditqRoMajOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqRoMajOD_SySlownik = qRoMajOD.SySlownik;
-			EditqRoMajOD_SySlownik.SetTextIfDifferent( tempValueqRoMajOD_SySlownik );
+			EditqRoMajOD_SySlownik.SetTextIfDifferent( qRoMajOD.SySlownik );
 
 			EditqRoMajDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqRoMajDO_SySlownik = qRoMajDO.SySlownik;
-			EditqRoMajDO_SySlownik.SetTextIfDifferent( tempValueqRoMajDO_SySlownik );
+			EditqRoMajDO_SySlownik.SetTextIfDifferent( qRoMajDO.SySlownik );
 
 			EditqSGWOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqSGWOD_SySlownik = qSGWOD.SySlownik;
-			EditqSGWOD_SySlownik.SetTextIfDifferent( tempValueqSGWOD_SySlownik );
+			EditqSGWOD_SySlownik.SetTextIfDifferent( qSGWOD.SySlownik );
 
 			EditqSGWDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqSGWDO_SySlownik = qSGWDO.SySlownik;
-			EditqSGWDO_SySlownik.SetTextIfDifferent( tempValueqSGWDO_SySlownik );
+			EditqSGWDO_SySlownik.SetTextIfDifferent( qSGWDO.SySlownik );
 
 			EditqRodzDzOD_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqRodzDzOD_SySlownik = qRodzDzOD.SySlownik;
-			EditqRodzDzOD_SySlownik.SetTextIfDifferent( tempValueqRodzDzOD_SySlownik );
+			EditqRodzDzOD_SySlownik.SetTextIfDifferent( qRodzDzOD.SySlownik );
 
 			EditqRodzDzDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqRodzDzDO_SySlownik = qRodzDzDO.SySlownik;
-			EditqRodzDzDO_SySlownik.SetTextIfDifferent( tempValueqRodzDzDO_SySlownik );
+			EditqRodzDzDO_SySlownik.SetTextIfDifferent( qRodzDzDO.SySlownik );
 
 			EditqTypOd_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqTypOd_SySlownik = qTypOd.SySlownik;
-			EditqTypOd_SySlownik.SetTextIfDifferent( tempValueqTypOd_SySlownik );
+			EditqTypOd_SySlownik.SetTextIfDifferent( qTypOd.SySlownik );
 
 			EditqTypDO_SySlownik.ReadOnly = executionControl.IsSelectMode;
-			string tempValueqTypDO_SySlownik = qTypDO.SySlownik;
-			EditqTypDO_SySlownik.SetTextIfDifferent( tempValueqTypDO_SySlownik );
+			EditqTypDO_SySlownik.SetTextIfDifferent( qTypDO.SySlownik );
 
 			EditqDzOD_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime tempValueqDzOD_Data = qDzOD.Data;
-			EditqDzOD_Data.SetValueIfDifferent( tempValueqDzOD_Data);
+			EditqDzOD_Data.SetValueIfDifferent( qDzOD.Data);
 
 			EditqDzDO_Data.ReadOnly = executionControl.IsSelectMode;
-			DateTime tempValueqDzDO_Data = qDzDO.Data;
-			EditqDzDO_Data.SetValueIfDifferent( tempValueqDzDO_Data);
+			EditqDzDO_Data.SetValueIfDifferent( qDzDO.Data);
 
 			// Radio and check boxes are assigned unconditionally; their CheckedChanged handlers
 			// write the same value straight back, which is harmless because it equals the source.

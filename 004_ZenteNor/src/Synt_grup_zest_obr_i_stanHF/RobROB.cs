@@ -958,8 +958,7 @@ namespace ZenteNor.Synt_grup_zest_obr_i_stanHF
 			decimal tempDecimal8 = tableAMNKaSTra.KRST;
 			EdittableAMNKaSTra_KRST.SetValueIfDifferent(tempDecimal8);
 			EdittableAMNKaSTra_NrInw.ReadOnly = executionControl.IsSelectMode;
-			string tempString15 = tableAMNKaSTra.NrInw;
-			EdittableAMNKaSTra_NrInw.SetTextIfDifferent(tempString15);
+			EdittableAMNKaSTra_NrInw.SetTextIfDifferent(tableAMNKaSTra.NrInw);
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EdittableAMNKaSTra_KRST_Enter(System.Object sender, System.EventArgs e)

@@ -715,8 +715,7 @@ namespace ZenteNor.Wczytanie_2018_slowniki_GUS
 
             this.ControlBox = false;
             EditvSciezka.ReadOnly = (executionControl.IsSelectMode);
-            var tempHandler0 = vSciezka;
-            EditvSciezka.SetTextIfDifferent(tempHandler0);
+            EditvSciezka.SetTextIfDifferent(vSciezka);
             ButtonO_K_.Text = Language.Str(vOKButton, "O.K.");
 
             Runtime.UpdateActiveControl(this);

@@ -131,43 +131,31 @@ namespace ZenteNor.iBrows_150_211
 				EdittableDefDodZdarzMPK_Rok_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Numeric fields are widened to decimal because NumberEditor holds decimal values.
 				// The Validated handlers cast them back to Int32.
-				decimal EdittableDefDodZdarzMPK_Rok_Rok_temp = (decimal) Table.tableDefDodZdarzMPK.Rok.Rok;
-				EdittableDefDodZdarzMPK_Rok_Rok.SetValueIfDifferent(EdittableDefDodZdarzMPK_Rok_Rok_temp);
+				EdittableDefDodZdarzMPK_Rok_Rok.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.Rok.Rok);
 				EdittableDefDodZdarzMPK_Mies_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDefDodZdarzMPK_Mies_Miesiac_temp = (decimal) Table.tableDefDodZdarzMPK.Mies.Miesiac;
-				EdittableDefDodZdarzMPK_Mies_Miesiac.SetValueIfDifferent(EdittableDefDodZdarzMPK_Mies_Miesiac_temp);
+				EdittableDefDodZdarzMPK_Mies_Miesiac.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.Mies.Miesiac);
 				EdittableDefDodZdarzMPK_KRST_KRST.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDefDodZdarzMPK_KRST_KRST_temp = (decimal) Table.tableDefDodZdarzMPK.KRST.KRST;
-				EdittableDefDodZdarzMPK_KRST_KRST.SetValueIfDifferent(EdittableDefDodZdarzMPK_KRST_KRST_temp);
+				EdittableDefDodZdarzMPK_KRST_KRST.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.KRST.KRST);
 				EdittableDefDodZdarzMPK_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
 				// Text fields are passed through unchanged, so any padding or case is shown
 				// exactly as stored in the record.
-				string EdittableDefDodZdarzMPK_NrInw_S_Indeks_temp = Table.tableDefDodZdarzMPK.NrInw.S_Indeks;
-				EdittableDefDodZdarzMPK_NrInw_S_Indeks.SetTextIfDifferent(EdittableDefDodZdarzMPK_NrInw_S_Indeks_temp);
+				EdittableDefDodZdarzMPK_NrInw_S_Indeks.SetTextIfDifferent(Table.tableDefDodZdarzMPK.NrInw.S_Indeks);
 				EdittableDefDodZdarzMPK_NrKol_Numer.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDefDodZdarzMPK_NrKol_Numer_temp = (decimal) Table.tableDefDodZdarzMPK.NrKol.Numer;
-				EdittableDefDodZdarzMPK_NrKol_Numer.SetValueIfDifferent(EdittableDefDodZdarzMPK_NrKol_Numer_temp);
+				EdittableDefDodZdarzMPK_NrKol_Numer.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.NrKol.Numer);
 				EdittableDefDodZdarzMPK_SKUPNKUP.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_SKUPNKUP_temp = Table.tableDefDodZdarzMPK.SKUPNKUP;
-				EdittableDefDodZdarzMPK_SKUPNKUP.SetTextIfDifferent(EdittableDefDodZdarzMPK_SKUPNKUP_temp);
+				EdittableDefDodZdarzMPK_SKUPNKUP.SetTextIfDifferent(Table.tableDefDodZdarzMPK.SKUPNKUP);
 				EdittableDefDodZdarzMPK_KontoMPK.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_KontoMPK_temp = Table.tableDefDodZdarzMPK.KontoMPK;
-				EdittableDefDodZdarzMPK_KontoMPK.SetTextIfDifferent(EdittableDefDodZdarzMPK_KontoMPK_temp);
+				EdittableDefDodZdarzMPK_KontoMPK.SetTextIfDifferent(Table.tableDefDodZdarzMPK.KontoMPK);
 				EdittableDefDodZdarzMPK_GRZd_Symb_GRZ.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_GRZd_Symb_GRZ_temp = Table.tableDefDodZdarzMPK.GRZd.Symb_GRZ;
-				EdittableDefDodZdarzMPK_GRZd_Symb_GRZ.SetTextIfDifferent(EdittableDefDodZdarzMPK_GRZd_Symb_GRZ_temp);
+				EdittableDefDodZdarzMPK_GRZd_Symb_GRZ.SetTextIfDifferent(Table.tableDefDodZdarzMPK.GRZd.Symb_GRZ);
 				EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia_temp = Table.tableDefDodZdarzMPK.Zd.SYMB_Zdarzenia;
-				EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia.SetTextIfDifferent(EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia_temp);
+				EdittableDefDodZdarzMPK_Zd_SYMB_Zdarzenia.SetTextIfDifferent(Table.tableDefDodZdarzMPK.Zd.SYMB_Zdarzenia);
 				EdittableDefDodZdarzMPK_RokS_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDefDodZdarzMPK_RokS_Rok_temp = (decimal) Table.tableDefDodZdarzMPK.RokS.Rok;
-				EdittableDefDodZdarzMPK_RokS_Rok.SetValueIfDifferent(EdittableDefDodZdarzMPK_RokS_Rok_temp);
+				EdittableDefDodZdarzMPK_RokS_Rok.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.RokS.Rok);
 				EdittableDefDodZdarzMPK_GrNum.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string EdittableDefDodZdarzMPK_GrNum_temp = Table.tableDefDodZdarzMPK.GrNum;
-				EdittableDefDodZdarzMPK_GrNum.SetTextIfDifferent(EdittableDefDodZdarzMPK_GrNum_temp);
+				EdittableDefDodZdarzMPK_GrNum.SetTextIfDifferent(Table.tableDefDodZdarzMPK.GrNum);
 				EdittableDefDodZdarzMPK_NrDok_NR_dokumentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal EdittableDefDodZdarzMPK_NrDok_NR_dokumentu_temp = (decimal) Table.tableDefDodZdarzMPK.NrDok.NR_dokumentu;
-				EdittableDefDodZdarzMPK_NrDok_NR_dokumentu.SetValueIfDifferent(EdittableDefDodZdarzMPK_NrDok_NR_dokumentu_temp);
+				EdittableDefDodZdarzMPK_NrDok_NR_dokumentu.SetValueIfDifferent((decimal) Table.tableDefDodZdarzMPK.NrDok.NR_dokumentu);
 				// The row is made visible only after all twelve editors are filled, so it never
 				// appears with a mix of old and new values.
 				this.Visible = true;

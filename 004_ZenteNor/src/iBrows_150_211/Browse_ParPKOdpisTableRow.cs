@@ -110,44 +110,34 @@ namespace ZenteNor.iBrows_150_211
 				EdittableParPKOdpis_Rok_Rok.SetValueIfDifferent(tmpEdittableParPKOdpis_Rok_Rok);
 
 				EdittableParPKOdpis_Mies_Miesiac.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpEdittableParPKOdpis_Mies_Miesiac = (decimal) Table.tableParPKOdpis.Mies.Miesiac;
-				EdittableParPKOdpis_Mies_Miesiac.SetValueIfDifferent(tmpEdittableParPKOdpis_Mies_Miesiac);
+				EdittableParPKOdpis_Mies_Miesiac.SetValueIfDifferent((decimal) Table.tableParPKOdpis.Mies.Miesiac);
 
 				EdittableParPKOdpis_Przedmiot.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_Przedmiot = Table.tableParPKOdpis.Przedmiot;
-				EdittableParPKOdpis_Przedmiot.SetTextIfDifferent(tmpEdittableParPKOdpis_Przedmiot);
+				EdittableParPKOdpis_Przedmiot.SetTextIfDifferent(Table.tableParPKOdpis.Przedmiot);
 
 				EdittableParPKOdpis_StrKonta_Strona_Ksiegowa.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_StrKonta_Strona_Ksiegowa = Table.tableParPKOdpis.StrKonta.Strona_Ksiegowa;
-				EdittableParPKOdpis_StrKonta_Strona_Ksiegowa.SetTextIfDifferent(tmpEdittableParPKOdpis_StrKonta_Strona_Ksiegowa);
+				EdittableParPKOdpis_StrKonta_Strona_Ksiegowa.SetTextIfDifferent(Table.tableParPKOdpis.StrKonta.Strona_Ksiegowa);
 
 				EdittableParPKOdpis_Podmiot.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_Podmiot = Table.tableParPKOdpis.Podmiot;
-				EdittableParPKOdpis_Podmiot.SetTextIfDifferent(tmpEdittableParPKOdpis_Podmiot);
+				EdittableParPKOdpis_Podmiot.SetTextIfDifferent(Table.tableParPKOdpis.Podmiot);
 
 				EdittableParPKOdpis_Slownik.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_Slownik = Table.tableParPKOdpis.Slownik;
-				EdittableParPKOdpis_Slownik.SetTextIfDifferent(tmpEdittableParPKOdpis_Slownik);
+				EdittableParPKOdpis_Slownik.SetTextIfDifferent(Table.tableParPKOdpis.Slownik);
 
 				EdittableParPKOdpis_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_NrInw_S_Indeks = Table.tableParPKOdpis.NrInw.S_Indeks;
-				EdittableParPKOdpis_NrInw_S_Indeks.SetTextIfDifferent(tmpEdittableParPKOdpis_NrInw_S_Indeks);
+				EdittableParPKOdpis_NrInw_S_Indeks.SetTextIfDifferent(Table.tableParPKOdpis.NrInw.S_Indeks);
 
 				EdittableParPKOdpis_Opis_1_S_Opis.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_Opis_1_S_Opis = Table.tableParPKOdpis.Opis_1.S_Opis;
-				EdittableParPKOdpis_Opis_1_S_Opis.SetTextIfDifferent(tmpEdittableParPKOdpis_Opis_1_S_Opis);
+				EdittableParPKOdpis_Opis_1_S_Opis.SetTextIfDifferent(Table.tableParPKOdpis.Opis_1.S_Opis);
 
 				EdittableParPKOdpis_Opis_2_S_Opis.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_Opis_2_S_Opis = Table.tableParPKOdpis.Opis_2.S_Opis;
-				EdittableParPKOdpis_Opis_2_S_Opis.SetTextIfDifferent(tmpEdittableParPKOdpis_Opis_2_S_Opis);
+				EdittableParPKOdpis_Opis_2_S_Opis.SetTextIfDifferent(Table.tableParPKOdpis.Opis_2.S_Opis);
 
 				EdittableParPKOdpis_DodKlucz_NZ_Skrocona.ReadOnly = parentTask.executionControl.IsSelectMode;
-				string tmpEdittableParPKOdpis_DodKlucz_NZ_Skrocona = Table.tableParPKOdpis.DodKlucz.NZ_Skrocona;
-				EdittableParPKOdpis_DodKlucz_NZ_Skrocona.SetTextIfDifferent(tmpEdittableParPKOdpis_DodKlucz_NZ_Skrocona);
+				EdittableParPKOdpis_DodKlucz_NZ_Skrocona.SetTextIfDifferent(Table.tableParPKOdpis.DodKlucz.NZ_Skrocona);
 
 				EdittableParPKOdpis_Rok_S_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
-				decimal tmpEdittableParPKOdpis_Rok_S_Rok = (decimal) Table.tableParPKOdpis.Rok_S.Rok;
-				EdittableParPKOdpis_Rok_S_Rok.SetValueIfDifferent(tmpEdittableParPKOdpis_Rok_S_Rok);
+				EdittableParPKOdpis_Rok_S_Rok.SetValueIfDifferent((decimal) Table.tableParPKOdpis.Rok_S.Rok);
 
 			    // A row is shown only after all eleven editors have been filled, so a half-loaded
 			    // row never becomes visible.

@@ -225,14 +225,11 @@ namespace ZenteNor.iBrows_150_211
                 // disturb a field the user is editing.
                 this.EdittableAMRodzDz_Rok.SetValueIfDifferent(tmpAMRodzDz_Rok);
                 this.EdittableAMRodzDz_SyRoDz.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tmpAMRodzDz_SyRoDz = this.Table.tableAMRodzDz.SyRoDz;
-                this.EdittableAMRodzDz_SyRoDz.SetTextIfDifferent(tmpAMRodzDz_SyRoDz);
+                this.EdittableAMRodzDz_SyRoDz.SetTextIfDifferent(this.Table.tableAMRodzDz.SyRoDz);
                 this.EdittableAMRodzDz_NaRoDz.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tmpAMRodzDz_NaRoDz = this.Table.tableAMRodzDz.NaRoDz;
-                this.EdittableAMRodzDz_NaRoDz.SetTextIfDifferent(tmpAMRodzDz_NaRoDz);
+                this.EdittableAMRodzDz_NaRoDz.SetTextIfDifferent(this.Table.tableAMRodzDz.NaRoDz);
                 this.EdittableAMRodzDz_Opis.ReadOnly = this.parentTask.executionControl.IsSelectMode;
-                string tmpAMRodzDz_Opis = this.Table.tableAMRodzDz.Opis;
-                this.EdittableAMRodzDz_Opis.SetTextIfDifferent(tmpAMRodzDz_Opis);
+                this.EdittableAMRodzDz_Opis.SetTextIfDifferent(this.Table.tableAMRodzDz.Opis);
                 this.Visible = true;
             }
             else

@@ -69,104 +69,79 @@ public class Browse_RozKoszDodZdTableRow: UserControl{
   public virtual void InitializeData(int RowNumber){
     if (Table.DataInitialize(RowNumber)){
       EdittableRozKoszDodZd_Rok_Rok.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_Rok_Rok_tempValue=(decimal)Table.tableRozKoszDodZd.Rok.Rok;
-      EdittableRozKoszDodZd_Rok_Rok.SetValueIfDifferent(EdittableRozKoszDodZd_Rok_Rok_tempValue);	
+      EdittableRozKoszDodZd_Rok_Rok.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.Rok.Rok);	
 
       EdittableRozKoszDodZd_Miesiac_Miesiac.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_Miesiac_Miesiac_tempValue=(decimal)Table.tableRozKoszDodZd.Miesiac.Miesiac;
-      EdittableRozKoszDodZd_Miesiac_Miesiac.SetValueIfDifferent(EdittableRozKoszDodZd_Miesiac_Miesiac_tempValue);	
+      EdittableRozKoszDodZd_Miesiac_Miesiac.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.Miesiac.Miesiac);	
 
       EdittableRozKoszDodZd_KRST_KRST.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_KRST_KRST_tempValue=(decimal)Table.tableRozKoszDodZd.KRST.KRST;
-      EdittableRozKoszDodZd_KRST_KRST.SetValueIfDifferent(EdittableRozKoszDodZd_KRST_KRST_tempValue);	
+      EdittableRozKoszDodZd_KRST_KRST.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.KRST.KRST);	
 
       EdittableRozKoszDodZd_NrInw_S_Indeks.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_NrInw_S_Indeks_tempValue=Table.tableRozKoszDodZd.NrInw.S_Indeks;
-      EdittableRozKoszDodZd_NrInw_S_Indeks.SetTextIfDifferent(EdittableRozKoszDodZd_NrInw_S_Indeks_tempValue);	
+      EdittableRozKoszDodZd_NrInw_S_Indeks.SetTextIfDifferent(Table.tableRozKoszDodZd.NrInw.S_Indeks);	
 
       EdittableRozKoszDodZd_NrKol_Numer.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_NrKol_Numer_tempValue=(decimal)Table.tableRozKoszDodZd.NrKol.Numer;
-      EdittableRozKoszDodZd_NrKol_Numer.SetValueIfDifferent(EdittableRozKoszDodZd_NrKol_Numer_tempValue);	
+      EdittableRozKoszDodZd_NrKol_Numer.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.NrKol.Numer);	
 
       EdittableRozKoszDodZd_SyZak_SY_zakladu_Z.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_SyZak_SY_zakladu_Z_tempValue=(decimal)Table.tableRozKoszDodZd.SyZak.SY_zakladu_Z;
-      EdittableRozKoszDodZd_SyZak_SY_zakladu_Z.SetValueIfDifferent(EdittableRozKoszDodZd_SyZak_SY_zakladu_Z_tempValue);	
+      EdittableRozKoszDodZd_SyZak_SY_zakladu_Z.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.SyZak.SY_zakladu_Z);	
 
       EdittableRozKoszDodZd_SyStan_Konto_anal_.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_SyStan_Konto_anal__tempValue=(decimal)Table.tableRozKoszDodZd.SyStan.Konto_anal_;
-      EdittableRozKoszDodZd_SyStan_Konto_anal_.SetValueIfDifferent(EdittableRozKoszDodZd_SyStan_Konto_anal__tempValue);	
+      EdittableRozKoszDodZd_SyStan_Konto_anal_.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.SyStan.Konto_anal_);	
 
       EdittableRozKoszDodZd_AmBil_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmBil_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmBil.S_Kwota;
-      EdittableRozKoszDodZd_AmBil_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmBil_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_AmBil_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.AmBil.S_Kwota);	
 
       EdittableRozKoszDodZd_AmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmPod.S_Kwota;
-      EdittableRozKoszDodZd_AmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmPod_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_AmPod_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.AmPod.S_Kwota);	
 
       EdittableRozKoszDodZd_AmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_AmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.AmNKUP.S_Kwota;
-      EdittableRozKoszDodZd_AmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_AmNKUP_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_AmNKUP_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.AmNKUP.S_Kwota);	
 
       EdittableRozKoszDodZd_FKAmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_FKAmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.FKAmPod.S_Kwota;
-      EdittableRozKoszDodZd_FKAmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_FKAmPod_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_FKAmPod_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.FKAmPod.S_Kwota);	
 
       EdittableRozKoszDodZd_FKAmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_FKAmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.FKAmNKUP.S_Kwota;
-      EdittableRozKoszDodZd_FKAmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_FKAmNKUP_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_FKAmNKUP_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.FKAmNKUP.S_Kwota);	
 
       EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota_tempValue=Table.tableRozKoszDodZd.KOPFKAmPod.S_Kwota;
-      EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_KOPFKAmPod_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.KOPFKAmPod.S_Kwota);	
 
       EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota_tempValue=Table.tableRozKoszDodZd.KOPFKAmNKUP.S_Kwota;
-      EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota.SetValueIfDifferent(EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota_tempValue);	
+      EdittableRozKoszDodZd_KOPFKAmNKUP_S_Kwota.SetValueIfDifferent(Table.tableRozKoszDodZd.KOPFKAmNKUP.S_Kwota);	
 
       EdittableRozKoszDodZd_WEdycji.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_WEdycji_tempValue=Table.tableRozKoszDodZd.WEdycji_String;
-      EdittableRozKoszDodZd_WEdycji.SetTextIfDifferent(EdittableRozKoszDodZd_WEdycji_tempValue);	
+      EdittableRozKoszDodZd_WEdycji.SetTextIfDifferent(Table.tableRozKoszDodZd.WEdycji_String);	
 
       EdittableRozKoszDodZd_KontoMPKSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_KontoMPKSKUP_tempValue=Table.tableRozKoszDodZd.KontoMPKSKUP;
-      EdittableRozKoszDodZd_KontoMPKSKUP.SetTextIfDifferent(EdittableRozKoszDodZd_KontoMPKSKUP_tempValue);	
+      EdittableRozKoszDodZd_KontoMPKSKUP.SetTextIfDifferent(Table.tableRozKoszDodZd.KontoMPKSKUP);	
 
       EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ_tempValue=Table.tableRozKoszDodZd.GrZdSKUP.Symb_GRZ;
-      EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ.SetTextIfDifferent(EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ_tempValue);	
+      EdittableRozKoszDodZd_GrZdSKUP_Symb_GRZ.SetTextIfDifferent(Table.tableRozKoszDodZd.GrZdSKUP.Symb_GRZ);	
 
       EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia_tempValue=Table.tableRozKoszDodZd.SyZdarzSKUP.SYMB_Zdarzenia;
-      EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia.SetTextIfDifferent(EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia_tempValue);	
+      EdittableRozKoszDodZd_SyZdarzSKUP_SYMB_Zdarzenia.SetTextIfDifferent(Table.tableRozKoszDodZd.SyZdarzSKUP.SYMB_Zdarzenia);	
 
       EdittableRozKoszDodZd_KontoMPKNSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_KontoMPKNSKUP_tempValue=Table.tableRozKoszDodZd.KontoMPKNSKUP;
-      EdittableRozKoszDodZd_KontoMPKNSKUP.SetTextIfDifferent(EdittableRozKoszDodZd_KontoMPKNSKUP_tempValue);	
+      EdittableRozKoszDodZd_KontoMPKNSKUP.SetTextIfDifferent(Table.tableRozKoszDodZd.KontoMPKNSKUP);	
 
       EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ_tempValue=Table.tableRozKoszDodZd.GrZdNSKUP.Symb_GRZ;
-      EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ.SetTextIfDifferent(EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ_tempValue);	
+      EdittableRozKoszDodZd_GrZdNSKUP_Symb_GRZ.SetTextIfDifferent(Table.tableRozKoszDodZd.GrZdNSKUP.Symb_GRZ);	
 
       EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia_tempValue=Table.tableRozKoszDodZd.SyZdarzNSKUP.SYMB_Zdarzenia;
-      EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia.SetTextIfDifferent(EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia_tempValue);	
+      EdittableRozKoszDodZd_SyZdarzNSKUP_SYMB_Zdarzenia.SetTextIfDifferent(Table.tableRozKoszDodZd.SyZdarzNSKUP.SYMB_Zdarzenia);	
 
       EdittableRozKoszDodZd_LiczFK.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_LiczFK_tempValue=(decimal)Table.tableRozKoszDodZd.LiczFK;
-      EdittableRozKoszDodZd_LiczFK.SetValueIfDifferent(EdittableRozKoszDodZd_LiczFK_tempValue);	
+      EdittableRozKoszDodZd_LiczFK.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.LiczFK);	
 
       EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1.ReadOnly=parentTask.executionControl.IsSelectMode;
-      string EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1_tempValue=Table.tableRozKoszDodZd.NrDowFK.Nr_dokumentu_1;
-      EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1.SetTextIfDifferent(EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1_tempValue);	
+      EdittableRozKoszDodZd_NrDowFK_Nr_dokumentu_1.SetTextIfDifferent(Table.tableRozKoszDodZd.NrDowFK.Nr_dokumentu_1);	
 
       EdittableRozKoszDodZd_ZestawSKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_ZestawSKUP_tempValue=(decimal)Table.tableRozKoszDodZd.ZestawSKUP;
-      EdittableRozKoszDodZd_ZestawSKUP.SetValueIfDifferent(EdittableRozKoszDodZd_ZestawSKUP_tempValue);	
+      EdittableRozKoszDodZd_ZestawSKUP.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.ZestawSKUP);	
 
       EdittableRozKoszDodZd_ZestawNKUP.ReadOnly=parentTask.executionControl.IsSelectMode;
-      decimal EdittableRozKoszDodZd_ZestawNKUP_tempValue=(decimal)Table.tableRozKoszDodZd.ZestawNKUP;
-      EdittableRozKoszDodZd_ZestawNKUP.SetValueIfDifferent(EdittableRozKoszDodZd_ZestawNKUP_tempValue);	
+      EdittableRozKoszDodZd_ZestawNKUP.SetValueIfDifferent((decimal)Table.tableRozKoszDodZd.ZestawNKUP);	
 
       Visible=true;
     }else{

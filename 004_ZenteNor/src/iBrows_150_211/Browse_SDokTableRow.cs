@@ -92,29 +92,17 @@ if(Table.DataInitialize(RowNumber)) {
     // matches, so reloading the same record does not redraw it.
     EdittableAMSlDok_Rok.SetValueIfDifferent(tmpCalculateCurrentValue_1);
     EdittableAMSlDok_SyDok.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_2 = Table.tableAMSlDok.SyDok;
-
-    EdittableAMSlDok_SyDok.SetTextIfDifferent(tmpCalculateCurrentValue_2);
+    EdittableAMSlDok_SyDok.SetTextIfDifferent(Table.tableAMSlDok.SyDok);
     EdittableAMSlDok_NaDok.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_3 = Table.tableAMSlDok.NaDok;
-
-    EdittableAMSlDok_NaDok.SetTextIfDifferent(tmpCalculateCurrentValue_3);
+    EdittableAMSlDok_NaDok.SetTextIfDifferent(Table.tableAMSlDok.NaDok);
     EdittableAMSlDok_GrDok.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_4 = Table.tableAMSlDok.GrDok;
-
-    EdittableAMSlDok_GrDok.SetTextIfDifferent(tmpCalculateCurrentValue_4);
+    EdittableAMSlDok_GrDok.SetTextIfDifferent(Table.tableAMSlDok.GrDok);
     EdittableAMSlDok_RoOper.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_5 = Table.tableAMSlDok.RoOper;
-
-    EdittableAMSlDok_RoOper.SetTextIfDifferent(tmpCalculateCurrentValue_5);
+    EdittableAMSlDok_RoOper.SetTextIfDifferent(Table.tableAMSlDok.RoOper);
     EdittableAMSlDok_SyOper.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_6 = Table.tableAMSlDok.SyOper;
-
-    EdittableAMSlDok_SyOper.SetTextIfDifferent(tmpCalculateCurrentValue_6);
+    EdittableAMSlDok_SyOper.SetTextIfDifferent(Table.tableAMSlDok.SyOper);
     EdittableAMSlDok_GrNr.ReadOnly = parentTask.executionControl.IsSelectMode;
-    string tmpCalculateCurrentValue_7 = Table.tableAMSlDok.GrNr;
-
-    EdittableAMSlDok_GrNr.SetTextIfDifferent(tmpCalculateCurrentValue_7);
+    EdittableAMSlDok_GrNr.SetTextIfDifferent(Table.tableAMSlDok.GrNr);
     // A row that receives a record is made visible again, since an earlier load may have hidden
     // it.
     this.Visible = true;

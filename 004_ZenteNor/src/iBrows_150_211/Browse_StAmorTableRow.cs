@@ -118,20 +118,15 @@ namespace ZenteNor.iBrows_150_211 {
                 decimal temp_Object_2 = temp_Int64_2;
                 EdittableStAmor_KRST_KRST.SetValueIfDifferent(temp_Object_2);
                 EdittableStAmor_DSP_DSP.ReadOnly = parentTask.executionControl.IsSelectMode;
-                String temp_String = Table.tableStAmor.DSP.DSP;
-                EdittableStAmor_DSP_DSP.SetTextIfDifferent(temp_String);
+                EdittableStAmor_DSP_DSP.SetTextIfDifferent(Table.tableStAmor.DSP.DSP);
                 EdittableStAmor_StopaOdd_Odsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal temp_Object_3 = Table.tableStAmor.StopaOdd._Odsetek;
-                EdittableStAmor_StopaOdd_Odsetek.SetValueIfDifferent(temp_Object_3);
+                EdittableStAmor_StopaOdd_Odsetek.SetValueIfDifferent(Table.tableStAmor.StopaOdd._Odsetek);
                 EdittableStAmor_StopaDoo_Odsetek.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal temp_Object_4 = Table.tableStAmor.StopaDoo._Odsetek;
-                EdittableStAmor_StopaDoo_Odsetek.SetValueIfDifferent(temp_Object_4);
+                EdittableStAmor_StopaDoo_Odsetek.SetValueIfDifferent(Table.tableStAmor.StopaDoo._Odsetek);
                 EdittableStAmor_WspPodwLin_S_Wspolczynnik_podw_.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal temp_Object_5 = Table.tableStAmor.WspPodwLin.S_Wspolczynnik_podw_;
-                EdittableStAmor_WspPodwLin_S_Wspolczynnik_podw_.SetValueIfDifferent(temp_Object_5);
+                EdittableStAmor_WspPodwLin_S_Wspolczynnik_podw_.SetValueIfDifferent(Table.tableStAmor.WspPodwLin.S_Wspolczynnik_podw_);
                 EdittableStAmor_WspPodwDeg_S_Wspolczynnik_podw_.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal temp_Object_6 = Table.tableStAmor.WspPodwDeg.S_Wspolczynnik_podw_;
-                EdittableStAmor_WspPodwDeg_S_Wspolczynnik_podw_.SetValueIfDifferent(temp_Object_6);
+                EdittableStAmor_WspPodwDeg_S_Wspolczynnik_podw_.SetValueIfDifferent(Table.tableStAmor.WspPodwDeg.S_Wspolczynnik_podw_);
                 this.Visible = true;
             }
             else {

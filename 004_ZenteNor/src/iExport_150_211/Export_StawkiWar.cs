@@ -690,8 +690,7 @@ namespace ZenteNor.iExport_150_211
             {
                 return;
             }
-            decimal temp = (decimal)Runtime.IterCount(this, 0);
-            this.EditEmpty_Name.SetValueIfDifferent(temp);
+            this.EditEmpty_Name.SetValueIfDifferent((decimal)Runtime.IterCount(this, 0));
             Runtime.UpdateActiveControl(this);
         }
         

@@ -131,20 +131,15 @@ namespace ZenteNor.iImport_1_79
                 decimal tmpEdittableROB_WydrukInw_KRST_KRST = Table.tableROB_WydrukInw.KRST.KRST;
                 EdittableROB_WydrukInw_KRST_KRST.SetValueIfDifferent(tmpEdittableROB_WydrukInw_KRST_KRST);
                 EdittableROB_WydrukInw_NrInw_S_Indeks.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tmpEdittableROB_WydrukInw_NrInw_S_Indeks = Table.tableROB_WydrukInw.NrInw.S_Indeks;
-                EdittableROB_WydrukInw_NrInw_S_Indeks.SetTextIfDifferent(tmpEdittableROB_WydrukInw_NrInw_S_Indeks);
+                EdittableROB_WydrukInw_NrInw_S_Indeks.SetTextIfDifferent(Table.tableROB_WydrukInw.NrInw.S_Indeks);
                 EdittableROB_WydrukInw_Nazwa_NZ_asortymentu.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tmpEdittableROB_WydrukInw_Nazwa_NZ_asortymentu = Table.tableROB_WydrukInw.Nazwa.NZ_asortymentu;
-                EdittableROB_WydrukInw_Nazwa_NZ_asortymentu.SetTextIfDifferent(tmpEdittableROB_WydrukInw_Nazwa_NZ_asortymentu);
+                EdittableROB_WydrukInw_Nazwa_NZ_asortymentu.SetTextIfDifferent(Table.tableROB_WydrukInw.Nazwa.NZ_asortymentu);
                 EdittableROB_WydrukInw_NiedoborNadwyzka.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tmpEdittableROB_WydrukInw_NiedoborNadwyzka = Table.tableROB_WydrukInw.NiedoborNadwyzka;
-                EdittableROB_WydrukInw_NiedoborNadwyzka.SetTextIfDifferent(tmpEdittableROB_WydrukInw_NiedoborNadwyzka);
+                EdittableROB_WydrukInw_NiedoborNadwyzka.SetTextIfDifferent(Table.tableROB_WydrukInw.NiedoborNadwyzka);
                 EdittableROB_WydrukInw_WarKs_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal tmpEdittableROB_WydrukInw_WarKs_S_Kwota = Table.tableROB_WydrukInw.WarKs.S_Kwota;
-                EdittableROB_WydrukInw_WarKs_S_Kwota.SetValueIfDifferent(tmpEdittableROB_WydrukInw_WarKs_S_Kwota);
+                EdittableROB_WydrukInw_WarKs_S_Kwota.SetValueIfDifferent(Table.tableROB_WydrukInw.WarKs.S_Kwota);
                 EdittableROB_WydrukInw_UmNarast_S_Kwota.ReadOnly = parentTask.executionControl.IsSelectMode;
-                decimal tmpEdittableROB_WydrukInw_UmNarast_S_Kwota = Table.tableROB_WydrukInw.UmNarast.S_Kwota;
-                EdittableROB_WydrukInw_UmNarast_S_Kwota.SetValueIfDifferent(tmpEdittableROB_WydrukInw_UmNarast_S_Kwota);
+                EdittableROB_WydrukInw_UmNarast_S_Kwota.SetValueIfDifferent(Table.tableROB_WydrukInw.UmNarast.S_Kwota);
                 EdittableROB_WydrukInw_SyZak_SY_zakladu_Z.ReadOnly = parentTask.executionControl.IsSelectMode;
                 decimal tmpEdittableROB_WydrukInw_SyZak_SY_zakladu_Z = Table.tableROB_WydrukInw.SyZak.SY_zakladu_Z;
                 EdittableROB_WydrukInw_SyZak_SY_zakladu_Z.SetValueIfDifferent(tmpEdittableROB_WydrukInw_SyZak_SY_zakladu_Z);
@@ -152,13 +147,11 @@ namespace ZenteNor.iImport_1_79
                 decimal tmpEdittableROB_WydrukInw_SyStan_Konto_anal_ = Table.tableROB_WydrukInw.SyStan.Konto_anal_;
                 EdittableROB_WydrukInw_SyStan_Konto_anal_.SetValueIfDifferent(tmpEdittableROB_WydrukInw_SyStan_Konto_anal_);
                 EdittableROB_WydrukInw_RodzWNP_SySlownik.ReadOnly = parentTask.executionControl.IsSelectMode;
-                string tmpEdittableROB_WydrukInw_RodzWNP_SySlownik = Table.tableROB_WydrukInw.RodzWNP.SySlownik;
-                EdittableROB_WydrukInw_RodzWNP_SySlownik.SetTextIfDifferent(tmpEdittableROB_WydrukInw_RodzWNP_SySlownik);
+                EdittableROB_WydrukInw_RodzWNP_SySlownik.SetTextIfDifferent(Table.tableROB_WydrukInw.RodzWNP.SySlownik);
                 EdittableROB_WydrukInw_WskWNP_Tak_Nie_P.ReadOnly = parentTask.executionControl.IsSelectMode;
                 // The flag is shown through its string form, which is the same property the
                 // Validated handler writes back.
-                string tmpEdittableROB_WydrukInw_WskWNP_Tak_Nie_P = Table.tableROB_WydrukInw.WskWNP.Tak_Nie_P_String;
-                EdittableROB_WydrukInw_WskWNP_Tak_Nie_P.SetTextIfDifferent(tmpEdittableROB_WydrukInw_WskWNP_Tak_Nie_P);
+                EdittableROB_WydrukInw_WskWNP_Tak_Nie_P.SetTextIfDifferent(Table.tableROB_WydrukInw.WskWNP.Tak_Nie_P_String);
                 // A row hidden earlier for lack of data becomes visible again once it is refilled.
                 this.Visible = true;
             }
