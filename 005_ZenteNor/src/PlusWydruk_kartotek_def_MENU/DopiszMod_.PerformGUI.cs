@@ -90,8 +90,7 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU {
 
             // In modify mode it shows the operator stored on the parent table's current row.
             // Otherwise it shows the logged-in user's name, upper-cased.
-            string tmpEditEmpty_Name = ( PAR_Modyfikacja ? parent.tableWydrKart.Operator.Operator : KAuth.User( 0 ).ToUpper() );
-            EditEmpty_Name.SetTextIfDifferent( tmpEditEmpty_Name );
+            EditEmpty_Name.SetTextIfDifferent( PAR_Modyfikacja ? parent.tableWydrKart.Operator.Operator : KAuth.User( 0 ).ToUpper() );
 
             // The operator field accepts input and takes a tab stop only when adding. In modify
             // mode it is skipped by Tab and cannot be edited.
@@ -110,171 +109,130 @@ namespace ZenteNor.PlusWydruk_kartotek_def_MENU {
             EditVE_Opcja_Operator.SetTextIfDifferent( tmpEditVE_Opcja_Operator );
 
             EditVE_Nazwa_Nazwa.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Nazwa_Nazwa = VE_Nazwa.Nazwa;
-            EditVE_Nazwa_Nazwa.SetTextIfDifferent( tmpEditVE_Nazwa_Nazwa );
+            EditVE_Nazwa_Nazwa.SetTextIfDifferent( VE_Nazwa.Nazwa );
 
             // Each yes/no section below follows the same pattern: read-only in select mode, then
             // show the record's string form. A new section needs this block, plus its own Enter
             // and Validated handlers.
             EditVE_Domyslny_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Domyslny_Tak_Nie_P = VE_Domyslny.Tak_Nie_P_String;
-            EditVE_Domyslny_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Domyslny_Tak_Nie_P );
+            EditVE_Domyslny_Tak_Nie_P.SetTextIfDifferent( VE_Domyslny.Tak_Nie_P_String );
 
             EditVE_Opis_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Opis_Tak_Nie_P = VE_Opis.Tak_Nie_P_String;
-            EditVE_Opis_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Opis_Tak_Nie_P );
+            EditVE_Opis_Tak_Nie_P.SetTextIfDifferent( VE_Opis.Tak_Nie_P_String );
 
             EditVE_Gosp_wykorz_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Gosp_wykorz_Tak_Nie_P = VE_Gosp_wykorz.Tak_Nie_P_String;
-            EditVE_Gosp_wykorz_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Gosp_wykorz_Tak_Nie_P );
+            EditVE_Gosp_wykorz_Tak_Nie_P.SetTextIfDifferent( VE_Gosp_wykorz.Tak_Nie_P_String );
 
             EditVE_Odpisy_fakt_mies_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Odpisy_fakt_mies_Tak_Nie_P = VE_Odpisy_fakt_mies.Tak_Nie_P_String;
-            EditVE_Odpisy_fakt_mies_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Odpisy_fakt_mies_Tak_Nie_P );
+            EditVE_Odpisy_fakt_mies_Tak_Nie_P.SetTextIfDifferent( VE_Odpisy_fakt_mies.Tak_Nie_P_String );
 
             EditVE_Wymiar_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Wymiar_Tak_Nie_P = VE_Wymiar.Tak_Nie_P_String;
-            EditVE_Wymiar_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Wymiar_Tak_Nie_P );
+            EditVE_Wymiar_Tak_Nie_P.SetTextIfDifferent( VE_Wymiar.Tak_Nie_P_String );
 
             EditVE_Typ_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Typ_Tak_Nie_P = VE_Typ.Tak_Nie_P_String;
-            EditVE_Typ_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Typ_Tak_Nie_P );
+            EditVE_Typ_Tak_Nie_P.SetTextIfDifferent( VE_Typ.Tak_Nie_P_String );
 
             EditVE_Parametry_odpis_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Parametry_odpis_Tak_Nie_P = VE_Parametry_odpis_.Tak_Nie_P_String;
-            EditVE_Parametry_odpis_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Parametry_odpis_Tak_Nie_P );
+            EditVE_Parametry_odpis_Tak_Nie_P.SetTextIfDifferent( VE_Parametry_odpis_.Tak_Nie_P_String );
 
             EditVE_Konstr_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Konstr_Tak_Nie_P = VE_Konstr_.Tak_Nie_P_String;
-            EditVE_Konstr_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Konstr_Tak_Nie_P );
+            EditVE_Konstr_Tak_Nie_P.SetTextIfDifferent( VE_Konstr_.Tak_Nie_P_String );
 
             EditVE_Rodzaj_i_grp_WNP_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Rodzaj_i_grp_WNP_Tak_Nie_P = VE_Rodzaj_i_grp_WNP.Tak_Nie_P_String;
-            EditVE_Rodzaj_i_grp_WNP_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Rodzaj_i_grp_WNP_Tak_Nie_P );
+            EditVE_Rodzaj_i_grp_WNP_Tak_Nie_P.SetTextIfDifferent( VE_Rodzaj_i_grp_WNP.Tak_Nie_P_String );
 
             EditVE_Potencjalne_stawk_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Potencjalne_stawk_Tak_Nie_P = VE_Potencjalne_stawk.Tak_Nie_P_String;
-            EditVE_Potencjalne_stawk_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Potencjalne_stawk_Tak_Nie_P );
+            EditVE_Potencjalne_stawk_Tak_Nie_P.SetTextIfDifferent( VE_Potencjalne_stawk.Tak_Nie_P_String );
 
             EditVE_Wyposazenie_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Wyposazenie_Tak_Nie_P = VE_Wyposazenie.Tak_Nie_P_String;
-            EditVE_Wyposazenie_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Wyposazenie_Tak_Nie_P );
+            EditVE_Wyposazenie_Tak_Nie_P.SetTextIfDifferent( VE_Wyposazenie.Tak_Nie_P_String );
 
             EditVE_Zezonowosc_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Zezonowosc_Tak_Nie_P = VE_Zezonowosc.Tak_Nie_P_String;
-            EditVE_Zezonowosc_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Zezonowosc_Tak_Nie_P );
+            EditVE_Zezonowosc_Tak_Nie_P.SetTextIfDifferent( VE_Zezonowosc.Tak_Nie_P_String );
 
             EditVE_Dekretacja_kont_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Dekretacja_kont_Tak_Nie_P = VE_Dekretacja_kont.Tak_Nie_P_String;
-            EditVE_Dekretacja_kont_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Dekretacja_kont_Tak_Nie_P );
+            EditVE_Dekretacja_kont_Tak_Nie_P.SetTextIfDifferent( VE_Dekretacja_kont.Tak_Nie_P_String );
 
             EditVE_Inwenatr_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Inwenatr_Tak_Nie_P = VE_Inwenatr.Tak_Nie_P_String;
-            EditVE_Inwenatr_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Inwenatr_Tak_Nie_P );
+            EditVE_Inwenatr_Tak_Nie_P.SetTextIfDifferent( VE_Inwenatr.Tak_Nie_P_String );
 
             EditVE_Ilosc_kont_MPK_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Ilosc_kont_MPK_Tak_Nie_P = VE_Ilosc_kont_MPK.Tak_Nie_P_String;
-            EditVE_Ilosc_kont_MPK_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Ilosc_kont_MPK_Tak_Nie_P );
+            EditVE_Ilosc_kont_MPK_Tak_Nie_P.SetTextIfDifferent( VE_Ilosc_kont_MPK.Tak_Nie_P_String );
 
             EditVE_Czesci_skladowe_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Czesci_skladowe_Tak_Nie_P = VE_Czesci_skladowe.Tak_Nie_P_String;
-            EditVE_Czesci_skladowe_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Czesci_skladowe_Tak_Nie_P );
+            EditVE_Czesci_skladowe_Tak_Nie_P.SetTextIfDifferent( VE_Czesci_skladowe.Tak_Nie_P_String );
 
             EditVE_Powierchnia_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Powierchnia_Tak_Nie_P = VE_Powierchnia.Tak_Nie_P_String;
-            EditVE_Powierchnia_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Powierchnia_Tak_Nie_P );
+            EditVE_Powierchnia_Tak_Nie_P.SetTextIfDifferent( VE_Powierchnia.Tak_Nie_P_String );
 
             EditVE_Data_zakupu_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_zakupu_Tak_Nie_P = VE_Data_zakupu.Tak_Nie_P_String;
-            EditVE_Data_zakupu_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_zakupu_Tak_Nie_P );
+            EditVE_Data_zakupu_Tak_Nie_P.SetTextIfDifferent( VE_Data_zakupu.Tak_Nie_P_String );
 
             EditVE_Opis_cz_sklad_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Opis_cz_sklad_Tak_Nie_P = VE_Opis_cz_sklad.Tak_Nie_P_String;
-            EditVE_Opis_cz_sklad_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Opis_cz_sklad_Tak_Nie_P );
+            EditVE_Opis_cz_sklad_Tak_Nie_P.SetTextIfDifferent( VE_Opis_cz_sklad.Tak_Nie_P_String );
 
             EditVE_Kubatura_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Kubatura_Tak_Nie_P = VE_Kubatura.Tak_Nie_P_String;
-            EditVE_Kubatura_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Kubatura_Tak_Nie_P );
+            EditVE_Kubatura_Tak_Nie_P.SetTextIfDifferent( VE_Kubatura.Tak_Nie_P_String );
 
             EditVE_Data_przychodu_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_przychodu_Tak_Nie_P = VE_Data_przychodu.Tak_Nie_P_String;
-            EditVE_Data_przychodu_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_przychodu_Tak_Nie_P );
+            EditVE_Data_przychodu_Tak_Nie_P.SetTextIfDifferent( VE_Data_przychodu.Tak_Nie_P_String );
 
             EditVE_Daty_cz_sklad_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Daty_cz_sklad_Tak_Nie_P = VE_Daty_cz_sklad.Tak_Nie_P_String;
-            EditVE_Daty_cz_sklad_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Daty_cz_sklad_Tak_Nie_P );
+            EditVE_Daty_cz_sklad_Tak_Nie_P.SetTextIfDifferent( VE_Daty_cz_sklad.Tak_Nie_P_String );
 
             EditVE_Pojemnosc_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Pojemnosc_Tak_Nie_P = VE_Pojemnosc.Tak_Nie_P_String;
-            EditVE_Pojemnosc_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Pojemnosc_Tak_Nie_P );
+            EditVE_Pojemnosc_Tak_Nie_P.SetTextIfDifferent( VE_Pojemnosc.Tak_Nie_P_String );
 
             EditVE_Data_rozchodu_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_rozchodu_Tak_Nie_P = VE_Data_rozchodu.Tak_Nie_P_String;
-            EditVE_Data_rozchodu_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_rozchodu_Tak_Nie_P );
+            EditVE_Data_rozchodu_Tak_Nie_P.SetTextIfDifferent( VE_Data_rozchodu.Tak_Nie_P_String );
 
             EditVE_Dokumenty_arch_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Dokumenty_arch_Tak_Nie_P = VE_Dokumenty_arch.Tak_Nie_P_String;
-            EditVE_Dokumenty_arch_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Dokumenty_arch_Tak_Nie_P );
+            EditVE_Dokumenty_arch_Tak_Nie_P.SetTextIfDifferent( VE_Dokumenty_arch.Tak_Nie_P_String );
 
             EditVE_Nazwa_zakladu_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Nazwa_zakladu_Tak_Nie_P = VE_Nazwa_zakladu.Tak_Nie_P_String;
-            EditVE_Nazwa_zakladu_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Nazwa_zakladu_Tak_Nie_P );
+            EditVE_Nazwa_zakladu_Tak_Nie_P.SetTextIfDifferent( VE_Nazwa_zakladu.Tak_Nie_P_String );
 
             EditVE_Data_przyj_do_ekp_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_przyj_do_ekp_Tak_Nie_P = VE_Data_przyj_do_ekp.Tak_Nie_P_String;
-            EditVE_Data_przyj_do_ekp_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_przyj_do_ekp_Tak_Nie_P );
+            EditVE_Data_przyj_do_ekp_Tak_Nie_P.SetTextIfDifferent( VE_Data_przyj_do_ekp.Tak_Nie_P_String );
 
             EditVE_Dokum_roku_ubiegl_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Dokum_roku_ubiegl_Tak_Nie_P = VE_Dokum_roku_ubiegl.Tak_Nie_P_String;
-            EditVE_Dokum_roku_ubiegl_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Dokum_roku_ubiegl_Tak_Nie_P );
+            EditVE_Dokum_roku_ubiegl_Tak_Nie_P.SetTextIfDifferent( VE_Dokum_roku_ubiegl.Tak_Nie_P_String );
 
             EditVE_Nazwa_stanowiska_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Nazwa_stanowiska_Tak_Nie_P = VE_Nazwa_stanowiska.Tak_Nie_P_String;
-            EditVE_Nazwa_stanowiska_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Nazwa_stanowiska_Tak_Nie_P );
+            EditVE_Nazwa_stanowiska_Tak_Nie_P.SetTextIfDifferent( VE_Nazwa_stanowiska.Tak_Nie_P_String );
 
             EditVE_Data_inwent_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_inwent_Tak_Nie_P = VE_Data_inwent.Tak_Nie_P_String;
-            EditVE_Data_inwent_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_inwent_Tak_Nie_P );
+            EditVE_Data_inwent_Tak_Nie_P.SetTextIfDifferent( VE_Data_inwent.Tak_Nie_P_String );
 
             EditVE_Dokum_roku_biez_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Dokum_roku_biez_Tak_Nie_P = VE_Dokum_roku_biez.Tak_Nie_P_String;
-            EditVE_Dokum_roku_biez_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Dokum_roku_biez_Tak_Nie_P );
+            EditVE_Dokum_roku_biez_Tak_Nie_P.SetTextIfDifferent( VE_Dokum_roku_biez.Tak_Nie_P_String );
 
             EditVE_Nazwa_mater_odp_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Nazwa_mater_odp_Tak_Nie_P = VE_Nazwa_mater_odp.Tak_Nie_P_String;
-            EditVE_Nazwa_mater_odp_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Nazwa_mater_odp_Tak_Nie_P );
+            EditVE_Nazwa_mater_odp_Tak_Nie_P.SetTextIfDifferent( VE_Nazwa_mater_odp.Tak_Nie_P_String );
 
             EditVE_Data_przeceny_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Data_przeceny_Tak_Nie_P = VE_Data_przeceny.Tak_Nie_P_String;
-            EditVE_Data_przeceny_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Data_przeceny_Tak_Nie_P );
+            EditVE_Data_przeceny_Tak_Nie_P.SetTextIfDifferent( VE_Data_przeceny.Tak_Nie_P_String );
 
             EditVE_Notatnik_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Notatnik_Tak_Nie_P = VE_Notatnik.Tak_Nie_P_String;
-            EditVE_Notatnik_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Notatnik_Tak_Nie_P );
+            EditVE_Notatnik_Tak_Nie_P.SetTextIfDifferent( VE_Notatnik.Tak_Nie_P_String );
 
             EditVE_Dostawca_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Dostawca_Tak_Nie_P = VE_Dostawca.Tak_Nie_P_String;
-            EditVE_Dostawca_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Dostawca_Tak_Nie_P );
+            EditVE_Dostawca_Tak_Nie_P.SetTextIfDifferent( VE_Dostawca.Tak_Nie_P_String );
 
             EditVE_Wartosci_i_umorze_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Wartosci_i_umorze_Tak_Nie_P = VE_Wartosci_i_umorze.Tak_Nie_P_String;
-            EditVE_Wartosci_i_umorze_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Wartosci_i_umorze_Tak_Nie_P );
+            EditVE_Wartosci_i_umorze_Tak_Nie_P.SetTextIfDifferent( VE_Wartosci_i_umorze.Tak_Nie_P_String );
 
             EditVE_Opis_pojazdu_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Opis_pojazdu_Tak_Nie_P = VE_Opis_pojazdu.Tak_Nie_P_String;
-            EditVE_Opis_pojazdu_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Opis_pojazdu_Tak_Nie_P );
+            EditVE_Opis_pojazdu_Tak_Nie_P.SetTextIfDifferent( VE_Opis_pojazdu.Tak_Nie_P_String );
 
             EditVE_Rodzaj_maj_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Rodzaj_maj_Tak_Nie_P = VE_Rodzaj_maj_.Tak_Nie_P_String;
-            EditVE_Rodzaj_maj_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Rodzaj_maj_Tak_Nie_P );
+            EditVE_Rodzaj_maj_Tak_Nie_P.SetTextIfDifferent( VE_Rodzaj_maj_.Tak_Nie_P_String );
 
             EditVE_Odpisy_fak_ogolne_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Odpisy_fak_ogolne_Tak_Nie_P = VE_Odpisy_fak_ogolne.Tak_Nie_P_String;
-            EditVE_Odpisy_fak_ogolne_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Odpisy_fak_ogolne_Tak_Nie_P );
+            EditVE_Odpisy_fak_ogolne_Tak_Nie_P.SetTextIfDifferent( VE_Odpisy_fak_ogolne.Tak_Nie_P_String );
 
             EditVE_Opis_ubezpiecz_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-            string tmpEditVE_Opis_ubezpiecz_Tak_Nie_P = VE_Opis_ubezpiecz_.Tak_Nie_P_String;
-            EditVE_Opis_ubezpiecz_Tak_Nie_P.SetTextIfDifferent( tmpEditVE_Opis_ubezpiecz_Tak_Nie_P );
+            EditVE_Opis_ubezpiecz_Tak_Nie_P.SetTextIfDifferent( VE_Opis_ubezpiecz_.Tak_Nie_P_String );
 
             // The caption comes from the language table under vOK, with "O.K." as the fallback
             // text.
