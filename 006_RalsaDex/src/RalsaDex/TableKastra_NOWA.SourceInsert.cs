@@ -284,8 +284,7 @@ namespace RalsaDex
             // Reflection looks for an instance field literally named "identity", public or not. If
             // any class in the hierarchy declares such a field, no primary key is created below,
             // so renaming or adding that field changes the schema.
-            System.Reflection.FieldInfo tempField = this.GetType().GetField("identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
-            hasData = (tempField != null);
+            hasData = (this.GetType().GetField("identity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) != null);
             if (!hasData && databaseName != "INFRA_ROB" && KeyCount() > 0)
             {
                 // The primary key is added only when three things hold: reflection finds no
