@@ -393,8 +393,7 @@ namespace ZenteNor.P_KaOpis_PRZEG
             // Every field turns read-only in select mode, so the picker cannot edit records it
             // only lists.
             Editparent_v_naglowek.ReadOnly = executionControl.IsSelectMode;
-            string temp = parent.v_naglowek;
-            Editparent_v_naglowek.SetTextIfDifferent(temp);
+            Editparent_v_naglowek.SetTextIfDifferent(parent.v_naglowek);
 			// Row editors exist only for the selected row. With no selection only the header is
 			// bound.
 			if(TableBrowse.SelectedRow != null)

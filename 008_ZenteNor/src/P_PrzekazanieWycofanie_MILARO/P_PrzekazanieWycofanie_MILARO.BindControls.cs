@@ -27,12 +27,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // passes from disturbing the caret or the user-modified state.
             EdittableAMParAmorLink8_ROK.SetValueIfDifferent(EdittableAMParAmorLink8_ROK_temp_2);
             ((TextEditor)EdittableAMParAmorLink8_MIES).ReadOnly = executionControl.IsSelectMode;
-            decimal EdittableAMParAmorLink8_MIES_temp_2 = (decimal)tableAMParAmorLink8.MIES;
-            EdittableAMParAmorLink8_MIES.SetValueIfDifferent(EdittableAMParAmorLink8_MIES_temp_2);
+            EdittableAMParAmorLink8_MIES.SetValueIfDifferent((decimal)tableAMParAmorLink8.MIES);
             // In select mode every field in this method is read-only, whatever its enabled state.
             Editv_nazwa_mies_obr_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-            string Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_2 = v_nazwa_mies_obr_.Nazwa_miesiaca;
-            Editv_nazwa_mies_obr_Nazwa_miesiaca.SetTextIfDifferent(Editv_nazwa_mies_obr_Nazwa_miesiaca_temp_2);
+            Editv_nazwa_mies_obr_Nazwa_miesiaca.SetTextIfDifferent(v_nazwa_mies_obr_.Nazwa_miesiaca);
             ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).Enabled = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
             ((TextEditor)Editv_SyZak_od_SY_zakladu_Z).TabStop = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -43,8 +41,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // "enabled" and 32 means "disabled", and each flag compares against 5. For example,
             // with v_wszystkiezakres "Z" and vs_jeden_zaklad false the expression gives 5, so the
             // field is enabled. Either "W" or a single plant gives 32, so it is disabled.
-            decimal Editv_SyZak_od_SY_zakladu_Z_temp_2 = (decimal)v_SyZak_od.SY_zakladu_Z;
-            Editv_SyZak_od_SY_zakladu_Z.SetValueIfDifferent(Editv_SyZak_od_SY_zakladu_Z_temp_2);
+            Editv_SyZak_od_SY_zakladu_Z.SetValueIfDifferent((decimal)v_SyZak_od.SY_zakladu_Z);
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).Enabled = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (((Strings.StrEquals(v_wszystkiezakres, "W")) || (vs_jeden_zaklad) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5);
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).TabStop = (!vs_jeden_zaklad) && (Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -53,13 +50,11 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             ((TextEditor)Editv_SyZak_do_SY_zakladu_Z).ReadOnly = executionControl.IsSelectMode;
             // The upper plant bound is bound the same way as the lower one. The two are edited
             // independently and may cross.
-            decimal Editv_SyZak_do_SY_zakladu_Z_temp_2 = (decimal)v_SyZak_do.SY_zakladu_Z;
-            Editv_SyZak_do_SY_zakladu_Z.SetValueIfDifferent(Editv_SyZak_do_SY_zakladu_Z_temp_2);
+            Editv_SyZak_do_SY_zakladu_Z.SetValueIfDifferent((decimal)v_SyZak_do.SY_zakladu_Z);
             // A plant name is shown only when both bounds are the same plant. For example, 4..4
             // shows the name of plant 4, while 4..7 shows "Zakres". The name comes from the linked
             // plant table, so that table must already be positioned on the lower bound's plant.
-            string EditEmpty_Name_2_temp_2 = (v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) ? tableAMSZaklLink29.NaZak : "Zakres";
-            EditEmpty_Name_2.SetTextIfDifferent(EditEmpty_Name_2_temp_2);
+            EditEmpty_Name_2.SetTextIfDifferent((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) ? tableAMSZaklLink29.NaZak : "Zakres");
             ((TextEditor)Editv_SyStan_od_Konto_anal_).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_od_Konto_anal_).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -72,8 +67,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // the single chosen plant has more than one cost centre. For example, 0..999 gives 32
             // (disabled), 3..3 with vs_jedno_stan_w_zakl true gives 32, and 3..5 gives 5
             // (enabled).
-            decimal Editv_SyStan_od_Konto_anal_temp_2 = (decimal)v_SyStan_od.Konto_anal_;
-            Editv_SyStan_od_Konto_anal_.SetValueIfDifferent(Editv_SyStan_od_Konto_anal_temp_2);
+            Editv_SyStan_od_Konto_anal_.SetValueIfDifferent((decimal)v_SyStan_od.Konto_anal_);
             ((TextEditor)Editv_SyStan_do_Konto_anal_).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (((v_SyZak_od.SY_zakladu_Z != 0) || (v_SyZak_do.SY_zakladu_Z != 999)) && ((v_SyZak_od.SY_zakladu_Z != v_SyZak_do.SY_zakladu_Z) || ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (!vs_jedno_stan_w_zakl))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_SyStan_do_Konto_anal_).TabStop = (Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -83,12 +77,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             ((TextEditor)Editv_SyStan_do_Konto_anal_).ReadOnly = executionControl.IsSelectMode;
             // The upper cost-centre bound uses the same condition as the lower one, so the two are
             // always enabled together.
-            decimal Editv_SyStan_do_Konto_anal_temp_2 = (decimal)v_SyStan_do.Konto_anal_;
-            Editv_SyStan_do_Konto_anal_.SetValueIfDifferent(Editv_SyStan_do_Konto_anal_temp_2);
+            Editv_SyStan_do_Konto_anal_.SetValueIfDifferent((decimal)v_SyStan_do.Konto_anal_);
             // A cost-centre name appears only when both the plant bounds and the cost-centre
             // bounds collapse to one value each. Otherwise the label reads "Zakres".
-            string EditEmpty_Name_3_temp_2 = ((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (v_SyStan_od.Konto_anal_ == v_SyStan_do.Konto_anal_)) ? tableAMStanKoszLink43.NaStan : "Zakres";
-            EditEmpty_Name_3.SetTextIfDifferent(EditEmpty_Name_3_temp_2);
+            EditEmpty_Name_3.SetTextIfDifferent(((v_SyZak_od.SY_zakladu_Z == v_SyZak_do.SY_zakladu_Z) && (v_SyStan_od.Konto_anal_ == v_SyStan_do.Konto_anal_)) ? tableAMStanKoszLink43.NaStan : "Zakres");
             // The operation kind can be edited only for PAR_PrzekazWycof "P" or "W" and only in
             // scope "Z". The nested 5/32 test excludes "Z" and "O" again and repeats the scope
             // check.
@@ -106,12 +98,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // while Enabled is false.
             Editv_RodzOper.EnabledLook = ((Strings.StrEquals(PAR_PrzekazWycof, "Z")) || (Strings.StrEquals(PAR_PrzekazWycof, "O")) ? Conv.ToArithmetic(32) : (Strings.StrEquals(v_wszystkiezakres, "W")) ? Conv.ToArithmetic(32) : Conv.ToArithmetic((short)5)) == 5;
             Editv_RodzOper.ReadOnly = executionControl.IsSelectMode;
-            string Editv_RodzOper_temp_2 = v_RodzOper;
-            Editv_RodzOper.SetTextIfDifferent(Editv_RodzOper_temp_2);
+            Editv_RodzOper.SetTextIfDifferent(v_RodzOper);
             // The description follows the one-letter operation code: W, P, R and S each have a
             // text. Any other code, including empty, falls through to the final literal.
-            string EditEmpty_Name_4_temp_2 = ((Strings.StrEquals(v_RodzOper, "W")) ? "Przychodowe i rozchodowe" : (Strings.StrEquals(v_RodzOper, "P")) ? "Przychodowe" : (Strings.StrEquals(v_RodzOper, "R")) ? "Rozchodowe" : (Strings.StrEquals(v_RodzOper, "S")) ? "Specjalne" : ":)");
-            EditEmpty_Name_4.SetTextIfDifferent(EditEmpty_Name_4_temp_2);
+            EditEmpty_Name_4.SetTextIfDifferent((Strings.StrEquals(v_RodzOper, "W")) ? "Przychodowe i rozchodowe" : (Strings.StrEquals(v_RodzOper, "P")) ? "Przychodowe" : (Strings.StrEquals(v_RodzOper, "R")) ? "Rozchodowe" : (Strings.StrEquals(v_RodzOper, "S")) ? "Specjalne" : ":)");
             // Document-type bounds are editable only in scope "Z" and only when the operation kind
             // is not "W". Picking "W" locks both bounds and their buttons.
             Editv_SyDok_od_SY_dokumentu_Z.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -126,8 +116,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             Editv_SyDok_od_SY_dokumentu_Z.ReadOnly = executionControl.IsSelectMode;
             // The document type is a string code, so it is bound as text rather than as a decimal
             // value like the numeric bounds.
-            string Editv_SyDok_od_SY_dokumentu_Z_temp_2 = v_SyDok_od.SY_dokumentu_Z;
-            Editv_SyDok_od_SY_dokumentu_Z.SetTextIfDifferent(Editv_SyDok_od_SY_dokumentu_Z_temp_2);
+            Editv_SyDok_od_SY_dokumentu_Z.SetTextIfDifferent(v_SyDok_od.SY_dokumentu_Z);
             Editv_SyDok_do_SY_dokumentu_Z.Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (!(Strings.StrEquals(v_RodzOper, "W")))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -138,13 +127,11 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                 && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             Editv_SyDok_do_SY_dokumentu_Z.EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (!(Strings.StrEquals(v_RodzOper, "W"))) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             Editv_SyDok_do_SY_dokumentu_Z.ReadOnly = executionControl.IsSelectMode;
-            string Editv_SyDok_do_SY_dokumentu_Z_temp_2 = v_SyDok_do.SY_dokumentu_Z;
-            Editv_SyDok_do_SY_dokumentu_Z.SetTextIfDifferent(Editv_SyDok_do_SY_dokumentu_Z_temp_2);
+            Editv_SyDok_do_SY_dokumentu_Z.SetTextIfDifferent(v_SyDok_do.SY_dokumentu_Z);
             // A document-type name is shown only for a kind other than "W" and when both bounds
             // name the same code. The comparison goes through Strings.StrEquals rather than ==, so
             // it follows that helper's rules for case and padding.
-            string EditEmpty_Name_5_temp_2 = ((!(Strings.StrEquals(v_RodzOper, "W"))) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))) ? tableAMSlDokLink62.NaDok : "Zakres";
-            EditEmpty_Name_5.SetTextIfDifferent(EditEmpty_Name_5_temp_2);
+            EditEmpty_Name_5.SetTextIfDifferent(((!(Strings.StrEquals(v_RodzOper, "W"))) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))) ? tableAMSlDokLink62.NaDok : "Zakres");
             ((TextEditor)Editv_Nr_od_NR_dokumentu).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -158,8 +145,7 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
             // Document numbers are editable only in scope "Z" and only when the lower and upper
             // document types are equal. That means a number range is always taken within a single
             // document type.
-            decimal Editv_Nr_od_NR_dokumentu_temp_2 = (decimal)v_Nr_od.NR_dokumentu;
-            Editv_Nr_od_NR_dokumentu.SetValueIfDifferent(Editv_Nr_od_NR_dokumentu_temp_2);
+            Editv_Nr_od_NR_dokumentu.SetValueIfDifferent((decimal)v_Nr_od.NR_dokumentu);
             ((TextEditor)Editv_Nr_do_NR_dokumentu).Enabled = (Strings.StrEquals(v_wszystkiezakres, "Z"))
                 && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z))
                 && ((Strings.StrEquals(v_wszystkiezakres, "Z"))
@@ -170,12 +156,10 @@ namespace ZenteNor.P_PrzekazanieWycofanie_MILARO
                 && (((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5));
             ((TextEditor)Editv_Nr_do_NR_dokumentu).EnabledLook = ((Strings.StrEquals(v_wszystkiezakres, "Z")) && (Strings.StrEquals(v_SyDok_od.SY_dokumentu_Z, v_SyDok_do.SY_dokumentu_Z)) ? Conv.ToArithmetic(5) : Conv.ToArithmetic(32)) == 5;
             ((TextEditor)Editv_Nr_do_NR_dokumentu).ReadOnly = executionControl.IsSelectMode;
-            decimal Editv_Nr_do_NR_dokumentu_temp_2 = (decimal)v_Nr_do.NR_dokumentu;
-            Editv_Nr_do_NR_dokumentu.SetValueIfDifferent(Editv_Nr_do_NR_dokumentu_temp_2);
+            Editv_Nr_do_NR_dokumentu.SetValueIfDifferent((decimal)v_Nr_do.NR_dokumentu);
             // The operation name appears for a single document number, that is, when both bounds
             // are equal. This test does not look at the document-type bounds.
-            string EditEmpty_Name_6_temp_2 = ((v_Nr_od.NR_dokumentu == v_Nr_do.NR_dokumentu) ? tableAMDokOperLink78.Nazwa : "Zakres");
-            EditEmpty_Name_6.SetTextIfDifferent(EditEmpty_Name_6_temp_2);
+            EditEmpty_Name_6.SetTextIfDifferent((v_Nr_od.NR_dokumentu == v_Nr_do.NR_dokumentu) ? tableAMDokOperLink78.Nazwa : "Zakres");
             // The radio panel is written without a difference check. Every field condition above
             // reads v_wszystkiezakres, so the panel and the field states always come from the same
             // value.

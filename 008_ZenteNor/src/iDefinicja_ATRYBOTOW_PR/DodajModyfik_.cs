@@ -46,8 +46,7 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
             // field can therefore be enabled but not writable, and the Validated handlers then
             // skip the write-back.
             Editv_Program.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_0_Program = v_Program;
-            Editv_Program.SetTextIfDifferent(bindTmp_0_Program);
+            Editv_Program.SetTextIfDifferent(v_Program);
 
             Editv_Typ.Enabled = StrEquals(P_Tryb, "C");
             Editv_Typ.TabStop = StrEquals(P_Tryb, "C");
@@ -58,12 +57,10 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
                 ? (StrEquals(v_Kategoria, "D") || StrEquals(v_Kategoria, "S") ? 32 : 5)
                 : 32);
             Editv_Typ.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_1_Typ = v_Typ;
-            Editv_Typ.SetTextIfDifferent(bindTmp_1_Typ);
+            Editv_Typ.SetTextIfDifferent(v_Typ);
 
             Editv_Kategoria.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_2_Kategoria = v_Kategoria;
-            Editv_Kategoria.SetTextIfDifferent(bindTmp_2_Kategoria);
+            Editv_Kategoria.SetTextIfDifferent(v_Kategoria);
 
             // The field type applies only to category P; for every other category it is disabled
             // and takes colour 32.
@@ -72,32 +69,27 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
             Editv_Typ_POLA.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "P") ? 5 : 32);
             Editv_Typ_POLA.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "P") ? 5 : 32);
             Editv_Typ_POLA.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_3_TypPola = v_Typ_POLA;
-            Editv_Typ_POLA.SetTextIfDifferent(bindTmp_3_TypPola);
+            Editv_Typ_POLA.SetTextIfDifferent(v_Typ_POLA);
 
             // The " F5 " and "Wybór pola" captions use colours 32 and 13 for category P and 95
             // otherwise. Their text never changes, and no write-back exists for them.
             EditEmpty_Name.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "P") ? 32 : 95);
             EditEmpty_Name.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "P") ? 32 : 95);
-            string bindTmp_4_Empty = " F5 ";
-            EditEmpty_Name.SetTextIfDifferent(bindTmp_4_Empty);
+            EditEmpty_Name.SetTextIfDifferent(" F5 ");
 
             EditEmpty_Name_1.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "P") ? 13 : 95);
             EditEmpty_Name_1.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "P") ? 13 : 95);
-            string bindTmp_5_Empty1 = "Wybór pola";
-            EditEmpty_Name_1.SetTextIfDifferent(bindTmp_5_Empty1);
+            EditEmpty_Name_1.SetTextIfDifferent("Wybór pola");
 
             Editv_Symbol.Enabled = StrEquals(P_Tryb, "C");
             Editv_Symbol.TabStop = StrEquals(P_Tryb, "C");
             Editv_Symbol.ForeColor = AppConstants.ForeColor(StrEquals(P_Tryb, "C") ? 5 : 32);
             Editv_Symbol.BackColor = AppConstants.BackColor(StrEquals(P_Tryb, "C") ? 5 : 32);
             Editv_Symbol.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_6_Symbol = v_Symbol;
-            Editv_Symbol.SetTextIfDifferent(bindTmp_6_Symbol);
+            Editv_Symbol.SetTextIfDifferent(v_Symbol);
 
             Editv_Opis.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_7_Opis = v_Opis;
-            Editv_Opis.SetTextIfDifferent(bindTmp_7_Opis);
+            Editv_Opis.SetTextIfDifferent(v_Opis);
 
             Editv_Kolor.ReadOnly = executionControl.IsSelectMode;
             decimal bindTmp_8_Kolor = v_Kolor;
@@ -107,52 +99,44 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
             // will look in the preview.
             EditEmpty_Name_2.ForeColor = AppConstants.ForeColor(v_Kolor);
             EditEmpty_Name_2.BackColor = AppConstants.BackColor(v_Kolor);
-            string bindTmp_9_Kolor = "W tym kolorze będzie się wyświetlać na podglądzie";
-            EditEmpty_Name_2.SetTextIfDifferent(bindTmp_9_Kolor);
+            EditEmpty_Name_2.SetTextIfDifferent("W tym kolorze będzie się wyświetlać na podglądzie");
 
             Editv_Wartosc.Enabled = !StrEquals(v_Kategoria, "I") && !StrEquals(v_Kategoria, "D");
             Editv_Wartosc.TabStop = !StrEquals(v_Kategoria, "I") && !StrEquals(v_Kategoria, "D");
             Editv_Wartosc.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "D") || StrEquals(v_Kategoria, "I") ? 32 : 5);
             Editv_Wartosc.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "D") || StrEquals(v_Kategoria, "I") ? 32 : 5);
             Editv_Wartosc.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_10_Wartosc = v_Wartosc;
-            Editv_Wartosc.SetTextIfDifferent(bindTmp_10_Wartosc);
+            Editv_Wartosc.SetTextIfDifferent(v_Wartosc);
 
             // For category F the three condition captions read P1, P2 and " P3 " instead of IF, TO
             // and ELSE; the same edit fields are reused as parameters.
-            string bindTmp_11_EmptyIf = StrEquals(v_Kategoria, "F") ? "P1" : "IF";
-            EditEmpty_Name_3.SetTextIfDifferent(bindTmp_11_EmptyIf);
+            EditEmpty_Name_3.SetTextIfDifferent(StrEquals(v_Kategoria, "F") ? "P1" : "IF");
 
             Editv_IF.Enabled = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_IF.TabStop = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_IF.ForeColor = AppConstants.ForeColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_IF.BackColor = AppConstants.BackColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_IF.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_12_IF = v_IF;
-            Editv_IF.SetTextIfDifferent(bindTmp_12_IF);
+            Editv_IF.SetTextIfDifferent(v_IF);
 
-            string bindTmp_13_EmptyTo = StrEquals(v_Kategoria, "F") ? "P2" : "TO";
-            EditEmpty_Name_4.SetTextIfDifferent(bindTmp_13_EmptyTo);
+            EditEmpty_Name_4.SetTextIfDifferent(StrEquals(v_Kategoria, "F") ? "P2" : "TO");
 
             Editv_TO.Enabled = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_TO.TabStop = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_TO.ForeColor = AppConstants.ForeColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_TO.BackColor = AppConstants.BackColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_TO.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_14_TO = v_TO;
-            Editv_TO.SetTextIfDifferent(bindTmp_14_TO);
+            Editv_TO.SetTextIfDifferent(v_TO);
 
             // " P3 " keeps its surrounding spaces, so its text differs in length from P1 and P2.
-            string bindTmp_15_EmptyElse = StrEquals(v_Kategoria, "F") ? " P3 " : "ELSE";
-            EditEmpty_Name_5.SetTextIfDifferent(bindTmp_15_EmptyElse);
+            EditEmpty_Name_5.SetTextIfDifferent(StrEquals(v_Kategoria, "F") ? " P3 " : "ELSE");
 
             Editv_ELSE.Enabled = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_ELSE.TabStop = (StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) && !StrEquals(v_Kategoria, "D");
             Editv_ELSE.ForeColor = AppConstants.ForeColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_ELSE.BackColor = AppConstants.BackColor((StrEquals(v_Kategoria, "I") || StrEquals(v_Kategoria, "F")) ? 5 : 32);
             Editv_ELSE.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_16_Else = v_ELSE;
-            Editv_ELSE.SetTextIfDifferent(bindTmp_16_Else);
+            Editv_ELSE.SetTextIfDifferent(v_ELSE);
 
             // Category D disables every field from here on: picture, trim and case options, the
             // ask flag, length and preview.
@@ -161,8 +145,7 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
             Editv_PICTURE.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "D") ? 32 : 5);
             Editv_PICTURE.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "D") ? 32 : 5);
             Editv_PICTURE.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_17_Picture = v_PICTURE;
-            Editv_PICTURE.SetTextIfDifferent(bindTmp_17_Picture);
+            Editv_PICTURE.SetTextIfDifferent(v_PICTURE);
 
             // Trim, RTrim and Center exclude one another. Each box is enabled only while the other
             // two are unchecked, so once one is ticked the other two grey out until it is cleared.
@@ -216,8 +199,7 @@ namespace ZenteNor.iDefinicja_ATRYBOTOW_PR
             Editv_Podglad_PIC.ForeColor = AppConstants.ForeColor(StrEquals(v_Kategoria, "D") ? 32 : 5);
             Editv_Podglad_PIC.BackColor = AppConstants.BackColor(StrEquals(v_Kategoria, "D") ? 32 : 5);
             Editv_Podglad_PIC.ReadOnly = executionControl.IsSelectMode;
-            string bindTmp_19_PodgladPIC = v_Podglad_PIC;
-            Editv_Podglad_PIC.SetTextIfDifferent(bindTmp_19_PodgladPIC);
+            Editv_Podglad_PIC.SetTextIfDifferent(v_Podglad_PIC);
 
             // Called last, after every Enabled and ReadOnly flag is set, so it sees the final
             // state of the controls.
