@@ -780,8 +780,7 @@ namespace ZenteNor.PlusWczytaj_Opcje_PROC {
 			// The name field is read-only in select mode.
 			Editv_Nazwa_opcji.ReadOnly = executionControl.IsSelectMode;
 
-			string tempValue = v_Nazwa_opcji;
-			Editv_Nazwa_opcji.SetTextIfDifferent(tempValue);
+			Editv_Nazwa_opcji.SetTextIfDifferent(v_Nazwa_opcji);
 
 			CheckBoxv_opcja_Tak_Nie_P.Checked = v_opcja.Tak_Nie_P;
 
