@@ -11,7 +11,7 @@ using RalsaDex;
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
     /// <summary>
-    /// What the object information screen's pieces (Online.cs, Online.ProcessKeys.cs, Online.EditHandlers.cs, Online.CheckBoxHandlers.cs,
+    /// What the object information screen's pieces (Online.cs, Online.ProcessKeys.cs, Online.EditHandlers.cs, Online.ButtonHandlers.cs,
     /// Online.ButtonOK.cs, Online.InitializeComponent.cs) use and none
     /// of them declares: its value holders (the copies of the procedure's ranges and options it edits),
     /// the tasks it calls, the controls Online.InitializeComponent.cs lays out, the update handlers
