@@ -12,7 +12,7 @@ namespace ZenteNor.P_Tworzenie_arkusza_MENU
 {
     /// <summary>
     /// What the sheet build's entry screen (OnLine.cs, OnLine.Task.cs, OnLine.ProcessKeys.cs,
-    /// OnLine.PerformGUI.cs, OnLine.Handlers.cs, OnLine.ButtonHandlers.cs, OnLine.Designer.cs) uses
+    /// OnLine.EditHandlers.cs, OnLine.Handlers.cs, OnLine.ButtonHandlers.cs, OnLine.Designer.cs) uses
     /// and none of its pieces declares: its value holders (the copies of the procedure's settings
     /// and ranges it edits, the flags its checks set), the links and tasks it calls, the controls
     /// InitializeComponent lays out, and its constructors.

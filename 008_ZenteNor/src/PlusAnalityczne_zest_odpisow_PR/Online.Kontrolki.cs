@@ -11,7 +11,7 @@ using ZenteNor.AllPrograms;
 namespace ZenteNor.PlusAnalityczne_zest_odpisow_PR
 {
     /// <summary>
-    /// What the statement's options screen (Online.cs, Online.ProcessKeys.cs, Online.PerformGUI.cs,
+    /// What the statement's options screen (Online.cs, Online.ProcessKeys.cs, Online.EditHandlers.cs,
     /// Online.Handlers.cs, Online.ButtonHandlers.cs, Online.InitializeComponent.cs) uses and none
     /// of its pieces declares: its value holders (the copies of the procedure's settings it edits),
     /// the WNP group link, the tasks it calls, its controls (laid out by the InitializeComponent of
