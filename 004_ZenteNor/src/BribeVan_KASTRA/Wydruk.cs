@@ -41,9 +41,9 @@ namespace BribeVan_KASTRA
 			// methods.
 			tableAMNKaSTra.eventUpdate_KRST += new EventHandler(Update_KRSTTableAMNKaSTra);
 			tableAMNKaSTra.eventUpdate_NrInw += new EventHandler(Update_NrInwTableAMNKaSTra);
-			// handlerUpdate_v_ZMIENNE_START and the other handlerUpdate_ members are reached directly as members of
-			// this class rather than through a record. They follow the same pairing rule with
-			// UnregisterUpdateHandlers.
+			// handlerUpdate_v_ZMIENNE_START and the other handlerUpdate_ members are reached
+			// directly as members of this class rather than through a record. They follow the same
+			// pairing rule with UnregisterUpdateHandlers.
 			handlerUpdate_v_ZMIENNE_START += new EventHandler(BindControls);
 			// Many events share BindControls. A change that raises several of them runs it once
 			// per raised event, because nothing here batches or coalesces the calls.

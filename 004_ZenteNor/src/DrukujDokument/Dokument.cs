@@ -9,10 +9,11 @@ namespace ZenteNor.DrukujDokument
   public partial class Dokument : Form
   {
     /// <summary>
-    /// Detaches every update handler this form hooks onto its tables, views and the handlerUpdate_v_Ilo_mies_DOKOP and handlerUpdate_v_Ilo_mies_INFOD
-    /// members. Each -= removes only one matching subscription, so this list has to mirror the
-    /// registrations one for one. Any subscription left out here keeps the source holding a
-    /// reference to this form, and its handler keeps firing after the window is gone.
+    /// Detaches every update handler this form hooks onto its tables, views and the
+    /// handlerUpdate_v_Ilo_mies_DOKOP and handlerUpdate_v_Ilo_mies_INFOD members. Each -= removes
+    /// only one matching subscription, so this list has to mirror the registrations one for one.
+    /// Any subscription left out here keeps the source holding a reference to this form, and its
+    /// handler keeps firing after the window is gone.
     /// </summary>
     private void UnregisterUpdateHandlers()
     {
@@ -161,8 +162,8 @@ namespace ZenteNor.DrukujDokument
       tableAMSMOdLink162.eventUpdate_SyStan -= this.BindControls;
       tableAMSMOdLink162.eventUpdate_SyMOd -= this.BindControls;
       tableAMSMOdLink162.eventUpdate_NaMOd -= this.BindControls;
-      // handlerUpdate_v_Ilo_mies_DOKOP and handlerUpdate_v_Ilo_mies_INFOD are detached directly, alongside the table events, using the same BindControls
-      // handler.
+      // handlerUpdate_v_Ilo_mies_DOKOP and handlerUpdate_v_Ilo_mies_INFOD are detached directly,
+      // alongside the table events, using the same BindControls handler.
       handlerUpdate_v_Ilo_mies_DOKOP -= this.BindControls;
       handlerUpdate_v_Ilo_mies_INFOD -= this.BindControls;
       tableINFODOKLink173.RokS.eventUpdate_Rok -= this.BindControls;

@@ -215,9 +215,10 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 				return field_vs_StanKoszt;
 			}
 			set {
-				// Only a real change updates the field, marks it dirty and raises handlerUpdate_vs_StanKoszt. Reassigning
-				// the current value does nothing. isDirty_vs_StanKoszt therefore means the value
-				// changed since the flag was last cleared, not merely that it was written.
+				// Only a real change updates the field, marks it dirty and raises
+				// handlerUpdate_vs_StanKoszt. Reassigning the current value does nothing.
+				// isDirty_vs_StanKoszt therefore means the value changed since the flag was last
+				// cleared, not merely that it was written.
 				if (field_vs_StanKoszt != value) {
 					field_vs_StanKoszt = value;
 					isDirty_vs_StanKoszt = true;
@@ -237,7 +238,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			}
 			set {
 				// The parsed value goes through the vs_StanKoszt setter. The change check, the
-				// dirty flag and handlerUpdate_vs_StanKoszt follow the same rule as a direct numeric assignment.
+				// dirty flag and handlerUpdate_vs_StanKoszt follow the same rule as a direct
+				// numeric assignment.
 				vs_StanKoszt = Language.ValLong(value, format_vs_StanKoszt, null, 0);
 			}
 		}
@@ -265,8 +267,8 @@ namespace ZenteNor.P_Analit_zest_obr_i_stBELNOREX {
 			set {
 				// The incoming value is normalized with Language.ZeroStr before the comparison.
 				// Two inputs that normalize alike therefore count as no change: the dirty flag
-				// stays as it is and handlerUpdate_vs_Grupa is not raised. Both ZeroStr calls must use the same
-				// format, or the stored value and the compared value will disagree.
+				// stays as it is and handlerUpdate_vs_Grupa is not raised. Both ZeroStr calls must
+				// use the same format, or the stored value and the compared value will disagree.
 				if (field_vs_Grupa != Language.ZeroStr(value,"XXXXXX")) {
 					field_vs_Grupa = Language.ZeroStr(value,"XXXXXX");
 					isDirty_vs_Grupa = true;

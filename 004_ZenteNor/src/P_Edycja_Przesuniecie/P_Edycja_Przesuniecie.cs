@@ -615,9 +615,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 					// The flag is set only when the stored value really changes, and the setter
 					// never clears it. Assigning the current value again leaves it as it was.
 					isDirty_PAR_GrNum = true;
-					// handlerUpdate_PAR_GrNum is raised only by this setter and only after the field and flag are
-					// updated, so a handler reads the new value. It gets null as EventArgs and
-					// must not use it.
+					// handlerUpdate_PAR_GrNum is raised only by this setter and only after the
+					// field and flag are updated, so a handler reads the new value. It gets null as
+					// EventArgs and must not use it.
 					if (handlerUpdate_PAR_GrNum != null)
 						handlerUpdate_PAR_GrNum(this, null);
 				}
@@ -675,8 +675,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 				{
 					field_PAR_MODYFIKACJA_DOK_ = value;
 					isDirty_PAR_MODYFIKACJA_DOK_ = true;
-					// handlerUpdate_PAR_MODYFIKACJA_DOK_ is the handler for this property. It stays null until something assigns
-					// it, so the null check keeps unsubscribed changes silent.
+					// handlerUpdate_PAR_MODYFIKACJA_DOK_ is the handler for this property. It stays
+					// null until something assigns it, so the null check keeps unsubscribed changes
+					// silent.
 					if (handlerUpdate_PAR_MODYFIKACJA_DOK_ != null)
 						handlerUpdate_PAR_MODYFIKACJA_DOK_(this, null);
 				}
@@ -698,7 +699,8 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			set
 			{
 				// Goes through the bool property, not the field, so text input keeps the same
-				// change detection, dirty flag and handlerUpdate_PAR_MODYFIKACJA_DOK_ call as a direct bool assignment.
+				// change detection, dirty flag and handlerUpdate_PAR_MODYFIKACJA_DOK_ call as a
+				// direct bool assignment.
 				PAR_MODYFIKACJA_DOK_ = value.ValBool(format_PAR_MODYFIKACJA_DOK_, null, false);
 			}
 		}
@@ -811,8 +813,9 @@ namespace ZenteNor.P_Edycja_Przesuniecie
 			}
 			set
 			{
-				// Only a real change sets isDirty_PAR_Przychod and raises handlerUpdate_PAR_Przychod. The field starts at
-				// false, so setting false first does nothing.
+				// Only a real change sets isDirty_PAR_Przychod and raises
+				// handlerUpdate_PAR_Przychod. The field starts at false, so setting false first
+				// does nothing.
 				if (field_PAR_Przychod != value)
 				{
 					field_PAR_Przychod = value;

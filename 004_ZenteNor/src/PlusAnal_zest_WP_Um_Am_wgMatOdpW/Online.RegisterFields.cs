@@ -20,8 +20,8 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
       VE_M_c_obr.eventUpdate_Miesiac +=  BindControls;
       VE_Naz_m_ca.eventUpdate_Nazwa_miesiaca +=  BindControls;
       VE_Rok.eventUpdate_Rok +=  BindControls;
-      // The handlerUpdate_ stores of VE_Klucz, v_F7_Opcje and vButtonOK are delegates of this form itself rather than
-      // events of a value object,
+      // The handlerUpdate_ stores of VE_Klucz, v_F7_Opcje and vButtonOK are delegates of this form
+      // itself rather than events of a value object,
       // yet they are wired in the same way.
       handlerUpdate_VE_Klucz +=  BindControls;
       VE_S_Grupy.eventUpdate_Tak_Nie_P +=  BindControls;

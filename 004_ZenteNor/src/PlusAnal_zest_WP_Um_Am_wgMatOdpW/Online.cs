@@ -688,8 +688,9 @@ namespace ZenteNor.PlusAnal_zest_WP_Um_Am_wgMatOdpW
 
 
 		/// <summary>
-		/// Custom accessors over the handlerUpdate_VE_Klucz delegate. Synchronized on instance methods locks this form
-		/// object, so concurrent subscribe and unsubscribe calls cannot lose a handler.
+		/// Custom accessors over the handlerUpdate_VE_Klucz delegate. Synchronized on instance
+		/// methods locks this form object, so concurrent subscribe and unsubscribe calls cannot
+		/// lose a handler.
 		/// </summary>
 		public event System.EventHandler eventUpdate_VE_Klucz
 		{

@@ -90,9 +90,9 @@ namespace ZenteNor.PlusAnalit_zest_obr_i_stan_mat_W
         }
         set
         {
-          // Assigning the same value does nothing: no dirty mark and no event. handlerUpdate_v_jest_w_opcji carries
-          // BindControls once RegisterUpdateHandlers has run, so a real change rebinds the
-          // controls.
+          // Assigning the same value does nothing: no dirty mark and no event.
+          // handlerUpdate_v_jest_w_opcji carries BindControls once RegisterUpdateHandlers has run,
+          // so a real change rebinds the controls.
           if (field_v_jest_w_opcji != value)
           {
             field_v_jest_w_opcji = value;

@@ -83,8 +83,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W {
     }
 
     /// <summary>
-    /// Subscribers are stored in the private handlerUpdate_PAR_Ogolem_co delegate. They are called from the PAR_Ogolem_co
-    /// setter with a null EventArgs.
+    /// Subscribers are stored in the private handlerUpdate_PAR_Ogolem_co delegate. They are called
+    /// from the PAR_Ogolem_co setter with a null EventArgs.
     /// </summary>
     public event EventHandler eventUpdate_PAR_Ogolem_co {
       add {

@@ -109,8 +109,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 
         public event System.EventHandler eventUpdate_PAR_Pelny_naglowek
         {
-            // Synchronized locks the instance, so concurrent add and remove calls on handlerUpdate_PAR_Pelny_naglowek do not
-            // lose handlers.
+            // Synchronized locks the instance, so concurrent add and remove calls on
+            // handlerUpdate_PAR_Pelny_naglowek do not lose handlers.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {

@@ -349,9 +349,10 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
                     if (field_v_Linijka_1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
                     {
                         field_v_Linijka_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-                        // The field and the dirty flag are both updated before handlerUpdate_v_Linijka_1 runs, so a
-                        // handler that reads v_Linijka_1 already sees the new value. Handlers
-                        // always receive null as EventArgs and must not read it.
+                        // The field and the dirty flag are both updated before
+                        // handlerUpdate_v_Linijka_1 runs, so a handler that reads v_Linijka_1
+                        // already sees the new value. Handlers always receive null as EventArgs and
+                        // must not read it.
                         isDirty_v_Linijka_1 = true;
                         if(handlerUpdate_v_Linijka_1 != null)
                         {
@@ -402,8 +403,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 		{
 			get { return field_vs_StanKoszt; }
             set {
-                    // Assigning the value already held does nothing: no dirty flag and no handlerUpdate_vs_StanKoszt
-                    // call. A different value is stored and flagged before handlerUpdate_vs_StanKoszt runs.
+                    // Assigning the value already held does nothing: no dirty flag and no
+                    // handlerUpdate_vs_StanKoszt call. A different value is stored and flagged
+                    // before handlerUpdate_vs_StanKoszt runs.
                     if (field_vs_StanKoszt != value)
                     {
                         field_vs_StanKoszt = value; isDirty_vs_StanKoszt = true;
@@ -422,8 +424,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_WP_UM_AM_W
 			// alters both at once.
 			get { return Language.Str(vs_StanKoszt, format_vs_StanKoszt); }
 			// The parsed number goes through the vs_StanKoszt setter. Assigning text therefore
-			// sets the dirty flag and raises handlerUpdate_vs_StanKoszt exactly as a numeric assignment does, and only
-			// when the parsed number differs from the current one.
+			// sets the dirty flag and raises handlerUpdate_vs_StanKoszt exactly as a numeric
+			// assignment does, and only when the parsed number differs from the current one.
 			set { vs_StanKoszt = Language.ValLong(value, format_vs_StanKoszt); }
 		}
 

@@ -549,8 +549,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// This setter follows the same normalize-then-compare rule, with handlerUpdate_v_F7_Opcje as the event.
-				// The normalized form depends on the eight-character format.
+				// This setter follows the same normalize-then-compare rule, with
+				// handlerUpdate_v_F7_Opcje as the event. The normalized form depends on the
+				// eight-character format.
 				if (field_v_F7_Opcje != KMPRuntime.Lang.Language.ZeroStr(value, format_v_F7_Opcje)) {
 					field_v_F7_Opcje = KMPRuntime.Lang.Language.ZeroStr(value, format_v_F7_Opcje);
 					isDirty_v_F7_Opcje = true;
@@ -620,8 +621,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 
 			set {
-				// Works like v_jest_grupa_WNP but raises handlerUpdate_v_bylo_ok. The field starts out false, so the
-				// first assignment of true counts as a change.
+				// Works like v_jest_grupa_WNP but raises handlerUpdate_v_bylo_ok. The field starts
+				// out false, so the first assignment of true counts as a change.
 				if (field_v_bylo_ok != value) {
 					field_v_bylo_ok = value;
 					isDirty_v_bylo_ok = true;
@@ -657,8 +658,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW {
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove {
-				// Removing the last handler leaves handlerUpdate_VE_Porzadek null. That is why the setter checks for
-				// null before invoking.
+				// Removing the last handler leaves handlerUpdate_VE_Porzadek null. That is why the
+				// setter checks for null before invoking.
 				handlerUpdate_VE_Porzadek = (EventHandler)
 				EventHandler.Remove(handlerUpdate_VE_Porzadek, value);
 			}

@@ -14,9 +14,9 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 			// from another thread contends with any other code that locks the form.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				// The handlerUpdate_v_kl_ok delegate list also receives BindControls in RegisterUpdateHandlers, so
-				// raising this event refreshes the screen as well as notifying outside
-				// subscribers.
+				// The handlerUpdate_v_kl_ok delegate list also receives BindControls in
+				// RegisterUpdateHandlers, so raising this event refreshes the screen as well as
+				// notifying outside subscribers.
 				handlerUpdate_v_kl_ok += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -28,8 +28,8 @@ namespace ZenteNor.PlusAnalitytczn_zest_obr_i_stanW
 		public event global::System.EventHandler eventUpdate_v_bylo_ok {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add {
-				// The handlerUpdate_v_bylo_ok delegate list also receives BindControls in RegisterUpdateHandlers, so
-				// raising this event refreshes the screen too.
+				// The handlerUpdate_v_bylo_ok delegate list also receives BindControls in
+				// RegisterUpdateHandlers, so raising this event refreshes the screen too.
 				handlerUpdate_v_bylo_ok += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]

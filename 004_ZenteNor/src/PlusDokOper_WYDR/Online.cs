@@ -357,9 +357,9 @@ namespace ZenteNor.PlusDokOper_WYDR {
         }
         
         /// <summary>
-        /// The backing delegate is handlerUpdate_VE_Porzadek. The Synchronized accessors take a lock on this form
-        /// instance, so adding and removing handlers from several threads cannot lose a
-        /// subscription.
+        /// The backing delegate is handlerUpdate_VE_Porzadek. The Synchronized accessors take a
+        /// lock on this form instance, so adding and removing handlers from several threads cannot
+        /// lose a subscription.
         /// </summary>
         public event System.EventHandler eventUpdate_VE_Porzadek {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -370,15 +370,15 @@ namespace ZenteNor.PlusDokOper_WYDR {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                // Removing the last handler leaves handlerUpdate_VE_Porzadek null, which the null check before raising
-                // relies on.
+                // Removing the last handler leaves handlerUpdate_VE_Porzadek null, which the null
+                // check before raising relies on.
                 handlerUpdate_VE_Porzadek = ((System.EventHandler)(System.Delegate.Remove(handlerUpdate_VE_Porzadek, value)));
             }
         }
         
         /// <summary>
-        /// The backing delegate is handlerUpdate_qNrDokOD. It is raised only by the qNrDokOD setter, including
-        /// assignments made through qNrDokOD_String.
+        /// The backing delegate is handlerUpdate_qNrDokOD. It is raised only by the qNrDokOD
+        /// setter, including assignments made through qNrDokOD_String.
         /// </summary>
         public event System.EventHandler eventUpdate_qNrDokOD {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -392,8 +392,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
         }
         
         /// <summary>
-        /// The backing delegate is handlerUpdate_qNrDokDO. It is raised only by the qNrDokDO setter, including
-        /// assignments made through qNrDokDO_String.
+        /// The backing delegate is handlerUpdate_qNrDokDO. It is raised only by the qNrDokDO
+        /// setter, including assignments made through qNrDokDO_String.
         /// </summary>
         public event System.EventHandler eventUpdate_qNrDokDO {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -407,8 +407,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
         }
         
         /// <summary>
-        /// The backing delegate is handlerUpdate_v_F7_Opcje. It is raised only by the v_F7_Opcje setter after
-        /// normalization.
+        /// The backing delegate is handlerUpdate_v_F7_Opcje. It is raised only by the v_F7_Opcje
+        /// setter after normalization.
         /// </summary>
         public event System.EventHandler eventUpdate_v_F7_Opcje {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -422,8 +422,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
         }
         
         /// <summary>
-        /// The backing delegate is handlerUpdate_vButtonOK. It is raised only by the vButtonOK setter after
-        /// normalization.
+        /// The backing delegate is handlerUpdate_vButtonOK. It is raised only by the vButtonOK
+        /// setter after normalization.
         /// </summary>
         public event System.EventHandler eventUpdate_vButtonOK {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -796,8 +796,8 @@ namespace ZenteNor.PlusDokOper_WYDR {
                 return Language.Str(qNrDokDO, format_qNrDokDO);
             }
             set {
-                // This goes through the qNrDokDO property so the dirty flag and the handlerUpdate_qNrDokDO event
-                // behave exactly as for a direct numeric assignment.
+                // This goes through the qNrDokDO property so the dirty flag and the
+                // handlerUpdate_qNrDokDO event behave exactly as for a direct numeric assignment.
                 qNrDokDO = Language.ValInt(value, format_qNrDokDO, null, 0);
             }
         }

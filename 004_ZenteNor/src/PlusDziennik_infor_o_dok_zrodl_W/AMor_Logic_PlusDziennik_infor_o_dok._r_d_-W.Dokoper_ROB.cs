@@ -94,8 +94,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
                 {
                     field_v_jest_w_opcji = value;
 					isDirty_v_jest_w_opcji = true;
-                    // handlerUpdate_v_jest_w_opcji backs eventUpdate_v_jest_w_opcji, and RegisterUpdateHandlers hooks
-                    // BindControls to it.
+                    // handlerUpdate_v_jest_w_opcji backs eventUpdate_v_jest_w_opcji, and
+                    // RegisterUpdateHandlers hooks BindControls to it.
                     handlerUpdate_v_jest_w_opcji?.Invoke(this, null);
                 }
 			}

@@ -15,8 +15,8 @@ namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W {
         public ExecutionControl executionControl;
         public FieldStack reflect;
         /// <summary>
-        /// Backing delegates for the five change events, handlerUpdate_<property> for VE_Porzadek, qNrDokOD,
-        /// qNrDokDO, v_F7_Opcje and vButtonOK. Each stays null until a handler is
+        /// Backing delegates for the five change events, handlerUpdate_<property> for VE_Porzadek,
+        /// qNrDokOD, qNrDokDO, v_F7_Opcje and vButtonOK. Each stays null until a handler is
         /// added, which is why every raise checks for null first.
         /// </summary>
         private EventHandler handlerUpdate_VE_Porzadek;

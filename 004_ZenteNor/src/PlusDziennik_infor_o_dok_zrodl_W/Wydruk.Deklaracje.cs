@@ -7,8 +7,8 @@ using RalsaDex;
 namespace ZenteNor.PlusDziennik_infor_o_dok_zrodl_W
 {
     /// <summary>
-    /// The declarations of Wydruk that its pieces use and Wydruk.ProcessKeys.cs does not hold: the caller,
-    /// the data sources of its links, the three parts of the order key, the totals of the
+    /// The declarations of Wydruk that its pieces use and Wydruk.ProcessKeys.cs does not hold: the
+    /// caller, the data sources of its links, the three parts of the order key, the totals of the
     /// operations of each kind (full and partial income, full and partial disposal) at the levels
     /// 3 (document symbol) to 0 (the printout), and its variables with their update events, which
     /// the handler pieces name eventUpdate_Pole01 to Pole10 in the order the fields are registered.

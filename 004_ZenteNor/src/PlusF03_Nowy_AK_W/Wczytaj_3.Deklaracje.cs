@@ -11,9 +11,10 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 {
 	/// <summary>
 	/// What Wczytaj_3's pieces (the handlers in Wczytaj_3.cs and Wczytaj_3.EditHandlers.cs, the layout in
-	/// Wczytaj_3.InitializeComponent.cs) use and none declares, as its sibling Wczytaj_2 holds them for rows 02 and 03:
-	/// the working copies of the 21 amounts of rows 04, 05 and 06, the OK flag, the controls of the
-	/// layout, the constructors, the update handlers, the dirty flags and the copy-in at start.
+	/// Wczytaj_3.InitializeComponent.cs) use and none declares, as its sibling Wczytaj_2 holds them
+	/// for rows 02 and 03: the working copies of the 21 amounts of rows 04, 05 and 06, the OK flag,
+	/// the controls of the layout, the constructors, the update handlers, the dirty flags and the
+	/// copy-in at start.
 	/// </summary>
 	public partial class Wczytaj_3
 	{

@@ -210,8 +210,8 @@ namespace ZenteNor.PlusF03_Nowy_AK_W
 		VE_7_6.eventUpdate_S_Kwota += new EventHandler(BindControls);
 		VE_7_7.eventUpdate_S_Kwota += new EventHandler(BindControls);
 		VE_7_8.eventUpdate_S_Kwota += new EventHandler(BindControls);
-        // handlerUpdate_vButtonOK backs eventUpdate_vButtonOK, so subscribing to it directly rebinds the button
-        // caption whenever vButtonOK changes.
+        // handlerUpdate_vButtonOK backs eventUpdate_vButtonOK, so subscribing to it directly
+        // rebinds the button caption whenever vButtonOK changes.
         handlerUpdate_vButtonOK += new EventHandler(BindControls);
 		vOK.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 		// parent.parent outlives this dialog, and its handler keeps a reference to this form until

@@ -820,7 +820,8 @@ namespace ZenteNor.PlusHistoria_przesuniec_W
 			{
 				return isDirty_v_F7_Opcje;
 			});
-			// Same pattern for the OK-button field; its setter raises the event through handlerUpdate_vButtonOK.
+			// Same pattern for the OK-button field; its setter raises the event through
+			// handlerUpdate_vButtonOK.
 			reflect.Register("vButtonOK", null, typeof(String), () =>
 			{
 				return vButtonOK;

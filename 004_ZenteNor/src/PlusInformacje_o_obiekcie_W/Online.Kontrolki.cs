@@ -11,11 +11,12 @@ using RalsaDex;
 namespace ZenteNor.PlusInformacje_o_obiekcie_W
 {
     /// <summary>
-    /// What the object information screen's pieces (Online.cs, Online.ProcessKeys.cs, Online.EditHandlers.cs, Online.ButtonHandlers.cs,
-    /// Online.ButtonOK.cs, Online.InitializeComponent.cs) use and none
-    /// of them declares: its value holders (the copies of the procedure's ranges and options it edits),
-    /// the tasks it calls, the controls Online.InitializeComponent.cs lays out, the update handlers
-    /// that UnregisterUpdateHandlers takes off again, and its constructors.
+    /// What the object information screen's pieces (Online.cs, Online.ProcessKeys.cs,
+    /// Online.EditHandlers.cs, Online.ButtonHandlers.cs, Online.ButtonOK.cs,
+    /// Online.InitializeComponent.cs) use and none of them declares: its value holders (the copies
+    /// of the procedure's ranges and options it edits), the tasks it calls, the controls
+    /// Online.InitializeComponent.cs lays out, the update handlers that UnregisterUpdateHandlers
+    /// takes off again, and its constructors.
     /// </summary>
     public partial class Online
     {

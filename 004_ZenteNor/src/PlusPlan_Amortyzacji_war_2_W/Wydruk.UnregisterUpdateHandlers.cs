@@ -55,9 +55,9 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 	    			v_DATA_DO.eventUpdate_Data -= BindControls;
 	    			v_KRST_999.eventUpdate_KRST -= BindControls;
 	    			v_KRST_99.eventUpdate_KRST -= BindControls;
-	    			// handlerUpdate_v_KRST_9 is assigned with -= directly rather than reached through an object, so
-	    			// it is a delegate-typed member of this class. Removing from a null delegate
-	    			// leaves it null and does not throw.
+	    			// handlerUpdate_v_KRST_9 is assigned with -= directly rather than reached
+	    			// through an object, so it is a delegate-typed member of this class. Removing
+	    			// from a null delegate leaves it null and does not throw.
 	    			handlerUpdate_v_KRST_9 -= BindControls;
 	    			v_SyStan.eventUpdate_Konto_anal_ -= BindControls;
 	    			v_SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
@@ -355,8 +355,9 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 	    			v_AMN_RR_SyStan.eventUpdate_wartosc -= BindControls;
 	    			v_AMN_RR_SyZak.eventUpdate_wartosc -= BindControls;
 	    			v_AMN_RR_Ogolem.eventUpdate_wartosc -= BindControls;
-	    			// handlerUpdate_v_jest_w_opcji is another delegate-typed member, like handlerUpdate_v_KRST_9, and is handled the same way.
-	    			// It is null-tolerant, so an unset value is not an error here.
+	    			// handlerUpdate_v_jest_w_opcji is another delegate-typed member, like
+	    			// handlerUpdate_v_KRST_9, and is handled the same way. It is null-tolerant, so
+	    			// an unset value is not an error here.
 	    			handlerUpdate_v_jest_w_opcji -= BindControls;
 	    			// This reaches the event through two member accesses. If tableROB_OpcjeLink356
 	    			// or its KRST member is null, this throws before the handler is detached, and

@@ -5,8 +5,8 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
 		/*Event reference: eventUpdate_v_KRST_9*/
 		public event global::System.EventHandler eventUpdate_v_KRST_9 {
 			// Both add and remove are Synchronized, so subscriptions from different threads cannot
-			// lose one another's handlers. The backing delegate handlerUpdate_v_KRST_9 is the one these accessors
-			// maintain.
+			// lose one another's handlers. The backing delegate handlerUpdate_v_KRST_9 is the one
+			// these accessors maintain.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
 				this.handlerUpdate_v_KRST_9 += value;
@@ -20,8 +20,8 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W {
 		
 		/*Event reference: eventUpdate_v_jest_w_opcji*/
 		public event global::System.EventHandler eventUpdate_v_jest_w_opcji {
-			// Subscribers are stored in handlerUpdate_v_jest_w_opcji, which the v_jest_w_opcji setter invokes whenever the
-			// value changes.
+			// Subscribers are stored in handlerUpdate_v_jest_w_opcji, which the v_jest_w_opcji
+			// setter invokes whenever the value changes.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
 				this.handlerUpdate_v_jest_w_opcji += value;

@@ -85,9 +85,9 @@ namespace ZenteNor.PlusPlan_Amortyzacji_war_2_W
 					// The dirty flag is set before the callback runs, so a handler invoked through
 					// handlerUpdate_v_KRST_9 already sees v_KRST_9 as modified.
 					isDirty_v_KRST_9 = true;
-					// handlerUpdate_v_KRST_9 may be unassigned; the null check lets the setter run with no listener
-					// attached. It is called with this form as sender and a null argument, so
-					// handlers cannot learn from the call which property changed.
+					// handlerUpdate_v_KRST_9 may be unassigned; the null check lets the setter run
+					// with no listener attached. It is called with this form as sender and a null
+					// argument, so handlers cannot learn from the call which property changed.
 					if (handlerUpdate_v_KRST_9 != null)
 						handlerUpdate_v_KRST_9(this, null);
 				}

@@ -12,8 +12,8 @@ using RalsaDex;
 namespace ZenteNor.PlusWydruk_arkusza_spisowego_W
 {
     /// <summary>
-    /// What the stock-take sheet's options screen (Online.cs, Online.ProcessKeys.cs, Online.CheckBoxHandlers.cs,
-    /// Online.ButtonOK.cs,
+    /// What the stock-take sheet's options screen (Online.cs, Online.ProcessKeys.cs,
+    /// Online.CheckBoxHandlers.cs, Online.ButtonOK.cs,
     /// Online_FormsControl.cs) uses and none of its pieces declares: its value holders (the copies of
     /// the procedure's settings it edits), the tasks it calls, its controls with their layout and
     /// handlers, and its constructors.

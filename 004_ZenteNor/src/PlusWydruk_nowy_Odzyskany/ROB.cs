@@ -307,8 +307,8 @@ namespace ZenteNor.PlusWydruk_nowy_Odzyskany
          tableDokPrzerzLink31.PartSyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyStan.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
          tableDokPrzerzLink31.PartSyMod.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-         // handlerUpdate_v_jest_w_opcji is the backing field of eventUpdate_v_jest_w_opcji, so changes to the option flag
-         // repaint the form as well.
+         // handlerUpdate_v_jest_w_opcji is the backing field of eventUpdate_v_jest_w_opcji, so
+         // changes to the option flag repaint the form as well.
          handlerUpdate_v_jest_w_opcji += new System.EventHandler(BindControls);
          tableROB_OpcjeLink42.KRST.eventUpdate_KRST += new EventHandler(BindControls);
          tableROB_OpcjeLink42.NrInw.eventUpdate_S_Indeks += new EventHandler(BindControls);

@@ -10,8 +10,8 @@ using Src  = KMPRuntime.Database.DataEngine;
 namespace ZenteNor.PlusWydruk_nowy_Odzyskany {
     public partial class Wydruk : System.Windows.Forms.Form {
         /// <summary>
-        /// Exposes subscription to the handlerUpdate_vs_PodGrp handler field, so subscribers are added to and removed
-        /// from that delegate.
+        /// Exposes subscription to the handlerUpdate_vs_PodGrp handler field, so subscribers are
+        /// added to and removed from that delegate.
         /// </summary>
         public event System.EventHandler eventUpdate_vs_PodGrp {
             add { handlerUpdate_vs_PodGrp += value; }

@@ -123,8 +123,8 @@ namespace ZenteNor.SlownikPodgrupKRST
 
         private void RegisterUpdateHandlers()
         {
-            // Only handlerUpdate_v_SPodGrup re-queries the table, so every change of v_SPodGrup runs a new lookup. The
-            // other events just redraw the controls.
+            // Only handlerUpdate_v_SPodGrup re-queries the table, so every change of v_SPodGrup
+            // runs a new lookup. The other events just redraw the controls.
             handlerUpdate_v_SPodGrup += new EventHandler(Update_v_SPodGrup);
             handlerUpdate_vs_bylo_czytane += new EventHandler(BindControls);
             v_nazwa.eventUpdate_S_Opis += new EventHandler(BindControls);
@@ -849,8 +849,8 @@ namespace ZenteNor.SlownikPodgrupKRST
 
                             ProgSlownikPodgrupKRST = SlownikPodgrupKRST.Provide(this);
                             ProgSlownikPodgrupKRST.Run(v_SPodGrup);
-                            // Assigning the dictionary's PAR_Rok to v_SPodGrup fires handlerUpdate_v_SPodGrup and
-                            // re-runs the lookup for the chosen value.
+                            // Assigning the dictionary's PAR_Rok to v_SPodGrup fires
+                            // handlerUpdate_v_SPodGrup and re-runs the lookup for the chosen value.
                             v_SPodGrup = ProgSlownikPodgrupKRST.PAR_Rok;
                             ProcessKeys(true);
 

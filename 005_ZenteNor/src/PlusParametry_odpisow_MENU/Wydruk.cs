@@ -85,8 +85,8 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 			}
 			set
 			{
-				// Only a real change marks the field dirty and raises handlerUpdate_v_nowa_strona, so setting the same
-				// value again rebinds nothing.
+				// Only a real change marks the field dirty and raises handlerUpdate_v_nowa_strona,
+				// so setting the same value again rebinds nothing.
 				if (field_v_nowa_strona != value)
 				{
 					field_v_nowa_strona = value;
@@ -264,7 +264,8 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
 					IOWydruk.Append(typeof(Report_Wydruk_Str_2), new object[] {Language.Str(parent.v_nr_str, @"###"), Language.Str(Language.ToOldChar(12), @"X"), Language.Str(parent.v_czas_data.CzasData_wydruk, @"XXXXXXXXXXXXXXXXX"), Language.Str(parent.v_N6.Linia_wydruku, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}, new object[0], new object[0]);
 					parent.v_nr_linii = 6;
 					// Suppresses the separator line right after a fresh page header and is cleared
-					// again below. Changing this value raises handlerUpdate_v_nowa_strona, which rebinds the controls.
+					// again below. Changing this value raises handlerUpdate_v_nowa_strona, which
+					// rebinds the controls.
 					v_nowa_strona = true;
 				}
 				if (!(v_nowa_strona)) {

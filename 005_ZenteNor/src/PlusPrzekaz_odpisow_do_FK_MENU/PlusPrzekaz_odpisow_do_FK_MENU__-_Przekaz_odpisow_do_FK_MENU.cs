@@ -152,11 +152,11 @@ public string field_vButtonOK = Language.ZeroStr("", format_vButtonOK);
 private RalsaDex.DataTak_Nie_P data_vOK = new RalsaDex.DataTak_Nie_P();
 const string format_vKontrole = "X";
 /// <summary>
-/// One handler per change-raising property, handlerUpdate_<property>, in the same order as the properties below:
-/// vOkresO, then v_jest_zaklad, v_jest_dekret, v_jest_rejestr, v_amort, v_odp, v_naliczyc,
-/// v_bledy_naliczenia, v_Bledy, v_IlePrzekazan, v_Blokada_OK, v_1_zaklad, v_sa_w_pkodpis_niep,
-/// v_sa_w_pkodpis, vButtonOK, and vKontrole. Reordering the properties does not change which
-/// handler each setter calls.
+/// One handler per change-raising property, handlerUpdate_<property>, in the same order as the
+/// properties below: vOkresO, then v_jest_zaklad, v_jest_dekret, v_jest_rejestr, v_amort, v_odp,
+/// v_naliczyc, v_bledy_naliczenia, v_Bledy, v_IlePrzekazan, v_Blokada_OK, v_1_zaklad,
+/// v_sa_w_pkodpis_niep, v_sa_w_pkodpis, vButtonOK, and vKontrole. Reordering the properties does
+/// not change which handler each setter calls.
 /// </summary>
 private System.EventHandler handlerUpdate_vOkresO;
 private System.EventHandler handlerUpdate_v_jest_zaklad;
@@ -281,7 +281,8 @@ return field_vOkresO;
 set {
 // The change flag is only set when the value really differs, and these setters only ever set it to
 // true. Setting it back to the original value still leaves the flag true. For example, 5 to 6 to 5
-// invokes handlerUpdate_vOkresO twice, and isDirty_vOkresO stays true even though the value ends unchanged.
+// invokes handlerUpdate_vOkresO twice, and isDirty_vOkresO stays true even though the value ends
+// unchanged.
 if ( this.field_vOkresO != value)
 {
 this.field_vOkresO = value;
@@ -415,8 +416,8 @@ return Language.Str( v_jest_zaklad, format_v_jest_zaklad);
 }
 set {
 // Parsed with the one-character format "X" and passed through the bool setter. Text that yields
-// the current value neither marks the flag nor invokes handlerUpdate_v_jest_zaklad. The other bool string setters follow
-// the same rule with their own handler.
+// the current value neither marks the flag nor invokes handlerUpdate_v_jest_zaklad. The other bool
+// string setters follow the same rule with their own handler.
 v_jest_zaklad = Language.ValBool( value, format_v_jest_zaklad);
 }
 }
@@ -603,8 +604,9 @@ return field_v_amort;
 }
 set {
 // The comparison uses the normalized form of the incoming value. A string that normalizes to what
-// is already stored leaves isDirty_v_amort alone and does not invoke handlerUpdate_v_amort. The value is normalized a
-// second time for the assignment, so the stored field always has the same form as the comparison.
+// is already stored leaves isDirty_v_amort alone and does not invoke handlerUpdate_v_amort. The
+// value is normalized a second time for the assignment, so the stored field always has the same
+// form as the comparison.
 if ( this.field_v_amort != Language.ZeroStr( value, format_v_amort ))
 {
 this.field_v_amort = Language.ZeroStr( value, format_v_amort);

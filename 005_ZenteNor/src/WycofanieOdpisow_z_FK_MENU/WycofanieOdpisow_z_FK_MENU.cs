@@ -149,8 +149,8 @@ namespace ZenteNor.WycofanieOdpisow_z_FK_MENU
          data_v_nazwa_mc_AMOR.Register(reflect, "v-nazwa mc AMOR");
          tableAMParAmorLink1.RegisterROK(reflect);
          tableAMParAmorLink1.RegisterWzorNrInw(reflect);
-         // The raw setter writes the field without marking it dirty or raising handlerUpdate_v_odp. The normal
-         // setter does both.
+         // The raw setter writes the field without marking it dirty or raising handlerUpdate_v_odp.
+         // The normal setter does both.
          reflect.Register("v-odp", null, typeof(bool), () => v_odp, v => this.v_odp = (bool) v, v => this.field_v_odp = (bool) v, () => this.isDirty_v_odp);
       }
       /// <summary>

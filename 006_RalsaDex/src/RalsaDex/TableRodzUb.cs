@@ -1107,8 +1107,8 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log1 
         {
-            // The add and remove handlers use the private delegate handlerUpdate_Log1, which the Log1 setter
-            // invokes with a null EventArgs.
+            // The add and remove handlers use the private delegate handlerUpdate_Log1, which the
+            // Log1 setter invokes with a null EventArgs.
             add { handlerUpdate_Log1 += value; }
             remove { handlerUpdate_Log1 -= value; }
         }
@@ -1118,8 +1118,8 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log2 
         {
-            // The add and remove handlers use the private delegate handlerUpdate_Log2, which the Log2 setter
-            // invokes.
+            // The add and remove handlers use the private delegate handlerUpdate_Log2, which the
+            // Log2 setter invokes.
             add { handlerUpdate_Log2 += value; }
             remove { handlerUpdate_Log2 -= value; }
         }
@@ -1129,8 +1129,8 @@ namespace RalsaDex
         /// </summary>
         public event System.EventHandler eventUpdate_Log3 
         {
-            // The add and remove handlers use the private delegate handlerUpdate_Log3, which the Log3 setter
-            // invokes.
+            // The add and remove handlers use the private delegate handlerUpdate_Log3, which the
+            // Log3 setter invokes.
             add { handlerUpdate_Log3 += value; }
             remove { handlerUpdate_Log3 -= value; }
         }

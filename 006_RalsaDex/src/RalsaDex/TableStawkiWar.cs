@@ -924,8 +924,8 @@ namespace RalsaDex
 
 
 		/// <summary>
-		/// Exposes the private handlerUpdate_GrNum delegate, which the GrNum setter raises with this object as
-		/// sender and null event args.
+		/// Exposes the private handlerUpdate_GrNum delegate, which the GrNum setter raises with
+		/// this object as sender and null event args.
 		/// </summary>
 		public event EventHandler eventUpdate_GrNum { add { handlerUpdate_GrNum += value; } remove { handlerUpdate_GrNum -= value; } }
 

@@ -47,8 +47,9 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO    // Line 36, Project KMPLanguage1
 					isDirty_v_jest = true;
 					if (handlerUpdate_v_jest != null)
 					{
-						// handlerUpdate_v_jest is read outside any lock while add and remove are synchronized. A
-						// handler removed at the same moment can still be called once.
+						// handlerUpdate_v_jest is read outside any lock while add and remove are
+						// synchronized. A handler removed at the same moment can still be called
+						// once.
 						handlerUpdate_v_jest( this, null);
 					}
 				}

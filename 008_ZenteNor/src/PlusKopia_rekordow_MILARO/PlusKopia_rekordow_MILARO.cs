@@ -86,8 +86,8 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 				{
 					field_PAR_GrNum = Language.ZeroStr(value, format_PAR_GrNum);
 					isDirty_PAR_GrNum = true;
-					// handlerUpdate_PAR_GrNum also carries Update_PAR_GrNum while handlers are registered, so a real
-					// change reloads both linked records.
+					// handlerUpdate_PAR_GrNum also carries Update_PAR_GrNum while handlers are
+					// registered, so a real change reloads both linked records.
 					if (handlerUpdate_PAR_GrNum != null)
 						handlerUpdate_PAR_GrNum(this, null);
 				}
