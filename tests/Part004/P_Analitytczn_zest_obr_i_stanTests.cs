@@ -47,9 +47,10 @@ namespace ZenteNor.Tests.Part004
             TableAMNKaSTra.ResetSource();
         }
 
-        private static void Card(int month, string nrInw, decimal gross, decimal taxDepreciation)
+        private static void Card(int month, string nrInw, decimal gross, decimal taxDepreciation, bool disposed = false)
         {
             TableAMNKaSTra card = new TableAMNKaSTra();
+            card.WskRozchCa = disposed;
             card.Rok = 2024;
             card.Miesiac = month;
             card.KRST = 491;
@@ -94,6 +95,27 @@ namespace ZenteNor.Tests.Part004
         {
             Card(6, "A1", 1000m, 100m);
             Card(5, "B9", 1000m, 100m);
+            string text = Statement(true);
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO B9", text);
+        }
+
+        /// <summary>
+        /// Without disposals a card disposed of in full is left out only when its opening value and
+        /// its increase for the month are both zero: each card is judged by its own amounts.
+        /// </summary>
+        [Fact]
+        public void WithoutDisposalsADisposedCardWithAnOpeningValueIsPrinted()
+        {
+            Card(6, "A1", 1000m, 100m, true);
+            Card(6, "C3", 0m, 0m, true);
+            string text = Statement(false);
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO C3", text);
+        }
+
+        private static string Statement(bool disposals)
+        {
             string file = Path.Combine(Path.GetTempPath(), "obrstan_" + salt + ".txt");
             File.Delete(file);
             P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan procedure = new P_Analitytczn_zest_obr_i_stan.P_Analitytczn_zest_obr_i_stan(null);
@@ -103,7 +125,7 @@ namespace ZenteNor.Tests.Part004
             procedure.P_miesiecznie.Tak_Nie_P = true;
             procedure.P_ST.Tak_Nie_P = true;
             procedure.P_Klucz = "D";
-            procedure.P_Rozchodow_.Tak_Nie_P = true;
+            procedure.P_Rozchodow_.Tak_Nie_P = disposals;
             procedure.P_zakl_do.SY_zakladu_Z = 999;
             procedure.P_StanKosz_do.Konto_anal_ = 9999999;
             procedure.P_KRST_do = 999;
@@ -120,9 +142,7 @@ namespace ZenteNor.Tests.Part004
             procedure.v_dl_nagl_KROTK_ = 6;
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
-            string text = File.ReadAllText(file);
-            Assert.Contains("BIURKO A1", text);
-            Assert.DoesNotContain("BIURKO B9", text);
+            return File.ReadAllText(file);
         }
 
         /// <summary>
