@@ -608,8 +608,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			recordInitControl.Visible = false;
 			// This is the per-row form of the last clause of the SQL filter. It reduces to:
 			// P_narast or P_Rozchodowane or not WskRozchCa or a non-zero WP addition or a non-zero
-			// WP opening value. It uses this record's v_WP_Przych and v_WP_BO, while the SQL form
-			// compares the values bound in InitDatabase.
+			// WP opening value. It uses this record's v_WP_Przych and v_WP_BO, which without
+			// P_narast are the same MM columns that the SQL form compares.
 			if (parent.parent.P_narast.Tak_Nie_P || (!parent.parent.P_narast.Tak_Nie_P && (parent.parent.P_Rozchodowane.Tak_Nie_P || (!parent.parent.P_Rozchodowane.Tak_Nie_P && (!tableAMNKaSTra.WskRozchCa || v_WP_Przych.S_Kwota != 0m || v_WP_BO.S_Kwota != 0m)))))
 			{
 				// With P_Tylko_calk_umorz set, a record counts only when WPBrutto equals UmNarast
@@ -676,7 +676,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 			// Rok, Miesiac, SyZak, SyStan, KRST and WskWNP are always bounded. Every other range
 			// has an Option parameter, and when that parameter equals 1 the bound is dropped. Rok
 			// and Miesiac compare only with their Min parameter.
-			tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax) AND (KRST >= @KRSTMin) AND (KRST <= @KRSTMax) AND ((@NrInwMinOption = 1) OR ((NrInw >= @NrInwMin))) AND ((@NrInwMaxOption = 1) OR ((NrInw <= @NrInwMax))) AND ((@SyGrRoMajMinOption = 1) OR ((SyGrRoMaj >= @SyGrRoMajMin))) AND ((@SyGrRoMajMaxOption = 1) OR ((SyGrRoMaj <= @SyGrRoMajMax))) AND ((@SyRoMajMinOption = 1) OR ((SyRoMaj >= @SyRoMajMin))) AND ((@SyRoMajMaxOption = 1) OR ((SyRoMaj <= @SyRoMajMax))) AND ((@SyGoWyMinOption = 1) OR ((SyGoWy >= @SyGoWyMin))) AND ((@SyGoWyMaxOption = 1) OR ((SyGoWy <= @SyGoWyMax))) AND ((@SyRodzDzMinOption = 1) OR ((SyRodzDz >= @SyRodzDzMin))) AND ((@SyRodzDzMaxOption = 1) OR ((SyRodzDz <= @SyRodzDzMax))) AND ((@SyTypMinOption = 1) OR ((SyTyp >= @SyTypMin))) AND ((@SyTypMaxOption = 1) OR ((SyTyp <= @SyTypMax))) AND ((@DzEksplMinOption = 1) OR ((DzEkspl >= @DzEksplMin))) AND ((@DzEksplMaxOption = 1) OR ((DzEkspl <= @DzEksplMax))) AND (WskWNP >= @WskWNPMin) AND (WskWNP <= @WskWNPMax) AND ((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1) OR (not ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1)) AND ((not ((WskRozchCa = 1)) OR (@v_WP_Przych_S_Kwota <> 0)) OR (@v_WP_BO_S_Kwota <> 0))))))");
+			tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax) AND (KRST >= @KRSTMin) AND (KRST <= @KRSTMax) AND ((@NrInwMinOption = 1) OR ((NrInw >= @NrInwMin))) AND ((@NrInwMaxOption = 1) OR ((NrInw <= @NrInwMax))) AND ((@SyGrRoMajMinOption = 1) OR ((SyGrRoMaj >= @SyGrRoMajMin))) AND ((@SyGrRoMajMaxOption = 1) OR ((SyGrRoMaj <= @SyGrRoMajMax))) AND ((@SyRoMajMinOption = 1) OR ((SyRoMaj >= @SyRoMajMin))) AND ((@SyRoMajMaxOption = 1) OR ((SyRoMaj <= @SyRoMajMax))) AND ((@SyGoWyMinOption = 1) OR ((SyGoWy >= @SyGoWyMin))) AND ((@SyGoWyMaxOption = 1) OR ((SyGoWy <= @SyGoWyMax))) AND ((@SyRodzDzMinOption = 1) OR ((SyRodzDz >= @SyRodzDzMin))) AND ((@SyRodzDzMaxOption = 1) OR ((SyRodzDz <= @SyRodzDzMax))) AND ((@SyTypMinOption = 1) OR ((SyTyp >= @SyTypMin))) AND ((@SyTypMaxOption = 1) OR ((SyTyp <= @SyTypMax))) AND ((@DzEksplMinOption = 1) OR ((DzEkspl >= @DzEksplMin))) AND ((@DzEksplMaxOption = 1) OR ((DzEkspl <= @DzEksplMax))) AND (WskWNP >= @WskWNPMin) AND (WskWNP <= @WskWNPMax) AND ((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1) OR (not ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1)) AND ((not ((WskRozchCa = 1)) OR (WPPrzychMM <> 0)) OR (WPBOMM <> 0))))))");
 			// Group changes are found by comparing each record with the one before. The prefix and
 			// suffix handlers therefore run once per plant or cost centre only if this order keeps
 			// those records together.
@@ -721,8 +721,6 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_2
 				DataSourcetableAMNKaSTra.AddQuery("WskWNPMax", tableAMNKaSTra.PrepareWskWNP(parent.parent.P_WNP.Tak_Nie_P ? true : false));
 				DataSourcetableAMNKaSTra.Add("parent_parent_P_narast_Tak_Nie_P", parent.parent.P_narast.Tak_Nie_P);
 				DataSourcetableAMNKaSTra.Add("parent_parent_P_Rozchodowane_Tak_Nie_P", parent.parent.P_Rozchodowane.Tak_Nie_P);
-				DataSourcetableAMNKaSTra.Add("v_WP_Przych_S_Kwota", v_WP_Przych.S_Kwota);
-				DataSourcetableAMNKaSTra.Add("v_WP_BO_S_Kwota", v_WP_BO.S_Kwota);
 				DataSourcetableAMNKaSTra.InitSource();
 			}
 			tableROBZbiorowkaLink61.SetFields("SyZak,StanKosz,WNP,[SyGrp_WNP/ST],WPBO,UmBO,WPPrzych,UmPrzych,WPRozch,UmRozch,UmBiezUmKor");
