@@ -112,9 +112,8 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			this.recordInitControl.Visible = false;
 			// A row passes this check when P_narast is set, or P_Rozchodowane is set, or the asset
 			// is not marked WskRozchCa, or it has a non-zero addition or opening value. The SQL
-			// filter in InitDatabase carries the same rule, but there the two amount parameters
-			// are bound once, before any row is read. This check evaluates the rule with the
-			// amounts of the current row, which depend on P_narast.
+			// filter in InitDatabase carries the same rule on the row's MM columns, which are the
+			// amounts of the current row whenever P_narast is off.
 			if (this.parent.parent.P_narast.Tak_Nie_P || ( ! this.parent.parent.P_narast.Tak_Nie_P && ( this.parent.parent.P_Rozchodowane.Tak_Nie_P || ( ! this.parent.parent.P_Rozchodowane.Tak_Nie_P && ( !this.tableAMNKaSTra.WskRozchCa || this.v_WP_Przych.S_Kwota != 0 || this.v_WP_BO.S_Kwota != 0 ) ) ) ))
 			{
 				// With P_Tylko_calk_umorz set, only assets whose WPBrutto equals UmNarast are
@@ -193,7 +192,7 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 			// Year and month are exact matches on P_rok and P_mc. Plant, cost centre and KRST are
 			// closed ranges from the parent-of-parent bounds. The remaining ranges are optional
 			// through their …Option parameters.
-			this.tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax) AND (KRST >= @KRSTMin) AND (KRST <= @KRSTMax) AND ((@NrInwMinOption = 1) OR ((NrInw >= @NrInwMin))) AND ((@NrInwMaxOption = 1) OR ((NrInw <= @NrInwMax))) AND ((@SyGrRoMajMinOption = 1) OR ((SyGrRoMaj >= @SyGrRoMajMin))) AND ((@SyGrRoMajMaxOption = 1) OR ((SyGrRoMaj <= @SyGrRoMajMax))) AND ((@SyRoMajMinOption = 1) OR ((SyRoMaj >= @SyRoMajMin))) AND ((@SyRoMajMaxOption = 1) OR ((SyRoMaj <= @SyRoMajMax))) AND ((@SyGoWyMinOption = 1) OR ((SyGoWy >= @SyGoWyMin))) AND ((@SyGoWyMaxOption = 1) OR ((SyGoWy <= @SyGoWyMax))) AND ((@SyRodzDzMinOption = 1) OR ((SyRodzDz >= @SyRodzDzMin))) AND ((@SyRodzDzMaxOption = 1) OR ((SyRodzDz <= @SyRodzDzMax))) AND ((@SyTypMinOption = 1) OR ((SyTyp >= @SyTypMin))) AND ((@SyTypMaxOption = 1) OR ((SyTyp <= @SyTypMax))) AND ((@DzEksplMinOption = 1) OR ((DzEkspl >= @DzEksplMin))) AND ((@DzEksplMaxOption = 1) OR ((DzEkspl <= @DzEksplMax))) AND (WskWNP >= @WskWNPMin) AND (WskWNP <= @WskWNPMax) AND ((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1) OR (not ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1)) AND ((not ((WskRozchCa = 1)) OR (@v_WP_Przych_S_Kwota <> 0)) OR (@v_WP_BO_S_Kwota <> 0))))))");
+			this.tableAMNKaSTra.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax) AND (KRST >= @KRSTMin) AND (KRST <= @KRSTMax) AND ((@NrInwMinOption = 1) OR ((NrInw >= @NrInwMin))) AND ((@NrInwMaxOption = 1) OR ((NrInw <= @NrInwMax))) AND ((@SyGrRoMajMinOption = 1) OR ((SyGrRoMaj >= @SyGrRoMajMin))) AND ((@SyGrRoMajMaxOption = 1) OR ((SyGrRoMaj <= @SyGrRoMajMax))) AND ((@SyRoMajMinOption = 1) OR ((SyRoMaj >= @SyRoMajMin))) AND ((@SyRoMajMaxOption = 1) OR ((SyRoMaj <= @SyRoMajMax))) AND ((@SyGoWyMinOption = 1) OR ((SyGoWy >= @SyGoWyMin))) AND ((@SyGoWyMaxOption = 1) OR ((SyGoWy <= @SyGoWyMax))) AND ((@SyRodzDzMinOption = 1) OR ((SyRodzDz >= @SyRodzDzMin))) AND ((@SyRodzDzMaxOption = 1) OR ((SyRodzDz <= @SyRodzDzMax))) AND ((@SyTypMinOption = 1) OR ((SyTyp >= @SyTypMin))) AND ((@SyTypMaxOption = 1) OR ((SyTyp <= @SyTypMax))) AND ((@DzEksplMinOption = 1) OR ((DzEkspl >= @DzEksplMin))) AND ((@DzEksplMaxOption = 1) OR ((DzEkspl <= @DzEksplMax))) AND (WskWNP >= @WskWNPMin) AND (WskWNP <= @WskWNPMax) AND ((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1) OR (not ((@parent_parent_P_Rozchodowane_Tak_Nie_P = 1)) AND ((not ((WskRozchCa = 1)) OR (WPPrzychMM <> 0)) OR (WPBOMM <> 0))))))");
 			// The group-break logic in InitializeForm assumes rows with equal SyZak and SyStan
 			// come together. A custom sort that does not group by them makes the break handlers
 			// fire many times for one plant or cost centre.
@@ -236,8 +235,6 @@ namespace ZenteNor.P_Syntet_grup_zest_obr_i_stan_3
 				this.DataSourcetableAMNKaSTra.AddQuery("WskWNPMax", this.tableAMNKaSTra.PrepareWskWNP(this.parent.parent.P_WNP.Tak_Nie_P));
 				this.DataSourcetableAMNKaSTra.Add("parent_parent_P_narast_Tak_Nie_P", this.parent.parent.P_narast.Tak_Nie_P);
 				this.DataSourcetableAMNKaSTra.Add("parent_parent_P_Rozchodowane_Tak_Nie_P", this.parent.parent.P_Rozchodowane.Tak_Nie_P);
-				this.DataSourcetableAMNKaSTra.Add("v_WP_Przych_S_Kwota", this.v_WP_Przych.S_Kwota);
-				this.DataSourcetableAMNKaSTra.Add("v_WP_BO_S_Kwota", this.v_WP_BO.S_Kwota);
 				this.DataSourcetableAMNKaSTra.InitSource();
 			}
 			this.tableROB_OpcjeLink61.SetFields("KRST,NrInw");
