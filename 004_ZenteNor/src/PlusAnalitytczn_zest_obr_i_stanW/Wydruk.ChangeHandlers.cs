@@ -269,7 +269,7 @@ tableROB_KASTRA.SetWhereFilter("(Rok = @RokMin) AND "+
 "((@DzEksplMaxOption = 1) OR ((DzEkspl <= @DzEksplMax))) AND "+
 "(WskWNP >= @WskWNPMin) AND "+
 "(WskWNP <= @WskWNPMax) AND "+
-"(((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((((@v_WP_BO_S_Kwota <> 0) OR not ((WskRozchCa = 1))) OR (@v_WP_Przych_S_Kwota <> 0)) OR (@parent_parent_P_Rozchodow__Tak_Nie_P = 1)))) AND "+
+"(((@parent_parent_P_narast_Tak_Nie_P = 1) OR (not ((@parent_parent_P_narast_Tak_Nie_P = 1)) AND ((((WPBOMM <> 0) OR not ((WskRozchCa = 1))) OR (WPPrzychMM <> 0)) OR (@parent_parent_P_Rozchodow__Tak_Nie_P = 1)))) AND "+
 "((case when ((WskWNP = 1) AND (ltrim(rtrim(@parent_parent_P_GrWNP_SySlownik)) <> '')) then (case when (@parent_parent_P_GrWNP_SySlownik = SyGrWNP) then 1 else 0 end) else 1 end) = 1))");
 // Sort key A uses index 7, B uses 4, C uses 5, and any other value uses 6. A custom sort overrides
 // all of these.
@@ -303,10 +303,6 @@ DataSourcetableROB_KASTRA.AddOption("DzEksplMax",tableROB_KASTRA.PrepareDzEkspl(
 DataSourcetableROB_KASTRA.AddQuery("WskWNPMin",tableROB_KASTRA.PrepareWskWNP(!parent.parent.P_ST.Tak_Nie_P));
 DataSourcetableROB_KASTRA.AddQuery("WskWNPMax",tableROB_KASTRA.PrepareWskWNP(parent.parent.P_WNP.Tak_Nie_P));
 DataSourcetableROB_KASTRA.Add("parent_parent_P_narast_Tak_Nie_P",parent.parent.P_narast.Tak_Nie_P);
-// These amounts are bound when the query is built, before any row is read. The filter sees their
-// values at that moment, not per-row values.
-DataSourcetableROB_KASTRA.Add("v_WP_BO_S_Kwota",v_WP_BO.S_Kwota);
-DataSourcetableROB_KASTRA.Add("v_WP_Przych_S_Kwota",v_WP_Przych.S_Kwota);
 DataSourcetableROB_KASTRA.Add("parent_parent_P_Rozchodow__Tak_Nie_P",parent.parent.P_Rozchodow_.Tak_Nie_P);
 DataSourcetableROB_KASTRA.Add("parent_parent_P_GrWNP_SySlownik",parent.parent.P_GrWNP.SySlownik);
 DataSourcetableROB_KASTRA.InitSource();
