@@ -42,18 +42,46 @@ namespace ZenteNor.Tests.Part004
         [Fact]
         public void ThePrintoutEndsWithTheClosingRule()
         {
+            Card("A1", "Tokarka", 1000m, false);
+            string[] lines = Statement();
+            Assert.Contains(lines, l => l.Contains("TOKARKA") && l.Contains("FAB-77"));
+            Assert.Equal(new string('-', 220), lines[lines.Length - 2].TrimEnd());
+            Assert.StartsWith("   *** Koniec wydruku ***", lines[lines.Length - 1]);
+        }
+
+        /// <summary>
+        /// Without disposals a card disposed of in full is left out only when its opening value and
+        /// its increase for the month are both zero: each card is judged by its own amounts.
+        /// </summary>
+        [Fact]
+        public void WithoutDisposalsADisposedCardWithAnOpeningValueIsPrinted()
+        {
+            Card("A1", "Tokarka", 1000m, true);
+            Card("C3", "Frezarka", 0m, true);
+            string[] lines = Statement();
+            Assert.Contains(lines, l => l.Contains("TOKARKA"));
+            Assert.DoesNotContain(lines, l => l.Contains("FREZARKA"));
+        }
+
+        private static void Card(string nrInw, string name, decimal gross, bool disposed)
+        {
             TableAMNKaSTra card = new TableAMNKaSTra();
             card.Rok = 2024;
             card.Miesiac = 6;
             card.KRST = 491;
-            card.NrInw = "A1";
-            card.Nazwa = "Tokarka";
+            card.NrInw = nrInw;
+            card.Nazwa = name;
             card.DzEkspl = new DateTime(2020, 1, 15);
             card.SyZak = 1;
             card.SyStan = 2;
-            card.WPBOMM = 1000m;
+            card.WPBOMM = gross;
             card.NrFabr = "FAB-77";
+            card.WskRozchCa = disposed;
             card.Insert();
+        }
+
+        private static string[] Statement()
+        {
             string file = Path.Combine(Path.GetTempPath(), "obrw1_" + salt + ".txt");
             File.Delete(file);
             PlusAnalitytczn_zest_obr_i_stanW_1.PlusAnalitytczn_zest_obr_i_stanW_1 procedure = new PlusAnalitytczn_zest_obr_i_stanW_1.PlusAnalitytczn_zest_obr_i_stanW_1(null);
@@ -79,10 +107,7 @@ namespace ZenteNor.Tests.Part004
             procedure.v_dl_nagl_KROTK_ = 6;
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
-            string[] lines = File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
-            Assert.Contains(lines, l => l.Contains("TOKARKA") && l.Contains("FAB-77"));
-            Assert.Equal(new string('-', 220), lines[lines.Length - 2].TrimEnd());
-            Assert.StartsWith("   *** Koniec wydruku ***", lines[lines.Length - 1]);
+            return File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray();
         }
     }
 }
