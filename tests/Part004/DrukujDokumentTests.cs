@@ -85,5 +85,28 @@ namespace ZenteNor.Tests.Part004
             Assert.NotNull(shown);
             Assert.Contains("Nie Nie Nie Tak Nie Nie Nie Nie", shown);
         }
+
+        [Fact]
+        public void TheDocumentsBookCorrectionIsPrintedBeforeItsTaxCorrection()
+        {
+            TableAMDokOper document = new TableAMDokOper();
+            document.RokS = 2024;
+            document.Rok = 2024;
+            document.Mies = 5;
+            document.GrpNum = "ODP";
+            document.NR_dokumentu = 8;
+            document.SyOper = "ODPISY";
+            document.KRST = 491;
+            document.NrInw = "A1";
+            // Book then tax, as the INFODOK pair beside them and the WNP layout print them.
+            document.AmBilKor = 11m;
+            document.AmPodKor = 22m;
+            document.Insert();
+
+            string shown = Print(8);
+
+            Assert.NotNull(shown);
+            Assert.Matches(@"\b11\D00\s+22\D00\b", shown);
+        }
     }
 }
