@@ -214,6 +214,28 @@ namespace ZenteNor.Tests.Part004
         }
 
         [Fact]
+        public void AnAssetWhoseTaxEqualsBookInTheLastMonthIsLeftOutWithoutThatOption()
+        {
+            Record(1, 30m, 10m);
+            Record(2, 10m, 10m);
+
+            TableAMParAmor year = new TableAMParAmor();
+            year.ROK = 2024;
+            year.MIES = 2;
+            year.Insert();
+            DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_ procedure = new DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_(null);
+            typeof(DrateVio_Bravedor_ksg_kosztow_am_.DrateVio_Bravedor_ksg_kosztow_am_).GetMethod("TaskInitialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(procedure, null);
+            procedure.v_plik_ROB.Pelny_plik = work;
+            // "Z odp.podatk.=bilans." unticked: in February the asset's tax and book are equal.
+            procedure.v_PodBil_u_m = false;
+            Buduj_ROB.Provide(Selekcja.Provide(procedure)).Run();
+
+            DataEngine rows = new DataEngine(new TableROB_Rozkosz().GetDatabase(), "SELECT AmBil FROM " + DataEngine.MakeSafeName(work));
+            rows.InitSource();
+            Assert.Equal(0, rows.RowCount());
+        }
+
+        [Fact]
         public void TheWorkFilesBrowseReadsTheCostCentreOfARow()
         {
             // KONTROLER's browse of the work file Buduj_ROB built selects the cost-centre key under

@@ -641,7 +641,8 @@ namespace ZenteNor.DrateVio_Bravedor_ksg_kosztow_am_
 	            ( tableAMRozKoszLink21.AmPod.S_Kwota == tableAMRozKoszLink21.AmBil.S_Kwota && parent.parent.v_PodBil_u_m)||
 	            ( tableAMRozKoszLink21.AmPod.S_Kwota < tableAMRozKoszLink21.AmBil.S_Kwota && parent.parent.v_PodBil)||
 	            ( tableAMRozKoszLink21.AmPod.S_Kwota > tableAMRozKoszLink21.AmBil.S_Kwota && parent.parent.v_PodBil_1); 	        
-                v_dodac= true;
+	        // The entries are written only when the asset's record for the last month of the range
+	        // (link 21) compares tax with book depreciation as one of the ticked options allows.
 	        // The deductible entry is written for every accepted row, with no check on the amount.
 	        // The non-deductible entry is written only when v_AmNKUP is non-zero. Each write
 	        // returns the account it used in PAR_Konto, and that value replaces MPKSKUP or
