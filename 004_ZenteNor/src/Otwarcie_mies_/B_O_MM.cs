@@ -208,13 +208,6 @@ namespace ZenteNor.Otwarcie_mies_
             parent.tableAMNKaSTraLink0.AmPodRozCzRR = parent.parent.PAR_ZAM_ROKU?0:parent.parent.tableAMNKaSTra.AmPodRozCzRR;
             parent.tableAMNKaSTraLink0.AmPodRozOgMM = 0;
             parent.tableAMNKaSTraLink0.AmPodRozCzMM = 0;
-            // At year-end the running totals are reset to the new yearly openings. Until then they
-            // keep whatever value the link row already had.
-            if (parent.parent.PAR_ZAM_ROKU)
-            {
-                parent.tableAMNKaSTraLink0.AmPodNarast = parent.tableAMNKaSTraLink0.AmPodBORR;
-                parent.tableAMNKaSTraLink0.AmBilNarast = parent.tableAMNKaSTraLink0.AmBilBORR;
-            }
         }
 
         public virtual void Run()
