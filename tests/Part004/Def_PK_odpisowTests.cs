@@ -93,6 +93,65 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(1, shown);
         }
 
+        /// <summary>
+        /// A definition of plant 3, cost centre 501 and account 402-1 shows in the list the
+        /// plant's and the centre's names and the account's name, looked up for the year.
+        /// </summary>
+        [Fact]
+        public void TheListLooksUpThePlantCentreAndAccountNames()
+        {
+            string plants = "amszakl_pk_odpis" + salt, centres = "amstankosz_pk_odpis" + salt, accounts = "skont_pk_odpis" + salt;
+            TableAMSZakl.SetSource(plants);
+            TableAMStanKosz.SetSource(centres);
+            TableSKont.SetSource(accounts);
+            try
+            {
+                new TableAMSZakl().CreateTable();
+                new TableAMStanKosz().CreateTable();
+                new TableSKont().CreateTable();
+                new DataEngine(new TableAMSZakl().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(plants)).Execute();
+                new DataEngine(new TableAMStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centres)).Execute();
+                new DataEngine(new TableSKont().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(accounts)).Execute();
+                TableAMSZakl plant = new TableAMSZakl();
+                plant.Rok = 2025; plant.SyZak = 3; plant.NaZak = "Huta";
+                plant.Insert();
+                TableAMStanKosz centre = new TableAMStanKosz();
+                centre.Rok = 2025; centre.SyZak = 3; centre.SyStan = 501; centre.NaStan = "Walcownia";
+                centre.Insert();
+                TableSKont account = new TableSKont();
+                account.Rok.Rok = 2025; account.Konto = "402-1"; account.NaMPK.nazwa_1 = "Amortyzacja";
+                account.Insert();
+                Row(4, "W", "003000050100000", "402-1");
+
+                string[] shown = null;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Browse list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible && f.executionControl.IsActive);
+                    if ((list == null || list.DataSourcetablePK_Odpis == null) && ++ticks < 100) return;
+                    timer.Stop();
+                    if (list == null)
+                    {
+                        foreach (Form open in Application.OpenForms.OfType<Browse>().ToList()) open.Close();
+                        return;
+                    }
+                    shown = new[] { list.TableBrowse.ve_zaklad.Trim(), list.TableBrowse.ve_stan_koszt.Trim(), list.TableBrowse.tableSKontLink48.NaMPK.nazwa_1.Trim() };
+                    list.BeginInvoke(new Action(delegate { list.Close(); }));
+                };
+                timer.Start();
+                Browse.Provide(Period()).Run();
+                timer.Dispose();
+                Assert.Equal(new[] { "Huta", "Walcownia", "Amortyzacja" }, shown);
+            }
+            finally
+            {
+                TableAMSZakl.ResetSource();
+                TableAMStanKosz.ResetSource();
+                TableSKont.ResetSource();
+            }
+        }
+
         [Fact]
         public void F6PrintsTheDefinitionsWithTheirAccounts()
         {

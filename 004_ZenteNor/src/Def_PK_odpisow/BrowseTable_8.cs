@@ -1134,6 +1134,26 @@ namespace ZenteNor.Def_PK_odpisow {
 				tableParPKOdpisLink25.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (Przedmiot = @PrzedmiotMin) AND (StrKonta = @StrKontaMin)");
 				tableParPKOdpisLink25.SetOrder(tableParPKOdpisLink25.GetKey(1, true));
 				DataSource25tableParPKOdpis = tableParPKOdpisLink25.GetSource();
+				tableAMSZaklLink34.SetFields("Rok,SyZak,NaZak");
+				tableAMSZaklLink34.CreateTable();
+				tableAMSZaklLink34.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin)");
+				tableAMSZaklLink34.SetOrder(tableAMSZaklLink34.GetKey(1, true));
+				DataSource34tableAMSZakl = tableAMSZaklLink34.GetSource();
+				tableAMStanKoszLink40.SetFields("Rok,SyZak,SyStan,NaStan");
+				tableAMStanKoszLink40.CreateTable();
+				tableAMStanKoszLink40.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+				tableAMStanKoszLink40.SetOrder(tableAMStanKoszLink40.GetKey(1, true));
+				DataSource40tableAMStanKosz = tableAMStanKoszLink40.GetSource();
+				tableSKontLink48.SetFields("Rok,Konto,NaMPK");
+				tableSKontLink48.CreateTable();
+				tableSKontLink48.SetWhereFilter("(Rok = @RokMin) AND (Konto = @KontoMin)");
+				tableSKontLink48.SetOrder(tableSKontLink48.GetKey(1, true));
+				DataSource48tableSKont = tableSKontLink48.GetSource();
+				tableSKontLink56.SetFields("Rok,Konto,NaMPK");
+				tableSKontLink56.CreateTable();
+				tableSKontLink56.SetWhereFilter("(Rok = @RokMin) AND (Konto = @KontoMin)");
+				tableSKontLink56.SetOrder(tableSKontLink56.GetKey(1, true));
+				DataSource56tableSKont = tableSKontLink56.GetSource();
 				dbInit = false;
 			}
 			// The filter is sized from the main source's row count and is built only once until
