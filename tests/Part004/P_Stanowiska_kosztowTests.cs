@@ -66,6 +66,54 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal("Warsztat 2", rows.ReadRow(0)["NaStan"].ToString().Trim());
         }
 
+        /// <summary>
+        /// The list of the centres looks up the plant of the centre it stands on (AMSZakl of the
+        /// year), with its name and street.
+        /// </summary>
+        [Fact]
+        public void TheListLooksUpThePlantOfTheCentre()
+        {
+            string plants = "amszakl_stan" + salt;
+            TableAMSZakl.SetSource(plants);
+            try
+            {
+                new TableAMSZakl().CreateTable();
+                new DataEngine(new TableAMSZakl().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(plants)).Execute();
+                TableAMSZakl plant = new TableAMSZakl();
+                plant.Rok = 2024; plant.SyZak = 3; plant.NaZak = "Huta"; plant.AdZakUlica = "Stalowa 1";
+                plant.Insert();
+                Save("Warsztat");
+                ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow procedure = new ZenteNor.P_Stanowiska_kosztow.P_Stanowiska_kosztow();
+                procedure.v0_Rok.Rok = 2024;
+                procedure.v0_Klucz = 1;
+                string[] shown = null;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Obsluga_wykazu list = Application.OpenForms.OfType<Obsluga_wykazu>().FirstOrDefault(f => f.Visible && f.executionControl.IsActive);
+                    if ((list == null || list.DataSourcetableAMStanKosz == null) && ++ticks < 100) return;
+                    timer.Stop();
+                    if (list == null)
+                    {
+                        foreach (Form open in Application.OpenForms.OfType<Obsluga_wykazu>().ToList()) open.Close();
+                        return;
+                    }
+                    Obsluga_wykazuTable_1 table = (Obsluga_wykazuTable_1)list.Controls.Find("TableObsluga_wykazu", true)[0];
+                    shown = new[] { table.tableAMSZaklLink9.NaZak.Trim(), table.tableAMSZaklLink9.AdZakUlica.Trim() };
+                    list.BeginInvoke(new Action(delegate { list.Close(); }));
+                };
+                timer.Start();
+                Obsluga_wykazu.Provide(procedure).Run();
+                timer.Dispose();
+                Assert.Equal(new[] { "Huta", "Stalowa 1" }, shown);
+            }
+            finally
+            {
+                TableAMSZakl.ResetSource();
+            }
+        }
+
         [Fact]
         public void OkRefusesANewCentreUnderANumberThePlantHasAlready()
         {

@@ -700,9 +700,9 @@ namespace ZenteNor.P_Stanowiska_kosztow
     }
 
     /// <summary>
-    /// Rebuilds the buffers and takes the parent's data source only while dbInit is set, which is
-    /// at start and after ResetData. The filter is sized from the row count once, until it is
-    /// cleared again.
+    /// Rebuilds the buffers, takes the parent's data source and builds the plant source only while
+    /// dbInit is set, which is at start and after ResetData. The filter is sized from the row count
+    /// once, until it is cleared again.
     /// </summary>
     private void InitializeData()
     {
@@ -718,6 +718,11 @@ namespace ZenteNor.P_Stanowiska_kosztow
         DataSourcetableAMStanKosz = null;
         DataSource9tableAMSZakl = null;
         DataSourcetableAMStanKosz = parentTask.DataSourcetableAMStanKosz;
+        tableAMSZaklLink9.SetFields("Rok,SyZak,NaZak,AdZakUlica");
+        tableAMSZaklLink9.CreateTable();
+        tableAMSZaklLink9.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin)");
+        tableAMSZaklLink9.SetOrder(tableAMSZaklLink9.GetKey(1, true));
+        DataSource9tableAMSZakl = tableAMSZaklLink9.GetSource();
         dbInit = false;
       }
       if (dataFilter == null)
