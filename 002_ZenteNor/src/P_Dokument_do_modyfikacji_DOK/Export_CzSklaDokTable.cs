@@ -560,7 +560,8 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 			if(parentTask == null) return;
 
 			// dbInit is true at first use and after ResetData; only then are the structures
-			// replaced and the data source taken again from the parent task.
+			// replaced, the data source taken again from the parent task and the copy-record
+			// source built again.
 			if(dbInit)  
 			{
         // The cache is cleared with the structures, since the new structures hold no row.
@@ -571,6 +572,11 @@ namespace ZenteNor.P_Dokument_do_modyfikacji_DOK
 				DataSource27tableCzSklaDok_KOP = null;
 
 				DataSourcetableCzSklaDok = parentTask.DataSourcetableCzSklaDok;
+				tableCzSklaDok_KOPLink27.SetFields("Rok,Miesiac,KRST,DSP,NrInw,SyDok,RokS,GrNum,NrDok,NrCzSkl,Nazwa,Ilo,Cena,WPBrutto,UmNarast,SDostaw,WskRozchCalk,DzZakup,DzPrzych,DzRozch,DzEkspl,RokProd,McProd,NrFabr,Opis1,Opis2");
+				tableCzSklaDok_KOPLink27.CreateTable();
+				tableCzSklaDok_KOPLink27.SetWhereFilter("(RokS = @RokSMin) AND (GrNum = @GrNumMin) AND (NrDok = @NrDokMin) AND (NrCzSkl = @NrCzSklMin)");
+				tableCzSklaDok_KOPLink27.SetOrder(tableCzSklaDok_KOPLink27.GetKey(4, true));
+				DataSource27tableCzSklaDok_KOP = tableCzSklaDok_KOPLink27.GetSource();
 
 				dbInit = false;
 			}
