@@ -80,6 +80,56 @@ namespace ZenteNor.Tests.Part002
         }
 
         /// <summary>
+        /// A partial disposal (PAR_Calkowity off) of 4000 out of an asset of 12000 whose card holds
+        /// 3000 of depreciation and 600 of investment relief, read from the card (KaSTra through
+        /// Wczytaj_dane): the document's operation takes the share of both, 1000 and 200.
+        /// </summary>
+        [Fact]
+        public void APartialDisposalTakesTheShareOfTheCardsInvestmentRelief()
+        {
+            string karty = "amnkastra_milaro_test" + salt, operacje = "dokoperkop_milaro_test" + salt;
+            TableAMNKaSTra.SetSource(karty);
+            TableDokOper_KOP.SetSource(operacje);
+            try
+            {
+                new TableAMNKaSTra().CreateTable();
+                new TableDokOper_KOP().CreateTable();
+                new DataEngine(new TableAMNKaSTra().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(karty)).Execute();
+                new DataEngine(new TableDokOper_KOP().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(operacje)).Execute();
+                TableAMNKaSTra karta = new TableAMNKaSTra();
+                karta.Rok = 2024; karta.Miesiac = 4; karta.KRST = 491; karta.NrInw = "A1";
+                karta.WPBrutto = 12000; karta.UmNarast = 3000; karta.UlgaInwNarast = 600;
+                karta.Insert();
+                TableDokOper_KOP operacja = new TableDokOper_KOP();
+                operacja.RokS.Rok = 2024; operacja.GrpNum = "AAA"; operacja.NrDumentu.NR_dokumentu = 7;
+                operacja.WPBrutto = 4000;
+                operacja.Insert();
+
+                P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK ekran = (P_Edycja_Milaro_Rozch_DOK.P_Edycja_Milaro_Rozch_DOK)ClassRepository.Repository.Provide<IP_Edycja_Milaro_Rozch_DOK>(null);
+                using (ekran)
+                {
+                    ekran.PAR_Rok_S.Rok = 2024; ekran.PAR_GrNum = "AAA"; ekran.PAR_Nr.NR_dokumentu = 7;
+                    ekran.PAR_Przychod = false; ekran.PAR_Calkowity = false;
+                    ekran.v_wzor_ROK.Rok = 2024; ekran.v_wzor_M_c.Miesiac = 4; ekran.v_zwor_KRST = 491; ekran.v_wzor_NrInw.S_Indeks = "A1";
+                    ekran.PAR_Rok_Dot.Rok = 2024; ekran.PAR_M_c_Dot.Miesiac = 4;
+                    ekran.v_wzor_z_KASTRA = true;
+                    Wczytaj_dane.Provide(ekran).Run();
+                }
+
+                DataEngine zapis = new DataEngine(new TableDokOper_KOP().GetDatabase(), "SELECT UmPrzych, UlgaInw FROM " + DataEngine.MakeSafeName(operacje));
+                zapis.InitSource();
+                Assert.Equal(1, zapis.RowCount());
+                Assert.Equal(1000m, Convert.ToDecimal(zapis.ReadRow(0)["UmPrzych"]));
+                Assert.Equal(200m, Convert.ToDecimal(zapis.ReadRow(0)["UlgaInw"]));
+            }
+            finally
+            {
+                TableAMNKaSTra.ResetSource();
+                TableDokOper_KOP.ResetSource();
+            }
+        }
+
+        /// <summary>
         /// A partial disposal whose card was read (the asset kind R1 of group G1 on the screen), the
         /// user going on from the responsible person to O.K.: the flow passes the asset kind's step,
         /// which takes the kind's group into the document, as the fields stand on the screen (below

@@ -400,11 +400,10 @@ namespace ZenteNor.P_Edycja_Milaro_Rozch_DOK
                 // Example: 4000 * 3000 / 12000 = 1000.
                 this.tableDokOper_KOPLink69.UmRozch = (this.parent.parent.PAR_Calkowity ? this.tableAMNKaSTraLink0.UmNarast : (this.v_jest_kastra_dot_ ? KMPRuntime.Lang.Numbers.div((this.tableDokOper_KOPLink69.WPBrutto * this.tableAMNKaSTraLink100.UmNarast), 
                             this.tableAMNKaSTraLink100.WPBrutto) : new decimal(0)));
-                // Both operands of the product come from the reference row, and so does the
-                // divisor. For a non-zero reference gross value the result equals the reference
-                // UlgaInwNarast. Example: 12000 * 600 / 12000 = 600. In full mode the register's
-                // UlgaInwNarast is taken unchanged.
-                this.tableDokOper_KOPLink69.UlgaInw = (this.parent.parent.PAR_Calkowity ? this.tableAMNKaSTraLink0.UlgaInwNarast : (this.v_jest_kastra_dot_ ? KMPRuntime.Lang.Numbers.div((this.tableAMNKaSTraLink100.WPBrutto * this.tableAMNKaSTraLink100.UlgaInwNarast), 
+                // The same share as UmPrzych: the document's gross value times the reference
+                // UlgaInwNarast, divided by the reference gross value. Example: 4000 * 600 / 12000
+                // = 200. In full mode the register's UlgaInwNarast is taken unchanged.
+                this.tableDokOper_KOPLink69.UlgaInw = (this.parent.parent.PAR_Calkowity ? this.tableAMNKaSTraLink0.UlgaInwNarast : (this.v_jest_kastra_dot_ ? KMPRuntime.Lang.Numbers.div((this.tableDokOper_KOPLink69.WPBrutto * this.tableAMNKaSTraLink100.UlgaInwNarast), 
                             this.tableAMNKaSTraLink100.WPBrutto) : new decimal(0)));
                 // move wskulepszeniakaopis to tak-nie-p
                 this.tableDokOper_KOPLink69.WskUlepszania.Tak_Nie_P = this.tableKaOpisLink43.WskUlepszenia.Tak_Nie_P;
