@@ -268,7 +268,7 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
                 {
                     parent.parent.parent.IODrukarkaEkranPlik.Append(
 
-                        typeof(Report_Wydruk_Naglowek_STR_szeroki),
+                        typeof(Report_Wydruk_Naglowek_STR_waski),
                     new object[]
                     {
                         Language.Str(parent.parent.parent.parent.Czy_byl_NAGL_wydruku ? parent.parent.parent.parent.v_Linia_nagl_strony.Linia_wydruku : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
@@ -280,8 +280,6 @@ namespace ZenteNor.PlusInformacje_o_obiekcie_W
                         Language.Str((Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "C") || Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "D") || Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "E") ? "Zakład " + Language.Str(parent.parent.tableAMNKaSTra.SyZak, "#3P0Z0")+ " " + parent.parent.tableAMSZaklLink116.NaZak : ""),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 
                         Language.Str((Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "D") || Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "E") ? "Stan.koszt. " + Language.Str(parent.parent.tableAMStanKoszLink122.SyStan, "#7P0Z0") + " " + parent.parent.tableAMStanKoszLink122.NaStan : ""),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
-
-                        Language.Str((Strings.StrEquals(parent.parent.parent.parent.P_Klucz, "E") ? "Mater.odp." + Language.Str(parent.parent.tableAMNKaSTra.SyMod, "#7P0Z0") + " " + parent.parent.tableAMSMOdLink130.NaMOd : ""),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 
                         Language.Str(Strings.Repeat("-", parent.parent.parent.parent.P_szerokosc_wydruku),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
                     },
