@@ -78,9 +78,9 @@ namespace ZenteNor.Tests.Part004
         }
 
         /// <summary>
-        /// Runs a page-break step of the parts (Czesci_skladowe) or entries (Dekretacja) of a narrow
-        /// print, with the first page's header already printed, plant, cost centre and
-        /// material-responsible key E, and gives back the lines it printed.
+        /// Runs a page-break step of the parts (Czesci_skladowe), notes (Cz_3_Notes) or entries
+        /// (Dekretacja) of a narrow print, with the first page's header already printed, plant, cost
+        /// centre and material-responsible key E, and gives back the lines it printed.
         /// </summary>
         private static string[] LaterPageOfANarrowPrint(Action<Wydruk> pageBreak)
         {
@@ -110,6 +110,7 @@ namespace ZenteNor.Tests.Part004
         {
             foreach (Action<Wydruk> pageBreak in new Action<Wydruk>[] {
                 print => Pocz_STRONY_2.Provide(PlusInformacje_o_obiekcie_W.Czesci_skladowe.Provide(print)).Run(),
+                print => Pocz_STRONY_5.Provide(Cz_3_Notes.Provide(print)).Run(),
                 print => Pocz_STRONY_1.Provide(Dekretacja.Provide(print)).Run() })
             {
                 string plant = LaterPageOfANarrowPrint(pageBreak).First(l => l.StartsWith("Zakład"));
