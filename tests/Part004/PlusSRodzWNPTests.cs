@@ -134,6 +134,46 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("Licencje na programy", line);
         }
 
+        /// <summary>
+        /// A kind's printed line read back (the line's Read) gives the kind its group symbol from
+        /// column 16 and its description from column 63: the description was read into the group.
+        /// </summary>
+        [Fact]
+        public void AKindsPrintedLineReadsBackItsGroupAndDescription()
+        {
+            foreach (Type procedure in new[] { typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK), typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC), typeof(ZenteNor.PlusiNazwa_operatora_w_nagl_PROC.PlusiNazwa_operatora_w_nagl_PROC), typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX), typeof(ZenteNor.PlusiDaj_wersje_programu_proc.PlusiDaj_wersje_programu_proc) })
+                ClassRepository.Repository.Register(procedure);
+            TableAMRodzWNP kind = new TableAMRodzWNP();
+            kind.Rok = 2031;
+            kind.SyRodzWNP = "L1";
+            kind.NaRodzWNP = "Licencje";
+            kind.SyGrWNP = "G1";
+            kind.IloMies = 24;
+            kind.Opis = "Licencje na programy";
+            kind.Insert();
+            ZenteNor.PlusSRodzWNP.PlusSRodzWNP dictionary = new ZenteNor.PlusSRodzWNP.PlusSRodzWNP();
+            dictionary.v0_Rok.Rok = 2031;
+            dictionary.v0_klucz = 1;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rodzwnp_czyt_" + salt + ".txt");
+            System.IO.File.Delete(file);
+            ZenteNor.PlusSRodzWNP.Drukuj print = new ZenteNor.PlusSRodzWNP.Drukuj(new ZenteNor.PlusSRodzWNP.Obsluga_wykazu(dictionary));
+            print.v_dl_str.DL_strony_wydruku = 60;
+            print.v_szer_wydr = 136;
+            print.v_plik_wydr_.Pelny_plik = file;
+            ZenteNor.PlusSRodzWNP.Wydruk.Provide(print).Run();
+            string[] printed = System.IO.File.ReadAllLines(file);
+            int at = Array.FindIndex(printed, l => l.Contains("Licencje"));
+            System.IO.File.WriteAllLines(file, new[] { printed[at], printed[at + 1] });
+
+            ZenteNor.PlusSRodzWNP.Wydruk reader = ZenteNor.PlusSRodzWNP.Wydruk.Provide(print);
+            KMPRuntime.Report.TextInputEngine input = new KMPRuntime.Report.TextInputEngine(reader, file);
+            input.Read(new ZenteNor.PlusSRodzWNP.Report_Wydruk_Linia_11(reader));
+            input.Close();
+            System.IO.File.Delete(file);
+            Assert.Equal("G1", reader.tableAMRodzWNP.SyGrWNP.Trim());
+            Assert.Equal("Licencje na programy", reader.tableAMRodzWNP.Opis.Trim());
+        }
+
         [Fact]
         public void TheListClosesOnItsExitEvent()
         {

@@ -47,9 +47,7 @@ public class Report_Wydruk_Linia_11 : TextOutputForm {
         // Months are taken back as raw text with no format applied, unlike the other fields.
         parent.tableAMRodzWNP.IloMies_String = TextRead(25, 0, 3, 1);
         parent.tableAMRodzWNP.NaRodzWNP = KMPRuntime.Lang.Language.ValStr(TextRead(32, 0, 30, 1), parent.tableAMRodzWNP.FormatNaRodzWNP);
-        // This read takes the two-row field at column 63 and stores it in SyGrWNP, the same member
-        // set from column 16 above, so the later value replaces the earlier one.
-        parent.tableAMRodzWNP.SyGrWNP = KMPRuntime.Lang.Language.ValStr(TextRead(63, 0, 30, 2), parent.tableAMRodzWNP.FormatSyGrWNP);
+        parent.tableAMRodzWNP.Opis = KMPRuntime.Lang.Language.ValStr(TextRead(63, 0, 30, 2), parent.tableAMRodzWNP.FormatOpis);
     }
 
 }
