@@ -53,6 +53,58 @@ namespace ZenteNor.Tests.Part004
                 card.WPBrutto = 1000m;
                 card.Insert();
             }
+            string file = Statement();
+            string text = File.ReadAllText(file);
+            Assert.Contains("N a z w a", text);
+            Assert.Contains("O G Ó Ł E M   W Y D R U K", text);
+            int pages = 0, lines = 0;
+            string plant = null;
+            foreach (string line in File.ReadAllLines(file))
+            {
+                Assert.True(++lines <= 40, "page " + (pages + 1) + " runs past the page length");
+                if (line.StartsWith("Zakład "))
+                    plant = line.Substring(7, 3);
+                if (line.Contains("BIURKO Z"))
+                    Assert.Equal("00" + line.Substring(line.IndexOf("BIURKO Z") + 8, 1), plant);
+                if (line.Contains("\f"))
+                {
+                    pages++;
+                    lines = 0;
+                    plant = null;
+                }
+            }
+            Assert.True(pages > 2);
+        }
+
+        /// <summary>
+        /// Without disposals a card disposed of in full is left out only when its opening value and
+        /// its increase for the month are both zero: each card is judged by its own amounts.
+        /// </summary>
+        [Fact]
+        public void WithoutDisposalsADisposedCardWithAnOpeningValueIsPrinted()
+        {
+            foreach (string nrInw in new[] { "A1", "C3" })
+            {
+                TableAMNKaSTra card = new TableAMNKaSTra();
+                card.Rok = 2024;
+                card.Miesiac = 6;
+                card.KRST = 491;
+                card.NrInw = nrInw;
+                card.Nazwa = "Biurko " + nrInw;
+                card.DzEkspl = new DateTime(2020, 1, 15);
+                card.SyZak = 1;
+                card.SyStan = 2;
+                card.WPBOMM = nrInw == "A1" ? 1000m : 0m;
+                card.WskRozchCa = true;
+                card.Insert();
+            }
+            string text = File.ReadAllText(Statement());
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO C3", text);
+        }
+
+        private static string Statement()
+        {
             string file = Path.Combine(Path.GetTempPath(), "belnorex_" + salt + ".txt");
             File.Delete(file);
             P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX procedure = new P_Analit_zest_obr_i_stBELNOREX.P_Analit_zest_obr_i_stBELNOREX(null);
@@ -78,26 +130,7 @@ namespace ZenteNor.Tests.Part004
             procedure.v_dl_nagl_KROTK_ = 6;
             procedure.P_plik_LOS.Pelny_plik = file;
             Selekcja.Provide(procedure).Run();
-            string text = File.ReadAllText(file);
-            Assert.Contains("N a z w a", text);
-            Assert.Contains("O G Ó Ł E M   W Y D R U K", text);
-            int pages = 0, lines = 0;
-            string plant = null;
-            foreach (string line in File.ReadAllLines(file))
-            {
-                Assert.True(++lines <= 40, "page " + (pages + 1) + " runs past the page length");
-                if (line.StartsWith("Zakład "))
-                    plant = line.Substring(7, 3);
-                if (line.Contains("BIURKO Z"))
-                    Assert.Equal("00" + line.Substring(line.IndexOf("BIURKO Z") + 8, 1), plant);
-                if (line.Contains("\f"))
-                {
-                    pages++;
-                    lines = 0;
-                    plant = null;
-                }
-            }
-            Assert.True(pages > 2);
+            return file;
         }
 
         [Fact]

@@ -52,9 +52,10 @@ namespace ZenteNor.Tests.Part004
             TableAMNKaSTra.ResetSource();
         }
 
-        private static void Card(int month, string nrInw, long mod, decimal gross, decimal taxDepreciation)
+        private static void Card(int month, string nrInw, long mod, decimal gross, decimal taxDepreciation, bool disposed = false)
         {
             TableAMNKaSTra card = new TableAMNKaSTra();
+            card.WskRozchCa = disposed;
             card.Rok = 2024;
             card.Miesiac = month;
             card.KRST = 491;
@@ -100,6 +101,28 @@ namespace ZenteNor.Tests.Part004
             Card(6, "A1", 3, 1000m, 100m);
             Card(6, "A2", 7, 1000m, 100m);
             Card(5, "B9", 3, 1000m, 100m);
+            string text = Statement(true);
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO A2", text);
+            Assert.DoesNotContain("BIURKO B9", text);
+        }
+
+        /// <summary>
+        /// Without disposals a card disposed of in full is left out only when its opening value and
+        /// its increase for the month are both zero: each card is judged by its own amounts.
+        /// </summary>
+        [Fact]
+        public void WithoutDisposalsADisposedCardWithAnOpeningValueIsPrinted()
+        {
+            Card(6, "A1", 3, 1000m, 100m, true);
+            Card(6, "C3", 3, 0m, 0m, true);
+            string text = Statement(false);
+            Assert.Contains("BIURKO A1", text);
+            Assert.DoesNotContain("BIURKO C3", text);
+        }
+
+        private static string Statement(bool disposals)
+        {
             string file = Path.Combine(Path.GetTempPath(), "matw_" + salt + ".txt");
             File.Delete(file);
             PlusAnalit_zest_obr_i_stan_mat_W.PlusAnalit_zest_obr_i_stan_mat_W procedure = new PlusAnalit_zest_obr_i_stan_mat_W.PlusAnalit_zest_obr_i_stan_mat_W(null);
@@ -110,7 +133,7 @@ namespace ZenteNor.Tests.Part004
             procedure.P_ST.Tak_Nie_P = true;
             procedure.P_Klucz = 3;
             procedure.P_Szeroki.Tak_Nie_P = true;
-            procedure.P_Rozchodow_.Tak_Nie_P = true;
+            procedure.P_Rozchodow_.Tak_Nie_P = disposals;
             procedure.P_zakl_do.SY_zakladu_Z = 999;
             procedure.P_StanKosz_do.Konto_anal_ = 9999999;
             procedure.P_MatOdp.Konto_anal_ = 1;
@@ -130,10 +153,7 @@ namespace ZenteNor.Tests.Part004
             procedure.P_plik_LOS.Pelny_plik = file;
             procedure.v_Plik_Opcja.Pelny_plik = "rob_opcje_matw_test" + salt;
             Selekcja.Provide(procedure).Run();
-            string text = File.ReadAllText(file);
-            Assert.Contains("BIURKO A1", text);
-            Assert.DoesNotContain("BIURKO A2", text);
-            Assert.DoesNotContain("BIURKO B9", text);
+            return File.ReadAllText(file);
         }
     }
 }
