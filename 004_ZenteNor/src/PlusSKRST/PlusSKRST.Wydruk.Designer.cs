@@ -202,7 +202,8 @@ namespace ZenteNor.PlusSKRST
 			if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
 				ProgiTN_decyzja = ClassRepository.Repository.Provide<ZenteNor.AllPrograms.IiTN_decyzja>(this);
-				ProgiTN_decyzja.Run("Naciśnięto Escape.&Przerwać wydruk?");
+				ProgiTN_decyzja.Run("Naciśnięto Escape.&Przerwać wydruk?", parent.v_esc.Tak_Nie_P, false, true);
+				parent.v_esc.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
 			}
 			ProcessKeys(true);
