@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,7 +16,8 @@ namespace ZenteNor.Tests.Part004
     /// <summary>
     /// Before a subgroup is deleted, Usun's check Czy_sa_rodzaje finds a class (KRST) of it in the
     /// year (a class number is its subgroup's number and one more digit), and none for a subgroup
-    /// without classes. AMSKRST is a copy of its own.
+    /// without classes; the printout (Wydruk) stops when the user answers Esc's question with "Tak".
+    /// AMSKRST, SPodGr and SGrup are copies of their own.
     /// </summary>
     public class SlownikPodgrupKRSTTests : IDisposable
     {
@@ -127,6 +129,61 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(1, edits);
             Assert.Equal(1, listed);
             Assert.True(ticks <= 100);
+        }
+
+        /// <summary>
+        /// Esc during the printout and "Tak" to "Przerwać wydruk?" stop it: the answer goes to the
+        /// print's v_esc, so no subgroup follows the first and the break block ends the printout
+        /// instead of the end block.
+        /// </summary>
+        [Fact]
+        public void EscAndTakStopThePrintout()
+        {
+            typeof(ZenteNor.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            foreach (string name in new[] { "Alfa", "Beta" })
+            {
+                TableSPodGr subgroup = new TableSPodGr();
+                subgroup.Rok.Rok = 2031;
+                subgroup.SyPodgr.SyPodgr = name == "Alfa" ? 31 : 32;
+                subgroup.Nazwa.S_Opis = name;
+                subgroup.Insert();
+            }
+            string file = Path.Combine(Path.GetTempPath(), "podgrkrst_" + salt + ".txt");
+            File.Delete(file);
+            ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST dictionary = new ZenteNor.SlownikPodgrupKRST.SlownikPodgrupKRST();
+            dictionary.v0_Rok = 2031;
+            dictionary.v0_klucz = 1;
+            ZenteNor.SlownikPodgrupKRST.Drukuj print = new ZenteNor.SlownikPodgrupKRST.Drukuj(new BrowsePodgrupKRST(dictionary));
+            print.v_plik.Pelny_plik = file;
+            print.v_dl_str_.DL_strony_wydruku = 60;
+            print.v_szer_wydr_ = 80;
+            int asked = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ZenteNor.iTN_decyzja.Okienko_v_2 && f.Visible);
+                if (question == null) return;
+                asked++;
+                question.Controls.OfType<Button>().First(b => b.Text == "Tak").PerformClick();
+            };
+            timer.Start();
+            Keyboard.KeyPut(EventDefs.KeyEsc);
+            Keyboard.PoolKeyBuffer();
+            try
+            {
+                ZenteNor.SlownikPodgrupKRST.Wydruk.Provide(print).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            string text = File.ReadAllText(file);
+            Assert.Equal(1, asked);
+            Assert.True(print.v_esc.Tak_Nie_P);
+            Assert.Contains("Alfa", text);
+            Assert.DoesNotContain("Beta", text);
+            Assert.Contains("!!! Wydruk przerwany !!!", text);
         }
     }
 }

@@ -287,7 +287,8 @@ public IiTN_decyzja ProgiTN_decyzja;
 			// row without asking.
 			if (Strings.StrEquals( Keyboard.GetLastKey(), EventDefs.KeyEsc )) {
 				ProgiTN_decyzja = ClassRepository.Repository.Provide< IiTN_decyzja >( this );
-				ProgiTN_decyzja.Run("Naciśnięto Escape.&Przerwać wydruk?");
+				ProgiTN_decyzja.Run("Naciśnięto Escape.&Przerwać wydruk?", parent.v_esc.Tak_Nie_P, false, true);
+				parent.v_esc.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
 				this.ProcessKeys(true);
 			}
 			this.ProcessKeys(true);
