@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using RalsaDex;
 using Xunit;
@@ -60,6 +61,63 @@ namespace ZenteNor.Tests.Part004
         {
             Assert.Equal("2/200/2", Found("N"));
             Assert.Equal("", Found("Z"));
+        }
+
+        /// <summary>
+        /// The list of the persons looks up the cost centre (AMStanKosz) and the plant (AMSZakl) of
+        /// the year the person stands on, with their names and addresses.
+        /// </summary>
+        [Fact]
+        public void TheListLooksUpTheCentreAndPlantOfThePerson()
+        {
+            string centres = "amstankosz_mod" + salt;
+            string plants = "amszakl_mod" + salt;
+            TableAMStanKosz.SetSource(centres);
+            TableAMSZakl.SetSource(plants);
+            try
+            {
+                new TableAMStanKosz().CreateTable();
+                new DataEngine(new TableAMStanKosz().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(centres)).Execute();
+                new TableAMSZakl().CreateTable();
+                new DataEngine(new TableAMSZakl().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(plants)).Execute();
+                TableAMStanKosz centre = new TableAMStanKosz();
+                centre.Rok = 2032; centre.SyZak = 4; centre.SyStan = 40; centre.NaStan = "Magazyn"; centre.AdStan = "Polna 2";
+                centre.Insert();
+                TableAMSZakl plant = new TableAMSZakl();
+                plant.Rok = 2032; plant.SyZak = 4; plant.NaZak = "Huta"; plant.AdZakUlica = "Stalowa 1";
+                plant.Insert();
+                Add(2032, 4, 40, 400, "KOWALSKI");
+                ZenteNor.P_Mater_odpowiedzialni.P_Mater_odpowiedzialni procedure = new ZenteNor.P_Mater_odpowiedzialni.P_Mater_odpowiedzialni();
+                procedure.v0_Rok.Rok = 2032;
+                procedure.v0_Klucz = 1;
+                string[] shown = null;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Obsluga_wykazu list = Application.OpenForms.OfType<Obsluga_wykazu>().FirstOrDefault(f => f.Visible && f.executionControl.IsActive);
+                    if ((list == null || list.DataSourcetableAMSMOd == null) && ++ticks < 100) return;
+                    timer.Stop();
+                    if (list == null)
+                    {
+                        foreach (Form open in Application.OpenForms.OfType<Obsluga_wykazu>().ToList()) open.Close();
+                        return;
+                    }
+                    Obsluga_wykazuTable_2 table = (Obsluga_wykazuTable_2)list.Controls.Find("TableObsluga_wykazu", true)[0];
+                    shown = new[] { table.tableAMStanKoszLink7.NaStan.Trim(), table.tableAMStanKoszLink7.AdStan.Trim(),
+                        table.tableAMSZaklLink15.NaZak.Trim(), table.tableAMSZaklLink15.AdZakUlica.Trim() };
+                    list.BeginInvoke(new Action(delegate { list.Close(); }));
+                };
+                timer.Start();
+                Obsluga_wykazu.Provide(procedure).Run();
+                timer.Dispose();
+                Assert.Equal(new[] { "Magazyn", "Polna 2", "Huta", "Stalowa 1" }, shown);
+            }
+            finally
+            {
+                TableAMSZakl.ResetSource();
+                TableAMStanKosz.ResetSource();
+            }
         }
     }
 }

@@ -412,9 +412,8 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 			{
 				return;
 			}
-			// A reset (dbInit) rebuilds the record buffers and takes the main data source from the
-			// parent. The two lookup sources are left null here, so lookup loading is skipped
-			// until something assigns them.
+			// A reset (dbInit) rebuilds the record buffers, takes the main data source from the
+			// parent and builds the two lookup sources (cost centre and plant of the person).
 			if (dbInit)
 			{
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
@@ -426,6 +425,16 @@ namespace ZenteNor.P_Mater_odpowiedzialni
 				DataSource15tableAMSZakl = null;
 
 				DataSourcetableAMSMOd = parentTask.DataSourcetableAMSMOd;
+				tableAMStanKoszLink7.SetFields("Rok,SyZak,SyStan,NaStan,AdStan");
+				tableAMStanKoszLink7.CreateTable();
+				tableAMStanKoszLink7.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+				tableAMStanKoszLink7.SetOrder(tableAMStanKoszLink7.GetKey(1, true));
+				DataSource7tableAMStanKosz = tableAMStanKoszLink7.GetSource();
+				tableAMSZaklLink15.SetFields("Rok,SyZak,NaZak,AdZakUlica");
+				tableAMSZaklLink15.CreateTable();
+				tableAMSZaklLink15.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin)");
+				tableAMSZaklLink15.SetOrder(tableAMSZaklLink15.GetKey(1, true));
+				DataSource15tableAMSZakl = tableAMSZaklLink15.GetSource();
 
 				dbInit = false;
 			}
