@@ -169,5 +169,57 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(2, count);
             Assert.Equal("501-01", shown);
         }
+
+        /// <summary>
+        /// The list looks up the events defined for the asset's line (DefZdarzMPK of its year,
+        /// month, KRST, inventory number and line), as the list window itself does.
+        /// </summary>
+        [Fact]
+        public void TheListLooksUpTheEventsOfTheAssetsLine()
+        {
+            string events = "defzdarzmpk_f8_test" + salt;
+            TableDefZdarzMPK.SetSource(events);
+            try
+            {
+                new TableDefZdarzMPK().CreateTable();
+                new DataEngine(new TableDefZdarzMPK().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(events)).Execute();
+                TableDefZdarzMPK definition = new TableDefZdarzMPK();
+                definition.Rok.Rok = 2024;
+                definition.Mies.Miesiac = 2;
+                definition.KRST.KRST = 491;
+                definition.NrInw.S_Indeks = "A1";
+                definition.NrKol.Numer = 1;
+                definition.GrZSKUP.Symb_GRZ = "G1";
+                definition.SyZdarzSKUP.SYMB_Zdarzenia = "Z1";
+                definition.Insert();
+                Account(2, 491, "A1", "501-01", 100m);
+                string shown = null;
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Obsluga_wykazu window = Application.OpenForms.OfType<Obsluga_wykazu>().FirstOrDefault(f => f.Visible);
+                    if (window == null && ++ticks < 100) return;
+                    timer.Stop();
+                    if (window == null)
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        return;
+                    }
+                    Obsluga_wykazuTable_14 table = (Obsluga_wykazuTable_14)window.Controls.Find("TableObsluga_wykazu", true)[0];
+                    shown = table.tableDefZdarzMPKLink27.GrZSKUP.Symb_GRZ.Trim() + " " + table.tableDefZdarzMPKLink27.SyZdarzSKUP.SYMB_Zdarzenia.Trim();
+                    window.BeginInvoke(new Action(delegate { window.Close(); }));
+                };
+                timer.Start();
+                IP_F8_Konta_MPK program = ClassRepository.Repository.Provide<IP_F8_Konta_MPK>(null);
+                program.Run(2024, "", 0, "", false, 491, "A1", "Tokarka", "A", "");
+                timer.Dispose();
+                Assert.Equal("G1 Z1", shown);
+            }
+            finally
+            {
+                TableDefZdarzMPK.ResetSource();
+            }
+        }
     }
 }

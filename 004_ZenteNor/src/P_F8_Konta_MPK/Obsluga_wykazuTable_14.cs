@@ -1017,9 +1017,10 @@ namespace ZenteNor.P_F8_Konta_MPK
 			return true;
 		}
 		/// <summary>
-		/// When dbInit is set, it rebuilds every model and drops all lookup sources, so nothing
-		/// from an earlier view survives. Only the main source is taken from the parent task.
-		/// Without a parent task, nothing is initialised.
+		/// When dbInit is set, it rebuilds every model and every lookup source, so nothing from an
+		/// earlier view survives. The main source is taken from the parent task; the four lookup
+		/// sources are built here as the parent builds its own. Without a parent task, nothing is
+		/// initialised.
 		/// </summary>
 		private void InitializeData()
 		{
@@ -1039,6 +1040,26 @@ namespace ZenteNor.P_F8_Konta_MPK
 				DataSource39tableSMPK = null;
 				DataSource44tableSMPK = null;
 				DataSourcetableDefKontMPK = parentTask.DataSourcetableDefKontMPK;
+				tableDefZdarzMPKLink13.SetFields("RokS,GrpNum,NrDok,Rok,Mies,NrKol,GrZSKUP,SyZdarzSKUP,GrZNKUP,SyZdarzNKUP,KRST,NrInw");
+				tableDefZdarzMPKLink13.CreateTable();
+				tableDefZdarzMPKLink13.SetWhereFilter("(RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NrDok = @NrDokMin) AND (Rok = @RokMin) AND (Mies = @MiesMin) AND (NrKol = @NrKolMin)");
+				tableDefZdarzMPKLink13.SetOrder(tableDefZdarzMPKLink13.GetKey(2, true));
+				DataSource13tableDefZdarzMPK = tableDefZdarzMPKLink13.GetSource();
+				tableDefZdarzMPKLink27.SetFields("Rok,Mies,KRST,NrInw,NrKol,GrZSKUP,SyZdarzSKUP,GrZNKUP,SyZdarzNKUP");
+				tableDefZdarzMPKLink27.CreateTable();
+				tableDefZdarzMPKLink27.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin) AND (NrKol = @NrKolMin)");
+				tableDefZdarzMPKLink27.SetOrder(tableDefZdarzMPKLink27.GetKey(1, true));
+				DataSource27tableDefZdarzMPK = tableDefZdarzMPKLink27.GetSource();
+				tableSMPKLink39.SetFields("Rok,KontoMPK,NaMPK");
+				tableSMPKLink39.CreateTable();
+				tableSMPKLink39.SetWhereFilter("(Rok = @RokMin) AND (KontoMPK = @KontoMPKMin)");
+				tableSMPKLink39.SetOrder(tableSMPKLink39.GetKey(1, true));
+				DataSource39tableSMPK = tableSMPKLink39.GetSource();
+				tableSMPKLink44.SetFields("Rok,KontoMPK,NaMPK");
+				tableSMPKLink44.CreateTable();
+				tableSMPKLink44.SetWhereFilter("(Rok = @RokMin) AND (KontoMPK = @KontoMPKMin)");
+				tableSMPKLink44.SetOrder(tableSMPKLink44.GetKey(1, true));
+				DataSource44tableSMPK = tableSMPKLink44.GetSource();
 				dbInit = false;
 			}
 			// The filter is sized from the source row count and is kept until ResetData clears it.
