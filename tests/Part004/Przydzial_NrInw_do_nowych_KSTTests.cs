@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using RalsaDex;
 using Xunit;
 using ZenteNor.Przydzial_NrInw_do_nowych_KST;
@@ -77,6 +78,54 @@ namespace ZenteNor.Tests.Part004
             Assert.Equal(new[] { "Brak KŚT 492 w klasyfikacji 2018", "Nr inw. 491/1 jest już przydzielony w KŚT 491" }, messages);
             Assert.Equal(491, edit.RET_KRST);
             Assert.Equal("491/2", edit.RET_NrInw);
+        }
+
+        /// <summary>
+        /// The list looks up the names of the old (2017) and the new (2018) class of the row.
+        /// </summary>
+        [Fact]
+        public void TheListLooksUpTheOldAndNewClassOfTheRow()
+        {
+            TableAMSKRST old = new TableAMSKRST();
+            old.Rok = 2017; old.KRST = 400; old.Nazwa1 = "Maszyny stare";
+            old.Insert();
+            TableAMSKRST kst = new TableAMSKRST();
+            kst.Rok = 2018; kst.KRST = 491; kst.Nazwa1 = "Maszyny nowe";
+            kst.Insert();
+            TableKonw2018 row = new TableKonw2018();
+            row.KRSTOld = 400; row.NrInwOld = "A1"; row.KRSTNew = 491; row.NrInwNew = "491/1";
+            row.Insert();
+            // The list first runs the preparation of the conversion over the 2017 parameters: an
+            // empty copy of its own gives it nothing to do.
+            string years = "amparamor_przydzial_test" + salt;
+            TableAMParAmor.SetSource(years);
+            new TableAMParAmor().CreateTable();
+            new DataEngine(new TableAMParAmor().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(years)).Execute();
+            ClassRepository.Repository.Register(typeof(ZenteNor.Przygotowanie_konwersji_PROC.Przygotowanie_konwersji_PROC));
+            string[] shown = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Przydzial_NrInw_do_nowych_KST.Przydzial_NrInw_do_nowych_KST list = Application.OpenForms.OfType<Przydzial_NrInw_do_nowych_KST.Przydzial_NrInw_do_nowych_KST>().FirstOrDefault(f => f.Visible);
+                if ((list == null || list.DataSourcetableKonw2018 == null) && ++ticks < 100) return;
+                timer.Stop();
+                if (list == null) return;
+                Przydzial_NrInw_do_nowych_KSTTable table = (Przydzial_NrInw_do_nowych_KSTTable)list.Controls.Find("TablePrzydzial_NrInw_do_nowych_KST", true)[0];
+                shown = new[] { table.tableAMSKRSTLink7.Nazwa1.Trim(), table.tableAMSKRSTLink22.Nazwa1.Trim() };
+                list.BeginInvoke(new Action(delegate { list.Close(); }));
+            };
+            timer.Start();
+            try
+            {
+                Przydzial_NrInw_do_nowych_KST.Przydzial_NrInw_do_nowych_KST.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                TableAMParAmor.ResetSource();
+            }
+            Assert.Equal(new[] { "Maszyny stare", "Maszyny nowe" }, shown);
         }
     }
 }

@@ -289,8 +289,9 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
 		{
 			if(parentTask == null)
 				return;
-			// Models and sources are rebuilt only after ResetData sets dbInit. Only the asset-name
-			// source is built here. Lookups whose source is null return at their null check.
+			// Models and sources are rebuilt only after ResetData sets dbInit. The main source is
+			// taken from the parent; the four lookup sources are built here as the parent builds its
+			// own.
 			if(dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -305,11 +306,26 @@ namespace ZenteNor.Przydzial_NrInw_do_nowych_KST
 				DataSource22tableAMSKRST = null;
 				DataSource29tableAMParAmor = null;
 				DataSourcetableKonw2018 = parentTask.DataSourcetableKonw2018;
+				tableAMSKRSTLink7.SetFields("Rok,KRST,Nazwa1,Nazwa2");
+				tableAMSKRSTLink7.CreateTable();
+				tableAMSKRSTLink7.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)");
+				tableAMSKRSTLink7.SetOrder(tableAMSKRSTLink7.GetKey(1, true));
+				DataSource7tableAMSKRST = tableAMSKRSTLink7.GetSource();
 				tableAMNKaSTraLink13.SetFields("Rok,Miesiac,KRST,NrInw,Nazwa");
 				tableAMNKaSTraLink13.CreateTable();
 				tableAMNKaSTraLink13.SetWhereFilter("(Rok = @RokMin) AND (Miesiac = @MiesiacMin) AND (KRST = @KRSTMin) AND (NrInw = @NrInwMin)");
 				tableAMNKaSTraLink13.SetOrder(tableAMNKaSTraLink13.GetKey(1, true));
 				DataSource13tableAMNKaSTra = tableAMNKaSTraLink13.GetSource();
+				tableAMSKRSTLink22.SetFields("Rok,KRST,Nazwa1,Nazwa2");
+				tableAMSKRSTLink22.CreateTable();
+				tableAMSKRSTLink22.SetWhereFilter("(Rok = @RokMin) AND (KRST = @KRSTMin)");
+				tableAMSKRSTLink22.SetOrder(tableAMSKRSTLink22.GetKey(1, true));
+				DataSource22tableAMSKRST = tableAMSKRSTLink22.GetSource();
+				tableAMParAmorLink29.SetFields("[Okres_obrot.],KRSTwNrInw");
+				tableAMParAmorLink29.CreateTable();
+				tableAMParAmorLink29.SetWhereFilter("([Okres_obrot.] = @Okres_obrotMin)");
+				tableAMParAmorLink29.SetOrder(tableAMParAmorLink29.GetKey(1, true));
+				DataSource29tableAMParAmor = tableAMParAmorLink29.GetSource();
 				dbInit = false;
 			}
 			// The filter is sized from the row count once. ResetData clears it so that the next
