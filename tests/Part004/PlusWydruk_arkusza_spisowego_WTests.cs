@@ -26,6 +26,7 @@ namespace ZenteNor.Tests.Part004
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNaglowek_wydruku_WYDRUK.PlusiNaglowek_wydruku_WYDRUK));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusCentruj_tekst_PROC.PlusCentruj_tekst_PROC));
             ClassRepository.Repository.Register(typeof(ZenteNor.PlusiNagl_strony_linia_2_PROC.PlusiNagl_strony_linia_2_PROC));
+            ClassRepository.Repository.Register(typeof(ZenteNor.PlusStopka_wydruku_ZENREREX.PlusStopka_wydruku_ZENREREX));
             // The print is started with Enter: a last key Esc left by an earlier run would ask
             // whether to stop the print.
             Keyboard.KeyClear();
@@ -41,13 +42,13 @@ namespace ZenteNor.Tests.Part004
             TableDalrafenInw.ResetSource();
         }
 
-        private static void Line(int month, int lp, string number)
+        private static void Line(int month, int lp, string number, int sheet = 1)
         {
             TableDalrafenInw line = new TableDalrafenInw();
             line.Rok.Rok = 2024;
             line.Mies.Miesiac = month;
             line.SyPoSpis.SySlownik = "P1";
-            line.NrDalrafen = 1;
+            line.NrDalrafen = sheet;
             line.LpDalrafen = lp;
             line.KRST.KRST = 491;
             line.NrInw.S_Indeks = number;
@@ -88,6 +89,37 @@ namespace ZenteNor.Tests.Part004
             Assert.Contains("BIURKO A1", text);
             Assert.Contains("BIURKO A2", text);
             Assert.DoesNotContain("BIURKO B9", text);
+        }
+
+        [Fact]
+        public void PageBreakAtASheetChangeTakesTheShortHeaderOfTheValueColumns()
+        {
+            Line(6, 1, "A1", 1);
+            Line(6, 2, "A2", 2);
+            string file = Path.Combine(Path.GetTempPath(), "arkusz_w_" + salt + ".txt");
+            File.Delete(file);
+
+            PlusWydruk_arkusza_spisowego_W.PlusWydruk_arkusza_spisowego_W procedure = new PlusWydruk_arkusza_spisowego_W.PlusWydruk_arkusza_spisowego_W(null);
+            procedure.P_rok.Rok = 2024;
+            procedure.P_mc.Miesiac = 6;
+            procedure.P_Klucz = "1";
+            procedure.P_DrukWartosc.Tak_Nie_P = true;
+            procedure.P_szerokosc_wydruku = 136;
+            procedure.P_DL_strony.DL_strony_wydruku = 11;
+            procedure.P_PoleSpis_do.SySlownik = "ZZZZZZ";
+            procedure.P_zakl_do.SY_zakladu_Z = 999;
+            procedure.P_StanKosz_do.Konto_anal_ = 9999999;
+            procedure.P_MatOdp_do.Konto_anal_ = 9999999;
+            procedure.P_KRST_do = 999;
+            procedure.P_NrDalrafen_do = 99999;
+            procedure.P_NrInw_do.S_Indeks = "ZZZZZZZZZZ";
+            procedure.P_plik_LOS.Pelny_plik = file;
+            Selekcja.Provide(procedure).Run();
+
+            // The columns 10 and 11 belong to the short header of the print without values.
+            string text = File.ReadAllText(file);
+            Assert.Contains("BIURKO A2", text);
+            Assert.DoesNotContain("|    10   |     11    |", text);
         }
     }
 }
