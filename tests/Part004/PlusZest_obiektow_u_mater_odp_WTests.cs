@@ -87,5 +87,36 @@ namespace ZenteNor.Tests.Part004
                 Assert.Equal(new DateTime(2020, 3, 20), rob.v_dzien_rozchodu.Data);
             }
         }
+
+        [Fact]
+        public void ALaterOperationThatIsNoDisposalLeavesTheDisposalDate()
+        {
+            foreach (int number in new[] { 1, 2 })
+            {
+                TableAMDokOper document = new TableAMDokOper();
+                document.RokS = 2020;
+                document.GrpNum = "RC";
+                document.NR_dokumentu = number;
+                document.Rok = 2020;
+                document.Mies = 3;
+                document.KRST = 491;
+                document.NrInw = "A1";
+                document.WskRozchCa = number == 1;
+                document.DzReal = new DateTime(2020, 3, 18 + number * 2);
+                document.Insert();
+            }
+            PlusZest_obiektow_u_mater_odp_W.PlusZest_obiektow_u_mater_odp_W procedure = PlusZest_obiektow_u_mater_odp_W.PlusZest_obiektow_u_mater_odp_W.Provide();
+            procedure.P_rok.Rok = 2020;
+            procedure.P_mc.Miesiac = 3;
+            using (ROB rob = ROB.Provide(Selekcja.Provide(procedure)))
+            {
+                rob.tableAMNKaSTra.KRST = 491;
+                rob.tableAMNKaSTra.NrInw = "A1";
+                rob.tableAMNKaSTra.DzPrzych = new DateTime(2020, 1, 15);
+                Kiedy_ostat_rozchod.Provide(rob).Run();
+
+                Assert.Equal(new DateTime(2020, 3, 20), rob.v_dzien_rozchodu.Data);
+            }
+        }
     }
 }

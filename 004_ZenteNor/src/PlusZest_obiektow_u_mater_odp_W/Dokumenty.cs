@@ -94,9 +94,9 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 		/// </summary>
 		private void RowInitialize()
 		{
-			// Keeps the latest realisation date seen over all months and rows. Earlier or equal
-			// dates leave the value unchanged.
-			if (parent.parent.v_dzien_rozchodu.Data < tableAMDokOper.DzReal)
+			// Keeps the latest realisation date of a disposal (partial or full) seen over all
+			// months and rows. Other operations and earlier or equal dates leave the value unchanged.
+			if ((tableAMDokOper.WskRozchCz || tableAMDokOper.WskRozchCa) && parent.parent.v_dzien_rozchodu.Data < tableAMDokOper.DzReal)
 			{
 				parent.parent.v_dzien_rozchodu.Data = tableAMDokOper.DzReal;
 			}
@@ -109,12 +109,12 @@ namespace ZenteNor.PlusZest_obiektow_u_mater_odp_W
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			// WskRozchCz and WskRozchCa are read but not filtered, so operations of every kind in
-			// the month count toward the latest date.
+			// WskRozchCz and WskRozchCa are read but not filtered; RowInitialize counts only the
+			// disposals among the month's operations toward the latest date.
 			tableAMDokOper.SetFields("Rok,Mies,KRST,NrInw,SyDok,NR_dokumentu,WskRozchCz,WskRozchCa,DzReal");
 			tableAMDokOper.CreateTable();
-			// Unlike the single-month check, there is no disposal-flag condition. Year and month
-			// come from the parent's current scan date.
+			// Unlike the single-month check, the filter has no disposal-flag condition. Year and
+			// month come from the parent's current scan date.
 			tableAMDokOper.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (KRST = @KRSTMin) AND ((@NrInwMinOption = 1) OR ((NrInw = @NrInwMin)))");
 			tableAMDokOper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAMDokOper.GetKey(1, true));
 
