@@ -439,10 +439,10 @@ namespace ZenteNor.PlusKsiegowanie_niedoborow_MENU
       executionControl = new ExecutionControl('M', true, true, true, true);
       RegisterUpdateHandlers();
       FormStack.Stack.Add(executionControl);
-      // Order matters: TaskInitialize fixes the working year in v_Rok_S, and InitDatabase and the
-      // later row load filter the parameter table by that year.
-      TaskInitialize();
+      // Order matters: InitDatabase makes the source first, so the year that TaskInitialize fixes
+      // in v_Rok_S loads its parameter row before the document date and month name are built.
       InitDatabase();
+      TaskInitialize();
       int RowNumber = 0;
       // Because RowLoadData here always passes nullRet = true, the loop ends as soon as
       // CurrentDataRow is no longer -1. If it starts at -1, the body runs exactly once.
