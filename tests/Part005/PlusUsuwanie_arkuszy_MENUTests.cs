@@ -63,5 +63,23 @@ namespace ZenteNor.Tests.Part005
             Wykonuj.Provide(form).Run();
             Assert.Equal(0, Lines());
         }
+
+        /// <summary>
+        /// A field of subject M, one plant and one station that stand in the dictionaries, and one
+        /// responsible person that does not: leaving the person's field is refused.
+        /// </summary>
+        [Fact]
+        public void APersonMissingFromTheDictionaryIsRefused()
+        {
+            using (ZenteNor.PlusUsuwanie_arkuszy_MENU.PlusUsuwanie_arkuszy_MENU form = new ZenteNor.PlusUsuwanie_arkuszy_MENU.PlusUsuwanie_arkuszy_MENU(null))
+            {
+                form.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                form.v_WszystkieZakres = "Z"; form.v_jest_POLE_SPISOWE = true; form.tableNagInwLink25.Podmiot = "M";
+                form.v_Zakl_od.SY_zakladu_Z = 1; form.v_Zakl_do.SY_zakladu_Z = 1; form.v_jest_zaklad = true;
+                form.v_SyStan_od.Konto_anal_ = 2; form.v_SyStan_do.Konto_anal_ = 2; form.v_jest_stan = true;
+                form.v_SyMod_od.Konto_anal_ = 3; form.v_SyMod_do.Konto_anal_ = 3; form.v_jest_matodp = false;
+                Assert.False(form.PerformGUI(form.Editv_SyMod_do_Konto_anal_.TabIndex + 1, true, false));
+            }
+        }
     }
 }

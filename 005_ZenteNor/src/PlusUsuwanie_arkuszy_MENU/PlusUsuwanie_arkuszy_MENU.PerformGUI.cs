@@ -132,9 +132,8 @@ namespace ZenteNor.PlusUsuwanie_arkuszy_MENU
                     Runtime.Focus(Editv_SyMod_do_Konto_anal_);
                     return false;
                 }
-                // This dictionary check tests v_jest_zaklad, the same flag used for the plant
-                // check above.
-                if (v_Zakl_od.SY_zakladu_Z == v_Zakl_do.SY_zakladu_Z && v_SyStan_od.Konto_anal_ == v_SyStan_do.Konto_anal_ && v_SyMod_od.Konto_anal_ == v_SyMod_do.Konto_anal_ && !v_jest_zaklad && Strings.StrEquals(v_WszystkieZakres, "Z") && v_jest_POLE_SPISOWE && Strings.StrEquals(tableNagInwLink25.Podmiot, "M") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
+                // A single responsible person must exist in the responsible-person dictionary.
+                if (v_Zakl_od.SY_zakladu_Z == v_Zakl_do.SY_zakladu_Z && v_SyStan_od.Konto_anal_ == v_SyStan_do.Konto_anal_ && v_SyMod_od.Konto_anal_ == v_SyMod_do.Konto_anal_ && !v_jest_matodp && Strings.StrEquals(v_WszystkieZakres, "Z") && v_jest_POLE_SPISOWE && Strings.StrEquals(tableNagInwLink25.Podmiot, "M") && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
                 {
                     FormStack.Stack.MainHandlers.SetStatusMessage("Brak materialnie odpowiedzialnego w słowniku");
                     Runtime.Focus(Editv_SyMod_do_Konto_anal_);
