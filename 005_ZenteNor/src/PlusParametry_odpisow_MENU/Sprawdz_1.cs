@@ -78,9 +78,6 @@ namespace ZenteNor.PlusParametry_odpisow_MENU
        // Max takes the later of the two.
        v_data_od.Data = Numbers.Max(Language.DVal("01." + Language.Str(parent.parent.parent.tableAMParAmorLink10.MIES,"#2") + "." + Language.Str(parent.parent.parent.tableAMParAmorLink10.ROK,"#4"),"DD.MM.YYYY"),Language.DVal("01." + Language.Str(parent.parent.tableParPKOdpis.Mies.Miesiac,"#2") + "." + Language.Str(parent.parent.tableParPKOdpis.Rok.Rok,"#4"),"DD.MM.YYYY"));
        v_data_do.Data = parent.parent.parent.tableAMParAmorLink10.Data_BZ;
-       // Overwrites the Data_BZ value just assigned, so the range covers one month: v_data_do
-       // equals v_data_od.
-       v_data_do.Data = v_data_od.Data;
        v_data_akt.Data = v_data_od.Data;
      }
 
