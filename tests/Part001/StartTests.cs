@@ -35,6 +35,16 @@ namespace ZenteNor.Tests.Part001
         }
 
         [Fact]
+        public void TheRowsBeginAndEndKeysAreTwo()
+        {
+            EventMap.Initialize();
+
+            Assert.True(Keyboard.IsEventKey(EventDefs.KeyAltLeft, EventDefs.EventBeginRow));
+            Assert.False(Keyboard.IsEventKey(EventDefs.KeyAltRght, EventDefs.EventBeginRow));
+            Assert.True(Keyboard.IsEventKey(EventDefs.KeyAltRght, EventDefs.EventEndRow));
+        }
+
+        [Fact]
         public void TheOperatorLogsInTheMainWindowOpensAndItsEndMenuEndsTheProgram()
         {
             new DataEngine("INFRA", "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='uzytkownicy') CREATE TABLE uzytkownicy (Operator varchar(10) not null primary key, Nazwa varchar(30) not null, Haslo varchar(64) not null)").Execute();

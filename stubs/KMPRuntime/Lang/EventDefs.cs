@@ -9,6 +9,7 @@ namespace KMPRuntime.Lang
         public const string KeyAltEnd = "<Alt+End>";
         public const string KeyAltF4 = "<Alt+F4>";
         public const string KeyAltHome = "<Alt+Home>";
+        public const string KeyAltLeft = "<Alt+Left>";
         public const string KeyAltRght = "<Alt+Rght>";
         public const string KeyBack = "<Back>";
         public const string KeyCtrlC = "<Ctrl+C>";

@@ -10,10 +10,10 @@ public class EventMap
 	/// </summary>
 	public static void Initialize()
 	{
-		// Alt+Right is bound to both EventBeginRow and EventEndRow further down. Which event the
-		// key triggers depends on how the runtime resolves a key shared by several events.
+		// The row's begin and end keys are a pair, as the line's and the table's are: Alt+Left for
+		// EventBeginRow, Alt+Right for EventEndRow further down.
 		Keyboard.AddEventKey(EventDefs.EventBeginLine, EventDefs.KeyAltHome);
-		Keyboard.AddEventKey(EventDefs.EventBeginRow, EventDefs.KeyAltRght);
+		Keyboard.AddEventKey(EventDefs.EventBeginRow, EventDefs.KeyAltLeft);
 		Keyboard.AddEventKey(EventDefs.EventBeginTable, EventDefs.KeyCtrlHome);
 		// Several keys are shared: Enter serves ButtonPress, NextField and Select; F3 serves
 		// ClearTemplate and DeleteLine; Up serves PreviousField, PreviousLine and PreviousRow. The
