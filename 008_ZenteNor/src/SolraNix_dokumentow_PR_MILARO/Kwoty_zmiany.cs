@@ -117,6 +117,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                     tableAMNKaSTraLink22.ReadWPRozOgRR(row_);
                     tableAMNKaSTraLink22.ReadWPRozOgMM(row_);
                     tableAMNKaSTraLink22.ReadUmRozOgRR(row_);
+                    tableAMNKaSTraLink22.ReadUmRozOgMM(row_);
                     tableAMNKaSTraLink22.ReadDotacNKUPNarast(row_);
                     tableAMNKaSTraLink22.ReadDotacNKUPRR(row_);
                     tableAMNKaSTraLink22.ReadDotacNRozCzRR(row_);
@@ -149,6 +150,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                     tableAMNKaSTraLink22.WPRozOgRR = 0;
                     tableAMNKaSTraLink22.WPRozOgMM = 0;
                     tableAMNKaSTraLink22.UmRozOgRR = 0;
+                    tableAMNKaSTraLink22.UmRozOgMM = 0;
                     tableAMNKaSTraLink22.DotacNKUPNarast = 0;
                     tableAMNKaSTraLink22.DotacNKUPRR = 0;
                     tableAMNKaSTraLink22.DotacNRozCzRR = 0;
@@ -260,6 +262,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
             tableAMNKaSTraLink22.RegisterWPRozOgRR(reflect);
             tableAMNKaSTraLink22.RegisterWPRozOgMM(reflect);
             tableAMNKaSTraLink22.RegisterUmRozOgRR(reflect);
+            tableAMNKaSTraLink22.RegisterUmRozOgMM(reflect);
             tableAMNKaSTraLink22.RegisterDotacNKUPNarast(reflect);
             tableAMNKaSTraLink22.RegisterDotacNKUPRR(reflect);
             tableAMNKaSTraLink22.RegisterDotacNRozCzRR(reflect);
@@ -431,12 +434,12 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                 TaskLink_Create_Raport_2 = Link_Create_Raport_2.Provide(this);
                 TaskLink_Create_Raport_2.Run(12, "Umorzenie rozch.og.roczne<0");
             }
-            if (tableAMNKaSTraLink22.WPRozOgMM < tableAMNKaSTraLink22.UmRozCzMM)
+            if (tableAMNKaSTraLink22.UmRozOgMM < tableAMNKaSTraLink22.UmRozCzMM)
             {
                 TaskLink_Create_Raport_2 = Link_Create_Raport_2.Provide(this);
                 TaskLink_Create_Raport_2.Run(13, "Umorzenie rozch.og.mies<umorz.rozch.częśc.");
             }
-            if (tableAMNKaSTraLink22.WPRozOgMM < 0)
+            if (tableAMNKaSTraLink22.UmRozOgMM < 0)
             {
                 TaskLink_Create_Raport_2 = Link_Create_Raport_2.Provide(this);
                 TaskLink_Create_Raport_2.Run(14, "Umorzenie rozchód ogółem mies.<0");
@@ -605,7 +608,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
             tableINFODOKLink11.SetWhereFilter("(RokS = @RokSMin) AND (GrpNum = @GrpNumMin) AND (NrDokumentu = @NrDokumentuMin)");
             tableINFODOKLink11.SetOrder(tableINFODOKLink11.GetKey(4, true));
             DataSource11tableINFODOK = tableINFODOKLink11.GetSource();
-            tableAMNKaSTraLink22.SetFields("Rok,Miesiac,KRST,NrInw,WPBORR,WPPrzychRR,WPRozCzRR,WPBrutto,WPBOMM,WPPrzychMM,WPRozCzMM,UmBORR,UmPrzychRR,UmRozCzRR,UmBOMM,UmPrzychMM,UmRozCzMM,WPRozOgRR,WPRozOgMM,UmRozOgRR,DotacNKUPNarast,DotacNKUPRR,DotacNRozCzRR,UlgaInwNarast,UlgaInwRR,UlgaInwRozCzRR");
+            tableAMNKaSTraLink22.SetFields("Rok,Miesiac,KRST,NrInw,WPBORR,WPPrzychRR,WPRozCzRR,WPBrutto,WPBOMM,WPPrzychMM,WPRozCzMM,UmBORR,UmPrzychRR,UmRozCzRR,UmBOMM,UmPrzychMM,UmRozCzMM,WPRozOgRR,WPRozOgMM,UmRozOgRR,UmRozOgMM,DotacNKUPNarast,DotacNKUPRR,DotacNRozCzRR,UlgaInwNarast,UlgaInwRR,UlgaInwRozCzRR");
             tableAMNKaSTraLink22.CreateTable();
             // The register row is looked up by year, month, asset class and inventory number; only
             // the first row is read.
@@ -862,6 +865,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                     tableAMNKaSTraLink22.ReadWPRozOgRR(row_);
                     tableAMNKaSTraLink22.ReadWPRozOgMM(row_);
                     tableAMNKaSTraLink22.ReadUmRozOgRR(row_);
+                    tableAMNKaSTraLink22.ReadUmRozOgMM(row_);
                     tableAMNKaSTraLink22.ReadDotacNKUPNarast(row_);
                     tableAMNKaSTraLink22.ReadDotacNKUPRR(row_);
                     tableAMNKaSTraLink22.ReadDotacNRozCzRR(row_);
@@ -892,6 +896,7 @@ namespace ZenteNor.SolraNix_dokumentow_PR_MILARO
                     tableAMNKaSTraLink22.WPRozOgRR = 0;
                     tableAMNKaSTraLink22.WPRozOgMM = 0;
                     tableAMNKaSTraLink22.UmRozOgRR = 0;
+                    tableAMNKaSTraLink22.UmRozOgMM = 0;
                     tableAMNKaSTraLink22.DotacNKUPNarast = 0;
                     tableAMNKaSTraLink22.DotacNKUPRR = 0;
                     tableAMNKaSTraLink22.DotacNRozCzRR = 0;
