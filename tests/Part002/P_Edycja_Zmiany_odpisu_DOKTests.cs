@@ -279,6 +279,37 @@ namespace ZenteNor.Tests.Part002
         }
 
         /// <summary>
+        /// Czy_sa_dok_nowe walks the months from the parameters' month on (no period row read yet):
+        /// another document on the object in that month is found.
+        /// </summary>
+        [Fact]
+        public void CzySaDokNoweFindsAnotherDocumentInTheParametersMonth()
+        {
+            string operacje = "amdokoper_zmo_nowe_dok" + Rok;
+            TableAMDokOper.SetSource(operacje);
+            try
+            {
+                new TableAMDokOper().CreateTable();
+                new DataEngine(new TableAMDokOper().GetDatabase(), "DELETE FROM " + DataEngine.MakeSafeName(operacje)).Execute();
+                TableAMDokOper inna = new TableAMDokOper();
+                inna.RokS = Rok; inna.GrpNum = "ZO"; inna.NR_dokumentu = 18; inna.Rok = Rok; inna.Mies = 5; inna.SyDok = "ZMO"; inna.KRST = 491; inna.NrInw = "ZM1";
+                inna.Insert();
+                var okno = new ZenteNor.P_Edycja_Zmiany_odpisu_DOK.P_Edycja_Zmiany_odpisu_DOK(null);
+                okno.PAR_Rok_S.Rok = Rok; okno.PAR_GrNum = "ZO"; okno.PAR_Nr.NR_dokumentu = 17;
+                okno.tableAMParAmorLink12.ROK = Rok; okno.tableAMParAmorLink12.MIES = 5;
+                okno.tableINFODOKLink116.KRST = 491; okno.tableINFODOKLink116.NrInw = "ZM1";
+
+                var czy = ZenteNor.P_Edycja_Zmiany_odpisu_DOK.Czy_sa_dok_nowe.Provide(okno);
+                czy.Run(false);
+                Assert.True(czy.PAR_Sa);
+            }
+            finally
+            {
+                TableAMDokOper.ResetSource();
+            }
+        }
+
+        /// <summary>
         /// Method K: a new monthly write-off typed above the net value (gross 1000 less 500 written
         /// off at the start of the month) is refused as the field is left, on the book and on the
         /// tax side, whatever the card's old write-off was; one within it passes.

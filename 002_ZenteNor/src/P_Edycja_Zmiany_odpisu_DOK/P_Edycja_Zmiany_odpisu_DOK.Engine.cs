@@ -495,9 +495,9 @@ namespace ZenteNor.P_Edycja_Zmiany_odpisu_DOK
 			// parent parameters. Data_BO is read in DataInitialize, after this runs, so on the
 			// first call this field still holds whatever value it had before.
 			v_data_start.Data = KMPRuntime.Lang.Numbers.Max(tableAMParAmorLink4.Data_BO, KMPRuntime.Lang.Language.DVal("01." + KMPRuntime.Lang.Language.Str(parent.tableAMParAmorLink12.MIES, "#2") + "." + KMPRuntime.Lang.Language.Str(parent.tableAMParAmorLink12.ROK, "#4"), "DD.MM.YYYY"));
-			// Stop is the later of the period-closing date and a date built with month 00 of ROK.
-			// Data_BZ has the same read-order issue as Data_BO above.
-			v_data_stop.Data = KMPRuntime.Lang.Numbers.Max(tableAMParAmorLink4.Data_BZ, KMPRuntime.Lang.Language.DVal("01." + KMPRuntime.Lang.Language.Str(0, "#2") + "." + KMPRuntime.Lang.Language.Str(parent.tableAMParAmorLink12.ROK, "#4"), "DD.MM.YYYY"));
+			// Stop is the later of the period-closing date and the first of MIES/ROK, so the walk
+			// reaches at least that month. Data_BZ has the same read-order issue as Data_BO above.
+			v_data_stop.Data = KMPRuntime.Lang.Numbers.Max(tableAMParAmorLink4.Data_BZ, KMPRuntime.Lang.Language.DVal("01." + KMPRuntime.Lang.Language.Str(parent.tableAMParAmorLink12.MIES, "#2") + "." + KMPRuntime.Lang.Language.Str(parent.tableAMParAmorLink12.ROK, "#4"), "DD.MM.YYYY"));
 			v_data_akt.Data = v_data_start.Data;
 			// PAR_Sa is cleared before the walk; Sprawdz may set it, and that ends the loop early.
 			PAR_Sa = false;
