@@ -86,5 +86,31 @@ namespace ZenteNor.Tests.Part008
             Assert.Equal(new[] { 1, 2 }, Columns(new TableRozKosz_KOP().GetDatabase(), splitCopy));
             Assert.Equal(new[] { 1, 2 }, Columns(new TableRozKoszDodZd_KOP().GetDatabase(), eventsCopy));
         }
+
+        [Fact]
+        public void TheEventGroupsAndSymbolsAreCopied()
+        {
+            TableAMRozKosz record = new TableAMRozKosz();
+            record.Rok.Rok = 2025;
+            record.Miesiac.Miesiac = 3;
+            record.KRST.KRST = 491;
+            record.NrInw.S_Indeks = "A1";
+            record.NrKol.Numer = 1;
+            record.GrZdSKUP.Symb_GRZ = "G1";
+            record.SyZdarzSKUP.SYMB_Zdarzenia = "Z1";
+            record.GrZdNSKUP.Symb_GRZ = "G2";
+            record.SyZdarzNSKUP.SYMB_Zdarzenia = "Z2";
+            record.Insert();
+            Procedure procedure = new Procedure();
+            procedure.v_rok.Rok = 2025;
+            procedure.v_mc.Miesiac = 3;
+            procedure.v_KRST.KRST = 491;
+            procedure.v_NrInw.S_Indeks = "A1";
+            RozKosz.Provide(procedure).Run();
+            DataEngine rows = new DataEngine(new TableRozKosz_KOP().GetDatabase(), "SELECT GrZdSKUP, SyZdarzSKUP, GrZdNSKUP, SyZdarzNSKUP FROM " + DataEngine.MakeSafeName(splitCopy));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal(new[] { "G1", "Z1", "G2", "Z2" }, rows.ReadRow(0).Row.ItemArray.Select(value => Convert.ToString(value).Trim()).ToArray());
+        }
     }
 }

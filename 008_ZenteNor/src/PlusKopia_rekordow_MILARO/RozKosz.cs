@@ -402,10 +402,9 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
 		}
 
         /// <summary>
-        /// Copies the source row's amounts, accounts, cost centres, flags and posting data over the
-        /// matched or new copy. Key columns are not touched here: they come from DataInitialize.
-        /// The GrZd and SyZdarz symbols are not assigned here either, so they keep whatever
-        /// DataInitialize left in them.
+        /// Copies the source row's amounts, accounts, cost centres, event groups and symbols, flags
+        /// and posting data over the matched or new copy. Key columns are not touched here: they
+        /// come from DataInitialize.
         /// </summary>
         private void RowInitialize()
         {
@@ -420,7 +419,11 @@ namespace ZenteNor.PlusKopia_rekordow_MILARO
             tableRozKosz_KOPLink0.KOPFKAmNKUP.S_Kwota = parent.tableAMRozKosz.KOPFKAmNKUP.S_Kwota;
             tableRozKosz_KOPLink0.WEdycji = parent.tableAMRozKosz.WEdycji;
             tableRozKosz_KOPLink0.MPKSKUP = parent.tableAMRozKosz.MPKSKUP;
+            tableRozKosz_KOPLink0.GrZdSKUP.Symb_GRZ = parent.tableAMRozKosz.GrZdSKUP.Symb_GRZ;
+            tableRozKosz_KOPLink0.SyZdarzSKUP.SYMB_Zdarzenia = parent.tableAMRozKosz.SyZdarzSKUP.SYMB_Zdarzenia;
             tableRozKosz_KOPLink0.MPKNSKUP = parent.tableAMRozKosz.MPKNSKUP;
+            tableRozKosz_KOPLink0.GrZdNSKUP.Symb_GRZ = parent.tableAMRozKosz.GrZdNSKUP.Symb_GRZ;
+            tableRozKosz_KOPLink0.SyZdarzNSKUP.SYMB_Zdarzenia = parent.tableAMRozKosz.SyZdarzNSKUP.SYMB_Zdarzenia;
             tableRozKosz_KOPLink0.LiczFK = parent.tableAMRozKosz.LiczFK;
             tableRozKosz_KOPLink0.NrDowFK.Nr_dokumentu_1 = parent.tableAMRozKosz.NrDowFK.Nr_dokumentu_1;
         }
